@@ -5,7 +5,6 @@ namespace AlneDex.ContractsManagement.Entities.Helpers {
     using Fenlalio.CommonLibrary.Entities.Documents;
     using Fenlalio.CommonLibrary.Serialization;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Support;
     using System.IO;
     using System.Xml;
     

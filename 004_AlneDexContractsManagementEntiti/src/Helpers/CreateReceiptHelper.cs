@@ -1,8 +1,6 @@
 using AlneDex.Communication.Dispatcher.Client;
-using AlneDex.Entities.Marketplace.Crm;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Entities.Marketplace.References.BusinessTransactions;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.ReferenceData.Entities.Client;
@@ -20,7 +18,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Entities.Events.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Messages;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;

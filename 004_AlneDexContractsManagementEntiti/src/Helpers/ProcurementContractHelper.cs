@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.Entities.Documents;
 using System.Xml;
 using System.IO;
 using Fenlalio.Translator.Services.Contracts.Core;
-using ContractsManagementSentences;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.ExternalIntegration;

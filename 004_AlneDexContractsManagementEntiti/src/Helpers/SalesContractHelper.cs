@@ -6,7 +6,6 @@ using System.Text;
 using System.Xml;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.References;

@@ -1,13 +1,7 @@
-using AlneDex.Entities.Marketplace.Agreements;
-using AlneDex.Entities.Marketplace.Baseline;
-using AlneDex.Entities.Marketplace.BusinessProcess.Activities;
-using AlneDex.Entities.Marketplace.Question;
 using AlneDex.Entities.Marketplace.Tendering;
 using System;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.BusinessProcess;
 
 namespace AlneDex.BLTemplate.Entities.BusinessProcessManager
 {

@@ -2,12 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Security.Cryptography;
-using AlneDex.BusinessItemLibrary.Properties.MetaModel;
-using AlneDex.BusinessItemLibrary.Properties.Services.Adapters;
 using AlneDex.Communication.Dispatcher.Client;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.Entities.Marketplace.Public;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ReferenceData.Entities.Client;
 using AlneDex.Services.Community.Contracts.Companies;
@@ -21,12 +18,10 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Entities.Events;
-using Fenlalio.CommonLibrary.Entities.Events.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Messages;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using Fenlalio.CommonLibrary.Services.Implementation.Documents;
 using Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver;
-using Fenlalio.CommonLibrary.Services.Markups;
 
 namespace AlneDex.BLTemplate.Entities.Helpers
 {

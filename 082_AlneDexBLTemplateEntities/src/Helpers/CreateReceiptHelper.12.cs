@@ -3,16 +3,9 @@ using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Entities.Marketplace.Processes;
 using AlneDex.Entities.Community;
 using CodeMadeSimple.Common;
-using AlneDex.Entities.Community.ActionPlaning.DictionaryItems;
-using Fenlalio.CommonLibrary.Entities.Vortalreceiver.DictionaryEntities;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Entities;
-using AlneDex.ProcurementProcedureProfile.Engine.Base;
-using Alnedex.ProcurementProcedureProfile.FenlalioProxyImplementation;
-using Fenlalio.ReferenceData.Entities.DictionariesBase;
 
 namespace AlneDex.BLTemplate.Entities.Helpers
 {

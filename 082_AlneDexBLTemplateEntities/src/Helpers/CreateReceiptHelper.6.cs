@@ -1,11 +1,9 @@
 using System;
 using System.Linq;
-using Fenlalio.CommonLibrary.Entities.Events.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using System.IO;
 using System.Security.Cryptography;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Entities.Users;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.BusinessTransactions;

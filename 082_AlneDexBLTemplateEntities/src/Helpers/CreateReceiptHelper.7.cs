@@ -6,14 +6,12 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.References;
-using Fenlalio.CommonLibrary.Entities.Site;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Entities.Marketplace;
 using System.IO;
 using System.Security.Cryptography;
 using Fenlalio.CommonLibrary.Entities.Messages;
 using Fenlalio.CommonLibrary.Entities.Events;
-using Fenlalio.CommonLibrary.Entities.Events.BusinessTransactions;
 
 namespace AlneDex.BLTemplate.Entities.Helpers
 {

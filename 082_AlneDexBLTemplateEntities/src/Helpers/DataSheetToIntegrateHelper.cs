@@ -1,4 +1,3 @@
-using AlneDex.BusinessItemLibraryProperties;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.Tendering;

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Entities.BusinessLines;
 using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace AlneDex.BLTemplate.Entities.Helpers

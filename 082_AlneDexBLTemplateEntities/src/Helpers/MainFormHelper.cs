@@ -4,37 +4,19 @@ using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.Translator.Services.Contracts.Core;
-using AlneDex.BusinessItemLibraryProperties;
-using AlneDex.CategorizationSystem.MetaModel.Base;
-using AlneDex.Entities.Marketplace.Guarantees;
-using AlneDex.Entities.Marketplace.QueryResults;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.Eauctions;
 using AlneDex.Entities.Marketplace.Helpers;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.Entities.Marketplace.Catalog;
-using AlneDex.Entities.Marketplace.ProcurementInformationModel;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-using AlneDex.BusinessItemLibraryProperties;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.ReferenceData.Entities;
-using AlneDex.Services.Marketplace.Contracts.Entities;
-using AlneDex.Entities.Marketplace.ExternalIntegrationEntities;
-using AlneDex.Entities.Marketplace.Approvals;
-using AlneDex.Entities.Marketplace.Analytics;
-using AlneDex.Entities.Marketplace.CatalogEntities;
-using AlneDex.Entities.Marketplace.ForumEntities;
-using AlneDex.Entities.Marketplace.AuxiliarEntities;
-using AlneDex.Entities.Marketplace.TaxonomyCode;
 using AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions;
 using AlneDex.Services.Community.Contracts.SupportData;
-using AlneDex.Entities.Marketplace.CatalogEntities.Recycle;
-using AlneDex.Entities.Marketplace.CatalogEntities;
 
 namespace AlneDex.BLTemplate.Entities.Helpers
 {

@@ -1,10 +1,8 @@
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.Administrativedocuments;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Exchangeportal;
 using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;

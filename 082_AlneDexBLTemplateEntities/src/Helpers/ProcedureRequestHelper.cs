@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Entities.Marketplace.OpportunityBudget;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 
 using AlneDex.ProcurementProcedureProfile.MetaModel;

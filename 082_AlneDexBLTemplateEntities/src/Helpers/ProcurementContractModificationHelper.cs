@@ -1,4 +1,3 @@
-using AlneDex.Entities.Marketplace.Common;
 using AlneDex.Entities.Marketplace.ExternalIntegration;
 using AlneDex.Entities.Marketplace.Tendering;
 using System;

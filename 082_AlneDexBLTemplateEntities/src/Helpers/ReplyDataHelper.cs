@@ -1,10 +1,8 @@
 using System.Collections.Generic;
 using System.Linq;
 using AlneDex.Archive.Client;
-using AlneDex.BusinessItemLibraryProperties;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.Helpers;
-using AlneDex.Entities.Marketplace.ProcurementInformationModel.PriceListQuestionImplementation;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;

@@ -14,7 +14,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Entities.SessionData;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities.Messages;

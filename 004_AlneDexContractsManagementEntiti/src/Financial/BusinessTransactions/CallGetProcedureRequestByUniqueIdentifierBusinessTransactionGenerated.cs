@@ -2,13 +2,8 @@ using System.Data.SqlClient;
 using System.Transactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Entities.Common.BusinessTransactionExtensions;
-using Fenlalio.CommonLibrary.Entities.Common.BusinessTransactionExtensionHelpers;
-using Fenlalio.CommonLibrary.Entities.Common.Persistence;
-using Fenlalio.CommonLibrary.Entities.Services;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Services.Marketplace.Client;
 using AlneDex.Entities.Marketplace.Tendering;
 
 namespace AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions

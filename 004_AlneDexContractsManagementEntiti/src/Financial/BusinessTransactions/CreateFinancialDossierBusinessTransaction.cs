@@ -1,12 +1,9 @@
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
-using AlneDex.ContractsManagement.Entities.Financial.Helper;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.Guaranting;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Services.Community.Contracts.Common;
-using AlneDex.Services.Marketplace.Client.Procurement;
 using System;
 using System.Data.SqlClient;
 using System.Transactions;
@@ -15,10 +12,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Common.BusinessTransactionExtensions;
-using Fenlalio.CommonLibrary.Entities.Common.BusinessTransactionExtensionHelpers;
-using Fenlalio.CommonLibrary.Entities.Common.Persistence;
-using Fenlalio.CommonLibrary.Entities.Services;
 using static AlneDex.Entities.Marketplace.Guaranting.GuarantingException;
 
 namespace AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions

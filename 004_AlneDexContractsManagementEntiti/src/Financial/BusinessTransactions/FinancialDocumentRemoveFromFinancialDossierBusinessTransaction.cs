@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 
 using AlneDex.Entities.Marketplace.Tendering; 
-using AlneDex.Entities.Marketplace.Guaranting;
 using AlneDex.Entities.Marketplace.References;
 
 namespace AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions

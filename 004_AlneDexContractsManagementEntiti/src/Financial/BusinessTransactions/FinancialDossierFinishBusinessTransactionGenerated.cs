@@ -1,7 +1,4 @@
 using AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions;
-using AlneDex.Entities.Marketplace.Commons;
-using AlneDex.Entities.Marketplace.Organizations;
-using AlneDex.Entities.Marketplace.Security;
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
@@ -9,7 +6,6 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Entities.Marketplace.CommunicationDispatcher.Documents;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions

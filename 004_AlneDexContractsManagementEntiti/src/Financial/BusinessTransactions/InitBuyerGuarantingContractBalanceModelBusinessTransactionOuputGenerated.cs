@@ -1,14 +1,10 @@
 using AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions;
-using AlneDex.Entities.Marketplace.Commons;
-using AlneDex.Entities.Marketplace.Organizations;
-using AlneDex.Entities.Marketplace.Security;
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.Entities.Marketplace.Guaranting;
 
 namespace AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions
 {

@@ -1,7 +1,4 @@
 using AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions;
-using AlneDex.Entities.Marketplace.Commons;
-using AlneDex.Entities.Marketplace.Organizations;
-using AlneDex.Entities.Marketplace.Security;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.References;
 using Fenlalio.CommonLibrary.BusinessTransactions;

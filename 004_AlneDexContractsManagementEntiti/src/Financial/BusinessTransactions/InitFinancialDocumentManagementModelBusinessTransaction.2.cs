@@ -1,4 +1,3 @@
-using AlneDex.Entities.Marketplace.Guaranting;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using System;
@@ -8,9 +7,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Convertions;
-using Fenlalio.CommonLibrary.SOA.DataContracts.Management.BusinessObject;
-using Fenlalio.CommonLibrary.SOA.DataContracts.Systemic.Enumeration;
 
 namespace AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions
 {

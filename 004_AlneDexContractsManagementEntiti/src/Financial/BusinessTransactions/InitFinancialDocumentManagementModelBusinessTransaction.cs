@@ -1,5 +1,4 @@
 using System.Linq;
-using AlneDex.Entities.Marketplace.Guaranting;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Tendering;

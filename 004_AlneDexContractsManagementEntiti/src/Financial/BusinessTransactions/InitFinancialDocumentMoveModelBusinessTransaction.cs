@@ -1,15 +1,11 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Convertions;
-using Fenlalio.CommonLibrary.SOA.DataContracts.Management.BusinessObject;
-using Fenlalio.CommonLibrary.SOA.DataContracts.Systemic.Enumeration;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Guaranting;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions

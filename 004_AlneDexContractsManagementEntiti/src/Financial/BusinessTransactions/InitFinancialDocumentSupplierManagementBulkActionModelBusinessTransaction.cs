@@ -1,9 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Convertions;
-using Fenlalio.CommonLibrary.SOA.DataContracts.Management.BusinessObject;
-using Fenlalio.CommonLibrary.SOA.DataContracts.Systemic.Enumeration;
 using Fenlalio.CommonLibrary.Collections;
 using System.Configuration;
 using Fenlalio.CommonLibrary.Common;

@@ -1,11 +1,8 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Querybuilder;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Collections;
 using System.ServiceModel;
-using Fenlalio.Exceptions.Contracts;
-using AlneDex.ContractsManagement.Entities.Repository.Financial;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions;
 

@@ -1,10 +1,8 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Querybuilder;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Collections;
 using System.ServiceModel;
-using Fenlalio.Exceptions.Contracts;
 using AlneDex.Entities.Marketplace.Tendering;
 
 

@@ -3,8 +3,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Caching;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.Entities.Marketplace.Catalogs;
-using AlneDex.Entities.Marketplace.Common;
 using AlneDex.Entities.Marketplace.Helpers;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Tendering;

@@ -1,6 +1,5 @@
 using System.Linq;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.ContractsManagement.Entities.Common;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

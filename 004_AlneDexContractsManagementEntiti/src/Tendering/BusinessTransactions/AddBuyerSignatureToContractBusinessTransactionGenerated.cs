@@ -1,13 +1,9 @@
 #region Statements
 
 
-using AlneDex.ContractsManagement.Entities.Common;
 
-using AlneDex.ContractsManagement.Entities.Tendering.RequestInterfaces;
 using AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions;
 using AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions.Events;
-using AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions.Queries;
-using AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions.Commands;
 using AlneDex.Entities.Marketplace.Tendering;
 
 

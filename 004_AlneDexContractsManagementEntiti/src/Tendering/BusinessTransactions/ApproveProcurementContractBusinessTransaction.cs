@@ -1,14 +1,11 @@
-using Aspose.Words;
 using AlneDex.Archive.Azure.Storage;
 using AlneDex.Archive.Client;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
 using AlneDex.Communication.Dispatcher.Client;
-using AlneDex.ContractsManagement.Data.Tendering.Helpers;
 using AlneDex.ContractsManagement.Entities.Helpers;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-using AlneDex.ServiceContracts.Community.Data;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;

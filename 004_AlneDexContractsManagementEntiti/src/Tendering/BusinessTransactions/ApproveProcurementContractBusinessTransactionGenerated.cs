@@ -1,4 +1,3 @@
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Enum;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.BLTemplate.Entities;

@@ -1,6 +1,4 @@
 #pragma warning disable
-using Fenlalio.CommonLibrary.Attributes.ClassAttributes;
-using Fenlalio.CommonLibrary.Attributes.PropertyAttributes;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions.Events;

@@ -1,5 +1,4 @@
 using Aspose.Cells;
-using Aspose.Words;
 using AlneDex.Archive.Client;
 using AlneDex.Communication.Dispatcher.Client;
 using AlneDex.ContractsManagement.Entities.Helpers;
@@ -8,7 +7,6 @@ using AlneDex.Entities.Marketplace.ProcedureTeams;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-using AlneDex.ServiceContracts.Community.Data;
 using System;
 using System.ServiceModel;
 using System.Transactions;

@@ -4,7 +4,6 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.AppProfiles;
-using Fenlalio.CommonLibrary.EntitiesBase.ProcessInstances;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Transactions;
@@ -15,8 +14,6 @@ using AlneDex.ContractsManagement.Entities.PrimaveraIntegrationServices;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using System.Linq.Expressions;
 using System.Data;
-using AlneDex.Entities.Marketplace.Common;
-using AlneDex.Entities.Marketplace.Exceptions;
 
 	/// <summary>
 	/// Cancels or suspends one sales contract, withdraws the services its lines bought, records a

@@ -2,7 +2,6 @@ using Fenlalio.CommonLibrary.Common;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Entities.Marketplace;
 using AlneDex.BLTemplate.Entities;
-using AlneDex.CommonBusiness.Entities.BusinessTransaction;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Entities;
 using Fenlalio.Translator.Services.Contracts;
@@ -16,37 +15,22 @@ using System.Transactions;
 using AlneDex.Entities.Marketplace.References;
 using Fenlalio.ReferenceData.Entities;
 
-using AlneDex.Entities.Marketplace.Procedure;
-using AlneDex.Entities.Marketplace.Supplier;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.BusinessItemLibrary.Properties;
-using AlneDex.CommonBusiness.Entities.Archiving;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using Fenlalio.CommonLibrary.Entities;
 
-using AlneDex.Entities.Marketplace.Company;
-using AlneDex.Entities.Marketplace.Subscriptions;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
 using System.ServiceModel;
-using AlneDex.Entities.Marketplace.ProcedureLines;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.Entities.Marketplace.FollowEvents;
-using Fenlalio.CommonLibrary.SOA.Helpers;
 
 
 
-using AlneDex.BLTemplate.Entities.Audit;
-using AlneDex.BLTemplate.Entities.Audit.Enums;
-using AlneDex.BusinessItemLibrary.Services.Contracts;
 using AlneDex.Communication.Dispatcher.Client;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions;
 using AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions.Events;
 using AlneDex.ContractsManagement.Entities.Helpers;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-using AlneDex.Entities.Marketplace.ProcedureProfile.MyEAction;
-using Fenlalio.CommonLibrary.Services.Helpers;
-using AlneDex.Services.Marketplace.Contracts.Procedure;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions {
     /// <summary>

@@ -3,7 +3,6 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 	using Fenlalio.CommonLibrary.Entities.Logging;
 	using Fenlalio.CommonLibrary.EntitiesBase;
-	using Fenlalio.CommonLibrary.EntitiesBase.ProcessInstances;
 	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Common;

@@ -3,30 +3,19 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 	using System;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 	using Fenlalio.CommonLibrary.Entities.Logging;
-	using Fenlalio.CommonLibrary.EntitiesBase.ProcessInstances;
 	using System.Collections.Generic;
-	using Fenlalio.CommonLibrary.BusinessTransactions.Outputs;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Entities.AppProfiles;
-    using AlneDex.Entities.Marketplace.Catalogs;
     using Fenlalio.CommonLibrary.MetaModels.Caching;
     using Fenlalio.CommonLibrary.Services.Implementation;
     using AlneDex.Services.Community.Contracts.Companies;
     using Fenlalio.CommonLibrary.ServiceMappings;
     using Fenlalio.CommonLibrary.SOA;
-    using AlneDex.Entities.Marketplace.Marketplace;
     using Fenlalio.CommonLibrary.Entities;
-    using AlneDex.Entities.Marketplace.Crm;
-    using Fenlalio.CommonLibrary.Entities.Comparers;
 	using Aspose.Cells;
-	using AlneDex.Entities.Marketplace.Common;
-	using AlneDex.Entities.Marketplace.RENSATO_BizTalk_Generated_Classes.Global_Types;
 	using Fenlalio.CommonLibrary.Collections;
-	using AlneDex.Entities.Marketplace.RENSATO_Publicaciones;
 	using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-	using AlneDex.Entities.Marketplace.Communications;
 	using reference_data = AlneDex.ReferenceData.Entities;
-	using AlneDex.Entities.Marketplace.Payments;
 	using Fenlalio.CommonLibrary.Common;
 	using AlneDex.Services.Marketplace.Implementation;
 	using AlneDex.Services.Marketplace.Contracts;
@@ -34,7 +23,6 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 	using System.Linq;
 	using AlneDex.Entities.Marketplace.Tendering;
     using AlneDex.Entities.Marketplace.TenderingSupport;
-    using AlneDex.Entities.Marketplace.Organization;
 
 	/// <summary>
 	/// Deactivates the company platform resources behind the selected offers and asks the central

@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Common.Resources;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

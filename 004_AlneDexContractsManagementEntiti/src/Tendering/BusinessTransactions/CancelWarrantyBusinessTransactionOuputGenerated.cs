@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Common.Resources;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

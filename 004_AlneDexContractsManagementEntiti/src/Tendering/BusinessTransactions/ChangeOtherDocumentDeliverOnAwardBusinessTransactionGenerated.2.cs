@@ -4,20 +4,15 @@ using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DTOs;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Email;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.DataObjectMapping;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using System.Transactions;
 
-using AlneDex.ContractsManagement.Entities.DTOs.Tendering;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Tendering.DTOs;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {    

@@ -1,17 +1,11 @@
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Objects.Background;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Common.Configuration.Credit;
-using Fenlalio.CommonLibrary.Entities.Archive;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Language;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Enumerators;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 

@@ -5,22 +5,11 @@ using Translator = Fenlalio.CommonLibrary.Services.Implementation.TranslationMan
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Validations;
-using Fenlalio.CommonLibrary.Common.Enumerators;
-using Fenlalio.CommonLibrary.Common.Fallback;
-using Fenlalio.CommonLibrary.Common.Configuration.Credit;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Entities.Archive;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Objects.Background;
-using Fenlalio.CommonLibrary.EntitiesBase.Actions.ModelData;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Translator;
-using Fenlalio.Communication.Dispatcher.Services.Contracts;
 
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Actions.Criterias;
 using Fenlalio.CommonLibrary.MetaModels;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions

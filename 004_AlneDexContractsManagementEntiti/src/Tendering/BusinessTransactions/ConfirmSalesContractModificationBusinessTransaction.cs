@@ -5,34 +5,24 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Constants;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Entities.Events;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Services.Contracts.Helpers;
-using Fenlalio.ReferenceData.Entities.Site;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Entities.Marketplace.Constants;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Tendering.Constants;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
-using AlneDex.BLTemplate.Entities.Common.BusinessTransactions;
 using AlneDex.BLTemplate.Entities.ProcedureProfile;
 using AlneDex.BLTemplate.Entities.Helpers;
-using AlneDex.CommonBusiness.Entities.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Events;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Constants;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Tendering.Constants;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Entities.Marketplace.SOA.Tendering;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

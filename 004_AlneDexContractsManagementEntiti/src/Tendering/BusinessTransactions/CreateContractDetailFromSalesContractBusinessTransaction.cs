@@ -4,23 +4,19 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
     using System.Collections.Generic;
     using AlneDex.Entities.Marketplace.Tendering;
     using AlneDex.Entities.Marketplace.ProcedureProfile;
-    using AlneDex.Entities.Marketplace.Codes;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Entities.Documents;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Services.Implementation.Documents;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.ErrorHandling;
     using AlneDex.Services.Community.Contracts.Tendering;
     using AlneDex.Services.Community.Contracts.Common;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
     using Fenlalio.CommonLibrary.SOA;
     using System.ServiceModel;
-    using Fenlalio.CommonLibrary.InterClient;
     using AlneDex.Services.Community.Contracts.Users;
     using System.Linq;
-    using AlneDex.Entities.Marketplace.Crm;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using AlneDex.Services.Community.Contracts.Companies;
 

@@ -1,6 +1,4 @@
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.Businessunits;
-using AlneDex.Entities.Marketplace.Crm;
 using AlneDex.Entities.Marketplace.Helpers;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.Tendering.BusinessTransactions;
@@ -13,11 +11,6 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Entities.Marketplace.Services;
-using Fenlalio.CommonLibrary.EntitiesBase.After;
-using Fenlalio.CommonLibrary.EntitiesBase.Iterator;
-using Fenlalio.CommonLibrary.EntitiesBase.MetaModel;
-using Fenlalio.CommonLibrary.EntitiesBase.Streamer;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions

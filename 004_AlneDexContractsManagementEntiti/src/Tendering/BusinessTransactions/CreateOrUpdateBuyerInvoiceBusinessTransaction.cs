@@ -8,7 +8,6 @@ using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.Entities.Marketplace.ExternalIntegration;
-using AlneDex.Entities.Marketplace.Reporting;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 

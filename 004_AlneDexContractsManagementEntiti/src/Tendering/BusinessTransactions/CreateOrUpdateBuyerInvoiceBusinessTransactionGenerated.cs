@@ -1,15 +1,9 @@
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.Entities.Broker.Events;
-	using Fenlalio.CommonLibrary.Entities.Business;
 	using Fenlalio.CommonLibrary.Entities.Common;
 	using Fenlalio.CommonLibrary.MetaModels;
-	using Fenlalio.CommonLibrary.Resources;
-	using Fenlalio.CommonLibrary.Security.Authentication;
 	using Fenlalio.CommonLibrary.Services.Implementation.Common;
-	using Fenlalio.CommonLibrary.Services.Implementation.Integration;
-	using Fenlalio.CommonLibrary.Services.Implementation.Storage;
 	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 	using AlneDex.Entities.Marketplace.Tendering;

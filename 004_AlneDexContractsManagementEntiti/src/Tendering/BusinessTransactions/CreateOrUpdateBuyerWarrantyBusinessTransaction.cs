@@ -14,7 +14,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.MetaModels.Common;
 
 using Document = Fenlalio.CommonLibrary.Entities.Documents.Document;
 

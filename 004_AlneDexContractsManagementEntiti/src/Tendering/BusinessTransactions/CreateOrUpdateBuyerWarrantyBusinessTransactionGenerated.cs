@@ -1,9 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.Attributes;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Services.Contracts.BusinessTransactions;
-using Fenlalio.CommonLibrary.Services.Implementation.BusinessTransactions;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions.Events;

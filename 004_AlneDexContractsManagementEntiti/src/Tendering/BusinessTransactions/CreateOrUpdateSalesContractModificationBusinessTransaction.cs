@@ -8,9 +8,6 @@ using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
 using AlneDex.ContractsManagement.Entities;
 using AlneDex.ContractsManagement.Entities.Helpers;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.Administrativedocuments;
-using AlneDex.Entities.Marketplace.Common;
-using AlneDex.Entities.Marketplace.MetaModels.Tendering;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Tendering;
@@ -23,7 +20,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Entities.Security.Roles;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.ReferenceData.Entities.Core;
 #endregion

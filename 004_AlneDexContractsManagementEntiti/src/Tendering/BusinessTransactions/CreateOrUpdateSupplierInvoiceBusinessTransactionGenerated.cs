@@ -6,15 +6,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 	using Fenlalio.CommonLibrary.EntitiesBase;
-	using Fenlalio.CommonLibrary.EntitiesBase.Linq;
 	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-	using Fenlalio.CommonLibrary.EntitiesBase.Metadata;
-	using Fenlalio.CommonLibrary.EntitiesBase.Datasets;
-	using Fenlalio.CommonLibrary.EntitiesBase.Serialization;
-	using Fenlalio.CommonLibrary.EntitiesBase.EntityAttributes;
-	using Fenlalio.CommonLibrary.EntitiesBase.Workflows;
-	using Fenlalio.CommonLibrary.EntitiesBase.Reporting;
-	using Fenlalio.CommonLibrary.EntitiesBase.Linq.ExpressionVisitors;
 
 using AlneDex.ContractsManagement.Entities;
 using AlneDex.ContractsManagement.Entities.Tendering;

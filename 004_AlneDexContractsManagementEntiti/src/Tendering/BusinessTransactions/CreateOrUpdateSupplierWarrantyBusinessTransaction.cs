@@ -16,7 +16,6 @@ using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
 
-using AlneDex.ProcurementProcedureDocuments.Core;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.ProcurementProcedureProfile.MetaModel;

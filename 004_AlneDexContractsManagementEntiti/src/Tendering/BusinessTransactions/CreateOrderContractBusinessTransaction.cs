@@ -4,15 +4,9 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 	using AlneDex.Communication.Dispatcher.Client;
 	using System.Collections.Generic;
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.Entities.Broker.Events;
-	using Fenlalio.CommonLibrary.Entities.Business;
 	using Fenlalio.CommonLibrary.Entities.Common;
 	using Fenlalio.CommonLibrary.MetaModels;
-	using Fenlalio.CommonLibrary.Resources;
-	using Fenlalio.CommonLibrary.Security.Authentication;
 	using Fenlalio.CommonLibrary.Services.Implementation.Common;
-	using Fenlalio.CommonLibrary.Services.Implementation.Integration;
-	using Fenlalio.CommonLibrary.Services.Implementation.Storage;
 	using System.Linq;
 	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
@@ -20,7 +14,6 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 	using AlneDex.Entities.Marketplace.TenderingSupport;
     using AlneDex.Entities.Marketplace.ProcedureProfile;
     using AlneDex.Entities.Marketplace;
-    using AlneDex.Entities.Marketplace.Common;
     using Fenlalio.CommonLibrary.Entities.Caching;
     using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 

@@ -1,10 +1,5 @@
-using AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions.Business.Calculators;
-using AlneDex.ContractsManagement.Entities.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.CommonBusiness.Services.Client;
-using AlneDex.ContractsManagement.Entities.Business;
-using AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions.Business.Services.Client;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

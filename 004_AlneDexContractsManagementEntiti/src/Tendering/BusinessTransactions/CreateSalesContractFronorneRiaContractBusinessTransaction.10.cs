@@ -2,16 +2,9 @@ using System;
 using System.Linq;
 using System.Text;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Contracts.SOAContracts;
 using AlneDex.Entities.Marketplace.Tendering;
-using Fenlalio.CommunityServices.Contracts.AuthenticationServices;
-using AlneDex.Entities.Marketplace.Common;
-using Fenlalio.CommunityServices.Entities.AuthenticationServices;
-using Fenlalio.CommonLibrary.Utilities;
 using AlneDex.ContractsManagement.Entities.Helpers;
-using Fenlalio.CommunityServices.Contracts.CompanyServices;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
-using AlneDex.Entities.Marketplace.Administrativedocuments;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

@@ -1,10 +1,7 @@
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Tendering.Common;
-using AlneDex.Entities.Marketplace.Tendering.Common.SupplierSide;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Validation;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -12,8 +9,6 @@ using AlneDex.Entities.Marketplace;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using AlneDex.Entities.Marketplace.Tendering.TenderBulletin;
-using AlneDex.Entities.Marketplace.Buyer;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using ContractManagementContractStateDenominationEnum = AlneDex.Entities.Marketplace.Tendering.ContractStateDenominationEnum;
 using ContractManagementWarrantyStateEnum = AlneDex.Entities.Marketplace.Tendering.WarrantyStateEnum;
@@ -21,9 +16,7 @@ using SalesContractStateEnum = AlneDex.Entities.Marketplace.Tendering.SalesContr
 using SalesContractModificationStateEnum = AlneDex.Entities.Marketplace.Tendering.SalesContractModificationStateEnum;
 using ContractCessionStateEnum = AlneDex.Entities.Marketplace.Tendering.ContractCessionStateEnum;
 using Document = Fenlalio.CommonLibrary.Entities.Documents.Document;
-using AlneDex.CommonBusiness.Services.Contracts.Classes;
 using System.Transactions;
-using AlneDex.Services.Marketplace.Implementation.Tendering.TenderingSupport;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

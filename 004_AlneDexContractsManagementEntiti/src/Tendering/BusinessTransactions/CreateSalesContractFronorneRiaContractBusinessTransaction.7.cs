@@ -8,9 +8,7 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Common;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Entities.Marketplace.Operations;
 
 using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Tendering;

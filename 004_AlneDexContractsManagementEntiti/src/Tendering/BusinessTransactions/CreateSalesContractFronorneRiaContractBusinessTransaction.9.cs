@@ -1,25 +1,13 @@
-using AlneDex.Communication.Dispatcher.Business.Service.Contracts.Generated;
-using AlneDex.ContractsManagement.Entities.Entities.Tendering.BusinessTransactions.Generated;
-using AlneDex.ContractsManagement.Services.Implementation.Tendering.Services.Business;
-using AlneDex.Entities.Marketplace.BuyingOrganizations;
-using AlneDex.Entities.Marketplace.Common;
-using AlneDex.Entities.Marketplace.Community;
 using AlneDex.Entities.Marketplace.ExternalIntegration;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Implementation.Tendering.Services.Business;
 using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.BaseEntities;
-using Fenlalio.CommonLibrary.Entities.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Entities.EntityMeta;
-using Fenlalio.CommonLibrary.Entities.Enums;
-using Fenlalio.CommonLibrary.Entities.Tagging;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Services.Contracts;
 

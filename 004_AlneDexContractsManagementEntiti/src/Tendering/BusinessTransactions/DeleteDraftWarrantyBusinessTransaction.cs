@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Assignment;
 using AlneDex.ContractsManagement.Entities.Helpers;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions

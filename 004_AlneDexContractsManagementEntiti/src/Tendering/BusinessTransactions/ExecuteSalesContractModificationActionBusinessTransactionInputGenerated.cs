@@ -4,13 +4,8 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
     using System.Linq;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.Entities.Security;
-	using Fenlalio.CommonLibrary.Entities.Infrastructure;
 	using AlneDex.Entities.Marketplace.ProcedureProfile;
 	using Fenlalio.CommonLibrary.Entities.Configuration;
-	using AlneDex.Entities.Marketplace.Globalization;
-	using AlneDex.Entities.Marketplace.Crm;
-	using AlneDex.Entities.Marketplace.Support;
 	using Fenlalio.CommonLibrary.Entities.Documents;
 	using AlneDex.Entities.Marketplace.Tendering;
 

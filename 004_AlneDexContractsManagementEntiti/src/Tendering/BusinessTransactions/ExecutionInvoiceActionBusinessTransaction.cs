@@ -1,14 +1,11 @@
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.Entities.Marketplace.Crm;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using Fenlalio.CommonLibrary.Common.Queues;
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Entities.Marketplace.Marketing;
 using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.BLTemplate.Entities.Helpers;
 using AlneDex.Services.Community.Contracts.Tendering;
@@ -16,9 +13,6 @@ using AlneDex.Entities.Marketplace.References;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Crm;
 using AlneDex.Archive.Client;
-using AlneDex.Properties;
-using Fenlalio.CommonLibrary.URLs;
-using Fenlalio.Core;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

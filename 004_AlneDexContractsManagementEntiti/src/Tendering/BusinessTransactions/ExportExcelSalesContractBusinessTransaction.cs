@@ -9,49 +9,34 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.UserManagement.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.Translator.Entities;
-using Fenlalio.Archive.Entities;
 
 using AlneDex.ContractsManagement.Entities;
 using AlneDex.ContractsManagement.Entities.Tendering;
-using AlneDex.ContractsManagement.Entities.Tendering.TemplateInstances;
 
-using AlneDex.Services.Marketplace.Contracts.Entities.Marketplace;
-using AlneDex.Services.Marketplace.Data.Entities.Marketplace.ExecutionInspection;
 
 using AlneDex.BLTemplate.Entities;
 using AlneDex.BLTemplate.Entities.Tendering;
 
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Contracts;
-using AlneDex.Entities.Marketplace.Contracts.BusinessTransactions;
-using AlneDex.Entities.Marketplace.Repositories;
-using AlneDex.Entities.Marketplace.Core;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Helpers;
-using AlneDex.Entities.Marketplace.Contracts.Common;
-using AlneDex.Entities.Marketplace.BusinessTransactions;
 
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 
-using AlneDex.WorkflowCore.Services;
 
 using AlneDex.Archive.Client;
 using AlneDex.Archive.Client.Exceptions;
 
-using AlneDex.CommonBusiness.Entities.BusinessTransactions;
 
 using Aspose.Cells;
 
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {
 	public abstract class ExportExcelSalesContractBusinessTransactionGenerated : BusinessTransaction

@@ -6,34 +6,21 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
     using System.Xml.Serialization;
 
     using AlneDex.BLTemplate.Entities;
-    using AlneDex.BusinessItemLibrary.Properties;
-    using AlneDex.CommonBusiness.Entities.Actions;
     using AlneDex.CommonBusiness.Entities.Events;
     using AlneDex.CommonBusiness.Services.Contracts.Events;
     using AlneDex.ContractsManagement.Entities;
-    using AlneDex.ContractsManagement.Entities.Archiving;
-    using AlneDex.ContractsManagement.Entities.Profile;
-    using AlneDex.ContractsManagement.Entities.ReferenceData;
     using AlneDex.Entities.Marketplace.ExternalIntegration;
-    using AlneDex.Entities.Marketplace.FinancialScope;
-    using AlneDex.Entities.Marketplace.Notifications;
     using AlneDex.Entities.Marketplace.Tendering;
     using AlneDex.Entities.Marketplace.TenderingSupport;
-    using AlneDex.Entities.Marketplace.TenderManagement;
-    using AlneDex.Entities.Marketplace.Translations;
     using AlneDex.ProcurementProcedureProfile.MetaModel;
     using AlneDex.Services.Marketplace.Contracts;
 
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Entities.Collections;
-    using Fenlalio.CommonLibrary.Entities.Core;
     using Fenlalio.CommonLibrary.Entities.Documents;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.Query;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.ReferenceData.Entities;
-    using Fenlalio.ReferenceData.Entities.Collections;
 
     public partial class FinishProcurementContratModificationBusinessTransaction : FinishProcurementContratModificationBusinessTransactionGenerated
     {

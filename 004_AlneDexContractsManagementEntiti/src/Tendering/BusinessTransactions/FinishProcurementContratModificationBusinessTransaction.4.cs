@@ -5,24 +5,15 @@ using System.Linq;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Marketplace.Tendering;
-using Fenlalio.CommonLibrary.Contexts;
-using Fenlalio.Translator.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using Fenlalio.CommonLibrary.Entities.MetaData;
-using AlneDex.CommonBusiness.Services.Contracts.ProcurementProceduresGeneral;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.FileModels;
 using System.Security.Cryptography;
 using System.Text;
 using System.IO;
 using System.ServiceModel;
-using AlneDex.CommonBusiness.Services.Contracts.Reports;
 using AlneDex.ReferenceData.Entities;
-using AlneDex.Entities.Marketplace.Operators;
-using AlneDex.Entities.Marketplace.Operators.DataCodes;
-using AlneDex.CommonBusiness.Services.Contracts.EmailNotification;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

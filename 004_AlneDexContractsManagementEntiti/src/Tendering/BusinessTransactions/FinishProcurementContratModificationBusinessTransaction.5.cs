@@ -7,7 +7,6 @@ using AlneDex.Entities.Marketplace.ExternalIntegration;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
 
-using Fenlalio.CommonLibrary.Criteria;
 
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Documents;

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Reflection;
 using System.Text;
 using AlneDex.BLTemplate.Entities.Helpers;
-using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
 using AlneDex.CommonBusiness.Entities.Events;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.ProcurementProcedureProfile.MetaModel;

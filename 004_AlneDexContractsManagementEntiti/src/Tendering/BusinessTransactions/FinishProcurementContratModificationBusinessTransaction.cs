@@ -8,32 +8,24 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.UserManagement.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.TransactionsBase.Notification.Aggregators;
-using Fenlalio.CommonLibrary.TransactionsBase.Notification.Models;
 
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.Translator.Entities;
 
 using AlneDex.ContractsManagement.Entities;
 
-using AlneDex.Services.Marketplace.Contracts.Entities.Marketplace;
-using AlneDex.Services.Marketplace.Data.Entities.Marketplace.ExecutionInspection;
 
 using AlneDex.BLTemplate.Entities;
 using AlneDex.BLTemplate.Entities.Tendering;
 
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Repositories;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-using AlneDex.WorkflowCore.Services;
 
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions

@@ -1,4 +1,3 @@
-using AlneDex.CommonBusiness.Entities.BusinessTransactions;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using System;

@@ -3,18 +3,14 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Xml.Serialization;
 using Aspose.Cells;
-using Aspose.Cells.Charts;
-using Aspose.Words.Lists;
 using AlneDex.Communication.Dispatcher.Client;
 using AlneDex.ContractsManagement.Entities.Helpers;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.Entities.Marketplace.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Common.SharedEntities;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

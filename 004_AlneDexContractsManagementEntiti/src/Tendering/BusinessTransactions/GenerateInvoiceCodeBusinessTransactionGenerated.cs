@@ -1,7 +1,4 @@
-using AlneDex.CommonBusiness.Entities.BusinessTransactions;
-using AlneDex.CommonBusiness.Entities.Medicine;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.RAS.Marketplace.Entities.Marketplace.InvoicingManagement;
 using System.Security.Policy;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions

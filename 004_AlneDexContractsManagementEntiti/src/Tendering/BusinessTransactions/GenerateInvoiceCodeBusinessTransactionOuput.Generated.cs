@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.CommonBusiness.Helpers;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.CommonLibrary.Common;
 

@@ -3,19 +3,15 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Xml.Serialization;
 using Aspose.Cells;
-using Aspose.Cells.Charts;
-using Aspose.Words.Lists;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.Entities.Marketplace.Office;
-using AlneDex.CommonBusiness.Entities.SharedEntities;
 using AlneDex.BLTemplate.Entities.Helpers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Common.SharedEntities;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

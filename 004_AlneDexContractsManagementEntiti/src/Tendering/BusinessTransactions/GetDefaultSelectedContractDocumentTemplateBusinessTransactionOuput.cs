@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.CommonBusiness.Helpers;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.CommonLibrary.Common;
 

@@ -2,25 +2,16 @@ using System;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Resources.WarningHelper;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.ReferenceData.Entities.Client;
 using Fenlalio.ReferenceData.Entities.Common;
-using Fenlalio.CommonLibrary.Translator;
-using Fenlalio.ReferenceData.Entities.Helpers;
-using Fenlalio.ReferenceData.Client.WSObjects;
 using Fenlalio.CommonLibrary.Enums;
-using Fenlalio.ReferenceData.Values;
-using AlneDex.CommonBusiness.Helpers;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
-using AlneDex.Archive.Client.Entities;
-using AlneDex.Archive.Client.Entities.MetaModel;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
-using AlneDex.Common.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions

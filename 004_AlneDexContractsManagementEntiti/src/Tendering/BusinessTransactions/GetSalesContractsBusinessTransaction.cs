@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.CommonUtils;
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.ReferenceData.Entities;
 

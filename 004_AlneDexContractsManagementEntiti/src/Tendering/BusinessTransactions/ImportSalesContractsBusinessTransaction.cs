@@ -1,13 +1,11 @@
 using System;
 using System.Collections.Generic;
 using AlneDex.Entities.Marketplace.DataSheet;
-using AlneDex.Entities.Marketplace.SupplierEvaluation;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.CommonUtils;
 using System.Linq;
 using AlneDex.BLTemplate.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;

@@ -3,7 +3,6 @@ using AlneDex.Entities.Marketplace.TenderingSupport;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.CommonUtils;
 using Fenlalio.CommonLibrary.Entities.Common;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions

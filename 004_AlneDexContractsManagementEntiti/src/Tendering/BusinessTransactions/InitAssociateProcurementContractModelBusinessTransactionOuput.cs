@@ -3,7 +3,6 @@ using System;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Services;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

@@ -3,15 +3,10 @@ using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using AlneDex.Entities.Marketplace.Catalogs;
-using Fenlalio.CommonLibrary.EntitiesBase.Services;
-using AlneDex.CommonBusiness.Entities.Files;
 
 using Aspose.Cells;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.EntitiesBase.Units;
-using Fenlalio.CommonLibrary.EntitiesBase.Units.Texts;
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {
     /// <summary>

@@ -1,19 +1,11 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using AlneDex.CommonBusiness.Entities.Cache.Tables;
-using AlneDex.CommonBusiness.Entities.Cache.Tables.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.Manager;
-using Fenlalio.CommonLibrary.EntitiesBase.Services;
-using AlneDex.Entities.Marketplace.Machines;
-using AlneDex.Entities.Marketplace.Catalogs;
 using AlneDex.Entities.Marketplace.References;
 
 using Aspose.Cells;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.EntitiesBase.Units;
-using Fenlalio.CommonLibrary.EntitiesBase.Units.Texts;
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {
     /// <summary>

@@ -1,19 +1,14 @@
-using AlneDex.Entities.Marketplace.Catalogs;
 using System;
 using AlneDex.Entities.Marketplace.References;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.Entities.Marketplace.Machines;
 using AlneDex.Entities.Marketplace.Events;
-using Fenlalio.CommonLibrary.EntitiesBase.CompanyUserQueue;
 
 using Aspose.Cells;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.EntitiesBase.Units;
-using Fenlalio.CommonLibrary.EntitiesBase.Units.Texts;
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {
     /// <summary>

@@ -1,4 +1,3 @@
-using AlneDex.Entities.Marketplace.Catalogs;
 using Fenlalio.CommonLibrary.EntitiesBase;
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

@@ -1,12 +1,9 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using AlneDex.CommonBusiness.Entities.Cache.Tables;
 
 using Aspose.Cells;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.EntitiesBase.Units;
-using Fenlalio.CommonLibrary.EntitiesBase.Units.Texts;
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {
 /// <summary>

@@ -1,5 +1,3 @@
-using AlneDex.Entities.Marketplace.Machines;
-using AlneDex.Entities.Marketplace.Tendering.Generated;
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
@@ -9,8 +7,6 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Aspose.Cells;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.EntitiesBase.Units;
-using Fenlalio.CommonLibrary.EntitiesBase.Units.Texts;
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {
     /// <summary>

@@ -3,16 +3,12 @@ using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using AlneDex.CommonBusiness.Entities.Files;
-using AlneDex.Entities.Marketplace.Common;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 
 using Aspose.Cells;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.EntitiesBase.Units;
-using Fenlalio.CommonLibrary.EntitiesBase.Units.Texts;
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {
     /// <summary>

@@ -9,8 +9,6 @@ using AlneDex.Entities.Marketplace.DataSheet;
 using Aspose.Cells;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.EntitiesBase.Units;
-using Fenlalio.CommonLibrary.EntitiesBase.Units.Texts;
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {
     /// <summary>

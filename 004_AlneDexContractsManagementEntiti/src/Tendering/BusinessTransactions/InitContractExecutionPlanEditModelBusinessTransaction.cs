@@ -1,6 +1,4 @@
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Orchestration;
-using Fenlalio.CommonLibrary.Translator.Entities;
 using Fenlalio.CommonLibrary.Collections;
 
 using AlneDex.Entities.Marketplace.Tendering;
@@ -8,11 +6,8 @@ using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.Entities.AttachedDocuments;
-using AlneDex.Services.Marketplace.Contracts.CompanyBusiness;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Services.Marketplace.Contracts.Marketplace;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using Fenlalio.CommonLibrary.MetaModels;
 using AlneDex.Entities.Marketplace.DataSheet;

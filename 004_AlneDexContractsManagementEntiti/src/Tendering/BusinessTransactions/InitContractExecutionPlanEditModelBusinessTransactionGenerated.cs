@@ -5,19 +5,9 @@ using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using AlneDex.Services.Marketplace.Contracts.Marketplace;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Orchestration;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Enums;
-using Fenlalio.CommonLibrary.EntitiesBase.ActionScheduler.Model;
-using Fenlalio.CommonLibrary.EntitiesBase.ActionScheduler.Runner;
-using Fenlalio.CommonLibrary.EntitiesBase.Constants;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.EntitiesBase.Helpers.Querying;
-using Fenlalio.ReferenceData.Entities.Company;
-using Fenlalio.ReferenceData.Entities.Admin;
-using Fenlalio.ReferenceData.Entities.ObjectStorage;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

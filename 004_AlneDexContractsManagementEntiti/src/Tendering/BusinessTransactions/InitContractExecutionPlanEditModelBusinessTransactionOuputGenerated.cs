@@ -4,12 +4,10 @@ using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Services.Marketplace.Contracts.Marketplace;
 using Fenlalio.CommonLibrary.MetaModels;
 using AlneDex.Entities.Marketplace.DataSheet;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.ReferenceData.Entities.ObjectStorage;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

@@ -8,7 +8,6 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
     using AlneDex.Archive.Client;
     using AlneDex.Communication.Dispatcher.Client;
     using AlneDex.ContractsManagement.Entities.Helpers;
-    using AlneDex.Entities.Marketplace.BusinessEntities;
     using AlneDex.Entities.Marketplace.ExternalIntegration;
     using AlneDex.Entities.Marketplace.ProcedureProfile;
     using AlneDex.Entities.Marketplace.ProcedureTeams;
@@ -20,7 +19,6 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
     using AlneDex.Services.Community.Contracts.Directory;
     using AlneDex.Services.Community.Contracts.SupportData;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
-    using AlneDex.Services.Marketplace.Contracts.Tendering.Helpers;
 
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
@@ -29,8 +27,6 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.Entities.Documents;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Logging.Contracts;
-    using Fenlalio.CommonLibrary.Remoting.Configuration;
     using Fenlalio.Translator.Services.Contracts.Core;
     using Fenlalio.CommonLibrary.SOA;
 

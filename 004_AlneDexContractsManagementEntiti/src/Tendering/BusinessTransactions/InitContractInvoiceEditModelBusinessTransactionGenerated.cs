@@ -4,24 +4,11 @@ using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.ContractsManagement.Entities.Tendering.CommercialInvoice;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using AlneDex.ContractsManagement.Entities.Tendering.BusinessRules;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Orchestration;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Helpers.Querying;
-using Fenlalio.CommonLibrary.EntitiesBase.Enums;
-using Fenlalio.CommonLibrary.EntitiesBase.ActionScheduler.Runner;
-using Fenlalio.CommonLibrary.EntitiesBase.ActionScheduler.Model;
-using Fenlalio.CommonLibrary.EntitiesBase.Constants;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.BLTemplate.Entities;
-using Fenlalio.ReferenceData.Entities.ObjectStorage;
-using AlneDex.Entities.Marketplace.Invoice;
-using AlneDex.Entities.Marketplace.Quote;
-using Fenlalio.ReferenceData.Entities.Admin;
-using Fenlalio.ReferenceData.Entities.Company;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

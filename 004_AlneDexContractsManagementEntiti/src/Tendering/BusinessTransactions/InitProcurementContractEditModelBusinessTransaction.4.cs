@@ -5,7 +5,6 @@ using AlneDex.ReferenceData.Entities.Client.Helpers;
 using AlneDex.Services.Community.Contracts.Directory;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Settings.Portals;
 using Fenlalio.CommonLibrary.Entities.Caching;
 using Fenlalio.CommonLibrary.ResourceConfiguration;
 using Fenlalio.ReferenceData.Entities.Core;

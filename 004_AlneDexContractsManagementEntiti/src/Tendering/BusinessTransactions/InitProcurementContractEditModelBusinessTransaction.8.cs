@@ -1,10 +1,8 @@
 #region namespaces
 
-using Fenlalio.CommonLibrary.BusinessTransactions.Services.Contracts;
 using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Entities.Marketplace.BusinessTransactions;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 

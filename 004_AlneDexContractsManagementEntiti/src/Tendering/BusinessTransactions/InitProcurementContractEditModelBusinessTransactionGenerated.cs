@@ -7,15 +7,12 @@ using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace;
 
 
-using AlneDex.Entities.Marketplace.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.Entities.Marketplace.Reporting;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
-using AlneDex.Entities.Marketplace.Community.Entities.BusinessTransactions;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions {
 	public abstract class InitProcurementContractEditModelBusinessTransactionGenerated : BusinessTransaction {

@@ -1,6 +1,5 @@
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.ExternalIntegration;
-using AlneDex.Entities.Marketplace.Guaranting;
 using AlneDex.Entities.Marketplace.Office;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.ProcedureTeams;

@@ -1,14 +1,8 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Attributes.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
-using Fenlalio.CommonLibrary.Entities.ProcessQueueing;
-using Fenlalio.CommonLibrary.Entities.SubscriptionBilling;
-using Fenlalio.CommonLibrary.EntitiesBase.ModelReflection;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Common.Helpers;
 
-using Fenlalio.CommonLibrary.Entities.Repositories;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

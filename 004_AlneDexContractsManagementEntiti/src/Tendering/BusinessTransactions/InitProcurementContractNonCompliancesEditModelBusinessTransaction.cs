@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Common.Configuration;
-using Fenlalio.CommonLibrary.Entities.Organization;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Documents;
 

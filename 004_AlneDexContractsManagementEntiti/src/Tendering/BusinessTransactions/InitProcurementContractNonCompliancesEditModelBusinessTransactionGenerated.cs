@@ -1,10 +1,5 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Attributes.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
-using Fenlalio.CommonLibrary.Entities.Logging.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.ProcessQueueing;
-using Fenlalio.CommonLibrary.Entities.SubscriptionBilling;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

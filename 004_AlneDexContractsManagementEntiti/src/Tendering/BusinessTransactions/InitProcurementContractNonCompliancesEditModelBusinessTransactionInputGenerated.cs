@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Logging.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Documents;
 
 

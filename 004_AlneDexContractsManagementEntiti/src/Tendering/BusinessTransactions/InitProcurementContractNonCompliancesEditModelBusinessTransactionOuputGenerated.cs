@@ -1,7 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
-using Fenlalio.CommonLibrary.Entities.Attributes.BusinessTransactions;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

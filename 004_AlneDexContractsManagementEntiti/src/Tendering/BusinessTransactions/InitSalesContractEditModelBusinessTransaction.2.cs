@@ -5,27 +5,18 @@ using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Entities.Locations;
-using Fenlalio.CommonLibrary.Filtering;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.BusinessTransaction.Request;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
 using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
-using AlneDex.Services.Community.Contracts.Company;
-using AlneDex.Entities.Marketplace.Company;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using AlneDex.Entities.Marketplace.Common;
 using AlneDex.Entities.Marketplace.DataSheet;
-using AlneDex.Services.Community.Contracts.Shared;
-using Fenlalio.CommonLibrary.Collections.Filters;
 using System.Collections.Generic;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions {

@@ -6,7 +6,6 @@ using AlneDex.ReferenceData.Entities.Client.Helpers;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using Fenlalio.CommonLibrary.Common.Settings.Portals;
 using System;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
@@ -15,10 +14,8 @@ using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Marketplace.Office;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using Fenlalio.CommonLibrary.Extensions.StringExtensions;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using AlneDex.BusinessItemLibraryProperties;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

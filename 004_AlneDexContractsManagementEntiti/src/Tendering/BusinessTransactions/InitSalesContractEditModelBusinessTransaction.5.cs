@@ -1,29 +1,19 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using AlneDex.Entities.Marketplace.Guaranting;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Entities.Marketplace.Suppliers;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.Tendering.BusinessTransactions;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.SupportData;
 using AlneDex.Services.Community.Contracts.SimpleQuestionnaire;
-using AlneDex.Services.Marketplace.Contracts.ParticipatingSuppliers;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Context;
-using Fenlalio.CommonLibrary.Entities.Context.EntityContext;
-using Fenlalio.CommonLibrary.Entities.Templates.Email;
-using Fenlalio.CommonLibrary.EntitiesGeneration;
-using Fenlalio.CommonLibrary.LogTrace;
-using Fenlalio.CommonLibrary.Utilities.DateTime;
-using Fenlalio.CommonLibrary.Utilities.Extension;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

@@ -1,50 +1,22 @@
 using System.Collections.Generic;
 using System.Linq;
 
-using AlneDex.Entities.Marketplace.Marketplace;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using AlneDex.Entities.Marketplace.TenderingSupport.BusinessTransactions;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Contracts;
-using Fenlalio.CommonLibrary.Contracts.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.ApplicationInfo;
-using Fenlalio.CommonLibrary.Entities.BaseEntities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
-using Fenlalio.CommonLibrary.Entities.ProcessInfo;
-using Fenlalio.CommonLibrary.Entities.SessionInfo;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Services.Exceptions;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.Utils;
-using Fenlalio.CommonLibrary.Services.Implementation.Behaviours;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using System.ServiceModel;
 using System.Transactions;
 
-using Fenlalio.CommonLibrary.Common.Log;
-using Fenlalio.CommonLibrary.Utils.Msmq;
-using Fenlalio.CommonLibrary.Utils.Communication;
-using Fenlalio.CommonLibrary.Utils.Encryption;
-using Fenlalio.CommonLibrary.MetaModels.Command.Commands;
-using Fenlalio.CommonLibrary.MetaModels.Command;
-using Fenlalio.CommonLibrary.Services.ServiceContract;
-using Fenlalio.CommonLibrary.Contracts.Configuration;
-using Fenlalio.CommonLibrary.Entities.BusinessEntities.Sorting;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Memory;
-using AlneDex.Entities.Marketplace.Marketplace.Common;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.Entities.Signing;
-using Fenlalio.CommonLibrary.Entities.Archiving;
-using AlneDex.Entities.Marketplace.DocumentBuilder;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.Entities.Marketplace.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Tendering.BusinessTransactions.Generated;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

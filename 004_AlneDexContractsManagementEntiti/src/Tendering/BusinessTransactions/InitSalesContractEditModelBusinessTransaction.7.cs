@@ -7,30 +7,21 @@ using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using AlneDex.Entities.Marketplace.Common;
 
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Entities.Marketplace.Order;
-using AlneDex.Entities.Marketplace.Communication;
-using AlneDex.Entities.Marketplace.Billing;
-using AlneDex.Entities.Marketplace.Authentication;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using AlneDex.Services.Marketplace.Contracts.Common;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Entities.Files;
-using AlneDex.CommonBusiness.Services.Contracts.Files;
 using AlneDex.Archive.Client;
 using AlneDex.Services.Marketplace.Contracts.References;
 using AlneDex.BLTemplate.Entities;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-using Fenlalio.ReferenceData.Entities.Client;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Order;
 using AlneDex.Entities.Marketplace;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions

@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.Exceptions;
 
 
 using Fenlalio.CommonLibrary.Services.Implementation;
-using AlneDex.Entities.Marketplace.Common;
 using AlneDex.Entities.Marketplace;
 using Fenlalio.Translator.Services.Contracts;
 

@@ -7,16 +7,12 @@ using System.Linq;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-using AlneDex.ProcurementProcedureProfile.Engine.Services.Community;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.ReferenceData.Contracts;
-using AlneDex.Entities.Marketplace.Staging;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Entities.Common;
 using System.Configuration;
-using Fenlalio.CommonLibrary.Common.Models;
 using AlneDex.Entities.Marketplace.DataSheet;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Helpers;
@@ -26,7 +22,6 @@ using Fenlalio.CommonLibrary.Common;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Entities;
 using Fenlalio.CommonLibrary.MetaModels.Attributes;
-using Fenlalio.CommonLibrary.Common.Attributes;
 using AlneDex.Archive.Client;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions

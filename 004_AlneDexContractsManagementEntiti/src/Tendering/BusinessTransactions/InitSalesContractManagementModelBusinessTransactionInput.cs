@@ -2,7 +2,6 @@ using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Merge;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 using System.Linq.Expressions;
 using System.Data.SqlClient;

@@ -2,37 +2,21 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using AlneDex.BusinessItemLibrary.Properties;
 using AlneDex.ContractsManagement.Entities.Helpers;
-using AlneDex.Entities.Marketplace.Purchasing;
-using AlneDex.Entities.Marketplace.QualityAssessment;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using AlneDex.Entities.Marketplace.UserQuestion;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.ReferenceData.Entities.Core;
-using Fenlalio.ReferenceData.Entities.References;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Enums;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Entities.Marketplace.Qualification;
-using AlneDex.Entities.Marketplace.TenderingManagement;
-using AlneDex.Entities.Marketplace.Classification;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using AlneDex.Entities.Marketplace.Sandbox;
-using AlneDex.Entities.Marketplace.Tendering.Gca;
-using Fenlalio.ReferenceData.Entities.Sourcing.Classification;
-using AlneDex.Entities.Marketplace.Tendering.Ecatalog;
-using Fenlalio.Translator.Services.Contracts.Core.Exceptions;
 using AlneDex.ReferenceData.Entities.Client;
-using AlneDex.Entities.Marketplace.Bond;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
-using AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

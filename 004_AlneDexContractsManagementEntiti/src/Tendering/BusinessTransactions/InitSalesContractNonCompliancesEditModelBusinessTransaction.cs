@@ -4,8 +4,6 @@ using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.ExceptionManagement;
-using Fenlalio.CommonLibrary.WCF;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

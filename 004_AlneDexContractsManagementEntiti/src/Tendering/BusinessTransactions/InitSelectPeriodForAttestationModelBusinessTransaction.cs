@@ -4,15 +4,11 @@ using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.WCF;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
-using Fenlalio.CommonLibrary.Entities.Localization;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.Entities.Marketplace.Common;
-using AlneDex.Services.Community.Contracts.DocumentTemplates;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

@@ -5,18 +5,14 @@ using System.Data.Common;
 using System.Data.SqlClient;
 using System.Xml;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.DataHelper;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Localization;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.WCF;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using AlneDex.Entities.Marketplace.Tendering;
-using Fenlalio.CommonLibrary.ExceptionManagement;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

@@ -7,25 +7,15 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.ReferenceData.Entities.Core;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.Entities.Marketplace.Common;
-using AlneDex.Entities.Marketplace.ErrorSystem.Helpers;
 using AlneDex.Entities.Marketplace.Office;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Tendering.Helper;
 using AlneDex.Entities.Marketplace.Tendering.BusinessTransactions;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Entities.Marketplace.Translator;
 using AlneDex.Services.Community.Contracts.Common;
-using AlneDex.Services.Marketplace.Contracts.Cache;
-using AlneDex.Services.Marketplace.Contracts.Office;
-using AlneDex.Services.Marketplace.Contracts.WorkFlows;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
 using AlneDex.Archive.Client;
 using AlneDex.Communication.Dispatcher.Client;
-using AlneDex.CommonBusiness.Services.Implementation.EmailTemplates;
-using AlneDex.CommonBusiness.Services.Implementation.PDocPrint.PrintHtmlData;
-using AlneDex.BLTemplate.Entities.Common;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

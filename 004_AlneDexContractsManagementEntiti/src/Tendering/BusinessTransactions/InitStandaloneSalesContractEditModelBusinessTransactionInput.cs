@@ -1,6 +1,4 @@
-using AlneDex.Entities.Marketplace.Tendering.Helper;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Common.Base.Types;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Caching;

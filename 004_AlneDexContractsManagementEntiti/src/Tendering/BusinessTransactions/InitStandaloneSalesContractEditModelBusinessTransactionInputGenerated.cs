@@ -1,7 +1,5 @@
-using AlneDex.Entities.Marketplace.Tendering.Helper;
 using System;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Common.Base.Types;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Caching;

@@ -1,19 +1,15 @@
-using AlneDex.BusinessItemLibrary.Properties;
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Implementation;
 using AlneDex.ContractsManagement.Entities;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.Crm;
 using AlneDex.Entities.Marketplace.Office;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.ReferenceData.Entities.Client;
-using AlneDex.ReferenceData.Entities.Marketplace;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Services.Community.Contracts.SupportData;
-using AlneDex.Services.Marketplace.Contracts.Office;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using System.Collections.Generic;
 using System.ServiceModel;
@@ -24,7 +20,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContract;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.ReferenceData.Entities.Core;
 

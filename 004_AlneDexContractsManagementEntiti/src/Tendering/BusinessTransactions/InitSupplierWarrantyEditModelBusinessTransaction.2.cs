@@ -7,10 +7,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions{
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.Entities.Logging;
-    using Fenlalio.CommonLibrary.EntitiesBase.Language;
     using Fenlalio.CommonLibrary.Services;
-    using Fenlalio.CommonLibrary.Entities.Pagination;
-    using Fenlalio.CommonLibrary.Entities.Tasks;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Services.Contracts;
@@ -18,24 +15,8 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions{
     using AlneDex.Entities.Marketplace.Tendering;
     using AlneDex.Entities.Marketplace.ProcedureProfile;
     using AlneDex.Entities.Marketplace.ProcedureTeams;
-    using AlneDex.Entities.Marketplace.AccountManagement;
-    using AlneDex.Entities.Marketplace.ImporterModule;
-    using AlneDex.Entities.Marketplace.Tendering.Catalogs;
-    using AlneDex.Entities.Marketplace.Tendering.Tasks.Enumerators;
-    using AlneDex.Entities.Marketplace.Tendering.EvaluationModelModule;
-    using AlneDex.Entities.Marketplace.Tendering.Tasks;
-    using AlneDex.Entities.Marketplace.Tendering.Reports;
-    using AlneDex.Entities.Marketplace.Tendering.Reports.Report;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
-    using AlneDex.Services.Marketplace.Contracts.Tendering.EvaluationModelModule;
-    using AlneDex.Services.Marketplace.Contracts.Authentication;
-    using AlneDex.Services.Marketplace.Contracts.ERPConnector;
-    using AlneDex.Services.Marketplace.Contracts.ImporterModule;
     using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
-    using AlneDex.Services.Marketplace.Contracts.SupportData;
-    using AlneDex.Services.Marketplace.Contracts.BusinessPartnerConfigurations;
-    using AlneDex.Entities.Marketplace.Tendering.Reports.Enumerators;
-    using AlneDex.Entities.Marketplace.Tendering.Reports.Base;
     using AlneDex.Services.Community.Contracts.SupportData;
     using AlneDex.Services.Community.Contracts;
 

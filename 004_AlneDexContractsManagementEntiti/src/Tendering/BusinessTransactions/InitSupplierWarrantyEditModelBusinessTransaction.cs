@@ -4,14 +4,12 @@ using System.Linq;
 using Fenlalio.CommonLibrary.Data;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Entities.Marketplace.Context;
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.Entities.Marketplace.Tendering.DataAccessLayer;
 using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
 using Fenlalio.Translator.Services.Contracts.Core;
@@ -19,12 +17,8 @@ using AlneDex.ContractsManagement.Entities.Helpers;
 using Fenlalio.ReferenceData.Entities.Core;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
-using AlneDex.ContractsManagement.Services.Contracts.Management.BusinessTransactions;
-using AlneDex.Archive.Client.BusinessTransactions;
-using AlneDex.Services.Archive.Contracts;
 using AlneDex.Entities.Marketplace.Workflow;
 using AlneDex.Entities.Marketplace.Tendering.BusinessTransactions;
-using AlneDex.Entities.Marketplace.Workflow.DataAccessLayer;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

@@ -3,7 +3,6 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions{
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.Entities.Logging;
-    using Fenlalio.CommonLibrary.EntitiesBase.Language;
     using AlneDex.Entities.Marketplace.Tendering;
 
     ///	<summary>

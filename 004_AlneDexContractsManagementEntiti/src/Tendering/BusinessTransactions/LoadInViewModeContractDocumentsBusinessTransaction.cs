@@ -6,13 +6,10 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions{
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.Entities.Logging;
-    using Fenlalio.CommonLibrary.EntitiesBase.Language;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Documents;
     using Fenlalio.CommonLibrary.Helpers;
-    using AlneDex.Entities.Marketplace.AccountManagement;
     using AlneDex.Entities.Marketplace.Tendering;
-    using Fenlalio.CommonLibrary.Entities.Tasks;
 
     ///	<summary>
     ///		Contains generated code for the business transaction to load contract documents in view mode.

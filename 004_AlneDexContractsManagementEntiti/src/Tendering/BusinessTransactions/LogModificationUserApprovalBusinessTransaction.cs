@@ -2,7 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.Helpers.Validation;
 using AlneDex.Entities.Marketplace.Tendering;
 using System.Collections.Generic;
 using AlneDex.Entities.Marketplace.Office;

@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.Helpers.Validation;
 using AlneDex.ContractsManagement.Entities.PrimaveraIntegrationServices;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions

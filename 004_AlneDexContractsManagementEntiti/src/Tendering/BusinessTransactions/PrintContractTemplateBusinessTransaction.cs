@@ -2,14 +2,11 @@ using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.Helpers.Validation;
 using AlneDex.Entities.Marketplace.Tendering;
 using System.Collections.Generic;
 using AlneDex.Entities.Marketplace.Office;
-using AlneDex.Entities.Marketplace.Office.PDocPrint;
 using AlneDex.Archive.Client.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Aspose.Words;
 using Fenlalio.CommonLibrary.Entities.Common;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions

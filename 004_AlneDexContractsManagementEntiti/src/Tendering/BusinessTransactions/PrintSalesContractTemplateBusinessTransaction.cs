@@ -2,11 +2,9 @@ using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.Helpers.Validation;
 using AlneDex.Entities.Marketplace.Tendering;
 using System.Collections.Generic;
 using AlneDex.Entities.Marketplace.Office;
-using AlneDex.Entities.Marketplace.Office.PDocPrint;
 using AlneDex.Archive.Client.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 

@@ -5,41 +5,15 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
     using System.Text;
     using System.Transactions;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.BusinessTransactions.Data;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Collections.Generic;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using Fenlalio.CommonLibrary.Entities.Configurations;
     using Fenlalio.CommonLibrary.Entities.Documents;
-    using Fenlalio.CommonLibrary.Entities.HierarchyDimensions;
-    using Fenlalio.CommonLibrary.Entities.Http;
     using Fenlalio.CommonLibrary.Entities.Logging;
-    using Fenlalio.CommonLibrary.Entities.Querying;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.SOA;
-    using AlneDex.BLTemplate.Entities.BusinessGroup.BusinessTransactions;
     using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
-    using AlneDex.CommonBusiness.Services.Contracts.CommonServicesBusinessGroup.BusinessTransactions;
-    using AlneDex.CommonBusiness.Services.Contracts.Configurations.BusinessGroup.BusinessTransactions;
-    using AlneDex.CommonBusiness.Services.Contracts.CountriesAndRegions;
-    using AlneDex.CommonBusiness.Services.Contracts.Currency;
-    using AlneDex.CommonBusiness.Services.Contracts.Document;
-    using AlneDex.CommonBusiness.Services.Contracts.Entity;
-    using AlneDex.CommonBusiness.Services.Contracts.GovernmentModel;
-    using AlneDex.CommonBusiness.Services.Contracts.MachineLearningGroup.BusinessTransactions;
-    using AlneDex.CommonBusiness.Services.Contracts.Menus.BusinessGroup.BusinessTransactions;
-    using AlneDex.CommonBusiness.Services.Contracts.Negotiations.Calendar;
-    using AlneDex.CommonBusiness.Services.Contracts.ProcurementProcedureProfile.BusinessTransactions;
-    using AlneDex.CommonBusiness.Services.Contracts.ProcurementProcedureProfile.BusinessTransactions.Data;
-    using AlneDex.CommonBusiness.Services.Contracts.SupplierGroup.BusinessTransactions;
-    using AlneDex.CommonBusiness.Services.Contracts.SupplierGroup.BusinessTransactions.Data;
-    using AlneDex.CommonBusiness.Services.Contracts.TranslationsGroup.BusinessTransactions;
-    using AlneDex.CommonBusiness.Services.Contracts.WorkflowGroup.MessageOrchestration.BusinessTransactions;
-    using AlneDex.Entities.Marketplace.BusinessGroup;
-    using AlneDex.Entities.Marketplace.GISupplier;
-    using AlneDex.Entities.Marketplace.MasterData.SupplierManagement;
     using AlneDex.Entities.Marketplace.ProcedureProfile;
     using AlneDex.Entities.Marketplace.Tendering;
     using AlneDex.Entities.Marketplace.TenderingSupport;
@@ -48,7 +22,6 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
     using AlneDex.ProcurementProcedureProfile.MetaModel;
     using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-    using AlneDex.ProcurementProcedureProfile.Engine.Entities.ConstraintsRepresentation;
 
     public class SaveContractInvoiceBusinessTransaction : SaveContractInvoiceBusinessTransactionGenerated
     {

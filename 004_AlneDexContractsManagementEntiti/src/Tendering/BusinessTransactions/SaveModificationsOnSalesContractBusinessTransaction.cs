@@ -10,7 +10,6 @@ using AlneDex.Entities.Marketplace.ExternalIntegration;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ContractsManagement.Entities.Helpers;
 using System.Transactions;
-using AlneDex.Entities.Marketplace.Configuration;
 using System.Linq;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions

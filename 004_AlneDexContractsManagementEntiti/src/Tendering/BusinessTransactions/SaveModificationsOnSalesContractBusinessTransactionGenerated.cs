@@ -10,21 +10,15 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Lib;
-using Fenlalio.CommonLibrary.MetaModels.Types;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.Services.Validation;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.BLTemplate.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using AlneDex.Entities.Marketplace.Tendering;
-using Aspose.Words;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.References;
-using Fenlalio.CommonLibrary.Entities.Catalog;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

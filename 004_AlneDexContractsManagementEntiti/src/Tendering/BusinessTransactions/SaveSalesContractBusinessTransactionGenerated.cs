@@ -6,8 +6,6 @@ using AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions.Events
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.Core.Database;
-using Fenlalio.CommonLibrary.MetaModels.Core;
 using System.Data.SqlClient;
 
 #endregion

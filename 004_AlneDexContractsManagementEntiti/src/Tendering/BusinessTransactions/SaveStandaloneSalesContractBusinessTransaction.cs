@@ -1,5 +1,3 @@
-using AlneDex.Entities.Marketplace.Common;
-using AlneDex.Entities.Marketplace.Crm;
 using AlneDex.Entities.Marketplace.Helpers;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Tendering;

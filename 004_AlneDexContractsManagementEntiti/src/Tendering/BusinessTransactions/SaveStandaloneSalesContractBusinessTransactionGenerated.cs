@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities;
 
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Common;
 
 using AlneDex.Services.Community.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;

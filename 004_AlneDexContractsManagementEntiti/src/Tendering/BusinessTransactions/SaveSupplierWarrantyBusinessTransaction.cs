@@ -10,17 +10,8 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions {
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Entities.Attributes;
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.Entities.Documents;
-    using Fenlalio.CommonLibrary.Entities.MetaModel;
-    using Fenlalio.CommonLibrary.Entities.Paging;
-    using Fenlalio.CommonLibrary.Entities.Reports;
-    using Fenlalio.CommonLibrary.Entities.SymbolicTranslations;
-    using Fenlalio.CommonLibrary.Entities.Tolk;
-    using Fenlalio.CommonLibrary.Entities.Users;
-    using Fenlalio.CommonLibrary.Entities.UsersManager;
-    using Fenlalio.CommonLibrary.SOA.Client;
     using Fenlalio.ReferenceData.Entities;
     using Fenlalio.Translator.Services.Contracts;
     using AlneDex.Entities.Marketplace.References;
@@ -29,10 +20,8 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions {
     using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
     using AlneDex.BLTemplate.Entities.Helpers;
     using AlneDex.CommonBusiness.Entities.Events;
-    using AlneDex.Entities.Marketplace.Crm;
     using AlneDex.Entities.Marketplace.ProcedureProfile;
     using AlneDex.Entities.Marketplace.TenderingSupport;
-    using AlneDex.ProcurementProcedureProfile.Engine.Constants;
     using AlneDex.ProcurementProcedureProfile.Engine.Entities;
     using AlneDex.Communication.Dispatcher.Client;
     

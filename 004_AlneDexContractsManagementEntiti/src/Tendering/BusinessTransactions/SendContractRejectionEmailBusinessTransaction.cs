@@ -1,10 +1,7 @@
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions.Events;
-using AlneDex.TenderProposalSelection.Entities.Tendering.BusinessTransactions;
-using AlneDex.TenderProposalSelection.Entities.Tendering.BusinessTransactions.Events;
 using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
-using AlneDex.TenderProposalSelection.Entities.Tendering.BusinessTransactions.Events.EventHandlers;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

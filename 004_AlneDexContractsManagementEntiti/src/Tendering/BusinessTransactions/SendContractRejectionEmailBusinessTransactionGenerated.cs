@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Messaging;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

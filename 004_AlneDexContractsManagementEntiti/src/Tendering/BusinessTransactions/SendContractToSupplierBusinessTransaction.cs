@@ -7,8 +7,6 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 	using System.Transactions;
 	using AlneDex.BLTemplate.Entities.Helpers;
 	using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
-	using AlneDex.Entities.Marketplace.Companies.BusinessTransactions;
-	using AlneDex.Entities.Marketplace.Guaranting;
 	using AlneDex.Entities.Marketplace.ProcedureProfile;
 	using AlneDex.Entities.Marketplace.References;
 	using AlneDex.Entities.Marketplace.Tendering;

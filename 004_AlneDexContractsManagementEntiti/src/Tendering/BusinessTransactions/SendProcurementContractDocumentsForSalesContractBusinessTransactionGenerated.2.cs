@@ -2,25 +2,14 @@ using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Parameters;
-using Fenlalio.CommonLibrary.Entities.Attributes;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Collections.OExpression;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.WorkflowTasks;
-using Fenlalio.CommonLibrary.WorkflowTasks.ContractState;
-using Fenlalio.CommonLibrary.WorkflowTasks.ContractState.StateCallParameters;
-using Fenlalio.CommonLibrary.WorkflowTasks.ContractState.StateExecutionContexts;
-using Fenlalio.CommonLibrary.WorkflowTasks.CallParameters;
-using Fenlalio.CommonLibrary.WorkflowTasks.ExecutionContexts;
-using Fenlalio.CommonLibrary.Entities.References;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.ReferenceData.Entities.Localisation;
 using AlneDex.Entities.Marketplace.ExternalIntegration;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions

@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Parameters;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Parameters;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

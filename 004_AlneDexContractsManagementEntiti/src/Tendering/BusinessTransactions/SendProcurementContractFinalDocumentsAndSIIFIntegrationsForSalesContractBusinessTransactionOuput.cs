@@ -3,17 +3,11 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions {
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Collections.OExpression;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.BusinessTransactions.Conditions;
-    using Fenlalio.CommonLibrary.Entities.Attributes;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Parameters;
     using Fenlalio.CommonLibrary.Entities.Documents;
-    using Fenlalio.CommonLibrary.WorkflowTasks;
-    using Fenlalio.ReferenceData.Entities.Localisation;
     using AlneDex.Entities.Marketplace.ExternalIntegration;
 
     public partial class SendProcurementContractFinalDocumentsAndSIIFIntegrationsForSalesContractBusinessTransactionOuput

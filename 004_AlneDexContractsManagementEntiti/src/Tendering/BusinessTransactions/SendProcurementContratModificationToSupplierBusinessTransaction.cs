@@ -2,7 +2,6 @@ using AlneDex.BLTemplate.Entities.Helpers;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
 using AlneDex.CommonBusiness.Entities.Events;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
-using AlneDex.CommonBusiness.Services.Implementation.Events;
 using AlneDex.Communication.Dispatcher.Client;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;

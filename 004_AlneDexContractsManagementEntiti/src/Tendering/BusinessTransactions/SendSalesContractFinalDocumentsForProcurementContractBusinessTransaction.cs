@@ -16,7 +16,6 @@ using ReferenceData = Fenlalio.ReferenceData.Entities;
 using AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions;
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Services.ExternalQueue.Implementation;
 using AlneDex.Communication.Dispatcher.Client;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions

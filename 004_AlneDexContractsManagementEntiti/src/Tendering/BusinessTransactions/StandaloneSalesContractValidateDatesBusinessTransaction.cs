@@ -4,9 +4,7 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions;
-using AlneDex.Entities.Marketplace.Buyer;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using AlneDex.Entities.Marketplace.Catalogs;
 using AlneDex.Entities.Marketplace.References;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions

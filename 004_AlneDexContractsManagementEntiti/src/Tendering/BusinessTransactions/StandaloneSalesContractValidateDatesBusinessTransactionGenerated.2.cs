@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions;
-using AlneDex.Entities.Marketplace.Buyer;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

@@ -1,7 +1,5 @@
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {
-	using AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions.Helpers;
-    using Fenlalio.CommonLibrary.Logging;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.SOA;
 

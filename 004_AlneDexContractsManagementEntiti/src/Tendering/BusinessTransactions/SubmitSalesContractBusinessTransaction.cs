@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions;
-using AlneDex.Entities.Marketplace.Buyer;
 using AlneDex.ContractsManagement.Entities.Helpers;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.Services.Contracts;

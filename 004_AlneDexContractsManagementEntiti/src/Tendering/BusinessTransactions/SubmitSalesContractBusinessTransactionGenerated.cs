@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions;
-using AlneDex.Entities.Marketplace.Buyer;
 using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions

@@ -2,7 +2,6 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions {
     using System.Collections.Generic;
     using System.Linq;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.ReferenceData;
     using AlneDex.Entities.Marketplace;
     using AlneDex.Entities.Marketplace.Tendering;
 

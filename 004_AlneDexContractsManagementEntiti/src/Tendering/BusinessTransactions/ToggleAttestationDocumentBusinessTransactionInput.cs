@@ -1,5 +1,4 @@
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions {
-    using Fenlalio.CommonLibrary.Query;
     using Fenlalio.CommonLibrary.Collections;
 
     

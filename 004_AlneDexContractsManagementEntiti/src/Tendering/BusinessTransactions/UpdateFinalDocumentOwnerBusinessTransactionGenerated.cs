@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesBase.PropertyManagement;
 using AlneDex.Entities.Marketplace.Helpers;
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 { 

@@ -4,13 +4,11 @@ using System.Linq;
 using System.Transactions;
 
 using AlneDex.ContractsManagement.Entities.Helpers;
-using AlneDex.Entities.Marketplace.Community;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.ExternalIntegration;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using AlneDex.ReferenceData.Entities.Client.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;

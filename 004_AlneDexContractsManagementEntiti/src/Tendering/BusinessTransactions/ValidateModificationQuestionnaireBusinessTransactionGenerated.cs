@@ -3,10 +3,8 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.Collections;
     using Procedure = AlneDex.Plugin.ProcurementProcedureProfile.Entities.Procedure;
     using Fenlalio.CommonLibrary.Common;
-    using AlneDex.Plugin.ProcurementProcedureProfile.Entities;
     using Question = AlneDex.Plugin.ProcurementProcedureProfile.Entities.Question;
     using AlneDex.ContractsManagement.Entities.Tendering;
-    using AlneDex.Plugin.ProcurementProcedureProfile.Entities.Enums;
 
     /// <summary>
     /// Base transaction registered as

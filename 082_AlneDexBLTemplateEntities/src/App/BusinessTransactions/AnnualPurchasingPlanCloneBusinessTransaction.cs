@@ -2,13 +2,8 @@ using CodeMadeSimple.Common.Extensions;
 using AlneDex.Communication.Dispatcher.Client;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.App;
-using AlneDex.Entities.Marketplace.Consts;
 using AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
-using AlneDex.Entities.Marketplace.LIC;
-using AlneDex.Entities.Marketplace.LIC.SavingOpportunities;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.Entities.Marketplace.ProcedureProfile.Metamodel.Procedures;
-using AlneDex.Entities.Marketplace.ProcedureProfile.Metamodel.Procedures.Workflow;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
@@ -21,8 +16,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Web;
-using Fenlalio.CommonLibrary.EntityOperators;
 using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace AlneDex.BLTemplate.Entities.App.BusinessTransactions

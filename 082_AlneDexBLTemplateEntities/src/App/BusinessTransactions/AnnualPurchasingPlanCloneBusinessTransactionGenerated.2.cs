@@ -4,13 +4,10 @@ using AlneDex.Entities.Marketplace.References;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.EntityOperators;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
 using Fenlalio.CommonLibrary.Entities.Common;
-using AlneDex.Entities.Marketplace.B2C.Sourcing;
-using AlneDex.Entities.Marketplace.TheLeaders;
 using System.Transactions;
 using AlneDex.Communication.Dispatcher.Client;
 

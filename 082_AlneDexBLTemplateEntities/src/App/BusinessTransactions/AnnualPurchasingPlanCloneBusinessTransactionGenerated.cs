@@ -1,29 +1,18 @@
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.Attributes;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DataAccess;
-using Fenlalio.CommonLibrary.SOA.Exceptions;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Utilities;
 using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.CommonLibrary.MetaModels.DI;
-using Fenlalio.CommonLibrary.EntitiesBase.Routes;
-using Fenlalio.CommonLibrary.BusinessLogic;
 using System.Transactions;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.Entities.Timesheets.TimesheetsSettings;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using AlneDex.CommonBusiness.Services.Implementation;
-using Fenlalio.CommonLibrary.SOA.Security;
 using System.Xml;
 using System.Xml.Serialization;
-using Newtonsoft.Json;
-using Fenlalio.CommonLibrary.EntitiesBase.QuanoTecProfile;
 
 
 namespace AlneDex.BLTemplate.Entities.App.BusinessTransactions

@@ -3,9 +3,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntityOperators;
 using Fenlalio.CommonLibrary.Exceptions;
-using AlneDex.Entities.Marketplace.Helpers.MarketplaceServices;
 
 namespace AlneDex.BLTemplate.Entities.App.BusinessTransactions
 {

@@ -1,24 +1,14 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Entities.Marketplace.CommonTransport;
-using AlneDex.Entities.Marketplace.ProcedureCloning;
 using AlneDex.Services.Community.Contracts.SupportData;
-using AlneDex.Entities.Marketplace.Operations;
 using AlneDex.Entities.Marketplace.App;
 using Fenlalio.CommonLibrary.Entities.Common;
-using AlneDex.Entities.Marketplace.ApprovalWorkflow;
 using AlneDex.Services.Marketplace.Contracts.App;
-using AlneDex.Entities.Marketplace.ProceduresConfiguration;
 using Fenlalio.ReferenceData.Entities.Core;
-using AlneDex.Entities.Marketplace.Businessunits;
-using AlneDex.Entities.Marketplace.Documents;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
-using AlneDex.Archive.Client.BusinessEntities;
-using Fenlalio.ReferenceData.Entities.Core.Geo;
 
 namespace AlneDex.BLTemplate.Entities.App.BusinessTransactions
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.CommonBusiness.Services.Contracts.Categories;
-using AlneDex.CommonBusiness.Services.Contracts.Categories.Generated;
 using AlneDex.CommonBusiness.Services.Implementation.Categories;
 using AlneDex.Entities.Marketplace.App;
 using Fenlalio.CommonLibrary.Entities;

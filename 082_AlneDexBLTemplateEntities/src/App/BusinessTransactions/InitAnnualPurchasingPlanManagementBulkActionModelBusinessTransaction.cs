@@ -1,8 +1,6 @@
 using System.Transactions;
 using AlneDex.BLTemplate.Entities.App.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Marketplace;
 using AlneDex.BLTemplate.Entities.App;
-using AlneDex.Entities.Community.Community.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Configuration;
 using System.Xml;

@@ -1,20 +1,16 @@
 using System;
 using System.Transactions;
 using AlneDex.BLTemplate.Entities.App.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Marketplace;
 using AlneDex.BLTemplate.Entities.App;
-using AlneDex.Entities.Community.Community.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Configuration;
 using Fenlalio.CommonLibrary.Entities.Common;
 
 using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
-using Fenlalio.CommonLibrary.Querybuilder;
 using Fenlalio.CommonLibrary.Common;
 using System.Xml;
 using AlneDex.Entities.Marketplace.App;
-using Fenlalio.CommonLibrary.Querybuilder.SearchParameters;
 
 namespace AlneDex.BLTemplate.Entities.App.BusinessTransactions
 {

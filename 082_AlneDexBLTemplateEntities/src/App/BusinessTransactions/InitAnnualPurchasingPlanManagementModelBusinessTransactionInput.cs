@@ -1,9 +1,7 @@
 using System;
 using System.Transactions;
 using AlneDex.BLTemplate.Entities.App.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Marketplace;
 using AlneDex.BLTemplate.Entities.App;
-using AlneDex.Entities.Community.Community.Common;
 using AlneDex.Entities.Marketplace.App;
 
 namespace AlneDex.BLTemplate.Entities.App.BusinessTransactions

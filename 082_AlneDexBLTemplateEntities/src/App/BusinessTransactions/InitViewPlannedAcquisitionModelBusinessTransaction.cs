@@ -13,24 +13,17 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.SOA.Client;
-using Fenlalio.CommonLibrary.SOA.Contracts;
 
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Community;
 using AlneDex.Entities.Community;
 
-using Fenlalio.CommonLibrary.Services.Contracts.Administration;
 using Fenlalio.ReferenceData.Entities.Core;
-using Fenlalio.ReferenceData.Entities.Client.Core;
 using AlneDex.Entities.Marketplace.App;
 using AlneDex.Entities.Marketplace.Helpers;
 using AlneDex.Services.Marketplace.Contracts.App;
-using AlneDex.Services.Marketplace.Contracts.Core;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using CommunityEntities = AlneDex.Entities.Community;
-using AlneDex.BusinessItemLibrary.Properties;
 
 using Fenlalio.Translator.Services.Contracts.Core;
 

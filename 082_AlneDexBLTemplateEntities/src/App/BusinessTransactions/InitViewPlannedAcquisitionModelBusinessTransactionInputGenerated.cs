@@ -11,26 +11,16 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.SOA.Client;
-using Fenlalio.CommonLibrary.SOA.Contracts;
 
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Community;
 using AlneDex.Entities.Community;
 
-using Fenlalio.CommonLibrary.Services.Contracts.Administration;
 using Fenlalio.ReferenceData.Entities.Core;
-using Fenlalio.ReferenceData.Entities.Client.Core;
 
 using AlneDex.Entities.Marketplace.App;
 using AlneDex.Services.Marketplace.Contracts.App;
-using AlneDex.Services.Marketplace.Contracts.Core;
-using AlneDex.Resources.Marketplace;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
-using AlneDex.Services.Community.Client;
-using AlneDex.Services.Community.Contracts.Acquisitions;
 using AlneDex.Services.Community.Contracts.Administration;
-using AlneDex.Services.Community.Contracts.Job;
 using AlneDex.Communication.Dispatcher.Client;
 using Fenlalio.Translator.Services.Contracts.Core;
 using CategoryData = AlneDex.Services.Marketplace.Contracts.Core.CategoryData;

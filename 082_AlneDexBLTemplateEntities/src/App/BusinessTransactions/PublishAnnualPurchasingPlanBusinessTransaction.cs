@@ -7,7 +7,6 @@ using AlneDex.Entities.Marketplace.References;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.Services.Community.Contracts.App;
-using AlneDex.Services.Community.Contracts.ProcedureProfileEngine;
 using System;
 using System.Collections.Generic;
 using System.Transactions;
@@ -15,7 +14,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Filters;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.Translator.Services.Contracts.Core;
 

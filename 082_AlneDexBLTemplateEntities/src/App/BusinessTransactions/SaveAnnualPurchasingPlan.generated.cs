@@ -1,7 +1,5 @@
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Core;
-using Fenlalio.CommonLibrary.Entities.RefData;
 using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace AlneDex.BLTemplate.Entities.App.BusinessTransactions

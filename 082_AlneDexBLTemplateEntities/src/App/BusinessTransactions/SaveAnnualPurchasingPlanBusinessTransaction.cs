@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using Fenlalio.CommonLibrary.BusinessTransactions.Core;
 using AlneDex.Entities.Marketplace.App;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
@@ -9,23 +8,16 @@ using CodeMadeSimple.Common;
 using AlneDex.ProcurementProcedureProfile.Engine;
 using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
-using AlneDex.ExternalIntegration.Client;
-using AlneDex.BLTemplate.Entities.CloudStorage;
-using AlneDex.ExternalIntegration.Entities.Common.EntityAddOns;
 using AlneDex.Communication.Dispatcher.Client;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Entities.RefData;
-using CsvHelper;
 using System.Transactions;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.Events;
-using AlneDex.BLTemplate.Entities.Tendering.EntityAddOns;
 using AlneDex.CommonBusiness.Entities.Categories;
 using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
-using AlneDex.ProcurementProcedureProfile.Engine.BusinessTransactions;
 
 namespace AlneDex.BLTemplate.Entities.App.BusinessTransactions
 {

@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.Entities;
 using System.Configuration;
 using AlneDex.Archive.Client;
 using System.IO;
-using AlneDex.Entities.Marketplace.DataContracts;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Entities.Marketplace.App;
 using Fenlalio.CommonLibrary.Common.Extensions;

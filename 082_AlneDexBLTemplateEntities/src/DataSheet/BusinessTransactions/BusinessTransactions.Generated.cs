@@ -7,7 +7,6 @@ using System.Security.Cryptography;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities.Businesscards;
-using AlneDex.Entities.Marketplace.Catalog;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.Eauctions;
@@ -15,8 +14,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts.Companies;
-using Fenlalio.CommonLibrary.Services.Implementation.Businesscards;
-using Fenlalio.CommonLibrary.Entities.Securities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 #region DataSheetDivisionInformation
 

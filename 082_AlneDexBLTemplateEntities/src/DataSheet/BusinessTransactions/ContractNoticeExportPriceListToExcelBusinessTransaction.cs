@@ -1,9 +1,7 @@
 using Aspose.Cells;
 using AlneDex.Archive.Client;
-using AlneDex.Entities.Common.ProcurementProcedureFacade;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.DataSheet;
-using AlneDex.Entities.Marketplace.DocumentsManagement;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.Services.Community.Contracts;

@@ -1,8 +1,6 @@
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Common.Access;
-using Fenlalio.CommonLibrary.Common.Validation;
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 {
 	/// <summary>

@@ -1,9 +1,4 @@
-using AlneDex.Entities.Common.ProcurementProcedureFacade;
-using AlneDex.ReferenceData.Contracts;
-using AlneDex.Entities.Marketplace.DocumentsManagement;
 using AlneDex.Entities.Community;
-using AlneDex.Entities.Community.DirectMessages;
-using AlneDex.Entities.Community.Usergroups;
 using AlneDex.Entities.Marketplace;
             
 

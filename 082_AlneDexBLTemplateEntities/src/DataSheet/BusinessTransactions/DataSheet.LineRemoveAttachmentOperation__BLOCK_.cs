@@ -3,17 +3,12 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.EntitiesBase.FilterParameters;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities.Events;
 
-using AlneDex.Entities.Marketplace.CompanyService;
-using AlneDex.Entities.Marketplace.Currency;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.Helpers;
-using AlneDex.Entities.Marketplace.InfoEntities;
-using AlneDex.Entities.Marketplace.LogEntities;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions

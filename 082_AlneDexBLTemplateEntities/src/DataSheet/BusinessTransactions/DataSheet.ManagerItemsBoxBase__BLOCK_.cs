@@ -2,20 +2,13 @@ using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Entities.FormBuilder;
 using Fenlalio.CommonLibrary.Entities;
 
-using AlneDex.Entities.Marketplace.Company;
-using AlneDex.Entities.Marketplace.Currency;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.Helpers;
-using AlneDex.Entities.Marketplace.InfoEntities;
-using AlneDex.Entities.Marketplace.LogEntities;
-using AlneDex.Entities.Marketplace.Procurement;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using System.Xml;
-using Fenlalio.CommonLibrary.EntitiesBase.FilterParameters;
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 {
 	/// <summary>

@@ -7,8 +7,6 @@ using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Entities.Marketplace.DataSheet;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Tendering.DocumentsMathEngine;
-using AlneDex.Entities.Marketplace.Tendering.DocumentsMathEngine.SheetEngine;
 
 
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions

@@ -9,17 +9,11 @@ using AlneDex.Entities.Marketplace.Helpers;
 using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.OpportunityBudget;
 using AlneDex.Entities.Marketplace.Eauctions;
 using System.Transactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.ProcurementProcedureProfile.Math;
-using AlneDex.ProcurementProcedureProfile.Math.Procedures.MathOperations.ParallelVersion;
-using AlneDex.Entities.Marketplace.PriceLists;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Entities.Marketplace.Tendering.DocumentsMathEngine;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.BusinessTransactions.Cache;
 
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 {

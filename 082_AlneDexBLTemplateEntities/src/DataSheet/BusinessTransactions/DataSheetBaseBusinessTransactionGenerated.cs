@@ -1,16 +1,11 @@
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using AlneDex.ReferenceData.Contracts;
 
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 
-using AlneDex.Entities.Common.ProcurementProcedureFacade;
-using AlneDex.Entities.Marketplace.DocumentsManagement;
 using AlneDex.Entities.Community;
-using AlneDex.Entities.Community.DirectMessages;
-using AlneDex.Entities.Community.Usergroups;
 using AlneDex.Entities.Marketplace;
 
 

@@ -1,10 +1,7 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Reporting;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactionManager.Contracts.Enums;
-using Fenlalio.EntitiesBase;
 
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 {

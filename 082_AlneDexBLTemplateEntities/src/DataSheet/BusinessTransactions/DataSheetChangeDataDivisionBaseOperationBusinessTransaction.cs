@@ -1,19 +1,13 @@
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Tendering.ProcurementProcedureProfile;
-using AlneDex.Entities.Marketplace.Tendering.Special;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.Tendering.DocumentsMathEngine.SheetEngine;
-using AlneDex.Entities.Marketplace.Translations;
 using System.Transactions;
-using AlneDex.Entities.Marketplace.TenderingSupport.Special;
 
 
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions {

@@ -5,30 +5,14 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Serializer;
-using Fenlalio.CommonLibrary.BusinessRules;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.MetaModels.Fta;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.Translator.Entities;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Entities.ReferenceDataMainInfo;
 using AlneDex.BLTemplate.Entities;
-using AlneDex.BLTemplate.Entities.CommonBusiness;
 using AlneDex.BLTemplate.Entities.DataSheet;
-using AlneDex.BLTemplate.Entities.DataSheet.BusinessRules;
-using AlneDex.BLTemplate.Entities.DataSheet.Management;
-using AlneDex.BLTemplate.Entities.Delivery;
-using AlneDex.BLTemplate.Entities.Engine;
-using AlneDex.BLTemplate.Entities.Marketplace;
-using AlneDex.BLTemplate.Entities.ReferenceData;
-using AlneDex.BLTemplate.MetaModel;
 using AlneDex.Entities.Marketplace.DataSheet;
-using AlneDex.Entities.Marketplace.ProcurementProcedure;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using AlneDex.Entities.Marketplace.ProcurementProject;
-using AlneDex.Entities.Marketplace.ProcurementProcedure.Lot.Abstraction;
 
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 {

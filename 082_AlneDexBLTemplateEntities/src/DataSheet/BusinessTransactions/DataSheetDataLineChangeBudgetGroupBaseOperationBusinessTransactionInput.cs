@@ -7,12 +7,9 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Tendering.ProcurementProcedureProfile;
-using AlneDex.Entities.Marketplace.Tendering.Special;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.Translations;
 
 
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions {

@@ -1,23 +1,14 @@
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions{
-    using Fenlalio.Common.JsonSerialization;
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using System;
     using System.Collections.Generic;
-    using Fenlalio.Communication.Entities.Common.EventDefinition;
-    using Fenlalio.Communication.Services.Contracts.Common.Proxies;
-    using Fenlalio.ContentManager.Client.Exceptions;
-    using Fenlalio.CommonLibrary.Utilities;
-    using Fenlalio.CommonLibrary.AuxTypes;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Exceptions;
 
     // Additional imports
-    using AlneDex.ContentManager.Client;
-    using Fenlalio.Translator.Services.Contracts.Helpers;
     using AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
-    using Fenlalio.Translator.Entities.Constants.Enum;
     using Fenlalio.Translator.Services.Contracts.Core;
     using AlneDex.Archive.Client.Exceptions;
     // END // Additional imports

@@ -3,7 +3,6 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions{
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.AuxTypes;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Collections;
 

@@ -1,5 +1,4 @@
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions{
-	using Fenlalio.Common.JsonSerialization;
 
 	using System;
 	using System.Xml.Serialization;
@@ -7,7 +6,6 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions{
 	using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Exceptions;
 	
-	using Spinning.ReferenceData.Entities;
 
 	/// <summary>
 	/// Export result filled by ProcessTransactionOutput; the id and URI stay null when storing in

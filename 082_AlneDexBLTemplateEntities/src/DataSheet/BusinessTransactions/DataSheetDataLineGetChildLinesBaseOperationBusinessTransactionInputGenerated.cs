@@ -1,11 +1,9 @@
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions{
-	using Fenlalio.Common.JsonSerialization;
 
 	using System.Xml.Serialization;
 	using Fenlalio.CommonLibrary;
 	using Fenlalio.CommonLibrary.BusinessTransactions;  
 	
-	using Spinning.ReferenceData.Entities;
 
 	/// <summary>
 	/// StartIndex and EndIndex are nullable so that leaving them out selects the defaults 1 and

@@ -3,12 +3,8 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions {
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using System;
-    using Fenlalio.Communication.Entities.Common.EventDefinition;
-    using Fenlalio.Communication.Services.Contracts.Common.Proxies;
-    using Fenlalio.ContentManager.Client.Exceptions;
     // Additional imports
 
-    using Fenlalio.CommonLibrary.AuxTypes;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Exceptions;
     // END // Additional imports

@@ -1,11 +1,9 @@
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions{
-	using Fenlalio.Common.JsonSerialization;
 
 	using System.Xml.Serialization;
 	using Fenlalio.CommonLibrary;
 	using Fenlalio.CommonLibrary.BusinessTransactions;  
 	
-	using Spinning.ReferenceData.Entities;
 
 	/// <summary>
 	/// All three upload fields are mandatory at validation, and an empty string is refused like

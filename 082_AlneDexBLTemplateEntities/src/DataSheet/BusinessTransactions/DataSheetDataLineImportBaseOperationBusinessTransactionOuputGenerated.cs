@@ -1,5 +1,4 @@
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions{
-	using Fenlalio.Common.JsonSerialization;
 
 	using System;
 	using System.Collections.Generic;
@@ -8,7 +7,6 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions{
 	using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Exceptions;
 	
-	using Spinning.ReferenceData.Entities;
 
 	/// <summary>
 	/// Import result; ErrorsDuringImport is true only when ImportErrors holds at least one entry.

@@ -1,13 +1,8 @@
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions{
-    using Fenlalio.Common.JsonSerialization;
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.Communication.Entities.Common.EventDefinition;
-    using Fenlalio.Communication.Services.Contracts.Common.Proxies;
-    using Fenlalio.ContentManager.Client.Exceptions;
 
-    using Fenlalio.CommonLibrary.AuxTypes;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Exceptions;
 

@@ -1,11 +1,9 @@
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions{
-	using Fenlalio.Common.JsonSerialization;
 
 	using System.Xml.Serialization;
 	using Fenlalio.CommonLibrary;
 	using Fenlalio.CommonLibrary.BusinessTransactions;  
 	
-	using Spinning.ReferenceData.Entities;
 
 	/// <summary>
 	/// Identifier is required; the destination fields are not checked here.

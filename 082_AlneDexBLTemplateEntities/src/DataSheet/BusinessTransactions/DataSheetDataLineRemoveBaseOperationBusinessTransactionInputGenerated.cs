@@ -1,12 +1,10 @@
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions{
-	using Fenlalio.Common.JsonSerialization;
 
 	using System.Xml.Serialization;
 	using Fenlalio.CommonLibrary;
 	using Fenlalio.CommonLibrary.BusinessTransactions;  
 	using Fenlalio.CommonLibrary.Collections;
 	
-	using Spinning.ReferenceData.Entities;
 
 	public class DataSheetDataLineRemoveBaseOperationBusinessTransactionInputGenerated: DataSheetDataLineBaseOperationBusinessTransactionInput 
 	{

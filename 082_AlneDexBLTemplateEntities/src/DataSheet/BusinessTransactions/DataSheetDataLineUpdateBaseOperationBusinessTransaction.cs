@@ -2,27 +2,15 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions{
 	using System.Dynamic;
 	using CodeMadeSimple.Common;
 	using Fenlalio.CommonLibrary;
-    using Fenlalio.CommonLibrary.AuxTypes;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Exceptions;
 	using Fenlalio.CommonLibrary.MetaModels;  
-	using Spinning.Services.CompanyService.Contracts;
-	using Spinning.Entities.Helpers.Common;
-	using Spinning.Entities.Person;
-	using Spinning.Entities.Company;
-	using Spinning.Entities.BusinessAgent;
-	using Spinning.Services.CommonMetadata.Contracts;
-	using Spinning.ReferenceData.Entities;
 
 	// Additional imports
-	using Fenlalio.CommonLibrary.Reporting;
-    using Spinning.Services.RegistrationManagement.Contracts;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.QueueMonitor.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Utilities;
     using Fenlalio.ReferenceData.Services.Contracts;
     using Fenlalio.ReferenceData.Entities;
     // END // Additional imports

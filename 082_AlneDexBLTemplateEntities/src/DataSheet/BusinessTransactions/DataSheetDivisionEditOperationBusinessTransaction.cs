@@ -5,7 +5,6 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 	using System.Linq.Expressions;
     using AlneDex.Entities.Marketplace.Tendering;
     using AlneDex.Entities.Marketplace.DataSheet;
-    using AlneDex.Entities.Marketplace.Tendering.DataSheetBusinessEngine;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using AlneDex.Entities.Marketplace;
     using AlneDex.Entities.Marketplace.TenderingSupport;

@@ -11,7 +11,6 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
     using AlneDex.Entities.Marketplace;
     using AlneDex.Entities.Marketplace.DataSheet;
     using AlneDex.Entities.Marketplace.TenderingSupport;
-    using AlneDex.Entities.Marketplace.Tendering.DocumentsMathEngine.SheetEngine;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.CommonLibrary.Common;
 	using CodeMadeSimple.Common.Collections.Extensions;
@@ -19,9 +18,7 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 	using Fenlalio.CommonLibrary.Entities.Common;
 
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.MathEngine.Helpers;
 	using Fenlalio.CommonLibrary.Helpers;
-	using AlneDex.BusinessItemLibraryProperties;
 	using System.Transactions;
 
 	/// <summary>

@@ -8,7 +8,6 @@ using AlneDex.Entities.Marketplace.DataSheet;
 using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.BLTemplate.Entities.Helpers;
 using AlneDex.Archive.Client;
-using AlneDex.BusinessItemLibraryProperties;
 using System.Linq;
 using AlneDex.Entities.Marketplace.Helpers;
 using Fenlalio.CommonLibrary.Helpers;

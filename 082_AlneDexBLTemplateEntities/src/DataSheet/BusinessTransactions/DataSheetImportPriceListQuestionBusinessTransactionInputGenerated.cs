@@ -1,6 +1,4 @@
 using System;
-using AlneDex.Entities.Marketplace.ProcurementInformationModel.ItemCategoryImplementation;
-using AlneDex.Entities.Marketplace.ProcurementInformationModel.ItemCategoryImplementation.Services;
 
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 {

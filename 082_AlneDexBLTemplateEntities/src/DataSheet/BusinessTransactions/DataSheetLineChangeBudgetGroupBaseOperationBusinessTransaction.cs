@@ -1,5 +1,4 @@
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions {
-    using AlneDex.Entities.Marketplace.Tendering.DocumentsMathEngine.SheetEngine;
     using AlneDex.Entities.Marketplace.TenderingSupport;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Entities;

@@ -1,6 +1,5 @@
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 {
-    using AlneDex.Entities.Marketplace.Tendering.DocumentsMathEngine.SheetEngine;
     using AlneDex.Entities.Marketplace.TenderingSupport;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Entities;

@@ -4,7 +4,6 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Documents;
-    using Fenlalio.CommonLibrary.EntitiesBase.MetaModels;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using AlneDex.Entities.Marketplace.TenderingSupport;
     using Fenlalio.CommonLibrary.Collections;

@@ -1,8 +1,6 @@
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using Fenlalio.CommonLibrary.Entities.API.Data;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.API.Data.Equatable;
 
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 {

@@ -1,9 +1,7 @@
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Entities.API.Data;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.API.Data.Equatable;
 
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 {

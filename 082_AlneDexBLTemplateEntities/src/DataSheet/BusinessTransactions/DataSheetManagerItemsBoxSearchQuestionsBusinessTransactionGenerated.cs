@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.Exceptions;
 
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.Entities.Marketplace.DataSheet;
-using AlneDex.Entities.Marketplace.DataSheets;
 
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 {

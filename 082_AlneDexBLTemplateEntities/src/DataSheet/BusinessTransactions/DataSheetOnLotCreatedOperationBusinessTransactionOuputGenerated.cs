@@ -5,7 +5,6 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
     using AlneDex.Entities.Marketplace.TenderingSupport;
 
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Entities.MetaModels;
 
     /// <summary>
     /// Defines the DataSheetOnLotCreatedOperationBusinessTransactionOuputGenerated

@@ -4,7 +4,6 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
     using AlneDex.BLTemplate.Entities.Helpers;
     using AlneDex.Entities.Marketplace.DataSheet;
     using AlneDex.Entities.Marketplace.Tendering;
-    using AlneDex.Entities.Marketplace.Tendering.DocumentsMathEngine.SheetEngine;
     using AlneDex.Entities.Marketplace.TenderingSupport;
 
 

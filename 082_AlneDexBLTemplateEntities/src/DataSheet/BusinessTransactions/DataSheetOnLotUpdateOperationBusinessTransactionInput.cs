@@ -4,12 +4,10 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
     using AlneDex.BLTemplate.Entities.Helpers;
     using AlneDex.Entities.Marketplace.DataSheet;
     using AlneDex.Entities.Marketplace.Tendering;
-    using AlneDex.Entities.Marketplace.Tendering.DocumentsMathEngine.SheetEngine;
     using AlneDex.Entities.Marketplace.TenderingSupport;
 
 
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Entities.MetaModels;
     using Fenlalio.CommonLibrary.Exceptions;
 
     /// <summary>

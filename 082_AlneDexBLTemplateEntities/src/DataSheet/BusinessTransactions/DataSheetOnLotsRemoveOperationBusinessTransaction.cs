@@ -2,7 +2,6 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 {
     using AlneDex.BLTemplate.Entities.Helpers;
     using AlneDex.Entities.Marketplace.TenderingSupport;
-    using AlneDex.Entities.Marketplace.Tendering.DocumentsMathEngine.SheetEngine;
 
     using System.Collections.Generic;
 

@@ -1,28 +1,15 @@
 using System.Transactions;
-using Fenlalio.CommonLibrary.Serializer;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.BusinessRules;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.MetaModels.Fta;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.Translator.Entities;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Entities.ReferenceDataMainInfo;
 using CodeMadeSimple.Common;
 using AlneDex.BLTemplate.Entities;
-using AlneDex.BLTemplate.Entities.CommonBusiness;
 using AlneDex.BLTemplate.Entities.DataSheet;
-using AlneDex.BLTemplate.Entities.DataSheet.BusinessRules;
-using AlneDex.BLTemplate.Entities.DataSheet.Management;
-using AlneDex.BLTemplate.Entities.Delivery;
-using AlneDex.BLTemplate.Entities.Engine;
-using AlneDex.BLTemplate.Entities.Marketplace;
-using AlneDex.BLTemplate.Entities.ReferenceData;
-using AlneDex.BLTemplate.MetaModel;
 
 
 

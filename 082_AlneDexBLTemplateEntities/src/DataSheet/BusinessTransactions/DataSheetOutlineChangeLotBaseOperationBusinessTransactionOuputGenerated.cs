@@ -1,5 +1,4 @@
 using AlneDex.Entities.Marketplace.DataSheet;
-using Fenlalio.CommonLibrary.AdvancedFunctions.SchemaIO;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.AdvancedFunctions.SchemaIO;
 using Fenlalio.CommonLibrary.Collections;
 using BusinessItemOutline = AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutline;
 

@@ -5,8 +5,6 @@ using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using Fenlalio.CommonLibrary.Exceptions;
-using AlneDex.Entities.Marketplace.Tendering.DocumentsMathEngine.SheetEngine;
-using AlneDex.Entities.Marketplace.Tendering.DocumentsMathEngine;
 
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 {

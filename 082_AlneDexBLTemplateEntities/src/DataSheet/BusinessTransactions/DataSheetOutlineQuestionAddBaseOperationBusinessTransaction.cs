@@ -1,15 +1,12 @@
 using System;
 using System.Threading.Tasks;
-using AlneDex.Entities.Marketplace.Tendering.DocumentsMathEngine.SheetEngine;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.Entities.Marketplace.ReferenceData;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.BusinessObjects;
 
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 {

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Reporting;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 

@@ -11,7 +11,6 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
     using Fenlalio.CommonLibrary.Common;
 	using CodeMadeSimple.Common.Collections.Extensions;
 
-    using AlneDex.BusinessItemLibraryProperties;
 
 
 

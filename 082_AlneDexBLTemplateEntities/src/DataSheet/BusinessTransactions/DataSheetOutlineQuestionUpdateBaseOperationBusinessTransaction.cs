@@ -2,18 +2,8 @@ using System.Collections.Generic;
 using System.Transactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.Contracts.Transactions;
-using Fenlalio.CommonLibrary.EntitiesBase.ContextData;
 using Fenlalio.CommonLibrary.Exceptions;
-using AlneDex.Entities.Marketplace.BusinessRules;
-using AlneDex.Entities.Marketplace.Framework;
-using AlneDex.Entities.Marketplace.IntegrationServices;
-using AlneDex.Entities.Marketplace.Procurement;
-using AlneDex.Entities.Marketplace.Security;
-using AlneDex.Entities.Marketplace.SpecializedTransactions;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using Fenlalio.CommonLibrary.Entities.ExtendedDataModelFramework;
-using Fenlalio.ReferenceData.Entities.ExtendedDataModelFramework;
 using AlneDex.Entities.Marketplace.DataSheet;
 
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions

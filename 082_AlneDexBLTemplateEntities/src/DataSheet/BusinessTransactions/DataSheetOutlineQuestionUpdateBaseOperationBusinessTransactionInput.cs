@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.ContextData;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 {

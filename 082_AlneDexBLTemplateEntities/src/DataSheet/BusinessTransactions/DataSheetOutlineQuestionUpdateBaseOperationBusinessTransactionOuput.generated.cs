@@ -2,7 +2,6 @@ using System.Transactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.ContextData;
 using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using Fenlalio.CommonLibrary.Common;

@@ -15,11 +15,7 @@ using CCP = Fenlalio.CommonLibrary.Patterns.CreditControlPersistence.Client;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using AlneDex.Entities.Marketplace.Tendering.DocumentsMathEngine;
-using AlneDex.Entities.Marketplace.Tendering.DocumentsMathEngine.SheetEngine;
-using AlneDex.Entities.Marketplace.Tendering.Enumerations;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Entities.Marketplace.Archive;
 using AlneDex.Archive.Client;
 
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions

@@ -1,18 +1,14 @@
 using AlneDex.BLTemplate.Entities.DataSheet;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.ProcurementProcedureProfile;
 using Fenlalio.CommonLibrary.Extensions;
-using AlneDex.Entities.Marketplace.Enumerations;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.CategorizationSystem.MetaModel;
 using Fenlalio.CommonLibrary.Exceptions;
-using AlneDex.Entities.Marketplace.Utils;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.DataSheet;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.Entities.Marketplace.Tendering.DocumentsMathEngine.SheetEngine;
 
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 {

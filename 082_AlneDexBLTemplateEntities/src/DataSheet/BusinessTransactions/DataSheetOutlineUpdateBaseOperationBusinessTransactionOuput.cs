@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.ContextData;
 
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 {

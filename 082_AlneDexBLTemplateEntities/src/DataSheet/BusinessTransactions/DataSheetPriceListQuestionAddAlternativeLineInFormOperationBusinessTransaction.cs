@@ -5,13 +5,10 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
     using AlneDex.Entities.Marketplace.Helpers;
     using AlneDex.Entities.Marketplace.Tendering;
     using AlneDex.Entities.Marketplace.TenderingSupport;
-    using AlneDex.Entities.Marketplace.Users;
     using AlneDex.Services.Marketplace.Contracts;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Entities.Sorting;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MetaModels.Configurations;
     using Fenlalio.Translator.Services.Contracts.Core;
 
     /// <summary>

@@ -5,18 +5,12 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
     using AlneDex.Entities.Marketplace.DataSheet;
     using AlneDex.Entities.Marketplace.Helpers;
     using AlneDex.Entities.Marketplace.Tendering;
-    using AlneDex.Entities.Marketplace.Tendering.Documents;
-    using AlneDex.Entities.Marketplace.Tendering.DocumentsMathEngine;
-    using AlneDex.Entities.Marketplace.Tendering.DocumentsMathEngine.SheetEngine;
     using AlneDex.Entities.Marketplace.TenderingSupport;
-    using AlneDex.Entities.Marketplace.Users;
     using AlneDex.Services.Marketplace.Contracts;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MetaModels.Configurations;
-    using Fenlalio.CommonLibrary.QueryCriteriaParsing;
 
 
     public partial class DataSheetPriceListQuestionAddLineInLineOperationBusinessTransaction : DataSheetPriceListQuestionAddLineInLineOperationBusinessTransactionGenerated

@@ -1,4 +1,3 @@
-using AlneDex.Common.Entities;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
@@ -6,12 +5,9 @@ using Fenlalio.CommonLibrary.Enums;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.Translator.Entities;
 
 using AlneDex.Entities.Marketplace;
-using Fenlalio.CommonLibrary.Entities.Associations;
 using AlneDex.Entities.Marketplace.DataSheet;
-using AlneDex.Entities.Marketplace.Catalogs;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 

@@ -1,9 +1,6 @@
 using CodeMadeSimple.Common.Exceptions;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.Helpers;
-using AlneDex.Entities.Marketplace.Helpers.Extension.PriceList;
-using AlneDex.Entities.Marketplace.Helpers.Extension.PriceList.Lines;
-using AlneDex.Entities.Marketplace.Supplier;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using System;

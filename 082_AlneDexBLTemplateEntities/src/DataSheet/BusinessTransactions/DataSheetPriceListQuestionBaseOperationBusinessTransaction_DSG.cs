@@ -5,7 +5,6 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
     using AlneDex.Entities.Marketplace.TenderingSupport;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Entities.Sorting;
     using AlneDex.Entities.Marketplace.DataSheet;
 
     public partial class DataSheetPriceListQuestionBaseOperationBusinessTransactionInputGenerated : DataSheetBaseBusinessTransactionInput

@@ -5,13 +5,9 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
     using AlneDex.Entities.Marketplace.TenderingSupport;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.User;
     using AlneDex.Entities.Marketplace.DataSheet;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using AlneDex.Services.Marketplace.Contracts;
-    using AlneDex.Entities.Marketplace.Tendering.Documents;
-    using AlneDex.Entities.Marketplace.Tendering.DocumentsMathEngine.SheetEngine;
-    using AlneDex.Entities.Marketplace.Tendering.DocumentsMathEngine;
     using AlneDex.Entities.Marketplace;
 
     public abstract partial class DataSheetPriceListQuestionComplexLineInLineOperationBusinessTransactionGenerated : DataSheetPriceListQuestionBaseOperationBusinessTransaction

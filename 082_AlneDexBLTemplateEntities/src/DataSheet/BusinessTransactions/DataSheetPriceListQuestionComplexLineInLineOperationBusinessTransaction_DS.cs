@@ -3,16 +3,12 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
     using AlneDex.Entities.Marketplace;
     using AlneDex.Entities.Marketplace.DataSheet;
     using AlneDex.Entities.Marketplace.Tendering;
-    using AlneDex.Entities.Marketplace.Tendering.Documents;
     using AlneDex.Entities.Marketplace.TenderingSupport;
-    using AlneDex.Entities.Marketplace.Users;
     using AlneDex.Services.Marketplace.Contracts;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Logging;
-    using Fenlalio.CommonLibrary.MetaModels.Configurations;
 
     public partial class DataSheetPriceListQuestionComplexLineInLineOperationBusinessTransaction : DataSheetPriceListQuestionComplexLineInLineOperationBusinessTransactionGenerated
     {

@@ -1,19 +1,14 @@
 using System;
-using AlneDex.Common.Entities;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Enums;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.Translator.Entities;
 
 using AlneDex.Entities.Marketplace;
-using Fenlalio.CommonLibrary.Entities.Associations;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using AlneDex.Entities.Marketplace.Tendering.DocumentsMathEngine;
-using AlneDex.Entities.Marketplace.Tendering.DocumentsMathEngine.SheetEngine;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 

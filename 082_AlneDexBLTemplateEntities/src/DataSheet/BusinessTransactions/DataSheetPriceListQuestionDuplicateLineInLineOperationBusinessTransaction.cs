@@ -6,11 +6,9 @@ using AlneDex.Entities.Community;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Tendering.DocumentsMathEngine.SheetEngine;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.CategorizationSystem.MetaModel;
 using System.Transactions;
-using AlneDex.CategorizationSystem.MetaModel.Managers.BuildConfigurationManager;
 
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 {

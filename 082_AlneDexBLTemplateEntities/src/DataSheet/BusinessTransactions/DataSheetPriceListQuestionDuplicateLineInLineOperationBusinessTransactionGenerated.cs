@@ -1,14 +1,11 @@
-using AlneDex.Common.Entities;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Enums;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.Translator.Entities;
 
 using AlneDex.Entities.Marketplace;
-using Fenlalio.CommonLibrary.Entities.Associations;
 using AlneDex.Entities.Marketplace.DataSheet;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 

@@ -8,9 +8,7 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Tendering.DocumentsMathEngine;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using AlneDex.Entities.Marketplace.Translator;
 
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 {

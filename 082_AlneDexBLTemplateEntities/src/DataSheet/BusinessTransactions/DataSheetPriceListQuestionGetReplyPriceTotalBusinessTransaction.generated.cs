@@ -7,14 +7,8 @@ using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Tendering.DocumentsMathEngine;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using AlneDex.Entities.MarketplaceSupport.StringTables;
 using AlneDex.CategorizationSystem.MetaModel;
-using AlneDex.Entities.Marketplace.Translator;
-using Fenlalio.CommonLibrary.StringTables;
-using AlneDex.CategorizationSystem.MetaModel.BusinessRules;
-using AlneDex.CategorizationSystem.MetaModel.Types;
 
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 {

@@ -4,8 +4,6 @@ using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Tendering.DocumentsMathEngine;
-using AlneDex.Entities.Marketplace.Tendering.DocumentsMathEngine.SheetEngine;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions

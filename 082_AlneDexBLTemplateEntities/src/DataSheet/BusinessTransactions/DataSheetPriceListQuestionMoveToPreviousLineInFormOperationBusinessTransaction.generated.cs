@@ -5,13 +5,8 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Tendering.DocumentsMathEngine;
-using AlneDex.Entities.MarketplaceSupport.StringTables;
 using AlneDex.CategorizationSystem.MetaModel;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using Fenlalio.CommonLibrary.StringTables;
-using AlneDex.CategorizationSystem.MetaModel.BusinessRules;
-using AlneDex.CategorizationSystem.MetaModel.Types;
 using Fenlalio.CommonLibrary.Exceptions;
 
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions

@@ -2,7 +2,6 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 {
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions.Enumerations;
 
     /// <summary>
     /// Represents the Business Transaction In Input for DataSheetPriceListQuestionMoveToPreviousLineInFormOperationBusinessTransaction.

@@ -1,6 +1,5 @@
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 {
-    using AlneDex.Entities.Marketplace.Tendering.DocumentsMathEngine.SheetEngine;
     using AlneDex.Entities.Marketplace.TenderingSupport;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.BusinessTransactions;

@@ -4,8 +4,6 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
     using static Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions.Enumerations.BusinessTransactionParameterConstants;
-    using Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions.Enumerations;
-    using AlneDex.Entities.Marketplace.Tendering.DocumentsMathEngine.SheetEngine;
 
     /// <summary>
     /// Represents the Business Transaction DataSheetPriceListQuestionRemoveLineInFormOperation.

@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Entities.Marketplace.DataSheet;
 using Fenlalio.CommonLibrary.Exceptions;
-using AlneDex.Entities.Marketplace.Tendering.DocumentsMathEngine.SheetEngine;
 
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 {

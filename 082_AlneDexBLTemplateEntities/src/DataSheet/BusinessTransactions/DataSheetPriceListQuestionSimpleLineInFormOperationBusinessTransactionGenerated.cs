@@ -4,7 +4,6 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
     using static Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions.Enumerations.BusinessTransactionParameterConstants;
-    using Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions.Enumerations;
     using Fenlalio.CommonLibrary.Exceptions;
 
     /// <summary>

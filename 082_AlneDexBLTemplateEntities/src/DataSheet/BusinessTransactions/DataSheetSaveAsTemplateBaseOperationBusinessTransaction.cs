@@ -6,7 +6,6 @@ using AlneDex.Entities.Marketplace.DataSheet;
 using System.Linq;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.ReferenceData.Base.Core.Common;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Entities.Marketplace;

@@ -7,7 +7,6 @@ using AlneDex.Entities.Marketplace.DataSheet;
 using System.Transactions;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.ReferenceData.Base.Core.Common;
 using Fenlalio.CommonLibrary.Entities.Common;
 
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions

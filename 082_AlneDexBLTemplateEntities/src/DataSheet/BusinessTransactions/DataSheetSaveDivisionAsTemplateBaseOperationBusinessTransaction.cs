@@ -6,7 +6,6 @@ using AlneDex.Entities.Marketplace.DataSheet;
 using System.Linq;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.ReferenceData.Base.Core.Common;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Entities.Marketplace;
 using Fenlalio.CommonLibrary.Entities.Common;

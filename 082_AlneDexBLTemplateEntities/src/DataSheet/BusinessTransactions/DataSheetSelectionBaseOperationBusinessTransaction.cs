@@ -1,19 +1,11 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.CoreClient;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Exceptions.DataException;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.ProcurementProcedure;
-using AlneDex.Entities.Marketplace.ProcurementProcedurePlanning;
 using AlneDex.Entities.Marketplace.DataSheet;
-using AlneDex.Entities.Marketplace.ProcurementProcedureContract;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using AlneDex.CommonBusiness.Common;
-using AlneDex.CommonBusiness.Common.Helpers;
-using AlneDex.CommonBusiness.Common.License;
 using AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions;
 
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions

@@ -2,15 +2,10 @@ using System.Linq.Expressions;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Marketplace.DataSheet;
-using AlneDex.Entities.Marketplace.ProcurementProcedurePlanning;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Entities.Marketplace.ProcurementProcedure;
-using AlneDex.Entities.Marketplace.ProcurementProcedureContract;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Entities.Marketplace;
-using Fenlalio.CommonLibrary.CoreClient;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Exceptions.DataException;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 

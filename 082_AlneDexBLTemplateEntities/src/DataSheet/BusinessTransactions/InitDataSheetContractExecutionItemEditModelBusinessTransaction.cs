@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Entities.Marketplace.DataSheet;
-using Fenlalio.CommonLibrary.Common.Text;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.ProcedureProfile;

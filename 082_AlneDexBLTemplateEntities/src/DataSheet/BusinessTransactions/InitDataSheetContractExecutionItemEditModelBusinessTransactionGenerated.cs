@@ -1,21 +1,12 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.CoreClient;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.Content;
-using AlneDex.Entities.Marketplace.Legal;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using AlneDex.Entities.Marketplace.ProcurementProcedurePlanning;
-using AlneDex.Entities.Marketplace.ProcurementProcedure;
-using AlneDex.Entities.Marketplace.ProcurementProcedureContract;
-using AlneDex.CommonBusiness.Common;
-using AlneDex.CommonBusiness.Common.Helpers;
-using AlneDex.CommonBusiness.Common.License;
 
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 {

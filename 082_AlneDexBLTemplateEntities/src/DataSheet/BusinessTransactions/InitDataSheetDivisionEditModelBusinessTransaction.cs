@@ -7,8 +7,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using Fenlalio.CommonLibrary.Entities.TaskExceptions;
-using Fenlalio.CommonLibrary.Common.Text;
 
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 {

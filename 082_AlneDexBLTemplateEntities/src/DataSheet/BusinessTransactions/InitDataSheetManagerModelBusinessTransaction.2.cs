@@ -1,16 +1,12 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Fault;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Utilities;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.CommonLibrary.Entities.Common;
-using AlneDex.Entities.Marketplace.DataSheet.Workflow;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.OpportunityBudget;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 
 /// Classe da transação que inicia o modelo do DataSheetManager

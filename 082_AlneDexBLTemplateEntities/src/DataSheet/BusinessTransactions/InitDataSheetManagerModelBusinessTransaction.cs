@@ -1,6 +1,5 @@
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.OpportunityBudget;
 using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;

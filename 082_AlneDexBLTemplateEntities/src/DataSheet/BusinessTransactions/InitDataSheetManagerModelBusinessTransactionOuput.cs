@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.DataBase;
 using Fenlalio.CommonLibrary.Entities.Common;
 using System.Transactions;
 

@@ -1,11 +1,7 @@
 using System;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Fault;
-using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.Entities.Marketplace.Catalogs;
-using AlneDex.Entities.Marketplace.OfferQuestion;
 using AlneDex.Entities.Marketplace.References;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Marketplace.TenderingSupport;

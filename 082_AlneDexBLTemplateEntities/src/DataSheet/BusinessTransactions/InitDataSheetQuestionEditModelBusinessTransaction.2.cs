@@ -1,5 +1,4 @@
 using CodeMadeSimple.Common;
-using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.Helpers;

@@ -2,8 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Fault;
-using Fenlalio.CommonLibrary.Utilities;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Helpers;

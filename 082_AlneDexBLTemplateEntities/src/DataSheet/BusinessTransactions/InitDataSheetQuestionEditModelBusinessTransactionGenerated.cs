@@ -1,7 +1,6 @@
 using CodeMadeSimple.Common;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Implementation;
-using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using Fenlalio.CommonLibrary.BusinessTransactions;

@@ -1,6 +1,5 @@
 using CodeMadeSimple.Common;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.TenderingSupport;

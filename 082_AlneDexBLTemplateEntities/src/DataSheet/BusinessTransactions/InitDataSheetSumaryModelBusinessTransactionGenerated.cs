@@ -1,6 +1,5 @@
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Implementation;
-using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.Entities.Marketplace.DataSheet;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;

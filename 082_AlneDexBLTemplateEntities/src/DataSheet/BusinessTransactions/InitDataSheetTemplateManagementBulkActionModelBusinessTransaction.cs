@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using AlneDex.Entities.Marketplace.DataSheet;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 

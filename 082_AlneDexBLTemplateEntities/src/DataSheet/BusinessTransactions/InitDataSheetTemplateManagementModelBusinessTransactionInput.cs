@@ -1,5 +1,4 @@
 using AlneDex.Entities.Marketplace.DataSheet;
-using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;

@@ -2,7 +2,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.ServicesContracts.Contracts;
 
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 {

@@ -7,8 +7,6 @@ using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.ServicesContracts.Contracts;
-using AlneDex.CodeGenCoreRuntime.BusinessLine.BusinessTransactions.DataAccessFactory;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions

@@ -1,12 +1,7 @@
-using AlneDex.BLTemplate.Entities.Base;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.Entities.Marketplace.Common;
 using AlneDex.Entities.Marketplace.Eauctions;
-using AlneDex.Entities.Marketplace.Entities;
-using AlneDex.Entities.Marketplace.Evaluation;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Tendering.Exceptions;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;

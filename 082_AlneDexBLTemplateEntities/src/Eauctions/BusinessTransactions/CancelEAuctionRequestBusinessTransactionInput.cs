@@ -1,4 +1,3 @@
-using AlneDex.BLTemplate.Entities.Base;
 
 
 

@@ -1,4 +1,3 @@
-using AlneDex.BLTemplate.Entities.Base;
 
 namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
 {

@@ -1,6 +1,4 @@
 using AlneDex.Entities.Marketplace.Eauctions;
-using AlneDex.Entities.Marketplace.Entities;
-using AlneDex.BLTemplate.Entities.Base;
 
 namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
 {

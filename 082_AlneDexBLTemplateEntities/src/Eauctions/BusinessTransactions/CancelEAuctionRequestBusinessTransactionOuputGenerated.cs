@@ -1,6 +1,5 @@
 using AlneDex.Entities.Marketplace.Eauctions;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.BLTemplate.Entities.Base;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions

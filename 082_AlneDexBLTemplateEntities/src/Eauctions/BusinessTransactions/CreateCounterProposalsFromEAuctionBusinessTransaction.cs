@@ -27,7 +27,6 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.ReferenceData.Entities;
 using CodeMadeSimple.Common;
 using AlneDex.BLTemplate.Entities.Helpers;
-using AlneDex.Entities.Marketplace.Common;
 
 namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
 {

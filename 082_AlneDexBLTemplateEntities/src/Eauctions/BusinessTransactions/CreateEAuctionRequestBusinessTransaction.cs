@@ -9,7 +9,6 @@ namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
 	using AlneDex.Entities.Marketplace.ProcedureProfile;
 	using AlneDex.Entities.Marketplace.Tendering;
 	using AlneDex.Entities.Marketplace.DataSheet;
-	using AlneDex.BusinessItemLibrary.Properties;
 	using AlneDex.ProcurementProcedureProfile.MetaModel;
 	using AlneDex.Entities.Marketplace.Eauctions;
 	using Entities = AlneDex.ProcurementProcedureProfile.Engine.Entities;

@@ -3,15 +3,8 @@ using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.SqlHelpers;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
-using Fenlalio.CommonLibrary.Entities.Serializer;
-using Fenlalio.CommonLibrary.Entities.Extensions;
-using Fenlalio.CommonLibrary.Services.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Endpoint;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Common;
 
 using Fenlalio.ReferenceData.Entities;
@@ -24,16 +17,12 @@ using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Entities.Community;
 
-using AlneDex.Entities.Marketplace.Documents;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.Eauctions;
-using AlneDex.Services.Marketplace.Contracts.Eauctions;
 
-using AlneDex.CommonBusiness.Entities.Parameters;
 
-using AlneDex.Utils.Contracts.Pagination;
 
 namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions 
 {	

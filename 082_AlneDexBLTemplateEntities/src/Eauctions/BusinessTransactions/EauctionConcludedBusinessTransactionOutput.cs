@@ -1,13 +1,7 @@
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.SqlHelpers;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
-using Fenlalio.CommonLibrary.Entities.Serializer;
-using Fenlalio.CommonLibrary.Entities.Extensions;
-using Fenlalio.CommonLibrary.Services.Endpoint;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Common;
 
 using Fenlalio.ReferenceData.Entities;
@@ -20,7 +14,6 @@ using AlneDex.Services.Community.Contracts;
 
 using AlneDex.Entities.Community;
 
-using AlneDex.Entities.Marketplace.Documents;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Entities.Marketplace;
 

@@ -5,13 +5,7 @@ using System.Linq;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.SqlHelpers;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
-using Fenlalio.CommonLibrary.Entities.Serializer;
-using Fenlalio.CommonLibrary.Entities.Extensions;
-using Fenlalio.CommonLibrary.Services.Endpoint;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Common;
 
 using Fenlalio.ReferenceData.Entities;
@@ -22,16 +16,13 @@ using AlneDex.Services.Community.Contracts;
 using AlneDex.Entities.Community;
 
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.Entities.Marketplace.Notifications;
 
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.Documents;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.Eauctions;
-using AlneDex.Services.Marketplace.Contracts.Eauctions;
 using AlneDex.Entities.Marketplace.Tendering;
 
 namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions

@@ -3,13 +3,7 @@ using System;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.SqlHelpers;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
-using Fenlalio.CommonLibrary.Entities.Serializer;
-using Fenlalio.CommonLibrary.Entities.Extensions;
-using Fenlalio.CommonLibrary.Services.Endpoint;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Common;
 
 using Fenlalio.ReferenceData.Entities;
@@ -20,10 +14,8 @@ using AlneDex.Services.Community.Contracts;
 using AlneDex.Entities.Community;
 
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.Entities.Marketplace.Notifications;
 
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.Documents;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

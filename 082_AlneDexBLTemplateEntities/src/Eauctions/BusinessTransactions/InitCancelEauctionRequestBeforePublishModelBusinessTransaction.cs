@@ -3,10 +3,8 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Marketplace.Eauctions;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using Fenlalio.CommonLibrary.Entities.Users;
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.CommonUtils;
 using Fenlalio.CommonLibrary.Entities.Common;
 
 namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions

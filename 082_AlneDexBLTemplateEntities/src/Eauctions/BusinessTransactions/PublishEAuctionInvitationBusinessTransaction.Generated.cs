@@ -5,7 +5,6 @@ using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 
-using Fenlalio.CommonLibrary.EntitiesBase.Enums;
 using Fenlalio.CommonLibrary.EntitiesBase.Utils;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
@@ -13,43 +12,24 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Translator;
 
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.ReferenceData.Entities.Core;
-using Fenlalio.ReferenceData.Entities.References;
 
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Entities.Marketplace.Tendering.Enums;
 using AlneDex.Entities.Marketplace.DataSheet;
-using AlneDex.Entities.Marketplace.Items;
-using AlneDex.Entities.Marketplace.Items.References;
-using AlneDex.Entities.Marketplace.Calculations.References;
-using AlneDex.Entities.Marketplace.Calculations;
-using AlneDex.Entities.Marketplace.Repository.Enums;
-using AlneDex.Entities.Marketplace.Calculations.Enums;
 using AlneDex.Entities.Marketplace.Eauctions;
-using AlneDex.Entities.Marketplace.Eauctions.Enums;
-using AlneDex.Entities.Marketplace.Eauctions.DataSheet;
 
 using AlneDex.Entities.Community.Tendering;
 
-using AlneDex.Services.Marketplace.Contracts.Calculations;
-using AlneDex.Services.Marketplace.Contracts.Eauctions;
 
 using AlneDex.Services.Community.Contracts.Tendering;
 
-using AlneDex.BLTemplate.Entities.Contracts;
-using AlneDex.BLTemplate.Entities.Risks;
-using AlneDex.BLTemplate.Entities.References;
-using AlneDex.BLTemplate.Entities.Eauctions.Validations;
-using AlneDex.BLTemplate.Entities.Eauctions.Helpers;
 using AlneDex.BLTemplate.Entities.Tendering;
 
-using Fenlalio.CommonLibrary.Common.CodesForStyling;
 
 namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
 {

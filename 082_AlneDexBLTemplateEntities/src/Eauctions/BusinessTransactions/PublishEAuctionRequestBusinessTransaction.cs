@@ -1,4 +1,3 @@
-using AlneDex.BLTemplate.Entities.Constants;
 using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
 using AlneDex.Communication.Dispatcher.Client;
 using AlneDex.Entities.Marketplace.DataSheet;

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using AlneDex.PT.Legislation.MetaModel;
-using Fenlalio.CommonLibrary.Services.Contracts.Responses;
 using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Logging;
@@ -9,8 +7,6 @@ using System.Transactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Eauctions.Bids;
-using AlneDex.Entities.Marketplace.ProcedureProfile.Events;
 
 namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
 {

@@ -1,20 +1,11 @@
 using System;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Eauctions;
-using AlneDex.Entities.Marketplace.Eauctions.Bids;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.BLTemplate.Entities;
-using AlneDex.ERP.Entities.Procurement.Procedures.Defaults;
-using AlneDex.ERP.Entities.Procurement.References;
-using AlneDex.ERP.Entities.Procurement.Offers;
 using AlneDex.Services.Marketplace;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.BusinessItemLibrary.Properties;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.ERP.Entities.Procurement.Logging;
-using AlneDex.Entities.Marketplace.ProcedureProfile.Poco;
-using AlneDex.Entities.Marketplace.ProcedureProfile.Poco.Defaults;
-using AlneDex.ProcurementProcedureProfile.Math;
 using Fenlalio.CommonLibrary.Entities.Common;
 
 namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions

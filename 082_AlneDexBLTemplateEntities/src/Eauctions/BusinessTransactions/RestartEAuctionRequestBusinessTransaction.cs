@@ -1,6 +1,4 @@
 using System;
-using AlneDex.PT.Legislation.MetaModel;
-using Fenlalio.CommonLibrary.Services.Contracts.Responses;
 using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Logging;
@@ -9,12 +7,9 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Marketplace.Eauctions;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-using AlneDex.Entities.Marketplace.ReferenceData;
-using AlneDex.Entities.Marketplace.Eauctions.Bids;
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions.Events;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.Entities.Marketplace.ProcedureProfile.Events;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.References;
 

@@ -1,6 +1,4 @@
 using System;
-using AlneDex.PT.Legislation.MetaModel;
-using Fenlalio.CommonLibrary.Services.Contracts.Responses;
 using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Logging;

@@ -1,5 +1,3 @@
-using AlneDex.PT.Legislation.MetaModel;
-using Fenlalio.CommonLibrary.Services.Contracts.Responses;
 using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Logging;

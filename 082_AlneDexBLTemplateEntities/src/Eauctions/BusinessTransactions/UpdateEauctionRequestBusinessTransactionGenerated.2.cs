@@ -1,5 +1,4 @@
 using AlneDex.Entities.Marketplace.Eauctions;
-using AlneDex.Services.Marketplace.Contracts.Eauctions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;

@@ -5,7 +5,6 @@ using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Lookup;
 
 namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
 {

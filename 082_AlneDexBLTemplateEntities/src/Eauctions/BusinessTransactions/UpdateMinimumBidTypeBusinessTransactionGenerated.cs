@@ -4,7 +4,6 @@ using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Lookup;
 
 namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
 {

@@ -1,9 +1,7 @@
 using AlneDex.Entities.Marketplace.Eauctions;
-using AlneDex.Services.Marketplace.Contracts.Eauctions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Lookup;
 
 namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
 {

@@ -1,17 +1,12 @@
 using System;
-using Fenlalio.CommonLibrary.EntitiesBase.Serialization;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.Enums;
-using Fenlalio.CommonLibrary.EntitiesBase.Query;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.MetaModel;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Entities.Marketplace.Guaranting;
 
 namespace AlneDex.BLTemplate.Entities.Financial.BusinessTransactions
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Fenlalio.CommonLibrary.EntitiesBase.Serialization;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;

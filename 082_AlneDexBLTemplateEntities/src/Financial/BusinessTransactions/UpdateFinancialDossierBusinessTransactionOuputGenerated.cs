@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using Fenlalio.CommonLibrary.EntitiesBase.Serialization;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;

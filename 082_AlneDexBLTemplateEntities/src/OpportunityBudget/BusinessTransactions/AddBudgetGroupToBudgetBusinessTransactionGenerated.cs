@@ -1,4 +1,3 @@
-using AlneDex.Entities.Marketplace.OpportunityBudget;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

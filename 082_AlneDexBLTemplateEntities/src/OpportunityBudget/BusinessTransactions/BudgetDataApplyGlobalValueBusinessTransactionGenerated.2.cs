@@ -5,7 +5,6 @@ namespace AlneDex.BLTemplate.Entities.OpportunityBudget.BusinessTransactions
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using AlneDex.Services.Marketplace.Contracts;
-	using AlneDex.Services.Marketplace.Contracts.Base;
 
 
     #region BTBaseClass

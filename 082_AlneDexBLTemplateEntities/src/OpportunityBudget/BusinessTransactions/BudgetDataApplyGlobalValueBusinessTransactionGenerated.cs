@@ -2,8 +2,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.Entities.Marketplace.OpportunityBudget;
-using AlneDex.Entities.Marketplace.OpportunityBudget.Mathematics;
 using AlneDex.Entities.Marketplace;
 
 namespace AlneDex.BLTemplate.Entities.OpportunityBudget.BusinessTransactions

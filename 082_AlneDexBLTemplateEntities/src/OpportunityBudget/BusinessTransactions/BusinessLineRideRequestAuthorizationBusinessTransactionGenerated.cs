@@ -5,7 +5,6 @@ namespace AlneDex.BLTemplate.Entities.OpportunityBudget.BusinessTransactions
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using AlneDex.Services.Community.Contracts;
-	using AlneDex.Services.Community.Contracts.Base;
 
 
     #region BTBaseClass

@@ -1,7 +1,6 @@
 using System.Linq;
 using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
 using AlneDex.Entities.Marketplace.DataSheet;
-using AlneDex.Entities.Marketplace.OpportunityBudget;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.Services.Community.Contracts.Tendering;

@@ -1,4 +1,3 @@
-using AlneDex.Entities.Marketplace.OpportunityBudget;
 using System;
 using System.Collections.Generic;
 using System.Transactions;

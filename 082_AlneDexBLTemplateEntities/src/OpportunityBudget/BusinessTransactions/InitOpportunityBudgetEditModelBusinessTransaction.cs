@@ -8,7 +8,6 @@ namespace AlneDex.BLTemplate.Entities.OpportunityBudget.BusinessTransactions
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Helpers;
     using AlneDex.Entities.Marketplace.DataSheet;
-    using AlneDex.Entities.Marketplace.OpportunityBudget;
     using AlneDex.Entities.Marketplace.Tendering;
     using AlneDex.Entities.Marketplace.TenderingSupport;
     using AlneDex.Services.Community.Contracts.Rides;

@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Events;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
-using AlneDex.Entities.Marketplace.OpportunityBudget;
 
 
 namespace AlneDex.BLTemplate.Entities.OpportunityBudget.BusinessTransactions

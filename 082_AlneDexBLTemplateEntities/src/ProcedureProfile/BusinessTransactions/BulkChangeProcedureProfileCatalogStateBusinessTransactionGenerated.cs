@@ -4,13 +4,8 @@ namespace AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions
     using AlneDex.Entities.Marketplace.ProcedureProfile;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Configuration;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Entities.Filters;
-    using Fenlalio.CommonLibrary.EntitiesBase.Configuration.Use_Cases;
-    using Fenlalio.CommonLibrary.EntitiesBase.Enumerations;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Localization;
 
     /// <summary>
 	/// This class represents the BusinessTransaction named 'BulkChangeProcedureProfileCatalogState' in Generated format.

@@ -3,7 +3,6 @@ namespace AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions
     #region using
 
 
-    using AlneDex.BLTemplate.Entities.ProcedureProfile.Entities;
     using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
 
     using Fenlalio.CommonLibrary.Entities;

@@ -2,7 +2,6 @@
 
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Entities.Marketplace.ReferenceTables;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
 

@@ -12,14 +12,8 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.ProcurementProcedureProfile.Math.Helper;
-using AlneDex.PTExternalIntegration.MetaModel;
-using Fenlalio.CommonLibrary.MetaModels.CommonConstructs;
-using Fenlalio.CommonLibrary.Entities.ModelConstructs;
 using AlneDex.Archive.Client;
-using AlneDex.Entities.Community.Analytics;
 using AlneDex.Entities.Community;
-using Fenlalio.CommonLibrary.Entities.Localization;
 using AlneDex.CategorizationSystem.MetaModel;
 
 #endregion Usings

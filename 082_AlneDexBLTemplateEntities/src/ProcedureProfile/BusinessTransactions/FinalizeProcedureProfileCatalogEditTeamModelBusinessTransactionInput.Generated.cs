@@ -2,12 +2,9 @@ using System;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.DataContracts.Attributes;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
 using AlneDex.Services.Community.Contracts.Users;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Entities.Marketplace.Businessunits;
-using AlneDex.Services.Marketplace.Contracts.Businessunits;
 using AlneDex.Entities.Marketplace.Workflow;
 
 namespace AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions

@@ -2,14 +2,10 @@ using System;
 using System.Runtime.Serialization;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Entities.Marketplace.Businessunits;
 using AlneDex.Entities.Marketplace.Workflow;
 using AlneDex.Services.Community.Contracts.Users;
-using AlneDex.Services.Marketplace.Contracts.Businessunits;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.DataContracts.Attributes;
-using Fenlalio.CommonLibrary.IoC;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 
 namespace AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions

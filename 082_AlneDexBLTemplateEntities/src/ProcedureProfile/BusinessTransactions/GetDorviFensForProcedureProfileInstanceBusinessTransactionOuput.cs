@@ -1,4 +1,3 @@
-using AlneDex.Entities.Marketplace.Company;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;

@@ -1,5 +1,4 @@
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.Services.Marketplace.Contracts.Catalog;
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Entities.Common;

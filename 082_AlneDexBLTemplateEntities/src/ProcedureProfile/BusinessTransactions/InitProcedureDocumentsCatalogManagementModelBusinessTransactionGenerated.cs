@@ -1,7 +1,6 @@
 using System;
 using System.Configuration;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.ReferenceData;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 

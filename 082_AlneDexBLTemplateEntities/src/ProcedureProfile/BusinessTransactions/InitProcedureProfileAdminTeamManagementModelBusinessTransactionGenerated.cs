@@ -1,8 +1,6 @@
 using System;
 using System.Configuration;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.ReferenceData;
-using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 
 namespace AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions

@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Query;
 using Fenlalio.CommonLibrary.Helpers;
 
 using AlneDex.Entities.Marketplace.ProcedureProfile;

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.ReferenceData;
 
 namespace AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions
 {

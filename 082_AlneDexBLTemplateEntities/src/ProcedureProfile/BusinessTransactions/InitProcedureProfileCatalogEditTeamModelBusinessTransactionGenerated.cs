@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Query;
 using Fenlalio.CommonLibrary.Helpers;
 
 using AlneDex.Entities.Marketplace.ProcedureProfile;

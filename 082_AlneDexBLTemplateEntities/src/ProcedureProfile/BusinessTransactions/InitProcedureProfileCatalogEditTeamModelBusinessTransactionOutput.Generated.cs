@@ -2,13 +2,10 @@ using System.Runtime.Serialization;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Entities.Marketplace.Businessunits;
 using AlneDex.Entities.Marketplace.Workflow;
 using AlneDex.Services.Community.Contracts.Users;
-using AlneDex.Services.Marketplace.Contracts.Businessunits;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.DataContracts.Attributes;
 
 namespace AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions
 {

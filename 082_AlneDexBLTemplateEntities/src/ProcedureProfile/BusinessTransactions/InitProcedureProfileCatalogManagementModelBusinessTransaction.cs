@@ -7,8 +7,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.DataContracts.Attributes;
-using Fenlalio.CommonLibrary.IoC;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions

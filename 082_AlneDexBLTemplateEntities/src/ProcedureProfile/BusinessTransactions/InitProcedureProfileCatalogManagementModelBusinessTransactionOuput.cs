@@ -5,8 +5,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.DataContracts.Attributes;
-using Fenlalio.CommonLibrary.IoC;
 
 
 namespace AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions

@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.ExceptionHandler.Exceptions;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.Helpers;
@@ -10,38 +9,17 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessServices.Providers;
-using Fenlalio.CommonLibrary.Entities.Rule;
-using Fenlalio.CommonLibrary.Entities.Common.Email;
-using Fenlalio.CommonLibrary.Entities.Reporting;
 using System.Configuration;
-using Fenlalio.CommonLibrary.Services.FileTransfer.WCF;
-using Fenlalio.CommonLibrary.Constants;
-using Fenlalio.CommonLibrary.Entities.Security;
-using AlneDex.BLTemplate.Entities.ProcedureProfile.Mapper;
-using Fenlalio.CommonLibrary.Entities.Common.Import.Generated;
-using Fenlalio.CommonLibrary.Entities.Common.FileManager;
-using AlneDex.Services.Marketplace.Contracts.Company;
-using Fenlalio.CommonLibrary.Entities.Translator;
-using Fenlalio.CommonLibrary.Helpers.Converters;
-using AlneDex.Entities.Marketplace.Catalogs;
 
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.References;
 
-using AlneDex.Services.Marketplace.Contracts.ProcedureProfiles.Generated;
-
-using AlneDex.Services.Marketplace.Contracts.ProcedureProfiles;
-
-using AlneDex.Services.Marketplace.Implementation.ProcedureProfiles;
 
 
-using AlneDex.Services.Marketplace.Contracts.ProcedureRounds;
 
-using AlneDex.Services.Marketplace.Contracts.ProcedureRounds.Generated;
-using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
 
-using AlneDex.Services.Marketplace.Contracts.ProcedureTeams.Generated;
+
+
 
 
 

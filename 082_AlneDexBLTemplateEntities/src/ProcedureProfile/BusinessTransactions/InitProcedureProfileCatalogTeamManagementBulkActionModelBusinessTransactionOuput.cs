@@ -1,7 +1,5 @@
 using Fenlalio.CommonLibrary.Collections;
 
-using AlneDex.Entities.Marketplace.ProcedureProfile.Catalog;
-using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
-using Fenlalio.CommonLibrary.Entities.Security;
 
 
 
@@ -8,23 +7,19 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
-using Fenlalio.CommonLibrary.Services.Contracts.Solr;
 
 
 
 
 
 
-using AlneDex.Services.Marketplace.Contracts.ProcedureTeams.Generated;
 
-using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
 
 
 
 
 
 using CodeMadeSimple.Common.Helpers;
-using AlneDex.Services.Marketplace.Contracts.Contract;
 
 
 

@@ -8,7 +8,6 @@ using AlneDex.CommonBusiness.Entities;
 
 using Fenlalio.CommonLibrary.Collections;
 
-using AlneDex.Entities.Marketplace.ProcedureProfile.Catalog;
 
 using AlneDex.Entities.Marketplace.Helpers;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
@@ -20,8 +19,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Entities.Doc;
-using AlneDex.Services.Marketplace.Contracts.TenderProcess;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
@@ -34,27 +31,20 @@ using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.References;
 
 
-using AlneDex.Services.Marketplace.Contracts.ProcedureProfiles.Generated;
-
-using AlneDex.Services.Marketplace.Contracts.ProcedureProfiles;
-
-using AlneDex.Services.Marketplace.Implementation.ProcedureProfiles;
-
-
-
-
-using AlneDex.Services.Marketplace.Contracts.ProcedureRounds;
-
-using AlneDex.Services.Marketplace.Contracts.ProcedureRounds.Generated;
 
 
 
 
 
 
-using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
 
-using AlneDex.Services.Marketplace.Contracts.ProcedureTeams.Generated;
+
+
+
+
+
+
+
 
 
 

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.Entities.Security;
 
 
 
@@ -7,9 +6,7 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 
 
-using AlneDex.Services.Marketplace.Contracts.ProcedureTeams.Generated;
 
-using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
 
 
 

@@ -1,6 +1,5 @@
 using System;
 
-using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessEvents;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Common;
 

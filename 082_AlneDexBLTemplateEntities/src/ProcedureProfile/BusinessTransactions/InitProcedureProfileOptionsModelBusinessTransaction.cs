@@ -1,4 +1,3 @@
-using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessEvents;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions

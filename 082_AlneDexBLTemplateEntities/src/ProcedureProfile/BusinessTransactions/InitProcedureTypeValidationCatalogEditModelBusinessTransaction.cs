@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 
-using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessEvents;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;

@@ -4,8 +4,6 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Security;
-using Fenlalio.CommonLibrary.CollectionDescription;
 using Fenlalio.CommonLibrary.Collections;
 
 using AlneDex.Entities.Marketplace.ProcedureProfile;

@@ -1,5 +1,4 @@
 using System;
-using Fenlalio.CommonLibrary.Repositorio.Mapping;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
-using Fenlalio.CommonLibrary.Wcf.Adapter;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using Fenlalio.CommonLibrary.Entities.Common;

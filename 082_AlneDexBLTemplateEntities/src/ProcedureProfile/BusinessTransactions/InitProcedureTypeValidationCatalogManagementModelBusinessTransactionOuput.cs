@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
-using Fenlalio.CommonLibrary.Wcf.Adapter;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using Fenlalio.CommonLibrary.Entities.Common;

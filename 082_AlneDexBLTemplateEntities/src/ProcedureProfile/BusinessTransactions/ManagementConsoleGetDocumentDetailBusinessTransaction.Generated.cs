@@ -3,8 +3,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Repositorio.Mapping;
-using AlneDex.Entities.Community.Company;
 
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using System.Data.SqlClient;

@@ -3,24 +3,11 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Attachments;
 using Fenlalio.CommonLibrary.Entities.Communications;
-using Fenlalio.CommonLibrary.Entities.Organizations;
-using Fenlalio.CommonLibrary.Entities.Persons;
-using Fenlalio.CommonLibrary.Operators;
-using Fenlalio.CommonLibrary.Processes;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Types;
 using Fenlalio.Translator.Services.Contracts.Core;
-using AlneDex.Entities.Marketplace.Publication.BusinessTransactions;
-using AlneDex.Entities.Community.Persons;
-using AlneDex.Entities.Marketplace.Publication;
-using AlneDex.Entities.Marketplace.Suppliers;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Entities.Community.References;
-using AlneDex.Entities.Community.Publication;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 
 namespace AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions

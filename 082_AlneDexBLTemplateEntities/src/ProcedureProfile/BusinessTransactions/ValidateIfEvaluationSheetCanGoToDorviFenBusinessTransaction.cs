@@ -1,23 +1,16 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Organizations;
 using Fenlalio.CommonLibrary.Collections;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Entities.Community.References;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
-using AlneDex.Entities.Marketplace.Suppliers;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Community.Publication;
-using Fenlalio.CommonLibrary.Entities.Attachments;
-using AlneDex.Entities.Marketplace.Parameterization;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
-using Fenlalio.ReferenceData.Entities.Client.References;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 
 namespace AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions

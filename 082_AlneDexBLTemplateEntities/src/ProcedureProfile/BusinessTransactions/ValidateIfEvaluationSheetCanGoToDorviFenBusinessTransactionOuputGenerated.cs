@@ -3,9 +3,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.ReferenceData.Entities.Client.References;
-using Fenlalio.ReferenceData.Entities.Client.Geography;
-using Fenlalio.CommonLibrary.Entities.Organizations;
 // Reference Data "Aliases"
 using DememsionRef = Fenlalio.ReferenceData.Entities.Client.References.Dimension;
 using Fenlalio.CommonLibrary.Extensions;

@@ -1,4 +1,3 @@
-using AlneDex.Entities.Marketplace.PublicBB;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -10,15 +9,11 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.MetaModels.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.Entities.Marketplace.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MetaModels;
 using AlneDex.Entities.Marketplace;
-using Fenlalio.CommonLibrary.BusinessTransactions.FileContentManagement;
-using Fenlalio.CommonLibrary.FileContentManagement.Contracts;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.References;
 

@@ -7,7 +7,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.DataAccess.NHibernate;
     using AlneDex.Entities.Marketplace.Tendering;
 
     #endregion

@@ -20,9 +20,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Marketplace.Tendering;
 
-using AlneDex.BLTemplate.Entities.Tendering.References;
-using Marketplace.Defaults;
-using AlneDex.BLTemplate.Services.Tendering.ExternalContracts;
 using AlneDex.CommonBusiness.Services.Contracts;
 using Fenlalio.CommonLibrary.Entities.Documents;
 

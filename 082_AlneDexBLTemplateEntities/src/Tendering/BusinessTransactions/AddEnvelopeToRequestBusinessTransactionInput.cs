@@ -6,14 +6,12 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
-using AlneDex.Entities.Marketplace.Common;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Entities.Marketplace.Tendering.Views;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -5,38 +5,24 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Security;
-using Fenlalio.CommonLibrary.Entities.Language;
 using Fenlalio.CommonLibrary.Entities.Documents;
 
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
-using AlneDex.Entities.Marketplace.Common;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Entities.Community.Organizations;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-using AlneDex.Entities.Marketplace.Tendering.ProcurementDossier;
 
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.Entities.Marketplace.ProcedureProfile.Source;
-using AlneDex.Entities.Marketplace.ProcedureProfile.ProcedureDocuments;
-using AlneDex.ExternalIntegration.Services.Contracts.Entities;
 using AlneDex.Services.Marketplace.Contracts;
 
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.BLTemplates;
-using Fenlalio.CommonLibrary.Entities.EInvoicing;
-using AlneDex.Entities.Marketplace.Tendering.Views;
 using static Fenlalio.CommonLibrary.Entities.Events.EventContextAdapter;
 using Fenlalio.CommonLibrary.Entities.Events;
-using AlneDex.Entities.Marketplace.Offers;
-using Fenlalio.CommonLibrary.Services.Contracts.Attributes;
-using Fenlalio.CommonLibrary.Entities.SmartContractManagement;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Community.Common;
 

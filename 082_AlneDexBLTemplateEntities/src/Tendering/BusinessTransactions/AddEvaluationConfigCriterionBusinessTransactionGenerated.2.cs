@@ -3,9 +3,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using AlneDex.Entities.Marketplace.UiDefinition;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Entities.Abstract;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -2,32 +2,20 @@ using System.Transactions;
 
 using AlneDex.CommonBusiness.Services.Contracts;
 
-using AlneDex.Entities.Community.Organizations;
 
-using AlneDex.Entities.Marketplace.Common;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Data.Tendering;
-using AlneDex.Entities.Marketplace.Ordering.Contracts.Calloff;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-using AlneDex.CommonBusiness.Entities.Transactions;
 
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Administration;
-using Fenlalio.CommonLibrary.Entities.EInvoicing;
-using Fenlalio.CommonLibrary.Entities.Legal;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.ConsolidatedContract;
-using AlneDex.Entities.Marketplace.Ordering;
-using AlneDex.ExternalIntegration.Services.Contracts.Entities;
-using AlneDex.Entities.Marketplace.ContractManagement;
 
 using AlneDex.Entities.Community.Common;
 using Fenlalio.CommonLibrary.Entities.Documents;

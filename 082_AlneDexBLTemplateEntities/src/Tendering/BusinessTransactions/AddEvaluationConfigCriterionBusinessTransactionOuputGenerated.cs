@@ -1,11 +1,8 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Security;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using AlneDex.Entities.Marketplace.UiDefinition;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Entities.Abstract;
 
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -3,20 +3,13 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Events;
-using Fenlalio.CommonLibrary.Log;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.ReferenceData;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.ProcurementProcedureProfile.Entities;
-using AlneDex.ProcurementProcedureProfile.Engines;
-using Fenlalio.CommonLibrary.ReferenceData.Helpers;
 using AlneDex.Entities.Community;
-using AlneDex.CommonBusiness.BI.Helpers;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.CategorizationSystem.Entities;
 using Fenlalio.CommonLibrary.Common.Extensions;
 
 

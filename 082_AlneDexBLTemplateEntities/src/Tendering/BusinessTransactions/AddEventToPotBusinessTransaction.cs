@@ -1,25 +1,14 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Contracting;
-using AlneDex.Entities.Marketplace.Contracting.ServiceOrder;
-using AlneDex.Entities.Marketplace.Contracting.Project;
-using AlneDex.Entities.Account;
-using AlneDex.Entities.Marketplace.Community;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using AlneDex.Entities.Marketplace.UiDefinition;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Entities.Abstract;
 
 // Additional namespaces
 
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.Entities.Shared;
-using AlneDex.ContractsManagement.Entities.Parameters;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.Security;
-using AlneDex.Entities.Marketplace.Security.Application;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

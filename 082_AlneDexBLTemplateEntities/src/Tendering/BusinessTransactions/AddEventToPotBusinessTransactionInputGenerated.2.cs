@@ -1,9 +1,7 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Events;
-using Fenlalio.CommonLibrary.Log;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.ReferenceData;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities.Logging;

@@ -1,14 +1,11 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Events;
-using Fenlalio.CommonLibrary.Log;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using AlneDex.ProcurementProcedureProfile.Entities;
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.ProcurementProcedureProfile.Engines;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -3,7 +3,6 @@ using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.References;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.BLTemplate.Entities.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.CustomAttributes;
 using System;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

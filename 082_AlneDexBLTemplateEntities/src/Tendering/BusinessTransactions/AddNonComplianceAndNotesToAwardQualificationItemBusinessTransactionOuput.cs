@@ -1,6 +1,4 @@
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
-using AlneDex.BLTemplate.Entities.Tendering.Entities;
-using AlneDex.ProcurementProcedureProfile.Engine.Entities.Enums;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels;

@@ -1,6 +1,5 @@
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Services.Marketplace.Contracts.BusinessTransactions.Tendering;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -4,7 +4,6 @@
 
 #endregion
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Attestation;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Fenlalio.CommonLibrary.Collections;

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.PerformanceHelpers.Cache;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 

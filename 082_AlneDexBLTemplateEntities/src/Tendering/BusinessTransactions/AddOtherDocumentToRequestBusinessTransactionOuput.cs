@@ -1,5 +1,3 @@
-using AlneDex.Services.Marketplace.Contracts.Tendering.Attestation;
-using AlneDex.Services.Marketplace.Contracts.Tendering.ProcurementRequest;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

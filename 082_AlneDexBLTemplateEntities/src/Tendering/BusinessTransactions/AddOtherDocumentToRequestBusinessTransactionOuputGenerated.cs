@@ -1,6 +1,4 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Attestation;
-using AlneDex.Services.Marketplace.Contracts.Tendering.ProcurementRequest;
 using Fenlalio.CommonLibrary.Collections;
 
 

@@ -2,7 +2,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.Entities.Marketplace.Operations;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using System.Transactions;
 using System.Linq;

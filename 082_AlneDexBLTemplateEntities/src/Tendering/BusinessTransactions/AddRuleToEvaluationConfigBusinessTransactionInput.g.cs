@@ -2,7 +2,6 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Services.InvocationHelpers;
 using Fenlalio.Translator.Services.Contracts;
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Log;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MetaModels;

@@ -1,8 +1,6 @@
 using System.Xml;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Log;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Entities;
@@ -10,11 +8,7 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.Services.RoleManagement;
-using Fenlalio.CommonLibrary.Services.Implementation.DataManager;
-using Fenlalio.CommonLibrary.Services.Implementation.BusinessViews;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Services.Implementation.Parsers;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -1,15 +1,10 @@
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Log;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Services.RoleManagement;
-using Fenlalio.CommonLibrary.Services.Implementation.DataManager;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Services.Implementation.Parsers;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -7,8 +7,6 @@ using Fenlalio.CommonLibrary.Exceptions;
 
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.Entities.Marketplace.Item;
-using AlneDex.Entities.BaselineMethodology.Procurement;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using Fenlalio.CommonLibrary.Entities;

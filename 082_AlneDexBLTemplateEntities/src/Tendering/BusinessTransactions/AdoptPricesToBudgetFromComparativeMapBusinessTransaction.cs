@@ -4,30 +4,19 @@ using System.Linq;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.BusinessRules;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Resources;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
-using Fenlalio.ReferenceData.Entities.Implementation;
 
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.Services.Community.Contracts.ClientSide;
-using AlneDex.Services.Community.Contracts.ServerSide;
-using AlneDex.ExternalIntegration.Services.Contracts.ServerSide;
-using AlneDex.PTExternalIntegration.Services.Contracts.ClientSide;
-using AlneDex.Services.Marketplace.Contracts.ClientSide;
-using AlneDex.Services.Marketplace.Contracts.ServerSide;
-using AlneDex.ContractsManagement.Services.Contracts.ServerSide;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.OpportunityBudget;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 

@@ -3,18 +3,14 @@ using System.Diagnostics.CodeAnalysis;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessRules.References;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.BusinessRules;
 using Fenlalio.CommonLibrary.EntitiesBase;
 
 using Fenlalio.ReferenceData.Services.Contracts;
 
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.PTExternalIntegration.Services.Contracts;
 using AlneDex.ExternalIntegration.Services.Contracts;
 using AlneDex.Entities.Marketplace;
 

@@ -1,12 +1,9 @@
-using Aspose.Words;
 using AlneDex.BLTemplate.Entities.Helpers;
 using AlneDex.CategorizationSystem.MetaModel;
 using AlneDex.Entities.Community;
-using AlneDex.Entities.Marketplace.Common;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
-using AlneDex.ProcurementProcedureProfile.Model;
 using AlneDex.Services.Community.Contracts.Tendering;
 using System;
 using System.Collections.Generic;

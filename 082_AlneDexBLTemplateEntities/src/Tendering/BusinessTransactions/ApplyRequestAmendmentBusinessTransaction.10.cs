@@ -4,24 +4,18 @@ using System.Transactions;
 using AlneDex.Entities.Marketplace.Helpers;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using AlneDex.ProcurementProcedureProfile.Engine.Entities.Transitions;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Validation;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Taskscheduler;
 using CommonResourceStrings = Fenlalio.CommonLibrary.Common.CommonResourceStrings;
 using BpinStringResource = AlneDex.BusinessItemLibrary.Properties.AlneDexBusinessItemLibraryPropertiesConstantsStringResources;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Security;
 using AlneDex.Entities.Marketplace.ExternalIntegration;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ExternalIntegration.Services.Internal;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Contract;
-using Fenlalio.CommonLibrary.Entities.ServiceInterface;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -1,9 +1,7 @@
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using AlneDex.ProcurementProcedureProfile.Engine.Entities.Community;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
-using AlneDex.ProcurementProcedureProfile.Math;
 using AlneDex.Services.Community.Contracts.Tendering;
 using System.Collections.Generic;
 using System.Linq;

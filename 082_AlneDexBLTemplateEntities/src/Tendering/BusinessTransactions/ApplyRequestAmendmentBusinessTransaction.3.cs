@@ -10,7 +10,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Documents;
-    using Fenlalio.CommonLibrary.Entities.Linq;
     using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.Services.Contracts;
@@ -21,23 +20,16 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using AlneDex.CommonBusiness.Entities;
     using AlneDex.CommonBusiness.Services.Contracts;
     using AlneDex.Entities.Marketplace;
-    using AlneDex.Entities.Marketplace.CompanyAccounts;
-    using AlneDex.Entities.Marketplace.Documents;
     using AlneDex.Entities.Marketplace.ProcedureProfile;
-    using AlneDex.Entities.Marketplace.Reception;
     using AlneDex.Entities.Marketplace.References;
     using AlneDex.Entities.Marketplace.Tendering;
     using AlneDex.Entities.Marketplace.TenderingSupport;
-    using AlneDex.Services.Marketplace.Contracts.ImportServices;
     using AlneDex.Entities.Community;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.Services.Community.Contracts.Tendering;
-    using AlneDex.Services.Marketplace.Contracts.ContractManagement;
     using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
     using AlneDex.Services.Marketplace.Contracts.References;
-    using AlneDex.Services.Marketplace.Contracts.Reception;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
-    using AlneDex.Services.Marketplace.Contracts.Signatures;
     using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
     using AlneDex.BLTemplate.Entities.Helpers;
     using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
@@ -45,9 +37,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using AlneDex.ProcurementProcedureProfile.MetaModel;
     using AlneDex.Archive.Client;
     using AlneDex.Communication.Dispatcher.Client;
-    using AlneDex.ProcurementProcedureProfile.Math;
     using System.Configuration;
-    using AlneDex.InterfacePPCValidator;
 
     /// <summary>
     /// Business Transaction Apply Request Amendment. 

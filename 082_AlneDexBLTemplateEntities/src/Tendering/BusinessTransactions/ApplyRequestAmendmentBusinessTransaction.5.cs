@@ -1,8 +1,6 @@
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
     using AlneDex.BLTemplate.Entities.Helpers;
-    using AlneDex.BLTemplate.Entities.Validation;
-    using AlneDex.Entities.Marketplace.EvaluationParametrization;
     using AlneDex.Entities.Marketplace.ProcedureProfile;
     using AlneDex.Entities.Marketplace.Tendering;
     using AlneDex.ProcurementProcedureProfile.Engine.Entities;

@@ -1,7 +1,5 @@
-using AlneDex.Entities.Marketplace.AICC;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Tendering.Generated;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
@@ -19,7 +17,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.Translator.Services.Contracts.Contracts;
 using ProcedureInbox = AlneDex.Entities.Marketplace.Tendering.ProcedureInbox;
 using RequestAmendment = AlneDex.Entities.Marketplace.Tendering.RequestAmendment;
 

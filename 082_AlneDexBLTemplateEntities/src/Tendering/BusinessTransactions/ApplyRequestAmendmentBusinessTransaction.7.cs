@@ -3,17 +3,11 @@ using Fenlalio.CommonLibrary.Common;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Lookups;
 using AlneDex.Services.Marketplace.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
-using AlneDex.Services.Community.Contracts.Common.Enums;
-using AlneDex.Entities.Marketplace.Common;
-using AlneDex.Services.Marketplace.Contracts.Common.Enums;
-using AlneDex.BLTemplate.Entities.Tendering.MessageTypes;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using AlneDex.CommonBusiness.Services.Contracts;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

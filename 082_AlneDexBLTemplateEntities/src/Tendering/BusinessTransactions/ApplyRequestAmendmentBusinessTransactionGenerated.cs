@@ -8,7 +8,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
     using AlneDex.Entities.Marketplace.Tendering;
-    using AlneDex.ProcurementProcedureProfile.Engine.Entities.Community;
     using AlneDex.ProcurementProcedureProfile.MetaModel;
     using AlneDex.Entities.Marketplace;
 

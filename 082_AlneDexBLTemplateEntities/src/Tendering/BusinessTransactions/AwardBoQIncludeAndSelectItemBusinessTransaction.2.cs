@@ -4,8 +4,7 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Metamodels;
-using AlneDex.ProcurementProcedureProfile.Entities;
+using Fenlalio.CommonLibrary.MetaModels;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -4,7 +4,7 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Metamodels;
+using Fenlalio.CommonLibrary.MetaModels;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -1,12 +1,9 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.BLTemplate.Entities.Properties;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.Services.Contracts.MDService;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.MetaModel;
 using AlneDex.Entities.Marketplace.Tendering;
 using System.ServiceModel;
 using System.Transactions;

@@ -4,19 +4,12 @@ using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
 using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.BLTemplate.Entities.Helpers;
-using Fenlalio.CommonLibrary.Entities.Common.Seller;
-using Fenlalio.ReferenceData.Model.DataObjects;
-using AlneDex.Services.Marketplace.Contracts.Workflow;
-using Fenlalio.ReferenceData.Model;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.MDService;
-using Fenlalio.CommonLibrary.Entities.Common.Logic;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.Common.ExpressionBuilders;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -1,18 +1,12 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Services.Contracts.MDService;
 
 /* GENERATED depdendencies */
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.Services.Contracts.MDService;
 using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
-using Fenlalio.CommonLibrary.Entities.Common.Seller;
-using Fenlalio.ReferenceData.Model.DataObjects;
-using Fenlalio.ReferenceData.Model;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.Common.ExpressionBuilders;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
         /* GENERATED depdendencies */

@@ -2,21 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.BLTemplate.Entities.Properties;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.Entities.Marketplace.Items;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
-using AlneDex.Entities.Marketplace.ProductServices.MetaData;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Common.Comparison;
-using AlneDex.Services.Marketplace.Contracts.Items;
 using static AlneDex.BLTemplate.Entities.Validations.BusinessTransactions.ItemValidationBusinessTransaction;
-using AlneDex.BLTemplate.Entities.Validations.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Entities.Filters;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -1,30 +1,16 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Services.Contracts.MDService;
 
 /* GENERATED depdendencies */
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.Services.Contracts.MDService;
 using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
-using Fenlalio.CommonLibrary.Entities.Common.Seller;
-using Fenlalio.ReferenceData.Model.DataObjects;
-using Fenlalio.ReferenceData.Model;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.Common.ExpressionBuilders;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
-using ExcelSerializer;
-using AlneDex.Services.Marketplace.Contracts.Items;
-using AlneDex.Services.Marketplace.Contracts.ProcNegotiation;
 using static AlneDex.BLTemplate.Entities.Validations.BusinessTransactions.ItemValidationBusinessTransaction;
-using AlneDex.Entities.Marketplace.Items;
-using AlneDex.BLTemplate.Entities.ItemValidations.InputRules;
-using AlneDex.Services.Marketplace.Contracts.Rules;
-using AlneDex.BusinessItemLibrary.Properties.Entities.Rule;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Entities.Filters;
         /* GENERATED depdendencies */
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -4,24 +4,19 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	using AlneDex.Entities.Marketplace.TenderingSupport;
 	using AlneDex.Entities.Marketplace;
 	using AlneDex.Entities.Marketplace.Tendering;
-	using AlneDex.BusinessItemLibrary.Properties;
 	using AlneDex.BLTemplate.Entities;
-	using AlneDex.BLTemplate.Entities.Properties;
 	using System.Collections.Generic;
 	using System.Linq;
 	using System.Xml.Serialization;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
-	using LanlaTec.Common;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Exceptions;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.EntitiesBase;
 	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-	using Fenlalio.CommonLibrary.EntitiesBase.Validators;
 	using Fenlalio.CommonLibrary.Services;
 	using Fenlalio.CommonLibrary.Helpers;
 	using System.Transactions;
-    using AlneDex.Entities.Community.Sourcing;
     using System.Globalization;
 	//AlneDex/Templates/MainTemplates/BusinessTransactionClass.t4
 

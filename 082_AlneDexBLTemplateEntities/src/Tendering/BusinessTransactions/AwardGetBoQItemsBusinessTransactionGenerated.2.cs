@@ -2,18 +2,14 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
 	using AlneDex.BLTemplate.Entities.Tendering;
 	using AlneDex.Entities.Marketplace.TenderingSupport;
-	using AlneDex.BusinessItemLibrary.Properties;
 	using AlneDex.BLTemplate.Entities;
-	using AlneDex.BLTemplate.Entities.Properties;
 	using System.Xml.Serialization;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
-	using LanlaTec.Common;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Exceptions;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.EntitiesBase;
 	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-	using Fenlalio.CommonLibrary.EntitiesBase.Validators;
 	using Fenlalio.CommonLibrary.Services;
 	using Fenlalio.CommonLibrary.Helpers;
 	using System.Transactions;

@@ -1,34 +1,17 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Services.Contracts.MDService;
 
 /* GENERATED depdendencies */
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.Services.Contracts.MDService;
 using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
-using Fenlalio.CommonLibrary.Entities.Common.Seller;
-using Fenlalio.ReferenceData.Model.DataObjects;
-using Fenlalio.ReferenceData.Model;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.Common.ExpressionBuilders;
 using AlneDex.BLTemplate.Entities.Helpers;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
-using AlneDex.Entities.Marketplace.Item;
-using AlneDex.BLTemplate.Entities.Validations.BusinessTransactions;
-using AlneDex.Entities.Marketplace.Items;
-using AlneDex.Entities.Marketplace.ProjectData.OwnershipLimitation.OwnershipLimitationManagement;
-using AlneDex.Services.Marketplace.Contracts.Project.ProjectDataResources;
-using AlneDex.Entities.Marketplace.ProjectData;
-using Fenlalio.ReferenceData.Model.DataFilters;
-using AlneDex.Services.Marketplace.Contracts.Awards;
-using AlneDex.Entities.Marketplace.ProcedureProfile.Enums;
-using AlneDex.BLTemplate.Entities.Exceptions;
-using AlneDex.Entities.Marketplace.Awards;
         /* GENERATED depdendencies */
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

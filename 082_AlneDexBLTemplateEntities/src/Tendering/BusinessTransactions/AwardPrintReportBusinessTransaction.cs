@@ -5,15 +5,12 @@ using AlneDex.Archive.Client;
 using AlneDex.Archive.Client.Exceptions;
 using AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
 using AlneDex.Entities.Marketplace.Office;
-using AlneDex.Entities.Marketplace.Office.PDocPrint;
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions;
 using Fenlalio.CommonLibrary.Helpers;
-using Aspose.Words;
 using Fenlalio.Translator.Services.Contracts.Core;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Documents;
 
 
 

@@ -7,26 +7,19 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using System.Xml.Serialization;
 
     using AlneDex.Archive.Client;
-    using AlneDex.Archive.Client.Enums;
-    using LanlaTec.Common;
     using AlneDex.BLTemplate.Entities;
     using AlneDex.BLTemplate.Entities.Tendering;
-    using AlneDex.BusinessItemLibrary.Properties;
-    using AlneDex.BLTemplate.Entities.Properties;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Entities.Helpers;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.EntitiesBase.Validators;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.Services;
     using Fenlalio.CommonLibrary.Services.Implementation;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.ReferenceData.Entities;
-    using Fenlalio.ReferenceData.Entities.Client;
     using Fenlalio.Translator.Services.Contracts;
 	using AlneDex.Entities.Marketplace.Tendering;
 	using AlneDex.Entities.Marketplace;

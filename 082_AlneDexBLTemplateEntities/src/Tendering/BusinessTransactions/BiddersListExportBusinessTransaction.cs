@@ -1,6 +1,4 @@
-using AlneDex.CommonBusiness.Entities.Administration;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.ReferenceData.Entities.Enumerations;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;

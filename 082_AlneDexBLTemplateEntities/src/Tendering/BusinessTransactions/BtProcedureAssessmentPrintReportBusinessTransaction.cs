@@ -1,16 +1,13 @@
 using System.Collections.Generic;
 
-using Aspose.Words;
 
 using AlneDex.Archive.Client.Exceptions;
 
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.Helpers;
 using AlneDex.Entities.Marketplace.Office;
-using AlneDex.Entities.Marketplace.Office.PDocPrint;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.ProcurementProcedureProfile.Math;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;

@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.DataContracts;
 
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 

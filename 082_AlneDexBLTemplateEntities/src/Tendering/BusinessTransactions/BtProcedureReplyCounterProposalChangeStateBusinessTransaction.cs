@@ -2,7 +2,6 @@ using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.DataContracts;
 
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 

@@ -1,7 +1,6 @@
 using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.Validation;
 using System;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Marketplace;

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.Validation;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Services.Marketplace.Contracts;

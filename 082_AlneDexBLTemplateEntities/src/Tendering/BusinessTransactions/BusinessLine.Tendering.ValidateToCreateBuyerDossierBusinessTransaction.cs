@@ -1,14 +1,12 @@
 using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.Validation;
 using System;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-using Fenlalio.CommonLibrary.Migrations;
 using AlneDex.Entities.Marketplace.References;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -4,8 +4,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using System;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MetaModel;
-using Fenlalio.CommonLibrary.MetaModel.BusinessTransactions;
 #endregion
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
 	/// <summary>

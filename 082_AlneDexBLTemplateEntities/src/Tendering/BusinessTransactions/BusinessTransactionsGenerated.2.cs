@@ -3,20 +3,14 @@ using System.Linq;
 using System.Collections.Generic;
 
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Utilities;
-using Fenlalio.CommonLibrary.Data.Miscellaneous;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.SystemWide;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.ServiceFramework;
-using Fenlalio.CommonLibrary.Services.ServiceFramework.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.SharedContract;
 
 using CodeMadeSimple.Contracts.Attributes;
 
@@ -29,22 +23,16 @@ using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Implementation;
-using AlneDex.CommonBusiness.Services.Implementation.ReferenceData;
 
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.Eauctions;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.ExternalIntegration.Services.Contracts;
-using AlneDex.PTExternalIntegration.Services.Contracts;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.Entities.Marketplace.ContractsManagement;
-using AlneDex.CategorizationSystem.MetaModel.Node;
 using AlneDex.Services.Marketplace.Implementation;
 using AlneDex.ReferenceData.Entities.Client;
 using AlneDex.Entities.Community;
-using AlneDex.ReferenceData.Services.Contracts;
 using AlneDex.EldeDex.Client;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

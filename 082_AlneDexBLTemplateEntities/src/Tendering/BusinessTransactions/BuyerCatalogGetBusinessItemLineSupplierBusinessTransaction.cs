@@ -5,30 +5,16 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using AlneDex.Entities.Marketplace.Tendering;
     using AlneDex.Entities.Marketplace.TenderingSupport;
     using System;
-    using Fenlalio.CommonLibrary.Common.Enums;
     using Fenlalio.CommonLibrary.Entities;
-    using AlneDex.BLTemplate.Core.BusinessTransactions;
-    using AlneDex.BLTemplate.Core.BusinessTransactions.Tendering;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Common.Filters;
-    using Fenlalio.CommonLibrary.Common.Predicates;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Common.Exceptions;
     using Fenlalio.CommonLibrary.Common;
     using AlneDex.ExternalIntegration.Services.Contracts;
-    using AlneDex.BLTemplate.Core;
     using Spring.Context;
-    using Fenlalio.CommonLibrary.Translator.Services.Client;
-    using AlneDex.Entities.Marketplace.Community;
     using AlneDex.Communication.Dispatcher.Client;
-    using Fenlalio.CommonLibrary.Services.Client.Security;
     using System.Web;
     using AlneDex.CommonBusiness.Entities;
-    using AlneDex.Archive.Client.ContentManager;
-    using Fenlalio.CommonLibrary.EntitiesBase.Contracts;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Business.Helpers;
-    using Fenlalio.CommonLibrary.Common.CustomAttributes;
 
     /// <summary>
     /// Finds the supplier whose reply to a buyer catalogue holds a given price-list line, and

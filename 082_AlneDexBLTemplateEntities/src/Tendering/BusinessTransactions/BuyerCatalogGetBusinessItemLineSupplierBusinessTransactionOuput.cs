@@ -2,8 +2,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
-    using AlneDex.BLTemplate.Core.BusinessTransactions.Tendering;
-    using AlneDex.BLTemplate.Core.BusinessTransactions;
     using AlneDex.BLTemplate.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

@@ -21,7 +21,6 @@ using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
 using AlneDex.CommonBusiness.Entities.Categories;
 using AlneDex.CommonBusiness.Services.Contracts.Categories;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.Pot;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
 using AlneDex.Entities.Marketplace.References;
@@ -32,7 +31,6 @@ using AlneDex.ProcurementProcedureProfile.MetaModel;
 using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
 using BuyerDossierCategory = AlneDex.CommonBusiness.Entities.Categories.Categorization;
 using Document = Fenlalio.CommonLibrary.Entities.Documents.Document;
-using AlneDex.Entities.Marketplace.Tendering.Helpers;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -1,8 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
-    using AlneDex.BLTemplate.Core.BusinessTransactions.Common;
-    using AlneDex.BLTemplate.Core.BusinessTransactions.Tendering;
     using AlneDex.BLTemplate.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Entities;

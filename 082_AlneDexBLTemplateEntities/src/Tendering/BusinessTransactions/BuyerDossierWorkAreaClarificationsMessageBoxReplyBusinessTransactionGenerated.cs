@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Services.Client.Client;
 using Fenlalio.CommonLibrary.MetaModels;
 using System.Linq.Expressions;
 using System.Xml.Serialization;

@@ -1,43 +1,26 @@
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
     using System;
-    using AlneDex.Entities.Marketplace.System;
     using AlneDex.Entities.Marketplace.Helpers;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using AlneDex.Entities.Marketplace.Radius;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.ReferenceData.Entities;
     using AlneDex.Entities.Marketplace.References;
     using System.Configuration;
-    using Fenlalio.CommonLibrary.Entities.MetaModel;
-    using AlneDex.Entities.Marketplace.ReferenceData;
     using System.Security;
-    using AlneDex.Entities.Marketplace.Currency;
     using AlneDex.Entities.Marketplace.ProcedureProfile;
-    using AlneDex.Entities.Marketplace.Pve;
     using AlneDex.ExternalIntegration.Services.Contracts;
     using System.ComponentModel;
     using AlneDex.Entities.Marketplace;
-    using AlneDex.Entities.Marketplace.Offers;
-    using Fenlalio.CommonLibrary.Entities.Context;
     using Fenlalio.CommonLibrary.Entities.Messages;
     using Fenlalio.CommonLibrary.Collections;
-    using AlneDex.Entities.Marketplace.Contracts;
     using CodeMadeSimple.Common;
     using AlneDex.Entities.Community;
-    using AlneDex.Entities.Marketplace.Operations;
-    using AlneDex.ProcurementProcedureProfile.Math;
-    using AlneDex.ProcurementProcedureProfile.Engine.Math;
     using Fenlalio.CommonLibrary.Services.Implementation;
-    using AlneDex.Entities.Marketplace.BuyerSide;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using System.Dynamic;
     using AlneDex.Entities.Marketplace.Tendering;
     using AlneDex.ReferenceData.Entities.Client;
-    using AlneDex.InterfacePPCValidator;
-    using AlneDex.Entities.Marketplace.Sourcing;
     using Fenlalio.CommonLibrary.Common;
-    using AlneDex.Entities.Marketplace.System.Tasks;
-    using Fenlalio.CommonLibrary.Entities.Search;
     using Fenlalio.Translator.Services.Contracts;
 
     

@@ -4,7 +4,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using System.Collections.Generic;
     using System.Globalization;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.DataAccess;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Exceptions;

@@ -4,7 +4,6 @@ using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.AppServices;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Entities.Marketplace.Tendering;
 using System.Globalization;
@@ -12,13 +11,9 @@ using Fenlalio.CommonLibrary;
 using AlneDex.Entities.Marketplace;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
-using Fenlalio.CommonLibrary.DAL;
-using AlneDex.Entities.Marketplace.ContractsManagement;
-using Fenlalio.ReferenceData.Common;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Entities.Wizards;
 using Fenlalio.CommonLibrary.Validation;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

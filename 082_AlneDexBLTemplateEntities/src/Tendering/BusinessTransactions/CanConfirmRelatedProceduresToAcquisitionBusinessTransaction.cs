@@ -3,17 +3,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using AlneDex.CommonBusiness.Entities.Helpers;
     using AlneDex.Entities.Marketplace.ProcedureProfile;
     using AlneDex.Entities.Marketplace.Tendering;
-    using AlneDex.Entities.Workflow.Helpers;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
     using AlneDex.ProcurementProcedureProfile.MetaModel;
     using System;
     using System.Linq;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Controller;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Logging;
-    using Fenlalio.CommonLibrary.Workflow.Entities;
-    using Fenlalio.ReferenceData.Model;
 
 
     /// <summary>

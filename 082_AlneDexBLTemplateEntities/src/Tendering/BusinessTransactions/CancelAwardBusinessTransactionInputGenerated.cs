@@ -1,10 +1,7 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.CommonTypes;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Framework.MetaModels;
-using AlneDex.Archive.Enumerations;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;

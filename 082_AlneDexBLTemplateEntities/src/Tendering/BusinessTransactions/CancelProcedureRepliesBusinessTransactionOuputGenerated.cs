@@ -1,11 +1,8 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.CommonTypes;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Framework.MetaModels;
-using AlneDex.Archive.Enumerations;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;

@@ -3,12 +3,8 @@ using System.Data.Common;
 using System.Linq.Expressions;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Extentions;
-using Fenlalio.CommonLibrary.ExceptionHandling;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Contracts;
 
-using Fenlalio.CommonLibrary.ReferenceDataLib.ReferenceData;
 using System.Dynamic;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 

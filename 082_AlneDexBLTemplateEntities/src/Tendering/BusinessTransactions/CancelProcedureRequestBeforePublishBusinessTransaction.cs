@@ -7,7 +7,6 @@ using AlneDex.ProcurementProcedureProfile.MetaModel;
 using System;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.PredicateBuilder;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.Translator.Services.Contracts.Core;
 

@@ -2,11 +2,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Collections.PredicateBuilder;
-using AlneDex.Entities.Marketplace.Util.DomainCollections;
-using AlneDex.Entities.Marketplace.Util.EnumTypes;
-using AlneDex.Entities.Marketplace.Util.PredicateBuilder;
-using AlneDex.Entities.Marketplace.Util.HelperExtensions;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 

@@ -2,33 +2,17 @@ using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.CommonTypes;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Framework.MetaModels;
-using AlneDex.Archive.Enumerations;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
 using AlneDex.Entities.Marketplace.Tendering;
-using Fenlalio.CommonLibrary.Events;
 using AlneDex.Archive.Client;
-using AlneDex.Services.Marketplace.ServiceFactory;
-using Fenlalio.CommonLibrary.Services.Exceptions;
-using AlneDex.Services.Core.ServiceFactory;
-using Fenlalio.CommonLibrary.Services.Utilities;
-using AlneDex.Entities.Marketplace.Membership;
 using AlneDex.Services.Marketplace.Implementation;
-using Fenlalio.CommonLibrary.CommonTypes.Collections;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.Entities.Marketplace.Economic;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-using AlneDex.Entities.Marketplace.Procedure;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.Entities.Marketplace.Workflow;
-using AlneDex.Services.Marketplace.Exceptions;
-using AlneDex.Entities.Marketplace.Frameworks;
-using AlneDex.Entities.Marketplace.Notification;
-using AlneDex.Services.Core.Implementation;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -5,11 +5,9 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Core;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.Entities.Marketplace.Sourcing;
 using AlneDex.Entities.Marketplace.Tendering;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Core;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

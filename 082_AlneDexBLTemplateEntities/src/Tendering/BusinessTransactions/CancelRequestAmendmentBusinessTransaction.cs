@@ -9,8 +9,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using AlneDex.ProcurementProcedureProfile.Engine.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.ReferenceData.Entities.Filters;
-    using Fenlalio.ReferenceData.Model;
     using System;
     using System.Transactions;
 

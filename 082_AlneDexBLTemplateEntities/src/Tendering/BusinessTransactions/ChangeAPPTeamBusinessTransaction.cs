@@ -3,21 +3,13 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using System;
     using System.Transactions;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Controller;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Logging;
-    using Fenlalio.ReferenceData.Model;
 
-    using AlneDex.Communication.Dispatcher.Entities.Dispatching;
-    using AlneDex.Communication.Dispatcher.Entities.Enumerations;
-    using AlneDex.Entities.ECGEvent;
     using AlneDex.Entities.Marketplace;
-    using AlneDex.Entities.Marketplace.Archive;
     using AlneDex.Entities.Marketplace.ProcedureProfile;
     using AlneDex.Entities.Marketplace.Tendering;
     using AlneDex.CommonBusiness.Entities.Helpers;
     using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-    using AlneDex.Entities.Workflow.Helpers;
     using AlneDex.Archive.Client;
 
     /// <summary>

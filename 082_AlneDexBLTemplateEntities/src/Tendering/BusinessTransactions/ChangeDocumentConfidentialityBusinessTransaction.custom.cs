@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Vortal.Translator.Services.Contracts.Core;
+using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

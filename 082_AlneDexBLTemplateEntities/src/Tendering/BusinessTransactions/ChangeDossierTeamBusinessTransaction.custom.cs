@@ -4,7 +4,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Exceptions;
-using Vortal.Translator.Services.Contracts.Core;
+using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;

@@ -1,4 +1,3 @@
-using AlneDex.ProcurementProcedureProfile.MetaModel.Parameterization;
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.BusinessTransactions;

@@ -1,7 +1,5 @@
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions; 
-using Fenlalio.CommonLibrary.DataRequests;
-using Fenlalio.CommonLibrary.DataRequests.GridDataAdapter;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Transactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.Enitities.Marketplace.ServicesPlatform;
 using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;

@@ -6,7 +6,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using AlneDex.Entities.Marketplace.ProcedureProfile;
     using AlneDex.Entities.Marketplace.Tendering;
     using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-    using AlneDex.ProcurementProcedureProfile.Engine.Entities.Filters;
 
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Entities;

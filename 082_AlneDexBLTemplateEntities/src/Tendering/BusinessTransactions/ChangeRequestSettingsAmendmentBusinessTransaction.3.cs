@@ -7,7 +7,6 @@ using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Marketplace;
-using Fenlalio.CommonLibrary.HTMLASTBuilder.Binding;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

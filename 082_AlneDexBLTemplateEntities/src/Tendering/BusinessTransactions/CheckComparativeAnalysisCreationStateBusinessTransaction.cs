@@ -2,7 +2,6 @@ using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Security;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -5,7 +5,6 @@ using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Security;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -1,15 +1,11 @@
 using System;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Tendering.References;
-using AlneDex.Entities.Sourcing.ServiceValidationReport;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.ServiceContracts;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -4,13 +4,11 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
     using System.Collections.Generic;
 
-    using AlneDex.BLTemplate.Helpers;
     using AlneDex.Entities.Marketplace.ProcedureProfile;
     using AlneDex.Entities.Marketplace.Tendering;
     using AlneDex.ProcurementProcedureProfile.MetaModel;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.DataAccess;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.SOA;
     using AlneDex.Services.Community.Contracts.SupportData;

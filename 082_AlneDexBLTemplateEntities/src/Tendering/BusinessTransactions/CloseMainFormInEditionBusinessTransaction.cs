@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using AlneDex.BLTemplate.Entities.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Configurations;
 using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;

@@ -7,7 +7,6 @@ using System.Transactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.AdministrationProfiles;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -5,7 +5,6 @@ using AlneDex.Entities.Marketplace.TenderingSupport;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.Entities.Community.Entities;
 using Fenlalio.CommonLibrary.Common;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

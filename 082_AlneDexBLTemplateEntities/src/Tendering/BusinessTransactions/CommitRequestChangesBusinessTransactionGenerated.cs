@@ -2,7 +2,6 @@ using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.References;
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesBase.Configurations;
 using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Services.Marketplace.Implementation;
 using AlneDex.Services.Marketplace.Contracts;

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Communication;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -13,9 +13,7 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using System.Transactions;
-using Fenlalio.CommonLibrary.EntitiesBase.Localization;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.MetaModels.BusinessEvents;
 using Fenlalio.CommonLibrary.EntitiesBase;
 
 

@@ -2,9 +2,7 @@ using System.ServiceModel;
 using System.Transactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.QueryResult;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -22,7 +22,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
     using Fenlalio.CommonLibrary.Entities.Common;
 
-    using Fenlalio.CommonLibrary.Messaging.Email;
 
 
 

@@ -8,11 +8,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using Fenlalio.CommonLibrary.Entities.AttachedFields;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
-    using AlneDex.Entities.Marketplace.Common;
-    using AlneDex.Entities.Marketplace.Logistics;
     using AlneDex.Entities.Marketplace.TenderingSupport;
     using AlneDex.Entities.Marketplace.Tendering;
 

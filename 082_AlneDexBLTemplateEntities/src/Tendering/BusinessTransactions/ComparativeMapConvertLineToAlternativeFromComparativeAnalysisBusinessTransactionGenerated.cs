@@ -2,15 +2,7 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.MetaModels.LogicalModels;
-using Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions.MetaModels.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions.MetaModels.BusinessTransactions.BusinessTransactionAbstractions;
-using Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions.MetaModels.BusinessTransactions.OutputEnums;
-using Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions.MetaModels.BusinessTransactions.ValidationLevelEnums;
-using Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions.MetaModels.BusinessTransactions.ValidationTypeEnums;
-using Fenlalio.CommonLibrary.EntitiesBase.Services.ReferenceData;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 

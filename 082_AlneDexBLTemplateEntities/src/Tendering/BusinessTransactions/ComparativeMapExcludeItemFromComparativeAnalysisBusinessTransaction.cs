@@ -1,36 +1,16 @@
-using AlneDex.CommonBusiness.Services.Contracts.Archive;
-using AlneDex.Entities.Marketplace.Settings;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using AlneDex.Services.Marketplace.Contracts.Logging;
 using System;
 using System.Linq;
 using System.Web;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Aspose.Words;
-using Aspose.Words.Tables;
-using Aspose.Words.Drawing;
-using AlneDex.Entities.Marketplace.ProjectStorage;
-using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
-using Fenlalio.CommonLibrary.Table;
-using AlneDex.Services.Marketplace.Contracts.Community;
-using AlneDex.Entities.Marketplace.Community;
-using AlneDex.Services.Marketplace.Contracts.Buyer;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.ContractsManagement.Services.Contracts.ContractBuilder;
-using AlneDex.ContractsManagement.Entities.ContractBuilder;
-using AlneDex.Entities.Marketplace.ProjectStorage.Data;
-using AlneDex.ProcurementProcedureProfile.Math.Model;
 using AlneDex.BLTemplate.Entities.Helpers;
 using System.Runtime.Remoting.Lifetime;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using AlneDex.InterfacePPCValidator;
-using AlneDex.PPPG.LinkPublic;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Entities.Marketplace.ProjectStorage.Containers;
-using AlneDex.Entities.Marketplace.Validations;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

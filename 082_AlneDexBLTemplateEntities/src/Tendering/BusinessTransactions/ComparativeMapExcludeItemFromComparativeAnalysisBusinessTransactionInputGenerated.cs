@@ -1,4 +1,3 @@
-using AlneDex.Services.Marketplace.Contracts.Authentication;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;

@@ -1,8 +1,4 @@
-using Fenlalio.CommonLibrary.BusinessEvents.CreditRules;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Services.Marketplace.Contracts.Authentication;
-using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
-using AlneDex.Services.Marketplace.Contracts.Company;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;

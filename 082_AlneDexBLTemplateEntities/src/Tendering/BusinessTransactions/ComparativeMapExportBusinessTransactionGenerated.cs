@@ -1,8 +1,5 @@
-using AlneDex.CommonBusiness.Services.Contracts.Archive;
-using AlneDex.Entities.Marketplace.Settings;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using AlneDex.Services.Marketplace.Contracts.Logging;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -1,16 +1,12 @@
 using AlneDex.Communication.Dispatcher.Client;
-using Fenlalio.CommonLibrary.Entities.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Core.InformationManagementClient;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using CodeMadeSimple.Common.Compression;
 
 using Fenlalio.CommonLibrary.Exceptions;
 
-using Fenlalio.CommonLibrary.Core.ServiceHostClients.UserAuthenticationClient;
 using Fenlalio.Translator.Services.Contracts.Core;
 
-using Fenlalio.CommonLibrary.Core.BalancingControlServiceClient;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions 
 {

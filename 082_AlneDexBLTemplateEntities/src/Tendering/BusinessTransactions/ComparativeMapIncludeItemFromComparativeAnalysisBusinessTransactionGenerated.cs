@@ -7,14 +7,12 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 
-using Fenlalio.CommonLibrary.Entities.BusinessTransactions;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
-using Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions;
 
 using AlneDex.CommonBusiness.Entities;
 using Fenlalio.ReferenceData.Entities;
@@ -23,12 +21,7 @@ using AlneDex.Entities.Marketplace;
 
 using CodeMadeSimple.Common.Compression;
 
-using Fenlalio.CommonLibrary.Core.BalancingControlServiceClient;
-using Fenlalio.CommonLibrary.Core.ServiceHostClients.UserAuthenticationClient;
-using Fenlalio.CommonLibrary.Core.EventManagementClient;
 
-using Fenlalio.CommonLibrary.Core.InformationManagementClient;
-using Fenlalio.CommonLibrary.Services.Contracts.Markup;
 
 using Fenlalio.Translator.Services.Contracts.Core;
 

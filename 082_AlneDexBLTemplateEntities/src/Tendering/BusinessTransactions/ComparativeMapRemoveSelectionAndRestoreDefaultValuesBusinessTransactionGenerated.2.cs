@@ -5,10 +5,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.EntitiesBase.Types;
-    using Fenlalio.CommonLibrary.LogManagement;
-    using Fenlalio.CommonLibrary.Cache;
-    using AlneDex.CommonBusiness.Services.Implementation.BusinessTransactions;
 
     /// <summary>
     /// Caller input; AcceptComposedResult is carried here but the outer transaction always sends

@@ -6,13 +6,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using System;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Entities.Helpers;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.LogManagement;
-    using Fenlalio.CommonLibrary.ServiceContracts;
-    using AlneDex.Entities.Marketplace.Notifications;
     using AlneDex.Entities.Marketplace;
-    using AlneDex.CommonBusiness.Services.Implementation.BusinessTransactions;
 
     /// <summary>
     /// The business transaction name is fixed here, and the same name plus "Event" is used when

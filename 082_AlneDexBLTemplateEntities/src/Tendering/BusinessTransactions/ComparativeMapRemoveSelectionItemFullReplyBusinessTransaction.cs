@@ -1,13 +1,10 @@
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.Contracts;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Database.QueryParameters.EasyWMValidations;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.TimerReport;
 using Fenlalio.CommonLibrary.Collections;
 using System;
 using System.Collections.Generic;

@@ -3,13 +3,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using AlneDex.Entities.Marketplace.Tendering;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Entities.Helpers;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.LogManagement;
-    using Fenlalio.CommonLibrary.ServiceContracts;
-    using AlneDex.Entities.Marketplace.Notifications;
     using AlneDex.Entities.Marketplace;
-    using AlneDex.CommonBusiness.Services.Implementation.BusinessTransactions;
 
     /// <summary>
     /// Same shape as the item transaction but under its own name, so crediting and events are kept

@@ -4,17 +4,9 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 
-using AlneDex.Entities.Marketplace.Common;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Profile;
-using AlneDex.Entities.Marketplace.Workspace;
-using AlneDex.Entities.Marketplace.Engine;
-using AlneDex.Entities.Marketplace.Finance;
-using AlneDex.Entities.Marketplace.Contract;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.Entities.Marketplace.Common.ReferenceData;
 using Fenlalio.ReferenceData.Entities;
-using AlneDex.BusinessItemLibrary.Properties;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

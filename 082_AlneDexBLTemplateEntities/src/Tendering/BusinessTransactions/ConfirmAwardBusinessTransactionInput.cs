@@ -2,9 +2,7 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.EntitiesManager;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Federated;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.Entities.Marketplace.Profile;
 
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Profile;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -2,7 +2,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.PTExternalIntegration.Services.Contracts;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

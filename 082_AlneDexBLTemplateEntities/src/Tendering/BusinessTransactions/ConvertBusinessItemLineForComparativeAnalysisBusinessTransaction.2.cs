@@ -2,30 +2,21 @@ using System;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Exceptions;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Utils;
-using AlneDex.BLTemplate.Entities.Implemetation.Tendering;
 using AlneDex.Entities.Marketplace.Helpers;
 using AlneDex.Entities.Community.Helpers;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Common;
-using AlneDex.Services.Marketplace.Contracts.Helpers;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using AlneDex.Entities.Marketplace.ReferentialData;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Common;
-using AlneDex.Services.Community.Contracts.Helpers;
-using AlneDex.Services.Community.Contracts.Legacy;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Services.Community.Contracts.Tendering.Meeting;
 using AlneDex.BLTemplate.Entities.Tendering;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Operators;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

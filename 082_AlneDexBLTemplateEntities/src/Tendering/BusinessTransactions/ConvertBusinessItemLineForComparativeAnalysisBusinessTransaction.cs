@@ -12,15 +12,9 @@ using System.Security.Cryptography;
 using System.Net.Mail;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ExceptionHandler;
-using Fenlalio.CommonLibrary.Parameters;
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.ApplicationFramework.BusinessTransactions;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MessageServices;
-using AlneDex.Entities.Marketplace.Common;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

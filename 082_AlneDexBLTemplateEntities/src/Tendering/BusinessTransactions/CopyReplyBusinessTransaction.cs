@@ -2,9 +2,7 @@ using CodeMadeSimple.Common;
 using CodeMadeSimple.Common.Collections;
 using AlneDex.BLTemplate.Entities.Helpers;
 using AlneDex.Entities.Community.Common;
-using AlneDex.Entities.Community.Contract;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.Organization;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using System;
@@ -12,28 +10,22 @@ using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.CommonServices;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Organization;
 using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Localization;
-using AlneDex.ProcurementProcedureProfile.Math;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Communication.Dispatcher.Client;
-using Fenlalio.Translator.Services.Contracts.Core.Services;
 using AlneDex.Archive.Client;
 using AlneDex.Archive.Azure.Storage;
 using System.Transactions;
-using AlneDex.BLTemplate.Entities.Helpers.ProcedureDataEventHandler;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -1,11 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Core;
-using Fenlalio.CommonLibrary.MetaModels.Events;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Converters;
-using Fenlalio.CommonLibrary.SOA.DataContracts;
-using Fenlalio.CommonLibrary.SOA.Serialization;
 using BBD = AlneDex.BLTemplate.Entities;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

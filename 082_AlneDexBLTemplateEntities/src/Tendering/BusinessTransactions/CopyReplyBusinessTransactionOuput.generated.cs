@@ -1,9 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Core;
-using Fenlalio.CommonLibrary.BusinessTransactions.Interfaces;
-using Fenlalio.CommonLibrary.SOA.DataContracts;
-using Fenlalio.CommonLibrary.SOA.Serialization;
 using BBD = AlneDex.BLTemplate.Entities;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -1,4 +1,3 @@
-using AlneDex.BLTemplate.Entities.Helpers.ProcedureDataEventHandler;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using BBD = AlneDex.BLTemplate.Entities;
 

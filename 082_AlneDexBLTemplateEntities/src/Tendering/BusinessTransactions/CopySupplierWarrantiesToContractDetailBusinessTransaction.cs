@@ -4,23 +4,17 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Enum;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Services.Community.Contracts.Tendering;
-using Fenlalio.Utilities.Common;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Implementation.Tendering;
-using AlneDex.BLTemplate.Entities.BusinessLine;
 using AlneDex.BLTemplate.Entities.Helpers;
-using AlneDex.Communication.Dispatcher.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.Services.Implementation.Documents;
 using Fenlalio.CommonLibrary.Collections;
 using System.ServiceModel;
 using System.Configuration;
 using AlneDex.Archive.Client;
-using AlneDex.Archive.Client.Enum;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

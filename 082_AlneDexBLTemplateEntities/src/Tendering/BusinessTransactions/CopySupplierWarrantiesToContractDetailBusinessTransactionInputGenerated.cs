@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Logging;
 using AlneDex.Entities.Marketplace.Tendering;
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

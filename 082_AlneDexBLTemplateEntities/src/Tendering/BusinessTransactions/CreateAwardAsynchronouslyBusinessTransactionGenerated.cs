@@ -1,6 +1,4 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesBase.Extensions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

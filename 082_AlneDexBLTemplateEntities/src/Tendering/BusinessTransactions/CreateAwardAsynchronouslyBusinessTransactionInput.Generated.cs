@@ -2,11 +2,7 @@ using System;
 
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Caching.Interfaces;
-using Fenlalio.CommonLibrary.Entities.Serialization.JsonConverters;
 
-using Newtonsoft.Json;
-using Newtonsoft.Json.Converters;
 using System.Resources;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;

@@ -3,20 +3,14 @@ using System.Resources;
 
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Caching.Interfaces;
-using Fenlalio.CommonLibrary.Entities.Serialization.JsonConverters;
 
-using Newtonsoft.Json;
-using Newtonsoft.Json.Converters;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AutoMapper;
 
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Catalogs;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

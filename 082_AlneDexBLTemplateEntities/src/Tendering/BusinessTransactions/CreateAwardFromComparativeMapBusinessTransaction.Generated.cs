@@ -2,15 +2,10 @@ using System;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Serialization.JsonConverters;
 
-using Newtonsoft.Json;
-using Newtonsoft.Json.Converters;
 
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.CommunicationEntities;
-using Fenlalio.CommonLibrary.Caching.Interfaces;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 

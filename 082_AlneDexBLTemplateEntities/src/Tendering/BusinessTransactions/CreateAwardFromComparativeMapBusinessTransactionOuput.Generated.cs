@@ -3,11 +3,7 @@ using System.Resources;
 
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Caching.Interfaces;
-using Fenlalio.CommonLibrary.Entities.Serialization.JsonConverters;
 
-using Newtonsoft.Json;
-using Newtonsoft.Json.Converters;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 

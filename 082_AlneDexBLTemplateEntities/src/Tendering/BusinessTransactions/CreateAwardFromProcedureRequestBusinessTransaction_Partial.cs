@@ -7,13 +7,10 @@ using System.Reflection.Emit;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Exceptions.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.BusinessTransactions.History;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-using Fenlalio.CommonLibrary.Exceptions.BusinessTransactions;
 using AlneDex.Entities.Marketplace.References;
 using System.Transactions;
 

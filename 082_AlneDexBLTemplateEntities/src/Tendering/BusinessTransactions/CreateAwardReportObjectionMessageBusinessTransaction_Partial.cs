@@ -7,14 +7,10 @@ using System.Linq.Expressions;
 using System.Configuration;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Exceptions.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.BusinessTransactions.History;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-using Fenlalio.CommonLibrary.Exceptions.BusinessTransactions;
-using AlneDex.Entities.Marketplace.Documents;
 using AlneDex.Entities.Marketplace.Helpers;
 using AlneDex.BLTemplate.Entities.Helpers;
 

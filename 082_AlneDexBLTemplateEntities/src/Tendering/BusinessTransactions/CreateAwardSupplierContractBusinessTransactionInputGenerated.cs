@@ -8,18 +8,12 @@ using System.Reflection.Emit;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Exceptions.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.BusinessTransactions.History;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-using Fenlalio.CommonLibrary.Exceptions.BusinessTransactions;
-using AlneDex.Entities.Marketplace.Contracts;
 using System.Transactions;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Entities.Marketplace.Tendering.EHelpers;
-using AlneDex.ProcurementProcedureProfile.Math.Arithmetic;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

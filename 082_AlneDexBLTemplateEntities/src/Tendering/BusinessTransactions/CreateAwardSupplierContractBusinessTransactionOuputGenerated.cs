@@ -4,10 +4,7 @@ using System;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Exceptions.Entities;
-using Fenlalio.CommonLibrary.Exceptions.Entities.Messages;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.Entities.Marketplace.Contracts;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -6,19 +6,12 @@ using System.Reflection.Emit;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Exceptions.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.BusinessTransactions.History;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-using Fenlalio.CommonLibrary.Exceptions.BusinessTransactions;
-using AlneDex.Entities.Marketplace.Contracts;
-using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Entities.Marketplace.Tendering.EHelpers;
-using AlneDex.ProcurementProcedureProfile.Math.Arithmetic;
 
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

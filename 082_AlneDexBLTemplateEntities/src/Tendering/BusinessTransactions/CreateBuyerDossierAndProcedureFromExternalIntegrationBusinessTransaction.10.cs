@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Fenlalio.CommonLibrary.BL.Implementation;
 using Fenlalio.CommonLibrary.Entities.Common;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Entities.Marketplace.Tendering;
@@ -9,7 +8,6 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.Entities.Marketplace.DataSheet;
-using AlneDex.BusinessItemLibraryProperties;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.CommonBusiness.Entities.Categories;
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

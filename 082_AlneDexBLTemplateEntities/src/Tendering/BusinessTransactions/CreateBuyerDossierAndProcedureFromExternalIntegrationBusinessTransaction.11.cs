@@ -1,45 +1,22 @@
 using System.Linq;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Constant;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.Utils;
 
-using AlneDex.BLTemplate.Entities.Constants;
 using Fenlalio.ReferenceData.Entities;
-using AlneDex.BusinessItemLibraryProperties;
 
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.DocumentType;
-using AlneDex.Entities.Marketplace.Procedure;
-using AlneDex.Entities.Marketplace.ProcedureCriteria;
-using AlneDex.Entities.Marketplace.ProcedureLot;
-using AlneDex.Entities.Marketplace.ProcedureQuestionnaire;
-using AlneDex.Entities.Marketplace.ProcurementProcedure;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Entities.Marketplace.DataSheet;
-using AlneDex.Entities.Marketplace.EvaluationDataSheet;
-using AlneDex.Entities.Marketplace.EvaluationItem;
 
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureProfile.Engine.Entities.ProjectData;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-using AlneDex.ProcurementProcedureProfile.MetaModel.ExternalData;
-using AlneDex.Entities.Marketplace.CommercialInformation;
-using AlneDex.ProcurementProcedureProfile.MetaModel.HotDocument;
-using AlneDex.ProcurementProcedureProfile.MetaModel.DraftAgreement;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Screen;
 using AlneDex.ProcurementProcedureProfile.MetaModel.Procedure;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Rectification;
-using AlneDex.ProcurementProcedureProfile.MetaModel.BuyerResult;
-using AlneDex.ProcurementProcedureProfile.MetaModel.CallForTenders;
 
-using Fenlalio.CommonLibrary.BusinessTransactions.Context;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Communication.Dispatcher.Client;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.Entities.Marketplace.Dossier;
 
 // typedefs
 using CreateBuyerDossierAndProcedureFromExternalIntegrationInput = AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.CreateBuyerDossierAndProcedureFromExternalIntegrationBusinessTransactionGenerated.CreateBuyerDossierAndProcedureFromExternalIntegrationInput;

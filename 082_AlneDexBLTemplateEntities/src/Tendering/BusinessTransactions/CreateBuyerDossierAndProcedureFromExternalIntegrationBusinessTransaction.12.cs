@@ -1,6 +1,5 @@
 using System.Linq;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using AlneDex.BusinessItemLibraryProperties;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.SOA;
 

@@ -21,12 +21,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	using Eauctions = AlneDex.Entities.Marketplace.Eauctions;
 	using MarketplaceServices = AlneDex.Services.Marketplace.Contracts;
 	using AlneDex.Entities.Marketplace.Tendering;
-	using AlneDex.Services.Community.Contracts.Categorization;
 	using AlneDex.Entities.Marketplace.TenderingSupport;
 	using AlneDex.ProcurementProcedureProfile.MetaModel;
 	using Fenlalio.CommonLibrary.AOP;
 	using AlneDex.BLTemplate.Entities.ProcedureProfile;
-	using AlneDex.InterfacePPCValidator;
 	using AlneDex.Entities.Marketplace.ProcedureProfile;
 
 	public partial class CreateBuyerDossierAndProcedureFromExternalIntegrationBusinessTransaction : CreateBuyerDossierAndProcedureFromExternalIntegrationBusinessTransactionGenerated

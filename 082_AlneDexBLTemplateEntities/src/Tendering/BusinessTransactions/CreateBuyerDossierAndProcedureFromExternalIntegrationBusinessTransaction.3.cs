@@ -1,19 +1,15 @@
-using AlneDex.Entities.Marketplace.Businessunits;
 using AlneDex.Services.Community.Contracts.SupportData;
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.ReferenceData.Entities.Client;
 using Fenlalio.ReferenceData.Entities.Core;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
 using AlneDex.Archive.Client;
-using AlneDex.Entities.Marketplace.Operations;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using System.Linq;
-using Fenlalio.CommonLibrary.Common.Configurations;
 using CWConfiguration = Fenlalio.CommonLibrary.Common.Configurations.CWConfiguration;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Services.Marketplace.Contracts;
@@ -22,28 +18,10 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Entities.Marketplace.References;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Aspose.Words;
 using AlneDex.CommonBusiness.Services.Implementation;
-using AlneDex.Entities.Marketplace.Administration;
 using Fenlalio.CommonLibrary.MetaModels;
-using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.ContractsManagement.Services.Contracts.Administration;
-using AlneDex.ContractsManagement.Services.Contracts.SupportData;
-using AlneDex.CommonBusiness.Services.Contracts.OnboardingServiceContract;
-using AlneDex.ContractsManagement.Services.Contracts.OperationalRecord;
-using AlneDex.Entities.Marketplace.ExecutionReporting;
-using AlneDex.ContractsManagement.MetaModel;
 using AODTMM = AlneDex.ProcurementProcedureProfile.MetaModel;
-using AlneDex.Entities.Marketplace.Operators;
-using AlneDex.Entities.Marketplace.Opportunity;
-using AlneDex.Entities.Marketplace.OperatorCategorizationSystems;
-using AlneDex.Entities.Marketplace.OperatorProfile;
 using static AlneDex.CommonBusiness.Services.Implementation.HelperFunctions;
-using AlneDex.Entities.Marketplace.Items;
-using Fenlalio.CommonLibrary.Configurations;
-using Fenlalio.CommonLibrary.Interface.ValuedModels;
-using AlneDex.Entities.Marketplace.ProcedureProfile.ValuedModels;
-using AlneDex.Entities.Marketplace.OperatorLocations;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions 
 {

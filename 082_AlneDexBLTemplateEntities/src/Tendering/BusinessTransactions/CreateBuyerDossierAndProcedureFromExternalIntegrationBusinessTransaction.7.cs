@@ -1,42 +1,23 @@
 using CodeMadeSimple.Common;
 using AlneDex.ExternalIntegration.Entities;
-using AlneDex.PTExternalIntegration.Entities.Client;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Extensions;
 using System;
 using System.Transactions;
-using AlneDex.CommonBusiness.MetaModel;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Entities.Marketplace;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.Archive.Client;
-using AlneDex.ExternalIntegration.Entities.Client;
-using AlneDex.ProcurementProcedureProfile.Math;
-using AlneDex.Entities.Marketplace.Administration;
-using AlneDex.Archive.Client.Enums;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.ExternalIntegration.Services.Contracts;
 using System.Linq;
-using AlneDex.Entities.Marketplace.Common;
-using Fenlalio.CommonLibrary.MetaModels.Containers;
-using AlneDex.PTExternalIntegration.Entities.Extensions;
 
 using AlneDex.CategorizationSystem.MetaModel;
 using AlneDex.Communication.Dispatcher.Client;
-using AlneDex.ExternalIntegration.Entities.Administration.MetaModel;
 using AlneDex.PTExternalIntegration.Entities;
-using AlneDex.ProcurementProcedureProfile.MetaModel.EntityNames;
-using AlneDex.PTExternalIntegration.Entities.Client.Administration.MetaModel;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Enums;
-using AlneDex.Services.Marketplace.Implementation.Tendering.BusinessTransactions;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Entities.Preloads;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.ReferenceData.MetaModel;
-using AlneDex.BusinessItemLibrary.Properties;
-using AlneDex.ExternalIntegration.Entities.Client.Administration.MetaModel;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -20,24 +20,15 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using BLTemplateTransactions = Fenlalio.CommonLibrary.Services.Contracts.Transactions;
     using BLTemplatePresentation = Fenlalio.CommonLibrary.Presentation;
     using System.Transactions;
-    using Fenlalio.CommonLibrary.Translator.Common;
-    using Fenlalio.CommonLibrary.Entities.Culture;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.Meta.Datasheets;
     using AlneDex.Entities.Marketplace.Tendering;
-    using AlneDex.Entities.Marketplace.Suppliers;
     using AlneDex.Entities.Marketplace.TenderingSupport;
-    using AlneDex.Entities.Marketplace.Security;
-    using AlneDex.Entities.Community.Security;
-    using Fenlalio.CommonLibrary.Entities.Archive;
     using AlneDex.Entities.Marketplace.Eauctions;
     using Fenlalio.Translator.Services.Contracts;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
     using AlneDex.ProcurementProcedureProfile.MetaModel;
     using AlneDex.CategorizationSystem.MetaModel;
-    using AlneDex.ProcurementProcedureProfile.Engine.Entities.Suppliers;
     using AlneDex.CommonBusiness.Entities;
-    using AlneDex.CommonBusiness.Entities.Utils;
     using AlneDex.ProcurementProcedureProfile.Engine.Entities;
     using BLTemplateResources = global::AlneDex.BLTemplate.Entities.Resources;
     using BLTemplateServicesImplementation = global::AlneDex.CommonBusiness.Services.Implementation;
@@ -46,7 +37,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	using ExternalIntegrationBLTemplateBase = AlneDex.BLTemplate.Entities.ExternalIntegration;
 	using ExternalIntegrationBLTemplate = AlneDex.Entities.Marketplace.ExternalIntegration;
 	using AlneDex.Entities.Marketplace.ExternalIntegration;
-	using AlneDex.InterfacePPCValidator.Validator.Engine.MetaModel;
 
 	public partial class CreateBuyerDossierAndProcedureFromExternalIntegrationBusinessTransaction : CreateBuyerDossierAndProcedureFromExternalIntegrationBusinessTransactionGenerated
 

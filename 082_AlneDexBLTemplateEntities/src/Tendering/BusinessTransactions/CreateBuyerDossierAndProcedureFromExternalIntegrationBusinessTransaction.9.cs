@@ -4,39 +4,23 @@ using System.Linq;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Entities.Messages;
-using Fenlalio.ReferenceData.Entities.Visitors;
 using Fenlalio.ReferenceData;
-using Fenlalio.ReferenceData.DataAccess;
-using Fenlalio.CommonLibrary.ServiceInterfaces.Common;
 
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.MetaModels;
 using AlneDex.Communication.Dispatcher.Client;
-using AlneDex.Entities.Marketplace.Common;
 using AlneDex.Entities.Marketplace.DataSheet;
-using AlneDex.Entities.Marketplace.Supplier;
-using AlneDex.Entities.Marketplace.Agency;
-using AlneDex.Entities.Marketplace.Buyer;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using AlneDex.Entities.Marketplace.User;
-using AlneDex.Entities.Marketplace.Contracts;
-using AlneDex.Entities.Marketplace.Awarding;
-using AlneDex.Entities.Marketplace.Repository;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 
 using AlneDex.ProcurementProcedureProfile.MetaModel;
-using AlneDex.Entities.Marketplace.Tendering.DataSheetResponse;
 using AlneDex.BLTemplate.Entities.Helpers;
-using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.OutputVisitors;
 using AlneDex.CommonBusiness.Entities;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -1,6 +1,5 @@
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
-    using AlneDex.BLTemplate.Entities.Community.Types;
     using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
     using AlneDex.Entities.Marketplace;
     using AlneDex.Entities.Marketplace.ProcedureProfile;
@@ -8,7 +7,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using AlneDex.ProcurementProcedureProfile.MetaModel;
     using AlneDex.Services.Community.Contracts.Caching;
     using AlneDex.Services.Community.Contracts.Companies;
-    using AlneDex.Services.Community.Contracts.Origination;
     using AlneDex.Services.Community.Contracts.SupportData;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;

@@ -13,7 +13,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	using Eauctions = AlneDex.Entities.Marketplace.Eauctions;	
 	using DataSheet = AlneDex.Entities.Marketplace.DataSheet;
 	using AlneDex.Entities.Marketplace.Tendering;	
-	using AlneDex.Services.Community.Contracts.Management;
 	using AlneDex.Entities.Marketplace.TenderingSupport;	
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Entities.Common;

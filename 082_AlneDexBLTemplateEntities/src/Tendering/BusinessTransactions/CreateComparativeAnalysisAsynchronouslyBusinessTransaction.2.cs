@@ -2,7 +2,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.Entities.Database;
 
 
 	/// <summary>

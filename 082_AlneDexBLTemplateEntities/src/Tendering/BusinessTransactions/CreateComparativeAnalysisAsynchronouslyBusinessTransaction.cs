@@ -1,10 +1,8 @@
 using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
 using AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions;
-using AlneDex.BusinessItemLibraryProperties;
 using AlneDex.CommonBusiness.Entities.Events;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.DataSheet;
-using AlneDex.Entities.Marketplace.OpportunityBudget;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;

@@ -1,8 +1,5 @@
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.ExtensionMethods;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Entities;
-using AlneDex.Entities.Marketplace.Messages;
 using AlneDex.Entities.Marketplace;
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

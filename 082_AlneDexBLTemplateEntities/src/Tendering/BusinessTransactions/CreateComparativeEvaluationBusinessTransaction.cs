@@ -6,8 +6,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Database;
-using Fenlalio.CommonLibrary.Entities.Database.History;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -7,17 +7,12 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Utils;
-using Fenlalio.CommonLibrary.BusinessTransactions.Token;
 
 using AlneDex.Entities.Marketplace.Tendering.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Labels;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.Alerts;
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.Services.Implementation.Documents;
-using Fenlalio.CommonLibrary.Services.Implementation.ImportData;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
 

@@ -1,7 +1,6 @@
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
     using AlneDex.BLTemplate.Entities.Helpers;
-    using AlneDex.Entities.Marketplace.Common;
     using AlneDex.Entities.Marketplace.ProcedureProfile;
     using AlneDex.Entities.Marketplace.References;
     using AlneDex.Entities.Marketplace.Tendering;
@@ -9,20 +8,14 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using AlneDex.ProcurementProcedureProfile.MetaModel;
     using AlneDex.Services.Community.Contracts.Common;
     using AlneDex.Services.Community.Contracts.Tendering;
-    using AlneDex.Services.Community.Contracts.Tendering.BusinesTransactions;
     using System;
     using System.Linq;
     using System.Transactions;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Entities.BusinessTransactions;
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.Entities.Documents;
-    using Fenlalio.CommonLibrary.Entities.UserData;
-    using Fenlalio.CommonLibrary.MetaModels.Aggregation;
-    using Fenlalio.CommonLibrary.MetaModels.Entities;
-    using Fenlalio.CommonLibrary.MetaModels.Generated;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;

@@ -1,14 +1,10 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DataRecords;
-using Fenlalio.CommonLibrary.Enumerations;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.ReferenceData.Entities.Client;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.CommonBusiness.Services.Contracts.BO.CommonLookup;
 
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
@@ -16,21 +12,10 @@ using AlneDex.Services.Community.Contracts.Common;
 
 
 using AlneDex.Archive.Client;
-using AlneDex.ArchiveFileSharingService.Contracts.Client;
 using AlneDex.Communication.Dispatcher.Client;
-using AlneDex.Communication.Contracts.Client;
-using AlneDex.Communication.Contracts.Entities;
-using AlneDex.Communication.Contracts.Entities.Criteria;
 
-using AlneDex.Entities.Marketplace.ProcedureManagement;
 
-using AlneDex.Entities.Marketplace.TermManagement;
 
-using AlneDex.Entities.Marketplace.Common;
-using AlneDex.Entities.Marketplace.Common.Criteria;
-using AlneDex.Entities.Marketplace.ContractManagement;
-using AlneDex.Entities.Marketplace.Contracts.CustomEntities;
-using AlneDex.Entities.Marketplace.Notifications;
 
 
 
@@ -38,39 +23,23 @@ using AlneDex.Entities.Marketplace.Notifications;
 
 
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Tendering.Criteria;
-using AlneDex.Entities.Marketplace.Tendering.Evaluation;
 
 
-using AlneDex.Entities.Marketplace.Teams;
-using AlneDex.Entities.Marketplace.Teams.Criteria;
-using AlneDex.ProcurementProcedureProfile.Math;
-using AlneDex.ProcurementProcedureProfile.Math.Criteria;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 
 
-using AlneDex.Services.Marketplace.Contracts.ContractManagement;
-using AlneDex.Services.Marketplace.Contracts.Notifications;
 using AlneDex.Services.Marketplace.Contracts.Common;
 
-using AlneDex.Services.Marketplace.Contracts.ProcedureManagement;
 
-using AlneDex.Services.Marketplace.Contracts.TermManagement;
 
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 
 
-using AlneDex.Services.Marketplace.Contracts.Teams;
-using AlneDex.BusinessItemLibrary.Properties.Definitions;
-using AlneDex.BusinessItemLibrary.Properties.Definitions.BusinessItems;
 using AlneDex.Entities.Community.Common;
-using AlneDex.Entities.Community.User;
 using AlneDex.Services.Community.Contracts.Tendering;
 
-using AlneDex.Services.Community.Contracts.User;
 using CodeMadeSimple.Common;
-using AlneDex.CommonBusiness.Services.Contracts.BO.Business;
 
 using System;
 using System.Collections.Generic;

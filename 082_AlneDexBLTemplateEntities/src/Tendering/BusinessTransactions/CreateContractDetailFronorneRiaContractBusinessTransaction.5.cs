@@ -1,16 +1,13 @@
 using CodeMadeSimple.Common;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Adaptation;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.Services.Implementation.Documents;
-using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.ReferenceData.Entities;
 using System;
 using System.Linq;
@@ -20,8 +17,6 @@ using Fenlalio.CommonLibrary.Entities.Documents;
 using AlneDex.Archive.Client;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.ProcurementProcedureProfile.Entities;
-using Fenlalio.CommonLibrary.Search;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Implementation.Tendering;
 

@@ -4,22 +4,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using System.Configuration;
     using System.ServiceModel;
 
-    using AlneDex.BusinessItemLibrary.PublicPurchasing.Common.Entities;
-    using AlneDex.BusinessItemLibrary.PublicPurchasing.Common.Entities.Enumerations;
-    using AlneDex.BusinessItemLibrary.PublicPurchasing.Common.Properties;
-    using AlneDex.BusinessItemLibrary.PublicPurchasing.Common.Services.Contracts;
-    using AlneDex.BusinessItemLibrary.PublicPurchasing.Tendering.Entities;
-    using AlneDex.BusinessItemLibrary.PublicPurchasing.Tendering.Entities.BusinessTransactions;
-    using AlneDex.BusinessItemLibrary.PublicPurchasing.Tendering.Services.Contracts;
-    using AlneDex.BusinessItemLibrary.PublicPurchasing.Tendering.Services.Contracts.Criteria;
-    using AlneDex.ContractsManagement.Entities.Syvito.BusinessTransactions;
-    using AlneDex.ContractsManagement.Services.Contracts;
-    using AlneDex.ContractsManagement.Services.Contracts.Criteria;
-    using AlneDex.Cools.Entities;
-    using AlneDex.Entities.Marketplace.Partners;
     using AlneDex.Entities.Marketplace.Tendering;
-    using AlneDex.ProcurementProcedureProfile.Services.Contracts;
-    using AlneDex.SRM.Buy.Entities;
 
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;

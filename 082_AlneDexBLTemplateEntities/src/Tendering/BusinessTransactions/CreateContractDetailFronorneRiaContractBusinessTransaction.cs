@@ -4,10 +4,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.Entities.Database;
 	using Fenlalio.CommonLibrary.Services.Contracts;
 
-	using AlneDex.Entities.Marketplace.ContractsManagement;
 	using AlneDex.Entities.Marketplace.ProcedureProfile;
 	using AlneDex.Entities.Marketplace.Tendering;
 

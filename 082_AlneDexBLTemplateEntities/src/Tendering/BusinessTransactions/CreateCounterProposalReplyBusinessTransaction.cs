@@ -6,26 +6,18 @@ using System.Transactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Entities.Messaging;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Metadata;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Entities.DocumentServices;
-using AlneDex.CommonBusiness.Services.Contracts.Notification;
 using AlneDex.BLTemplate.Entities.Helpers;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Entities.Documents.Assessment;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.BLTemplate.Entities.Helpers.EventPublisher;
-using AlneDex.Entities.Marketplace.Common;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.Services.Community.Contracts.Tendering.DataContracts;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -1,11 +1,8 @@
 using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Common.EntityHelpers;
-using Fenlalio.CommonLibrary.CreditTransactionModels;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.CreditTransactionModels.BusinessTransactions;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

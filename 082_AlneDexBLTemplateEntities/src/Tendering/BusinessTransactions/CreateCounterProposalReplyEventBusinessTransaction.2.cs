@@ -1,5 +1,3 @@
-using AlneDex.BLTemplate.Entities.BusinessTransactions;
-using AlneDex.CommonBusiness.Entities.Archive;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;

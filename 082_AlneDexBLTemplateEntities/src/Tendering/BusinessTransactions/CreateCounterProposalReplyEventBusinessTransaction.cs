@@ -5,43 +5,25 @@ using System.Collections.Generic;
 using CodeMadeSimple.Common.Extensions;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.ExceptionHandling;
-using Fenlalio.CommonLibrary.Common.Enums.Tendering.ProcedureRequestEnvelope;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Tags;
-using Fenlalio.CommonLibrary.Texts;
-using Fenlalio.CommonLibrary.Entities.Queries;
-using Fenlalio.CommonLibrary.Entities.Queries.Configuration;
-using Fenlalio.CommonLibrary.Entities.Queries.Configuration.Enums;
 
 using AlneDex.BLTemplate.Entities.Helpers;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.CommonBusiness.Entities.Texts;
-using AlneDex.CommonBusiness.Entities.Tagging;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using System.Linq;
-using AlneDex.ContractsManagement.Services.Contracts.Csi.Common.ContractFolder;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.EldeDex;
-using AlneDex.BLTemplate.Entities.ReplyAnalysis.BusinessTransactions;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
-using AlneDex.EldeDex.ReplyBusinessRuleValidator.Overrides;
 using Fenlalio.CommonLibrary.Entities.Common;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Collections;
 using CodeMadeSimple.Common.Comparers;
-using Fenlalio.CommonLibrary.Common.Enums.DataSheets;
-using AlneDex.Entities.Marketplace.UDEAAdapter;
-using Fenlalio.CommonLibrary.UDEAdapter;
-using AlneDex.BLTemplate.Entities.TenderingEventSubscription;
-using AlneDex.BLTemplate.Entities.Community.BusinessTransactions;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

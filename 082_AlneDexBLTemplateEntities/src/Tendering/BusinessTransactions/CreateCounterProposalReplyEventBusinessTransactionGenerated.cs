@@ -1,7 +1,4 @@
-using Fenlalio.CommonLibrary.Services.BusinessTransactions;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.EntitiesBase.Filtering;
-using Fenlalio.CommonLibrary.Common.EntityHelpers;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 

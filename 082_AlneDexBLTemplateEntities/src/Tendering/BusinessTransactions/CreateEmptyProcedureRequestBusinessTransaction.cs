@@ -1,6 +1,4 @@
-using AlneDex.BLTemplate.Entities.BusinessTransactions;
 using AlneDex.BLTemplate.Entities.Helpers;
-using AlneDex.CommonBusiness.Entities.Archive;
 using AlneDex.Communication.Dispatcher.Client;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.ExternalIntegration;
@@ -16,7 +14,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Caching;
 using Fenlalio.CommonLibrary.Entities.Communications;
-using Fenlalio.CommonLibrary.Entities.EFImplementation.DBAccess;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.ResourceConfiguration;
 using Fenlalio.Translator.Services.Contracts.Core;

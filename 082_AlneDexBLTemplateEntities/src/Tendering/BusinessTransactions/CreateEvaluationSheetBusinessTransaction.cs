@@ -1,6 +1,4 @@
-using AlneDex.BLTemplate.Entities.BusinessTransactions;
 using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
-using AlneDex.CommonBusiness.Entities.Archive;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
@@ -10,7 +8,6 @@ using System;
 using System.Transactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.EFImplementation.DBAccess;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 

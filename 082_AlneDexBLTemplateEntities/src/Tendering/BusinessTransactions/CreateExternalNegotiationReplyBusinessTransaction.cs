@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesBase.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
 using Fenlalio.CommonLibrary.Entities;
@@ -7,7 +6,6 @@ using System;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Entities.Marketplace.ProcurementProcedures;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

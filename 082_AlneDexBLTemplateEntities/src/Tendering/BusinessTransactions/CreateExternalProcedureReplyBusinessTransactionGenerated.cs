@@ -1,25 +1,18 @@
-using AlneDex.BLTemplate.Entities.Helpers.BusinessLineMessages;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.CommonBusiness.Entities.Enumerations;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.ExternalProcedureReply;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Entities.Tagged;
-using Fenlalio.CommonLibrary.Pillar.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Serialization;
 using System.ServiceModel;
-using AlneDex.CommonBusiness.Services.Contracts.ExternalIntegration;
 using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
 
 

@@ -8,28 +8,20 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Logging;
-using Fenlalio.CommonLibrary.Entities.Security;
 using Fenlalio.CommonLibrary.Entities.Messages;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Security;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
-using AlneDex.Entities.Marketplace.Procurement;
-using AlneDex.Entities.Marketplace.Companies;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Services.Community.Contracts.Messages;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Entities.Marketplace.Tendering;
 using System.Configuration;
-using AlneDex.BLTemplate.Entities.Properties;
 using AlneDex.Entities.Marketplace.Helpers;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.BLTemplate.Entities.Helpers;
-using AlneDex.Entities.Marketplace.Extensions;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.BusinessItemLibrary.Properties;
 using MessageBoxHelper = Fenlalio.CommonLibrary.EntitiesBase.Helpers.MessageBoxHelper;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -1,7 +1,4 @@
-using AlneDex.ReferenceData.Entities.Client.OfferMetaModel;
-using AlneDex.CommonBusiness.Entities.UserInformation;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.Tendering.Contracts;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

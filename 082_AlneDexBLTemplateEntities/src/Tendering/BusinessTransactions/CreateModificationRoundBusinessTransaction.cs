@@ -1,12 +1,7 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.CommonBusiness.Entities.UserInformation;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.ReferenceData.Entities.Client.JustificationMetaModel;
-using Fenlalio.CommonLibrary.MetaModels.JustificationTypes;
-using AlneDex.Entities.Marketplace.Core;
-using AlneDex.CommonBusiness.Services.Contracts.Binding;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Entities.Community;
 

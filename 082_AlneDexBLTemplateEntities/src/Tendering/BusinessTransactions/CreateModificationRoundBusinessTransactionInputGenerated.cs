@@ -1,5 +1,3 @@
-using AlneDex.ReferenceData.Entities.Client.OfferMetaModel;
-using AlneDex.CommonBusiness.Entities.UserInformation;
 using AlneDex.Entities.Marketplace;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -3,8 +3,6 @@ using System.Linq;
 using System.Transactions;
 using AlneDex.Archive.Client;
 using AlneDex.BLTemplate.Entities.Helpers;
-using AlneDex.Entities.Marketplace.Administrativedocuments;
-using AlneDex.Entities.Marketplace.Common;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Tendering;

@@ -2,7 +2,7 @@ using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Vortal.ReferenceData.Entities;
+using Fenlalio.ReferenceData.Entities;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -8,7 +8,6 @@ using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
-using AlneDex.Services.Community.Contracts.ProcedureProfile;
 
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
-using AlneDex.Entities.Marketplace.Crm;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
 using Fenlalio.CommonLibrary.Entities.Messages;
 using AlneDex.Entities.Marketplace.Workflow;

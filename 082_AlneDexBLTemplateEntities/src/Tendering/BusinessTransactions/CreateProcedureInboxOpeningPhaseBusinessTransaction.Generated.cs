@@ -4,7 +4,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.Entities.Messages;
-    using AlneDex.Entities.Marketplace.Inbox;
     using AlneDex.Entities.Marketplace.ProcedureProfile;
     using AlneDex.Entities.Marketplace.Tendering;
     

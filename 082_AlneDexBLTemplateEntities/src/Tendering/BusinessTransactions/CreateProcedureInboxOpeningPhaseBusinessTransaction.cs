@@ -10,7 +10,6 @@ using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using System.Transactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.EventLog;
 using ProcedureInbox = AlneDex.Entities.Marketplace.Tendering.ProcedureInbox;
 using NegotiationRequest = AlneDex.Entities.Marketplace.Tendering.NegotiationRequest;
 

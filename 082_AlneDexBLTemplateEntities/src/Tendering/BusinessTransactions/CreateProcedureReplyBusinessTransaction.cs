@@ -1,7 +1,6 @@
 using AlneDex.Archive.Client;
 using AlneDex.BLTemplate.Entities.DataSheet;
 using AlneDex.BLTemplate.Entities.Helpers;
-using AlneDex.Entities.Marketplace.Administrativedocuments;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
 using AlneDex.Entities.Marketplace.References;

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Persistence;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

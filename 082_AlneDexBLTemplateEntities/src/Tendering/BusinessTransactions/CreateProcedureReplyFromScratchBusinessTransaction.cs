@@ -1,15 +1,8 @@
 using System;
 using System.Collections.Generic;
-using AlneDex.BLTemplate.Entities.Marketplace.Tendering;
-using AlneDex.BLTemplate.Entities.Marketplace.Tendering.BusinessTransactions;
-using AlneDex.BLTemplate.Entities.Marketplace.Tendering.BusinessTransactions.Generated;
-using AlneDex.BLTemplate.Entities.Marketplace.Tendering.Generated;
-using AlneDex.BLTemplate.Entities.Marketplace.TenderingSupport;
-using AlneDex.BLTemplate.Entities.Marketplace.TenderingSupport.Generated;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Tendering.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.BusinessTransactions;

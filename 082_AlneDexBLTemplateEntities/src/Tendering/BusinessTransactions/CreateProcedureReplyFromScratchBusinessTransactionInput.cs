@@ -1,7 +1,5 @@
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.Products;
 using AlneDex.Entities.Marketplace.Tendering;
-using Fenlalio.RefData.Entities;
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
     /// <summary>

@@ -1,21 +1,14 @@
 using System.Transactions;
-using AlneDex.Entities.Marketplace.Organizations;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Users;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Implementation;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Implementation;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Logging;
-using Fenlalio.CommonLibrary.EntitiesBase.DataManagement.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.DataManagement.Operations;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.ServiceInvocation.Proxy;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.Extensions;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

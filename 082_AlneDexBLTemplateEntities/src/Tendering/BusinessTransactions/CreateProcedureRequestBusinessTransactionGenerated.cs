@@ -1,20 +1,12 @@
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.Documents;
-using AlneDex.Entities.Marketplace.ExternalIntegrations;
-using AlneDex.Entities.Marketplace.P2P;
-using AlneDex.Entities.Marketplace.Products;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Tendering.Support;
-using AlneDex.ProcurementProcedureProfile.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.RefData.Entities;
-using AlneDex.Services.Core.Contracts;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -1,10 +1,6 @@
 using System.Transactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Common.InstanceCalls;
-using Fenlalio.CommonLibrary.Common.Logging;
-using Fenlalio.CommonLibrary.EntitiesBase.DataManagement.Operations;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.ServiceInvocation.Proxy;
 using Fenlalio.ReferenceData.Entities;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

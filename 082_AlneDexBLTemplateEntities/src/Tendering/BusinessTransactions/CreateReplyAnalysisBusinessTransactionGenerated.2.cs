@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.CodeDom;
-using Fenlalio.CommonLibrary.CommonObjects;
-using Fenlalio.CommonLibrary.MetaModel;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.BusinessTransactions;

@@ -1,6 +1,4 @@
 using System;
-using Fenlalio.CommonLibrary.CommonObjects;
-using Fenlalio.CommonLibrary.MetaModel;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.BusinessTransactions;

@@ -1,8 +1,4 @@
-using Aspose.Words;
-using AlneDex.CommonBusiness.Entities.Tendering;
-using AlneDex.Entities.Marketplace.Com;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.ProcurementProcedureProfile.Engine.Entities.Tendering;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using System;
 using System.Runtime.CompilerServices;
@@ -11,7 +7,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.Translator.Services.Contracts.Interface;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 

@@ -1,10 +1,8 @@
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
     using AlneDex.Archive.Client;
-    using AlneDex.BusinessItemLibraryProperties;
     using AlneDex.Entities.Marketplace.DataSheet;
     using AlneDex.Entities.Marketplace.ProcedureProfile;
-    using AlneDex.Entities.Marketplace.ProcurementInformationModel.PriceListQuestionImplementation;
     using AlneDex.Entities.Marketplace.Tendering;
     using AlneDex.Entities.Marketplace.TenderingSupport;
     using AlneDex.ProcurementProcedureProfile.Engine.Entities;

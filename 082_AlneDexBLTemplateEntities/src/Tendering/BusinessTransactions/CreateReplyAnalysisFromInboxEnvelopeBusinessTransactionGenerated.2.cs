@@ -2,7 +2,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
     using AlneDex.Entities.Marketplace.DataSheet;
     using AlneDex.Entities.Marketplace.ProcedureProfile;
-    using AlneDex.Entities.Marketplace.ProcurementInformationModel.PriceListQuestionImplementation;
     using AlneDex.Entities.Marketplace.Tendering;
     using AlneDex.Entities.Marketplace.TenderingSupport;
     using System;
@@ -14,7 +13,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.Entities.Documents;
     using Fenlalio.CommonLibrary.Entities.Events;
     using Fenlalio.CommonLibrary.Entities.Logging;
-    using Fenlalio.CommonLibrary.Entities.Search;
     using Fenlalio.CommonLibrary.SOA;
     using Document = Fenlalio.CommonLibrary.Entities.Documents.Document;
     

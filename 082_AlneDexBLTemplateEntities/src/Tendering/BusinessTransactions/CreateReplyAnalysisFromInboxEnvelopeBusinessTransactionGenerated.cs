@@ -1,13 +1,10 @@
 using System.Collections.Generic;
 using System.CodeDom;
-using Fenlalio.CommonLibrary.CommonObjects;
-using Fenlalio.CommonLibrary.MetaModel;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.File;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -4,32 +4,17 @@ using System.Linq;
 
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Users;
-using AlneDex.Entities.Marketplace.Archive;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
-using AlneDex.Communication.Dispatcher.Client.Helpers;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
-using AlneDex.ProcurementProcedureProfile.Math;
-using AlneDex.Entities.Marketplace.Tendering.Enums;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.Archive.Client;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Enums;
-using AlneDex.Entities.Marketplace.User.Queries;
 using AlneDex.Entities.Community;
-using AlneDex.UserLibrary.Entities.ReferenceData;
-using AlneDex.Entities.Marketplace.Tendering.Validators;
 using AlneDex.Entities.Marketplace.Eauctions;
-using AlneDex.Entities.Marketplace.ProcedureProfile.Validators;
-using AlneDex.PTExternalIntegration.Services.Contracts.PliancyOutputDataObjects.GKPOutputData.Pub;
-using AlneDex.BusinessItemLibrary.Properties;
-using AlneDex.BusinessItemLibrary.Client.Helpers.NumberingConvention;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.Entities.Community.Enums;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using AlneDex.Entities.Marketplace.Tendering.Queries;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

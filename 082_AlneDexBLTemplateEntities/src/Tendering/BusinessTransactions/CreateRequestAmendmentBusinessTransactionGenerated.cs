@@ -4,7 +4,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
-    using AlneDex.ProcurementProcedureProfile.Math;
 
     /// <summary>
     /// Business Transaction: Cria um pedido de equívoco para ser usado aquando da necessidade de substituir uma proposta (previamente submetida)

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.BusinessTransactions.DataObjects;
 using System.Xml.Serialization;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -1,36 +1,18 @@
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Users;
 
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Queries;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Services.Client;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.CommonLibrary.Common.Calendar.Entities;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
-using AlneDex.Communication.Dispatcher.Client.Helpers;
 using AlneDex.CommonBusiness.Services.Implementation;
-using AlneDex.CommonBusiness.Services.Contracts.DataObjects;
-using AlneDex.ProcurementProcedureProfile.Engine.MetaModel.Helpers;
-using AlneDex.Entities.Marketplace.Users.Queries;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.ProcurementProcedureProfile.Math;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
-using AlneDex.Entities.Marketplace.Tendering.Enums;
-using AlneDex.Entities.Reference.References;
-using AlneDex.Entities.Marketplace.Tendering.Validators;
-using AlneDex.Entities.Marketplace.Entity.Entity;
-using AlneDex.Entities.Marketplace.ProcedureProfile.Validators;
-using AlneDex.BusinessItemLibrary.Properties;
-using AlneDex.BLTemplate.Entities.Helpers.NumberingConvention;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Caching.GenerativeCaching;
-using Fenlalio.CommonLibrary.Entities.Caching.GenerativeCaching.Bundles;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

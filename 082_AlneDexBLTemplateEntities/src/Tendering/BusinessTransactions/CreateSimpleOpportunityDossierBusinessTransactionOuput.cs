@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.BusinessTransactions.DataObjects;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 

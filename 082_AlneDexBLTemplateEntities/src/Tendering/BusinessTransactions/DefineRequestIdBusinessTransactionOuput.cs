@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Tendering.Enum;
 using AlneDex.Entities.Marketplace.References;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -6,20 +6,12 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Tendering.Helpers;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Messages;
 using Fenlalio.CommonLibrary.Entities.Logging;
-using Fenlalio.CommonLibrary.Entities.Communication;
-using Fenlalio.CommonLibrary.Entities.Security;
-using Fenlalio.CommonLibrary.Entities.MetaModels;
-using Fenlalio.CommonLibrary.Entities.References;
-using Fenlalio.CommonLibrary.Entities.Techniques;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.MetaModels;
 using System.Transactions;
-using AlneDex.Entities.Community.Tendering.Helpers;
-using AlneDex.Entities.Community.Implementation.Tendering;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

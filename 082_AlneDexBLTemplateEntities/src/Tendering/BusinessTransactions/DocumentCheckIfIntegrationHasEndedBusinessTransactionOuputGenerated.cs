@@ -8,22 +8,13 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Tendering.Helpers;
-using AlneDex.Entities.Communication;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Entities.Messages;
 using Fenlalio.CommonLibrary.Entities.Logging;
-using Fenlalio.CommonLibrary.Entities.Security;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Entities.MetaModels;
-using Fenlalio.CommonLibrary.Entities.References;
-using Fenlalio.CommonLibrary.Entities.Techniques;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Tasks;
 using System.ServiceModel;
-using AlneDex.Entities.Community.Tendering.Helpers;
-using AlneDex.Entities.Community.Implementation.Tendering;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

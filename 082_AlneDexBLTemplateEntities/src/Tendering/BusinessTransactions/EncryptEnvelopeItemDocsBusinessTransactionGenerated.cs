@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.BLTemplate.Entities;
-using AlneDex.BLTemplate.TransactionParameterization;
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 

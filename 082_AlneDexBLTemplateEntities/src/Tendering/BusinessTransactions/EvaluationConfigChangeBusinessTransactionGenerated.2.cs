@@ -1,8 +1,5 @@
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
-    using AlneDex.BusinessItemLibrary.Helpers.ProcurementProcedureProfileHelpers.EvaluationSystem;
-    using AlneDex.BusinessItemLibrary.Implementation.ProcurementProcedureProfileImplementation.EvaluationSystem;
-    using AlneDex.BusinessItemLibrary.Tools;
     using AlneDex.Entities.Marketplace;
     using AlneDex.Entities.Marketplace.Tendering;
     using System;
@@ -10,10 +7,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MetaModels.BusinessTransactions;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Services.Implementation.BusinessTransactions;
     
     /// <summary>
     /// Input for changing a tender's evaluation settings. A nullable field left null carries no

@@ -5,10 +5,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MetaModels.BusinessTransactions;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Services.Implementation.BusinessTransactions;
     
     /// <summary>
     /// Base for the evaluation sheet selection change transaction, registered under a fixed name

@@ -5,10 +5,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MetaModels.BusinessTransactions;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Services.Implementation.BusinessTransactions;
     
     /// <summary>
     /// Input identifying the sheet, the phase by numeric id and the comparative evaluation by

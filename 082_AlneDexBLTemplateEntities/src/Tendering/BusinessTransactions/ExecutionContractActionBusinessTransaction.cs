@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using AlneDex.BusinessItemLibrary.Properties;
 using AlneDex.CommonBusiness.Entities.Events;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
 using AlneDex.Communication.Dispatcher.Client;

@@ -12,7 +12,6 @@ using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
-using AlneDex.Services.Marketplace.Contracts.ExternalIntegrationServices.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using ProcedureProfileInstance = AlneDex.Entities.Marketplace.ProcedureProfile.ProcedureProfileInstance;
 using Fenlalio.CommonLibrary;

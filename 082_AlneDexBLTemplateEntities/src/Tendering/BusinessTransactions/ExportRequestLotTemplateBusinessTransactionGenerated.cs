@@ -7,7 +7,6 @@ using AlneDex.Entities.Community;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using ProcedureProfileInstance = AlneDex.Entities.Marketplace.ProcedureProfile.ProcedureProfileInstance;
-using AlneDex.Services.Marketplace.Contracts.ExternalIntegrationServices.Tendering;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -8,7 +8,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
     using AlneDex.CommonBusiness.Entities.Events;
     using AlneDex.ProcurementProcedureProfile.Engine.Entities;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
-    using AlneDex.BusinessItemLibrary.BusinessTransactions.References;
     using AlneDex.Entities.Marketplace.ProcedureProfile;
     using Fenlalio.CommonLibrary.Entities;
     #region Class:FinishInboxAssessmentByAwardBusinessTransaction

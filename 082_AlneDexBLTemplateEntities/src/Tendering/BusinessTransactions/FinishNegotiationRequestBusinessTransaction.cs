@@ -5,29 +5,18 @@ using AlneDex.Entities.Marketplace.Tendering;
 
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
-using AlneDex.Entities.Marketplace.Procurement;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Common;
 using AlneDex.ProcurementProcedureProfile.MetaModel.Integration;
-using AlneDex.Entities.Marketplace.Tremis;
 
 using Fenlalio.CommonLibrary.Entities.Common;
 
 using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Collections.DataCollections;
-using Fenlalio.CommonLibrary.Helper.Translation;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using System;
 using Dynamic = AlneDex.BLTemplate.Entities.Dynamic;
 using compression = AlneDex.ProcurementProcedureProfile.Math.Compression;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Reporting;
-using AlneDex.Archive.Client.Services;
-using AlneDex.Archive.Client.ServiceModel;
-using AlneDex.Entities.Marketplace.Egnisi;
-using AlneDex.BLTemplate.Entities.ProcedureProfile.DataConverter;
-using Fenlalio.CommonLibrary.Helper.Dynamic;
 
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -9,8 +9,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 
 using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Collections.DataCollections;
-using Fenlalio.CommonLibrary.Helper.Translation;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using Dynamic = AlneDex.BLTemplate.Entities.Dynamic;
 

@@ -4,16 +4,13 @@ using Entities = AlneDex.BLTemplate.Entities;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
-using AlneDex.Entities.Marketplace.Procurement;
 
 using Fenlalio.CommonLibrary.Entities.Common;
 
 using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Collections.DataCollections;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using Dynamic = AlneDex.BLTemplate.Entities.Dynamic;
-using AlneDex.Archive.Client.ServiceModel;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -1,6 +1,4 @@
 using AlneDex.BLTemplate.Entities.Helpers;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Database.DataAccess;
-using AlneDex.Xml.Model;
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.BusinessTransactions;

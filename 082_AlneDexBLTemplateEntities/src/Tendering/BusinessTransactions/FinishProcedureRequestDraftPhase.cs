@@ -1,13 +1,9 @@
-using AlneDex.BLTemplate.Entities.Marketplace;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
-using AlneDex.BLTemplate.Entities.BusinessLogic;
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {    
     using System.Linq;
     using System.Data.SqlClient;
-    using Fenlalio.CommonLibrary.Common.EventLogging;
     using AlneDex.Entities.Community;
-    using AlneDex.BLTemplate.Entities.Community;
     using AlneDex.Entities.Marketplace;
     using AlneDex.Entities.Marketplace.ProcedureProfile;
     using AlneDex.Entities.Marketplace.Tendering;

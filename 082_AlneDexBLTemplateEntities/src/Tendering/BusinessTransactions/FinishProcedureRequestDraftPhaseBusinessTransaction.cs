@@ -14,18 +14,13 @@ using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.Entities.Marketplace.References;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
-using Fenlalio.CommonLibrary.Services.Contracts.WCF.Client.Implementation;
-using Fenlalio.CommonLibrary.Entities.Core;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.MetaModels.Core;
 using Fenlalio.CommonLibrary.Entities.Messages;
 using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
 using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Common;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Entities.EntitiesBase;
-using AlneDex.Entities.Marketplace.Financial;
 using AlneDex.Services.Community.Contracts.Common;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.MetaModel;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -1,15 +1,11 @@
-using AlneDex.BLTemplate.Entities.Marketplace;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
-using AlneDex.BLTemplate.Entities.BusinessLogic;
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {    
     using System;
     using System.Collections.Generic;
     using System.Linq;
     using System.Data.SqlClient;
-    using Fenlalio.CommonLibrary.Common.EventLogging;
     using AlneDex.Entities.Community;
-    using AlneDex.BLTemplate.Entities.Community;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Common;

@@ -1,14 +1,10 @@
-using AlneDex.BLTemplate.Entities.Marketplace;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
-using AlneDex.BLTemplate.Entities.BusinessLogic;
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {    
     using System.Collections.Generic;
     using System.Linq;
     using System.Data.SqlClient;
-    using Fenlalio.CommonLibrary.Common.EventLogging;
     using AlneDex.Entities.Community;
-    using AlneDex.BLTemplate.Entities.Community;
     
     /// <summary> 
     /// Class GetAllowShowNotInterestAfterShowInterestByPPIUniqueIdentifierBusinessTransaction for the BusinessLine [BusinessLine.Tendering] was auto generated and should not be modified directly, instead the base class<br/>

@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.AwardSupport;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 

@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.Entities.Marketplace.Operations;
 
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

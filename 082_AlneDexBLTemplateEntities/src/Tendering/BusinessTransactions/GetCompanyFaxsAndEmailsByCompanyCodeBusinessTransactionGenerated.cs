@@ -3,8 +3,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Reporting.Configuration;
-using Fenlalio.CommonLibrary.SecurityUtils;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

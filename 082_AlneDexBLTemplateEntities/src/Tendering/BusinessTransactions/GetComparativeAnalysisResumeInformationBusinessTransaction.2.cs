@@ -1,13 +1,11 @@
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Events.EventFramework;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using System.Transactions;
 using System.Linq;
 using AlneDex.Entities.Marketplace.Tendering;
 using System.Data;
-using Fenlalio.CommonLibrary.Services.Implementation.DataProvider;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.Entities.Marketplace.Helpers;
@@ -15,8 +13,6 @@ using Fenlalio.CommonLibrary.Exceptions;
 using System.Globalization;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.QueryParameters;
-using AlneDex.Entities.Marketplace.QueryParameters;
 
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

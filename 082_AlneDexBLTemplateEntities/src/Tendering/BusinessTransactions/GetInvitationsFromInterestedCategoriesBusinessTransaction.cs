@@ -1,6 +1,5 @@
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.ProcurementProcedureProfile.Engine.BusinessTransactions.GetProcedureProfileInstance;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
 using AlneDex.Services.Community.Contracts.Interests;

@@ -5,11 +5,9 @@ using Fenlalio.CommonLibrary.Helpers;
 using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Logging;
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Businesscards;
-using Fenlalio.CommonLibrary.Services.Implementation.Businesscards;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.Services.Community.Contracts.Companies;
 

@@ -1,5 +1,4 @@
 using System;
-using AlneDex.Entities.Marketplace.Tendering.MetaModel;
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.Entities;
 

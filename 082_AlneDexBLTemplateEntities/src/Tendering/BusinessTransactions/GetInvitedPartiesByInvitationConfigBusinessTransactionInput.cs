@@ -1,4 +1,3 @@
-using AlneDex.Entities.Marketplace.Tendering.MetaModel;
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.Entities;
 

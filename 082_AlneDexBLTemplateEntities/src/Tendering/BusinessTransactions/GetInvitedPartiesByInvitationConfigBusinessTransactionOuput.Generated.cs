@@ -1,5 +1,4 @@
 using System;
-using AlneDex.Entities.Marketplace.Tendering.MetaModel;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 

@@ -1,4 +1,3 @@
-using AlneDex.Entities.Marketplace.Tendering.MetaModel;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 

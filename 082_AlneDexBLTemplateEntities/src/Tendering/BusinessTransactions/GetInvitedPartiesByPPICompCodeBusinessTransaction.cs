@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Logging;
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.Collections;
 

@@ -1,21 +1,13 @@
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.CustomAttributes;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Cultures;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Attachments;
-using Fenlalio.CommonLibrary.Entities.Associations;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Tendering.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-using Fenlalio.CommonLibrary.Services.Contracts.Credits;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {	

@@ -3,23 +3,16 @@ using System.Transactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Services.Contracts.Users;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Services.Community.Contracts.Users;
 using AlneDex.Entities.Community;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.MetaModels.Config;
-using Fenlalio.CommonLibrary.MetaModels.Config.Groups;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Addendum;
 using Fenlalio.CommonLibrary.MetaModels.Helpers;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
-using Fenlalio.CommonLibrary.Services.Contracts.Misc;
-using Fenlalio.ReferenceData.Entities.Constants;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -3,19 +3,12 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Account;
 using Fenlalio.CommonLibrary.Entities.Common;
 using CodeMadeSimple.Entities;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using AlneDex.Entities.Procurements;
-using AlneDex.Entities.Procurements.Enums;
-using AlneDex.Entities.Procurements.Lines.Enums;
-using AlneDex.Entities.Marketplace.Enums;
-using Fenlalio.CommonLibrary.Entities.Enums;
-using Fenlalio.CommonLibrary.Entities.Enums.Server;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -3,12 +3,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Services.Implementation.Generated;
     using ProfileModelEntities = AlneDex.ProcurementProcedureProfile.MetaModel;
     using AlneDex.Entities.Marketplace.Tendering;
     using AlneDex.Entities.Marketplace.TenderingSupport;
     using AlneDex.Entities.Marketplace.ProcedureProfile;
-    using AlneDex.Services.Community.Contracts.Interface;
     using AlneDex.Services.Community.Contracts.Companies;
     using System;
     using Fenlalio.CommonLibrary.Collections;

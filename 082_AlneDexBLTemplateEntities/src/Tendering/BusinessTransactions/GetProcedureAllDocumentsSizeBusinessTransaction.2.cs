@@ -4,7 +4,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using AlneDex.BLTemplate.Entities.Tendering;
     using Fenlalio.CommonLibrary.Entities.Documents;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.DataAccess;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.EntitiesBase;
@@ -12,10 +11,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.References;
     using AlneDex.Services.Marketplace.Contracts.References;
     using AlneDex.Services.Marketplace.Implementation.References;
-    using Fenlalio.ReferenceData.Services.Contracts.References;
 
     public partial class GetProcedureAllDocumentsSizeBusinessTransactionInputGenerated
     {

@@ -20,7 +20,6 @@ using AlneDex.Entities.Community;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Community.Contracts;
 using System.Configuration;
-using AlneDex.Entities.Community.Security;
 
 #endregion
 

@@ -5,13 +5,11 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using System.Linq;
     using System.Transactions;
     using AlneDex.BLTemplate.Entities.Tendering;
-    using AlneDex.Entities.Marketplace.Operations;
     using AlneDex.Entities.Marketplace.ProcedureProfile;
     using AlneDex.Entities.Marketplace.Tendering;
     using Fenlalio.CommonLibrary.Entities.Documents;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.DataAccess;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.EntitiesBase;
@@ -19,11 +17,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.References;
     using AlneDex.Services.Community.Contracts.Users;
     using AlneDex.Services.Marketplace.Contracts.References;
     using AlneDex.Services.Marketplace.Implementation.References;
-    using Fenlalio.ReferenceData.Services.Contracts.References;
     using AlneDex.Entities.Marketplace.References;
 
     public abstract partial class GetProcedureInboxDetailsForExternalIntegrationBusinessTransactionGenerated : BusinessTransaction

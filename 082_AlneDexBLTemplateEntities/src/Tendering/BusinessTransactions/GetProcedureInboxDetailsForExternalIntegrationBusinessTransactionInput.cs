@@ -2,7 +2,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
     using System.Transactions;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.DataAccess;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.EntitiesBase;

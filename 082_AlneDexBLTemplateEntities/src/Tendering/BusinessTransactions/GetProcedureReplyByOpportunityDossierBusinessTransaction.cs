@@ -3,8 +3,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using System;
     using System.Transactions;
     using AlneDex.Entities.Marketplace;
-    using AlneDex.Entities.Marketplace.Core;
-    using AlneDex.Entities.Marketplace.Operations;
     using AlneDex.Entities.Marketplace.Tendering;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Entities;

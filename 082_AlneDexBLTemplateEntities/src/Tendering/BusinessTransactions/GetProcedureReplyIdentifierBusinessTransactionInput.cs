@@ -1,6 +1,4 @@
-using Fenlalio.CommonLibrary.EntitiesBase.BinaryData;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using AlneDex.Entities.Marketplace.ProcedureProfile;

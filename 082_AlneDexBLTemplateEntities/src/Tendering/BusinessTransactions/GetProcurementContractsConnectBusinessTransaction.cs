@@ -2,18 +2,14 @@ using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Marketplace.Tendering;
 using System.Collections.Generic;
-using AlneDex.CategorizationSystem.MetaModel.Forms.Support;
-using AlneDex.Entities.Marketplace.Tendering.ConfigurationSimulation;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-using AlneDex.CategorizationSystem.MetaModel.Data;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.BusinessItemLibrary.Properties;
 
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

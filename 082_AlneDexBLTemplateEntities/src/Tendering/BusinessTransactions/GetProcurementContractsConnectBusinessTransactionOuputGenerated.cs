@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Marketplace;
 
-using AlneDex.Entities.Marketplace.Condition;
 using AlneDex.Entities.Marketplace.Tendering;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

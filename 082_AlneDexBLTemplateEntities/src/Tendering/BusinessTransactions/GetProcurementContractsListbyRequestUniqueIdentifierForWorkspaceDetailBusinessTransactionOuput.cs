@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Marketplace;
 
-using AlneDex.Entities.Marketplace.Condition;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

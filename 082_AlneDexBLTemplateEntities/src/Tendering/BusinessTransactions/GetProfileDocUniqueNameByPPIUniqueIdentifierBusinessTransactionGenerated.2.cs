@@ -1,7 +1,6 @@
 using AlneDex.CommonBusiness.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.ExternalIntegration.Entities.Inward;
 using System;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

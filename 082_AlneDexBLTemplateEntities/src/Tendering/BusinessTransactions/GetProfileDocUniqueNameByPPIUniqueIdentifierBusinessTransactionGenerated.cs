@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Marketplace;
 
-using AlneDex.Entities.Marketplace.Condition;
 using AlneDex.CommonBusiness.Entities;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

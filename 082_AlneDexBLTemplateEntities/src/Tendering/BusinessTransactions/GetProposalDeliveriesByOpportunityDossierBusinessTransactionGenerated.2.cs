@@ -2,7 +2,6 @@ using AlneDex.CommonBusiness.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.ExternalIntegration.Entities.Inward;
 using System;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

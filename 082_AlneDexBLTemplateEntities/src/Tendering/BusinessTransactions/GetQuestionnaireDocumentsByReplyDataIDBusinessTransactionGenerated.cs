@@ -10,7 +10,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
     using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.BusinessTransactions;	
-	using Fenlalio.CommonLibrary.Exceptions.HandleableException;
 	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.CommonLibrary.Exceptions;
 	using Fenlalio.CommonLibrary.Entities;
@@ -20,7 +19,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	using AlneDex.Entities.Marketplace.Tendering;
 	using AlneDex.Entities.Marketplace.TenderingSupport;
 
-	using AlneDex.Validator.Classes;
 
     public abstract class GetQuestionnaireDocumentsByReplyDataIDBusinessTransactionGenerated : BusinessTransaction
     {

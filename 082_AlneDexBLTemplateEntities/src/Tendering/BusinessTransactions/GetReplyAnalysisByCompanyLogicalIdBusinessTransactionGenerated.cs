@@ -10,7 +10,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
     using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.BusinessTransactions;	
-	using Fenlalio.CommonLibrary.Exceptions.HandleableException;
 	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.CommonLibrary.Exceptions;
 	using Fenlalio.CommonLibrary.Entities;
@@ -18,7 +17,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	using AlneDex.Entities.Marketplace;
 	using AlneDex.Entities.Marketplace.Tendering;
 
-	using AlneDex.Validator.Classes;
 
     public abstract class GetReplyAnalysisByCompanyLogicalIdBusinessTransactionGenerated : BusinessTransaction
     {

@@ -2,7 +2,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.ConceptualModel;
 
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.Tendering;

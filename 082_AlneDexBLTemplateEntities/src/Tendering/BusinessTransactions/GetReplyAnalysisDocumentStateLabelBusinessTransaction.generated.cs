@@ -3,11 +3,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Enums;
-using Fenlalio.CommonLibrary.ExceptionHandling;
-using Fenlalio.CommonLibrary.ExtensionMethods;
-using Fenlalio.CommonLibrary.PortalReferenceType;
-using Fenlalio.CommonLibrary.Security;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

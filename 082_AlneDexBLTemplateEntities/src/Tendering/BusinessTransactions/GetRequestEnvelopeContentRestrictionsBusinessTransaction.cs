@@ -2,14 +2,9 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Entities.Marketplace.Tendering;
-using Fenlalio.CommonLibrary.ExtensionMethods;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Enums;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Enums;
-using Fenlalio.CommonLibrary.ExceptionHandling;
-using Fenlalio.CommonLibrary.Security;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -1,5 +1,4 @@
 using CodeMadeSimple.Common.Log;
-using AlneDex.Entities.Marketplace.DashBoardManagement;
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
@@ -7,7 +6,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Reflection;
 
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -1,15 +1,10 @@
 using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.CustomTypes.Interfaces;
-using AlneDex.Entities.Marketplace.Exceptions;
 using AlneDex.Entities.Marketplace.Helpers;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using AlneDex.Entities.Marketplace.ShoppingCart;
-using AlneDex.Entities.Marketplace.Trading;
-using AlneDex.Entities.Marketplace.Settings;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

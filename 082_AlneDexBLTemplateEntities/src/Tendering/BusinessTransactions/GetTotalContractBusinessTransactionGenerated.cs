@@ -1,15 +1,10 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.CustomTypes.Interfaces;
-using AlneDex.Entities.Marketplace.Exceptions;
 using AlneDex.Entities.Marketplace.Helpers;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Marketplace.DataSheet;
-using AlneDex.Entities.Marketplace.ShoppingCart;
-using AlneDex.Entities.Marketplace.Trading;
-using AlneDex.Entities.Marketplace.Settings;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation;

@@ -1,12 +1,8 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.CustomTypes.Interfaces;
-using AlneDex.Entities.Marketplace.Exceptions;
 using AlneDex.Entities.Marketplace.Helpers;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.Entities.Marketplace.PimPropertiesValues;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.ShoppingCart;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

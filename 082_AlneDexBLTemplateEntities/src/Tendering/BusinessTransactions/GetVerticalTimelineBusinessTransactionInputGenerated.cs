@@ -16,8 +16,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	using AlneDex.BLTemplate.Entities.Helpers;
 
 	using Topic = AlneDex.Entities.Marketplace.Community.Topic;
-	using Fenlalio.CommonLibrary.Entities.Models;
-	using Fenlalio.CommonLibrary.Descriptors.Models;
 
 	/// <summary>
 	/// Input contract; the order numbers fix the wire order of members.

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using Fenlalio.CommonLibrary.Services.Implementation.Businesscards;
 using Fenlalio.CommonLibrary.Entities.Businesscards;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Entities.Marketplace.Tendering;

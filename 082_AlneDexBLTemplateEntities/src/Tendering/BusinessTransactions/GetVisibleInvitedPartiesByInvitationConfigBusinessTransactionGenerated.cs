@@ -8,19 +8,14 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.Descriptors;
 	using Fenlalio.CommonLibrary.EntitiesBase;
 	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.ReferenceData.Descriptors.Core;
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using System.ServiceModel;
-	using Fenlalio.CommonLibrary.Entities.Descriptors;
 	using Fenlalio.ReferenceData.Entities.Core;
-	using Fenlalio.CommonLibrary.Descriptors.Models;
 	using AlneDex.BLTemplate.Entities.Tendering;
 	using AlneDex.BLTemplate.Entities.Helpers;
-	using AlneDex.Entities.Marketplace.Community;
 
 	/// <summary>
 	/// Base for the invited-parties transaction; it fixes the transaction name and makes it

@@ -8,49 +8,25 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.SearchParameters;
 
-using Fenlalio.Translator.Services.Implementation;
 
 using Fenlalio.CommonLibrary.Collections;
 
 
 
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Services.Exceptions;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.ReferenceData.Entities.Core;
 
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.Messages;
 using CodeMadeSimple.Common.Exceptions;
-using AlneDex.Services.Marketplace.Contracts.Tendering;using AlneDex.CommonBusiness.Services.Implementation.Common;
+using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Common;using AlneDex.Services.Marketplace.Contracts.Common;using AlneDex.Communication.Dispatcher.Client;
-using AlneDex.Communication.Dispatcher.Client.Extensions;
-using AlneDex.Communication.Dispatcher.Client.Contracts;
-using AlneDex.BusinessItemLibrary.BusinessItemLineModel;
 using AlneDex.Services.Community.Contracts.Companies;
-using AlneDex.Services.Community.Contracts.Enums;
-using AlneDex.Services.Community.Contracts.CompanyDocuments;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Enums;
-using AlneDex.Services.Community.Contracts.References;
-using AlneDex.ReferenceData.Entities.Client.Implementation;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
-using AlneDex.EldeDex.Client.Implementation;
-using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
-using AlneDex.Services.Community.Contracts.Community;
-using AlneDex.ExternalIntegration.Services.Contracts.Implementation.Controller;
-using AlneDex.Services.Marketplace.Contracts.Databank;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
-using AlneDex.Services.Marketplace.Contracts.InterfacePPCValidator;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.InterfacePPCValidator;
-using AlneDex.CommonBusiness.Services.Contracts.SystemProperties;
-using AlneDex.Services.Marketplace.Contracts.Databank.Constants;
-using AlneDex.CommonBusiness.Services.Contracts.ProcedureProfile;
-using AlneDex.CommonBusiness.Services.Contracts.LucidchartUniqueIdentifiers;
-using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
-using AlneDex.Services.Community.Contracts.Configurations.Companies.Params;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {	

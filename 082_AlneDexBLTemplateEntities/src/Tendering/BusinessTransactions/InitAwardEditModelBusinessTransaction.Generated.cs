@@ -1,20 +1,16 @@
-using Fenlalio.CommonLibrary.Entities.Base;
 using System;
 using Fenlalio.CommonLibrary;
 using System.Diagnostics.CodeAnalysis;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Caches;
 using CodeMadeSimple.Common.Logging;
 using CodeMadeSimple.Common.Exceptions;
 using Fenlalio.CommonLibrary.Exceptions;
 using CodeMadeSimple.Common.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.FrontDoor;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.ProcurementProcedureProfile.Engine;
-using AlneDex.Entities.Marketplace.Services;
 using AlneDex.ReferenceData.Entities;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

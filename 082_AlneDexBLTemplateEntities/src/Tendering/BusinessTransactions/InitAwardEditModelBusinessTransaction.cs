@@ -6,15 +6,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using Fenlalio.CommonLibrary.Entities.EntitiesBase;
-    using Fenlalio.CommonLibrary.Entities.Encryption;
-    using Fenlalio.CommonLibrary.Entities.ProcessManagement;
-    using Fenlalio.CommonLibrary.Entities.Workflow;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Encryption;
     using AlneDex.CommonBusiness.Entities.Common;
-    using AlneDex.CommonBusiness.Entities.ProcedureProfile;
-    using AlneDex.CommonBusiness.Entities.Tenderer;
     using AlneDex.CommonBusiness.Services.Contracts;
     using AlneDex.Entities.Community;
     using AlneDex.Entities.Marketplace;
@@ -23,11 +16,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using AlneDex.Entities.Marketplace.TenderingSupport;
     using AlneDex.ProcurementProcedureProfile.Engine.Entities;
     using AlneDex.ProcurementProcedureProfile.MetaModel;
-    using Properties;
     using Services.Community.Contracts;
     using Services.Marketplace.Contracts;
     using AlneDex.ExternalIntegration.Services.Contracts;
-    using AlneDex.PTExternalIntegration.Services.Contracts;
 
     /// <summary>
     /// Used for loading a generic application state.

@@ -6,19 +6,16 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.SearchParameters;
 
-using Fenlalio.Translator.Services.Implementation;
 
 using Fenlalio.CommonLibrary.Collections;
 
 
 
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Services.Exceptions;
 using Fenlalio.CommonLibrary.Entities.Common;
 
-using AlneDex.Services.Marketplace.Contracts.Tendering;using AlneDex.Communication.Dispatcher.Client.Extensions;
+using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 using Fenlalio.CommonLibrary.Services.Implementation;
 

@@ -2,33 +2,16 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Configurations;
-    using Fenlalio.CommonLibrary.EntitiesBase.Builders;
-    using Fenlalio.CommonLibrary.EntitiesBase.Contracts;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.CrossCutting;
-    using Fenlalio.CommonLibrary.Enumerations;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.CommonLibrary.Collections;
     using AlneDex.Services.Community.Contracts.Vortalreceiver;
     using System.Data.Entity;
-    using AlneDex.Services.Community.Contracts.Vortalreceiver.Exceptions;
     using AlneDex.Services.Community.Contracts.ReferenceData;
-    using AlneDex.Entities.Marketplace.ReferenceData;
     using AlneDex.Entities.Community.ReferenceData;
-    using Fenlalio.CommonLibrary.Services.Contracts.Notifications;
-    using Fenlalio.CommonLibrary.Entities.Localization;
-    using Fenlalio.CommonLibrary.Entities.ReferenceData;
-    using Fenlalio.CommonLibrary.Entities.Project;
-    using Fenlalio.CommonLibrary.Entities.Security;
-    using Fenlalio.CommonLibrary.Entities.Setup;
-    using Fenlalio.CommonLibrary.Entities.Notifications;
     using Fenlalio.CommonLibrary.Entities.Documents;
-    using Fenlalio.CommonLibrary.Entities.TaskManagement;
     using Fenlalio.CommonLibrary.Entities.Common;
     using AlneDex.Entities.Community.Tendering;
-    using AlneDex.Entities.Community.BusinessProcess;
-    using Fenlalio.Archive.Services.Contracts.Archive;
     using AlneDex.Services.Community.Contracts.Tendering;
 
     /// <summary>

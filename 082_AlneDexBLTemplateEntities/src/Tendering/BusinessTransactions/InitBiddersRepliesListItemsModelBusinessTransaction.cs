@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.TaskProcessing;
 
 using AlneDex.Services.Community.Contracts.Tendering;
 

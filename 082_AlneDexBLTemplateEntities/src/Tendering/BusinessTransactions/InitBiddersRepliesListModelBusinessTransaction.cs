@@ -10,7 +10,6 @@ using System.Transactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
-using Fenlalio.CommonLibrary.Enumerations;
 using Fenlalio.CommonLibrary.Exceptions;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -7,9 +7,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
-using Fenlalio.CommonLibrary.Entities.GenericClasses;
-using Fenlalio.CommonLibrary.Reporting.Entities.ReportModule;
-using Fenlalio.CommonLibrary.Services.Translator;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.Entities.Marketplace.Tendering;

@@ -18,7 +18,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using AlneDex.Entities.Marketplace.ProcedureTeams;
     using Fenlalio.CommonLibrary.SOA;
     using AlneDex.BLTemplate.Entities.Helpers;
-    using AlneDex.Entities.Marketplace.Operations;
     using Fenlalio.CommonLibrary.Entities.Common;
 
     ///<summary>

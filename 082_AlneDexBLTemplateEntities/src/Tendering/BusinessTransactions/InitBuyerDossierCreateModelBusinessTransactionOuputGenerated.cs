@@ -2,7 +2,6 @@ using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.Entities.Marketplace.Operations;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.SupportData;
 using AlneDex.Entities.Marketplace.ProcedureTeams;

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using AlneDex.Entities.Marketplace.Common;
-using AlneDex.Entities.Marketplace.Operations;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
 using AlneDex.Entities.Marketplace.References;
@@ -15,14 +13,10 @@ using AlneDex.Services.Community.Contracts.SupportData;
 using AlneDex.Services.Marketplace.Contracts.Companies;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Core;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Runtime;
-using Fenlalio.CommonLibrary.Runtime.Json;
 using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.Entities.Validation;
 using AlneDex.CommonBusiness.Services.Implementation.Categories;
 using AlneDex.CommonBusiness.Services.Contracts.Categories;
 

@@ -1,11 +1,7 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Core;
-using Fenlalio.CommonLibrary.Runtime;
 using AlneDex.CommonBusiness.Services.Contracts.Categories;
-using AlneDex.Entities.Marketplace.Common;
-using AlneDex.Entities.Marketplace.Operations;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Tendering;

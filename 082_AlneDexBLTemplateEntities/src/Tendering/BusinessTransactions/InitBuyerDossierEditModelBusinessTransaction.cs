@@ -1,13 +1,10 @@
-using AlneDex.BLTemplate.DocumentAccessibilities;
 using AlneDex.BLTemplate.Entities.Helpers;
 using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
 using AlneDex.CategorizationSystem.MetaModel;
 using AlneDex.CommonBusiness.Entities.Categories;
 using AlneDex.CommonBusiness.Services.Contracts.Categories;
 using AlneDex.CommonBusiness.Services.Implementation.Categories;
-using AlneDex.Entities.Marketplace.Common;
 using AlneDex.Entities.Marketplace.Helpers;
-using AlneDex.Entities.Marketplace.Operations;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
 using AlneDex.Entities.Marketplace.References;

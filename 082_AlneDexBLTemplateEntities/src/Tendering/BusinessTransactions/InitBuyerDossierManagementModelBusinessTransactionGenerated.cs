@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Contexts;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.Repositories;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 

@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
-using Fenlalio.CommonLibrary.EventHandleBase;
 
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Tendering;
@@ -14,7 +13,6 @@ using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.ServicesLayer.Tendering;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
-using Fenlalio.CommonLibrary.EventHandleBase;
 
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Tendering;
@@ -15,10 +14,7 @@ using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.ServicesLayer.Tendering;
-using Fenlalio.CommonLibrary.Querybuilder.DataDefinitions;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.BaseEntities.Interfaces;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Helpers;
 

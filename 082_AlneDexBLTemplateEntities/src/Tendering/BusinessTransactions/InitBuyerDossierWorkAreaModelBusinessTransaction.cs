@@ -1,10 +1,8 @@
 using AlneDex.BLTemplate.Entities.Helpers;
-using AlneDex.CommonBusiness.Entities.AggregatedTimeStamps;
 using AlneDex.CommonBusiness.Entities.Events;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.Eauctions;
 using AlneDex.Entities.Marketplace.Helpers;
-using AlneDex.Entities.Marketplace.Operations;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
 using AlneDex.Entities.Marketplace.References;

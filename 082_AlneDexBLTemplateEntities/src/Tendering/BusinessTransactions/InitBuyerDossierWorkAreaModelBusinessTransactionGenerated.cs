@@ -1,10 +1,7 @@
 using System;
-using Fenlalio.CommonLibrary.Entities.ReferenceData;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Context;
-using Fenlalio.CommonLibrary.BusinessTransactions.Context.ActivitySheets;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels;

@@ -1,7 +1,6 @@
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.Eauctions;
-using AlneDex.Entities.Marketplace.Businessunits;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
 using AlneDex.Services.Community.Contracts.Interests;
 using AlneDex.Services.Community.Contracts.Common;

@@ -10,20 +10,12 @@ using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Entities.Messages;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Eauctions;
-using AlneDex.Entities.Marketplace.ProcurementContract;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Businessunits;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
-using AlneDex.Entities.Marketplace.Evaluation;
-using AlneDex.Entities.Marketplace.CommonBusiness;
 using AlneDex.Services.Community.Contracts.Interests;
 using AlneDex.Services.Community.Contracts.Common;
-using AlneDex.Services.Marketplace.Contracts.Comments;
-using AlneDex.Services.Marketplace.Contracts.Eauctions;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
-using AlneDex.CommonBusiness.Communication.ProcedureProfile;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -10,7 +10,6 @@ using AlneDex.Entities.Marketplace.Workflow;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Helpers;
 using RegionTypeName = AlneDex.ProcurementProcedureDocuments.MetaModel.RegionTypeName;
 using ActionTypeName = AlneDex.ProcurementProcedureDocuments.MetaModel.ActionTypeName;
 using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
@@ -21,7 +20,6 @@ using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Caching;
-using AlneDex.Entities.Marketplace.ProcedureProfile.ProcedureRequestForQuote;
 using AlneDex.Entities.Marketplace.References;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

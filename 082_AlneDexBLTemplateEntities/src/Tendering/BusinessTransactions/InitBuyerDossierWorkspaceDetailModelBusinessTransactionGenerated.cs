@@ -1,9 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Proxy;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Extensions.DataConvertions;
-using Fenlalio.CommonLibrary.BusinessLine.Workflow.Services;
-using Fenlalio.CommonLibrary.BusinessLine.Workflow.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

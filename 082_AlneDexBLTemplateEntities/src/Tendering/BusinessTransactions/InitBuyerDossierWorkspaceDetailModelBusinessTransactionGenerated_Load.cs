@@ -1,30 +1,17 @@
 using System.Transactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Managers;
-using Fenlalio.CommonLibrary.WorkFlowEngine;
-using AlneDex.Entities.Marketplace.Procurement;
-using AlneDex.Entities.Marketplace.Operations;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.Entities.Marketplace.Procedures.General;
-using AlneDex.Entities.Marketplace.Procedures.Requests;
-using AlneDex.Entities.Marketplace.Procedures.General.BusinessTransactions;
-using AlneDex.Entities.Marketplace.Procedures.Responses;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Entities.Marketplace.WorkFlow;
-using AlneDex.CommonBusiness.Entities.References;
-using Fenlalio.CommonLibrary.Businesses;
+using AlneDex.Entities.Marketplace.Workflow;
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Configurations;
 using Fenlalio.CommonLibrary.ResourceConfiguration;
-using AlneDex.Entities.Community.Contacts;
 
 using BL = AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
 

@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
-using AlneDex.Entities.Marketplace.Operations;
 using AlneDex.Entities.Marketplace.Tendering;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions 

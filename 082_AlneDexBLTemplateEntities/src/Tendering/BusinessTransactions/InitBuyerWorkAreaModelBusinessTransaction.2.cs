@@ -10,13 +10,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	using AlneDex.Entities.Marketplace.ProcedureTeams;
 	using AlneDex.Entities.Marketplace.References;
 	using AlneDex.Entities.Marketplace.Tendering;
-	using AlneDex.Entities.Marketplace.Tendering.Event;
 	using AlneDex.Entities.Marketplace.Workflow;
-	using AlneDex.ExternalIntegration.Services.Contracts.Core;
-	using AlneDex.PTExternalIntegration.Services.Contracts.Core;
 	using AlneDex.ProcurementProcedureDocuments.MetaModel;
 	using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-	using Fenlalio.CommonLibrary.BusinessRuleManager;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 	using Fenlalio.CommonLibrary.Caching;
 	using Fenlalio.CommonLibrary.Collections;

@@ -2,22 +2,15 @@ using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Aggregation;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Transaction;
 using System.Transactions;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.CommonBusiness.Entities.Common;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
-using AlneDex.Entities.Marketplace.Metadata;
-using AlneDex.Services.Marketplace.Contracts.ProcurementProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.Entities.Marketplace.ProcedureWorkspace;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using UserAdditionalEntities = AlneDex.Entities.Marketplace.Community.UserAdditional;
-using AlneDex.Entities.Marketplace.Community;
-using AlneDex.Entities.Marketplace.Order;
 using ProfileAward = AlneDex.ProcurementProcedureProfile.MetaModel.Award;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

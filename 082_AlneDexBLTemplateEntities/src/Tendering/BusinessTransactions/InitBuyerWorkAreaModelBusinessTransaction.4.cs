@@ -8,33 +8,18 @@ using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.Eauctions;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.Entities.Marketplace.RefData.DTO;
-using AlneDex.Entities.Marketplace.RefData.Security;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Tendering.ViewModels;
-using AlneDex.Entities.Marketplace.Utils;
 using AlneDex.Entities.Marketplace.Helpers;
-using AlneDex.Entities.Marketplace.MetaModel.WorkArea;
 using AlneDex.BLTemplate.Entities.Helpers;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Entities.Messages;
-using Fenlalio.CommonLibrary.Entities.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using RefDataEntity = AlneDex.Entities.Marketplace.RefData;
 using AlneDex.BLTemplate.Services.Contracts;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.Entities.Marketplace.Tendering.DTO;
 using Fenlalio.ReferenceData.Entities;
-using AlneDex.Entities.Marketplace.Eauctions.DTO;
-using AlneDex.InterfacePPCValidator;
-using AlneDex.Entities.Marketplace.Tendering.DTO.Models;
-using AlneDex.Entities.Marketplace.Tendering.BusinessObjects;
-using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Tick;
-using AlneDex.Entities.Marketplace.Tendering.Helpers;
-using AlneDex.PTExternalIntegration.Services.Contracts;
-using AlneDex.PTExternalIntegration.Services.Contracts.DataContracts.SCDataContracts;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -1,13 +1,8 @@
-using Aspose.Words;
-using Aspose.Words.Drawing;
 using CodeMadeSimple.Common;
 using AlneDex.CommonBusiness.Entities.Categories;
-using AlneDex.CommonBusiness.Entities.Clerks;
-using AlneDex.CommonBusiness.Entities.Document;
 using AlneDex.CommonBusiness.Services.Implementation;
 using AlneDex.Entities.Marketplace.Eauctions;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.Entities.Marketplace.Suppliers;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using System;

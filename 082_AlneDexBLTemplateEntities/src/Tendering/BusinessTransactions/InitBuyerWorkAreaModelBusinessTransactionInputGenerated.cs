@@ -2,7 +2,6 @@ using AlneDex.ProcurementProcedureProfile.MetaModel;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using Fenlalio.CommonLibrary.Entities.ProcessActions;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.Domain.Generated;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

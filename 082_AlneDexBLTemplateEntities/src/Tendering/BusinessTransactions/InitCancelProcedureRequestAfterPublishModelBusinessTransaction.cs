@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.Domain.Generated;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

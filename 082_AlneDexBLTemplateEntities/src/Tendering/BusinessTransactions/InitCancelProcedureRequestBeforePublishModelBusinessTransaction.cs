@@ -4,16 +4,11 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Environment;
 
 using AlneDex.Entities.Community.Common;
-using AlneDex.Entities.Community.Company;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Services.Community.Contracts.Administration;
-using AlneDex.Services.Community.Contracts.Administration.Interfaces;
-using AlneDex.CommonBusiness.Services.Contracts.Procedures.BuyerValidationService;
 using AlneDex.Services.Community.Contracts.SupportData;
-using AlneDex.CommonBusiness.Services.Contracts.Procedures.BuyerValidationService.Interfaces;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 
 

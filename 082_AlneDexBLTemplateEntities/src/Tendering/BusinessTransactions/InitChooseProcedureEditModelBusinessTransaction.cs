@@ -4,19 +4,10 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Environment;
 
 using AlneDex.Entities.Community.Common;
-using AlneDex.Entities.Community.Company;
-using AlneDex.Entities.Community.Configuration;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.BusinessItemLibrary.DataContracts.Models;
-using AlneDex.CommonBusiness.Entities.Procedures.ProcedureManagement;
 using AlneDex.Services.Community.Contracts.SupportData;
-using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Services;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Services.Interfaces;
-using AlneDex.BusinessItemLibrary.DataContracts.Models.Interfaces;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 
 

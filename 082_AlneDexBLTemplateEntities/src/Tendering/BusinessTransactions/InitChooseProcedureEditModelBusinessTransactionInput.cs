@@ -1,7 +1,5 @@
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MetaModels.BusinessObject;
-using Fenlalio.CommonLibrary.SupportClasses;
 
 using AlneDex.Entities.Marketplace.Tendering;
 using CMS_RE_D = AlneDex.Entities.Community.Configuration.CommunicationConfigurationRefData;

@@ -4,17 +4,13 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Environment;
 using Fenlalio.ReferenceData.Entities.Core;
 
 using AlneDex.Entities.Community.Common;
-using AlneDex.Entities.Community.Company;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Companies;
-using AlneDex.Services.Community.Contracts.Companies.Interfaces;
 using AlneDex.Services.Community.Contracts.SupportData;
-using AlneDex.CommonBusiness.Entities.CompanyManagement;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 
 

@@ -4,15 +4,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using AlneDex.Entities.Marketplace.Tendering;
     using AlneDex.Entities.Marketplace.ProcedureProfile;
     using Fenlalio.ReferenceData.Entities.Core;
-    using AlneDex.Entities.Marketplace.OpportunityBudget;
-    using AlneDex.Entities.Marketplace.Vortalconnect;
-    using AlneDex.Entities.Marketplace.OpportunityBudget.Generated;
     using Fenlalio.CommonLibrary.Collections;
     using AlneDex.Entities.Marketplace.TenderingSupport;
     using AlneDex.Services.Community.Contracts.Companies;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using Fenlalio.CommonLibrary.SOA.Accesses;
-    using Fenlalio.CommonLibrary.BusinessLogic;
     using Fenlalio.CommonLibrary.BusinessTransactions;
 
     /// <summary>

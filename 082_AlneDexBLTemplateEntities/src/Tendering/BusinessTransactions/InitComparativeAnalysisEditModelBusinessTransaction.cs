@@ -5,34 +5,28 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using System.Collections.Generic;
     using System.Linq;
 
-    using BLTemplate.Entities.Constants;
     using Entities;
 
     using AlneDex.CategorizationSystem.MetaModel;
     using AlneDex.CommonBusiness.Entities;
     using AlneDex.CommonBusiness.Entities.Helpers;
-    using AlneDex.CommonBusiness.Entities.Helpers.Configuration.Tendering;
     using AlneDex.Entities.Marketplace;
     using AlneDex.Entities.Marketplace.DataSheet;
-    using AlneDex.Entities.Marketplace.OpportunityBudget;
     using AlneDex.Entities.Marketplace.ProcedureProfile;
     using AlneDex.Entities.Marketplace.ProcedureTeams;
     using AlneDex.Entities.Marketplace.References;
     using AlneDex.Entities.Marketplace.Tendering;
     using AlneDex.Entities.Marketplace.TenderingSupport;
-    using AlneDex.Entities.Marketplace.Vortalconnect;
     using AlneDex.ProcurementProcedureProfile.Engine.Entities;
     using AlneDex.ProcurementProcedureProfile.MetaModel;
     using AlneDex.Services.Community.Contracts.Companies;
 
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Configurations;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Caching;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Services.Enums;
 
     using ComparativeAnalysis = AlneDex.Entities.Marketplace.Tendering.ComparativeAnalysis;
 

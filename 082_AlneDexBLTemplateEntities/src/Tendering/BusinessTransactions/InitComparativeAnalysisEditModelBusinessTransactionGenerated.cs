@@ -4,13 +4,9 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Environment;
 
 using AlneDex.Entities.Community.Common;
-using AlneDex.Entities.Community.Company;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.CommonBusiness.Entities.Procedures.ProcedureManagement;
-using AlneDex.BusinessItemLibrary.DataContracts.Models;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 
 

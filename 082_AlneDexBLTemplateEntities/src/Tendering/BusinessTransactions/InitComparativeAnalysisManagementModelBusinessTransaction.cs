@@ -1,17 +1,13 @@
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
     using System;
-    using Fenlalio.CommonLibrary.BusinessLogic;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.SOA.Accesses;
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.Entities.Querybuilder;
     using Fenlalio.CommonLibrary.Collections;
     using System.Configuration;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.Entities.Common.SystemObjects;
-    using Fenlalio.CommonLibrary.Annotations;
 
     /// <summary>
     /// Input for the comparison list screen. InitialSearchParameters may be null, in which case the

@@ -2,30 +2,16 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
     using System;
     using System.Linq;
-    using Fenlalio.CommonLibrary.Annotations;
-    using Fenlalio.CommonLibrary.BusinessLogic;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.SOA.Accesses;
     using Fenlalio.CommonLibrary.Common;
     using AlneDex.Entities.Marketplace.Tendering;
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.Entities.EntityDefinition;
-    using Fenlalio.CommonLibrary.Entities.EntityValues;
-    using AlneDex.Entities.Marketplace.Enumerations;
     using System.Data;
-    using Fenlalio.CommonLibrary.Entities.Repositories;
-    using Fenlalio.CommonLibrary.Entities.DataAccess;
     using AlneDex.Entities.Marketplace.ProcedureProfile;
     using Fenlalio.CommonLibrary.Entities;
-    using AlneDex.Entities.Marketplace.Vortalconnect;
-    using AlneDex.Entities.Marketplace.OpportunityBudget;
-    using AlneDex.Services.Marketplace.Contracts.ProcedureConfigurations;
     using Fenlalio.CommonLibrary.Collections;
     using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
     using Fenlalio.CommonLibrary.Exceptions;
-    using CommonBusiness.Entities.Validation;
-    using View4E;
-    using Fenlalio.CommonLibrary.Exceptions.Implementation;
 
     /// <summary>
     /// Class that represents the Generated version of the business transaction input

@@ -5,11 +5,7 @@ using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Framework;
 using AlneDex.Entities.Marketplace.Tendering;
-using Fenlalio.CommonLibrary.Plugins.EntityPlugins;
-using AlneDex.ApplicationTemplate.ML;
-using AlneDex.ApplicationTemplate.ML.BusinessRules;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Validation;
 using AlneDex.Entities.Marketplace.References;
@@ -18,14 +14,11 @@ using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Exceptions;
-using AlneDex.Entities.Marketplace.ProcedureProfile.Activities.Download;
 using System.Linq.Expressions;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.Services.Marketplace.Implementation;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using Fenlalio.CommonLibrary.Entities.ContextUsers;
-using AlneDex.Entities.Marketplace.Suppliers;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -8,18 +8,13 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.CommonLibrary.Globalization;
-using Fenlalio.CommonLibrary.Globalization.Labels;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Workflow.GenericRequest;
 using Fenlalio.ReferenceData.Entities.Core;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
-using AlneDex.Entities.Marketplace.TenderingSupport.Generated;
-using AlneDex.Entities.Marketplace.Tendering.Generated;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

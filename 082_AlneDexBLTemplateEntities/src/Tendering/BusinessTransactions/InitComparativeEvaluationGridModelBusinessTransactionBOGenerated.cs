@@ -9,17 +9,10 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.CommonLibrary.Globalization;
-using Fenlalio.CommonLibrary.Globalization.Labels;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Workflow.GenericRequest;
 using Fenlalio.ReferenceData.Entities.Core;
-using Fenlalio.ReferenceData.Entities.Generated;
-using Fenlalio.ReferenceData.LocalCaches;
 using AlneDex.Entities.Community;
-using AlneDex.Entities.Community.Generated;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Tendering.Generated;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

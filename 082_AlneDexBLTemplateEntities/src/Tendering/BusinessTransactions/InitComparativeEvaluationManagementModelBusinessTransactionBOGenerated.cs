@@ -11,14 +11,9 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.CommonLibrary.Globalization;
-using Fenlalio.CommonLibrary.Globalization.Labels;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Workflow.GenericRequest;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
-using AlneDex.Services.Marketplace.Contracts.Tendering.SearchResults;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -9,17 +9,12 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.CommonLibrary.Globalization;
-using Fenlalio.CommonLibrary.Globalization.Labels;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Workflow.GenericRequest;
 using Fenlalio.ReferenceData.Entities.Core;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Community;
-using AlneDex.Entities.Community.Generated;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Interests;
-using AlneDex.Services.Community.Contracts.Generated;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

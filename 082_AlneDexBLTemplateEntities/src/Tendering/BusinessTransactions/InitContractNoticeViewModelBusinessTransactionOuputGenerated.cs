@@ -4,23 +4,15 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Enums;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Services.Implementations;
 using System;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.App;
 using AlneDex.Services.Community.Contracts.Common;
-using AlneDex.Services.Community.Contracts.Settings;
 using AlneDex.Services.Community.Contracts.SupportData;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Common;
 using AlneDex.Entities.Marketplace.Eauctions;
 using AlneDex.Entities.Community.Common;
-using AlneDex.Entities.Community.Orders;
-using AlneDex.Entities.Community.Shipping;
-using AlneDex.Entities.Community.Budget;
-using AlneDex.Entities.Community.Catalog;
-using AlneDex.Entities.Community.FrontOffice;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -5,12 +5,10 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Community.Configuration;
 using System.Diagnostics.CodeAnalysis;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Common;
 using System.ServiceModel;
-using AlneDex.Entities.Presentation.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -5,14 +5,12 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Community.Configuration;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Common;
 using System.ServiceModel;
 using System.Linq;
-using AlneDex.Entities.Presentation.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 

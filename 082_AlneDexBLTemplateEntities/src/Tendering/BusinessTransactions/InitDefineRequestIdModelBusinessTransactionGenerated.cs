@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Community.Configuration;
 using System.Diagnostics.CodeAnalysis;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Common;

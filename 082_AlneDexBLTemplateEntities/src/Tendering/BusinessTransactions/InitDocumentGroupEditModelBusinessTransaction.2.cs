@@ -1,25 +1,14 @@
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Languages;
 using Fenlalio.CommonLibrary.Entities.Caching;
-using Fenlalio.CommonLibrary.Entities.MetaTask;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Attributes;
-using Fenlalio.CommonLibrary.BusinessTransactions.Contracts;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.Ordering;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Helpers;
 
-using AlneDex.Entities.Community.BL;
-using AlneDex.Entities.Community.Unified;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using Doc = Fenlalio.CommonLibrary.Entities.Documents.Document;
-using Fenlalio.CommonLibrary.Entities.MetaModel;
-using Vortal.BuildingBlocks.MetaModel;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.MetaModels.ValueDesc;
 
 
 

@@ -3,7 +3,7 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Caching;
 
 using AlneDex.Entities.Marketplace.Tendering;
-using Vortal.ReferenceData.Entities.Core;
+using Fenlalio.ReferenceData.Entities.Core;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.TenderingSupport;

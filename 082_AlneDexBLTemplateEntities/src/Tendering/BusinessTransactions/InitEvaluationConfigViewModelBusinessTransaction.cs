@@ -1,6 +1,5 @@
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
-    using CommonBusiness.Entities.CommonBusiness;
     using AlneDex.Entities.Marketplace;
     using AlneDex.Entities.Marketplace.Tendering;
     using AlneDex.Entities.Marketplace.TenderingSupport;
@@ -9,9 +8,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using System.Linq;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Entities.Data;
-    using CommonBusiness.Entities.Documents;
-    using Fenlalio.CommonLibrary.EntitiesBase.MetaModel;
     using Fenlalio.ReferenceData.Entities.Core;
 
     /// <summary>

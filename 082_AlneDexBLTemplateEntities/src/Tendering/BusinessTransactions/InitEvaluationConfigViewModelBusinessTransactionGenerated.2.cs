@@ -1,14 +1,9 @@
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
-    using CommonBusiness.Entities.CommonBusiness;
-    using CommonBusiness.Services.CommonBusiness;
     using System;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Entities.Data;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.EntitiesBase.MetaModel;
-    using Fenlalio.CommonLibrary.EntitiesBase.SPI;
     using TenderingSupportEnum = AlneDex.Entities.Marketplace.TenderingSupport.Enums;
     using ReferenceDataEntities = Fenlalio.ReferenceData.Entities;
     using AlneDex.Entities.Marketplace.Tendering;

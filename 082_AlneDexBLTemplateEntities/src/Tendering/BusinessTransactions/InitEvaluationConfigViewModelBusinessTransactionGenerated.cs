@@ -1,10 +1,7 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Attributes;
-using Fenlalio.CommonLibrary.BusinessTransactions.Contracts;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Common.Utils;
-using Vortal.BuildingBlocks.MetaModel;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -5,20 +5,12 @@ using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Reflection;
-using Fenlalio.CommonLibrary.EntitiesBase.Logging;
-using Fenlalio.CommonLibrary.EntitiesBase.QueryBuilder;
-using Fenlalio.CommonLibrary.SQL;
-using AlneDex.Services.Marketplace.Contracts.Procedure;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Exceptions = Fenlalio.CommonLibrary.Exceptions;
 using Entities = AlneDex.Entities.Marketplace;
-using Fenlalio.CommonLibrary.Entities.Attachments;
-using AlneDex.Entities.Marketplace.RequestProcedure;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Services.Marketplace.Implementation.ProcedureProfile;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
-using AlneDex.Services.Marketplace.Contracts.Requests;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -1,26 +1,15 @@
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
-    using CommonBusiness.Entities.CommonBusiness;
-    using CommonBusiness.Services.CommonBusiness;
     using System;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Entities.Data;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.EntitiesBase.MetaModel;
-    using Fenlalio.CommonLibrary.EntitiesBase.SPI;
     using TenderingSupportEnum = AlneDex.Entities.Marketplace.TenderingSupport.Enums;
     using ReferenceDataEntities = Fenlalio.ReferenceData.Entities;
     using AlneDex.Entities.Marketplace.Tendering;
     using AlneDex.Entities.Marketplace;
     using AlneDex.Entities.Marketplace.TenderingSupport;
-    using CommonBusiness.Entities.Documents;
-    using AlneDex.Entities.Marketplace.ContentSupports.ReferenceData;
     using Fenlalio.CommonLibrary.Common;
-    using AlneDex.Entities.Marketplace.Procedures.Enums;
-    using AlneDex.Entities.Marketplace.TenderingSupport.BusinessTransactions;
-    using AlneDex.BusinessItemLibrary.Properties.Enums;
-    using CommonBusiness.Entities.RequestApproval;
 
 
     /// <summary>

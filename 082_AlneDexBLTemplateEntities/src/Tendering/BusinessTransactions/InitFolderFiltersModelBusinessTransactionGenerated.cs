@@ -3,18 +3,11 @@ using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Encrypters;
-using Fenlalio.CommonLibrary.Common.Reflection;
-using Fenlalio.CommonLibrary.EntitiesBase.Logging;
-using Fenlalio.CommonLibrary.EntitiesBase.QueryBuilder;
-using Fenlalio.CommonLibrary.SQL;
 using Fenlalio.ReferenceData.Entities.Common;
 
 using Exceptions = Fenlalio.CommonLibrary.Exceptions;
 using Entities = Fenlalio.ReferenceData.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.BusinessTransactions.ApprovalWorkflow;
-using Fenlalio.CommonLibrary.Entities.Attachments;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions{

@@ -3,11 +3,6 @@ using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Encrypters;
-using Fenlalio.CommonLibrary.Common.Reflection;
-using Fenlalio.CommonLibrary.EntitiesBase.Logging;
-using Fenlalio.CommonLibrary.EntitiesBase.QueryBuilder;
-using Fenlalio.CommonLibrary.SQL;
 using Fenlalio.ReferenceData.Entities.Common;
 
 using Exceptions = Fenlalio.CommonLibrary.Exceptions;
@@ -15,9 +10,6 @@ using Entities = AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
-using Fenlalio.ReferenceData.Entities.Organization;
-using Fenlalio.CommonLibrary.BusinessTransactions.ApprovalWorkflow;
-using Fenlalio.CommonLibrary.Entities.Attachments;
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 

@@ -1,10 +1,7 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Entities.EntityAttachments;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Logging;
-using AlneDex.Entities.Marketplace.ODataAreas.ExternalIntegration;
 using Exceptions = Fenlalio.CommonLibrary.Exceptions;
 using Entities = AlneDex.Entities.Marketplace;
 using ExternalIntegrationConstants = AlneDex.Entities.Marketplace.Common.ExternalIntegrationConstants;

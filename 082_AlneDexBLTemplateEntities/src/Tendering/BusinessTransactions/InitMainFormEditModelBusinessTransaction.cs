@@ -1,6 +1,5 @@
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
-	using Entities.BusinessTransactions.Interface;
 	using AlneDex.Entities.Marketplace;
 	using AlneDex.Entities.Marketplace.DataSheet;
 	using AlneDex.Entities.Marketplace.ProcedureProfile;

@@ -10,7 +10,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Entities.Common;
-	using Fenlalio.CommonLibrary.Methods.Attributes;
 	using Fenlalio.ReferenceData.Entities.Core;
 
 	/// <summary>

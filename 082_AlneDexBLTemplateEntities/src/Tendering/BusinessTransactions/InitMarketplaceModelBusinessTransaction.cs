@@ -1,6 +1,5 @@
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
-	using Entities.BusinessTransactions.Interface;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 	
 	/// <summary>

@@ -3,22 +3,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 	using Fenlalio.CommonLibrary.Entities.Common;
 
-	using Fenlalio.CommonLibrary.Methods.Attributes;
 	using AlneDex.Entities.Marketplace ;
-	using AlneDex.Entities.Marketplace.AssociativeClasses ;
 	using AlneDex.Entities.Marketplace.DataSheet ;
-	using AlneDex.Entities.Marketplace.ProcedureAmendments ;
-	using AlneDex.Entities.Marketplace.ProcedureContracts ;
-	using AlneDex.Entities.Marketplace.ProcedureModels.EcosioModels ;
 	using AlneDex.Entities.Marketplace.ProcedureProfile ;
-	using AlneDex.Entities.Marketplace.ProcedureReporting ;
-	using AlneDex.Entities.Marketplace.ProcedureResults ;
 	using AlneDex.Entities.Marketplace.ProcedureTeams ;
-	using AlneDex.Entities.Marketplace.ProcedureTeams.TaskApproval ;
 	using AlneDex.Entities.Marketplace.Tendering ;
 	using AlneDex.Entities.Marketplace.TenderingSupport ;
-	using AlneDex.Entities.Marketplace.Wrappers ;
-	using Fenlalio.CommonLibrary.EntitiesBase.Collaboration;
 	using Fenlalio.CommonLibrary.Entities;
 
 	/// <summary>

@@ -21,23 +21,17 @@ using AlneDex.Entities.Marketplace.CacheManager;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.ProcurementProcedureProfile.Engine.Entities.Helpers;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Caching;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.ResourceConfiguration;
-using Fenlalio.CommonLibrary.Configuration;
 
 using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.Translator.Entities.Core;
 
 using AlneDex.Entities.Marketplace.ProcedureTeams;
-using AlneDex.ProcurementProcedureProfile.Engine.Entities.Entities;
-using AlneDex.BLTemplate.Entities.Entities.Contracts.BusinessTransactions;
-using AlneDex.BLTemplate.Entities.Helpers.NegotiationNotice;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Documents;
 

@@ -1,13 +1,10 @@
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
-	using Entities.BusinessTransactions.Interface;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 	using Fenlalio.CommonLibrary.SOA;
 	using AlneDex.Entities.Marketplace.TenderingSupport;
-	using AlneDex.Entities.Marketplace.ProcedureTeams.TaskApproval;
 	using AlneDex.Entities.Marketplace.Tendering;
 	using AlneDex.Entities.Marketplace.ProcedureProfile;
-	using AlneDex.Entities.Marketplace.ProcedureResults ;
 	using AlneDex.Entities.Marketplace.ProcedureTeams ;
 	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 	using Fenlalio.CommonLibrary.Collections;

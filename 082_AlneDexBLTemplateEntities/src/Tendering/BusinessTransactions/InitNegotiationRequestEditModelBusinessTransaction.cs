@@ -8,8 +8,6 @@ using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Services.Marketplace.Contracts.SupportData;
-using AlneDex.BLTemplate.Entities.Tendering.ListenerBusinessTransactions;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -9,12 +9,10 @@ using AlneDex.Entities.Marketplace.ProcedureProfile;
 using Fenlalio.ReferenceData.Entities.Core;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Tendering.Generated;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.Entities.Marketplace.Eauctions;
-using AlneDex.Entities.Marketplace.ProcedureProfile.Generated;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -1,25 +1,12 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using BLTransactions = AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
-using Fenlalio.CommonLibrary.Orm;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.Entities.Marketplace.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Utils;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.Entities.Marketplace.Offer;
-using AlneDex.Entities.Marketplace.Marketplace;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Contracts.Templates;
-using AlneDex.Services.Marketplace.Contracts.Templates;
-using AlneDex.Services.Marketplace.Contracts.ProcedureProfiles;
-using AlneDex.Entities.Marketplace.Criterions;
-using AlneDex.Entities.Marketplace.Consortiums;
-using AlneDex.Entities.Marketplace.DossierConstraints;
-using AlneDex.CommonBusiness.Entities.OpenProcedureTechnicalSheets;
 using Fenlalio.CommonLibrary.Entities.Common;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Entities.Marketplace.ProcedureLots;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

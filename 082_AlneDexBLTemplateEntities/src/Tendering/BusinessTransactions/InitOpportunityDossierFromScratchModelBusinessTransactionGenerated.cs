@@ -3,13 +3,7 @@ using System.Data.SqlClient;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.ExceptionHandling;
-using Fenlalio.CommonLibrary.Library;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Datastore;
-using Fenlalio.CommonLibrary.Diagnostics;
-using Fenlalio.CommonLibrary.Tracing;
-using Fenlalio.CommonLibrary.RulesEngine;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.SOA;
@@ -18,13 +12,9 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.Entities.Marketplace.ProcedureProfile.Generated;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Tendering.Generated;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Services.Marketplace.Contracts.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesBase.RulesEngine;
 
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.ProcurementProcedureProfile.MetaModel;

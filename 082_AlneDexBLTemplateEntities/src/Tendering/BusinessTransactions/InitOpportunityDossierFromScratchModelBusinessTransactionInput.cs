@@ -1,9 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Orm;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.Entities.Marketplace.Offer;
-using AlneDex.Entities.Marketplace.Marketplace;
 using AlneDex.Entities.Marketplace.Tendering;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

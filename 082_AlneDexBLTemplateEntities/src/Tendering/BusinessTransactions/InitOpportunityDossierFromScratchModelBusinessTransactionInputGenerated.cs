@@ -1,18 +1,12 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Orm;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.Entities.Marketplace.Offer;
-using AlneDex.Entities.Marketplace.Marketplace;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Crm;
-using AlneDex.Entities.Marketplace.Operations;
 using AlneDex.Entities.Marketplace.References;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
 using AlneDex.CommonBusiness.Entities.Categories;
 using AlneDex.Services.Community.Contracts.SupportData;
-using Fenlalio.CommonLibrary.Resources;
 
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -3,41 +3,24 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
     using System.Linq.Expressions;
     using AlneDex.BLTemplate.Entities;
-    using AlneDex.BLTemplate.Entities.Stereotypes;
     using Fenlalio.CommonLibrary.Services;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using Fenlalio.CommonLibrary.Entities.DocumentRepository;
     using Fenlalio.CommonLibrary.Entities.Querybuilder;
-    using Fenlalio.CommonLibrary.Entities.Security;
-    using Fenlalio.CommonLibrary.Entities.GlobalConstants;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Service.DataContracts;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using AlneDex.Entities.Community.References;
-    using AlneDex.Entities.Marketplace.PreSales;
     using AlneDex.Entities.Marketplace.References;
-    using AlneDex.Entities.Marketplace.Sales;
-    using AlneDex.Entities.Marketplace.SalesLead;
-    using AlneDex.Entities.Marketplace.SecurityMatrix;
     using AlneDex.Entities.Marketplace.Tendering;
-    using AlneDex.Entities.Marketplace.Twiceit;
-    using AlneDex.Entities.ReferenceData;
-    using AlneDex.Entities.TransversalEntities;
     using AlneDex.Services.Community.Contracts.Tendering;
     using AlneDex.Services.Marketplace.Contracts.References;
-    using AlneDex.Services.Marketplace.Contracts.SecurityMatrix;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using Fenlalio.Translator.Services.Contracts;
     using AlneDex;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Services.Marketplace.Contracts.Twiceit;
-    using Fenlalio.CommonLibrary.Service.DataContracts.Collections;
-    using AlneDex.CommonBusiness.Entities.TransversalEntities;
     
     /// <summary>
     /// Base transaction for the bulk-action screen. It always sorts by MODIFIED_ON_DESC, whatever

@@ -3,35 +3,16 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Transactions;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.Exception;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.ServiceContracts;
-using Fenlalio.CommonLibrary.ActionManager.JobAndTaskManagement;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Querybuilder;
-using Fenlalio.CommonLibrary.Querybuilder.QueryDefinitions;
-using Fenlalio.CommonLibrary.Querybuilder.QueryDefinitionReferences;
-using Fenlalio.CommonLibrary.Querybuilder.QueryProjectionFields;
-using Fenlalio.CommonLibrary.Querybuilder.QuerySortingCriterias;
-using Fenlalio.CommonLibrary.Querybuilder.QueryWhereClause;
-using Fenlalio.CommonLibrary.Querybuilder.QueryWhereConditions;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Entities.Client;
-using Fenlalio.CommonLibrary.Entities.Catalog;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
-using Fenlalio.CommonMetaModels.Concrete.Taskmanager;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.MachineLearning.Common;
-using Fenlalio.CommonLibrary.Logging.Eventing;
-using AlneDex.Events.Community.CommunityPlatform;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Integration.Entities;
-using Fenlalio.CommonLibrary.Entities.References;
-using AlneDex.ExternalIntegration.Entities.Marketplace;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.Annotations;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

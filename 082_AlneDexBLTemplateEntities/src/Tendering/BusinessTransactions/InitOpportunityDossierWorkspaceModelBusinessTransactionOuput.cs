@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.Annotations;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
@@ -6,7 +5,6 @@ using Fenlalio.CommonLibrary.Services;
 using System.ServiceModel;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Entities.Marketplace.Operations;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Tendering;

@@ -12,10 +12,7 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.Translator.Entities.Core;
-using Fenlalio.Translator.Services.Contracts.Common;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.ReferenceData.Core;
 using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.ReferenceData.Services.Contracts.Core;
 
@@ -24,45 +21,25 @@ using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
-using AlneDex.Entities.Marketplace.Assets;
-using AlneDex.Entities.Marketplace.Messages;
-using AlneDex.Entities.Marketplace.Product;
-using AlneDex.Entities.Marketplace.Operations;
 using AlneDex.Entities.Marketplace.Workflow;
 using AlneDex.CommonBusiness.Entities.Events;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts.Categories;
-using AlneDex.CommonBusiness.Extensions.Objects;
 
 using AlneDex.ReferenceData.Entities.Client.Helpers;
 
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
-using AlneDex.Services.Community.Contracts.Warehouse;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Companies;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Helpers;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.BLTemplate.Entities.Helpers;
 using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
-using AlneDex.BLTemplate.Entities.ProcedureProfile.Models;
-using AlneDex.BLTemplate.Entities.Widgets;
-using AlneDex.BLTemplate.Entities.Widgets.BusinessTransactions;
 using CodeMadeSimple.Common.Extension;
-using AlneDex.Archive.Enumerators;
-using AlneDex.Entities.Marketplace.CommunityManagement;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.Common;
-using AlneDex.Enitities.Marketplace.CacheManager;
-using AlneDex.Enitities.Marketplace.ServicesPlatform;
-using AlneDex.Communication.Client.Helpers;
-using AlneDex.Communication.Dispatcher.Client.Entities.Command;
-using AlneDex.Entities.Marketplace.ServicesPlatform;
-using AlneDex.Entities.Marketplace.Common.Extensions;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.ExternalIntegration.Services.Contracts;
-using AlneDex.ExternalIntegration.Services.Contracts.ExternalProposals;
 using OpportunityDossier = AlneDex.Entities.Marketplace.Tendering.OpportunityDossier;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

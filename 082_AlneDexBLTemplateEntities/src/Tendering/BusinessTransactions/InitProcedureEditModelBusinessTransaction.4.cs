@@ -2,21 +2,17 @@ using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.ReferenceData.Entities.SystemDataExchange;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.InterfacePPCValidator;
 
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-using AlneDex.ProcurementProcedureProfile.PropertyManager.Engine.Entities;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Marketplace.Eauctions;
-using AlneDex.Entities.Marketplace.Catalog;
 using ProfileMetaModel = AlneDex.ProcurementProcedureProfile.MetaModel;
 using TenderingModel = AlneDex.Entities.Marketplace.Tendering;
 

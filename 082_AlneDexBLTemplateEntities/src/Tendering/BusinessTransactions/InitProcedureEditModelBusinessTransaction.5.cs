@@ -1,17 +1,11 @@
-using AlneDex.Entities.Marketplace.EntitiesBase;
 using AlneDex.Entities.Marketplace.Eauctions;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.PTExternalIntegration.Services.Contracts.Utilities;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-using AlneDex.ProcurementProcedureProfile.Math;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.Util;
-using Fenlalio.CommonLibrary.Entities.Helpers;
-using Fenlalio.CommonLibrary.Config;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Translator.Services.Contracts.Core;
@@ -24,9 +18,7 @@ using AlneDex.Entities.Community.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Services.Community.Contracts.Directory;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.Services.Community.Contracts.CommunityEntities.Calaloguings;
 using AlneDex.Services.Community.Contracts.SupportData;
-using Fenlalio.CommonLibrary.Services.Mappers;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

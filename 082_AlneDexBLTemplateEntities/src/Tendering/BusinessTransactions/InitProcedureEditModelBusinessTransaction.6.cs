@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.Entities.Marketplace.Common;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.ProcurementProcedureProfile.MetaModel;

@@ -1,23 +1,11 @@
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Utilities;
-using Fenlalio.CommonLibrary.Entities.User;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Entities.Marketplace.Tendering;
-using Fenlalio.CommonLibrary.Utilities.Documents;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Manager;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ExtensionMethods;
-using AlneDex.Entities.Marketplace.Applications;
-using AlneDex.Entities.Marketplace.ProcedureRequest;
-using AlneDex.Entities.Marketplace.Tendering.Detachable.DataProviders;
-using Fenlalio.CommonLibrary.Entities.Details;
-using Fenlalio.CommonLibrary.ExceptionHandling.Exceptions;
-using AlneDex.Entities.Marketplace.Companies;
-using AlneDex.Services.Tendering.Contracts;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -3,11 +3,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Messages;
 using Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Messages.Helpers.MessageDisplayModel;
-using Fenlalio.CommonLibrary.Entities.Messages.Helpers.MessageEditModel;
-using Fenlalio.CommonLibrary.Entities.Messages.Helpers.MessageDisplayModelBase;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.BLTemplate.Entities.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.SOA;
 

@@ -8,15 +8,10 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Messages;
 using Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Messages.Helpers.MessageDisplayModel;
-using Fenlalio.CommonLibrary.Entities.Messages.Helpers.MessageEditModel;
-using Fenlalio.CommonLibrary.Entities.Messages.Helpers.MessageEditModelBase;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.ProcurementProcedureProfile.Math;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
-    using AlneDex.BLTemplate.Entities.Common;
     using AlneDex.Entities.Marketplace.Helpers;
     using AlneDex.Entities.Marketplace.ProcedureProfile;
     using AlneDex.Entities.Marketplace.Tendering;

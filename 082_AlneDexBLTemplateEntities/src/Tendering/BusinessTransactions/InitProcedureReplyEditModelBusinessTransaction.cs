@@ -25,15 +25,10 @@ using AlneDex.Entities.Marketplace.ProcedureTeams;
 using AlneDex.Entities.Marketplace;
 using AlneDex.BLTemplate.Entities.DataSheet;
 using Fenlalio.CommonLibrary.Entities.Common;
-using AlneDex.BLTemplate.Entities.Documents;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-using AlneDex.Entities.Marketplace.Administrativedocuments;
-using AlneDex.Entities.Marketplace.Users;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
-using CommonLibrary.Common.Entities.Categories;
 using AlneDex.CommonBusiness.Entities.Categories;
-using AlneDex.ReferenceData.Entities.Client.Categories;
 using AlneDex.CommonBusiness.Services.Implementation.Categories;
 
 

@@ -1,6 +1,5 @@
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.ExceptionHandling;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

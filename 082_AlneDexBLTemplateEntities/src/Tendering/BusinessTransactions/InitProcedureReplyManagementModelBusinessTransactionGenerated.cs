@@ -7,8 +7,6 @@ using Fenlalio.CommonLibrary.Entities.Querybuilder;
 using AlneDex.Entities.Marketplace.Tendering;
 using System.Configuration;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.ModelsCatalog;
-using Fenlalio.CommonLibrary.SOA.Querybuilder;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;

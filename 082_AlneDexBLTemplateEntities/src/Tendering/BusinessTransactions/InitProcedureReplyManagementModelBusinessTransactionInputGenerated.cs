@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Querybuilder;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Interfaces;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using NE = AlneDex.Entities;
 using AlneDex.Entities.Marketplace.Tendering;

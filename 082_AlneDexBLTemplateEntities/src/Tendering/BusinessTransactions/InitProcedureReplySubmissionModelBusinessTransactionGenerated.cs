@@ -8,8 +8,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
-using Fenlalio.CommonLibrary.Entities.Property;
-using Fenlalio.CommonLibrary.Formdataservice;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 

@@ -2,17 +2,12 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Diagnostics;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Interfaces;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using AlneDex.BLTemplate.Entities.Tendering.Event.EventArgs;
 using EventArgs = AlneDex.BLTemplate.Entities.Tendering.Event.EventArgs;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.Extended;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.AccessControl;
 
 #region Namespace References
 

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Interfaces;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using NE = AlneDex.Entities;
 using AlneDex.Entities.Marketplace.Tendering;

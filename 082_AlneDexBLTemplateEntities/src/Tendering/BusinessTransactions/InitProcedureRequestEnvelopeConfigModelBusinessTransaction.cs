@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Interfaces;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using NE = AlneDex.Entities;
 using AlneDex.Entities.Marketplace.Tendering;

@@ -6,10 +6,8 @@ using CodeMadeSimple.Common.Config;
 using CodeMadeSimple.Common.DataConvert;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Common;
-using NLog;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.EventEntities;
 
 
 

@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Marketplace.Tendering;
-using Fenlalio.CommonLibrary.Localization;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -9,13 +9,10 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Common.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.CommonBusiness.Entities.Process;
 using AlneDex.CommonBusiness.Services.Implementation;
 using AlneDex.CommonBusiness.Services.Contracts;
 
@@ -23,34 +20,17 @@ using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Rides;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Events;
-using AlneDex.Services.Marketplace.Contracts.Modules;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.References;
-using AlneDex.Services.Marketplace.Contracts.GenericFramework;
-using AlneDex.Services.Marketplace.Contracts.BusinessEvents;
 using AlneDex.Services.Marketplace.Implementation;
-using AlneDex.Entities.Marketplace.Administration;
-using AlneDex.Entities.Marketplace.Reporting.Mappings;
-using AlneDex.Services.Marketplace.Contracts.GenericFramework.CreditDistribution;
-using AlneDex.Entities.Marketplace.GenericFramework;
-using AlneDex.Entities.Marketplace.GenericFramework.CreditDistribution;
 using AlneDex.ProcurementProcedureProfile;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureDocuments.MetaModels.TableBased;
-using AlneDex.ProcurementProcedureProfile.Engine.Entities.EntitiesAux;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
-using AlneDex.ProcurementProcedureProfile.Engine.Entities.EntitiesCom;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Attributes;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Models.TableBased;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Models.TableBased.Validations;
 
 using AlneDex.BLTemplate.Entities;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Entities.Common.Auditing;
-using Fenlalio.CommonLibrary.Common.Snippet;
-using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 

@@ -3,32 +3,19 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.BLTemplate.Entities;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
-using AlneDex.BLTemplate.Entities.EntityAbstracts;
-using Fenlalio.CommonLibrary.Core;
-using Fenlalio.CommonLibrary.Resources;
-using AlneDex.BLTemplate.Entities.BusinessTransactions.Custom;
-using Fenlalio.CommonLibrary.EntityAbstracts;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Collections.Generic;
 using System.Linq;
-using Fenlalio.CommonLibrary.BTExceptions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.PIM;
-using Fenlalio.CommonLibrary.Common.Entities;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Expression;
-using AlneDex.Entities.Marketplace.Proposal;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.CommonLibrary.Entities.Core;
 using AlneDex.Entities.Marketplace.Helpers;
-using Fenlalio.CommonLibrary.EntityAbstracts.Helpers;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Entities.Community;
 using CodeMadeSimple.Common;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.Assessment;
 
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

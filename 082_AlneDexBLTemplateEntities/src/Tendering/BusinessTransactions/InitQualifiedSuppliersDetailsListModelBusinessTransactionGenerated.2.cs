@@ -1,14 +1,10 @@
-using Fenlalio.CommonLibrary.Resources;
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.DataTypes;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.BTExceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Core;
 using AlneDex.Entities.Marketplace;
 
 

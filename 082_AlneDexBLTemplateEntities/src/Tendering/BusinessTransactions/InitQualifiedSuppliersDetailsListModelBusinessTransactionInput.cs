@@ -1,16 +1,12 @@
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DataTypes;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Resources;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Core;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.BTExceptions;
 using AlneDex.Entities.Marketplace;
 
 

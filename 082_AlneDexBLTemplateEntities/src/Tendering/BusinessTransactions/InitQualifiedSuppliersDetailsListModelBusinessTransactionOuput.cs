@@ -1,6 +1,5 @@
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Resources;
 
 
 

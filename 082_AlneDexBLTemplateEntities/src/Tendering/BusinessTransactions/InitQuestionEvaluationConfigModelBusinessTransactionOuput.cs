@@ -1,6 +1,5 @@
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Resources;
 
 
 

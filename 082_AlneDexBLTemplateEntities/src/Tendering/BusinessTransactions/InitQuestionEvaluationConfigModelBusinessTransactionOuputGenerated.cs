@@ -2,15 +2,11 @@ using System;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.DataTypes;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.BTExceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.Core;
-using Fenlalio.CommonLibrary.Resources;
 using AlneDex.Entities.Marketplace;
 
 

@@ -20,16 +20,11 @@ using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Entities.Marketplace.Tendering.Replies;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.Entities.Marketplace.Web.Services;
-using AlneDex.Services.Marketplace.Implementation.Web.TieredMenus;
-using Fenlalio.CommonLibrary.Services.Implementation.Marketplace;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Community.Implementation.Tendering;
 using CodeMadeSimple.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Organizations;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

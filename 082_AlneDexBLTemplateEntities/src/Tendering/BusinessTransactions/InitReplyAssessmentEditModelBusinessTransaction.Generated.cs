@@ -6,15 +6,9 @@ using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Archiving;
-using Fenlalio.CommonLibrary.Entities.Credit;
-using Fenlalio.CommonLibrary.Entities.Notifications;
-using Fenlalio.CommonLibrary.Entities.Calendar;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
-using Fenlalio.CommonLibrary.Log;
-using Fenlalio.CommonLibrary.Entities.LOVs;
 using System.Transactions;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {

@@ -6,67 +6,29 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Crypto;
-using Fenlalio.CommonLibrary.Crypto.CmsSign;
-using Fenlalio.CommonLibrary.Entities.Admin;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Utils.XSD;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-using Fenlalio.CommonLibrary.Services.Contracts.Messages.Admin;
-using Fenlalio.CommonLibrary.Services.Contracts.Messages.Documents;
-using Fenlalio.CommonLibrary.Services.Contracts.Messages.Rule;
-using Fenlalio.CommonLibrary.Services.Contracts.Messages.Workflow;
-using Fenlalio.CommonLibrary.Services.Contracts.Messages.Content;
-using Fenlalio.CommonLibrary.Services.Contracts.Messages.Admin.Company;
-using Fenlalio.CommonLibrary.Services.Contracts.Messages.Admin.Message;
-using Fenlalio.CommonLibrary.Services.Contracts.Messages.Admin.User;
 
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.Buying;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Communication.Dispatcher.Client;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Profile;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
-using AlneDex.Services.Community.Contracts.Tendering.GetReplyTenderSheetReportTransaction;
 using AlneDex.Entities.Marketplace.DataSheet;
 using Fenlalio.ReferenceData.Entities.Core;
-using Fenlalio.ReferenceData.Entities.Admin;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Messages.Tendering.GetDataSheet;
-using AlneDex.Services.Marketplace.Contracts.Messages.DataSheet.GetDataSheetAnswers;
-using AlneDex.Services.Marketplace.Contracts.Messages.Tendering.CreateResponseDocuments;
-using AlneDex.Services.Marketplace.Contracts.Messages.Tendering.GetAdministrativeTemplateFamiliesAndDocuments;
 
-using AlneDex.Services.Marketplace.Contracts.Messages.Tendering.GetProcedureRequestResultByUID;
-using AlneDex.Services.Marketplace.Contracts.Messages.DataSheet.GetRequestPreparationModel;
 
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
-using AlneDex.Services.Marketplace.Contracts.Messages.Log;
-using Fenlalio.CommonLibrary.BusinessTransactions.Security;
-using AlneDex.Entities.ReplyEnvelopeModel;
-using AlneDex.Entities.Marketplace.Engine.Rules.ViewModels.Notification;
-using Fenlalio.Translator.Entities;
-using Fenlalio.CommonLibrary.Bpm;
-using Fenlalio.CommonLibrary.Logging;
-using AlneDex.ProcurementProcedureProfile.Engine.Entities.ProcedureProfileAccessState;
 using AlneDex.EldeDex.Client;
-using AlneDex.VerifySignaturesWS;
 using System.ServiceModel;
 
-using Fenlalio.CommonLibrary.Entities.Admin.Message;
-using Fenlalio.CommonLibrary.Entities.Admin.User;
-using Fenlalio.CommonLibrary.BusinessTransactions.Workflow;
-using AlneDex.Entities.Marketplace.ProcedureInvitations;
-using AlneDex.Entities.Marketplace.Catalog;
-using AlneDex.Entities.Community.Messages.Usermessage;
-using AlneDex.Services.Marketplace.Contracts.Messages.ReplyEnvelope.InitReplyEnvelopeModel;
 
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

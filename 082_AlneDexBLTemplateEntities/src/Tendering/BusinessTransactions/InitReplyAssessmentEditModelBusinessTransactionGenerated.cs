@@ -2,26 +2,16 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Crypto;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.BusinessTransactions.TransactionHandlers;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Utils.XSD;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-using Fenlalio.CommonLibrary.Services.Contracts.Messages.Admin;
-using Fenlalio.CommonLibrary.Services.Contracts.Messages.Admin.User;
-using Fenlalio.CommonLibrary.Services.Contracts.Messages.Documents;
 
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Buying;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.Services.Community.Contracts.Administrativedocuments.GetUnionDataAndInformation;
 using AlneDex.Entities.Marketplace.DataSheet;
-using AlneDex.Services.Community.Contracts.DataSheet.GetRequestPreparationModel;
-using Fenlalio.Translator.Entities;
 
 
 

@@ -1,22 +1,12 @@
 using System;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Utils.XSD;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Crypto;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-using Fenlalio.CommonLibrary.Services.Contracts.Messages.Admin;
-using Fenlalio.CommonLibrary.Services.Contracts.Messages.Admin.User;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.TransactionHandlers;
-using Fenlalio.CommonLibrary.BusinessTransactions.Workflow;
-using Fenlalio.CommonLibrary.BusinessTransactions.Validators;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Buying;
-using AlneDex.Services.Marketplace.Contracts.Messages.Tendering.InitReplyAssessmentEditModel;
-using Fenlalio.Translator.Entities;
 
 
 

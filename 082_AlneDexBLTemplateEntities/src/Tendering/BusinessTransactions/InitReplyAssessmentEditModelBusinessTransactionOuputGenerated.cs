@@ -5,30 +5,15 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Admin.Message;
-using Fenlalio.CommonLibrary.Entities.Admin;
-using Fenlalio.CommonLibrary.Entities.Admin.User;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Entities.Admin.Checklist;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-using Fenlalio.CommonLibrary.Services.Contracts.Messages.Admin;
-using Fenlalio.CommonLibrary.Services.Contracts.Messages.Admin.Message;
-using Fenlalio.CommonLibrary.Services.Contracts.Messages.Admin.User;
-using Fenlalio.CommonLibrary.Utils.XSD;
 
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.ProcedureInvitations;
-using AlneDex.Entities.Marketplace.Buying;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Community.Messages.Usermessage;
-using AlneDex.Services.Marketplace.Contracts.Messages.Tendering.InitReplyAssessmentEditModel;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.ProcurementProcedureProfile.Engine.Entities.ProcedureProfileAccessState;
-using AlneDex.Services.Community.Contracts.Administrativedocuments.GetUnionDataAndInformation;
 using AlneDex.Entities.Marketplace.DataSheet;
-using AlneDex.Services.Community.Contracts.DataSheet.GetRequestPreparationModel;
 
 
 

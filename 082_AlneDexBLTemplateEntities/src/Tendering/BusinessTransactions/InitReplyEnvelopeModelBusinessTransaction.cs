@@ -3,7 +3,6 @@ using Fenlalio.ReferenceData.Entities.Core;
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Services.Community.Contracts.Tendering.GetContractByRequestUniqueIdentifier;
 using AlneDex.Services.Community.Contracts.Tendering.Generated;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;

@@ -3,34 +3,14 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Admin;
-using Fenlalio.CommonLibrary.Entities.Admin.Checklist;
-using Fenlalio.CommonLibrary.Entities.Admin.Company;
-using Fenlalio.CommonLibrary.Entities.Admin.CompanyType;
-using Fenlalio.CommonLibrary.Entities.Admin.EntityProfile;
-using Fenlalio.CommonLibrary.Entities.Admin.EntityTransfer;
-using Fenlalio.CommonLibrary.Entities.Admin.Message;
-using Fenlalio.CommonLibrary.Entities.Admin.Operation;
-using Fenlalio.CommonLibrary.Entities.Admin.PasswordControl;
-using Fenlalio.CommonLibrary.Entities.Admin.Profile;
-using Fenlalio.CommonLibrary.Entities.Admin.Resource.BatchUpdate;
-using Fenlalio.CommonLibrary.Entities.Admin.Role;
-using Fenlalio.CommonLibrary.Entities.Admin.Security;
-using Fenlalio.CommonLibrary.Entities.Admin.XALModel.XALRole;
-using Fenlalio.CommonLibrary.Entities.Admin.XALModel.XALUserStateMovementInformation;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Entities.Finance;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.ProcedureInvitations;
-using AlneDex.Entities.Marketplace.Catalog;
-using AlneDex.Entities.Community.Messages.Usermessage;
 using AlneDex.Entities.Community.Administrativedocuments;
-using Fenlalio.CommonLibrary.Utils.XSD;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using AlneDex.Entities.Marketplace.Tendering.Generated;
-using AlneDex.Entities.Marketplace.TenderingSupport.Generated;
-using AlneDex.Entities.Marketplace.References.Generated;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Entities.Marketplace.References;

@@ -1,9 +1,6 @@
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
-using AlneDex.Entities.Marketplace.Tendering.Generated;
-using AlneDex.Entities.Marketplace.TenderingSupport.Generated;
-using AlneDex.Entities.Marketplace.References.Generated;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Entities.Marketplace.References;

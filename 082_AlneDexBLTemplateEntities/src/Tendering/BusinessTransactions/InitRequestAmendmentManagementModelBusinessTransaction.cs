@@ -1,6 +1,4 @@
 using System;
-using AlneDex.Entities.Marketplace.Tendering.Generated;
-using AlneDex.Entities.Marketplace.References.Generated;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.Entities.Common;

@@ -1,8 +1,6 @@
 using System;
 
 
-using AlneDex.Entities.Marketplace.Tendering.Generated;
-using AlneDex.Entities.Marketplace.References.Generated;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Entities.Marketplace.Tendering;
 

@@ -1,5 +1,3 @@
-using AlneDex.Entities.Marketplace.Tendering.Generated;
-using AlneDex.Entities.Marketplace.References.Generated;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.References;

@@ -1,25 +1,11 @@
 using System;
-using AlneDex.BLTemplate.Entities.Tendering.DTO;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Attributes;
-using Fenlalio.CommonLibrary.Common.Constants;
-using Fenlalio.CommonLibrary.Common.Enums;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.Common.Resources;
-using Fenlalio.CommonLibrary.DataContext;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Helpers.Config;
-using Fenlalio.CommonLibrary.EntitiesBase.Helpers.LoggingTracking;
-using Fenlalio.CommonLibrary.EntitiesBase.MetaModels.EntityBusinessLogic;
-using Fenlalio.CommonLibrary.InjectionServices;
-using Fenlalio.CommonLibrary.MetaModel;
-using Fenlalio.CommonLibrary.MetaModel.Common;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Repositories;
-using Fenlalio.CommonLibrary.Repositories.Extensions;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation;
 

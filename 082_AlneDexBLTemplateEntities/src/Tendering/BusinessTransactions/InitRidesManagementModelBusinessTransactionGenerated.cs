@@ -7,11 +7,9 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Serialization;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
-using AlneDex.Services.Community.Impl.Entities.Rides;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -2,10 +2,8 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.BusinessTransactions.Serialization;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using AlneDex.Services.Community.Impl.Entities.Rides;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.BusinessTransactions.Serialization;
-using AlneDex.Services.Community.Impl.Entities.Rides;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;

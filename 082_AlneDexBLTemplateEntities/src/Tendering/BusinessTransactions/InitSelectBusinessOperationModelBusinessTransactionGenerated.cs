@@ -1,11 +1,9 @@
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.BusinessTransactions.Serialization;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities.Common;
-using AlneDex.Entities.Marketplace.Operations;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

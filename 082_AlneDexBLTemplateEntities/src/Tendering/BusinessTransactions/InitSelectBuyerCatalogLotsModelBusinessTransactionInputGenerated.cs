@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.BusinessTransactions.Serialization;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.BusinessTransactions.Serialization;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.BusinessTransactions;

@@ -4,13 +4,10 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.Entities.Community.Security;
 using System.Transactions;
-using Fenlalio.ReferenceData.Entities.Core.RefData;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.References;
 using Fenlalio.CommonLibrary.Entities.Messages;
-using AlneDex.Entities.Marketplace.Management;
 using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.CommonLibrary.Data;
 

@@ -5,9 +5,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.Tables;
-using Fenlalio.CommonLibrary.Queries.Criterias;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

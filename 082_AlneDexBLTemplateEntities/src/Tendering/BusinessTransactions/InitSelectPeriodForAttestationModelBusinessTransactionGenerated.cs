@@ -5,12 +5,6 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using System.Transactions;
 using Fenlalio.ReferenceData.Entities.Core;
-using AlneDex.Entities.Community.Administrative;
-using AlneDex.Entities.Community.DataGroups;
-using AlneDex.Entities.Community.References;
-using AlneDex.Entities.Community.References.Translations;
-using AlneDex.Services.Community.Contracts.Common.Reporting;
-using AlneDex.Services.Marketplace.Contracts.Common.Reporting;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -1,16 +1,9 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.CreditBalance;
-using Fenlalio.CommonLibrary.Entities.Participation;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Resolvers;
-using Fenlalio.CommonLibrary.Security.Helpers;
-using Fenlalio.ReferenceData.Entities.Calendar;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.Entities.ApplicationAndToolConfiguration;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.Common;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Services.Marketplace.Contracts;

@@ -3,9 +3,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using System.Collections.Generic;
     using System.Linq;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.BusinessTransactions.ErrorList;
-    using Fenlalio.CommonLibrary.BusinessTransactions.QueryService;
-    using Fenlalio.CommonLibrary.BusinessTransactions.Services;
     using global::AlneDex.BLTemplate.Entities.Tendering;
 using global::AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
 using global::AlneDex.BLTemplate.Entities.Tendering.Enumerations;

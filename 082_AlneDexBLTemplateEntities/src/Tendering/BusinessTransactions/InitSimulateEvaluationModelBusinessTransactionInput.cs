@@ -2,9 +2,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
     using System.Xml.Serialization;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.BusinessTransactions.ErrorList;
-    using Fenlalio.CommonLibrary.BusinessTransactions.QueryService;
-    using Fenlalio.CommonLibrary.BusinessTransactions.Services;
     using global::AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
 
     /// <summary>

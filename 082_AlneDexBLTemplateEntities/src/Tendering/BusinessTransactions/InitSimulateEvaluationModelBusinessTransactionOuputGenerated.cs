@@ -1,12 +1,8 @@
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
-    using AlneDex.BLTemplate.Entities.Tendering.Services;
     using System;
     using System.Xml.Serialization;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.BusinessTransactions.ErrorList;
-    using Fenlalio.CommonLibrary.BusinessTransactions.QueryService;
-    using Fenlalio.CommonLibrary.BusinessTransactions.Services;
     using Fenlalio.CommonLibrary.Collections;
 
     /// <summary>

@@ -2,24 +2,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
     using AlneDex.BLTemplate.Entities.Tendering;
     using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
-    using AlneDex.BLTemplate.Entities.Tendering.Enumerations;
-    using AlneDex.BLTemplate.Entities.Tendering.ResultsSets;
-    using AlneDex.BLTemplate.Entities.Tendering.SearchParameters;
-    using AlneDex.BLTemplate.Entities.Tendering.Services;
     using System.Xml.Serialization;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.BusinessTransactions.ErrorList;
-    using Fenlalio.CommonLibrary.BusinessTransactions.QueryService;
-    using Fenlalio.CommonLibrary.BusinessTransactions.Services;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Configuration;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using Fenlalio.CommonLibrary.Entities.Filters;
-    using Fenlalio.CommonLibrary.Entities.Search;
-    using Fenlalio.CommonLibrary.EntitiesBase.Base;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MetaModelService;
     using Fenlalio.CommonLibrary.SOA;
 
     /// <summary>

@@ -4,7 +4,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using System.Xml;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.EntitiesBase.Search;
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.Collections;

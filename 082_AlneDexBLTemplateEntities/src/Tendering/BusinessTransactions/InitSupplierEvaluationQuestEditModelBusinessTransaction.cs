@@ -7,7 +7,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using AlneDex.Entities.Marketplace.TenderingSupport;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using AlneDex.Entities.Marketplace.BusinessTransactions;
 
     /// <summary>
     /// Prepares a supplier evaluation questionnaire for editing. It loads an existing one by

@@ -1,9 +1,7 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using System;
-using Fenlalio.CommonLibrary.ExceptionManagement;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.DataSheet;
-using Fenlalio.CommonLibrary.SOAManagement;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Marketplace.TenderingSupport;

@@ -10,7 +10,6 @@ using AlneDex.Entities.Marketplace.References;
 using CodeMadeSimple.SecReview.Helpers;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.DocumentatorEntities;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.CommonBusiness.Entities.Events;
 using AlneDex.Entities.Marketplace.Helpers;

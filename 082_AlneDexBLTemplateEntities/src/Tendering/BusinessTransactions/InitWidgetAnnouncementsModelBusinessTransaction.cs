@@ -6,8 +6,6 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.Helpers;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.Entities.Marketplace.Publication;
-using Fenlalio.CommonLibrary.BusinessEntities;
 using Fenlalio.CommonLibrary.Entities.Messages;
 using Fenlalio.CommonLibrary.Collections;
 using System.Security.Cryptography;

@@ -10,17 +10,13 @@ using AlneDex.BLTemplate.Entities.Helpers;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.Helpers;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.Entities.Marketplace.Publication;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-using AlneDex.CommonBusiness.Entities.Alerts;
 using AlneDex.CommonBusiness.Entities.Helpers;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.DocumentatorEntities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MetaModel.Documentator;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -1,10 +1,7 @@
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesBase.Attributes;
-using Fenlalio.CommonLibrary.Entities.Attributes;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Entities.Marketplace.OpportunityBudget;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Tendering;
 

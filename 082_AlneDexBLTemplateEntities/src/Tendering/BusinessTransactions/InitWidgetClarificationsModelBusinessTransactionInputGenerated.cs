@@ -1,8 +1,5 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Attributes;
-using Fenlalio.CommonLibrary.Entities.References;
-using Fenlalio.CommonLibrary.EntitiesBase.Attributes;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

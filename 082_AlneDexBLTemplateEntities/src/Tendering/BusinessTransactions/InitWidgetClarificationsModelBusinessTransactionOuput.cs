@@ -1,7 +1,5 @@
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesBase.Attributes;
-using Fenlalio.CommonLibrary.Entities.Attributes;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.References;

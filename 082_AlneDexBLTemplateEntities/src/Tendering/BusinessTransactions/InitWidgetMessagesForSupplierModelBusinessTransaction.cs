@@ -9,12 +9,10 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Messages;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Services.Contracts.Security.InformationManagement;
-using Vortal.Translator.Services.Contracts.Core;
+using Fenlalio.Translator.Services.Contracts.Core;
 using System.Text;
 using System.Configuration;
 using AlneDex.Entities.Marketplace.References;
-using Fenlalio.CommonLibrary.Entities.Workflow;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -1,16 +1,14 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Services.Contracts.Security.InformationManagement;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Entities;
-using Vortal.Translator.Services.Contracts.Core;
+using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.Entities.Marketplace.Helpers;
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.Entities.Messages;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Workflow;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.References;
 

@@ -1,4 +1,3 @@
-using AlneDex.Entities.Marketplace.Business;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 

@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.Entities.Messages;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.References;
-using Fenlalio.CommonLibrary.Entities.Workflow;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

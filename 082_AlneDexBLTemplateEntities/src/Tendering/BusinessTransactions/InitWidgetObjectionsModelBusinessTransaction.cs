@@ -4,12 +4,9 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.ReferenceData;
 using Fenlalio.CommonLibrary.Entities.Messages;
-using Fenlalio.CommonLibrary.Entities.Other;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.Utils;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.References;
 

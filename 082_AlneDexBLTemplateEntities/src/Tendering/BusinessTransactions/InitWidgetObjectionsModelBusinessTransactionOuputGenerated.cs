@@ -1,17 +1,12 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.FileManagement;
 using Fenlalio.CommonLibrary.Entities.Messages;
-using Fenlalio.CommonLibrary.Entities.ReferenceData;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Entities.Translator;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.References;
 

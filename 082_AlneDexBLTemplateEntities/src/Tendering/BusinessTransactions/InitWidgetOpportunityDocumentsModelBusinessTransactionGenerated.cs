@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.Utils;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.References;
 

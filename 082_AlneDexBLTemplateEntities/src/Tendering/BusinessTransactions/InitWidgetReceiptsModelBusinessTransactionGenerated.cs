@@ -3,11 +3,8 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.Utils;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.AuctionProcedure;
-using AlneDex.Entities.Marketplace.LotProcedure;
 using AlneDex.Entities.Marketplace.References;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -1,20 +1,13 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.FileManagement;
 using Fenlalio.CommonLibrary.Entities.Messages;
-using Fenlalio.CommonLibrary.Entities.ReferenceData;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Entities.Translator;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.AuctionProcedure;
-using AlneDex.Entities.Marketplace.LotProcedure;
 using AlneDex.Entities.Marketplace.References;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -1,10 +1,8 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.BusinessItemLibrary.Properties;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Services.Contracts.Messages.User;
 using Fenlalio.CommonLibrary.Exceptions;
 using CodeMadeSimple.Common.Localization;
 using AlneDex.Services.Community.Contracts.Tendering;

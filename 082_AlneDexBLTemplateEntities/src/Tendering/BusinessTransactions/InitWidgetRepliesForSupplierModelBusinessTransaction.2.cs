@@ -11,16 +11,7 @@ using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.Tendering.Helpers;
-using AlneDex.BusinessItemLibrary.Common;
-using AlneDex.BusinessItemLibrary.Tendering.Rules;
-using AlneDex.BusinessItemLibrary.Tendering;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Tools;
-using AlneDex.BusinessItemLibrary.Tendering.ProcedureReply;
-using Fenlalio.CommonLibrary.Data.QueryAccess.BusinessProcess.Enumeration;
-using AlneDex.Entities.Marketplace.Helpers.Enums;
-using AlneDex.BusinessItemLibrary.Tendering.BusinessTransactions;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

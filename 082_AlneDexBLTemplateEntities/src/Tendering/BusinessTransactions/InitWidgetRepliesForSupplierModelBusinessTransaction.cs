@@ -5,24 +5,19 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Services.Contracts.Finance;
 using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using LanlaTec.Common.Utility;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Logic;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using QuestionTypeEnum = AlneDex.ProcurementProcedureProfile.MetaModel.QuestionTypeEnum;
 using Fenlalio.CommonLibrary.Entities.Caching;
-using Fenlalio.Transactional;
 using AlneDex.Services.Community.Contracts.Companies;
-using AlneDex.ProcurementProcedureProfile.Math;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

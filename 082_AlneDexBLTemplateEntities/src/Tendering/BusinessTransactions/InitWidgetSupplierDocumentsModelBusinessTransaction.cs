@@ -12,14 +12,8 @@ using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.Entities.Marketplace.Helpers.Log;
 using AlneDex.Services.Community.Contracts.Interests;
-using AlneDex.Tools.Enum;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.ExternalIntegration.Services.Contracts.Enumerations;
-using AlneDex.Entities.Marketplace.Tendering.Helpers;
-using AlneDex.BusinessItemLibrary.Common;
-using AlneDex.Entities.Marketplace.Helpers.Enums;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

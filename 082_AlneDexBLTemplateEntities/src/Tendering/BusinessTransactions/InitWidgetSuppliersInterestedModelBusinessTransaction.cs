@@ -13,14 +13,8 @@ using Fenlalio.ReferenceData.Entities;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Services.Community.Contracts.Interests;
-using AlneDex.BusinessItemLibrary.Tendering.Rules;
-using AlneDex.ExternalIntegration.Services.Contracts.Enumerations;
-using AlneDex.BusinessItemLibrary.Tendering.ProcedureReply;
-using AlneDex.Entities.Marketplace.Tendering.Helpers;
 using AlneDex.Entities.Marketplace.References;
 using System.Linq.Expressions;
-using AlneDex.Entities.Marketplace.Helpers.Enums;
-using AlneDex.BusinessItemLibrary.Tendering.BusinessTransactions;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

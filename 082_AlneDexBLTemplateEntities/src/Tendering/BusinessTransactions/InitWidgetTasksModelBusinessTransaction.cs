@@ -11,9 +11,6 @@ using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.BusinessItemLibrary.Common;
-using AlneDex.BusinessItemLibrary.Tendering.Rules;
-using AlneDex.BusinessItemLibrary.Tendering.Providers;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

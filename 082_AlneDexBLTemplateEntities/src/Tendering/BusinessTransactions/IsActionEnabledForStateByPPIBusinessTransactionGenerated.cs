@@ -9,9 +9,6 @@ using Fenlalio.CommonLibrary.Exceptions;
 
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.Tendering.Helpers;
-using AlneDex.BusinessItemLibrary.Common;
-using AlneDex.BusinessItemLibrary.Tendering;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

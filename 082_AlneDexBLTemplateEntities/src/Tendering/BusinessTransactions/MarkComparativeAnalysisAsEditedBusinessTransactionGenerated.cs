@@ -1,5 +1,4 @@
 using AlneDex.BLTemplate.Entities.Helpers;
-using AlneDex.BusinessItemLibraryProperties;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;

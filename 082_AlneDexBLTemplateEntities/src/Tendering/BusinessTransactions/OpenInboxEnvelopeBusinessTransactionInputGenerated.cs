@@ -3,7 +3,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using System.CodeDom.Compiler;
     using System.Security.Permissions;
 
-    using Fenlalio.CommonLibrary.Security;
     
     
     [GeneratedCodeAttribute("Template", "4.0.0.0")]

@@ -4,9 +4,7 @@ using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.BLTemplate.Entities.Helpers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Services.Implementation.V2;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Entities.Marketplace.Constants;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -8,29 +8,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.EntitiesBase.TransversalEntities;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using ObjectExtensions = Fenlalio.CommonLibrary.EntitiesBase.ObjectExtensions;
-    using Fenlalio.CommonLibrary.Utilities;
 
-    using TelraVik.Entities.Common;
-    using AlneDex.Entities.Marketplace.Common;
-    using AlneDex.Entities.Marketplace.Organization;
-    using AlneDex.Entities.Marketplace.ProfileManagement;
-    using AlneDex.BLTemplate.Entities.BusinessOperations;
-    using AlneDex.Entities.Marketplace.Configurations;
-    using AlneDex.Entities.Marketplace.ExcercisingExternal;
-    using AlneDex.Entities.Marketplace.ExternalIntegration.Technoplaza;
-    using AlneDex.Entities.Marketplace.ExcercisingExternal.Technoplaza;
-    using AlneDex.Entities.Marketplace.ExternalIntegration.GoldenBook;
-    using AlneDex.Entities.Marketplace.ExcercisingExternal.GoldenBook;
     using AlneDex.Entities.Marketplace.Tendering;
-    using AlneDex.Entities.Marketplace.ProcedureDocuments;
-    using AlneDex.Entities.Marketplace.PublicationManagement;
     using AlneDex.Entities.Marketplace.TenderingSupport;
-    using AlneDex.BLTemplate.Entities.Marketplace.ExcercisingExternal.GoldenBook;
     using AlneDex.Communication.Dispatcher.Client;
-    using AlneDex.Entities.Marketplace.ExternalIntegration.GoldenBook.Soft.EntitiesV3;
     using System.Data.OleDb;
     
     

@@ -1,14 +1,7 @@
-using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Helpers;
-using Fenlalio.CommonLibrary.Common.Events;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Services.Implementation.V2;
-using Fenlalio.CommonLibrary.BusinessTransactions.Attributes;
-using Fenlalio.CommonLibrary.Services.Implementation.V2.ContentValidation.Factories;
-using Fenlalio.CommonLibrary.Services.Implementation.V2.References;
-using AlneDex.Services.Marketplace.Constants;
 using AlneDex.Entities.Marketplace.Tendering;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {

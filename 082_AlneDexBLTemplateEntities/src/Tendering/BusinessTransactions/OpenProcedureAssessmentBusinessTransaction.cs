@@ -3,7 +3,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using System;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     #region NameSpaces
-    using CommonLibrary.Entities.BLTemplate;
     using Fenlalio.CommonLibrary.Entities;
     using AlneDex.Entities.Marketplace.Tendering;
     using AlneDex.Entities.Marketplace.ProcedureProfile;

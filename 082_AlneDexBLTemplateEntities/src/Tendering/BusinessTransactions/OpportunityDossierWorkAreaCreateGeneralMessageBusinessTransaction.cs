@@ -4,8 +4,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.BusinessTransactions;
     #region NameSpaces
     using Fenlalio.CommonLibrary.Entities;
-    using AlneDex.CommonLibrary.Entities.Marketplace;
-    using AlneDex.CommonLibrary.Entities.Marketplace.Tendering;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.CommonLibrary.Entities.Messages;
     using System.Configuration;

@@ -3,8 +3,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using System;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary;
-    using Fenlalio.CommonLibrary.Entities.QueryBuilder;
-    using Fenlalio.CommonLibrary.Database;
+    using Fenlalio.CommonLibrary.Entities.Querybuilder;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     #region NameSpaces
 

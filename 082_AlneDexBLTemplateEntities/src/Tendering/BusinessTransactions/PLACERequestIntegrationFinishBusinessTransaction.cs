@@ -9,7 +9,6 @@ using System.ServiceModel;
 
 using ProfileMeta = AlneDex.ProcurementProcedureProfile.MetaModel;
 using ProfileHelper = AlneDex.ProcurementProcedureProfile.Engine.Entities.ProcedureProfileHelper;
-using AlneDex.Entities.Marketplace.Common;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -3,7 +3,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.BusinessTransactions;
     #region NameSpaces
     using Fenlalio.CommonLibrary.Entities;
-    using AlneDex.CommonLibrary.Entities.Marketplace.Tendering;
     #endregion
 
     /// <summary>

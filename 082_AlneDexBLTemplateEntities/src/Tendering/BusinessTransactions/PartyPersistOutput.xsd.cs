@@ -2,8 +2,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary;
-    using Fenlalio.CommonLibrary.Entities.QueryBuilder;
-    using Fenlalio.CommonLibrary.Database;
+    using Fenlalio.CommonLibrary.Entities.Querybuilder;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     #region NameSpaces
 

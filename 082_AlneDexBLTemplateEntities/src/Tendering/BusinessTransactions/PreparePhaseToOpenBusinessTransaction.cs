@@ -7,14 +7,12 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.BLTemplate.Entities.Helpers;
 using AlneDex.Entities.Marketplace.Helpers;
-using AlneDex.Entities.Community.BusinessTransactions;
 using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Common.Validation;
 using Fenlalio.CommonLibrary.Helpers;
 using ProcedureInbox = AlneDex.Entities.Marketplace.Tendering.ProcedureInbox;
 

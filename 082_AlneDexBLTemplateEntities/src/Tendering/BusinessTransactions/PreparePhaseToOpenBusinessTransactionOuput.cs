@@ -1,11 +1,8 @@
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.Entities.Community.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Common.Validation;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.RepositoryContainers;
 using Fenlalio.CommonLibrary.Entities.Common;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

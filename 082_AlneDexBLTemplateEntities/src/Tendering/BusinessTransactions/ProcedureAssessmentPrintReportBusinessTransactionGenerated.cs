@@ -4,14 +4,10 @@ using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
 using AlneDex.Communication.Dispatcher.Client;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Common.Facets;
-using Fenlalio.CommonLibrary.Entities.DataSerializationAttributes;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Entities.RepositoryContainers;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.Entities.Community.BusinessTransactions;
 using AlneDex.Entities.Community.Helpers;
 using System.Xml;
 

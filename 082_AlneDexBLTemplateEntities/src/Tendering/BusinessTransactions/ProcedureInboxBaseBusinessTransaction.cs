@@ -3,12 +3,9 @@ using Entities = AlneDex.BLTemplate.Entities;
 using System;
 
 
-using AlneDex.Archive.Client.ServiceModel;
 
-using AlneDex.Entities.Marketplace.Procurement;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Common;
 
 
 using Fenlalio.CommonLibrary.Entities.Common;
@@ -16,7 +13,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Collections.DataCollections;
 using AlneDex.Archive.Client;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
@@ -24,15 +20,7 @@ using AlneDex.ProcurementProcedureProfile.MetaModel;
 using Dynamic = AlneDex.BLTemplate.Entities.Dynamic;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Helper.Dynamic;
-using AlneDex.ContractsManagement.Services.Contracts;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using AlneDex.Entities.Marketplace.Contracts;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Contracts.AllocationSubject;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Contracts.NonCompetitiveNegotiation;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Tremis;
-using AlneDex.Entities.Community.CentralSupplierRegistry.Tremis;
-using Fenlalio.CommonLibrary.Translation;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -1,10 +1,7 @@
 using System;
 using Dynamic = AlneDex.BLTemplate.Entities.Dynamic;
 using AlneDex.Archive.Client;
-using AlneDex.Archive.Client.ServiceModel;
 using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
-using AlneDex.Entities.Community.SupplierManagement.ProfileEventsHandlers;
-using AlneDex.Entities.Marketplace.Procurement;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
@@ -13,9 +10,7 @@ using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
-using Fenlalio.CommonLibrary.Collections.DataCollections;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.Contracts;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 using Fenlalio.CommonLibrary.SOA;

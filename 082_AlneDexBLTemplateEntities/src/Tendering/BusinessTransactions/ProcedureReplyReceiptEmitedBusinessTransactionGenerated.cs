@@ -1,10 +1,7 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.MetaModels;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.Translator.CommFormatting.BusinessTransactions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Entities.Views;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Documents;
 

@@ -1,16 +1,12 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.MetaModels;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.Translator.CommFormatting.BusinessTransactions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Entities.Views;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using AlneDex.Entities.Marketplace.Office;
 using AlneDex.CategorizationSystem.MetaModel;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.BusinessTransactions.Credits;
 
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

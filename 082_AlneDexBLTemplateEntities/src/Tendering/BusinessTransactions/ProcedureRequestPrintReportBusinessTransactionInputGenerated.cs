@@ -1,7 +1,6 @@
 using AlneDex.Entities.Marketplace.Office;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.Translator.CommFormatting.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
 

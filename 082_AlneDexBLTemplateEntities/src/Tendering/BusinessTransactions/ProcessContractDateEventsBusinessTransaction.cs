@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events;
-using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Helpers;
-using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.ProcessContractMilestonesDateEvents;
 using AlneDex.CommonBusiness.Entities.Events;
 using AlneDex.Entities.Marketplace.Events;
 using AlneDex.Entities.Marketplace.Helpers;

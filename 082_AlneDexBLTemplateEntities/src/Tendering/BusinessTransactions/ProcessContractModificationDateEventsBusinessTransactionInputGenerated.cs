@@ -2,7 +2,6 @@ using AlneDex.CommonBusiness.Entities.Events;
 using AlneDex.Entities.Marketplace.Events;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.Translator.CommFormatting.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
 

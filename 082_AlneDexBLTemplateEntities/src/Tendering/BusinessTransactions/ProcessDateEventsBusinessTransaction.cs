@@ -8,8 +8,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.CommonBusiness.Entities.Events;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events;
-using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Helpers;
-using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.ProcessContractMilestonesDateEvents;
 using AlneDex.Entities.Marketplace.Events;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -1,16 +1,12 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.MetaModels;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.Translator.CommFormatting.BusinessTransactions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Entities.Views;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.CategorizationSystem.MetaModel;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.BusinessTransactions.Credits;
 using AlneDex.Entities.Marketplace.Events;
 using AlneDex.CommonBusiness.Entities.Events;
 using AlneDex.Entities.Marketplace.ProcedureProfile;

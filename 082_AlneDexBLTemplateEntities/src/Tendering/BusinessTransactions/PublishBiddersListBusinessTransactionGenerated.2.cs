@@ -4,13 +4,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using AlneDex.BLTemplate.Entities;
     using System.Xml.Serialization;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Attributes;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Common.Utils.Configuration;
-    using Fenlalio.CommonLibrary.Common.Collections;
-    using Fenlalio.CommonLibrary.Common.Validation;
-    using Fenlalio.CommonLibrary.Common.Resources;
-    using Fenlalio.CommonLibrary.EntitiesBase.Attributes;
     using AlneDex.Entities.Marketplace.Tendering;
     
     

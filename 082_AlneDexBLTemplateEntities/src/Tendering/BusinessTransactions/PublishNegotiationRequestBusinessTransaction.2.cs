@@ -1,18 +1,11 @@
-using AlneDex.Entities.Community.Profiling;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.BusinessTransactions;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.Services.Marketplace.Contracts.BusinessTransactions;
-using AlneDex.Entities.Marketplace.RegistryRequests;
 using System.Xml.Serialization;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.MetaData;
-using AlneDex.Entities.Marketplace.ProcedureProfiles;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.BusinessTransactions;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

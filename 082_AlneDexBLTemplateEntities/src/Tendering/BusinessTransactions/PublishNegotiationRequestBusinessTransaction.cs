@@ -5,7 +5,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using System.Linq;
     using System.Transactions;
     using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
-    using AlneDex.BLTemplate.Entities.PublicSector.DataContracts;
     using AlneDex.BLTemplate.Entities.Helpers;
     using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events;
     using AlneDex.CommonBusiness.Entities.Events;

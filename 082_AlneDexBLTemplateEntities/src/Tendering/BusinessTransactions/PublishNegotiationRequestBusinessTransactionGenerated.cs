@@ -4,16 +4,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using System.Xml;
     using System.Xml.Serialization;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Attributes;
-    using Fenlalio.CommonLibrary.Common.Collections;
-    using Fenlalio.CommonLibrary.EntitiesBase.DataAccess;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Common.Validation;
-    using Fenlalio.CommonLibrary.Common.Resources;
-    using Fenlalio.CommonLibrary.EntitiesBase.Db;
-    using Fenlalio.CommonLibrary.EntitiesBase.Attributes;
     using Fenlalio.CommonLibrary.EntitiesBase.Utils;
-    using Fenlalio.CommonLibrary.EntitiesBase.Criteria;
     using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
 
     public abstract partial class PublishNegotiationRequestBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction

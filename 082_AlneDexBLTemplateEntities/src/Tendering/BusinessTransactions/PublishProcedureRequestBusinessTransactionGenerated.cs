@@ -7,8 +7,6 @@ using AlneDex.Entities.Marketplace;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.Services.Marketplace.Contracts.BusinessTransactions;
-using AlneDex.Entities.Marketplace.ProcedureProfiles;
    
              
   

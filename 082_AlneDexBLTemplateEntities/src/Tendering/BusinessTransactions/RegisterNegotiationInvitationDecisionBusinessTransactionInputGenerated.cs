@@ -2,7 +2,6 @@ using System;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.BaseTypes;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;

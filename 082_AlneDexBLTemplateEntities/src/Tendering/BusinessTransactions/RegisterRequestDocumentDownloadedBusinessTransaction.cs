@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Entities;
 using AlneDex.CommonBusiness.Entities.Events;
 using AlneDex.CommonBusiness.Entities.Helpers;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Services.Community.Contracts.Com001;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -1,14 +1,12 @@
 using System.Data.SqlClient;
 using System.Linq.Expressions;
 using System.Transactions;
-using Fenlalio.CommonLibrary.BaseTypes;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.BLTemplate.Entities;
-using AlneDex.Entities.Community.Interactions;
 using AlneDex.Entities.Marketplace.Tendering;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

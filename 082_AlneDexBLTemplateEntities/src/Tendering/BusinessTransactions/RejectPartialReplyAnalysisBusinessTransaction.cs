@@ -1,13 +1,9 @@
 using System;
 using System.Transactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Helpers;
 using AlneDex.Entities.Marketplace.Helpers;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Model.Config.Actions;
 using System.Linq;
 using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
-using AlneDex.PTExternalIntegration.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.Bundles;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities;

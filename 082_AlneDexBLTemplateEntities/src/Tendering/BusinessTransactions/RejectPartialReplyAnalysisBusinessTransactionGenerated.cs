@@ -2,11 +2,8 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
-    using AlneDex.Entities.Marketplace.Overview;
     using AlneDex.Entities.Marketplace.ProcedureProfile;
     using AlneDex.Entities.Marketplace.Tendering;
-    using AlneDex.BLTemplate.Entities.Overview.EntityPresentations;
-    using AlneDex.BLTemplate.Entities.Overview.BusinessTransactions;
 
 
 

@@ -8,8 +8,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.ReferenceData.Entities.Core;
 
-using AlneDex.Entities.Common;
-using AlneDex.Entities.Marketplace.Common;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.Interests;

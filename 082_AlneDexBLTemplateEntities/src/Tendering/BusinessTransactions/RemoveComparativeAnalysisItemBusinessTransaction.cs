@@ -6,34 +6,15 @@ using Fenlalio.ReferenceData.Entities;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Security;
-using Fenlalio.CommonLibrary.EntitiesBase.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
-using Fenlalio.CommonLibrary.EntitiesBase.DataPropertyDB;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
-using AlneDex.CategorizationSystem.MetaModel.Category;
-using AlneDex.CommonBusiness.Entities.Schema;
-using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.Entities.Community.Marketplace;
-using AlneDex.Entities.Marketplace.Procurement;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ExternalIntegration.Services.Contracts;
-using AlneDex.ProcurementProcedureProfile.Engine.Entities.Tendering;
-using AlneDex.ProcurementProcedureProfile.Engine.Entities.Supplier;
-using AlneDex.ProcurementProcedureProfile.Math.Utils;
-using AlneDex.ProcurementProcedureProfile.MetaModel.ProcurementProcedureProfile.Contract;
-using AlneDex.ProcurementProcedureProfile.MetaModel.ProcurementProcedureProfile.Dictionaries.Entities;
-using AlneDex.PTExternalIntegration.Services.Contracts;
 using AlneDex.ReferenceData.Entities.Client;
-using AlneDex.CommonBusiness.Entities.Proxy;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Security;
-using AlneDex.Services.Community.Contracts.Supplier;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ProcurementProcedureDocument;
-using AlneDex.ProcurementProcedureProfile.MetaModel.ProcurementProcedureProfile.Public;
 using System.Globalization;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -3,44 +3,18 @@ using System.Transactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.Security;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.DataPropertyDB;
-using Fenlalio.CommonLibrary.EntitiesBase.Configures;
-using Fenlalio.CommonLibrary.EntitiesBase.Collections;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 using AlneDex.Archive.Client;
-using AlneDex.CategorizationSystem.MetaModel.Category;
-using AlneDex.CommonBusiness.Entities.Proxy;
-using AlneDex.CommonBusiness.Entities.Schema;
 using AlneDex.Communication.Dispatcher.Client;
-using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.Entities.Community.Marketplace;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Procurement;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.ExternalIntegration.Services.Contracts;
-using AlneDex.InterfacePPCValidator;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ProcurementProcedureDocument;
-using AlneDex.ProcurementProcedureProfile.Engine.Entities.ProjectCommunication;
-using AlneDex.ProcurementProcedureProfile.Engine.Entities.Supplier;
-using AlneDex.ProcurementProcedureProfile.Engine.Entities.Tendering;
-using AlneDex.ProcurementProcedureProfile.Math.Generators;
-using AlneDex.ProcurementProcedureProfile.Math.Generators.Console;
-using AlneDex.ProcurementProcedureProfile.Math.Utils;
-using AlneDex.ProcurementProcedureProfile.MetaModel.ProcurementProcedureProfile.Dictionaries.Entities;
-using AlneDex.ProcurementProcedureProfile.MetaModel.ProcurementProcedureProfile.Public;
-using AlneDex.PTExternalIntegration.Services.Contracts;
 using AlneDex.ReferenceData.Entities.Client;
-using AlneDex.Services.Community.Contracts.Supplier;
-using AlneDex.Services.Marketplace.Contracts.Seller;
-using AlneDex.Services.Marketplace.Implementation.Seller;
 using AlneDex.EldeDex.Client;
-using Aspose.Words;
 using Aspose.Cells;
-using AlneDex.ProcurementProcedureProfile.MetaModel.ProcurementProcedureProfile.Contract;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {  

@@ -1,6 +1,4 @@
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.ReferenceData;
-using Fenlalio.CommonLibrary.Entities.Queueing;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

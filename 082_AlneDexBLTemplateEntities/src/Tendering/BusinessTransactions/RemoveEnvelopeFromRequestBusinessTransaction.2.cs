@@ -3,16 +3,11 @@ using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Services.Metadata.Dictionary;
-using Fenlalio.CommonLibrary.Common.Services.Metadata.Dictionary.MetaModels;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using ContractsFramework = Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Entities.Marketplace;
-using Fenlalio.CommonLibrary.Entities.Services.StateMachine.Contracts;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using Fenlalio.CommonLibrary.Common.Services.Rules;
-using Fenlalio.CommonLibrary.MetaModels.Rules;
 using AlneDex.Entities.Marketplace.References;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

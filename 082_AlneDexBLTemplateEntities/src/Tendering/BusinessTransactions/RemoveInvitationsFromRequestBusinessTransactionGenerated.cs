@@ -1,15 +1,8 @@
 using System.Web;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
 using Fenlalio.CommonLibrary.Entities.Logging;
-using Fenlalio.CommonLibrary.Entities.Users;
-using Fenlalio.CommonLibrary.Entities.Companies;
-using Fenlalio.CommonLibrary.Entities.Enumerators;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Entities.Security;
-using Fenlalio.CommonLibrary.EntitiesBase.MetaModel.Enumerators;
-using Fenlalio.CommonLibrary.EntitiesBase.MetaModel.Instances;
 using Fenlalio.CommonLibrary.Entities.Events;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Collections;

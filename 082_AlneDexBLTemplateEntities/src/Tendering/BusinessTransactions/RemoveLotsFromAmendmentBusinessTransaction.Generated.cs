@@ -2,18 +2,13 @@ using System;
 using C = AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Dependency;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Enums;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Entities.Marketplace.DataSheet;
-using Fenlalio.CommonLibrary.Conversion;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.EntitiesBase.Filter;
-using Fenlalio.CommonLibrary.MultipleContext;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.EntitiesBase;
@@ -36,11 +31,6 @@ using CheckResult = AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions.C
 using CheckSeverity = AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions.CheckSeverity;
 using D = AlneDex.Entities.Marketplace;
 using BT = AlneDex.BLTemplate.Entities;
-using Fenlalio.CommonLibrary.Entities.PagingFiltering;
-using Fenlalio.CommonLibrary.MetaModelLib;
-using AlneDex.BLTemplate.Entities.Tendering.MetaModel;
-using Fenlalio.CommonLibrary.BusinessTransactions.Events;
-using Fenlalio.CommonLibrary.BusinessTransactions.Credits;
 using InsertResult = AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions.InsertResult;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -3,15 +3,10 @@ using System.Collections.Generic;
 using C = AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Dependency;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Enums;
 using AlneDex.Entities.Marketplace;
-using Fenlalio.CommonLibrary.Conversion;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.EntitiesBase.Filter;
-using Fenlalio.CommonLibrary.MultipleContext;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.EntitiesBase;
@@ -34,11 +29,6 @@ using CheckResult = AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions.C
 using CheckSeverity = AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions.CheckSeverity;
 using D = AlneDex.Entities.Marketplace;
 using BT = AlneDex.BLTemplate.Entities;
-using Fenlalio.CommonLibrary.Entities.PagingFiltering;
-using Fenlalio.CommonLibrary.MetaModelLib;
-using AlneDex.BLTemplate.Entities.Tendering.MetaModel;
-using Fenlalio.CommonLibrary.BusinessTransactions.Events;
-using Fenlalio.CommonLibrary.BusinessTransactions.Credits;
 using InsertResult = AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions.InsertResult;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

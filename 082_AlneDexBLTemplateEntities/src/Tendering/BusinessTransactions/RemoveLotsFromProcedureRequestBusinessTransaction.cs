@@ -15,7 +15,6 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.BusinessItemLibrary.Properties;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.CommonBusiness.Entities;

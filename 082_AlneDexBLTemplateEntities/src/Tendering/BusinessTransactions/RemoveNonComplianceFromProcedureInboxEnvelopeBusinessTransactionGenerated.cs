@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.ReferenceData.Entities;
-using AlneDex.BusinessItemLibrary.Properties;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.CommonBusiness.Entities;

@@ -1,11 +1,8 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.Entities.Marketplace.Parameterization;
 using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.Entities.Marketplace.References;
 using System.Xml;
-using AlneDex.Entities.Marketplace.Subscription;
-using AlneDex.Entities.Marketplace.Documents;
 
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Events;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Utils;
 using static AlneDex.Entities.Marketplace.Tendering.SaveProcurementContratModificationPreviousScope;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

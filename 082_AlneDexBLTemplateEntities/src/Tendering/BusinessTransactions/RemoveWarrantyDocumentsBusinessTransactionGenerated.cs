@@ -1,24 +1,15 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Entities;
-using Fenlalio.CommonLibrary.BusinessTransactions.Exceptions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Validation;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Criteria;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Entities.Events;
-using Fenlalio.CommonLibrary.Entities.Identity;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.MetaModel;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Utils;
-using Vortal.ReferenceData.Entities;
-using Vortal.ReferenceData.Entities.Utils;
-using Vortal.Translator.Services.Contracts;
+using Fenlalio.ReferenceData.Entities;
+using Fenlalio.Translator.Services.Contracts;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

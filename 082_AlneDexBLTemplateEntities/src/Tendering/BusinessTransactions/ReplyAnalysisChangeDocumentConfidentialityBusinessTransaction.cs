@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.SOA.Services.Messages;
 using Fenlalio.ReferenceData.Entities.Core;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

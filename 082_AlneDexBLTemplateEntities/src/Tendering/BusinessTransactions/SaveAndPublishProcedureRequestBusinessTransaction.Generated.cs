@@ -4,17 +4,12 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
-using Fenlalio.CommonLibrary.SecurityHelpers;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Eauctions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.CommonBusiness.Entities.Services.ReferenceData.Services.Gateways;
-using Fenlalio.CommonLibrary.BusinessTransactions.Mail;
-using Fenlalio.CommonLibrary.Helpers.Mail;
-using AlneDex.CommonBusiness.Entities.Services.GenericMailTemplateManager.Backup;
 
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

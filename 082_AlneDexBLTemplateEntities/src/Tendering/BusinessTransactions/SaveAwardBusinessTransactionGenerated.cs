@@ -12,11 +12,8 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Entities.Meta;
-using Fenlalio.CommonLibrary.Entities.Placeholders;
 using Fenlalio.CommonLibrary.Entities.Common;
 
-using Fenlalio.CommonLibrary.Entities.Interface;
 using System.Transactions;
 using AlneDex.Communication.Dispatcher.Client;
 using Fenlalio.CommonLibrary.Entities;

@@ -9,11 +9,8 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.EntitiesBase;
 
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Entities.Meta; 
-using Fenlalio.CommonLibrary.Entities.Placeholders;
 using Fenlalio.CommonLibrary.Entities.Common;
 
-using Fenlalio.CommonLibrary.Entities.Interface;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

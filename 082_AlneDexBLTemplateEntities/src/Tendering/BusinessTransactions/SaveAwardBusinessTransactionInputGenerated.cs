@@ -13,11 +13,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.EntitiesBase;
 
     using Fenlalio.CommonLibrary.Entities.Documents;
-    using Fenlalio.CommonLibrary.Entities.Meta;
-    using Fenlalio.CommonLibrary.Entities.Placeholders;
     using Fenlalio.CommonLibrary.Entities.Common;
 
-    using Fenlalio.CommonLibrary.Entities.Interface;
 
     /// <summary>
     /// Generated from AlneDex.BLTemplate.Tendering.BusinessTransactions.SaveAward

@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.EntitiesBase;
 
 using AlneDex.Entities.Marketplace.Tendering;
-using Fenlalio.CommonLibrary.Entities.Interface;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

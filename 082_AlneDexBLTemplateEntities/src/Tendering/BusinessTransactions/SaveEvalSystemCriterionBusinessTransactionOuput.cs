@@ -1,13 +1,10 @@
 using MetaLibrary = Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Recharges;
-using AlneDex.Entities.EInvoicing;
 using System.Transactions;
 using System.Xml.XPath;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.Enumerations;
 using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Helpers;

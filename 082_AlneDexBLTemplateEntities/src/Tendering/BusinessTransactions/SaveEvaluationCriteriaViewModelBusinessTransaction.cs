@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Transactions;
-using AlneDex.BLSupport.Entities.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
@@ -9,7 +8,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Notifications;
 using Entities = AlneDex.Entities.Marketplace.Tendering;
 using Services = AlneDex.Services.Marketplace.Contracts;
 

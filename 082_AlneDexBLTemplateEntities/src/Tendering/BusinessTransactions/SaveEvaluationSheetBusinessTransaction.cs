@@ -1,17 +1,14 @@
 #region Imports
 using System;
 using System.Transactions;
-using AlneDex.BLSupport.Entities.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Criteria;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using Entities = AlneDex.Entities.Marketplace.Tendering;
 using Services = AlneDex.Services.Marketplace.Contracts;
 using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Notifications;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using Fenlalio.CommonLibrary.SOA;

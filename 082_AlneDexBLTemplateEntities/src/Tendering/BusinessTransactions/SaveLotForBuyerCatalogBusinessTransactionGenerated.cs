@@ -1,17 +1,11 @@
-using Fenlalio.CommonLibrary.Store;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.CommonLibrary.Transactions;
-using Fenlalio.CommonLibrary.Synchronizers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessRules;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Configuration;
 
 using Fenlalio.CommonLibrary.Common.Extensions;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using AlneDex.Entities.Marketplace.CatalogOptionsModelling;
 
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -1,12 +1,7 @@
-using Fenlalio.CommonLibrary.Store;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.CommonLibrary.Transactions;
-using Fenlalio.CommonLibrary.Synchronizers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessRules;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Configuration;
 
 using Fenlalio.CommonLibrary.Common.Extensions;
 

@@ -1,12 +1,7 @@
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Collections.Caching;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Services.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DataAccess;
-using Fenlalio.CommonLibrary.Services.Infrastructure;
-using Fenlalio.CommonLibrary.Entities.ExternalSynchronization;
 using Fenlalio.CommonLibrary.Entities.Alerts;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.Eauctions;

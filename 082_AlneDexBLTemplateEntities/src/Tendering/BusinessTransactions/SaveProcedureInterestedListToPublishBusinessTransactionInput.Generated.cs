@@ -1,9 +1,7 @@
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
     #region Access Usings
-    using Fenlalio.CommonLibrary.Entities.Generated;
     using Fenlalio.CommonLibrary;
-    using Fenlalio.CommonLibrary.EntitiesBase.Attributes;
     using Fenlalio.CommonLibrary.Exceptions;
     using AlneDex.Entities.Marketplace.Tendering;
     using Fenlalio.CommonLibrary.Collections;

@@ -1,7 +1,6 @@
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
     #region Access Usings
-    using Fenlalio.CommonLibrary.Entities.Generated;
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using AlneDex.Entities.Marketplace.Tendering;

@@ -1,14 +1,4 @@
-using AlneDex.Entities.Marketplace.Banking;
-using AlneDex.Entities.Marketplace.Common;
-using AlneDex.Entities.Marketplace.Communications;
-using AlneDex.Entities.Marketplace.Contracts;
 using AlneDex.Entities.Marketplace.Eauctions;
-using AlneDex.Entities.Marketplace.Contacts;
-using AlneDex.Entities.Marketplace.Compliance;
-using AlneDex.Entities.Marketplace.Evaluation;
-using AlneDex.Entities.Marketplace.MarketManagement;
-using AlneDex.Entities.Marketplace.Messaging;
-using AlneDex.Entities.Marketplace.Notification;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Tendering;
@@ -16,7 +6,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.ReferenceData.Entities.Common;
 using System;
@@ -25,57 +14,32 @@ using System.IdentityModel.Claims;
 using System.Linq;
 using System.Transactions;
 using AlneDex.Services.Marketplace.Contracts.References;
-using Fenlalio.ReferenceData.Entities.References;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Entities.Marketplace.ApplicationLogs;
 using Fenlalio.Translator.Services.Contracts.Core;
 
-using Fenlalio.CommonLibrary.EventHandling;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.Integration.Common.Entities;
 using AlneDex.Entities.Marketplace.References;
-using Fenlalio.CommonLibrary.Entities.References;
-
-using Fenlalio.CommonLibrary.Common.Enums;
-using Fenlalio.Integration.Services.Contracts.Internal;
-using Fenlalio.Integration.Services.Contracts.Internal.Data;
 
 
-using Fenlalio.CommonLibrary.Utilities.Reflection;
-using Fenlalio.Integration.Common.Entities.Validation;
-using Fenlalio.RulesEngine.BusinessLogic;
-using Fenlalio.RulesEngine.Entities;
 
-using AlneDex.ExternalIntegration.Services.Contracts.Details;
 
-using AlneDex.Services.Community.CodeAPIEndpoint.BusinessLogic.DataContracts.Documents;
 
-using AlneDex.Services.Community.Code.BusinessLogic.Tendering;
+
 
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.BLTemplate.Entities.Helpers;
 using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-using AlneDex.Entities.ProcedureDocumentation;
 using System.Security;
-using AlneDex.ProcurementProcedureProfile.Common;
-using AlneDex.Entities.Marketplace.ReferenceData;
-using AlneDex.Entities.Marketplace.Tendering.Support;
-using AlneDex.Services.Marketplace.Contracts.Util.DataContracts.ProcedureProfile;
-using AlneDex.Services.Marketplace.Contracts.Util;
-using AlneDex.Services.Community.Contracts.Integration;
 using System.Web;
 using System.Web.UI.WebControls;
 using System.Net.Http;
-using AlneDex.Services.Marketplace.Contracts.Util.DataContracts;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
 using AlneDex.Entities.Marketplace.Workflow;
 using AlneDex.Entities.Marketplace.Helpers;
-using AlneDex.Entities.Marketplace.Notifications;
-using AlneDex.ProcurementProcedureProfile.Events;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

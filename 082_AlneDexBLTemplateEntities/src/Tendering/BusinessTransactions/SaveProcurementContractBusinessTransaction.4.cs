@@ -11,8 +11,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services.Implementation.Documents;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using AlneDex.BLTemplate.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using AlneDex.Entities.Community;

@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Enums;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.Entities.Marketplace.TenderingSupport;

@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Transactions;
-using AlneDex.Entities.Community.Security;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Common;

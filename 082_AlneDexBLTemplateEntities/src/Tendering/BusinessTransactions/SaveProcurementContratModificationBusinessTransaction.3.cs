@@ -5,21 +5,17 @@ using Fenlalio.CommonLibrary.Collections;
 
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.ExternalIntegration;
-using AlneDex.Entities.Marketplace.FinancialSupport;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.CommonBusiness.Entities.Events;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 
-using AlneDex.ProcurementProcedureProfile.BusinessItemLibrary;
 
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 
-using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.CommonBusiness.Services.Implementation.Events;
 
 
 

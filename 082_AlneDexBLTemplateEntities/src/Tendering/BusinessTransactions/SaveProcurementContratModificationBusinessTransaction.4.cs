@@ -6,8 +6,6 @@ using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.Tendering.BusinessTransactions;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.BusinessTransaction;
-using AlneDex.Entities.Marketplace.Common.IDGenerators;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

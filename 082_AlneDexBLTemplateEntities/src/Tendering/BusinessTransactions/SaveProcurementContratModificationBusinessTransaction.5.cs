@@ -1,35 +1,16 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Fenlalio.CommonLibrary.Common.Documents;
-using Fenlalio.CommonLibrary.Common.LinqExtensions;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Entities.Users;
-using Fenlalio.CommonLibrary.Entities.BusinessTransactions;
-using Fenlalio.CommonLibrary.Enums.Localization;
-using Fenlalio.CommonLibrary.Enums.Users;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.Services.Contracts.Users;
-using AlneDex.CommonBusiness.Entities.Documents;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Documents;
-using AlneDex.CommonBusiness.Services.Contracts.ExternalIntegration;
-using AlneDex.CommonBusiness.Services.Contracts.Tendering;
-using AlneDex.CommonBusiness.Services.Contracts.Financial;
-using AlneDex.Entities.Community.Enums;
-using AlneDex.Entities.Marketplace.Common;
-using AlneDex.Entities.Marketplace.Common.Interfaces;
-using AlneDex.Entities.Marketplace.Documents;
 using AlneDex.Entities.Marketplace.ExternalIntegration;
-using AlneDex.Entities.Marketplace.Financial;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Tendering.Interfaces;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.Services.Community.Contracts.Common;
-using AlneDex.Services.Marketplace.Contracts.Documents;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
     public partial class SaveProcurementContratModificationBusinessTransaction : SaveProcurementContratModificationBusinessTransactionGenerated {

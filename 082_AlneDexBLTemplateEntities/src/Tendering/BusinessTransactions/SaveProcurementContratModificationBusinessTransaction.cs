@@ -1,8 +1,4 @@
 using System.Transactions;
-using Aspose.Words;
-using Aspose.Words.Saving;
-using AlneDex.Archive.Azure.Storage.Configuration;
-using AlneDex.Archive.Client.Common;
 using AlneDex.CommonBusiness.Entities.Events;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
@@ -11,38 +7,19 @@ using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.ExternalIntegration;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using AlneDex.Entities.Marketplace.Validations;
-using AlneDex.ExternalIntegration.Services.Contracts.Entities;
-using AlneDex.InterfacePPCValidator.Entities.SignatureVerifier;
-using AlneDex.InterfacePPCValidator.Enums;
-using AlneDex.InterfacePPCValidator.ProcurementProcedureProfile;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
-using AlneDex.ProcurementProcedureProfile.PPCTypes;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Messages;
-using AlneDex.Services.Marketplace.Contracts.Model;
 using AlneDex.Services.Marketplace.Implementation;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.DocumentConverters;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Control;
-using Fenlalio.CommonLibrary.Entities.Extensibility;
-using Fenlalio.CommonLibrary.Entities.Extensibility.Configuration;
-using Fenlalio.CommonLibrary.Entities.Process;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using PPC = AlneDex.ProcurementProcedureProfile.Engine.Entities.PPC;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-using AlneDex.Entities.Community.Organizations;
 
-using AlneDex.PTExternalIntegration.Services.Contracts;
 using Fenlalio.ReferenceData.Entities;
-using AlneDex.Services.Community.Contracts.Messages;
 using AlneDex.Services.Community.Implementation;
 using AlneDex.Archive.Client;
-using AlneDex.Services.Marketplace.Contracts.Exceptions;
-using AlneDex.BusinessItemLibrary.Properties;
-using AlneDex.Entities.Marketplace.Smart4Business;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 

@@ -1,4 +1,3 @@
-using AlneDex.Entities.Marketplace.Common;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
@@ -7,7 +6,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.MetaModels;
-using Vortal.ReferenceData.Entities;
+using Fenlalio.ReferenceData.Entities;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

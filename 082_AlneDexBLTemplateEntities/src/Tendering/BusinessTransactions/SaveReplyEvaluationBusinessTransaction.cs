@@ -2,15 +2,10 @@ using System.Linq;
 using System.Transactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DataAccess.QueryConstraints;
 using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.Common.MetaModel;
 
-using Fenlalio.CommonLibrary.EntitiesBase.Common.Validation;
-using Fenlalio.CommonLibrary.Entities.Common.Validation;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.BusinessItem;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;

@@ -2,15 +2,11 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.DataAccess.QueryConstraints;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.EntitiesBase.Helpers.IntegrationEvents;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.TextLocalization;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using Fenlalio.CommonLibrary.Entities.Common.Notes;
     using System.Runtime.Serialization;
     
     [DataContract]

@@ -4,15 +4,11 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using System.Runtime.Serialization;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.DataAccess.QueryConstraints;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.EntitiesBase.Helpers.IntegrationEvents;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.Expressions;
-    using Fenlalio.CommonLibrary.TextLocalization;
 
     /// <summary>
     /// Output for the SaveSupplierEvaluationBusinessTransaction business transaction.

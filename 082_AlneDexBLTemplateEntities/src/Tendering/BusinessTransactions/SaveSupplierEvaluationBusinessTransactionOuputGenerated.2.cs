@@ -7,13 +7,9 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Enums;
 
-using AlneDex.Entities.Common;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Community;
-using AlneDex.Entities.Community.Marketing;
-using AlneDex.Entities.Community.Marketplace;
-using AlneDex.Entities.Community.Marketing.Transactions;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
 

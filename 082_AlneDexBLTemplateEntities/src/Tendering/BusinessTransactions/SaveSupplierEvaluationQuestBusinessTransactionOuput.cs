@@ -1,7 +1,5 @@
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Common;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using AlneDex.Entities.Stratex;
 
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -3,14 +3,9 @@ using System;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Common.Services;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Common;
-using AlneDex.Entities.Community.Marketing;
-using AlneDex.Entities.Community.Marketplace;
-using AlneDex.Entities.Community.Marketing.Transactions;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;

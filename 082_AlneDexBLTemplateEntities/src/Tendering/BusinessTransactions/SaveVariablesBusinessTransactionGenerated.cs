@@ -10,10 +10,6 @@ using Fenlalio.CommonLibrary.Enums;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
-using AlneDex.Entities.Common;
-using AlneDex.Entities.Community.Marketing;
-using AlneDex.Entities.Community.Marketplace;
-using AlneDex.Entities.Community.Marketing.Transactions;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Common.Services;
 
 using AlneDex.Entities.Marketplace.TenderingSupport;
 

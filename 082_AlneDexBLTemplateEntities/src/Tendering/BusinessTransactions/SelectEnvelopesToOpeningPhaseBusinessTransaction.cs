@@ -7,10 +7,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Common;
-using AlneDex.Entities.Community.Marketing;
-using AlneDex.Entities.Community.Marketplace;
-using AlneDex.Entities.Community.Marketing.Transactions;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;

@@ -1,4 +1,3 @@
-using AlneDex.Entities.Common;
 using AlneDex.Entities.Marketplace.Tendering;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

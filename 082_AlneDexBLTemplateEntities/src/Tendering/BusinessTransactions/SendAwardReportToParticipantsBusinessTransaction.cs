@@ -15,7 +15,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-using AlneDex.ProcurementProcedureProfile.Math;
 using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.BLTemplate.Entities.Helpers;

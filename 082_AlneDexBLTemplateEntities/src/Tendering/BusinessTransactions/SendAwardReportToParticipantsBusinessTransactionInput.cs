@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Office;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using AlneDex.Entities.Marketplace.Common;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

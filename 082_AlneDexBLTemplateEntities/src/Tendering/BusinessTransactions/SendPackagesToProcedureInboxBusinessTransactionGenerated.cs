@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
 using Fenlalio.CommonLibrary.MetaModels;
 using AlneDex.Entities.Community;
 

@@ -18,13 +18,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.Translator.Services.Contracts.Core;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Exceptions;
-    using AlneDex.Entities.Marketplace.Community;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.MetaModel.Search.StructuredQuery;
-    using AlneDex.ProcurementProcedureProfile.Math;
     using AlneDex.ProcurementProcedureProfile.MetaModel;
     using AlneDex.Entities.Marketplace.ProcedureTeams;
-    using AlneDex.Enitities.Marketplace.ServicesPlatform;
 
     public class ShowInterestOnProcedureBusinessTransaction : ShowInterestOnProcedureBusinessTransactionGenerated
     {

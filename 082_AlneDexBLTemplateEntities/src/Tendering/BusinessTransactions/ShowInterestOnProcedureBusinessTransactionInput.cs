@@ -2,7 +2,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.Utilities;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

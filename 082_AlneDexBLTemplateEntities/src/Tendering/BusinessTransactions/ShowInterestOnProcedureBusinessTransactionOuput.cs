@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.Utilities;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

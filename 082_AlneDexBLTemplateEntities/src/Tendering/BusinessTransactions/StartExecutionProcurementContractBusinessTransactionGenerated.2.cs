@@ -1,16 +1,11 @@
 using System.Transactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.AI;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Configuration;
-using Fenlalio.CommonLibrary.Entities.EntitiesChangedContext;
 using Fenlalio.CommonLibrary.Entities.Logging;
-using Fenlalio.CommonLibrary.Entities.MarketSegmentLocation;
-using Fenlalio.CommonLibrary.Entities.Security;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Services.ExecutionContext;
 using ApplicationServiceContracts = Fenlalio.CommonLibrary.Services.Contracts;
 //Marketplace
 using Fenlalio.CommonLibrary.Common;

@@ -2,9 +2,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.BusinessTransactions;
 using AlneDex.Entities.Community;
-using AlneDex.Utilities;
 using System;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -1,17 +1,12 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.CommonConfiguration;
-using Fenlalio.CommonLibrary.CommonMessage;
-using Fenlalio.CommonLibrary.Common.DataModel;
 using Fenlalio.CommonLibrary.EntitiesBase;
 
 using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
-using Fenlalio.CommonLibrary.EntitiesBase.Extensions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContract;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -1,5 +1,4 @@
 using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
-using AlneDex.BLTemplate.Entities.ProcedureProfile.Events;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events;
 using AlneDex.Communication.Dispatcher.Client;
@@ -7,7 +6,6 @@ using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Vortalconnect;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.ProcurementProcedureProfile.MetaModel;

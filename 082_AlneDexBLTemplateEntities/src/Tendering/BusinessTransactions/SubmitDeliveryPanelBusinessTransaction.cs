@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContract;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.ReferenceData.Entities;
 

@@ -4,38 +4,20 @@ using System.Xml.Serialization;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.MetaModels.EventServiceBusMessage;
-using Fenlalio.CommonLibrary.Common.MetaModels.TransactionalEmail;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
-using Fenlalio.CommonLibrary.EntitiesBase.ManageableEntitiesModule;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.ReferenceData.Entities.ReferenceDataClassificationItems;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Common.MetaModels.V2;
 
 using AlneDex.Entities.Community;
-using AlneDex.Entities.Community.Queries;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Catalog.QueryCriterias;
 using AlneDex.CategorizationSystem.MetaModel;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.CommonBusiness.Entities.DomainQueryable;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.ReferenceData.Entities;
-using AlneDex.ReferenceData.Entities.ReferenceDataSets;
-using AlneDex.ReferenceData.Entities.ReferenceDataSets.NextCountries;
-using AlneDex.BusinessItemLibrary.Properties.Common;
-using AlneDex.BusinessItemLibrary.Properties.Attributes;
-using AlneDex.BLTemplate.Entities.AuxiliaryCodeBase.AuxiliaryCode.Tendering;
 
 using Qb = Fenlalio.CommonLibrary.EntitiesBase.QueryCriterias.QueryBuilder;
 using Ec = Fenlalio.CommonLibrary.EntitiesBase.QueryCriterias.ExpressionConstants;
-using AlneDex.Entities.Community.Factories;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Entities.DocumentsManagement;
-using AlneDex.Entities.DocumentsManagement.Queries;
-using AlneDex.ReferenceData.Entities.ReferenceDataSets.NextCurrencies;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
     /// <summary>

@@ -10,12 +10,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using DALTools = Fenlalio.CommonLibrary.EntitiesBase.Helpers.DALTools;
     using ReferenceTables = Fenlalio.CommonLibrary.Properties.ReferenceTables;
     using AlneDex.Entities.Community.Tendering;
-    using AlneDex.Entities.Community.Exceptions;
     using Fenlalio.CommonLibrary.Collections;
     using System.Security.Cryptography.X509Certificates;
     using Fenlalio.CommonLibrary.MetaModels;
     using AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
-    using Fenlalio.CommonLibrary.BusinessTransactions.TransactionExecutionStrategies;
     /// <summary>
     /// Business Transaction Class
     /// </summary>

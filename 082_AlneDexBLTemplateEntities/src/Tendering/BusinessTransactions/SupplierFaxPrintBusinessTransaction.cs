@@ -15,20 +15,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using AlneDex.Entities.Marketplace.Office;
     using AlneDex.Entities.Marketplace.References;
     using AlneDex.Entities.Marketplace.Tendering;
-    using AlneDex.Entities.Marketplace.Tendering.RequestSpecifics;
-    using AlneDex.Entities.References;
-    using AlneDex.Entities.References.Businesses;
-    using AlneDex.Services.Community.Contracts.Entities;
     using AlneDex.Services.Community.Contracts.Tendering;
-    using AlneDex.Services.Community.Contracts.Tendering.SubmitRequestForParticipationContracts;
     using Fenlalio.CommonLibrary.Entities.Documents;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.Translator.Services.Contracts.Core;
     using System.Transactions;
-    using Fenlalio.CommonLibrary.BusinessTransactions.TransactionExecutionStrategies;
-    using Aspose.Words;
-    using Fenlalio.CommonLibrary.Entities.Responses;
     using AlneDex.Archive.Client.Exceptions;
     using AlneDex.Communication.Dispatcher.Client;
 

@@ -5,20 +5,14 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.Common;
     using AlneDex.Entities.Community;
     using AlneDex.Entities.Community.Tendering;
-    using AlneDex.Entities.Marketplace.Tendering.TenderingSupport;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MetaModels;
     using AlneDex.Entities.Marketplace.ProcedureProfile;
-    using AlneDex.Entities.References;
     using Fenlalio.Translator.Services.Contracts.Core;
-    using Fenlalio.CommonLibrary.Services.Contracts.OperationContracts;
     using System.ServiceModel;
     using AlneDex.Services.Community.Contracts.Tendering;
-    using AlneDex.Services.Community.Contracts.Tendering.GenerateProcedureReplyPreviewContracts;
-    using AlneDex.Services.Community.Contracts.Tendering.SubmitProcedureReplyContracts;
     using Fenlalio.CommonLibrary.Entities.Documents;
     using AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
-    using Fenlalio.CommonLibrary.Entities.Responses;
    /// <summary>
    /// Business transaction to SupplierNegotiationApproval
    /// </summary>

@@ -10,7 +10,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using DALTools = Fenlalio.CommonLibrary.EntitiesBase.Helpers.DALTools;
     using ReferenceTables = Fenlalio.CommonLibrary.Properties.ReferenceTables;
     using AlneDex.Entities.Community.Tendering;
-    using AlneDex.Entities.Community.Exceptions;
     using Fenlalio.CommonLibrary.Collections;
     using System.Security.Cryptography.X509Certificates;
     using Fenlalio.CommonLibrary.MetaModels;

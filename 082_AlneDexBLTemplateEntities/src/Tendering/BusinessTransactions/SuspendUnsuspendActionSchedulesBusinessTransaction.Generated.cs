@@ -2,7 +2,6 @@ using AlneDex.Entities.Marketplace.TenderingSupport;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Qualifiers;
 using Fenlalio.CommonLibrary.Entities.Taskscheduler;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {

@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Qualifiers;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
     /// <summary>

@@ -1,28 +1,14 @@
 using System.Runtime.Serialization;
 using System.Transactions;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.Exception;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.ServiceContracts;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Querybuilder;
-using Fenlalio.CommonLibrary.Querybuilder.QueryDefinitions;
-using Fenlalio.CommonLibrary.Querybuilder.QueryDefinitionReferences;
-using Fenlalio.CommonLibrary.Querybuilder.QueryProjectionFields;
-using Fenlalio.CommonLibrary.Querybuilder.QuerySortingCriterias;
-using Fenlalio.CommonLibrary.Querybuilder.QueryWhereClause;
-using Fenlalio.CommonLibrary.Querybuilder.QueryWhereConditions;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Entities.Client;
-using Fenlalio.CommonLibrary.Entities.Catalog;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Entities.Marketplace.Entities.OpportunityState;
-using Fenlalio.CommonLibrary.Logging.Eventing;
-using AlneDex.CommonBusiness.Entities.Marketplace;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

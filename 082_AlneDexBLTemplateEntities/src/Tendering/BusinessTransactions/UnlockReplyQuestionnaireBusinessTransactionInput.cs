@@ -3,19 +3,11 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Configuration;
 using System.ServiceModel.Dispatcher;
-using Fenlalio.CommonLibrary.Queues;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Collections.Linq;
-using Fenlalio.CommonLibrary.Utilities;
-using Fenlalio.CommonLibrary.Communication.Queues;
-using Fenlalio.CommonLibrary.Communication.Search;
-using Fenlalio.CommonLibrary.Communication;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Headers;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Entities.Services;
 using AlneDex.Entities.Marketplace.Tendering;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

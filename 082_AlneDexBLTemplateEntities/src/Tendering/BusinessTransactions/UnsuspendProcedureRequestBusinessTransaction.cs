@@ -10,7 +10,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using System.Transactions;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Services.JobInvocation;
     using Fenlalio.CommonLibrary.SOA;
 
     using BusinessTransaction = Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction;

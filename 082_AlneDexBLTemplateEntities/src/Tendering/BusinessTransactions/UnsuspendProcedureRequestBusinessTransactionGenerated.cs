@@ -4,19 +4,11 @@ using System.ServiceModel.Channels;
 using System.ServiceModel.Configuration;
 using System.Xml;
 using System.ServiceModel.Dispatcher;
-using Fenlalio.CommonLibrary.Queues;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Collections.Linq;
-using Fenlalio.CommonLibrary.Utilities;
-using Fenlalio.CommonLibrary.Communication.Queues;
-using Fenlalio.CommonLibrary.Communication.Search;
-using Fenlalio.CommonLibrary.Communication;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Headers;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Entities.Services;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Entities.Community;
@@ -24,7 +16,6 @@ using AlneDex.Entities.Community;
 using AlneDex.Entities.Marketplace.Tendering;
 
 
-using Fenlalio.CommonLibrary.Utilities.ExtensionMethods;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

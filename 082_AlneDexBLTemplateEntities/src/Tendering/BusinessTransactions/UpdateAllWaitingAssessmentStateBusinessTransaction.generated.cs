@@ -7,14 +7,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.EntitiesBase.CustomProperties;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.EntitiesBase.HQLFilters;
-    using Fenlalio.CommonLibrary.EntitiesBase.QueryModel;
-    using Fenlalio.CommonLibrary.EntitiesBase.Requests;
-    using Fenlalio.CommonLibrary.EntitiesBase.Requests.BusinessTransactionCalls;
-    using Fenlalio.CommonLibrary.EntitiesBase.Responses;
-    using Fenlalio.CommonLibrary.EntitiesBase.Validation;
 
     /// <summary>
     /// This class represents the business transaction <see cref="UpdateAllWaitingAssessmentState"/>.

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using CodeMadeSimple.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions;
 using AlneDex.Entities.Marketplace.Tendering;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

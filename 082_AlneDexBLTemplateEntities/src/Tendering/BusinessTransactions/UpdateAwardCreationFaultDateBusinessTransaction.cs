@@ -1,9 +1,6 @@
-using Fenlalio.Business.ExternalIntegration.Contracts.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.ReferenceData.Entities.Objects;
 using System;
-using AlneDex.Entities.Marketplace.Dto.Tendering;
 using AlneDex.Entities.Marketplace.Tendering;
 using System.ServiceModel;
 

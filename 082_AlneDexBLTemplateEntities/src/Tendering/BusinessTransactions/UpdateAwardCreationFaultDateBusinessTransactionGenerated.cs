@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.DataContext;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Services;
@@ -8,7 +7,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.BLTemplate.Entities;
-using Fenlalio.CommonLibrary.Entities.Qualifiers;
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
     public partial class UpdateAwardCreationFaultDateBusinessTransactionInputGenerated

@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.ReferenceData.Entities.Objects;
 using AlneDex.Entities.Marketplace.Tendering;
 using System.Transactions;
 

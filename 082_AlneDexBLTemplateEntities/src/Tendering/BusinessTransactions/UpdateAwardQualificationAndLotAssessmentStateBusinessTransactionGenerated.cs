@@ -1,11 +1,8 @@
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Util;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.ReferenceData.Entities.Objects;
-using Fenlalio.Business.ExternalIntegration.Contracts.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using System.Transactions;
 using AlneDex.Entities.Marketplace.Tendering;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.ExceptionManagement;
 
 using AlneDex.Entities.Marketplace.Tendering;
 using System.Transactions;

@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.Diagnostics;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.ReferenceData.Entities;
 
@@ -13,11 +12,7 @@ using AlneDex.Entities.Marketplace;
 // Starting of user code namespaces definition section
 
 using AlneDex.Entities.Marketplace.Tendering;
-using Fenlalio.CommonLibrary.Configuration;
-using AlneDex.Entities.Marketplace.Common;
-using Fenlalio.CommonLibrary.BusinessTransactions.Validation;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.ValidationMessages;
 
 // Ending of user code namespaces definition section
 

@@ -7,7 +7,6 @@ using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.Helpers;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using AlneDex.Marketplace.Entities.Helpers;
 using System;
 using System.Collections;
 using System.Collections.Generic;

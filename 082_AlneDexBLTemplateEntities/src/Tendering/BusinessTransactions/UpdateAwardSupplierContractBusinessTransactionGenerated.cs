@@ -1,15 +1,9 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.ExceptionManagement;
 
 using AlneDex.Entities.Marketplace.Tendering;
-using Entities.Marketplace.Common;
 using AlneDex.Entities.Community;
-using AlneDex.Entities.Marketplace.Common;
-using AlneDex.Entities.Marketplace.LivingLabs;
-using AlneDex.Entities.Marketplace.Cad;
-using AlneDex.Entities.Marketplace.VirtualCoin;
 
 using Fenlalio.Translator.Services.Contracts;
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

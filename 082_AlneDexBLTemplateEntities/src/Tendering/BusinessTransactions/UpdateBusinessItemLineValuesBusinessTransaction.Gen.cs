@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.Diagnostics;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.ReferenceData.Entities;
 
@@ -15,9 +14,6 @@ using AlneDex.Entities.Marketplace;
 
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using System.Xml;
-using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.BusinessTransactions.Validation;
-using Fenlalio.CommonLibrary.Common.ValidationMessages;
 
 // Ending of user code namespaces definition section
 

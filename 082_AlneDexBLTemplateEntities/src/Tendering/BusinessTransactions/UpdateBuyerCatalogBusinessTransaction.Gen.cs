@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.Diagnostics;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.ReferenceData.Entities;
 
@@ -13,16 +12,11 @@ using AlneDex.Entities.Marketplace;
 // Starting of user code namespaces definition section
 
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Tendering.CatalogUtils;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Services;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using System.Xml;
-using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.BusinessTransactions.Validation;
-using Fenlalio.CommonLibrary.Common.ValidationMessages;
 
-using AlneDex.Entities.Marketplace.Tendering.BuyerActionPrepareForSign;
 
 
 // Ending of user code namespaces definition section

@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.Diagnostics;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 // namespaces for referenced business unit entities
@@ -13,10 +12,7 @@ using AlneDex.Entities.Marketplace;
 
 using AlneDex.Entities.Marketplace.Tendering;
 using System.Xml;
-using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.BusinessTransactions.Validation;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.ValidationMessages;
 
 // Ending of user code namespaces definition section
 

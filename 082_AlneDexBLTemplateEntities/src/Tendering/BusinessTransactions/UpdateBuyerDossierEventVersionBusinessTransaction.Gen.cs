@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.Diagnostics;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.ReferenceData.Entities;
 
@@ -16,9 +15,6 @@ using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.Entities.Marketplace.Tendering;
 using System.Xml;
-using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.BusinessTransactions.Validation;
-using Fenlalio.CommonLibrary.Common.ValidationMessages;
 
 // Ending of user code namespaces definition section
 

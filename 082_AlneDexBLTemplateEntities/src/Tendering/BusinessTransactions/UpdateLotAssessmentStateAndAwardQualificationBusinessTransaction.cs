@@ -7,15 +7,10 @@ using System.Xml;
 using System.Transactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Contracts;
-using Fenlalio.CommonLibrary.DistributedCaching;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Models;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.CommonLibrary.AsyncExecution;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessRoutines;
 
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

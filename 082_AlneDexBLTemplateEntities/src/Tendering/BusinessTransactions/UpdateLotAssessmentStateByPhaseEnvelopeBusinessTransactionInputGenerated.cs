@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.Core;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using AlneDex.Entities.Marketplace.Tendering;

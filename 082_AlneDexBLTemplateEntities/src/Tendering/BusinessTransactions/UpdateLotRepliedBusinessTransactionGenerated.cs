@@ -1,14 +1,10 @@
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.DataSheet;
-using Fenlalio.CommonLibrary.Xml;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DynamicEvents;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Core.Helpers;
-using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

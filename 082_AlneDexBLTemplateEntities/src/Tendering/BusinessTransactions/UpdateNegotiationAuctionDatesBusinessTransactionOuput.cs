@@ -1,13 +1,8 @@
-using Fenlalio.CommonLibrary.Xml;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DynamicEvents;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Core.Helpers;
-using Fenlalio.CommonLibrary.Core;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.DataAccess;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.DataSheet;
 

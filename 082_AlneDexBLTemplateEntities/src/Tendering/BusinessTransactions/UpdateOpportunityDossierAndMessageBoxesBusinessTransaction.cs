@@ -1,4 +1,3 @@
-using AlneDex.Entities.Marketplace.Help;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Tendering;

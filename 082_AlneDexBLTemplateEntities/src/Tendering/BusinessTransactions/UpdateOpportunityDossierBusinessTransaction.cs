@@ -1,4 +1,3 @@
-using AlneDex.Entities.Marketplace.Help;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Services.Community.Contracts.Tendering;
 using System;

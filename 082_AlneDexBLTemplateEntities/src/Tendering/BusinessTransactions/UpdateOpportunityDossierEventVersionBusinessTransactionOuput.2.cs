@@ -3,14 +3,9 @@ using AlneDex.Entities.Marketplace.Tendering;
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Defaults;
-using Fenlalio.CommonLibrary.Common.SearchingManagement;
-using Fenlalio.CommonLibrary.Common.SearchingManagement.SearchStepData;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Serialization.Helpers;
-using Fenlalio.CommonLibrary.Common.Configuration;
 
 // BEGIN CUSTOM CODE [Additional using statements]
 // Your custom using statements go here...

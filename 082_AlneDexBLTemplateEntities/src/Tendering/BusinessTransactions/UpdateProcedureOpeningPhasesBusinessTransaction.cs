@@ -1,27 +1,17 @@
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.UserManagement;
-using AlneDex.ExternalIntegration.Entities.EldeDex;
-using AlneDex.Marketplace.Entities.Common;
-using AlneDex.Marketplace.PentaHo.Framework.Entities;
 using AlneDex.PTExternalIntegration.Entities;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Defaults;
-using Fenlalio.CommonLibrary.Common.SearchingManagement;
-using Fenlalio.CommonLibrary.Common.SearchingManagement.SearchStepData;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Search;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Serialization.Helpers;
-using Fenlalio.CommonLibrary.Common.Configuration;
 using System.Linq;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 
@@ -31,20 +21,11 @@ using System.Data;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Implementation;
 using AlneDex.ContractsManagement.Entities;
-using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.ProcurementProcedureProfile.Engine.Entities.Setup;
-using AlneDex.Services.Marketplace.Contracts.Entities;
-using AlneDex.Services.Marketplace.Contracts.Search;
 using AlneDex.Services.Marketplace.Implementation;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.TemplateManagement;
 using AlneDex.ReferenceData.Entities;
-using AlneDex.Marketplace.PentaHo.Framework.Entities.Models.DatasetModels;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using AlneDex.ProcurementProcedureProfile.Engine.Helpers;
-using AlneDex.PTExternalIntegration.Services.Contracts;
-using AlneDex.ProcurementProcedureProfile.Math;
 // END CUSTOM CODE [Additional using statements]
 
 

@@ -4,16 +4,12 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
-using Fenlalio.CommonLibrary.Entities.Queries;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Validations;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 

@@ -6,7 +6,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.Entities.Documents;
-    using Fenlalio.CommonLibrary.Validations;
 
     
     #region Input

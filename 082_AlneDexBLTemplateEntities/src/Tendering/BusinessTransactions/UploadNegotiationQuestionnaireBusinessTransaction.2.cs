@@ -1,6 +1,4 @@
-using CMS.Common.MetaModels;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-using AlneDex.ProcurementProcedureProfile.Math;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -19,7 +17,6 @@ using AlneDex.Archive.Client;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
 using AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
-using AlneDex.BLTemplate.Entities.Generation;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -3,17 +3,8 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.Tendering.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesBase.Enums;
-using AlneDex.Entities.Marketplace.Framework;
-using AlneDex.Entities.Marketplace.Framework.Services;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Services.Marketplace.Contracts.API;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Entities.References;
-using AlneDex.Entities.AttachmentManager;
-using AlneDex.Services.Community.Contracts.API.Objects.Transactions;
-using AlneDex.BLTemplate.Services.API.ContractHandlers;
-using AlneDex.Services.Community.Contracts.API;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

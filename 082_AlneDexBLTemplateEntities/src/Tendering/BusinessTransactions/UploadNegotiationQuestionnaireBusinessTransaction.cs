@@ -8,18 +8,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using AlneDex.Archive.Client;
     using Fenlalio.CommonLibrary.Entities.Documents;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using Fenlalio.CommonLibrary.Criterias;
     using Fenlalio.CommonLibrary.Exceptions;
     using AlneDex.Entities.Marketplace.ProcedureProfile;
     using Fenlalio.CommonLibrary.SOA;
-    using AlneDex.Entities.Marketplace.MetaModelEntities.ProcedureProfile;
-    using AlneDex.Entities.Marketplace.Community;
     using Fenlalio.CommonLibrary.Entities;
-    using AlneDex.PTExternalServices.Mapping;
-    using AlneDex.Entities.Marketplace.Administration;
     using AlneDex.ProcurementProcedureProfile.Engine.Entities;
     using AlneDex.ProcurementProcedureProfile.Engine;
-    using Fenlalio.CommonLibrary.Logging;
 
     /// <summary>
     /// Base for the negotiation questionnaire upload, registered under the name

@@ -3,15 +3,9 @@ using perflib = Fenlalio.CommonLibrary.Common;
 using components = AlneDex.Entities.Marketplace.Tendering;
 using persistent = Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using AlneDex.Entities.Marketplace.SupplierCatalogue;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.Entities.Marketplace.SupplyModel;
-using AlneDex.Entities.Marketplace.Attributes;
-using AlneDex.Entities.Marketplace.Environment;
-using AlneDex.Entities.Marketplace.MasterData;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using AlneDex.Entities.Marketplace.MasterData.Services.Contracts;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -1,20 +1,10 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.EntitiesBase.Enums;
-using AlneDex.Entities.Marketplace.Framework;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.Entities.Marketplace.Procedure;
-using AlneDex.Services.Marketplace.Contracts.API;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.Tendering.BusinessTransactions;
-using AlneDex.Entities.Marketplace.Catalogue;
-using AlneDex.Entities.AttachmentManager;
-using AlneDex.Entities.Marketplace.Framework.Services;
-using AlneDex.Services.Community.Contracts.API.Objects.Transactions;
-using AlneDex.Services.Community.Contracts.API;
-using AlneDex.BLTemplate.Services.API.ContractHandlers;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

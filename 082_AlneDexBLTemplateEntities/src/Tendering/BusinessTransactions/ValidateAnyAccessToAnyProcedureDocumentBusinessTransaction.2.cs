@@ -2,11 +2,7 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DatabaseModels;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.AnnotationEngineEntities.BusinessTransaction;
-using Fenlalio.CommonLibrary.Entities.AnnotationEngineEntities.Method;
-using Fenlalio.CommonLibrary.Entities.AnnotationEngineEntities.Package;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
@@ -17,7 +13,6 @@ using AlneDex.Entities.Community;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
 
-using AlneDex.Entities.Marketplace.Businessunits;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

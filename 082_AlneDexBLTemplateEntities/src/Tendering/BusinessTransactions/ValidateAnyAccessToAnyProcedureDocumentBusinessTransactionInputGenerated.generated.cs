@@ -2,11 +2,7 @@ using System;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DatabaseModels;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.AnnotationEngineEntities.BusinessTransaction;
-using Fenlalio.CommonLibrary.Entities.AnnotationEngineEntities.Method;
-using Fenlalio.CommonLibrary.Entities.AnnotationEngineEntities.Package;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 

@@ -6,13 +6,6 @@ using AlneDex.Entities.Marketplace.Tendering;
 using CodeMadeSimple.Common;
 using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Common.Configuration;
-using Fenlalio.CommonLibrary.Messaging;
-using Fenlalio.CommonLibrary.Engine;
-using Fenlalio.CommonLibrary.Logger;
-using Fenlalio.CommonLibrary.MetaModels.RepositoryText;
-using Fenlalio.CommonLibrary.MetaModels.ValidationText;
-using Fenlalio.CommonLibrary.MetaModels.MessagesText;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -6,20 +6,15 @@ using AlneDex.Entities.Marketplace.TenderingSupport;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using AlneDex.Entities.Community.Helpers.Configuration;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.Helpers;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.BusinessTransactions;
-using AlneDex.Services.Marketplace.Implementation.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Log;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -2,15 +2,12 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.BLTemplate.Entities.Helpers;
 using Fenlalio.Translator.Services.Contracts.Core;
-using AlneDex.Entities.Community.Helpers.Configuration;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.Helpers;
-using AlneDex.ProcurementProcedureProfile.Math.MathExpressions;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using Fenlalio.CommonLibrary.Entities.Common;
-using AlneDex.ProcurementProcedureProfile.Math.MathExpressions.Operators;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -1,8 +1,5 @@
-using AlneDex.Services.Marketplace.Contracts.BusinessTransactions;
-using AlneDex.Services.Marketplace.Implementation.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Log;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

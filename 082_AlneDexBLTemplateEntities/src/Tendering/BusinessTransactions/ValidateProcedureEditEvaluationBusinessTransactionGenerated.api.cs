@@ -6,12 +6,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 	using Fenlalio.CommonLibrary.EntitiesBase;
 	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-	using AlneDex.BusinessItemLibrary.Companies;
-	using AlneDex.BusinessItemLibrary.Entities;
-	using AlneDex.BusinessItemLibrary.Products;
-	using AlneDex.BusinessItemLibrary.Tendering;
-	using AlneDex.BusinessItemLibrary.VendorAccount;
-	using AlneDex.BusinessItemLibrary.BusinessDocuments;
 	
 	
 	

@@ -2,24 +2,14 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Errors;
 using AlneDex.Entities.Marketplace.Tendering;
-using Fenlalio.CommonLibrary.Filters;
-using AlneDex.Entities.Marketplace.Tendering.Helpers;
-using Fenlalio.CommonLibrary.Querying;
-using AlneDex.ProcurementProcedureProfile.Engine.Entities.Basic;
 using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.Messages;
 using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
 using Fenlalio.Translator.Services.Contracts.Core;
-using AlneDex.Common.Client;
-using AlneDex.CommonBusiness.Helpers;
-using AlneDex.Entities.Marketplace.Communication;
 using AlneDex.Entities.Community.Helpers;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.Entities.Community;
-using Fenlalio.CommonLibrary.Messages.Darwin;
-using Fenlalio.Core.Loggin;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -9,19 +9,10 @@ using AlneDex.Entities;
 using System.Transactions;
 using System.ServiceModel;
 using System;
-using AlneDex.Services.Community.Contracts.Shared;
-using AlneDex.Services.Community.Contracts.TenderingSupport;
 using AlneDex.Services.Community.Contracts.SupportData;
-using AlneDex.Services.Community.Contracts.Generated;
-using AlneDex.Services.Community.Contracts.Community;
 using Fenlalio.CommonLibrary.Common;
 using System.Linq.Expressions;
 using System.Globalization;
-using AlneDex.Entities.Marketplace.Catalogs;
-using AlneDex.Entities.Marketplace.Generated;
-using AlneDex.Services.Community.Contracts.Marketing;
-using AlneDex.Services.Community.Implementation.TenderingSupport;
-using AlneDex.Services.Community.Implementation.Community;
 using AlneDex.Services.Community.Implementation.SupportData;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

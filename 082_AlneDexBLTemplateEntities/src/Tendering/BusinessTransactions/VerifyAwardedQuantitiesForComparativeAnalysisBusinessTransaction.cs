@@ -13,8 +13,6 @@ using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Community;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Services.Community.Contracts.Models;
-using Fenlalio.CommonLibrary.Contracts;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

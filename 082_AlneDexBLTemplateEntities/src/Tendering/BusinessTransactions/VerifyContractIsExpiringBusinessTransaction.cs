@@ -4,35 +4,16 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Queries;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Metamodels.Common;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Community.Entities;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.ProfileManagement;
-using AlneDex.Entities.Marketplace.Common;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Contracts;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using AlneDex.Entities.Marketplace.Support;
-using AlneDex.Entities.Marketplace.BusinessPlanning;
-using AlneDex.Entities.Marketplace.Catalog;
-using AlneDex.Entities.Marketplace.Investment;
-using AlneDex.Entities.Marketplace.Settings;
-using AlneDex.Entities.Marketplace.Setup.ERP;
-using AlneDex.Entities.Marketplace.Supplier;
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.CommonBusiness.Entities.Events;
-using AlneDex.CommonBusiness.Entities.ExternalIntegration;
-using AlneDex.CommonBusiness.Entities.QualifiedSupplierList;
-using AlneDex.CommonBusiness.Entities.TechnicalIntegration;
-using AlneDex.CommonBusiness.Entities.Messages;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events;
 
-using AlneDex.BusinessTransactionWarehouse.Entities;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -1,7 +1,6 @@
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.Entities.Marketplace.PlanningAndImplementing;
 using CodeMadeSimple.Common;
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

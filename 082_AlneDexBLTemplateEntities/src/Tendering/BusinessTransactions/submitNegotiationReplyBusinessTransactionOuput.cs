@@ -1,8 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Resources;
-using Fenlalio.ReferenceData.Entities.Client;
 using AlneDex.BLTemplate.Entities.Tendering;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

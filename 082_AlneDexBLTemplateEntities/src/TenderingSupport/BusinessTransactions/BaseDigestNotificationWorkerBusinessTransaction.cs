@@ -6,30 +6,14 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.QueryResultSets.Generated;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Services.Marketplace.Contracts.Generated;
-using AlneDex.Services.Marketplace.Contracts.Helpers;
 using AlneDex.Entities.Marketplace.Events;
-using AlneDex.Entities.Marketplace.Events.BusinessTransactions;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Events;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Services.Community.Contracts.Generated;
-using AlneDex.Services.Community.Contracts.Helpers;
-using AlneDex.Services.Community.Contracts.QueryResultSets;
-using AlneDex.Services.Community.Contracts.QueryResultSets.Events;
-using AlneDex.Services.Community.Contracts.QueryResultSets.Generated;
-using AlneDex.Services.Community.Contracts.QueryResultSets.Helpers;
-using AlneDex.Services.Community.Contracts.QueryResultSets.Tendering;
-using AlneDex.Services.Community.Contracts.SOA;
-using AlneDex.Services.Community.Contracts.SOA.Generated;
-using AlneDex.Services.Community.Contracts.SOA.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Communications;
-using Fenlalio.CommonLibrary.Entities.EntityBehaviors;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions;
 
 
 namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions

@@ -1,5 +1,3 @@
-using AlneDex.Entities.Marketplace.Marketplace;
-using AlneDex.Entities.Community.Marketplace;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Common = Fenlalio.CommonLibrary.Common;

@@ -1,59 +1,28 @@
 using System;
-using AlneDex.BLTemplate.Translations;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Entities.Marketplace.Archive;
-using AlneDex.PTExternalIntegration.Services.Contracts.Entities;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.PTExternalIntegration.Services.Contracts.EycRFI;
 
-using AlneDex.Services.Community.Contracts.CommunityServiceEvents.Messages;using AlneDex.Services.Community.Contracts.CommunityServiceEvents.Entities.Events;using AlneDex.Services.Community.Contracts.CommunityServiceEvents.Entities.UserGroups;using AlneDex.Entities.Marketplace.MpDocs;using AlneDex.Services.Marketplace.Contracts.MpDocsService.Entities.Contracts;using AlneDex.Entities.Marketplace.Events;using AlneDex.Services.Community.Contracts.CommunityService.Entities.Events;using AlneDex.Services.Community.Contracts.CommunityService.Entities.UserDefinedGroups;using AlneDex.Entities.Community.Documents;using AlneDex.Services.Community.Contracts.CommunityService.Entities.Documents;using AlneDex.Entities.Marketplace.ProcedureBos;using AlneDex.Entities.Community.Attachments;using AlneDex.Services.Community.Contracts.CommunityService.Entities.Attachments;
-using AlneDex.Entities.Community.CommunityCore;using AlneDex.Entities.Marketplace.CommunityProfile;using AlneDex.Entities.Marketplace.Tendering;using AlneDex.Services.Marketplace.Contracts.Tendering;using AlneDex.Services.Marketplace.Contracts.DocumentReference;using AlneDex.Entities.Marketplace.EvaluationDocs;using AlneDex.Services.Marketplace.Contracts.EvaluationDocsService.Entities.Contracts;using AlneDex.Entities.Marketplace.Contracts;using Fenlalio.CommonLibrary.EntitiesBase;using AlneDex.Services.Marketplace.Contracts.CategorizationSystem;using AlneDex.Entities.Marketplace.CategorizationSystem.ReferenceData;using AlneDex.Services.Marketplace.Contracts.CategorizationSystem.ReferenceData;using AlneDex.Entities.Marketplace.ReferenceData;using AlneDex.Services.Marketplace.Contracts.CategorizationSystem.TransientEntities;using AlneDex.Entities.Marketplace.CategorizationSystem.Transient;using AlneDex.Entities.Marketplace.CategorizationSystem;using AlneDex.Entities.Marketplace.Tendering.Suppliers;using AlneDex.Entities.Marketplace.Parameterization;using AlneDex.Entities.Marketplace.Messaging;using AlneDex.Entities.Marketplace.References;using AlneDex.Entities.Marketplace.QualificationDocs;
+using AlneDex.Entities.Marketplace.Events;
+using AlneDex.Entities.Marketplace.Tendering;using AlneDex.Services.Marketplace.Contracts.Tendering;using Fenlalio.CommonLibrary.EntitiesBase;using AlneDex.Entities.Marketplace.References;
 using Store = AlneDex.Services.Marketplace.Contracts.MpDocsService.Entities.Stores;
-using AlneDex.Services.Marketplace.Contracts.MpDocsService.Entities.Parameterization;
 using Document = AlneDex.Services.Marketplace.Contracts.MpDocsService.Entities.Contracts;
 using DocumentParameterization = AlneDex.Services.Marketplace.Contracts.MpDocsService.Entities.Parameterization;
 using Instance = AlneDex.Services.Marketplace.Contracts.MpDocsService.Entities.Instances;
-using AlneDex.Services.Community.Contracts.CommunityService.Entities.EntityLogs;
-using AlneDex.Services.Marketplace.Contracts.MpDocsService.Entities.ActionExecutionResult;
-using AlneDex.Entities.Marketplace.SupplierActionREST;
 using TenderEnums = AlneDex.Entities.Marketplace.MpDocs.Generated.MpDocEnumsGenerated;
-using AlneDex.Services.Marketplace.Contracts.MpDocsService.Entities.Enums;     using AlneDex.BLTemplate.Translations.Texts;      using AlneDex.Entities.Marketplace.ERP;
-using AlneDex.Entities.Marketplace.Translations;
-using AlneDex.Services.Marketplace.Contracts.CategorizationSystem;
-using AlneDex.Entities.Marketplace.CategorizationSystem.ReferenceData;
-using AlneDex.Entities.Marketplace.ReferenceData;
-using AlneDex.Services.Marketplace.Contracts.CategorizationSystem.ReferenceData;
-using AlneDex.Entities.Marketplace.Analytics;
-using AlneDex.TenderDocs.Services.Community.Contracts.CommunityService.Entities.AlertConfiguration; using AlneDex.Entities.Marketplace.Communication; using AlneDex.Entities.Marketplace.Configuration;
-using AlneDex.BLTemplate.Entities.Archive.Rules;
-using AlneDex.BLTemplate.Entities.BP.Rules;
+
+
 using Evaluation = AlneDex.Entities.Marketplace.Tendering.Evaluation;
-using AlneDex.BLTemplate.Entities.ModelDocument.Rules;
-using Fenlalio.CommonLibrary.Translator.Services.Contract;
 using AlneDex.ReferenceData.Entities.Client;
-using AlneDex.Services.Marketplace.Contracts.CategorizationSystem;
-using AlneDex.Entities.Marketplace.CategorizationSystem.ReferenceData;
 using DocumentEnums = AlneDex.Services.Marketplace.Contracts.CategorizationSystem.Entities.Enums;                    using Tender = AlneDex.Entities.Marketplace.Tendering;					    
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using System.Configuration;
 using System.Linq.Expressions;
 using System.ServiceModel;
-using AlneDex.BLTemplate.Entities.InterfacePPC.BusinessTransactions;
-using AlneDex.BLTemplate.Entities.InterfacePPC.MetaModels;
-using AlneDex.BLTemplate.Entities.InterfacePPC.Parameter;
 using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
-using AlneDex.BLTemplate.Entities.VATeam.BusinessTransactions;
-using AlneDex.BLTemplate.Entities.VATeam.MetaModels;
-using AlneDex.CategorizationSystem.MetaModel.PC2018Version2.PC2018Wrappers;
-using AlneDex.PTExternalIntegration.Services.Contracts.EycPEPPOL;
-using Fenlalio.CommonLibrary.BusinessTransactions.SqlFilters;
-using Fenlalio.CommonLibrary.Services.Contracts.Users;         using Fenlalio.CommonLibrary.Configuration;         using Fenlalio.CommonLibrary.Translator.Services.Contract;         using Fenlalio.CommonLibrary.Services.Contracts.Users;         using Fenlalio.CommonLibrary.Entities.Tender.ReferenceDataLibrary;        using Fenlalio.CommonLibrary.Services.Contracts.Tender.Notifications.Subscription;        using Fenlalio.CommonLibrary.SearchOperators;   using Fenlalio.CommonLibrary.SOA.Client.ExternalSystems.ExternalSystems;
-using AlneDex.Services.Marketplace.Contracts.MpDocsService.Entities.Instances;
-using AlneDex.Services.Marketplace.Contracts.MpDocsService.Entities.Parameterization;
+
 using AlneDex.CommonBusiness.Services.Contracts;
 using StringResources = AlneDex.BLTemplate.Translations.Texts.StringResources;
-using AlneDex.TenderDocs.Services.Community.Contracts.CommunityService.Entities.AlertConfiguration;
 
 namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
 {

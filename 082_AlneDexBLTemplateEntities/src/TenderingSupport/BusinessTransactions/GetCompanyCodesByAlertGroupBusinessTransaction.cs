@@ -1,27 +1,13 @@
 using System;
 using System.Linq;
-using Fenlalio.CommonLibrary.Analytics;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.ErrorHandling;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Marketplace.Events;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using AlneDex.Entities.Marketplace.CacheManager;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.ReferenceData;
 using AlneDex.Services.Marketplace.Contracts.Events;
-using AlneDex.Entities.Marketplace.Events.Comparers;
-using AlneDex.Services.Marketplace.Contracts.Events.Messages;
-using AlneDex.Services.Marketplace.Contracts.Events.Messages.Internal;
-using Fenlalio.CommonLibrary.Services.Contracts.References.Messages.Internal;
-using Fenlalio.CommonLibrary.Entities.Communications.Events;
-using AlneDex.Services.Marketplace.Contracts.Requests;
-using AlneDex.Services.Marketplace.Contracts.Requests.Messages;
-using AlneDex.Services.Marketplace.Contracts.OrganizationalUnits;
-using AlneDex.Services.Marketplace.Contracts.OrganizationalUnits.Messages;
-using AlneDex.Services.Marketplace.Contracts.Channels;
-using AlneDex.Services.Marketplace.Contracts.Channels.Messages;
 using AlneDex.Services.Community.Contracts.Companies;
 using Fenlalio.CommonLibrary.Collections;
 

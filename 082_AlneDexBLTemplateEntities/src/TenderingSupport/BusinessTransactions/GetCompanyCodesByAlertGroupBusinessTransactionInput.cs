@@ -1,7 +1,5 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.BusinessItemLibrary.Properties.ReferenceData;
-using AlneDex.BusinessItemLibrary.Properties.ReferenceData.Values;
 using AlneDex.Entities.Marketplace.Events;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Entities.Communications;

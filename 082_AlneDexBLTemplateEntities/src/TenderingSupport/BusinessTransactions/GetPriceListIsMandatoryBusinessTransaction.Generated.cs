@@ -1,8 +1,4 @@
-using AlneDex.Entities.Marketplace.Entities.PriceLists;
 using AlneDex.Services.Community.Contracts.Companies;
-using AlneDex.Services.Community.Contracts.OrganizationalUnits;
-using AlneDex.Services.Marketplace.Contracts.PriceLists;
-using AlneDex.Services.Marketplace.Contracts.PriceLists.Messages;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

@@ -1,24 +1,10 @@
-using Fenlalio.CommonLibrary.Analytics;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.ErrorHandling;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
-using AlneDex.Services.Marketplace.Contracts.PriceLists;
-using AlneDex.Services.Marketplace.Contracts.PriceLists.Messages;
-using Fenlalio.CommonLibrary.SOA.Messages.BusinessExceptions;
-using Fenlalio.CommonLibrary.Services.Common.Exceptions;
-using Fenlalio.CommonLibrary.Services.Contracts.Mailing.Messages.Internal;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Services.Contracts.Mailing;
-using Fenlalio.CommonLibrary.Services.Common.Implementation;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Services.Marketplace.Contracts.Requests;
-using AlneDex.Services.Marketplace.Contracts.Requests.Messages;
-using AlneDex.Services.Community.Contracts.OrganizationalUnits;
-using AlneDex.Services.Community.Contracts.OrganizationalUnits.Messages;
-using Fenlalio.CommonLibrary.Security;
 
 namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
 {

@@ -1,5 +1,3 @@
-using AlneDex.BusinessItemLibrary.Entities;
-using AlneDex.BusinessItemLibrary.Properties.ProcessDocuments;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

@@ -1,7 +1,5 @@
 using System;
 
-using AlneDex.BusinessItemLibrary.Entities;
-using AlneDex.BusinessItemLibrary.Properties.ProcessDocuments;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

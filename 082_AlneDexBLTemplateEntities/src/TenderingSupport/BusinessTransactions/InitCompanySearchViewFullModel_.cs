@@ -1,5 +1,4 @@
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Services.Marketplace.Contracts.Helpers;
 using AlneDex.Services.Community.Contracts.Interests;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.ReferenceData.Entities.Core;

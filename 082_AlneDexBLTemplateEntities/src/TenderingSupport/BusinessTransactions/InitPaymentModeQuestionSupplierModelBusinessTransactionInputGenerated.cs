@@ -2,9 +2,7 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.GenericHelpers;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Core;
 
 using AlneDex.Entities.Marketplace;
 
@@ -12,11 +10,6 @@ using AlneDex.Services.Community.Contracts.SupportData;
 
 using AlneDex.BLTemplate;
 using AlneDex.BLTemplate.Services;
-using AlneDex.BLTemplate.Services.Exceptions;
-using AlneDex.BLTemplate.Integration;
-using Fenlalio.CommonLibrary.Integration.Client;
-using Fenlalio.CommonLibrary.Integration;
-using Fenlalio.CommonLibrary.Integration.Data;
 using Fenlalio.CommonLibrary.Exceptions;
 
 namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions

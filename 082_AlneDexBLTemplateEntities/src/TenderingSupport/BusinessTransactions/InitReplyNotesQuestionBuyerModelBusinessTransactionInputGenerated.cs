@@ -2,9 +2,7 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.GenericHelpers;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Core;
 
 using AlneDex.Entities.Marketplace;
 

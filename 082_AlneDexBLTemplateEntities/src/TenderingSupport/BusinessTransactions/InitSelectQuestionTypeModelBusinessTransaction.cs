@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesBase.Services;
 
 namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
 {

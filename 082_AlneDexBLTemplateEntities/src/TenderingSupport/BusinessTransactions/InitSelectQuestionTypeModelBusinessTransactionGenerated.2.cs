@@ -1,13 +1,8 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;                                    
 using AlneDex.Entities.Marketplace.TenderingSupport;     
 using Fenlalio.CommonLibrary.Collections;                                    
-using Fenlalio.CommonLibrary.Enumerations;                                    
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Services;
 using System.Transactions;
-using Fenlalio.CommonLibrary.EntitiesBase.Services.Filter;
-using Fenlalio.CommonLibrary.Transversal.Services.Factories;
-using Fenlalio.CommonLibrary.ValueObjectTypes;
 using System.Runtime.Serialization;
 namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
 {

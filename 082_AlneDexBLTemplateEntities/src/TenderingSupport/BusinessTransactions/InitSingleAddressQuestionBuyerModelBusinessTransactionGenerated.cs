@@ -2,14 +2,9 @@ using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;                                    
 using AlneDex.Entities.Marketplace.TenderingSupport;                                    
 using Fenlalio.CommonLibrary.Collections;                                    
-using Fenlalio.CommonLibrary.Enumerations;                                    
 using System.Collections.Generic;                                    
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Services;
 using System.Transactions;
-using Fenlalio.CommonLibrary.EntitiesBase.Services.Filter;
-using Fenlalio.CommonLibrary.Transversal.Services.Factories;
-using Fenlalio.CommonLibrary.ValueObjectTypes;
 namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
 {
       /// <summary>

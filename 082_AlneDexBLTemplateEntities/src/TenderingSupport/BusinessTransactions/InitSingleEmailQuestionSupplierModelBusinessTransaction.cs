@@ -3,8 +3,6 @@ using AlneDex.Entities.Marketplace.TenderingSupport;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.SecurityModel;
-using Fenlalio.CommonLibrary.EntitiesBase.ReferenceData;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions

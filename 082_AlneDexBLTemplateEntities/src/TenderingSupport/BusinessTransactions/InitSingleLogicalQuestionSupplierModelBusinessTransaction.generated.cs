@@ -4,8 +4,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.SecurityModel;
-using Fenlalio.CommonLibrary.EntitiesBase.ReferenceData;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions

@@ -1,5 +1,4 @@
 using Aspose.Cells;
-using AlneDex.BusinessItemLibraryProperties;
 using AlneDex.BLTemplate.Entities.Helpers;
 using AlneDex.Communication.Dispatcher.Client;
 using AlneDex.Entities.Marketplace;

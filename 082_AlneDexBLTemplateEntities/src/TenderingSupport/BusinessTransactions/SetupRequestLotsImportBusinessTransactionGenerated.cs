@@ -1,7 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Utilities;
 using System.ComponentModel;
-using Fenlalio.Translator.Services.Contracts.Attributes;
 
 namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
 {

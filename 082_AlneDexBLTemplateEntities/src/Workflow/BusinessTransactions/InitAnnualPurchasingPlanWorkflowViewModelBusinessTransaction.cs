@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Data;
 
 namespace AlneDex.BLTemplate.Entities.Workflow.BusinessTransactions
 {

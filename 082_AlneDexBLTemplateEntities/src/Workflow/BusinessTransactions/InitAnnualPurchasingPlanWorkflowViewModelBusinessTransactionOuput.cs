@@ -4,8 +4,6 @@ namespace AlneDex.BLTemplate.Entities.Workflow.BusinessTransactions
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.EntitiesBase;    
-    using Fenlalio.CommonLibrary.Entities.Presentation;
-    using Fenlalio.CommonLibrary.Entities.ViewModel;
 
 
     /// <summary>

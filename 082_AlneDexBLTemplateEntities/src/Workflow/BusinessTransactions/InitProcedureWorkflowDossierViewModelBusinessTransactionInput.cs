@@ -3,7 +3,6 @@ namespace AlneDex.BLTemplate.Entities.Workflow.BusinessTransactions
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Entities.ViewModel;
 
     public partial class InitProcedureWorkflowDossierViewModelBusinessTransactionInput : InitProcedureWorkflowDossierViewModelBusinessTransactionInputGenerated
     {

@@ -7,12 +7,9 @@ namespace AlneDex.BLTemplate.Entities.WorkflowSupport.BusinessTransactions
     using AlneDex.Entities.Marketplace.References;
     using AlneDex.Entities.Marketplace.Workflow;
     using AlneDex.Entities.Marketplace.ProcedureProfile;
-    using AlneDex.Entities.Marketplace.ProcedureProfile.Attributes;
     using  Fenlalio.CommonLibrary.Entities;
-    using   Fenlalio.CommonLibrary.Entities.Attributes;
     using  System;
     using  Fenlalio.CommonLibrary.BusinessTransactions;
-    using  Fenlalio.CommonLibrary.BusinessTransactions.Attributes;
     using  System.Transactions;
     using  Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using    AlneDex.Entities.Marketplace.Tendering;

@@ -4,7 +4,6 @@ namespace AlneDex.BLTemplate.Entities.WorkflowSupport.BusinessTransactions
 {
 
     using  Fenlalio.CommonLibrary.Entities;
-    using   Fenlalio.CommonLibrary.Entities.Attributes;
     
 	
     public class CommitApprovalTaskBusinessTransactionInputGenerated 

@@ -3,9 +3,7 @@
 namespace AlneDex.BLTemplate.Entities.WorkflowSupport.BusinessTransactions
 {
     using  Fenlalio.CommonLibrary.Entities;
-    using   Fenlalio.CommonLibrary.Entities.Attributes;
     using  Fenlalio.CommonLibrary.BusinessTransactions;
-    using  Fenlalio.CommonLibrary.BusinessTransactions.Attributes;
     using  System.Transactions;
     using  Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using    AlneDex.Entities.Marketplace.Tendering;

@@ -1,6 +1,4 @@
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Contracts.Generated;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 

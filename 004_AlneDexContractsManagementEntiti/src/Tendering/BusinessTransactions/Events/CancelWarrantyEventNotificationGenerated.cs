@@ -1,5 +1,3 @@
-using AlneDex.Services.Marketplace.Contracts.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Contracts.Generated;
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.BusinessTransactions;

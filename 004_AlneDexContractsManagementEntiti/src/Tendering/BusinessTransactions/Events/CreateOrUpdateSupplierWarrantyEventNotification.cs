@@ -3,7 +3,6 @@ using AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions.Events
 using Fenlalio.CommonLibrary;
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.Entities.Communication.Dispatcher;
 using AlneDex.Services.Community.Contracts.Companies;
 using Fenlalio.Translator.Services.Contracts.Core;
 

@@ -2,7 +2,6 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions.Ev
 {
     using AlneDex.Entities.Community;
     using AlneDex.Entities.Marketplace.Tendering;
-    using AlneDex.Entities.Marketplace.Tendering.Extensions;
     using AlneDex.ReferenceData.Entities.Client.Helpers;
     using AlneDex.Services.Community.Contracts.Companies;
     using AlneDex.Services.Community.Contracts.Tendering;
@@ -11,7 +10,6 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions.Ev
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Serialization;
     using Fenlalio.CommonLibrary.Services;
-    using Fenlalio.CommonLibrary.Services.Archive;
     using Fenlalio.CommonLibrary.Caching;
     using Fenlalio.ReferenceData.Entities.Core;
     using System;

@@ -10,7 +10,6 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions.Ev
 	using Fenlalio.ReferenceData.Entities.Core;
 	using AlneDex.ReferenceData.Entities.Client.Helpers;
 	using Fenlalio.CommonLibrary.Entities;
-	using AlneDex.Entities.Core;
 	using AlneDex.Entities.Marketplace;
 
 	/// <summary>

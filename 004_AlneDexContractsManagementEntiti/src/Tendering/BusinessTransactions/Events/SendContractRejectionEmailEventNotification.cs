@@ -1,4 +1,3 @@
-using AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions.core;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions.Events

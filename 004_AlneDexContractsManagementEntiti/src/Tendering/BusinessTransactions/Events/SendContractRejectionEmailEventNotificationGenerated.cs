@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions.core;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Events;
 

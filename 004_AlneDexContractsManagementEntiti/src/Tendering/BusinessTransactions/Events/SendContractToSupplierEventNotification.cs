@@ -1,4 +1,3 @@
-using AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions.core;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Events;

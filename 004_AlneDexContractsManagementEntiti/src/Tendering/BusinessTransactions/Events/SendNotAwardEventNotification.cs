@@ -3,7 +3,6 @@ using System.IO;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Events;
 using Fenlalio.CommonLibrary.Services;
-using AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions.core;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Services.Community.Contracts.Companies;
 

@@ -1,31 +1,18 @@
 using System;
 using System.Reflection.Emit;
-using AlneDex.CommonBusiness.Entities.Generated;
-using AlneDex.Entities.Marketplace.Procurement;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Common.Generated;
-using Fenlalio.CommonLibrary.Entities.GenericService;
-using Fenlalio.CommonLibrary.Entities.Queries.MetaModels;
 using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Lov;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.GenericServices;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.QueryObjects;
-using Fenlalio.CommonLibrary.QueryObjects.Generated;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.Message;
-using Fenlalio.Translator.Services.Contracts.Message.Generated;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions.Generated
 {

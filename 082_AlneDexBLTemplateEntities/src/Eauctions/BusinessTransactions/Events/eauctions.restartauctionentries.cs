@@ -12,13 +12,9 @@ using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using AlneDex.Entities.Marketplace.Eauctions;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Services.Marketplace.Contracts.OpportunityCampaigns;
 using AlneDex.Services.Community.Contracts.Companies;
-using AlneDex.Entities.Community.Core;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
 using Fenlalio.ReferenceData.Entities.Core;
-using Fenlalio.CommonLibrary.Helpers.LanguageIndependentAttributes.DIP1;
-using AlneDex.Services.Marketplace.Contracts.Communication;
 using Fenlalio.CommonLibrary.Services;
 using AlneDex.Entities.Marketplace.Tendering;
 

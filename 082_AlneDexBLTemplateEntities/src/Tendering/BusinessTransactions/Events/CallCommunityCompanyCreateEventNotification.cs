@@ -1,9 +1,7 @@
 using Fenlalio.CommonLibrary.Entities.Events;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.CommandProcessor;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.Translator.Entities.Translation;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
@@ -11,9 +9,6 @@ using AlneDex.ReferenceData.Entities.Client.Helpers;
 using Fenlalio.CommonLibrary.Services;
 using System.Security.Cryptography;
 using AlneDex.Archive.Client;
-using AlneDex.Archive.Client.Extensions;
-using AlneDex.Communication.Dispatcher.Client.EntitiesCommunication;
-using AlneDex.Communication.Dispatcher.Contracts;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using Fenlalio.CommonLibrary.Helpers;
 

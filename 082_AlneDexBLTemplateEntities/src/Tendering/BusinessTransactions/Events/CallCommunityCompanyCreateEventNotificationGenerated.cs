@@ -2,11 +2,8 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Entities.Events;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.CommonLibrary.CommandProcessor;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.Translator.Entities.Translation;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Entities.Translation;
 
 
 //USING_ALIAS_DECLARATION

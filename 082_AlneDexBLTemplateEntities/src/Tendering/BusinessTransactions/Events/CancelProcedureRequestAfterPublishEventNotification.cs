@@ -3,17 +3,12 @@ using System.Linq;
 using Fenlalio.CommonLibrary.Entities.Events;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.CommonLibrary.CommandProcessor;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Entities.Translation;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using AlneDex.Archive.Client;
-using AlneDex.Entities.Marketplace.Common;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Companies;
-using ReferenceData.Entities.Client;
-using Fenlalio.CommonLibrary.Entities.Vortalarchive;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
 using Fenlalio.ReferenceData.Entities.Core;
@@ -22,9 +17,6 @@ using System.Security.Cryptography;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.Archive.Client.Extensions;
-using AlneDex.Communication.Dispatcher.Client.EntitiesCommunication;
-using AlneDex.Communication.Dispatcher.Contracts;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
 
 

@@ -2,19 +2,15 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Entities.Events;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.CommonLibrary.CommandProcessor;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.Translator.Entities.Translation;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Entities.Translation;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using Fenlalio.CommonLibrary.Helpers;
 
 
 //USING_ALIAS_DECLARATION
 using _Alias_Util = System.Collections.Generic;
-using AlneDex.Entities.Marketplace.WorkFlow;
-using Fenlalio.CommonLibrary.Caching.CacheContainers;
+using AlneDex.Entities.Marketplace.Workflow;
 
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events

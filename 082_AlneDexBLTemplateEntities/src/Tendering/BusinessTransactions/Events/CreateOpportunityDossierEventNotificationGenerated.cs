@@ -13,13 +13,11 @@ using Fenlalio.CommonLibrary.Serialization;
 
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.Companies.Generated;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Tendering.Generated;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
-using AlneDex.ExternalIntegration.Services.Contracts.Events;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events
 {

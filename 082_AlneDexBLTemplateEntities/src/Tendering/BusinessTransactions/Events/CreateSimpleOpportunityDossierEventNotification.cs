@@ -7,7 +7,6 @@ using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Messages;
-using Fenlalio.CommonLibrary.Entities.Messages.Client;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Entities.Marketplace.CacheManager;
 using AlneDex.Entities.Marketplace.Events;
@@ -19,7 +18,6 @@ using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
 using Fenlalio.ReferenceData.Entities.Core;
-using AlneDex.Enitities.Marketplace.ServicesPlatform;
 using Fenlalio.CommonLibrary.Services;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events

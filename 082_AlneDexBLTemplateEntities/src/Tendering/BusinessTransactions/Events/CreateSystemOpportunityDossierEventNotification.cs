@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Communications;
-using Fenlalio.CommonLibrary.Entities.Communications.Generated;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
 using Fenlalio.CommonLibrary.Common;

@@ -1,10 +1,8 @@
 using AlneDex.CommonBusiness.Entities.Events;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.BusinessTransactionEvent;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.ReferenceData.Entities.Core;
-using AlneDex.CommonBusiness.Instances;
 using Fenlalio.CommonLibrary.Entities.Events;
 
 

@@ -2,13 +2,10 @@ using System;
 using AlneDex.CommonBusiness.Entities.Events;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Services.Community.Contracts.Companies;
-using AlneDex.Services.Community.Contracts.User;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.BusinessTransactionEvent;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.Translator.Services.Contracts.Core;
-using AlneDex.CommonBusiness.Instances;
 using Fenlalio.CommonLibrary.Entities.Events;
 
 

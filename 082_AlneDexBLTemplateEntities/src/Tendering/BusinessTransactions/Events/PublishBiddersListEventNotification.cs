@@ -3,11 +3,8 @@ using System.Linq;
 using AlneDex.CommonBusiness.Entities.Events;
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.BusinessTransactionEvent;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.CommonBusiness.Instances;
-using AlneDex.Entities.Community.User;
 using Fenlalio.CommonLibrary.Entities.Events;
 
 

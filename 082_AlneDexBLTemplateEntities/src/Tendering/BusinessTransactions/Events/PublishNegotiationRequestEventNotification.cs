@@ -2,8 +2,6 @@ using AlneDex.CommonBusiness.Entities.Events;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Events;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.CommonBusiness.Instances;
-using AlneDex.Entities.Community.User;
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events
 {
     /// <summary>

@@ -6,15 +6,11 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.LoggingAndTracing;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
 using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Services.Community.Contracts.User;
-using AlneDex.CommonBusiness.Instances;
 using AlneDex.CommonBusiness.Entities.Events;
-using Fenlalio.CommonLibrary.Entities.BusinessTransactionEvent;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events
 {

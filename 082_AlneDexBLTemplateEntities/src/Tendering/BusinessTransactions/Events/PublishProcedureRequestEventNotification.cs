@@ -14,11 +14,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events
     using Fenlalio.CommonLibrary.Caching;
     using Fenlalio.CommonLibrary.Entities;
 
-    using AlneDex.ProcurementProcedureProfile.Math.Contracts;
     using AlneDex.ReferenceData.Entities.Client.Helpers;
-    using AlneDex.Services.Marketplace.Contracts.Participation;
 
-    using Fenlalio.CommonLibrary.References;
     using Fenlalio.ReferenceData.Entities.Core;
     using Fenlalio.CommonLibrary.Services;
 

@@ -1,27 +1,18 @@
 using System;
 using System.Collections.Generic;
-using AlneDex.CommonBusiness.Entities.CommonLibrary;
-using AlneDex.Communication.Dispatcher.Client.Helpers;
-using AlneDex.ContractsManagement.Services.Contracts.Companies;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.ProcurementProcedureProfile.Math.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Participation;
-using AlneDex.Services.Marketplace.Contracts.Participation.Generated;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Events;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.References;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
 using AlneDex.Services.Community.Contracts.Companies;
-using Fenlalio.CommonLibrary.SOA.Extensions;
 using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Communication.Dispatcher.Client;
-using Fenlalio.ReferenceData.MetaModel;
 
 
 

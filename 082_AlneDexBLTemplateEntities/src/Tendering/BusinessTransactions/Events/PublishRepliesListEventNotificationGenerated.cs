@@ -1,27 +1,17 @@
 using System;
 using System.Collections.Generic;
-using AlneDex.CommonBusiness.Entities.CommonLibrary;
 using AlneDex.Communication.Dispatcher.Client;
-using AlneDex.Communication.Dispatcher.Client.Helpers;
-using AlneDex.ContractsManagement.Services.Contracts.Companies;
-using AlneDex.ContractsManagement.Services.Contracts.Tenders;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-using AlneDex.ProcurementProcedureProfile.Math.Contracts;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.Companies.Generated;
-using AlneDex.Services.Marketplace.Contracts.Participation;
-using AlneDex.Services.Marketplace.Contracts.Participation.Enumerations;
-using AlneDex.Services.Marketplace.Contracts.Participation.Generated;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Events;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.References;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.SOA;
 

@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Events;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
-using Fenlalio.CommonLibrary.Services.Contracts.Constants;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
@@ -14,14 +13,12 @@ using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Entities.Community.Applications;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts.Companies;
-using AlneDex.Services.Community.Contracts.Communications;
 using AlneDex.Services.Community.Contracts.Applications;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using Fenlalio.ReferenceData.Entities.Core;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
 using Fenlalio.CommonLibrary.Services;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Applications;
 using System.Linq.Expressions;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events

@@ -3,7 +3,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events
     #region
 
     using AlneDex.Entities.Marketplace.TenderingSupport;
-    using AlneDex.Entities.Marketplace.Translations;
     using System;
     using System.Linq;
     using Fenlalio.CommonLibrary.BusinessTransactions;
@@ -14,7 +13,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events
     using AlneDex.Entities.Marketplace;
     using AlneDex.Services.Community.Contracts.Companies;
     using AlneDex.ReferenceData.Entities.Client.Helpers;
-    using Fenlalio.CommonLibrary.Entities.Files;
     using Fenlalio.CommonLibrary.Entities.Events;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 

@@ -3,9 +3,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events
     using System;
     using System.Linq;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using AlneDex.Entities.Marketplace.Translations;
     using AlneDex.Entities.Marketplace.TenderingSupport;
-    using Fenlalio.Translator.Services.Contracts.Core.SentenceController;
     using Fenlalio.CommonLibrary.Entities.Events;
     using AlneDex.Entities.Community;
     using AlneDex.Services.Community.Contracts.Companies;
@@ -15,7 +13,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events
     using Fenlalio.ReferenceData.Entities.Core;
     using AlneDex.Entities.Marketplace;
     using Fenlalio.CommonLibrary.Services;
-    using Fenlalio.CommonLibrary.Services.Contracts.Helpers.Culture;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Helpers;
 

@@ -1,0 +1,10 @@
+using System;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace Fenlalio.CommonLibrary.Entities.Alerts
+{
+    [Serializable]
+    public class AlertGroupSearchQueryResultSet : BaseEntity4Search
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Fenlalio.CommonLibrary.Entities.Businesscards
+{
+    public enum CardTypeEnum
+    {
+        BuyerSupplierMinimumBid
+    }
+}

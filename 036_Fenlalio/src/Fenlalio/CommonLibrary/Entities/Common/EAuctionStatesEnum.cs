@@ -1,0 +1,10 @@
+namespace Fenlalio.CommonLibrary.Entities.Common
+{
+    public enum EAuctionStatesEnum
+    {
+        Canceled,
+        Paused,
+        CREATED,
+        Created
+    }
+}

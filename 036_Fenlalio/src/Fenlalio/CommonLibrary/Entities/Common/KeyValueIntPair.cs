@@ -1,0 +1,9 @@
+using System;
+
+namespace Fenlalio.CommonLibrary.Entities.Common
+{
+    [Serializable]
+    public class KeyValueIntPair
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace Fenlalio.CommonLibrary.Entities.Common
+{
+    public enum OriginMvcEnum
+    {
+        None,
+        COMPANY
+    }
+}

@@ -1,0 +1,8 @@
+namespace Fenlalio.CommonLibrary.Entities.Messages
+{
+    public enum MessageRecipientsGroupEnum
+    {
+        All,
+        Clarifications
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
+{
+    [Serializable]
+    public class SupplierReceiptSearchQueryResultSet : BaseEntity4Search
+    {
+    }
+}

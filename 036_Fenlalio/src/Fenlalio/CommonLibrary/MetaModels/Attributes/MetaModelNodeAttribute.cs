@@ -1,0 +1,8 @@
+using System;
+
+namespace Fenlalio.CommonLibrary.MetaModels.Attributes
+{
+    public class MetaModelNodeAttribute : Attribute
+    {
+    }
+}

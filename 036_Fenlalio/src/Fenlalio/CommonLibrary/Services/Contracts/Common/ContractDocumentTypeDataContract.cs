@@ -1,0 +1,9 @@
+using System;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Common
+{
+    [Serializable]
+    public class ContractDocumentTypeDataContract
+    {
+    }
+}

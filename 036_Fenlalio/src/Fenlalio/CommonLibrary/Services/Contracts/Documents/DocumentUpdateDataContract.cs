@@ -1,0 +1,9 @@
+using System;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
+{
+    [Serializable]
+    public class DocumentUpdateDataContract
+    {
+    }
+}

@@ -1,0 +1,29 @@
+namespace AlneDex.Entities.Marketplace.DataSheet
+{
+    public enum DataSheetAddOptionsEnum
+    {
+        NoAdd,
+        AddAnyQuestion,
+        AddOptionalQuestion,
+        AddMandatoryQuestion,
+        DontAllow,
+        AllowBasedOnCatalogue,
+        AllowBasedOnPreviousData,
+        AllowBasedOnAllUpload,
+        AppendLast,
+        FirstPositionRightAfterFirstChild,
+        AddAtAbove,
+        AddAtBellow,
+        AddAtFirst,
+        AddAtLast,
+        AddAbove,
+        Below,
+        Above,
+        Bellow,
+        SubordinatedTop,
+        ReplyAddAtBellow,
+        First,
+        Last,
+        AddBellow
+    }
+}

@@ -1,0 +1,11 @@
+namespace AlneDex.Entities.Marketplace.DataSheet
+{
+    public enum DataSheetLineEditModeEnum
+    {
+        Default,
+        CompleteLine,
+        Simple,
+        Detail,
+        NEW
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlneDex.Entities.Marketplace.DataSheet
+{
+    public interface IDataSheet
+    {
+    }
+}

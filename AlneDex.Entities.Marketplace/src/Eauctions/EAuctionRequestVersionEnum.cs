@@ -1,0 +1,13 @@
+namespace AlneDex.Entities.Marketplace.Eauctions
+{
+    public enum EAuctionRequestVersionEnum
+    {
+        TWO,
+        ONLINE,
+        OFFLINE,
+        HYBRID,
+        Advanced,
+        Version12,
+        EuropeType
+    }
+}

@@ -1,0 +1,13 @@
+namespace AlneDex.Entities.Marketplace.ExternalIntegration
+{
+    public enum CommitmentTypeEnum
+    {
+        ContractReservation,
+        ECOFlex,
+        ECOSolid,
+        Undefined,
+        MonthlyAggregate,
+        Preal,
+        Collective
+    }
+}

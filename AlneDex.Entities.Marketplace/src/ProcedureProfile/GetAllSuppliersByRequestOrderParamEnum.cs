@@ -1,0 +1,41 @@
+namespace AlneDex.Entities.Marketplace.ProcedureProfile
+{
+    public enum GetAllSuppliersByRequestOrderParamEnum
+    {
+        RegisteredDateAsc,
+        RegisteredDateDesc,
+        ModifiedDateAsc,
+        ModifiedDateDesc,
+        RatingAsc,
+        RatingDesc,
+        ReviewCountAsc,
+        ReviewCountDesc,
+        ReceivedOffersCountAsc,
+        ReceivedOffersCountDesc,
+        AcceptedOffersCountAsc,
+        AcceptedOffersCountDesc,
+        DateCreatedAsc,
+        DateCreatedDesc,
+        IdRequestSupplierAsc,
+        IdRequestSupplierDesc,
+        IdSupplierAsc,
+        IdSupplierDesc,
+        IdUserAdded_UserAsc,
+        IdUserAdded_UserDesc,
+        NoneOrder,
+        Supplier_CompanyAsc,
+        Supplier_CompanyDesc,
+        EntityCreationDateAsc,
+        EntityCreationDateDesc,
+        EntityModificationDateAsc,
+        EntityModificationDateDesc,
+        NameAsc,
+        NameDesc,
+        CompanyNameAsc,
+        CompanyNameDesc,
+        CountryAsc,
+        CountryDesc,
+        LocalAuthorityAsc,
+        LocalAuthorityDesc
+    }
+}

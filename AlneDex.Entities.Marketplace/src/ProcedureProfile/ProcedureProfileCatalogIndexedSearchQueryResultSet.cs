@@ -1,0 +1,10 @@
+using System;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Marketplace.ProcedureProfile
+{
+    [Serializable]
+    public class ProcedureProfileCatalogIndexedSearchQueryResultSet : BaseEntity4Search
+    {
+    }
+}

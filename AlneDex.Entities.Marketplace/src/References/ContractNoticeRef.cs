@@ -1,0 +1,9 @@
+using System;
+
+namespace AlneDex.Entities.Marketplace.References
+{
+    [Serializable]
+    public class ContractNoticeRef
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    public enum AssociationPurposeTypeEnum
+    {
+        Purchase,
+        Sales,
+        DOCUMENT_SET,
+        INVITED_SUPPLIER
+    }
+}

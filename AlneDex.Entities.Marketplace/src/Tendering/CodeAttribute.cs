@@ -1,0 +1,8 @@
+using System;
+
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    public class CodeAttribute : Attribute
+    {
+    }
+}

@@ -1,0 +1,15 @@
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    public enum ContractPriorityEnum
+    {
+        HIGH,
+        LOW,
+        MEDIUM,
+        Low,
+        Medium,
+        High,
+        CommercialInterest,
+        NonCommercialInterest,
+        Urgent
+    }
+}

@@ -1,0 +1,35 @@
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    public enum FinancialDocumentStateEnum
+    {
+        Approved,
+        Cancelled,
+        Rejected,
+        Draft,
+        Released,
+        Retrieved,
+        Opened,
+        Evaluated,
+        PreviewBid,
+        PreviewAward,
+        Awarded,
+        Valid,
+        NONE,
+        READY,
+        DRAFT,
+        PROCESSING_SIGNATURES,
+        REJECTED,
+        APPROVED,
+        PENDING,
+        WAITING_INTEGRATION,
+        SENT,
+        Undefined,
+        WaitingApprove,
+        TTNotChecked,
+        TTError,
+        TTValid,
+        TTWarning,
+        Pending,
+        Corrected
+    }
+}

@@ -1,0 +1,11 @@
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    public enum GetVisibleInvitedPartiesByInvitationConfigurationOrderParamEnum
+    {
+        Id,
+        Name,
+        OrderBySupplierName,
+        OrderBySubmitDate,
+        CompanyNameAZ
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    public interface IDossier
+    {
+    }
+}

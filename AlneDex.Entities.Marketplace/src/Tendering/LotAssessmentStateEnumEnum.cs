@@ -1,0 +1,33 @@
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    public enum LotAssessmentStateEnumEnum
+    {
+        Pending,
+        Passed,
+        Failed,
+        NotAssigned,
+        CurrentlyAssigned,
+        Assessed,
+        LotNotAssessedEnum,
+        LotAcceptedEnum,
+        LotRejectedEnum,
+        Disqualified,
+        Analyzed,
+        NotAssessed,
+        NonCompliant,
+        Inconclusive,
+        NotEvaluated,
+        Qualified,
+        Validated,
+        Completed,
+        Approved,
+        NotReceived,
+        NotYetDefined,
+        Selected,
+        Excluded,
+        Submitted,
+        Positive,
+        Negative,
+        Adjudicated
+    }
+}

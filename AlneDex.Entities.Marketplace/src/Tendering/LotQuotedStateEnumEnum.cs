@@ -1,0 +1,11 @@
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    public enum LotQuotedStateEnumEnum
+    {
+        All,
+        Quoted,
+        QuotedDefinitively,
+        QuotedEstimate,
+        NotQuoted
+    }
+}

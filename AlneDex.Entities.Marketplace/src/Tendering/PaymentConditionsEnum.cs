@@ -1,0 +1,13 @@
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    public enum PaymentConditionsEnum
+    {
+        BankTransfer,
+        SEPADirectDeposit,
+        ReadyPayment,
+        PaymentIsPercentageOrder,
+        PricingIsPercentageOrder,
+        Lump_Sum,
+        Instalments
+    }
+}

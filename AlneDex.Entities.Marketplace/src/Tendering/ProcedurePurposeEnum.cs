@@ -1,0 +1,32 @@
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    public enum ProcedurePurposeEnum
+    {
+        DRAFT,
+        COMMERCIAL,
+        SUPPLIER_REGISTRATION,
+        MARKETPLACE_QUOTE,
+        DISCOUNT_CAMPAIGN,
+        SUPPLIER_REGISTRATION_COMPANY,
+        DICTIONARY_NOMENCLATURE,
+        DICTIONARY_UNIT_OF_MEASURE,
+        DICTIONARY_EURO_NATIONAL_BAR_CODE,
+        DICTIONARY_GTIN_BAR_CODE,
+        ADDITIONAL_DELIVERY_QUANTITY_ORDER,
+        ASSESSMENT_PROCEDURE,
+        CONTRACT_AMENDMENT_QUANTITY,
+        CONTRACT_AMENDMENT_TIME,
+        CONTRACT_AMENDMENT_TIME_QUANTITY,
+        CONTRACT_AMENDMENT_TIME_TREATMENT,
+        CONTRACT_AMENDMENT_TREATMENT,
+        CONTRACT_QUANTITY_TIME_TREATMENT,
+        CONTRACT_RENEWAL,
+        NEW_CONTRACT_PROCEDURE,
+        NotApplicable,
+        DesignContest,
+        Sad,
+        Sq,
+        FrameworkAgreement,
+        PurchasingEntities
+    }
+}

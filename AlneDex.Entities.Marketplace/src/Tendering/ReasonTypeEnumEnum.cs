@@ -1,0 +1,12 @@
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    public enum ReasonTypeEnumEnum
+    {
+        LateRejection,
+        Rejection,
+        QualityDeficiency,
+        Estimated,
+        NotSpecified,
+        Revised
+    }
+}

@@ -1,0 +1,29 @@
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    public enum ReplyAnalysisTypeEnum
+    {
+        RFIAccepted,
+        RFIRejected,
+        RFIPending,
+        PurchaseRequsitionVersionPublished,
+        MultipleProcurementObjectsAwarded,
+        _ForeignExchange,
+        _Information,
+        _Operational,
+        _Report,
+        _Rjt,
+        Clsdd,
+        Vow,
+        Pt,
+        Rouf,
+        Msp,
+        Merged,
+        MergedSupplierReply,
+        NEGOTIATION,
+        Negotiation,
+        Normal,
+        ExternalProposal,
+        CounterProposal,
+        NegotiationAssessment
+    }
+}

@@ -1,0 +1,12 @@
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    public enum SalesContractTypeEnum
+    {
+        ServicesAgreement,
+        Payment,
+        Order,
+        Linked,
+        Mirror,
+        Autonomous
+    }
+}

@@ -1,0 +1,12 @@
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    public enum SupplierEvaluationLocationEnum
+    {
+        AWAITING,
+        QUALIFIED,
+        DISQUALIFIED,
+        Central,
+        Both,
+        Local
+    }
+}

@@ -1,0 +1,14 @@
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    public enum WallFiltersEnum
+    {
+        MyOffers,
+        SentInvitations,
+        ReceivedInvitations,
+        Consortia,
+        OnlyOpenOrders,
+        AnyChange,
+        Read,
+        Unread
+    }
+}

@@ -1,0 +1,9 @@
+namespace AlneDex.Entities.Marketplace.TenderingSupport
+{
+    public enum EvidenceTypeLovEnum
+    {
+        DocumentNew,
+        DocumentFromEccma,
+        DocumentFromAED
+    }
+}

@@ -1,0 +1,10 @@
+namespace AlneDex.Entities.Marketplace.TenderingSupport
+{
+    public enum LineCommentRenderSideEnum
+    {
+        Left,
+        Right,
+        Request,
+        Reply
+    }
+}

@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
+{
+    [DataContract]
+    public class GetModificationValuesByModificationIdForSalesContractQueryResultSetDataContract
+    {
+    }
+}
