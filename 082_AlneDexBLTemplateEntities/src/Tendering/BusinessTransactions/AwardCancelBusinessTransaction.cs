@@ -6,7 +6,6 @@ using AlneDex.BusinessItemLibrary;
 using AlneDex.CommonBusiness.Entities.Common;
 using AlneDex.CommonBusiness.Entities.Events;
 using AlneDex.CommonBusiness.Services.Implementation;
-using AlneDex.ContractsManagement.Entities;
 using AlneDex.Entities.Community.ReferenceData;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;

@@ -13,7 +13,6 @@ using AlneDex.CommonBusiness.Entities;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ContractsManagement.Entities;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using AlneDex.ExternalIntegration.Services.Contracts;

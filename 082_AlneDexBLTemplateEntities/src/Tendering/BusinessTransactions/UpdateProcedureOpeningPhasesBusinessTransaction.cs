@@ -20,7 +20,6 @@ using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using System.Data;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Implementation;
-using AlneDex.ContractsManagement.Entities;
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.Services.Marketplace.Implementation;
 using Fenlalio.CommonLibrary.Common;

@@ -1,0 +1,17 @@
+namespace Fenlalio.CommonLibrary.Entities.Common
+{
+    public enum ItemTypeEnumEnum
+    {
+        CREDIT,
+        CASH,
+        PPAP,
+        Entity,
+        Programme,
+        Partition,
+        Service,
+        Exclude,
+        Include,
+        Activity,
+        Raw
+    }
+}

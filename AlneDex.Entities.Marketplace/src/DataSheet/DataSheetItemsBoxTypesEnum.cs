@@ -1,0 +1,15 @@
+namespace AlneDex.Entities.Marketplace.DataSheet
+{
+    public enum DataSheetItemsBoxTypesEnum
+    {
+        Undefined,
+        Text,
+        SubdocumentsLineType,
+        Options,
+        Technical,
+        Address,
+        MainItems,
+        RejectionReasons,
+        ValidityDatesAndAward
+    }
+}

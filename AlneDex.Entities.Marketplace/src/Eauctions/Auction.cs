@@ -1,0 +1,9 @@
+using System;
+
+namespace AlneDex.Entities.Marketplace.Eauctions
+{
+    [Serializable]
+    public class Auction
+    {
+    }
+}

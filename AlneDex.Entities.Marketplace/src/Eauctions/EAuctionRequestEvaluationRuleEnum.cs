@@ -1,0 +1,9 @@
+namespace AlneDex.Entities.Marketplace.Eauctions
+{
+    public enum EAuctionRequestEvaluationRuleEnum
+    {
+        OfferByOffer,
+        ProjectItemByProjectItem,
+        Default
+    }
+}

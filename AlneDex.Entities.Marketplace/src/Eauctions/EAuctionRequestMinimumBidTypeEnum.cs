@@ -1,0 +1,15 @@
+namespace AlneDex.Entities.Marketplace.Eauctions
+{
+    public enum EAuctionRequestMinimumBidTypeEnum
+    {
+        PERCENTAGE,
+        UNIT,
+        MANUAL,
+        CONSTANT,
+        Step,
+        PerPercentage,
+        Relative,
+        Absolute,
+        Percentage
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace AlneDex.Entities.Marketplace.ProcedureTeams
+{
+    [Serializable]
+    public class UsersGroupSearchResult
+    {
+    }
+}

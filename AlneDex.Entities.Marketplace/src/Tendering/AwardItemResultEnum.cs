@@ -1,0 +1,34 @@
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    public enum AwardItemResultEnum
+    {
+        AwardItemResultNotAssessed,
+        AwardItemResultDisqualified,
+        AwardItemResultQualified,
+        Awarded,
+        NotAwarded,
+        Cancelled,
+        Unawarded,
+        Winner,
+        Losser,
+        Rejected,
+        Partial,
+        Granted,
+        Accepted,
+        Denied,
+        NA,
+        NON_COMPLIANT,
+        NotGranted,
+        Selected,
+        Positive,
+        Undefined,
+        Disqualified,
+        Qualified,
+        NotInformed,
+        Pass,
+        NotSelected,
+        Excluded,
+        Yes,
+        No
+    }
+}

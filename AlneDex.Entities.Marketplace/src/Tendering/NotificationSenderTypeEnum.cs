@@ -1,0 +1,13 @@
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    public enum NotificationSenderTypeEnum
+    {
+        System,
+        User,
+        Anonim,
+        Alerter,
+        Manual,
+        CompanyOrganization,
+        Anonymous
+    }
+}

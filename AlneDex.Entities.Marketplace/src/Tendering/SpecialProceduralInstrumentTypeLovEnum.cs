@@ -1,0 +1,10 @@
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    public enum SpecialProceduralInstrumentTypeLovEnum
+    {
+        SPTypeA,
+        SPTypeB,
+        ChangeOrder,
+        BudgetReallocation
+    }
+}

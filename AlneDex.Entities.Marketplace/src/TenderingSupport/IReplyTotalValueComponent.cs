@@ -1,0 +1,6 @@
+namespace AlneDex.Entities.Marketplace.TenderingSupport
+{
+    public interface IReplyTotalValueComponent
+    {
+    }
+}
