@@ -6,7 +6,7 @@ namespace AlneDex.BLTemplate.Entities.Helpers
     /// "_DefaultValue". Renaming a field does not change the key string, so the two must be kept in
     /// step by hand.
     /// </summary>
-    public static class BusinessLineSentences
+    public static partial class BusinessLineSentences
     {
         /// <summary>
         /// Keys and default texts for the periodic opportunity and activity e-mails. All keys here

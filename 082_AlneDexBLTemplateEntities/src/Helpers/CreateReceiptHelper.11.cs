@@ -15,7 +15,7 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 
 namespace AlneDex.BLTemplate.Entities.Helpers
 {
-    public class CreateReceiptHelper
+    public partial class CreateReceiptHelper
     {
         public CustomList<Document> documents;
         public CustomList<FenlalioReceiptAttachment> attachments;

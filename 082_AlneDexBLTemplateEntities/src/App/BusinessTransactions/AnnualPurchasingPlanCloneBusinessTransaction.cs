@@ -2,7 +2,7 @@ using CodeMadeSimple.Common.Extensions;
 using AlneDex.Communication.Dispatcher.Client;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.App;
-using AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
+using static AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
 using AlneDex.Entities.Marketplace.References;

@@ -7,7 +7,7 @@ using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using CodeMadeSimple.Common;
 using AlneDex.ProcurementProcedureProfile.Engine;
 using Fenlalio.Translator.Services.Contracts.Core;
-using AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
+using static AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
 using AlneDex.Communication.Dispatcher.Client;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;

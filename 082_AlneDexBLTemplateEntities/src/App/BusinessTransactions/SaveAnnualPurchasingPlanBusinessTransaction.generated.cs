@@ -40,7 +40,7 @@ using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Implementation;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Marketplace.App;
-using AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
+using static AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
 using AlneDex.ExternalIntegration.Services.Contracts;
 using AlneDex.ProcurementProcedureProfile.Engine;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;

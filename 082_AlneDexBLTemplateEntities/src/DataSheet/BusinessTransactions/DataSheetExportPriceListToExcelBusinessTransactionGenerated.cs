@@ -14,7 +14,7 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
     /// <summary>
     /// Export Template Operation Business Transaction.
     /// </summary>
-    public abstract class DataSheetExportPriceListToExcelBusinessTransactionGenerated : DataSheetBaseBusinessTransaction
+    public abstract partial class DataSheetExportPriceListToExcelBusinessTransactionGenerated : DataSheetBaseBusinessTransaction
     {
 		
 		/// <summary>

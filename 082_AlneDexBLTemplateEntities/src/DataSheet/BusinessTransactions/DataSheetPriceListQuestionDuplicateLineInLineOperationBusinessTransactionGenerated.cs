@@ -17,7 +17,7 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 	/// Duplicates a line in line mode, registered under its own transaction name and not billable
 	/// by default.
 	/// </summary>
-	public abstract class DataSheetPriceListQuestionDuplicateLineInLineOperationBusinessTransactionGenerated : DataSheetPriceListQuestionComplexLineInLineOperationBusinessTransaction
+	public abstract partial class DataSheetPriceListQuestionDuplicateLineInLineOperationBusinessTransactionGenerated : DataSheetPriceListQuestionComplexLineInLineOperationBusinessTransaction
 	{		
 		
 		public DataSheetPriceListQuestionDuplicateLineInLineOperationBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo):

@@ -17,7 +17,7 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
     /// nullable, so an unset field stays null rather than taking a default, and callers must tell
     /// "not set" apart from false or zero before using it.
     /// </summary>
-    public class InitDataSheetManagerModelBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    public partial class InitDataSheetManagerModelBusinessTransactionOuputGenerated : BusinessTransactionOutput
     {
         public DataSheetManagerModeEnum? ManagerMode { get; set; }
 
@@ -295,7 +295,7 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
     }
 
     // LD-ignore
-    public class InitDataSheetManagerModelBusinessTransactionOuput : InitDataSheetManagerModelBusinessTransactionOuputGenerated
+    public partial class InitDataSheetManagerModelBusinessTransactionOuput : InitDataSheetManagerModelBusinessTransactionOuputGenerated
     {
     }
 }

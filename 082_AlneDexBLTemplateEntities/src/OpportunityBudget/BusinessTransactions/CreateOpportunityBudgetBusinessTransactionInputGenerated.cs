@@ -7,7 +7,7 @@ namespace AlneDex.BLTemplate.Entities.OpportunityBudget.BusinessTransactions
 {
 	// Generated classes
 
-	public class CreateOpportunityBudgetBusinessTransactionInputGenerated
+	public partial class CreateOpportunityBudgetBusinessTransactionInputGenerated
 	{
 		/// <summary>
 		/// A null, empty or whitespace value makes the transaction return without creating

@@ -7,7 +7,7 @@ namespace AlneDex.BLTemplate.Entities.OpportunityBudget.BusinessTransactions
 {
 	// Generated classes
 
-	public class CreateOpportunityBudgetBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	public partial class CreateOpportunityBudgetBusinessTransactionOuputGenerated : BusinessTransactionOutput
 	{
 		/// <summary>
 		/// Set only when Result is true.

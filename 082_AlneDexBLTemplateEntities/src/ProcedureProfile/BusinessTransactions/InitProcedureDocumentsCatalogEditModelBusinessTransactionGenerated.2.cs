@@ -9,7 +9,7 @@ namespace AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions
     /// BusinessTransaction InitProcedureDocumentsCatalogEditModel
     /// Generated from UIModel InitProcedureDocumentsCatalogEditModel
     /// </summary>
-    public abstract class InitProcedureDocumentsCatalogEditModelBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+    public abstract partial class InitProcedureDocumentsCatalogEditModelBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
     {
         /// <summary>
         /// Every transaction of this kind is registered under this fixed name and is never

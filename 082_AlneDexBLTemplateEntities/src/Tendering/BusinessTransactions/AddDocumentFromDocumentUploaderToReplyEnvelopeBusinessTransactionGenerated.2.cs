@@ -42,7 +42,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// Base for the reply envelope attachment transaction; the default constructor registers it
     /// under a fixed name as not billable.
     /// </summary>
-    public abstract class AddDocumentFromDocumentUploaderToReplyEnvelopeBusinessTransactionGenerated : BusinessTransaction
+    public abstract partial class AddDocumentFromDocumentUploaderToReplyEnvelopeBusinessTransactionGenerated : BusinessTransaction
     {
         public AddDocumentFromDocumentUploaderToReplyEnvelopeBusinessTransactionInput Input { get; set; }
         public AddDocumentFromDocumentUploaderToReplyEnvelopeBusinessTransactionOuput Output { get; set; }

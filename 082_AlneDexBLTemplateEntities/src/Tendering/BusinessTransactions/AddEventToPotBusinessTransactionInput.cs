@@ -10,7 +10,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Input for adding an event to a pot; it holds no fields.
     /// </summary>
-    public class AddEventToPotBusinessTransactionInput : AddEventToPotBusinessTransactionInputGenerated
+    public partial class AddEventToPotBusinessTransactionInput : AddEventToPotBusinessTransactionInputGenerated
     {
     }
 }

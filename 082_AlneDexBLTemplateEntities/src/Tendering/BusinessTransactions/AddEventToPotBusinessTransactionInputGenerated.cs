@@ -11,7 +11,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Declares no input fields.
     /// </summary>
-    public class AddEventToPotBusinessTransactionInputGenerated
+    public partial class AddEventToPotBusinessTransactionInputGenerated
     {
     }
 }

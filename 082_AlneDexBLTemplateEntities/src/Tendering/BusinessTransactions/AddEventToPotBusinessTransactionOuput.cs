@@ -10,7 +10,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Output for adding an event to a pot; it holds no fields.
     /// </summary>
-    public class AddEventToPotBusinessTransactionOuput : AddEventToPotBusinessTransactionOuputGenerated
+    public partial class AddEventToPotBusinessTransactionOuput : AddEventToPotBusinessTransactionOuputGenerated
     {
     }
 }

@@ -11,7 +11,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Declares no output fields beyond the base output.
     /// </summary>
-    public class AddEventToPotBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    public partial class AddEventToPotBusinessTransactionOuputGenerated : BusinessTransactionOutput
     {
     }
 }

@@ -22,7 +22,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         public string ErrorMessage { get; set; }
     }
 
-    public class AddNonComplianceAndNotesToAwardQualificationItemBusinessTransactionOuput : AddNonComplianceAndNotesToAwardQualificationItemBusinessTransactionOuputGenerated
+    public partial class AddNonComplianceAndNotesToAwardQualificationItemBusinessTransactionOuput : AddNonComplianceAndNotesToAwardQualificationItemBusinessTransactionOuputGenerated
     {
     }
 }

@@ -32,7 +32,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
     using AlneDex.BLTemplate.Entities.Helpers;
-    using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
+    using static AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
     using AlneDex.ProcurementProcedureProfile.Engine.Entities;
     using AlneDex.ProcurementProcedureProfile.MetaModel;
     using AlneDex.Archive.Client;

@@ -7,7 +7,7 @@ using AlneDex.Services.Marketplace.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Services.Community.Contracts.Common;
-using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
 using AlneDex.CommonBusiness.Services.Contracts;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

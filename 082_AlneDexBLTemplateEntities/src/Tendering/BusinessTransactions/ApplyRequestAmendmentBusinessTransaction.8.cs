@@ -1,7 +1,7 @@
 using Aspose.Cells;
 using CodeMadeSimple.Common.Miscellaneous;
 using AlneDex.Archive.Azure.Storage;
-using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
 using AlneDex.BLTemplate.Entities.Tendering;
 using AlneDex.CategorizationSystem.MetaModel;
 using AlneDex.CommonBusiness.Entities;

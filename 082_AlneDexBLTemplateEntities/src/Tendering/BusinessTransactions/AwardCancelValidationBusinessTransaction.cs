@@ -1,6 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
 using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.BLTemplate.Entities.Helpers;

@@ -3,7 +3,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 /* GENERATED depdendencies */
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.Translator.Services.Contracts.Core;
-using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Services.Implementation;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using AlneDex.Archive.Client;
 using AlneDex.Archive.Client.Exceptions;
-using AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
+using static AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
 using AlneDex.Entities.Marketplace.Office;
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.BusinessTransactions;

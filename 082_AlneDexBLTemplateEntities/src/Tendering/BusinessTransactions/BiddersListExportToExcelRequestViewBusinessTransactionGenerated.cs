@@ -12,7 +12,7 @@ using System.ServiceModel;
 using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.ExternalIntegration.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
+using static AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Community.Tendering;
 using AlneDex.Archive.Client.Exceptions;

@@ -16,7 +16,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Class that represents the BusinessLine.Tendering.ChangeOpportunityDossierStateFromBuyerActions business transaction.
     /// </summary>
-    public class ChangeOpportunityDossierStateFromBuyerActionsBusinessTransaction : ChangeOpportunityDossierStateFromBuyerActionsBusinessTransactionGenerated
+    public partial class ChangeOpportunityDossierStateFromBuyerActionsBusinessTransaction : ChangeOpportunityDossierStateFromBuyerActionsBusinessTransactionGenerated
     {
         public ChangeOpportunityDossierStateFromBuyerActionsBusinessTransaction(ApplicationInfo applicationInfo,SessionInfo sessionInfo,ProcessInfo processInfo)
         : base(applicationInfo,sessionInfo,processInfo)

@@ -14,7 +14,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using AlneDex.Services.Community.Contracts.SupportData;
     using AlneDex.Entities.Community;
     using AlneDex.Services.Community.Contracts.Companies;
-    using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
+    using static AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
     using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
     using AlneDex.Entities.Community.SupportData;
 

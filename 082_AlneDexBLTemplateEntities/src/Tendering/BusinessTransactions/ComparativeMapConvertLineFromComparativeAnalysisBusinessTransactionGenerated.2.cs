@@ -12,7 +12,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// This Business Transaction converts an Alternative item into an Extra item.
     /// </summary>
-    public abstract class ComparativeMapConvertLineFromComparativeAnalysisBusinessTransactionGenerated : ComparativeMapBaseBusinessTransactionBusinessTransaction
+    public abstract partial class ComparativeMapConvertLineFromComparativeAnalysisBusinessTransactionGenerated : ComparativeMapBaseBusinessTransactionBusinessTransaction
     {
         /// <summary>
         /// Registers the transaction under its fixed name with isBillable set to false.

@@ -44,7 +44,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// CreateAwardSupplierContractBusinessTransaction generated class
     /// </summary>
-    public class CreateAwardSupplierContractBusinessTransaction : CreateAwardSupplierContractBusinessTransactionGenerated
+    public partial class CreateAwardSupplierContractBusinessTransaction : CreateAwardSupplierContractBusinessTransactionGenerated
     {
         public const string EVALUATION = "Evaluation";
         public const string COMPARATIVE_MAP = "ComparativeMap";

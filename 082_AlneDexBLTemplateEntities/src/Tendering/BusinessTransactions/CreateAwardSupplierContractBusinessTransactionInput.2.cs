@@ -26,7 +26,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Extension point over the generated award input; adds no members.
     /// </summary>
-    public class CreateAwardSupplierContractBusinessTransactionInput : CreateAwardSupplierContractBusinessTransactionInputGenerated
+    public partial class CreateAwardSupplierContractBusinessTransactionInput : CreateAwardSupplierContractBusinessTransactionInputGenerated
     {
 
 

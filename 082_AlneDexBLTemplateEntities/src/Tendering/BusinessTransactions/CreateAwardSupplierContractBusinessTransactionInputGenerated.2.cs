@@ -24,7 +24,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Input for creating a supplier contract from an award.
     /// </summary>
-    public class CreateAwardSupplierContractBusinessTransactionInputGenerated
+    public partial class CreateAwardSupplierContractBusinessTransactionInputGenerated
     {
         public long AwardId { get; set; }
         public long ComparativeAnalysisId { get; set; }

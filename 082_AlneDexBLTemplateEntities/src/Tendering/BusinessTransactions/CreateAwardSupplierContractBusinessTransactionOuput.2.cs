@@ -11,7 +11,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Extension point over the generated award output; adds no members.
     /// </summary>
-    public class CreateAwardSupplierContractBusinessTransactionOuput : CreateAwardSupplierContractBusinessTransactionOuputGenerated
+    public partial class CreateAwardSupplierContractBusinessTransactionOuput : CreateAwardSupplierContractBusinessTransactionOuputGenerated
     {
 
 

@@ -12,7 +12,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Output of the award-to-contract step.
     /// </summary>
-    public class CreateAwardSupplierContractBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    public partial class CreateAwardSupplierContractBusinessTransactionOuputGenerated : BusinessTransactionOutput
     {
         public AwardSupplierReport AwardSupplierReport { get; set; }
         /// <summary>

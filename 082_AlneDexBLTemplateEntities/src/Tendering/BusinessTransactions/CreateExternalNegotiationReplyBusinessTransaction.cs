@@ -1,6 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
 using Fenlalio.CommonLibrary.Entities;
 using System;
 using AlneDex.Entities.Marketplace.TenderingSupport;

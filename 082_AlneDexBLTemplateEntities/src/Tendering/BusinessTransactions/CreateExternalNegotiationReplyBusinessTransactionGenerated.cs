@@ -13,7 +13,7 @@ using Fenlalio.CommonLibrary.Collections;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Serialization;
 using System.ServiceModel;
-using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -6,7 +6,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
   /// Generated input for a supplier reply to a negotiation request; every field starts null or
   /// zero, so callers must set the identifiers they rely on.
   /// </summary>
-  public class CreateNegotiationReplyBusinessTransactionInputGenerated
+  public partial class CreateNegotiationReplyBusinessTransactionInputGenerated
   {
     public string SenderCode { get; set; }
     public string CompanyCode { get; set; }
@@ -28,7 +28,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
   /// Extension point over the generated input; it adds nothing yet and exists so custom members can
   /// be added without editing the generated class.
   /// </summary>
-  public class CreateNegotiationReplyBusinessTransactionInput : CreateNegotiationReplyBusinessTransactionInputGenerated
+  public partial class CreateNegotiationReplyBusinessTransactionInput : CreateNegotiationReplyBusinessTransactionInputGenerated
   {
     public CreateNegotiationReplyBusinessTransactionInput()
     {
@@ -39,14 +39,14 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
   /// Output carries only what BusinessTransactionOutput defines; the "Ouput" spelling is part of
   /// the type name and must match wherever it is referenced.
   /// </summary>
-  public class CreateNegotiationReplyBusinessTransactionOuputGenerated : BusinessTransactionOutput
+  public partial class CreateNegotiationReplyBusinessTransactionOuputGenerated : BusinessTransactionOutput
   {
     public CreateNegotiationReplyBusinessTransactionOuputGenerated()
     {
     }
   }
 
-  public class CreateNegotiationReplyBusinessTransactionOuput : CreateNegotiationReplyBusinessTransactionOuputGenerated
+  public partial class CreateNegotiationReplyBusinessTransactionOuput : CreateNegotiationReplyBusinessTransactionOuputGenerated
   {
     public CreateNegotiationReplyBusinessTransactionOuput()
     {

@@ -50,7 +50,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         }
     }
     
-    public class CreateReplyAnalysisFromInboxEnvelopeBusinessTransactionInput : CreateReplyAnalysisFromInboxEnvelopeBusinessTransactionInputGenerated
+    public partial class CreateReplyAnalysisFromInboxEnvelopeBusinessTransactionInput : CreateReplyAnalysisFromInboxEnvelopeBusinessTransactionInputGenerated
     {
     }
     
@@ -80,7 +80,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         }
     }
     
-    public class CreateReplyAnalysisFromInboxEnvelopeBusinessTransactionOuput : CreateReplyAnalysisFromInboxEnvelopeBusinessTransactionOuputGenerated
+    public partial class CreateReplyAnalysisFromInboxEnvelopeBusinessTransactionOuput : CreateReplyAnalysisFromInboxEnvelopeBusinessTransactionOuputGenerated
     {
     }
     

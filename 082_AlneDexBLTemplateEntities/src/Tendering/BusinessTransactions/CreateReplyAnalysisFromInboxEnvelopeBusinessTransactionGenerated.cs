@@ -15,7 +15,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <para>This Business Transaction is supposed to be implemented in the "BL-Layer",</para>
     /// 
     /// </summary>
-    public abstract class CreateReplyAnalysisFromInboxEnvelopeBusinessTransactionGenerated : BusinessTransaction
+    public abstract partial class CreateReplyAnalysisFromInboxEnvelopeBusinessTransactionGenerated : BusinessTransaction
     {
 
         #region Constructors

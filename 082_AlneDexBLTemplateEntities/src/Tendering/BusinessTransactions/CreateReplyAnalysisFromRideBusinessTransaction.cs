@@ -4,7 +4,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using Helpers.BusinessLineSentences;
+    using static Helpers.BusinessLineSentences;
 
     /// <summary>
     /// Business Transaction: Cria uma instância de uma Proposta a partir da consulta.

@@ -262,7 +262,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         public string DocUniqueName { get; set; }
     }
 
-    public class CreateSimpleOpportunityDossierBusinessTransactionInput : CreateSimpleOpportunityDossierBusinessTransactionInputGenerated
+    public partial class CreateSimpleOpportunityDossierBusinessTransactionInput : CreateSimpleOpportunityDossierBusinessTransactionInputGenerated
     {
     }
 
@@ -272,7 +272,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         public string PPIUniqueIdentifier { get; set; }
     }
 
-    public class CreateSimpleOpportunityDossierBusinessTransactionOuput : CreateSimpleOpportunityDossierBusinessTransactionOuputGenerated
+    public partial class CreateSimpleOpportunityDossierBusinessTransactionOuput : CreateSimpleOpportunityDossierBusinessTransactionOuputGenerated
     {
     }
 

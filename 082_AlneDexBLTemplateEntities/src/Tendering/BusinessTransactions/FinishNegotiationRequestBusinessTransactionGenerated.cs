@@ -22,7 +22,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     ///     TimeStamp : {7/22/2015 3:34:08 PM}
     ///     Change Set ID : {421d19de-fcb0-40ff-9ab4-37aafa21d022}
     /// </summary>
-    public class FinishNegotiationRequestBusinessTransactionGenerated : BusinessTransaction
+    public partial class FinishNegotiationRequestBusinessTransactionGenerated : BusinessTransaction
     {
         /// <summary>
         /// The default constructor names this transaction

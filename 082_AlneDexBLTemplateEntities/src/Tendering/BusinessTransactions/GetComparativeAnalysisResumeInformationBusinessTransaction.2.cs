@@ -17,7 +17,7 @@ using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
-	public class GetComparativeAnalysisResumeInformationBusinessTransaction : GetComparativeAnalysisResumeInformationBusinessTransactionGenerated
+	public partial class GetComparativeAnalysisResumeInformationBusinessTransaction : GetComparativeAnalysisResumeInformationBusinessTransactionGenerated
 	{
 		/// <summary>
 		/// Holds one norlaren's numeric values by property type, together with the line's item

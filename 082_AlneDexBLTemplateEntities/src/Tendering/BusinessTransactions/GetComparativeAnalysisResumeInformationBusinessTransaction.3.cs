@@ -8,13 +8,13 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// Input for the comparative analysis resume. It carries both the numeric id and the unique
     /// identifier of the analysis.
     /// </summary>
-    public class GetComparativeAnalysisResumeInformationBusinessTransactionInputGenerated
+    public partial class GetComparativeAnalysisResumeInformationBusinessTransactionInputGenerated
     {
         public long ComparativeAnalysisId { get; set; }
         public string ComparativeAnalysisUniqueIdentifier { get; set; }
     }
 
-    public class GetComparativeAnalysisResumeInformationBusinessTransactionInput : GetComparativeAnalysisResumeInformationBusinessTransactionInputGenerated
+    public partial class GetComparativeAnalysisResumeInformationBusinessTransactionInput : GetComparativeAnalysisResumeInformationBusinessTransactionInputGenerated
     {
     }
 
@@ -26,13 +26,13 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// Success reports the outcome of the lookup. ComparativeAnalysisResume holds the summary that
     /// was found.
     /// </summary>
-    public class GetComparativeAnalysisResumeInformationBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+    public partial class GetComparativeAnalysisResumeInformationBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
     {
         public bool Success { get; set; }        
         public AlneDex.Entities.Marketplace.TenderingSupport.ComparativeAnalysisResume ComparativeAnalysisResume { get; set; }
     }
 
-    public class GetComparativeAnalysisResumeInformationBusinessTransactionOuput : GetComparativeAnalysisResumeInformationBusinessTransactionOuputGenerated
+    public partial class GetComparativeAnalysisResumeInformationBusinessTransactionOuput : GetComparativeAnalysisResumeInformationBusinessTransactionOuputGenerated
     {
     }
 }

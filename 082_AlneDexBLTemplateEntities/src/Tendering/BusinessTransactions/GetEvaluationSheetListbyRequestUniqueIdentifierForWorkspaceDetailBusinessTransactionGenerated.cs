@@ -37,7 +37,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         }
     }
 
-    public class GetEvaluationSheetListbyRequestUniqueIdentifierForWorkspaceDetailBusinessTransactionInputGenerated
+    public partial class GetEvaluationSheetListbyRequestUniqueIdentifierForWorkspaceDetailBusinessTransactionInputGenerated
     {
         #region Properties and Indexers
 

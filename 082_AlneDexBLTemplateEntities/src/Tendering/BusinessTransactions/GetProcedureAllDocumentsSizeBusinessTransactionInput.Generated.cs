@@ -21,7 +21,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	/// <summary>
 	/// Input Generated class for business transaction: GetProcedureAllDocumentsSizeBusinessTransaction
 	/// </summary>
-	public class GetProcedureAllDocumentsSizeBusinessTransactionInputGenerated  
+	public partial class GetProcedureAllDocumentsSizeBusinessTransactionInputGenerated  
 	{
 		#region Properties
 

@@ -26,7 +26,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	/// <summary>
 	/// The input to BT GetProcedureAllDocumentsSize
 	/// </summary>
-	public class GetProcedureAllDocumentsSizeBusinessTransactionInput : GetProcedureAllDocumentsSizeBusinessTransactionInputGenerated
+	public partial class GetProcedureAllDocumentsSizeBusinessTransactionInput : GetProcedureAllDocumentsSizeBusinessTransactionInputGenerated
 	{
 	}
 }

@@ -22,7 +22,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	/// <summary>
 	/// BusinessTransactionOutput: GetProcedureAllDocumentsSizeBusinessTransactionOuput
 	/// </summary>
-	public class GetProcedureAllDocumentsSizeBusinessTransactionOuputGenerated : BusinessTransactionOutput  
+	public partial class GetProcedureAllDocumentsSizeBusinessTransactionOuputGenerated : BusinessTransactionOutput  
 	{
 		#region Properties
 

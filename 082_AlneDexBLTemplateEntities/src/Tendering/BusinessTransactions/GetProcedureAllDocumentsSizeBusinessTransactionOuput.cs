@@ -26,7 +26,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	/// <summary>
 	/// The output of BT GetProcedureAllDocumentsSize
 	/// </summary>
-	public class GetProcedureAllDocumentsSizeBusinessTransactionOuput : GetProcedureAllDocumentsSizeBusinessTransactionOuputGenerated
+	public partial class GetProcedureAllDocumentsSizeBusinessTransactionOuput : GetProcedureAllDocumentsSizeBusinessTransactionOuputGenerated
 	{
 	}
 }

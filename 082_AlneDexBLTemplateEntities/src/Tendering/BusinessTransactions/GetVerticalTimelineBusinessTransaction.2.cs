@@ -9,7 +9,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.Entities.Messages;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.Translator.Services.Contracts.Core;
-    using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
+    using static AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
     using AlneDex.Entities.Marketplace.ProcedureProfile;
     using AlneDex.Entities.Marketplace.Tendering;
 

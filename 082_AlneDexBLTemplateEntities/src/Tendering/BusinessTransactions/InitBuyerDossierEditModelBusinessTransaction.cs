@@ -1,5 +1,5 @@
 using AlneDex.BLTemplate.Entities.Helpers;
-using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
 using AlneDex.CategorizationSystem.MetaModel;
 using AlneDex.CommonBusiness.Entities.Categories;
 using AlneDex.CommonBusiness.Services.Contracts.Categories;

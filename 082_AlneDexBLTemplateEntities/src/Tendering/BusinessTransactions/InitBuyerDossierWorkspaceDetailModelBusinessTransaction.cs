@@ -17,7 +17,7 @@ using ProcedureInbox = AlneDex.Entities.Marketplace.Tendering.ProcedureInbox;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.Translator.Services.Contracts.Core;
-using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Caching;
 using AlneDex.Entities.Marketplace.References;

@@ -19,7 +19,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// BusinessTransaction implementation for Generated model class InitEvaluationSheetEditModelBusinessTransaction
     /// </summary>
-    public class InitEvaluationSheetEditModelBusinessTransaction : InitEvaluationSheetEditModelBusinessTransactionGenerated
+    public partial class InitEvaluationSheetEditModelBusinessTransaction : InitEvaluationSheetEditModelBusinessTransactionGenerated
     {
         /// <summary>
         /// Constructor that sets the ApplicationInfo, SessionInfo and ProcessInfo properties

@@ -28,7 +28,7 @@ using Fenlalio.CommonLibrary.Entities.Caching;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.ResourceConfiguration;
 
-using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
 using Fenlalio.Translator.Services.Contracts.Core;
 
 using AlneDex.Entities.Marketplace.ProcedureTeams;

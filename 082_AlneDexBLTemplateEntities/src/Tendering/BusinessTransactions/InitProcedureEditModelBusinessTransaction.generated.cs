@@ -14,7 +14,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// Fills the tender edit screen's dropdown lists from enum types; the derived class supplies
     /// Input and Output.
     /// </summary>
-    public abstract class InitProcedureEditModelBusinessTransactionGenerated : BusinessTransaction
+    public abstract partial class InitProcedureEditModelBusinessTransactionGenerated : BusinessTransaction
     {
         /// <summary>
         /// Uses the fixed transaction name and marks it not billable; the second constructor lets a

@@ -39,7 +39,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	/// Base of the qualified-suppliers list screen. Its ExecuteInternal only creates an empty
 	/// output, and Input is not read.
 	/// </summary>
-	public abstract class InitQualifiedSuppliersDetailsListModelBusinessTransactionGenerated : BusinessTransaction
+	public abstract partial class InitQualifiedSuppliersDetailsListModelBusinessTransactionGenerated : BusinessTransaction
 	{
 		/// <summary>
 		/// Registers under the fixed name

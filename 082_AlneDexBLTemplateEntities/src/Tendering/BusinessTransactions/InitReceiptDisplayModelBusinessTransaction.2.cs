@@ -28,7 +28,7 @@ using CodeMadeSimple.Common;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
-    public class InitReceiptDisplayModelBusinessTransaction : InitReceiptDisplayModelBusinessTransactionGenerated
+    public partial class InitReceiptDisplayModelBusinessTransaction : InitReceiptDisplayModelBusinessTransactionGenerated
     {
         public InitReceiptDisplayModelBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
             : base(applicationInfo, sessionInfo, processInfo)

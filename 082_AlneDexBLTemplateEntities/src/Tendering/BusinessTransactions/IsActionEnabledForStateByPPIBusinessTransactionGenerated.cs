@@ -18,7 +18,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// class.
     /// </summary>
     [Serializable]
-    public abstract class IsActionEnabledForStateByPPIBusinessTransactionGenerated : BusinessTransaction
+    public abstract partial class IsActionEnabledForStateByPPIBusinessTransactionGenerated : BusinessTransaction
     {
         #region Constructors Region
 

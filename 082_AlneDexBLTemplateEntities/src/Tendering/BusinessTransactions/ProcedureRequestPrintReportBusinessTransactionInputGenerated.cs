@@ -2,7 +2,7 @@ using AlneDex.Entities.Marketplace.Office;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
+using static AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

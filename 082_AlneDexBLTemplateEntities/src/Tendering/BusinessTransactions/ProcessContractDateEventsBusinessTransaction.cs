@@ -5,7 +5,7 @@ using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events;
 using AlneDex.CommonBusiness.Entities.Events;
 using AlneDex.Entities.Marketplace.Events;
 using AlneDex.Entities.Marketplace.Helpers;
-using AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
+using static AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;

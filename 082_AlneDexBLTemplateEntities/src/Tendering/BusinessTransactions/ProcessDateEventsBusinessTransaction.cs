@@ -1,5 +1,5 @@
 using AlneDex.Entities.Marketplace.Helpers;
-using AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
+using static AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;

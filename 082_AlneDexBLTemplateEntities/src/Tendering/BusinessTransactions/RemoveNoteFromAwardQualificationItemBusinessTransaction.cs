@@ -2,7 +2,7 @@ using System;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
-using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

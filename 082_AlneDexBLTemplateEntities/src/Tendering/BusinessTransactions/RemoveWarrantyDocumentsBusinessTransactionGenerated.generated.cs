@@ -8,7 +8,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	/// <summary>
 	/// Summary description for RemoveWarrantyDocumentsBusinessTransaction.
 	/// </summary>
-	public abstract class RemoveWarrantyDocumentsBusinessTransactionGenerated : BusinessTransaction
+	public abstract partial class RemoveWarrantyDocumentsBusinessTransactionGenerated : BusinessTransaction
 	{
 	  	/// <summary>
 	  	/// Fixes the transaction name and passes false for isBillable; callers wanting billing must

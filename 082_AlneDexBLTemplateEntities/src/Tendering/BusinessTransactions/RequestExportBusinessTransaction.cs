@@ -1,7 +1,7 @@
 using AlneDex.Archive.Client;
 using AlneDex.Archive.Client.Exceptions;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
+using static AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Helpers;

@@ -17,7 +17,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using AlneDex.ProcurementProcedureProfile.MetaModel;
     using AlneDex.Services.Community.Contracts.Tendering;
     using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
-    using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
+    using static AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
     using System.Collections.Generic;
     using System.Linq;
     using ProcurementProcedureProfile;

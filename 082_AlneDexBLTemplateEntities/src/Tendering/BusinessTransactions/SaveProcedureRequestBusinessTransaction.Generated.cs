@@ -18,7 +18,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using AlneDex.Communication.Dispatcher.Client;
     using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
     using AlneDex.Entities.Marketplace.References;
-    using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
+    using static AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
     using Fenlalio.Translator.Services.Contracts.Core;
     using AlneDex.Entities.Marketplace.ProcedureProfile;
     using AlneDex.Entities.Marketplace.References;

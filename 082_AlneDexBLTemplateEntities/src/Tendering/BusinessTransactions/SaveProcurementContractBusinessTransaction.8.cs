@@ -9,7 +9,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// Empty subclass of the generated base, so hand-written members can go here and the generated
     /// file can be regenerated without losing them.
     /// </summary>
-    public class SaveProcurementContractBusinessTransaction : SaveProcurementContractBusinessTransactionGenerated
+    public partial class SaveProcurementContractBusinessTransaction : SaveProcurementContractBusinessTransactionGenerated
     {
     }
 }

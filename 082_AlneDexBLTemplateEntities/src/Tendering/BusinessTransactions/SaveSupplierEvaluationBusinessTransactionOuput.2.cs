@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.Entities.Common;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
-	public class SaveSupplierEvaluationBusinessTransactionOuput : SaveSupplierEvaluationBusinessTransactionOuputGenerated
+	public partial class SaveSupplierEvaluationBusinessTransactionOuput : SaveSupplierEvaluationBusinessTransactionOuputGenerated
 	{
 	}
 }

@@ -15,7 +15,7 @@ using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
-	public class SaveSupplierEvaluationBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	public partial class SaveSupplierEvaluationBusinessTransactionOuputGenerated : BusinessTransactionOutput
 	{
 
 	#region Public properties

@@ -14,7 +14,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Entities.Messages;
-    using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
+    using static AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
     using Fenlalio.Translator.Services.Contracts.Core;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Exceptions;

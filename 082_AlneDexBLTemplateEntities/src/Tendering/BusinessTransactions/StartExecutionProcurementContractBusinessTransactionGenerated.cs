@@ -10,7 +10,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Abstract class that represents a StartExecutionProcurementContract business transaction implementation.
     /// </summary>
-    public abstract class StartExecutionProcurementContractBusinessTransactionGenerated : BusinessTransaction
+    public abstract partial class StartExecutionProcurementContractBusinessTransactionGenerated : BusinessTransaction
     {
         /// <summary>
         /// Constructor.

@@ -19,7 +19,7 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
-public class SubmitNegotiationReplyBusinessTransaction : SubmitNegotiationReplyBusinessTransactionGenerated
+public partial class SubmitNegotiationReplyBusinessTransaction : SubmitNegotiationReplyBusinessTransactionGenerated
 {
 
     public SubmitNegotiationReplyBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base(applicationInfo, sessionInfo, processInfo)

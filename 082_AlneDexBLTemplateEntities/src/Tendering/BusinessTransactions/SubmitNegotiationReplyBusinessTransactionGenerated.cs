@@ -42,7 +42,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
     /// <summary>
     /// Empty subclass, so members can be added to it without changing the generated base.
     /// </summary>
-    public class SubmitNegotiationReplyBusinessTransactionInput : SubmitNegotiationReplyBusinessTransactionInputGenerated { }
+    public partial class SubmitNegotiationReplyBusinessTransactionInput : SubmitNegotiationReplyBusinessTransactionInputGenerated { }
 
     /// <summary>
     /// Result of a negotiation reply submission. It derives from BusinessTransactionOutput, so it
@@ -65,6 +65,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
         public string ErrorMessage { get; set; }
     }
 
-    public class SubmitNegotiationReplyBusinessTransactionOuput : SubmitNegotiationReplyBusinessTransactionOuputGenerated { }
+    public partial class SubmitNegotiationReplyBusinessTransactionOuput : SubmitNegotiationReplyBusinessTransactionOuputGenerated { }
 }
 #pragma warning restore 1591

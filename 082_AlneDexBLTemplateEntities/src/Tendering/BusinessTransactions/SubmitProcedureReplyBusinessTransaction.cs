@@ -11,7 +11,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using System.ServiceModel;
     using AlneDex.Services.Community.Contracts.Tendering;
     using Fenlalio.CommonLibrary.Entities.Documents;
-    using AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
+    using static AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
    /// <summary>
    /// Business transaction to SubmitProcedureReply
    /// </summary>

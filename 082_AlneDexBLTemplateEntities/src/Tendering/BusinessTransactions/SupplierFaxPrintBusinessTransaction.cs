@@ -11,7 +11,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.Exceptions;
     using AlneDex.Entities.Community;
     using AlneDex.Entities.Community.Tendering;
-    using AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
+    using static AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
     using AlneDex.Entities.Marketplace.Office;
     using AlneDex.Entities.Marketplace.References;
     using AlneDex.Entities.Marketplace.Tendering;

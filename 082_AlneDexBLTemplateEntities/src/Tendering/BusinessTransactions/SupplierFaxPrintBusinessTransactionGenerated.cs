@@ -13,7 +13,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.Collections;
     using System.Security.Cryptography.X509Certificates;
     using Fenlalio.CommonLibrary.MetaModels;
-    using AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
+    using static AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
     /// <summary>
     /// Business Transaction Class
     /// </summary>

@@ -7,7 +7,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
     /// Abstract base for switching a request's catalog; the concrete class supplies
     /// ExecuteInternal.
     /// </summary>
-    public abstract class SwitchProcedureRequestCatalogBusinessTransactionGenerated : BusinessTransaction
+    public abstract partial class SwitchProcedureRequestCatalogBusinessTransactionGenerated : BusinessTransaction
     {
         /// <summary>
         /// Registers as "BusinessLine.Tendering.SwitchProcedureRequestCatalog" and is not billable.

@@ -16,7 +16,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         public BuyerDossier Dossier { get; set; }
     }
 
-    public class SwitchProcedureRequestCatalogBusinessTransactionInput : SwitchProcedureRequestCatalogBusinessTransactionInputGenerated
+    public partial class SwitchProcedureRequestCatalogBusinessTransactionInput : SwitchProcedureRequestCatalogBusinessTransactionInputGenerated
     {
     }
 }

@@ -11,7 +11,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         public string ErrorMessage { get; set; }
     }
 
-    public class SwitchProcedureRequestCatalogBusinessTransactionOuput : SwitchProcedureRequestCatalogBusinessTransactionOuputGenerated
+    public partial class SwitchProcedureRequestCatalogBusinessTransactionOuput : SwitchProcedureRequestCatalogBusinessTransactionOuputGenerated
     {
     }
 }

@@ -10,7 +10,7 @@ using ProductGroupAcct = Fenlalio.ReferenceData.Entities.Accounting.ProductGroup
 using QualificationSystemTypeEnum = AlneDex.ReferenceData.Entities.MetaModel.QualificationSystemTypeEnum;
 using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -13,7 +13,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	/// Class that defines input properties in generated code, useful for auto generated Black Boxes available when publishing developed Business Transactions.
 	/// Cannot generate code in this class since modifications are lost when regenerated.
 	/// </summary>
-	public class UpdateAwardCreationFaultDateBusinessTransactionInputGenerated
+	public partial class UpdateAwardCreationFaultDateBusinessTransactionInputGenerated
     {
 		/// <summary>
 		/// Only input: the id of the award whose creation failed.
@@ -34,7 +34,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	/// Class that defines output properties in generated code, useful for auto generated Black Boxes available when publishing developed Business Transactions.
 	/// Cannot generate code in this class since modifications are lost when regenerated.
 	/// </summary>
-	public class UpdateAwardCreationFaultDateBusinessTransactionOuputGenerated : BusinessTransactionOutput  // Do not instantiate this outpu in your BT method, instead create a new class or overlay this one if you want to change it.
+	public partial class UpdateAwardCreationFaultDateBusinessTransactionOuputGenerated : BusinessTransactionOutput  // Do not instantiate this outpu in your BT method, instead create a new class or overlay this one if you want to change it.
     {
 	}
 

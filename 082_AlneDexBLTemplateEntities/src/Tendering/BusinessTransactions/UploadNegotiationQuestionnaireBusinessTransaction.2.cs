@@ -15,8 +15,8 @@ using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Archive.Client;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
-using AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
+using static AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
+using static AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -24,7 +24,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     }
 
 
-    public class UploadNegotiationQuestionnaireBusinessTransactionInput : UploadNegotiationQuestionnaireBusinessTransactionInputGenerated
+    public partial class UploadNegotiationQuestionnaireBusinessTransactionInput : UploadNegotiationQuestionnaireBusinessTransactionInputGenerated
     {
     }
 
@@ -50,7 +50,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         public CustomList<string> ErrorMessages { get; set; }
     }
 
-    public class UploadNegotiationQuestionnaireBusinessTransactionOuput : UploadNegotiationQuestionnaireBusinessTransactionOuputGenerated
+    public partial class UploadNegotiationQuestionnaireBusinessTransactionOuput : UploadNegotiationQuestionnaireBusinessTransactionOuputGenerated
     {
     }
 }

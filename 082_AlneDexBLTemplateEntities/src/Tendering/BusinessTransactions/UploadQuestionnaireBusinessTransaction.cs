@@ -25,7 +25,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Serializes All Questionnaire Divisions.
     /// </summary>
-    public class UploadQuestionnaireBusinessTransaction : UploadQuestionnaireBusinessTransactionGenerated
+    public partial class UploadQuestionnaireBusinessTransaction : UploadQuestionnaireBusinessTransactionGenerated
     {
         private FenlalioEntities.Tendering.ProcedureReply _reply;
         private EntityList<FenlalioEntities.Tendering.ReplyEnvelope> _replyEnvelopes;

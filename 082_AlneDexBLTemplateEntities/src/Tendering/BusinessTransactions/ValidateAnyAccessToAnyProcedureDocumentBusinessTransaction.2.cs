@@ -19,7 +19,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Checks whether the given user, users group, group role or business unit has access to any document of the procedure team
     /// </summary>
-    public class ValidateAnyAccessToAnyProcedureDocumentBusinessTransaction : ValidateAnyAccessToAnyProcedureDocumentBusinessTransactionGenerated
+    public partial class ValidateAnyAccessToAnyProcedureDocumentBusinessTransaction : ValidateAnyAccessToAnyProcedureDocumentBusinessTransactionGenerated
     {
         #region Constructors
 

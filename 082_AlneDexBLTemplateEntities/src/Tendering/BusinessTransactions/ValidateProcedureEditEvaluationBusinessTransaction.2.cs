@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.Messages;
-using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
 using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.Entities.Community.Helpers;
 using AlneDex.Entities.Community;

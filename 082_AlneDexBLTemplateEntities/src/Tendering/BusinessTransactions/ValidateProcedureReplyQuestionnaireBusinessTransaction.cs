@@ -7,7 +7,7 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.Translator.Services.Contracts.Core;
-using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Archive.Client;
 using AlneDex.Entities.Community.Helpers;

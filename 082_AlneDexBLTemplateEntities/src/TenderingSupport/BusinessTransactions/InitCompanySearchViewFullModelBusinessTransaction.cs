@@ -13,7 +13,7 @@ namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
     /// Input for InitCompanySearchViewFullModel. CompanyCode and the action name are carried but
     /// not read by shown code; either may be null.
     /// </summary>
-    public class InitCompanySearchViewFullModelBusinessTransactionInputGenerated
+    public partial class InitCompanySearchViewFullModelBusinessTransactionInputGenerated
     {
         
         /// <summary>
@@ -32,14 +32,14 @@ namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
     ///
     /// No code generation should be applied here.  Modifications to this class are allowed.
     /// </summary>
-    public class InitCompanySearchViewFullModelBusinessTransactionInput : InitCompanySearchViewFullModelBusinessTransactionInputGenerated
+    public partial class InitCompanySearchViewFullModelBusinessTransactionInput : InitCompanySearchViewFullModelBusinessTransactionInputGenerated
     {
     }
     
     /// <summary>
     /// Output with no fields of its own; anything returned comes only from the base output type.
     /// </summary>
-    public class InitCompanySearchViewFullModelBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    public partial class InitCompanySearchViewFullModelBusinessTransactionOuputGenerated : BusinessTransactionOutput
     {
     }
     
@@ -48,7 +48,7 @@ namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
     ///
     /// No code generation should be applied here.  Modifications to this class are allowed.
     /// </summary>
-    public class InitCompanySearchViewFullModelBusinessTransactionOuput : InitCompanySearchViewFullModelBusinessTransactionOuputGenerated
+    public partial class InitCompanySearchViewFullModelBusinessTransactionOuput : InitCompanySearchViewFullModelBusinessTransactionOuputGenerated
     {
     }
     

@@ -11,7 +11,7 @@ namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
      /// transaction name with isBillable false. Unlike the other bases here, it does not override
      /// CreditQueueManagement.
      /// </summary>
-     public abstract class InitSelectQuestionTypeModelBusinessTransactionGenerated: Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+     public abstract partial class InitSelectQuestionTypeModelBusinessTransactionGenerated: Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
     {
         #region Constructors
 

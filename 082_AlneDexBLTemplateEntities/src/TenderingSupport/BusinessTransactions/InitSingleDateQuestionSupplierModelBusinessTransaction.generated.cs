@@ -10,7 +10,7 @@ namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
 {
     #region Reply data for supplier
 
-    public class InitSingleDateQuestionSupplierModelBusinessTransactionInputGenerated
+    public partial class InitSingleDateQuestionSupplierModelBusinessTransactionInputGenerated
   {
     #region Data properties
     public string PIMId { get; set; }
@@ -29,7 +29,7 @@ namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
     #endregion
   }
 
-  public class InitSingleDateQuestionSupplierModelBusinessTransactionOuputGenerated : BusinessTransactionOutput
+  public partial class InitSingleDateQuestionSupplierModelBusinessTransactionOuputGenerated : BusinessTransactionOutput
   {
     #region Data properties
     public AlneDex.Entities.Marketplace.TenderingSupport.SingleDateQuestion SingleDateQuestionInEdition { get; set; }

@@ -9,7 +9,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events
     /// Base for the simple opportunity dossier event. Subclasses override the getters, and any
     /// getter left unoverridden throws when RaiseEvent runs.
     /// </summary>
-    public class CreateSimpleOpportunityDossierEventNotificationGenerated
+    public partial class CreateSimpleOpportunityDossierEventNotificationGenerated
     {
         #region Protected Members
 
