@@ -29,7 +29,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {
     //Class        : CreateSupplierWarrantyBusinessTransactionGenerated
     //Description  : Business Transaction - Create SupplierWarranty.
-    public abstract class CreateSupplierWarrantyBusinessTransactionGenerated : BusinessTransaction
+    public abstract partial class CreateSupplierWarrantyBusinessTransactionGenerated : BusinessTransaction
     {
         #region Constructors
 

@@ -32,7 +32,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 	/// --At a code level: in a new partial class that completes this one (C#).
 	/// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Fenlalio.CommonLibrary.Entities.MefBuilder", "11.0.0.0")]
-    public abstract class ExecuteSalesContractModificationActionBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+    public abstract partial class ExecuteSalesContractModificationActionBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
     {
         /// <summary>
         /// Constructor to be used when running under custom context.

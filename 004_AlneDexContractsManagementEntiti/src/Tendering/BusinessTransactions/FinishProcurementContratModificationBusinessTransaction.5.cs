@@ -13,7 +13,7 @@ using Fenlalio.CommonLibrary.Entities.Documents;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {
-    public class FinishProcurementContratModificationBusinessTransaction : FinishProcurementContratModificationBusinessTransactionGenerated
+    public partial class FinishProcurementContratModificationBusinessTransaction : FinishProcurementContratModificationBusinessTransactionGenerated
     {
         /// <summary>
         /// This method copies the terms of a completed amendment onto the original procurement

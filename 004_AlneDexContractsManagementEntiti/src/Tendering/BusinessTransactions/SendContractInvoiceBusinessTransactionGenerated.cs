@@ -8,7 +8,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
     /// Base for sending a contract invoice; besides crediting, it raises a notification event after
     /// execution.
     /// </summary>
-    public abstract class SendContractInvoiceBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+    public abstract partial class SendContractInvoiceBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
     {
         
         public SendContractInvoiceBusinessTransactionGenerated(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) : 

@@ -15,7 +15,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 	/// ContractUniqueIdentifier are required. Any of the lists may be null and are treated as
 	/// empty.
 	/// </summary>
-	public class SendProcurementContractDocumentsForSalesContractBusinessTransactionInputGenerated
+	public partial class SendProcurementContractDocumentsForSalesContractBusinessTransactionInputGenerated
 	{
 		/// <summary>
 		/// Gets or sets the TargetCompanyCode

@@ -13,7 +13,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 	/// Editable half of the output. Generated members stay in the base class so that regenerating
 	/// it does not overwrite additions made here.
 	/// </summary>
-	public class SendProcurementContractDocumentsForSalesContractBusinessTransactionOuput : SendProcurementContractDocumentsForSalesContractBusinessTransactionOuputGenerated
+	public partial class SendProcurementContractDocumentsForSalesContractBusinessTransactionOuput : SendProcurementContractDocumentsForSalesContractBusinessTransactionOuputGenerated
 	{
 	}
 }

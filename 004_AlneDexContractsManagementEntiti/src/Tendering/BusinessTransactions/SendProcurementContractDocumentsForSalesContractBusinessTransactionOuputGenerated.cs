@@ -13,7 +13,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 	/// <summary>
 	/// Sucess is spelled this way in the contract. Callers bind to the name as it stands.
 	/// </summary>
-	public class SendProcurementContractDocumentsForSalesContractBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+	public partial class SendProcurementContractDocumentsForSalesContractBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
 	{
 		/// <summary>
 		/// Gets or sets the Sucess

@@ -5,6 +5,6 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions {
     using AlneDex.Entities.Marketplace;
     using AlneDex.Entities.Marketplace.Tendering;
 
-    public class ToggleAttestationDocumentBusinessTransactionInput : ToggleAttestationDocumentBusinessTransactionInputGenerated {
+    public partial class ToggleAttestationDocumentBusinessTransactionInput : ToggleAttestationDocumentBusinessTransactionInputGenerated {
     }
 }

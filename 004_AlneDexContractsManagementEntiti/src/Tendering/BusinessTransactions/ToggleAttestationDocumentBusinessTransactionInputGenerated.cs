@@ -3,7 +3,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions {
 
     using AlneDex.Entities.Marketplace.Tendering;
 
-    public class ToggleAttestationDocumentBusinessTransactionInputGenerated {
+    public partial class ToggleAttestationDocumentBusinessTransactionInputGenerated {
         public string ContractUniqueIdentifer { get; set; }
         public AttestationDocumentTypeEnum? AttestationType { get; set; }
         public RequestAttestation RequestAttestation { get; set; }

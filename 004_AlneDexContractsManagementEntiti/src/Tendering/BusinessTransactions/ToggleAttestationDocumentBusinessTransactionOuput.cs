@@ -3,6 +3,6 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions {
     
     using AlneDex.Entities.Marketplace.Tendering;
 
-    public class ToggleAttestationDocumentBusinessTransactionOuput : ToggleAttestationDocumentBusinessTransactionOuputGenerated {
+    public partial class ToggleAttestationDocumentBusinessTransactionOuput : ToggleAttestationDocumentBusinessTransactionOuputGenerated {
     }
 }

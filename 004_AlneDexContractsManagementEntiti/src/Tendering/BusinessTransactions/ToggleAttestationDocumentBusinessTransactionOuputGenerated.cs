@@ -3,7 +3,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions {
 
     using AlneDex.Entities.Marketplace.Tendering;
     
-    public class ToggleAttestationDocumentBusinessTransactionOuputGenerated : BusinessTransactionOutput {
+    public partial class ToggleAttestationDocumentBusinessTransactionOuputGenerated : BusinessTransactionOutput {
         public bool Success { get; set; }
         public RequestAttestation CreatedAttestationDocument { get; set; }
         public RequestAttestation ExistingAttestationDocument { get; set; }

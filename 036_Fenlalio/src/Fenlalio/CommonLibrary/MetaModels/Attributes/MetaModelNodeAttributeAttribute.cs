@@ -1,8 +1,0 @@
-using System;
-
-namespace Fenlalio.CommonLibrary.MetaModels.Attributes
-{
-    public class MetaModelNodeAttributeAttribute : Attribute
-    {
-    }
-}
