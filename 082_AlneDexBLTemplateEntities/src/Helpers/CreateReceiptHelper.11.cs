@@ -9,14 +9,13 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Entities.Events.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Messages;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 namespace AlneDex.BLTemplate.Entities.Helpers
 {
-    public class CreateReceiptHelper
+    public partial class CreateReceiptHelper
     {
         public CustomList<Document> documents;
         public CustomList<FenlalioReceiptAttachment> attachments;

@@ -5,5 +5,14 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
     {
         Active = 0,
         Deprecated = 1,
+        None,
+        Locked,
+        Builded,
+        New,
+        Archived,
+        Draft,
+        Inactive,
+        Editing,
+        Publish
     }
 }

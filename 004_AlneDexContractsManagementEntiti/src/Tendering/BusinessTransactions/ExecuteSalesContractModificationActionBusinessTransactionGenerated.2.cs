@@ -4,24 +4,17 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.EntitiesBase;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
-	using AlneDex.Entities.Marketplace.Crm;
 	using AlneDex.Entities.Marketplace.ProcedureProfile;
-	using Fenlalio.CommonLibrary.Common.Queues;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Common;
 	using AlneDex.Archive;
 	using AlneDex.Services.Community;
 	using AlneDex.Services.Community.Contracts;
-	using AlneDex.Entities.Marketplace.Marketing;
 	using AlneDex.Communication.Dispatcher;
 	using AlneDex.Communication;
 	using System.Web;
 	using AlneDex.Services.Marketplace.Contracts.Crm;
 	using AlneDex.Services.Marketplace.Contracts;
-	using AlneDex.Entities.Marketplace.Globalization;
-	using AlneDex.Entities.Marketplace.Support;
-	using Fenlalio.CommonLibrary.EntitiesBase.CreditParameterization;
-	using Fenlalio.CommonLibrary.Xpo.DB;
 	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 	using Fenlalio.CommonLibrary.SOA;
 	using AlneDex.Entities.Marketplace.Tendering;
@@ -39,7 +32,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 	/// --At a code level: in a new partial class that completes this one (C#).
 	/// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Fenlalio.CommonLibrary.Entities.MefBuilder", "11.0.0.0")]
-    public abstract class ExecuteSalesContractModificationActionBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+    public abstract partial class ExecuteSalesContractModificationActionBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
     {
         /// <summary>
         /// Constructor to be used when running under custom context.

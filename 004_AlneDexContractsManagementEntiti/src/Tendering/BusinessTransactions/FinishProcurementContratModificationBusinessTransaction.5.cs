@@ -7,14 +7,13 @@ using AlneDex.Entities.Marketplace.ExternalIntegration;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
 
-using Fenlalio.CommonLibrary.Criteria;
 
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Documents;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {
-    public class FinishProcurementContratModificationBusinessTransaction : FinishProcurementContratModificationBusinessTransactionGenerated
+    public partial class FinishProcurementContratModificationBusinessTransaction : FinishProcurementContratModificationBusinessTransactionGenerated
     {
         /// <summary>
         /// This method copies the terms of a completed amendment onto the original procurement

@@ -1,11 +1,10 @@
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions {
-    using Fenlalio.CommonLibrary.Query;
     using Fenlalio.CommonLibrary.Collections;
 
     
     using AlneDex.Entities.Marketplace;
     using AlneDex.Entities.Marketplace.Tendering;
 
-    public class ToggleAttestationDocumentBusinessTransactionInput : ToggleAttestationDocumentBusinessTransactionInputGenerated {
+    public partial class ToggleAttestationDocumentBusinessTransactionInput : ToggleAttestationDocumentBusinessTransactionInputGenerated {
     }
 }

@@ -1,10 +1,9 @@
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions {
-    using Fenlalio.CommonLibrary.Query;
     using Fenlalio.CommonLibrary.Collections;
 
     using AlneDex.Entities.Marketplace.Tendering;
 
-    public class ToggleAttestationDocumentBusinessTransactionInputGenerated {
+    public partial class ToggleAttestationDocumentBusinessTransactionInputGenerated {
         public string ContractUniqueIdentifer { get; set; }
         public AttestationDocumentTypeEnum? AttestationType { get; set; }
         public RequestAttestation RequestAttestation { get; set; }

@@ -1,9 +1,8 @@
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions {
-    using Fenlalio.CommonLibrary.Query;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     
     using AlneDex.Entities.Marketplace.Tendering;
 
-    public class ToggleAttestationDocumentBusinessTransactionOuput : ToggleAttestationDocumentBusinessTransactionOuputGenerated {
+    public partial class ToggleAttestationDocumentBusinessTransactionOuput : ToggleAttestationDocumentBusinessTransactionOuputGenerated {
     }
 }

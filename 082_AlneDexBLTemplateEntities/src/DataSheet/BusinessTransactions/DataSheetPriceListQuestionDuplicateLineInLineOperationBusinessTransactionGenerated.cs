@@ -1,14 +1,11 @@
-using AlneDex.Common.Entities;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Enums;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.Translator.Entities;
 
 using AlneDex.Entities.Marketplace;
-using Fenlalio.CommonLibrary.Entities.Associations;
 using AlneDex.Entities.Marketplace.DataSheet;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
@@ -20,7 +17,7 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 	/// Duplicates a line in line mode, registered under its own transaction name and not billable
 	/// by default.
 	/// </summary>
-	public abstract class DataSheetPriceListQuestionDuplicateLineInLineOperationBusinessTransactionGenerated : DataSheetPriceListQuestionComplexLineInLineOperationBusinessTransaction
+	public abstract partial class DataSheetPriceListQuestionDuplicateLineInLineOperationBusinessTransactionGenerated : DataSheetPriceListQuestionComplexLineInLineOperationBusinessTransaction
 	{		
 		
 		public DataSheetPriceListQuestionDuplicateLineInLineOperationBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo):

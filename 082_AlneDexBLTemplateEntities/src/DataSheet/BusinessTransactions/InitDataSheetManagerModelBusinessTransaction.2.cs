@@ -1,16 +1,12 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Fault;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Utilities;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.CommonLibrary.Entities.Common;
-using AlneDex.Entities.Marketplace.DataSheet.Workflow;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.OpportunityBudget;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 
 /// Classe da transação que inicia o modelo do DataSheetManager
@@ -21,7 +17,7 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
     /// nullable, so an unset field stays null rather than taking a default, and callers must tell
     /// "not set" apart from false or zero before using it.
     /// </summary>
-    public class InitDataSheetManagerModelBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    public partial class InitDataSheetManagerModelBusinessTransactionOuputGenerated : BusinessTransactionOutput
     {
         public DataSheetManagerModeEnum? ManagerMode { get; set; }
 
@@ -299,7 +295,7 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
     }
 
     // LD-ignore
-    public class InitDataSheetManagerModelBusinessTransactionOuput : InitDataSheetManagerModelBusinessTransactionOuputGenerated
+    public partial class InitDataSheetManagerModelBusinessTransactionOuput : InitDataSheetManagerModelBusinessTransactionOuputGenerated
     {
     }
 }

@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Organization;
 using CodeMadeSimple.Common.WorkFlow;
 using Fenlalio.CommonLibrary.Collections;
 
@@ -43,7 +42,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// Base for the reply envelope attachment transaction; the default constructor registers it
     /// under a fixed name as not billable.
     /// </summary>
-    public abstract class AddDocumentFromDocumentUploaderToReplyEnvelopeBusinessTransactionGenerated : BusinessTransaction
+    public abstract partial class AddDocumentFromDocumentUploaderToReplyEnvelopeBusinessTransactionGenerated : BusinessTransaction
     {
         public AddDocumentFromDocumentUploaderToReplyEnvelopeBusinessTransactionInput Input { get; set; }
         public AddDocumentFromDocumentUploaderToReplyEnvelopeBusinessTransactionOuput Output { get; set; }

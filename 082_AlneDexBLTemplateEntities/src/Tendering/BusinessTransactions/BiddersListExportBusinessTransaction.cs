@@ -1,6 +1,4 @@
-using AlneDex.CommonBusiness.Entities.Administration;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.ReferenceData.Entities.Enumerations;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -10,7 +8,7 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions;
 using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.Archive.Client.Exceptions;
-using AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
+using static AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

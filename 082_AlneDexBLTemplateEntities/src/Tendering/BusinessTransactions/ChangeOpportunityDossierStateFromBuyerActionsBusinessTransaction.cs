@@ -7,7 +7,6 @@ using System.Linq;
 using System.Transactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.Enitities.Marketplace.ServicesPlatform;
 using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
@@ -17,7 +16,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Class that represents the BusinessLine.Tendering.ChangeOpportunityDossierStateFromBuyerActions business transaction.
     /// </summary>
-    public class ChangeOpportunityDossierStateFromBuyerActionsBusinessTransaction : ChangeOpportunityDossierStateFromBuyerActionsBusinessTransactionGenerated
+    public partial class ChangeOpportunityDossierStateFromBuyerActionsBusinessTransaction : ChangeOpportunityDossierStateFromBuyerActionsBusinessTransactionGenerated
     {
         public ChangeOpportunityDossierStateFromBuyerActionsBusinessTransaction(ApplicationInfo applicationInfo,SessionInfo sessionInfo,ProcessInfo processInfo)
         : base(applicationInfo,sessionInfo,processInfo)

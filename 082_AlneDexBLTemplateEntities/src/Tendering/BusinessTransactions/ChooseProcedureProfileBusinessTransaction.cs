@@ -4,19 +4,17 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
     using System.Collections.Generic;
 
-    using AlneDex.BLTemplate.Helpers;
     using AlneDex.Entities.Marketplace.ProcedureProfile;
     using AlneDex.Entities.Marketplace.Tendering;
     using AlneDex.ProcurementProcedureProfile.MetaModel;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.DataAccess;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.SOA;
     using AlneDex.Services.Community.Contracts.SupportData;
     using AlneDex.Entities.Community;
     using AlneDex.Services.Community.Contracts.Companies;
-    using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
+    using static AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
     using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
     using AlneDex.Entities.Community.SupportData;
 

@@ -2,15 +2,7 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.MetaModels.LogicalModels;
-using Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions.MetaModels.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions.MetaModels.BusinessTransactions.BusinessTransactionAbstractions;
-using Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions.MetaModels.BusinessTransactions.OutputEnums;
-using Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions.MetaModels.BusinessTransactions.ValidationLevelEnums;
-using Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions.MetaModels.BusinessTransactions.ValidationTypeEnums;
-using Fenlalio.CommonLibrary.EntitiesBase.Services.ReferenceData;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Entities.Marketplace.Tendering;
@@ -20,7 +12,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// This Business Transaction converts an Alternative item into an Extra item.
     /// </summary>
-    public abstract class ComparativeMapConvertLineFromComparativeAnalysisBusinessTransactionGenerated : ComparativeMapBaseBusinessTransactionBusinessTransaction
+    public abstract partial class ComparativeMapConvertLineFromComparativeAnalysisBusinessTransactionGenerated : ComparativeMapBaseBusinessTransactionBusinessTransaction
     {
         /// <summary>
         /// Registers the transaction under its fixed name with isBillable set to false.

@@ -6,7 +6,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using AlneDex.Entities.Marketplace.Tendering;
     using AlneDex.Entities.Marketplace.ProcedureTeams;
     using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-    using AlneDex.ProcurementProcedureProfile.Engine.Entities.BusinessTransactions;
     using AlneDex.ProcurementProcedureProfile.MetaModel;
     using System;
     using System.Collections.Generic;
@@ -15,27 +14,19 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.Entities.Common;
     using System.ServiceModel;
     using AlneDex.Services.Community.Contracts.Tendering;
-    using Fenlalio.CommonLibrary.Services.Contracts.Core;
     using AlneDex.BLTemplate.Entities.Helpers;
     using Fenlalio.CommonLibrary.Collections;
     using AlneDex.Entities.Marketplace.DataSheet;
     using System.Linq;
-    using AlneDex.BusinessItemLibraryProperties;
     using Fenlalio.CommonLibrary.Entities.Documents;
     using Fenlalio.Translator.Services.Contracts.Core;
-    using AlneDex.Entities.Marketplace.Common;
     using Fenlalio.CommonLibrary.Entities.Communications;
-    using AlneDex.Marketplace.Entities.Helpers;
-    using AlneDex.Entities.Marketplace.Tendering.FrameworkContract;
     using AlneDex.Entities.Marketplace.ExternalIntegration;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
     using AlneDex.Entities.Marketplace.ProcedureProfile;
     using AlneDex.Entities.Marketplace.References;
     using AlneDex.Entities.Marketplace.Helpers;
-    using AlneDex.Entities.Marketplace.ScoringWeb;
     using Fenlalio.ReferenceData.Entities.Core;
-    using Fenlalio.ReferenceData.MetaModel;
-    using AlneDex.Entities.Marketplace.ProcurementInformationModel.PriceListQuestionImplementation;
     using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
     using System.Security.Principal;
     using System.Transactions;
@@ -43,22 +34,17 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using System.Globalization;
     using AlneDex.ReferenceData.Entities.Client.Helpers;
     using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
-    using AlneDex.ProcurementProcedureProfile.Math;
     using Fenlalio.CommonLibrary.Entities.Caching;
-    using Fenlalio.ReferenceData.Entities.ScrollArea;
-    using AlneDex.Entities.Marketplace.TransactionModel;
     using Fenlalio.CommonLibrary.SOA;
-    using AlneDex.Entities.Marketplace.IRC;
     using Fenlalio.CommonLibrary.ResourceConfiguration;
     using Fenlalio.CommonLibrary.Services.Implementation.Common;
-    using AlneDex.Services.Community.Contracts.Marketplace;
     using AlneDex.Communication.Dispatcher.Client;
     using AlneDex.Entities.Marketplace.CacheManager;
 
     /// <summary>
     /// CreateAwardSupplierContractBusinessTransaction generated class
     /// </summary>
-    public class CreateAwardSupplierContractBusinessTransaction : CreateAwardSupplierContractBusinessTransactionGenerated
+    public partial class CreateAwardSupplierContractBusinessTransaction : CreateAwardSupplierContractBusinessTransactionGenerated
     {
         public const string EVALUATION = "Evaluation";
         public const string COMPARATIVE_MAP = "ComparativeMap";

@@ -1,8 +1,4 @@
-using Aspose.Words;
-using AlneDex.CommonBusiness.Entities.Tendering;
-using AlneDex.Entities.Marketplace.Com;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.ProcurementProcedureProfile.Engine.Entities.Tendering;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using System;
 using System.Runtime.CompilerServices;
@@ -11,7 +7,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.Translator.Services.Contracts.Interface;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 
@@ -55,7 +50,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         }
     }
     
-    public class CreateReplyAnalysisFromInboxEnvelopeBusinessTransactionInput : CreateReplyAnalysisFromInboxEnvelopeBusinessTransactionInputGenerated
+    public partial class CreateReplyAnalysisFromInboxEnvelopeBusinessTransactionInput : CreateReplyAnalysisFromInboxEnvelopeBusinessTransactionInputGenerated
     {
     }
     
@@ -85,7 +80,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         }
     }
     
-    public class CreateReplyAnalysisFromInboxEnvelopeBusinessTransactionOuput : CreateReplyAnalysisFromInboxEnvelopeBusinessTransactionOuputGenerated
+    public partial class CreateReplyAnalysisFromInboxEnvelopeBusinessTransactionOuput : CreateReplyAnalysisFromInboxEnvelopeBusinessTransactionOuputGenerated
     {
     }
     

@@ -7,15 +7,12 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using Fenlalio.CommonLibrary.Entities.Common.Logging;
 using Fenlalio.CommonLibrary.Entities.Messages;
-using AlneDex.Entities.Marketplace.Participants;
 using AlneDex.Entities.Marketplace.References;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.ReferenceData.Entities;
-using AlneDex.EntitiesServiceContracts.Marketplace;
 using System.Transactions;
 using AlneDex.Communication.Dispatcher.Client;
 using AlneDex.Entities.Community;
@@ -265,7 +262,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         public string DocUniqueName { get; set; }
     }
 
-    public class CreateSimpleOpportunityDossierBusinessTransactionInput : CreateSimpleOpportunityDossierBusinessTransactionInputGenerated
+    public partial class CreateSimpleOpportunityDossierBusinessTransactionInput : CreateSimpleOpportunityDossierBusinessTransactionInputGenerated
     {
     }
 
@@ -275,7 +272,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         public string PPIUniqueIdentifier { get; set; }
     }
 
-    public class CreateSimpleOpportunityDossierBusinessTransactionOuput : CreateSimpleOpportunityDossierBusinessTransactionOuputGenerated
+    public partial class CreateSimpleOpportunityDossierBusinessTransactionOuput : CreateSimpleOpportunityDossierBusinessTransactionOuputGenerated
     {
     }
 

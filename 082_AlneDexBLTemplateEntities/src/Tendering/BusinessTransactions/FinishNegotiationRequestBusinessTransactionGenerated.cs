@@ -9,8 +9,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 
 using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Collections.DataCollections;
-using Fenlalio.CommonLibrary.Helper.Translation;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using Dynamic = AlneDex.BLTemplate.Entities.Dynamic;
 
@@ -24,7 +22,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     ///     TimeStamp : {7/22/2015 3:34:08 PM}
     ///     Change Set ID : {421d19de-fcb0-40ff-9ab4-37aafa21d022}
     /// </summary>
-    public class FinishNegotiationRequestBusinessTransactionGenerated : BusinessTransaction
+    public partial class FinishNegotiationRequestBusinessTransactionGenerated : BusinessTransaction
     {
         /// <summary>
         /// The default constructor names this transaction

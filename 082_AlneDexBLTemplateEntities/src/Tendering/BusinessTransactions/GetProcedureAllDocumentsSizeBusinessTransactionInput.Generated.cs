@@ -3,7 +3,6 @@ using System;
 using System.ServiceModel;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.OperationResult;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
@@ -11,8 +10,6 @@ using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.MetaModel.Elements;
-using Fenlalio.CommonLibrary.Entities.Reporting;
 using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Community;
@@ -24,7 +21,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	/// <summary>
 	/// Input Generated class for business transaction: GetProcedureAllDocumentsSizeBusinessTransaction
 	/// </summary>
-	public class GetProcedureAllDocumentsSizeBusinessTransactionInputGenerated  
+	public partial class GetProcedureAllDocumentsSizeBusinessTransactionInputGenerated  
 	{
 		#region Properties
 

@@ -4,7 +4,6 @@ using System.ComponentModel.DataAnnotations;
 using System.ServiceModel;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.OperationResult;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
@@ -12,8 +11,6 @@ using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.MetaModel.Elements;
-using Fenlalio.CommonLibrary.Entities.Reporting;
 using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Community;
@@ -25,7 +22,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	/// <summary>
 	/// BusinessTransactionOutput: GetProcedureAllDocumentsSizeBusinessTransactionOuput
 	/// </summary>
-	public class GetProcedureAllDocumentsSizeBusinessTransactionOuputGenerated : BusinessTransactionOutput  
+	public partial class GetProcedureAllDocumentsSizeBusinessTransactionOuputGenerated : BusinessTransactionOutput  
 	{
 		#region Properties
 

@@ -9,9 +9,6 @@ using Fenlalio.CommonLibrary.Exceptions;
 
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.Tendering.Helpers;
-using AlneDex.BusinessItemLibrary.Common;
-using AlneDex.BusinessItemLibrary.Tendering;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
@@ -21,7 +18,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// class.
     /// </summary>
     [Serializable]
-    public abstract class IsActionEnabledForStateByPPIBusinessTransactionGenerated : BusinessTransaction
+    public abstract partial class IsActionEnabledForStateByPPIBusinessTransactionGenerated : BusinessTransaction
     {
         #region Constructors Region
 

@@ -1,25 +1,14 @@
 using System;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.Tendering.Enumerations;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesBase.Delegates;
-using Fenlalio.CommonLibrary.EntitiesBase.Globalization;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.MetaModels;
-using Fenlalio.CommonLibrary.EntitiesBase.Notification;
-using Fenlalio.CommonLibrary.EntitiesBase.Reflection;
-using Fenlalio.CommonLibrary.EntitiesBase.Serialization;
-using Fenlalio.CommonLibrary.EntitiesBase.Serialization.Core;
-using Fenlalio.CommonLibrary.EntitiesBase.Serialization.Core.Json;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.Facets;
-using Fenlalio.ReferenceData.Entities.Client;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.Translator.Services.Contracts.Core;
-using AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
+using static AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
 using AlneDex.Archive.Client;
 using AlneDex.Archive.Client.Exceptions;
 

@@ -1,13 +1,11 @@
-using AlneDex.Entities.Common;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using AlneDex.Entities.Stratex;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Common;
 
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
-	public class SaveSupplierEvaluationBusinessTransactionOuput : SaveSupplierEvaluationBusinessTransactionOuputGenerated
+	public partial class SaveSupplierEvaluationBusinessTransactionOuput : SaveSupplierEvaluationBusinessTransactionOuputGenerated
 	{
 	}
 }

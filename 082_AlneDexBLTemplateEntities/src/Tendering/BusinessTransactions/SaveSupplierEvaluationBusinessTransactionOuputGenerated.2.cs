@@ -7,19 +7,15 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Enums;
 
-using AlneDex.Entities.Common;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Community;
-using AlneDex.Entities.Community.Marketing;
-using AlneDex.Entities.Community.Marketplace;
-using AlneDex.Entities.Community.Marketing.Transactions;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
-	public class SaveSupplierEvaluationBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	public partial class SaveSupplierEvaluationBusinessTransactionOuputGenerated : BusinessTransactionOutput
 	{
 
 	#region Public properties

@@ -14,17 +14,13 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Entities.Messages;
-    using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
+    using static AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
     using Fenlalio.Translator.Services.Contracts.Core;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Exceptions;
-    using AlneDex.Entities.Marketplace.Community;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.MetaModel.Search.StructuredQuery;
-    using AlneDex.ProcurementProcedureProfile.Math;
     using AlneDex.ProcurementProcedureProfile.MetaModel;
     using AlneDex.Entities.Marketplace.ProcedureTeams;
-    using AlneDex.Enitities.Marketplace.ServicesPlatform;
 
     public class ShowInterestOnProcedureBusinessTransaction : ShowInterestOnProcedureBusinessTransactionGenerated
     {

@@ -1,14 +1,13 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Qualifiers;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
     /// <summary>
     /// Abstract base for switching a request's catalog; the concrete class supplies
     /// ExecuteInternal.
     /// </summary>
-    public abstract class SwitchProcedureRequestCatalogBusinessTransactionGenerated : BusinessTransaction
+    public abstract partial class SwitchProcedureRequestCatalogBusinessTransactionGenerated : BusinessTransaction
     {
         /// <summary>
         /// Registers as "BusinessLine.Tendering.SwitchProcedureRequestCatalog" and is not billable.

@@ -1,6 +1,4 @@
-using CMS.Common.MetaModels;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-using AlneDex.ProcurementProcedureProfile.Math;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -17,9 +15,8 @@ using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Archive.Client;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
-using AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
-using AlneDex.BLTemplate.Entities.Generation;
+using static AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
+using static AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

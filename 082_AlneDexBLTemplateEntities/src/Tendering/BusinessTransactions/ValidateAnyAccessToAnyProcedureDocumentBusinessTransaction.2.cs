@@ -2,11 +2,7 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DatabaseModels;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.AnnotationEngineEntities.BusinessTransaction;
-using Fenlalio.CommonLibrary.Entities.AnnotationEngineEntities.Method;
-using Fenlalio.CommonLibrary.Entities.AnnotationEngineEntities.Package;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
@@ -17,14 +13,13 @@ using AlneDex.Entities.Community;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
 
-using AlneDex.Entities.Marketplace.Businessunits;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
     /// <summary>
     /// Checks whether the given user, users group, group role or business unit has access to any document of the procedure team
     /// </summary>
-    public class ValidateAnyAccessToAnyProcedureDocumentBusinessTransaction : ValidateAnyAccessToAnyProcedureDocumentBusinessTransactionGenerated
+    public partial class ValidateAnyAccessToAnyProcedureDocumentBusinessTransaction : ValidateAnyAccessToAnyProcedureDocumentBusinessTransactionGenerated
     {
         #region Constructors
 

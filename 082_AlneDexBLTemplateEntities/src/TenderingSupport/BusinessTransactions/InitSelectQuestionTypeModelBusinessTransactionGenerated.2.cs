@@ -1,13 +1,8 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;                                    
 using AlneDex.Entities.Marketplace.TenderingSupport;     
 using Fenlalio.CommonLibrary.Collections;                                    
-using Fenlalio.CommonLibrary.Enumerations;                                    
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Services;
 using System.Transactions;
-using Fenlalio.CommonLibrary.EntitiesBase.Services.Filter;
-using Fenlalio.CommonLibrary.Transversal.Services.Factories;
-using Fenlalio.CommonLibrary.ValueObjectTypes;
 using System.Runtime.Serialization;
 namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
 {
@@ -16,7 +11,7 @@ namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
      /// transaction name with isBillable false. Unlike the other bases here, it does not override
      /// CreditQueueManagement.
      /// </summary>
-     public abstract class InitSelectQuestionTypeModelBusinessTransactionGenerated: Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+     public abstract partial class InitSelectQuestionTypeModelBusinessTransactionGenerated: Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
     {
         #region Constructors
 

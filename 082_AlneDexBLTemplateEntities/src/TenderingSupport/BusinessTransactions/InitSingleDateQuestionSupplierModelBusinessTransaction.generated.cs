@@ -4,15 +4,13 @@ using System.Xml;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.SecurityModel;
-using Fenlalio.CommonLibrary.EntitiesBase.ReferenceData;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
 {
     #region Reply data for supplier
 
-    public class InitSingleDateQuestionSupplierModelBusinessTransactionInputGenerated
+    public partial class InitSingleDateQuestionSupplierModelBusinessTransactionInputGenerated
   {
     #region Data properties
     public string PIMId { get; set; }
@@ -31,7 +29,7 @@ namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
     #endregion
   }
 
-  public class InitSingleDateQuestionSupplierModelBusinessTransactionOuputGenerated : BusinessTransactionOutput
+  public partial class InitSingleDateQuestionSupplierModelBusinessTransactionOuputGenerated : BusinessTransactionOutput
   {
     #region Data properties
     public AlneDex.Entities.Marketplace.TenderingSupport.SingleDateQuestion SingleDateQuestionInEdition { get; set; }
