@@ -1,5 +1,9 @@
+using System;
 using System.ServiceModel;
+using AlneDex.Entities.Community.Credits;
+using AlneDex.Services.Community.Contracts.Credits;
 using AlneDex.Services.Community.Contracts.Users;
+using AlneDex.Services.Community.Implementation.Credits;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Microsoft.Practices.EnterpriseLibrary.Data;
@@ -32,6 +36,17 @@ namespace AlneDex.Tests
                 Assert.IsNull(client.GetUserByUserCode(new GetUserByUserCodeRequestMessage(info) { UserCode = "NOBODY" }).QueryResult);
                 Assert.Catch<FaultException>(() => client.GetUserByUserCode(new GetUserByUserCodeRequestMessage((RequestMessageInfo)null) { UserCode = "U022" }));
             }
+        }
+
+        [Test]
+        public void SearchFilterOrder_MapsTheValuesItsAdapterLists_AndRefusesTheOthers()
+        {
+            var filter = new CreditsTransactionsRuleSearchQueryParametersDataContract { OrderParam = CreditsTransactionsRuleSearchOrderParamDataContract.OrderByPriority };
+
+            Assert.AreEqual(CreditsTransactionsRuleSearchOrderParamEnum.OrderByPriority, CreditsServiceAdapter.Transform(filter).OrderParam);
+
+            filter.OrderParam = CreditsTransactionsRuleSearchOrderParamDataContract.IdASC;
+            Assert.Throws<NotSupportedException>(() => CreditsServiceAdapter.Transform(filter));
         }
     }
 }
