@@ -343,7 +343,6 @@ namespace AlneDex.Tests
         }
 
         [Test]
-        [Ignore("Under Mono the report server stand-in, served in this process beside the archive's ServiceHost, finds the appSettings empty when the request comes (ReportServerFolder unread), so the archive's call times out.")]
         public void ExportReport_RendersTheStoredRowsThroughTheArchiveIntoATemporaryDocumentOfTheUser()
         {
             System.IO.Directory.CreateDirectory(Path.Combine(TestFolder, "reports", "Sales"));
@@ -351,15 +350,10 @@ namespace AlneDex.Tests
                 "<Report DataSource=\"StoredSerieRows\" ConnectionStringName=\"FenlalioCommunity\"><ReportParameter Name=\"year\" DataType=\"Integer\" Prompt=\"Year\" /></Report>");
             Sql("DELETE FROM ReportSeriePoint WHERE CompanyCode = 'C078'; INSERT INTO ReportSeriePoint (CompanyCode, Year, Serie, Value, SecondValue) VALUES "
                 + "('C078', 2023, 'Bids', 'Jan', '3'), ('C078', 2023, 'Bids', 'Feb', '1,5'), ('C078', 2024, 'Bids', 'Jan', '9')");
-            var reportServer = new System.Net.HttpListener();
-            reportServer.Prefixes.Add("http://127.0.0.1:18795/ReportServer/");
-            reportServer.Start();
-            System.Threading.Tasks.Task.Run(() => ReportServerServices.Program.Serve(reportServer));
-            var host = new System.ServiceModel.ServiceHost(new ArchiveServices.ArchiveService(), new Uri("http://127.0.0.1:18794/archive"));
-            host.AddServiceEndpoint(typeof(AlneDex.Archive.Client.IArchiveService), new System.ServiceModel.BasicHttpBinding(), "");
-            var opener = new System.Threading.Thread(() => host.Open());
-            opener.Start();
-            opener.Join();
+            // Mono's first URL encoding outside ASP.NET reads the encoder from web.config and turns this domain's configuration over to it.
+            System.Web.Util.HttpEncoder.Current = new System.Web.Util.HttpEncoder();
+            var reportServer = StartStandIn("ReportServerServices.exe", 18795);
+            var archive = StartStandIn("ArchiveServices.exe", 18794);
             try
             {
                 var bt = new AlneDex.CommonBusiness.Entities.Common.BusinessTransactions.ExportReportBusinessTransaction(new ApplicationInfo(), new SessionInfo { LoggedCompanyCode = "C078", ResponsibleUser = "U078", CultureCode = "en-US" }, new ProcessInfo());
@@ -379,8 +373,37 @@ namespace AlneDex.Tests
             }
             finally
             {
-                host.Close();
-                reportServer.Close();
+                archive.Kill();
+                reportServer.Kill();
+            }
+        }
+
+        /// <summary>
+        /// A stand-in copied beside this assembly (its data sources) with this test configuration
+        /// (and the data sources' folder), run by mono on the port, the test output on its path.
+        /// </summary>
+        private static System.Diagnostics.Process StartStandIn(string exe, int port)
+        {
+            string folder = System.IO.Directory.CreateDirectory(Path.Combine(TestFolder, "standins")).FullName;
+            File.Copy(Path.Combine(TestContext.CurrentContext.TestDirectory, exe), Path.Combine(folder, exe), true);
+            File.Copy(typeof(CommonBusinessEntitiesTests).Assembly.Location, Path.Combine(folder, "AlneDex.Tests.dll"), true);
+            var config = System.Xml.Linq.XDocument.Load(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
+            config.Root.Element("appSettings").Add(new System.Xml.Linq.XElement("add", new System.Xml.Linq.XAttribute("key", "DataSourceResources"), new System.Xml.Linq.XAttribute("value", folder)));
+            config.Save(Path.Combine(folder, exe + ".config"));
+            var start = new System.Diagnostics.ProcessStartInfo("mono", "\"" + Path.Combine(folder, exe) + "\" " + port) { UseShellExecute = false, RedirectStandardInput = true };
+            start.EnvironmentVariables["MONO_PATH"] = TestContext.CurrentContext.TestDirectory;
+            var process = System.Diagnostics.Process.Start(start);
+            for (int tries = 0; ; tries++)
+            {
+                try
+                {
+                    new System.Net.Sockets.TcpClient("127.0.0.1", port).Close();
+                    return process;
+                }
+                catch (System.Net.Sockets.SocketException) when (tries < 300 && !process.HasExited)
+                {
+                    System.Threading.Thread.Sleep(100);
+                }
             }
         }
 
