@@ -204,10 +204,6 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
 			return result;
 		}
 
-		public static EntityList<AwardsObjectResponse> Transform(CustomListExternalIntegrationDataContract<AwardsObjectResponseDataContract> dcs)
-		{
-			return TransformDataContractListToEntityExternalIntegrationList<AwardsObjectResponse, AwardsObjectResponseDataContract>(dcs, Transform);
-		}
 
 		#endregion
 	}

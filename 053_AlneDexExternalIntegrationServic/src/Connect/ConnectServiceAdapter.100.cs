@@ -11,7 +11,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
     /// forms. Each overload either returns the matching member or throws NotSupportedException, and
     /// never guesses a fallback.
     /// </summary>
-    public class ConnectServiceAdapter : ServiceAdapterBase
+    public partial class ConnectServiceAdapter : ServiceAdapterBase
     {
 
         /// <summary>

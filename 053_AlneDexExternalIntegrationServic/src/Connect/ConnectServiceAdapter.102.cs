@@ -12,7 +12,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
 	/// so the two enums may use different underlying integers. A member added to either side needs
 	/// a case in every overload for its type, or the conversion will throw at run time.
 	/// </summary>
-	public class ConnectServiceAdapter : ServiceAdapterBase
+	public partial class ConnectServiceAdapter : ServiceAdapterBase
     {
 		#region Transformations
 

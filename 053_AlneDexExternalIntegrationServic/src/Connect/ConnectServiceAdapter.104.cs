@@ -11,7 +11,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
     /// configuration types. Each enum switch ends in NotSupportedException, so any value without a
     /// case is rejected, and none is silently defaulted.
     /// </summary>
-    public class ConnectServiceAdapter : ServiceAdapterBase
+    public partial class ConnectServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Maps each contract member to the internal member of the same name. The mapping goes by

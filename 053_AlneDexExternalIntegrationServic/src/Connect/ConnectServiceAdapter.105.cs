@@ -11,7 +11,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect {
     /// may renumber its members without breaking the mapping. A member added to one enum and not
     /// given a branch in every overload makes that overload throw NotSupportedException.
     /// </summary>
-    public class ConnectServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase {
+    public partial class ConnectServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase {
 
         /// <summary>
         /// Converts an optional internal screen-configuration type to its contract form. Null gives

@@ -9,7 +9,7 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
 {
-	public class ConnectServiceAdapter : ServiceAdapterBase
+	public partial class ConnectServiceAdapter : ServiceAdapterBase
 	{
 		/// <summary>
 		/// Maps one procedure request entity to its outbound data contract. A null entity yields

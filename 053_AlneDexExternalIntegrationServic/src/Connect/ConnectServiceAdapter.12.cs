@@ -8,7 +8,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
     /// <summary>
     /// Represents service adapter for ConnectServiceAdapter.
     /// </summary>    
-    public class ConnectServiceAdapter : ServiceAdapterBase
+    public partial class ConnectServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Converts an entity to its outgoing data contract. A null entity gives null. Audit fields
@@ -384,9 +384,5 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
             return ent;
         }
 
-        public static Fenlalio.CommonLibrary.Entities.EntityList<InboxNoteExternalIntegration> Transform(CustomListExternalIntegrationDataContract<InboxNoteExternalIntegrationDataContract> dcs)
-        {            
-            return TransformDataContractListToEntityExternalIntegrationList(dcs, Transform);
-        }
     }
 }

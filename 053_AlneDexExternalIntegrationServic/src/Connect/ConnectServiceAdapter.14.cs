@@ -9,7 +9,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
     /// the name Transform and are told apart only by parameter type, so adding one with an
     /// ambiguous type breaks the method-group calls below.
     /// </summary>
-    public class ConnectServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
+    public partial class ConnectServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
     {
         /// <summary>
         /// Converts an incoming contract to an entity. A null contract yields null rather than an

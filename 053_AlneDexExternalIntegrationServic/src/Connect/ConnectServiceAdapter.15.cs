@@ -6,7 +6,7 @@ using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated;
 namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
 {
-    public class ConnectServiceAdapter : ServiceAdapterBase
+    public partial class ConnectServiceAdapter : ServiceAdapterBase
     {
 		/// <summary>
         /// Transforms the specified ent.

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MessageLogging;
 using AlneDex.ExternalIntegration.Entities;
-using Fenlalio.CommonLibrary.Common.Paging;
 
 
 namespace AlneDex.ExternalIntegration.Services.Implementation.Connect

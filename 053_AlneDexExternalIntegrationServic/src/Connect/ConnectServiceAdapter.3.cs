@@ -12,7 +12,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
 	/// entity, and a list form of each; overload resolution on the argument type picks the right
 	/// one, so adding a new record kind means adding all four.
 	/// </summary>
-	public class ConnectServiceAdapter : ServiceAdapterBase
+	public partial class ConnectServiceAdapter : ServiceAdapterBase
 	{
 		#region [Entities to DataContracts - AuctionExternalIntegration]
 		/// <summary>

@@ -8,7 +8,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
     /// <summary>
     /// The ConnectService service adapter.
     /// </summary>
-    public class ConnectServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
+    public partial class ConnectServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
     {
         /// <summary>
         /// Transforms a LotExternalIntegrationUpdateDataContract data contract into its equivalent entity object.

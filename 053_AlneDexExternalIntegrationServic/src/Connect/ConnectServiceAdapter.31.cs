@@ -6,7 +6,7 @@ using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 
 namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
 {
-	public class ConnectServiceAdapter: ServiceAdapterBase
+	public partial class ConnectServiceAdapter: ServiceAdapterBase
 	{
 		#region Transform_Objects_to_CreateAttributeGroup
 		/// <summary>

@@ -5,7 +5,6 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Entities.Operators;
     using Fenlalio.CommonLibrary.SOA;
 
     using AlneDex.ExternalIntegration.Entities.Connect;
@@ -14,7 +13,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
     /// <summary>
     /// Service adapter implementation.
     /// </summary>
-    public class ConnectServiceAdapter: ServiceAdapterBase
+    public partial class ConnectServiceAdapter: ServiceAdapterBase
     {
 
         /// <summary>

@@ -5,7 +5,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
 	/// converter returns null for null input, and every list overload hands each item to the
 	/// matching single-item converter through the base-class list helpers.
 	/// </summary>
-	public class ConnectServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
+	public partial class ConnectServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
 	{
 		 /// <summary>
 		 /// Maps an incoming contract-state update to an entity. Audit fields are not copied on

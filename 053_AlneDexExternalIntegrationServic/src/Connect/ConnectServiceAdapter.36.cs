@@ -4,7 +4,6 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
     using System.Security.Claims;
 
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Contracts;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.SOA;

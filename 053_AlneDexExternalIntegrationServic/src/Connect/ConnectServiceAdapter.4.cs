@@ -2,29 +2,29 @@ using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Common;
 using ConnectEntity = AlneDex.ExternalIntegration.Entities.Connect;
-using ConnectService = AlneDex.ExternalIntegration.Services.Contracts.Connect;
 
 namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
 {
+    using ConnectContracts = AlneDex.ExternalIntegration.Services.Contracts.Connect;
     /// <summary>
     /// Adapter from stored integration entities to the WCF data contracts returned by the service;
     /// each Transform overload maps one entity type.
     /// </summary>
-    public class ConnectServiceAdapter : ServiceAdapterBase
+    public partial class ConnectServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Builds the service-side view of a contract's financial settings: advance payments, bid
         /// and performance guarantees, civil liability, amortization plan and warranty delivery.
         /// </summary>
-        public static ConnectService.FinancialSettingsExternalIntegrationDataContract Transform(ConnectEntity.FinancialSettingsExternalIntegration ent)
+        public static ConnectContracts.FinancialSettingsExternalIntegrationDataContract Transform(ConnectEntity.FinancialSettingsExternalIntegration ent)
         {
-            ConnectService.FinancialSettingsExternalIntegrationDataContract ret = null;
+            ConnectContracts.FinancialSettingsExternalIntegrationDataContract ret = null;
 
             // A null entity yields a null contract rather than an empty one, so callers must check
             // the result before reading any field.
             if (ent != null)
             {
-                ret = new ConnectService.FinancialSettingsExternalIntegrationDataContract();
+                ret = new ConnectContracts.FinancialSettingsExternalIntegrationDataContract();
                 ret.InternalUID = ent.InternalUID;
                 // Audit fields are copied by the shared SOA helper, not listed here, so new audit
                 // columns on the entity need no change in this method.

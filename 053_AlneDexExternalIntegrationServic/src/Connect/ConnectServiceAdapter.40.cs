@@ -7,7 +7,7 @@ using AlneDex.ExternalIntegration.Entities.Connect;
 
 namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
 {
-    public class ConnectServiceAdapter : ServiceAdapterBase
+    public partial class ConnectServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Builds a new entity from the incoming contract. It copies a member only when the sender

@@ -9,7 +9,7 @@ using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 
 namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
 {
-    public class ConnectServiceAdapter : ServiceAdapterBase
+    public partial class ConnectServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Builds a new amortization plan entity from a create message; a null message gives null

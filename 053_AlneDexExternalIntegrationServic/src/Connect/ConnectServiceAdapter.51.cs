@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Components;
 
 using AlneDex.ExternalIntegration.Entities.Connect;
 

@@ -1,7 +1,6 @@
 using AlneDex.ExternalIntegration.Entities.Connect;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ExceptionHandling;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities;
 

@@ -2,16 +2,11 @@ using System.ServiceModel;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Enums;
-using Fenlalio.CommonLibrary.Events;
-using Fenlalio.CommonLibrary.Execution;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Exceptions.Service;
 using System.Data.Common;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 using AlneDex.ExternalIntegration.Entities.Connect;
-using Fenlalio.CommonLibrary.Interfaces;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated;
 
 namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
@@ -20,7 +15,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
     /// ConnectServiceAdapter Class
     /// Responsible for adapting entities provided by any services.
     /// </summary>
-    public class ConnectServiceAdapter : ServiceAdapterBase
+    public partial class ConnectServiceAdapter : ServiceAdapterBase
     {
         #region Contract to ToTransform
 

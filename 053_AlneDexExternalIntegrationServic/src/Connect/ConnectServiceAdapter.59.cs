@@ -8,7 +8,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
     /// <summary>
     /// Implements ConnectServiceAdapter which extends ServiceAdapterBase.
     /// </summary>
-    public class ConnectServiceAdapter : ServiceAdapterBase
+    public partial class ConnectServiceAdapter : ServiceAdapterBase
     {
 		#region CoreMethods
 

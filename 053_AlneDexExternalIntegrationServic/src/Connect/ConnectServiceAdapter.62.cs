@@ -7,7 +7,7 @@ using AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated;
 
 namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
 {
-    public class ConnectServiceAdapter : ServiceAdapterBase
+    public partial class ConnectServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Transforms a <paramref name="dcs">collection</paramref> of <see cref="ContractStateObjectUpdateDataContract">data contracts</see> into a collection

@@ -7,14 +7,9 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.WCF;
 
 using AlneDex.ExternalIntegration;
-using AlneDex.ExternalIntegration.Collections;
-using AlneDex.ExternalIntegration.SOA;
-using AlneDex.ExternalIntegration.Entities.BaseEntities;
 using AlneDex.ExternalIntegration.Services.Contracts;
-using AlneDex.ExternalIntegration.Services.Contracts.Base;
 
 using AlneDex.ExternalIntegration.Entities.Connect;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;

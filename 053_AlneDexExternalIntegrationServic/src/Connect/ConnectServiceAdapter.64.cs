@@ -14,7 +14,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
     /// object and copies only the fields that are filled in, so any field left null keeps the
     /// target type's default.
     /// </summary>
-    public class ConnectServiceAdapter : ServiceAdapterBase
+    public partial class ConnectServiceAdapter : ServiceAdapterBase
     {
 
         /// <summary>

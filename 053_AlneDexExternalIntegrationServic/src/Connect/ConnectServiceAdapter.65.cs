@@ -3,10 +3,8 @@ using System.ServiceModel;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated;
 using AlneDex.ExternalIntegration.Entities.Connect;
-using AlneDex.ExternalIntegration.Entities.Connect.Generated;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Log;
 using Fenlalio.CommonLibrary.Entities;
 
 

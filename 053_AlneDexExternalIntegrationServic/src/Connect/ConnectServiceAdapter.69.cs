@@ -11,7 +11,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
     /// method returns null for null input, so a missing element stays missing instead of becoming
     /// an empty object.
     /// </summary>
-    public class ConnectServiceAdapter : ServiceAdapterBase
+    public partial class ConnectServiceAdapter : ServiceAdapterBase
     {
         public static ProceduresRequestsObjectResponse Transform(ProceduresRequestsObjectResponseUpdateDataContract dc)
         {

@@ -1,15 +1,13 @@
 using Fenlalio.CommonLibrary.SOA;
-using Entities = AlneDex.ExternalIntegration.Entities.Connect;
 using DataContracts = AlneDex.ExternalIntegration.Services.Contracts.Connect;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Specifications;
-using Fenlalio.CommonLibrary.Specifications.Improved;
 
 namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
 {
+    using Entities = AlneDex.ExternalIntegration.Entities.Connect;
     /// <summary>
     /// Adapter of Service Layer objects to Data Contract objects and viceversa.
     /// </summary>

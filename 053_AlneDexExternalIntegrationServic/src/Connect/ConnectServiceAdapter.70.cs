@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.SOA;
 
 using AlneDex.ExternalIntegration.Entities.Connect;
-using AlneDex.ExternalIntegration.Entities.Connect.Generated;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 

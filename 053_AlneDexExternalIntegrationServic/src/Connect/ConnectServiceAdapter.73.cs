@@ -1,7 +1,5 @@
 namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
 {
-    using Fenlalio.CommonLibrary.Base;
-    using Fenlalio.CommonLibrary.Interfaces;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Collections;

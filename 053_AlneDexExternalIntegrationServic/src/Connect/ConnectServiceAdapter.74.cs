@@ -4,14 +4,11 @@ using System.ServiceModel.Channels;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.ORM;
-using Fenlalio.CommonLibrary.Services.Model;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Web;
 
 namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
 {
-    public class ConnectServiceAdapter : ServiceAdapterBase
+    public partial class ConnectServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Builds a new lot entity from a create message; a null message gives null. InternalUID is

@@ -1,11 +1,11 @@
-using Entities = AlneDex.ExternalIntegration.Entities.Connect;
-using Contracts = AlneDex.ExternalIntegration.Services.Contracts.Connect;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
 {
+    using Contracts = AlneDex.ExternalIntegration.Services.Contracts.Connect;
+    using Entities = AlneDex.ExternalIntegration.Entities.Connect;
     public partial class ConnectServiceAdapter : ServiceAdapterBase
     {
         /// <summary>

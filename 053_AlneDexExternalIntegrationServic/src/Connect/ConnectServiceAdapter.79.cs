@@ -6,7 +6,7 @@ using NW_EI_SDC_Connect = AlneDex.ExternalIntegration.Services.Contracts.Connect
 
 namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
 {
-	public class ConnectServiceAdapter : ServiceAdapterBase
+	public partial class ConnectServiceAdapter : ServiceAdapterBase
 	{	
 		/// <summary>
 		/// Builds a new entity from an update contract, mapping property by property. A null

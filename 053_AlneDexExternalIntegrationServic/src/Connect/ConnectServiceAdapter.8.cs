@@ -1,10 +1,10 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
-using Entities = AlneDex.ExternalIntegration.Entities.Connect;
 using DataContracts = AlneDex.ExternalIntegration.Services.Contracts.Connect;
 
 namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
 {
+    using Entities = AlneDex.ExternalIntegration.Entities.Connect;
     /// <summary>
     /// Connect Service adapter class
     /// </summary>

@@ -1,12 +1,9 @@
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.AccessRules;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Localization;
 using AlneDex.ExternalIntegration.Entities.Connect.BusinessTransactions;
 using AlneDex.ExternalIntegration.Entities.Connect;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;

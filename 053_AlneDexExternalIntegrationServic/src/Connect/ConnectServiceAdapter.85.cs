@@ -1,6 +1,5 @@
 using AlneDex.ExternalIntegration.Entities.Connect;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
-using Fenlalio.CommonLibrary.Common.Collection;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.SOA;
 
@@ -13,7 +12,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
     /// overloads and keeping the four generic type arguments in the order list contract, create
     /// contract, update contract, entity.
     /// </summary>
-    public class ConnectServiceAdapter : ServiceAdapterBase
+    public partial class ConnectServiceAdapter : ServiceAdapterBase
     {
         #region Question Methods
         /// <summary>

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.ExternalIntegration.Entities.Const;
 using EConnect = AlneDex.ExternalIntegration.Entities.Connect;
 
 namespace AlneDex.ExternalIntegration.Services.Implementation.Connect

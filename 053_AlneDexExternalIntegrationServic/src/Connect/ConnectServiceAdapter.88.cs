@@ -1,6 +1,5 @@
 using System.ServiceModel;
 using AlneDex.ExternalIntegration.Entities;
-using AlneDex.ExternalIntegration.Entities.ValueType;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 using AlneDex.ExternalIntegration.Entities.Connect;
 using Fenlalio.CommonLibrary.Entities;

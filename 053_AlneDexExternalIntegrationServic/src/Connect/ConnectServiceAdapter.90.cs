@@ -11,7 +11,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
     /// pair has single, nullable and list overloads, all named Transform and told apart by
     /// parameter type.
     /// </summary>
-    public class ConnectServiceAdapter : ServiceAdapterBase
+    public partial class ConnectServiceAdapter : ServiceAdapterBase
     {
   		/// <summary>
   		/// Converts a service list of procedure purposes into a model list.

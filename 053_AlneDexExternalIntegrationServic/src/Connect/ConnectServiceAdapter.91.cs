@@ -11,7 +11,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
     /// as an out-of-range integer cast to the enum, throws NotSupportedException instead of being
     /// passed through.
     /// </summary>
-    public class ConnectServiceAdapter : ServiceAdapterBase
+    public partial class ConnectServiceAdapter : ServiceAdapterBase
     {
 
         #region Enums Transformer

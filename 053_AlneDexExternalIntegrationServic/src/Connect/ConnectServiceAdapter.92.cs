@@ -13,7 +13,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
     /// through. A member added to either side needs a branch here in each direction it travels, or
     /// it will throw at runtime.
     /// </summary>
-    public class ConnectServiceAdapter : ServiceAdapterBase
+    public partial class ConnectServiceAdapter : ServiceAdapterBase
     {
         
         /// <summary>

@@ -10,7 +10,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
 	/// including an integer cast into the enum, makes it throw NotSupportedException instead of
 	/// passing through.
 	/// </summary>
-	public class ConnectServiceAdapter: Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
+	public partial class ConnectServiceAdapter: Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
 	{
     #region AlneDex.ExternalIntegration.Entities.Connect
 

@@ -9,7 +9,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
   /// <summary>
   /// ConnectServiceAdapter
   /// </summary>
-  public class ConnectServiceAdapter : ServiceAdapterBase
+  public partial class ConnectServiceAdapter : ServiceAdapterBase
   {
     #region Transforming enumeration types
 

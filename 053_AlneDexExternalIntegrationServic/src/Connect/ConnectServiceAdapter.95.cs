@@ -9,7 +9,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
 	/// enumeration and its data-contract twin; a value with no branch raises NotSupportedException
 	/// rather than passing through.
 	/// </summary>
-	public class ConnectServiceAdapter : ServiceAdapterBase
+	public partial class ConnectServiceAdapter : ServiceAdapterBase
 	{
 		
 			/// <summary>

@@ -16,7 +16,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
     /// and a member added on one side without a case here makes the call throw
     /// NotSupportedException instead of passing an unmapped value through.
     /// </summary>
-    public class ConnectServiceAdapter : ServiceAdapterBase
+    public partial class ConnectServiceAdapter : ServiceAdapterBase
     {
         #region BuyerDossierStateEnum
 

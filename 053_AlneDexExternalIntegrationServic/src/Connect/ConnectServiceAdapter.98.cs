@@ -1,6 +1,6 @@
 namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
 {
-	public class ConnectServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
+	public partial class ConnectServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
 	{
 		public static AlneDex.ExternalIntegration.Services.Contracts.Connect.BudgetOriginExternalIntegrationEnumDataContract? Transform(AlneDex.ExternalIntegration.Entities.Connect.BudgetOriginExternalIntegrationEnumEnum? enumValue)
 		{

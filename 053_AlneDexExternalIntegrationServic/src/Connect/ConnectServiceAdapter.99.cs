@@ -15,7 +15,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
     /// NotSupportedException rather than passing through, including integers cast to the enum that
     /// name no member.
     /// </summary>
-    public class ConnectServiceAdapter : ServiceAdapterBase
+    public partial class ConnectServiceAdapter : ServiceAdapterBase
     {
 		/// <summary>
 		/// Nullable entity-to-contract award type. Null gives null, and any award type not listed

@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.Common;
 using AlneDex.ExternalIntegration.Services.Contracts;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ContextCustom;  
 using AlneDex.ExternalIntegration.Entities;
 using AlneDex.ExternalIntegration.Entities.Connect;
 using Fenlalio.CommonLibrary.Entities;

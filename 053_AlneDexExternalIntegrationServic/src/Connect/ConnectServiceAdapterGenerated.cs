@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.Entities;
 
 using AlneDex.ExternalIntegration.Entities;
 using AlneDex.ExternalIntegration.Entities.Connect;
-using AlneDex.ExternalIntegration.Entities.Enumerations;
 using AlneDex.ExternalIntegration.Services.Contracts;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 

@@ -7,7 +7,7 @@ using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 
 namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
 {
-	public class ConnectServiceAdapter : ServiceAdapterBase
+	public partial class ConnectServiceAdapter : ServiceAdapterBase
 	{
 		
 		public static AlneDex.ExternalIntegration.Services.Contracts.Connect.LocationObjectUpdateDataContract TransformToUpdateAttributeGroup(AlneDex.ExternalIntegration.Entities.Connect.LocationObject ent)

@@ -1,7 +1,6 @@
 #region 'using's
 
 using AlneDex.ExternalIntegration.Services.Contracts.Eauctions;
-using AlneDex.ExternalIntegration.Services.Contracts.Eauctions.BusinessTransactions;
 using AlneDex.ExternalIntegration.Entities.Eauctions.BusinessTransactions;
 using AlneDex.ExternalIntegration.Entities.Eauctions;
 using Fenlalio.CommonLibrary.Entities;

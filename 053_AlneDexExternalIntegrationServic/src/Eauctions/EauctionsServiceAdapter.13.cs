@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.SOA;
-using Entities = AlneDex.ExternalIntegration.Entities.Eauctions;
 using ServiceContract = AlneDex.ExternalIntegration.Services.Contracts.Eauctions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary;
@@ -8,6 +7,7 @@ using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctions
 {
+    using Entities = AlneDex.ExternalIntegration.Entities.Eauctions;
 
     /// <summary>
     /// Service adapter class for Eauctions.

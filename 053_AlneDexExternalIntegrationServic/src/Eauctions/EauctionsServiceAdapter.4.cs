@@ -9,7 +9,7 @@ using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctions
 {
     ///<summary>Adapter class to transform eauctions entities to and from data contracts.</summary>
-    public class EauctionsServiceAdapter : ServiceAdapterBase
+    public partial class EauctionsServiceAdapter : ServiceAdapterBase
     {
         #region ItemContract
 

@@ -3,17 +3,9 @@ using Fenlalio.CommonLibrary.SOA;
 using AlneDex.ExternalIntegration.Entities.Eauctions;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.ExternalIntegration.Services.Contracts.Eauctions;
-using AlneDex.ExternalIntegration.Services.Contracts.AttributeServices;
-using AlneDex.ExternalIntegration.Entities.Eauctions.Generated.Enums;
-using AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.Enums;
-using AlneDex.ExternalIntegration.Entities.Attributes.Generated.Enums;
-using AlneDex.ExternalIntegration.Services.Contracts.Attributes.Generated.Enums;
-using AlneDex.ExternalIntegration.Entities.Eauctions.Generated;
-using AlneDex.ExternalIntegration.Entities.Attributes;
 using AlneDex.ExternalIntegration.Entities;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated;
-using AlneDex.ExternalIntegration.Services.Contracts.Eauctions.SearchCriteria;
 namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctions
 {
 	public partial class EauctionsServiceAdapter : ServiceAdapterBase

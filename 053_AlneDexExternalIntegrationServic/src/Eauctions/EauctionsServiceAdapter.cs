@@ -6,7 +6,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctions
 {
-	public class EauctionsServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
+	public partial class EauctionsServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
 	{
 		/// <summary>
 		/// Builds the outbound transfer object for a section result. A null record gives null, so

@@ -5,7 +5,6 @@ using System.Linq;
 using Fenlalio.CommonLibrary.SOA;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Query;
 
 namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctionsds
 {

@@ -8,7 +8,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctionsds
     /// <summary>
     /// Service adapter with logic to transform the external objects for DataContract.
     /// </summary>
-    public class EauctionsdsServiceAdapter : ServiceAdapterBase
+    public partial class EauctionsdsServiceAdapter : ServiceAdapterBase
     {
         #region BiddingPriceListItemsContract
 

@@ -4,13 +4,8 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.SOA.Exceptions;
-using Fenlalio.CommonLibrary.SOA.Requests;
-using Fenlalio.CommonLibrary.SOA.Responses;
 using AlneDex.ExternalIntegration.Entities.Eauctionsds;
 using AlneDex.ExternalIntegration.Services.Contracts.Eauctionsds;
-using AlneDex.ExternalIntegration.Services.Contracts.Eauctionsds.Requests;
-using AlneDex.ExternalIntegration.Services.Contracts.Eauctionsds.Responses;
 
 #endregion
 namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctionsds

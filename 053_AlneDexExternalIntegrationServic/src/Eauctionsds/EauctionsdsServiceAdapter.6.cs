@@ -3,12 +3,6 @@ using AlneDex.ExternalIntegration.Entities.Eauctionsds;
 using AlneDex.ExternalIntegration.Services.Contracts.Eauctionsds;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.BusinessRules.Contracts;
-using Fenlalio.CommonLibrary.BusinessRules;
-using Fenlalio.CommonLibrary.Logging;
-using AlneDex.ExternalIntegration.Services.Contracts.Eauctionsds.Query;
-using AlneDex.ExternalIntegration.Services.Contracts.Eauctionsds.Command;
-using Fenlalio.CommonLibrary.ServiceContracts.CRUD;
 
 namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctionsds
 {

@@ -6,7 +6,7 @@ using AlneDex.ExternalIntegration.Entities.Eauctionsds;
 using AlneDex.ExternalIntegration.Services.Contracts.Eauctionsds;
 namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctionsds
 {
-    public class EauctionsdsServiceAdapter : ServiceAdapterBase
+    public partial class EauctionsdsServiceAdapter : ServiceAdapterBase
     {
         #region BiddingListContract
 

@@ -105,6 +105,45 @@ namespace Fenlalio.CommonLibrary.SOA
             return dc;
         }
 
+        public static EntityList<TEntity> TransformDataContractListToEntityExternalIntegrationList<TEntity, TDataContract>(CustomListExternalIntegrationDataContract<TDataContract> dcs, Func<TDataContract, TEntity> transform)
+        {
+            return TransformDataContractListToEntityList(dcs, transform);
+        }
+
+        public static CustomListExternalIntegrationDataContract<TDataContract> TransformEntityListToExternalIntegrationDataContractList<TDataContract, TEntity>(IEnumerable<TEntity> ents, Func<TEntity, TDataContract> transform)
+        {
+            CustomListDataContract<TDataContract> dcs = TransformEntityListToDataContractList(ents, transform);
+            return dcs == null ? null : new CustomListExternalIntegrationDataContract<TDataContract>(dcs) { HasMoreEntities = dcs.HasMoreEntities };
+        }
+
+        /// <summary>As TransformCUDDataContractListToEntityList, for the external integration lists.</summary>
+        public static EntityList<TEntity> TransformCUDDataContractListToEntityExternalIntegrationList<TCUDList, TCreate, TUpdate, TEntity>(TCUDList dc, Func<TCreate, TEntity> transformCreate, Func<TUpdate, TEntity> transformUpdate)
+            where TCUDList : CUDListExternalIntegrationDataContract<TCreate, TUpdate>
+        {
+            if (dc == null)
+                return null;
+            EntityList<TEntity> list = new EntityList<TEntity>();
+            foreach (TCreate create in dc.NewEntities)
+                list.Add(transformCreate(create));
+            foreach (TUpdate update in dc.ExistingEntities)
+                list.Add(transformUpdate(update));
+            list.RemovedIds.AddRange(dc.DeletedEntities);
+            return list;
+        }
+
+        /// <summary>The entities go out as the list's new entities, through their create contracts.</summary>
+        public static TCUDList TransformEntityExternalIntegrationListToCUDDataContractList<TCUDList, TCreate, TUpdate, TEntity>(EntityList<TEntity> list, Func<TEntity, TCreate> transformCreate)
+            where TCUDList : CUDListExternalIntegrationDataContract<TCreate, TUpdate>, new()
+        {
+            if (list == null)
+                return null;
+            TCUDList dc = new TCUDList();
+            foreach (TEntity ent in list)
+                dc.NewEntities.Add(transformCreate(ent));
+            dc.DeletedEntities.AddRange(list.RemovedIds);
+            return dc;
+        }
+
         public static CustomListDataContract<long> Transform(CustomList<long> ids) { return TransformEntityListToDataContractList<long, long>(ids, id => id); }
 
         public static CustomList<long> Transform(CustomListDataContract<long> ids) { return TransformDataContractListToCustomList<long, long>(ids, id => id); }
