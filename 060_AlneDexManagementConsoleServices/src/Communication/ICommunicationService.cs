@@ -70,14 +70,17 @@ namespace AlneDex.ManagementConsole.Services.Contracts.Communication
 	[Serializable()]
 	public enum QueueMessageStateDataContract
 	{
-		/// <summary>
-		/// Sent and Failed are the only states a queue message can report through this contract.
-		/// </summary>
 		[EnumMember()]
 		Sent,
 		
 		[EnumMember()]
 		Failed,
+
+		[EnumMember()]
+		ToProcess,
+
+		[EnumMember()]
+		Processing,
 	}
 	
 	#endregion

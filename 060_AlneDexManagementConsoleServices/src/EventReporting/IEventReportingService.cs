@@ -19,14 +19,17 @@ namespace AlneDex.ManagementConsole.Services.Contracts.EventReporting
 	[Serializable()]
 	public enum EventReportSearchQueryOrderParamDataContract
 	{
-		/// <summary>
-		/// Sorting is only by version date.
-		/// </summary>
 		[EnumMember()]
 		VersionDateASC,
 		
 		[EnumMember()]
 		VersionDateDESC,
+
+		[EnumMember()]
+		NoOrder,
+
+		[EnumMember()]
+		SysCreatedOn,
 	}
 	
 	/// <summary>
@@ -41,6 +44,9 @@ namespace AlneDex.ManagementConsole.Services.Contracts.EventReporting
 		
 		[EnumMember()]
 		Warning,
+
+		[EnumMember()]
+		Informational,
 	}
 	
 	#endregion

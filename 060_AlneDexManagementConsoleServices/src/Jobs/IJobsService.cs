@@ -24,6 +24,12 @@ namespace AlneDex.ManagementConsole.Services.Contracts.Jobs
 		
 		[EnumMember()]
 		Marketplace,
+
+		[EnumMember()]
+		MnG,
+
+		[EnumMember()]
+		DnC,
 	}
 
 	#endregion

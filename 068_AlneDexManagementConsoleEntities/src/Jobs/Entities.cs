@@ -7,7 +7,9 @@ namespace AlneDex.ManagementConsole.Entities.Jobs
 	public enum NodeTypeEnum
 	{
 		Community,
-		Marketplace
+		Marketplace,
+		MnG,
+		DnC
 	}
 }
 
@@ -29,7 +31,9 @@ namespace AlneDex.ManagementConsole.Entities.Communication
 	public enum QueueMessageStateEnum
 	{
 		Sent,
-		Failed
+		Failed,
+		ToProcess,
+		Processing
 	}
 }
 
@@ -42,7 +46,9 @@ namespace AlneDex.ManagementConsole.Entities.EventReporting
 	public enum EventReportSearchQueryOrderParamEnum
 	{
 		VersionDateASC,
-		VersionDateDESC
+		VersionDateDESC,
+		NoOrder,
+		SysCreatedOn
 	}
 
 	/// <summary>
@@ -51,6 +57,7 @@ namespace AlneDex.ManagementConsole.Entities.EventReporting
 	public enum EventTypeEnum
 	{
 		Error,
-		Warning
+		Warning,
+		Informational
 	}
 }

@@ -1,12 +1,42 @@
 using System;
 using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
 
 namespace Fenlalio.CommonLibrary.Services.Contracts.Communications
 {
     /// <summary>An inbox item of a node's communications.</summary>
     [DataContract]
     [Serializable]
-    public class InboxItemDataContract
+    public class InboxItemDataContract : EntityDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public InboxStateDataContract State { get; set; }
+
+        [DataMember]
+        public DateTime Timestamp { get; set; }
+
+        [DataMember]
+        public string CompanyCode { get; set; }
+
+        [DataMember]
+        public string UserCode { get; set; }
+
+        [DataMember]
+        public Guid GlobalIdentifier { get; set; }
+
+        [DataMember]
+        public AcknowledgeTypeDataContract AcknowledgeType { get; set; }
+
+        [DataMember]
+        public string ContentClassName { get; set; }
+
+        [DataMember]
+        public string ContentData { get; set; }
+
+        [DataMember]
+        public string ErrorMessage { get; set; }
     }
 }

@@ -8,5 +8,22 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Communications
     [Serializable]
     public class InboxItemManagementConsoleDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public InboxStateDataContract State { get; set; }
+
+        [DataMember]
+        public DateTime Timestamp { get; set; }
+
+        [DataMember]
+        public string CompanyCode { get; set; }
+
+        [DataMember]
+        public string UserCode { get; set; }
+
+        [DataMember]
+        public string ContentClassName { get; set; }
     }
 }

@@ -8,5 +8,13 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring
     [Serializable]
     public class JobReportSearch4MVCMANQueryParametersDataContract
     {
+        [DataMember]
+        public long? StartIdx { get; set; }
+
+        [DataMember]
+        public long? EndIdx { get; set; }
+
+        [DataMember]
+        public JobReportSearch4MVCMANOrderParamDataContract? OrderParam { get; set; }
     }
 }

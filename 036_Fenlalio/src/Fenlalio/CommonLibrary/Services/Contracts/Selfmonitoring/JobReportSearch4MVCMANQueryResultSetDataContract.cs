@@ -8,5 +8,19 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring
     [Serializable]
     public class JobReportSearch4MVCMANQueryResultSetDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string JobName { get; set; }
+
+        [DataMember]
+        public string HostName { get; set; }
+
+        [DataMember]
+        public string LastLogMessage { get; set; }
+
+        [DataMember]
+        public DateTime? LastLogDateTime { get; set; }
     }
 }

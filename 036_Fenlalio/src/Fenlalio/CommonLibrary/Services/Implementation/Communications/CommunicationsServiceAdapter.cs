@@ -184,5 +184,44 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         {
             return parameters == null ? null : new OutboxItemDashboardSearchQueryParameters { StartIdx = parameters.StartIdx, EndIdx = parameters.EndIdx };
         }
+
+        public static InboxItemDataContract Transform(InboxItem item)
+        {
+            InboxItemDataContract dc = new InboxItemDataContract { Id = item.Id, State = ServiceAdapterBase.TransformEnumByName<InboxStateDataContract>(item.State), Timestamp = item.Timestamp, CompanyCode = item.CompanyCode, UserCode = item.UserCode, GlobalIdentifier = item.GlobalIdentifier, AcknowledgeType = Transform(item.AcknowledgeType), ContentClassName = item.ContentClassName, ContentData = item.ContentData, ErrorMessage = item.ErrorMessage };
+            ServiceAdapterBase.SetAuditFieldsInDataContract(item, dc);
+            return dc;
+        }
+
+        public static InboxItem Transform(InboxItemDataContract dc)
+        {
+            return new InboxItem { Id = dc.Id, VersionNumber = dc.VersionNumber, State = ServiceAdapterBase.TransformEnumByName<InboxStateEnum>(dc.State), Timestamp = dc.Timestamp, CompanyCode = dc.CompanyCode, UserCode = dc.UserCode, GlobalIdentifier = dc.GlobalIdentifier, AcknowledgeType = Transform(dc.AcknowledgeType), ContentClassName = dc.ContentClassName, ContentData = dc.ContentData, ErrorMessage = dc.ErrorMessage };
+        }
+
+        public static OutboxItemDataContract Transform(OutboxItem item)
+        {
+            OutboxItemDataContract dc = new OutboxItemDataContract { Id = item.Id, State = ServiceAdapterBase.TransformEnumByName<OutboxStateDataContract>(item.State), Timestamp = item.Timestamp, CompanyCode = item.CompanyCode, UserCode = item.UserCode, GlobalIdentifier = item.GlobalIdentifier, AcknowledgeType = Transform(item.AcknowledgeType), ContentClassName = item.ContentClassName, ContentData = item.ContentData, FailureReason = item.FailureReason };
+            ServiceAdapterBase.SetAuditFieldsInDataContract(item, dc);
+            return dc;
+        }
+
+        public static OutboxItem Transform(OutboxItemDataContract dc)
+        {
+            return new OutboxItem { Id = dc.Id, VersionNumber = dc.VersionNumber, State = ServiceAdapterBase.TransformEnumByName<OutboxStateEnum>(dc.State), Timestamp = dc.Timestamp, CompanyCode = dc.CompanyCode, UserCode = dc.UserCode, GlobalIdentifier = dc.GlobalIdentifier, AcknowledgeType = Transform(dc.AcknowledgeType), ContentClassName = dc.ContentClassName, ContentData = dc.ContentData, FailureReason = dc.FailureReason };
+        }
+
+        public static InboxItemCUDListDataContract Transform(EntityList<InboxItem> items) { return ServiceAdapterBase.TransformEntityListToCUDDataContractList<InboxItemCUDListDataContract, InboxItemDataContract, InboxItemDataContract, InboxItem>(items, Transform); }
+        public static EntityList<InboxItem> Transform(InboxItemCUDListDataContract dc) { return ServiceAdapterBase.TransformCUDDataContractListToEntityList<InboxItemCUDListDataContract, InboxItemDataContract, InboxItemDataContract, InboxItem>(dc, Transform, Transform); }
+        public static OutboxItemCUDListDataContract Transform(EntityList<OutboxItem> items) { return ServiceAdapterBase.TransformEntityListToCUDDataContractList<OutboxItemCUDListDataContract, OutboxItemDataContract, OutboxItemDataContract, OutboxItem>(items, Transform); }
+        public static EntityList<OutboxItem> Transform(OutboxItemCUDListDataContract dc) { return ServiceAdapterBase.TransformCUDDataContractListToEntityList<OutboxItemCUDListDataContract, OutboxItemDataContract, OutboxItemDataContract, OutboxItem>(dc, Transform, Transform); }
+
+        public static CustomListDataContract<InboxItemManagementConsoleDataContract> TransformToManagementConsoleAttributeGroup(CustomList<InboxItem> items)
+        {
+            return ServiceAdapterBase.TransformEntityListToDataContractList<InboxItemManagementConsoleDataContract, InboxItem>(items, i => new InboxItemManagementConsoleDataContract { Id = i.Id, State = ServiceAdapterBase.TransformEnumByName<InboxStateDataContract>(i.State), Timestamp = i.Timestamp, CompanyCode = i.CompanyCode, UserCode = i.UserCode, ContentClassName = i.ContentClassName });
+        }
+
+        public static CustomListDataContract<OutboxItemManagementConsoleDataContract> TransformToManagementConsoleAttributeGroup(CustomList<OutboxItem> items)
+        {
+            return ServiceAdapterBase.TransformEntityListToDataContractList<OutboxItemManagementConsoleDataContract, OutboxItem>(items, i => new OutboxItemManagementConsoleDataContract { Id = i.Id, State = ServiceAdapterBase.TransformEnumByName<OutboxStateDataContract>(i.State), Timestamp = i.Timestamp, CompanyCode = i.CompanyCode, UserCode = i.UserCode, ContentClassName = i.ContentClassName });
+        }
     }
 }

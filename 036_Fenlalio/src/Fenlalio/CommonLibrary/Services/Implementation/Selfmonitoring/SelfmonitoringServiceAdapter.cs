@@ -63,5 +63,33 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Selfmonitoring
         {
             return parameters == null ? null : new JobReportSearchQueryQueryParameters { StartIdx = parameters.StartIdx, EndIdx = parameters.EndIdx, LogEventStatus = ServiceAdapterBase.TransformEnumByName<JobEventDataContract, JobEventEnum>(parameters.LogEventStatus) };
         }
+
+        private static JobReportManagementConsoleDataContract TransformToManagementConsoleAttributeGroup(JobReport report)
+        {
+            JobReportManagementConsoleDataContract dc = new JobReportManagementConsoleDataContract { Id = report.Id };
+            ServiceAdapterBase.SetAuditFieldsInDataContract(report, dc);
+            return dc;
+        }
+
+        private static JobReport Transform(JobReportManagementConsoleDataContract dc) { return new JobReport { Id = dc.Id, VersionNumber = dc.VersionNumber }; }
+
+        public static CustomListDataContract<JobReportManagementConsoleDataContract> TransformToManagementConsoleAttributeGroup(CustomList<JobReport> reports) { return ServiceAdapterBase.TransformEntityListToDataContractList<JobReportManagementConsoleDataContract, JobReport>(reports, TransformToManagementConsoleAttributeGroup); }
+        public static JobReportCUDListDataContract Transform(EntityList<JobReport> reports) { return ServiceAdapterBase.TransformEntityListToCUDDataContractList<JobReportCUDListDataContract, JobReportManagementConsoleDataContract, JobReportManagementConsoleDataContract, JobReport>(reports, TransformToManagementConsoleAttributeGroup); }
+        public static EntityList<JobReport> Transform(JobReportCUDListDataContract dc) { return ServiceAdapterBase.TransformCUDDataContractListToEntityList<JobReportCUDListDataContract, JobReportManagementConsoleDataContract, JobReportManagementConsoleDataContract, JobReport>(dc, Transform, Transform); }
+
+        public static JobReportSearch4MVCMANQueryParametersDataContract Transform(JobReportSearch4MVCMANQueryParameters parameters)
+        {
+            return parameters == null ? null : new JobReportSearch4MVCMANQueryParametersDataContract { StartIdx = parameters.StartIdx, EndIdx = parameters.EndIdx, OrderParam = ServiceAdapterBase.TransformEnumByName<JobReportSearch4MVCMANOrderParamEnum, JobReportSearch4MVCMANOrderParamDataContract>(parameters.OrderParam) };
+        }
+
+        public static JobReportSearch4MVCMANQueryParameters Transform(JobReportSearch4MVCMANQueryParametersDataContract parameters)
+        {
+            return parameters == null ? null : new JobReportSearch4MVCMANQueryParameters { StartIdx = parameters.StartIdx, EndIdx = parameters.EndIdx, OrderParam = ServiceAdapterBase.TransformEnumByName<JobReportSearch4MVCMANOrderParamDataContract, JobReportSearch4MVCMANOrderParamEnum>(parameters.OrderParam) };
+        }
+
+        public static CustomListDataContract<JobReportSearch4MVCMANQueryResultSetDataContract> Transform(CustomList<JobReportSearch4MVCMANQueryResultSet> rows)
+        {
+            return ServiceAdapterBase.TransformEntityListToDataContractList<JobReportSearch4MVCMANQueryResultSetDataContract, JobReportSearch4MVCMANQueryResultSet>(rows, r => new JobReportSearch4MVCMANQueryResultSetDataContract { Id = r.Id, JobName = r.JobName, HostName = r.HostName, LastLogMessage = r.LastLogMessage, LastLogDateTime = r.LastLogDateTime });
+        }
     }
 }
