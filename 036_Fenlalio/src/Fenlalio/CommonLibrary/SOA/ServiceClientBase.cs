@@ -50,6 +50,14 @@ namespace Fenlalio.CommonLibrary.SOA
             get { return _channel; }
         }
 
+        /// <summary>Opens and closes a channel to the service's endpoint; throws when it can't be reached.</summary>
+        public void Ping()
+        {
+            ICommunicationObject channel = (ICommunicationObject)_factory.CreateChannel();
+            channel.Open();
+            channel.Close();
+        }
+
         /// <summary>
         /// Closes the channel, or aborts it when it faulted (Close would throw then).
         /// </summary>

@@ -48,5 +48,10 @@ namespace Fenlalio.CommonLibrary.SOA
                 };
             }
         }
+
+        /// <summary>Adds a result for each service this one depends on; none by default.</summary>
+        protected virtual void IntegrationTestInternal(IntegrationTestResultDataContractCollection col)
+        {
+        }
     }
 }

@@ -11,6 +11,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Communications
     /// </summary>
     public class CommunicationsServiceClient : ServiceClientBase<ICommunicationsService>, ICommunicationsService
     {
+        public CommunicationsServiceClient()
+        {
+        }
+
         public CommunicationsServiceClient(EndpointAddress address)
             : base(address)
         {

@@ -11,6 +11,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring
     /// </summary>
     public class SelfmonitoringServiceClient : ServiceClientBase<ISelfmonitoringService>, ISelfmonitoringService
     {
+        public SelfmonitoringServiceClient()
+        {
+        }
+
         public SelfmonitoringServiceClient(EndpointAddress address)
             : base(address)
         {

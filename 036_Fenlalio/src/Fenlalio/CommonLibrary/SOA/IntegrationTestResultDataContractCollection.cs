@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace Fenlalio.CommonLibrary.SOA
+{
+    [CollectionDataContract(ItemName = "IntegrationTestResultDataContract")]
+    public class IntegrationTestResultDataContractCollection : List<IntegrationTestResultDataContract>
+    {
+    }
+}
