@@ -1,5 +1,4 @@
 using System.ServiceModel;
-using AlneDex.Directory.Entities.CompanyProfile;
 using AlneDex.Directory.Services.Contracts.CompanyProfiles;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;

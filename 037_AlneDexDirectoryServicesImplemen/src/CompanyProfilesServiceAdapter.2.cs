@@ -318,6 +318,15 @@ namespace AlneDex.Directory.Services.Implementation.CompanyProfiles
 			Fill((AlneDex.Directory.Services.Contracts.CompanyProfiles.InitDynamicMyCompanyProfileModelResponseMessage)dc, (AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuput)btOutput);
 		}//end Fill(InitMyGroupProfileModelResponseMessage)
 
+		public static AlneDex.Directory.Services.Contracts.CompanyProfiles.InitEditGroupProfileModelResponseMessage Transform(AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitEditGroupProfileModelBusinessTransactionOuput btOutput)
+		{
+			if (btOutput == null)
+				return null;
+			var dc = new AlneDex.Directory.Services.Contracts.CompanyProfiles.InitEditGroupProfileModelResponseMessage();
+			Fill((AlneDex.Directory.Services.Contracts.CompanyProfiles.InitDynamicEditCompanyProfileModelResponseMessage)dc, btOutput);
+			return dc;
+		}
+
 		/// <summary>
 		/// Transform an instance of AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitBusinessIndicatorsModelBusinessTransactionOuput into an instance of AlneDex.Directory.Services.Contracts.CompanyProfiles.InitBusinessIndicatorsModelResponseMessage
 		/// </summary>

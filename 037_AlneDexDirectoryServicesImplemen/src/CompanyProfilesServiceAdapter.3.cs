@@ -1,23 +1,16 @@
-using AlneDex.CommonBusiness.Entities.Login;
-using AlneDex.CommonBusiness.Services.Implementation.Constants;
-using AlneDex.CommonBusiness.Services.Implementation.Login;
 using AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions;
 using AlneDex.Directory.Services.Contracts.CompanyProfiles;
-using AlneDex.Entities.Community.CommunityExtensions;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Implementation.Companies;
 using AlneDex.Services.Community.Implementation.Directory;
 using AlneDex.Services.Community.Implementation.Tendering;
 using AlneDex.Services.Community.Implementation.Users;
-using AlneDex.Services.Implementation.Common;
 using System.Linq;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Entities.CommonExtensions;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using Fenlalio.CommonLibrary.Services.Implementation.Querybuilder;
-using Fenlalio.ReferenceData.Services.Implementation.Istec;
 
 namespace AlneDex.Directory.Services.Implementation.CompanyProfiles
 {

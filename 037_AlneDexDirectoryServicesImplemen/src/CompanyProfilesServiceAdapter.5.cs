@@ -5,7 +5,6 @@ namespace AlneDex.Directory.Services.Implementation.CompanyProfiles
     using AlneDex.Directory.Services.Contracts.CompanyProfiles;
     using AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated;
     using AlneDex.Entities.Community;
-    using AlneDex.Entities.Community.Base;
     using AlneDex.Services.Community.Contracts.Administration;
     using AlneDex.Services.Community.Contracts.Companies;
     using AlneDex.Services.Community.Contracts.Directory;
@@ -20,7 +19,6 @@ namespace AlneDex.Directory.Services.Implementation.CompanyProfiles
     using Fenlalio.CommonLibrary.Services.Implementation.Common;
     using Fenlalio.CommonLibrary.Services.Implementation.Documents;
     using Fenlalio.ReferenceData.Services.Implementation.Core;
-    using Fenlalio.ReferenceData.Services.Implementation.FormEngine;
 
     public partial class CompanyProfilesServiceAdapter : ServiceAdapterBase
     {

@@ -4,25 +4,17 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
-using BTGeneratedEntities = AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.Generated;
 
 using AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions;
 
 using EntityBusinessTransactions = AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions;
 
 using DCs = AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated;
-using SupportData = Fenlalio.CommonLibrary.Services.Contracts.SupportData.Generated;
 using SOA = Fenlalio.CommonLibrary.SOA;
-using ServiceExceptions = Fenlalio.CommonLibrary.Services.Contracts.ServiceExceptions;
 using ElmeLorEntities = Fenlalio.CommonLibrary.Entities;
-using BusinessConstants = AlneDex.Directory.ServiceConstants.CompanyProfiles;
-using Fenlalio.CommonLibrary.Web;
-using Fenlalio.CommonLibrary.Cloning;
 using System.ServiceModel;
 
-using FenlalioIBusinessTransactions = AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.IBusinessTransactions;
 
-using Fenlalio.CommonLibrary.Core;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 using FenlalioCommonServices = Fenlalio.CommonLibrary.Services.Contracts;

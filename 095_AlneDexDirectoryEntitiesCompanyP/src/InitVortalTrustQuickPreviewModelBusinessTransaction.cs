@@ -5,9 +5,9 @@ namespace AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions
     /// <summary>
     /// Transaction for the trust quick preview; its execute step is inherited from the base.
     /// </summary>
-    public class InitVortalTrustQuickPreviewModelBusinessTransaction : InitVortalTrustQuickPreviewModelBusinessTransactionGenerated
+    public class InitFenlalioTrustQuickPreviewModelBusinessTransaction : InitFenlalioTrustQuickPreviewModelBusinessTransactionGenerated
     {
-        public InitVortalTrustQuickPreviewModelBusinessTransaction (ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+        public InitFenlalioTrustQuickPreviewModelBusinessTransaction (ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
             : base(applicationInfo, sessionInfo, processInfo)
         {
             this.SetEventInfo();
@@ -17,13 +17,13 @@ namespace AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions
         /// Builds the transaction in the same application, session and process context as the
         /// parent transaction.
         /// </summary>
-        public InitVortalTrustQuickPreviewModelBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction parent)
+        public InitFenlalioTrustQuickPreviewModelBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction parent)
             : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
         {
             this.SetEventInfo();
         }
 
-        public InitVortalTrustQuickPreviewModelBusinessTransaction (string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+        public InitFenlalioTrustQuickPreviewModelBusinessTransaction (string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
             : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
         {
             this.SetEventInfo();

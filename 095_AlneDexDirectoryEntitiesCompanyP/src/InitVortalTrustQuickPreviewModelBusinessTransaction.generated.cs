@@ -7,27 +7,27 @@ namespace AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions
     /// Base for the trust preview; the first constructor fixes the transaction name and marks it
     /// not billable.
     /// </summary>
-    public abstract class InitVortalTrustQuickPreviewModelBusinessTransactionGenerated
+    public abstract class InitFenlalioTrustQuickPreviewModelBusinessTransactionGenerated
         : BusinessTransaction
     {
-        public InitVortalTrustQuickPreviewModelBusinessTransactionGenerated (ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
-            : base("Directory.CompanyProfiles.InitVortalTrustQuickPreviewModel", applicationInfo, sessionInfo, processInfo, false)
+        public InitFenlalioTrustQuickPreviewModelBusinessTransactionGenerated (ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base("Directory.CompanyProfiles.InitFenlalioTrustQuickPreviewModel", applicationInfo, sessionInfo, processInfo, false)
         {
             this.SetEventInfo();
         }
 
-        public InitVortalTrustQuickPreviewModelBusinessTransactionGenerated (string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+        public InitFenlalioTrustQuickPreviewModelBusinessTransactionGenerated (string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
             : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
         {
             this.SetEventInfo();
         }
 
-        public InitVortalTrustQuickPreviewModelBusinessTransactionInput Input {
+        public InitFenlalioTrustQuickPreviewModelBusinessTransactionInput Input {
             get;
             set;
         }
 
-        public InitVortalTrustQuickPreviewModelBusinessTransactionOuput Output {
+        public InitFenlalioTrustQuickPreviewModelBusinessTransactionOuput Output {
             get;
             set;
         }
@@ -39,7 +39,7 @@ namespace AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions
 	    {
             if (this.Output == null)
             {
-                this.Output = new InitVortalTrustQuickPreviewModelBusinessTransactionOuput();
+                this.Output = new InitFenlalioTrustQuickPreviewModelBusinessTransactionOuput();
             }
         }
 

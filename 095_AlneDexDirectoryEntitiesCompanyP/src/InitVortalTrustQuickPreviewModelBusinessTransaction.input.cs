@@ -3,7 +3,7 @@ namespace AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions
     /// <summary>
     /// Extension point for the trust preview input; it adds nothing.
     /// </summary>
-    public class InitVortalTrustQuickPreviewModelBusinessTransactionInput : InitVortalTrustQuickPreviewModelBusinessTransactionInputGenerated
+    public class InitFenlalioTrustQuickPreviewModelBusinessTransactionInput : InitFenlalioTrustQuickPreviewModelBusinessTransactionInputGenerated
     {
     }
 }

@@ -3,7 +3,7 @@ namespace AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions
     /// <summary>
     /// Input for the trust preview; only the controller init action name is carried.
     /// </summary>
-    public class InitVortalTrustQuickPreviewModelBusinessTransactionInputGenerated
+    public class InitFenlalioTrustQuickPreviewModelBusinessTransactionInputGenerated
     {
         public string ControllerInitActionName
         {

@@ -3,7 +3,7 @@ namespace AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions
     /// <summary>
     /// Extension point for the trust preview output; it adds nothing.
     /// </summary>
-    public class InitVortalTrustQuickPreviewModelBusinessTransactionOuput : InitVortalTrustQuickPreviewModelBusinessTransactionOuputGenerated
+    public class InitFenlalioTrustQuickPreviewModelBusinessTransactionOuput : InitFenlalioTrustQuickPreviewModelBusinessTransactionOuputGenerated
     {
     }
 }

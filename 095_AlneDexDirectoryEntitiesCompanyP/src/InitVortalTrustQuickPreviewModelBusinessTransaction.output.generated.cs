@@ -5,7 +5,7 @@ namespace AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions
     /// <summary>
     /// Output for the trust preview; it has no fields beyond the base output.
     /// </summary>
-    public class InitVortalTrustQuickPreviewModelBusinessTransactionOuputGenerated
+    public class InitFenlalioTrustQuickPreviewModelBusinessTransactionOuputGenerated
         : BusinessTransactionOutput
     {
     }

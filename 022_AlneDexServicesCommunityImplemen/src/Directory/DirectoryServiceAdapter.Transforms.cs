@@ -2112,6 +2112,16 @@ namespace AlneDex.Services.Community.Implementation.Directory
             return value.HasValue ? Transform(value.Value) : (CompanyNewsTypeDataContract?)null;
         }
 
+        public static CustomListDataContract<CompanyNewsTypeDataContract> Transform(CustomList<CompanyNewsTypeEnum> values)
+        {
+            return TransformEntityListToDataContractList<CompanyNewsTypeDataContract, CompanyNewsTypeEnum>(values, Transform);
+        }
+
+        public static CompanyFeedbackStateFilterDataContract? Transform(CompanyFeedbackStateFilterEnum? value)
+        {
+            return value.HasValue ? TransformEnumByName<CompanyFeedbackStateFilterDataContract>(value.Value) : (CompanyFeedbackStateFilterDataContract?)null;
+        }
+
         public static CompanyNewsTypeEnum Transform(CompanyNewsTypeDataContract value)
         {
             return TransformEnumByName<CompanyNewsTypeEnum>(value);

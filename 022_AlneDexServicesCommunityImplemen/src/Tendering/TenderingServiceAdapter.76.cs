@@ -62,6 +62,11 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             return result;		
         }
         
+        public static CustomListDataContract<GetAssociatedProceduresByCompanyGroupCodeQueryResultSetDataContract> Transform(CustomList<GetAssociatedProceduresByCompanyGroupCodeQueryResultSet> rss)
+        {
+            return TransformEntityListToDataContractList<GetAssociatedProceduresByCompanyGroupCodeQueryResultSetDataContract, GetAssociatedProceduresByCompanyGroupCodeQueryResultSet>(rss, Transform);
+        }
+
         /// <summary>
         /// Transforma uma CustomList do tipo HolidayGetByPublicHolidayIdQueryResultSetDataContract numa CustomList do tipo HolidayGetByPublicHolidayIdQueryResultSet.
         /// </summary>

@@ -22,6 +22,17 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Events
 
         public static CustomListDataContract<EmailTemplateDataContract> Transform(CustomList<EmailTemplate> ents) { return TransformEntityListToDataContractList<EmailTemplateDataContract, EmailTemplate>(ents, Transform); }
 
+        public static BusinessEventDataContract Transform(BusinessEvent ent)
+        {
+            if (ent == null)
+                return null;
+            BusinessEventDataContract dc = new BusinessEventDataContract { VersionNumber = ent.VersionNumber, InternalUID = ent.InternalUID };
+            SetAuditFieldsInDataContract(ent, dc);
+            return dc;
+        }
+
+        public static CustomListDataContract<BusinessEventDataContract> Transform(CustomList<BusinessEvent> ents) { return TransformEntityListToDataContractList<BusinessEventDataContract, BusinessEvent>(ents, Transform); }
+
         public static EmailContentDataContract Transform(EmailContent ent)
         {
             if (ent == null)

@@ -92,6 +92,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// <summary>The query row and column contracts carry no members of their own but the identity and version.</summary>
         public static KeyValuePair Transform(KeyValuePairDataContract dc) { return dc == null ? null : new KeyValuePair { Key = dc.Key, Value = dc.Value }; }
 
+        public static KeyValuePairDataContract Transform(KeyValuePair ent) { return ent == null ? null : new KeyValuePairDataContract { Key = ent.Key, Value = ent.Value }; }
+
         public static CustomList<KeyValuePair> Transform(CustomListDataContract<KeyValuePairDataContract> dcs) { return TransformDataContractListToCustomList<KeyValuePair, KeyValuePairDataContract>(dcs, Transform); }
 
         public static FolderDataContract Transform(Folder ent)

@@ -85,5 +85,25 @@ namespace Fenlalio.ReferenceData.Services.Implementation.Core
         {
             return ServiceAdapterBase.TransformDataContractListToCustomList<CategoryRefData, CategoryRefDataDataContract>(dcs, Transform);
         }
+
+        public static CategoryTypeRefDataDataContract Transform(CategoryTypeRefData ent)
+        {
+            return ent == null ? null : new CategoryTypeRefDataDataContract { Code = ent.Code, Version = ent.Version, Norm = ent.Norm, Description = ent.Description };
+        }
+
+        public static CustomListDataContract<CategoryTypeRefDataDataContract> Transform(CustomList<CategoryTypeRefData> ents)
+        {
+            return ServiceAdapterBase.TransformEntityListToDataContractList<CategoryTypeRefDataDataContract, CategoryTypeRefData>(ents, Transform);
+        }
+
+        public static CustomListDataContract<CultureRefDataDataContract> Transform(CustomList<CultureRefData> ents)
+        {
+            return ServiceAdapterBase.TransformEntityListToDataContractList<CultureRefDataDataContract, CultureRefData>(ents, Transform);
+        }
+
+        public static CustomListDataContract<CurrencyRefDataDataContract> Transform(CustomList<CurrencyRefData> ents)
+        {
+            return ServiceAdapterBase.TransformEntityListToDataContractList<CurrencyRefDataDataContract, CurrencyRefData>(ents, Transform);
+        }
     }
 }

@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using Fenlalio.CommonLibrary.Services.Implementation.Querybuilder;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Utilities;
 using AlneDex.Directory.Entities.Operations;
 using AlneDex.Directory.Entities.Operations.BusinessTransactions;
 using AlneDex.Directory.Services.Contracts.Operations;

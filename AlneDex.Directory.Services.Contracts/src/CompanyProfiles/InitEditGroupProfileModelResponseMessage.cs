@@ -1,0 +1,11 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Directory.Services.Contracts.CompanyProfiles
+{
+    [MessageContract]
+    public class InitEditGroupProfileModelResponseMessage : InitDynamicEditCompanyProfileModelResponseMessage
+    {
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Directory.Services.Contracts.CompanyProfiles
+{
+    [MessageContract]
+    public class InitHomeModelRequestMessage : RequestMessageDataContract
+    {
+        public InitHomeModelRequestMessage()
+        {
+        }
+
+        public InitHomeModelRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public InitHomeModelRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+
+        [MessageBodyMember]
+        public string ControllerInitActionName { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Directory.Services.Contracts.CompanyProfiles
+{
+    [MessageContract]
+    public class InitRatingDetailModelResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public string Content { get; set; }
+    }
+}
