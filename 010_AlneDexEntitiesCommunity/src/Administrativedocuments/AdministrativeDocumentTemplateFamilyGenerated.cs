@@ -37,7 +37,7 @@ namespace AlneDex.Entities.Community.Administrativedocuments
 		private string _Code;
 		private string _DefaultLanguage;
 		private static AdministrativeDocumentTemplateFamilyRepository repository;
-		private static string dataBaseName = "VortalCommunity";
+		private static string dataBaseName = "FenlalioCommunity";
 		
 		
 		

@@ -229,7 +229,7 @@ namespace AlneDex.Entities.Community.Companies
 		private static CompanyAttributeRepository repository;
 		private static object _xmlConfigLockObj = new object();
 		private static XmlSerializationConfig _defaultXmlConfig = null;
-		private static string dataBaseName = "VortalCommunity";
+		private static string dataBaseName = "FenlalioCommunity";
 		#endregion
 
 		#region Object Static Interface

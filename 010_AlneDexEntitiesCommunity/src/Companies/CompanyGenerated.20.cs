@@ -25,7 +25,7 @@ namespace AlneDex.Entities.Community.Companies
 		/// <summary>
 		/// Starts null and is filled lazily.
 		/// </summary>
-		static String dataBaseName = "VortalCommunity";
+		static String dataBaseName = "FenlalioCommunity";
 
 		#endregion
 

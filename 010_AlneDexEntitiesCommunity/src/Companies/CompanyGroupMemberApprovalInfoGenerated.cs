@@ -297,7 +297,7 @@ namespace AlneDex.Entities.Community.Companies
 		}
 		#endregion
 		#region Persistence Properties
-		private static string dataBaseName = "VortalCommunity";
+		private static string dataBaseName = "FenlalioCommunity";
 		private static CompanyGroupMemberApprovalInfoRepository repository;
 		public static CompanyGroupMemberApprovalInfoRepository Repository
 		{

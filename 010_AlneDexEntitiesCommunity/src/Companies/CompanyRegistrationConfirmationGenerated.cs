@@ -758,7 +758,7 @@ namespace AlneDex.Entities.Community.Companies
 		/// <summary>
 		/// The name of the database holding the entity's table.
 		/// </summary>
-		private static string dataBaseName = "VortalCommunity";
+		private static string dataBaseName = "FenlalioCommunity";
 
 		/// <summary>
 		/// The cached repository instance.

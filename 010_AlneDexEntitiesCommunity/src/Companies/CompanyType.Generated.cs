@@ -1008,7 +1008,7 @@ namespace AlneDex.Entities.Community.Companies
 		
 		private static CompanyTypeRepository repository;
 				
-		private static string dataBaseName = "VortalCommunity";
+		private static string dataBaseName = "FenlalioCommunity";
 		
 		/// <summary>
 		/// Gets or sets an instance of <see cref="CompanyTypeRepository"/> used to perform data operations for this class.

@@ -32,7 +32,7 @@ namespace AlneDex.Entities.Community.Companies
 
         private static XmlSerializationConfig _defaultXmlConfig = null;
 
-        private static string dataBaseName = "VortalCommunity";
+        private static string dataBaseName = "FenlalioCommunity";
 
         public override string ClassName {
             get {

@@ -38,7 +38,7 @@ namespace AlneDex.Entities.Community.Directory
         private string _SourceCompanyCode;
         private string _TargetCompanyCode;
         private static NetworkRecommendationRepository repository;
-        private static string dataBaseName = "VortalCommunity";
+        private static string dataBaseName = "FenlalioCommunity";
         #endregion
 
         #region Constructors

@@ -1353,7 +1353,7 @@ namespace AlneDex.Entities.Community.Interests
         /// <remarks>
         /// If omitted the default database name will be taken into account.
         /// </remarks>
-        private static string dataBaseName = "VortalCommunity";
+        private static string dataBaseName = "FenlalioCommunity";
         #endregion members
 
         #region constructor/destructor

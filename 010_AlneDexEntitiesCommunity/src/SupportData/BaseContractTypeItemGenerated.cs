@@ -344,7 +344,7 @@ namespace AlneDex.Entities.Community.SupportData
 
         [NonSerialized]
         private static BaseContractTypeItemRepository repository = null;
-        private static string dataBaseName = "VortalCommunity";
+        private static string dataBaseName = "FenlalioCommunity";
 
 		/// <summary>
 		/// Gets or sets the repository that handles all database operations for this type.

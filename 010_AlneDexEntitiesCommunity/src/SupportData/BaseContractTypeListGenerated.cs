@@ -307,7 +307,7 @@ namespace AlneDex.Entities.Community.SupportData
 
 		#region Repository
 
-		private static string dataBaseName = "VortalCommunity";
+		private static string dataBaseName = "FenlalioCommunity";
 
 		private static BaseContractTypeListRepository repository = null;
 		/// <summary>

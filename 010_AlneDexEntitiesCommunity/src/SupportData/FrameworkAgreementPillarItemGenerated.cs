@@ -21,7 +21,7 @@ namespace AlneDex.Entities.Community.SupportData
 	{
 		private static object _xmlConfigLockObj = new object();
 		private static XmlSerializationConfig _defaultXmlConfig = null;
-		private static string dataBaseName = "VortalCommunity";
+		private static string dataBaseName = "FenlalioCommunity";
 		public const string CLASS_NAME = "AlneDex.Entities.Community.SupportData.FrameworkAgreementPillarItem";
 		public const string ENTITY_NAME = "FrameworkAgreementPillarItem";
 		/// <summary>		

@@ -2073,6 +2073,6 @@ namespace AlneDex.Entities.Community.Tendering{
 		/// <summary>
 		/// Database connection identifier used by this class
 		/// </summary>
-		const string dataBaseName = "VortalCommunity";
+		const string dataBaseName = "FenlalioCommunity";
 	}
 }

@@ -465,7 +465,7 @@ namespace AlneDex.Entities.Community.Tendering
 
 		private static Fenlalio.CommonLibrary.Serialization.XmlSerializationConfig _defaultXmlConfig = null;
 
-		private static string dataBaseName = "VortalCommunity";
+		private static string dataBaseName = "FenlalioCommunity";
 
 		private static AwardDetailRepository repository;
 		public static AwardDetailRepository Repository

@@ -68,7 +68,7 @@ namespace AlneDex.Entities.Community.Tendering
         /// <summary>
         /// Name of the database that holds the table used to persist object of this type.
         /// </summary>
-        private static string dataBaseName = "VortalCommunity";
+        private static string dataBaseName = "FenlalioCommunity";
 
         /// <summary>
         /// Guards the one-time creation of the shared default XML configuration.

@@ -85,7 +85,7 @@ namespace AlneDex.Entities.Community.Tendering
 		/// <summary>
 		/// Name of the database where this Entity is stored
 		/// </summary>
-		private static string dataBaseName = "VortalCommunity";
+		private static string dataBaseName = "FenlalioCommunity";
 
 		#endregion
 

@@ -189,7 +189,7 @@ public abstract class ContractSuspensionReasonGenerated : Fenlalio.CommonLibrary
 	#region Repository
     private static ContractSuspensionReasonRepository repository;
     
-    private static string dataBaseName = "VortalCommunity";
+    private static string dataBaseName = "FenlalioCommunity";
     /// <summary>
     /// Define a repository to be used in this instance
     /// </summary>

@@ -102,7 +102,7 @@ namespace AlneDex.Entities.Community.Tendering
 
         #region Entities repository
         private static AlneDex.Entities.Community.Tendering.NegotiationRoundNoticeRepository repository;
-        private static String dataBaseName = "VortalCommunity";
+        private static String dataBaseName = "FenlalioCommunity";
         #endregion
 
         #region Properties declaration

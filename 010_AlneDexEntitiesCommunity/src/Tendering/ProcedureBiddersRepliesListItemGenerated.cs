@@ -31,7 +31,7 @@ namespace AlneDex.Entities.Community.Tendering {
         public const string CLASS_NAME = "AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListItem";
         public const string ENTITY_NAME = "ProcedureBiddersRepliesListItem";
 		private static XmlSerializationConfig _defaultXmlConfig = null;
-        private static string dataBaseName = "VortalCommunity";
+        private static string dataBaseName = "FenlalioCommunity";
         #endregion
         #region Generated Custom Properties
 

@@ -276,7 +276,7 @@ namespace AlneDex.Entities.Community.Tendering
         /// <summary>
         /// The DB connection used by the repository.
         /// </summary>
-        private static string dataBaseName = "VortalCommunity";
+        private static string dataBaseName = "FenlalioCommunity";
         private static ProcedureBiddersRepliesListItemNonComplianceRepository repository = null;
         
         /// <summary>

@@ -80,7 +80,7 @@ namespace AlneDex.Entities.Community.Tendering
 
 		#region Static Methods & Properties
 
-		private static string dataBaseName = "VortalCommunity";
+		private static string dataBaseName = "FenlalioCommunity";
 
 		private static StaticTermRepository repository;
 		public static StaticTermRepository Repository

@@ -29,7 +29,7 @@ namespace AlneDex.Entities.Community.Tsaproxy
         private string _ParentUniqueIdentifier;
         private CustomList<System.String> _UniqueIdentifiers;
         private CustomList<System.String> _TSAEvents;
-        private static string dataBaseName = "VortalCommunity";
+        private static string dataBaseName = "FenlalioCommunity";
         #endregion
         #region Constructors
         protected DocumentTimestampBalanceObjectGenerated()
