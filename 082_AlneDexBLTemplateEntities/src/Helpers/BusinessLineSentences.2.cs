@@ -1,4 +1,3 @@
-using CodeMadeSimple.Common;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -12,6 +12,10 @@ using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Entities.Messages;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using Fenlalio.CommonLibrary.Services.Contracts;
+using Document = Fenlalio.CommonLibrary.Entities.Documents.Document;
+using Message = Fenlalio.CommonLibrary.Entities.Messages.Message;
+using ProcurementContract = AlneDex.Entities.Marketplace.Tendering.ProcurementContract;
+using SalesContract = AlneDex.Entities.Marketplace.Tendering.SalesContract;
 
 namespace AlneDex.BLTemplate.Entities.Helpers
 {

@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Community;
-using CodeMadeSimple.Common;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.BLTemplate.Entities.Helpers

@@ -1,5 +1,3 @@
-using CodeMadeSimple.Common.Exceptions;
-using CodeMadeSimple.Common.Repeaters;
 using AlneDex.Archive.Client;
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.Entities.Marketplace.References;

@@ -6,6 +6,7 @@ using AlneDex.ProcurementProcedureProfile.MetaModel;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using ProcurementContract = AlneDex.Entities.Marketplace.Tendering.ProcurementContract;
 
 namespace AlneDex.BLTemplate.Entities.Helpers
 {

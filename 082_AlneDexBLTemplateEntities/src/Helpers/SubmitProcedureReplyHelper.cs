@@ -17,6 +17,7 @@ using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities.Messages;
+using ReplyTypeEnum = AlneDex.Entities.Marketplace.Tendering.ReplyTypeEnum;
 
 namespace AlneDex.BLTemplate.Entities.Helpers
 {

@@ -1,4 +1,3 @@
-using CodeMadeSimple.Common.Extensions;
 using AlneDex.Communication.Dispatcher.Client;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.App;

@@ -16,7 +16,6 @@ using AlneDex.Entities.Marketplace.References;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.ReferenceData.Entities.Client;
 using AlneDex.Entities.Marketplace.Workflow;
-using CodeMadeSimple.Common;
 using AlneDex.Services.Community.Contracts.Administration;
 using AlneDex.Services.Community.Contracts.SupportData;
 using Fenlalio.CommonLibrary.Exceptions;

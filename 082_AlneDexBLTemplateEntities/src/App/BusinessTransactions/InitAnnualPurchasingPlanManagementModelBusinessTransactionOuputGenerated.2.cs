@@ -33,7 +33,7 @@ namespace AlneDex.BLTemplate.Entities.App.BusinessTransactions
 	/// <summary>
 	/// Output class for the InitAnnualPurchasingPlanManagementModel generated business transaction class
 	/// </summary>
-	public class InitAnnualPurchasingPlanManagementModelBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	public partial class InitAnnualPurchasingPlanManagementModelBusinessTransactionOuputGenerated : BusinessTransactionOutput
 	{
 		#region Constructors
 

@@ -13,7 +13,7 @@ namespace AlneDex.BLTemplate.Entities.App.BusinessTransactions
     /// <summary>
     /// Output InitAnnualPurchasingPlanManagementModelBusinessTransactionOuput.
     /// </summary>
-    public class InitAnnualPurchasingPlanManagementModelBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+    public partial class InitAnnualPurchasingPlanManagementModelBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
     {
         /// <summary>
         /// MatchingResult of type Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Marketplace.Contracts.App.AnnualPurchasingPlanSearchQueryResultSetDataContract>.

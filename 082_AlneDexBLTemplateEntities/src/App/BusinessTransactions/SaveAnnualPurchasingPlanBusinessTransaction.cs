@@ -4,7 +4,6 @@ using AlneDex.Entities.Marketplace.App;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-using CodeMadeSimple.Common;
 using AlneDex.ProcurementProcedureProfile.Engine;
 using Fenlalio.Translator.Services.Contracts.Core;
 using static AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;

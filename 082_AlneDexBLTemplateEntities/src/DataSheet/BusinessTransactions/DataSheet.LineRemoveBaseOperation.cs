@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Entities.Documents;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Collections;
-using CodeMadeSimple.Common.Validation;
 
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.Helpers;

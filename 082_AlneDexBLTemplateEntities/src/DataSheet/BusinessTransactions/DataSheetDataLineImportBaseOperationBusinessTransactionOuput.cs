@@ -1,6 +1,5 @@
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions{
 	using System.Dynamic;
-	using CodeMadeSimple.Common;
 	using Fenlalio.CommonLibrary;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Exceptions;

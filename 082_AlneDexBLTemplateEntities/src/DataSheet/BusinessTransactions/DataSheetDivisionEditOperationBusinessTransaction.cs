@@ -10,7 +10,6 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
     using AlneDex.Entities.Marketplace.TenderingSupport;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.CommonLibrary.Common;
-	using CodeMadeSimple.Common.Collections.Extensions;
     
     
     /// <summary>

@@ -8,7 +8,6 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
     using AlneDex.Entities.Marketplace;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.CommonLibrary.Common;
-	using CodeMadeSimple.Common.Collections.Extensions;
     
     
     /// <summary>

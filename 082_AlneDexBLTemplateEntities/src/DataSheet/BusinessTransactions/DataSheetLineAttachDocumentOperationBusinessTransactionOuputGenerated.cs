@@ -1,5 +1,4 @@
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions {
-    using CodeMadeSimple.Common.Exceptions;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities.Common;

@@ -5,7 +5,6 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions {
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using CodeMadeSimple.Common.Exceptions;
     
     /// <summary>
     /// Generated base for the budget group change. It names the transaction and marks it as not

@@ -6,7 +6,6 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions {
     using System;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using CodeMadeSimple.Common.Exceptions;
     
     public class DataSheetLineGetChildLinesOperationBusinessTransactionInputGenerated : DataSheetDataLineGetChildLinesBaseOperationBusinessTransactionInput {
         /// <summary>

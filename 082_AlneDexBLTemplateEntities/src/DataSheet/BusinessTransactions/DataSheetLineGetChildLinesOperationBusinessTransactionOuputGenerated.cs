@@ -5,7 +5,6 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions {
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using CodeMadeSimple.Common.Exceptions;
     
     public class DataSheetLineGetChildLinesOperationBusinessTransactionOuputGenerated : DataSheetDataLineGetChildLinesBaseOperationBusinessTransactionOuput {
         /// <summary>

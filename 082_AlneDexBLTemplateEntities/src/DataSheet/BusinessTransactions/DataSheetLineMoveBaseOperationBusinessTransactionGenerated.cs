@@ -6,7 +6,6 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions {
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using CodeMadeSimple.Common.Exceptions;
     
     /// <summary>
     /// Generated base for moving a line. It names the transaction, marks it as not billable in the

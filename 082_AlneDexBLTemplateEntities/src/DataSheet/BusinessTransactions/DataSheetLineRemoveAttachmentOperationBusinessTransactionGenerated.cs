@@ -8,7 +8,6 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
     using AlneDex.Entities.Marketplace.TenderingSupport;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using CodeMadeSimple.Common.Exceptions;
     using Fenlalio.CommonLibrary.Exceptions;
     
     /// <summary>

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.ReferenceData.Entities;
-using CodeMadeSimple.Common;
 using AlneDex.BLTemplate.Entities;
 using AlneDex.BLTemplate.Entities.DataSheet;
 

@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.ReferenceData.Entities;
-using CCP = Fenlalio.CommonLibrary.Patterns.CreditControlPersistence.Client;
 
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.DataSheet;

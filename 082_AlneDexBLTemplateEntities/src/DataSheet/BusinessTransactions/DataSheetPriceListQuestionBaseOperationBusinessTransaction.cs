@@ -1,4 +1,3 @@
-using CodeMadeSimple.Common.Exceptions;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.Helpers;
 using AlneDex.Entities.Marketplace.Tendering;

@@ -11,7 +11,7 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
     /// <remarks >
     /// This class should be only extended; its source will not be overwritten after generation.
     /// </remarks>
-    public class DataSheetPriceListQuestionMoveToPreviousLineInFormOperationBusinessTransaction : DataSheetPriceListQuestionMoveToPreviousLineInFormOperationBusinessTransactionGenerated
+    public partial class DataSheetPriceListQuestionMoveToPreviousLineInFormOperationBusinessTransaction : DataSheetPriceListQuestionMoveToPreviousLineInFormOperationBusinessTransactionGenerated
     {
         #region Private Fields
 

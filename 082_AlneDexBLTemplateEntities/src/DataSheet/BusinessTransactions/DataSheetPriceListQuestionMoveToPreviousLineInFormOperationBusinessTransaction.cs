@@ -12,7 +12,7 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 	/// Declares no logic of its own. All behaviour comes from the generated base and the shared
 	/// in-form operation base.
 	/// </summary>
-	public class DataSheetPriceListQuestionMoveToPreviousLineInFormOperationBusinessTransaction : DataSheetPriceListQuestionMoveToPreviousLineInFormOperationBusinessTransactionGenerated
+	public partial class DataSheetPriceListQuestionMoveToPreviousLineInFormOperationBusinessTransaction : DataSheetPriceListQuestionMoveToPreviousLineInFormOperationBusinessTransactionGenerated
 	{
 		/// <summary>
 		/// Each constructor calls SetEventInfo, the same as every sibling transaction.

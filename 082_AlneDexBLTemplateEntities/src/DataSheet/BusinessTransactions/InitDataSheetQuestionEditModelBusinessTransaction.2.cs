@@ -1,4 +1,3 @@
-using CodeMadeSimple.Common;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.Helpers;

@@ -12,13 +12,13 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 	/// <summary>
 	/// Input is empty; the choice lists depend on no caller data.
 	/// </summary>
-	public class InitDataSheetQuestionEditModelBusinessTransactionInputGenerated
+	public partial class InitDataSheetQuestionEditModelBusinessTransactionInputGenerated
 	{
 
 	}
 
 	// LD-ignore
-	public class InitDataSheetQuestionEditModelBusinessTransactionInput : InitDataSheetQuestionEditModelBusinessTransactionInputGenerated
+	public partial class InitDataSheetQuestionEditModelBusinessTransactionInput : InitDataSheetQuestionEditModelBusinessTransactionInputGenerated
 	{
 
 	}
@@ -26,7 +26,7 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 	/// <summary>
 	/// Output holds the four choice lists used when editing questions.
 	/// </summary>
-	public class InitDataSheetQuestionEditModelBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	public partial class InitDataSheetQuestionEditModelBusinessTransactionOuputGenerated : BusinessTransactionOutput
 	{
 		public CustomList<TimeUnitLovEnum> TimeUnits { get; set; }
 		public CustomList<PriceListRequirementTypeEnum> RequirementTypes { get; set; }
@@ -35,7 +35,7 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 	}
 
 	// LD-ignore
-	public class InitDataSheetQuestionEditModelBusinessTransactionOuput : InitDataSheetQuestionEditModelBusinessTransactionOuputGenerated
+	public partial class InitDataSheetQuestionEditModelBusinessTransactionOuput : InitDataSheetQuestionEditModelBusinessTransactionOuputGenerated
 	{
 
 	}
@@ -44,7 +44,7 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 	/// This class is abstract only by declaration; its ExecuteInternal does all the work, unlike
 	/// the offer selector, which does it in the derived class.
 	/// </summary>
-	public abstract class InitDataSheetQuestionEditModelBusinessTransactionGenerated : BusinessTransaction
+	public abstract partial class InitDataSheetQuestionEditModelBusinessTransactionGenerated : BusinessTransaction
 	{
 		public InitDataSheetQuestionEditModelBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, 
 		ProcessInfo processInfo)

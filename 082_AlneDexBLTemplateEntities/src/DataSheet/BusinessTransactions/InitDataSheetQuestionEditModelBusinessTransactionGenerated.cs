@@ -1,4 +1,3 @@
-using CodeMadeSimple.Common;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Implementation;
 using AlneDex.Entities.Marketplace.DataSheet;
@@ -16,7 +15,7 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
     /// Shared base that registers the transaction name and creates a fresh Output on every run, so
     /// subclasses must call it before writing output.
     /// </summary>
-    public abstract class InitDataSheetQuestionEditModelBusinessTransactionGenerated : BusinessTransaction
+    public abstract partial class InitDataSheetQuestionEditModelBusinessTransactionGenerated : BusinessTransaction
     {
         public InitDataSheetQuestionEditModelBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) :
             base("BusinessLine.DataSheet.InitDataSheetQuestionEditModel", applicationInfo, sessionInfo, processInfo, false)
@@ -66,7 +65,7 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
     /// Input for the question edit step. A non-null BusinessItemOutlineId selects edit mode, and a
     /// null one selects add mode.
     /// </summary>
-    public class InitDataSheetQuestionEditModelBusinessTransactionInputGenerated
+    public partial class InitDataSheetQuestionEditModelBusinessTransactionInputGenerated
     {
         public long? BusinessItemOutlineId {set; get;}
         public long? DataContainerId {set; get;}
@@ -82,7 +81,7 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
     /// Output model for the question edit screen. The boolean flags are nullable and stay null
     /// until the step sets them.
     /// </summary>
-    public class InitDataSheetQuestionEditModelBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    public partial class InitDataSheetQuestionEditModelBusinessTransactionOuputGenerated : BusinessTransactionOutput
     {
         public CustomList<PimRegistry> QuestionnairePimRegistryList {set; get;}
         public string SelectedPimRegistryName {set; get;}

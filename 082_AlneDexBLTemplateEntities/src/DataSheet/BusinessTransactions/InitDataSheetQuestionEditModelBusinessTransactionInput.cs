@@ -6,7 +6,7 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
     /// <summary>
     /// Extension point for the question edit input, with no added members.
     /// </summary>
-    public class InitDataSheetQuestionEditModelBusinessTransactionInput : InitDataSheetQuestionEditModelBusinessTransactionInputGenerated
+    public partial class InitDataSheetQuestionEditModelBusinessTransactionInput : InitDataSheetQuestionEditModelBusinessTransactionInputGenerated
     {
     } // End of InitDataSheetQuestionEditModelBusinessTransactionInput
 } // End of AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions

@@ -1,4 +1,3 @@
-using CodeMadeSimple.Common;
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.DataSheet;
@@ -12,7 +11,7 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
     /// <summary>
     /// Extension point for the question edit output, with no added members.
     /// </summary>
-    public class InitDataSheetQuestionEditModelBusinessTransactionOuput : InitDataSheetQuestionEditModelBusinessTransactionOuputGenerated
+    public partial class InitDataSheetQuestionEditModelBusinessTransactionOuput : InitDataSheetQuestionEditModelBusinessTransactionOuputGenerated
     {
     } // End of InitDataSheetQuestionEditModelBusinessTransactionOuput
 } // End of AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions

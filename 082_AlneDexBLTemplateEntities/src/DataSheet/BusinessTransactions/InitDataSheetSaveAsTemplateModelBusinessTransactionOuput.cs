@@ -1,4 +1,3 @@
-using CodeMadeSimple.Common;
 using AlneDex.Entities.Marketplace.DataSheet;
 using Fenlalio.CommonLibrary.Collections;
 

@@ -1,4 +1,3 @@
-using CodeMadeSimple.Common;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
@@ -40,13 +39,13 @@ using System.Transactions;
 using System.Xml.Serialization;
 using System.Xml.Xsl;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Services.Marketplace.Implementation;
 using AlneDex.Services.Community.Implementation;
 using Aspose.Cells;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
 using System.Xml.Serialization;
 using Award = AlneDex.Entities.Marketplace.Tendering.Award;
 using Document = Fenlalio.CommonLibrary.Entities.Documents.Document;
+using ComparativeAnalysis = AlneDex.Entities.Marketplace.Tendering.ComparativeAnalysis;
 
 namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
 {

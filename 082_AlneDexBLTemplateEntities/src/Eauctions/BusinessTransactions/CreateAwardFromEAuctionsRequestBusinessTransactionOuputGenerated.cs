@@ -1,4 +1,3 @@
-using CodeMadeSimple.Common;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.ProcedureTeams;

@@ -25,8 +25,8 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.ReferenceData.Entities;
-using CodeMadeSimple.Common;
 using AlneDex.BLTemplate.Entities.Helpers;
+using Document = Fenlalio.CommonLibrary.Entities.Documents.Document;
 
 namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
 {

@@ -1,4 +1,3 @@
-using CodeMadeSimple.Common;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
@@ -39,7 +38,6 @@ using System.Xml.Serialization;
 using System.Xml.Xsl;
 using System.Xml;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Services.Marketplace.Implementation;
 using AlneDex.Services.Community.Implementation;
 
 namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions

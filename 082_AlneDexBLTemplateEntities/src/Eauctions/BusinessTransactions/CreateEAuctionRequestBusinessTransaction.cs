@@ -16,6 +16,7 @@ namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
 	using Entities_Marketplace_Auctions = AlneDex.Entities.Marketplace.Eauctions;
     using System.Diagnostics;
     using System.Transactions;
+    using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
 
     /// <summary>
     /// Business Transaction CreateEAuctionRequestBusinessTransaction.

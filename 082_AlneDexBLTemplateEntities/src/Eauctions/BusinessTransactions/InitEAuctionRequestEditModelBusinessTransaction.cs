@@ -3,7 +3,6 @@ namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using CodeMadeSimple.Common;
     using AlneDex.ProcurementProcedureProfile.Engine.Entities;
     using AlneDex.ProcurementProcedureProfile.MetaModel;
     using Fenlalio.CommonLibrary.BusinessTransactions;

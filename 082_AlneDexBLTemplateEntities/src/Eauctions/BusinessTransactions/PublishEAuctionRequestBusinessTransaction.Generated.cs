@@ -23,7 +23,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Services.Implementation;
 
-using CodeMadeSimple.Common.IO;
 
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.ReferenceData.Entities.Core;

@@ -10,7 +10,7 @@ using Fenlalio.CommonLibrary.Entities.Common;
 
 namespace AlneDex.BLTemplate.Entities.OpportunityBudget.BusinessTransactions
 {
-    public class CreateOpportunityBudgetBusinessTransaction : CreateOpportunityBudgetBusinessTransactionGenerated
+    public partial class CreateOpportunityBudgetBusinessTransaction : CreateOpportunityBudgetBusinessTransactionGenerated
     {
         #region Constructors
         public CreateOpportunityBudgetBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base(applicationInfo, sessionInfo, processInfo)

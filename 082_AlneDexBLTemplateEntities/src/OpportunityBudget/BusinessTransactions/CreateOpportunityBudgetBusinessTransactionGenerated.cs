@@ -70,7 +70,7 @@ namespace AlneDex.BLTemplate.Entities.OpportunityBudget.BusinessTransactions
     ///<para>Output Parameters</para>
     ///<para>BudgetUniqueIdentifier [BUDGETUNIQUEIDENTIFIER]-[Reference.Description: ] [String] [N]</para>
     ///</summary>
-    public class CreateOpportunityBudgetBusinessTransaction : CreateOpportunityBudgetBusinessTransactionGenerated
+    public partial class CreateOpportunityBudgetBusinessTransaction : CreateOpportunityBudgetBusinessTransactionGenerated
     {
         /// <summary>
         /// Constructor that should be used on most cases.
@@ -128,7 +128,7 @@ namespace AlneDex.BLTemplate.Entities.OpportunityBudget.BusinessTransactions
     /// <summary>
     /// Default Business Transaction Input Class.
     /// </summary>
-    public class CreateOpportunityBudgetBusinessTransactionInput : CreateOpportunityBudgetBusinessTransactionInputGenerated
+    public partial class CreateOpportunityBudgetBusinessTransactionInput : CreateOpportunityBudgetBusinessTransactionInputGenerated
     {
         /// <summary>
         /// Default CreateOpportunityBudgetBusinessTransactionInput Constructor.
@@ -156,7 +156,7 @@ namespace AlneDex.BLTemplate.Entities.OpportunityBudget.BusinessTransactions
     /// <summary>
     /// Default Business Transaction Output Class.
     /// </summary>
-    public class CreateOpportunityBudgetBusinessTransactionOuput : CreateOpportunityBudgetBusinessTransactionOuputGenerated
+    public partial class CreateOpportunityBudgetBusinessTransactionOuput : CreateOpportunityBudgetBusinessTransactionOuputGenerated
     {
         /// <summary>
         /// Default CreateOpportunityBudgetBusinessTransactionOuput Constructor.

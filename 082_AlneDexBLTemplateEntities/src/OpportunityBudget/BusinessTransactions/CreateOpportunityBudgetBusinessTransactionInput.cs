@@ -2,7 +2,7 @@ namespace AlneDex.BLTemplate.Entities.OpportunityBudget.BusinessTransactions
 {
 	// Customizable part of the input class.
 	
-	public class CreateOpportunityBudgetBusinessTransactionInput : CreateOpportunityBudgetBusinessTransactionInputGenerated
+	public partial class CreateOpportunityBudgetBusinessTransactionInput : CreateOpportunityBudgetBusinessTransactionInputGenerated
 	{
 	}
 }

@@ -2,7 +2,7 @@ namespace AlneDex.BLTemplate.Entities.OpportunityBudget.BusinessTransactions
 {
 	// Customizable part of the output class.
 	
-	public class CreateOpportunityBudgetBusinessTransactionOuput : CreateOpportunityBudgetBusinessTransactionOuputGenerated
+	public partial class CreateOpportunityBudgetBusinessTransactionOuput : CreateOpportunityBudgetBusinessTransactionOuputGenerated
 	{
 	}
 }

@@ -12,20 +12,12 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
-using KeyValue = AlneDex.Entities.Marketplace.ProcedureProfile.Catalog.CatalogItemKeyValue;
-using ValueType = AlneDex.Entities.Marketplace.ProcedureProfile.Catalog.ValueTypeEnum;
 using AlneDex.CommonBusiness.Entities;
 
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using AlneDex.Entities.Marketplace.Helpers;
 using AlneDex.CommonBusiness.Entities.Helpers;
-using ProcurementProcedureCommunicationPharmaCompanyIdType = AlneDex.ExternalIntegration.Services.Contracts.Generated.ProcurementProcedureCommunicationPharmaCompanyIdTypeDataContractGenerated;
-using CompanyOutgoingMessageIdType = AlneDex.ExternalIntegration.Services.Contracts.Generated.CompanyOutgoingMessageIdTypeDataContractGenerated;
-using OutgoingMessageBelongingTypeReferenced = AlneDex.ExternalIntegration.Services.Contracts.Generated.OutgoingMessageBelongingDataContractGenerated;
-using ExternalFileBelongingTypeReferenced = AlneDex.ExternalIntegration.Services.Contracts.Generated.ExternalFileBelongingDataContractGenerated;
-using OutgoingMessageTypeReferenced = AlneDex.ExternalIntegration.Services.Contracts.Generated.OutgoingMessageDataContractGenerated;
-using ExternalFilePartTypeReferenced = AlneDex.ExternalIntegration.Services.Contracts.Generated.ExternalFilePartDataContractGenerated;
 
 
 namespace AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions
@@ -34,7 +26,7 @@ namespace AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions
     /// Output of the catalog management screen setup; every property is inherited from the
     /// generated base class, so this class holds no state of its own.
     /// </summary>
-    public class InitProcedureProfileCatalogManagementModelBusinessTransactionOuput : InitProcedureProfileCatalogManagementModelBusinessTransactionOuputGenerated
+    public partial class InitProcedureProfileCatalogManagementModelBusinessTransactionOuput : InitProcedureProfileCatalogManagementModelBusinessTransactionOuputGenerated
     {
         /// <summary>
         /// Takes no arguments and sets nothing, so every inherited property starts at its type's

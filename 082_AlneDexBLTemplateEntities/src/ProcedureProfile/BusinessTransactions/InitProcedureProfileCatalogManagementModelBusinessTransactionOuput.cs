@@ -12,7 +12,7 @@ namespace AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions
     /// <summary>
     /// Concrete output type; members are declared in the generated partial base.
     /// </summary>
-    public class InitProcedureProfileCatalogManagementModelBusinessTransactionOuput : InitProcedureProfileCatalogManagementModelBusinessTransactionOuputGenerated
+    public partial class InitProcedureProfileCatalogManagementModelBusinessTransactionOuput : InitProcedureProfileCatalogManagementModelBusinessTransactionOuputGenerated
 	{
 	}
 }

@@ -5,7 +5,6 @@ using AlneDex.Entities.Marketplace.References;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Exceptions;
-using kvp = AlneDex.Entities.Marketplace.ProcedureProfile.Catalog.CatalogItemKeyValue;
 using AlneDex.CommonBusiness.Entities;
 
 using Fenlalio.CommonLibrary.Collections;
@@ -16,7 +15,6 @@ using Fenlalio.CommonLibrary.Entities.Querybuilder;
 
 using Fenlalio.CommonLibrary.EntitiesBase;
 
-using CodeMadeSimple.Common.Helpers;
 using Fenlalio.CommonLibrary.Entities.Common;
 
 using Fenlalio.CommonLibrary.Exceptions;

@@ -1,4 +1,3 @@
-using kvp = AlneDex.Entities.Marketplace.ProcedureProfile.Catalog.CatalogItemKeyValue;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;

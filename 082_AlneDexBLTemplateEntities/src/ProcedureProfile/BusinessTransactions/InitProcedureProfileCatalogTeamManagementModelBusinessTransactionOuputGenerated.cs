@@ -19,7 +19,6 @@ using Fenlalio.CommonLibrary.Entities.Querybuilder;
 
 
 
-using CodeMadeSimple.Common.Helpers;
 
 
 

@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.Services.Contracts;
 // Reference Data "Aliases"
-using DememsionRef = Fenlalio.ReferenceData.Entities.Client.References.Dimension;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Marketplace.ProcedureProfile;

@@ -16,6 +16,7 @@ using Fenlalio.CommonLibrary.MetaModels;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.References;
+using ProcessInfo = Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using AlneDex.Entities.Marketplace.Tendering;
-using CodeMadeSimple.Common.WorkFlow;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -1,5 +1,4 @@
 using System;
-using CodeMadeSimple.Common.WorkFlow;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;

@@ -2,7 +2,6 @@ using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using CodeMadeSimple.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -8,7 +8,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// Business transaction -  Add Document To Buyer Dossier
     /// </summary>
     /// <remarks>#c.add.document.to.buyer.dossier</remarks>
-    public class AddDocumentsToBuyerDossierBusinessTransactionInputGenerated
+    public partial class AddDocumentsToBuyerDossierBusinessTransactionInputGenerated
     {
         /// <summary>
         /// Gets or sets the documents to add.
@@ -39,7 +39,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// Business transaction - Add Document To Buyer Dossier
     /// </summary>
     /// <remarks>#c.add.document.to.buyer.dossier</remarks>
-    public class AddDocumentsToBuyerDossierBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    public partial class AddDocumentsToBuyerDossierBusinessTransactionOuputGenerated : BusinessTransactionOutput
     {
         /// <summary>
         /// Gets or sets the added Documents

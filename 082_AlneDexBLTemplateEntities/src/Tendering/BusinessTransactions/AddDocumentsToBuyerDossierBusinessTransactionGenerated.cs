@@ -12,7 +12,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// Input for the buyer dossier transaction: one document id plus the dossier code and owner
     /// type.
     /// </summary>
-    public class AddDocumentsToBuyerDossierBusinessTransactionInputGenerated
+    public partial class AddDocumentsToBuyerDossierBusinessTransactionInputGenerated
     {
         public long DocumentId { get; set; }
         public string DossierCode { get; set; }
@@ -24,7 +24,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Output holding the single document added to the dossier.
     /// </summary>
-    public class AddDocumentsToBuyerDossierBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    public partial class AddDocumentsToBuyerDossierBusinessTransactionOuputGenerated : BusinessTransactionOutput
     {
         public Document AddedDocument { get; set; }
     }

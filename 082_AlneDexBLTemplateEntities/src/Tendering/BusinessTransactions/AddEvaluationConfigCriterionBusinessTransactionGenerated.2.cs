@@ -11,7 +11,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// Shared base for the add-criterion transaction, fixing its name and how its credit event is
     /// raised; subclasses supply ExecuteInternal.
     /// </summary>
-    public abstract class AddEvaluationConfigCriterionBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+    public abstract partial class AddEvaluationConfigCriterionBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
     {
         /// <summary>
         /// The transaction name is fixed and it is never billable through this constructor.

@@ -25,7 +25,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     ///     Adds an evaluation criterion to an already existing evaluation configuration
     /// </summary>
-    public abstract class AddEvaluationConfigCriterionBusinessTransactionGenerated : BusinessTransaction
+    public abstract partial class AddEvaluationConfigCriterionBusinessTransactionGenerated : BusinessTransaction
     {
         /// <summary>
         ///     Initializes a new instance of the <see cref="AddEvaluationConfigCriterionBusinessTransactionGenerated" /> class.

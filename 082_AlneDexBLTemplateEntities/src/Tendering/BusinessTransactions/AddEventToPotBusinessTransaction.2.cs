@@ -19,7 +19,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// Raises the event named by the input for a procurement procedure. When a document identifier
     /// is supplied, it is attached to this transaction first.
     /// </summary>
-    public class AddEventToPotBusinessTransaction : AddEventToPotBusinessTransactionGenerated
+    public partial class AddEventToPotBusinessTransaction : AddEventToPotBusinessTransactionGenerated
     {
         public AddEventToPotBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
             : base(applicationInfo, sessionInfo, processInfo)

@@ -16,7 +16,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// Add-event-to-pot transaction; it defines no ExecuteInternal of its own, so it runs only what
     /// the base provides.
     /// </summary>
-    public class AddEventToPotBusinessTransaction : AddEventToPotBusinessTransactionGenerated
+    public partial class AddEventToPotBusinessTransaction : AddEventToPotBusinessTransactionGenerated
     {
         public AddEventToPotBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base(applicationInfo, sessionInfo, processInfo)
         {

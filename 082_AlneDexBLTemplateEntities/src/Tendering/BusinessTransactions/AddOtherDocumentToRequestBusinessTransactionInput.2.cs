@@ -3,7 +3,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Request data for adding another document; all properties are in the generated base.
     /// </summary>
-    public class AddOtherDocumentToRequestBusinessTransactionInput : AddOtherDocumentToRequestBusinessTransactionInputGenerated
+    public partial class AddOtherDocumentToRequestBusinessTransactionInput : AddOtherDocumentToRequestBusinessTransactionInputGenerated
     {
         public AddOtherDocumentToRequestBusinessTransactionInput()
         {

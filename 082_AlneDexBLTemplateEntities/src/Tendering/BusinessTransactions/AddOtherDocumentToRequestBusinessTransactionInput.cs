@@ -5,7 +5,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// This class holds all the input information for the AddOtherDocumentToRequest BT
     /// </summary>
-    public class AddOtherDocumentToRequestBusinessTransactionInput : AddOtherDocumentToRequestBusinessTransactionInputGenerated
+    public partial class AddOtherDocumentToRequestBusinessTransactionInput : AddOtherDocumentToRequestBusinessTransactionInputGenerated
     {
 
     }

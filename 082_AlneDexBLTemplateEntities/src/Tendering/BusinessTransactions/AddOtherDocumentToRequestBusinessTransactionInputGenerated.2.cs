@@ -10,7 +10,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// ProcedureRequestUniqueIdentifier is looked up, and AmendmentUniqueIdentifier is used only
     /// together with IsRequestAmendment.
     /// </summary>
-    public class AddOtherDocumentToRequestBusinessTransactionInputGenerated
+    public partial class AddOtherDocumentToRequestBusinessTransactionInputGenerated
     {
         #region Properties
         // Auto properties

@@ -12,7 +12,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// This class holds all the input information for the AddOtherDocumentToRequest BT
     /// </summary>
-    public class AddOtherDocumentToRequestBusinessTransactionInputGenerated
+    public partial class AddOtherDocumentToRequestBusinessTransactionInputGenerated
     {
         public System.String RequestUniqueIdentifier{ get; set; }
         public System.String RequestVersion{ get; set; }

@@ -3,7 +3,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Result of adding another document; holds the created attestation.
     /// </summary>
-    public class AddOtherDocumentToRequestBusinessTransactionOuput : AddOtherDocumentToRequestBusinessTransactionOuputGenerated
+    public partial class AddOtherDocumentToRequestBusinessTransactionOuput : AddOtherDocumentToRequestBusinessTransactionOuputGenerated
     {
         public AddOtherDocumentToRequestBusinessTransactionOuput()
         {

@@ -5,7 +5,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// This class holds all the output information for the AddOtherDocumentToRequest BT
     /// </summary>
-    public class AddOtherDocumentToRequestBusinessTransactionOuput : AddOtherDocumentToRequestBusinessTransactionOuputGenerated
+    public partial class AddOtherDocumentToRequestBusinessTransactionOuput : AddOtherDocumentToRequestBusinessTransactionOuputGenerated
     {
 
     }

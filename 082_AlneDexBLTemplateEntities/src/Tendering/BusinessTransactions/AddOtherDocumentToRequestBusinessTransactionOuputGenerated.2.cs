@@ -10,7 +10,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Output for adding a document; CreatedAttestationItem is null when nothing was added.
     /// </summary>
-    public class AddOtherDocumentToRequestBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    public partial class AddOtherDocumentToRequestBusinessTransactionOuputGenerated : BusinessTransactionOutput
     {
         #region Properties
         // Auto properties

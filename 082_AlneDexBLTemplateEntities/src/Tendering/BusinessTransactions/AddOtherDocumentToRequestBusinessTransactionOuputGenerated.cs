@@ -14,7 +14,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// This class holds all the output information for the AddOtherDocumentToRequest BT
     /// </summary>
-    public class AddOtherDocumentToRequestBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+    public partial class AddOtherDocumentToRequestBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
     {
 
     }

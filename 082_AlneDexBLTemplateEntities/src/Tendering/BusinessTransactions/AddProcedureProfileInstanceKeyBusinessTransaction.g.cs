@@ -7,7 +7,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Description of the Add Procedure Profile InstanceKey transaction.
     /// </summary>
-    public abstract class AddProcedureProfileInstanceKeyBusinessTransactionGenerated : BusinessTransaction
+    public abstract partial class AddProcedureProfileInstanceKeyBusinessTransactionGenerated : BusinessTransaction
     {
         /// <summary> 
         /// Only calls the base class.

@@ -13,7 +13,7 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     /// <summary>
     /// Generated Add Procedure Profile Instance Key Business Transaction Base class.
     /// </summary>
-    public abstract class AddProcedureProfileInstanceKeyBusinessTransactionGenerated : BusinessTransaction
+    public abstract partial class AddProcedureProfileInstanceKeyBusinessTransactionGenerated : BusinessTransaction
     {
         #region Properties
         /// <summary>

@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Taskscheduler;
 using CommonResourceStrings = Fenlalio.CommonLibrary.Common.CommonResourceStrings;
-using BpinStringResource = AlneDex.BusinessItemLibrary.Properties.AlneDexBusinessItemLibraryPropertiesConstantsStringResources;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Marketplace.ExternalIntegration;
 using AlneDex.Entities.Marketplace.ProcedureProfile;

@@ -38,6 +38,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using AlneDex.Archive.Client;
     using AlneDex.Communication.Dispatcher.Client;
     using System.Configuration;
+    using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
+    using RequestAmendment = AlneDex.Entities.Marketplace.Tendering.RequestAmendment;
 
     /// <summary>
     /// Business Transaction Apply Request Amendment. 

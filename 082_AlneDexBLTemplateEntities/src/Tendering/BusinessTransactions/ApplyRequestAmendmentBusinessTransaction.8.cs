@@ -1,5 +1,4 @@
 using Aspose.Cells;
-using CodeMadeSimple.Common.Miscellaneous;
 using AlneDex.Archive.Azure.Storage;
 using static AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
 using AlneDex.BLTemplate.Entities.Tendering;
@@ -45,6 +44,7 @@ using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
+using RequestAmendment = AlneDex.Entities.Marketplace.Tendering.RequestAmendment;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

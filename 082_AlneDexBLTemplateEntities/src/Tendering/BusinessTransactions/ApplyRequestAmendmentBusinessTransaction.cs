@@ -26,7 +26,6 @@ using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.CommonBusiness.Entities;
 
-using AlneDex.Services.Marketplace.Implementation;
 using AlneDex.Entities.Marketplace.ExternalIntegration;
 using Fenlalio.CommonLibrary.Services;
 using AlneDex.Entities.Marketplace.ProcedureProfile;

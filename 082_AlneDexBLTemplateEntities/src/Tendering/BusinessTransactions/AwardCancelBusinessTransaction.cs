@@ -1,4 +1,3 @@
-using CodeMadeSimple.Common.Date;
 using AlneDex.Archive.Client;
 using AlneDex.BLTemplate.Entities.Helpers;
 using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;

@@ -24,6 +24,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	using AlneDex.Entities.Marketplace.Tendering;
 	using AlneDex.Entities.Marketplace;
 	using AlneDex.Entities.Marketplace.TenderingSupport;
+	using ProcessInfo = Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo;
 //AlneDex/Templates/MainTemplates/BusinessTransactionClass.AbstractDeclaration.t4
 
 	/// <summary>

@@ -55,7 +55,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
     /// <summary>
     /// Concrete type used by the notification; it adds only constructors.
     /// </summary>
-    public class ProcedureReplyReceiptEmitedBusinessTransaction : ProcedureReplyReceiptEmitedBusinessTransactionGenerated {
+    public partial class ProcedureReplyReceiptEmitedBusinessTransaction : ProcedureReplyReceiptEmitedBusinessTransactionGenerated {
         public ProcedureReplyReceiptEmitedBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
             : base(applicationInfo, sessionInfo, processInfo) {
             this.SetEventInfo();

@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
-using CodeMadeSimple.Contracts.Attributes;
 
 using AlneDex;
 using AlneDex.Communication.Dispatcher.Client;
@@ -30,7 +29,6 @@ using AlneDex.Entities.Marketplace.Eauctions;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.ExternalIntegration.Services.Contracts;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using AlneDex.Services.Marketplace.Implementation;
 using AlneDex.ReferenceData.Entities.Client;
 using AlneDex.Entities.Community;
 using AlneDex.EldeDex.Client;
@@ -378,7 +376,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	{
 	}
 
-	public abstract class InitAwardEditModelBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+	public abstract partial class InitAwardEditModelBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
 	{
 		// Input
 		public InitAwardEditModelBusinessTransactionInput Input {get; set;}

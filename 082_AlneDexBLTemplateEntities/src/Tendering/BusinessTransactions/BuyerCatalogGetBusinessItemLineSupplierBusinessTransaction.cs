@@ -15,6 +15,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using System.Web;
     using AlneDex.CommonBusiness.Entities;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+    using ProcessInfo = Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo;
 
     /// <summary>
     /// Finds the supplier whose reply to a buyer catalogue holds a given price-list line, and

@@ -13,7 +13,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
     using AlneDex.Entities.Marketplace;
     using Fenlalio.CommonLibrary.Entities.Messages;
     using Fenlalio.CommonLibrary.Collections;
-    using CodeMadeSimple.Common;
     using AlneDex.Entities.Community;
     using Fenlalio.CommonLibrary.Services.Implementation;
     using Fenlalio.CommonLibrary.BusinessTransactions;

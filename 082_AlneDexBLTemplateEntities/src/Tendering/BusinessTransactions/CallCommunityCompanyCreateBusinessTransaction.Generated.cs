@@ -13,7 +13,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// Base for the transaction that notifies the supplier community when a company is created,
     /// under its fixed business line name and not billable.
     /// </summary>
-    public abstract class CallCommunityCompanyCreateBusinessTransactionGenerated : BusinessTransaction
+    public abstract partial class CallCommunityCompanyCreateBusinessTransactionGenerated : BusinessTransaction
     {
         #region Constructors
 

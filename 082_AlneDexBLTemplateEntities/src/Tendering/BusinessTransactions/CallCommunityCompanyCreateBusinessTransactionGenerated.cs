@@ -8,7 +8,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	/// <summary>
 	/// Call community contract to create a company.
 	/// </summary>
-	public abstract class CallCommunityCompanyCreateBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+	public abstract partial class CallCommunityCompanyCreateBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
 	{
 		#region Constructors
 		/// <summary>

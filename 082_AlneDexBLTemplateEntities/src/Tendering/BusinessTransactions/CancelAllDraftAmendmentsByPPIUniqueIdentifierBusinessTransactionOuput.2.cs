@@ -3,7 +3,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// A class representing the CancelAllDraftAmendmentsByPPIUniqueIdentifierBusinessTransactionOuput entity.
     /// </summary>
-    public class CancelAllDraftAmendmentsByPPIUniqueIdentifierBusinessTransactionOuput : CancelAllDraftAmendmentsByPPIUniqueIdentifierBusinessTransactionOuputGenerated
+    public partial class CancelAllDraftAmendmentsByPPIUniqueIdentifierBusinessTransactionOuput : CancelAllDraftAmendmentsByPPIUniqueIdentifierBusinessTransactionOuputGenerated
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="CancelAllDraftAmendmentsByPPIUniqueIdentifierBusinessTransactionOuput" /> class.

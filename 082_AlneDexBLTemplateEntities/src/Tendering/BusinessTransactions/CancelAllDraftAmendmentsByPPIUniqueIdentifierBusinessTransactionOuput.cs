@@ -5,7 +5,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	/// <summary>
 	/// Output to be used in the BusinessTransaction CancelAllDraftAmendmentsByPPIUniqueIdentifierBusinessTransaction.
 	/// </summary>
-	public class CancelAllDraftAmendmentsByPPIUniqueIdentifierBusinessTransactionOuput : CancelAllDraftAmendmentsByPPIUniqueIdentifierBusinessTransactionOuputGenerated
+	public partial class CancelAllDraftAmendmentsByPPIUniqueIdentifierBusinessTransactionOuput : CancelAllDraftAmendmentsByPPIUniqueIdentifierBusinessTransactionOuputGenerated
 	{
 	}
 }

@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Archive.Client;
-using AlneDex.Services.Marketplace.Implementation;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;

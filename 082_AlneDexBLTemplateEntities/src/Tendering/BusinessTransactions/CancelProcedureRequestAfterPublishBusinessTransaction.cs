@@ -32,6 +32,8 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.Translator.Services.Contracts.Core;
 using MessageBoxHelper = AlneDex.Entities.Marketplace.Helpers.MessageBoxHelper;
+using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
+using ProcedureInbox = AlneDex.Entities.Marketplace.Tendering.ProcedureInbox;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -16,6 +16,7 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Translator.Services.Contracts.Core;
+using ProcurementContractModification = AlneDex.Entities.Marketplace.Tendering.ProcurementContractModification;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions        
 {

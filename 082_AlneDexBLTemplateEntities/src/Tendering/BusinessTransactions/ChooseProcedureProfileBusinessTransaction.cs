@@ -17,6 +17,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using static AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
     using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
     using AlneDex.Entities.Community.SupportData;
+    using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
 
     /// <summary>
     /// Business transaction logic for the procedure <see cref="ChooseProcedureProfile"/>. 

@@ -1,8 +1,6 @@
-using CodeMadeSimple.Common.Extensions;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Implementation;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common.Utils;
@@ -14,7 +12,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// Commit step for request changes; its ExecuteInternal is empty, so running it changes no
     /// data.
     /// </summary>
-    public class CommitRequestChangesBusinessTransaction : CommitRequestChangesBusinessTransactionGenerated
+    public partial class CommitRequestChangesBusinessTransaction : CommitRequestChangesBusinessTransactionGenerated
     {
 
         public CommitRequestChangesBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) :

@@ -9,7 +9,7 @@ using Fenlalio.CommonLibrary.Common;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
-	public class CommitRequestChangesBusinessTransaction : CommitRequestChangesBusinessTransactionGenerated
+	public partial class CommitRequestChangesBusinessTransaction : CommitRequestChangesBusinessTransactionGenerated
 	{
 		public CommitRequestChangesBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) : base(applicationInfo, sessionInfo, processInfo)
 		{

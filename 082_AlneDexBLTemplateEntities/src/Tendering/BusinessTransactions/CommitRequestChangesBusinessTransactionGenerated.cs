@@ -3,7 +3,6 @@ using AlneDex.Entities.Marketplace.References;
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Exceptions;
-using AlneDex.Services.Marketplace.Implementation;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;

@@ -13,7 +13,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// Lists the active suppliers that can be picked for a comparative evaluation item, each with
     /// the earlier evaluations it could reuse.
     /// </summary>
-    public class ComparativeEvaluationFilterSupplierOptionsBusinessTransaction : ComparativeEvaluationFilterSupplierOptionsBusinessTransactionGenerated
+    public partial class ComparativeEvaluationFilterSupplierOptionsBusinessTransaction : ComparativeEvaluationFilterSupplierOptionsBusinessTransactionGenerated
     {
         public ComparativeEvaluationFilterSupplierOptionsBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base(applicationInfo, sessionInfo, processInfo)
         {

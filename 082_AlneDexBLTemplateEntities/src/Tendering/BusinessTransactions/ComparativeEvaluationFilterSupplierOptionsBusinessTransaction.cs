@@ -7,7 +7,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// Filter step for supplier options; it supplies no ExecuteInternal, so its behaviour comes
     /// from the base class.
     /// </summary>
-    public class ComparativeEvaluationFilterSupplierOptionsBusinessTransaction : ComparativeEvaluationFilterSupplierOptionsBusinessTransactionGenerated
+    public partial class ComparativeEvaluationFilterSupplierOptionsBusinessTransaction : ComparativeEvaluationFilterSupplierOptionsBusinessTransactionGenerated
     {
 
         public ComparativeEvaluationFilterSupplierOptionsBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) :

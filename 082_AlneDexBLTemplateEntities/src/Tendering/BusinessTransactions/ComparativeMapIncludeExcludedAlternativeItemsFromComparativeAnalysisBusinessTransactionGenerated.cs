@@ -2,7 +2,6 @@ using AlneDex.Communication.Dispatcher.Client;
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using CodeMadeSimple.Common.Compression;
 
 using Fenlalio.CommonLibrary.Exceptions;
 

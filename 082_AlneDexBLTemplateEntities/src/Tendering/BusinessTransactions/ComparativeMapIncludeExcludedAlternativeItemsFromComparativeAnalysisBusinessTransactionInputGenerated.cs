@@ -1,7 +1,6 @@
 using AlneDex.Communication.Dispatcher.Client;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using CodeMadeSimple.Common.Compression;
 
 using Fenlalio.CommonLibrary.Exceptions;
 

@@ -19,7 +19,6 @@ using Fenlalio.ReferenceData.Entities;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Marketplace;
 
-using CodeMadeSimple.Common.Compression;
 
 
 

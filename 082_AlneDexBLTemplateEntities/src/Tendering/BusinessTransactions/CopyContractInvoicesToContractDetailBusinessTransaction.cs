@@ -25,14 +25,14 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// Input for copying contract invoices; it identifies its scope by contract execution plan ids,
     /// the same as the plan copy.
     /// </summary>
-    public class CopyContractInvoicesToContractDetailBusinessTransactionInputGenerated
+    public partial class CopyContractInvoicesToContractDetailBusinessTransactionInputGenerated
     {
         public CustomList<long> ContractExecutionPlans { get; set; }
 
         
     }
 
-    public class CopyContractInvoicesToContractDetailBusinessTransactionInput : CopyContractInvoicesToContractDetailBusinessTransactionInputGenerated
+    public partial class CopyContractInvoicesToContractDetailBusinessTransactionInput : CopyContractInvoicesToContractDetailBusinessTransactionInputGenerated
     {
 	}
 
@@ -40,13 +40,13 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Output carrying only a success flag; it stays false unless an implementation sets it.
     /// </summary>
-    public class CopyContractInvoicesToContractDetailBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    public partial class CopyContractInvoicesToContractDetailBusinessTransactionOuputGenerated : BusinessTransactionOutput
     {
 
         public bool Success { get; set; }
     }
 
-    public class CopyContractInvoicesToContractDetailBusinessTransactionOuput : CopyContractInvoicesToContractDetailBusinessTransactionOuputGenerated
+    public partial class CopyContractInvoicesToContractDetailBusinessTransactionOuput : CopyContractInvoicesToContractDetailBusinessTransactionOuputGenerated
     {
 
     }

@@ -10,7 +10,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
 	/// Summary description for CopyContractInvoicesToContractDetailBusinessTransaction.
 	/// </summary>
-	public class CopyContractInvoicesToContractDetailBusinessTransactionInput : CopyContractInvoicesToContractDetailBusinessTransactionInputGenerated
+	public partial class CopyContractInvoicesToContractDetailBusinessTransactionInput : CopyContractInvoicesToContractDetailBusinessTransactionInputGenerated
 	{
 		/// <summary>
 		/// Kept empty; BuyerInvoice is declared on the generated base class.

@@ -5,7 +5,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Summary description for CopyContractInvoicesToContractDetailBusinessTransaction.
     /// </summary>
-    public class CopyContractInvoicesToContractDetailBusinessTransactionInputGenerated
+    public partial class CopyContractInvoicesToContractDetailBusinessTransactionInputGenerated
     {
         /// <summary>
         /// The buyer invoice to copy. When it is null, the transaction does nothing and reports no

@@ -7,7 +7,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Summary description for CopyContractInvoicesToContractDetailBusinessTransaction
     /// </summary>
-    public class CopyContractInvoicesToContractDetailBusinessTransactionOuput : CopyContractInvoicesToContractDetailBusinessTransactionOuputGenerated
+    public partial class CopyContractInvoicesToContractDetailBusinessTransactionOuput : CopyContractInvoicesToContractDetailBusinessTransactionOuputGenerated
     {
         /// <summary>
         /// Kept empty; Success is declared on the generated base class.

@@ -5,7 +5,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Summary description for CopyContractInvoicesToContractDetailBusinessTransaction.
     /// </summary>
-    public class CopyContractInvoicesToContractDetailBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    public partial class CopyContractInvoicesToContractDetailBusinessTransactionOuputGenerated : BusinessTransactionOutput
     {
         /// <summary>
         /// True only when the tendering service answered the save with Success set.

@@ -1,5 +1,3 @@
-using CodeMadeSimple.Common;
-using CodeMadeSimple.Common.Collections;
 using AlneDex.BLTemplate.Entities.Helpers;
 using AlneDex.Entities.Community.Common;
 using AlneDex.Entities.Marketplace;

@@ -11,7 +11,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
     // Class Name: CreateAwardAsynchronouslyBusinessTransactionInputGenerated | Type: Output
     // Summary: Auto generated class for Create Award Asynchronously Business Transaction Input. This class should only be updated through the updater process. Any changes should be done through metadata maintenance.
-    public class CreateAwardAsynchronouslyBusinessTransactionInputGenerated
+    public partial class CreateAwardAsynchronouslyBusinessTransactionInputGenerated
     {
         /// <summary>
         /// Identifies the award the asynchronous creation works on.
@@ -25,7 +25,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
     // Class Name: CreateAwardAsynchronouslyBusinessTransactionInput | Type: Output
     // Summary: Create Award Asynchronously Business Transaction Input file for any personalized code
-    public class CreateAwardAsynchronouslyBusinessTransactionInput : CreateAwardAsynchronouslyBusinessTransactionInputGenerated
+    public partial class CreateAwardAsynchronouslyBusinessTransactionInput : CreateAwardAsynchronouslyBusinessTransactionInputGenerated
     {
         // Add your code below this comment
     }

@@ -3,7 +3,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Input for the award transaction; it adds no members of its own.
     /// </summary>
-    public class CreateAwardAsynchronouslyBusinessTransactionInput : CreateAwardAsynchronouslyBusinessTransactionInputGenerated
+    public partial class CreateAwardAsynchronouslyBusinessTransactionInput : CreateAwardAsynchronouslyBusinessTransactionInputGenerated
     {
     }
 }

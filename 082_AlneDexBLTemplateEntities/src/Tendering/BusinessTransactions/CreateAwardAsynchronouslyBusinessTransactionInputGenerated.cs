@@ -3,7 +3,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Input for the award transaction; it has no members.
     /// </summary>
-    public class CreateAwardAsynchronouslyBusinessTransactionInputGenerated
+    public partial class CreateAwardAsynchronouslyBusinessTransactionInputGenerated
     {
     }
 }

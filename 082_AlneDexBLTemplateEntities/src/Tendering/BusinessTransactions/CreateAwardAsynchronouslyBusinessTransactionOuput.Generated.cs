@@ -17,13 +17,13 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
     // Class Name: CreateAwardAsynchronouslyBusinessTransactionOuputGenerated | Type: Output
     // Summary: Auto generated class for Create Award Asynchronously Business Transaction Output. This class should only be updated through the updater process. Any changes should be done through metadata maintenance.
-    public class CreateAwardAsynchronouslyBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    public partial class CreateAwardAsynchronouslyBusinessTransactionOuputGenerated : BusinessTransactionOutput
     {
     }
 
     // Class Name: CreateAwardAsynchronouslyBusinessTransactionOuput | Type: Output
     // Summary: Create Award Asynchronously Business Transaction Output file for any personalized code
-    public class CreateAwardAsynchronouslyBusinessTransactionOuput : CreateAwardAsynchronouslyBusinessTransactionOuputGenerated
+    public partial class CreateAwardAsynchronouslyBusinessTransactionOuput : CreateAwardAsynchronouslyBusinessTransactionOuputGenerated
     {
         // Add your code below this comment
     }

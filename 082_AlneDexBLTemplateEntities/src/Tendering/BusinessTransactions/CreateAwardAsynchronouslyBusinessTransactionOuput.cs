@@ -6,7 +6,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Output for the award transaction; it adds no members of its own.
     /// </summary>
-    public class CreateAwardAsynchronouslyBusinessTransactionOuput : CreateAwardAsynchronouslyBusinessTransactionOuputGenerated
+    public partial class CreateAwardAsynchronouslyBusinessTransactionOuput : CreateAwardAsynchronouslyBusinessTransactionOuputGenerated
     {
     }
 }

@@ -5,7 +5,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Output for the award transaction; it has no members.
     /// </summary>
-    public class CreateAwardAsynchronouslyBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    public partial class CreateAwardAsynchronouslyBusinessTransactionOuputGenerated : BusinessTransactionOutput
     {
     }
 }

@@ -7,8 +7,6 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Transactions;
 using Fenlalio.Translator.Services.Contracts;
-using CodeMadeSimple.Common;
-using CodeMadeSimple.Common.Helpers.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
@@ -45,6 +43,7 @@ using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
 using Award = AlneDex.Entities.Marketplace.Tendering.Award;
+using ProcurementContract = AlneDex.Entities.Marketplace.Tendering.ProcurementContract;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

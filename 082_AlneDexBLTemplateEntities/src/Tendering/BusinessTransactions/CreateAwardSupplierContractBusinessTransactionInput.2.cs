@@ -19,7 +19,6 @@ using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using System.Transactions;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Entities.Community;
-using CodeMadeSimple.CodeAnalysis.Preprocessor;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using Fenlalio.Translator.Services.Contracts;
-using CodeMadeSimple.CodeAnalysis.Preprocessor;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -18,7 +18,6 @@ using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Entities.Community;
-using CodeMadeSimple.CodeAnalysis.Preprocessor;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -26,6 +26,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	using Fenlalio.CommonLibrary.AOP;
 	using AlneDex.BLTemplate.Entities.ProcedureProfile;
 	using AlneDex.Entities.Marketplace.ProcedureProfile;
+	using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
 
 	public partial class CreateBuyerDossierAndProcedureFromExternalIntegrationBusinessTransaction : CreateBuyerDossierAndProcedureFromExternalIntegrationBusinessTransactionGenerated
 	{

@@ -21,6 +21,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.CommonBusiness.Services.Implementation;
 using Fenlalio.CommonLibrary.MetaModels;
 using AODTMM = AlneDex.ProcurementProcedureProfile.MetaModel;
+using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
 using static AlneDex.CommonBusiness.Services.Implementation.HelperFunctions;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions 

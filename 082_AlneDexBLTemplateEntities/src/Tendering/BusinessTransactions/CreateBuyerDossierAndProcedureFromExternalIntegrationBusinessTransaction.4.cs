@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using CodeMadeSimple.Extensions;
 using AlneDex.CategorizationSystem.MetaModel;
 using AlneDex.CommonBusiness.Entities.Categories;
 using AlneDex.CommonBusiness.Services.Contracts.Categories;
@@ -23,6 +22,7 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.ReferenceData.Entities.Core;
 using CategorizationItem = AlneDex.CommonBusiness.Entities.Categories.CategorizationItem;
 using CategorizationItemMetaModel = AlneDex.CategorizationSystem.MetaModel.CategorizationItem;
+using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -21,6 +21,7 @@ using AlneDex.Entities.Marketplace.ProcedureTeams;
 using AlneDex.ReferenceData.Entities;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.CommonBusiness.Entities;
+using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

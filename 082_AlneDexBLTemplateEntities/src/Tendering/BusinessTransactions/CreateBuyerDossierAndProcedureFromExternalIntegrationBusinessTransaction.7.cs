@@ -1,4 +1,3 @@
-using CodeMadeSimple.Common;
 using AlneDex.ExternalIntegration.Entities;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;

@@ -11,14 +11,11 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.SOA;
 
     using FwkCommon = Fenlalio.CommonLibrary.Common;
-    using FwkCommonData = Fenlalio.CommonLibrary.Common.Data;
     using BLTemplateEntitiesBase = Fenlalio.CommonLibrary.EntitiesBase;
     using BLTemplateEntities = Fenlalio.CommonLibrary.Entities;
     using BLTemplateCollections = Fenlalio.CommonLibrary.Collections;
     using BLTemplateServices = Fenlalio.CommonLibrary.Services;
     using BLTemplateServicesContracts = Fenlalio.CommonLibrary.Services.Contracts;
-    using BLTemplateTransactions = Fenlalio.CommonLibrary.Services.Contracts.Transactions;
-    using BLTemplatePresentation = Fenlalio.CommonLibrary.Presentation;
     using System.Transactions;
     using Fenlalio.CommonLibrary.Exceptions;
     using AlneDex.Entities.Marketplace.Tendering;
@@ -34,7 +31,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using BLTemplateServicesImplementation = global::AlneDex.CommonBusiness.Services.Implementation;
     using BLTemplateServicesContractsImplementation = global::AlneDex.CommonBusiness.Services.Contracts;
     
-	using ExternalIntegrationBLTemplateBase = AlneDex.BLTemplate.Entities.ExternalIntegration;
 	using ExternalIntegrationBLTemplate = AlneDex.Entities.Marketplace.ExternalIntegration;
 	using AlneDex.Entities.Marketplace.ExternalIntegration;
 

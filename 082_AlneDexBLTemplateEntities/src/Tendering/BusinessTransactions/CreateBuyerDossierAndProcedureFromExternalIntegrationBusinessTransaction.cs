@@ -14,6 +14,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.SOA;
     using System;
     using System.Linq;
+    using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
 
     public partial class CreateBuyerDossierAndProcedureFromExternalIntegrationBusinessTransaction : CreateBuyerDossierAndProcedureFromExternalIntegrationBusinessTransactionGenerated
     {

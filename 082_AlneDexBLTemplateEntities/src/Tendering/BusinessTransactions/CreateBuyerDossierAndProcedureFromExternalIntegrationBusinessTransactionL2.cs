@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.SOA;
 
 using AlneDex.ExternalIntegration.Services.Contracts;
-using CodeMadeSimple.Common.Helpers;
 using AlneDex.Entities.Marketplace;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.Entities.Marketplace.Helpers;

@@ -15,6 +15,7 @@ using Fenlalio.CommonLibrary.Entities;
 
 using System.Collections.Generic;
 using AlneDex.Entities.Marketplace.Tendering;
+using ComparativeAnalysis = AlneDex.Entities.Marketplace.Tendering.ComparativeAnalysis;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -1,5 +1,4 @@
 using System.Transactions;
-using CodeMadeSimple.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;

@@ -39,7 +39,6 @@ using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Entities.Community.Common;
 using AlneDex.Services.Community.Contracts.Tendering;
 
-using CodeMadeSimple.Common;
 
 using System;
 using System.Collections.Generic;

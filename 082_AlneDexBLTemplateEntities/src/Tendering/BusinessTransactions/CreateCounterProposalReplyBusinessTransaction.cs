@@ -18,6 +18,7 @@ using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
+using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

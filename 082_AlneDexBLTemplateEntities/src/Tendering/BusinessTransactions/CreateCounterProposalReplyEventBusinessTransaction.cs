@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 
-using CodeMadeSimple.Common.Extensions;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
@@ -23,7 +22,6 @@ using AlneDex.ProcurementProcedureProfile.MetaModel;
 using Fenlalio.CommonLibrary.Entities.Common;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Collections;
-using CodeMadeSimple.Common.Comparers;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

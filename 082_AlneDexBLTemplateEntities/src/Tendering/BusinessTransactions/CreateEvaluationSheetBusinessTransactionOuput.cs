@@ -5,6 +5,7 @@ using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
+using EvaluationSheet = AlneDex.Entities.Marketplace.Tendering.EvaluationSheet;
 
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

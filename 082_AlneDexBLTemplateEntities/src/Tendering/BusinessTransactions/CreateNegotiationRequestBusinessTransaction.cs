@@ -16,6 +16,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
     using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
     using System.Collections.Generic;
     using Fenlalio.Translator.Services.Contracts.Core;
+    using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
     
     /// <summary>
     /// Create new negotiation request

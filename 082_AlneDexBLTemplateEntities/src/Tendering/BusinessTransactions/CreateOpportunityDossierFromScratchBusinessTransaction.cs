@@ -13,7 +13,6 @@ using AlneDex.Entities.Marketplace.Workflow;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using BLT = AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
-using BLTC = AlneDex.BLTemplate.Entities.Common.BusinessTransactions;
 using TE = AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions{

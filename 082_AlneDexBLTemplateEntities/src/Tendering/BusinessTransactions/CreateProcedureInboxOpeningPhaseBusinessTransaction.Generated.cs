@@ -11,7 +11,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
     /// <summary>
     /// Business Transaction that allows the execution of a business operation to create a new Opening Phase Inbox.
     /// </summary>
-    public abstract class CreateProcedureInboxOpeningPhaseBusinessTransactionGenerated : BusinessTransaction {
+    public abstract partial class CreateProcedureInboxOpeningPhaseBusinessTransactionGenerated : BusinessTransaction {
         
         public CreateProcedureInboxOpeningPhaseBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : 
                 base("BusinessLine.Tendering.CreateProcedureInboxOpeningPhase", applicationInfo, sessionInfo, processInfo, true) {

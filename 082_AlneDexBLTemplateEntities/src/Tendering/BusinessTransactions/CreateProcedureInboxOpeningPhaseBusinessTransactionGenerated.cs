@@ -2,11 +2,10 @@ using Fenlalio;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Exceptions;
-using CodeMadeSimple.Common.Environment;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
-	public abstract class CreateProcedureInboxOpeningPhaseBusinessTransactionGenerated : BusinessTransaction
+	public abstract partial class CreateProcedureInboxOpeningPhaseBusinessTransactionGenerated : BusinessTransaction
 	{
 	#region "Constructors"
 

@@ -2,7 +2,6 @@ using Fenlalio;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Exceptions;
-using CodeMadeSimple.Common.Environment;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

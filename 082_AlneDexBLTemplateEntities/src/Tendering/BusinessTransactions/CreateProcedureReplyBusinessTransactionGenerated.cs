@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using CodeMadeSimple.Common.Environment;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

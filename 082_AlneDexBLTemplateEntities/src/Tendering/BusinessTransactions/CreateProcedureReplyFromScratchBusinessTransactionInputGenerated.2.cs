@@ -13,7 +13,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// Class that represents the Generated class for the input Schema of Business Transaction 
     ///     'CreateProcedureReplyFromScratchBusinessTransaction'.
 	/// </summary>
-    public class CreateProcedureReplyFromScratchBusinessTransactionInputGenerated
+    public partial class CreateProcedureReplyFromScratchBusinessTransactionInputGenerated
     {
 		
 		 /// <summary>

@@ -7,12 +7,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// The dossier identifier selects the opportunity the reply belongs to. The request operation
     /// identifier picks which request it answers.
     /// </summary>
-    public class CreateProcedureReplyFromScratchBusinessTransactionInputGenerated
+    public partial class CreateProcedureReplyFromScratchBusinessTransactionInputGenerated
     {
         public string RequestOperationIdentifier { get; set; }
 
         public string OpportunityDossierUniqueIdentifier { get; set; }
     }
 
-    public class CreateProcedureReplyFromScratchBusinessTransactionInput : CreateProcedureReplyFromScratchBusinessTransactionInputGenerated { }
+    public partial class CreateProcedureReplyFromScratchBusinessTransactionInput : CreateProcedureReplyFromScratchBusinessTransactionInputGenerated { }
 }

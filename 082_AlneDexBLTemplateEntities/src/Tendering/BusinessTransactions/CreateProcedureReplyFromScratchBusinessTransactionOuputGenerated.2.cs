@@ -13,7 +13,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Class that represents the Generated class for the return Schema of Business Transaction 'CreateProcedureReplyFromScratchBusinessTransaction'.
 	/// </summary>
-    public class CreateProcedureReplyFromScratchBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    public partial class CreateProcedureReplyFromScratchBusinessTransactionOuputGenerated : BusinessTransactionOutput
     {
 		
 		 /// <summary>

@@ -3,7 +3,7 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
-    public class CreateProcedureReplyFromScratchBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    public partial class CreateProcedureReplyFromScratchBusinessTransactionOuputGenerated : BusinessTransactionOutput
     {
 
         /// <summary>
@@ -15,5 +15,5 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         public string InternalErrorMessage { get; set; }
     }
 
-    public class CreateProcedureReplyFromScratchBusinessTransactionOuput : CreateProcedureReplyFromScratchBusinessTransactionOuputGenerated { }
+    public partial class CreateProcedureReplyFromScratchBusinessTransactionOuput : CreateProcedureReplyFromScratchBusinessTransactionOuputGenerated { }
 }

@@ -4,7 +4,6 @@ using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Implementation;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Implementation;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

@@ -34,6 +34,7 @@ using System.Transactions;
 using System.Xml.Serialization;
 using AlneDex.BLTemplate.Entities.Helpers;
 using AlneDex.Entities.Marketplace.Helpers;
+using ProcessInfo = Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo;
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
 	/// <summary>

@@ -16,7 +16,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <para>This Business Transaction is supposed to be implemented in the "BL-Layer",</para>
     /// 
     /// </summary>
-    public abstract class CreateReplyAnalysisBusinessTransactionGenerated : BusinessTransaction
+    public abstract partial class CreateReplyAnalysisBusinessTransactionGenerated : BusinessTransaction
     {
 
         #region Constructors

@@ -12,7 +12,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// Generated base for the reply-analysis step, with the same structure as the remove-document
     /// base: typed input and output plus credit event reporting.
     /// </summary>
-    public abstract class CreateReplyAnalysisBusinessTransactionGenerated : BusinessTransaction
+    public abstract partial class CreateReplyAnalysisBusinessTransactionGenerated : BusinessTransaction
     {
         /// <summary>
         /// Uses the fixed reply-analysis transaction name and marks the run as not billable.

@@ -15,6 +15,8 @@ using AlneDex.Entities.Marketplace.Eauctions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
+using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
+using RequestAmendment = AlneDex.Entities.Marketplace.Tendering.RequestAmendment;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

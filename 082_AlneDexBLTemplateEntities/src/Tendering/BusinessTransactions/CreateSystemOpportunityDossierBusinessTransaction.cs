@@ -28,8 +28,6 @@ using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.Companies.Generated;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Tendering.Generated;
-using CodeMadeSimple.Common;
-using CodeMadeSimple.Common.Utilities;
 using OpportunityDossier = AlneDex.Entities.Marketplace.Tendering.OpportunityDossier;
 using CommonSettings = Fenlalio.CommonLibrary.Common.CommonSettings;
 

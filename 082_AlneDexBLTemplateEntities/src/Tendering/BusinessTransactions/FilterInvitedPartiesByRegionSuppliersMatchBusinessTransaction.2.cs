@@ -21,7 +21,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         public AlneDex.Entities.Marketplace.Tendering.InvitationScopeTypeEnum? InvitationScope { get; set; }
     }
 
-    public class FilterInvitedPartiesByRegionSuppliersMatchBusinessTransactionInput : FilterInvitedPartiesByRegionSuppliersMatchBusinessTransactionInputGenerated
+    public partial class FilterInvitedPartiesByRegionSuppliersMatchBusinessTransactionInput : FilterInvitedPartiesByRegionSuppliersMatchBusinessTransactionInputGenerated
     { }
 
     public class FilterInvitedPartiesByRegionSuppliersMatchBusinessTransactionOuputGenerated : BusinessTransactionOutput

@@ -18,7 +18,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// BusinessTransaction implementation for: FilterInvitedPartiesByRegionSuppliersMatchBusinessTransaction
     /// </summary>
-    public class FilterInvitedPartiesByRegionSuppliersMatchBusinessTransaction : FilterInvitedPartiesByRegionSuppliersMatchBusinessTransactionGenerated
+    public partial class FilterInvitedPartiesByRegionSuppliersMatchBusinessTransaction : FilterInvitedPartiesByRegionSuppliersMatchBusinessTransactionGenerated
     {
         public FilterInvitedPartiesByRegionSuppliersMatchBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
             : base(applicationInfo, sessionInfo, processInfo)

@@ -49,7 +49,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         #endregion Credit Methods
     }
 
-    public class FilterInvitedPartiesByRegionSuppliersMatchBusinessTransaction : FilterInvitedPartiesByRegionSuppliersMatchBusinessTransactionGenerated
+    public partial class FilterInvitedPartiesByRegionSuppliersMatchBusinessTransaction : FilterInvitedPartiesByRegionSuppliersMatchBusinessTransactionGenerated
     {
         public FilterInvitedPartiesByRegionSuppliersMatchBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
             : base(applicationInfo, sessionInfo, processInfo)

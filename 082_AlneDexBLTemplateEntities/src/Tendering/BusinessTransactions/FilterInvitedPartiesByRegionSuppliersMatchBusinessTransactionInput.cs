@@ -5,7 +5,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Empty input parameterization for: FilterInvitedPartiesByRegionSuppliersMatchBusinessTransaction
     /// </summary>
-    public class FilterInvitedPartiesByRegionSuppliersMatchBusinessTransactionInput : FilterInvitedPartiesByRegionSuppliersMatchBusinessTransactionInputGenerated
+    public partial class FilterInvitedPartiesByRegionSuppliersMatchBusinessTransactionInput : FilterInvitedPartiesByRegionSuppliersMatchBusinessTransactionInputGenerated
     {
     }
 }

@@ -14,7 +14,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using System;
 using Dynamic = AlneDex.BLTemplate.Entities.Dynamic;
-using compression = AlneDex.ProcurementProcedureProfile.Math.Compression;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using Fenlalio.CommonLibrary.SOA;
 

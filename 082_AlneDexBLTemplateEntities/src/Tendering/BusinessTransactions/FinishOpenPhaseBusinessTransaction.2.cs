@@ -1,4 +1,3 @@
-using CodeMadeSimple.Common.SignalRWorker.Classifiers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;

@@ -1,4 +1,3 @@
-using CodeMadeSimple.Common.Helpers;
 using AlneDex.BLTemplate.Entities.Helpers;
 using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
 using AlneDex.Entities.Marketplace.ProcedureProfile;

@@ -1,4 +1,3 @@
-using CodeMadeSimple.Common.ComponentModel;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
 using AlneDex.Entities.Community;

@@ -20,7 +20,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// "BusinessLine.Tendering" name unless another name is passed in, and defaults to not
     /// billable.
     /// </summary>
-    public abstract class GetEvaluationSheetListbyRequestUniqueIdentifierForWorkspaceDetailBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+    public abstract partial class GetEvaluationSheetListbyRequestUniqueIdentifierForWorkspaceDetailBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
     {
         public GetEvaluationSheetListbyRequestUniqueIdentifierForWorkspaceDetailBusinessTransactionGenerated(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo)
             : base("BusinessLine.Tendering.GetEvaluationSheetListbyRequestUniqueIdentifierForWorkspaceDetail", applicationInfo, sessionInfo, processInfo, false)

@@ -10,7 +10,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// The fixed transaction name passed to the base is also the prefix of the credit event name
     /// built below.
     /// </summary>
-    public abstract class GetEvaluationSheetListbyRequestUniqueIdentifierForWorkspaceDetailBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+    public abstract partial class GetEvaluationSheetListbyRequestUniqueIdentifierForWorkspaceDetailBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
     {
         public GetEvaluationSheetListbyRequestUniqueIdentifierForWorkspaceDetailBusinessTransactionGenerated(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) : base("BusinessLine.Tendering.GetEvaluationSheetListbyRequestUniqueIdentifierForWorkspaceDetail", applicationInfo, sessionInfo, processInfo, false)
         {

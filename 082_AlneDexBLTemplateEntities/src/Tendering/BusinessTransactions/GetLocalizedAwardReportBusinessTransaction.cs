@@ -1,5 +1,4 @@
 using Aspose.Cells;
-using CodeMadeSimple.Common.ComponentModel;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;

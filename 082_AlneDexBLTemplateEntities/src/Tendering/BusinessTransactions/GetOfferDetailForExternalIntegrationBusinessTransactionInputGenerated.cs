@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using CodeMadeSimple.Entities;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

@@ -22,7 +22,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	/// <summary>
 	/// Generated Business Transaction class for business transaction: GetOpportunityDossierByBuyerPPIAndBuyerCompanyCode
 	/// </summary>
-	public abstract class GetOpportunityDossierByBuyerPPIAndBuyerCompanyCodeBusinessTransactionGenerated : BusinessTransaction
+	public abstract partial class GetOpportunityDossierByBuyerPPIAndBuyerCompanyCodeBusinessTransactionGenerated : BusinessTransaction
 	{
 		#region Context
 

@@ -14,7 +14,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	/// <summary>
 	/// GetOpportunityDossierByBuyerPPIAndBuyerCompanyCodeBusinessTransactionGenerated was created on 18-02-2019 12:03:21
 	/// </summary>
-	public abstract class GetOpportunityDossierByBuyerPPIAndBuyerCompanyCodeBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+	public abstract partial class GetOpportunityDossierByBuyerPPIAndBuyerCompanyCodeBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
 	{
 		#region Constructors
 	

@@ -20,6 +20,7 @@ using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Community;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Community.Contracts;
+using ProcessInfo = Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo;
 
 #endregion
 

@@ -20,6 +20,7 @@ using AlneDex.Entities.Community;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Community.Contracts;
 using System.Configuration;
+using ProcessInfo = Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo;
 
 #endregion
 

@@ -22,6 +22,7 @@ using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.ReferenceData.Entities;
+using ProcessInfo = Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

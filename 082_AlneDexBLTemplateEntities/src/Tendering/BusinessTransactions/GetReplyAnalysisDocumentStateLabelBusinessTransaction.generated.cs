@@ -12,7 +12,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// Generated base that fixes the transaction name, marks it as non-billable by default, and
     /// holds the typed Input and Output.
     /// </summary>
-    public abstract class GetReplyAnalysisDocumentStateLabelBusinessTransactionGenerated : BusinessTransaction
+    public abstract partial class GetReplyAnalysisDocumentStateLabelBusinessTransactionGenerated : BusinessTransaction
     {
         #region Constructors
 

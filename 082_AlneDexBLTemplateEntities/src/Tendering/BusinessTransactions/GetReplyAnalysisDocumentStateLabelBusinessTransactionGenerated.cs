@@ -18,7 +18,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	using AlneDex.Entities.Marketplace.Tendering;
 
 
-    public abstract class GetReplyAnalysisDocumentStateLabelBusinessTransactionGenerated : BusinessTransaction
+    public abstract partial class GetReplyAnalysisDocumentStateLabelBusinessTransactionGenerated : BusinessTransaction
     {
         // ------------------
         // Constructor

@@ -1,4 +1,3 @@
-using CodeMadeSimple.Common.Log;
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;

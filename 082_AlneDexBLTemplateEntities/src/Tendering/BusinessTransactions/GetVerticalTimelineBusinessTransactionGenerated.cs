@@ -11,13 +11,13 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// Carries no fields, so a timeline request passes nothing beyond the session and process
     /// context.
     /// </summary>
-    public class GetVerticalTimelineBusinessTransactionInputGenerated
+    public partial class GetVerticalTimelineBusinessTransactionInputGenerated
     {
     }
     #endregion
 
     #region Input Class
-    public class GetVerticalTimelineBusinessTransactionInput : GetVerticalTimelineBusinessTransactionInputGenerated
+    public partial class GetVerticalTimelineBusinessTransactionInput : GetVerticalTimelineBusinessTransactionInputGenerated
     {
     }
     #endregion Input Class
@@ -26,13 +26,13 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Carries no fields beyond those of BusinessTransactionOutput.
     /// </summary>
-    public class GetVerticalTimelineBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    public partial class GetVerticalTimelineBusinessTransactionOuputGenerated : BusinessTransactionOutput
     {
     }
     #endregion
 
     #region Output Class
-    public class GetVerticalTimelineBusinessTransactionOuput : GetVerticalTimelineBusinessTransactionOuputGenerated
+    public partial class GetVerticalTimelineBusinessTransactionOuput : GetVerticalTimelineBusinessTransactionOuputGenerated
     {
     }
     #endregion Output Class

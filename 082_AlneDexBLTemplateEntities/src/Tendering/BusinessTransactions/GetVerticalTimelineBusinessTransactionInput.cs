@@ -6,7 +6,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Request type filled in by callers; extends the contract base.
     /// </summary>
-    public class GetVerticalTimelineBusinessTransactionInput : GetVerticalTimelineBusinessTransactionInputGenerated
+    public partial class GetVerticalTimelineBusinessTransactionInput : GetVerticalTimelineBusinessTransactionInputGenerated
     {
         #region Construction
 

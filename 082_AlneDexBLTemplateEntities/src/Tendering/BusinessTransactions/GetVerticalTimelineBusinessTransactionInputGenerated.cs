@@ -22,7 +22,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	/// </summary>
 	[KnownType(typeof(AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.GetVerticalTimelineBusinessTransactionInput))]
 	[DataContract(IsReference = true), Serializable, XmlInclude(typeof(AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.GetVerticalTimelineBusinessTransactionInput))]
-	public class GetVerticalTimelineBusinessTransactionInputGenerated
+	public partial class GetVerticalTimelineBusinessTransactionInputGenerated
 	{
 		#region GeneratedCode
 		#region Public Properties

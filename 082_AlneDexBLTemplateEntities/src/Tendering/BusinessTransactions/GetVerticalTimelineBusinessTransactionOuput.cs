@@ -6,7 +6,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Result type returned to callers of the timeline transaction.
     /// </summary>
-    public class GetVerticalTimelineBusinessTransactionOuput : GetVerticalTimelineBusinessTransactionOuputGenerated
+    public partial class GetVerticalTimelineBusinessTransactionOuput : GetVerticalTimelineBusinessTransactionOuputGenerated
     {
         #region Construction
 

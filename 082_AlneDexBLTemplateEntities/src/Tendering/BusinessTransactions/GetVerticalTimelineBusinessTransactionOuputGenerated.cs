@@ -15,7 +15,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	/// Output contract; Timeline uses order 2, which places it after the base output members.
 	/// </summary>
 	[DataContract(IsReference = true), KnownType(typeof(AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.GetVerticalTimelineBusinessTransactionOuput))]
-	public class GetVerticalTimelineBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	public partial class GetVerticalTimelineBusinessTransactionOuputGenerated : BusinessTransactionOutput
 	{
 		#region GeneratedCode
 		#region Constructors

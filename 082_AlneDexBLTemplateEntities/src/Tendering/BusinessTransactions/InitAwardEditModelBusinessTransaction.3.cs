@@ -1,4 +1,3 @@
-using CodeMadeSimple.Common.ComponentModel;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -34,6 +33,7 @@ using AlneDex.ReferenceData.Entities.Client;
 using AlneDex.ExternalIntegration.Services.Contracts;
 using AlneDex.CommonBusiness.Entities;
 using Fenlalio.ReferenceData.Entities.Core;
+using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

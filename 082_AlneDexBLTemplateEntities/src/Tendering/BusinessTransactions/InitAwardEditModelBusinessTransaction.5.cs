@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using Fenlalio.CommonLibrary.BusinessTransactions;	
-using CodeMadeSimple.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
@@ -20,7 +19,6 @@ using Fenlalio.ReferenceData.Entities.Core;
 
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.Messages;
-using CodeMadeSimple.Common.Exceptions;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Common;using AlneDex.Services.Marketplace.Contracts.Common;using AlneDex.Communication.Dispatcher.Client;
 using AlneDex.Services.Community.Contracts.Companies;

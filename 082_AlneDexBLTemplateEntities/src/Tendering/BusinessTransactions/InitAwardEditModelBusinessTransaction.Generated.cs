@@ -3,10 +3,7 @@ using Fenlalio.CommonLibrary;
 using System.Diagnostics.CodeAnalysis;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using CodeMadeSimple.Common.Logging;
-using CodeMadeSimple.Common.Exceptions;
 using Fenlalio.CommonLibrary.Exceptions;
-using CodeMadeSimple.Common.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
@@ -18,7 +15,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Provides the generated part of <see cref="InitAwardEditModelBusinessTransaction" />.
     /// </summary>
-    public abstract class InitAwardEditModelBusinessTransactionGenerated : InitAwardEditModelBusinessTransactionCache
+    public abstract partial class InitAwardEditModelBusinessTransactionGenerated : InitAwardEditModelBusinessTransactionCache
     {
     }
 

@@ -1,7 +1,6 @@
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
     using System.Linq;
-    using CodeMadeSimple.Common.Contracts;
     using Services.Contracts;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Common;

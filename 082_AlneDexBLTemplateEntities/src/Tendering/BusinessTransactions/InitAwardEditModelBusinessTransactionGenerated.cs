@@ -1,4 +1,3 @@
-using CodeMadeSimple.Common.ComponentModel;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
@@ -35,7 +34,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	/// This generated base gives the award edit transaction typed views of the untyped input and
 	/// output properties it inherits.
 	/// </summary>
-	public abstract class InitAwardEditModelBusinessTransactionGenerated : BusinessTransaction
+	public abstract partial class InitAwardEditModelBusinessTransactionGenerated : BusinessTransaction
 	{		
 		#region Job Methods
 				

@@ -1,7 +1,6 @@
 using System.Transactions;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;	
-using CodeMadeSimple.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;

@@ -1,7 +1,6 @@
 using System.Transactions;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;	
-using CodeMadeSimple.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
@@ -102,7 +101,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// Empty subclass used as the output type. Execution fills only MatchingResult, and all other
     /// members stay at their defaults for later steps to set.
     /// </summary>
-    public class InitAwardManagementBulkActionModelBusinessTransactionOuput : InitAwardManagementBulkActionModelBusinessTransactionOuputGenerated
+    public partial class InitAwardManagementBulkActionModelBusinessTransactionOuput : InitAwardManagementBulkActionModelBusinessTransactionOuputGenerated
     {
     }
 }

@@ -18,7 +18,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// No documentation available
     /// </summary>
-    public class InitAwardManagementBulkActionModelBusinessTransactionOuput
+    public partial class InitAwardManagementBulkActionModelBusinessTransactionOuput
 		: InitAwardManagementBulkActionModelBusinessTransactionOuputGenerated
     {
         /// <summary>

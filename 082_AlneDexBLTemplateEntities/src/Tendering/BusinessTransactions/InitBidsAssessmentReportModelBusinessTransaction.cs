@@ -1,6 +1,5 @@
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
-    using CodeMadeSimple.Common.Logging.Interfaces;
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Caching;
@@ -9,6 +8,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.Enums;
     using Fenlalio.CommonLibrary.Services;
     using System.Web;
+    using ProcessInfo = Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo;
     
     
     /// <summary>

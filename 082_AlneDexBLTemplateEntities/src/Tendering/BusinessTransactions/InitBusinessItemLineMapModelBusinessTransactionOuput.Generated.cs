@@ -1,6 +1,5 @@
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
-    using CodeMadeSimple.Common.Logging.Interfaces;
     using System;
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.BusinessTransactions;

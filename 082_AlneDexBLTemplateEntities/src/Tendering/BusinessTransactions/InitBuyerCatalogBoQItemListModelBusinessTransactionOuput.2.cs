@@ -11,7 +11,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// Output of the buyer catalogue bill of quantities item list transaction; screen-specific
     /// members belong here rather than in the generated base.
     /// </summary>
-    public class InitBuyerCatalogBoQItemListModelBusinessTransactionOuput : InitBuyerCatalogBoQItemListModelBusinessTransactionOuputGenerated
+    public partial class InitBuyerCatalogBoQItemListModelBusinessTransactionOuput : InitBuyerCatalogBoQItemListModelBusinessTransactionOuputGenerated
     {
     }
 }

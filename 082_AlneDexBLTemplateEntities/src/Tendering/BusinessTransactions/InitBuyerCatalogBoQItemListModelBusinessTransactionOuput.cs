@@ -1,6 +1,5 @@
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
-    using CodeMadeSimple.Common.Logging.Interfaces;
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Caching;
@@ -13,7 +12,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Hand-written half of the output. Custom members belong here.
     /// </summary>
-    public class InitBuyerCatalogBoQItemListModelBusinessTransactionOuput : InitBuyerCatalogBoQItemListModelBusinessTransactionOuputGenerated
+    public partial class InitBuyerCatalogBoQItemListModelBusinessTransactionOuput : InitBuyerCatalogBoQItemListModelBusinessTransactionOuputGenerated
     {
         
         /// <summary>

@@ -109,7 +109,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 		}
 	}
 
-	public class InitBuyerCatalogItemsListViewModelBusinessTransactionOuput : InitBuyerCatalogItemsListViewModelBusinessTransactionOuputGenerated
+	public partial class InitBuyerCatalogItemsListViewModelBusinessTransactionOuput : InitBuyerCatalogItemsListViewModelBusinessTransactionOuputGenerated
 	{
 	}
 }

@@ -13,8 +13,6 @@ using AlneDex.Entities.Marketplace;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using System.Transactions;
 using System.Drawing.Imaging;
-using CodeMadeSimple.Common.Consts;
-using CodeMadeSimple.Common.PlatformConfigurationManager;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions 
 {

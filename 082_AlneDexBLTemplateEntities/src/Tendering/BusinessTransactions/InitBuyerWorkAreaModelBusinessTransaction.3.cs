@@ -10,8 +10,8 @@ using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-using UserAdditionalEntities = AlneDex.Entities.Marketplace.Community.UserAdditional;
 using ProfileAward = AlneDex.ProcurementProcedureProfile.MetaModel.Award;
+using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -27,6 +27,7 @@ using AlneDex.ReferenceData.Entities.Client.Helpers;
 using AlneDex.CategorizationSystem.MetaModel;
 using AlneDex.ExternalIntegration.Services.Contracts;
 using Fenlalio.ReferenceData.Entities.Core;
+using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

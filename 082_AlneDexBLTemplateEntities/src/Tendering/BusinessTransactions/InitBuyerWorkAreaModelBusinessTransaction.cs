@@ -1,4 +1,3 @@
-using CodeMadeSimple.Common;
 using AlneDex.CommonBusiness.Entities.Categories;
 using AlneDex.CommonBusiness.Services.Implementation;
 using AlneDex.Entities.Marketplace.Eauctions;

@@ -12,7 +12,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using AlneDex.CommonBusiness.Services.Contracts;
     using AlneDex.Services.Community.Implementation;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Services.Marketplace.Implementation;
     using AlneDex.Services.Marketplace.Contracts;
     using AlneDex.Entities.Community;    
    	public partial class InitBuyerWorkAreaModelBusinessTransaction : InitBuyerWorkAreaModelBusinessTransactionGenerated

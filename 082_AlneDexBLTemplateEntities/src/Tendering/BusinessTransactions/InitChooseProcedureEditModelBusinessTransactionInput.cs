@@ -2,7 +2,6 @@ using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Collections;
 
 using AlneDex.Entities.Marketplace.Tendering;
-using CMS_RE_D = AlneDex.Entities.Community.Configuration.CommunicationConfigurationRefData;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 
 

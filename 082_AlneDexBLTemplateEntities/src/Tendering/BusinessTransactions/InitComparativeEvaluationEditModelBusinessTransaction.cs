@@ -17,7 +17,6 @@ using Fenlalio.CommonLibrary.Exceptions;
 using System.Linq.Expressions;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
-using AlneDex.Services.Marketplace.Implementation;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

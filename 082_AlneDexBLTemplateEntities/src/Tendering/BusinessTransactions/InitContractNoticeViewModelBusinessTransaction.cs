@@ -4,7 +4,6 @@ using System.Configuration;
 using System.Linq;
 using System.Text;
 using System.Transactions;
-using CodeMadeSimple.Common;
 using AlneDex.Archive.Azure.Storage;
 using AlneDex.Archive.Client;
 using AlneDex.BLTemplate.Entities.Helpers;
@@ -44,6 +43,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
 using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.Translator.Services.Contracts.Core;
 using EventHelper = Fenlalio.CommonLibrary.EntitiesBase.Helpers.EventHelper;
+using OpportunityDossier = AlneDex.Entities.Marketplace.Tendering.OpportunityDossier;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

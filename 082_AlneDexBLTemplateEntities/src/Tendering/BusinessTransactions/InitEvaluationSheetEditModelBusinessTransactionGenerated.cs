@@ -4,7 +4,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using TenderingSupportEnum = AlneDex.Entities.Marketplace.TenderingSupport.Enums;
     using ReferenceDataEntities = Fenlalio.ReferenceData.Entities;
     using AlneDex.Entities.Marketplace.Tendering;
     using AlneDex.Entities.Marketplace;

@@ -4,8 +4,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Entities = Fenlalio.ReferenceData.Entities;
-using HookConstants = AlneDex.Entities.Marketplace.Procedure.HookConfigurationConstants;
-using ParameterConstants = AlneDex.Entities.Marketplace.ProcedureProfile.ProcedureProfileParameterConstants;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -15,8 +15,6 @@ using Constants = Fenlalio.CommonLibrary.Common.Constants;
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Exceptions = Fenlalio.CommonLibrary.Exceptions;
-using HookConstants = AlneDex.Entities.Marketplace.Procedure.HookConfigurationConstants;
-using ParameterConstants = AlneDex.Entities.Marketplace.ProcedureProfile.ProcedureProfileParameterConstants;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

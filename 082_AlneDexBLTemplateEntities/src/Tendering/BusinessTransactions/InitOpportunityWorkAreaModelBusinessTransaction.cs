@@ -36,7 +36,6 @@ using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.BLTemplate.Entities.Helpers;
 using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
-using CodeMadeSimple.Common.Extension;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.ExternalIntegration.Services.Contracts;

@@ -14,15 +14,8 @@ using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using VTAL = AlneDex.Entities.Marketplace.References;
-using SHARED = AlneDex.Entities.Marketplace.Shared;
 using TND = AlneDex.Entities.Marketplace.Tendering;
-using CAT = AlneDex.Entities.Marketplace.Catalog;
-using RFX =  AlneDex.Entities.Marketplace.RFx;
-using EAUC = AlneDex.Entities.Marketplace.EAuctions;
-using ENT = AlneDex.Entities.Marketplace.Online;
 using COMDATACONTRACTS = AlneDex.Services.Community.Contracts;
-using BIZITEMPROPS = AlneDex.BusinessItemLibrary.Properties;
-using TempModel = AlneDex.Entities.Marketplace.MessageTemplating;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

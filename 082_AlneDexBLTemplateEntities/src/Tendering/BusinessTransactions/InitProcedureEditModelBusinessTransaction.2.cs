@@ -21,7 +21,6 @@ using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.SupportData;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Implementation;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.ReferenceData.Services;
 using AlneDex.CategorizationSystem.MetaModel;

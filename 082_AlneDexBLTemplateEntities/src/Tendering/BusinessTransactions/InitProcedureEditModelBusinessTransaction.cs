@@ -1,4 +1,3 @@
-using CodeMadeSimple.Common.Helpers;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
 using AlneDex.Entities.Marketplace.Eauctions;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
@@ -8,7 +7,6 @@ using AlneDex.ProcurementProcedureProfile.MetaModel;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using System.Transactions;
-using CodeMadeSimple.Common.Extensions;
 using AlneDex.ProcurementProcedureProfile.Engine;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

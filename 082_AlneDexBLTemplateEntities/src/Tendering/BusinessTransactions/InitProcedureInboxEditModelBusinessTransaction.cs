@@ -18,6 +18,7 @@ using ProcedureInbox = AlneDex.Entities.Marketplace.Tendering.ProcedureInbox;
 using Award = AlneDex.Entities.Marketplace.Tendering.Award;
 using ProcedureInboxMetaModel = AlneDex.ProcurementProcedureProfile.MetaModel.ProcedureInbox;
 using AwardMetaModel = AlneDex.ProcurementProcedureProfile.MetaModel.Award;
+using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

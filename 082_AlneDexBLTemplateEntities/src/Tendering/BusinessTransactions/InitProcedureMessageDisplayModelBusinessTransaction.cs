@@ -1,4 +1,3 @@
-using CodeMadeSimple.Common.CodeGeneration;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using System;
 using System.Collections.Generic;

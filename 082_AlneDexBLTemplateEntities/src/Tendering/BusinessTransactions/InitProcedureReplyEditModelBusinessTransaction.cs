@@ -17,7 +17,6 @@ using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Entities.Marketplace.References;
 
 using AlneDex.ProcurementProcedureProfile.MetaModel;
-using CACG_Categories = AlneDex.ProcurementProcedureProfile.MetaModel.Categorization;
 using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
 
 using AlneDex.Entities.Marketplace.DataSheet;

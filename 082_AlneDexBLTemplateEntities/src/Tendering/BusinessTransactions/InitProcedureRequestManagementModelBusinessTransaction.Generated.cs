@@ -1,9 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using AlneDex.Entities.Marketplace.Tendering;
-using CodeMadeSimple.Common;
-using CodeMadeSimple.Common.Config;
-using CodeMadeSimple.Common.DataConvert;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;

@@ -22,7 +22,6 @@ using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Events;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.References;
-using AlneDex.Services.Marketplace.Implementation;
 using AlneDex.ProcurementProcedureProfile;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;

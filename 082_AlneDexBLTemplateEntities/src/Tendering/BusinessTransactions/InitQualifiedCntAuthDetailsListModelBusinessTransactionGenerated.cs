@@ -20,7 +20,6 @@ using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Events;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.References;
-using AlneDex.Services.Marketplace.Implementation;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ProcurementProcedureProfile;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;

@@ -14,7 +14,6 @@ using Fenlalio.ReferenceData.Entities;
 using AlneDex.Entities.Marketplace.Helpers;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Entities.Community;
-using CodeMadeSimple.Common;
 using AlneDex.Entities.Marketplace;
 
 

@@ -24,7 +24,6 @@ using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Community.Implementation.Tendering;
-using CodeMadeSimple.Common;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Common;
-using CodeMadeSimple.Common;
 using AlneDex.Entities.Marketplace;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

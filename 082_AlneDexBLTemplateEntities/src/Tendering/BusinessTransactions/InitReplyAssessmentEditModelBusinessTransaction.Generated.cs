@@ -15,7 +15,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
     /// <summary>
     /// Init transaction for the reply assessment edit screen, which only creates an empty Output.
     /// </summary>
-    public abstract class InitReplyAssessmentEditModelBusinessTransactionGenerated: BusinessTransaction {
+    public abstract partial class InitReplyAssessmentEditModelBusinessTransactionGenerated: BusinessTransaction {
         
         /// <summary>
         /// Uses the fixed name and passes false for isBillable.

@@ -22,7 +22,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// Base for the assessment edit model transaction. It fixes the transaction name and holds the
     /// input and output messages.
     /// </summary>
-    public class InitReplyAssessmentEditModelBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+    public partial class InitReplyAssessmentEditModelBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
     {
 		
         public InitReplyAssessmentEditModelBusinessTransactionGenerated(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo)

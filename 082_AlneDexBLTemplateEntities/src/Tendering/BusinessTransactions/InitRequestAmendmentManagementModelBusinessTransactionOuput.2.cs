@@ -4,7 +4,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	/// Adds nothing to its generated base; the split lets hand-written members live outside the
 	/// generated file.
 	/// </summary>
-	public class InitRequestAmendmentManagementModelBusinessTransactionOuput : InitRequestAmendmentManagementModelBusinessTransactionOuputGenerated
+	public partial class InitRequestAmendmentManagementModelBusinessTransactionOuput : InitRequestAmendmentManagementModelBusinessTransactionOuputGenerated
 	{
 		public InitRequestAmendmentManagementModelBusinessTransactionOuput()
 		{

@@ -13,7 +13,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Stores output data for <code>InitRequestAmendmentManagementModelBusinessTransaction</code> business transaction.
     /// </summary>
-    public class InitRequestAmendmentManagementModelBusinessTransactionOuput: InitRequestAmendmentManagementModelBusinessTransactionOuputGenerated
+    public partial class InitRequestAmendmentManagementModelBusinessTransactionOuput: InitRequestAmendmentManagementModelBusinessTransactionOuputGenerated
     {
     }
 }

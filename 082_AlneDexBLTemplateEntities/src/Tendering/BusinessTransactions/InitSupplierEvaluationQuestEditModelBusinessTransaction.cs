@@ -13,7 +13,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// identifier or creates and persists a new one, then loads the lists and gradebook registries
     /// the editor needs.
     /// </summary>
-    public class InitSupplierEvaluationQuestEditModelBusinessTransaction : InitSupplierEvaluationQuestEditModelBusinessTransactionGenerated
+    public partial class InitSupplierEvaluationQuestEditModelBusinessTransaction : InitSupplierEvaluationQuestEditModelBusinessTransactionGenerated
     {
         public InitSupplierEvaluationQuestEditModelBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
             : base(applicationInfo, sessionInfo, processInfo)

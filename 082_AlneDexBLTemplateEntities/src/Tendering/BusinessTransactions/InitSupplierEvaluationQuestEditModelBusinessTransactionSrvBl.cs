@@ -13,7 +13,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// Entry point for the questionnaire edit screen model; all execution logic is inherited from
     /// the generated base, so the constructors only wire up session context and event info.
     /// </summary>
-    public class InitSupplierEvaluationQuestEditModelBusinessTransaction : InitSupplierEvaluationQuestEditModelBusinessTransactionGenerated
+    public partial class InitSupplierEvaluationQuestEditModelBusinessTransaction : InitSupplierEvaluationQuestEditModelBusinessTransactionGenerated
     {
         public InitSupplierEvaluationQuestEditModelBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
             : base(applicationInfo, sessionInfo, processInfo)

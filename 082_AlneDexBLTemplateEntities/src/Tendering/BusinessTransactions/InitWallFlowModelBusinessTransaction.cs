@@ -7,7 +7,6 @@ using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.BLTemplate.Entities.Helpers;
 using AlneDex.Entities.Marketplace.References;
-using CodeMadeSimple.SecReview.Helpers;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;

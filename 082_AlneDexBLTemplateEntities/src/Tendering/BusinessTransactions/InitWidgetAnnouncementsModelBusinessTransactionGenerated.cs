@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using CodeMadeSimple.SecReview.Helpers;
 
 using AlneDex.BLTemplate.Entities.Helpers;
 using AlneDex.Entities.Marketplace.Tendering;

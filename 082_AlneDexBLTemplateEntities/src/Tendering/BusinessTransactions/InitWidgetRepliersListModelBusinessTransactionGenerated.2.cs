@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Exceptions;
-using CodeMadeSimple.Common.Localization;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

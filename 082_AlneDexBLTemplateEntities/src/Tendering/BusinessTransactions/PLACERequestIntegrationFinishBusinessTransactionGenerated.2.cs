@@ -5,7 +5,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Input params
     /// </summary>
-    public class PLACERequestIntegrationFinishBusinessTransactionInputGenerated
+    public partial class PLACERequestIntegrationFinishBusinessTransactionInputGenerated
     {
         /// <summary>
         /// Only one of RequestUniqueIdentifier and ContractUniqueIdentifier needs a value; when
@@ -31,14 +31,14 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Input params.
     /// </summary>
-    public class PLACERequestIntegrationFinishBusinessTransactionInput : PLACERequestIntegrationFinishBusinessTransactionInputGenerated
+    public partial class PLACERequestIntegrationFinishBusinessTransactionInput : PLACERequestIntegrationFinishBusinessTransactionInputGenerated
     {
 
     }
     /// <summary>
     /// Output member's for the PLACERequestIntegrationFinishBusinessTransaction.
     /// </summary> 
-    public class PLACERequestIntegrationFinishBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+    public partial class PLACERequestIntegrationFinishBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
     {
         /// <summary>
         /// False only when a success report skipped nothing and the action did not return true;
@@ -51,7 +51,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Output member's for the PLACERequestIntegrationFinishBusinessTransaction.
     /// </summary> 
-    public class PLACERequestIntegrationFinishBusinessTransactionOuput : PLACERequestIntegrationFinishBusinessTransactionOuputGenerated
+    public partial class PLACERequestIntegrationFinishBusinessTransactionOuput : PLACERequestIntegrationFinishBusinessTransactionOuputGenerated
     {
 
     }

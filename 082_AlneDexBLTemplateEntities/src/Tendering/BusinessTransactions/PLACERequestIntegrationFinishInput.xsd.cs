@@ -10,7 +10,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Parameters for generic operation PLACERequestIntegrationFinishBusinessTransaction.
     /// </summary>
-    public class PLACERequestIntegrationFinishBusinessTransactionInputGenerated
+    public partial class PLACERequestIntegrationFinishBusinessTransactionInputGenerated
     {
 
         /// <summary>
@@ -37,7 +37,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Parameters for business operation PLACERequestIntegrationFinishBusinessTransaction.
     /// </summary>
-    public class PLACERequestIntegrationFinishBusinessTransactionInput : PLACERequestIntegrationFinishBusinessTransactionInputGenerated
+    public partial class PLACERequestIntegrationFinishBusinessTransactionInput : PLACERequestIntegrationFinishBusinessTransactionInputGenerated
     {
     }
 }

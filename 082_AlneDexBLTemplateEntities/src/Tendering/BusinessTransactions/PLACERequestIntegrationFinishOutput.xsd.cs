@@ -11,7 +11,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Return values for generic operation PLACERequestIntegrationFinishBusinessTransaction.
     /// </summary>
-    public class PLACERequestIntegrationFinishBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    public partial class PLACERequestIntegrationFinishBusinessTransactionOuputGenerated : BusinessTransactionOutput
     {
 
         /// <summary>
@@ -23,7 +23,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Return values for generic operation PLACERequestIntegrationFinishBusinessTransaction.
     /// </summary>
-    public class PLACERequestIntegrationFinishBusinessTransactionOuput : PLACERequestIntegrationFinishBusinessTransactionOuputGenerated
+    public partial class PLACERequestIntegrationFinishBusinessTransactionOuput : PLACERequestIntegrationFinishBusinessTransactionOuputGenerated
     {
     }
 }

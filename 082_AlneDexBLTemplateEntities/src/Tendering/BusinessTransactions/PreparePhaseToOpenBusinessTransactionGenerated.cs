@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Entity = AlneDex.Entities.Marketplace;
-using ProfileHelper = AlneDex.Entities.Marketplace.ProcedureProfile.ProcedureComplexActionsHelper;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

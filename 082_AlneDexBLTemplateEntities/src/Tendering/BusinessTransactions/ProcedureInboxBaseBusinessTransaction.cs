@@ -21,6 +21,7 @@ using Dynamic = AlneDex.BLTemplate.Entities.Dynamic;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.EntitiesBase;
+using ValidationMessageTypeEnum = Fenlalio.CommonLibrary.Entities.Common.ValidationMessageTypeEnum;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -4,7 +4,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	/// Business transaction for an emitted procedure reply receipt. Its execution step does no
 	/// work, so running it only goes through the base transaction pipeline.
 	/// </summary>
-	public class ProcedureReplyReceiptEmitedBusinessTransaction : ProcedureReplyReceiptEmitedBusinessTransactionGenerated
+	public partial class ProcedureReplyReceiptEmitedBusinessTransaction : ProcedureReplyReceiptEmitedBusinessTransactionGenerated
 	{
 		public ProcedureReplyReceiptEmitedBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo)
             :base(applicationInfo, sessionInfo, processInfo)

@@ -30,7 +30,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// when the procedure's current state still makes that date relevant, notifies the buyer, the
     /// interested suppliers, or both.
     /// </summary>
-    public class ProcessDateEventsBusinessTransaction : ProcessDateEventsBusinessTransactionGenerated
+    public partial class ProcessDateEventsBusinessTransaction : ProcessDateEventsBusinessTransactionGenerated
     {
         #region Constructors
 

@@ -16,7 +16,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	/// Defines only constructors. Execution behavior comes from the generated base class and the
 	/// framework.
 	/// </summary>
-	public class ProcessDateEventsBusinessTransaction : ProcessDateEventsBusinessTransactionGenerated
+	public partial class ProcessDateEventsBusinessTransaction : ProcessDateEventsBusinessTransactionGenerated
 	{
         public ProcessDateEventsBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo)
             : base(applicationInfo, sessionInfo, processInfo)

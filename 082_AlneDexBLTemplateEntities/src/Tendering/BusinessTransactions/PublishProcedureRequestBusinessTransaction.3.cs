@@ -6,7 +6,6 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Xml;
-using CodeMadeSimple.Common;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.ProcurementProcedureProfile.MetaModel;

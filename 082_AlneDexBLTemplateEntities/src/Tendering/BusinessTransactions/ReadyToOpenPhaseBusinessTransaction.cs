@@ -19,10 +19,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	using Fenlalio.Translator.Services.Contracts.Core;
 	using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 	using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-	using CodeMadeSimple.Common;
 	using System.Xml;
 	using System.Xml.Serialization;
     using System.Security.Cryptography.X509Certificates;
+    using ProcessInfo = Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo;
 
 	public abstract partial class ReadyToOpenPhaseBusinessTransactionGenerated : BusinessTransaction
     {

@@ -34,7 +34,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         public RemoveContractingAuthoritiesFromBuyerCatalogBusinessTransactionOuput() {}
     }
 
-    public abstract class RemoveContractingAuthoritiesFromBuyerCatalogBusinessTransactionGenerated : BusinessTransaction
+    public abstract partial class RemoveContractingAuthoritiesFromBuyerCatalogBusinessTransactionGenerated : BusinessTransaction
     {
         public RemoveContractingAuthoritiesFromBuyerCatalogBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : 
                 base("BusinessLine.Tendering.RemoveContractingAuthoritiesFromBuyerCatalog", applicationInfo, sessionInfo, processInfo, false)

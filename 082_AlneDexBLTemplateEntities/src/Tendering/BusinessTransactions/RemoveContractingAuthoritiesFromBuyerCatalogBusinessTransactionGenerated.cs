@@ -12,7 +12,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	/// Generated base for removing contracting authorities from a buyer catalogue; the default
 	/// constructor fixes its name and marks it not billable.
 	/// </summary>
-	public abstract class RemoveContractingAuthoritiesFromBuyerCatalogBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+	public abstract partial class RemoveContractingAuthoritiesFromBuyerCatalogBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
 	{
 		public RemoveContractingAuthoritiesFromBuyerCatalogBusinessTransactionGenerated(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) : base("BusinessLine.Tendering.RemoveContractingAuthoritiesFromBuyerCatalog", applicationInfo, sessionInfo, processInfo, false)
 		{

@@ -7,6 +7,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.Eauctions;
+using ProcessInfo = Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

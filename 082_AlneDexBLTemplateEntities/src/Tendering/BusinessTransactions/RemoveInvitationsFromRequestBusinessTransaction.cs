@@ -14,6 +14,7 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.BusinessItemLibrary;
 using Fenlalio.CommonLibrary.Common.Helpers;
+using ProcessInfo = Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -20,7 +20,6 @@ using DocumentModelSelectType = AlneDex.ProcurementProcedureDocuments.MetaModel.
 using L = AlneDex.ProcurementProcedureProfile.MetaModel;
 using NwStorageProvider = Fenlalio.CommonLibrary.NonEntitiesHelpers.NwStorageProvider;
 using ProcurementProcedureDocument = AlneDex.ProcurementProcedureDocuments.MetaModel.ProcurementProcedureDocument;
-using RODEntities = Fenlalio.ReferenceData.Entities.Entities;
 using ReferenceDataManager = AlneDex.ReferenceData.Entities.Client.ReferenceDataManager;
 using SearchParametersPP = AlneDex.Entities.Marketplace.Common.SearchParametersPP;
 using EldeDexFile = AlneDex.EldeDex.Client.EldeDexFile;

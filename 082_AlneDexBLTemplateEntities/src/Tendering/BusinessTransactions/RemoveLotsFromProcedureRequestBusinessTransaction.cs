@@ -25,6 +25,7 @@ using AlneDex.Entities.Marketplace.TenderingSupport;
 using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions;
 using AlneDex.Entities.Marketplace.DataSheet;
+using ProcessInfo = Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

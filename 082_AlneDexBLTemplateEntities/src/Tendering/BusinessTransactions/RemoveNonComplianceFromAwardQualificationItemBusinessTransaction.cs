@@ -19,6 +19,7 @@ using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.CommonBusiness.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Entities.Marketplace.Tendering; 
+using ProcessInfo = Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

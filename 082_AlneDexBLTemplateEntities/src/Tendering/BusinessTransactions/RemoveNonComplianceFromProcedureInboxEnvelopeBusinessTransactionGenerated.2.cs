@@ -43,7 +43,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	}
 
 
-	public abstract class RemoveNonComplianceFromProcedureInboxEnvelopeBusinessTransactionGenerated : BusinessTransaction
+	public abstract partial class RemoveNonComplianceFromProcedureInboxEnvelopeBusinessTransactionGenerated : BusinessTransaction
 	{
         public RemoveNonComplianceFromProcedureInboxEnvelopeBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
             : base("BusinessLine.Tendering.RemoveNonComplianceFromProcedureInboxEnvelope", applicationInfo, sessionInfo, processInfo, false)

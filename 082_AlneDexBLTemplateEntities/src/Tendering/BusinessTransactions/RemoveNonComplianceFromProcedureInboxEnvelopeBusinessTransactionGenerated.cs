@@ -18,6 +18,7 @@ using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.CommonBusiness.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Entities.Marketplace.Tendering; 
+using ProcessInfo = Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
@@ -26,7 +27,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Definition of the RemoveNonComplianceFromProcedureInboxEnvelopeBusinessTransaction class.
     /// </summary>
-    public abstract class RemoveNonComplianceFromProcedureInboxEnvelopeBusinessTransactionGenerated : BusinessTransaction
+    public abstract partial class RemoveNonComplianceFromProcedureInboxEnvelopeBusinessTransactionGenerated : BusinessTransaction
     {
         #region Constructors
 

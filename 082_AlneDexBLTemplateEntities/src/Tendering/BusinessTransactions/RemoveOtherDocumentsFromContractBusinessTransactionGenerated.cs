@@ -4,7 +4,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
-    public class RemoveOtherDocumentsFromContractBusinessTransactionInputGenerated
+    public partial class RemoveOtherDocumentsFromContractBusinessTransactionInputGenerated
 	{
        public AlneDex.Entities.Marketplace.Tendering.SignedContract SignedContract { get; set; }
       public RemoveOtherDocumentsFromContractBusinessTransactionInputGenerated()
@@ -12,7 +12,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         }
     }
 
-    public class RemoveOtherDocumentsFromContractBusinessTransactionInput : RemoveOtherDocumentsFromContractBusinessTransactionInputGenerated
+    public partial class RemoveOtherDocumentsFromContractBusinessTransactionInput : RemoveOtherDocumentsFromContractBusinessTransactionInputGenerated
 	{
         public RemoveOtherDocumentsFromContractBusinessTransactionInput()
         {
@@ -20,7 +20,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         }
 	}
 
-    public class RemoveOtherDocumentsFromContractBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    public partial class RemoveOtherDocumentsFromContractBusinessTransactionOuputGenerated : BusinessTransactionOutput
 	{
         public RemoveOtherDocumentsFromContractBusinessTransactionOuputGenerated()
 		{
@@ -28,7 +28,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         }
     }
 
-    public class RemoveOtherDocumentsFromContractBusinessTransactionOuput : RemoveOtherDocumentsFromContractBusinessTransactionOuputGenerated
+    public partial class RemoveOtherDocumentsFromContractBusinessTransactionOuput : RemoveOtherDocumentsFromContractBusinessTransactionOuputGenerated
 	{
         public RemoveOtherDocumentsFromContractBusinessTransactionOuput()
         {

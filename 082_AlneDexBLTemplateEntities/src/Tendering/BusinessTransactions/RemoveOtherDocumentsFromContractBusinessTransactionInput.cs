@@ -8,7 +8,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	/// <summary>
 	/// Input type exposed to callers; all fields come from the generated base.
 	/// </summary>
-	public class RemoveOtherDocumentsFromContractBusinessTransactionInput : RemoveOtherDocumentsFromContractBusinessTransactionInputGenerated
+	public partial class RemoveOtherDocumentsFromContractBusinessTransactionInput : RemoveOtherDocumentsFromContractBusinessTransactionInputGenerated
 	{
 	}
 }

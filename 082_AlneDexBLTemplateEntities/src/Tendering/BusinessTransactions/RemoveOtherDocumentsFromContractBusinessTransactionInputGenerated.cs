@@ -4,7 +4,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	/// Input for the contract removal; the unique identifiers pick the contract and, when
 	/// IsContractModification is set, the modification.
 	/// </summary>
-	public class RemoveOtherDocumentsFromContractBusinessTransactionInputGenerated
+	public partial class RemoveOtherDocumentsFromContractBusinessTransactionInputGenerated
 	{
 		#region  Public Properties
 

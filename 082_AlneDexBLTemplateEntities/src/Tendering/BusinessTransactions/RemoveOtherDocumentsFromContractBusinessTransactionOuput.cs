@@ -8,7 +8,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	/// <summary>
 	/// Output type created at the start of execution.
 	/// </summary>
-	public class RemoveOtherDocumentsFromContractBusinessTransactionOuput : RemoveOtherDocumentsFromContractBusinessTransactionOuputGenerated
+	public partial class RemoveOtherDocumentsFromContractBusinessTransactionOuput : RemoveOtherDocumentsFromContractBusinessTransactionOuputGenerated
 	{
 	}
 }

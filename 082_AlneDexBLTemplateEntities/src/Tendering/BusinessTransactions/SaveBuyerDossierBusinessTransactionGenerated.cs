@@ -21,6 +21,7 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Services.Community.Contracts.Common;
+using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -21,6 +21,7 @@ using AlneDex.Entities.Marketplace.TenderingSupport;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
+using ComparativeEvaluation = AlneDex.Entities.Marketplace.Tendering.ComparativeEvaluation;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -23,7 +23,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Base for the criteria view-model save step; the derived class supplies ExecuteInternal.
     /// </summary>
-    public abstract class SaveEvaluationCriteriaViewModelBusinessTransactionGenerated : BusinessTransaction
+    public abstract partial class SaveEvaluationCriteriaViewModelBusinessTransactionGenerated : BusinessTransaction
     {
 
         /// <summary>

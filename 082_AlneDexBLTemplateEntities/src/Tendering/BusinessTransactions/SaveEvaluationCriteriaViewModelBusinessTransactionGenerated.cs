@@ -16,7 +16,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	/// <summary>
 	/// Save evaluation criterias
 	/// </summary>
-	public abstract class SaveEvaluationCriteriaViewModelBusinessTransactionGenerated : BusinessTransaction
+	public abstract partial class SaveEvaluationCriteriaViewModelBusinessTransactionGenerated : BusinessTransaction
 	{
 
         public SaveEvaluationCriteriaViewModelBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)

@@ -7,6 +7,7 @@ using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.Eauctions;
+using NegotiationRequest = AlneDex.Entities.Marketplace.Tendering.NegotiationRequest;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

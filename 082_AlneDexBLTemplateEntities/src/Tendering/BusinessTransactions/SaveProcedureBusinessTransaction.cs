@@ -1,4 +1,3 @@
-using CodeMadeSimple.Common;
 using AlneDex.BLTemplate.Entities.Helpers;
 using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
 using AlneDex.CategorizationSystem.MetaModel;
@@ -30,6 +29,7 @@ using Fenlalio.CommonLibrary.Entities.Messages;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.Translator.Services.Contracts.Core;
+using ProcedureInbox = AlneDex.Entities.Marketplace.Tendering.ProcedureInbox;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

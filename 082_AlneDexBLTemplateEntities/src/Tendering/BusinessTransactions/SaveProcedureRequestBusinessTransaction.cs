@@ -41,6 +41,7 @@ using AlneDex.Entities.Marketplace.ProcedureTeams;
 using AlneDex.Entities.Marketplace.Workflow;
 using AlneDex.Entities.Marketplace.Helpers;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
+using ProcessInfo = Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -15,7 +15,6 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using AlneDex.Entities.Community;
 using AlneDex.Archive.Client;
-using CodeMadeSimple.Common;
 using System.ServiceModel;
 using System.Configuration;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using CodeMadeSimple.Common.Utilities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
@@ -31,6 +30,7 @@ using FindSupplierCompanyCodeByUniqueIdentifierRequest =
 using FindSupplierCompanyCodeByUniqueIdentifierResponse =
     AlneDex.Services.Marketplace.Contracts.Common.Messages.Responses.FindSupplierCompanyCodeByUniqueIdentifierResponse;
 using AlneDex.Services.Community.Contracts.SupportData.Generated;
+using ProcurementContract = AlneDex.Entities.Marketplace.Tendering.ProcurementContract;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

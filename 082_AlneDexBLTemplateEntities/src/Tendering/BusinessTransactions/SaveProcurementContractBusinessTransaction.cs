@@ -7,8 +7,6 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.ReferenceData.Entities;
 using ProcurementContract = AlneDex.Entities.Marketplace.Tendering.ProcurementContract;
-using SharedTypes = AlneDex.ProcurementProcedureProfile.Entities.Shared;
-using SharedTypesIndiv = AlneDex.CommonBusiness.Entities.General;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;

@@ -12,6 +12,7 @@ using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
+using ProcurementContract = AlneDex.Entities.Marketplace.Tendering.ProcurementContract;
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
     public partial class SaveProcurementContratModificationBusinessTransaction : SaveProcurementContratModificationBusinessTransactionGenerated {
         /// <summary>

@@ -9,7 +9,6 @@ using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Implementation;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts;

@@ -6,7 +6,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// Base transaction for saving contract modifications, registered as non-billable by default
     /// under the name "BusinessLine.Tendering.SaveProcurementContratModification".
     /// </summary>
-    public abstract class SaveProcurementContratModificationBusinessTransactionGenerated : BusinessTransaction
+    public abstract partial class SaveProcurementContratModificationBusinessTransactionGenerated : BusinessTransaction
     {
         #region Constructors
         /// <summary>Empty constructor</summary>

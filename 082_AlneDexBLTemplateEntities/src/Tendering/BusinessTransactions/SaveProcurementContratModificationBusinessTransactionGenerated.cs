@@ -8,7 +8,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// Abstract base for saving a contract modification; concrete subclasses supply the logic and
     /// use this class's event credit handling.
     /// </summary>
-    public abstract class SaveProcurementContratModificationBusinessTransactionGenerated : BusinessTransaction
+    public abstract partial class SaveProcurementContratModificationBusinessTransactionGenerated : BusinessTransaction
     {
         /// <summary>
         /// Uses the fixed transaction name and passes false as isBillable to the base.

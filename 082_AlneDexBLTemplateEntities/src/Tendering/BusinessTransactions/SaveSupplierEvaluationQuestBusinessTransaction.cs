@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
-using CodeMadeSimple.Common;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;

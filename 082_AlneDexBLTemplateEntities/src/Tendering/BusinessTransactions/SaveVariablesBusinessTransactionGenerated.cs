@@ -1,7 +1,6 @@
 using System;
 using System.Security.Cryptography;
 
-using CodeMadeSimple.Common;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;

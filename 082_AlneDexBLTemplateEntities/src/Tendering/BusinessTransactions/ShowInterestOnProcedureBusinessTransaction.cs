@@ -21,6 +21,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.Entities;
     using AlneDex.ProcurementProcedureProfile.MetaModel;
     using AlneDex.Entities.Marketplace.ProcedureTeams;
+    using OpportunityDossier = AlneDex.Entities.Marketplace.Tendering.OpportunityDossier;
 
     public class ShowInterestOnProcedureBusinessTransaction : ShowInterestOnProcedureBusinessTransactionGenerated
     {

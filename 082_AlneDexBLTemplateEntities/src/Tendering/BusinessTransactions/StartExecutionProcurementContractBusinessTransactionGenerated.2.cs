@@ -14,7 +14,6 @@ using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AI = Fenlalio.CommonLibrary.Entities.AI;
-using AI_Common = Fenlalio.CommonLibrary.Entities.AI.Common;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

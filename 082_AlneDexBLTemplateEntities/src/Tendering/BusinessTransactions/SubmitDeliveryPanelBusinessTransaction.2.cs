@@ -32,6 +32,7 @@ using Fenlalio.CommonLibrary.SOA;
 using Document = Fenlalio.CommonLibrary.Entities.Documents.Document;
 using OpportunityDossier = AlneDex.Entities.Marketplace.Tendering.OpportunityDossier;
 using ReplyTypeEnum = Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReplyTypeEnum;
+using NegotiationReply = AlneDex.Entities.Marketplace.Tendering.NegotiationReply;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
@@ -39,7 +40,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Submits or withdraws the proposals selected in the delivery panel, updating the procedure replies accordingly.
     /// </summary>
-    public class SubmitDeliveryPanelBusinessTransaction : SubmitDeliveryPanelBusinessTransactionGenerated
+    public partial class SubmitDeliveryPanelBusinessTransaction : SubmitDeliveryPanelBusinessTransactionGenerated
     {
         /// <summary>
         /// SubmitProcedureReply sets this message and ExecuteInternal reads it. When set, the

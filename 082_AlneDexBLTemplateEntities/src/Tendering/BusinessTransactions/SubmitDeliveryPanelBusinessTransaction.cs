@@ -16,7 +16,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <input_type>Input</input_type>
     /// <output_type>Output</output_type>
     /// </business_transaction_docs>
-    public class SubmitDeliveryPanelBusinessTransaction : SubmitDeliveryPanelBusinessTransactionGenerated
+    public partial class SubmitDeliveryPanelBusinessTransaction : SubmitDeliveryPanelBusinessTransactionGenerated
     {
         #region Constructors
 

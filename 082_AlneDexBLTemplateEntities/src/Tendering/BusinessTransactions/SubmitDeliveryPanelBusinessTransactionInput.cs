@@ -7,7 +7,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// Generated carrier for the delivery panel submission; it holds every field, and the subclass
     /// below adds nothing.
     /// </summary>
-    public class SubmitDeliveryPanelBusinessTransactionInputGenerated
+    public partial class SubmitDeliveryPanelBusinessTransactionInputGenerated
     {
         public CustomList<ProposalDelivery> DeliveryProposals { get; set; }
         public ProposalTypeEnum ProposalType { get; set; }

@@ -4,7 +4,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// Read-only auto generated input for BusinessTransaction SubmitDeliveryPanelBusinessTransaction
     /// </summary>
     /// <generated />
-    public class SubmitDeliveryPanelBusinessTransactionInputGenerated
+    public partial class SubmitDeliveryPanelBusinessTransactionInputGenerated
     {
         #region Constructors
 

@@ -7,7 +7,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Output for the Business Transaction to submit the delivery panel
     /// </summary>
-    public class SubmitDeliveryPanelBusinessTransactionOuput: SubmitDeliveryPanelBusinessTransactionOuputGenerated
+    public partial class SubmitDeliveryPanelBusinessTransactionOuput: SubmitDeliveryPanelBusinessTransactionOuputGenerated
     {
     }
 }

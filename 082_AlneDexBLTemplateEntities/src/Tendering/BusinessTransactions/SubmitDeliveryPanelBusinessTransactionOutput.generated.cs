@@ -6,7 +6,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// Read-only auto generated output for BusinessTransaction SubmitDeliveryPanelBusinessTransaction
     /// </summary>
     /// <generated />
-    public class SubmitDeliveryPanelBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    public partial class SubmitDeliveryPanelBusinessTransactionOuputGenerated : BusinessTransactionOutput
     {
         #region Constructors
 

@@ -15,8 +15,6 @@ using AlneDex.CommonBusiness.Entities;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.ReferenceData.Entities;
 
-using Qb = Fenlalio.CommonLibrary.EntitiesBase.QueryCriterias.QueryBuilder;
-using Ec = Fenlalio.CommonLibrary.EntitiesBase.QueryCriterias.ExpressionConstants;
 using AlneDex.Services.Community.Contracts;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {

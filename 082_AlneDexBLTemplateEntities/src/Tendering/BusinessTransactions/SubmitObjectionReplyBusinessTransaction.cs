@@ -31,6 +31,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions;
+using Message = Fenlalio.CommonLibrary.Entities.Messages.Message;
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
 	/// <summary>

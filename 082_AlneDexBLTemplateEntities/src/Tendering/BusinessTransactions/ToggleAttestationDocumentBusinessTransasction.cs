@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.Common;
 using AlneDex.Entities.Community;
 using AlneDex.Services.Community;
 using Aspose.Cells;
-using AlneDex.Services.Marketplace.Implementation;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using CodeMadeSimple.Common;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Marketplace.Tendering;
 

@@ -12,7 +12,6 @@ using WorkflowProcess = AlneDex.Entities.Marketplace.WorkflowProcess;
 using AlneDex.Entities.Marketplace.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.SOA;
-using CodeMadeSimple.Common.Entities;
 using Fenlalio.CommonLibrary.Helpers;
 using System.ServiceModel;
 using AlneDex.Entities.Community;

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using CodeMadeSimple.Common.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;

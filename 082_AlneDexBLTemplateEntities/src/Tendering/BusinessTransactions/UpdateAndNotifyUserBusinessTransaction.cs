@@ -1,6 +1,5 @@
 using System;
 using System.Net.Mail;
-using CodeMadeSimple.Common.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;

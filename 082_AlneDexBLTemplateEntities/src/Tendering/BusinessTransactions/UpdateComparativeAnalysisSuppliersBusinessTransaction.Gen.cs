@@ -22,7 +22,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
 	#region Generated Classes
 
-	public class UpdateComparativeAnalysisSuppliersBusinessTransactionInputGenerated
+	public partial class UpdateComparativeAnalysisSuppliersBusinessTransactionInputGenerated
 	{
 
 		#region Properties

@@ -129,7 +129,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     {
     }
 
-	public class UpdateComparativeAnalysisSuppliersBusinessTransactionInputGenerated
+	public partial class UpdateComparativeAnalysisSuppliersBusinessTransactionInputGenerated
 	{		
 		public Int64 ComparativeAnalysisId { get; set; }
 		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemLineByOwner> ItemsByOwner { get; set; }

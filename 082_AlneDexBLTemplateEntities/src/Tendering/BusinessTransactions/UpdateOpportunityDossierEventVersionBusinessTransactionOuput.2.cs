@@ -16,7 +16,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
     /// <summary>Class that extends from the UpdateOpportunityDossierEventVersionBusinessTransactionOuputGenerated class to implement the desired custom functionality</summary>
     [Serializable]
-    public class UpdateOpportunityDossierEventVersionBusinessTransactionOuput : UpdateOpportunityDossierEventVersionBusinessTransactionOuputGenerated
+    public partial class UpdateOpportunityDossierEventVersionBusinessTransactionOuput : UpdateOpportunityDossierEventVersionBusinessTransactionOuputGenerated
     {
         /// <summary>
         /// Parameterless constructor required for the Serializable output type; it adds nothing

@@ -3,7 +3,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Output type of the event version transaction.
     /// </summary>
-    public class UpdateOpportunityDossierEventVersionBusinessTransactionOuput : UpdateOpportunityDossierEventVersionBusinessTransactionOuputGenerated
+    public partial class UpdateOpportunityDossierEventVersionBusinessTransactionOuput : UpdateOpportunityDossierEventVersionBusinessTransactionOuputGenerated
     {
     }
 }

@@ -21,7 +21,6 @@ using System.Data;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Implementation;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.Services.Marketplace.Implementation;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.ReferenceData.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;

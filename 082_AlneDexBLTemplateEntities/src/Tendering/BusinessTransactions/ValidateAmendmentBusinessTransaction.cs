@@ -1,4 +1,3 @@
-using CodeMadeSimple.Common;
 using perflib = Fenlalio.CommonLibrary.Common;
 using components = AlneDex.Entities.Marketplace.Tendering;
 using persistent = Fenlalio.CommonLibrary.Entities;

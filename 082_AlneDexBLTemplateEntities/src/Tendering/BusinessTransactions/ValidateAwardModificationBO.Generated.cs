@@ -1,7 +1,6 @@
 using System.Transactions;
 using System.Xml;
 using AlneDex.Entities.Marketplace.Tendering;
-using CodeMadeSimple.Common;
 using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.Entities;
 
@@ -186,7 +185,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
 	}
 
-	 public class ValidateEAuctionProcedureQuestionTypesBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+	 public partial class ValidateEAuctionProcedureQuestionTypesBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
         {
 		/// <summary>
 		/// This is false when the objective questions use more than one question type.
@@ -210,7 +209,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         
 	// Output
     
-    public class ValidateEAuctionProcedureQuestionTypesBusinessTransactionOuput : ValidateEAuctionProcedureQuestionTypesBusinessTransactionOuputGenerated
+    public partial class ValidateEAuctionProcedureQuestionTypesBusinessTransactionOuput : ValidateEAuctionProcedureQuestionTypesBusinessTransactionOuputGenerated
     {
     }
 	

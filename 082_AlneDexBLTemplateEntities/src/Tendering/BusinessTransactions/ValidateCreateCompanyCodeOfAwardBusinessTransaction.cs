@@ -1,6 +1,5 @@
 using System.Transactions;
 using AlneDex.Entities.Marketplace.Tendering;
-using CodeMadeSimple.Common;
 using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.Entities;
 

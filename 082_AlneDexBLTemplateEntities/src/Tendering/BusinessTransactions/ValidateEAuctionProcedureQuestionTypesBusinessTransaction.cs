@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Transactions;
 using AlneDex.Entities.Marketplace.Tendering;
-using CodeMadeSimple.Common;
 using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Marketplace.TenderingSupport;

@@ -7,7 +7,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     [global::CodeMadeSimple.Common.BindingAttribute(typeof(global::Fenlalio.CommonLibrary.MetaModels.Elements.DataBoundNode))]
     [global::CodeMadeSimple.Common.GeneratedCodeAttribute()]
     [global::CodeMadeSimple.Common.CodeMadeSimpleAttribute(null, null, null, null, null, null, null, null)]
-    public class ValidateEAuctionProcedureQuestionTypesBusinessTransactionOuput : global::AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.ValidateEAuctionProcedureQuestionTypesBusinessTransactionOuputGenerated
+    public partial class ValidateEAuctionProcedureQuestionTypesBusinessTransactionOuput : global::AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.ValidateEAuctionProcedureQuestionTypesBusinessTransactionOuputGenerated
     {
     }
 }

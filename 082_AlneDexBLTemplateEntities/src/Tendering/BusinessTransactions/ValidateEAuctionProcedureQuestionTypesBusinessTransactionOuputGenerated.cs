@@ -3,7 +3,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Business Transaction Output Generated: ValidateEAuctionProcedureQuestionTypesBusinessTransaction (ValidateEAuctionProcedureQuestionTypesBusinessTransaction)
     /// </summary>
-    public class ValidateEAuctionProcedureQuestionTypesBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+    public partial class ValidateEAuctionProcedureQuestionTypesBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
     {
         
         #region Auto Properties

@@ -1,4 +1,3 @@
-using CodeMadeSimple.Common.Helpers;
 using AlneDex.BLTemplate.Entities.Helpers;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;

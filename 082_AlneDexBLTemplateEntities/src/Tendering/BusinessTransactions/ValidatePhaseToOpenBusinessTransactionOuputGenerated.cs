@@ -1,4 +1,3 @@
-using CodeMadeSimple.Common.Helpers;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -17,7 +17,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Business Transaction. 
     /// </summary>
-    public class ValidateProcedureEditEvaluationBusinessTransaction: ValidateProcedureEditEvaluationBusinessTransactionGenerated 
+    public partial class ValidateProcedureEditEvaluationBusinessTransaction: ValidateProcedureEditEvaluationBusinessTransactionGenerated 
     {
         /// <summary>
         /// Creates a instance of this BusinessTransaction

@@ -18,7 +18,7 @@ using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
-    public class ValidateProcedureEditEvaluationBusinessTransaction : ValidateProcedureEditEvaluationBusinessTransactionGenerated
+    public partial class ValidateProcedureEditEvaluationBusinessTransaction : ValidateProcedureEditEvaluationBusinessTransactionGenerated
     {
         
 		/// <summary>

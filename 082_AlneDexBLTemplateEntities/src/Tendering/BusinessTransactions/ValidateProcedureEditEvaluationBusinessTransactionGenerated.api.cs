@@ -12,7 +12,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	/// <summary>
 	/// Business Transaction class for BusinessLine.Tendering.ValidateProcedureEditEvaluation
 	/// </summary>
-	public abstract class ValidateProcedureEditEvaluationBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+	public abstract partial class ValidateProcedureEditEvaluationBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
 	{
 		/// <summary>
 		/// Public ValidateProcedureEditEvaluationBusinessTransactionGenerated constructor for ValidateProcedureEditEvaluation

@@ -14,7 +14,7 @@ using AlneDex.Entities.Marketplace.Tendering;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
-    public class ValidateProcedureRequestEvaluationBusinessTransaction : ValidateProcedureRequestEvaluationBusinessTransactionGenerated
+    public partial class ValidateProcedureRequestEvaluationBusinessTransaction : ValidateProcedureRequestEvaluationBusinessTransactionGenerated
     {
         //Usado nas validações das associações de perguntas ao modelo de avaliação
         private static void FillUsedObjectsAndValidateAssociatedQuestions(List<MathFunctionVariable> usedVariables,

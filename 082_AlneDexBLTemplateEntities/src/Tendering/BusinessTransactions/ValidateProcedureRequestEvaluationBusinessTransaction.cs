@@ -17,7 +17,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Business Transaction. 
     /// </summary>
-    public class ValidateProcedureRequestEvaluationBusinessTransaction: ValidateProcedureRequestEvaluationBusinessTransactionGenerated 
+    public partial class ValidateProcedureRequestEvaluationBusinessTransaction: ValidateProcedureRequestEvaluationBusinessTransactionGenerated 
     {
         /// <summary>
         /// Creates a instance of this BusinessTransaction

@@ -1,7 +1,5 @@
 using System;
 using BTBase = Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction;
-using BTCResults = Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionResult;
-using BTInput = Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionInput;
 using BTOutput = Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -1,7 +1,6 @@
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using CodeMadeSimple.Common;
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
 	#region Generated Code

@@ -1,6 +1,5 @@
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using CodeMadeSimple.Common;
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
     public partial class VerifyProcedureProfileCatalogTotalFeedbackBusinessTransactionOuput : VerifyProcedureProfileCatalogTotalFeedbackBusinessTransactionOuputGenerated

@@ -3,7 +3,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
-    public class SubmitDeliveryPanelBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    public partial class SubmitDeliveryPanelBusinessTransactionOuputGenerated : BusinessTransactionOutput
     {
         public bool Success { get; set; }
         public bool HideExternalProposalWidgetMsg { get; set; }
@@ -19,7 +19,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         public string InternalErrorMessage { get; set; }
     }
 
-    public class SubmitDeliveryPanelBusinessTransactionOuput : SubmitDeliveryPanelBusinessTransactionOuputGenerated
+    public partial class SubmitDeliveryPanelBusinessTransactionOuput : SubmitDeliveryPanelBusinessTransactionOuputGenerated
     {
     }
 }

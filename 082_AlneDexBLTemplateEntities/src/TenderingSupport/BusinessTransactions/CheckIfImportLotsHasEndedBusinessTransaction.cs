@@ -4,11 +4,6 @@ using Fenlalio.CommonLibrary.Common;
 
 using AlneDex.Entities.Marketplace.Events;
 using AlneDex.Entities.Marketplace.Tendering;using AlneDex.Services.Marketplace.Contracts.Tendering;using Fenlalio.CommonLibrary.EntitiesBase;using AlneDex.Entities.Marketplace.References;
-using Store = AlneDex.Services.Marketplace.Contracts.MpDocsService.Entities.Stores;
-using Document = AlneDex.Services.Marketplace.Contracts.MpDocsService.Entities.Contracts;
-using DocumentParameterization = AlneDex.Services.Marketplace.Contracts.MpDocsService.Entities.Parameterization;
-using Instance = AlneDex.Services.Marketplace.Contracts.MpDocsService.Entities.Instances;
-using TenderEnums = AlneDex.Entities.Marketplace.MpDocs.Generated.MpDocEnumsGenerated;
 
 
 using Evaluation = AlneDex.Entities.Marketplace.Tendering.Evaluation;

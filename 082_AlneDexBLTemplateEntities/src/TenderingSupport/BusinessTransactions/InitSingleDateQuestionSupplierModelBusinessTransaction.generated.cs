@@ -46,7 +46,7 @@ namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
     }
   }
 
-  public abstract class InitSingleDateQuestionSupplierModelBusinessTransactionGenerated :
+  public abstract partial class InitSingleDateQuestionSupplierModelBusinessTransactionGenerated :
     BusinessTransaction
   {
     #region Constructors

@@ -10,7 +10,7 @@ namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
         /// <summary>
      /// Dynamic UI Initialization Handler for Single Date question type for supplier
      /// </summary>
-     public abstract class InitSingleDateQuestionSupplierModelBusinessTransactionGenerated: Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+     public abstract partial class InitSingleDateQuestionSupplierModelBusinessTransactionGenerated: Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
     {
         #region Constructors
 

@@ -29,7 +29,7 @@ namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
     #endregion
   }
 
-  public class InitSingleLogicalQuestionSupplierModelBusinessTransactionOuputGenerated : BusinessTransactionOutput
+  public partial class InitSingleLogicalQuestionSupplierModelBusinessTransactionOuputGenerated : BusinessTransactionOutput
   {
     #region Data properties
     public AlneDex.Entities.Marketplace.TenderingSupport.SingleLogicalQuestion SingleLogicalQuestionInEdition { get; set; }
@@ -38,7 +38,7 @@ namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
     #endregion
   }
 
-  public class InitSingleLogicalQuestionSupplierModelBusinessTransactionOuput : InitSingleLogicalQuestionSupplierModelBusinessTransactionOuputGenerated
+  public partial class InitSingleLogicalQuestionSupplierModelBusinessTransactionOuput : InitSingleLogicalQuestionSupplierModelBusinessTransactionOuputGenerated
   {
     public InitSingleLogicalQuestionSupplierModelBusinessTransactionOuput()
       : base()

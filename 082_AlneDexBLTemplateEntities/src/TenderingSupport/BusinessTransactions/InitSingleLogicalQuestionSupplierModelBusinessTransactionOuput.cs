@@ -10,7 +10,7 @@ namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
     /// Output of the supplier-side yes/no question screen; every property is nullable or a
     /// reference, so an unset value reaches the view as null.
     /// </summary>
-    public class InitSingleLogicalQuestionSupplierModelBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    public partial class InitSingleLogicalQuestionSupplierModelBusinessTransactionOuputGenerated : BusinessTransactionOutput
 	{
 
 		public SingleLogicalQuestion SingleLogicalQuestionInEdition { get; set; } //9eaba468-c38d-439f-b47a-a87f84e981bc
@@ -29,7 +29,7 @@ namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
 
     }
 
-public class InitSingleLogicalQuestionSupplierModelBusinessTransactionOuput : InitSingleLogicalQuestionSupplierModelBusinessTransactionOuputGenerated
+public partial class InitSingleLogicalQuestionSupplierModelBusinessTransactionOuput : InitSingleLogicalQuestionSupplierModelBusinessTransactionOuputGenerated
 {
     
 }

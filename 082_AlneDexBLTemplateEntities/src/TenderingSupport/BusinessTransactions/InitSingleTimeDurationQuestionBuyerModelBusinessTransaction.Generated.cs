@@ -20,7 +20,7 @@ namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
     /// transaction as "BusinessLine.TenderingSupport.InitSingleTimeDurationQuestionBuyerModel" and
     /// marks it not billable.
     /// </summary>
-    public abstract class InitSingleTimeDurationQuestionBuyerModelBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+    public abstract partial class InitSingleTimeDurationQuestionBuyerModelBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
     {
         
         public InitSingleTimeDurationQuestionBuyerModelBusinessTransactionGenerated(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) : 

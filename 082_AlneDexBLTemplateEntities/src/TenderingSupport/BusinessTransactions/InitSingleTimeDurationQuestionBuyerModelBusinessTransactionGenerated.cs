@@ -2,7 +2,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
 {
-    public abstract class InitSingleTimeDurationQuestionBuyerModelBusinessTransactionGenerated : BusinessTransaction
+    public abstract partial class InitSingleTimeDurationQuestionBuyerModelBusinessTransactionGenerated : BusinessTransaction
 	{
 		/// <summary>
 		/// Fixed name with billing off; Output is created empty and nothing is loaded.

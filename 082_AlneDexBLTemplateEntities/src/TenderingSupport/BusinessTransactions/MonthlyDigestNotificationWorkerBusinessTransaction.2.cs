@@ -7,7 +7,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
 {
-    public class MonthlyDigestNotificationWorkerBusinessTransaction : MonthlyDigestNotificationWorkerBusinessTransactionGenerated
+    public partial class MonthlyDigestNotificationWorkerBusinessTransaction : MonthlyDigestNotificationWorkerBusinessTransactionGenerated
     {
         #region Constructors
 

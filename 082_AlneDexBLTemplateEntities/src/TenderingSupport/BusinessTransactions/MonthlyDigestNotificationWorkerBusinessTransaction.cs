@@ -5,7 +5,7 @@ namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
     /// <summary>
     /// The monthly digest notification job. The shared digest worker base performs the work.
     /// </summary>
-    public class MonthlyDigestNotificationWorkerBusinessTransaction : MonthlyDigestNotificationWorkerBusinessTransactionGenerated
+    public partial class MonthlyDigestNotificationWorkerBusinessTransaction : MonthlyDigestNotificationWorkerBusinessTransactionGenerated
     {
         
         public MonthlyDigestNotificationWorkerBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) : 

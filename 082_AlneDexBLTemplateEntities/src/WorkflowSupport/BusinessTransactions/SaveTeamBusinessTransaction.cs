@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.BLTemplate.Entities.WorkflowSupport.BusinessTransactions.Events;
-using CodeMadeSimple.Common.Collections;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Entities.Marketplace.ProcedureTeams;

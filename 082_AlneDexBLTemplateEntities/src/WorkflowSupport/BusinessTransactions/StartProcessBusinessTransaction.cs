@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using Fenlalio.Translator.Services.Contracts;
-using CodeMadeSimple.Common.Collections;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 

@@ -19,6 +19,7 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
 using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.CommonLibrary.Services;
+using OpportunityDossier = AlneDex.Entities.Marketplace.Tendering.OpportunityDossier;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events
 {

@@ -29,7 +29,6 @@ using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Implementation;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Implementation;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Entities.Events;

@@ -15,7 +15,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events
     /// <summary>
     /// represents a implementation of the PublishNegotiationRequestEventNotification (EN) class
     /// </summary>
-    public class PublishNegotiationRequestEventNotification : PublishNegotiationRequestEventNotificationGenerated
+    public partial class PublishNegotiationRequestEventNotification : PublishNegotiationRequestEventNotificationGenerated
     {
         private string _companyCode;
         private string _userCode;

@@ -7,7 +7,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events
     /// <summary>
     /// Relies entirely on the base class getters.
     /// </summary>
-    public class PublishNegotiationRequestEventNotification : PublishNegotiationRequestEventNotificationGenerated
+    public partial class PublishNegotiationRequestEventNotification : PublishNegotiationRequestEventNotificationGenerated
     {
         public PublishNegotiationRequestEventNotification(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, PublishNegotiationRequestBusinessTransaction bt)
             : base(applicationInfo, sessionInfo, processInfo, bt)

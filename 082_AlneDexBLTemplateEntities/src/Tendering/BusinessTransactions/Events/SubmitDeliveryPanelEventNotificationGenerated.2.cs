@@ -9,7 +9,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events {
     /// Base for the reply-withdrawal notification; RaiseEvent fills Parameters through the virtual
     /// getters below, which a subclass has to override before the event can be raised.
     /// </summary>
-    public class SubmitDeliveryPanelEventNotificationGenerated {
+    public partial class SubmitDeliveryPanelEventNotificationGenerated {
         
         private ApplicationInfo _appInfo;
         

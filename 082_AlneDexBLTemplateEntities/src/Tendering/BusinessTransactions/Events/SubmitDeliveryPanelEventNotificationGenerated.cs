@@ -28,7 +28,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events
 /// Creates a generated SubmitDeliveryPanelEventNotification instance with the correspondent
 /// fields to store the Event data to be consumend by other TaskEngines
 /// </summary>
-    public class SubmitDeliveryPanelEventNotificationGenerated
+    public partial class SubmitDeliveryPanelEventNotificationGenerated
     {
     #region Fields
         /// <summary>
