@@ -1,7 +1,6 @@
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 {
     using UI = AlneDex.Entities.Marketplace.TenderingSupport;
-    using System.Linq.Dynamic;
 	using System.Linq.Expressions;
     using AlneDex.Entities.Marketplace.Tendering;
     using Fenlalio.CommonLibrary.BusinessTransactions;

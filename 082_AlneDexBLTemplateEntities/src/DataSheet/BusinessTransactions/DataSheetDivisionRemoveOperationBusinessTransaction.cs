@@ -2,7 +2,6 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 {
     using System;
     using System.Linq;
-    using System.Linq.Dynamic;
 	using System.Linq.Expressions;
     using AlneDex.Entities.Marketplace.TenderingSupport;
     using Fenlalio.CommonLibrary.BusinessTransactions;

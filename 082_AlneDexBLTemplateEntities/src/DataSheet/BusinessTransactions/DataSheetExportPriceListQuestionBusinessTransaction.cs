@@ -3,7 +3,6 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
     using System;
     using System.IO;
     using System.Linq;
-    using System.Linq.Dynamic;
 	using System.Linq.Expressions;
     using System.Collections.Generic;
     using AlneDex.Entities.Marketplace.Tendering;

@@ -3,7 +3,7 @@ using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Services.Marketplace.Contracts;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Utils;
+using static Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

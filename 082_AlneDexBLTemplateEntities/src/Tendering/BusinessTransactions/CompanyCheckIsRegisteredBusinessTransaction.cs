@@ -1,7 +1,7 @@
 using AlneDex.Entities.Marketplace.References;
 using System.Configuration;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Utils;
+using static Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.AppProfiles;
 

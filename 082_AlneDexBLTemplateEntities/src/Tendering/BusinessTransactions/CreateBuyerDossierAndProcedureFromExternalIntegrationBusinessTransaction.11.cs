@@ -12,7 +12,7 @@ using AlneDex.Entities.Marketplace.DataSheet;
 
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Procedure;
+using static AlneDex.ProcurementProcedureProfile.MetaModel.Procedure;
 
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Communication.Dispatcher.Client;

@@ -5,7 +5,7 @@ using AlneDex.Entities.Marketplace.Tendering;
 
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Integration;
+using static AlneDex.ProcurementProcedureProfile.MetaModel.Integration;
 
 using Fenlalio.CommonLibrary.Entities.Common;
 

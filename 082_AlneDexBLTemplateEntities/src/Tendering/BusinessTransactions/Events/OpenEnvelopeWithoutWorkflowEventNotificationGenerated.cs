@@ -8,7 +8,7 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.BaseEntity;
+using static Fenlalio.CommonLibrary.Entities.BaseEntity;
 using Fenlalio.Translator.Services;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.ReferenceData.Entities;
