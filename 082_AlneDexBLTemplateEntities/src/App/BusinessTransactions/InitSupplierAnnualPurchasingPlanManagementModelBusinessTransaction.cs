@@ -25,7 +25,6 @@ using AlneDex.Services.Community.Contracts.Administration;
 using AlneDex.Services.Community.Contracts.App;
 using AlneDex.Communication.Dispatcher.Client;
 using Fenlalio.Translator.Services.Contracts.Core;
-using CategoryData = AlneDex.Services.Marketplace.Contracts.Core.CategoryData;
 
 
 

@@ -22,7 +22,6 @@ using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.Services.Community.Contracts.Administration;
 using AlneDex.Communication.Dispatcher.Client;
 using Fenlalio.Translator.Services.Contracts.Core;
-using CategoryData = AlneDex.Services.Marketplace.Contracts.Core.CategoryData;
 
 
 

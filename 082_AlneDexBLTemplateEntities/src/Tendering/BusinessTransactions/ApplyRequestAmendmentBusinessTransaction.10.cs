@@ -9,7 +9,6 @@ using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Taskscheduler;
-using CommonResourceStrings = Fenlalio.CommonLibrary.Common.CommonResourceStrings;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Marketplace.ExternalIntegration;
 using AlneDex.Entities.Marketplace.ProcedureProfile;

@@ -24,6 +24,7 @@ using AlneDex.Communication.Dispatcher.Client;
 using AlneDex.Archive.Client;
 using AlneDex.Archive.Azure.Storage;
 using System.Transactions;
+using ReplyEnvelope = AlneDex.Entities.Community.Tendering.ReplyEnvelope;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.Entities.Messages;
 using Fenlalio.CommonLibrary.Entities;
-using Object = Fenlalio.CommonLibrary.Entities.Object;
 using System.Reflection.Emit;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.Serialization;

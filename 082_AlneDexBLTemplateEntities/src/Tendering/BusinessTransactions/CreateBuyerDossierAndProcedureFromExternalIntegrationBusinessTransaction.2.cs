@@ -27,7 +27,6 @@ using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.ReferenceData.Entities;
-using TenderPhase = AlneDex.Entities.Marketplace.ProcessSteps.TenderPhase;
 using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions 

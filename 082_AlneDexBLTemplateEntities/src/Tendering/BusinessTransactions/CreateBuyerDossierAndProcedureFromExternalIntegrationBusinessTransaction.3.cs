@@ -10,7 +10,6 @@ using AlneDex.Archive.Client;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using System.Linq;
-using CWConfiguration = Fenlalio.CommonLibrary.Common.Configurations.CWConfiguration;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Entities.Marketplace.ProcedureTeams;

@@ -24,7 +24,6 @@ using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using AlneDex.Archive.Azure.Storage;
 using AlneDex.Communication.Dispatcher.Client;
-using MathHelper = Fenlalio.CommonLibrary.Common.MathHelper;
 using System.Web;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using System.Xml.Serialization;

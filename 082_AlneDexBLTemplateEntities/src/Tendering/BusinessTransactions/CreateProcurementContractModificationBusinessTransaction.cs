@@ -26,7 +26,6 @@ using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using AlneDex.Archive.Azure.Storage;
 using AlneDex.Communication.Dispatcher.Client;
-using MathHelper = Fenlalio.CommonLibrary.Common.MathHelper;
 using System.Web;
 using System.Xml;
 using Fenlalio.CommonLibrary.BusinessTransactions;

@@ -8,7 +8,6 @@ using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using Message = AlneDex.Entities.Marketplace.TenderingSupport.Message;
 using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
 using NegotiationRequest = AlneDex.Entities.Marketplace.Tendering.NegotiationRequest;
 using AlneDex.Services.Community.Contracts.Rides;

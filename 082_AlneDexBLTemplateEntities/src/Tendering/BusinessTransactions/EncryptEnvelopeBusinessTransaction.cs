@@ -59,7 +59,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         {
             Output = new EncryptEnvelopeBusinessTransactionOuput();
             Output.EncriptedEnvelopes = true;
-            AlneDex.Entities.Marketplace.Tendering.ReplyEnvelope replyEnvelope = new AlneDex.Entities.Marketplace.Tendering.ReplyEnvelope();
+            AlneDex.Entities.Community.Tendering.ReplyEnvelope replyEnvelope = new AlneDex.Entities.Community.Tendering.ReplyEnvelope();
 
             if (!string.IsNullOrEmpty(Input.RequestIdentifier))
             {
@@ -226,7 +226,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         /// Checks the reply sources in a fixed order and takes the first filled one. If none is
         /// filled, the supplier fields keep whatever values they already had.
         /// </summary>
-        private void GetEnvelopeInfo(AlneDex.Entities.Marketplace.Tendering.ReplyEnvelope envelope)
+        private void GetEnvelopeInfo(AlneDex.Entities.Community.Tendering.ReplyEnvelope envelope)
         {
             if (envelope.NegotiationReplyReplyEnvelopesFilled)
             {

@@ -1,6 +1,7 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Marketplace.Tendering;
+using ReplyEnvelope = AlneDex.Entities.Community.Tendering.ReplyEnvelope;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

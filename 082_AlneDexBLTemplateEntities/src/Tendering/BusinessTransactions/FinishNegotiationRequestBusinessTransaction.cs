@@ -13,7 +13,6 @@ using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using System;
-using Dynamic = AlneDex.BLTemplate.Entities.Dynamic;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using Fenlalio.CommonLibrary.SOA;
 

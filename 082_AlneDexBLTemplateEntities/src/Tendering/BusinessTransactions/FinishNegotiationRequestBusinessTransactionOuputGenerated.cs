@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using Dynamic = AlneDex.BLTemplate.Entities.Dynamic;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -1,5 +1,4 @@
 using System;
-using Dynamic = AlneDex.BLTemplate.Entities.Dynamic;
 using AlneDex.Archive.Client;
 using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
 using AlneDex.Entities.Marketplace.ProcedureProfile;

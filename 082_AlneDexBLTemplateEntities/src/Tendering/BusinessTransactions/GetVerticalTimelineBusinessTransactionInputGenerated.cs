@@ -15,7 +15,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	using AlneDex.BLTemplate.Entities.Tendering;
 	using AlneDex.BLTemplate.Entities.Helpers;
 
-	using Topic = AlneDex.Entities.Marketplace.Community.Topic;
 
 	/// <summary>
 	/// Input contract; the order numbers fix the wire order of members.

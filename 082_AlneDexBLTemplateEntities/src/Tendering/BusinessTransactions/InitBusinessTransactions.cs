@@ -12,8 +12,6 @@ using ContractsAdmititrativedocuments = AlneDex.Services.Community.Contracts.Adm
 using ContractsOperations = AlneDex.Services.Community.Contracts.Operations;
 using ContractsRides = AlneDex.Services.Community.Contracts.Rides;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
-using CollectionHelper = Fenlalio.CommonLibrary.Helpers.CollectionHelper;
-using SearchHelper = Fenlalio.CommonLibrary.Helpers.SearchHelper;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -1,17 +1,9 @@
-using ApplicationSecurityCategories = Fenlalio.CommonLibrary.BusinessTransactions.ApplicationSecurityCategories;
 using BusinessTransaction = Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction;
 using Entities = Fenlalio.ReferenceData.Entities;
-using PersonDraftsAddressesHelper = Fenlalio.CommonLibrary.EntitiesBase.Qualifications.PersonDraftsAddressesHelper;
-using PersonDraftsEmailsHelper = Fenlalio.CommonLibrary.EntitiesBase.Qualifications.PersonDraftsEmailsHelper;
-using PersonDraftsPhoneNumbersHelper = Fenlalio.CommonLibrary.EntitiesBase.Qualifications.PersonDraftsPhoneNumbersHelper;
-using PersonDraftsQualificationElements = Fenlalio.CommonLibrary.EntitiesBase.Qualifications.PersonDraftsQualificationElements;
-using PersonDraftsWebAddressesHelper = Fenlalio.CommonLibrary.EntitiesBase.Qualifications.PersonDraftsWebAddressesHelper;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
-using SimpleMarkupLanguage = Fenlalio.CommonLibrary.Common.SimpleMarkupLanguage;
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.Collections;
-using Constants = Fenlalio.CommonLibrary.Common.Constants;
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Exceptions = Fenlalio.CommonLibrary.Exceptions;

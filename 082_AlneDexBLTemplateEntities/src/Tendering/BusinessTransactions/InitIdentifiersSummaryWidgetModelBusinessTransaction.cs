@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Exceptions = Fenlalio.CommonLibrary.Exceptions;
 using Entities = AlneDex.Entities.Marketplace;
-using ExternalIntegrationConstants = AlneDex.Entities.Marketplace.Common.ExternalIntegrationConstants;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Services.Community.Contracts.Common;
 

@@ -31,7 +31,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         public System.Nullable<AlneDex.Entities.Marketplace.Tendering.PlaceDocTypeEnum> MainDocumentType { get; set; }
         public System.String MainDocumentUniqueIdentifier { get; set; }
         public System.String SignatureType { get; set; }
-        public AlneDex.Entities.Marketplace.Tendering.ReplyEnvelope CurrentEnvelope { get; set; }
+        public AlneDex.Entities.Community.Tendering.ReplyEnvelope CurrentEnvelope { get; set; }
         public System.String RequestIdentifier { get; set; }
         public AlneDex.Entities.Marketplace.Tendering.ReplyEnvelopeItemDoc DocumentForUpload { get; set; }
         public System.Nullable<System.Int32> RequestedDocuments { get; set; }

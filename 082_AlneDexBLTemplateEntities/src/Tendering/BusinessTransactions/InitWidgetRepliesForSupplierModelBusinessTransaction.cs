@@ -15,7 +15,6 @@ using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
-using QuestionTypeEnum = AlneDex.ProcurementProcedureProfile.MetaModel.QuestionTypeEnum;
 using Fenlalio.CommonLibrary.Entities.Caching;
 using AlneDex.Services.Community.Contracts.Companies;
 using Fenlalio.CommonLibrary.Entities;

@@ -17,7 +17,6 @@ using AlneDex.Archive.Client;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 
-using Dynamic = AlneDex.BLTemplate.Entities.Dynamic;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.EntitiesBase;

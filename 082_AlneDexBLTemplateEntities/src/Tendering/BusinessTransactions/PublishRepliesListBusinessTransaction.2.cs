@@ -7,9 +7,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	using AlneDex.Services.Community.Contracts;
 	using System;
 	using System.Web;
-	using CombineWebInformationAndExpansionSummary = AlneDex.ProcurementProcedureProfile.Math.Catalog.CombineWebInformationAndExpansionSummary;
-	using MarketplaceTranslatorKeys = AlneDex.Services.Marketplace.Contracts.MarketplaceTranslatorKeys;
-	using CreditTypeEnum = AlneDex.Entities.CommonBusiness.Configuration.CreditTypeEnum;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.EntitiesBase;

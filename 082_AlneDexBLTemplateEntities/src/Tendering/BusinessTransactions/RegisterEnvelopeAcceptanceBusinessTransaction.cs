@@ -8,9 +8,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	using System;
 	using System.Linq;
 	using System.Web;
-	using CombineWebInformationAndExpansionSummary = AlneDex.ProcurementProcedureProfile.Math.Catalog.CombineWebInformationAndExpansionSummary;
-	using MarketplaceTranslatorKeys = AlneDex.Services.Marketplace.Contracts.MarketplaceTranslatorKeys;
-	using CreditTypeEnum = AlneDex.Entities.CommonBusiness.Configuration.CreditTypeEnum;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.EntitiesBase;

@@ -14,23 +14,11 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.ReferenceData.Entities;
 using Archive = AlneDex.Archive.Client.Archive;
-using ArchivedFile = AlneDex.Archive.Client.ArchivedFile;
 using Common = AlneDex.Entities.Marketplace.Common;
-using Dispatcher = AlneDex.Communication.Dispatcher.Client.Dispatcher;
-using DocumentModelCopyOptions = AlneDex.ProcurementProcedureDocuments.MetaModel.DocumentModelCopyOptions;
-using DocumentModelSelectType = AlneDex.ProcurementProcedureDocuments.MetaModel.DocumentModelSelectType;
 using L = AlneDex.ProcurementProcedureProfile.MetaModel;
-using NwStorageProvider = Fenlalio.CommonLibrary.NonEntitiesHelpers.NwStorageProvider;
-using ProcurementProcedureDocument = AlneDex.ProcurementProcedureDocuments.MetaModel.ProcurementProcedureDocument;
-using ReferenceDataManager = AlneDex.ReferenceData.Entities.Client.ReferenceDataManager;
-using SearchParametersPP = AlneDex.Entities.Marketplace.Common.SearchParametersPP;
-using EldeDexFile = AlneDex.EldeDex.Client.EldeDexFile;
 using System.Transactions;
-using CheckResult = AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions.CheckResult;
-using CheckSeverity = AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions.CheckSeverity;
 using D = AlneDex.Entities.Marketplace;
 using BT = AlneDex.BLTemplate.Entities;
-using InsertResult = AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions.InsertResult;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -3,6 +3,7 @@ using Fenlalio.CommonLibrary.Entities.Documents;
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Marketplace.DataSheet;
+using ReplyEnvelope = AlneDex.Entities.Community.Tendering.ReplyEnvelope;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Exceptions;
 using System.Transactions;
-using EventHandlerHelper = AlneDex.BLTemplate.Entities.EventHandlerHelper;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

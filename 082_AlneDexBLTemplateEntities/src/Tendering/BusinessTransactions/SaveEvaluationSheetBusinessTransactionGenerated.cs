@@ -16,7 +16,6 @@ using entityPP = AlneDex.Entities.Marketplace.ProcedureProfile;
 using PPEntities = AlneDex.Entities.Marketplace.References;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Exceptions;
-using EventHandlerHelper = AlneDex.BLTemplate.Entities.EventHandlerHelper;
 using System.ServiceModel;
 #endregion Imports
 

@@ -12,8 +12,6 @@ using Fenlalio.ReferenceData.Entities;
 using AlneDex.BLTemplate.Entities.Financial.BusinessTransactions;
 using AlneDex.Entities.Marketplace.ExternalIntegration;
 using AlneDex.Entities.Marketplace.Helpers;
-using CompanyProcessFile = AlneDex.Entities.Marketplace.MasterData.CompanyProcessFile;
-using ProcessFileScopeEnum = AlneDex.Entities.Marketplace.MasterData.ProcessFileScopeEnum;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
@@ -22,7 +20,6 @@ using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Services.Community.Contracts.SupportData;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Common;
-using FinancialDossierDataContract = AlneDex.Services.Community.Contracts.CompanyData.FinancialDossierDataContract;
 using FindFinancialDossiersByCompanyUniqueIdentifierResponse =
     AlneDex.Services.Marketplace.Contracts.Common.Messages.Responses.FindFinancialDossiersByCompanyUniqueIdentifierResponse;
 using FindSupplierCompanyCodeByUniqueIdentifierRequest =

@@ -13,6 +13,8 @@ using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using ProcurementContract = AlneDex.Entities.Marketplace.Tendering.ProcurementContract;
+using ReplyEnvelope = AlneDex.Entities.Community.Tendering.ReplyEnvelope;
+using ReplyEnvelopeItem = AlneDex.Entities.Community.Tendering.ReplyEnvelopeItem;
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
     public partial class SaveProcurementContratModificationBusinessTransaction : SaveProcurementContratModificationBusinessTransactionGenerated {
         /// <summary>

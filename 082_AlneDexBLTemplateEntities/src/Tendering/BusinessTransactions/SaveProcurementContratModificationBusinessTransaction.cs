@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using PPC = AlneDex.ProcurementProcedureProfile.Engine.Entities.PPC;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 
 using Fenlalio.ReferenceData.Entities;

@@ -13,7 +13,6 @@ using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AI = Fenlalio.CommonLibrary.Entities.AI;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -33,6 +33,7 @@ using Document = Fenlalio.CommonLibrary.Entities.Documents.Document;
 using OpportunityDossier = AlneDex.Entities.Marketplace.Tendering.OpportunityDossier;
 using ReplyTypeEnum = Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReplyTypeEnum;
 using NegotiationReply = AlneDex.Entities.Marketplace.Tendering.NegotiationReply;
+using ReplyEnvelope = AlneDex.Entities.Community.Tendering.ReplyEnvelope;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

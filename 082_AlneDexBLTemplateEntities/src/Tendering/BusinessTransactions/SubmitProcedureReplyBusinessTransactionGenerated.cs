@@ -7,8 +7,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using DALTools = Fenlalio.CommonLibrary.EntitiesBase.Helpers.DALTools;
-    using ReferenceTables = Fenlalio.CommonLibrary.Properties.ReferenceTables;
     using AlneDex.Entities.Community.Tendering;
     using Fenlalio.CommonLibrary.Collections;
     using System.Security.Cryptography.X509Certificates;

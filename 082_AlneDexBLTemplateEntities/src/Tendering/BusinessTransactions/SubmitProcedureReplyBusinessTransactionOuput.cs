@@ -1,6 +1,5 @@
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
-    using ReferenceTables = Fenlalio.CommonLibrary.Properties.ReferenceTables;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;

@@ -4,7 +4,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Helpers;
-    using ReferenceTables = Fenlalio.CommonLibrary.Properties.ReferenceTables;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     /// <summary>
     /// Class that represents the output of the business transaction

@@ -6,7 +6,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Helpers;
-    using ReferenceTables = Fenlalio.CommonLibrary.Properties.ReferenceTables;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     /// <summary>
     /// Class that represents the input of the business transaction

@@ -8,7 +8,6 @@ using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Tendering;
-using WorkflowProcess = AlneDex.Entities.Marketplace.WorkflowProcess;
 using AlneDex.Entities.Marketplace.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.SOA;
@@ -18,9 +17,6 @@ using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.Users;
 using AlneDex.Entities.Marketplace.Helpers;
 using Fenlalio.CommonLibrary.Exceptions;
-using CPVCategory = AlneDex.Entities.Marketplace.Suppliers.CPVCategory;
-using ProductGroupAcct = Fenlalio.ReferenceData.Entities.Accounting.ProductGroupAcct;
-using QualificationSystemTypeEnum = AlneDex.ReferenceData.Entities.MetaModel.QualificationSystemTypeEnum;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -5,8 +5,6 @@ using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Tendering;
-using ProductGroupAcct = Fenlalio.ReferenceData.Entities.Accounting.ProductGroupAcct;
-using QualificationSystemTypeEnum = AlneDex.ReferenceData.Entities.MetaModel.QualificationSystemTypeEnum;
 using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using static AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;

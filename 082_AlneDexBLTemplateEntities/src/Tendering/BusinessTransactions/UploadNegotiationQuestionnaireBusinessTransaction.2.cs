@@ -15,6 +15,8 @@ using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Archive.Client;
 using AlneDex.Entities.Marketplace.TenderingSupport;
+using ReplyEnvelope = AlneDex.Entities.Community.Tendering.ReplyEnvelope;
+using ReplyEnvelopeItem = AlneDex.Entities.Community.Tendering.ReplyEnvelopeItem;
 using static AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
 using static AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
 

@@ -6,7 +6,6 @@ using AlneDex.Entities.Marketplace.Events;
 using AlneDex.Entities.Marketplace.Tendering;using AlneDex.Services.Marketplace.Contracts.Tendering;using Fenlalio.CommonLibrary.EntitiesBase;using AlneDex.Entities.Marketplace.References;
 
 
-using Evaluation = AlneDex.Entities.Marketplace.Tendering.Evaluation;
 using AlneDex.ReferenceData.Entities.Client;
 using DocumentEnums = AlneDex.Services.Marketplace.Contracts.CategorizationSystem.Entities.Enums;                    using Tender = AlneDex.Entities.Marketplace.Tendering;					    
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
@@ -16,7 +15,6 @@ using System.ServiceModel;
 using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
 
 using AlneDex.CommonBusiness.Services.Contracts;
-using StringResources = AlneDex.BLTemplate.Translations.Texts.StringResources;
 
 namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
 {

@@ -8,7 +8,6 @@ using AlneDex.Entities.Marketplace.Tendering;using AlneDex.Services.Marketplace.
 using Document = AlneDex.Services.Marketplace.Contracts.MpDocsService.Entities.Contracts;
 
 
-using Evaluation = AlneDex.Entities.Marketplace.Tendering.Evaluation;
 using AlneDex.ReferenceData.Entities.Client;
 using DocumentEnums = AlneDex.Services.Marketplace.Contracts.CategorizationSystem.Entities.Enums;                    using Tender = AlneDex.Entities.Marketplace.Tendering;					    
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
@@ -21,7 +20,6 @@ using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
 using Fenlalio.CommonLibrary.Entities;
-using StringResources = AlneDex.BLTemplate.Translations.Texts.StringResources;
 
 namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
 {
