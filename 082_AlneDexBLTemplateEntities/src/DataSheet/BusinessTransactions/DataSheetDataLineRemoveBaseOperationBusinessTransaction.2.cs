@@ -1,14 +1,12 @@
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 {
     using UI = AlneDex.Entities.Marketplace.TenderingSupport;
-    using System.Linq.Dynamic;
 	using System.Linq.Expressions;
     using AlneDex.Entities.Marketplace.Tendering;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using AlneDex.Entities.Marketplace;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.CommonLibrary.Common;
-	using CodeMadeSimple.Common.Collections.Extensions;
     
     
     /// <summary>

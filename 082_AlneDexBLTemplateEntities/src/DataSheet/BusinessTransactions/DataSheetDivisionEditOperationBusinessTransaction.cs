@@ -1,7 +1,6 @@
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 {
     using System;
-    using System.Linq.Dynamic;
 	using System.Linq.Expressions;
     using AlneDex.Entities.Marketplace.Tendering;
     using AlneDex.Entities.Marketplace.DataSheet;
@@ -10,7 +9,6 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
     using AlneDex.Entities.Marketplace.TenderingSupport;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.CommonLibrary.Common;
-	using CodeMadeSimple.Common.Collections.Extensions;
     
     
     /// <summary>

@@ -3,7 +3,6 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
     using System;
     using System.IO;
     using System.Linq;
-    using System.Linq.Dynamic;
 	using System.Linq.Expressions;
     using System.Collections.Generic;
     using AlneDex.Entities.Marketplace.Tendering;
@@ -13,7 +12,6 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
     using AlneDex.Entities.Marketplace.TenderingSupport;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.CommonLibrary.Common;
-	using CodeMadeSimple.Common.Collections.Extensions;
 
 	using Fenlalio.CommonLibrary.Entities.Common;
 

@@ -1,5 +1,3 @@
-using CodeMadeSimple.Common;
-using CodeMadeSimple.Common.Collections;
 using AlneDex.BLTemplate.Entities.Helpers;
 using AlneDex.Entities.Community.Common;
 using AlneDex.Entities.Marketplace;
@@ -26,6 +24,7 @@ using AlneDex.Communication.Dispatcher.Client;
 using AlneDex.Archive.Client;
 using AlneDex.Archive.Azure.Storage;
 using System.Transactions;
+using ReplyEnvelope = AlneDex.Entities.Community.Tendering.ReplyEnvelope;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -10,7 +10,6 @@ using AlneDex.Archive.Client;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using System.Linq;
-using CWConfiguration = Fenlalio.CommonLibrary.Common.Configurations.CWConfiguration;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
@@ -21,6 +20,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.CommonBusiness.Services.Implementation;
 using Fenlalio.CommonLibrary.MetaModels;
 using AODTMM = AlneDex.ProcurementProcedureProfile.MetaModel;
+using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
 using static AlneDex.CommonBusiness.Services.Implementation.HelperFunctions;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions 

@@ -26,7 +26,6 @@ using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using AlneDex.Archive.Azure.Storage;
 using AlneDex.Communication.Dispatcher.Client;
-using MathHelper = Fenlalio.CommonLibrary.Common.MathHelper;
 using System.Web;
 using System.Xml;
 using Fenlalio.CommonLibrary.BusinessTransactions;
@@ -34,6 +33,7 @@ using System.Transactions;
 using System.Xml.Serialization;
 using AlneDex.BLTemplate.Entities.Helpers;
 using AlneDex.Entities.Marketplace.Helpers;
+using ProcessInfo = Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo;
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
 	/// <summary>

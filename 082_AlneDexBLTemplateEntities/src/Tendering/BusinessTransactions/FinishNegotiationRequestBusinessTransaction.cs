@@ -5,7 +5,7 @@ using AlneDex.Entities.Marketplace.Tendering;
 
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Integration;
+using static AlneDex.ProcurementProcedureProfile.MetaModel.Integration;
 
 using Fenlalio.CommonLibrary.Entities.Common;
 
@@ -13,8 +13,6 @@ using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using System;
-using Dynamic = AlneDex.BLTemplate.Entities.Dynamic;
-using compression = AlneDex.ProcurementProcedureProfile.Math.Compression;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using Fenlalio.CommonLibrary.SOA;
 

@@ -15,14 +15,13 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	using AlneDex.BLTemplate.Entities.Tendering;
 	using AlneDex.BLTemplate.Entities.Helpers;
 
-	using Topic = AlneDex.Entities.Marketplace.Community.Topic;
 
 	/// <summary>
 	/// Input contract; the order numbers fix the wire order of members.
 	/// </summary>
 	[KnownType(typeof(AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.GetVerticalTimelineBusinessTransactionInput))]
 	[DataContract(IsReference = true), Serializable, XmlInclude(typeof(AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.GetVerticalTimelineBusinessTransactionInput))]
-	public class GetVerticalTimelineBusinessTransactionInputGenerated
+	public partial class GetVerticalTimelineBusinessTransactionInputGenerated
 	{
 		#region GeneratedCode
 		#region Public Properties

@@ -17,10 +17,10 @@ using AlneDex.Archive.Client;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 
-using Dynamic = AlneDex.BLTemplate.Entities.Dynamic;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.EntitiesBase;
+using ValidationMessageTypeEnum = Fenlalio.CommonLibrary.Entities.Common.ValidationMessageTypeEnum;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -8,9 +8,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	using System;
 	using System.Collections.Generic;
 	using System.Web;
-	using CombineWebInformationAndExpansionSummary = AlneDex.ProcurementProcedureProfile.Math.Catalog.CombineWebInformationAndExpansionSummary;
-	using MarketplaceTranslatorKeys = AlneDex.Services.Marketplace.Contracts.MarketplaceTranslatorKeys;
-	using CreditTypeEnum = AlneDex.Entities.CommonBusiness.Configuration.CreditTypeEnum;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.EntitiesBase;
@@ -20,7 +17,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	using Fenlalio.Translator.Services.Contracts.Core;
 	using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 	using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-	using CodeMadeSimple.Common;
 	using System.Xml.Serialization;
     using System.Security.Cryptography.X509Certificates;
 

@@ -9,14 +9,13 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Exceptions;
 using System.Transactions;
-using EventHandlerHelper = AlneDex.BLTemplate.Entities.EventHandlerHelper;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
 	/// <summary>
 	/// Save evaluation criterias
 	/// </summary>
-	public abstract class SaveEvaluationCriteriaViewModelBusinessTransactionGenerated : BusinessTransaction
+	public abstract partial class SaveEvaluationCriteriaViewModelBusinessTransactionGenerated : BusinessTransaction
 	{
 
         public SaveEvaluationCriteriaViewModelBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)

@@ -9,12 +9,10 @@ using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Implementation;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using PPC = AlneDex.ProcurementProcedureProfile.Engine.Entities.PPC;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 
 using Fenlalio.ReferenceData.Entities;

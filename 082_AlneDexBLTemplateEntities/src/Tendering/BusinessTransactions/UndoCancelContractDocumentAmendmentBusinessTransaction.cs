@@ -7,16 +7,13 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.Tendering.BusinessTransactions;
 using System.Linq;
-using BusinessLib = Fenlalio.CommonLibrary.BusinessLib;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using PPDocumentGenerator = AlneDex.ProcurementProcedureProfile.Engine.Entities.PPDocumentGenerator.PPDocumentGenerator;
 using AlneDex.Entities.Marketplace;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Entities.Community;
 using AlneDex.Services.Community;
 using Aspose.Cells;
-using AlneDex.Services.Marketplace.Implementation;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -6,16 +6,13 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.Tendering.BusinessTransactions;
-using BusinessLib = Fenlalio.CommonLibrary.BusinessLib;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using PPDocumentGenerator = AlneDex.ProcurementProcedureProfile.Engine.Entities.PPDocumentGenerator.PPDocumentGenerator;
 using AlneDex.Entities.Marketplace;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Entities.Community;
 using AlneDex.Services.Community;
 using Aspose.Cells;
-using AlneDex.Services.Marketplace.Implementation;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

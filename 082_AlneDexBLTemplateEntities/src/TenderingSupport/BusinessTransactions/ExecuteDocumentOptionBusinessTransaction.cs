@@ -5,14 +5,9 @@ using Fenlalio.CommonLibrary.Common;
 
 using AlneDex.Entities.Marketplace.Events;
 using AlneDex.Entities.Marketplace.Tendering;using AlneDex.Services.Marketplace.Contracts.Tendering;using Fenlalio.CommonLibrary.EntitiesBase;using AlneDex.Entities.Marketplace.References;
-using Store = AlneDex.Services.Marketplace.Contracts.MpDocsService.Entities.Stores;
 using Document = AlneDex.Services.Marketplace.Contracts.MpDocsService.Entities.Contracts;
-using DocumentParameterization = AlneDex.Services.Marketplace.Contracts.MpDocsService.Entities.Parameterization;
-using Instance = AlneDex.Services.Marketplace.Contracts.MpDocsService.Entities.Instances;
-using TenderEnums = AlneDex.Entities.Marketplace.MpDocs.Generated.MpDocEnumsGenerated;
 
 
-using Evaluation = AlneDex.Entities.Marketplace.Tendering.Evaluation;
 using AlneDex.ReferenceData.Entities.Client;
 using DocumentEnums = AlneDex.Services.Marketplace.Contracts.CategorizationSystem.Entities.Enums;                    using Tender = AlneDex.Entities.Marketplace.Tendering;					    
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
@@ -25,7 +20,6 @@ using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
 using Fenlalio.CommonLibrary.Entities;
-using StringResources = AlneDex.BLTemplate.Translations.Texts.StringResources;
 
 namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
 {
