@@ -20,12 +20,16 @@ namespace AlneDex.Tests
         public string SoapAction { get; private set; }
         public string RequestBody { get; private set; }
 
-        public OneCallSoapServer(string replyBody)
+        /// <param name="port">0 takes a free port; a fixed one serves an endpoint of App.config.</param>
+        public OneCallSoapServer(string replyBody, int port = 0)
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            if (port == 0)
+            {
+                var probe = new TcpListener(IPAddress.Loopback, 0);
+                probe.Start();
+                port = ((IPEndPoint)probe.LocalEndpoint).Port;
+                probe.Stop();
+            }
             Url = "http://127.0.0.1:" + port + "/service/";
             _listener.Prefixes.Add(Url);
             _listener.Start();
