@@ -128,6 +128,8 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 		{
 			ExportAccordingToDocument();
 		}
+
+		protected virtual void ExportAccordingToDocument() => throw new System.NotImplementedException();
         
 		/// <summary>
 		/// Validates if all the required Transaction Parameters are set.

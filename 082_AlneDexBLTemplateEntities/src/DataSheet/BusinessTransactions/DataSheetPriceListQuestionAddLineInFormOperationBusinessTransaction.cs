@@ -53,6 +53,9 @@ public class DataSheetPriceListQuestionAddLineInFormOperationBusinessTransaction
         /// </summary>
         protected virtual AlneDex.Entities.Marketplace.DataSheet.DataSheetAddOptionsEnum AddMode => throw new NotImplementedException();
 
+        /// <summary>Subclasses must override this; the older engine calls it before AddLineToPriceList.</summary>
+        public virtual void GetReferenceLines() => throw new NotImplementedException();
+
         protected override void ValidateTransactionInput() {
             base.ValidateTransactionInput();
 

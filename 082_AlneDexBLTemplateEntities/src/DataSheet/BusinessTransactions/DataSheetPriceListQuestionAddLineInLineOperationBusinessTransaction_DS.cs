@@ -122,6 +122,8 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
             }
         }
 
+        public virtual void GetReferenceLines() => throw new NotImplementedException();
+
         public virtual void AddLinesToPriceList()
         {
             // Version 1 insertion must be supplied by a subclass. Without an override, a version 1

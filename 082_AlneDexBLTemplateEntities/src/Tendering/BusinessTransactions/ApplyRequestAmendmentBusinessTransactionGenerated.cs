@@ -11,6 +11,35 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using AlneDex.ProcurementProcedureProfile.MetaModel;
     using AlneDex.Entities.Marketplace;
 
+    public abstract class ApplyRequestAmendmentBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+    {
+        public ApplyRequestAmendmentBusinessTransactionGenerated(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) :
+                base("BusinessLine.Tendering.ApplyRequestAmendment", applicationInfo, sessionInfo, processInfo, true)
+        {
+            SetEventInfo();
+        }
+
+        public ApplyRequestAmendmentBusinessTransactionGenerated(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) :
+            base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+
+        public ApplyRequestAmendmentBusinessTransactionInput Input { get; set; }
+
+        public ApplyRequestAmendmentBusinessTransactionOuput Output { get; set; }
+
+        protected virtual void AfterLotsUpdated() { }
+
+        protected virtual void AfterQuestionnaireEnvelopesUpdated() { }
+
+        protected override void CreditQueueManagement()
+        {
+            Fenlalio.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), this.GetCompanyCode(), this.GetUserCode(), this.Name + "Event", this.Name,
+                (string.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail));
+        }
+    }
+
     /// <summary>
     /// Input of the request amendment transaction: the request and amendment identifiers,
     /// evaluation and questionnaire HTML with their hashes, the current step and the state names.

@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.Entities.Messages;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using System.DirectoryServices;
 using Fenlalio.CommonLibrary.Enums;
 using System.ServiceModel;
 using Fenlalio.Translator.Services.Contracts;

@@ -15,8 +15,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using AlneDex.Entities.Marketplace.TenderingSupport;
     using AlneDex.ProcurementProcedureProfile.Engine.Entities;
     using AlneDex.ProcurementProcedureProfile.MetaModel;
-    using Services.Community.Contracts;
-    using Services.Marketplace.Contracts;
     using AlneDex.ExternalIntegration.Services.Contracts;
 
     /// <summary>

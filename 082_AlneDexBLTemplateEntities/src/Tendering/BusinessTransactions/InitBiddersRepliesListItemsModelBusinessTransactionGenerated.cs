@@ -6,7 +6,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.CommonLibrary.Collections;
     using AlneDex.Services.Community.Contracts.Vortalreceiver;
-    using System.Data.Entity;
     using AlneDex.Services.Community.Contracts.ReferenceData;
     using AlneDex.Entities.Community.ReferenceData;
     using Fenlalio.CommonLibrary.Entities.Documents;

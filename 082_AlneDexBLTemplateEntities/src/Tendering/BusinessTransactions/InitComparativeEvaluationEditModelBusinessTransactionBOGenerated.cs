@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using System.Web.Mvc;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Helpers;

@@ -1,6 +1,5 @@
 using System.Xml;
 using System.Xml.Serialization;
-using System.Web.Mvc;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Helpers;

@@ -193,5 +193,36 @@ namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions.Events
             return "FenlalioTSA";
         }
         #endregion
+        protected virtual string getBuyerEntity() { return null; }
+
+        protected virtual byte[] GetTimeStampData() { return null; }
+
+        protected virtual string GetTimeStampDocReference() { return null; }
+
+        protected virtual string GetTimeStampDocDescription() { return null; }
+
+        protected virtual string getEAuctionRequestReference() { return null; }
+
+        protected virtual string getProcedureRequestReference() { return null; }
+
+        protected virtual string getEAuctionRequestDescription() { return null; }
+
+        protected virtual string getCompanyCode() { return null; }
+
+        protected virtual string getOpportunityDossierUniqueIdentifier() { return null; }
+
+        protected virtual string getEAuctionRequestExternalID() { return null; }
+
+        protected virtual string getEAuctionRequestEAuctionEndDate() { return null; }
+
+        protected virtual string getEAuctionRequestEAuctionStartDate() { return null; }
+
+        protected virtual string getEAuctionRequestEAuctionReason() { return null; }
+
+        protected virtual string getLanguage() { return null; }
+
+        protected virtual string getMarket() { return null; }
+
+        protected virtual string getEAuctionRequestUniqueIdentifier() { return null; }
     }
 }

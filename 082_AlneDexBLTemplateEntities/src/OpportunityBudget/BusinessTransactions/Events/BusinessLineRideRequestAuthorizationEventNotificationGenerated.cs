@@ -142,5 +142,28 @@ namespace AlneDex.BLTemplate.Entities.OpportunityBudget.BusinessTransactions.Eve
 	    {
 	        return "FenlalioTSA";
 	    }
+        protected virtual byte[] GetTimeStampData() { return null; }
+
+        protected virtual string GetTimeStampDocReference() { return null; }
+
+        protected virtual string GetTimeStampDocDescription() { return null; }
+
+        protected virtual string getBuyerName() { return null; }
+
+        protected virtual string getReplyReference() { return null; }
+
+        protected virtual string getPublicOperationName() { return null; }
+
+        protected virtual string getPPI() { return null; }
+
+        protected virtual string getCategoryDescription() { return null; }
+
+        protected virtual string getMarketplace() { return null; }
+
+        protected virtual string getMarket() { return null; }
+
+        protected virtual string getLanguage() { return null; }
+
+        protected virtual string getAuthorizationRequesterCompanyCode() { return null; }
 	}
 }

@@ -167,5 +167,40 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events
 			return "FenlalioTSA";
 		}
 
+        protected virtual byte[] GetTimeStampData() { return null; }
+
+        protected virtual string GetTimeStampDocReference() { return null; }
+
+        protected virtual string GetTimeStampDocDescription() { return null; }
+
+        protected virtual string getProcedureRequestReference() { return null; }
+
+        protected virtual string getProcedureRequestName() { return null; }
+
+        protected virtual string getProcedureRequestDescription() { return null; }
+
+        protected virtual string getBuyerName() { return null; }
+
+        protected virtual string getPublishDate() { return null; }
+
+        protected virtual string getPublishDateLongFormat() { return null; }
+
+        protected virtual string getDeliveryExecutionDeadlineDateLongFormat() { return null; }
+
+        protected virtual string getDeliveryExecutionDeadlineDate() { return null; }
+
+        protected virtual string getCategoryDescription() { return null; }
+
+        protected virtual string getMarket() { return null; }
+
+        protected virtual string getLanguage() { return null; }
+
+        protected virtual string getInvitation() { return null; }
+
+        protected virtual string getCompanyCode() { return null; }
+
+        protected virtual string getSupplierName() { return null; }
+
+        protected virtual string getPPI() { return null; }
 	}
 }

@@ -152,5 +152,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events
 			return "FenlalioTSA";
 		}
 
+        protected virtual byte[] GetTimeStampData() { return null; }
+
+        protected virtual string GetTimeStampDocReference() { return null; }
+
+        protected virtual string GetTimeStampDocDescription() { return null; }
+
+        protected virtual string getPPI() { return null; }
 	}
 }
