@@ -111,7 +111,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     [global::System.SerializableAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Style", "IDE1006:Naming Styles", Justification="Generated code.")]
-    public partial class CreateReplyAnalysisFromInboxEnvelopeBusinessTransactionOuput : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+    public partial class CreateReplyAnalysisFromInboxEnvelopeBusinessTransactionOuput
     {
         
         private string _ReplyAnalysisUniqueIdentifier = default(string);

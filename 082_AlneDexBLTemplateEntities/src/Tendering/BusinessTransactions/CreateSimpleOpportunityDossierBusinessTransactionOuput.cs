@@ -3,7 +3,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
-	public partial class CreateSimpleOpportunityDossierBusinessTransactionOuput : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+	public partial class CreateSimpleOpportunityDossierBusinessTransactionOuput
 	{
 	}
 }

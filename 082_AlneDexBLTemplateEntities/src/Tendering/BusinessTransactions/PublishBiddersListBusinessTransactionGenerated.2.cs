@@ -5,7 +5,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using System.Xml.Serialization;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Common.Utils.Configuration;
     using AlneDex.Entities.Marketplace.Tendering;
     
     

@@ -53,7 +53,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
     	/// <summary>
 	/// Ouput class for <see cref="SwitchProcedureRequestCatalogBusinessTransaction"/> business transaction
 	/// </summary>	
-	public partial class SwitchProcedureRequestCatalogBusinessTransactionOuput : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput {
+	public partial class SwitchProcedureRequestCatalogBusinessTransactionOuput {
 	}
 
     		

@@ -5,11 +5,13 @@ using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.ReferenceData.Entities;
 
-namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
 
 /// <summary>
 /// Holds no members of its own; every field comes from the Generated base.
 /// </summary>
 public class VerifyAwardedArticlesConfigurationsForComparativeAnalysisBusinessTransactionInput : VerifyAwardedArticlesConfigurationsForComparativeAnalysisBusinessTransactionInputGenerated
 {
+}
 }

@@ -1,4 +1,5 @@
-namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
 
 public class VerifyAwardedArticlesConfigurationsForComparativeAnalysisBusinessTransactionInputGenerated
 {
@@ -19,4 +20,5 @@ public class VerifyAwardedArticlesConfigurationsForComparativeAnalysisBusinessTr
 
     public bool VerifyInternalCodeMeasurementsUnitMatch { get; set; }
 
+}
 }

@@ -1,6 +1,7 @@
 using Fenlalio.CommonLibrary.Collections;
 
-namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
 
 /// <summary>
 /// Holds no members of its own; all output fields come from the Generated base.
@@ -8,4 +9,5 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
 public class VerifyAwardedArticlesConfigurationsForComparativeAnalysisBusinessTransactionOuput : VerifyAwardedArticlesConfigurationsForComparativeAnalysisBusinessTransactionOuputGenerated
 {
 
+}
 }

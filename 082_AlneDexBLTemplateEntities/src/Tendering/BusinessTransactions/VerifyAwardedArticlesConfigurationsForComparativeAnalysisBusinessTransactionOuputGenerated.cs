@@ -1,7 +1,8 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 
-namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
 
 public class VerifyAwardedArticlesConfigurationsForComparativeAnalysisBusinessTransactionOuputGenerated : BusinessTransactionOutput
 {
@@ -17,4 +18,5 @@ public class VerifyAwardedArticlesConfigurationsForComparativeAnalysisBusinessTr
     /// Lines that need refreshing; it may be null if never assigned.
     /// </summary>
     public CustomList<string> LinesToRefresh { get; set; }
+}
 }

@@ -9,7 +9,8 @@ using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.ReferenceData.Entities;
 
-namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
 
 public abstract partial class VerifyAwardedQuantitiesForComparativeAnalysisBusinessTransactionGenerated : BusinessTransaction
 {
@@ -54,4 +55,5 @@ public abstract partial class VerifyAwardedQuantitiesForComparativeAnalysisBusin
 
 
     }
+}
 }
