@@ -83,7 +83,7 @@ namespace AlneDex.BLTemplate.Entities
         }
 
 
-        private static List<string> ProcessBaseActionsForRequest(string requestUniqueIdentifier, CustomList<PlatformExternalItemItemToProcess> listAux, ProcedureProfile metaModel)
+        private static List<string> ProcessBaseActionsForRequest(string requestUniqueIdentifier, CustomList<PlatformExternalItemItemToProcess> listAux, AlneDex.ProcurementProcedureProfile.MetaModel.ProcedureProfile metaModel)
         {
             IntegrationConfiguration integrationConfiguration = ((ProcedureProfileGenerated)metaModel).IntegrationConfiguration;
             // The procedure profile must configure a "base" integration, whose actions and their
