@@ -13,6 +13,8 @@ namespace AlneDex.ExternalIntegration.Entities.Connect{
 				,	 
 	
 				Intermediation = 1			
+				, Associated = 2
+				, Related = 3
 	
 	}		
 	

@@ -7,6 +7,8 @@ namespace AlneDex.ExternalIntegration.Entities.Connect{
 	        ContractPhase = 0,
 
 	        AttestationPhase = 1
+	        , Issuing = 2
+	        , Totalization = 3
 	}
 	
 	#endregion

@@ -13,6 +13,12 @@ namespace AlneDex.ExternalIntegration.Entities.Connect{
 				,	 
 	
 				Disqualified = 2			
+				, AwardItemResultNotAssessed = 3
+				, AwardItemResultDisqualified = 4
+				, AwardItemResultQualified = 5
+				, Awarded = 6
+				, NotAwarded = 7
+				, Cancelled = 8
 	
 	}		
 	

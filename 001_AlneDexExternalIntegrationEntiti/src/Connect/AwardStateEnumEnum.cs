@@ -22,6 +22,11 @@ namespace AlneDex.ExternalIntegration.Entities.Connect{
 				,	 
 	
 				Canceled = 60			
+				, AwardStateEnumNothingAwarded = 61
+				, AwardStateEnumDraftAwarded = 62
+				, AwardStateEnumFinalizedAwarded = 63
+				, AwardStateEnumFinalizedNotAwarded = 64
+				, AwardStateEnumFinalizedResultNotPublished = 65
 	
 	}		
 	

@@ -22,6 +22,16 @@ namespace AlneDex.ExternalIntegration.Entities.Connect{
 				,		 
 	
 				COMPANIES_QUALIFICATION_WITH_EVALUATION = 40			
+				, Direct_Award = 41
+				, Limited_Tender = 42
+				, Public_Tender = 43
+				, Shopping = 44
+				, Shopping_Platform = 45
+				, AwardProcedure = 46
+				, ProjectContest = 47
+				, IdeaContest = 48
+				, InnovationPartnership = 49
+				, OpenInnovation = 50
 	
 	}		
 	

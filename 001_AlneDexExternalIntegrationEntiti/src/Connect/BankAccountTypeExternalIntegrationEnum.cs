@@ -10,6 +10,8 @@ namespace AlneDex.ExternalIntegration.Entities.Connect{
 				,	 
 	
 				Current = 1			
+				, CurrentAccount = 2
+				, SavingsAccount = 3
 	
 	}		
 	

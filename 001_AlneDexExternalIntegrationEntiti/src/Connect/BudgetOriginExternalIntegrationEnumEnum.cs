@@ -22,6 +22,17 @@ namespace AlneDex.ExternalIntegration.Entities.Connect{
 				,		 
 	
 				NA = 5			
+				, Undefined = 6
+				, Central = 7
+				, MEC = 8
+				, PRR = 9
+				, FEEI = 10
+				, Other = 11
+				, AutonomousCity = 12
+				, InternalBudget = 13
+				, FreeZone = 14
+				, StateCompanyOrJointCapitalCompany = 15
+				, InternationalOrganization = 16
 	
 	}		
 	

@@ -37,6 +37,26 @@ namespace AlneDex.ExternalIntegration.Entities.Connect{
 				,	 
 	
 				Deleted = 101			
+				, Added = 102
+				, ManualActivation = 103
+				, ManualTermination = 104
+				, Modified = 105
+				, PartiallyPurged = 106
+				, Purged = 107
+				, QueueAutoActivation = 108
+				, QueuePendingApproval = 109
+				, Tracked = 110
+				, Valid = 111
+				, BuyerDossierStateEnumDraft = 112
+				, BuyerDossierStateEnumPublished = 113
+				, BuyerDossierStateEnumPublishedClosed = 114
+				, BuyerDossierStateEnumPublishedOpened = 115
+				, BuyerDossierStateEnumAwarded = 116
+				, BuyerDossierStateEnumAwardedClosed = 117
+				, BuyerDossierStateEnumFinished = 118
+				, BuyerDossierStateEnumCancelled = 119
+				, BuyerDossierStateEnumSceduled = 120
+				, BuyerDossierStateEnumSceduledOpened = 121
 	
 	}		
 	

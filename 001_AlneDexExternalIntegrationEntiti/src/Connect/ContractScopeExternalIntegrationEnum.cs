@@ -16,6 +16,9 @@ namespace AlneDex.ExternalIntegration.Entities.Connect{
 				/// Regional is 20, not 2.
 				/// </summary>
 				Regional = 20			
+				, Arduino = 21
+				, Framework = 22
+				, Point_of_sale = 23
 	
 	}		
 	

@@ -13,6 +13,9 @@ namespace AlneDex.ExternalIntegration.Entities.Connect{
 				,	 
 	
 				PrivacyDenied = 2			
+				, Public = 3
+				, Results = 4
+				, ShortList = 5
 	
 	}		
 	

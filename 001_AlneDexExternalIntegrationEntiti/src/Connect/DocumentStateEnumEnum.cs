@@ -25,6 +25,11 @@ namespace AlneDex.ExternalIntegration.Entities.Connect{
 				,	 
 	
 				NotSent = 99			
+				, InCurricula = 100
+				, Published = 101
+				, Submitted = 102
+				, Outdated = 103
+				, Cancelled = 104
 	
 	}		
 	

@@ -16,6 +16,10 @@ namespace AlneDex.ExternalIntegration.Entities.Connect{
 				,	 
 	
 				Error = 3			
+				, Insertion = 4
+				, Acquisition = 5
+				, Digitailization = 6
+				, Concluded = 7
 	
 	}		
 	

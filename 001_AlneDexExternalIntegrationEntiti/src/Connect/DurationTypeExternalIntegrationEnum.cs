@@ -19,6 +19,11 @@ namespace AlneDex.ExternalIntegration.Entities.Connect{
 				,	 
 	
 				Years = 4			
+				, DurationTypeOption1 = 5
+				, DurationTypeOption2 = 6
+				, DurationTypeOption3 = 7
+				, DurationTypeOption4 = 8
+				, DurationTypeOption5 = 9
 	
 	}		
 	

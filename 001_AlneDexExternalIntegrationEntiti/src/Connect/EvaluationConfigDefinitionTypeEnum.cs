@@ -10,6 +10,8 @@ namespace AlneDex.ExternalIntegration.Entities.Connect{
 				,	 
 	
 				MostEconomicallyAdvantageousTender = 1			
+				, EvaluationConfigDefinitionTypeQualification = 2
+				, EvaluationConfigDefinitionTypeAward = 3
 	
 	}		
 	

@@ -10,6 +10,8 @@ namespace AlneDex.ExternalIntegration.Entities.Connect{
 				,	 
 	
 				Automatic_Semi_Automatic = 1			
+				, Rules = 2
+				, Score = 3
 	
 	}		
 	

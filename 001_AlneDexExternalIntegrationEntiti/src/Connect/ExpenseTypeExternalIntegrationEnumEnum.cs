@@ -13,6 +13,9 @@ namespace AlneDex.ExternalIntegration.Entities.Connect{
 				,	 
 	
 				NA = 2			
+				, Appreciation = 3
+				, Amortization = 4
+				, LeaseRenting = 5
 	
 	}		
 	

@@ -16,6 +16,10 @@ namespace AlneDex.ExternalIntegration.Entities.Connect{
 				,	 
 	
 				Withdrawn = 3			
+				, Approbe = 4
+				, New = 5
+				, Reject = 6
+				, Review = 7
 	
 	}		
 	

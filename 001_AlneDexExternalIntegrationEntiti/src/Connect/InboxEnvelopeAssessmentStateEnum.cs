@@ -16,6 +16,14 @@ namespace AlneDex.ExternalIntegration.Entities.Connect{
 				,	 
 	
 				Waiting = 3			
+				, AssessedInstrumentsAmount = 4
+				, AssessmentIsPossible = 5
+				, NotAssessedInstrumentsAmount = 6
+				, NoTenderInstrumentsAmount = 7
+				, Pending = 8
+				, Assessed = 9
+				, Invalidated = 10
+				, Processed = 11
 	
 	}		
 	

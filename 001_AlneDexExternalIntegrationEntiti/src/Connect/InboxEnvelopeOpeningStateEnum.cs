@@ -16,6 +16,10 @@ namespace AlneDex.ExternalIntegration.Entities.Connect{
 				,	 
 	
 				FailedToOpen = 3			
+				, Undefined = 4
+				, Created = 5
+				, Processing = 6
+				, Done = 7
 	
 	}		
 	

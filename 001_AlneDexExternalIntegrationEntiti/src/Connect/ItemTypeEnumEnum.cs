@@ -13,6 +13,9 @@ namespace AlneDex.ExternalIntegration.Entities.Connect{
 				,	 
 	
 				VigenciaExtraordinary = 2			
+				, Exclude = 3
+				, Include = 4
+				, Activity = 5
 	
 	}		
 	

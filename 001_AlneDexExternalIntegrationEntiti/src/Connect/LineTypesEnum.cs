@@ -16,6 +16,10 @@ namespace AlneDex.ExternalIntegration.Entities.Connect{
 				,	 
 	
 				Extra = 3			
+				, Comment = 4
+				, Deducted = 5
+				, Normal = 6
+				, SplittedArticle = 7
 	
 	}		
 	

@@ -13,6 +13,9 @@ namespace AlneDex.ExternalIntegration.Entities.Connect{
 				,	 
 	
 				Disqualified = 2			
+				, LotAssessmentStateOpened = 3
+				, LotAssessmentStateClosed = 4
+				, LotAssessmentStateDelayed = 5
 	
 	}		
 	

@@ -19,6 +19,10 @@ namespace AlneDex.ExternalIntegration.Entities.Connect{
 				,	 
 	
 				Replied = 4			
+				, Created = 5
+				, Pending = 6
+				, Signed = 7
+				, Error = 8
 	
 	}		
 	

@@ -34,6 +34,20 @@ namespace AlneDex.ExternalIntegration.Entities.Connect{
 	        AnnualPurchasingPlanWorkflowApproval = 11,
 
 	        AnnualPurchasingPlan = 12
+	        , NotSet = 13
+	        , New = 14
+	        , Unfinished = 15
+	        , Cleared = 16
+	        , InProcessing = 17
+	        , FinishedSuccessfully = 18
+	        , FinishedWithError = 19
+	        , ConfirmationSent = 20
+	        , Withdrawn = 21
+	        , W = 22
+	        , RU = 23
+	        , R = 24
+	        , I = 25
+	        , U = 26
 	}
 	
 	#endregion

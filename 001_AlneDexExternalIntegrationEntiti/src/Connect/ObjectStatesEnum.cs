@@ -91,6 +91,54 @@ namespace AlneDex.ExternalIntegration.Entities.Connect{
 				,	 
 	
 				Deprecated = 210			
+				, Null = 211
+				, Destroying = 212
+				, Destroyed = 213
+				, ExceptionUnrecoverable = 214
+				, Inconsistent = 215
+				, Created = 216
+				, Loading = 217
+				, Loaded = 218
+				, Initializing = 219
+				, Initialized = 220
+				, Releasing = 221
+				, Released = 222
+				, Refreshing = 223
+				, Refreshed = 224
+				, Syncing = 225
+				, Synced = 226
+				, Persisting = 227
+				, Persisted = 228
+				, Recording = 229
+				, Recorded = 230
+				, Replaying = 231
+				, Replayed = 232
+				, Archiving = 233
+				, Restoring = 234
+				, Released200 = 235
+				, Released205 = 236
+				, Released210 = 237
+				, Added = 238
+				, Copy = 239
+				, Inactive = 240
+				, ManualActivation = 241
+				, ManualTermination = 242
+				, PartiallyPurged = 243
+				, Preview = 244
+				, Purged = 245
+				, QueueApproved = 246
+				, QueueAutoActivation = 247
+				, QueueManualActivation = 248
+				, QueueManualTermination = 249
+				, QueuePendingApproval = 250
+				, QueuePublication = 251
+				, Replaced = 252
+				, Retired = 253
+				, Revised = 254
+				, Template = 255
+				, Tracked = 256
+				, Valid = 257
+				, Valid_in_published = 258
 	
 	}		
 	

@@ -16,6 +16,10 @@ namespace AlneDex.ExternalIntegration.Entities.Connect{
 				,	 
 	
 				Contract = 3			
+				, Tender = 4
+				, ContractAllocationRequest = 5
+				, Proposal = 6
+				, Invoice = 7
 	
 	}		
 	

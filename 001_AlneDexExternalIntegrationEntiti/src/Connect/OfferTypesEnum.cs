@@ -13,6 +13,9 @@ namespace AlneDex.ExternalIntegration.Entities.Connect{
 				,	 
 	
 				NegotiationProposal = 2			
+				, Average_Price = 3
+				, Lowest_Price = 4
+				, MEAT = 5
 	
 	}		
 	

@@ -19,6 +19,11 @@ namespace AlneDex.ExternalIntegration.Entities.Connect{
 				,	 
 	
 				Canceled = 100			
+				, Prepared = 101
+				, Planned = 102
+				, Active = 103
+				, Ended = 104
+				, Cancelled = 105
 	
 	}		
 	

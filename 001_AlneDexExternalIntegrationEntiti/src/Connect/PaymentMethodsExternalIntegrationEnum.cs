@@ -28,6 +28,17 @@ namespace AlneDex.ExternalIntegration.Entities.Connect{
 				,		 
 	
 				AgreeLater = 6			
+				, Convenios = 7
+				, DebitoAutomatico = 8
+				, EntrePlazos = 9
+				, Established = 10
+				, PagoEnEfectivo = 11
+				, PagoMixto = 12
+				, PagoTarjetaCredito = 13
+				, CFD = 14
+				, Compensation = 15
+				, Credit = 16
+				, VIRR = 17
 	
 	}		
 	

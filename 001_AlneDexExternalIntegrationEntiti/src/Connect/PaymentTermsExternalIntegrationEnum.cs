@@ -25,6 +25,18 @@ namespace AlneDex.ExternalIntegration.Entities.Connect{
 				,		 
 	
 				dias15 = 5			
+				, PaymentTermsOption1 = 6
+				, PaymentTermsOption2 = 7
+				, PaymentTermsOption3 = 8
+				, PaymentTermsOption4 = 9
+				, PaymentTermsOption5 = 10
+				, PaymentTermsOption6 = 11
+				, CreateInvoiceManual = 12
+				, Custom1 = 13
+				, Custom2 = 14
+				, Custom3 = 15
+				, CustomOption = 16
+				, Pay30Days = 17
 	
 	}		
 	

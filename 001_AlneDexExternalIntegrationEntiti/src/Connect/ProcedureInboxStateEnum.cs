@@ -19,6 +19,10 @@ namespace AlneDex.ExternalIntegration.Entities.Connect{
 				,	 
 	
 				Canceled = 20			
+				, PendingOpenning = 21
+				, PendingEvaluation = 22
+				, PendingApproval = 23
+				, PendingAwarding = 24
 	
 	}		
 	

@@ -34,6 +34,24 @@ namespace AlneDex.ExternalIntegration.Entities.Connect{
 				,	 
 	
 				ReducingTimeReceiptOrders = 8			
+				, AcquisitionOfSupplies = 9
+				, AcquisitionOfServices = 10
+				, AcquisitionOfConstructionWork = 11
+				, Others = 12
+				, AssignmentOfPublicConcession = 13
+				, AssignmentOfPublicConcessionForTheProductionOfGoods = 14
+				, AssignmentOfPublicConcessionForTheSupplyOfGoodsOrProvisionOfServices = 15
+				, AssignmentOfPublicConcessionForTheExecutionOfWorks = 16
+				, Mixed = 17
+				, ProcedureDocuments = 18
+				, Evaluation = 19
+				, Review = 20
+				, ProcedureApproval = 21
+				, BudgetAvailabilityConfirmation = 22
+				, ResourceAuthorization = 23
+				, SupplierInvitation = 24
+				, RequestEvaluation = 25
+				, EvaluationRanking = 26
 	
 	}		
 	

@@ -44,6 +44,28 @@ namespace AlneDex.ExternalIntegration.Entities.Connect{
 				,	 
 	
 				Deprecated = 210			
+				, Cancelled = 211
+				, Closed = 212
+				, Deleted = 213
+				, Paused = 214
+				, PendingApproval = 215
+				, PendingAuthorization = 216
+				, PreDraft = 217
+				, PredraftPendingAuthorization = 218
+				, PredraftPendingReview = 219
+				, PredraftWithReviewRequest = 220
+				, Created = 221
+				, InResolution = 222
+				, ApplicationReceived = 223
+				, Analysis = 224
+				, DeclarationShared = 225
+				, DeclarationCorrection = 226
+				, Hierarchized = 227
+				, ReasoningPresentation = 228
+				, CandidacyResolution = 229
+				, AppealHierarchy = 230
+				, AppealHierarchyAccepted = 231
+				, AppealHierarchyRejected = 232
 	
 	}		
 	

@@ -11,5 +11,8 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
         DeferredOrders = 1
         ,
         FrameworkAgreement = 2
+        , Undefined = 3
+        , PublicProcurementContract = 4
+        , ConcessionContract = 5
     }
 }

@@ -14,6 +14,15 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
         SingleAttachmentQuestion = 12
         ,
         PriceListQuestion = 24
+        , Choice = 25
+        , Decimal = 26
+        , Integer = 27
+        , Text = 28
+        , Boolean = 29
+        , Date = 30
+        , MultipleChoice = 31
+        , Open = 32
+        , SingleChoice = 33
 
     }
 }

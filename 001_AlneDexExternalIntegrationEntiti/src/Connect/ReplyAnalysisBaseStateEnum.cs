@@ -20,6 +20,14 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
         Admitted = 10
             ,
         PartiallyAdmitted = 11
+        , Elegible = 12
+        , NoElegible = 13
+        , Pendiente = 14
+        , Provisional = 15
+        , SinElegibilidad = 16
+        , SinUsuario = 17
+        , SuspensionAutomatica = 18
+        , SuspensionPorSemaforo = 19
 
     }
 }

@@ -8,6 +8,8 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
         BuyerDossier_InternalDocument = 0
             ,
         ProcedureRequest_ContractDocument = 10
+        , Temporary = 11
+        , OnlyForTwo = 12
 
     }
 }

@@ -10,5 +10,8 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
         IndependentFund = 1
         ,
         Bank = 2
+        , NET = 3
+        , DST = 4
+        , E = 5
     }
 }

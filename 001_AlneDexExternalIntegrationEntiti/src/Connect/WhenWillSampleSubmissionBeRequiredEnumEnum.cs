@@ -8,6 +8,8 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
         DuringRepliesEvaluation = 0
         ,
         DuringContractAcceptance = 1
+        , Before = 2
+        , AfterFirstWave = 3
 
     }
 }

@@ -10,5 +10,10 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
         WaitingForRound = 1
         ,
         Finished = 2
+        , Closed = 3
+        , Created = 4
+        , Published = 5
+        , Draft = 6
+        , Cancel = 7
     }
 }

@@ -14,5 +14,10 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
         ManualChangeEnd = 3
         ,
         Cancelation = 4
+        , Change1 = 5
+        , Change2 = 6
+        , Change3 = 7
+        , Change4 = 8
+        , Change5 = 9
     }
 }

@@ -13,6 +13,14 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
         private static ChatMessageContractRepository repository;
         private static string dataBaseName = "FenlalioMarketplace";
 
+        public virtual string CompanyCode { get; set; }
+        public virtual string UserId { get; set; }
+        public virtual DateTime QuestionDate { get; set; }
+        public virtual DateTime? AnswerDate { get; set; }
+        public virtual string Question { get; set; }
+        public virtual string Answer { get; set; }
+        public virtual bool Public { get; set; }
+
         public static ChatMessageContractRepository Repository
         {
             get

@@ -13,6 +13,10 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
         private static CriteriaValueContractRepository repository;
         private static string dataBaseName = "FenlalioMarketplace";
 
+        public virtual string CriteriaId { get; set; }
+        public virtual string SectionId { get; set; }
+        public virtual ValueContract Value { get; set; }
+
         public static CriteriaValueContractRepository Repository
         {
             get

@@ -17,5 +17,11 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
         OtherPoints = 4
         ,
         OtherValues = 5
+        , None = 6
+        , AuctionRounds = 7
+        , LotDefinition = 8
+        , LotEvaluation = 9
+        , QualificationDefinition = 10
+        , QualificationEvaluation = 11
     }
 }

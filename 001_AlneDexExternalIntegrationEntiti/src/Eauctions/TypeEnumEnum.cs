@@ -14,5 +14,10 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
         Price = 3
         ,
         PriceNotTotal = 4
+        , Type1 = 5
+        , Type2 = 6
+        , Type3 = 7
+        , Type4 = 8
+        , Type5 = 9
     }
 }

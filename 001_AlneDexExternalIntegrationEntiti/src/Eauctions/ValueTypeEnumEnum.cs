@@ -8,5 +8,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
         Number = 0
         ,
         Date = 1
+        , Relative = 2
+        , Absolute = 3
     }
 }

@@ -30,7 +30,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
                 dc = new LineQuestionExternalIntegrationDataContract()
                 {
                     InternalUID = ent.InternalUID
-                    , LineType = ent.LineType.HasValue ? Transform(ent.LineType) : (LineTypeEnumServiceContract?)null
+                    , LineType = ent.LineType.HasValue ? Transform(ent.LineType) : (LineTypesDataContract?)null
                     , Reference = ent.Reference != null ? ent.Reference : default(string)
                     , RequestInternalReference = ent.RequestInternalReference != null ? ent.RequestInternalReference : default(string)
                     , Unit = ent.Unit != null ? ent.Unit : default(string)
@@ -94,7 +94,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
                 ent = new LineQuestionExternalIntegration()
                 {
                     InternalUID = dc.InternalUID
-                    , LineType = dc.LineType.HasValue ? Transform(dc.LineType) : (LineTypeEnum?)null
+                    , LineType = dc.LineType.HasValue ? Transform(dc.LineType) : (LineTypesEnum?)null
                     , Reference = dc.Reference != null ? dc.Reference : default(string)
                     , RequestInternalReference = dc.RequestInternalReference != null ? dc.RequestInternalReference : default(string)
                     , Unit = dc.Unit != null ? dc.Unit : default(string)

@@ -313,7 +313,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
 		        { 		    
 				
 		    		// A null EstimatedValue is skipped, while zero is copied as a real amount.
-		    		dc.EstimatedValue = (System.Double)ent.EstimatedValue;								
+		    		dc.EstimatedValue = (System.Decimal)ent.EstimatedValue;								
 		        }
 		        // The currency is copied on its own guard, so a value can be sent without its
 		        // currency or a currency without a value.

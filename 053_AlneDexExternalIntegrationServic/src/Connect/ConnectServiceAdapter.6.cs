@@ -145,7 +145,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
 				if(dc.CivilLiabilityMinWagesCheck != null)
 					result.CivilLiabilityMinWagesCheck = (Boolean)dc.CivilLiabilityMinWagesCheck;
 				if(dc.CivilLiabilityMinWages != null)
-					result.CivilLiabilityMinWages = (Decimal)dc.CivilLiabilityMinWages;
+					result.CivilLiabilityMinWages = (Int64)dc.CivilLiabilityMinWages;
 				// Calls the Transform overload for the amortisation plan; the null check here
 				// means that overload is only reached with a supplied plan.
 				if(dc.AmortizationPlan != null)

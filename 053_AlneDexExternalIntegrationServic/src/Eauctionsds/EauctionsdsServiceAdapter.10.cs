@@ -116,7 +116,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctionsds
 				    dc.ProposalRef = ent.ProposalRef;
 				    dc.ProposalValue = ent.ProposalValue;
 				    dc.IsOwner = ent.IsOwner;
-				    dc.FenlalioTrust = ent.FenlalioTrust;
+				    dc.FenlalioTrust = ent.VortalTrust;
 				    // InitialScore is optional; when null, the data contract keeps whatever value
 				    // it was constructed with.
 				    if(ent.InitialScore != null)
@@ -164,7 +164,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctionsds
 				    ent.ProposalRef = dc.ProposalRef;
 				    ent.ProposalValue = dc.ProposalValue;
 				    ent.IsOwner = dc.IsOwner;
-				    ent.FenlalioTrust = dc.FenlalioTrust;
+				    ent.VortalTrust = dc.FenlalioTrust;
 				    // A null InitialScore leaves the entity's default in place.
 				    if(dc.InitialScore != null)
 				    {

@@ -161,7 +161,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctionsds
                 dc.ProposalRef = ent.ProposalRef;
                 dc.ProposalValue = ent.ProposalValue;
                 dc.IsOwner = ent.IsOwner;
-                dc.FenlalioTrust = ent.FenlalioTrust;
+                dc.FenlalioTrust = ent.VortalTrust;
                 // A null InitialScore is skipped, leaving the contract's default in place.
                 if (ent.InitialScore.HasValue) dc.InitialScore = ent.InitialScore;
 
@@ -204,7 +204,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctionsds
                 ent.ProposalRef = dc.ProposalRef;
                 ent.ProposalValue = dc.ProposalValue;
                 ent.IsOwner = dc.IsOwner;
-                ent.FenlalioTrust = dc.FenlalioTrust;
+                ent.VortalTrust = dc.FenlalioTrust;
                 // A null InitialScore is skipped, leaving the entity's default in place.
                 if (dc.InitialScore.HasValue) ent.InitialScore = dc.InitialScore;
 

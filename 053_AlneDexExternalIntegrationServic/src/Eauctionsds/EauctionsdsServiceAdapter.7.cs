@@ -180,7 +180,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctionsds
 				dc.ProposalRef = ent.ProposalRef;
 				dc.ProposalValue = ent.ProposalValue;
 				dc.IsOwner = ent.IsOwner;
-				dc.FenlalioTrust = ent.FenlalioTrust;
+				dc.FenlalioTrust = ent.VortalTrust;
 				// InitialScore is assigned only when set, leaving the contract's own default in
 				// place when the entity has none.
 				if( ent.InitialScore != null )
@@ -230,7 +230,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctionsds
 				ent.ProposalRef = dc.ProposalRef;
 				ent.ProposalValue = dc.ProposalValue;
 				ent.IsOwner = dc.IsOwner;
-				ent.FenlalioTrust = dc.FenlalioTrust;
+				ent.VortalTrust = dc.FenlalioTrust;
 				// Same null guard as the outbound direction; a missing score keeps the entity
 				// default.
 				if( dc.InitialScore != null )

@@ -290,7 +290,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctionsds
 
                 // QuestionnaireOrigin goes through a Transform overload rather than a plain copy,
                 // and only when the entity value is not null.
-                Int32? tmpEntQuestionnaireOrigin = ent.QuestionnaireOrigin;
+                QuestionnaireOriginEnum? tmpEntQuestionnaireOrigin = ent.QuestionnaireOrigin;
                 if (tmpEntQuestionnaireOrigin != null)
                 {
 

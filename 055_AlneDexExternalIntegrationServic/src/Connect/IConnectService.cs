@@ -80,6 +80,8 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         Supervision = 0,
         [EnumMember]
         Intermediation = 1,
+        [EnumMember] Associated = 2,
+        [EnumMember] Related = 3,
     }
     
     [SerializableAttribute()]
@@ -93,6 +95,8 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         ContractPhase = 0,
         [EnumMember]
         AttestationPhase = 1,
+        [EnumMember] Issuing = 2,
+        [EnumMember] Totalization = 3,
     }
     
     /// <summary>
@@ -108,6 +112,12 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         Qualified = 1,
         [EnumMember]
         Disqualified = 2,
+        [EnumMember] AwardItemResultNotAssessed = 3,
+        [EnumMember] AwardItemResultDisqualified = 4,
+        [EnumMember] AwardItemResultQualified = 5,
+        [EnumMember] Awarded = 6,
+        [EnumMember] NotAwarded = 7,
+        [EnumMember] Cancelled = 8,
     }
     
     /// <summary>
@@ -128,6 +138,11 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         Finished = 20,
         [EnumMember]
         Canceled = 60,
+        [EnumMember] AwardStateEnumNothingAwarded = 61,
+        [EnumMember] AwardStateEnumDraftAwarded = 62,
+        [EnumMember] AwardStateEnumFinalizedAwarded = 63,
+        [EnumMember] AwardStateEnumFinalizedNotAwarded = 64,
+        [EnumMember] AwardStateEnumFinalizedResultNotPublished = 65,
     }
     
     /// <summary>
@@ -162,6 +177,16 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         /// </summary>
         [EnumMember]
         COMPANIES_QUALIFICATION_WITH_EVALUATION = 40,
+        [EnumMember] Direct_Award = 41,
+        [EnumMember] Limited_Tender = 42,
+        [EnumMember] Public_Tender = 43,
+        [EnumMember] Shopping = 44,
+        [EnumMember] Shopping_Platform = 45,
+        [EnumMember] AwardProcedure = 46,
+        [EnumMember] ProjectContest = 47,
+        [EnumMember] IdeaContest = 48,
+        [EnumMember] InnovationPartnership = 49,
+        [EnumMember] OpenInnovation = 50,
     }
     
     [SerializableAttribute()]
@@ -172,6 +197,8 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         Savings = 0,
         [EnumMember]
         Current = 1,
+        [EnumMember] CurrentAccount = 2,
+        [EnumMember] SavingsAccount = 3,
     }
     
     /// <summary>
@@ -196,6 +223,17 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         /// </summary>
         [EnumMember]
         NA = 5,
+        [EnumMember] Undefined = 6,
+        [EnumMember] Central = 7,
+        [EnumMember] MEC = 8,
+        [EnumMember] PRR = 9,
+        [EnumMember] FEEI = 10,
+        [EnumMember] Other = 11,
+        [EnumMember] AutonomousCity = 12,
+        [EnumMember] InternalBudget = 13,
+        [EnumMember] FreeZone = 14,
+        [EnumMember] StateCompanyOrJointCapitalCompany = 15,
+        [EnumMember] InternationalOrganization = 16,
     }
     
     /// <summary>
@@ -227,6 +265,26 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         Canceled = 100,
         [EnumMember]
         Deleted = 101,
+        [EnumMember] Added = 102,
+        [EnumMember] ManualActivation = 103,
+        [EnumMember] ManualTermination = 104,
+        [EnumMember] Modified = 105,
+        [EnumMember] PartiallyPurged = 106,
+        [EnumMember] Purged = 107,
+        [EnumMember] QueueAutoActivation = 108,
+        [EnumMember] QueuePendingApproval = 109,
+        [EnumMember] Tracked = 110,
+        [EnumMember] Valid = 111,
+        [EnumMember] BuyerDossierStateEnumDraft = 112,
+        [EnumMember] BuyerDossierStateEnumPublished = 113,
+        [EnumMember] BuyerDossierStateEnumPublishedClosed = 114,
+        [EnumMember] BuyerDossierStateEnumPublishedOpened = 115,
+        [EnumMember] BuyerDossierStateEnumAwarded = 116,
+        [EnumMember] BuyerDossierStateEnumAwardedClosed = 117,
+        [EnumMember] BuyerDossierStateEnumFinished = 118,
+        [EnumMember] BuyerDossierStateEnumCancelled = 119,
+        [EnumMember] BuyerDossierStateEnumSceduled = 120,
+        [EnumMember] BuyerDossierStateEnumSceduledOpened = 121,
     }
     
     /// <summary>
@@ -242,6 +300,9 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         International = 1,
         [EnumMember]
         Regional = 20,
+        [EnumMember] Arduino = 21,
+        [EnumMember] Framework = 22,
+        [EnumMember] Point_of_sale = 23,
     }
     
     [SerializableAttribute()]
@@ -254,6 +315,9 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         PrivacyApproved = 1,
         [EnumMember]
         PrivacyDenied = 2,
+        [EnumMember] Public = 3,
+        [EnumMember] Results = 4,
+        [EnumMember] ShortList = 5,
     }
     
     /// <summary>
@@ -276,6 +340,11 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         Sent = 98,
         [EnumMember]
         NotSent = 99,
+        [EnumMember] InCurricula = 100,
+        [EnumMember] Published = 101,
+        [EnumMember] Submitted = 102,
+        [EnumMember] Outdated = 103,
+        [EnumMember] Cancelled = 104,
     }
     
     /// <summary>
@@ -293,6 +362,10 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         Archived = 2,
         [EnumMember]
         Error = 3,
+        [EnumMember] Insertion = 4,
+        [EnumMember] Acquisition = 5,
+        [EnumMember] Digitailization = 6,
+        [EnumMember] Concluded = 7,
     }
     
     [SerializableAttribute()]
@@ -309,6 +382,11 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         WeekDays = 3,
         [EnumMember]
         Years = 4,
+        [EnumMember] DurationTypeOption1 = 5,
+        [EnumMember] DurationTypeOption2 = 6,
+        [EnumMember] DurationTypeOption3 = 7,
+        [EnumMember] DurationTypeOption4 = 8,
+        [EnumMember] DurationTypeOption5 = 9,
     }
     
     /// <summary>
@@ -329,6 +407,11 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         WeekDays = 3,
         [EnumMember]
         Years = 4,
+        [EnumMember] DurationTypeOption1 = 5,
+        [EnumMember] DurationTypeOption2 = 6,
+        [EnumMember] DurationTypeOption3 = 7,
+        [EnumMember] DurationTypeOption4 = 8,
+        [EnumMember] DurationTypeOption5 = 9,
     }
     
     [SerializableAttribute()]
@@ -339,6 +422,8 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         LowestPrice = 0,
         [EnumMember]
         MostEconomicallyAdvantageousTender = 1,
+        [EnumMember] EvaluationConfigDefinitionTypeQualification = 2,
+        [EnumMember] EvaluationConfigDefinitionTypeAward = 3,
     }
     
     [SerializableAttribute()]
@@ -349,6 +434,8 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         Manual = 0,
         [EnumMember]
         Automatic_Semi_Automatic = 1,
+        [EnumMember] Rules = 2,
+        [EnumMember] Score = 3,
     }
     
     /// <summary>
@@ -367,6 +454,9 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         /// </summary>
         [EnumMember]
         NA = 2,
+        [EnumMember] Appreciation = 3,
+        [EnumMember] Amortization = 4,
+        [EnumMember] LeaseRenting = 5,
     }
     
     /// <summary>
@@ -387,6 +477,10 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         Rejected = 2,
         [EnumMember]
         Withdrawn = 3,
+        [EnumMember] Approbe = 4,
+        [EnumMember] New = 5,
+        [EnumMember] Reject = 6,
+        [EnumMember] Review = 7,
     }
     
     /// <summary>
@@ -416,6 +510,14 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         /// </summary>
         [EnumMember]
         Waiting = 3,
+        [EnumMember] AssessedInstrumentsAmount = 4,
+        [EnumMember] AssessmentIsPossible = 5,
+        [EnumMember] NotAssessedInstrumentsAmount = 6,
+        [EnumMember] NoTenderInstrumentsAmount = 7,
+        [EnumMember] Pending = 8,
+        [EnumMember] Assessed = 9,
+        [EnumMember] Invalidated = 10,
+        [EnumMember] Processed = 11,
     }
     
     [SerializableAttribute()]
@@ -430,6 +532,10 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         UnderDecryptionProcess = 2,
         [EnumMember]
         FailedToOpen = 3,
+        [EnumMember] Undefined = 4,
+        [EnumMember] Created = 5,
+        [EnumMember] Processing = 6,
+        [EnumMember] Done = 7,
     }
     
     /// <summary>
@@ -474,6 +580,40 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         Exito = 15,
         [EnumMember]
         Unknown = 16,
+        [EnumMember] Abort = 17,
+        [EnumMember] Active = 18,
+        [EnumMember] Closed = 19,
+        [EnumMember] Collision = 20,
+        [EnumMember] Committed = 21,
+        [EnumMember] Completed = 22,
+        [EnumMember] Conceivers = 23,
+        [EnumMember] Delayed = 24,
+        [EnumMember] Draft = 25,
+        [EnumMember] Expired = 26,
+        [EnumMember] Finalized = 27,
+        [EnumMember] FinalSelection = 28,
+        [EnumMember] Ongoing = 29,
+        [EnumMember] Passed = 30,
+        [EnumMember] Pending = 31,
+        [EnumMember] Review = 32,
+        [EnumMember] Warning = 33,
+        [EnumMember] InitialState = 34,
+        [EnumMember] CancelProcessing = 35,
+        [EnumMember] ItemAdded = 36,
+        [EnumMember] ItemCanceled = 37,
+        [EnumMember] ItemPreUpdated = 38,
+        [EnumMember] ItemProcessed = 39,
+        [EnumMember] ItemProcessing = 40,
+        [EnumMember] ItemProcessingError = 41,
+        [EnumMember] ItemReceived = 42,
+        [EnumMember] ItemRejected = 43,
+        [EnumMember] ItemReturned = 44,
+        [EnumMember] ItemSent = 45,
+        [EnumMember] ItemUpdatedCompleted = 46,
+        [EnumMember] ItemUpdating = 47,
+        [EnumMember] ItemProcessingErrorWithRequestPending = 48,
+        [EnumMember] ItemProcessingErrorWithEligibilityError = 49,
+        [EnumMember] ItemProcessingErrorWithFechaHoraError = 50,
     }
     
     [SerializableAttribute()]
@@ -486,6 +626,9 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         VigenciaOrdinary = 1,
         [EnumMember]
         VigenciaExtraordinary = 2,
+        [EnumMember] Exclude = 3,
+        [EnumMember] Include = 4,
+        [EnumMember] Activity = 5,
     }
     
     [SerializableAttribute()]
@@ -500,6 +643,10 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         Alternative = 2,
         [EnumMember]
         Extra = 3,
+        [EnumMember] Comment = 4,
+        [EnumMember] Deducted = 5,
+        [EnumMember] Normal = 6,
+        [EnumMember] SplittedArticle = 7,
     }
     
     /// <summary>
@@ -515,6 +662,9 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         Qualified = 1,
         [EnumMember]
         Disqualified = 2,
+        [EnumMember] LotAssessmentStateOpened = 3,
+        [EnumMember] LotAssessmentStateClosed = 4,
+        [EnumMember] LotAssessmentStateDelayed = 5,
     }
     
     /// <summary>
@@ -534,6 +684,10 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         Draft = 3,
         [EnumMember]
         Replied = 4,
+        [EnumMember] Created = 5,
+        [EnumMember] Pending = 6,
+        [EnumMember] Signed = 7,
+        [EnumMember] Error = 8,
     }
     
     /// <summary>
@@ -569,6 +723,20 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         AnnualPurchasingPlanWorkflowApproval = 11,
         [EnumMember]
         AnnualPurchasingPlan = 12,
+        [EnumMember] NotSet = 13,
+        [EnumMember] New = 14,
+        [EnumMember] Unfinished = 15,
+        [EnumMember] Cleared = 16,
+        [EnumMember] InProcessing = 17,
+        [EnumMember] FinishedSuccessfully = 18,
+        [EnumMember] FinishedWithError = 19,
+        [EnumMember] ConfirmationSent = 20,
+        [EnumMember] Withdrawn = 21,
+        [EnumMember] W = 22,
+        [EnumMember] RU = 23,
+        [EnumMember] R = 24,
+        [EnumMember] I = 25,
+        [EnumMember] U = 26,
     }
     
     /// <summary>
@@ -636,6 +804,57 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         Cloning = 205,
         [EnumMember]
         Deprecated = 210,
+        [EnumMember] Null = 211,
+        [EnumMember] Destroying = 212,
+        [EnumMember] Destroyed = 213,
+        [EnumMember] ExceptionUnrecoverable = 214,
+        [EnumMember] Inconsistent = 215,
+        [EnumMember] Created = 216,
+        [EnumMember] Loading = 217,
+        [EnumMember] Loaded = 218,
+        [EnumMember] Initializing = 219,
+        [EnumMember] Initialized = 220,
+        [EnumMember] Releasing = 221,
+        [EnumMember] Released = 222,
+        [EnumMember] Refreshing = 223,
+        [EnumMember] Refreshed = 224,
+        [EnumMember] Syncing = 225,
+        [EnumMember] Synced = 226,
+        [EnumMember] Persisting = 227,
+        [EnumMember] Persisted = 228,
+        [EnumMember] Recording = 229,
+        [EnumMember] Recorded = 230,
+        [EnumMember] Replaying = 231,
+        [EnumMember] Replayed = 232,
+        [EnumMember] Archiving = 233,
+        [EnumMember] Restoring = 234,
+        [EnumMember] Released200 = 235,
+        [EnumMember] Released205 = 236,
+        [EnumMember] Released210 = 237,
+        [EnumMember] Added = 238,
+        [EnumMember] Copy = 239,
+        [EnumMember] Inactive = 240,
+        [EnumMember] ManualActivation = 241,
+        [EnumMember] ManualTermination = 242,
+        [EnumMember] PartiallyPurged = 243,
+        [EnumMember] Preview = 244,
+        [EnumMember] Purged = 245,
+        [EnumMember] QueueApproved = 246,
+        [EnumMember] QueueAutoActivation = 247,
+        [EnumMember] QueueManualActivation = 248,
+        [EnumMember] QueueManualTermination = 249,
+        [EnumMember] QueuePendingApproval = 250,
+        [EnumMember] QueuePublication = 251,
+        [EnumMember] Replaced = 252,
+        [EnumMember] Retired = 253,
+        [EnumMember] Revised = 254,
+        [EnumMember] Template = 255,
+        [EnumMember] Tracked = 256,
+        [EnumMember] Valid = 257,
+        [EnumMember] Valid_in_published = 258,
+        [EnumMember] Waived = 259,
+        [EnumMember] Waived_in_preview = 260,
+        [EnumMember] Waived_in_published = 261,
     }
     
     /// <summary>
@@ -653,6 +872,10 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         Award = 2,
         [EnumMember]
         Contract = 3,
+        [EnumMember] Tender = 4,
+        [EnumMember] ContractAllocationRequest = 5,
+        [EnumMember] Proposal = 6,
+        [EnumMember] Invoice = 7,
     }
     
     [SerializableAttribute()]
@@ -665,6 +888,9 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         VariantBid = 1,
         [EnumMember]
         NegotiationProposal = 2,
+        [EnumMember] Average_Price = 3,
+        [EnumMember] Lowest_Price = 4,
+        [EnumMember] MEAT = 5,
     }
     
     /// <summary>
@@ -684,6 +910,11 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         Finished = 30,
         [EnumMember]
         Canceled = 100,
+        [EnumMember] Prepared = 101,
+        [EnumMember] Planned = 102,
+        [EnumMember] Active = 103,
+        [EnumMember] Ended = 104,
+        [EnumMember] Cancelled = 105,
     }
     
     /// <summary>
@@ -707,6 +938,17 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         BankTransfer = 5,
         [EnumMember]
         AgreeLater = 6,
+        [EnumMember] Convenios = 7,
+        [EnumMember] DebitoAutomatico = 8,
+        [EnumMember] EntrePlazos = 9,
+        [EnumMember] Established = 10,
+        [EnumMember] PagoEnEfectivo = 11,
+        [EnumMember] PagoMixto = 12,
+        [EnumMember] PagoTarjetaCredito = 13,
+        [EnumMember] CFD = 14,
+        [EnumMember] Compensation = 15,
+        [EnumMember] Credit = 16,
+        [EnumMember] VIRR = 17,
     }
     
     /// <summary>
@@ -729,6 +971,18 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         AgreeLater = 4,
         [EnumMember]
         dias15 = 5,
+        [EnumMember] PaymentTermsOption1 = 6,
+        [EnumMember] PaymentTermsOption2 = 7,
+        [EnumMember] PaymentTermsOption3 = 8,
+        [EnumMember] PaymentTermsOption4 = 9,
+        [EnumMember] PaymentTermsOption5 = 10,
+        [EnumMember] PaymentTermsOption6 = 11,
+        [EnumMember] CreateInvoiceManual = 12,
+        [EnumMember] Custom1 = 13,
+        [EnumMember] Custom2 = 14,
+        [EnumMember] Custom3 = 15,
+        [EnumMember] CustomOption = 16,
+        [EnumMember] Pay30Days = 17,
     }
     
     /// <summary>
@@ -785,6 +1039,52 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         CounterProposalUNSPSC = 21,
         [EnumMember]
         BasePriceReferenceUNSPSCCfg = 22,
+        [EnumMember] Agreed = 23,
+        [EnumMember] Area = 24,
+        [EnumMember] AreaUnits = 25,
+        [EnumMember] DeliveryDate = 26,
+        [EnumMember] FileName = 27,
+        [EnumMember] ItemCondition = 28,
+        [EnumMember] ItemConditionVariant = 29,
+        [EnumMember] ItemPrice = 30,
+        [EnumMember] Overrun = 31,
+        [EnumMember] Overrun2 = 32,
+        [EnumMember] OverrunQuantities = 33,
+        [EnumMember] Package = 34,
+        [EnumMember] PackQuantity = 35,
+        [EnumMember] PackAmount = 36,
+        [EnumMember] PackType = 37,
+        [EnumMember] Price = 38,
+        [EnumMember] Quantity = 39,
+        [EnumMember] Quantity2 = 40,
+        [EnumMember] Remark = 41,
+        [EnumMember] Sequence = 42,
+        [EnumMember] SupplierUnits = 43,
+        [EnumMember] TransportCount = 44,
+        [EnumMember] Tariff = 45,
+        [EnumMember] Bids = 46,
+        [EnumMember] PriceListDisplayConfigurations = 47,
+        [EnumMember] PriceListEngineConfiguration = 48,
+        [EnumMember] PriceListEngineEntityConfigurationTypes = 49,
+        [EnumMember] PriceListEngineModifiersConfig = 50,
+        [EnumMember] PriceListEngineModifierTypesConfiguration = 51,
+        [EnumMember] PriceListEntityConfigurationTypes = 52,
+        [EnumMember] PriceListEntityConfigurationTypesEnum = 53,
+        [EnumMember] PriceListModifiersConfig = 54,
+        [EnumMember] PriceListModifierTypesConfiguration = 55,
+        [EnumMember] PriceListPreambleConfiguration = 56,
+        [EnumMember] PriceListScreenConfiguration = 57,
+        [EnumMember] PriceListsRounding = 58,
+        [EnumMember] PriceListViewConfiguration = 59,
+        [EnumMember] PriceListViewSnapshot = 60,
+        [EnumMember] PriceListViewSnapshots = 61,
+        [EnumMember] ProcurementContractBidConfiguration = 62,
+        [EnumMember] ProcurementContractEditConfiguration = 63,
+        [EnumMember] ProcurementContractNewConfiguration = 64,
+        [EnumMember] ProcurementContractSearchConfiguration = 65,
+        [EnumMember] QuoteManagerEditScreenConfiguration = 66,
+        [EnumMember] QuoteManagerSearchScreenConfiguration = 67,
+        [EnumMember] TenderManagerSearchScreenConfiguration = 68,
     }
     
     /// <summary>
@@ -804,6 +1104,10 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         Opened = 15,
         [EnumMember]
         Canceled = 20,
+        [EnumMember] PendingOpenning = 21,
+        [EnumMember] PendingEvaluation = 22,
+        [EnumMember] PendingApproval = 23,
+        [EnumMember] PendingAwarding = 24,
     }
     
     [SerializableAttribute()]
@@ -828,6 +1132,24 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         PriorInformation = 7,
         [EnumMember]
         ReducingTimeReceiptOrders = 8,
+        [EnumMember] AcquisitionOfSupplies = 9,
+        [EnumMember] AcquisitionOfServices = 10,
+        [EnumMember] AcquisitionOfConstructionWork = 11,
+        [EnumMember] Others = 12,
+        [EnumMember] AssignmentOfPublicConcession = 13,
+        [EnumMember] AssignmentOfPublicConcessionForTheProductionOfGoods = 14,
+        [EnumMember] AssignmentOfPublicConcessionForTheSupplyOfGoodsOrProvisionOfServices = 15,
+        [EnumMember] AssignmentOfPublicConcessionForTheExecutionOfWorks = 16,
+        [EnumMember] Mixed = 17,
+        [EnumMember] ProcedureDocuments = 18,
+        [EnumMember] Evaluation = 19,
+        [EnumMember] Review = 20,
+        [EnumMember] ProcedureApproval = 21,
+        [EnumMember] BudgetAvailabilityConfirmation = 22,
+        [EnumMember] ResourceAuthorization = 23,
+        [EnumMember] SupplierInvitation = 24,
+        [EnumMember] RequestEvaluation = 25,
+        [EnumMember] EvaluationRanking = 26,
     }
     
     /// <summary>
@@ -862,6 +1184,28 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         Cloning = 205,
         [EnumMember]
         Deprecated = 210,
+        [EnumMember] Cancelled = 211,
+        [EnumMember] Closed = 212,
+        [EnumMember] Deleted = 213,
+        [EnumMember] Paused = 214,
+        [EnumMember] PendingApproval = 215,
+        [EnumMember] PendingAuthorization = 216,
+        [EnumMember] PreDraft = 217,
+        [EnumMember] PredraftPendingAuthorization = 218,
+        [EnumMember] PredraftPendingReview = 219,
+        [EnumMember] PredraftWithReviewRequest = 220,
+        [EnumMember] Created = 221,
+        [EnumMember] InResolution = 222,
+        [EnumMember] ApplicationReceived = 223,
+        [EnumMember] Analysis = 224,
+        [EnumMember] DeclarationShared = 225,
+        [EnumMember] DeclarationCorrection = 226,
+        [EnumMember] Hierarchized = 227,
+        [EnumMember] ReasoningPresentation = 228,
+        [EnumMember] CandidacyResolution = 229,
+        [EnumMember] AppealHierarchy = 230,
+        [EnumMember] AppealHierarchyAccepted = 231,
+        [EnumMember] AppealHierarchyRejected = 232,
     }
     
     /// <summary>
@@ -908,6 +1252,23 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         NonCompliance = 56,
         [EnumMember]
         InExecution = 57,
+        [EnumMember] Aborted = 58,
+        [EnumMember] Awaiting_Approval = 59,
+        [EnumMember] Closed_by_usage = 60,
+        [EnumMember] Duration_Limit_Reached = 61,
+        [EnumMember] Published = 62,
+        [EnumMember] Published_Draft = 63,
+        [EnumMember] Published_Waiting_Termination = 64,
+        [EnumMember] Rejected = 65,
+        [EnumMember] Renewal_Limit_Reached = 66,
+        [EnumMember] Repeated_Supplier = 67,
+        [EnumMember] To_Be_Negotiated = 68,
+        [EnumMember] Under_Negotiation = 69,
+        [EnumMember] Under_Negotiation_Purchaser_Preview = 70,
+        [EnumMember] Under_Negotiation_Supplier_Preview = 71,
+        [EnumMember] Value_Limit_Reached = 72,
+        [EnumMember] Waiting_for_Published = 73,
+        [EnumMember] Waiting_for_This_Company_Approval = 74,
     }
     
     /// <summary>
@@ -932,6 +1293,9 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         /// </summary>
         [EnumMember]
         FrameworkAgreement = 2,
+        [EnumMember] Undefined = 3,
+        [EnumMember] PublicProcurementContract = 4,
+        [EnumMember] ConcessionContract = 5,
     }
     
     /// <summary>
@@ -952,6 +1316,15 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         SingleAttachmentQuestion = 12,
         [EnumMember]
         PriceListQuestion = 24,
+        [EnumMember] Choice = 25,
+        [EnumMember] Decimal = 26,
+        [EnumMember] Integer = 27,
+        [EnumMember] Text = 28,
+        [EnumMember] Boolean = 29,
+        [EnumMember] Date = 30,
+        [EnumMember] MultipleChoice = 31,
+        [EnumMember] Open = 32,
+        [EnumMember] SingleChoice = 33,
     }
     
     /// <summary>
@@ -1001,6 +1374,14 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         /// </summary>
         [EnumMember]
         PartiallyAdmitted = 11,
+        [EnumMember] Elegible = 12,
+        [EnumMember] NoElegible = 13,
+        [EnumMember] Pendiente = 14,
+        [EnumMember] Provisional = 15,
+        [EnumMember] SinElegibilidad = 16,
+        [EnumMember] SinUsuario = 17,
+        [EnumMember] SuspensionAutomatica = 18,
+        [EnumMember] SuspensionPorSemaforo = 19,
     }
     
     /// <summary>
@@ -1017,6 +1398,8 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         /// </summary>
         [EnumMember]
         ProcedureRequest_ContractDocument = 10,
+        [EnumMember] Temporary = 11,
+        [EnumMember] OnlyForTwo = 12,
     }
     
     [SerializableAttribute()]
@@ -1029,6 +1412,9 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         IndependentFund = 1,
         [EnumMember]
         Bank = 2,
+        [EnumMember] NET = 3,
+        [EnumMember] DST = 4,
+        [EnumMember] E = 5,
     }
     
     /// <summary>
@@ -1042,6 +1428,8 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
         DuringRepliesEvaluation = 0,
         [EnumMember]
         DuringContractAcceptance = 1,
+        [EnumMember] Before = 2,
+        [EnumMember] AfterFirstWave = 3,
     }
 }
 #pragma warning restore 1591

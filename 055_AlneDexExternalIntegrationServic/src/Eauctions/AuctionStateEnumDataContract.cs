@@ -18,5 +18,10 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Eauctions {
         
         [EnumMember()]
         Finished = 2,
+        [EnumMember] Closed = 3,
+        [EnumMember] Created = 4,
+        [EnumMember] Published = 5,
+        [EnumMember] Draft = 6,
+        [EnumMember] Cancel = 7,
     }
 }

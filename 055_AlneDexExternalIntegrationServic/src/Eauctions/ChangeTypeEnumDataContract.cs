@@ -24,5 +24,10 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Eauctions {
         
         [EnumMember()]
         Cancelation = 4,
+        [EnumMember] Change1 = 5,
+        [EnumMember] Change2 = 6,
+        [EnumMember] Change3 = 7,
+        [EnumMember] Change4 = 8,
+        [EnumMember] Change5 = 9,
     }
 }

@@ -27,5 +27,11 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Eauctions {
         
         [EnumMember()]
         OtherValues = 5,
+        [EnumMember] None = 6,
+        [EnumMember] AuctionRounds = 7,
+        [EnumMember] LotDefinition = 8,
+        [EnumMember] LotEvaluation = 9,
+        [EnumMember] QualificationDefinition = 10,
+        [EnumMember] QualificationEvaluation = 11,
     }
 }

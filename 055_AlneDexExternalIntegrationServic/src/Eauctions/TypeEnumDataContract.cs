@@ -23,5 +23,10 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Eauctions {
         
         [EnumMember()]
         PriceNotTotal = 4,
+        [EnumMember] Type1 = 5,
+        [EnumMember] Type2 = 6,
+        [EnumMember] Type3 = 7,
+        [EnumMember] Type4 = 8,
+        [EnumMember] Type5 = 9,
     }
 }

@@ -14,5 +14,7 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Eauctions {
         
         [EnumMember()]
         Date = 1,
+        [EnumMember] Relative = 2,
+        [EnumMember] Absolute = 3,
     }
 }

@@ -19,6 +19,12 @@ namespace Fenlalio.CommonLibrary.SOA
             }
         }
 
+        public static void SetAuditFieldsInDataContract(BaseEntity ent, EntityExternalIntegrationDataContract dc)
+        {
+            if (ent != null && dc != null)
+                dc.VersionNumber = ent.VersionNumber;
+        }
+
         public static CustomList<T> Transform<T>(CustomListDataContract<T> dcs)
         {
             return ServiceAdapterBase.TransformDataContractListToCustomList<T, T>(dcs, v => v);

@@ -19,6 +19,11 @@ namespace Fenlalio.CommonLibrary.SOA
             SOAAdapter.SetAuditFieldsInDataContract(ent, dc);
         }
 
+        public static void SetAuditFieldsInDataContract(BaseEntity ent, EntityExternalIntegrationDataContract dc)
+        {
+            SOAAdapter.SetAuditFieldsInDataContract(ent, dc);
+        }
+
         /// <summary>
         /// An enumeration value crosses to the like-named member of the other enumeration; one without
         /// such a member is rejected with NotSupportedException.
@@ -116,30 +121,30 @@ namespace Fenlalio.CommonLibrary.SOA
             return dcs == null ? null : new CustomListExternalIntegrationDataContract<TDataContract>(dcs) { HasMoreEntities = dcs.HasMoreEntities };
         }
 
-        /// <summary>As TransformCUDDataContractListToEntityList, for the external integration lists.</summary>
-        public static EntityList<TEntity> TransformCUDDataContractListToEntityExternalIntegrationList<TCUDList, TCreate, TUpdate, TEntity>(TCUDList dc, Func<TCreate, TEntity> transformCreate, Func<TUpdate, TEntity> transformUpdate)
+        /// <summary>As TransformCUDDataContractListToEntityList, for the external integration lists, whose create and update lists go through the list transforms.</summary>
+        public static EntityList<TEntity> TransformCUDDataContractListToEntityExternalIntegrationList<TCUDList, TCreate, TUpdate, TEntity>(TCUDList dc, Func<CustomListExternalIntegrationDataContract<TCreate>, EntityList<TEntity>> transformCreate, Func<CustomListExternalIntegrationDataContract<TUpdate>, EntityList<TEntity>> transformUpdate)
             where TCUDList : CUDListExternalIntegrationDataContract<TCreate, TUpdate>
         {
             if (dc == null)
                 return null;
             EntityList<TEntity> list = new EntityList<TEntity>();
-            foreach (TCreate create in dc.NewEntities)
-                list.Add(transformCreate(create));
-            foreach (TUpdate update in dc.ExistingEntities)
-                list.Add(transformUpdate(update));
-            list.RemovedIds.AddRange(dc.DeletedEntities);
+            if (dc.NewEntities != null)
+                list.AddRange(transformCreate(dc.NewEntities) ?? new EntityList<TEntity>());
+            if (dc.ExistingEntities != null)
+                list.AddRange(transformUpdate(dc.ExistingEntities) ?? new EntityList<TEntity>());
+            if (dc.DeletedEntities != null)
+                list.RemovedIds.AddRange(dc.DeletedEntities);
             return list;
         }
 
-        /// <summary>The entities go out as the list's new entities, through their create contracts.</summary>
-        public static TCUDList TransformEntityExternalIntegrationListToCUDDataContractList<TCUDList, TCreate, TUpdate, TEntity>(EntityList<TEntity> list, Func<TEntity, TCreate> transformCreate)
+        /// <summary>The entities go out as the list's new entities, through the create list transform.</summary>
+        public static TCUDList TransformEntityExternalIntegrationListToCUDDataContractList<TCUDList, TCreate, TUpdate, TEntity>(EntityList<TEntity> list, Func<CustomList<TEntity>, CustomListExternalIntegrationDataContract<TCreate>> transformCreate)
             where TCUDList : CUDListExternalIntegrationDataContract<TCreate, TUpdate>, new()
         {
             if (list == null)
                 return null;
             TCUDList dc = new TCUDList();
-            foreach (TEntity ent in list)
-                dc.NewEntities.Add(transformCreate(ent));
+            dc.NewEntities = transformCreate(list) ?? new CustomListExternalIntegrationDataContract<TCreate>();
             dc.DeletedEntities.AddRange(list.RemovedIds);
             return dc;
         }
