@@ -56,7 +56,10 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             get { return _factory.GetType().Namespace == "System.Data.SqlClient"; }
         }
 
-        /// <summary>"[dbo].[Name]" becomes "Name" for databases without SQL Server's schemas.</summary>
+        /// <summary>
+        /// "[dbo].[Name]" becomes "Name" for databases without SQL Server's schemas; a name longer
+        /// than MariaDB's 64 characters is cut to its first 64, as its procedure is created.
+        /// </summary>
         private static string PlainName(string name)
         {
             string plain = name.Trim();
@@ -65,7 +68,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
                 plain = plain.Substring(dot + 2);
             else if (plain.StartsWith("dbo.", System.StringComparison.OrdinalIgnoreCase))
                 plain = plain.Substring(4);
-            return plain.Trim('[', ']');
+            plain = plain.Trim('[', ']');
+            return plain.Length > 64 ? plain.Substring(0, 64) : plain;
         }
 
         public DbCommand GetSqlStringCommand(string query)

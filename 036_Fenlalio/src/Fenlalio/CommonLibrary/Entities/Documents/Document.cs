@@ -21,6 +21,18 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 
         public bool IsEncrypted { get; set; }
 
+        /// <summary>Also the file's archive id and name and whether it is signed, where the row has them (as the migration search gives them).</summary>
+        protected override void FillInternal(System.Data.IDataReader dr)
+        {
+            base.FillInternal(dr);
+            if (DataRecordValues.HasColumn(dr, "FileId") && !dr.IsDBNull(dr.GetOrdinal("FileId")))
+                FileId = GetString(dr, "FileId");
+            if (DataRecordValues.HasColumn(dr, "Name") && !dr.IsDBNull(dr.GetOrdinal("Name")))
+                Name = GetString(dr, "Name");
+            if (DataRecordValues.HasColumn(dr, "IsSigned") && !dr.IsDBNull(dr.GetOrdinal("IsSigned")))
+                IsSigned = GetBoolean(dr, "IsSigned");
+        }
+
         /// <summary>
         /// A copy of the document (file, owners and signatures go with it); as new, it gets a fresh
         /// id and no unique identifier, so it is stored as another document.

@@ -1,0 +1,25 @@
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using NUnit.Framework;
+
+namespace AlneDex.Tests
+{
+    /// <summary>The award reports migration (064), over the MariaDB that database/setup.sh loads.</summary>
+    [TestFixture]
+    public class AwardReportsMigrateTests
+    {
+        [Test]
+        public void Main_MovesTheReportsOfAnAwardIntoReportDetails_WithTheirDocuments()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "DELETE FROM AwardReportDocumentDetail; DELETE FROM AwardReportDetail; DELETE FROM AwardDetail; " +
+                "INSERT INTO AwardDetail (Id, AwardUniqueIdentifier, PreliminaryReport, PreliminaryReportSentDate) VALUES (64, 'AW064', 7001, '2026-01-02'), (65, 'AW065', NULL, NULL)"));
+
+            ConsoleRun.Main("AlneDex.Database.Community.Migration.AwardReports.Migrate");
+
+            Assert.AreEqual("64 0 2026-01-02 7001", database.ExecuteScalar(database.GetSqlStringCommand(
+                "SELECT GROUP_CONCAT(CONCAT_WS(' ', r.AwardDetailAwardReportDetails, r.ReportDetailType, DATE(r.ReportSentDate), d.ReportDocID)) " +
+                "FROM AwardReportDetail r JOIN AwardReportDocumentDetail d ON d.AwardReportDetailDocumentIDs = r.Id")));
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
+using NUnit.Framework;
+
+namespace AlneDex.Tests
+{
+    /// <summary>The archive documents importer (081): with -split it copies the extracted files of FOLDER_PATH into numbered parts.</summary>
+    [TestFixture]
+    public class ArchiveDocumentsImportTests
+    {
+        [Test]
+        public void Split_CopiesTheFileRecordsIntoANumberedPart_WithoutTheSourceRoot()
+        {
+            string folder = "/tmp/alnedex-081-tests";
+            if (System.IO.Directory.Exists(folder))
+                System.IO.Directory.Delete(folder, true);
+            System.IO.Directory.CreateDirectory(folder);
+            new XElement("Files", new XAttribute("TotalFiles", "2"),
+                new XElement("File", new XElement("FileId", "A1"), new XElement("KeyLocation", "Public")),
+                new XElement("File", new XElement("FileId", "A2"), new XElement("KeyLocation", "Temp"))).Save(Path.Combine(folder, "export.xml"));
+
+            ConsoleRun.Main("AlneDex.Database.Archive.Migration.Documents.Import", "-split");
+
+            XElement part = XElement.Load(Path.Combine(folder, "export000000000.xml"));
+            Assert.IsNull(part.Attribute("TotalFiles"));
+            CollectionAssert.AreEqual(new[] { "A1", "A2" }, part.Elements("File").Select(f => (string)f.Element("FileId")));
+        }
+    }
+}
