@@ -92,7 +92,7 @@ CREATE PROCEDURE CompanyGetCompanyIdByCode(Code VARCHAR(64))
 
 -- Rows StartIdx to EndIdx (the end left out, as the next page starts there) of the award details.
 CREATE PROCEDURE AwardDetailGetAwardDetailsSearchForMigrationWithoutAuditFields(StartIdx BIGINT, EndIdx BIGINT, OrderParam INT)
-  SELECT * FROM (SELECT a.*, ROW_NUMBER() OVER (ORDER BY a.Id) AS RowNumber FROM AwardDetail a) page
+  SELECT * FROM (SELECT a.*, ROW_NUMBER() OVER (ORDER BY a.Id) AS RowNumber, COUNT(*) OVER () >= EndIdx AS HasMoreEntities FROM AwardDetail a) page
   WHERE RowNumber >= StartIdx AND RowNumber < EndIdx ORDER BY RowNumber;;
 
 CREATE PROCEDURE AwardDetailUpdate(Id BIGINT, AwardUniqueIdentifier VARCHAR(64), RequestUniqueIdentifier VARCHAR(64),
@@ -137,16 +137,16 @@ END;;
 CREATE PROCEDURE DocumentDocumentSearchForMigration(StartIdx BIGINT, EndIdx BIGINT, OrderParam INT)
   SELECT * FROM (
     SELECT d.*, f.FileId, f.Name, EXISTS (SELECT 1 FROM Signature s WHERE s.DocumentSignaturesId = d.Id) AS IsSigned,
-      ROW_NUMBER() OVER (ORDER BY f.Name, d.Id) AS RowNumber
+      ROW_NUMBER() OVER (ORDER BY f.Name, d.Id) AS RowNumber, COUNT(*) OVER () >= EndIdx AS HasMoreEntities
     FROM Document d LEFT JOIN File f ON f.Id = d.FileRefId) page
   WHERE RowNumber >= StartIdx AND RowNumber < EndIdx ORDER BY RowNumber;;
 
 CREATE PROCEDURE FileFileSearchForMigration(StartIdx BIGINT, EndIdx BIGINT, OrderParam INT)
-  SELECT * FROM (SELECT f.*, ROW_NUMBER() OVER (ORDER BY f.Name, f.Id) AS RowNumber FROM File f) page
+  SELECT * FROM (SELECT f.*, ROW_NUMBER() OVER (ORDER BY f.Name, f.Id) AS RowNumber, COUNT(*) OVER () >= EndIdx AS HasMoreEntities FROM File f) page
   WHERE RowNumber >= StartIdx AND RowNumber < EndIdx ORDER BY RowNumber;;
 
 CREATE PROCEDURE SignatureSignatureSearchForMigration(StartIdx BIGINT, EndIdx BIGINT, OrderParam INT)
-  SELECT * FROM (SELECT s.*, ROW_NUMBER() OVER (ORDER BY s.Name, s.Id) AS RowNumber FROM Signature s) page
+  SELECT * FROM (SELECT s.*, ROW_NUMBER() OVER (ORDER BY s.Name, s.Id) AS RowNumber, COUNT(*) OVER () >= EndIdx AS HasMoreEntities FROM Signature s) page
   WHERE RowNumber >= StartIdx AND RowNumber < EndIdx ORDER BY RowNumber;;
 
 -- A document by its id, the documents on a file record.

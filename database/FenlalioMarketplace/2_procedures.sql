@@ -6,8 +6,8 @@ CREATE PROCEDURE ProcedureProfileCatalogGetAll()
 -- Rows StartIdx to EndIdx (the end left out, as the next page starts there) of the
 -- configurations, newest first (DescEnum, the only order).
 CREATE PROCEDURE InvitationConfigGetForMigration(StartIdx BIGINT, EndIdx BIGINT, OrderParam INT)
-  SELECT Id FROM (
-    SELECT c.Id, ROW_NUMBER() OVER (ORDER BY c.Id DESC) AS RowNumber
+  SELECT Id, HasMoreEntities FROM (
+    SELECT c.Id, ROW_NUMBER() OVER (ORDER BY c.Id DESC) AS RowNumber, COUNT(*) OVER () >= EndIdx AS HasMoreEntities
     FROM InvitationConfig c) page
   WHERE RowNumber >= StartIdx AND RowNumber < EndIdx ORDER BY RowNumber;;
 
@@ -31,11 +31,11 @@ END;;
 -- Rows StartIdx to EndIdx (the end left out) of the contract documents and of the reply envelope
 -- documents.
 CREATE PROCEDURE ContractDocumentSearchForMigration(StartIdx BIGINT, EndIdx BIGINT)
-  SELECT * FROM (SELECT c.*, ROW_NUMBER() OVER (ORDER BY c.Id) AS RowNumber FROM ContractDocument c) page
+  SELECT * FROM (SELECT c.*, ROW_NUMBER() OVER (ORDER BY c.Id) AS RowNumber, COUNT(*) OVER () >= EndIdx AS HasMoreEntities FROM ContractDocument c) page
   WHERE RowNumber >= StartIdx AND RowNumber < EndIdx ORDER BY RowNumber;;
 
 CREATE PROCEDURE ReplyEnvelopeItemDocSearchForMigration(StartIdx BIGINT, EndIdx BIGINT)
-  SELECT * FROM (SELECT r.*, ROW_NUMBER() OVER (ORDER BY r.Id) AS RowNumber FROM ReplyEnvelopeItemDoc r) page
+  SELECT * FROM (SELECT r.*, ROW_NUMBER() OVER (ORDER BY r.Id) AS RowNumber, COUNT(*) OVER () >= EndIdx AS HasMoreEntities FROM ReplyEnvelopeItemDoc r) page
   WHERE RowNumber >= StartIdx AND RowNumber < EndIdx ORDER BY RowNumber;;
 
 DELIMITER ;

@@ -135,7 +135,8 @@ namespace Fenlalio.CommonLibrary.Entities
 
         /// <summary>
         /// Runs a stored procedure and fills one object per row (a result row or an entity); the
-        /// total count comes from a TotalRows column when the procedure returns one.
+        /// total count comes from a TotalRows column when the procedure returns one, and
+        /// HasMoreEntities from a HasMoreEntities column (a paged search telling that a next page has rows).
         /// </summary>
         public EntityList<TResult> GetCustomList<TResult>(RepositoryParameterCollection parameters, string procedureName, bool ignoreCaches) where TResult : IFillable, new()
         {
@@ -145,8 +146,11 @@ namespace Fenlalio.CommonLibrary.Entities
             using (IDataReader dr = Database.ExecuteReader(command))
             {
                 bool hasTotal = DataRecordValues.HasColumn(dr, "TotalRows");
+                bool hasMore = DataRecordValues.HasColumn(dr, "HasMoreEntities");
                 while (dr.Read())
                 {
+                    if (hasMore)
+                        result.HasMoreEntities = Convert.ToBoolean(dr["HasMoreEntities"]);
                     TResult row = new TResult();
                     row.Fill(dr);
                     result.Add(row);
