@@ -21,6 +21,28 @@ namespace Fenlalio.CommonLibrary.Common
             }
         }
 
+        /// <summary>The address of the caller of the current web request (none outside a request).</summary>
+        public static string IpAddress
+        {
+            get { return System.Web.HttpContext.Current != null ? System.Web.HttpContext.Current.Request.UserHostAddress : null; }
+        }
+
+        /// <summary>The name of the session cookie (sessionState cookieName; ASP.NET's default name when not set).</summary>
+        public static string SessionStateCookieName
+        {
+            get
+            {
+                var section = ConfigurationManager.GetSection("system.web/sessionState") as System.Web.Configuration.SessionStateSection;
+                return section != null ? section.CookieName : "ASP.NET_SessionId";
+            }
+        }
+
+        /// <summary>appSetting "LoginAsDataCertificateThumbprint": the certificate that decrypts sign-in-as requests.</summary>
+        public static string LoginAsDataCertificateThumbprint
+        {
+            get { return ConfigurationManager.AppSettings["LoginAsDataCertificateThumbprint"]; }
+        }
+
         public static string SystemCompanyCode
         {
             get { return ConfigurationManager.AppSettings["SystemCompanyCode"]; }

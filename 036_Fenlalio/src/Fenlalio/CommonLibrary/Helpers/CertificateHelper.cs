@@ -83,6 +83,13 @@ namespace Fenlalio.CommonLibrary.Helpers
             return values.Count > 0 ? values[0] : string.Empty;
         }
 
+        /// <summary>True outside the certificate's validity period.</summary>
+        public static bool IsExpired(X509Certificate2 certificate)
+        {
+            DateTime now = DateTime.Now;
+            return now > certificate.NotAfter || now < certificate.NotBefore;
+        }
+
         /// <summary>The first OCSP responder address of the Authority Information Access; empty when none.</summary>
         public static string GetOCSP(X509Certificate2 certificate)
         {

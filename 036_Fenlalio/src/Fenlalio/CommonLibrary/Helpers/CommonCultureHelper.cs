@@ -19,6 +19,16 @@ namespace Fenlalio.CommonLibrary.Helpers
             get { return ConfigurationManager.AppSettings["MasterCultureCode"]; }
         }
 
+        /// <summary>appSetting "AllowedLanguageCodes" (comma-separated); null when not set.</summary>
+        public static string[] AllowedLanguageCodes
+        {
+            get
+            {
+                string value = ConfigurationManager.AppSettings["AllowedLanguageCodes"];
+                return string.IsNullOrEmpty(value) ? null : value.Split(new[] { ',' }, System.StringSplitOptions.RemoveEmptyEntries);
+            }
+        }
+
         public static string MasterLanguageCode
         {
             get { return ConfigurationManager.AppSettings["MasterLanguageCode"]; }

@@ -4,8 +4,6 @@ using System.Web.UI.WebControls;
 using AlneDex.STS.Security;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Resources.Resolver;
-using Fenlalio.CommonLibrary.Services.Contracts.Localization;
 
 namespace AlneDex.Web.STS
 {

@@ -2,7 +2,6 @@ using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.MvcLib.StaticContent;
-using Fenlalio.Extension;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.Common;

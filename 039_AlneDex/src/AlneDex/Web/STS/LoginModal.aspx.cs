@@ -2,7 +2,7 @@ using System;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using AlneDex.Web.STS.Shared.UserControls;
-using Fenlalio.CommonLibrary.AOP;
+using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.StaticContent;
 
 namespace AlneDex.Web.STS

@@ -9,7 +9,6 @@ using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Helpers.Language;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using AlneDex.Web.STS.Shared.UserControls;
 using AlneDex.STS.Security;

@@ -32,6 +32,22 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
 
         public string CurrentCompanyCode { get; private set; }
 
+        public string CurrentCompanyName { get; set; }
+
+        public string CurrentLanguage { get; set; }
+
+        public string DefaultLanguage { get; set; }
+
+        public string CultureCode { get; set; }
+
+        /// <summary>The sign-in this session belongs to.</summary>
+        public string LoginGUID { get; set; }
+
+        public string LoginSkinCode { get; set; }
+
+        /// <summary>The skin at sign-in, to go back to.</summary>
+        public string OriginalSkinCode { get; set; }
+
         /// <summary>
         /// The context of the current web session; outside a web request, the process's own.
         /// </summary>

@@ -47,6 +47,15 @@ namespace Fenlalio.Translator.Services.Contracts.Core
             return GetSpecificSentenceValue(key, languageCode, type) ?? defaultValue;
         }
 
+        /// <summary>With the translator running, reads its languages again from the translator service.</summary>
+        public static void LoadLanguages(bool runTranslator)
+        {
+            if (!runTranslator)
+                return;
+            VerticalLanguageCache.Instance.Clear();
+            VerticalLanguageCache.Instance.GetAll();
+        }
+
         /// <summary>Stores (or replaces) the text of a sentence, as the translator service delivers it.</summary>
         public static void SetSentenceValue(string key, string languageCode, SentenceTypeDataContract type, string value)
         {

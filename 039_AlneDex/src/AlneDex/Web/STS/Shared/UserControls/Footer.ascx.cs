@@ -2,7 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Web;
 using System.Web.UI.WebControls;
-using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using System.Configuration;
 using System.Collections.Generic;

@@ -1,5 +1,4 @@
 using System;
-using Fenlalio.CommonLibrary.Quality.CodeIndependent.UI;
 using System.Configuration;
 using System.Globalization;
 using System.Threading;

@@ -1,0 +1,13 @@
+using System.Web.Script.Serialization;
+
+namespace Fenlalio.CommonLibrary.Helpers
+{
+    /// <summary>JSON of objects (public fields and properties).</summary>
+    public static class JsonHelper
+    {
+        public static string JsonConvertSerialize(object value)
+        {
+            return new JavaScriptSerializer().Serialize(value);
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System.Globalization;
+using System.Web;
+
+namespace Fenlalio.CommonLibrary.MvcLib.Helpers
+{
+    /// <summary>Cultures of the web request.</summary>
+    public static class MvcCultureHelper
+    {
+        /// <summary>The browser's first accepted language; null when it sends none or an unknown one.</summary>
+        public static CultureInfo ResolveBrowserLanguage()
+        {
+            HttpContext context = HttpContext.Current;
+            if (context == null || context.Request.UserLanguages == null || context.Request.UserLanguages.Length == 0)
+                return null;
+            string language = context.Request.UserLanguages[0].Split(';')[0].Trim();
+            try
+            {
+                return CultureInfo.GetCultureInfo(language);
+            }
+            catch (CultureNotFoundException)
+            {
+                return null;
+            }
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using AlneDex.Services.Community.Contracts.Users;
+using Fenlalio.CommonLibrary.Helpers;
+
+namespace AlneDex.STS.Security
+{
+    /// <summary>Checks a user's name and password through the community users service.</summary>
+    public class AlneDexMembershipProvider
+    {
+        /// <summary>
+        /// True when the name and password (hashed) match a user access; gives its id and code.
+        /// A wrong verification code fails the sign-in as wrong credentials do.
+        /// </summary>
+        public static bool ValidateUser(string userName, string password, out long userAccessId, out string userAccessCode, bool isCaptchaValid)
+        {
+            userAccessId = -1;
+            userAccessCode = null;
+            using (var client = new UsersServiceClient())
+            {
+                var request = new GetUserIdByUsernamePasswordRequestMessage(AlneDexUtils.STSRequestMessageInfo())
+                {
+                    UserName = userName,
+                    Password = SignatureHelper.PasswordHash(password)
+                };
+                GetUserIdByUsernamePasswordQueryResultSetDataContract access = client.GetUserIdByUsernamePassword(request).QueryResult;
+                if (access == null || !isCaptchaValid)
+                    return false;
+                userAccessId = access.UserAccessId;
+                userAccessCode = access.UserAccessCode;
+                return true;
+            }
+        }
+
+        /// <summary>A successful sign-in clears the user's failed attempts.</summary>
+        public static void UpdateLimitFailedLoginAttemptsAndFailedLoginAttempts(string userAccessCode, string userName)
+        {
+            using (var client = new UsersServiceClient())
+            {
+                client.PasswordRecoveryResetUserAttemptsCountToRecoverPassword(new PasswordRecoveryResetUserAttemptsCountToRecoverPasswordRequestMessage(AlneDexUtils.STSRequestMessageInfo()) { UserCode = userAccessCode });
+            }
+        }
+    }
+}
