@@ -1,0 +1,1 @@
+<%@ Application Inherits="AlneDex.Web.STS.Global" Language="C#" %>

@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="Thinktecture.IdentityServer.Web.IssueApi" %>
