@@ -87,7 +87,32 @@ CREATE TABLE `User` (
   TimeZoneRefDataCode VARCHAR(64),
   isCompanyDefaultSettings BOOLEAN NOT NULL DEFAULT 0,
   DefaultMarketplaceConfiguration VARCHAR(256),
+  DefaultMarketplaceURL VARCHAR(512),
   BlockingReason INT,
   AccessUnlockDate DATETIME,
   HasAccessToAllProcedures BOOLEAN NOT NULL DEFAULT 0
+);
+
+-- The sign-in accounts (user accesses): a user name and its password's hash (SHA-256), for a user.
+CREATE TABLE UserAccess (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  Code VARCHAR(64) NOT NULL UNIQUE,
+  UserName VARCHAR(256) NOT NULL UNIQUE,
+  Password VARBINARY(64) NOT NULL,
+  UserId BIGINT NOT NULL
+);
+
+-- The companies and the users who are their members.
+CREATE TABLE Company (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  Code VARCHAR(64) NOT NULL UNIQUE,
+  Name VARCHAR(256),
+  IsBuyer BOOLEAN NOT NULL DEFAULT 0,
+  IsSupplier BOOLEAN NOT NULL DEFAULT 0
+);
+
+CREATE TABLE Membership (
+  UserId BIGINT NOT NULL,
+  CompanyId BIGINT NOT NULL,
+  PRIMARY KEY (UserId, CompanyId)
 );

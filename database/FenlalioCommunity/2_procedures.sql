@@ -60,4 +60,22 @@ CREATE PROCEDURE UserGetUserByUserCode(UserCode VARCHAR(64))
     u.DefaultMarketplaceConfiguration, u.BlockingReason, u.AccessUnlockDate, u.HasAccessToAllProcedures
   FROM `User` u WHERE u.Code = UserCode;;
 
+-- The user access of a user name and password hash (none when they do not match).
+CREATE PROCEDURE UserGetUserIdByUsernamePassword(UserName VARCHAR(256), Password VARBINARY(64))
+  SELECT ua.UserId, ua.Id AS UserAccessId, ua.Code AS UserAccessCode
+  FROM UserAccess ua WHERE ua.UserName = UserName AND ua.Password = Password;;
+
+-- The user a user name signs in as.
+CREATE PROCEDURE UserGetUserByUserName(UserName VARCHAR(256))
+  SELECT u.DisplayName, u.BlockingReason IS NOT NULL AS IsBlocked, ua.UserName, u.Id AS UserId, u.Code AS UserCode,
+    NULL AS Question, NULL AS Answer, u.DefaultMarketplaceURL, u.DefaultMarketplaceConfiguration,
+    NULL AS LanguageCode, u.BlockingReason
+  FROM UserAccess ua JOIN `User` u ON u.Id = ua.UserId WHERE ua.UserName = UserName;;
+
+-- The companies a user is a member of.
+CREATE PROCEDURE UserRENVITECGetUserCompaniesByUserCode(UserCode VARCHAR(64))
+  SELECT c.Id AS CompanyId, c.Code AS CompanyCode, c.Name AS CompanyName, c.IsBuyer, c.IsSupplier
+  FROM `User` u JOIN Membership m ON m.UserId = u.Id JOIN Company c ON c.Id = m.CompanyId
+  WHERE u.Code = UserCode ORDER BY c.Name;;
+
 DELIMITER ;

@@ -20,7 +20,7 @@ namespace Microsoft.IdentityModel.Protocols.WSFederation
         {
             BaseUri = baseUrl;
             Action = action;
-            Parameters = new Dictionary<string, string>();
+            Parameters = new Dictionary<string, string> { { "wa", action } };
         }
 
         public Uri BaseUri { get; private set; }
