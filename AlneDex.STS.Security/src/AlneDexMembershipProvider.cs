@@ -30,6 +30,15 @@ namespace AlneDex.STS.Security
             }
         }
 
+        /// <summary>The user access of a certificate's thumbprint; null when none.</summary>
+        public GetUserAccessByCertificateThumbprintQueryResultSetDataContract GetUserByThumbprint(string thumbprint, bool userIsOnline)
+        {
+            using (var client = new UsersServiceClient())
+            {
+                return client.GetUserAccessByCertificateThumbprint(new GetUserAccessByCertificateThumbprintRequestMessage(AlneDexUtils.STSRequestMessageInfo()) { Thumbprint = thumbprint }).QueryResult;
+            }
+        }
+
         /// <summary>A successful sign-in clears the user's failed attempts.</summary>
         public static void UpdateLimitFailedLoginAttemptsAndFailedLoginAttempts(string userAccessCode, string userName)
         {
