@@ -116,3 +116,11 @@ CREATE TABLE Membership (
   CompanyId BIGINT NOT NULL,
   PRIMARY KEY (UserId, CompanyId)
 );
+
+-- The marketplaces (by configuration) a company works in, and their addresses.
+CREATE TABLE CompanyMarketplaceConfigurations (
+  CompanyId BIGINT NOT NULL,
+  MarketplaceConfigurationCode VARCHAR(256) NOT NULL,
+  BaseUrl VARCHAR(512),
+  PRIMARY KEY (CompanyId, MarketplaceConfigurationCode)
+);

@@ -78,4 +78,15 @@ CREATE PROCEDURE UserRENVITECGetUserCompaniesByUserCode(UserCode VARCHAR(64))
   FROM `User` u JOIN Membership m ON m.UserId = u.Id JOIN Company c ON c.Id = m.CompanyId
   WHERE u.Code = UserCode ORDER BY c.Name;;
 
+-- The companies of the user a user name and password hash sign in as.
+CREATE PROCEDURE UserRENVITECGetUserCompaniesByUsernamePassword(Username VARCHAR(256), Password VARBINARY(64))
+  SELECT c.Id AS CompanyId, c.Code AS CompanyCode, c.Name AS CompanyName, c.IsBuyer, c.IsSupplier, NULL AS LoginDate
+  FROM UserAccess ua JOIN Membership m ON m.UserId = ua.UserId JOIN Company c ON c.Id = m.CompanyId
+  WHERE ua.UserName = Username AND ua.Password = Password ORDER BY c.Name;;
+
+-- The addresses of the marketplaces a company works in (the name cut at MariaDB's 64 characters).
+CREATE PROCEDURE CompanyMarketplaceConfigurationsGetMarketplaceEndpointByCompanyC(CompanyCode VARCHAR(64))
+  SELECT mc.BaseUrl FROM Company c JOIN CompanyMarketplaceConfigurations mc ON mc.CompanyId = c.Id
+  WHERE c.Code = CompanyCode;;
+
 DELIMITER ;

@@ -65,7 +65,9 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
                 plain = plain.Substring(dot + 2);
             else if (plain.StartsWith("dbo.", System.StringComparison.OrdinalIgnoreCase))
                 plain = plain.Substring(4);
-            return plain.Trim('[', ']');
+            plain = plain.Trim('[', ']');
+            // MariaDB's names have at most 64 characters; longer ones are created cut there.
+            return plain.Length > 64 ? plain.Substring(0, 64) : plain;
         }
 
         public DbCommand GetSqlStringCommand(string query)
