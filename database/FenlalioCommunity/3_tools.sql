@@ -14,11 +14,6 @@ CREATE TABLE CompanyTypeScope (
   PersistOrder INT
 );
 
-CREATE TABLE Company (
-  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
-  Code VARCHAR(64) NOT NULL UNIQUE
-);
-
 -- The awards' details and their preliminary and final reports (064 moves the report ids of the
 -- details into reports, each with its documents).
 CREATE TABLE AwardDetail (
