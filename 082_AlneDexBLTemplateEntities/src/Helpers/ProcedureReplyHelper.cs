@@ -9,6 +9,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Entities.Marketplace.Administrativedocuments;
 
 namespace AlneDex.BLTemplate.Entities.Helpers
 {

@@ -23,6 +23,7 @@ using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
 using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
 using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
+using AlneDex.Entities.Marketplace.OpportunityBudget;
 using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
 
 namespace AlneDex.BLTemplate.Entities.Helpers

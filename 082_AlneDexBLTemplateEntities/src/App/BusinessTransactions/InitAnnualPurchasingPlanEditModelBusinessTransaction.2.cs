@@ -9,6 +9,8 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using AlneDex.Services.Marketplace.Contracts.App;
 using Fenlalio.ReferenceData.Entities.Core;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
+using AlneDex.Entities.Marketplace.Operations;
+using AlneDex.Entities.Marketplace.Businessunits;
 
 namespace AlneDex.BLTemplate.Entities.App.BusinessTransactions
 {

@@ -8,6 +8,7 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
     using AlneDex.Entities.Marketplace;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.CommonLibrary.Common;
+    using AlneDex.Entities.Marketplace.DataSheet;
 
 
 

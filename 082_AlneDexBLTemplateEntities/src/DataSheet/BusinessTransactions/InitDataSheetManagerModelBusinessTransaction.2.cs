@@ -8,6 +8,7 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
+using AlneDex.Entities.Marketplace.OpportunityBudget;
 
 /// Classe da transação que inicia o modelo do DataSheetManager
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions

@@ -6,6 +6,7 @@ using AlneDex.Entities.Marketplace.References;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using Fenlalio.CommonLibrary.Helpers;
+using AlneDex.Entities.Marketplace.Catalogs;
 
 /// Classe da transação que inicializa o seletor de ofertas
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions

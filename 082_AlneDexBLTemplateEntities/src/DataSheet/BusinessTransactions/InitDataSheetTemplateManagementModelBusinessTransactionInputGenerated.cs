@@ -2,6 +2,7 @@ using AlneDex.Entities.Marketplace.DataSheet;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Marketplace.Contracts.DataSheet;
 
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 {

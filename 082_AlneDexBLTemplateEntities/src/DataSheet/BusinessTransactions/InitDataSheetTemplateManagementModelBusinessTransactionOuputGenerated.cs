@@ -3,6 +3,7 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
+using AlneDex.Services.Marketplace.Contracts.DataSheet;
 
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 {

@@ -18,6 +18,7 @@ using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.Eauctions;
+using AlneDex.Services.Marketplace.Contracts.Eauctions;
 
 
 

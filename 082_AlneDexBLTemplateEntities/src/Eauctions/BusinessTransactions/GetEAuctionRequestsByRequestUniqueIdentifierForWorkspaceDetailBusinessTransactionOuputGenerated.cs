@@ -1,6 +1,7 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Marketplace.Eauctions;
+using AlneDex.Entities.Marketplace.ProcedureProfile;
 
 
 namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions

@@ -2,6 +2,7 @@ using AlneDex.Entities.Marketplace.Eauctions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
+using AlneDex.Services.Marketplace.Contracts.Eauctions;
 
 namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
 {

@@ -7,6 +7,7 @@ using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.References;
+using AlneDex.Entities.Marketplace.Guaranting;
 
 namespace AlneDex.BLTemplate.Entities.Financial.BusinessTransactions
 {

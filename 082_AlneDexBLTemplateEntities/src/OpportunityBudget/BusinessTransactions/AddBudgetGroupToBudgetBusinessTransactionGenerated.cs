@@ -1,6 +1,7 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using AlneDex.Entities.Marketplace.OpportunityBudget;
 
 namespace AlneDex.BLTemplate.Entities.OpportunityBudget.BusinessTransactions
 {

@@ -7,6 +7,7 @@ using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
+using AlneDex.Entities.Marketplace.OpportunityBudget;
 
 namespace AlneDex.BLTemplate.Entities.OpportunityBudget.BusinessTransactions
 {

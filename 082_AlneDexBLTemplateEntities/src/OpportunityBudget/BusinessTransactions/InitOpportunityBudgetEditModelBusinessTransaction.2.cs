@@ -13,6 +13,7 @@ using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Entities.Community;
 using AlneDex.Services.Community.Contracts.Rides;
 using Fenlalio.ReferenceData.Entities.Core;
+using AlneDex.Entities.Marketplace.OpportunityBudget;
 
 
 

@@ -14,6 +14,7 @@ namespace AlneDex.BLTemplate.Entities.OpportunityBudget.BusinessTransactions
     using AlneDex.Services.Community.Contracts.Tendering;
     using AlneDex.ProcurementProcedureProfile.MetaModel;
     using AlneDex.ReferenceData.Entities.Client.Helpers;
+    using AlneDex.Entities.Marketplace.OpportunityBudget;
 
     public class InitOpportunityBudgetEditModelBusinessTransaction : InitOpportunityBudgetEditModelBusinessTransactionGenerated
     {

@@ -6,6 +6,7 @@ using AlneDex.Entities.Marketplace.ProcedureTeams;
 using AlneDex.Services.Community.Contracts.Users;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Workflow;
+using AlneDex.Entities.Marketplace.Businessunits;
 
 namespace AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions
 {

@@ -7,6 +7,7 @@ using AlneDex.Services.Community.Contracts.Users;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
+using AlneDex.Entities.Marketplace.Businessunits;
 
 namespace AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions
 {

@@ -2,6 +2,7 @@ using System;
 using System.Configuration;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
+using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
 
 namespace AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions
 {

@@ -6,6 +6,7 @@ using AlneDex.Entities.Marketplace.Workflow;
 using AlneDex.Services.Community.Contracts.Users;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.Entities.Marketplace.Businessunits;
 
 namespace AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions
 {

@@ -4,6 +4,7 @@
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
+using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
 
 
 

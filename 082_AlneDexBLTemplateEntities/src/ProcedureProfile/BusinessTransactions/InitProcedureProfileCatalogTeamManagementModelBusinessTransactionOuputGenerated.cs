@@ -7,6 +7,8 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
+using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
+using AlneDex.Entities.Marketplace.ProcedureProfile;
 
 
 

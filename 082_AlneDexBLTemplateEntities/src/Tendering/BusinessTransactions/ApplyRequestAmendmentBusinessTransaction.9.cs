@@ -7,7 +7,6 @@ using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.CommonBusiness.Services.Implementation.Categories;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.Services.Community.Implementation.Tendering;
-using AlneDex.Services.Marketplace.Implementation.Tendering;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Documents;

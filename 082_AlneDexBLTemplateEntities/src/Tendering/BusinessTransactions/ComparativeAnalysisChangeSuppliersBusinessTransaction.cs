@@ -7,6 +7,7 @@ using AlneDex.Communication.Dispatcher.Client;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Marketplace.References;
+using AlneDex.Entities.Marketplace.DataSheet;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -9,6 +9,7 @@ using Fenlalio.CommonLibrary.Collections;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using AlneDex.Entities.Marketplace.DataSheet;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

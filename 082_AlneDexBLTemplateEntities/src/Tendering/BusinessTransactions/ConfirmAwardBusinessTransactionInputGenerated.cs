@@ -11,6 +11,7 @@ using Fenlalio.CommonLibrary.Entities.Documents;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.Entities.Marketplace.Common;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -34,8 +34,6 @@ using AlneDex.ReferenceData.Entities.Client;
 using AlneDex.Services.Community.Contracts.SupportData;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Common;
-using AlneDex.Services.Marketplace.Implementation.Common;
-using AlneDex.Services.Marketplace.Implementation.Tendering;
 using System.Security.Cryptography.X509Certificates;
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;

@@ -18,6 +18,7 @@ using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using System.Transactions;
 using Fenlalio.Translator.Services.Contracts;
+using AlneDex.Entities.Marketplace.Common;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

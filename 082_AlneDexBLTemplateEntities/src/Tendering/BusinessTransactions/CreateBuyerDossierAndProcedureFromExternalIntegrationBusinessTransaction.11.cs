@@ -17,6 +17,7 @@ using static AlneDex.ProcurementProcedureProfile.MetaModel.Procedure;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Communication.Dispatcher.Client;
 using AlneDex.CommonBusiness.Entities;
+using AlneDex.Entities.Marketplace.Tendering;
 
 // typedefs
 using CreateBuyerDossierAndProcedureFromExternalIntegrationInput = AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.CreateBuyerDossierAndProcedureFromExternalIntegrationBusinessTransactionGenerated.CreateBuyerDossierAndProcedureFromExternalIntegrationInput;

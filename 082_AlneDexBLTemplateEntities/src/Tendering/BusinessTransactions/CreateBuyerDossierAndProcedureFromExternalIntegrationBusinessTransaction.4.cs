@@ -20,6 +20,7 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.ReferenceData.Entities.Core;
+using AlneDex.Entities.Marketplace.Common;
 using CategorizationItem = AlneDex.CommonBusiness.Entities.Categories.CategorizationItem;
 using CategorizationItemMetaModel = AlneDex.CategorizationSystem.MetaModel.CategorizationItem;
 using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;

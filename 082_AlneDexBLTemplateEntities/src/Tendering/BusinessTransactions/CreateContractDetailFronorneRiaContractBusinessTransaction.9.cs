@@ -14,8 +14,6 @@ using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Entities.Common;
 using AlneDex.CommonBusiness.Entities.Common;
 using AlneDex.Services.Marketplace.Contracts.Common;
-using AlneDex.Services.Marketplace.Implementation.Common;
-using AlneDex.Services.Marketplace.Implementation.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using AlneDex.Services.Community.Contracts.Common;

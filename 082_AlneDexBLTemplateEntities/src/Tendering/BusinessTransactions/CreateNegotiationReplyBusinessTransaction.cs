@@ -12,6 +12,7 @@ using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
+using AlneDex.Entities.Marketplace.Administrativedocuments;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -41,6 +41,7 @@ using AlneDex.BLTemplate.Entities.Helpers;
 using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
 using Fenlalio.Translator.Services.Contracts.Core;
 using System.ComponentModel;
+using AlneDex.Entities.Marketplace.Operations;
 using OpportunityDossier = AlneDex.Entities.Marketplace.Tendering.OpportunityDossier;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -25,6 +25,7 @@ using AlneDex.Services.Community.Contracts.Common;
 
 using AlneDex.BLTemplate.Entities.Helpers;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
+using AlneDex.Entities.Marketplace.OpportunityBudget;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

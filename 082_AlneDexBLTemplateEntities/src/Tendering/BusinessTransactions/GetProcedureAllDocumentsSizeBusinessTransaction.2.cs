@@ -12,7 +12,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using AlneDex.Services.Marketplace.Contracts.References;
-    using AlneDex.Services.Marketplace.Implementation.References;
 
     public partial class GetProcedureAllDocumentsSizeBusinessTransactionInputGenerated
     {

@@ -7,6 +7,7 @@ using AlneDex.Entities.Community;
 using AlneDex.Entities.Marketplace;
 
 using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.Entities.Marketplace.ProcedureProfile;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

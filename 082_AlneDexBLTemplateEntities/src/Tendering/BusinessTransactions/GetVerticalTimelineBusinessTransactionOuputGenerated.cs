@@ -10,6 +10,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.Collections;
     using AlneDex.BLTemplate.Entities.Tendering;
 	using AlneDex.BLTemplate.Entities.Helpers;
+	using AlneDex.Entities.Marketplace.Tendering;
 
 	/// <summary>
 	/// Output contract; Timeline uses order 2, which places it after the base output members.

@@ -6,6 +6,7 @@ using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.SupportData;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
 using AlneDex.Services.Community.Contracts.Common;
+using AlneDex.Entities.Marketplace.Operations;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -16,6 +16,7 @@ using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 
 using System.Configuration;
+using AlneDex.Entities.Marketplace.Operations;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

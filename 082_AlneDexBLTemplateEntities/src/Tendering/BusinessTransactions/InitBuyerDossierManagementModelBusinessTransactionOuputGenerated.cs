@@ -16,6 +16,7 @@ using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Helpers;
+using AlneDex.Entities.Marketplace.Operations;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

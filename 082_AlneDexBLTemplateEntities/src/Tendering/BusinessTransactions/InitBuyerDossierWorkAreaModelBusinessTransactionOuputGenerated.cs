@@ -16,6 +16,8 @@ using AlneDex.Services.Community.Contracts.Interests;
 using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
+using AlneDex.Entities.Marketplace.Businessunits;
+using AlneDex.Entities.Marketplace.References;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

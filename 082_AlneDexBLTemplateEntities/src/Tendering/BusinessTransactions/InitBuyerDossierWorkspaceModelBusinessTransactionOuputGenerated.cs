@@ -19,6 +19,7 @@ using System.Drawing.Imaging;
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.ReferenceData.Entities.Client;
 using Fenlalio.CommonLibrary.MetaModels;
+using AlneDex.Entities.Marketplace.Operations;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 { 

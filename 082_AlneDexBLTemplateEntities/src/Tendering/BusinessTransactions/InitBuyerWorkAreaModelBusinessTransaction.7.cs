@@ -14,7 +14,7 @@ using AlneDex.Services.Community.Contracts.Common;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
 using AlneDex.Services.Community.Contracts.Interests;
-using AlneDex.Services.Marketplace.Implementation.Common;
+using AlneDex.Entities.Marketplace.Businessunits;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

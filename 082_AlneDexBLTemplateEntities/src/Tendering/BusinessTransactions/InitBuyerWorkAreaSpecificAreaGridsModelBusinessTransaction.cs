@@ -7,7 +7,6 @@ using AlneDex.Entities.Marketplace.Eauctions;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Services.Marketplace.Implementation.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;

@@ -15,6 +15,7 @@ using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.CommonLibrary.Entities.Messages;
 using AlneDex.Services.Community.Contracts.Interests;
 using Fenlalio.CommonLibrary.Entities.Common;
+using AlneDex.Entities.Marketplace.Businessunits;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

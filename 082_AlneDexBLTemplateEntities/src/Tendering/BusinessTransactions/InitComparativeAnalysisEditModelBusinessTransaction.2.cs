@@ -9,6 +9,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using AlneDex.Services.Community.Contracts.Companies;
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.BusinessTransactions;
+    using AlneDex.Entities.Marketplace.Vortalconnect;
 
     /// <summary>
     /// Input for opening a comparison in edit mode. Every field is a plain carrier; the nullable

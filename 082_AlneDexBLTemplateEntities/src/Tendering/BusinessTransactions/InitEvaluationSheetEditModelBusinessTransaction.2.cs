@@ -9,7 +9,6 @@ using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Exceptions = Fenlalio.CommonLibrary.Exceptions;
 using Entities = AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.Services.Marketplace.Implementation.ProcedureProfile;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -10,6 +10,7 @@ using AlneDex.Entities.Marketplace.ProcedureTeams;
 using AlneDex.CommonBusiness.Entities.Categories;
 using AlneDex.Services.Community.Contracts.SupportData;
 using Fenlalio.CommonLibrary.Entities.Common;
+using AlneDex.Entities.Marketplace.Operations;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

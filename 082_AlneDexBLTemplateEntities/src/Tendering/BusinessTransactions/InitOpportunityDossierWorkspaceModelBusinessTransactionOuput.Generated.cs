@@ -10,6 +10,7 @@ using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
+using AlneDex.Entities.Marketplace.Operations;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

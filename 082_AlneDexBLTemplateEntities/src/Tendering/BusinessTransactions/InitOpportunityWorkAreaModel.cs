@@ -11,6 +11,7 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.Collections;
+using AlneDex.Entities.Marketplace.Tendering;
 
 using VTAL = AlneDex.Entities.Marketplace.References;
 using TND = AlneDex.Entities.Marketplace.Tendering;

@@ -14,6 +14,7 @@ using AlneDex.Entities.Marketplace.ProcedureTeams;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
+using AlneDex.Entities.Marketplace.Operations;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -24,8 +24,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using global::AlneDex.Entities.Community.ArchiveHandling;
     using global::AlneDex.Entities.Community.CustomResources;
     using global::AlneDex.Entities.Marketplace;
-    using global::AlneDex.Entities.Marketplace.ArchiveHandling;
-    using global::AlneDex.Entities.Marketplace.CustomResources;
     using global::AlneDex.Entities.Marketplace.Tendering;
     using global::AlneDex.Properties;
 

@@ -4,6 +4,7 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
+using AlneDex.Entities.Marketplace.Common;
 
 		
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

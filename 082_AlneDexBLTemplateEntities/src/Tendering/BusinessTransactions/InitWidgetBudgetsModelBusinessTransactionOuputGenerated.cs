@@ -4,6 +4,7 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.Entities.Marketplace.OpportunityBudget;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -19,6 +19,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 	using System.Xml.Serialization;
     using System.Security.Cryptography.X509Certificates;
+    using AlneDex.Services.Marketplace.Contracts.DataSheet;
 
     public partial class PublishRepliesListBusinessTransactionInputGenerated
     {

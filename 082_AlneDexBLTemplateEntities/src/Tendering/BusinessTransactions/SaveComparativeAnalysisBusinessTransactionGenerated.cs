@@ -22,6 +22,7 @@ using AlneDex.Entities.Marketplace.TenderingSupport;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
+using AlneDex.Entities.Marketplace.Vortalconnect;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -30,6 +30,7 @@ using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using Fenlalio.CommonLibrary.Services.Implementation.Documents;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Translator.Services.Contracts.Core;
+using AlneDex.Entities.Marketplace.Common;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
     public partial class SaveProcurementContractBusinessTransaction : SaveProcurementContractBusinessTransactionGenerated {

@@ -20,12 +20,6 @@ using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Services.Community.Contracts.SupportData;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Common;
-using FindFinancialDossiersByCompanyUniqueIdentifierResponse =
-    AlneDex.Services.Marketplace.Contracts.Common.Messages.Responses.FindFinancialDossiersByCompanyUniqueIdentifierResponse;
-using FindSupplierCompanyCodeByUniqueIdentifierRequest =
-    AlneDex.Services.Marketplace.Contracts.Common.Messages.Requests.FindSupplierCompanyCodeByUniqueIdentifierRequest;
-using FindSupplierCompanyCodeByUniqueIdentifierResponse =
-    AlneDex.Services.Marketplace.Contracts.Common.Messages.Responses.FindSupplierCompanyCodeByUniqueIdentifierResponse;
 using AlneDex.Services.Community.Contracts.SupportData.Generated;
 using ProcurementContract = AlneDex.Entities.Marketplace.Tendering.ProcurementContract;
 

@@ -12,6 +12,7 @@ using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
+using AlneDex.Entities.Marketplace.Common;
 using ProcurementContract = AlneDex.Entities.Marketplace.Tendering.ProcurementContract;
 using ReplyEnvelope = AlneDex.Entities.Community.Tendering.ReplyEnvelope;
 using ReplyEnvelopeItem = AlneDex.Entities.Community.Tendering.ReplyEnvelopeItem;

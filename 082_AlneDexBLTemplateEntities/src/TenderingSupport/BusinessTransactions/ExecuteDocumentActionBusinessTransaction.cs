@@ -7,7 +7,7 @@ using AlneDex.Entities.Marketplace.Tendering;using AlneDex.Services.Marketplace.
 
 
 using AlneDex.ReferenceData.Entities.Client;
-using DocumentEnums = AlneDex.Services.Marketplace.Contracts.CategorizationSystem.Entities.Enums;                    using Tender = AlneDex.Entities.Marketplace.Tendering;					    
+using Tender = AlneDex.Entities.Marketplace.Tendering;					    
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using System.Configuration;
 using System.Linq.Expressions;

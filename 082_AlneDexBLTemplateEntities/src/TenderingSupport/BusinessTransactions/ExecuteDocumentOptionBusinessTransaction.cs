@@ -5,11 +5,10 @@ using Fenlalio.CommonLibrary.Common;
 
 using AlneDex.Entities.Marketplace.Events;
 using AlneDex.Entities.Marketplace.Tendering;using AlneDex.Services.Marketplace.Contracts.Tendering;using Fenlalio.CommonLibrary.EntitiesBase;using AlneDex.Entities.Marketplace.References;
-using Document = AlneDex.Services.Marketplace.Contracts.MpDocsService.Entities.Contracts;
 
 
 using AlneDex.ReferenceData.Entities.Client;
-using DocumentEnums = AlneDex.Services.Marketplace.Contracts.CategorizationSystem.Entities.Enums;                    using Tender = AlneDex.Entities.Marketplace.Tendering;					    
+using Tender = AlneDex.Entities.Marketplace.Tendering;					    
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using System.Configuration;
 using System.Linq.Expressions;

@@ -4,7 +4,7 @@ using Fenlalio.CommonLibrary.Entities;
 namespace AlneDex.Entities.Marketplace.Tendering
 {
     [Serializable]
-    public class GetEvaluationByBuyerCompanyCodeAndTypeQueryResultSet : BaseEntity4Search
+    public class GetSalesContractsAndProcedureReplyReferenceByRequestUniqueIdentifierQueryResultSet : BaseEntity4Search
     {
     }
 }

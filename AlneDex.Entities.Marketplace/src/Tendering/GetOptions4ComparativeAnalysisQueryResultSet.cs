@@ -4,7 +4,7 @@ using Fenlalio.CommonLibrary.Entities;
 namespace AlneDex.Entities.Marketplace.Tendering
 {
     [Serializable]
-    public class GetAdminDocumentsByDossierAndCompanyCodeQueryResultSet : BaseEntity4Search
+    public class GetOptions4ComparativeAnalysisQueryResultSet : BaseEntity4Search
     {
     }
 }

@@ -1,7 +1,7 @@
 using System;
 using Fenlalio.CommonLibrary.Entities;
 
-namespace AlneDex.Entities.Marketplace.Tendering
+namespace AlneDex.Entities.Marketplace.Operations
 {
     [Serializable]
     public class OperationSupportSearchQueryParameters : BaseEntity4Search

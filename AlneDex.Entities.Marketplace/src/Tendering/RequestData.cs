@@ -3,7 +3,7 @@ using System;
 namespace AlneDex.Entities.Marketplace.Tendering
 {
     [Serializable]
-    public class OperationDisplayData
+    public class RequestData
     {
     }
 }

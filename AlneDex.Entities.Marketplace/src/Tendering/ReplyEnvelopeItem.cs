@@ -3,7 +3,7 @@ using System;
 namespace AlneDex.Entities.Marketplace.Tendering
 {
     [Serializable]
-    public class LocationInstance
+    public class ReplyEnvelopeItem
     {
     }
 }

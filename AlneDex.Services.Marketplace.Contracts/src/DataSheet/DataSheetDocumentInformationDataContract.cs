@@ -1,6 +1,6 @@
 using System.Runtime.Serialization;
 
-namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
+namespace AlneDex.Services.Marketplace.Contracts.DataSheet
 {
     [DataContract]
     public class DataSheetDocumentInformationDataContract

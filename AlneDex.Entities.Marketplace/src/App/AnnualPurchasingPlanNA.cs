@@ -1,0 +1,9 @@
+using System;
+
+namespace AlneDex.Entities.Marketplace.App
+{
+    [Serializable]
+    public class AnnualPurchasingPlanNA
+    {
+    }
+}

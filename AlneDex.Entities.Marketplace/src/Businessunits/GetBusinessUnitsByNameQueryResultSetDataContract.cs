@@ -1,0 +1,9 @@
+using System;
+
+namespace AlneDex.Entities.Marketplace.Businessunits
+{
+    [Serializable]
+    public class GetBusinessUnitsByNameQueryResultSetDataContract
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace AlneDex.Entities.Marketplace.ContractsManagement
+{
+    [Serializable]
+    public class ContractSupplier
+    {
+    }
+}

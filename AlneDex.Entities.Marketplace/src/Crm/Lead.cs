@@ -1,0 +1,9 @@
+using System;
+
+namespace AlneDex.Entities.Marketplace.Crm
+{
+    [Serializable]
+    public class Lead
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace AlneDex.Entities.Marketplace.DataSheet
+{
+    public enum DataSheetTemplateSourceEnum
+    {
+        SaveAsTemplate
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Marketplace.DataSheet
+{
+    [Serializable]
+    public class GetAlternativesBulkQueryResultSet : BaseEntity4Search
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace AlneDex.Entities.Marketplace.DataSheet
+{
+    /// <summary>Adds, moves and removes the lines of a data line container.</summary>
+    public interface IDataLineContainerOperationManager<T>
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace AlneDex.Entities.Marketplace.Documents
+{
+    [Serializable]
+    public class DocumentContainer
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace AlneDex.Entities.Marketplace.ExternalIntegration
+{
+    [Serializable]
+    public class SIIFIntegration
+    {
+    }
+}

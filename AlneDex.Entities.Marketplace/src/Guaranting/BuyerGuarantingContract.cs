@@ -1,0 +1,9 @@
+using System;
+
+namespace AlneDex.Entities.Marketplace.Guaranting
+{
+    [Serializable]
+    public class BuyerGuarantingContract
+    {
+    }
+}

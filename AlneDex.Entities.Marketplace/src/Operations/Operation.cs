@@ -1,0 +1,9 @@
+using System;
+
+namespace AlneDex.Entities.Marketplace.Operations
+{
+    [Serializable]
+    public class Operation
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace AlneDex.Entities.Marketplace.OpportunityBudget
+{
+    [Serializable]
+    public class Budget
+    {
+    }
+}

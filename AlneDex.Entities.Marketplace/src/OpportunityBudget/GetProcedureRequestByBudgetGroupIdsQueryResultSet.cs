@@ -1,0 +1,10 @@
+using System;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Marketplace.OpportunityBudget
+{
+    [Serializable]
+    public class GetProcedureRequestByBudgetGroupIdsQueryResultSet : BaseEntity4Search
+    {
+    }
+}

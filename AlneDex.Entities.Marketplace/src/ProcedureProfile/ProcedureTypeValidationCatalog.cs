@@ -1,0 +1,9 @@
+using System;
+
+namespace AlneDex.Entities.Marketplace.ProcedureProfile
+{
+    [Serializable]
+    public class ProcedureTypeValidationCatalog
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Marketplace.ProcedureTeams
+{
+    [Serializable]
+    public class GetTeamMembersDetailsByIdQueryResultSet : BaseEntity4Search
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    [Serializable]
+    public class HorizontalTimeLineOpportunityDossierMessageTypesQueryResultSet : BaseEntity4Search
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    public enum ImportMultipleLotsModeEnum
+    {
+
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    [Serializable]
+    public class ReplyEnvelope
+    {
+    }
+}

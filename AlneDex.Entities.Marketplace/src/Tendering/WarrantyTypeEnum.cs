@@ -1,0 +1,9 @@
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    public enum WarrantyTypeEnum
+    {
+        Bank,
+        Insurance,
+        Other
+    }
+}

@@ -1,0 +1,14 @@
+namespace AlneDex.Entities.Marketplace.TenderingSupport
+{
+    public enum QuestionStateEnum
+    {
+        Answered,
+        Completed,
+        IsNotAnswerableQuestion,
+        NotAnswered,
+        NotConform,
+        StateInvalid,
+        StateValid,
+        Valid
+    }
+}

@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace AlneDex.Services.Marketplace.Contracts.DataSheet
+{
+    [DataContract]
+    public class DataSheetTemplateIndexedSearchQueryResultSetDataContract
+    {
+    }
+}

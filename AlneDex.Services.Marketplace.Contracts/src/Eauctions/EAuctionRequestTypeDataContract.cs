@@ -1,0 +1,8 @@
+namespace AlneDex.Services.Marketplace.Contracts.Eauctions
+{
+    public enum EAuctionRequestTypeDataContract
+    {
+        Open,
+        Question
+    }
+}

@@ -1,0 +1,7 @@
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    public enum ProcedureReplyIndexedSearchOrderParamDataContract
+    {
+        ByLastModificationDate
+    }
+}
