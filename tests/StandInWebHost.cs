@@ -23,9 +23,9 @@ namespace AlneDex.Tests
         private readonly HttpClient client = new HttpClient { Timeout = TimeSpan.FromSeconds(60) };
         private readonly string site;
 
-        private StandInWebHost(string webRootFolder)
+        private StandInWebHost(string webRootFolder, int port)
         {
-            int port = FreePort();
+            port = port == 0 ? FreePort() : port;
             var start = new ProcessStartInfo("mono", "\"" + Path.Combine(TestContext.CurrentContext.TestDirectory, "WebHost.exe") + "\" \"" + FindWebRoot(webRootFolder) + "\" " + port)
             {
                 UseShellExecute = false,
@@ -35,10 +35,10 @@ namespace AlneDex.Tests
             site = "http://127.0.0.1:" + port;
         }
 
-        /// <summary>Serves the web root of the given part folder, e.g. "014_AlneDexAlriToWeb", or of a full path.</summary>
-        public static StandInWebHost Start(string webRootFolder)
+        /// <summary>Serves the web root of the given part folder, e.g. "014_AlneDexAlriToWeb", or of a full path (on a free port unless one is given).</summary>
+        public static StandInWebHost Start(string webRootFolder, int port = 0)
         {
-            var host = new StandInWebHost(webRootFolder);
+            var host = new StandInWebHost(webRootFolder, port);
             try
             {
                 StringAssert.StartsWith("Serving ", host.host.StandardOutput.ReadLine());
