@@ -21,8 +21,6 @@ namespace AlneDex.BLTemplate.Entities.Helpers
 {
     public partial class CreateReceiptHelper
     {
-        public CustomList<Document> documents;
-        public CustomList<FenlalioReceiptAttachment> attachments;
 
         public static FenlalioReceipt CreateMessageViewReceipt(Message procedureMessage, string catalogName)
         {

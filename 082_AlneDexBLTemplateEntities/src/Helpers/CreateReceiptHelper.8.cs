@@ -16,8 +16,6 @@ namespace AlneDex.BLTemplate.Entities.Helpers
     /// </summary>
     public partial class CreateReceiptHelper
     {
-        public CustomList<FenlalioReceiptAttachment> attachments;
-
         /// <summary>
         /// Used to create Fenlalio receipt for procedure bidders list (erracio 18)
         /// </summary>

@@ -203,7 +203,7 @@ namespace AlneDex.BLTemplate.Entities.Helpers
         /// <param name="reply"></param>
         /// <param name="contractEnvelopes"></param>
         /// <param name="companyAdminDocuments"></param>
-        private static void FillEnvelopesSkeleton(AlneDex.Entities.Marketplace.Tendering.ProcedureReply reply, Fenlalio.CommonLibrary.SOA.CustomListDataContract<Services.Community.Contracts.Tendering.ContractEnvelopeUpdateDataContract> contractEnvelopes, Fenlalio.CommonLibrary.Entities.PagedList<GetAdminDocumentsByDossierAndCompanyCodeQueryResultSet> companyAdminDocuments)
+        private static void FillEnvelopesSkeleton(AlneDex.Entities.Marketplace.Tendering.ProcedureReply reply, Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Tendering.ContractEnvelopeUpdateDataContract> contractEnvelopes, Fenlalio.CommonLibrary.Entities.PagedList<GetAdminDocumentsByDossierAndCompanyCodeQueryResultSet> companyAdminDocuments)
         {
             foreach (ContractEnvelopeUpdateDataContract contractEnvelope in contractEnvelopes.Items)
             {

@@ -100,20 +100,5 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 
     public partial class DataSheetExportPriceListToExcelBusinessTransactionGenerated : DataSheetBaseBusinessTransaction
     {
-        /// <summary>
-        /// Fixes the transaction name and marks it as not billable.
-        /// </summary>
-        public DataSheetExportPriceListToExcelBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base("BusinessLine.DataSheet.DataSheetExportPriceListToExcel", applicationInfo, sessionInfo, processInfo, false)
-        {
-            SetEventInfo();
-        }
-
-        /// <summary>
-        /// Lets callers supply their own transaction name and billing flag.
-        /// </summary>
-        public DataSheetExportPriceListToExcelBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
-        {
-            SetEventInfo();
-        }
     }
 }

@@ -72,29 +72,6 @@ namespace AlneDex.BLTemplate.Entities.OpportunityBudget.BusinessTransactions
     ///</summary>
     public partial class CreateOpportunityBudgetBusinessTransaction : CreateOpportunityBudgetBusinessTransactionGenerated
     {
-        /// <summary>
-        /// Constructor that should be used on most cases.
-        /// </summary>
-        public CreateOpportunityBudgetBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base(applicationInfo, sessionInfo, processInfo)
-        {
-            SetEventInfo();
-        }
-
-        /// <summary>
-        /// Constructor that should be used when called inside another BT. Copies the current Application, Session and Process info.
-        /// </summary>
-        public CreateOpportunityBudgetBusinessTransaction(BusinessTransaction parent) : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
-        {
-            SetEventInfo();
-        }
-
-        /// <summary>
-        /// For creating derived Business Transactions.
-        /// </summary>
-        public CreateOpportunityBudgetBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
-        {
-            SetEventInfo();
-        }
     }
 
     /// <summary>

@@ -38,4 +38,23 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
 	
 	public class AddComparativeAnalysisItemBusinessTransactionOuput : AddComparativeAnalysisItemBusinessTransactionOuputGenerated {
     }
+
+    public abstract class AddComparativeAnalysisItemBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+    {
+        public AddComparativeAnalysisItemBusinessTransactionGenerated(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo)
+            : base("BusinessLine.Tendering.AddComparativeAnalysisItem", applicationInfo, sessionInfo, processInfo, false)
+        {
+            SetEventInfo();
+        }
+
+        public AddComparativeAnalysisItemBusinessTransactionGenerated(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+
+        public AddComparativeAnalysisItemBusinessTransactionInput Input { get; set; }
+
+        public AddComparativeAnalysisItemBusinessTransactionOuput Output { get; set; }
+    }
 }

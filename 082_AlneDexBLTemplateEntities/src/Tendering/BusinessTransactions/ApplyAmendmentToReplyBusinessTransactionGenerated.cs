@@ -47,4 +47,24 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
 			EventCreditManagementHelper.CreditEventAction(GetCreditParameterization(), GetCompanyCode(), GetUserCode(), Name + "Event", Name, String.IsNullOrWhiteSpace(CreditInfoDetail) ? UniqueId.ToString() : CreditInfoDetail);
 		}
 	}
+
+    public class ApplyAmendmentToReplyBusinessTransactionInputGenerated
+    {
+        public string ReplyUniqueIdentifier { get; set; }
+    }
+
+    public class ApplyAmendmentToReplyBusinessTransactionInput : ApplyAmendmentToReplyBusinessTransactionInputGenerated
+    {
+    }
+
+    public class ApplyAmendmentToReplyBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+    {
+        public bool Success { get; set; }
+
+        public int NewContractNoticeVersion { get; set; }
+    }
+
+    public class ApplyAmendmentToReplyBusinessTransactionOuput : ApplyAmendmentToReplyBusinessTransactionOuputGenerated
+    {
+    }
 }

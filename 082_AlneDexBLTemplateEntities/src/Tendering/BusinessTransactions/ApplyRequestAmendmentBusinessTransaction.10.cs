@@ -107,14 +107,14 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             return item.Type == ProcedureRequestEnvelopeContentTypeEnum.UnitPrices;
         }
 
-        private static bool ContentTypeIsMatch(Services.Community.Contracts.Tendering.ContractEnvelopeItemUpdateDataContract item)
+        private static bool ContentTypeIsMatch(AlneDex.Services.Community.Contracts.Tendering.ContractEnvelopeItemUpdateDataContract item)
         {
             // The content type arrives as text and is compared exactly, case included, with the
             // enum name. A null ContentType throws instead of returning false.
             return item.ContentType.Equals(ProcedureRequestEnvelopeContentTypeEnum.DigitalForm.ToString());
         }
 
-        private static bool CanExecuteActionForMatchingItem(Services.Community.Contracts.Tendering.ContractEnvelopeItemCreateDataContract item)
+        private static bool CanExecuteActionForMatchingItem(AlneDex.Services.Community.Contracts.Tendering.ContractEnvelopeItemCreateDataContract item)
         {
             return item.ContentType.Equals(ProcedureRequestEnvelopeContentTypeEnum.DigitalForm.ToString());
         }
@@ -212,7 +212,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         #endregion
         #region ApplyChangesToProcedureRequest
 
-        private static long GetUniqueIdentifier(Services.Community.Contracts.Tendering.ContractNoticeLotUpdateDataContract o)
+        private static long GetUniqueIdentifier(AlneDex.Services.Community.Contracts.Tendering.ContractNoticeLotUpdateDataContract o)
         {
             return o.Id;
         }
@@ -253,12 +253,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             return env.Content.Count(content => content.Type == ProcedureRequestEnvelopeContentTypeEnum.RequestForm) > 0;
         }
 
-        private static bool IsRequestForm(Services.Community.Contracts.Tendering.ContractEnvelopeItemUpdateDataContract obj)
+        private static bool IsRequestForm(AlneDex.Services.Community.Contracts.Tendering.ContractEnvelopeItemUpdateDataContract obj)
         {
             return obj.ContentType == ProcedureRequestEnvelopeContentTypeEnum.RequestForm.ToString();
         }
 
-        private static long GetItemToRemoveId(Services.Community.Contracts.Tendering.ContractEnvelopeItemDocUpdateDataContract itemToRemove)
+        private static long GetItemToRemoveId(AlneDex.Services.Community.Contracts.Tendering.ContractEnvelopeItemDocUpdateDataContract itemToRemove)
         {
             return itemToRemove.Id;
         }
@@ -268,7 +268,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             return env.Content.Count(content => content.Type == ProcedureRequestEnvelopeContentTypeEnum.RequestForm) > 0;
         }
 
-        private static bool IsRequestFormContentType(Services.Community.Contracts.Tendering.ContractEnvelopeItemUpdateDataContract obj)
+        private static bool IsRequestFormContentType(AlneDex.Services.Community.Contracts.Tendering.ContractEnvelopeItemUpdateDataContract obj)
         {
             return obj.ContentType == ProcedureRequestEnvelopeContentTypeEnum.RequestForm.ToString();
         }

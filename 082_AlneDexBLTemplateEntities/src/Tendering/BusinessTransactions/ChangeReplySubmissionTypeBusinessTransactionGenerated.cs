@@ -45,4 +45,22 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 string.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail);
         }
     }
+
+    public class ChangeReplySubmissionTypeBusinessTransactionInputGenerated
+    {
+        public string ReplyUniqueIdentifier { get; set; }
+    }
+
+    public class ChangeReplySubmissionTypeBusinessTransactionInput : ChangeReplySubmissionTypeBusinessTransactionInputGenerated
+    {
+    }
+
+    public class ChangeReplySubmissionTypeBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+    {
+        public AlneDex.Entities.Marketplace.Tendering.ProcedureReply ModifiedReply { get; set; }
+    }
+
+    public class ChangeReplySubmissionTypeBusinessTransactionOuput : ChangeReplySubmissionTypeBusinessTransactionOuputGenerated
+    {
+    }
 }

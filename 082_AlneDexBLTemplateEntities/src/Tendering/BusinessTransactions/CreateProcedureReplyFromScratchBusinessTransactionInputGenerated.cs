@@ -10,8 +10,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     public partial class CreateProcedureReplyFromScratchBusinessTransactionInputGenerated
     {
         public string RequestOperationIdentifier { get; set; }
-
-        public string OpportunityDossierUniqueIdentifier { get; set; }
     }
 
     public partial class CreateProcedureReplyFromScratchBusinessTransactionInput : CreateProcedureReplyFromScratchBusinessTransactionInputGenerated { }

@@ -5,14 +5,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
     public partial class CreateProcedureReplyFromScratchBusinessTransactionOuputGenerated : BusinessTransactionOutput
     {
-
-        /// <summary>
-        /// Identifies the created reply when Success is true. On failure InternalErrorMessage
-        /// carries the reason.
-        /// </summary>
-        public string CreatedReplyUniqueIdentifier { get; set; }
-        public bool Success { get; set; }
-        public string InternalErrorMessage { get; set; }
     }
 
     public partial class CreateProcedureReplyFromScratchBusinessTransactionOuput : CreateProcedureReplyFromScratchBusinessTransactionOuputGenerated { }

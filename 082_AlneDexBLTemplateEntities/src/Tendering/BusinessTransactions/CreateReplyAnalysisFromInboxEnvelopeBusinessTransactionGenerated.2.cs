@@ -171,26 +171,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     {
         
         /// <summary>
-        /// Main constructor of with the needed info to execute the business transaction.
-        /// </summary>
-        public CreateReplyAnalysisFromInboxEnvelopeBusinessTransactionGenerated(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) : 
-                base("Tendering.CreateReplyAnalysisFromInboxEnvelope", applicationInfo, sessionInfo, processInfo)
-        {
-        }
-        
-        /// <summary>
         /// Main constructor of with the needed info to execute the business transaction but calling an overload constructor with the name of the business transaction.
         /// </summary>
         public CreateReplyAnalysisFromInboxEnvelopeBusinessTransactionGenerated(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) : 
                 base(btName, applicationInfo, sessionInfo, processInfo)
-        {
-        }
-        
-        /// <summary>
-        /// Main constructor of with the needed info to execute the business transaction but calling an overload constructor with the name of the business transaction.
-        /// </summary>
-        public CreateReplyAnalysisFromInboxEnvelopeBusinessTransactionGenerated(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) : 
-                base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
         {
         }
     }

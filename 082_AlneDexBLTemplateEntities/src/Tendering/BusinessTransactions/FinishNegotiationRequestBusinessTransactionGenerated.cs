@@ -24,41 +24,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     public partial class FinishNegotiationRequestBusinessTransactionGenerated : BusinessTransaction
     {
         /// <summary>
-        /// The default constructor names this transaction
-        /// "BusinessLine.Tendering.FinishNegotiationRequest" and marks it as not billable.
-        /// </summary>
-        public FinishNegotiationRequestBusinessTransactionGenerated(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo)
-          : base("BusinessLine.Tendering.FinishNegotiationRequest", applicationInfo, sessionInfo, processInfo, false)
-        {
-            this.SetEventInfo();
-        }
-        /// <summary>
-        /// This constructor lets a caller supply its own transaction name and billing flag. It is
-        /// used by the derived class.
-        /// </summary>
-        public FinishNegotiationRequestBusinessTransactionGenerated(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable)
-          : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
-        {
-            this.SetEventInfo();
-        }
-        /// <summary>
-        /// The caller must set Input before Execute, because the derived ExecuteInternal reads it
-        /// without a null check.
-        /// </summary>
-        public FinishNegotiationRequestBusinessTransactionInput Input
-        {
-            get;
-            set;
-        }
-        /// <summary>
-        /// Output holds the result of the run. Callers read it after Execute.
-        /// </summary>
-        public FinishNegotiationRequestBusinessTransactionOuput Output
-        {
-            get;
-            set;
-        }
-        /// <summary>
         /// The generated default only makes sure Output is not null. The derived class overrides
         /// this and always assigns its own Output.
         /// </summary>

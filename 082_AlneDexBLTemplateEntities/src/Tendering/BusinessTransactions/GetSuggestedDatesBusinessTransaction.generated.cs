@@ -9,7 +9,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
     /// <summary>
     /// Generated base for the suggested dates transaction. It holds the transaction name, Input,
-    /// Output and credit queueing. The input and output types are not declared in this file.
+    /// Output and credit queueing.
     /// </summary>
     public abstract class GetSuggestedDatesBusinessTransactionGenerated : BusinessTransaction
     {
@@ -75,4 +75,32 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
     }
     #endregion
+
+    public class GetSuggestedDatesBusinessTransactionInputGenerated
+    {
+        public string DocUniqueName { get; set; }
+
+        public string ProcedureProfileName { get; set; }
+
+        public int ProcedureProfileVersion { get; set; }
+
+        public string CountryCode { get; set; }
+
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Tendering.RequestDate> CurrentDates { get; set; }
+    }
+
+    public class GetSuggestedDatesBusinessTransactionInput : GetSuggestedDatesBusinessTransactionInputGenerated
+    {
+    }
+
+    public class GetSuggestedDatesBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+    {
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Tendering.RequestDate> CalculatedDates { get; set; }
+
+        public Fenlalio.CommonLibrary.Collections.CustomList<string> Messages { get; set; }
+    }
+
+    public class GetSuggestedDatesBusinessTransactionOuput : GetSuggestedDatesBusinessTransactionOuputGenerated
+    {
+    }
 }

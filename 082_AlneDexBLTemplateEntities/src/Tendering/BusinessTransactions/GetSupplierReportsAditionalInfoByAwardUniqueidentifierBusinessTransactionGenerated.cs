@@ -49,4 +49,23 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	public class GetSupplierReportsAditionalInfoByAwardUniqueidentifierBusinessTransactionOuput : GetSupplierReportsAditionalInfoByAwardUniqueidentifierBusinessTransactionOuputGenerated
 	{
 	}
+
+    public abstract class GetSupplierReportsAditionalInfoByAwardUniqueidentifierBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+    {
+        public GetSupplierReportsAditionalInfoByAwardUniqueidentifierBusinessTransactionGenerated(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo)
+            : base("BusinessLine.Tendering.GetSupplierReportsAditionalInfoByAwardUniqueidentifier", applicationInfo, sessionInfo, processInfo, false)
+        {
+            SetEventInfo();
+        }
+
+        public GetSupplierReportsAditionalInfoByAwardUniqueidentifierBusinessTransactionGenerated(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+
+        public GetSupplierReportsAditionalInfoByAwardUniqueidentifierBusinessTransactionInput Input { get; set; }
+
+        public GetSupplierReportsAditionalInfoByAwardUniqueidentifierBusinessTransactionOuput Output { get; set; }
+    }
 }

@@ -61,4 +61,30 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 			EventCreditManagementHelper.CreditEventAction(GetCreditParameterization(), GetCompanyCode(), GetUserCode(), this.Name + "Event", this.Name, string.IsNullOrWhiteSpace(CreditInfoDetail) ? UniqueId.ToString() : CreditInfoDetail);
 		}
 	}
+
+    public class GetTimelineBusinessTransactionInputGenerated
+    {
+        public string PPIUniqueIdentifier { get; set; }
+
+        public string DossierUniqueIdentifier { get; set; }
+
+        public bool Buyer { get; set; }
+
+        public string CompanyCode { get; set; }
+    }
+
+    public class GetTimelineBusinessTransactionInput : GetTimelineBusinessTransactionInputGenerated
+    {
+    }
+
+    public class GetTimelineBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+    {
+        public AlneDex.CommonBusiness.Entities.Timeline.ProcessTimeline Timeline { get; set; }
+
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Tendering.HolidayGetByCountryDivisionCodesAndYearQueryResultSetDataContract> Holidays { get; set; }
+    }
+
+    public class GetTimelineBusinessTransactionOuput : GetTimelineBusinessTransactionOuputGenerated
+    {
+    }
 }

@@ -135,4 +135,17 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             Output.OptionsToShow.AddRange(options.OrderBy(c1 => c1.IsIncluded).ToList());
         }
     }
+
+    public class InitComparativeAnalysisRepliesListModelBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+    {
+        public CustomList<GetOptions4ComparativeAnalysisQueryResultSet> OptionsToShow { get; set; }
+
+        public string MarketCode { get; set; }
+
+        public string SupplierBusinessCardName { get; set; }
+    }
+
+    public class InitComparativeAnalysisRepliesListModelBusinessTransactionOuput : InitComparativeAnalysisRepliesListModelBusinessTransactionOuputGenerated
+    {
+    }
 }

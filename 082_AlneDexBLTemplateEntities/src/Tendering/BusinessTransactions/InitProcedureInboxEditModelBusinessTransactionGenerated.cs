@@ -7,27 +7,18 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using global::System.Reflection;
     using global::System.Runtime.Serialization;
     using global::AlneDex.CommonBusiness.Entities;
-    using global::AlneDex.ProcurementProcedureProfile.EngineLogic.BusinessTransactions;
-    using global::AlneDex.ProcurementProcedureProfile.Entities.Archive;
-    using global::AlneDex.ProcurementProcedureProfile.Entities.Math;
     using global::AlneDex.ProcurementProcedureProfile.MetaModel;
     using global::Fenlalio.CommonLibrary.BusinessTransactions;
     using global::Fenlalio.CommonLibrary.Collections;
     using global::Fenlalio.CommonLibrary.Entities;
-    using global::Fenlalio.CommonLibrary.Entities.Resources;
     using global::Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using global::Fenlalio.CommonLibrary.Helpers;
     using global::Fenlalio.CommonLibrary.Services.Contracts;
     using global::Fenlalio.ReferenceData.Entities;
     using global::Fenlalio.Translator.Services.Contracts;
     using global::AlneDex.Entities.Community;
-    using global::AlneDex.Entities.Community.ArchiveHandling;
-    using global::AlneDex.Entities.Community.CustomResources;
     using global::AlneDex.Entities.Marketplace;
-    using global::AlneDex.Entities.Marketplace.ArchiveHandling;
-    using global::AlneDex.Entities.Marketplace.CustomResources;
     using global::AlneDex.Entities.Marketplace.Tendering;
-    using global::AlneDex.Properties;
 
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AlneDex", "1.1")]
         public abstract class InitProcedureInboxEditModelBusinessTransactionGenerated : global::Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction

@@ -5,9 +5,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using global::AlneDex.BLTemplate.Entities.Tendering;
 using global::AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
-using global::AlneDex.BLTemplate.Entities.Tendering.Enumerations;
-using global::AlneDex.BLTemplate.Entities.Tendering.ResultsSets;
-using global::AlneDex.BLTemplate.Entities.Tendering.SearchParameters;
 
     /// <summary>
     /// InitSimulateEvaluationModelBusinessTransaction

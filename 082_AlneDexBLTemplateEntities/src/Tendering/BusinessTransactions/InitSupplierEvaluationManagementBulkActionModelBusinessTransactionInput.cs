@@ -3,7 +3,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using global::Fenlalio.CommonLibrary.BusinessTransactions;
     using global::Fenlalio.CommonLibrary.Collections;
     using global::Fenlalio.CommonLibrary.EntitiesBase;
-    using global::Fenlalio.CommonLibrary.EntitiesBase.Search;
     using global::Fenlalio.CommonLibrary.Entities.Common;
     using global::Fenlalio.CommonLibrary.Entities.Querybuilder;
     using global::Fenlalio.CommonLibrary.SOA;

@@ -15,21 +15,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// </summary>
     public partial class InitSupplierEvaluationQuestEditModelBusinessTransaction : InitSupplierEvaluationQuestEditModelBusinessTransactionGenerated
     {
-        public InitSupplierEvaluationQuestEditModelBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
-            : base(applicationInfo, sessionInfo, processInfo)
-        { SetEventInfo(); }
-        /// <summary>
-        /// Runs as a child of another transaction, reusing its application, session and process
-        /// info.
-        /// </summary>
-        public InitSupplierEvaluationQuestEditModelBusinessTransaction(BusinessTransaction parent) : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
-        { SetEventInfo(); }
-
-        public InitSupplierEvaluationQuestEditModelBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
-        {
-            SetEventInfo();
-        }
-
         /// <summary>
         /// Replaces the generated body completely, and unlike that body it always creates a fresh
         /// Output.

@@ -190,7 +190,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         /// <param name="dossier">The dossier.</param>
         /// <param name="cn">The contract notice.</param>
         /// <param name="now">The now.</param>
-        private Services.Community.Contracts.Tendering.InterestInReplyingNoticeDataContract GetInterestInReplyingNotice(OpportunityDossier dossier, ContractNoticeRef cn, DateTime now)
+        private AlneDex.Services.Community.Contracts.Tendering.InterestInReplyingNoticeDataContract GetInterestInReplyingNotice(OpportunityDossier dossier, ContractNoticeRef cn, DateTime now)
         {
             // Supplier identity comes from the current context, and the dates from the caller's
             // timestamp, so the notice matches the workflow change date.

@@ -78,4 +78,23 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	{
 		
 	}
-} //Namespace: AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+
+    public abstract class SaveBuyerDossierBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+    {
+        public SaveBuyerDossierBusinessTransactionGenerated(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo)
+            : base("BusinessLine.Tendering.SaveBuyerDossier", applicationInfo, sessionInfo, processInfo, false)
+        {
+            SetEventInfo();
+        }
+
+        public SaveBuyerDossierBusinessTransactionGenerated(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+
+        public SaveBuyerDossierBusinessTransactionInput Input { get; set; }
+
+        public SaveBuyerDossierBusinessTransactionOuput Output { get; set; }
+    }
+}

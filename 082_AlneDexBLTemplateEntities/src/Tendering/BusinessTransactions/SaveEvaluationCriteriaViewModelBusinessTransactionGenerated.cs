@@ -17,29 +17,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	/// </summary>
 	public abstract partial class SaveEvaluationCriteriaViewModelBusinessTransactionGenerated : BusinessTransaction
 	{
-
-        public SaveEvaluationCriteriaViewModelBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
-            : base("BusinessLine.Tendering.SaveEvaluationCriteriaViewModel", applicationInfo, sessionInfo, processInfo, false)
-        {
-            SetEventInfo();
-        }
-
-        public SaveEvaluationCriteriaViewModelBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
-            : base (btName, applicationInfo, sessionInfo, processInfo, isBillable)
-        {
-            SetEventInfo();
-        }
-
-        /// <summary>
-        /// Input values of the excution of this BL
-        /// </summary>
-        public SaveEvaluationCriteriaViewModelBusinessTransactionInput Input {get; set;}
-        
-        /// <summary>
-        /// Output of the execution of this BL
-        /// </summary>
-        public SaveEvaluationCriteriaViewModelBusinessTransactionOuput Output {get; set;}
-
 		protected override void ExecuteInternal()
 		{
             

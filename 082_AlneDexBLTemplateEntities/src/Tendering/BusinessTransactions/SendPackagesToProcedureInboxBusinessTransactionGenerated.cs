@@ -57,4 +57,24 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 			EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), this.GetCompanyCode(), this.GetUserCode(), this.Name + "Event", this.Name, String.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail);
 		}
 	}
+
+    public class SendPackagesToProcedureInboxBusinessTransactionInputGenerated
+    {
+        public string PPI { get; set; }
+
+        public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackage> Packages { get; set; }
+    }
+
+    public class SendPackagesToProcedureInboxBusinessTransactionInput : SendPackagesToProcedureInboxBusinessTransactionInputGenerated
+    {
+    }
+
+    public class SendPackagesToProcedureInboxBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+    {
+        public string ErrorMessage { get; set; }
+    }
+
+    public class SendPackagesToProcedureInboxBusinessTransactionOuput : SendPackagesToProcedureInboxBusinessTransactionOuputGenerated
+    {
+    }
 }

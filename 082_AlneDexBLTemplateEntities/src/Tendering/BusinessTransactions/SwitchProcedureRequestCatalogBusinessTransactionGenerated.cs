@@ -65,36 +65,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
 	/// <summary>
 	/// This class handles the base execution methods for SwitchProcedureRequestCatalogBusinessTransaction business transaction 
 	/// </summary>	
-	public partial class SwitchProcedureRequestCatalogBusinessTransactionGenerated : BusinessTransaction<SwitchProcedureRequestCatalogBusinessTransactionInput,SwitchProcedureRequestCatalogBusinessTransactionOuput> {
+	public partial class SwitchProcedureRequestCatalogBusinessTransactionGenerated : BusinessTransaction {
 		#region Business Transaction General Methods
 		
-		/// <summary>
-		/// SwitchProcedureRequestCatalogBusinessTransaction business transaction
-		/// </summary>
-		/// <param name="applicationInfo">The application Info</param>
-		/// <param name="sessionInfo">The Session Info</param>
-		/// <param name="processInfo">The Process Info</param>
-		public SwitchProcedureRequestCatalogBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) :base(applicationInfo, sessionInfo, processInfo) {
-		}
-
-		/// <summary>
-		/// SwitchProcedureRequestCatalogBusinessTransaction business transaction
-		/// </summary>
-		/// <param name="parent">The parent business transaction</param>
-		public SwitchProcedureRequestCatalogBusinessTransactionGenerated(BusinessTransaction parent) :base(parent) {
-		}
-		
-		/// <summary>
-		/// SwitchProcedureRequestCatalogBusinessTransaction business transaction
-		/// </summary>
-		/// <param name="btName">The concrete name for this business transaction</param>
-		/// <param name="applicationInfo">The application Info</param>
-		/// <param name="sessionInfo">The Session Info</param>
-		/// <param name="processInfo">The Process Info</param>
-		/// <param name="isBillable">A boolean value indicating whether this business transaction will be billable or not</param>
-		public SwitchProcedureRequestCatalogBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable):base(btName, applicationInfo, sessionInfo, processInfo, isBillable) {
-		}
-
 		/// <summary>
 		/// Only creates an empty output; the derived class overrides this with the real work.
 		/// </summary>

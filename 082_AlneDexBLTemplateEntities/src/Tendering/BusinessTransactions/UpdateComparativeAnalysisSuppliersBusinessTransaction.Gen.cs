@@ -27,12 +27,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
 		#region Properties
 
-		public long ComparativeAnalysisId
-		{
-			get;
-			set;
-		}
-
 		public AlneDex.Entities.Marketplace.Common.AuthenticationResult CurrentAuthResult
 		{
 			get;

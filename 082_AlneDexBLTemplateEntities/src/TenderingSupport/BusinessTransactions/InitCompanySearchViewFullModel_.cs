@@ -52,7 +52,6 @@ namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
     /// <summary>Class InitCompanySearchViewFullModelBusinessTransactionInput (Init Company Search View Full Model BT Input)</summary>
     public partial class InitCompanySearchViewFullModelBusinessTransactionInputGenerated
     {
-        public string ControllerInitActionName { get; set; }
     } //end class InitCompanySearchViewFullModelBusinessTransactionInput
 
     /// <summary>Class InitCompanySearchViewFullModelBusinessTransactionInput (Init Company Search View Full Model BT Input)</summary>

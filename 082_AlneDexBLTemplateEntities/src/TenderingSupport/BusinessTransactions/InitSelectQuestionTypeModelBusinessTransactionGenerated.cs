@@ -21,56 +21,6 @@ namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
 {
     public abstract partial class InitSelectQuestionTypeModelBusinessTransactionGenerated : BusinessTransaction
     {
-        #region Constructor
-        /// <summary>
-        /// Default constructor: uses the fixed name
-        /// "BusinessLine.TenderingSupport.InitSelectQuestionTypeModel" and passes false for
-        /// isBillable.
-        /// </summary>
-        public InitSelectQuestionTypeModelBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
-            : base("BusinessLine.TenderingSupport.InitSelectQuestionTypeModel", applicationInfo, sessionInfo, processInfo, false)
-        {
-            // This runs before any derived constructor body, so a derived constructor that also
-            // calls SetEventInfo sets the event info a second time.
-            this.SetEventInfo();
-        }
-
-        /// <summary>
-        /// Overload for callers that need a different transaction name or billing flag than the
-        /// defaults.
-        /// </summary>
-        public InitSelectQuestionTypeModelBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
-            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
-        {
-            this.SetEventInfo();
-        }
-
-        #endregion
-
-        #region Properties
-        /// <summary>
-        /// ExecuteInternal never reads Input, so nothing set here changes the output this class
-        /// produces.
-        /// </summary>
-        public InitSelectQuestionTypeModelBusinessTransactionInput Input { get; set; }
-
-        /// <summary>
-        /// Stays null until ExecuteInternal runs, and is then replaced by a new instance on every
-        /// run.
-        /// </summary>
-        public InitSelectQuestionTypeModelBusinessTransactionOuput Output { get; set; }
-        #endregion
-
-        #region Methods
-        /// <summary>
-        /// Creates only an empty output. Any content must be filled elsewhere.
-        /// </summary>
-        protected override void ExecuteInternal()
-        {       
-            this.Output = new InitSelectQuestionTypeModelBusinessTransactionOuput();
-    	}
-        #endregion
-
         #region Credit
 
         /// <summary>

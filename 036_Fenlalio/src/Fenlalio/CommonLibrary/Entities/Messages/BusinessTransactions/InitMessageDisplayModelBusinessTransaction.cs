@@ -14,6 +14,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
         protected Message _message;
         protected CustomList<Document> _messageAttachments;
         protected CustomList<MessageRecipient> _messageReceivers;
+        protected Document _signedMessage;
 
         protected InitMessageDisplayModelBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
             : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
@@ -37,6 +38,8 @@ namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
                 return;
             }
             RetrieveMessageAttachments();
+            RetrieveMessageSignedDocument();
+            _message.SignedMessage = _signedMessage;
             if (ShoulUpdateNewMessageState())
             {
                 UpdateNewMessageState();
@@ -68,13 +71,37 @@ namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
             _messageAttachments = new CustomList<Document>(_message.Attachments);
         }
 
-        protected abstract bool ShoulUpdateNewMessageState();
+        /// <summary>
+        /// The base shows the signed document the message carries.
+        /// </summary>
+        protected virtual void RetrieveMessageSignedDocument()
+        {
+            _signedMessage = _message.SignedMessage;
+        }
 
         /// <summary>
-        /// Marks a new message as read by the reader; the products that keep message states override it.
+        /// A new message changes state when it is first read.
         /// </summary>
+        protected virtual bool ShoulUpdateNewMessageState()
+        {
+            return _message.MessageState == MessageStateEnum.NewMessage;
+        }
+
         protected virtual void UpdateNewMessageState()
         {
+            UpdateNewMessageStateOnFirstReadInternal();
+        }
+
+        /// <summary>
+        /// The first read marks the message read, with its first reader and when.
+        /// </summary>
+        protected virtual void UpdateNewMessageStateOnFirstReadInternal()
+        {
+            _message.MessageState = MessageStateEnum.Read;
+            _message.isRead = true;
+            _message.FirstViewerDate = System.DateTime.Now;
+            _message.FirstViewerUserCode = GetUserCode();
+            _message.Persist();
         }
 
         /// <summary>
@@ -91,6 +118,14 @@ namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
         protected virtual void ProcessOptions()
         {
             Output.CanReply = _message.SentByCompanyCode != GetCompanyCode();
+        }
+
+        /// <summary>
+        /// The company of a company's message box address.
+        /// </summary>
+        protected virtual string GetCompanyCodeFromMessageBoxAddress(string messageBoxUniqueIdentifier)
+        {
+            return EntitiesBase.Helpers.MessageBoxHelper.GetCompanyCodeFromCompanyAddress(messageBoxUniqueIdentifier);
         }
     }
 }
