@@ -3,7 +3,6 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
-    using static Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions.Enumerations.BusinessTransactionParameterConstants;
 
     /// <summary>
     /// Represents the Business Transaction DataSheetPriceListQuestionSimpleLineInLineOperation.

@@ -21,7 +21,6 @@ using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 
 using Fenlalio.Translator.Services.Contracts;
-using static Fenlalio.CommonLibrary.Entities.Events.EventContextAdapter;
 using Fenlalio.CommonLibrary.Entities.Events;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Community.Common;

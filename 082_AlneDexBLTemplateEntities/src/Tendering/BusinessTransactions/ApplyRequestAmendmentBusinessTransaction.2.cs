@@ -32,7 +32,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         /// Returns false only when specific budget sources are visible and their sum differs from
         /// the base price; every other case passes.
         /// </summary>
-        private static bool BudgetOriginMatchesEstimatedValue(RequestAmendment amendment, MetaModel.RequestAmendment amendmentMetaModel)
+        private static bool BudgetOriginMatchesEstimatedValue(RequestAmendment amendment, AlneDex.ProcurementProcedureProfile.MetaModel.RequestAmendment amendmentMetaModel)
         {
             // With no integration data, no base price or no document regions there is nothing to
             // compare, so the amendment is accepted rather than rejected.
@@ -44,7 +44,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             }
 
             var budgetOriginRegion = amendmentMetaModel.DocumentRegions
-                .OfType<MetaModel.RequestAmendmentBudgetSettingsAmendmentRegion>()
+                .OfType<AlneDex.ProcurementProcedureProfile.MetaModel.RequestAmendmentBudgetSettingsAmendmentRegion>()
                 .FirstOrDefault();
 
             // A missing or hidden budget region means the user could not pick sources, so the rule

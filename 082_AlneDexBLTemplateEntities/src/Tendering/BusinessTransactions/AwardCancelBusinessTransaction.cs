@@ -1,7 +1,6 @@
 using AlneDex.Archive.Client;
 using AlneDex.BLTemplate.Entities.Helpers;
 using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
-using AlneDex.BusinessItemLibrary;
 using AlneDex.CommonBusiness.Entities.Common;
 using AlneDex.CommonBusiness.Entities.Events;
 using AlneDex.CommonBusiness.Services.Implementation;

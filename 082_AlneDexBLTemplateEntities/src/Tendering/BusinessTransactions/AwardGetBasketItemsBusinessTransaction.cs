@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using Fenlalio.CommonLibrary.Entities.Common;
-using static AlneDex.BLTemplate.Entities.Validations.BusinessTransactions.ItemValidationBusinessTransaction;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Services.Marketplace.Contracts;

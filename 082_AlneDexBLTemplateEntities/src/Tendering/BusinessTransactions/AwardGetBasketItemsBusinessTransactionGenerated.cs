@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
-using static AlneDex.BLTemplate.Entities.Validations.BusinessTransactions.ItemValidationBusinessTransaction;
 using AlneDex.Services.Marketplace.Contracts;
         /* GENERATED depdendencies */
 

@@ -15,6 +15,7 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using System.Transactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
+using AlneDex.Entities.Marketplace.Tendering;
 
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

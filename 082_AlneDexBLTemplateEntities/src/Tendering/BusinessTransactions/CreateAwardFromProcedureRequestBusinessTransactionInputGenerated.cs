@@ -3,7 +3,6 @@
 using System;
 using Fenlalio.CommonLibrary.Entities.Messages;
 using Fenlalio.CommonLibrary.Entities;
-using Object = Fenlalio.CommonLibrary.Entities.Object;
 using System.Reflection.Emit;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.Serialization;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using AlneDex.Archive.Client;
-using AlneDex.BusinessItemLibrary;
 using AlneDex.CategorizationSystem.MetaModel;
 using AlneDex.CommonBusiness.Entities.Common;
 using AlneDex.Communication.Dispatcher.Client;

@@ -21,7 +21,6 @@ using AlneDex.CommonBusiness.Services.Implementation;
 using Fenlalio.CommonLibrary.MetaModels;
 using AODTMM = AlneDex.ProcurementProcedureProfile.MetaModel;
 using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
-using static AlneDex.CommonBusiness.Services.Implementation.HelperFunctions;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions 
 {

@@ -21,7 +21,7 @@ using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.ReferenceData.Entities.Core;
 using CategorizationItem = AlneDex.CommonBusiness.Entities.Categories.CategorizationItem;
-using CategorizationItemMetaModel = AlneDex.CategorizationSystem.MetaModel.CategorizationItem;
+using CategorizationItemMetaModel = AlneDex.CategorizationSystem.MetaModel.CategorizationItemConfig;
 using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -27,7 +27,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using AlneDex.CategorizationSystem.MetaModel;
     using AlneDex.CommonBusiness.Entities;
     using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-    using BLTemplateResources = global::AlneDex.BLTemplate.Entities.Resources;
     using BLTemplateServicesImplementation = global::AlneDex.CommonBusiness.Services.Implementation;
     using BLTemplateServicesContractsImplementation = global::AlneDex.CommonBusiness.Services.Contracts;
     

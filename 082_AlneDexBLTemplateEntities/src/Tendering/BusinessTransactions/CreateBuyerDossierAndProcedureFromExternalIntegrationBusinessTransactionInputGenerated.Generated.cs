@@ -9,7 +9,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	using MarketplaceServices = AlneDex.Services.Marketplace.Contracts;
 	using CommunityServices = AlneDex.Services.Community.Contracts;
 	using Entities = AlneDex.Entities;	
-	using Contracts = AlneDex.Contracts;
 	using Eauctions = AlneDex.Entities.Marketplace.Eauctions;	
 	using DataSheet = AlneDex.Entities.Marketplace.DataSheet;
 	using AlneDex.Entities.Marketplace.Tendering;	

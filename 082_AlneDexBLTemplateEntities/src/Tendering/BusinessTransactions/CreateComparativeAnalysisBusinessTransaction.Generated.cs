@@ -12,7 +12,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	using CommonBusinessServices = AlneDex.CommonBusiness.Services.Contracts;
 	using Communications = AlneDex.Communication.Dispatcher.Client;
 	using CommunityServices = AlneDex.Services.Community.Contracts;
-	using Contracts = AlneDex.Contracts;
 	using Entities = AlneDex.Entities;
 	using DataSheet = AlneDex.Entities.Marketplace.DataSheet;
 	using Eauctions = AlneDex.Entities.Marketplace.Eauctions;

@@ -36,7 +36,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     [global::System.SerializableAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Style", "IDE1006:Naming Styles", Justification="Generated code.")]
-    public partial class CreateReplyAnalysisFromInboxEnvelopeBusinessTransactionInput : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionInput
+    public partial class CreateReplyAnalysisFromInboxEnvelopeBusinessTransactionInput
     {
         
         private Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.Entities.Marketplace.Tendering.InboxEnvelope> _InboxEnvelopes;

@@ -15,7 +15,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Provides the generated part of <see cref="InitAwardEditModelBusinessTransaction" />.
     /// </summary>
-    public abstract partial class InitAwardEditModelBusinessTransactionGenerated : InitAwardEditModelBusinessTransactionCache
+    public abstract partial class InitAwardEditModelBusinessTransactionGenerated
     {
     }
 

@@ -105,7 +105,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     // 0.
                     if (Output.CurrentPPI.Catalog.MetaModel.Phases != null && Output.CurrentPPI.Catalog.MetaModel.Phases.Count > 1)
                     {
-                        MetaModel.Phase ProcedurePhase = ProcedureProfileHelper.GetPhaseForDocument(currentRequestForAnswerByUniqueIdentifier, Output.CurrentPPI, this, settings.FilterAccessByBO);
+                        AlneDex.ProcurementProcedureProfile.MetaModel.Phase ProcedurePhase = ProcedureProfileHelper.GetPhaseForDocument(currentRequestForAnswerByUniqueIdentifier, Output.CurrentPPI, this, settings.FilterAccessByBO);
                         Output.ProcedurePhase = ProcedurePhase != null ? ProcedurePhase.GetLabel(Output.CurrentPPI.Catalog.MetaModel, CurrentContext) : null;
                         Output.NumberOfPhases = Output.CurrentPPI.Catalog.MetaModel.Phases.Count;
                     }

@@ -1,7 +1,6 @@
 using System.Xml;
 using System.Configuration;
 using System.Xml.Serialization;
-using System.Web.Mvc;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Helpers;

@@ -7,7 +7,7 @@ using Fenlalio.CommonLibrary.Validation;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
-	public partial class InitProcedureEditModelBusinessTransactionGenerated : ProcedureEditModelBusinessTransaction
+	public partial class InitProcedureEditModelBusinessTransactionGenerated
 	{
 	}
 }

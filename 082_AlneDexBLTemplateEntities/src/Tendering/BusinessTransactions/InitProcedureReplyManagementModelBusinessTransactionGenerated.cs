@@ -10,6 +10,7 @@ using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
+using ReplyTypeEnum = Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReplyTypeEnum;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

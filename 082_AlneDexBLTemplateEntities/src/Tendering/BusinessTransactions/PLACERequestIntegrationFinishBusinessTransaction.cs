@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.Common;
 using Entity = AlneDex.Entities.Marketplace;
 using Serv = AlneDex.Services.Marketplace.Contracts;
 using ServCom = AlneDex.Services.Community.Contracts;
-using ServContract = AlneDex.ContractsManagement.Services.Contracts;
 using System.ServiceModel;
 
 using ProfileMeta = AlneDex.ProcurementProcedureProfile.MetaModel;

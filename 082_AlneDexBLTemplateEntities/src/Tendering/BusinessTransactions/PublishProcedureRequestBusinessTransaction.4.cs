@@ -10,7 +10,6 @@ using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.CommonBusiness.Services.Implementation;
 using Fenlalio.ReferenceData.Entities;
-using AlneDex.ContractsManagement.Services.Implementation;
 using AlneDex.Entities.Marketplace.App;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events;
 using AlneDex.CommonBusiness.Entities;

@@ -12,7 +12,6 @@ using AlneDex.Entities.Marketplace;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.BusinessItemLibrary;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using ProcessInfo = Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo;
 

@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.ReferenceData.Entities;
-using Archive = AlneDex.Archive.Client.Archive;
 using Common = AlneDex.Entities.Marketplace.Common;
 using L = AlneDex.ProcurementProcedureProfile.MetaModel;
 using System.Transactions;

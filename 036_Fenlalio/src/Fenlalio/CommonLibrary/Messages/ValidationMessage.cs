@@ -6,7 +6,7 @@ namespace Fenlalio.CommonLibrary.Messages
     /// A message about an invalid value.
     /// </summary>
     [Serializable]
-    public class ValidationMessage
+    public class ValidationMessage : IMessage
     {
         public string Text { get; set; }
 

@@ -1,0 +1,12 @@
+namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
+{
+    /// <summary>
+    /// How a reply is delivered, as its receipt records it.
+    /// </summary>
+    public enum ReplyTypeEnum
+    {
+        Submit,
+        NegotiationAccepted,
+        ExternalTender
+    }
+}
