@@ -1,4 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.Entities.Marketplace.ProcedureProfile;
 
 
 
