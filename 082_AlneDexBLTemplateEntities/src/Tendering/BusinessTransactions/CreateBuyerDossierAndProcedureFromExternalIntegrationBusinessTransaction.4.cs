@@ -22,7 +22,7 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.ReferenceData.Entities.Core;
 using AlneDex.Entities.Marketplace.Common;
 using CategorizationItem = AlneDex.CommonBusiness.Entities.Categories.CategorizationItem;
-using CategorizationItemMetaModel = AlneDex.CategorizationSystem.MetaModel.CategorizationItem;
+using CategorizationItemMetaModel = AlneDex.CategorizationSystem.MetaModel.CategorizationItemConfig;
 using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

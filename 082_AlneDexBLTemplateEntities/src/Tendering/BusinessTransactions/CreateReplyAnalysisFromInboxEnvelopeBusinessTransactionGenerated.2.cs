@@ -36,7 +36,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     [global::System.SerializableAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Style", "IDE1006:Naming Styles", Justification="Generated code.")]
-    public partial class CreateReplyAnalysisFromInboxEnvelopeBusinessTransactionInput : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionInput
+    public partial class CreateReplyAnalysisFromInboxEnvelopeBusinessTransactionInput
     {
         
         private Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.Entities.Marketplace.Tendering.InboxEnvelope> _InboxEnvelopes;
@@ -171,26 +171,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     {
         
         /// <summary>
-        /// Main constructor of with the needed info to execute the business transaction.
-        /// </summary>
-        public CreateReplyAnalysisFromInboxEnvelopeBusinessTransactionGenerated(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) : 
-                base("Tendering.CreateReplyAnalysisFromInboxEnvelope", applicationInfo, sessionInfo, processInfo)
-        {
-        }
-        
-        /// <summary>
         /// Main constructor of with the needed info to execute the business transaction but calling an overload constructor with the name of the business transaction.
         /// </summary>
         public CreateReplyAnalysisFromInboxEnvelopeBusinessTransactionGenerated(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) : 
                 base(btName, applicationInfo, sessionInfo, processInfo)
-        {
-        }
-        
-        /// <summary>
-        /// Main constructor of with the needed info to execute the business transaction but calling an overload constructor with the name of the business transaction.
-        /// </summary>
-        public CreateReplyAnalysisFromInboxEnvelopeBusinessTransactionGenerated(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) : 
-                base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
         {
         }
     }
