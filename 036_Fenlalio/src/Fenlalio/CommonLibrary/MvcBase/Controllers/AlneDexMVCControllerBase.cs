@@ -1,6 +1,7 @@
 using System.IO;
 using System.Web.Mvc;
 using System.Web.UI;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
@@ -9,7 +10,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
     /// <summary>
     /// The base of the AlneDex controllers, each working on a model of type T.
     /// </summary>
-    public abstract class AlneDexMVCControllerBase<T> : Controller where T : MVCInstanceModelBase, INode
+    public abstract class AlneDexMVCControllerBase<T> : MVCInstanceControllerBase<T> where T : MVCInstanceModelBase, INode
     {
         /// <summary>
         /// The controller's integration test: answers with the HTML that IntegrationTestInternal

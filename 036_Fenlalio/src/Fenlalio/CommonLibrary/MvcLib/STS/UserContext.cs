@@ -1,4 +1,6 @@
 using System.Web;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.SOA;
 
 namespace Fenlalio.CommonLibrary.MvcLib.STS
 {
@@ -6,7 +8,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
     /// Who a session works as: the caller's address, the session, the user and the company the
     /// user currently works for. A web session keeps it in its session state under "UserContext".
     /// </summary>
-    public class UserContext
+    public class UserContext : IRequestCaller
     {
         private const string SessionKey = "UserContext";
 
@@ -31,6 +33,24 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
         public string UserCode { get; private set; }
 
         public string CurrentCompanyCode { get; private set; }
+
+        /// <summary>The user's time zone (a system time zone id); empty until it is known.</summary>
+        public string UserTimeZoneCode { get; set; }
+
+        public ApplicationInfo ApplicationInfo
+        {
+            get { return ApplicationInfo.DefaultInstance; }
+        }
+
+        public SessionInfo SessionInfo
+        {
+            get { return new SessionInfo { ResponsibleUser = UserCode, LoggedCompanyCode = CurrentCompanyCode, SessionId = SessionId }; }
+        }
+
+        public BusinessTransactions.ProcessInfo ProcessInfo
+        {
+            get { return new BusinessTransactions.ProcessInfo(); }
+        }
 
         /// <summary>
         /// The context of the current web session; outside a web request, the process's own.

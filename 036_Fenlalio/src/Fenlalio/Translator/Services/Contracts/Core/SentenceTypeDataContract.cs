@@ -70,5 +70,6 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         ContentLanguage,
         MessageError,
         ValidationMessage,
+        ScreenLabel,
     }
 }

@@ -1,0 +1,22 @@
+using System;
+
+namespace Fenlalio.CommonLibrary.MvcLib.Expressions
+{
+    /// <summary>
+    /// A value worked out by a function each time it is read.
+    /// </summary>
+    public class DelegateValueWrapper<T> : ValueWrapperBase<T>
+    {
+        private readonly Func<T> function;
+
+        public DelegateValueWrapper(Func<T> function)
+        {
+            this.function = function;
+        }
+
+        public override T Value
+        {
+            get { return function(); }
+        }
+    }
+}

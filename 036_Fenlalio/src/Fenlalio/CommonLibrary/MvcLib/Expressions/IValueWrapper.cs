@@ -1,0 +1,12 @@
+namespace Fenlalio.CommonLibrary.MvcLib.Expressions
+{
+    /// <summary>
+    /// A value that a view element shows, worked out when the element renders.
+    /// </summary>
+    public interface IValueWrapper
+    {
+        bool HasValue { get; }
+
+        object Value { get; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Fenlalio.CommonLibrary.MvcLib.Expressions
+{
+    public class LongValueWrapper : ValueWrapper<long>
+    {
+        public LongValueWrapper(long value) : base(value)
+        {
+        }
+    }
+}

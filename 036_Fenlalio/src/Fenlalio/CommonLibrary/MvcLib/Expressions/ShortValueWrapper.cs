@@ -1,0 +1,9 @@
+namespace Fenlalio.CommonLibrary.MvcLib.Expressions
+{
+    public class ShortValueWrapper : ValueWrapper<short>
+    {
+        public ShortValueWrapper(short value) : base(value)
+        {
+        }
+    }
+}

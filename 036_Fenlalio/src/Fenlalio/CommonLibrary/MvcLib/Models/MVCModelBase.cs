@@ -1,0 +1,13 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+namespace Fenlalio.CommonLibrary.MvcLib.Models
+{
+    /// <summary>
+    /// The base of the screens' models: a node of a model tree.
+    /// </summary>
+    [Serializable]
+    public abstract class MVCModelBase : NodeBase
+    {
+    }
+}

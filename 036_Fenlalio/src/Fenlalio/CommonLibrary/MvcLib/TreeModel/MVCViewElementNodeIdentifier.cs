@@ -1,0 +1,17 @@
+using System;
+
+namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
+{
+    /// <summary>
+    /// The identifier of a model node bound to a view element: the name is the element's name,
+    /// the key of the posted form field.
+    /// </summary>
+    [Serializable]
+    public class MVCViewElementNodeIdentifier : NodeIdentifier
+    {
+        public MVCViewElementNodeIdentifier(INode owner)
+        {
+            Owner = owner;
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
+{
+    /// <summary>
+    /// A node of a model tree: its identifier, its parent and its child nodes. A node is dirty when
+    /// it was marked so or one of its children is.
+    /// </summary>
+    [Serializable]
+    public abstract class NodeBase : INode
+    {
+        private readonly List<INode> childNodes = new List<INode>();
+
+        private bool isDirty;
+
+        public NodeIdentifier NodeId { get; set; }
+
+        public NodeBase ParentNode { get; set; }
+
+        public List<INode> ChildNodes
+        {
+            get { return childNodes; }
+        }
+
+        public int ChildNodesCount
+        {
+            get { return childNodes.Count; }
+        }
+
+        public bool HasMoreChildNodes { get; set; }
+
+        public INodeValidator Validator { get; set; }
+
+        public virtual bool IsDirty
+        {
+            get { return isDirty || childNodes.OfType<NodeBase>().Any(n => n.IsDirty); }
+        }
+
+        public void MarkDirty()
+        {
+            isDirty = true;
+        }
+
+        public virtual void AddChildNode(INode node)
+        {
+            var child = node as NodeBase;
+            if (child != null)
+                child.ParentNode = this;
+            childNodes.Add(node);
+        }
+
+        public virtual bool Validate()
+        {
+            return Validator == null || Validator.Validate(this);
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
+{
+    /// <summary>
+    /// A node whose children are nodes of type T: the collection nodes of the models.
+    /// </summary>
+    [Serializable]
+    public abstract class NodeBase<T> : NodeBase, IEnumerable<T> where T : INode
+    {
+        public int Count
+        {
+            get { return ChildNodes.Count; }
+        }
+
+        public T this[int index]
+        {
+            get { return (T)ChildNodes[index]; }
+        }
+
+        public void Add(T node)
+        {
+            AddChildNode(node);
+        }
+
+        public void Clear()
+        {
+            ChildNodes.Clear();
+        }
+
+        public IEnumerator<T> GetEnumerator()
+        {
+            return ChildNodes.Cast<T>().GetEnumerator();
+        }
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+}

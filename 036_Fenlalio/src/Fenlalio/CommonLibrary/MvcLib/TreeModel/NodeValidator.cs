@@ -1,0 +1,18 @@
+using System;
+
+namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
+{
+    /// <summary>
+    /// The checks of one node type.
+    /// </summary>
+    [Serializable]
+    public abstract class NodeValidator<T> : INodeValidator where T : INode
+    {
+        public bool Validate(INode node)
+        {
+            return OnValidate((T)node);
+        }
+
+        protected abstract bool OnValidate(T node);
+    }
+}

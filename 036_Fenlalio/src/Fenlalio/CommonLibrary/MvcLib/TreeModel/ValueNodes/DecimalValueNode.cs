@@ -1,0 +1,16 @@
+using System;
+
+namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
+{
+    [Serializable]
+    public class DecimalValueNode : ValueNodeBase<decimal?>
+    {
+        public DecimalValueNode()
+        {
+        }
+
+        public DecimalValueNode(decimal? value) : base(value)
+        {
+        }
+    }
+}

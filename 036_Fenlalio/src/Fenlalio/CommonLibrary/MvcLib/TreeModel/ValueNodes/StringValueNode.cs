@@ -1,0 +1,16 @@
+using System;
+
+namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
+{
+    [Serializable]
+    public class StringValueNode : ValueNodeBase<string>
+    {
+        public StringValueNode()
+        {
+        }
+
+        public StringValueNode(string value) : base(value)
+        {
+        }
+    }
+}

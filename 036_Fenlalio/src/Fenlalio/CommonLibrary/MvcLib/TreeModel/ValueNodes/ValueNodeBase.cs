@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
+{
+    /// <summary>
+    /// A node holding one value: dirty when the value differs from the one it was made with.
+    /// </summary>
+    [Serializable]
+    public abstract class ValueNodeBase<T> : NodeBase
+    {
+        protected ValueNodeBase()
+        {
+        }
+
+        protected ValueNodeBase(T value)
+        {
+            Value = value;
+            OriginalValue = value;
+        }
+
+        public virtual T Value { get; set; }
+
+        public T OriginalValue { get; set; }
+
+        public bool HasValue
+        {
+            get { return Value != null; }
+        }
+
+        public override bool IsDirty
+        {
+            get { return base.IsDirty || !EqualityComparer<T>.Default.Equals(Value, OriginalValue); }
+        }
+
+        public override string ToString()
+        {
+            return HasValue ? Value.ToString() : string.Empty;
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    /// <summary>
+    /// Makes the options of a select.
+    /// </summary>
+    public interface IMVCViewOptionCreator
+    {
+        IEnumerable<MVCViewOption> CreateOptions();
+    }
+}

@@ -1,0 +1,16 @@
+using System.IO;
+
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    public class MVCViewBreakline : MVCViewElement
+    {
+        protected override string TagName
+        {
+            get { return "br"; }
+        }
+
+        protected override void RenderContent(TextWriter writer)
+        {
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    public enum MVCViewEnumDropDownOrientation
+    {
+        Default,
+        Auto,
+        Top,
+        Down,
+        FOLLOW_PARENT
+    }
+}

@@ -1,0 +1,25 @@
+using System.IO;
+using System.Web;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    public class MVCViewFieldSet : MVCViewCompositeElement
+    {
+        public IValueWrapper<string> Legend { get; set; }
+
+        public IValueWrapper<string> SentenceCode { get; set; }
+
+        protected override string TagName
+        {
+            get { return "fieldset"; }
+        }
+
+        protected override void RenderContent(TextWriter writer)
+        {
+            if (Legend != null && Legend.HasValue)
+                writer.Write("<legend>" + HttpUtility.HtmlEncode(Legend.Value) + "</legend>");
+            base.RenderContent(writer);
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System.IO;
+
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    /// <summary>
+    /// A label: its text, else the value of its node; for the element of AssociatedElementId.
+    /// </summary>
+    public class MVCViewLabel : MVCViewElement
+    {
+        public MVCViewLabel()
+        {
+        }
+
+        public MVCViewLabel(string screenCode) : base(screenCode)
+        {
+        }
+
+        public string AssociatedElementId { get; set; }
+
+        protected override string TagName
+        {
+            get { return "label"; }
+        }
+
+        protected override void WriteAttributes(TextWriter writer)
+        {
+            base.WriteAttributes(writer);
+            WriteAttribute(writer, "for", AssociatedElementId);
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using System.IO;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    /// <summary>
+    /// A link; its triggers (OnClick) say where it goes, else Href.
+    /// </summary>
+    public class MVCViewLink : MVCViewElement
+    {
+        public MVCViewLink()
+        {
+        }
+
+        public MVCViewLink(string screenCode) : base(screenCode)
+        {
+        }
+
+        public IValueWrapper<string> Href { get; set; }
+
+        public IValueWrapper<bool> OpenInNewWindow { get; set; }
+
+        protected override string TagName
+        {
+            get { return "a"; }
+        }
+
+        protected override void WriteAttributes(TextWriter writer)
+        {
+            WriteAttribute(writer, "href", TextOf(Href) ?? "#");
+            if (OpenInNewWindow != null && OpenInNewWindow.HasValue && OpenInNewWindow.Value)
+                WriteAttribute(writer, "target", "_blank");
+            base.WriteAttributes(writer);
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System.IO;
+
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    /// <summary>
+    /// HTML given as it is (scripts, markup).
+    /// </summary>
+    public class MVCViewLiteralElement : MVCViewElement
+    {
+        public string Content { get; set; }
+
+        public override void Render(TextWriter writer)
+        {
+            writer.Write(Content);
+        }
+    }
+}

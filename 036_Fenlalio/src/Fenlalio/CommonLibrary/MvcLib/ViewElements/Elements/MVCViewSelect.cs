@@ -1,0 +1,36 @@
+using System.IO;
+
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    /// <summary>
+    /// A drop-down list: its options are made by its item creator.
+    /// </summary>
+    public class MVCViewSelect : MVCViewInputBase
+    {
+        public MVCViewSelect()
+        {
+        }
+
+        public MVCViewSelect(string screenCode) : base(screenCode)
+        {
+        }
+
+        public IMVCViewOptionCreator ItemCreator { get; set; }
+
+        public MVCViewEnumDropDownOrientation DropDownOrientation { get; set; }
+
+        public bool LoadMSDropdownScript { get; set; }
+
+        public override void Render(TextWriter writer)
+        {
+            if (!Visible)
+                return;
+            writer.Write("<select");
+            WriteAttributes(writer);
+            writer.Write(">");
+            if (ItemCreator != null)
+                RenderAll(writer, ItemCreator.CreateOptions());
+            writer.Write("</select>");
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System.IO;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    public class MVCViewTableCell : MVCViewCompositeElement
+    {
+        public MVCViewTableCell()
+        {
+        }
+
+        public MVCViewTableCell(string screenCode) : base(screenCode)
+        {
+        }
+
+        public IValueWrapper<int> ColumnSpan { get; set; }
+
+        public string Width { get; set; }
+
+        protected override string TagName
+        {
+            get { return "td"; }
+        }
+
+        protected override void WriteAttributes(TextWriter writer)
+        {
+            base.WriteAttributes(writer);
+            if (ColumnSpan != null && ColumnSpan.HasValue)
+                WriteAttribute(writer, "colspan", ColumnSpan.Value);
+            WriteAttribute(writer, "width", Width);
+        }
+    }
+}

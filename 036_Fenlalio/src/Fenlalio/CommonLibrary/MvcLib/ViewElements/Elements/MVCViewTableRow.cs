@@ -1,0 +1,24 @@
+using System.IO;
+
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    public class MVCViewTableRow : MVCViewElement
+    {
+        public MVCViewTableRow()
+        {
+            Cells = new MVCViewTableCellCollection();
+        }
+
+        public MVCViewTableCellCollection Cells { get; set; }
+
+        protected override string TagName
+        {
+            get { return "tr"; }
+        }
+
+        protected override void RenderContent(TextWriter writer)
+        {
+            RenderAll(writer, Cells);
+        }
+    }
+}

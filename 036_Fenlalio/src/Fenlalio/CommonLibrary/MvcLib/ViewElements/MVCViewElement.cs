@@ -1,0 +1,144 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Web;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
+{
+    /// <summary>
+    /// An element of a screen: it renders itself as one HTML tag with its id, name, css class,
+    /// title, attributes and triggers (onclick, onchange, onkeypress), its text and then its
+    /// instructions (scripts after the tag). A hidden element (IsVisible false) renders nothing.
+    /// </summary>
+    public class MVCViewElement
+    {
+        public MVCViewElement()
+        {
+            Attributes = new Dictionary<string, string>();
+            OnClick = new MVCViewElementTriggerCollection();
+            OnChange = new MVCViewElementTriggerCollection();
+            OnKeyPress = new MVCViewElementTriggerCollection();
+            Instructions = new MVCViewElementCollection();
+        }
+
+        public MVCViewElement(string screenCode) : this()
+        {
+            ScreenCode = screenCode;
+        }
+
+        public string ScreenCode { get; set; }
+
+        public string Id { get; set; }
+
+        public string Name { get; set; }
+
+        public string CssClass { get; set; }
+
+        public MVCControllerBase Controller { get; set; }
+
+        public MVCViewElement ParentElement { get; set; }
+
+        public IValueWrapper<bool?> IsVisible { get; set; }
+
+        public IValueWrapper<string> Text { get; set; }
+
+        public IValueWrapper<string> Title { get; set; }
+
+        public IValueWrapper<string> HelpText { get; set; }
+
+        public Func<INode> ValueNode { get; set; }
+
+        /// <summary>The text of the bound node's value; null without a node.</summary>
+        public string NodeText
+        {
+            get
+            {
+                INode node = ValueNode == null ? null : ValueNode();
+                return node == null ? null : node.ToString();
+            }
+        }
+
+        public Dictionary<string, string> Attributes { get; private set; }
+
+        public MVCViewElementTriggerCollection OnClick { get; private set; }
+
+        public MVCViewElementTriggerCollection OnChange { get; private set; }
+
+        public MVCViewElementTriggerCollection OnKeyPress { get; private set; }
+
+        public MVCViewElementCollection Instructions { get; private set; }
+
+        protected virtual string TagName
+        {
+            get { return "span"; }
+        }
+
+        public bool Visible
+        {
+            get { return IsVisible == null || !IsVisible.HasValue || IsVisible.Value.Value; }
+        }
+
+        public virtual void Render(TextWriter writer)
+        {
+            if (!Visible)
+                return;
+            writer.Write("<" + TagName);
+            WriteAttributes(writer);
+            writer.Write(">");
+            RenderContent(writer);
+            writer.Write("</" + TagName + ">");
+            foreach (MVCViewElement instruction in Instructions)
+                instruction.Render(writer);
+        }
+
+        public string ToHtml()
+        {
+            using (var writer = new StringWriter())
+            {
+                Render(writer);
+                return writer.ToString();
+            }
+        }
+
+        protected virtual void WriteAttributes(TextWriter writer)
+        {
+            WriteAttribute(writer, "id", Id);
+            WriteAttribute(writer, "name", Name);
+            WriteAttribute(writer, "class", CssClass);
+            WriteAttribute(writer, "title", TextOf(Title ?? HelpText));
+            WriteAttribute(writer, "onclick", OnClick.ToScript());
+            WriteAttribute(writer, "onchange", OnChange.ToScript());
+            WriteAttribute(writer, "onkeypress", OnKeyPress.ToScript());
+            foreach (KeyValuePair<string, string> attribute in Attributes)
+                WriteAttribute(writer, attribute.Key, attribute.Value);
+        }
+
+        protected virtual void RenderContent(TextWriter writer)
+        {
+            writer.Write(HttpUtility.HtmlEncode(this.Text == null ? NodeText : TextOf(this.Text)));
+        }
+
+        protected static void WriteAttribute(TextWriter writer, string name, object value)
+        {
+            if (value != null && value.ToString().Length > 0)
+                writer.Write(" " + name + "=\"" + HttpUtility.HtmlAttributeEncode(value.ToString()) + "\"");
+        }
+
+        protected static string TextOf(IValueWrapper<string> value)
+        {
+            return value != null && value.HasValue ? value.Value : null;
+        }
+
+        protected static void RenderAll(TextWriter writer, IEnumerable<MVCViewElement> elements)
+        {
+            if (elements != null)
+                foreach (MVCViewElement element in elements.Where(e => e != null))
+                    element.Render(writer);
+        }
+    }
+}

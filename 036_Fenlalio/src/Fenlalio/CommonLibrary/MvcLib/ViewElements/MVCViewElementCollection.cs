@@ -1,0 +1,6 @@
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
+{
+    public class MVCViewElementCollection : MVCViewElementCollection<MVCViewElement>
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
+{
+    public class MVCViewElementCollection<T> : List<T> where T : MVCViewElement
+    {
+        public MVCViewElementCollection()
+        {
+        }
+
+        public MVCViewElementCollection(IEnumerable<T> elements) : base(elements)
+        {
+        }
+    }
+}

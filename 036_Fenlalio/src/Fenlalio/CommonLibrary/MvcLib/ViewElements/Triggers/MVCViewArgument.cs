@@ -1,0 +1,24 @@
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
+{
+    /// <summary>
+    /// A named argument of an action call: its value is a value wrapper, a literal or the value of
+    /// a form element.
+    /// </summary>
+    public class MVCViewArgument
+    {
+        public string Name { get; set; }
+
+        public object Value { get; set; }
+
+        /// <summary>The argument as a client script expression.</summary>
+        public string ToScript()
+        {
+            var argumentValue = Value as MVCViewArgumentValue;
+            if (argumentValue != null)
+                return argumentValue.ToScript();
+            var wrapper = Value as Expressions.IValueWrapper;
+            object value = wrapper != null ? (wrapper.HasValue ? wrapper.Value : null) : Value;
+            return MVCViewArgumentValue.Quote(value == null ? string.Empty : value.ToString());
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
+{
+    public class MVCViewArgumentCollection : List<MVCViewArgument>
+    {
+        public MVCViewArgumentCollection()
+        {
+        }
+
+        public MVCViewArgumentCollection(IEnumerable<MVCViewArgument> arguments) : base(arguments)
+        {
+        }
+
+        /// <summary>A client script expression of the query string of the arguments.</summary>
+        public string ToQueryScript()
+        {
+            if (Count == 0)
+                return "''";
+            return "'?'+" + string.Join("+'&'+", this.Select(a => MVCViewArgumentValue.Quote(a.Name + "=") + "+" + a.ToScript()));
+        }
+    }
+}

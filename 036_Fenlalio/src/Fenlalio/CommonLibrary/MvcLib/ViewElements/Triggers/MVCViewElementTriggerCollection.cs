@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
+{
+    public class MVCViewElementTriggerCollection : List<MVCViewElementTrigger>
+    {
+        /// <summary>The scripts of the triggers, one after the other; null when there is none.</summary>
+        public string ToScript()
+        {
+            return Count == 0 ? null : string.Join(" ", this.Where(t => t != null).Select(t => t.ToScript()));
+        }
+    }
+}
