@@ -1,13 +1,18 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 namespace Fenlalio.CommonLibrary.MvcLib.Models
 {
     /// <summary>
-    /// A list of model nodes.
+    /// A node holding a list of model nodes.
     /// </summary>
     [Serializable]
-    public abstract class MVCModelValueNodeCollectionBase<TNode, TModel> : NodeBase<TNode> where TNode : MVCModelValueNodeBase<TModel> where TModel : NodeBase
+    public abstract class MVCModelValueNodeCollectionBase<TNode, TModel> : ValueNodeBase<NodeBase<TNode>> where TNode : MVCModelValueNodeBase<TModel> where TModel : NodeBase
     {
+        public override bool IsDirty
+        {
+            get { return base.IsDirty || (Value != null && Value.IsDirty); }
+        }
     }
 }

@@ -31,6 +31,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         public bool HasMoreChildNodes { get; set; }
 
+        /// <summary>False for a node the screen shows but doesn't let the user change.</summary>
+        public bool IsEnabled { get; set; } = true;
+
         public INodeValidator Validator { get; set; }
 
         public virtual bool IsDirty

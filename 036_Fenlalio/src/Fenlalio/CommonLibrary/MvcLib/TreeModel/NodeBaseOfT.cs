@@ -9,7 +9,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
     /// A node whose children are nodes of type T: the collection nodes of the models.
     /// </summary>
     [Serializable]
-    public abstract class NodeBase<T> : NodeBase, IEnumerable<T> where T : INode
+    public class NodeBase<T> : NodeBase, IEnumerable<T> where T : INode
     {
         public int Count
         {

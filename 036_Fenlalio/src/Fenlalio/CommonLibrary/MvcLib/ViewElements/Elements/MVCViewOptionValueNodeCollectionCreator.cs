@@ -10,11 +10,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     /// </summary>
     public class MVCViewOptionValueNodeCollectionCreator<TNode, TModel> : IMVCViewOptionCreator where TNode : MVCModelValueNodeBase<TModel> where TModel : NodeBase
     {
-        private readonly IEnumerable<TNode> nodes;
+        private readonly MVCModelValueNodeCollectionBase<TNode, TModel> nodes;
 
         private readonly MVCViewOptionValueNodeCreator<TNode, TModel> creator;
 
-        public MVCViewOptionValueNodeCollectionCreator(IEnumerable<TNode> nodes, MVCViewOptionValueNodeCreator<TNode, TModel> creator)
+        public MVCViewOptionValueNodeCollectionCreator(MVCModelValueNodeCollectionBase<TNode, TModel> nodes, MVCViewOptionValueNodeCreator<TNode, TModel> creator)
         {
             this.nodes = nodes;
             this.creator = creator;
@@ -22,7 +22,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IEnumerable<MVCViewOption> CreateOptions()
         {
-            return nodes == null ? Enumerable.Empty<MVCViewOption>() : nodes.Select(creator.Create).ToList();
+            return nodes == null || nodes.Value == null ? Enumerable.Empty<MVCViewOption>() : nodes.Value.Select(creator.Create).ToList();
         }
     }
 }

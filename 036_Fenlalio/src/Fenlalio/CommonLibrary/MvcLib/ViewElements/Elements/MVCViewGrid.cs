@@ -1,0 +1,65 @@
+using System.Collections.Generic;
+using System.IO;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
+
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    /// <summary>
+    /// A grid: a table with the header columns and the rows its row creator makes from the bound
+    /// list, then the active paginator and the button that changes the paging style.
+    /// </summary>
+    public class MVCViewGrid : MVCViewElement
+    {
+        public MVCViewGrid()
+        {
+            HeaderColumns = new List<MVCViewGridHeaderColumn>();
+            Paginators = new List<MVCViewPaginatorGridBase>();
+        }
+
+        public MVCViewGrid(string screenCode) : this()
+        {
+            ScreenCode = screenCode;
+        }
+
+        public string TableCssClass { get; set; }
+
+        public bool IsSelectable { get; set; }
+
+        public bool IsMultiSelection { get; set; }
+
+        public bool DisplayOrderBy { get; set; }
+
+        public List<MVCViewGridHeaderColumn> HeaderColumns { get; private set; }
+
+        public IMVCViewGridRowsCreator RowCreator { get; set; }
+
+        public List<MVCViewPaginatorGridBase> Paginators { get; private set; }
+
+        public MVCViewPaginatorGridBase ActivePaginator { get; set; }
+
+        public MVCViewElement ChangePagingStyleButton { get; set; }
+
+        protected override string TagName
+        {
+            get { return "div"; }
+        }
+
+        protected override void RenderContent(TextWriter writer)
+        {
+            writer.Write("<table");
+            WriteAttribute(writer, "class", TableCssClass);
+            writer.Write("><thead><tr>");
+            if (IsSelectable)
+                writer.Write("<th></th>");
+            RenderAll(writer, HeaderColumns);
+            writer.Write("</tr></thead><tbody>");
+            if (RowCreator != null)
+                RenderAll(writer, RowCreator.CreateRows());
+            writer.Write("</tbody></table>");
+            if (ActivePaginator != null)
+                ActivePaginator.Render(writer);
+            if (ChangePagingStyleButton != null)
+                ChangePagingStyleButton.Render(writer);
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+using System.Linq;
+using Fenlalio.CommonLibrary.MvcBase.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    /// <summary>
+    /// Makes one grid row per model node of a list, by the row creator.
+    /// </summary>
+    public class MVCViewGridCollectionValueNodeRowsCreator<TNode, TModel> : IMVCViewGridRowsCreator where TNode : MVCModelValueNodeBase<TModel> where TModel : NodeBase
+    {
+        private readonly MVCModelValueNodeCollectionBase<TNode, TModel> nodes;
+
+        private readonly MVCViewGridRowCreator<TNode> rowCreator;
+
+        public MVCViewGridCollectionValueNodeRowsCreator(MVCModelValueNodeCollectionBase<TNode, TModel> nodes, MVCViewGridRowCreator<TNode> rowCreator)
+        {
+            this.nodes = nodes;
+            this.rowCreator = rowCreator;
+        }
+
+        public IEnumerable<MVCViewGridRow> CreateRows()
+        {
+            if (nodes == null || nodes.Value == null)
+                return Enumerable.Empty<MVCViewGridRow>();
+            return nodes.Value.Select((node, index) => rowCreator.Create(index, node)).ToList();
+        }
+    }
+}
