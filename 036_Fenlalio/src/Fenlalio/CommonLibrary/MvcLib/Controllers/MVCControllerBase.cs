@@ -1,8 +1,11 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Web.Mvc;
 using System.Web.UI;
+using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.Translator.Services.Contracts.Core;
 
@@ -15,6 +18,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
     /// </summary>
     public abstract class MVCControllerBase : FenlalioControllerBase
     {
+        private readonly List<MVCViewMessage> messages = new List<MVCViewMessage>();
+
         private List<string> includedScreenCodes;
 
         public virtual string ReleaseName
@@ -56,6 +61,105 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         public UserContext CurrentUserContext
         {
             get { return UserContext.CurrentUserContext; }
+        }
+
+        /// <summary>The messages of the page's message panel.</summary>
+        public List<MVCViewMessage> Messages
+        {
+            get { return messages; }
+        }
+
+        /// <summary>The span showing the user's legal time.</summary>
+        protected MVCViewSpan _legalTime;
+
+        /// <summary>True for the controllers that support staff use on any company's behalf.</summary>
+        public virtual bool IsSupportController
+        {
+            get { return false; }
+        }
+
+        public void AddMessageToPanel(MessageType messageType, string text)
+        {
+            messages.Add(new MVCViewMessage { MessageType = messageType, Text = text });
+        }
+
+        /// <summary>The screen's actions are credited after they run (CreditViewAction), not limited before.</summary>
+        public virtual bool HasCreditsToPerformAction(string action)
+        {
+            return true;
+        }
+
+        /// <summary>Runs what is to be done before an action; false stops the action.</summary>
+        public virtual bool ExecuteBeforeActionMetaAction(string action)
+        {
+            return true;
+        }
+
+        public virtual void ExecuteAfterActionMetaAction(string action)
+        {
+        }
+
+        /// <summary>True while no error message was added to the panel.</summary>
+        public bool IsActionSuccesful()
+        {
+            return !messages.Any(m => m.MessageType == MessageType.Error || m.MessageType == MessageType.BlockingError);
+        }
+
+        public void AddExecuteBeforeActionFailedMessage(string action)
+        {
+            AddMessageToPanel(MessageType.Error, GetGlobalSentenceValue("Global.Messages.ActionNotPerformed", "The action " + action + " could not be performed."));
+        }
+
+        public void AddCreditsInsufficientMessage()
+        {
+            AddMessageToPanel(MessageType.Error, GetGlobalSentenceValue("Global.Messages.InsufficientCredits", "There are not enough credits to perform this action."));
+        }
+
+        /// <summary>Keeps the URL of this request as the session's current context (the page to go back to).</summary>
+        public void UpdateCurrentContextUrl()
+        {
+            if (Session != null && Request != null)
+                Session["CurrentContextUrl"] = Request.RawUrl;
+        }
+
+        /// <summary>The screen codes the bread crumb may show.</summary>
+        public virtual List<string> BreadCrumbAvailabledScreenCodes()
+        {
+            return new List<string>();
+        }
+
+        public virtual void InitializeBreadCrumbElement()
+        {
+        }
+
+        public virtual void InitializeLegalTimeSection()
+        {
+        }
+
+        /// <summary>Called with the page's tool bar once it is built.</summary>
+        protected virtual void OnPageToolBarInitialize(MVCViewElement toolBar)
+        {
+        }
+
+        /// <summary>The id an element is rendered with.</summary>
+        public string GetId(string id)
+        {
+            return id;
+        }
+
+        protected virtual string GetHyperLink()
+        {
+            return null;
+        }
+
+        protected virtual string GetPageId()
+        {
+            return null;
+        }
+
+        protected virtual string GetPackageId()
+        {
+            return null;
         }
 
         public virtual void InitializeElements()

@@ -1,0 +1,12 @@
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Controllers
+{
+    /// <summary>
+    /// The base of the AlneDex controllers of management screens.
+    /// </summary>
+    public abstract class AlneDexMVCManagementControllerBase<T> : AlneDexMVCControllerBase<T> where T : MVCInstanceModelBase, INode
+    {
+    }
+}

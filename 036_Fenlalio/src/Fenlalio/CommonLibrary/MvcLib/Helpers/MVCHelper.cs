@@ -1,0 +1,34 @@
+using System;
+using System.Web;
+
+namespace Fenlalio.CommonLibrary.MvcLib.Helpers
+{
+    /// <summary>
+    /// URLs of the application's actions.
+    /// </summary>
+    public static class MVCHelper
+    {
+        /// <summary>The application's root URL ("/" or its virtual directory, ending with "/").</summary>
+        public static string CreateApplicationBaseUrl()
+        {
+            string root = HttpRuntime.AppDomainAppVirtualPath ?? "/";
+            return root.EndsWith("/") ? root : root + "/";
+        }
+
+        /// <summary>The URL of an action; with addModelKey it names the page's model (modelKey argument).</summary>
+        public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, bool addModelKey = true)
+        {
+            string url = CreateApplicationBaseUrl() + (string.IsNullOrEmpty(areaName) ? string.Empty : areaName + "/") + controllerName + "/" + actionName;
+            return addModelKey && !string.IsNullOrEmpty(modelKey) ? url + "?modelKey=" + HttpUtility.UrlEncode(modelKey) : url;
+        }
+
+        /// <summary>The query string of a URL, without the "?"; empty when it has none.</summary>
+        public static string GetUrlArguments(string url)
+        {
+            if (string.IsNullOrEmpty(url))
+                return string.Empty;
+            int index = url.IndexOf('?');
+            return index < 0 ? string.Empty : url.Substring(index + 1);
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    /// <summary>
+    /// Makes the radio buttons of a group.
+    /// </summary>
+    public interface IMVCViewRadioButtonCreator
+    {
+        IEnumerable<MVCViewRadioButton> CreateRadioButtons();
+    }
+}

@@ -1,0 +1,36 @@
+using System.IO;
+
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    /// <summary>
+    /// A group of radio buttons made by its item creator, sharing the group's name.
+    /// </summary>
+    public class MVCViewRadioButtonGroup : MVCViewElement
+    {
+        public MVCViewRadioButtonGroup()
+        {
+        }
+
+        public MVCViewRadioButtonGroup(string screenCode) : base(screenCode)
+        {
+        }
+
+        public IMVCViewRadioButtonCreator ItemCreator { get; set; }
+
+        protected override string TagName
+        {
+            get { return "span"; }
+        }
+
+        protected override void RenderContent(TextWriter writer)
+        {
+            if (ItemCreator == null)
+                return;
+            foreach (MVCViewRadioButton button in ItemCreator.CreateRadioButtons())
+            {
+                button.ParentElement = this;
+                button.Render(writer);
+            }
+        }
+    }
+}
