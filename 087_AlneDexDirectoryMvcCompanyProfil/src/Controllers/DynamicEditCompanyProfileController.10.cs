@@ -11,7 +11,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
     /// <summary>
     /// Dynamic company profile edit controller
     /// </summary>
-    public class DynamicEditCompanyProfileController : DynamicEditCompanyProfileControllerGenerated
+    public partial class DynamicEditCompanyProfileController : DynamicEditCompanyProfileControllerGenerated
     {
         #region Custom implementation
         

@@ -56,7 +56,7 @@ using System.Web.Mvc;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 {
-    public class DynamicEditCompanyProfileController : AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated.DynamicEditCompanyProfileControllerGenerated
+    public partial class DynamicEditCompanyProfileController : AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated.DynamicEditCompanyProfileControllerGenerated
     {
         private CompanyAttributeModelValueNode GetCompanyAttribute(CompanyRegistryFieldModelValueNode fieldsRepeaterItem)
         {

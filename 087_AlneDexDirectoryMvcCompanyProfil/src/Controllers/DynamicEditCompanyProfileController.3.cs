@@ -19,7 +19,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
     ///     DynamicEditCompanyProfileController
     /// </summary>
     /// <seealso cref="AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated.DynamicEditCompanyProfileControllerGenerated" />
-    public class DynamicEditCompanyProfileController : DynamicEditCompanyProfileControllerGenerated
+    public partial class DynamicEditCompanyProfileController : DynamicEditCompanyProfileControllerGenerated
     {
         /// <summary>
         /// Returns the first configured field group whose Id matches. First throws

@@ -19,7 +19,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 	/// <summary>
 	/// Exposes actions for Dynamic edit company profile widget.
 	/// </summary>
-	public class DynamicEditCompanyProfileController : DynamicEditCompanyProfileControllerGenerated
+	public partial class DynamicEditCompanyProfileController : DynamicEditCompanyProfileControllerGenerated
 		{
 		/// <summary>
 		/// Removes a partner.

@@ -18,7 +18,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
     /// and write their markup straight to the response, and the field initializers record where the
     /// responsible person's fields sit on the form.
     /// </summary>
-    public class DynamicEditCompanyProfileController : AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated.DynamicEditCompanyProfileControllerGenerated
+    public partial class DynamicEditCompanyProfileController : AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated.DynamicEditCompanyProfileControllerGenerated
     {
         #region GetLocations
 

@@ -15,7 +15,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 {
-    public class DynamicMyCompanyProfileController : AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated.DynamicMyCompanyProfileControllerGenerated
+    public partial class DynamicMyCompanyProfileController : AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated.DynamicMyCompanyProfileControllerGenerated
     {
         public override void InitializeMainFormFormContainerContentRowLeftColumnViewProfilePerspectiveProfileDetailsBusinessCardRowBusinessCardCellBusinessCardElement()
         {

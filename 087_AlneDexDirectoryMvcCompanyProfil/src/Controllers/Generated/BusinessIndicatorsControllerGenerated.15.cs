@@ -69,13 +69,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
 	public abstract partial class BusinessIndicatorsControllerGenerated : DirectoryManagementControllerBase<BusinessIndicatorsModel> 
 	{
-		private const string AREA_NAME = "CompanyProfiles";
 		
 		#region VIEW ELEMENTS
 		
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
-		protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
-		protected MVCViewLink _grdCustomQueryResultGridLnkLinkChangePagingStyle;
 		
 		
 		public virtual void InitializeCustomQueryResultGridElement()
@@ -159,10 +155,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 		#endregion VIEW ELEMENTS
 		
 		
-		public override string AreaName { get { return "CompanyProfiles"; }
-		}
-		public override string ControllerName { get { return "BusinessIndicators"; }
-		}
 		
 	}
 }

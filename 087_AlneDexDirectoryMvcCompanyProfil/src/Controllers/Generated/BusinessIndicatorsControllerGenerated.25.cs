@@ -24,7 +24,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     /// <summary>
     /// Controller definition for supporting the Custom module for BusinessIndicators
     /// </summary>
-    public abstract class BusinessIndicatorsControllerGenerated : DirectoryManagementControllerBase<BusinessIndicatorsModel>
+    public abstract partial class BusinessIndicatorsControllerGenerated : DirectoryManagementControllerBase<BusinessIndicatorsModel>
     {
         #region Element declaration
 
@@ -33,22 +33,18 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         /// <summary>
         /// Declaration for rendering for the Form element TblMainTableTrRowMiddleTdCell1TblForm
         /// </summary>
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
 
         /// <summary>
         /// Declaration for rendering for the Search element TblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget
         /// </summary>
-        protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
 
         /// <summary>
         /// Declaration for rendering for the Span element TblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle
         /// </summary>
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
 
         /// <summary>
         /// Declaration for rendering for the Grid element TblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList
         /// </summary>
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
 
         #endregion TblMainTableTrRowMiddleTdCell1TblForm
 
@@ -57,7 +53,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         /// <summary>
         /// Declaration for rendering for the Grid element for the custom query results
         /// </summary>
-        protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
 
         #endregion
 

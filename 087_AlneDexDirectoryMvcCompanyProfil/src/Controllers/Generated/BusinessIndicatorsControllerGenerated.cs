@@ -75,20 +75,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     {
         #region Inner classes
 
-        /// <summary>
-        /// The folders offered in the perspective toolbar. The toolbar widget is typed on this
-        /// enum, so adding or reordering members changes the folders it can show and the numbers
-        /// behind each one.
-        /// </summary>
-        protected enum PerpectiveFoldersEnum
-        {
-            WaitingReplies = 0,
-            RepliesReceived = 1,
-            Awarded = 2,
-            Unsuccessful = 3,
-            Cancelled = 4,
-            Finished = 5
-        }
 
         #endregion
 

@@ -27,22 +27,8 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     /// parent creates its own ChildElements or Cells collection before it calls the child
     /// initializers.
     /// </summary>
-    public abstract class CompanyGroupEditControllerGenerated : DirectoryControllerBase<CompanyGroupEditModel>
+    public abstract partial class CompanyGroupEditControllerGenerated : DirectoryControllerBase<CompanyGroupEditModel>
     {
-        protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1;
-        protected MVCViewFieldSet _frmMainFormTblMainTableTrRow2TdCell1FdsGeneralSettingsFieldSet;
-        protected MVCViewTable _frmMainFormTblMainTableTrRow2TdCell1FdsGeneralSettingsFieldSetTblGeneralSettingsTable;
-        protected MVCViewTableRow _frmMainFormTblMainTableTrRow2TdCell1FdsGeneralSettingsFieldSetTblGeneralSettingsTableTrRow0;
-        protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1FdsGeneralSettingsFieldSetTblGeneralSettingsTableTrRow0TdCell1;
-        protected MVCViewLabel _lblWebSiteLabel;
-        protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1FdsGeneralSettingsFieldSetTblGeneralSettingsTableTrRow0TdCell2;
-        protected MVCViewTextBox _txtWebSite;
-        protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1FdsGeneralSettingsFieldSetTblGeneralSettingsTableTrRow0TdCell3;
-        protected MVCViewTableRow _frmMainFormTblMainTableTrRow2TdCell1FdsGeneralSettingsFieldSetTblGeneralSettingsTableTrRow1;
-        protected MVCViewTableRow _frmMainFormTblMainTableTrRow2TdCell1FdsGeneralSettingsFieldSetTblGeneralSettingsTableTrRow2;
-        protected MVCViewTableRow _frmMainFormTblMainTableTrRow2TdCell1FdsGeneralSettingsFieldSetTblGeneralSettingsTableTrRow3;
-        protected MVCViewTableRow _frmMainFormTblMainTableTrRow2TdCell1FdsGeneralSettingsFieldSetTblGeneralSettingsTableTrRow4;
-        protected MVCViewTableRow _frmMainFormTblMainTableTrRow2TdCell1FdsGeneralSettingsFieldSetTblGeneralSettingsTableTrRow5;
     
         #region InitializeMainFormMainTableRow2Cell1GeneralSettingsFieldSetElement
         /// <summary>

@@ -73,59 +73,45 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         /// <summary>
         /// Representation of MVCViewTable element named CompanyInformationDiv/fdsCompanyInformationFieldSet/tblCompanyInformationTable
         /// </summary>
-        protected MVCViewTable _divCompanyInformationDivFdsCompanyInformationFieldSetTblCompanyInformationTable;
         /// <summary>
         /// Representation of MVCViewTableRow element named CompanyInformationDiv/fdsCompanyInformationFieldSet/tblCompanyInformationTable/trRow4
         /// </summary>
-        protected MVCViewTableRow _divCompanyInformationDivFdsCompanyInformationFieldSetTblCompanyInformationTableTrRow4;
         /// <summary>
         /// Representation of MVCViewTableCell element named CompanyInformationDiv/fdsCompanyInformationFieldSet/tblCompanyInformationTable/trRow4/tdCell3
         /// </summary>
-        protected MVCViewTableCell _divCompanyInformationDivFdsCompanyInformationFieldSetTblCompanyInformationTableTrRow4TdCell3;
         /// <summary>
         /// Representation of MVCViewTableRow element named CompanyInformationDiv/fdsCompanyInformationFieldSet/tblCompanyInformationTable/trRow5
         /// </summary>
-        protected MVCViewTableRow _divCompanyInformationDivFdsCompanyInformationFieldSetTblCompanyInformationTableTrRow5;
         /// <summary>
         /// Representation of MVCViewTableCell element named CompanyInformationDiv/fdsCompanyInformationFieldSet/tblCompanyInformationTable/trRow5/tdCell1
         /// </summary>
-        protected MVCViewTableCell _divCompanyInformationDivFdsCompanyInformationFieldSetTblCompanyInformationTableTrRow5TdCell1;
         /// <summary>
         /// Representation of MVCViewLabel element named ZipCodeLabel
         /// </summary>
-        protected MVCViewLabel _lblZipCodeLabel;
         /// <summary>
         /// Representation of MVCViewTableCell element named CompanyInformationDiv/fdsCompanyInformationFieldSet/tblCompanyInformationTable/trRow5/tdCell2
         /// </summary>
-        protected MVCViewTableCell _divCompanyInformationDivFdsCompanyInformationFieldSetTblCompanyInformationTableTrRow5TdCell2;
         /// <summary>
         /// Representation of MVCViewTextBox element named txtZipCode
         /// </summary>
-        protected MVCViewTextBox _txtZipCode;
         /// <summary>
         /// Representation of MVCViewTableCell element named CompanyInformationDiv/fdsCompanyInformationFieldSet/tblCompanyInformationTable/trRow5/tdCell3
         /// </summary>
-        protected MVCViewTableCell _divCompanyInformationDivFdsCompanyInformationFieldSetTblCompanyInformationTableTrRow5TdCell3;
         /// <summary>
         /// Representation of MVCViewTableRow element named CompanyInformationDiv/fdsCompanyInformationFieldSet/tblCompanyInformationTable/trRow6
         /// </summary>
-        protected MVCViewTableRow _divCompanyInformationDivFdsCompanyInformationFieldSetTblCompanyInformationTableTrRow6;
         /// <summary>
         /// Representation of MVCViewTableCell element named CompanyInformationDiv/fdsCompanyInformationFieldSet/tblCompanyInformationTable/trRow6/tdCell1
         /// </summary>
-        protected MVCViewTableCell _divCompanyInformationDivFdsCompanyInformationFieldSetTblCompanyInformationTableTrRow6TdCell1;
         /// <summary>
         /// Representation of MVCViewLabel element named MobilePhoneLabel
         /// </summary>
-        protected MVCViewLabel _lblMobilePhoneLabel;
         /// <summary>
         /// Representation of MVCViewTableCell element named CompanyInformationDiv/fdsCompanyInformationFieldSet/tblCompanyInformationTable/trRow6/tdCell2
         /// </summary>
-        protected MVCViewTableCell _divCompanyInformationDivFdsCompanyInformationFieldSetTblCompanyInformationTableTrRow6TdCell2;
         /// <summary>
         /// Representation of MVCViewTableCell element named CompanyInformationDiv/fdsCompanyInformationFieldSet/tblCompanyInformationTable/trRow6/tdCell3
         /// </summary>
-        protected MVCViewTableCell _divCompanyInformationDivFdsCompanyInformationFieldSetTblCompanyInformationTableTrRow6TdCell3;
     	#endregion
     	#region Initialization of View Elements
         

@@ -20,67 +20,54 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 		/// <summary>
 		/// divCompanyGroupEdit_divCompanyInformation_divFdsCompanyInformation_fdsCompanyInformation.tblCompanyInformation
 		/// </summary>
-		protected MVCViewTable _divCompanyInformationDivFdsCompanyInformationFieldSetTblCompanyInformationTable;
 		
 		/// <summary>
 		/// divCompanyGroupEdit_divCompanyInformation_divFdsCompanyInformation_fdsCompanyInformation.tblCompanyInformation.trRow6
 		/// </summary>
-		protected MVCViewTableRow _divCompanyInformationDivFdsCompanyInformationFieldSetTblCompanyInformationTableTrRow6;
 		
 		/// <summary>
 		/// divCompanyGroupEdit_divCompanyInformation_divFdsCompanyInformation_fdsCompanyInformation.tblCompanyInformation.trRow6.tdCell1
 		/// </summary>
-		protected MVCViewTableCell _divCompanyInformationDivFdsCompanyInformationFieldSetTblCompanyInformationTableTrRow6TdCell1;
 		
 		/// <summary>
 		/// lblMobilePhone_Label
 		/// </summary>
-		protected MVCViewLabel _lblMobilePhoneLabel;
 		
 		/// <summary>
 		/// divCompanyGroupEdit_divCompanyInformation_divFdsCompanyInformation_fdsCompanyInformation.tblCompanyInformation.trRow6.tdCell2
 		/// </summary>
-		protected MVCViewTableCell _divCompanyInformationDivFdsCompanyInformationFieldSetTblCompanyInformationTableTrRow6TdCell2;
 		
 		/// <summary>
 		/// txtMobilePhone
 		/// </summary>
-		protected MVCViewTextBox _txtMobilePhone;
 		
 		/// <summary>
 		/// divCompanyGroupEdit_divCompanyInformation_divFdsCompanyInformation_fdsCompanyInformation.tblCompanyInformation.trRow6.tdCell3
 		/// </summary>
-		protected MVCViewTableCell _divCompanyInformationDivFdsCompanyInformationFieldSetTblCompanyInformationTableTrRow6TdCell3;
 		
 		/// <summary>
 		/// divCompanyGroupEdit_divCompanyInformation_divFdsCompanyInformation_fdsCompanyInformation.tblCompanyInformation.trRow7
 		/// </summary>
-		protected MVCViewTableRow _divCompanyInformationDivFdsCompanyInformationFieldSetTblCompanyInformationTableTrRow7;
 		
 		/// <summary>
 		/// divCompanyGroupEdit_divCompanyInformation_divFdsCompanyInformation_fdsCompanyInformation.tblCompanyInformation.trRow7.tdCell1
 		/// </summary>
-		protected MVCViewTableCell _divCompanyInformationDivFdsCompanyInformationFieldSetTblCompanyInformationTableTrRow7TdCell1;
 		
 		/// <summary>
 		/// lblFaxNumber_Label
 		/// </summary>
-		protected MVCViewLabel _lblFaxNumberLabel;
 		
 		/// <summary>
 		/// divCompanyGroupEdit_divCompanyInformation_divFdsCompanyInformation_fdsCompanyInformation.tblCompanyInformation.trRow7.tdCell2
 		/// </summary>
-		protected MVCViewTableCell _divCompanyInformationDivFdsCompanyInformationFieldSetTblCompanyInformationTableTrRow7TdCell2;
 		
 		/// <summary>
 		/// txtFaxNumber
 		/// </summary>
-		protected MVCViewTextBox _txtFaxNumber;
 		
 		/// <summary>
 		/// divCompanyGroupEdit_divCompanyInformation_divFdsCompanyInformation_fdsCompanyInformation.tblCompanyInformation.trRow7.tdCell3
 		/// </summary>
-		protected MVCViewTableCell _divCompanyInformationDivFdsCompanyInformationFieldSetTblCompanyInformationTableTrRow7TdCell3;
 		
 		public virtual void InitializeMobilePhoneLabelElement()
 		{

@@ -42,22 +42,10 @@ using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
-    public abstract class CompanyGroupEditControllerGenerated : DirectoryControllerBase<CompanyGroupEditModel>
+    public abstract partial class CompanyGroupEditControllerGenerated : DirectoryControllerBase<CompanyGroupEditModel>
     {
-        private const string AREA_NAME = "CompanyProfiles";
-        protected MVCViewDiv _divDocumentListButtons;
-    protected MVCViewButton _btnUploadDocumentGen;
-    protected MVCViewButton _btnRemoveSelectedGen;
 
-        public override string AreaName
-        {
-            get { return "CompanyProfiles"; }
-        }
 
-        public override string ControllerName
-        {
-            get { return "CompanyGroupEdit"; }
-        }
 
         public virtual MVCViewSpan InitializeColumnDocumentNameP2GenDocumentNameElement(MVCViewElement columnDocumentNameColumn, DocumentModelValueNode item, int rowIdxGridDocumentList)
         {

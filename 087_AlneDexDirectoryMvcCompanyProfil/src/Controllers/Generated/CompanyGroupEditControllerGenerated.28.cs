@@ -80,7 +80,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	/// missing credit or a failed before-action rule returns the rebuilt view for normal requests
 	/// but an EmptyResult for AJAX requests.
 	/// </summary>
-	public abstract class CompanyGroupEditControllerGenerated : DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.CompanyGroupEditModel>
+	public abstract partial class CompanyGroupEditControllerGenerated : DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.CompanyGroupEditModel>
 	{
 
 
@@ -88,40 +88,20 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 		/// Stays null unless set elsewhere, so Create and Update fall back to their own perspective
 		/// and CreateModel passes null.
 		/// </summary>
-		private Nullable<CompanyGroupEditPerspectiveEnum> _currentPerspective;
-		private Nullable<CompanyGroupEditInitActionEnum> _currentInitAction;
 
 		/// <summary>
 		/// Holds the code from the Update request so later steps, such as
 		/// ProcessUpdateBoundArguments overrides, can read it after the model is built.
 		/// </summary>
-		private string _updateCode;
 
 		//popup
-		private string _openNewModalRemoveMembersPopupModelKey;
 
 		//popup
-		private string _getLocationsInputText;
 
 		//popup
-		private string _onLocationSelectedValue;
-		private string _onLocationSelectedPopupModelKey;
 		
 
-		public override string ViewName
-		{
-			get {
-				return "CompanyGroupEdit";
-			}
-		}
 
-		public override string ScreenCode
-		{
-			get
-			{
-				return "22000145";
-			}
-		}
 
 
 		/// <summary>

@@ -7,35 +7,11 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
 	public abstract partial class NetworkControllerGenerated : DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.NetworkModel>
 	{
-		private const string AREA_NAME = "CompanyProfiles";
 
-		public override string ReleaseName {
-			get {
-				return "Directory";
-			}
-		}
 
-		public override string AreaName {
-			get {
-				return AREA_NAME;
-			}
-		}
 
-		public override string ControllerName {
-			get {
-				return "Network";
-			}
-		}
 
-		protected MVCViewTableCell _frmMainFormTblFormContainerTrContentRowTdRightColumn;
-		protected MVCViewDiv _frmMainFormTblFormContainerTrContentRowTdRightColumnDivAskForARecommendationDiv;
-		protected MVCViewDiv _frmMainFormTblFormContainerTrContentRowTdRightColumnDivAskForARecommendationDivDivLayoutDiv;
-		protected MVCViewLink _lnkAskForARecommendationMoreItemsP3Gen;
 		protected MVCViewBreakline _frmMainFormTblFormContainerTrContentRowTdRightColumnBrkFenlalioContentZoneBottomBr;
-		protected MVCViewSpan _spnSUGGESTEDCOMPANIESGen;
-		protected MVCViewDiv _frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDiv;
-		protected MVCViewSpan _spnNoCompaniesGen;
-		protected MVCViewRepeater _frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivRptCompaniesMayInterestYouRepeater;
 
 		public virtual void InitializeMainFormFormContainerContentRowRightColumnAskForARecommendationDivLayoutDivElement()
 		{

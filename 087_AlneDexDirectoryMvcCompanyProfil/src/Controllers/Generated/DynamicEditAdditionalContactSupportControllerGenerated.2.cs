@@ -31,55 +31,42 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 
         /// <summary>
         ///     Gets or sets the 'frmMainForm_tblAdditionalContactTable' element.</summary>
-        protected MVCViewTable _frmMainFormTblAdditionalContactTable;
 
         /// <summary>
         ///     Gets or sets the 'frmMainForm_tblAdditionalContactTable_trRow2' element.</summary>
-        protected MVCViewTableRow _frmMainFormTblAdditionalContactTableTrRow2;
 
         /// <summary>
         ///     Gets or sets the 'frmMainForm_tblAdditionalContactTable_trRow2_tdCell1' element.</summary>
-        protected MVCViewTableCell _frmMainFormTblAdditionalContactTableTrRow2TdCell1;
 
         /// <summary>
         ///     Gets or sets the 'lblCountryLabel' element.</summary>
-        protected MVCViewLabel _lblCountryLabel;
 
         /// <summary>
         ///     Gets or sets the 'frmMainForm_tblAdditionalContactTable_trRow2_tdCell2' element.</summary>
-        protected MVCViewTableCell _frmMainFormTblAdditionalContactTableTrRow2TdCell2;
 
         /// <summary>
         ///     Gets or sets the 'selCountry' element.</summary>
-        protected MVCViewSelect _selCountry;
 
         /// <summary>
         ///     Gets or sets the 'frmMainForm_tblAdditionalContactTable_trRow2_tdCell3' element.</summary>
-        protected MVCViewTableCell _frmMainFormTblAdditionalContactTableTrRow2TdCell3;
 
         /// <summary>
         ///     Gets or sets the 'frmMainForm_tblAdditionalContactTable_trRow3' element.</summary>
-        protected MVCViewTableRow _frmMainFormTblAdditionalContactTableTrRow3;
 
         /// <summary>
         ///     Gets or sets the 'frmMainForm_tblAdditionalContactTable_trRow3_tdCell1' element.</summary>
-        protected MVCViewTableCell _frmMainFormTblAdditionalContactTableTrRow3TdCell1;
 
         /// <summary>
         ///     Gets or sets the 'lblZipCodeLabel' element.</summary>
-        protected MVCViewLabel _lblZipCodeLabel;
 
         /// <summary>
         ///     Gets or sets the 'frmMainForm_tblAdditionalContactTable_trRow3_tdCell2' element.</summary>
-        protected MVCViewTableCell _frmMainFormTblAdditionalContactTableTrRow3TdCell2;
 
         /// <summary>
         ///     Gets or sets the 'txtZipCode' element.</summary>
-        protected MVCViewTextBox _txtZipCode;
 
         /// <summary>
         ///     Gets or sets the 'frmMainForm_tblAdditionalContactTable_trRow3_tdCell3' element.</summary>
-        protected MVCViewTableCell _frmMainFormTblAdditionalContactTableTrRow3TdCell3;
 
         
 

@@ -121,7 +121,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	using AlneDex.Services.Community.Contracts.Companies.Models;
 	using AlneDex.Services.Community.Contracts.Clusters;
 
-	public abstract class DynamicEditCompanyGroupLogSupportControllerGenerated : DirectorySupportControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicMyCompanyProfileModel>
+	public abstract partial class DynamicEditCompanyGroupLogSupportControllerGenerated : DirectorySupportControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicMyCompanyProfileModel>
 	{
 		/// <summary>
 		/// Builds the span holding the sentence that describes one fax-number change for the given

@@ -30,31 +30,16 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using Fenlalio.CommonLibrary.Common.Logging;
     using Fenlalio.CommonLibrary.MvcLib.Base;
 
-    public abstract class DynamicEditCompanyProfileControllerGenerated : DirectoryControllerBase<DynamicEditCompanyProfileModel>
+    public abstract partial class DynamicEditCompanyProfileControllerGenerated : DirectoryControllerBase<DynamicEditCompanyProfileModel>
 	{
         #region Constants
 
-		private const string AREA_NAME = "CompanyProfiles";
         
 		#endregion
 
 		#region Overrides
 
-		public override string AreaName
-		{
-			get
-			{
-				return AREA_NAME;
-			}
-		}
 
-		public override string ControllerName
-		{
-			get
-			{
-				return "DynamicEditCompanyProfile";
-			}
-		}
 		#endregion
 				        
 

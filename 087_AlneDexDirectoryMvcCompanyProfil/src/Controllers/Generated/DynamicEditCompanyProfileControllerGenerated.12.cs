@@ -101,7 +101,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     /// <summary>
     /// Generated ControllerBase class for DynamicEditCompanyProfile
     /// </summary>
-    public abstract class DynamicEditCompanyProfileControllerGenerated: DirectoryControllerBase<DynamicEditCompanyProfileModel>
+    public abstract partial class DynamicEditCompanyProfileControllerGenerated: DirectoryControllerBase<DynamicEditCompanyProfileModel>
     { 
         
         

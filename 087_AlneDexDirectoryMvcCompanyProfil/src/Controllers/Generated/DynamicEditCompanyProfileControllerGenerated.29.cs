@@ -51,7 +51,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	/// <summary>
 	/// DynamicEditCompanyProfileControllerGenerated controller base class.
 	/// </summary>
-	public abstract class DynamicEditCompanyProfileControllerGenerated : DirectoryControllerBase<DynamicEditCompanyProfileModel>
+	public abstract partial class DynamicEditCompanyProfileControllerGenerated : DirectoryControllerBase<DynamicEditCompanyProfileModel>
 	{
 		#region Overridable InitializeElements.INITIALIZE_
 

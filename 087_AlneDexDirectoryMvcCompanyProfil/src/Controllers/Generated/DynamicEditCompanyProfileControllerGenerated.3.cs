@@ -34,24 +34,15 @@ public abstract partial class DynamicEditCompanyProfileControllerGenerated : Dir
 {
     #region Protected Stored Elements
 
-    protected MVCViewTable _frmMainFormTblMainTable;
 
 
-    protected MVCViewToolBarWidget<ToolBarEnum> _frmMainFormTblMainTableTrToolbarRowTdCell1TbToolBar;
 
-    protected MVCViewLink _frmMainFormTblMainTableTrToolbarRowTdCell1TbToolBarLnkBack;
 
-    protected MVCViewTableRow _frmMainFormTblMainTableTrCompanyNameRow;
 
-    protected MVCViewTableCell _frmMainFormTblMainTableTrCompanyNameRowTdCell1;
 
-    protected MVCViewSpan _frmMainFormTblMainTableTrCompanyNameRowTdCell1SpnCompanyName;
 
-    protected MVCViewTableRow _frmMainFormTblMainTableTrElementsRow;
 
-    protected MVCViewTableCell _frmMainFormTblMainTableTrElementsRowTdCell1;
 
-    protected MVCViewRepeater _rptFieldGroupsRepeater;
 
     #endregion
 

@@ -44,7 +44,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
     /// Builds the view elements for the company profile edit page. Each element is bound to a node
     /// of DynamicEditCompanyProfileModel through ValueNode delegates and NodeId links.
     /// </summary>
-    public abstract class DynamicEditCompanyProfileControllerGenerated : DirectoryControllerBase<global::AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicEditCompanyProfileModel> {
+    public abstract partial class DynamicEditCompanyProfileControllerGenerated : DirectoryControllerBase<global::AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicEditCompanyProfileModel> {
         
         /// <summary>
         /// Builds the classification table for one field inside one field group. It has a code

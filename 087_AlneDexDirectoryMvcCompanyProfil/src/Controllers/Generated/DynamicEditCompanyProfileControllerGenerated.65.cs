@@ -18,7 +18,7 @@ using AlneDex.Mvc.Community.SupportData.Models;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
-    public abstract class DynamicEditCompanyProfileControllerGenerated
+    public abstract partial class DynamicEditCompanyProfileControllerGenerated
         : DirectoryControllerBase<Models.DynamicEditCompanyProfileModel>
     {
         public virtual MVCViewSelect InitializeCompanyTypeOfDocumentSelElement(MVCViewElement companyTypeOfDocumentColumn, GetCompaniesFromCompanyGroupByIdQueryResultSetModelValueNode membersGridItem, int rowIdxMembersGrid, CompanyRegistryFieldModelValueNode fieldsRepeaterItem, int rowIdxFieldsRepeater, CompanyRegistryFieldGroupModelValueNode item, int rowIdxFieldGroupsRepeater)

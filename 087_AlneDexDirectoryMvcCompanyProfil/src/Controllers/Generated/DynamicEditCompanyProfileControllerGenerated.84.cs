@@ -31,29 +31,14 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     /// <summary>
     /// Generats edit company profile controller
     /// </summary>
-    public abstract class DynamicEditCompanyProfileControllerGenerated : DirectoryControllerBase<DynamicEditCompanyProfileModel>
+    public abstract partial class DynamicEditCompanyProfileControllerGenerated : DirectoryControllerBase<DynamicEditCompanyProfileModel>
     {
         #region P2Gen
-        private const string AREA_NAME = "CompanyProfiles";
 
         #region AreaName
-        /// <summary>
-        /// Gets AreaName property
-        /// </summary>
-        public override string AreaName
-        {
-            get { return AREA_NAME; }
-        }
         #endregion
 
         #region ControllerName
-        /// <summary>
-        /// Gets Controller property
-        /// </summary>
-        public override string ControllerName
-        {
-            get { return "DynamicEditCompanyProfile"; }
-        }
         #endregion
 
         #region InitializeStateP2GenStateElement

@@ -31,26 +31,11 @@ using Fenlalio.CommonLibrary.Helpers;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
-    public abstract class DynamicEditCompanyProfileControllerGenerated : DirectoryControllerBase<DynamicEditCompanyProfileModel>
+    public abstract partial class DynamicEditCompanyProfileControllerGenerated : DirectoryControllerBase<DynamicEditCompanyProfileModel>
     {
         
-        private const string AREA_NAME = "CompanyProfiles";
         
-        public override string AreaName
-        {
-            get
-            {
-                return "CompanyProfiles";
-            }
-        }
         
-        public override string ControllerName
-        {
-            get
-            {
-                return "DynamicEditCompanyProfile";
-            }
-        }
         
         /// <summary>
         /// This method initializes the following page element, which is defined in your view model: 'valueCloumnChild2Generated'.

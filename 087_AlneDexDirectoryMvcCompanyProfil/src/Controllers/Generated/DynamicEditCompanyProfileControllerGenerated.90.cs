@@ -20,7 +20,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
     /// element for one field of one field group, and every element Id ends with _{group
     /// index}_{field index} so repeated rows stay unique on the page.
     /// </summary>
-    public abstract class DynamicEditCompanyProfileControllerGenerated : DirectoryControllerBase<DynamicEditCompanyProfileModel> {
+    public abstract partial class DynamicEditCompanyProfileControllerGenerated : DirectoryControllerBase<DynamicEditCompanyProfileModel> {
         
         public virtual MVCViewLabel InitializeCompanyCodeLabelElement(MVCViewElement parent, CompanyRegistryFieldModelValueNode fieldsRepeaterItem, int rowIdxFieldsRepeater, CompanyRegistryFieldGroupModelValueNode item, int rowIdxFieldGroupsRepeater) {
             MVCViewLabel element = new MVCViewLabel(null);

@@ -24,62 +24,50 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         /// <summary>
         /// Element representing table 'frmMainForm_tblFinancialRecordsTable' element.
         /// </summary>
-        protected MVCViewTable _frmMainFormTblFinancialRecordsTable;
 
         /// <summary>
         /// Element representing table row 'frmMainForm_tblFinancialRecordsTable_trRow12' element.
         /// </summary>
-        protected MVCViewTableRow _frmMainFormTblFinancialRecordsTableTrRow12;
 
         /// <summary>
         /// Element representing lbl 'Liabilities:' element.
         /// </summary>
-        protected MVCViewLabel _lblLiabilitiesLabel;
 
         /// <summary>
         /// Element representing table cell 'frmMainForm_tblFinancialRecordsTable_trRow12_tdCell2' element.
         /// </summary>
-        protected MVCViewTableCell _frmMainFormTblFinancialRecordsTableTrRow12TdCell2;
 
         /// <summary>
         /// Element representing input box 'cbxLiabilities' element.
         /// </summary>
-        protected MvcViewCurrencyBox _cbxLiabilities;
 
         /// <summary>
         /// Element representing table cell 'frmMainForm_tblFinancialRecordsTable_trRow12_tdCell3' element.
         /// </summary>
-        protected MVCViewTableCell _frmMainFormTblFinancialRecordsTableTrRow12TdCell3;
 
         /// <summary>
         /// Element representing table row 'frmMainForm_tblFinancialRecordsTable_trRow13' element.
         /// </summary>
-        protected MVCViewTableRow _frmMainFormTblFinancialRecordsTableTrRow13;
 
         /// <summary>
         /// Element representing table cell 'frmMainForm_tblFinancialRecordsTable_trRow13_tdCell1' element.
         /// </summary>
-        protected MVCViewTableCell _frmMainFormTblFinancialRecordsTableTrRow13TdCell1;
 
         /// <summary>
         /// Element representing lbl 'Interest Expense:' element.
         /// </summary>
-        protected MVCViewLabel _lblInterestExpenseLabel;
 
         /// <summary>
         /// Element representing table cell 'frmMainForm_tblFinancialRecordsTable_trRow13_tdCell2' element.
         /// </summary>
-        protected MVCViewTableCell _frmMainFormTblFinancialRecordsTableTrRow13TdCell2;
 
         /// <summary>
         /// Element representing input box 'cbxInterestExpense' element.
         /// </summary>
-        protected MvcViewCurrencyBox _cbxInterestExpense;
 
         /// <summary>
         /// Element representing table cell 'frmMainForm_tblFinancialRecordsTable_trRow13_tdCell3' element.
         /// </summary>
-        protected MVCViewTableCell _frmMainFormTblFinancialRecordsTableTrRow13TdCell3;
 
 
         /// <summary>

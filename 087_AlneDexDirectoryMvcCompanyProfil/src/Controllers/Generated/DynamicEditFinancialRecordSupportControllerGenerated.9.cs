@@ -22,62 +22,50 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         /// <summary>
         /// Gets the element: tblFinancialRecordsTable.
         /// </summary>
-        protected MVCViewTable _frmMainFormTblFinancialRecordsTable;
 
         /// <summary>
         /// Gets the element: frmMainForm_tblFinancialRecordsTable_trRow8.
         /// </summary>
-        protected MVCViewTableRow _frmMainFormTblFinancialRecordsTableTrRow8;
 
         /// <summary>
         /// Gets the element: Employees.
         /// </summary>
-        protected MVCViewLabel _lblEmployeesLabel;
 
         /// <summary>
         /// Gets the element: frmMainForm_tblFinancialRecordsTable_trRow8_tdCell2.
         /// </summary>
-        protected MVCViewTableCell _frmMainFormTblFinancialRecordsTableTrRow8TdCell2;
 
         /// <summary>
         /// Gets the element: nbxEmployees.
         /// </summary>
-        protected MvcViewNumericBox _nbxEmployees;
 
         /// <summary>
         /// Gets the element: frmMainForm_tblFinancialRecordsTable_trRow8_tdCell3.
         /// </summary>
-        protected MVCViewTableCell _frmMainFormTblFinancialRecordsTableTrRow8TdCell3;
 
         /// <summary>
         /// Gets the element: frmMainForm_tblFinancialRecordsTable_trRow9.
         /// </summary>
-        protected MVCViewTableRow _frmMainFormTblFinancialRecordsTableTrRow9;
 
         /// <summary>
         /// Gets the element: frmMainForm_tblFinancialRecordsTable_trRow9_tdCell1.
         /// </summary>
-        protected MVCViewTableCell _frmMainFormTblFinancialRecordsTableTrRow9TdCell1;
 
         /// <summary>
         /// Gets the element: Stockholders of record.
         /// </summary>
-        protected MVCViewLabel _lblStockholdersLabel;
 
         /// <summary>
         /// Gets the element: frmMainForm_tblFinancialRecordsTable_trRow9_tdCell2.
         /// </summary>
-        protected MVCViewTableCell _frmMainFormTblFinancialRecordsTableTrRow9TdCell2;
 
         /// <summary>
         /// Gets the element: nbxStockholders.
         /// </summary>
-        protected MvcViewNumericBox _nbxStockholders;
 
         /// <summary>
         /// Gets the element: frmMainForm_tblFinancialRecordsTable_trRow9_tdCell3.
         /// </summary>
-        protected MVCViewTableCell _frmMainFormTblFinancialRecordsTableTrRow9TdCell3;
 
         /// <summary>
         /// Initializes the element: nbxEmployees.

@@ -33,72 +33,43 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     /// <summary>
     /// Base controller for DynamicEditNewsSupport generated base on perpsective DynamicEditNews, if you need specific implementation add implementation in <see cref="DynamicEditNewsSupportController"/>.
     /// </summary>
-    public abstract class DynamicEditNewsSupportControllerGenerated : DirectorySupportControllerBase<DynamicMyCompanyProfileModel>
+    public abstract partial class DynamicEditNewsSupportControllerGenerated : DirectorySupportControllerBase<DynamicMyCompanyProfileModel>
     {    
         #region Private Properties
         /// <summary>
         /// The area name for this controller.
         /// </summary>
-        private const string AREA_NAME = "CompanyProfiles";
         /// <summary>
         /// The controller name
         /// </summary>
-        private const string CONTROLLER_NAME = "DynamicEditNewsSupport";
         #endregion
 		
         #region Protected Properties
 		/// <summary>
         /// Row containing the Attached File input
         /// </summary>
-        protected MVCViewTableRow _frmEditNewsFormFdsEditNewsFieldsetTblLayoutTableTrAttachedFileRow;
 		/// <summary>
         /// Column containing the Attached File input
         /// </summary>
-        protected MVCViewTableCell _frmEditNewsFormFdsEditNewsFieldsetTblLayoutTableTrAttachedFileRowTdAttachedFileFieldCell;
 		/// <summary>
         /// Span containing the message stating that there is no attached file
         /// </summary>
-        protected MVCViewSpan _spnNoAttachedFileSpan;
 		/// <summary>
         /// Link for opening or downloading the currently attached File
         /// </summary>
-        protected MVCViewLink _lnkAttachedFileLink;
 		/// <summary>
         /// Break line between the replacing buttons and the attached file link/span
         /// </summary>
-        protected MVCViewBreakline _frmEditNewsFormFdsEditNewsFieldsetTblLayoutTableTrAttachedFileRowTdAttachedFileFieldCellBrkAttachedFileBreakLine;
 		/// <summary>
         /// Button that opens the popup for selecting an attached File
         /// </summary>
-        protected MVCViewButton _btnAttachedFile;
 		/// <summary>
         /// Button for clearing the currently selected File
         /// </summary>
-        protected MVCViewButton _btnRemoveAttachedFile;
         #endregion
 		
         #region Public Properties
-        /// <summary>
-        /// Gets a value indicating the area name.
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-				return AREA_NAME;
-            }
-        }
 
-        /// <summary>
-        /// Gets a value indicating the Controller name.
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-				return CONTROLLER_NAME;
-            }
-        }
         #endregion
 
         #region Public Methods

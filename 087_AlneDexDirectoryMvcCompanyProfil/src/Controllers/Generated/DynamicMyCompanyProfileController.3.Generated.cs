@@ -50,12 +50,9 @@ public abstract partial class DynamicMyCompanyProfileControllerGenerated : Direc
 	/// Triggers in this class use this area name, which differs from the AreaName property
 	/// ("Directory") that this controller reports for itself.
 	/// </summary>
-	private const String AREA_NAME = "CompanyProfiles";
 
 	#region Definiton of view elements instances
 
-	protected MVCViewDiv _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivCertificationsPerspective;
-	protected MVCViewDiv _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivCertificationsPerspectiveDivButtonsDiv;
 
 	protected MVCViewButton _btnCreateGen;
 	protected MVCViewButton _btnDeleteGen;
@@ -64,15 +61,7 @@ public abstract partial class DynamicMyCompanyProfileControllerGenerated : Direc
 	#region Definiton of view elements accessors
 
 
-	/// <summary>
-	/// Represents the AreaName.
-	/// </summary>
-	public override String AreaName { get { return "Directory"; } }
 
-	/// <summary>
-	/// Represents the ControllerName.
-	/// </summary>
-	public override String ControllerName { get { return "DynamicMyCompanyProfile"; } }
 	#endregion
 
 	#region Initialization of view elements

@@ -43,7 +43,7 @@ using Fenlalio.CommonLibrary.Helpers;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
-	public abstract class DynamicMyCompanyProfileControllerGenerated : AlneDex.Directory.Mvc.DirectoryControllerBase<DynamicMyCompanyProfileModel>
+	public abstract partial class DynamicMyCompanyProfileControllerGenerated : AlneDex.Directory.Mvc.DirectoryControllerBase<DynamicMyCompanyProfileModel>
 	{
 		/// <summary>
 		/// Builds the dash placeholder for the issue-date cell of one non-compliance row.

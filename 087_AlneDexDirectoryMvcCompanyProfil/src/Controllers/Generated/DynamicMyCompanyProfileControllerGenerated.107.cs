@@ -116,27 +116,19 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         /// Initialize methods below fill it once, and any later call checks it for null before
         /// doing anything.
         /// </summary>
-        protected MVCViewTableRow _frmMainFormTblFormContainerTrContentRowTdRightColumnDivBusinessIndicatorsAreaDivBusinessIndicatorsTblBusinessIndicatorsTableTrRatingRow;
 
-        protected MVCViewTableCell _frmMainFormTblFormContainerTrContentRowTdRightColumnDivBusinessIndicatorsAreaDivBusinessIndicatorsTblBusinessIndicatorsTableTrRatingRowTdRatingCell;
 
-        protected MVCViewTable _frmMainFormTblFormContainerTrContentRowTdRightColumnDivBusinessIndicatorsAreaDivBusinessIndicatorsTblBusinessIndicatorsTableTrRatingRowTdRatingCellTblCompanyRatingTable;
 
-        protected MVCViewTableRow _frmMainFormTblFormContainerTrContentRowTdRightColumnDivBusinessIndicatorsAreaDivBusinessIndicatorsTblBusinessIndicatorsTableTrRatingRowTdRatingCellTblCompanyRatingTableTrCompanyRatingRow;
 
-        protected MVCViewTableCell _frmMainFormTblFormContainerTrContentRowTdRightColumnDivBusinessIndicatorsAreaDivBusinessIndicatorsTblBusinessIndicatorsTableTrRatingRowTdRatingCellTblCompanyRatingTableTrCompanyRatingRowTdCompanyRatingTitle;
 
         /// <summary>
         /// This field holds the "Ranking:" label span; unlike its siblings, it is named by its
         /// short element Id rather than by its full path.
         /// </summary>
-        protected MVCViewSpan _spnRankingGen;
 
-        protected MVCViewTableCell _frmMainFormTblFormContainerTrContentRowTdRightColumnDivBusinessIndicatorsAreaDivBusinessIndicatorsTblBusinessIndicatorsTableTrRatingRowTdRatingCellTblCompanyRatingTableTrCompanyRatingRowTdCompanyRatingMeter;
 
         protected MVCViewRatingMeter _frmMainFormTblFormContainerTrContentRowTdRightColumnDivBusinessIndicatorsAreaDivBusinessIndicatorsTblBusinessIndicatorsTableTrRatingRowTdRatingCellTblCompanyRatingTableTrCompanyRatingRowTdCompanyRatingMeterRmCompanyRatingMeter;
 
-        protected MVCViewTableCell _frmMainFormTblFormContainerTrContentRowTdRightColumnDivBusinessIndicatorsAreaDivBusinessIndicatorsTblBusinessIndicatorsTableTrRatingRowTdRatingCellTblCompanyRatingTableTrCompanyRatingRowTdCompanyRatingText;
 
         /// <summary>
         /// Initializes frmMainForm:tblFormContainer:trContentRow:tdRightColumn:divBusinessIndicatorsArea:divBusinessIndicators:tblBusinessIndicatorsTable:trRatingRow:tdRatingCell TD element of type MVCViewTableCell.

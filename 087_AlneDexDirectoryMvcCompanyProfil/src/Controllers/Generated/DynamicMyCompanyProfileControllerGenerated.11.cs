@@ -28,23 +28,15 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         /// here, so it must already be assigned before either row initializer runs, or the rows get
         /// a null ParentElement.
         /// </summary>
-        protected MVCViewTable _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetails;
 
-        protected MVCViewTableRow _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrIsNotGroupTitleRow;
 
-        protected MVCViewTableCell _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrIsNotGroupTitleRowTdTitleCell;
 
-        protected MVCViewSpan _spnGroupsThatCompanyIsMemberGen;
 
-        protected MVCViewTableCell _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrIsNotGroupTitleRowTdEditCell;
 
         protected MVCViewLink _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrIsNotGroupTitleRowTdEditCellLnkIsNotGroupEdit;
 
-        protected MVCViewTableRow _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrIsNotGroupContentRow;
 
-        protected MVCViewTableCell _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrIsNotGroupContentRowTdTitleCell;
 
-        protected MVCViewRepeater _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrIsNotGroupContentRowTdTitleCellRptIsNotGroupRepeater;
 
         /// <summary>
         /// Builds the title row once; later calls do nothing because of the null guard. Cells are

@@ -58,21 +58,13 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         /// Ratings grid that owns the latest-submitted-proposal row. The row initializer reads this
         /// field as the row's ParentElement, so it must already be set when that initializer runs.
         /// </summary>
-        protected MVCViewTable _frmMainFormTblFormContainerTrContentRowTdRightColumnDivBusinessIndicatorsAreaDivBusinessIndicatorsTblBusinessIndicatorsTableTrOtherRatingRowTdOtherRatingCellTblRatingsGrid;
         /// <summary>
         /// Row holding the latest-submitted-proposal label and period. It stays null until its
         /// initializer runs, and the null checks below rely on that to build it only once.
         /// </summary>
-        protected MVCViewTableRow _frmMainFormTblFormContainerTrContentRowTdRightColumnDivBusinessIndicatorsAreaDivBusinessIndicatorsTblBusinessIndicatorsTableTrOtherRatingRowTdOtherRatingCellTblRatingsGridTrLatestSubmittedProposalRow;
-        protected MVCViewTableCell _frmMainFormTblFormContainerTrContentRowTdRightColumnDivBusinessIndicatorsAreaDivBusinessIndicatorsTblBusinessIndicatorsTableTrOtherRatingRowTdOtherRatingCellTblRatingsGridTrLatestSubmittedProposalRowTdLatestSubmittedProposalTitleCell;
         /// <summary>
         /// Fixed label span. It has a short id instead of the full path id used by its siblings.
         /// </summary>
-        protected MVCViewSpan _spnLatestSubmittedProposalGen;
-        protected MVCViewSpan _frmMainFormTblFormContainerTrContentRowTdRightColumnDivBusinessIndicatorsAreaDivBusinessIndicatorsTblBusinessIndicatorsTableTrOtherRatingRowTdOtherRatingCellTblRatingsGridTrLatestSubmittedProposalRowTdLatestSubmittedProposalTitleCellSpnLatestSubmittedProposal;
-        protected MVCViewSpan _frmMainFormTblFormContainerTrContentRowTdRightColumnDivBusinessIndicatorsAreaDivBusinessIndicatorsTblBusinessIndicatorsTableTrOtherRatingRowTdOtherRatingCellTblRatingsGridTrLatestSubmittedProposalRowTdLatestSubmittedProposalTitleCellSpnLatestSubmittedProposalNotAvailable;
-        protected MVCViewTableCell _frmMainFormTblFormContainerTrContentRowTdRightColumnDivBusinessIndicatorsAreaDivBusinessIndicatorsTblBusinessIndicatorsTableTrOtherRatingRowTdOtherRatingCellTblRatingsGridTrLatestSubmittedProposalRowTdLatestSubmittedProposalRatingCell;
-        protected MVCViewTableCell _frmMainFormTblFormContainerTrContentRowTdRightColumnDivBusinessIndicatorsAreaDivBusinessIndicatorsTblBusinessIndicatorsTableTrOtherRatingRowTdOtherRatingCellTblRatingsGridTrLatestSubmittedProposalRowTdLatestSubmittedProposalMessageCell;
 
         #region Form Root Structure
         #region Tables

@@ -38,25 +38,15 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     {
         #region Contained Unique MVC Elements
         
-        protected MVCViewTable _frmMainFormTblFormContainerTrContentRowTdRightColumnDivProfileCompletenessAreaTblProfileCompleteness;
         
-        protected MVCViewTableRow _frmMainFormTblFormContainerTrContentRowTdRightColumnDivProfileCompletenessAreaTblProfileCompletenessTrProfileCompletenessRow;
         
-        protected MVCViewTableCell _frmMainFormTblFormContainerTrContentRowTdRightColumnDivProfileCompletenessAreaTblProfileCompletenessTrProfileCompletenessRowTdProgressBarCell;
         
-        protected MVCViewPercentageBar _frmMainFormTblFormContainerTrContentRowTdRightColumnDivProfileCompletenessAreaTblProfileCompletenessTrProfileCompletenessRowTdProgressBarCellPtbProfileCompleteness;
         
-        protected MVCViewTableCell _frmMainFormTblFormContainerTrContentRowTdRightColumnDivProfileCompletenessAreaTblProfileCompletenessTrProfileCompletenessRowTdPercentageCell;
         
-        protected MVCViewSpan _frmMainFormTblFormContainerTrContentRowTdRightColumnDivProfileCompletenessAreaTblProfileCompletenessTrProfileCompletenessRowTdPercentageCellSpnProfileCompletenessPercentage;
         
-        protected MVCViewTableCell _frmMainFormTblFormContainerTrContentRowTdRightColumnDivProfileCompletenessAreaTblProfileCompletenessTrProfileCompletenessRowTdProfileDataCell;
         
-        protected MVCViewSpan _spnProfileDataGen;
         
-        protected MVCViewTableRow _frmMainFormTblFormContainerTrContentRowTdRightColumnDivProfileCompletenessAreaTblProfileCompletenessTrProfileCompletenessHintRow;
         
-        protected MVCViewTableCell _frmMainFormTblFormContainerTrContentRowTdRightColumnDivProfileCompletenessAreaTblProfileCompletenessTrProfileCompletenessHintRowTdProfileCompletenessHintCell;
         /// <summary>
         /// Initializes ProfileCompleteness Row
         /// </summary>

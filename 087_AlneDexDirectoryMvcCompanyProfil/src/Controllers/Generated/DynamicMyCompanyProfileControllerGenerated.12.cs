@@ -36,12 +36,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
 
         #region Protected members
         
-        protected MVCViewTable _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetails;
-        protected MVCViewTableRow _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrSeparatorRow1;
-        protected MVCViewTableCell _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrSeparatorRow1TdSeparatorCell;
-        protected MVCViewTableRow _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrDynamicCompanyRegistryFieldGroup;
-        protected MVCViewTableCell _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrDynamicCompanyRegistryFieldGroupTdCell1;
-        protected MVCViewRepeater _rptFieldGroupsRepeater;
         
         #endregion
 

@@ -17,30 +17,8 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
 	public abstract partial class DynamicMyCompanyProfileControllerGenerated : DirectoryControllerBase<DynamicMyCompanyProfileModel>
 	{
-        private const string AREA_NAME = "CompanyProfiles";
-        protected MVCViewTableCell _frmMainFormTblFormContainerTrContentRowTdRightColumn;
-        protected MVCViewDiv _frmMainFormTblFormContainerTrContentRowTdRightColumnDivTopRecommendationsAreaDivTopRecommendations;
         protected MVCViewLink _lnkMoreTopRecommendationsP3Gen;
-        protected MVCViewDiv _frmMainFormTblFormContainerTrContentRowTdRightColumnDivLatestNewsArea;
-        protected MVCViewSpan _spnLATESTNEWSGen;
-        protected MVCViewDiv _frmMainFormTblFormContainerTrContentRowTdRightColumnDivLatestNewsAreaDivLatestNews;
-        protected MVCViewSpan _spnNoNewsGen;
-        protected MVCViewRepeater _frmMainFormTblFormContainerTrContentRowTdRightColumnDivLatestNewsAreaDivLatestNewsRptLatestNews;
         protected MVCViewLink _lnkMoreLatestNewsP3Gen;
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
-        public override string ControllerName
-        {
-            get
-            {
-                return "DynamicMyCompanyProfile";
-            }
-        }
         public virtual void InitializeMoreTopRecommendationsP3GenElement()
         {
         if (this._lnkMoreTopRecommendationsP3Gen == null)

@@ -15,35 +15,20 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
     public abstract partial class DynamicMyCompanyProfileControllerGenerated : DirectoryControllerBase<DynamicMyCompanyProfileModel>
     {
-        protected MVCViewTableCell _mdboxCompanyDeactivationDialogTblCompanyDeactivationDialogContentTableTrrow1Tdcell1;
             
-        protected MVCViewTable _mdboxCompanyDeactivationDialogTblCompanyDeactivationDialogContentTableTrrow1Tdcell1TblCompanyDeactivationTable;
             
-        protected MVCViewTableRow _mdboxCompanyDeactivationDialogTblCompanyDeactivationDialogContentTableTrrow1Tdcell1TblCompanyDeactivationTableTrRow1;
             
-        protected MVCViewTableCell _mdboxCompanyDeactivationDialogTblCompanyDeactivationDialogContentTableTrrow1Tdcell1TblCompanyDeactivationTableTrRow1TdCell1;
             
-        protected MVCViewLabel _lblCompanyDeactivationLabel1;
             
-        protected MVCViewTableRow _mdboxCompanyDeactivationDialogTblCompanyDeactivationDialogContentTableTrrow1Tdcell1TblCompanyDeactivationTableTrRow2;
             
-        protected MVCViewTableCell _mdboxCompanyDeactivationDialogTblCompanyDeactivationDialogContentTableTrrow1Tdcell1TblCompanyDeactivationTableTrRow2TdCell2;
             
-        protected MVCViewLabel _lblCompanyDeactivationLabel2;
             
-        protected MVCViewTableRow _mdboxCompanyDeactivationDialogTblCompanyDeactivationDialogContentTableTrrow1Tdcell1TblCompanyDeactivationTableTrRow3;
             
-        protected MVCViewTableCell _mdboxCompanyDeactivationDialogTblCompanyDeactivationDialogContentTableTrrow1Tdcell1TblCompanyDeactivationTableTrRow3TdCell3;
             
-        protected MVCViewTableRow _mdboxCompanyDeactivationDialogTblCompanyDeactivationDialogContentTableTrrow1Tdcell1TblCompanyDeactivationTableTrRow4;
             
-        protected MVCViewTableRow _mdboxCompanyDeactivationDialogTblCompanyDeactivationDialogContentTableTrrow1Tdcell1TblCompanyDeactivationTableTrRow5;
             
-        protected MVCViewTableRow _mdboxCompanyDeactivationDialogTblCompanyDeactivationDialogContentTableTrrow1Tdcell1TblCompanyDeactivationTableTrRow6;
             
-        protected MVCViewTableRow _mdboxCompanyDeactivationDialogTblCompanyDeactivationDialogContentTableTrrow1Tdcell1TblCompanyDeactivationTableTrRow7;
             
-        protected MVCViewTableRow _mdboxCompanyDeactivationDialogTblCompanyDeactivationDialogContentTableTrrow1Tdcell1TblCompanyDeactivationTableTrRow8;
             
         /// <summary>
         /// Builds the inner deactivation table once and hangs rows 1 to 8 under it. Each row's

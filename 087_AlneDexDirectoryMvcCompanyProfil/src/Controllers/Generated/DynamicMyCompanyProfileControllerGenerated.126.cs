@@ -32,55 +32,42 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         /// <summary>
         /// The Company Deactivation Dialog TblCompanyDeactivationDialogContentTable Tblcompany Deactivation Table Element
         /// </summary>
-        protected MVCViewTable _mdboxCompanyDeactivationDialogTblCompanyDeactivationDialogContentTableTrrow1Tdcell1TblCompanyDeactivationTable;
         /// <summary>
         /// The Company Deactivation Dialog TblCompanyDeactivationDialogContentTable Tblcompany Deactivation Table Trrow3 Element
         /// </summary>
-        protected MVCViewTableRow _mdboxCompanyDeactivationDialogTblCompanyDeactivationDialogContentTableTrrow1Tdcell1TblCompanyDeactivationTableTrRow3;
         /// <summary>
         /// The Company Deactivation Dialog TblCompanyDeactivationDialogContentTable Tblcompany Deactivation Table Trrow3 TdCell3 Element
         /// </summary>
-        protected MVCViewTableCell _mdboxCompanyDeactivationDialogTblCompanyDeactivationDialogContentTableTrrow1Tdcell1TblCompanyDeactivationTableTrRow3TdCell3;
         /// <summary>
         /// The Company Deactivation Label3 Element
         /// </summary>
-        protected MVCViewLabel _lblCompanyDeactivationLabel3;
         /// <summary>
         /// The Company Deactivation Dialog TblCompanyDeactivationDialogContentTable Tblcompany Deactivation Table Trrow4 Element
         /// </summary>
-        protected MVCViewTableRow _mdboxCompanyDeactivationDialogTblCompanyDeactivationDialogContentTableTrrow1Tdcell1TblCompanyDeactivationTableTrRow4;
         /// <summary>
         /// The Company Deactivation Dialog TblCompanyDeactivationDialogContentTable Tblcompany Deactivation Table Trrow4 TdCell4 Element
         /// </summary>
-        protected MVCViewTableCell _mdboxCompanyDeactivationDialogTblCompanyDeactivationDialogContentTableTrrow1Tdcell1TblCompanyDeactivationTableTrRow4TdCell4;
         /// <summary>
         /// The Company Deactivation Label4 Element
         /// </summary>
-        protected MVCViewLabel _lblCompanyDeactivationLabel4;
         /// <summary>
         /// The Company Deactivation Dialog TblCompanyDeactivationDialogContentTable Tblcompany Deactivation Table Trrow5 Element
         /// </summary>
-        protected MVCViewTableRow _mdboxCompanyDeactivationDialogTblCompanyDeactivationDialogContentTableTrrow1Tdcell1TblCompanyDeactivationTableTrRow5;
         /// <summary>
         /// The Company Deactivation Dialog TblCompanyDeactivationDialogContentTable Tblcompany Deactivation Table Trrow5 TdCell5 Element
         /// </summary>
-        protected MVCViewTableCell _mdboxCompanyDeactivationDialogTblCompanyDeactivationDialogContentTableTrrow1Tdcell1TblCompanyDeactivationTableTrRow5TdCell5;
         /// <summary>
         /// The Company Deactivation Label5 Element
         /// </summary>
-        protected MVCViewLabel _lblCompanyDeactivationLabel5;
         /// <summary>
         /// The Company Deactivation Dialog TblCompanyDeactivationDialogContentTable Tblcompany Deactivation Table Trrow6 Element
         /// </summary>
-        protected MVCViewTableRow _mdboxCompanyDeactivationDialogTblCompanyDeactivationDialogContentTableTrrow1Tdcell1TblCompanyDeactivationTableTrRow6;
         /// <summary>
         /// The Company Deactivation Dialog TblCompanyDeactivationDialogContentTable Tblcompany Deactivation Table Trrow6 TdCell6 Element
         /// </summary>
-        protected MVCViewTableCell _mdboxCompanyDeactivationDialogTblCompanyDeactivationDialogContentTableTrrow1Tdcell1TblCompanyDeactivationTableTrRow6TdCell6;
         /// <summary>
         /// The Company Deactivation Label6 Element
         /// </summary>
-        protected MVCViewLabel _lblCompanyDeactivationLabel6;
 
         #region Element Initialize
         /// <summary>

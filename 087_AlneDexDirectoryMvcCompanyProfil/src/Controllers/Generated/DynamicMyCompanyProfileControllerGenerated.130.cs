@@ -4,19 +4,12 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
     
     public abstract partial class DynamicMyCompanyProfileControllerGenerated : AlneDex.Directory.Mvc.DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicMyCompanyProfileModel> {
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewModalDialog _mdboxRUESCommunicationErrorDialog;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _mdboxRUESCommunicationErrorDialogTblCompanyGroupActivationDialogContentTableTrrow1Tdcell1;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblRUESCommunicationErrorDialogError;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewBreakline _mdboxRUESCommunicationErrorDialogTblCompanyGroupActivationDialogContentTableTrrow1Tdcell1BrkbreakLine3;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewBreakline _mdboxRUESCommunicationErrorDialogTblCompanyGroupActivationDialogContentTableTrrow1Tdcell1BrkbreakLine4;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnRUESCommunicationErrorDialogSupport;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnConfirmCancelRUESCommunicationErrorButton;
         
         public virtual void InitializeRUESCommunicationErrorDialogErrorElement() {
             if ((this._lblRUESCommunicationErrorDialogError == null)) {

@@ -41,34 +41,13 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	/// the virtual *Internal and Process*BoundArguments methods, while the public actions keep the
 	/// credit and meta-action pipeline.
 	/// </summary>
-	public abstract class DynamicMyCompanyProfileControllerGenerated : DirectoryControllerBase<Models.DynamicMyCompanyProfileModel>
+	public abstract partial class DynamicMyCompanyProfileControllerGenerated : DirectoryControllerBase<Models.DynamicMyCompanyProfileModel>
 	{
 		/// <summary>
 		/// Per-request state carried from the action arguments into model creation and binding.
 		/// </summary>
-		private Models.DynamicMyCompanyProfilePerspectiveEnum? _currentPerspective;
-		private Models.DynamicMyCompanyProfileInitActionEnum? _currentInitAction;
-		private int? _nonCompliancesTypeFilterType;
-		private int? _nonCompliancesStateFilterState;
-		private string _viewProfileGroupCode;
-		private string _viewProfileCompanyCode;
-		private string _viewRecommendationsGroupCode;
 
-		public override string ViewName
-		{
-			get
-			{
-				return "~/Areas/Directory/CompanyProfiles/Views/DynamicMyCompanyProfile/DynamicMyCompanyProfile.aspx";
-			}
-		}
 
-		public override string ScreenCode
-		{
-			get
-			{
-				return "Directory.CompanyProfiles.DynamicMyCompanyProfile";
-			}
-		}
 
 		#region MVCControllerBase implementation
 		/// <summary>

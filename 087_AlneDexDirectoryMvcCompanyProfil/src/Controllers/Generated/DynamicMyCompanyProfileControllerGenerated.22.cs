@@ -37,7 +37,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using AlneDex.ReferenceData.Mvc.Client;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-		public abstract class DynamicMyCompanyProfileControllerGenerated : DirectoryControllerBase<DynamicMyCompanyProfileModel>
+		public abstract partial class DynamicMyCompanyProfileControllerGenerated : DirectoryControllerBase<DynamicMyCompanyProfileModel>
 		{
         #region InitializeElements
 

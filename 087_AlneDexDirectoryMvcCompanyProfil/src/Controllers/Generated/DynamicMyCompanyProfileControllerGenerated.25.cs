@@ -17,7 +17,7 @@ using System.Web.Mvc;
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
     #pragma warning disable      
-	public abstract class DynamicMyCompanyProfileControllerGenerated : DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicMyCompanyProfileModel>
+	public abstract partial class DynamicMyCompanyProfileControllerGenerated : DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicMyCompanyProfileModel>
 	{
                 /// <summary>
                 /// Ids combine the group row index and the field row index. For example, group 2

@@ -86,27 +86,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
         /// <summary>
         /// Area name.
         /// </summary>
-        private const string AREA_NAME = "CompanyProfiles";
 
-        /// <summary>
-        /// Gets the area name.
-        /// </summary>
-        /// <value>The area name.</value>
-        public override string AreaName {
-            // Returns the same literal as AREA_NAME, so a rename has to change both.
-            get {
-                return "CompanyProfiles";
-            }
-        }
-        /// <summary>
-        /// Gets the controller name.
-        /// </summary>
-        /// <value>The controller name.</value>
-        public override string ControllerName {
-            get {
-                return "DynamicMyCompanyProfile";
-            }
-        }
 
         /// <summary>
         /// Creates a new span element and initializes it with its default values.

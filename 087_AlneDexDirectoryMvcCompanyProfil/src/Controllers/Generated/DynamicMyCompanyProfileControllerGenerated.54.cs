@@ -21,7 +21,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     /// position. It declares eight header columns, a row creator that builds one editable row per
     /// financial record, and a node identifier tying the records collection to this grid.
     /// </summary>
-    public abstract class DynamicMyCompanyProfileControllerGenerated : DirectoryControllerBase<DynamicMyCompanyProfileModel>
+    public abstract partial class DynamicMyCompanyProfileControllerGenerated : DirectoryControllerBase<DynamicMyCompanyProfileModel>
     {
         #region InitializeElements
         // Create DynamicMyCompanyProfileControllerGenerated.Initialize...Element(s)

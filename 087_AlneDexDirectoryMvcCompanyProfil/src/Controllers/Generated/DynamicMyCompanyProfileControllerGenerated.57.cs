@@ -22,7 +22,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     /// <summary>
     /// Class provides actions for the following view: CompanyProfiles.DynamicMyCompanyProfile.DynamicMyCompanyProfileView
     /// </summary>
-    public abstract class DynamicMyCompanyProfileControllerGenerated : DirectoryControllerBase<DynamicMyCompanyProfileModel>
+    public abstract partial class DynamicMyCompanyProfileControllerGenerated : DirectoryControllerBase<DynamicMyCompanyProfileModel>
     {
 #pragma warning disable 1591
 

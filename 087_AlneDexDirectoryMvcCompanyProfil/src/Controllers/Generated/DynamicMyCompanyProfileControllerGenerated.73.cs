@@ -15,7 +15,7 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
     // Model: DynamicMyCompanyProfileModel
-    public abstract class DynamicMyCompanyProfileControllerGenerated : DirectoryControllerBase<DynamicMyCompanyProfileModel>
+    public abstract partial class DynamicMyCompanyProfileControllerGenerated : DirectoryControllerBase<DynamicMyCompanyProfileModel>
     {
         #region Elements initializers
         /// <summary>

@@ -21,16 +21,12 @@ using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Mvc.Community.Companies.Models;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
-  public abstract class DynamicMyCompanyProfileControllerGenerated : DirectoryControllerBase<DynamicMyCompanyProfileModel> {
+  public abstract partial class DynamicMyCompanyProfileControllerGenerated : DirectoryControllerBase<DynamicMyCompanyProfileModel> {
     #region Protected Fields
 
-    protected MVCViewTableCell _frmMainFormTblFormContainerTrContentRowTdLeftColumn;
 
-    protected MVCViewDiv _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivCompanySettingsPerspective;
   
-    protected MVCViewFieldSet _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivCompanySettingsPerspectiveFdsGeneralSettingsFieldSet;
   
-    protected MVCViewTable _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivCompanySettingsPerspectiveFdsGeneralSettingsFieldSetTblGeneralSettingsTable;
     #endregion
   
      public virtual MVCViewRadioButtonGroup InitializeVisualDisabilityElement(MVCViewElement parent, CompanyRegistryFieldModelValueNode  fieldsRepeaterItem, int rowIdxFieldsRepeater, CompanyRegistryFieldGroupModelValueNode  item, int rowIdxFieldGroupsRepeater) {

@@ -173,9 +173,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
     public abstract partial class DynamicMyCompanyProfileControllerGenerated : DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicMyCompanyProfileModel>
     {
-        protected MVCViewDiv _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivCertificationsPerspective;
 
-        protected MVCViewGrid _grdCertificationsGrid;
 
         /// <summary>
         /// Creates the certifications grid, its header columns and the row builder, and hangs it

@@ -54,8 +54,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     /// </summary>
     public abstract partial class DynamicMyCompanyProfileControllerGenerated : DirectoryControllerBase<DynamicMyCompanyProfileModel>    
     {	        
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivRecommendationsPerspective;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _grdRecommendationsGrid;
 		/// <summary>
         /// Contains the initialization code for the RecommendationsGridElement.
         /// </summary>

@@ -22,8 +22,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
 	public abstract partial class DynamicMyCompanyProfileControllerGenerated : DirectoryControllerBase <DynamicMyCompanyProfileModel> {
 		
 		
-		protected MVCViewDiv _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivRecommendationsPerspective;
-		protected MVCViewDiv _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivRecommendationsPerspectiveDivButtonsDiv;
 		
 		protected MVCViewButton _btnSetToVisibleGen;
 		protected MVCViewButton _btnSetToHiddenGen;

@@ -38,29 +38,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
     public abstract partial class DynamicMyCompanyProfileControllerGenerated : DirectoryControllerBase<DynamicMyCompanyProfileModel>
     {
-        /// <summary>
-        /// This holds the same literal that AreaName returns. The triggers use the constant, so
-        /// both must stay equal or redirects would go to a different area.
-        /// </summary>
-        private const String AREA_NAME = "CompanyProfiles";
-        protected MVCViewTableCell _frmMainFormTblFormContainerTrContentRowTdLeftColumn;
-        protected MVCViewDiv _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivNewsPerspective;
-        protected MVCViewGrid _grdNewsGrid;
-        protected MVCViewDiv _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivNewsPerspectiveDivButtonsDiv;
-        public override String AreaName
-        {
-            get
-            {
-                return "CompanyProfiles";
-            }
-        }
-        public override String ControllerName
-        {
-            get
-            {
-                return "DynamicMyCompanyProfile";
-            }
-        }
         public virtual MVCViewSpan InitializeCompanyNameColumnP2GenCompanyNameSpanElement (MVCViewElement companyNameColumnColumn, AlneDex.Mvc.Community.Directory.Models.GetAskForARecommendationPossibleCompaniesFromNetworkQueryResultSetModelValueNode item, Int32 rowIdxNetworkPossibleAskForARecommendationsGrid)
         {
             // The row index is part of the Id, so each grid row gets its own span. Two rows with

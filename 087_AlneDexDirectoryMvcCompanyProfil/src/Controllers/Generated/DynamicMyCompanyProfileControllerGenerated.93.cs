@@ -16,11 +16,9 @@ using System.Web.UI.WebControls;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {	
-	public abstract class DynamicMyCompanyProfileControllerGenerated : DirectoryControllerBase<Models.DynamicMyCompanyProfileModel>
+	public abstract partial class DynamicMyCompanyProfileControllerGenerated : DirectoryControllerBase<Models.DynamicMyCompanyProfileModel>
 	{
 		#region Controls
-		protected MVCViewDiv _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivNewsPerspective;
-		protected MVCViewGrid _grdNewsGrid;
 		#endregion Controls
 		
 		#region Element Initialization 

@@ -35,39 +35,29 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			/// while it is still null, so calling an initializer again keeps the existing element
 			/// and does not add its children twice.
 			/// </summary>
-			protected MVCViewTable _frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompanyProfileViewsDivCompanyProfileViewDivTblCompanyProfileViewsTable;
 
 			/// <summary>
 			/// The parent table must be assigned before this row is initialized, because the row
 			/// records it as ParentElement at creation time. If the table is still null, the row is
 			/// left with a null parent.
 			/// </summary>
-			protected MVCViewTableRow _frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompanyProfileViewsDivCompanyProfileViewDivTblCompanyProfileViewsTableTrCounterRow2;
 
 			/// <summary>
 			/// This cell has the CompanyProfileViewsCount class, and the text cells in the same row
 			/// have CompanyProfileViewsText.
 			/// </summary>
-			protected MVCViewTableCell _frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompanyProfileViewsDivCompanyProfileViewDivTblCompanyProfileViewsTableTrCounterRow2TdCounterCellCount2;
 
-			protected MVCViewSpan _frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompanyProfileViewsDivCompanyProfileViewDivTblCompanyProfileViewsTableTrCounterRow2TdCounterCellCount2SpnProfileViewThreeDaysCountSpan2;
 
-			protected MVCViewTableCell _frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompanyProfileViewsDivCompanyProfileViewDivTblCompanyProfileViewsTableTrCounterRow2TdCounterCellText2;
 
 			/// <summary>
 			/// Unlike the other fields, this span is created with a resource key,
 			/// Directory.CompanyProfiles.Home.spnYouCanReachTo0CompaniesGen, and its Id is short
 			/// rather than the full path of nested element names.
 			/// </summary>
-			protected MVCViewSpan _spnYouCanReachTo0CompaniesGen;
 
-			protected MVCViewTableRow _frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompanyProfileViewsDivCompanyProfileViewDivTblCompanyProfileViewsTableTrCounterRow3;
 
-			protected MVCViewTableCell _frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompanyProfileViewsDivCompanyProfileViewDivTblCompanyProfileViewsTableTrCounterRow3TdCounterCellCount3;
 
-			protected MVCViewSpan _frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompanyProfileViewsDivCompanyProfileViewDivTblCompanyProfileViewsTableTrCounterRow3TdCounterCellCount3SpnProfileViewThreeDaysCountSpan3;
 
-			protected MVCViewTableCell _frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompanyProfileViewsDivCompanyProfileViewDivTblCompanyProfileViewsTableTrCounterRow3TdCounterCellText3;
 			
 			/// <summary>
 		/// The element with ID frmMainForm_tblFormContainer_trContentRow_tdRightColumn_divCompanyProfileViews_divCompanyProfileViewDiv_tblCompanyProfileViewsTable_trCounterRow2 will be contained as a member of the HomeControllerGenerated class.

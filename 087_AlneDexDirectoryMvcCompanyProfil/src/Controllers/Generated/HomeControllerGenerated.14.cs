@@ -46,32 +46,14 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     /// before-action hook, runs its Internal method, then the after-action hook, and charges the
     /// view action only when the action succeeded.
     /// </summary>
-    public abstract class HomeControllerGenerated : AlneDex.Directory.Mvc.CompanyProfiles.Controllers.DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.HomeModel>
+    public abstract partial class HomeControllerGenerated : AlneDex.Directory.Mvc.CompanyProfiles.Controllers.DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.HomeModel>
     {
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtSearchBox;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selFindBySelect;
         
-        private System.Nullable<long> _hideUpdateId;
         
-        private System.Nullable<int> _updateFindBySelectValue;
         
-        public override string ViewName
-        {
-            get
-            {
-                return "Home.aspx";
-            }
-        }
         
-        public override string ScreenCode
-        {
-            get
-            {
-                return "ZENVEVO_DIR_001";
-            }
-        }
         
         [System.Web.Mvc.AcceptVerbs(System.Web.Mvc.HttpVerbs.Get)]
         public System.Web.Mvc.ActionResult ResetPageNumber()

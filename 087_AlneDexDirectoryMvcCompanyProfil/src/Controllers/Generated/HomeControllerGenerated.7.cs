@@ -18,25 +18,17 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
         /// The table that holds the row. It must be assigned before the row initializer runs,
         /// because the row copies this field as its parent.
         /// </summary>
-        protected MVCViewTable _frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTable;
         
-        protected MVCViewTableRow _frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTableTrCompaniesMayInterestYouRow1;
         
-        protected MVCViewTableCell _frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTableTrCompaniesMayInterestYouRow1TdCompaniesMayInterestYouCell1;
         
         /// <summary>
         /// Inline zone that holds the first company's logo. It is lazily created, so it stays null
         /// until its initializer runs.
         /// </summary>
-        protected MVCViewContentZone _frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTableTrCompaniesMayInterestYouRow1TdCompaniesMayInterestYouCell1CtzSupplierLogo;
         
-        protected MVCViewTableCell _frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTableTrCompaniesMayInterestYouRow1TdCompaniesMayInterestYouCell2;
         
-        protected MVCViewContentZone _frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTableTrCompaniesMayInterestYouRow1TdCompaniesMayInterestYouCell2CtzSupplierLogo;
         
-        protected MVCViewTableCell _frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTableTrCompaniesMayInterestYouRow1TdCompaniesMayInterestYouCell3;
         
-        protected MVCViewContentZone _frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTableTrCompaniesMayInterestYouRow1TdCompaniesMayInterestYouCell3CtzSupplierLogo;
         
         /// <summary>
         /// Builds the single row of the three-logo sidebar table, with its cells in left-to-right

@@ -20,45 +20,14 @@ using AlneDex.Directory.Mvc.CompanyProfiles;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
-public abstract class NetworkControllerGenerated : DirectoryControllerBase<NetworkModel>
+public abstract partial class NetworkControllerGenerated : DirectoryControllerBase<NetworkModel>
 {
 	#region Fields
 			
-	protected MVCViewTable _frmMainFormTblFormContainerTrContentRowTdLeftColumnTblResultsGridTrContentBarRowTdContentBarCellTblContentBarTable;
-		protected MVCViewTableRow _frmMainFormTblFormContainerTrContentRowTdLeftColumnTblResultsGridTrContentBarRowTdContentBarCellTblContentBarTableTrContentBarRow;
-			protected MVCViewTableCell _frmMainFormTblFormContainerTrContentRowTdLeftColumnTblResultsGridTrContentBarRowTdContentBarCellTblContentBarTableTrContentBarRowTdContentBarResultsCell;
-				protected MVCViewSpan _spnResultsGen;
-			protected MVCViewTableCell _frmMainFormTblFormContainerTrContentRowTdLeftColumnTblResultsGridTrContentBarRowTdContentBarCellTblContentBarTableTrContentBarRowTdContentBarOrderCell;
-				protected MVCViewDiv _frmMainFormTblFormContainerTrContentRowTdLeftColumnTblResultsGridTrContentBarRowTdContentBarCellTblContentBarTableTrContentBarRowTdContentBarOrderCellDivPostionDiv;
-					protected MVCViewSpan _spnOrderByGen;
-					protected MVCViewSelect _selOrderBySelect;
 		#endregion
 		#region Overrides
 		
-		/// <summary>
-		/// Gets the name of the area of this controller.
-		/// </summary>
-		public override string AreaName
-		{
-			get
-			{
-				// The trigger above reads this value as its AreaName, so changing it redirects the
-				// RefreshResults post.
-				return "Directory";
-			}
-		}
 		
-		/// <summary>
-		/// Gets the name of this controller.
-		/// </summary>
-		public override string ControllerName
-		{
-			get
-			{
-				// The trigger above reads this value as its ControllerName.
-				return "Network";
-			}
-		}
 					#endregion
 		#region Methods
 			

@@ -28,51 +28,39 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         /// <summary>
         /// The div partner company information div FDSPartner company information field set tbl Partner company information table
         /// </summary>
-        protected MVCViewTable _divPartnerCompanyInformationDivFdsPartnerCompanyInformationFieldSetTblPartnerCompanyInformationTable;
         /// <summary>
         /// The div partner company information div FDSPartner company information field set tbl Partner company information table tr row5
         /// </summary>
-        protected MVCViewTableRow _divPartnerCompanyInformationDivFdsPartnerCompanyInformationFieldSetTblPartnerCompanyInformationTableTrRow5;
         /// <summary>
         /// The LBL mobile phone label
         /// </summary>
-        protected MVCViewLabel _lblMobilePhoneLabel;
         /// <summary>
         /// The div partner company information div FDSPartner company information field set tbl Partner company information table tr row5 td cell2
         /// </summary>
-        protected MVCViewTableCell _divPartnerCompanyInformationDivFdsPartnerCompanyInformationFieldSetTblPartnerCompanyInformationTableTrRow5TdCell2;
         /// <summary>
         /// The TXT mobile phone
         /// </summary>
-        protected MVCViewTextBox _txtMobilePhone;
         /// <summary>
         /// The div partner company information div FDSPartner company information field set tbl Partner company information table tr row5 td cell3
         /// </summary>
-        protected MVCViewTableCell _divPartnerCompanyInformationDivFdsPartnerCompanyInformationFieldSetTblPartnerCompanyInformationTableTrRow5TdCell3;
         /// <summary>
         /// The div partner company information div FDSPartner company information field set tbl Partner company information table tr row6
         /// </summary>
-        protected MVCViewTableRow _divPartnerCompanyInformationDivFdsPartnerCompanyInformationFieldSetTblPartnerCompanyInformationTableTrRow6;
         /// <summary>
         /// The div partner company information div FDSPartner company information field set tbl Partner company information table tr row6 td cell1
         /// </summary>
-        protected MVCViewTableCell _divPartnerCompanyInformationDivFdsPartnerCompanyInformationFieldSetTblPartnerCompanyInformationTableTrRow6TdCell1;
         /// <summary>
         /// The LBL fax number label
         /// </summary>
-        protected MVCViewLabel _lblFaxNumberLabel;
         /// <summary>
         /// The div partner company information div FDSPartner company information field set tbl Partner company information table tr row6 td cell2
         /// </summary>
-        protected MVCViewTableCell _divPartnerCompanyInformationDivFdsPartnerCompanyInformationFieldSetTblPartnerCompanyInformationTableTrRow6TdCell2;
         /// <summary>
         /// The TXT fax number
         /// </summary>
-        protected MVCViewTextBox _txtFaxNumber;
         /// <summary>
         /// The div partner company information div FDSPartner company information field set tbl Partner company information table tr row6 td cell3
         /// </summary>
-        protected MVCViewTableCell _divPartnerCompanyInformationDivFdsPartnerCompanyInformationFieldSetTblPartnerCompanyInformationTableTrRow6TdCell3;
         /// <summary>
         /// Initializes the mobile phone element.
         /// </summary>

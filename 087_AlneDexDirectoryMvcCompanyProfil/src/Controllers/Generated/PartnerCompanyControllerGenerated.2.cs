@@ -13,10 +13,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 
                 #region Views - ViewTable
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _frmMainFormTblMainTable;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _frmMainFormTblMainTableTrRow0;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainTableTrRow0TdCell1;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _grdMatchingCompaniesP2Gen;
 
         /// <summary>
         /// Lazy and idempotent: the null check means repeated calls build the row only once. It

@@ -44,18 +44,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     public abstract partial class PartnerCompanyControllerGenerated : DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.PartnerCompanyModel>
     {
 
-        protected MVCViewTable _frmMainFormTblMainTableTrRow2TdCell1FdsPartnerCompanyCompanyDataFieldSetTblPartnerCompanyCompanyDataTable;
-        protected MVCViewTableRow _frmMainFormTblMainTableTrRow2TdCell1FdsPartnerCompanyCompanyDataFieldSetTblPartnerCompanyCompanyDataTableTrRow0;
-        protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1FdsPartnerCompanyCompanyDataFieldSetTblPartnerCompanyCompanyDataTableTrRow0TdCell1;
-        protected MVCViewLabel _lblPartnerCompanyVATLabel;
-        protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1FdsPartnerCompanyCompanyDataFieldSetTblPartnerCompanyCompanyDataTableTrRow0TdCell2;
-        protected MVCViewTextBox _txtPartnerCompanyVAT;
-        protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1FdsPartnerCompanyCompanyDataFieldSetTblPartnerCompanyCompanyDataTableTrRow0TdCell3;
-        protected MVCViewTableRow _frmMainFormTblMainTableTrRow2TdCell1FdsPartnerCompanyCompanyDataFieldSetTblPartnerCompanyCompanyDataTableTrRow1;
-        protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1FdsPartnerCompanyCompanyDataFieldSetTblPartnerCompanyCompanyDataTableTrRow1TdCell1;
-        protected MVCViewLabel _lblPartnerCompanyCommercialNameLabel;
-        protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1FdsPartnerCompanyCompanyDataFieldSetTblPartnerCompanyCompanyDataTableTrRow1TdCell2;
-        protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1FdsPartnerCompanyCompanyDataFieldSetTblPartnerCompanyCompanyDataTableTrRow1TdCell3;
 
         public virtual void InitializeMainFormMainTableRow2Cell1PartnerCompanyCompanyDataFieldSetPartnerCompanyCompanyDataTableRow0Element()
         {

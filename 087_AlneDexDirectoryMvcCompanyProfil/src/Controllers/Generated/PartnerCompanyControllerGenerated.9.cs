@@ -21,85 +21,71 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 		/// <summary>
 		/// The <see cref="MVCViewTable" /> tblPartnerCompanyInformationTable.
 		/// </summary>
-		protected MVCViewTable _divPartnerCompanyInformationDivFdsPartnerCompanyInformationFieldSetTblPartnerCompanyInformationTable;
 		
 		
 		/// <summary>
 		/// The <see cref="MVCViewTableRow" /> trRow1.
 		/// </summary>
-		protected MVCViewTableRow _divPartnerCompanyInformationDivFdsPartnerCompanyInformationFieldSetTblPartnerCompanyInformationTableTrRow1;
 		
 		
 		/// <summary>
 		/// The <see cref="MVCViewTableCell" /> tdCell3.
 		/// </summary>
-		protected MVCViewTableCell _divPartnerCompanyInformationDivFdsPartnerCompanyInformationFieldSetTblPartnerCompanyInformationTableTrRow1TdCell3;
 		
 		
 		/// <summary>
 		/// The <see cref="MVCViewTableRow" /> trRow2.
 		/// </summary>
-		protected MVCViewTableRow _divPartnerCompanyInformationDivFdsPartnerCompanyInformationFieldSetTblPartnerCompanyInformationTableTrRow2;
 		
 		
 		/// <summary>
 		/// The <see cref="MVCViewTableCell" /> tdCell1.
 		/// </summary>
-		protected MVCViewTableCell _divPartnerCompanyInformationDivFdsPartnerCompanyInformationFieldSetTblPartnerCompanyInformationTableTrRow2TdCell1;
 		
 		
 		/// <summary>
 		/// The <see cref="MVCViewLabel" /> lblStateLabel.
 		/// </summary>
-		protected MVCViewLabel _lblStateLabel;
 		
 		
 		/// <summary>
 		/// The <see cref="MVCViewTableCell" /> tdCell2.
 		/// </summary>
-		protected MVCViewTableCell _divPartnerCompanyInformationDivFdsPartnerCompanyInformationFieldSetTblPartnerCompanyInformationTableTrRow2TdCell2;
 		
 		
 		/// <summary>
 		/// The <see cref="MVCViewTextBox" /> txtState.
 		/// </summary>
-		protected MVCViewTextBox _txtState;
 		
 		
 		/// <summary>
 		/// The <see cref="MVCViewTableCell" /> tdCell3.
 		/// </summary>
-		protected MVCViewTableCell _divPartnerCompanyInformationDivFdsPartnerCompanyInformationFieldSetTblPartnerCompanyInformationTableTrRow2TdCell3;
 		
 		
 		/// <summary>
 		/// The <see cref="MVCViewTableRow" /> trRow3.
 		/// </summary>
-		protected MVCViewTableRow _divPartnerCompanyInformationDivFdsPartnerCompanyInformationFieldSetTblPartnerCompanyInformationTableTrRow3;
 		
 		
 		/// <summary>
 		/// The <see cref="MVCViewTableCell" /> tdCell1.
 		/// </summary>
-		protected MVCViewTableCell _divPartnerCompanyInformationDivFdsPartnerCompanyInformationFieldSetTblPartnerCompanyInformationTableTrRow3TdCell1;
 		
 		
 		/// <summary>
 		/// The <see cref="MVCViewLabel" /> lblProvinceLabel.
 		/// </summary>
-		protected MVCViewLabel _lblProvinceLabel;
 		
 		
 		/// <summary>
 		/// The <see cref="MVCViewTableCell" /> tdCell2.
 		/// </summary>
-		protected MVCViewTableCell _divPartnerCompanyInformationDivFdsPartnerCompanyInformationFieldSetTblPartnerCompanyInformationTableTrRow3TdCell2;
 		
 		
 		/// <summary>
 		/// The <see cref="MVCViewTableCell" /> tdCell3.
 		/// </summary>
-		protected MVCViewTableCell _divPartnerCompanyInformationDivFdsPartnerCompanyInformationFieldSetTblPartnerCompanyInformationTableTrRow3TdCell3;
 		#endregion
 		
 		#region Public Methods and Operators

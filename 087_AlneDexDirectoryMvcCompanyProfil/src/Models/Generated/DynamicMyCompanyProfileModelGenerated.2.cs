@@ -102,7 +102,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated
     /// DO NOT MODIFY THE CODE IN THIS CLASS. YOUR CHANGES MAY BE OVERWRITTEN BY UPDATE OPERATIONS.
     /// </summary>
     [Serializable]
-    public abstract class DynamicMyCompanyProfileModelGenerated : Fenlalio.CommonLibrary.MvcLib.Models.MVCInstanceModelBase
+    public abstract partial class DynamicMyCompanyProfileModelGenerated : Fenlalio.CommonLibrary.MvcLib.Models.MVCInstanceModelBase
     {
         #region Attributes
         /// <summary>

@@ -21,50 +21,14 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
         /// <summary>
         /// Used as the area for the click triggers; it matches the value returned by AreaName.
         /// </summary>
-        private const string AREA_NAME = "Operations";
 
-        protected MVCViewTableRow _tblMainTableTrRowBottomTdCell1TblFormTrBoxes = null;
-        protected MVCViewLink _lnkDeactivateBoxLink = null;
-        protected MVCViewTableCell _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdSeparatorCell1 = null;
-        protected MVCViewTableCell _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCell = null;
-        protected MVCViewLinkBoxWidget _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders = null;
-        protected MVCViewLink _lnkLastModifiedPerspectiveBoxLink = null;
-        protected MVCViewLink _lnkAllPerspectiveBoxLink = null;
-        protected MVCViewTableCell _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdSeparatorCell2 = null;
-        protected MVCViewTableCell _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxToolsCell = null;
-        protected MVCViewLinkBoxWidget _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxToolsCellBoxBoxTools = null;
 
         #endregion
 
         #region Initializers
 
-        /// <summary>
-        /// Release, area and controller names identify this page. The string keys used below are
-        /// built from these same names ("Directory.Operations.PublicOperationManagement.*").
-        /// </summary>
-        public override string ReleaseName
-        {
-            get
-            {
-                return "Directory";
-            }
-        }
 
-        public override string AreaName
-        {
-            get
-            {
-                return "Operations";
-            }
-        }
 
-        public override string ControllerName
-        {
-            get
-            {
-                return "PublicOperationManagement";
-            }
-        }
 
         /// <summary>
         /// Creates a MVCViewLink control.

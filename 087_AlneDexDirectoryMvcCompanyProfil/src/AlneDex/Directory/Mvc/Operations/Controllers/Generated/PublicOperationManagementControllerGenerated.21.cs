@@ -108,21 +108,9 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
     {
         
         
-        /// <summary>
-        /// Identifies this screen. The same string is sent to the service as ControllerScreenCode
-        /// when the init request is built.
-        /// </summary>
-        public override System.String ScreenCode
-        {
-            get
-            {
-                return "PublicOperationManagementPage";
-            }
-        }
         
         
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
         
     
 

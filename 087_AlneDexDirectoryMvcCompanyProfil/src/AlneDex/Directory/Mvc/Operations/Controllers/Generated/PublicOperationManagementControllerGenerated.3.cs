@@ -61,19 +61,6 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
         /// These elements stay null until their Initialize method runs. Each method checks for
         /// null, so it builds its element only once.
         /// </summary>
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow;
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1;
-        protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
-        protected MVCViewTextBox _txtAllWords2Search;
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-        protected MVCViewTextBox _txtName;
-        protected MVCViewTextBox _txtReference;
-        protected MVCViewTextBox _txtDescription;
-        protected MVCViewTextBox _txtOwnerCompanyName;
-        protected MVCViewButton _btnGoButton;
-        protected MVCViewButton _btnSearchButton;
-        protected MVCViewLink _lnkCollapseFields;
-        protected MVCViewLink _lnkAdvancedSearch;
         #region Initialize ViewElements Methods
         
         public virtual void InitializeMainTableRowMiddleCell1FormWidgetRowCell1Element()

@@ -30,33 +30,19 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
     /// method can be overridden, and the model's search criteria must be loaded before any of them
     /// runs.
     /// </summary>
-    public abstract class PublicOperationManagementControllerGenerated : DirectoryManagementControllerBase<PublicOperationManagementModel>
+    public abstract partial class PublicOperationManagementControllerGenerated : DirectoryManagementControllerBase<PublicOperationManagementModel>
     {
         #region Constants
 
-        private const string AREA_NAME = "Operations";
 
         #endregion
 
         #region Protected Fields
 
-        protected MVCViewTextBox _txtAllWords2Search;
-        protected MVCViewTextBox _txtReference;
-        protected MVCViewTextBox _txtDescription;
-        protected MVCViewTextBox _txtOwnerCompanyName;
-        protected MVCViewButton _btnGoButton;
         #endregion
 
         #region Overrides of Controller
-        public override string AreaName
-        {
-            get { return AREA_NAME; }
-        }
 
-        public override string ControllerName
-        {
-            get { return "PublicOperationManagement"; }
-        }
 
         #endregion
         public virtual void InitializeReferenceElement()
