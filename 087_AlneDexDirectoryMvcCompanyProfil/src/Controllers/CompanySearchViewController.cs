@@ -53,7 +53,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
         /// Fills the init view method request message
         /// </summary>
         /// <param name="req">The message to fill</param>
-        protected override void FillInitModelRequestMessage(InitCompanySearchViewModelRequestMessage req)
+        protected override void FillInitModelRequestMessage(AlneDex.Directory.Services.Contracts.CompanyProfiles.InitCompanySearchViewModelRequestMessage req)
         {
             base.FillInitModelRequestMessage(req);                   
         }
@@ -62,7 +62,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
         /// Fills the model with the response from the init view servic call.
         /// </summary>
         /// <param name="resp">The response from the init view call</param>
-        protected override void FillModel(InitCompanySearchViewModelResponseMessage resp)
+        protected override void FillModel(AlneDex.Directory.Services.Contracts.CompanyProfiles.InitCompanySearchViewModelResponseMessage resp)
         {
             base.FillModel(resp);
 

@@ -29,7 +29,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.ReferenceData.Model;
 #region CompanyProfiles namespace
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
-    public abstract partial class BusinessIndicatorsControllerGenerated : AlneDex.Directory.Mvc.CompanyProfiles.Controllers.DirectoryManagementControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.BusinessIndicatorsModel>
+    public abstract partial class BusinessIndicatorsControllerGenerated : AlneDex.Directory.Mvc.DirectoryManagementControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.BusinessIndicatorsModel>
     {
         #region tblMainTable_trRowBottom_tdCell1_tblForm Element
 

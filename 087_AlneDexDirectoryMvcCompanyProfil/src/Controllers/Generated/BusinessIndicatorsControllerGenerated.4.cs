@@ -2,7 +2,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-    public abstract partial class BusinessIndicatorsControllerGenerated : AlneDex.Directory.Mvc.CompanyProfiles.Controllers.DirectoryManagementControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.BusinessIndicatorsModel>
+    public abstract partial class BusinessIndicatorsControllerGenerated : AlneDex.Directory.Mvc.DirectoryManagementControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.BusinessIndicatorsModel>
     {
         /// <summary>
         /// Builds the buyer-name filter text box once per controller instance; later calls do

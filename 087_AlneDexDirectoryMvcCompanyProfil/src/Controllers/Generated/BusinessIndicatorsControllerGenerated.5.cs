@@ -12,7 +12,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Helpers;
 
-    public abstract partial class BusinessIndicatorsControllerGenerated : AlneDex.Directory.Mvc.CompanyProfiles.Controllers.DirectoryManagementControllerBase<BusinessIndicatorsModel>
+    public abstract partial class BusinessIndicatorsControllerGenerated : AlneDex.Directory.Mvc.DirectoryManagementControllerBase<BusinessIndicatorsModel>
     {
         /// <summary>
         /// Builds the "Award Date To" date box bound to SearchCriteria.AwardDateTo, along with its

@@ -66,6 +66,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         /// A member holding the ModelKey of the instance of CompanyGroupEditModel, on which the action of type custom will be called
         /// </summary>
         [NonSerialized]
+		private String _openNewModalRemoveMembersPopupModelKey;
 		
 		/// <summary>
 		/// An ajax property that can be used for setting the reference to the model instance on which the action of type custom will be called.
@@ -77,6 +78,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         /// A member holding the text typed in the crpMainForm_CompanyGroupName control
         /// </summary>
         [NonSerialized]
+		private string _getLocationsInputText;
 		
 		/// <summary>
 		/// An ajax property that can be used for setting the command argument of the autocomplete. It will be used for retrieving the queried value.
@@ -87,6 +89,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         /// A member holding the currently selected data in the crpMainForm_CompanyGroupName control
         /// </summary>
         [NonSerialized]
+		private string _onLocationSelectedValue;
 		
 		/// <summary>
 		/// An ajax property that can be used for setting the pressed value. It will be used for retrieving the queried value.
@@ -97,6 +100,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         /// A member holding the PopupModelKey
         /// </summary>
         [NonSerialized]
+		private string _onLocationSelectedPopupModelKey;
 		
 		/// <summary>
 		/// A JSON action that may be used for setting the popup model key
@@ -107,6 +111,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         /// A member holding the PopupModelKey
         /// </summary>
         [NonSerialized]
+		private string _onDocumentsUploadedPopupModelKey;
 		
 		/// <summary>
 		/// A JSON action that may be used for setting the popup model key

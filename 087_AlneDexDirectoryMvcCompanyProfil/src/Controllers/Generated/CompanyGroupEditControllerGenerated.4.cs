@@ -42,7 +42,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	using AlneDex.Services.Directory.Contracts.Search.Contracts.Models;
 	
 	
-	public abstract partial class CompanyGroupEditControllerGenerated : AlneDex.Directory.Mvc.Controllers.DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.CompanyGroupEditModel>
+	public abstract partial class CompanyGroupEditControllerGenerated : AlneDex.Directory.Mvc.DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.CompanyGroupEditModel>
 	{
 		
 		

@@ -408,26 +408,21 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         /// Key of the popup model used when the remove-members modal is opened. It stays null until
         /// it is assigned, so a reader must handle the unset case.
         /// </summary>
-        private string _openNewModalRemoveMembersPopupModelKey;
         
         /// <summary>
         /// Text typed into the location lookup, kept so the location search can read it.
         /// </summary>
-        private string _getLocationsInputText;
         
         /// <summary>
         /// Value chosen in the location lookup. It pairs with _onLocationSelectedPopupModelKey, and
         /// the two are only meaningful when both are set.
         /// </summary>
-        private string _onLocationSelectedValue;
         
-        private string _onLocationSelectedPopupModelKey;
         
         /// <summary>
         /// Popup model key for the documents-uploaded callback. It is a separate key from the
         /// location one, so the two popups do not share state.
         /// </summary>
-        private string _onDocumentsUploadedPopupModelKey;
         
         /// <summary>
         /// Screen codes collected by this controller. It is the only field here not prefixed with

@@ -20,7 +20,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	/// If you need to change view rendering logic, consider overriding virtual methods in views to change the flow, instead of modifing the generated code
 	/// If you need to change binding logic, consider overriding virtual methods in controllers to change the flow, instead of modifing the generated code
 	/// </summary>
-	public abstract partial class DynamicMyCompanyProfileControllerGenerated : AlneDex.Directory.Mvc.CompanyProfiles.Controllers.DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicMyCompanyProfileModel>
+	public abstract partial class DynamicMyCompanyProfileControllerGenerated : AlneDex.Directory.Mvc.DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicMyCompanyProfileModel>
 	{
 		/// <summary>
 		/// Builds the span showing the company's bank code for one field within one field group;

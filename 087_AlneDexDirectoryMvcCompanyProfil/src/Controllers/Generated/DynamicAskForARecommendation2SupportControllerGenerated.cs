@@ -32,7 +32,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
 	///<summary>
 	/// DynamicAskForARecommendation2Support POCO Controller
 	///</summary>
-	public abstract class DynamicAskForARecommendation2SupportControllerGenerated : AlneDex.Directory.Mvc.BaseControllers.DirectorySupportControllerBase<DynamicMyCompanyProfileModel> {
+	public abstract class DynamicAskForARecommendation2SupportControllerGenerated : AlneDex.Directory.Mvc.DirectorySupportControllerBase<DynamicMyCompanyProfileModel> {
 
 		//Constants
 		private const string AREA_NAME = "CompanyProfiles";

@@ -23,7 +23,7 @@ using Directory=AlneDex.Directory;
 using Fenlalio.CommonLibrary.MvcLib.Business.Common.Models;
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
-    public abstract partial class DynamicEditCompanyGroupLogSupportControllerGenerated : Directory.DirectorySupportControllerBase<Directory.Mvc.CompanyProfiles.Models.DynamicMyCompanyProfileModel>
+    public abstract partial class DynamicEditCompanyGroupLogSupportControllerGenerated : AlneDex.Directory.Mvc.DirectorySupportControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicMyCompanyProfileModel>
     {
         /// <summary>
         /// This builds the second cell of a legal-registration change row: the change sentence and

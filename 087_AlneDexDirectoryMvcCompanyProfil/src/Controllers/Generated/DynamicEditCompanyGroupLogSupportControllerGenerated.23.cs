@@ -36,7 +36,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 /// <summary>
 /// Base code for support DynamicEditCompanyGroupLogSupportController controller
 /// </summary>
-public abstract partial class  DynamicEditCompanyGroupLogSupportControllerGenerated : AlneDex.Directory.Mvc.Directory.Controllers.DirectorySupportControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicMyCompanyProfileModel>
+public abstract partial class  DynamicEditCompanyGroupLogSupportControllerGenerated : AlneDex.Directory.Mvc.DirectorySupportControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicMyCompanyProfileModel>
 {
 
 #region MvcModelElements

@@ -38,7 +38,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 
 		using out_bool = System.Func<bool>;
 
-		public abstract partial class DynamicEditCompanyProfileControllerGenerated : AlneDex.Directory.Mvc.Directory.DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicEditCompanyProfileModel>
+		public abstract partial class DynamicEditCompanyProfileControllerGenerated : AlneDex.Directory.Mvc.DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicEditCompanyProfileModel>
 		{
 
 				/// <summary>

@@ -25,7 +25,7 @@ using DynamicEditCompanyProfileModelBase=AlneDex.Directory.Mvc.CompanyProfiles.M
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
-    public abstract partial class DynamicEditCompanyProfileControllerGenerated : AlneDex.Directory.Mvc.CompanyProfiles.Controllers.DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicEditCompanyProfileModel>
+    public abstract partial class DynamicEditCompanyProfileControllerGenerated : AlneDex.Directory.Mvc.DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicEditCompanyProfileModel>
     {
         
         /// <summary>

@@ -14,7 +14,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Validator;
     using global::Fenlalio.CommonLibrary.MvcLib.ModelPackager;
-    public abstract partial class DynamicEditCompanyProfileControllerGenerated : AlneDex.Directory.Mvc.CompanyProfiles.Controllers.DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicEditCompanyProfileModel>
+    public abstract partial class DynamicEditCompanyProfileControllerGenerated : AlneDex.Directory.Mvc.DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicEditCompanyProfileModel>
     {
         /// <summary>
         /// Builds the button that opens the category tree in a modal dialog for one field of one

@@ -80,7 +80,7 @@ using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
-  public abstract partial class DynamicEditCompanyProfileControllerGenerated : AlneDex.Directory.Mvc.CompanyProfiles.Controllers.DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicEditCompanyProfileModel>
+  public abstract partial class DynamicEditCompanyProfileControllerGenerated : AlneDex.Directory.Mvc.DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicEditCompanyProfileModel>
   {
 
     public virtual MVCViewTableCell InitializeRowParentCompanyCellLabelElement(MVCViewElement @parent,AlneDex.Mvc.Community.Companies.Models.CompanyRegistryFieldModelValueNode fieldsRepeaterItem, Int32 rowIdxFieldsRepeater,AlneDex.Mvc.Community.Companies.Models.CompanyRegistryFieldGroupModelValueNode item, Int32 rowIdxFieldGroupsRepeater)

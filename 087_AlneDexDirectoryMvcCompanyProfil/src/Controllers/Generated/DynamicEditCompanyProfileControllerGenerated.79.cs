@@ -20,7 +20,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 
 
 
-    public abstract partial class DynamicEditCompanyProfileControllerGenerated : AlneDex.Directory.Mvc.CompanyProfiles.DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicEditCompanyProfileModel>
+    public abstract partial class DynamicEditCompanyProfileControllerGenerated : AlneDex.Directory.Mvc.DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicEditCompanyProfileModel>
     {
                     
             public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextArea InitializeExpertiseElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement parent, AlneDex.Mvc.Community.Companies.Models.CompanyRegistryFieldModelValueNode fieldsRepeaterItem, int rowIdxFieldsRepeater, AlneDex.Mvc.Community.Companies.Models.CompanyRegistryFieldGroupModelValueNode item, int rowIdxFieldGroupsRepeater)

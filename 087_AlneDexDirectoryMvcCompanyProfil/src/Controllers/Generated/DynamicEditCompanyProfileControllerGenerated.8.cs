@@ -11,7 +11,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     /// <remarks>
     /// This type will be re-generated automatically or whenever the build is triggered, any modification in this file will be lost.
     /// </remarks>
-    public abstract partial class DynamicEditCompanyProfileControllerGenerated : global::AlneDex.Directory.Mvc.CompanyProfiles.Controllers.DirectoryControllerBase<global::AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicEditCompanyProfileModel>
+    public abstract partial class DynamicEditCompanyProfileControllerGenerated : global::AlneDex.Directory.Mvc.DirectoryControllerBase<global::AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicEditCompanyProfileModel>
     {
         public virtual global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel InitializeNameLabelElement(global::Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement parent, global::AlneDex.Mvc.Community.Companies.Models.CompanyRegistryFieldModelValueNode fieldsRepeaterItem, int rowIdxFieldsRepeater, global::AlneDex.Mvc.Community.Companies.Models.CompanyRegistryFieldGroupModelValueNode item, int rowIdxFieldGroupsRepeater)
         {

@@ -8,7 +8,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
     /// <summary>
     /// Controller DynamicEditFinancialRecordSupportControllerGenerated
     /// </summary>
-    public abstract partial class DynamicEditFinancialRecordSupportControllerGenerated : AlneDex.Directory.Mvc.Support.Controllers.DirectorySupportControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicEditCompanyProfileModel>
+    public abstract partial class DynamicEditFinancialRecordSupportControllerGenerated : AlneDex.Directory.Mvc.DirectorySupportControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicEditCompanyProfileModel>
     {
         
         #region Elements Declarations

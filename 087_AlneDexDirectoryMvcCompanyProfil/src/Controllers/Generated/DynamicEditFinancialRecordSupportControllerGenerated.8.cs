@@ -16,7 +16,7 @@ using AlneDex.Services.Community.Contracts.Implementation.Generated;
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
 
-    public abstract partial class DynamicEditFinancialRecordSupportControllerGenerated : Directory.Mvc.CompanyProfiles.Controllers.Generated.DirectorySupportControllerBase<Directory.Mvc.CompanyProfiles.Models.DynamicEditCompanyProfileModel>
+    public abstract partial class DynamicEditFinancialRecordSupportControllerGenerated : AlneDex.Directory.Mvc.DirectorySupportControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicEditCompanyProfileModel>
     {
 
         #region MVC Element getters

@@ -14,7 +14,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     /// Support class for screen: Company profile.
     /// The screen provides the full information about the company profile.
     /// </summary>
-    public abstract partial class DynamicEditFinancialRecordSupportControllerGenerated : AlneDex.Directory.Mvc.CompanyProfiles.Controllers.DirectorySupportControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicEditCompanyProfileModel>
+    public abstract partial class DynamicEditFinancialRecordSupportControllerGenerated : AlneDex.Directory.Mvc.DirectorySupportControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicEditCompanyProfileModel>
     {
         #region Member: frmMainForm_tblFinancialRecordsTable
 

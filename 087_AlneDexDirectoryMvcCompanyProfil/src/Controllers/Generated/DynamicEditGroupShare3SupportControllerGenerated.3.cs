@@ -24,7 +24,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     /// Class DynamicEditGroupShare3SupportControllerGenerated. This class is generated. It provides all the
     /// element definitions for the original Controller DynamicEditGroupShare3Controller.
     /// </summary>
-    public abstract partial class DynamicEditGroupShare3SupportControllerGenerated : AlneDex.Directory.Mvc.CompanyProfiles.Controllers.DirectorySupportControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicEditCompanyProfileModel>
+    public abstract partial class DynamicEditGroupShare3SupportControllerGenerated : AlneDex.Directory.Mvc.DirectorySupportControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicEditCompanyProfileModel>
     {
         /// <summary>
         /// Initializes a new MVCViewTableCell for PageElement "frmMainForm_fdsCompanyMemberFieldSet_tblCompanyMemberTable_trRow2_tdCell2".

@@ -2,7 +2,7 @@
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
-	public abstract partial class DynamicEditGroupShare3SupportControllerGenerated : AlneDex.Directory.Mvc.CompanyProfiles.Controllers.DirectorySupportControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicEditCompanyProfileModel>
+	public abstract partial class DynamicEditGroupShare3SupportControllerGenerated : AlneDex.Directory.Mvc.DirectorySupportControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicEditCompanyProfileModel>
 	{
 		/// <summary>
 		/// Initializes SpanChangedMemberIsLeader as Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan.

@@ -54,8 +54,6 @@ public abstract partial class DynamicMyCompanyProfileControllerGenerated : Direc
 	#region Definiton of view elements instances
 
 
-	protected MVCViewButton _btnCreateGen;
-	protected MVCViewButton _btnDeleteGen;
 	#endregion
 
 	#region Definiton of view elements accessors

@@ -127,7 +127,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         /// </summary>
 
 
-        protected MVCViewRatingMeter _frmMainFormTblFormContainerTrContentRowTdRightColumnDivBusinessIndicatorsAreaDivBusinessIndicatorsTblBusinessIndicatorsTableTrRatingRowTdRatingCellTblCompanyRatingTableTrCompanyRatingRowTdCompanyRatingMeterRmCompanyRatingMeter;
 
 
         /// <summary>

@@ -33,7 +33,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 
 
 
-        protected MVCViewLink _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrIsNotGroupTitleRowTdEditCellLnkIsNotGroupEdit;
 
 
 

@@ -17,8 +17,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
 	public abstract partial class DynamicMyCompanyProfileControllerGenerated : DirectoryControllerBase<DynamicMyCompanyProfileModel>
 	{
-        protected MVCViewLink _lnkMoreTopRecommendationsP3Gen;
-        protected MVCViewLink _lnkMoreLatestNewsP3Gen;
         public virtual void InitializeMoreTopRecommendationsP3GenElement()
         {
         if (this._lnkMoreTopRecommendationsP3Gen == null)

@@ -2,7 +2,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
 #pragma warning disable 1591
 
-    public abstract partial class DynamicMyCompanyProfileControllerGenerated : AlneDex.Directory.Mvc.CompanyProfiles.Controllers.DirectoryControllerBase
+    public abstract partial class DynamicMyCompanyProfileControllerGenerated : AlneDex.Directory.Mvc.DirectoryControllerBase
     <
         AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicMyCompanyProfileModel>
     {

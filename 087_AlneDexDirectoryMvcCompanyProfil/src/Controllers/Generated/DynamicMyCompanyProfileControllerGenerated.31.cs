@@ -6,7 +6,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	/// MVC Controller responsible for visualization and manipulation of DynamicMyCompanyProfile. This controller is base to the one with user code.
 	/// </summary>
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Fenlalio.MVC.Reborn.TT", "2.1")]
-	public abstract partial class DynamicMyCompanyProfileControllerGenerated : global::AlneDex.Directory.Mvc.Controllers.DirectoryControllerBase<global::AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicMyCompanyProfileModel>
+	public abstract partial class DynamicMyCompanyProfileControllerGenerated : global::AlneDex.Directory.Mvc.DirectoryControllerBase<global::AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicMyCompanyProfileModel>
 	{
 		/// <summary>
 		/// Initializes the 'spnCustomTextBox' element.

@@ -5,7 +5,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     /// <summary>
     ///DynamicMyCompanyProfileController 的 Controller - DynamicMyCompanyProfileControllerGenerated
     /// </summary>
-    public abstract partial class DynamicMyCompanyProfileControllerGenerated : global::AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Base.DirectoryControllerBase<global::AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicMyCompanyProfileModel>
+    public abstract partial class DynamicMyCompanyProfileControllerGenerated : global::AlneDex.Directory.Mvc.DirectoryControllerBase<global::AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicMyCompanyProfileModel>
     {
         /// <summary>
         /// 初始化 id 为 "spnYouTubeUrl" 的 MVCViewSpan 元素

@@ -28,7 +28,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	/// <remarks>DEVELOPER NOTE: Do not change any of the code in this file since regeneration would overwrite aforementioned changes.
 	///			 Instead create (or regenerate if missing) and modify the actual controller class (DynamicMyCompanyProfileController) derived from this class.
 	///			 The derived controller class is never overwritten by the generation process.</remarks>
-	public abstract partial class DynamicMyCompanyProfileControllerGenerated : AlneDex.Directory.Mvc.Controllers.DirectoryControllerBase<DynamicMyCompanyProfileModel>
+	public abstract partial class DynamicMyCompanyProfileControllerGenerated : AlneDex.Directory.Mvc.DirectoryControllerBase<DynamicMyCompanyProfileModel>
 	{
 		#region Methods
 

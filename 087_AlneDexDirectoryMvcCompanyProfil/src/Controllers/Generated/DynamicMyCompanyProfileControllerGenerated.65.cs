@@ -21,7 +21,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 	
-	public abstract partial class DynamicMyCompanyProfileControllerGenerated : global::AlneDex.Directory.Mvc.CompanyProfiles.Controllers.DirectoryControllerBase<DynamicMyCompanyProfileModel>
+	public abstract partial class DynamicMyCompanyProfileControllerGenerated : global::AlneDex.Directory.Mvc.DirectoryControllerBase<DynamicMyCompanyProfileModel>
 	{
 
 		/// <summary>

@@ -29,7 +29,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.DynamicPerspectiveService;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
-    public abstract partial class DynamicMyCompanyProfileControllerGenerated : AlneDex.Directory.Mvc.CompanyProfiles.Controllers.DirectoryControllerBase<DynamicMyCompanyProfileModel>
+    public abstract partial class DynamicMyCompanyProfileControllerGenerated : AlneDex.Directory.Mvc.DirectoryControllerBase<DynamicMyCompanyProfileModel>
     {
         #region Element Initializers
 

@@ -25,7 +25,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using AlneDex.Mvc.Community.CompanyClassifications.Models.Generated;
     using AlneDex.Mvc.Community.SharedLibrary.Common.Components;
     
-    public abstract partial class DynamicMyCompanyProfileControllerGenerated : AlneDex.Directory.Mvc.CompanyProfiles.Controllers.DirectoryControllerBase<DynamicMyCompanyProfileModel>
+    public abstract partial class DynamicMyCompanyProfileControllerGenerated : AlneDex.Directory.Mvc.DirectoryControllerBase<DynamicMyCompanyProfileModel>
     {
         
         /// <summary>

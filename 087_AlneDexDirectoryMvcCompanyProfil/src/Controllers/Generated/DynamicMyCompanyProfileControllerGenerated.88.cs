@@ -23,8 +23,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
 		
 		
 		
-		protected MVCViewButton _btnSetToVisibleGen;
-		protected MVCViewButton _btnSetToHiddenGen;
 		
 		#region Retrieve launchers
 

@@ -7,7 +7,7 @@ using Fenlalio.CommonLibrary.Standards.Expressions;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
-	public abstract partial class EditGroupShareSupportControllerGenerated : AlneDex.Directory.Mvc.CompanyProfiles.Controllers.DirectorySupportControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.CompanyGroupEditModel>
+	public abstract partial class EditGroupShareSupportControllerGenerated : AlneDex.Directory.Mvc.DirectorySupportControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.CompanyGroupEditModel>
 	{
 		public virtual void InitializeMainFormMemberApprovalLogsFieldSetMemberApprovalLogsTableElement()
 		{

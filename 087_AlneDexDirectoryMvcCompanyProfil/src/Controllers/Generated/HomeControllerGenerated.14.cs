@@ -46,7 +46,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     /// before-action hook, runs its Internal method, then the after-action hook, and charges the
     /// view action only when the action succeeded.
     /// </summary>
-    public abstract partial class HomeControllerGenerated : AlneDex.Directory.Mvc.CompanyProfiles.Controllers.DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.HomeModel>
+    public abstract partial class HomeControllerGenerated : AlneDex.Directory.Mvc.DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.HomeModel>
     {
         
         

@@ -21,7 +21,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	/// <summary>
 	/// The background and partially generated code base for the Mvc controller class: AlneDex.Directory.Mvc.CompanyProfiles.Controllers.InviteCompanyController
 	/// </summary>
-	public abstract partial class InviteCompanyControllerGenerated : AlneDex.Directory.Mvc.CompanyProfiles.Controllers.DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.InviteCompanyModel>
+	public abstract partial class InviteCompanyControllerGenerated : AlneDex.Directory.Mvc.DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.InviteCompanyModel>
 	{
 
 		/// <summary>

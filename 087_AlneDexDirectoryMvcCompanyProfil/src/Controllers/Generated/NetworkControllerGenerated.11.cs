@@ -17,7 +17,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using AlneDex.Mvc.Community.Directory.Models.Generated;
     
     
-    public abstract partial class NetworkControllerGenerated : AlneDex.Directory.Mvc.CompanyProfiles.Controllers.DirectoryControllerBase<NetworkModel>
+    public abstract partial class NetworkControllerGenerated : AlneDex.Directory.Mvc.DirectoryControllerBase<NetworkModel>
     {
 
         [Generated()]

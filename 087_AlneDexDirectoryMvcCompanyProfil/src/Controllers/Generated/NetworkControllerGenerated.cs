@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Web;
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
-	public abstract partial class NetworkControllerGenerated : AlneDex.Directory.Mvc.CompanyProfiles.Controllers.DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.NetworkModel>
+	public abstract partial class NetworkControllerGenerated : AlneDex.Directory.Mvc.DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.NetworkModel>
 	{
 		private const global::System.String AREA_NAME = "CompanyProfiles";
 		private const global::System.String CONTROLLER_NAME = "Network";

@@ -14,7 +14,7 @@ using System;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
-	public abstract partial class PartnerCompanyControllerGenerated : AlneDex.Directory.Mvc.Controllers.DirectoryControllerBase<PartnerCompanyModel>
+	public abstract partial class PartnerCompanyControllerGenerated : AlneDex.Directory.Mvc.DirectoryControllerBase<PartnerCompanyModel>
 	{
 		/// <summary>
 		/// Abstract partial base for the partner-company screen. The only entry point is the GET

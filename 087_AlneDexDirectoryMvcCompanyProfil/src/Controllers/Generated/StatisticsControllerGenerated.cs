@@ -33,7 +33,7 @@ using Fenlalio.CommonLibrary.List;
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
     public abstract class StatisticsControllerGenerated :
-        AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated.DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.StatisticsModel>
+        AlneDex.Directory.Mvc.DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.StatisticsModel>
     {
         private const string AREA_NAME = "CompanyProfiles";
         private const string CONTROLLER_NAME = "Statistics";

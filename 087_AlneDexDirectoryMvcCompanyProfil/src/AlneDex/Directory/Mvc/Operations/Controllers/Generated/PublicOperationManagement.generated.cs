@@ -34,7 +34,7 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated {
     /// <summary>
     /// Controller class for Public Operation Management.
     /// </summary>
-    public abstract partial class PublicOperationManagementControllerGenerated : AlneDex.Directory.Mvc.Operations.Controllers.DirectoryManagementControllerBase<AlneDex.Directory.Mvc.Operations.Models.PublicOperationManagementModel> {
+    public abstract partial class PublicOperationManagementControllerGenerated : AlneDex.Directory.Mvc.DirectoryManagementControllerBase<AlneDex.Directory.Mvc.Operations.Models.PublicOperationManagementModel> {
         
         /// <summary>
         /// Initialize method for the reference element in reference column.

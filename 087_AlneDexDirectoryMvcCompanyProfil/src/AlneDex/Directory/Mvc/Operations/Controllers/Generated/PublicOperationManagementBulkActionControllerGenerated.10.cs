@@ -29,7 +29,7 @@ using AlneDex.Directory.Mvc.Operations.Constants;
 
 namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
 {
-	public abstract partial class PublicOperationManagementBulkActionControllerGenerated : AlneDex.Directory.Mvc.Controllers.DirectoryManagementControllerBase<PublicOperationManagementBulkActionModel>
+	public abstract partial class PublicOperationManagementBulkActionControllerGenerated : AlneDex.Directory.Mvc.DirectoryManagementControllerBase<PublicOperationManagementBulkActionModel>
 	{
         /// <summary>
         /// Builds the result grid once and caches it in the field, so later calls in the same

@@ -29,7 +29,7 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
 	/// <summary>
 	/// Class PublicOperationManagementBulkActionControllerGenerated. Generated.
 	/// </summary>
-	public abstract partial class PublicOperationManagementBulkActionControllerGenerated: AlneDex.Directory.Mvc.Operations.Controllers.DirectoryManagementControllerBase<AlneDex.Directory.Mvc.Operations.Models.PublicOperationManagementBulkActionModel>
+	public abstract partial class PublicOperationManagementBulkActionControllerGenerated: AlneDex.Directory.Mvc.DirectoryManagementControllerBase<AlneDex.Directory.Mvc.Operations.Models.PublicOperationManagementBulkActionModel>
 	{
 		#region Elements
 

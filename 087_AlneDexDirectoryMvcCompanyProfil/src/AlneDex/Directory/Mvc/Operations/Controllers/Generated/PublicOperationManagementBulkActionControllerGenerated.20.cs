@@ -2,7 +2,7 @@ using System.Linq;
 
 namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
 {
-    public abstract partial class PublicOperationManagementBulkActionControllerGenerated : AlneDex.Directory.Mvc.Operations.Controllers.DirectoryManagementControllerBase<AlneDex.Directory.Mvc.Operations.Models.PublicOperationManagementBulkActionModel>
+    public abstract partial class PublicOperationManagementBulkActionControllerGenerated : AlneDex.Directory.Mvc.DirectoryManagementControllerBase<AlneDex.Directory.Mvc.Operations.Models.PublicOperationManagementBulkActionModel>
     {
         /// <summary>
         /// Executes the task of searching

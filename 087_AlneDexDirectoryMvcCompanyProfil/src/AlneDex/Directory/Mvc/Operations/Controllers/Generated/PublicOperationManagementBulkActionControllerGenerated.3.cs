@@ -16,7 +16,7 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
     /// <summary>
     /// Represents the Controller that manages the model 'PublicOperationManagementBulkAction'.
     /// </summary>
-    public abstract partial class PublicOperationManagementBulkActionControllerGenerated : AlneDex.Directory.Mvc.Operations.Controllers.DirectoryManagementControllerBase<AlneDex.Directory.Mvc.Operations.Models.PublicOperationManagementBulkActionModel>
+    public abstract partial class PublicOperationManagementBulkActionControllerGenerated : AlneDex.Directory.Mvc.DirectoryManagementControllerBase<AlneDex.Directory.Mvc.Operations.Models.PublicOperationManagementBulkActionModel>
 	{
 		/// <summary>
 		/// Called when the view elements of 'PublicOperationManagementBulkAction' are being initialized.

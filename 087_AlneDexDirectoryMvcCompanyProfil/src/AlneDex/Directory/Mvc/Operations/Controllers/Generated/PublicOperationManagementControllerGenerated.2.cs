@@ -20,7 +20,7 @@ using Fenlalio.CommonLibrary.MvcBase.Administration.Controllers;
 
 namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
 {
-	public abstract partial class PublicOperationManagementControllerGenerated : AlneDex.Directory.Mvc.Controllers.DirectoryManagementControllerBase<PublicOperationManagementModel>
+	public abstract partial class PublicOperationManagementControllerGenerated : AlneDex.Directory.Mvc.DirectoryManagementControllerBase<PublicOperationManagementModel>
 	{
 
 		#region Initializers

@@ -20,7 +20,7 @@ using AlneDex.Directory.Mvc.Operations.Models;
 
 namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
 {
-    public abstract partial class PublicOperationManagementControllerGenerated : AlneDex.Directory.Mvc.Operations.Controllers.DirectoryManagementControllerBase<AlneDex.Directory.Mvc.Operations.Models.PublicOperationManagementModel>
+    public abstract partial class PublicOperationManagementControllerGenerated : AlneDex.Directory.Mvc.DirectoryManagementControllerBase<AlneDex.Directory.Mvc.Operations.Models.PublicOperationManagementModel>
     {
         public virtual void SetCustomSearchGridState()
         {

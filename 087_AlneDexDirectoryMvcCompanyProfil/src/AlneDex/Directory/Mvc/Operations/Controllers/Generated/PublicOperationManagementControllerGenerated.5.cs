@@ -24,7 +24,7 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
 
     using AlneDex.Mvc.Community.Operations.Models.Generated;
 
-    public abstract partial class PublicOperationManagementControllerGenerated : AlneDex.Directory.Mvc.Operations.Controllers.DirectoryManagementControllerBase<AlneDex.Directory.Mvc.Operations.Models.PublicOperationManagementModel>
+    public abstract partial class PublicOperationManagementControllerGenerated : AlneDex.Directory.Mvc.DirectoryManagementControllerBase<AlneDex.Directory.Mvc.Operations.Models.PublicOperationManagementModel>
     {
         /// <summary>
         /// Builds the search button once per controller instance. Later calls return without

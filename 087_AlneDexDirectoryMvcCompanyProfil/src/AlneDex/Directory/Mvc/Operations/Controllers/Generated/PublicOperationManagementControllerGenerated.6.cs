@@ -1,7 +1,7 @@
 namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated {
     
     
-    public abstract partial class PublicOperationManagementControllerGenerated : AlneDex.Directory.Mvc.Operations.DirectoryManagementControllerBase<AlneDex.Directory.Mvc.Operations.Models.PublicOperationManagementModel> {
+    public abstract partial class PublicOperationManagementControllerGenerated : AlneDex.Directory.Mvc.DirectoryManagementControllerBase<AlneDex.Directory.Mvc.Operations.Models.PublicOperationManagementModel> {
         
         #region MVCViewElements
 
