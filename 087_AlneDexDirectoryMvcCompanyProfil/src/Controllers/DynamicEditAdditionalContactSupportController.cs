@@ -7,7 +7,6 @@ using System.Linq;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Base;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controllers;

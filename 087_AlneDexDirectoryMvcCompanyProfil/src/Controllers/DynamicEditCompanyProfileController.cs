@@ -30,7 +30,6 @@ using Fenlalio.CommonLibrary.MvcLib.ElementSkinCompiler.SkinTokens;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ModelSkinCompiler.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ModelSkinCompiler.TreeModelValueTypes.ComboValueTypes;
-using Fenlalio.CommonLibrary.MvcLib.STS.UserContext;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.ControlElements;
 using AlneDex.Archive.Client;
 using AlneDex.Directory.Services.Contracts;

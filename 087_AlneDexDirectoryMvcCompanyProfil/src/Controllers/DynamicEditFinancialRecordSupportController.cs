@@ -8,7 +8,6 @@ using AlneDex.Mvc.Community.Companies.Models.Generated;
 using AlneDex.Mvc.Community.Documents.ViewHandlers;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ModelValidation;

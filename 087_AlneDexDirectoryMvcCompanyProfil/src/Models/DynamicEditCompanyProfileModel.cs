@@ -33,7 +33,6 @@ using System.ComponentModel.DataAnnotations;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Models.Producers;
-using Fenlalio.CommonLibrary.MvcLib.STS.UserContext;
 using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Users;
 using AlneDex.ReferenceData.Mvc.Client.Aspects.Caching;

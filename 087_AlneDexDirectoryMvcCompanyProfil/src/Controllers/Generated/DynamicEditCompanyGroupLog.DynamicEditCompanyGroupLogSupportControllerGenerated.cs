@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Web;
-using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.Common.Validation.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Common;

@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcBase.ModelBase.Common;
 using Fenlalio.CommonLibrary.Common.Log;
-using Fenlalio.CommonLibrary.Common.Utils.Extensions;
 using Fenlalio.CommonLibrary.Common.Translation;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.Services.Contracts;

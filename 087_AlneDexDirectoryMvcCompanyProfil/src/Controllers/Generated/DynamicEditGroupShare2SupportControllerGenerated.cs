@@ -31,10 +31,10 @@ using Fenlalio.CommonLibrary.Services.Model.Reporting;
 using Fenlalio.CommonLibrary.Services.Model.ValidationResult;
 using Fenlalio.CommonLibrary.Web.Extensions;
 using Fenlalio.CommonLibrary.Web.Mvc.Extensions;
-using Vortal.ReferenceData.Mvc.Model.ReferenceData;
-using Vortal.ReferenceData.Services.Contracts.Model.ReferenceData;
-using Vortal.ReferenceData.Services.Contracts.Model.ReferenceData.Extensions;
-using Vortal.Translator.Services.Contracts;
+using Fenlalio.ReferenceData.Mvc.Model.ReferenceData;
+using Fenlalio.ReferenceData.Services.Contracts.Model.ReferenceData;
+using Fenlalio.ReferenceData.Services.Contracts.Model.ReferenceData.Extensions;
+using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Services.Contracts;
 using AlneDex.Directory.Services.Contracts.Context;
@@ -60,7 +60,7 @@ using AlneDex.Services.Community.Contracts.Context.Queries.Company;
 using AlneDex.Mvc.Community.Directory.Models.SearchResults;
 using System.Web.Mvc;
 using System.Web.Mvc.Ajax;
-using Vortal.ReferenceData.Mvc.Model;
+using Fenlalio.ReferenceData.Mvc.Model;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -15,8 +15,8 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Extensions;
     
-    using Vortal.Common.Contracts.DataContracts;
-    using Vortal.Common.Contracts.ServiceContracts;
+    using Fenlalio.Common.Contracts.DataContracts;
+    using Fenlalio.Common.Contracts.ServiceContracts;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;

@@ -19,7 +19,6 @@ using Fenlalio.CommonLibrary.MvcLib.Routing;
 using Fenlalio.CommonLibrary.MvcLib.Interfaces;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Attributes;
-using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Session;
 using Fenlalio.CommonLibrary.MvcBase.Site.Models;

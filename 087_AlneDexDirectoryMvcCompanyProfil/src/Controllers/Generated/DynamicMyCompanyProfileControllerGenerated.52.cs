@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Internationalization;
 using Fenlalio.CommonLibrary.Common.ExceptionHandling;
-using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ComplexDataBinders;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
