@@ -1,0 +1,16 @@
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    /// <summary>
+    /// A text box for an amount of money.
+    /// </summary>
+    public class MvcViewCurrencyBox : MVCViewTextBox
+    {
+        public MvcViewCurrencyBox()
+        {
+        }
+
+        public MvcViewCurrencyBox(string screenCode) : base(screenCode)
+        {
+        }
+    }
+}
