@@ -9,7 +9,6 @@ using System.Linq;
 using System.Web.Mvc;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
@@ -28,7 +27,6 @@ using Fenlalio.CommonLibrary.MvcLib.Modals.Messaging;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using AlneDex.Directory.Mvc.CompanyProfiles.CollectionViewModels;
 using Fenlalio.CommonLibrary.Common.Cryptography.PasswordGenerators;
-using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
@@ -53,7 +51,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
         /// Fills the init view method request message
         /// </summary>
         /// <param name="req">The message to fill</param>
-        protected override void FillInitModelRequestMessage(InitCompanySearchViewModelRequestMessage req)
+        protected override void FillInitModelRequestMessage(AlneDex.Directory.Services.Contracts.CompanyProfiles.InitCompanySearchViewModelRequestMessage req)
         {
             base.FillInitModelRequestMessage(req);                   
         }
@@ -62,7 +60,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
         /// Fills the model with the response from the init view servic call.
         /// </summary>
         /// <param name="resp">The response from the init view call</param>
-        protected override void FillModel(InitCompanySearchViewModelResponseMessage resp)
+        protected override void FillModel(AlneDex.Directory.Services.Contracts.CompanyProfiles.InitCompanySearchViewModelResponseMessage resp)
         {
             base.FillModel(resp);
 
