@@ -1,5 +1,7 @@
 using System;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
 using System.ServiceModel;
 using AlneDex.POT.Services.Contracts.Pot;
 using AlneDex.WindowsServices.QueueReaderLog;
@@ -43,6 +45,18 @@ namespace AlneDex.Tests
 
         [Test]
         public void BatchCountsAsStoredOnlyWhenThePotServiceReportsSuccess()
+        {
+            // Under Mono these calls leave a completed TransactionScope on their thread, which would
+            // fail the next test's database calls there: they run on a thread of their own.
+            Exception failure = null;
+            var thread = new Thread(() => { try { StoreThroughThePotService(); } catch (Exception e) { failure = e; } });
+            thread.Start();
+            thread.Join();
+            if (failure != null)
+                ExceptionDispatchInfo.Capture(failure).Throw();
+        }
+
+        private static void StoreThroughThePotService()
         {
             var logs = new CustomList<BTLog> { new BTLog(), new BTLog() };
             var job = new QueueReaderLogService();
