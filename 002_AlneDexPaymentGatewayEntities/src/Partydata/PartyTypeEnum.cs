@@ -13,6 +13,8 @@ namespace AlneDex.PaymentGateway.Entities.Partydata
 	public enum PartyTypeEnum
   {
 		Company,
-		User
+		User,
+		ONA,
+		NTW
   }
 }
