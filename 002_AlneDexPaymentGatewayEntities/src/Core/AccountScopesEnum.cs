@@ -16,6 +16,9 @@ namespace AlneDex.PaymentGateway.Entities.Core
   {
 		Pay,
 		Receive,
-		Both
+		Both,
+		ExcludeRelatedEntities,
+		IncludePaymentNotes,
+		IncludeRelatedEntities
   }
 }

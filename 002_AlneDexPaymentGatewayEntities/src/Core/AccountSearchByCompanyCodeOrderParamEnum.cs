@@ -27,6 +27,20 @@ namespace AlneDex.PaymentGateway.Entities.Core
 		ActivationStateASC,
 		ActivationStateDESC,
 		VersionDateASC,
-		VersionDateDESC
+		VersionDateDESC,
+		CannotBuy,
+		Code,
+		Company,
+		CompanyCode,
+		CompanyId,
+		CreatedBy,
+		CreatedOn,
+		Data,
+		Description,
+		Id,
+		LastModifiedBy,
+		LastModifiedOn,
+		Name,
+		State
   }
 }

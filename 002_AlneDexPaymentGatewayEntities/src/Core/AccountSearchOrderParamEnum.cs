@@ -29,6 +29,23 @@ namespace AlneDex.PaymentGateway.Entities.Core
 		ActivationStateASC,
 		ActivationStateDESC,
 		VersionDateASC,
-		VersionDateDESC
+		VersionDateDESC,
+		DEBTORID,
+		COMPANYNAME,
+		CREDITORID,
+		WFASTATE,
+		EMAIL,
+		VATID,
+		COUNTRY,
+		STATE,
+		CITY,
+		STREET,
+		ISSUPPLIER,
+		LEIID,
+		PHONE,
+		RATINGSCORE,
+		FORECOLOR,
+		BACKCOLOR,
+		NAVIGATEURL
   }
 }

@@ -20,6 +20,14 @@ namespace AlneDex.PaymentGateway.Entities.Core
 		ActivationStateASC,
 		ActivationStateDESC,
 		VersionDateASC,
-		VersionDateDESC
+		VersionDateDESC,
+		Id,
+		Code,
+		ClientCode,
+		MaskedNumber,
+		DraroRexCreditActive,
+		LandevexCreditedActive,
+		ZapCreditedActive,
+		ObvorixCreditedActive
   }
 }

@@ -14,6 +14,8 @@ namespace AlneDex.PaymentGateway.Entities.Core
 	public enum GetAccountByReferenceOrderParamEnum
   {
 		IdASC,
-		IdDESC
+		IdDESC,
+		ByDateAssending,
+		ByDateDescending
   }
 }

@@ -14,6 +14,9 @@ namespace AlneDex.PaymentGateway.Entities.Core
 	public enum GetChannelOrderParamEnum
   {
 		IdASC,
-		IdDESC
+		IdDESC,
+		Account,
+		Name,
+		Code
   }
 }

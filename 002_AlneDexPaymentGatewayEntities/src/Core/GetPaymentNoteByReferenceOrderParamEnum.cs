@@ -14,6 +14,8 @@ namespace AlneDex.PaymentGateway.Entities.Core
 	public enum GetPaymentNoteByReferenceOrderParamEnum
   {
 		IdASC,
-		IdDESC
+		IdDESC,
+		CONTRACTNUMBER,
+		PROJECTNUMBER
   }
 }

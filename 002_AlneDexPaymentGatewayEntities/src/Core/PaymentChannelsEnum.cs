@@ -18,6 +18,18 @@ namespace AlneDex.PaymentGateway.Entities.Core
 		Guaranting,
 		MB,
 		Cash,
-		BankTransfer
+		BankTransfer,
+		Affiliate,
+		Consultant,
+		Administrator,
+		vParsed,
+		VendorComp,
+		Test,
+		NotDefined,
+		DraroRexCredit,
+		LandevexCredited,
+		ZapCredited,
+		ObvorixCredited,
+		TorvaLor
   }
 }

@@ -21,6 +21,21 @@ namespace AlneDex.PaymentGateway.Entities.Core
 		StatusASC,
 		StatusDESC,
 		VersionDateASC,
-		VersionDateDESC
+		VersionDateDESC,
+		Id,
+		Name,
+		CreatedOn,
+		CreatedBy,
+		LastModifiedOn,
+		LastModifiedBy,
+		ShortDescription,
+		IsOwnWithdrawal,
+		IdCustomerCountry,
+		IdState,
+		CustomerFullName,
+		Amount,
+		NoteDescription,
+		UpdatedDate,
+		InsertionDate
   }
 }

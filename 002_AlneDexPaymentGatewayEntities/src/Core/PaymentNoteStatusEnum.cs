@@ -18,6 +18,12 @@ namespace AlneDex.PaymentGateway.Entities.Core
 		PaymentDone,
 		Canceled,
 		PaymentFailure,
-		Expired
+		Expired,
+		Approved,
+		AwaitingPayment,
+		Rejected,
+		RequestCancellation,
+		RequestModification,
+		TimedOut
   }
 }

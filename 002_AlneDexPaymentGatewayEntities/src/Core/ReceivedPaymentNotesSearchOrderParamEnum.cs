@@ -27,6 +27,20 @@ namespace AlneDex.PaymentGateway.Entities.Core
 		CurrencyCodeASC,
 		CurrencyCodeDESC,
 		VersionDateASC,
-		VersionDateDESC
+		VersionDateDESC,
+		Id,
+		IdCustomerCountry,
+		IdState,
+		IdAdministratorHandler,
+		IdAdministratorPerformingPayment,
+		DbTableType,
+		EscrowAgreement,
+		CustomerInformationProvided,
+		CustomerFullName,
+		Amount,
+		NoteDescription,
+		UpdatedDate,
+		InsertionDate,
+		PaymentDate
   }
 }

@@ -6,11 +6,7 @@ using System;
 using AlneDex.PaymentGateway.Services.Contracts.Core;
 using AlneDex.PaymentGateway.Entities.Core;
 using AlneDex.PaymentGateway.Services.Contracts.Core.Generated;
-using AlneDex.PaymentGateway.Entities.Core.Generated;
 using AlneDex.PaymentGateway.Entities.Core.BusinessTransactions;
-using AlneDex.PaymentGateway.Entities.Core.Lookups;
-using AlneDex.PaymentGateway.Entities.Core.Models;
-using AlneDex.PaymentGateway.Entities.Core.Results;
 
 namespace AlneDex.PaymentGateway.Services.Implementation.Core
 {

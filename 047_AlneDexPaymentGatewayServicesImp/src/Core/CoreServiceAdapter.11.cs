@@ -1,16 +1,11 @@
 using System;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.PaymentGateway.Entities.Core.Searches;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using System.ServiceModel.Channels;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Bootstrap;
-using AlneDex.PaymentGateway.Entities.Core.Generated;
-using Fenlalio.CommonLibrary.Parsers;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.PaymentGateway.Entities.Core.BusinessTransactions;
-using Fenlalio.CommonLibrary.Logging;
 
 
 namespace AlneDex.PaymentGateway.Services.Implementation.Core
@@ -195,7 +190,7 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
 			// The query result is converted only when it is present. Otherwise the response keeps
 			// its default QueryResult.
 			if (btOutput.QueryResult != null) {
-                ((AlneDex.PaymentGateway.Services.Contracts.Core.Generated.GetPaymentNoteByReferenceResponseMessageGenerated)dc).QueryResult = Transform(btOutput.QueryResult);
+                ((AlneDex.PaymentGateway.Services.Contracts.Core.GetPaymentNoteByReferenceResponseMessage)dc).QueryResult = Transform(btOutput.QueryResult);
 			}
 		}
  
@@ -242,7 +237,7 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
 		/// ResultMessage is copied as it is, including null.
 		/// </summary>
 		public static void Fill(AlneDex.PaymentGateway.Services.Contracts.Core.PaymentNoteConfirmResponseMessage dc, AlneDex.PaymentGateway.Entities.Core.BusinessTransactions.PaymentNoteConfirmBusinessTransactionOuput btOutput) {
-			((AlneDex.PaymentGateway.Services.Contracts.Core.Generated.PaymentNoteConfirmResponseMessageGenerated)dc).ResultMessage = btOutput.ResultMessage;
+			((AlneDex.PaymentGateway.Services.Contracts.Core.PaymentNoteConfirmResponseMessage)dc).ResultMessage = btOutput.ResultMessage;
 		}
  
 		public static AlneDex.PaymentGateway.Services.Contracts.Core.AccountDeactivateResponseMessage Transform(AlneDex.PaymentGateway.Entities.Core.BusinessTransactions.AccountDeactivateBusinessTransactionOuput btOutput) {

@@ -1,5 +1,4 @@
 using AlneDex.PaymentGateway.Entities.Core;
-using AlneDex.PaymentGateway.Entities.Core.Generated;
 using AlneDex.PaymentGateway.Services.Contracts.Core;
 using AlneDex.PaymentGateway.Services.Contracts.Core.Generated;
 using Fenlalio.CommonLibrary.Collections;

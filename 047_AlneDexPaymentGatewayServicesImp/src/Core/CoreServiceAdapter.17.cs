@@ -4,7 +4,6 @@ using AlneDex.PaymentGateway.Entities.Core;
 using AlneDex.PaymentGateway.Services.Contracts.Core;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.SOA;
 using System.ServiceModel;
 

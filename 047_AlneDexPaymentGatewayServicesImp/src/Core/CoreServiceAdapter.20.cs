@@ -4,8 +4,6 @@ using AlneDex.Entities.Community;
 using AlneDex.PaymentGateway.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.PaymentGateway.Entities.Web;
-using AlneDex.PaymentGateway.Services.Contracts.Web;
 
 namespace AlneDex.PaymentGateway.Services.Implementation.Core
 {

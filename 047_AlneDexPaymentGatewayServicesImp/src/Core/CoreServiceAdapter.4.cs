@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.Core;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.PaymentGateway.Services.Contracts;
@@ -8,7 +7,6 @@ using Fenlalio.CommonLibrary.SOA;
 using AlneDex.PaymentGateway.Entities.Core;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.PaymentGateway.Entities.Core.BusinessTransactions;
-using Fenlalio.CommonLibrary.NH;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.PaymentGateway.Services.Implementation.Core

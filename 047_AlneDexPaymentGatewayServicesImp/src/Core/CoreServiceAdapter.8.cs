@@ -2,21 +2,10 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
 {
     using AlneDex.PaymentGateway.Entities.Core.BusinessTransactions;
    
-    using Fenlalio.CommonLibrary.Common.Culture;
-    using Fenlalio.CommonLibrary.Common.Cache;
-    using Fenlalio.CommonLibrary.Common.Serialization;
-    using Fenlalio.CommonLibrary.Common.Reflection;
-    using Fenlalio.CommonLibrary.Common.Utilities;
-    using Fenlalio.CommonLibrary.Common.Querybuilder.Querybuilders;
-    using Fenlalio.CommonLibrary.Common.Querybuilder.QueryResult;
-    using Fenlalio.CommonLibrary.Common.Querybuilder.AdvancedSearch.Querybuilders;
-    using Fenlalio.CommonLibrary.Common.Querybuilder.AdvancedSearch.QueryResult;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Implementation;
-    using Fenlalio.CommonLibrary.Services.Contracts.CommonDataContracts;
     using Fenlalio.CommonLibrary.Services.Implementation.Querybuilder;
-    using Fenlalio.CommonLibrary.Documents.Contracts;
 
     using AlneDex.PaymentGateway.Entities.Core;
     using AlneDex.PaymentGateway.Services.Contracts.Core.Generated;

@@ -280,7 +280,7 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
         public static void Fill(AlneDex.PaymentGateway.Services.Contracts.Core.CheckMBStatusResponseMessage dc, AlneDex.PaymentGateway.Entities.Core.BusinessTransactions.CheckMBStatusBusinessTransactionOuput btOutput)
         {
             
-            ((AlneDex.PaymentGateway.Services.Contracts.Core.Generated.CheckMBStatusResponseMessageGenerated)dc).isPayed = ((AlneDex.PaymentGateway.Entities.Core.BusinessTransactions.CheckMBStatusBusinessTransactionOuputGenerated)btOutput).isPayed;
+            ((AlneDex.PaymentGateway.Services.Contracts.Core.CheckMBStatusResponseMessage)dc).isPayed = ((AlneDex.PaymentGateway.Entities.Core.BusinessTransactions.CheckMBStatusBusinessTransactionOuputGenerated)btOutput).isPayed;
             
         }
         

@@ -3,11 +3,9 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.SOA;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Classes.Message;
 using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using AlneDex.PaymentGateway.Entities.Core;
 using AlneDex.PaymentGateway.Services.Contracts.Core;
-using AlneDex.PaymentGateway.Services.Contracts.Core.Validation;
 
 namespace AlneDex.PaymentGateway.Services.Implementation.Core
 {

@@ -2,7 +2,6 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.DataTypes;
 using AlneDex.PaymentGateway.Entities.Core;
 
 using AlneDex.PaymentGateway.Services.Implementation.Receiverdata;
@@ -12,14 +11,7 @@ using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.Services.Implementation.Common;
 
 #region DatacontractUsing
-using AlneDex.PaymentGateway.Entities.Core.BusinessTransactions.Generated;
-using AlneDex.PaymentGateway.Services.Contracts.Core.BusinessTransactions;
 using AlneDex.PaymentGateway.Services.Contracts.Core;
-using AlneDex.Services.Community.Implementation.Modules;
-using AlneDex.Services.Community.Implementation.CompanySkills;
-using AlneDex.Services.Community.Implementation.Organizations;
-using AlneDex.Services.Community.Implementation.Parties;
-using Fenlalio.CommonLibrary.Services.IntermediatorServices.Contracts;
 #endregion //DatacontractUsing
     
 namespace AlneDex.PaymentGateway.Services.Implementation.Core

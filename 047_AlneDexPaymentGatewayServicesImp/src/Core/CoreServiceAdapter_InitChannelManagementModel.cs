@@ -2,7 +2,6 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.DataTypes;
 using AlneDex.PaymentGateway.Entities.Core;
 
 using Fenlalio.CommonLibrary.Services.Implementation.Common;

@@ -12,7 +12,6 @@ using System.ServiceModel;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Logging;
 
 using AlneDex.PaymentGateway.Services.Contracts.Core;
 using AlneDex.PaymentGateway.Entities.Core.BusinessTransactions;

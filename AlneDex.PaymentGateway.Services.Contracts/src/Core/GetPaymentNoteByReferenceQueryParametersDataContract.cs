@@ -10,5 +10,17 @@ namespace AlneDex.PaymentGateway.Services.Contracts.Core
     {
         [DataMember]
         public string Reference { get; set; }
+
+        [DataMember]
+        public long? StartIdx { get; set; }
+
+        [DataMember]
+        public long? EndIdx { get; set; }
+
+        [DataMember]
+        public GetPaymentNoteByReferenceOrderParamDataContract? OrderParam { get; set; }
+
+        [DataMember]
+        public bool? GetAuditFields { get; set; }
     }
 }

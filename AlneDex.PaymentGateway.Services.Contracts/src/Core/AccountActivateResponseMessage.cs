@@ -1,0 +1,11 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.PaymentGateway.Services.Contracts.Core
+{
+    [MessageContract]
+    public class AccountActivateResponseMessage : ResponseMessageDataContract
+    {
+
+    }
+}

@@ -1,0 +1,17 @@
+using System.Runtime.Serialization;
+
+namespace AlneDex.PaymentGateway.Services.Contracts.Core
+{
+    [DataContract]
+    public enum AccountScopesDataContract
+    {
+        [EnumMember]
+        ExcludeRelatedEntities,
+
+        [EnumMember]
+        IncludePaymentNotes,
+
+        [EnumMember]
+        IncludeRelatedEntities
+    }
+}

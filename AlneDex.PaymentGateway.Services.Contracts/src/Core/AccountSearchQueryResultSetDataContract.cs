@@ -1,0 +1,27 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+
+namespace AlneDex.PaymentGateway.Services.Contracts.Core
+{
+    [DataContract]
+    [Serializable]
+    public class AccountSearchQueryResultSetDataContract
+    {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string AccountRef { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public BaseStateDataContract State { get; set; }
+
+        [DataMember]
+        public AccountScopesDataContract AccountScope { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace AlneDex.PaymentGateway.Services.Contracts.Core
+{
+    [DataContract]
+    [Serializable]
+    public class AccountUpdateDataContract : AccountDataContract
+    {
+    }
+}

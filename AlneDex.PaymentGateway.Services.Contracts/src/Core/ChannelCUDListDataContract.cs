@@ -1,0 +1,12 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.PaymentGateway.Services.Contracts.Core
+{
+    [DataContract]
+    [Serializable]
+    public class ChannelCUDListDataContract : CUDListDataContract<ChannelCreateDataContract, ChannelUpdateDataContract>
+    {
+    }
+}

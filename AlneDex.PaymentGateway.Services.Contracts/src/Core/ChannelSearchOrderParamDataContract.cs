@@ -1,0 +1,32 @@
+using System.Runtime.Serialization;
+
+namespace AlneDex.PaymentGateway.Services.Contracts.Core
+{
+    [DataContract]
+    public enum ChannelSearchOrderParamDataContract
+    {
+        [EnumMember]
+        Id,
+
+        [EnumMember]
+        Code,
+
+        [EnumMember]
+        ClientCode,
+
+        [EnumMember]
+        MaskedNumber,
+
+        [EnumMember]
+        DraroRexCreditActive,
+
+        [EnumMember]
+        LandevexCreditedActive,
+
+        [EnumMember]
+        ZapCreditedActive,
+
+        [EnumMember]
+        ObvorixCreditedActive
+    }
+}

@@ -1,0 +1,14 @@
+using System.Runtime.Serialization;
+
+namespace AlneDex.PaymentGateway.Services.Contracts.Core
+{
+    [DataContract]
+    public enum GetAccountByReferenceOrderParamDataContract
+    {
+        [EnumMember]
+        ByDateAssending,
+
+        [EnumMember]
+        ByDateDescending
+    }
+}

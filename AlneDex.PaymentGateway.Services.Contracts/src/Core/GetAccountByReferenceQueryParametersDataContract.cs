@@ -1,0 +1,26 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.PaymentGateway.Services.Contracts.Core
+{
+    [DataContract]
+    [Serializable]
+    public class GetAccountByReferenceQueryParametersDataContract
+    {
+        [DataMember]
+        public string AccountRef { get; set; }
+
+        [DataMember]
+        public long? StartIdx { get; set; }
+
+        [DataMember]
+        public long? EndIdx { get; set; }
+
+        [DataMember]
+        public GetAccountByReferenceOrderParamDataContract? OrderParam { get; set; }
+
+        [DataMember]
+        public bool? GetAuditFields { get; set; }
+    }
+}

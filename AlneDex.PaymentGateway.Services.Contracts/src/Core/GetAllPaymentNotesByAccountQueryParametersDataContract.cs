@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.PaymentGateway.Services.Contracts.Core
+{
+    [DataContract]
+    [Serializable]
+    public class GetAllPaymentNotesByAccountQueryParametersDataContract
+    {
+        [DataMember]
+        public long AccountID { get; set; }
+    }
+}

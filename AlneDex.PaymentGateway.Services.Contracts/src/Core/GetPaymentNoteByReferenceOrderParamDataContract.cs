@@ -1,0 +1,14 @@
+using System.Runtime.Serialization;
+
+namespace AlneDex.PaymentGateway.Services.Contracts.Core
+{
+    [DataContract]
+    public enum GetPaymentNoteByReferenceOrderParamDataContract
+    {
+        [EnumMember]
+        CONTRACTNUMBER,
+
+        [EnumMember]
+        PROJECTNUMBER
+    }
+}

@@ -1,0 +1,53 @@
+using System.Runtime.Serialization;
+
+namespace AlneDex.PaymentGateway.Services.Contracts.Core
+{
+    [DataContract]
+    public enum PaymentNoteSearchOrderParamDataContract
+    {
+        [EnumMember]
+        Id,
+
+        [EnumMember]
+        Name,
+
+        [EnumMember]
+        CreatedOn,
+
+        [EnumMember]
+        CreatedBy,
+
+        [EnumMember]
+        LastModifiedOn,
+
+        [EnumMember]
+        LastModifiedBy,
+
+        [EnumMember]
+        ShortDescription,
+
+        [EnumMember]
+        IsOwnWithdrawal,
+
+        [EnumMember]
+        IdCustomerCountry,
+
+        [EnumMember]
+        IdState,
+
+        [EnumMember]
+        CustomerFullName,
+
+        [EnumMember]
+        Amount,
+
+        [EnumMember]
+        NoteDescription,
+
+        [EnumMember]
+        UpdatedDate,
+
+        [EnumMember]
+        InsertionDate
+    }
+}

@@ -1,0 +1,50 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.PaymentGateway.Services.Contracts.Core
+{
+    [DataContract]
+    [Serializable]
+    public class PaymentNoteSearchQueryParametersDataContract
+    {
+        [DataMember]
+        public string AllWords2Search { get; set; }
+
+        [DataMember]
+        public string ExactPhrase2Search { get; set; }
+
+        [DataMember]
+        public string OneOrMoreWords2Search { get; set; }
+
+        [DataMember]
+        public string WordsToExclude2Search { get; set; }
+
+        [DataMember]
+        public string Reference { get; set; }
+
+        [DataMember]
+        public string IssuerReference { get; set; }
+
+        [DataMember]
+        public string ReceiverAccountName { get; set; }
+
+        [DataMember]
+        public string PayingAccountName { get; set; }
+
+        [DataMember]
+        public PaymentNoteStatusDataContract? Status { get; set; }
+
+        [DataMember]
+        public PaymentNoteStatusDataContract? SecondStatus { get; set; }
+
+        [DataMember]
+        public long? StartIdx { get; set; }
+
+        [DataMember]
+        public long? EndIdx { get; set; }
+
+        [DataMember]
+        public PaymentNoteSearchOrderParamDataContract? OrderParam { get; set; }
+    }
+}
