@@ -1,6 +1,11 @@
+using System.ServiceModel;
 using AlneDex.PaymentGateway.Entities.Receiverdata;
+using AlneDex.PaymentGateway.Services.Contracts.Core;
 using AlneDex.PaymentGateway.Services.Contracts.Receiverdata;
 using AlneDex.PaymentGateway.Services.Implementation.Receiverdata;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.SOA;
+using Microsoft.Practices.EnterpriseLibrary.Data;
 using NUnit.Framework;
 
 namespace AlneDex.Tests
@@ -21,6 +26,25 @@ namespace AlneDex.Tests
             Assert.AreEqual(3, stored.PaymentMethodMBId);
             Assert.AreEqual(2, stored.VersionNumber);
             Assert.IsTrue(ReceiverdataServiceAdapter.Transform(new MBReceiverDataDataContract { UserName = "new" }).IsNew);
+        }
+
+        [Test]
+        public void CheckPaymentNote_ThroughThePaymentGatewayHost_AnswersTheStoredStatus_AndRefusesAnUnknownReference()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioPaymentGateway");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO PaymentNote (Id, Reference, Value, CurrencyCode, Status) VALUES (9047, 'PN-047', 12.50, 'EUR', 7)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("093_AlneDexPaymentGatewayWeb"))
+            using (var client = new CoreServiceClient(new EndpointAddress(host.Url + "/Core/CoreService.svc"), new BasicHttpBinding()))
+            {
+                Assert.AreEqual(PaymentNoteStatusDataContract.AwaitingPayment, client.CheckPaymentNote(new CheckPaymentNoteRequestMessage(info) { Reference = "PN-047" }).Status);
+
+                // An unknown reference is refused ("PaymentNote not found"); Mono's WCF sends the fault
+                // without its reason, as the host includes no exception details.
+                Assert.Catch<FaultException>(() => client.CheckPaymentNote(new CheckPaymentNoteRequestMessage(info) { Reference = "NONE" }));
+            }
         }
     }
 }

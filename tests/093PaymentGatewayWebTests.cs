@@ -12,7 +12,7 @@ namespace AlneDex.Tests
         {
             using (StandInWebHost site = StandInWebHost.Start("093_AlneDexPaymentGatewayWeb"))
             {
-                // Home_Default takes the site root; MVC finds no ConfigurationManagement controller (part 047 is not built).
+                // Home_Default takes the site root; MVC finds no ConfigurationManagement controller (no part holds AlneDex.PaymentGateway.Mvc.*).
                 HttpResponseMessage home = site.Get("/");
                 Assert.AreEqual(HttpStatusCode.NotFound, home.StatusCode);
                 StringAssert.Contains("System.Web.Mvc.DefaultControllerFactory", home.Content.ReadAsStringAsync().Result);
