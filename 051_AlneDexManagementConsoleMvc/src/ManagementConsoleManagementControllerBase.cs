@@ -4,29 +4,14 @@ namespace AlneDex.ManagementConsole.Mvc
     using System.Web.Mvc;
     using System.Web.Security;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Configuration;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.SessionStates;
-    using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.Services.Contracts.UserContext.UserProfile;
-    using Fenlalio.CommonLibrary.Type;
-    using Fenlalio.ReferenceData.Mvc.Core.Models;
-    using AlneDex.ReferenceData.Mvc.Client;
-    using AlneDex.ReferenceData.Mvc.Client.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Report;
-    using Fenlalio.CommonLibrary.MvcLib.Trees;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.MvcLib.Caching;
     using Fenlalio.CommonLibrary.Common.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using UI.Helpers.Translator;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.Messages;
-    using Fenlalio.CommonLibrary.MvcLib.Trees.DAM;
-    using Fenlalio.CommonLibrary.MvcLib.Helpers.URL;
-    using Fenlalio.CommonLibrary.QueryOperators;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
 
     /// <summary>

@@ -2,7 +2,6 @@ namespace AlneDex.ManagementConsole.Mvc.Helpers
 {
     #region Imports
 
-    using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.Translator.Services.Contracts.Core;
 

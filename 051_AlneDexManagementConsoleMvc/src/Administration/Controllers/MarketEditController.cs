@@ -1,7 +1,6 @@
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers
 {
     using AlneDex.ManagementConsole.Mvc.Administration.Models;
-    using AlneDex.Mvc.Community.Administration.Models;
     using System;
     using System.Linq;
     using System.ServiceModel;
@@ -14,18 +13,12 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers
     using AlneDex.ManagementConsole.Services.Contracts.Administration;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
     using Fenlalio.CommonLibrary.Messages;
-    using Fenlalio.CommonLibrary.Logging;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Generated;
     using AlneDex.ManagementConsole.Mvc.Administration.Models.Generated;
-    using AlneDex.Mvc.Community.Extensions;
     using AlneDex.Services.Community.Contracts.Administration;
     using Fenlalio.CommonLibrary.Caching;
-    using AlneDex.Mvc.Community.Administration.Models.Generated;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated;
-    using AlneDex.Mvc.Community.Helpers;
 
     /// <summary>
     /// Edit screen for markets, used in the Create, Update and View perspectives. Saves go through

@@ -1,13 +1,10 @@
 using System.Web.Mvc;
 using AlneDex.Services.Community.Contracts.Administration;
-using AlneDex.Mvc.Community.Administration.Models;
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Community.TSA.Client;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.StatusCodes;
-using ManagementConsoleLibrary.Mvc.ShowInPopUp;
 using AlneDex.ManagementConsole.Services.Contracts.Administration;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Collections;

@@ -1,15 +1,10 @@
 using System;
 using System.Web;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.JSExpressionGenerators;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.JSTriggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MvcExpressionGenerators;
 using AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated;
-using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.Translator.Services.Contracts.Core;
 

@@ -13,20 +13,12 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCPanels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.QueryEngine;
-using Fenlalio.CommonLibrary.Services.Client;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Communication;
 using AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated;
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
-using AlneDex.ManagementConsole.Mvc.Administration.Models.Panels;
 using AlneDex.ManagementConsole.Services.Contracts.Administration;
-using AlneDex.Mvc.Community.Administration.Models;
-using AlneDex.Mvc.Community.Helpers;
 using AlneDex.Services.Community.Contracts.Administration;
-using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers

@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Threading;
 
 using AlneDex.ManagementConsole.Services.Contracts.Administration;
 using System.Web.Mvc;

@@ -3,12 +3,7 @@ using System.Web.Mvc.Html;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Createables;
-using Fenlalio.CommonLibrary.MvcLib.ViewMenu.ViewMenuRegistry;
-using Fenlalio.CommonLibrary.MvcLib.Asynchronous;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Indicators;
 
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
 using AlneDex.ManagementConsole.Mvc.Administration.Views.Generated;

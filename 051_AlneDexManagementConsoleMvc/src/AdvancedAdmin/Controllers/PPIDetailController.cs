@@ -1,10 +1,8 @@
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.TestLib;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using AlneDex.Mvc.Common.Person;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;

@@ -8,45 +8,22 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers {
     using System.Web.UI.WebControls;
 
 	using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcBase.Common;
-    using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ControlStrategies;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Filters;
-    using Fenlalio.CommonLibrary.MvcLib.Proxies;
-    using Fenlalio.CommonLibrary.MvcLib.Results;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Urls;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Parameters;
-    using Fenlalio.CommonLibrary.Resources;
-    using Fenlalio.CommonLibrary.Services.Contracts.ClientMessages.Common;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.ReferenceData.Mvc.Client.ReferenceData;
-    using Fenlalio.ReferenceData.Services.Contracts.ClientMessages.ReferenceData;
-    using Fenlalio.Translator.Services.Contracts.ClientMessages.Translator;
     
-    using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
     using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Views;
-    using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.ModelElements;
-    using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.ToolBarElements;
-    using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.ButtonViews;
-    using AlneDex.Mvc.Community.Proxies.Model.Member;
 
-	using Fenlalio.CommonLibrary.MvcLib.Controllers.Exceptions;
 
-	using System.Web.Script.Serialization;
 
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Resources;
 	using AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin;
-	using Fenlalio.CommonLibrary.MvcBase.Helpers;
 	using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated;
 
     /// <summary>

@@ -5,7 +5,6 @@ using AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin;
 using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Threading;
 
 #endregion Using Directives
 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

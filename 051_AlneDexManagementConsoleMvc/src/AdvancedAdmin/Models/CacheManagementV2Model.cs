@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Configuration.Models;
 
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models
 {

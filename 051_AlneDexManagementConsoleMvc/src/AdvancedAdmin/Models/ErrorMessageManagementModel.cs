@@ -4,9 +4,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.Generated;
-using AlneDex.Mvc.Community.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models
 {

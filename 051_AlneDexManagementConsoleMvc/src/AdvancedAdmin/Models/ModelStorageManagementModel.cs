@@ -2,8 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.Generated;
-using AlneDex.Mvc.Community;
-using AlneDex.Mvc.Community.Administration.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models {

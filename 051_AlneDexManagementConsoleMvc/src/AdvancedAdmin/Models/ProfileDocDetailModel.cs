@@ -1,7 +1,5 @@
 using System;
 using System.Xml.XPath;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcLib.EntityModel.Description;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.Generated;

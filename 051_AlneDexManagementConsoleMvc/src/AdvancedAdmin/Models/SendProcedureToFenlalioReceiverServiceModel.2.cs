@@ -4,17 +4,12 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Presentations;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
 
-using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.DataConverters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Presentations.ViewSettings;
 
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models
 {

@@ -3,12 +3,9 @@ using System.Web;
 using System.Web.Mvc;
 using System.Linq;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcLib.Validations;
 
 namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers
 {

@@ -7,12 +7,10 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Models
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.ReferenceData.Services.Contracts;
-    using Fenlalio.ReferenceData.Services.Contracts.Generated;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
     /// <summary>

@@ -3,7 +3,6 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Threading;
 
 namespace AlneDex.ManagementConsole.Mvc.Core.Controllers
 {

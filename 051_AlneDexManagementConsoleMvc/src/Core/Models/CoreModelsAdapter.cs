@@ -8,15 +8,10 @@ using Fenlalio.CommonLibrary.Services.Contracts.Communications;
 using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.ValidationFramework.LocalValidations.Validations;
 
 using AlneDex.ManagementConsole.Services.Contracts;
 using AlneDex.ManagementConsole.Services.Contracts.Core;
 
-using Fenlalio.CommonLibrary.MvcBase.Configuration.Models;
-using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
-using Fenlalio.CommonLibrary.MvcBase.Communications.Models;
 
 using AlneDex.ManagementConsole.Mvc.Communication.Models;
 using AlneDex.ManagementConsole.Services.Contracts.Communication;

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.ManagementConsole.Services.Contracts.Common;
 using AlneDex.ManagementConsole.Services.Contracts.EventReporting;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.STS;

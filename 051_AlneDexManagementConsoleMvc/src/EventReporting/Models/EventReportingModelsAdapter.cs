@@ -2,7 +2,6 @@
 
 using System;
 using System.Linq;
-using Fenlalio.CommonLibrary.Common.Constants;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -11,8 +10,6 @@ using Fenlalio.CommonLibrary.SOA;
 using AlneDex.ManagementConsole.Services.Contracts.EventReporting;
 using AlneDex.ManagementConsole.Services.Contracts.EventReporting.Generated;
 using System.ComponentModel.DataAnnotations;
-using Fenlalio.CommonLibrary.Common.Attributes;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 #endregion
 

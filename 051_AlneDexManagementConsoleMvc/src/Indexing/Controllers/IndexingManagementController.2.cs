@@ -7,7 +7,6 @@ namespace AlneDex.ManagementConsole.Mvc.Indexing.Controllers
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-	using Fenlalio.CommonLibrary.MvcLib.Utils;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using AlneDex.ManagementConsole.Mvc.Indexing.Controllers.Generated;
 	using AlneDex.ManagementConsole.Mvc.Indexing.Models;

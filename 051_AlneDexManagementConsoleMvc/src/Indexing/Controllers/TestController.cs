@@ -2,10 +2,8 @@ namespace AlneDex.ManagementConsole.Mvc.Indexing.Controllers
 {
 	using AlneDex.ManagementConsole.Services.Contracts.Indexing;
 	using Fenlalio.CommonLibrary.AOP;
-	using Fenlalio.CommonLibrary.Threading;
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.Utils;
 	
 	
 	public class TestController : FenlalioControllerBase

@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 using AlneDex.ManagementConsole.Services.Contracts;
 
-using Fenlalio.CommonLibrary.MvcBase.Configuration.Models;
 
 namespace AlneDex.ManagementConsole.Mvc.Indexing.Models
 {

@@ -4,11 +4,8 @@ using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.Services.Contracts.Test;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Threading;
 using AlneDex.ManagementConsole.Services.Contracts.Jobs;
-using Fenlalio.ReferenceData.Mvc.Helpers;
 
 
 namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers

@@ -1,10 +1,6 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Asserting;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.CommonLibrary.MvcLib.ExceptionHandling;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 
 namespace AlneDex.ManagementConsole.Mvc.Jobs.Models
 {

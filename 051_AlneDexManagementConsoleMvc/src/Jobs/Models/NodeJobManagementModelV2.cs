@@ -2,9 +2,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Models
 {
     using Fenlalio.CommonLibrary.Exceptions;
     using AlneDex.ManagementConsole.Services.Contracts.Jobs;
-    using Fenlalio.CommonLibrary.Localization.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
 
 
     /// <summary>

@@ -2,7 +2,6 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Views
 {
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
 
     /// <summary>
     /// Page class for the job bulk action view, with no code beyond the generated base.

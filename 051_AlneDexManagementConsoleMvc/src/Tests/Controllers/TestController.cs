@@ -2,7 +2,6 @@ using System.Web.Mvc;
 using AlneDex.ManagementConsole.Services.Contracts.Tests;
 using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Threading;
 
 namespace AlneDex.ManagementConsole.Mvc.Tests.Controllers
 {

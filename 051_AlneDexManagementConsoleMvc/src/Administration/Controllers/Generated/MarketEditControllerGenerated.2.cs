@@ -3,26 +3,13 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Attributes;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.MvcRowStatus;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ErrorHandling;
-    using Fenlalio.CommonLibrary.MvcLib.ErrorHandling.ErrorItems;
-    using Fenlalio.CommonLibrary.MvcLib.ErrorHandling.ErrorItems.ErrorItemProcessing;
-    using Fenlalio.CommonLibrary.MvcLib.ErrorHandling.ErrorTable;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.InteractiveItems;
-    using Fenlalio.CommonLibrary.MvcLib.InteractiveItems.InteractiveItemProcessing;
-    using Fenlalio.CommonLibrary.MvcLib.Reporting;
-    using Fenlalio.CommonLibrary.MvcLib.Reporting.PDFGenerator;
-    using Fenlalio.CommonLibrary.MvcLib.Reporting.RTFGenerator;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementChoiceSet;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementProperties;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementTemplate;
     abstract public partial class MarketEditControllerGenerated : ManagementConsoleControllerBase<global::AlneDex.ManagementConsole.Mvc.Administration.Models.MarketEditModel>
     {
         /// <summary>

@@ -3,14 +3,8 @@ using System.Collections.Generic;
 using System.Web.Mvc;
 using AlneDex.ManagementConsole.Mvc.Administration.Controllers;
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
-using AlneDex.Mvc.Community.Users.Models;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Configuration;
 
-using Fenlalio.CommonLibrary.Common.Classes;
-using Fenlalio.CommonLibrary.Common.Classes.Session;
-using Fenlalio.CommonLibrary.Common.Enums;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -18,14 +12,9 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.WorkItems;
-using Vortal.Framework.Services.Contracts;
-using Vortal.Framework.Services.Contracts.Session;
-using Vortal.Framework.Session;
-using Fenlalio.CommonLibrary.Common.Contracts.Session;
-using Vortal.Translator.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Vortal.ReferenceData.Services.Contracts;
+using Fenlalio.ReferenceData.Services.Contracts;
 
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 {

@@ -9,8 +9,6 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
     using AlneDex.ManagementConsole.Mvc.Administration.Models;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.MvcBase.Mvc.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.Common.Notifications;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 

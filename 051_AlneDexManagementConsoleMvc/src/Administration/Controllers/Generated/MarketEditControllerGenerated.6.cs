@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 
-using Fenlalio.CommonLibrary.Common.DataTransferObjects;
-using Fenlalio.CommonLibrary.MvcBase.DataTransferObjects;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -13,7 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
-using AlneDex.Mvc.Community.Administration.Models;
 
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 {

@@ -13,45 +13,16 @@ using System.IO;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Enumerations;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.MvcBase.Attributes;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Providers;
-using Fenlalio.CommonLibrary.MvcElements;
-using Fenlalio.CommonLibrary.MvcElements.Util;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Security;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueObjects;
-using Fenlalio.CommonLibrary.Persistency;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Exceptions;
 
-using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.ManagementConsole.Mvc.Administration.Extensions;
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
 using AlneDex.ManagementConsole.Services.Contracts.Administration;
-using AlneDex.Mvc.Community;
-using AlneDex.Mvc.Community.Administration.Models;
-using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.Mvc.Community.Users.Tsa;
-using AlneDex.Services.Community.Contracts.Administration.QueryResultSets;
-using AlneDex.Services.Community.Contracts.Administration.QueryResultSets.Own;
-using AlneDex.Services.Community.Contracts.Billing;
 using AlneDex.Services.Community.Contracts.Users;
-using AlneDex.Services.Community.Contracts.Users.QueryResultSets;
-using AlneDex.Services.Community.Contracts.Users.QueryResultSets.Own;
-using AlneDex.Services.Marketplace.Contracts.Categories.QueryResultSets;
-using AlneDex.Services.Marketplace.Contracts.Categories.QueryResultSets.Own;
-using AlneDex.Services.Marketplace.Contracts.Marketplace;
-using AlneDex.Services.Marketplace.Contracts.Marketplace.QueryResultSets;
-using AlneDex.Services.Marketplace.Contracts.Marketplace.QueryResultSets.Own;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.ExpressionValues.UserRelated;
 
 #pragma warning disable 0168
 #pragma warning disable 1591

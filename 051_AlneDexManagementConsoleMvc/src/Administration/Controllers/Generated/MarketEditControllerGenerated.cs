@@ -98,10 +98,6 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
         /// </summary>
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet _tdCell3FdsMainSectionFieldSet;
 
-        /// <summary>
-        /// The _tdCell3FdsMainSectionFieldSetTblMainSectionTable.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tdCell3FdsMainSectionFieldSetTblMainSectionTable;
 
         /// <summary>
         /// The _tdCell3FdsMainSectionFieldSetTblMainSectionTableTrRow0.
@@ -193,65 +189,17 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
         /// </summary>
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdCell3FdsMainSectionFieldSetTblMainSectionTableTrRow2TdCell3;
 
-        /// <summary>
-        /// The _tdCell3FdsMainSectionFieldSetTblMainSectionTableTrRow3.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tdCell3FdsMainSectionFieldSetTblMainSectionTableTrRow3;
 
-        /// <summary>
-        /// The _tdCell3FdsMainSectionFieldSetTblMainSectionTableTrRow3TdCell1.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdCell3FdsMainSectionFieldSetTblMainSectionTableTrRow3TdCell1;
 
-        /// <summary>
-        /// The _lblMarketResponsibleLabel.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblMarketResponsibleLabel;
 
-        /// <summary>
-        /// The _tdCell3FdsMainSectionFieldSetTblMainSectionTableTrRow3TdCell2.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdCell3FdsMainSectionFieldSetTblMainSectionTableTrRow3TdCell2;
 
-        /// <summary>
-        /// The _selMarketResponsible.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selMarketResponsible;
 
-        /// <summary>
-        /// The _tdCell3FdsMainSectionFieldSetTblMainSectionTableTrRow3TdCell3.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdCell3FdsMainSectionFieldSetTblMainSectionTableTrRow3TdCell3;
 
-        /// <summary>
-        /// The _tdCell3FdsMainSectionFieldSetTblMainSectionTableTrRow4.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tdCell3FdsMainSectionFieldSetTblMainSectionTableTrRow4;
 
-        /// <summary>
-        /// The _tdCell3FdsMainSectionFieldSetTblMainSectionTableTrRow4TdCell1.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdCell3FdsMainSectionFieldSetTblMainSectionTableTrRow4TdCell1;
 
-        /// <summary>
-        /// The _lblDefaultSkinLabel.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblDefaultSkinLabel;
 
-        /// <summary>
-        /// The _tdCell3FdsMainSectionFieldSetTblMainSectionTableTrRow4TdCell2.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdCell3FdsMainSectionFieldSetTblMainSectionTableTrRow4TdCell2;
 
-        /// <summary>
-        /// The _selDefaultSkin.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selDefaultSkin;
 
-        /// <summary>
-        /// The _tdCell3FdsMainSectionFieldSetTblMainSectionTableTrRow4TdCell3.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdCell3FdsMainSectionFieldSetTblMainSectionTableTrRow4TdCell3;
 
         /// <summary>
         /// The _trrow4.

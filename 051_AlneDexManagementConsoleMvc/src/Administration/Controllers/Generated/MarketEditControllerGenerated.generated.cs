@@ -7,32 +7,15 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Common;
-using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Common.Grid;
-using Fenlalio.CommonLibrary.MvcLib.BreadCrumbs;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Services.Authentication;
-using Fenlalio.CommonLibrary.Services.Helpers;
-using Fenlalio.CommonLibrary.Services.Entities;
-using Fenlalio.CommonLibrary.Services.Users.Authorization;
-using Fenlalio.CommonLibrary.Services.Users;
-using Fenlalio.CommonLibrary.Services.Contracts.Authorization;
-using Fenlalio.CommonLibrary.Services.Contracts.Authorization.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Authorization.Entities;
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
-using AlneDex.ManagementConsole.Mvc.Administration.Models.Common;
-using AlneDex.ManagementConsole.Mvc.Administration.Models.Grids;
-using AlneDex.ManagementConsole.Mvc.Administration.Models.Support;
-using AlneDex.ManagementConsole.Mvc.Exceptions;
 
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 {

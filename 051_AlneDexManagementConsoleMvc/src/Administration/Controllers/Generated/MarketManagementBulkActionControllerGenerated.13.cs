@@ -93,11 +93,6 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
         
         #region ScreenCode
         
-        /// <summary>
-        /// The screen code is the prefix for recorded credit keys and selects the screen labels, as
-        /// in "Market Bulk Action".
-        /// </summary>
-        public override System.String ScreenCode { get { return "47"; }  }
         
         #endregion
         

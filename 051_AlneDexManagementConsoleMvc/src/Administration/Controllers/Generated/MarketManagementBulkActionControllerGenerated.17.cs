@@ -2,25 +2,15 @@ using System;
 using System.Configuration;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.GraphicalElements.Widgets.NavigationPanels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Utils;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
-using Vortal.ReferenceData.Services.Contracts;
-using Vortal.ReferenceData.Services.Contracts.Enums;
+using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
-using Vortal.TranslatorServices.Contracts;
-using AlneDex.ManagementConsole.ServiceProxies;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using AlneDex.Services.Community.Contracts.Administration;
-using AlneDex.Mvc.Community.Administration.Models;
-using AlneDex.Mvc.Community.Administration.Controllers;
 
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 {

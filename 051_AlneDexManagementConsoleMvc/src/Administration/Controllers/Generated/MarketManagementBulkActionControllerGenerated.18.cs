@@ -6,9 +6,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated {
     /// </summary>
     public abstract partial class MarketManagementBulkActionControllerGenerated : ManagementConsoleManagementControllerBase<AlneDex.ManagementConsole.Mvc.Administration.Models.MarketManagementBulkActionModel> {
         
-        private System.Nullable<AlneDex.ManagementConsole.Mvc.Administration.Models.MarketManagementBulkActionPerspectiveEnum> _currentPerspective;
         
-        private System.Nullable<AlneDex.ManagementConsole.Mvc.Administration.Models.MarketManagementBulkActionInitActionEnum> _currentInitAction;
         
         private string _advancedSearchAjaxAllWords2Search;
         
@@ -32,24 +30,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated {
         
         private string _advancedSearchAjaxResponsibleName;
         
-        /// <summary>Gets the screen code of this controller.</summary>
-        public override string ScreenCode {
-            get {
-                // The screen code is also the key used to look up the screen's label text for the
-                // page name.
-                return "Administration.Controllers.MarketManagementBulkAction";
-            }
-        }
         
-        /// <summary>The MVC controller action intercepts the submit of form data to the server to potentially override the checking for model storage enabling.</summary>
-        /// <returns>Returns the wether the model storage is enabled or not.</returns>
-        public override bool ModelStorageEnabled {
-            get {
-                // Returning false means the model is never restored from storage. Each request
-                // either rebuilds the model or keeps the existing one.
-                return false;
-            }
-        }
         
         /// <summary>Invokes the ChangePagingStyle method specifically bound to form elements of the 'RsCriteria' form partial.</summary>
         /// <returns>An empty result.</returns>

@@ -9,15 +9,12 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using AlneDex.Mvc.Community.Administration.Models;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-    using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using System.Configuration;
-    using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 
     public abstract partial class MarketManagementBulkActionControllerGenerated : ManagementConsoleManagementControllerBase<MarketManagementBulkActionModel>
     {

@@ -127,15 +127,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
         /// </summary>
         protected delegate void ServiceInvoker(AdministrationServiceClient client, CustomList<long> selectedIds);
   
-        private bool? IsActivatePerspective()
-        {
-            return object.Equals(this.Model.CurrentPerspective, MarketManagementBulkActionPerspectiveEnum.Activate);
-        }
 
-        private bool? IsDeactivatePerspective()
-        {
-            return object.Equals(this.Model.CurrentPerspective, MarketManagementBulkActionPerspectiveEnum.Deactivate);
-        }
 
         private bool? IsCurrentPerspectiveDelete()
         {
@@ -285,13 +277,6 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 
         #region Generated Expression Methods
         
-        /// <summary>
-        /// Only folderLabel is used; folderName is accepted but ignored.
-        /// </summary>
-        private static IValueWrapper<string> GetFolderLabel(string folderName, string folderLabel)
-        {
-            return new StringValueWrapper(folderLabel);
-        }
 
         private MVCViewElement GetTxtResponsibleName2()
         {

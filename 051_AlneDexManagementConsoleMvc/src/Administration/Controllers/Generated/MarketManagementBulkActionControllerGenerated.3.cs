@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
@@ -19,15 +18,7 @@ using AlneDex.ManagementConsole.Mvc.Administration.Models.Generated;
 using ManagementConsoleLibrary;
 using AlneDex.ManagementConsole.Mvc;
 using AlneDex.ManagementConsole.Mvc.Administration;
-using AlneDex.ManagementConsole.Services.Contracts.MarketManagement;
-using AlneDex.ManagementConsole.Services.Contracts.MarketManagement.Requests;
-using AlneDex.ManagementConsole.Services.Contracts.MarketManagement.Responses;
-using AlneDex.Mvc.Community;
-using AlneDex.Mvc.Community.Helpers;
-using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.Services.Community.Contracts.BionicFolder;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.ReferenceData.Services.Contracts.PhoneCultureInformation;
 
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 {

@@ -14,7 +14,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
     /// Initialize method builds its element once and publishes it in ViewData under the element's
     /// Id.
     /// </summary>
-    public abstract class MarketManagementBulkActionControllerGenerated : ManagementConsoleManagementControllerBase<MarketManagementBulkActionModel>
+    public abstract partial class MarketManagementBulkActionControllerGenerated : ManagementConsoleManagementControllerBase<MarketManagementBulkActionModel>
     {
         private const string AREA_NAME = "Administration";
         protected MVCViewTextBox _txtAllWords2Search;

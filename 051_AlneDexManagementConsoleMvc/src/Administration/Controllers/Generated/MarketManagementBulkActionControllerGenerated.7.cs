@@ -1,7 +1,5 @@
-using ManagementConsoleLibrary.Controllers;
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;

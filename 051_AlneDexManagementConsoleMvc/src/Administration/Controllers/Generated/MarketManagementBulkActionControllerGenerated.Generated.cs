@@ -3,10 +3,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Support;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.Mvc.Community.Administration.Models.Generated;
 using Fenlalio.CommonLibrary.Helpers;
 
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated

@@ -24,10 +24,6 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 	{
 		#region Constants
 
-		/// <summary>
-		/// The area name.
-		/// </summary>
-		private const string AREA_NAME = "Administration";
 
 		/// <summary>
 		/// The controller name.
@@ -43,15 +39,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 		
 		#region Private Fields
 
-		/// <summary>
-		/// The backing field for the property <see cref="CurrentPerspective"/>.
-		/// </summary>
-		private MarketManagementBulkActionPerspectiveEnum? _currentPerspective;
 
-		/// <summary>
-		/// The backing field for the property <see cref="CurrentInitAction"/>.
-		/// </summary>
-		private MarketManagementBulkActionInitActionEnum? _currentInitAction;
 
 		/// <summary>
 		/// The view form element with unique ID 'frmMainForm'.
@@ -148,35 +136,11 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 		/// </summary>
 		protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
 
-		/// <summary>
-		/// The view text box element with unique ID 'txtAllWords2Search'.
-		/// </summary>
-		protected MVCViewTextBox _txtAllWords2Search;
 
-		/// <summary>
-		/// The view text box element with unique ID 'txtAllWords2SearchAdvanced'.
-		/// </summary>
-		protected MVCViewTextBox _txtAllWords2SearchAdvanced;
 
-		/// <summary>
-		/// The view text box element with unique ID 'txtCode'.
-		/// </summary>
-		protected MVCViewTextBox _txtCode;
 
-		/// <summary>
-		/// The view text box element with unique ID 'txtName'.
-		/// </summary>
-		protected MVCViewTextBox _txtName;
 
-		/// <summary>
-		/// The view text box element with unique ID 'txtResponsibleName'.
-		/// </summary>
-		protected MVCViewTextBox _txtResponsibleName;
 
-		/// <summary>
-		/// The view button element with unique ID 'btnGoButton'.
-		/// </summary>
-		protected MVCViewButton _btnGoButton;
 
 		/// <summary>
 		/// The view button element with unique ID 'btnSearchButton'.
@@ -360,32 +324,6 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 		/// </summary>
 		protected MVCViewLink _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivLnkBack;
 
-		/// <summary>
-		/// The parameters of the Activate action.
-		/// </summary>
-		private string _activateAllWords2Search;
-		/// <summary>
-		/// These are nullable so an argument that was never supplied stays distinct from 0, false
-		/// or the default order. The same rule holds for the matching fields of every action below.
-		/// </summary>
-		private int? _activatePageNumber;
-		/// <summary>
-		/// Start and end indexes are long, while the page number and paging style are int. Keep
-		/// these types in line with the model values that feed the matching link arguments.
-		/// </summary>
-		private long? _activateStartIdx;
-		private long? _activateEndIdx;
-		private int? _activateCurrentPagingStyle;
-		private bool? _activateDisplayAdvancedParams;
-		/// <summary>
-		/// The order is kept as a nullable data-contract value, so "no order given" stays distinct
-		/// from the enum's default member.
-		/// </summary>
-		private MarketSearchOrderParamDataContract? _activateOrderParam;
-		private bool? _activateSearchExecuted;
-		private string _activateCode;
-		private string _activateName;
-		private string _activateResponsibleName;
 
 		/// <summary>
 		/// The parameters of the Deactivate action.
@@ -493,24 +431,6 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 		/// </summary>
 		private bool? _quickSearchAjaxDisplayAdvancedParams;
 
-		/// <summary>
-		/// The parameters of the AdvancedSearchAjax action.
-		/// </summary>
-		private string _advancedSearchAjaxAllWords2Search;
-		/// <summary>
-		/// AdvancedSearchAjax keeps the paging and ordering fields as well as the code, name and
-		/// responsible-name criteria.
-		/// </summary>
-		private int? _advancedSearchAjaxPageNumber;
-		private long? _advancedSearchAjaxStartIdx;
-		private long? _advancedSearchAjaxEndIdx;
-		private int? _advancedSearchAjaxCurrentPagingStyle;
-		private bool? _advancedSearchAjaxDisplayAdvancedParams;
-		private MarketSearchOrderParamDataContract? _advancedSearchAjaxOrderParam;
-		private bool? _advancedSearchAjaxSearchExecuted;
-		private string _advancedSearchAjaxCode;
-		private string _advancedSearchAjaxName;
-		private string _advancedSearchAjaxResponsibleName;
 
 		/// <summary>
 		/// The available screen codes.
@@ -559,34 +479,14 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 		/// <value>The release name.</value>
 		public override String ReleaseName => "ManagementConsole";
 
-		/// <summary>
-		/// Gets the area name.
-		/// </summary>
-		/// <value>The area name.</value>
-		public override string AreaName => AREA_NAME;
 
-		/// <summary>
-		/// Gets the controller name.
-		/// </summary>
-		/// <value>The controller name.</value>
-		public override string ControllerName => CONTROLLER_NAME;
 
-		/// <summary>
-		/// Gets the view name corresponding to this controller.
-		/// </summary>
-		/// <value>The view name.</value>
-		public override string ViewName => VIEW_NAME;
 
 		/// <summary>
 		/// Gets the view/controller screen designator corresponding to this view/controller.
 		/// </summary>
 		public override String ScreenCode => "ManagementConsole.Administration.MarketManagementBulkAction";
 		
-		/// <summary>
-		/// If true - it will store the model in view state, between posts - using that to display errors in the post, but it also consumes resources on the web server, until the model times out.
-		/// </summary>
-		/// <value><c>true</c> by default (will store models in view state), any override should return false in order not to consume resources at server, at the cost of re-initializing the model with each post.</value>
-		public override bool ModelStorageEnabled => false;
 
 		/// <summary>
 		/// Gets all available MVCView arguments, so that they could be used on any A tag.

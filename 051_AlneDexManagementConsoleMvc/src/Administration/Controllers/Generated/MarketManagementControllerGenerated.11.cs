@@ -17,7 +17,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
     /// <summary>
     /// This class is an Code Generated Controller class. Any modifications will be overwritten. To overwrite any generated methods please modify the parent class.
     /// </summary>
-    public abstract class MarketManagementControllerGenerated : ManagementConsoleManagementControllerBase<MarketManagementModel>
+    public abstract partial class MarketManagementControllerGenerated : ManagementConsoleManagementControllerBase<MarketManagementModel>
     {
         #region Constant Declarations
 

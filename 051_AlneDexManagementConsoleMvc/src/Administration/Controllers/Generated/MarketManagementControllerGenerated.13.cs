@@ -3,20 +3,13 @@ using System.Web;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Binders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using AlneDex.ManagementConsole.Mvc.Administration.Clients;
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
-using AlneDex.ManagementConsole.Mvc.Administration.Clients.Contracts;
-using AlneDex.ReferenceData.Mvc.Client.Admin;
-using AlneDex.ReferenceData.Mvc.Client.Generic;
 
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 {

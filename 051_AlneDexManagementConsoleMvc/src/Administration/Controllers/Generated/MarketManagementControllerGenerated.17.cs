@@ -1,26 +1,14 @@
 using System;
 using System.Web;
-using Fenlalio.CommonLibrary.Common.Messages;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 
-using AlneDex.Mvc.Community.ControllerStorage;
-using Fenlalio.CommonLibrary.MvcLib.ControllerStorage;
-using AlneDex.Mvc.Community.Administration.Models;
-using AlneDex.Mvc.Community.Administration.Controllers;
-using AlneDex.Mvc.Community.Administration.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Views;
 using System.Web.Mvc;
 using AlneDex.Services.Community.Contracts.Administration;
-using ManagementConsoleLibrary.Models.Administration;
-using AlneDex.Services.Marketplace.Contracts.Administration.Enums;
 using AlneDex.Services.Community.Contracts.Administration.Generated;
-using ManagementConsoleLibrary.Resources.Widgets;
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
 
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated

@@ -18,55 +18,23 @@ using System.Net.NetworkInformation;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Navigation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Common;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Controls;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Containers;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Grid;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Form;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Menu;
-using Fenlalio.CommonLibrary.MvcBase.Localization;
-using Fenlalio.CommonLibrary.MvcBase.ScreenDesigner;
-using Fenlalio.CommonLibrary.MvcBase.NavigationModule;
-using Fenlalio.CommonLibrary.MvcBase.DataModel;
-using Fenlalio.CommonLibrary.MvcBase.Account;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Mvc;
-using AlneDex.ReferenceData.Mvc.Client;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Services;
 
 using ManagementConsoleLibrary;
 using AlneDex.ManagementConsole.Services.Contracts;
 
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.ListSelect;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Rich;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Querybuilder;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder;
-using Fenlalio.CommonLibrary.MvcBase.Mediation;  
 
 using AlneDex.ManagementConsole.Services.Contracts.Administration;
-using AlneDex.Mvc.Community.Administration.Models;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.ImageGallery;
-using Fenlalio.ReferenceData.Mvc.Models;
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
-using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.ManagementConsole.Services.Contracts.ContractManagement;
-using AlneDex.ContractManagement.Mvc.ContractManagement.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 {

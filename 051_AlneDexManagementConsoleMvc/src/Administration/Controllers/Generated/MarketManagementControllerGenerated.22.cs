@@ -78,39 +78,15 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
         #endregion
 
         #region MainTableTrRowMiddleTdCell1TblFormTrSrchRowTdCell1DvSearchPanelTblSearchParamsTrSimpleSearchRowTdCell1DvAdvSearchPanelTdCell1DvAllWords2SearchSpnLabelWidget
-        /// <summary>
-        /// Text box to display search parameters allWords2Search Value.
-        /// 
-        /// 
-        /// </summary>
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
         #endregion
 
         #region MainTableTrRowMiddleTdCell1TblFormTrSimpleSearchRowTdCell2DvAdvSearchPanelTdCell1DvAdvSearchTblAdvanceSearchParamsTrSearchBoxRow1Tr3TdCell1DvCode2SpnLabelWidget
-        /// <summary>
-        /// Text box to display search parameters code Value.
-        /// 
-        /// 
-        /// </summary>
-        protected MVCViewTextBox _txtCode;
         #endregion
 
         #region MainTableTrRowMiddleTdCell1TblFormTrSimpleSearchRowTdCell2DvAdvSearchPanelTdCell1DvAdvSearchTblAdvanceSearchParamsTrSearchBoxRow1Tr3TdCell1DvCode2SpnLabelWidget
-        /// <summary>
-        /// Text box to display search parameters name Value.
-        /// 
-        /// 
-        /// </summary>
-        protected MVCViewTextBox _txtName;
         #endregion
 
         #region MainTableTrRowMiddleTdCell1TblFormTrSimpleSearchRowTdCell2DvAdvSearchPanelTdCell1DvAdvSearchTblAdvanceSearchParamsTrSearchBoxRow1Tr3TdCell1DvCode2SpnLabelWidget
-        /// <summary>
-        /// Text box to display search parameters responsibleName Value.
-        /// 
-        /// 
-        /// </summary>
-        protected MVCViewTextBox _txtResponsibleName;
         #endregion
 
         #region MainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle
@@ -122,11 +98,6 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
         #endregion
 
         #region MainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList
-        /// <summary>
-        /// Grid element to render the DataTable containing query result.
-        /// 
-        /// </summary>
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
         #endregion
 
         #region MainTableTrRowMiddleTdCell1TblFormTrCustomQueryResultsGridRowTdCell1GrdCustomQueryResultGrid

@@ -3,26 +3,14 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.JSExpressionGenerators;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.JSTriggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MvcExpressionGenerators;
 
 using AlneDex.ManagementConsole.Services.Contracts;
 
-using AlneDex.Mvc.MasterDetail;
-using AlneDex.Mvc.Filters;
-using AlneDex.Mvc.Views;
-using AlneDex.Mvc.Paging;
-using AlneDex.Mvc.Exceptions;
-using AlneDex.Mvc.Localization.ContentPages;
-using AlneDex.Mvc.Models;
 using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
 

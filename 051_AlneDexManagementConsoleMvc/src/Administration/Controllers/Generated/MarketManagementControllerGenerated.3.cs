@@ -6,7 +6,6 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.ReferenceData.Search;
     using System;
     using System.Collections.Generic;
     using System.Resources;
@@ -14,12 +13,6 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
     using System.Web.Mvc;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.ManagementConsole.Services.Contracts;
-    using AlneDex.ManagementConsole.Services.Contracts.MessageContracts;
-    using AlneDex.ManagementConsole.Services.Contracts.DataContracts;
-    using AlneDex.ManagementConsole.Services.Contracts.ServiceContracts;
-    using Fenlalio.Translator.Services.Contracts.DataContracts;
-    using Fenlalio.Translator.Services.Contracts.ExtendedServices;
-    using Fenlalio.ReferenceData.Services.Contracts.ExtendedServices;
     using Fenlalio.CommonLibrary.MvcLib;
     
     

@@ -1,5 +1,4 @@
 #pragma warning disable 109
-using Fenlalio.CommonLibrary.Errors;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -8,33 +7,15 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.Enums;
-using Fenlalio.CommonLibrary.MvcLib.Admin;
-using Fenlalio.CommonLibrary.MvcLib.CompressionLayout.ZipCompression;
-using Fenlalio.CommonLibrary.Utils;
-using Fenlalio.CommonLibrary.Utils.Extensions;
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
-using AlneDex.Mvc.Community.Administration.Models.Generated;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Base;
-using AlneDex.Services.Community.Contracts.Messages;
-using AlneDex.Services.Community.Contracts.Types;
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated {
 	/// <summary>
 	/// This is a generated class which handles the presentation logic for the market management view.
 	/// To add custom code to the presentation logic, such as additional methods, overrides and constructors, modify a derived controller instead.
 	/// </summary>
-	public abstract class MarketManagementControllerGenerated : ManagementConsoleManagementControllerBase<MarketManagementModel> {
-		/// <summary>
-		/// Each field stays null until its Initialize method runs. After that it holds the element
-		/// that is also stored in ViewData under the same name without the underscore.
-		/// </summary>
-		protected MVCViewTextBox _txtAllWords2Search;
-		protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-		protected MVCViewTextBox _txtCode;
-		protected MVCViewTextBox _txtName;
-		protected MVCViewTextBox _txtResponsibleName;
+	public abstract partial class MarketManagementControllerGenerated : ManagementConsoleManagementControllerBase<MarketManagementModel> {
 		/// <summary>
 		/// Generated initialization method for the txtAllWords2Search element.
 		/// This method creates the txtAllWords2Search text box and its label, bound to the search criteria of the model,

@@ -1,31 +1,14 @@
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 {
     using AlneDex.ManagementConsole.Mvc.Administration.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes.ActionResults;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes.Repositories;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Internal;
-    using Fenlalio.CommonLibrary.MvcLib.MenuModel;
-    using Fenlalio.CommonLibrary.MvcLib.MenuModel.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.Messenger;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Descriptors;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Search.EntitySearch;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Search.EntitySearch.Generated;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ContextActionMenu;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Navigation;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Perspectives;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using System.Web.Mvc;
-    using AlneDex.Mvc.Community.Administration.Models.Generated;
-    using AlneDex.Mvc.Community.Administration.Models;
-    using AlneDex.Mvc.Community.Administration.Controllers.AdvancedGeneratedBase;
     using System.Web;
     using System.ServiceModel;
     using System.Dynamic;
@@ -35,16 +18,10 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
     using System.Web.Configuration;
     using System;
     using Fenlalio.CommonLibrary.Caching;
-    using Fenlalio.CommonLibrary.Permissioning;
-    using AlneDex.ManagementConsole.Services.Client.MarketManagement;
-    using Fenlalio.CommonLibrary.Communication;
     using Fenlalio.CommonLibrary.Services;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.Core.ManagedContents;
     using Fenlalio.CommonLibrary.Attributes;
-    using AlneDex.Mvc.Community.Administration.Controllers;
-    using Fenlalio.Translator.Services.Client.MarketLogTranslator;
 
     /// <summary>
     /// Controller for Administration.MarketManagement

@@ -6,28 +6,13 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewResources;
-using Fenlalio.CommonLibrary.MvcLib.ViewResources.GenericDynamicGrid.DynamicGridTools;
-using Fenlalio.CommonLibrary.MvcLib.ViewResources.GenericDynamicGrid.DynamicGridTools.Enum;
-using Fenlalio.CommonLibrary.MvcLib.ViewResources.GenericDynamicGrid.DynamicQueryTools;
-using Fenlalio.CommonLibrary.Services.Contracts.SecurityManagement;
-using Fenlalio.ReferenceData.Services.Contracts.ReferenceData.Queries;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Queries;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ValueGetters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ValueSetters;
 using Expr = Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.Mvc.Community.Administration.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Mvc.Community.Administration.Models;
-using AlneDex.Mvc.Community.Administration;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Selectors.Parser;
-using AlneDex.Mvc.Community;
 
 
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated

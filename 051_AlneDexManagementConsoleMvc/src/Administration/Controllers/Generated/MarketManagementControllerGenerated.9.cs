@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Services.Community.Contracts.Administration;
-using AlneDex.Mvc.Community.Administration.Models;
 
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 {

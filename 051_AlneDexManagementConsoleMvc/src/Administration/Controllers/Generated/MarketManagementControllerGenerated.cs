@@ -39,10 +39,6 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated {
 		#region Static information for controler
 		
 			
-			/// <summary>
-			/// The current area name
-			/// </summary>
-			private const string AREA_NAME = "Administration";
 			
 			/// <summary>
 			/// The default controller name
@@ -62,21 +58,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated {
 				get { return "ManagementConsole"; }
 			}
 			
-			/// <summary>
-			/// The area name for the controller
-			/// </summary>
-			public override string AreaName 
-			{
-				get { return AREA_NAME; }
-			}
 			
-			/// <summary>
-			/// The controller name
-			/// </summary>
-			public override string ControllerName
-			{
-				get { return CONTROLLER_NAME; }
-			}
 			
 			/// <summary>
 			/// The view name
@@ -111,23 +93,6 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated {
 		
 		#region Enums
 		
-			/// <summary>
-			/// Each folder is bound through its attribute to the model action that sets up that
-			/// perspective, together with the resource module and key used for its caption. Adding
-			/// a member without the attribute leaves that folder with no init action and no
-			/// caption.
-			/// </summary>
-			public enum PerpectiveFoldersEnum
-			{
-				[MVCViewPerspectiveAttribute(ModelActions.InitAllMarketsPerspective,"mstrManagementConsole","MarketManagement.PerspectiveFolders.AllMarkets")]
-				AllMarkets,
-				[MVCViewPerspectiveAttribute(ModelActions.InitProductMarketsPerspective,"mstrManagementConsole","MarketManagement.PerspectiveFolders.ProductMarkets")]
-				ProductMarkets,
-				[MVCViewPerspectiveAttribute(ModelActions.InitActiveMarketsPerspective,"mstrManagementConsole","MarketManagement.PerspectiveFolders.ActiveMarkets")]
-				ActiveMarkets,
-				[MVCViewPerspectiveAttribute(ModelActions.InitInactiveMarketsPerspective,"mstrManagementConsole","MarketManagement.PerspectiveFolders.InactiveMarkets")]
-				InactiveMarkets
-			}
 			
 		
 		#endregion
@@ -155,19 +120,8 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated {
 			protected MVCViewLink _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack;
 			protected MVCViewTableRow _tblMainTableTrRowMiddle;
 			protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1;
-			protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
 			protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow;
 			protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1;
-			protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
-			/// <summary>
-			/// There are two free-text boxes, one for quick search and one for advanced search. The
-			/// request arguments read only the advanced box.
-			/// </summary>
-			protected MVCViewTextBox _txtAllWords2Search;
-			protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-			protected MVCViewTextBox _txtCode;
-			protected MVCViewTextBox _txtName;
-			protected MVCViewTextBox _txtResponsibleName;
 			protected MVCViewButton _btnGoButton;
 			protected MVCViewButton _btnSearchButton;
 			protected MVCViewLink _lnkCollapseFields;
@@ -175,26 +129,11 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated {
 			protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1;
 			protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1TdCell1;
 			protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRow;
-			protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
 			protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
 			protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
 			protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
-			protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
-			protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
-			protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
-			protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1;
-			protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTable;
-			protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1;
-			protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyText;
-			protected MVCViewSpanEllipsis _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyTextSpnSearchResultText;
-			protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtons;
-			protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkResetSearch;
-			protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch;
 			protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
 			protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
-			protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-			protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
-			protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
 			protected MVCViewLink _grdCustomQueryResultGridLnkLinkChangePagingStyle;
 			protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;
 			protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2TdCell1;

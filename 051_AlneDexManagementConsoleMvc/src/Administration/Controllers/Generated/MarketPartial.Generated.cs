@@ -6,7 +6,6 @@ using System.Web.Mvc;
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
@@ -22,24 +21,6 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
   {
     #region Protected Methods
 
-    /// <summary>
-    /// Copies the bound advanced-search arguments into the model so a stored model reflects this
-    /// request.
-    /// </summary>
-    protected virtual void ProcessAdvancedSearchAjaxBoundArguments()
-    {
-      this.Model.SearchCriteria.Value.AllWords2Search.Value = _advancedSearchAjaxAllWords2Search;
-      this.Model.PageNumber.Value = _advancedSearchAjaxPageNumber;
-      this.Model.SearchCriteria.Value.StartIdx.Value = _advancedSearchAjaxStartIdx;
-      this.Model.SearchCriteria.Value.EndIdx.Value = _advancedSearchAjaxEndIdx;
-      this.Model.CurrentPagingStyle.Value = _advancedSearchAjaxCurrentPagingStyle;
-      this.Model.DisplayAdvancedParams.Value = _advancedSearchAjaxDisplayAdvancedParams;
-      this.Model.SearchCriteria.Value.OrderParam.Value = _advancedSearchAjaxOrderParam;
-      this.Model.SearchExecuted.Value = _advancedSearchAjaxSearchExecuted;
-      this.Model.SearchCriteria.Value.Code.Value = _advancedSearchAjaxCode;
-      this.Model.SearchCriteria.Value.Name.Value = _advancedSearchAjaxName;
-      this.Model.SearchCriteria.Value.ResponsibleName.Value = _advancedSearchAjaxResponsibleName;
-    }
 
     #endregion
 

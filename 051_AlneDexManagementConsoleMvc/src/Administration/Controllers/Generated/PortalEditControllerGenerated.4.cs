@@ -5,45 +5,18 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
     using System.Web.Mvc;
     using System.Linq.Expressions;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Enumerations;
-    using Fenlalio.CommonLibrary.ConfigurationUtilities;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Models;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Configuration.GlobalElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Framework;
-    using Fenlalio.CommonLibrary.MvcLib.Localization;
-    using Fenlalio.CommonLibrary.MvcLib.Localization.PortalProxies;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Grid;
-    using Fenlalio.CommonLibrary.MvcLib.Exceptions;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.ServiceBase;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Behaviors;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Formatters;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Conversion;
-    using Newtonsoft.Json;
-    using Fenlalio.CommonLibrary.Models.MenuLib;
-    using AlneDex.Mvc.Community.Models;
-    using AlneDex.Mvc.Community.Administration.Models;
-    using AlneDex.Mvc.Community.Administration.Models.Generated;
     using AlneDex.ManagementConsole.Mvc.Administration.Models;
-    using AlneDex.Mvc.Marketplace.Models;
-    using AlneDex.Services.Marketplace.Contracts.DataContracts;
     using AlneDex.Services.Marketplace.Contracts;
-    using Fenlalio.CommonLibrary.Common.DataContracts;
-    using AlneDex.ManagementConsole.Services.Contracts.FilterContracts;
     using AlneDex.ManagementConsole.Services.Contracts;
-    using AlneDex.Mvc.Community.Models.Generated;
-    using Fenlalio.ReferenceData.Mvc;
     
     
     public abstract partial class PortalEditControllerGenerated : AlneDex.ManagementConsole.Mvc.ManagementConsoleControllerBase<AlneDex.ManagementConsole.Mvc.Administration.Models.PortalEditModel>

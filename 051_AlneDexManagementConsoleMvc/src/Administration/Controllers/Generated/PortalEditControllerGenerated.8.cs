@@ -21,10 +21,8 @@ using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.ContractsManagement.Services.Contracts;
 
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
-using AlneDex.ManagementConsole.Mvc.Administration.Services;
 
 
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated

@@ -8,30 +8,13 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
 
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
 using AlneDex.ManagementConsole.Services.Contracts.Administration;
 
-using Fenlalio.CommonLibrary.MvcLib.Validations;
-using Fenlalio.CommonLibrary.MvcLib.Validations.Models.Numbers;
-using Fenlalio.CommonLibrary.MvcLib.Validations.Models.Others;
-using Fenlalio.CommonLibrary.MvcLib.Validations.Models.Texts;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.List;
 using Fenlalio.CommonLibrary.Common;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.AdvancedReflection.Reflection;
-using Fenlalio.CommonLibrary.AdvancedReflection.Serialization;
-using Fenlalio.CommonLibrary.MvcLib.History;
-using Fenlalio.CommonLibrary.Log;
-using log4net;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Analytics;
-using Fenlalio.CommonLibrary.MvcLib.Dock.Popupwindow;
-using AlneDex.ManagementConsole.Mvc.Administration.Models.LookupList;
-using AlneDex.ManagementConsole.Mvc.Administration.Models.PopupList;
 
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 {

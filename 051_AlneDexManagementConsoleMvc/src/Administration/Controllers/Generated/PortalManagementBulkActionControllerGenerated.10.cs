@@ -65,7 +65,7 @@ using AlneDex.Community.TSA.Client.ViewShape.Ajax;
 
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 {
-	public abstract class PortalManagementBulkActionControllerGenerated : ManagementConsoleManagementControllerBase<PortalManagementBulkActionModel>
+	public abstract partial class PortalManagementBulkActionControllerGenerated : ManagementConsoleManagementControllerBase<PortalManagementBulkActionModel>
 	{
 		private const string AREA_NAME = "Administration";
 

@@ -8,8 +8,6 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.Filters;
-	using AlneDex.ManagementConsole.Mvc.Controller;
 
 	public abstract partial class PortalManagementBulkActionControllerGenerated : ManagementConsoleManagementControllerBase<AlneDex.ManagementConsole.Mvc.Administration.Models.PortalManagementBulkActionModel>
 	{

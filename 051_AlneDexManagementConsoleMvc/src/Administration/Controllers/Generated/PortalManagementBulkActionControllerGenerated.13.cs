@@ -8,7 +8,6 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated {
     using AlneDex.ManagementConsole.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using AlneDex.ManagementConsole.Mvc.Administration.Models;
-    using AlneDex.Community.TSA.Client.Administration;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     /// <summary>Class responsible for generation and initialization of the actions from Management Console called 'Portal Management Bulk Action'.</summary>
     public abstract partial class PortalManagementBulkActionControllerGenerated: ManagementConsoleManagementControllerBase<PortalManagementBulkActionModel>

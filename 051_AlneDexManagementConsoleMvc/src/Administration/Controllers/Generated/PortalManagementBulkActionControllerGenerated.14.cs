@@ -1,6 +1,4 @@
-using AlneDex.Mvc.Community.Administration.Models;
 using AlneDex.Services.Community.Contracts.Administration;
-using AlneDex.Services.Marketplace.Contracts.Communication;
 using System;
 using System.Linq;
 using System.Linq.Expressions;
@@ -9,17 +7,9 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.Mvc.Ajax;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ExtensionMethods;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.TreeModel;
-using Fenlalio.CommonLibrary.Services.Contracts.Parameters;
-using Fenlalio.Mvc.ReferenceData;
-using Fenlalio.Mvc.ReferenceData.Models;
-using Fenlalio.ReferenceData.Common.Viewmodels;
-using Fenlalio.CommonLibrary.Services.Contracts.Infrastructure;
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
 
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated

@@ -7,8 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System;
 using System.Linq.Expressions;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using ManagementConsoleLibrary.Controllers;
 
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 {

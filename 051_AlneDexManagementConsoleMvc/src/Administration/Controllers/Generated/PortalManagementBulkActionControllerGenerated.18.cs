@@ -7,9 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using AlneDex.Mvc.Community.Administration.Models;
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
 using AlneDex.ManagementConsole.Services.Contracts.Administration;
 

@@ -21,9 +21,6 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated {
             return false;
         }
         
-        private Fenlalio.CommonLibrary.MvcLib.Expressions.UrlValueWrapper GetPreviousContextUrl() {
-            return this.Model.PreviousContextUrl;
-        }
         
         /// <summary>
         ///  PortalManagementBulkActionControllerPerspectiveFolders Part of .

@@ -1,29 +1,19 @@
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 {
     using AlneDex.ManagementConsole.Mvc.Administration.Models;
-    using AlneDex.Mvc.Community.Administration.Models;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Logging.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Conditions;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.Response;
-    using Fenlalio.CommonLibrary.Security;
-    using ManagementConsoleLibrary.Permissioning.Permissions;
     using System.Collections.Generic;
     using System.Web;
     using System.Web.Mvc;
 
     public abstract partial class PortalManagementBulkActionControllerGenerated : ManagementConsoleManagementControllerBase<PortalManagementBulkActionModel>
     {
-        /// <summary>
-        /// AreaName and every call trigger share this value, so changing it moves both.
-        /// </summary>
-        private const string AREA_NAME = "Administration";
 
         protected MVCViewTextBox _txtAllWords2Search;
 

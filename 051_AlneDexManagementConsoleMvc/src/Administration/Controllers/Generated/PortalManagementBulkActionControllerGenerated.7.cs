@@ -2,18 +2,15 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 {
    using System.Collections.Generic;
 
-   using Fenlalio.CommonLibrary.MvcBase.Base;
    using Fenlalio.CommonLibrary.MvcLib;
    using Fenlalio.CommonLibrary.MvcLib.Expressions;
    using Fenlalio.CommonLibrary.MvcLib.Helpers;
-   using Fenlalio.CommonLibrary.MvcLib.Localization;
    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
    using Fenlalio.CommonLibrary.MvcLib.ViewElements;
    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
    
    using AlneDex.ManagementConsole.Mvc.Administration.Models;
-   using AlneDex.Mvc.Community.Administration.Models.Generated;
    using Fenlalio.CommonLibrary.Helpers;
    public abstract partial class PortalManagementBulkActionControllerGenerated : ManagementConsoleManagementControllerBase<PortalManagementBulkActionModel>
    {

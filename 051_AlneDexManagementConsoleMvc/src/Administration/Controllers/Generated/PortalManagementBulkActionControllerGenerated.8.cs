@@ -6,46 +6,21 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib;
-	using Fenlalio.CommonLibrary.MvcLib.Actions;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.Messaging;
-	using Fenlalio.CommonLibrary.MvcLib.Types;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.ReferenceData.Services.Contracts.Data;
-	using Fenlalio.CommonLibrary.MvcLib.RequestHandlers;
-	using Fenlalio.CommonLibrary.MvcLib.Validation;
-	using AlneDex.ManagementConsole.Services.Contracts.Data;
 	using AlneDex.ManagementConsole.Mvc.Administration.Models.Generated;
     
-    public abstract class PortalManagementBulkActionControllerGenerated : AlneDex.ManagementConsole.Mvc.Administration.Controllers.ManagementConsoleManagementControllerBase<AlneDex.ManagementConsole.Mvc.Administration.Models.PortalManagementBulkActionModel>
+    public abstract partial class PortalManagementBulkActionControllerGenerated : AlneDex.ManagementConsole.Mvc.Administration.Controllers.ManagementConsoleManagementControllerBase<AlneDex.ManagementConsole.Mvc.Administration.Models.PortalManagementBulkActionModel>
 	{
 		#region Constant and Read-only Fields		
-        private const string AREA_NAME = "Administration";
 		#endregion
         
 		#region Constructors
 		#endregion
 		#region Properties
-        /// <summary>
-        /// Enables Area Linking for All Actions in the Controller
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
         
-        public override string ControllerName
-        { 
-            get
-            { 
-                return "PortalManagementBulkAction"; 
-            }
-        }
 		#endregion
         
 		#region Events And Delegates

@@ -44,7 +44,7 @@ using AlneDex.Mvc.Community.Administration.Models.Generated;
 /// </summary>
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 {
-    public abstract class PortalManagementBulkActionControllerGenerated : ManagementConsoleManagementControllerBase<AlneDex.ManagementConsole.Mvc.Administration.Models.PortalManagementBulkActionModel>
+    public abstract partial class PortalManagementBulkActionControllerGenerated : ManagementConsoleManagementControllerBase<AlneDex.ManagementConsole.Mvc.Administration.Models.PortalManagementBulkActionModel>
     {
         public virtual void InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListElement()
         {

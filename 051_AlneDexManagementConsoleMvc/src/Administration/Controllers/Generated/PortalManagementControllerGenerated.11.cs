@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
@@ -8,7 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.ReferenceData.Mvc.Controllers;
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.Web.Mvc;

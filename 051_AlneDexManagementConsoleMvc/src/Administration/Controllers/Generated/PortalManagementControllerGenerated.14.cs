@@ -37,10 +37,10 @@ using Fenlalio.CommonLibrary.Notification.Controllers;
 using Fenlalio.CommonLibrary.Remoting.ActivityLog;
 using Fenlalio.CommonLibrary.Services.Common.Model;
 using Fenlalio.CommonLibrary.Services.Common.Model.FilterElements;
-using Vortal.Translator.Services.Contracts;
-using Vortal.Translator.Services.Contracts.Operations;
-using Vortal.Translator.Services.Contracts.Requests;
-using Vortal.Translator.Services.Contracts.Responses;
+using Fenlalio.Translator.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts.Operations;
+using Fenlalio.Translator.Services.Contracts.Requests;
+using Fenlalio.Translator.Services.Contracts.Responses;
 using ServiceContracts = AlneDex.ManagementConsole.Services.Contracts;
 using DataContracts = AlneDex.ManagementConsole.Services.Contracts;
 

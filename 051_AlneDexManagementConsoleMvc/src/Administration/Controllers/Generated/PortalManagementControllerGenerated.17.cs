@@ -90,16 +90,6 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             }
         }
 
-        /// <summary>
-        /// Gets the Screen Key associated with this screen
-        /// </summary>
-        public override string ScreenCode
-        {
-            get
-            {
-                return "PortalManagement";
-            }
-        }
 
         /// <summary>
         /// Gets a value indicating whether the this controller instance use the model storage

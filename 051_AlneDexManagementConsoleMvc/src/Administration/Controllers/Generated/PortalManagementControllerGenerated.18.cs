@@ -2,7 +2,6 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 {
     using AlneDex.ManagementConsole.Mvc.Administration.Controllers;
     using AlneDex.ManagementConsole.Mvc.Administration.Models;
-    using AlneDex.Mvc.Community.Administration.Models;
     using System;
     using System.Collections.Generic;
     using System.Configuration;
@@ -10,8 +9,6 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
     using System.Web.UI;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Messages;
-    using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;

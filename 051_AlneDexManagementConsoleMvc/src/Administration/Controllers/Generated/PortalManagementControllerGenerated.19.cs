@@ -11,13 +11,9 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Communication;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.Mvc.Exceptions;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
-using AlneDex.Mvc.Community.Administration.Models;
 using AlneDex.Services.Community.Contracts.Administration;
 
 using System.Web.UI.WebControls;

@@ -6,38 +6,20 @@
 
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Ajax;
-using Fenlalio.CommonLibrary.MvcLib.Constraints;
-using Fenlalio.CommonLibrary.MvcLib.Constraints.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.MvcModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.Rendering.HtmlGen;
-using Fenlalio.CommonLibrary.MvcLib.ServiceGenericAction;
-using Fenlalio.CommonLibrary.MvcLib.Web.MvcModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Ajax.Generated;
 
-using Fenlalio.CommonLibrary.MvcLib.Resolver;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
-using AlneDex.ManagementConsole.Mvc.UC.Portal.Views;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ElementsPermissions;
-using Fenlalio.CommonLibrary.MvcLib.ServiceGenericAction.LinkActionPermissions;
-using Fenlalio.CommonLibrary.MvcLib.DateTimeUtilities;
 
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 {

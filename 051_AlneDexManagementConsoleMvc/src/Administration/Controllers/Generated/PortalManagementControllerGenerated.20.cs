@@ -46,39 +46,20 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
     {
         #region Private Fields declaration
 
-        private PortalManagementPerspectiveEnum? _currentPerspective;
 
-        private string _advancedSearchAjaxAllWords2Search;
 
-        private int? _advancedSearchAjaxPageNumber;
 
-        private long? _advancedSearchAjaxStartIdx;
 
-        private long? _advancedSearchAjaxEndIdx;
 
-        private int? _advancedSearchAjaxCurrentPagingStyle;
 
-        private bool? _advancedSearchAjaxDisplayAdvancedParams;
 
-        private AlneDex.Services.Community.Contracts.Administration.PortalSearchOrderParamDataContract? _advancedSearchAjaxOrderParam;
 
-        private bool? _advancedSearchAjaxSearchExecuted;
 
-        private string _advancedSearchAjaxCode;
 
-        private string _advancedSearchAjaxName;
 
         #endregion
 
-        /// <summary>
-        /// Code of this screen
-        /// </summary>
-        public override string ScreenCode { get { return "MNG12"; } }
 
-        /// <summary>
-        /// Is model stored.
-        /// </summary>
-        public override bool ModelStorageEnabled { get { return false; } }
 
         /// <summary>
         /// Gets or sets FolderFolderName.

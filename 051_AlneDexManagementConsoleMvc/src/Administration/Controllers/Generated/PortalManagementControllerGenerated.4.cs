@@ -4,20 +4,12 @@ using System.Web;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcBase.ActionResults;
-using Fenlalio.CommonLibrary.MvcBase.Forms;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Forms;
-using Fenlalio.CommonLibrary.MvcLib.Paging;
-using Fenlalio.CommonLibrary.MvcLib.ServiceAction;
-using Fenlalio.CommonLibrary.MvcLib.Sorting;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.HttpHandlers;
-using Fenlalio.CommonLibrary.MvcLib.FileHandling;
 
 using AlneDex.ManagementConsole.Mvc.Administration;
 using AlneDex.ManagementConsole.Mvc.Administration.Models;

@@ -35,7 +35,6 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 		private const string CONTROLLER_NAME = "PortalManagement";
 		private const string VIEW_NAME = "PortalManagement";
 
-		private PortalManagementPerspectiveEnum? _currentPerspective;
 
 		#region form elements
 
@@ -48,7 +47,6 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 		protected MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp;
 		protected MVCViewLink _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack;
 		protected MVCViewTableRow _tblMainTableTrRowMiddle;
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1;
 		protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
 		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow;
 		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1;
@@ -68,7 +66,6 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
 		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
 		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
 		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
 		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
 		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1;
@@ -145,31 +142,6 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 		private bool? _resultListGoToPageSearchExecuted;
 		private string _resultListGoToPageCode;
 		private string _resultListGoToPageName;
-		private string _saveSearchAjaxPopupModelKey;
-		private string _saveSearchAjaxAllWords2Search;
-		private int? _saveSearchAjaxPageNumber;
-		private long? _saveSearchAjaxStartIdx;
-		private long? _saveSearchAjaxEndIdx;
-		private int? _saveSearchAjaxCurrentPagingStyle;
-		private bool? _saveSearchAjaxDisplayAdvancedParams;
-		private PortalSearchOrderParamDataContract? _saveSearchAjaxOrderParam;
-		private bool? _saveSearchAjaxSearchExecuted;
-		private string _saveSearchAjaxCode;
-		private string _saveSearchAjaxName;
-		private string _quickSearchAjaxAllWords2Search;
-		private bool? _quickSearchAjaxDisplayAdvancedParams;
-		private string _advancedSearchAjaxAllWords2Search;
-		private int? _advancedSearchAjaxPageNumber;
-		private long? _advancedSearchAjaxStartIdx;
-		private long? _advancedSearchAjaxEndIdx;
-		private int? _advancedSearchAjaxCurrentPagingStyle;
-		private bool? _advancedSearchAjaxDisplayAdvancedParams;
-		private PortalSearchOrderParamDataContract? _advancedSearchAjaxOrderParam;
-		private bool? _advancedSearchAjaxSearchExecuted;
-		private string _advancedSearchAjaxCode;
-		private string _advancedSearchAjaxName;
-		private string _folderFolderName;
-		private string _folderFolderCode;
 		private string _deleteFolderFolderName;
 		private string _deleteFolderFolderCode;
 
@@ -214,13 +186,6 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 			}
 		}
 
-		public override string ViewName
-		{
-			get
-			{
-				return VIEW_NAME;
-			}
-		}
 
 		/// <summary>
 		/// Identifies this screen in the console. The same string is used as the prefix of the
@@ -235,17 +200,6 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 			}
 		}
 
-		/// <summary>
-		/// Model storage is turned off for this screen, so the model is not kept between requests;
-		/// paging and search state travel in the action arguments instead.
-		/// </summary>
-		public override bool ModelStorageEnabled
-		{
-			get
-			{
-				return false;
-			}
-		}
 
 		#endregion
 
@@ -276,10 +230,6 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 		/// </summary>
 		public string SaveSearchAjaxPopupModelKey {get{return _saveSearchAjaxPopupModelKey;}set{_saveSearchAjaxPopupModelKey = value;}}
 
-		/// <summary>
-		/// Folder name and code used when opening a saved search folder.
-		/// </summary>
-		public string FolderFolderName {get{return _folderFolderName;}set{_folderFolderName = value;}}
 
 		public string FolderFolderCode {get{return _folderFolderCode;}set{_folderFolderCode = value;}}
 

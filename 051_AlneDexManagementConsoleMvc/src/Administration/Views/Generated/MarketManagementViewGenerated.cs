@@ -6,26 +6,11 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Captions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Internationalization;
-using Fenlalio.CommonLibrary.MvcLib.Html;
-using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.Language;
-using Fenlalio.CommonLibrary.MvcLib.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.ViewMenu;
-using Fenlalio.CommonLibrary.MvcLib.ViewMenu.ViewMenuRegistry;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Indicators;
 using AlneDex.ManagementConsole.Services.Contracts;
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
-using AlneDex.Core.Utilities;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 using System.Resources;
-using Fenlalio.CommonLibrary.MvcLib.Asynchronous;
 
 
 namespace AlneDex.ManagementConsole.Mvc.Administration.Views.Generated

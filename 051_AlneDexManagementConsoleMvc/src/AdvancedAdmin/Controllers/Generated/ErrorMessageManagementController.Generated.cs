@@ -4,11 +4,9 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
-    using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.Generated;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.STS;
-    using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
     using AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin;
     using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
     

@@ -1,18 +1,14 @@
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 {
     using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
-    using AlneDex.Mvc.Community.Common.Models;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.Common;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Types;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.ReferenceData.Mvc.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using System.Web.UI.WebControls;
     

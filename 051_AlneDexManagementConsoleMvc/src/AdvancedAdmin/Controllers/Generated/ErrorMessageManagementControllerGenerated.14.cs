@@ -1,12 +1,9 @@
 using System;
 using System.Linq;
 using System.Web;
-using Fenlalio.CommonLibrary.MvcBase.BusinessModel.Preferences;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.Mvc.BusinessLogic;
 
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 {

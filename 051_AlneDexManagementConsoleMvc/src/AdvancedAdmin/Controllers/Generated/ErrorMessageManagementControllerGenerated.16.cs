@@ -8,36 +8,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Dialogs;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Action;
-using Fenlalio.CommonLibrary.Services.Environment;
-using Fenlalio.CommonLibrary.Common.EntityContracts;
-using Fenlalio.CommonLibrary.MvcLib.BusinessProcesses;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.EntityContracts.Filter;
-using Fenlalio.CommonLibrary.Common.Helpers.Filter;
-using Fenlalio.CommonLibrary.Common.Util;
 using AlneDex.ManagementConsole.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.EntityContracts.Result;
-using Fenlalio.CommonLibrary.Common.Constants;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.Common.EntityContracts.ServiceActions;
-using Fenlalio.CommonLibrary.Common.Exceptions.BusinessException;
-using Fenlalio.CommonLibrary.Common.Util.Paginator;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Validators;
-using Fenlalio.CommonLibrary.MvcLib.Constants;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.FormatValueWrapper;
-using Fenlalio.ReferenceData.Mvc.Client.Objects.Lookups;
-using Fenlalio.ReferenceData.Services.Contracts.Entities;
-using Fenlalio.ReferenceData.Services.Contracts.Entities.EntityRefData;
-using Fenlalio.ReferenceData.Mvc.Client.Objects.Tree;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
-using ManagementConsole.Controllers.Base;
-using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.Proxies;
-using AlneDex.ManagementConsole.Services.Proxies;
 
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 {

@@ -8,10 +8,6 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
     using System.Web.Mvc;
 
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Models;
-    using Fenlalio.CommonLibrary.Common.Models.Events;
-    using Fenlalio.CommonLibrary.Common.Exceptions;
-    using Fenlalio.CommonLibrary.MvcLib.Client;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -20,13 +16,9 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.Exceptions;
-    using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     
     using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers;
     using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
-    using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.Search.Generated;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.Search;
 
     public abstract partial class ErrorMessageManagementControllerGenerated : ManagementConsoleManagementControllerBase<ErrorMessageManagementModel>
     {

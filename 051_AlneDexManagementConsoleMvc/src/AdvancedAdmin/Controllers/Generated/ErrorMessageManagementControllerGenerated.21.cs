@@ -6,7 +6,6 @@ using System.Configuration;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
@@ -14,7 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 {
 	using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
-	using AlneDex.Mvc.Community.Common.Models;
 	
 	/// <summary>
 	/// Controller class for the ErrorMessage Management screen

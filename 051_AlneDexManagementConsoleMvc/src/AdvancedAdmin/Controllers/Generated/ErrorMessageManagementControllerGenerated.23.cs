@@ -31,7 +31,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 	/// <summary>
 	/// Controller of the \"ErrorMessageManagement\" management page.
 	/// </summary>
-	public abstract class ErrorMessageManagementControllerGenerated : ManagementConsoleManagementControllerBase<ErrorMessageManagementModel>
+	public abstract partial class ErrorMessageManagementControllerGenerated : ManagementConsoleManagementControllerBase<ErrorMessageManagementModel>
 	{  
 		/// <summary>  
 		/// Folder table (in the web form table)   

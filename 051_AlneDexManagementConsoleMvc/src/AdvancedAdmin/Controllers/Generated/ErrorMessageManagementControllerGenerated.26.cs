@@ -5,7 +5,6 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generated;
     using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     

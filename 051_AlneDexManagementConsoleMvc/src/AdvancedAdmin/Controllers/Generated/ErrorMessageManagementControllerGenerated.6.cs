@@ -1,13 +1,10 @@
 using System.Collections.Generic;
 using System.Web.Mvc;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
-using AlneDex.ManagementConsole.Mvc.Common.Controllers;
-using AlneDex.ManagementConsole.Mvc.Common.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementRenders;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using ManagementConsoleLibrary;

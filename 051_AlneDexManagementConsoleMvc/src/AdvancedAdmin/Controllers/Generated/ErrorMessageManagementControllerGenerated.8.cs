@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.ManagementConsole.Mvc.Client;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers;
 
@@ -18,11 +17,6 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 {
     public abstract partial class ErrorMessageManagementControllerGenerated:ManagementConsoleManagementControllerBase<ErrorMessageManagementModel>
     {
-        /// <summary>
-        /// AreaName and the reset trigger both read this constant, so they always name the same
-        /// area.
-        /// </summary>
-        private const string AREA_NAME = @"AdvancedAdmin";
 
 
         protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1;
@@ -31,17 +25,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
         protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch;
         
         
-        /// <summary>
-        /// Gets AreaName.
-        /// </summary>
-        public override string AreaName
-          =>  AREA_NAME;
 
-        /// <summary>
-        /// Gets ControllerName.
-        /// </summary>
-        public override string ControllerName
-          =>  @"ErrorMessageManagement";
 
         /// <summary>
         /// Initialize Main.Table.Row.Middle.Cell1.Form.SearchFriendlyText.Cell1.FriendlySearchTable.Row1.Buttons element

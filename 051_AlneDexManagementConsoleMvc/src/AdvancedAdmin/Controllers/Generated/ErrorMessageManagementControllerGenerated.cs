@@ -23,23 +23,15 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
     public abstract partial class ErrorMessageManagementControllerGenerated : ManagementConsoleManagementControllerBase<ErrorMessageManagementModel>
     {
 
-        private const string AREA_NAME = "AdvancedAdmin";
         private const string CONTROLLER_NAME = "ErrorMessageManagement";
         private const string VIEW_NAME = "ErrorMessageManagement";
 
         public override string ReleaseName { get { return "ManagementConsole"; } }
-        public override string AreaName { get { return AREA_NAME; } }
-        public override string ControllerName { get { return CONTROLLER_NAME; } }
         public override string ViewName { get { return VIEW_NAME; } }
 
 
         public override string ScreenCode { get { return "ManagementConsole.AdvancedAdmin.ErrorMessageManagement"; } }
 
-        /// <summary>
-        /// With storage disabled the model is not kept between requests; search state survives only
-        /// through the arguments built in GetAllMvcViewArguments, so they must stay complete.
-        /// </summary>
-        public override bool ModelStorageEnabled { get { return false; } }
 
     
 
@@ -87,16 +79,9 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
         protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1;
         protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTable;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1;
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyText;
         protected MVCViewSpanEllipsis _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyTextSpnSearchResultText;
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtons;
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkResetSearch;
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch;
         protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
         protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
         protected MVCViewLink _grdCustomQueryResultGridLnkLinkChangePagingStyle;
         protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;
@@ -109,7 +94,6 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
         protected MVCViewLinkBoxWidget _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxOptionsCellBoxBoxOptions;
         protected MVCViewTableCell _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdSeparatorCell1;
         protected MVCViewTableCell _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCell;
-        protected MVCViewLinkBoxWidget _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders;
         protected MVCViewLink _lnkLastModifiedErrorMessagesPerspectiveBoxLink;
         protected MVCViewTableCell _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdSeparatorCell2;
         protected MVCViewTableCell _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxToolsCell;
@@ -470,15 +454,6 @@ Element = () => _dtmbErrorDateTimeTo
     }
             
               
-    /// <summary>
-    /// Folder name for opening a folder, exposed publicly so binding and derived controllers can
-    /// set it.
-    /// </summary>
-    public  string FolderFolderName
-    {
-        get { return _folderFolderName; }
-        set { _folderFolderName = value; }
-    }
             
         
     public  string FolderFolderCode
@@ -488,22 +463,8 @@ Element = () => _dtmbErrorDateTimeTo
     }
             
               
-    /// <summary>
-    /// Folder name and code for deletion are kept apart from the folder-open values so both actions
-    /// can be handled in one request without overwriting each other.
-    /// </summary>
-    public  string DeleteFolderFolderName
-    {
-        get { return _deleteFolderFolderName; }
-        set { _deleteFolderFolderName = value; }
-    }
             
         
-    public  string DeleteFolderFolderCode
-    {
-        get { return _deleteFolderFolderCode; }
-        set { _deleteFolderFolderCode = value; }
-    }
 #endregion
 
 // part of methods('end' action) ................................................

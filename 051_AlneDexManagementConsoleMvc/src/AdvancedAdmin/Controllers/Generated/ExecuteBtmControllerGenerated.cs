@@ -8,45 +8,26 @@ using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Metadata;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Metadata.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Validation.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Area.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ListFilter;
 
-using Fenlalio.CommonLibrary.Settings;
 
 using Fenlalio.CommonLibrary.Helpers;
 
 using Fenlalio.CommonLibrary.MvcBase;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 
-using Fenlalio.CommonLibrary.Common.Models;
-using Fenlalio.CommonLibrary.Common.Messages;
-using Fenlalio.CommonLibrary.Common.Serializers;
 
-using Vortal.ReferenceData.Common.Models;
-using Vortal.ReferenceData.Common.Messages;
-using Vortal.ReferenceData.Common.Serializers;
 
-using Vortal.ReferenceData.Mvc;
 
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Messages;
-using Vortal.ReferenceData.Services.Contracts.Common.Messages;
 
 using Fenlalio.CommonLibrary.Common;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Vortal.ReferenceData.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
+using Fenlalio.ReferenceData.Services.Contracts;
 
 using Fenlalio.CommonLibrary;
 

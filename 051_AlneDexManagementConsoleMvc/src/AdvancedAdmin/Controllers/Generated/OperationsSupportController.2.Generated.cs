@@ -19,7 +19,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
     /// one row and one column; all three follow the same pattern, so a change to one usually
     /// belongs in all three.
     /// </summary>
-    public abstract class OperationsSupportControllerGenerated : ManagementConsoleControllerBase<OperationsSupportModel>
+    public abstract partial class OperationsSupportControllerGenerated : ManagementConsoleControllerBase<OperationsSupportModel>
     {    
         public virtual MVCViewSpan InitializeStatePSpnStatePElement(MVCViewElement statePColumn, GetOperationsSupportProposalByRequestUniqueIdentifierQueryResultSetModelValueNode item, int rowIdxPListGrid)
         {

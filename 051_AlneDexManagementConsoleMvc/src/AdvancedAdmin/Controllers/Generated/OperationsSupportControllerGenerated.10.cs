@@ -1,25 +1,17 @@
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attachments;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Button;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.UtilityElements;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin;
-using AlneDex.ManagementConsole.Mvc.Models;
 using AlneDex.ManagementConsole.Mvc;
-using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 {
     public abstract partial class OperationsSupportControllerGenerated : ManagementConsoleControllerBase<OperationsSupportModel>
     {
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divGridContainerPR;
         #region _grdPRListGrid
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _grdPRListGrid;
         /// <summary>
         /// Builds the procedure-request grid once per controller instance; later calls return
         /// immediately because the null check on _grdPRListGrid skips all work, so changes to

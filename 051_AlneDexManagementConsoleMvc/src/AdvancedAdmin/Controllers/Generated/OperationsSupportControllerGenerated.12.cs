@@ -36,7 +36,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 	/// <summary>
 	/// Represents a controller for the Operations and Support layout
 	/// </summary>
-	public  abstract class OperationsSupportControllerGenerated : ManagementConsoleControllerBase<OperationsSupportModel>
+	public  abstract partial class OperationsSupportControllerGenerated : ManagementConsoleControllerBase<OperationsSupportModel>
 	{
 		/// <summary>
 		/// Method to initialize the control PRCreateDateSpnPRCreateDateElement

@@ -29,7 +29,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
     /// <remarks>
     /// This class is generated from ManagementConsole.AdvancedAdmin.OperationsSupport.
     /// </remarks>
-    public abstract class OperationsSupportControllerGenerated : ManagementConsoleControllerBase<OperationsSupportModel>
+    public abstract partial class OperationsSupportControllerGenerated : ManagementConsoleControllerBase<OperationsSupportModel>
     {
         /// <summary>
         /// Initializes the StateColumnSpnStateElement element.

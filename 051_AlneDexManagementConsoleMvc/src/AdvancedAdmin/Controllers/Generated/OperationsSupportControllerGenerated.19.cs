@@ -20,8 +20,6 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 
     public abstract partial class OperationsSupportControllerGenerated : ManagementConsoleControllerBase<AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.OperationsSupportModel>
     {
-        protected MVCViewDiv _divGridReplyAnalysis;
-        protected MVCViewGrid _grdRAListGrid;
         #region Full Name: ManagementConsole.AdvancedAdmin.OperationsSupport.RAListGrid
 
         /// <summary>

@@ -20,13 +20,9 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
     public abstract partial class OperationsSupportControllerGenerated : ManagementConsoleControllerBase<OperationsSupportModel>
     {
 
-        protected MVCViewBreakline _brkBreaklineBeforeAWA;
 
-        protected MVCViewSpan _spnProcurementContractSpan;
 
-        protected MVCViewDiv _divGridContainerPC;
 
-        protected MVCViewGrid _grdPCListGrid;
         
          public virtual MVCViewSpan InitializeCreateDateAwaSpnCreateDateAwaElement(MVCViewElement createDateAwaColumn, GetOperationsSupportAwardInfoByRequestUniqueIdentifierQueryResultSetModelValueNode item, int rowIdxAWAListGrid) 
         {

@@ -35,7 +35,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
     /// Controller class for Area: AdvancedAdmin and Controller: OperationsSupport.<para/>
     /// Base class for controllers that handle routes under {root}/AdvancedAdmin/OperationsSupport
     /// </summary>
-    public abstract class OperationsSupportControllerGenerated : ManagementConsoleControllerBase<OperationsSupportModel>
+    public abstract partial class OperationsSupportControllerGenerated : ManagementConsoleControllerBase<OperationsSupportModel>
     {
         #region Initialize UI elements methods
 

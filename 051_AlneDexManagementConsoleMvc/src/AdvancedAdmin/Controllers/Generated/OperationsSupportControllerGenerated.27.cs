@@ -19,8 +19,6 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 		#region Forms and Form Elements
 
 		// form initializing
-		protected MVCViewDiv _divGridContainerP;
-		protected MVCViewGrid _grdPListGrid;
 
 		public virtual void InitializePListGridElement()
 		{

@@ -1,18 +1,11 @@
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcLib.ActionResultExecutors.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ActionResultExecutors.Model;
-using Fenlalio.CommonLibrary.MvcLib.ActionResultExecutors.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Validations;
-using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MvcBase.Action;
 using AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
 

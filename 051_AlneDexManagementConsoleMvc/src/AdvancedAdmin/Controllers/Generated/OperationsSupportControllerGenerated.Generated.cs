@@ -1,5 +1,4 @@
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin;
@@ -7,19 +6,10 @@ using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
 
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 {
-	public abstract class OperationsSupportControllerGenerated : ManagementConsoleControllerBase<OperationsSupportModel>
+	public abstract partial class OperationsSupportControllerGenerated : ManagementConsoleControllerBase<OperationsSupportModel>
 	{
-		private OperationsSupportPerspectiveEnum? _currentPerspective;
-		private string _operationsSupportPPIRequestUniqueIdentifier;
-		private string _operationsSupportPPISelectedNode;
 
-		public override string ViewName {
-			get { return @"OperationsSupport"; }
-		}
 
-		public override string ScreenCode {
-			get { return @"advanced.admin.13000666"; }
-		}
 
 		[AcceptVerbs(HttpVerbs.Get)]
 		public ActionResult Index()

@@ -8,18 +8,10 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects.Error;
-using AlneDex.ManagementConsole.Services.Contracts.Controllers;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
-using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Configuration;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers;
 using AlneDex.ManagementConsole.Services.Contracts;
-using AlneDex.Mvc.Community.PublicDocumentsRepository.Controllers;
-using AlneDex.ManagementConsole.Services.Contracts.Objects.Request;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-using AlneDex.ManagementConsole.Services.Contracts.Objects.Response;
 using Fenlalio.Translator.Services.Contracts;
 
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated

@@ -4,23 +4,11 @@ using System.Text;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.TestLib;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.UserAPI;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.TreeModel;
-using Fenlalio.CommonLibrary.Factories;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.OrderBy;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using AlneDex.Mvc.Common;
-using AlneDex.Mvc.Common.Person;
-using AlneDex.Mvc.Common.Person.Models;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-using AlneDex.AccountManagementConsole.Mvc.Community.PaymentGatewayEntity.Models;
 using AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin;
 
 

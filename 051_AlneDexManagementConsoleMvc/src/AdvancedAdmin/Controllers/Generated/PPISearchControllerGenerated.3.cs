@@ -1,12 +1,4 @@
-using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.DataStore;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 
-using AlneDex.ManagementConsole.Mvc.Services;
-using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Services;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated

@@ -1,23 +1,16 @@
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated {
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Common.Common_Classes;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Engine;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ExtendedJson;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Responses;
     using Fenlalio.CommonLibrary.Helpers;
     using System;
     using System.Collections.Generic;
     using System.Web;
     using System.Web.Mvc;
-    using AlneDex.ManagementConsole.Mvc.Common.Classes.Tables;
-    using Fenlalio.DataLayer.Common.SearchHelperClasses;
-    using AlneDex.ManagementConsole.Mvc.Common.Classes;
     using System.Web.Routing;
     using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
     using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers;

@@ -2,8 +2,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using System.Web.Mvc;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Exception;
-using Fenlalio.CommonLibrary.MvcLib.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -12,20 +10,6 @@ using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using MVCViewNumberInput;
-using MVCViewEditorInput;
-using MVCViewColorPickInput;
-using MVCViewDateInput;
-using MVCViewDateTimeInput;
-using MVCViewRadioInput;
-using MVCViewCheckBoxGroupInput;
-using MVCViewCheckBoxInput;
-using MVCViewTextInput;
-using MVCViewTextAreaInput;
-using MVCViewTimeInput;
-using MVCViewDropDownInput;
-using MVCViewSelectInput;
-using MVCViewHiddenInput;
 
 
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated

@@ -1,37 +1,22 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Validators;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Actions;
-using Fenlalio.CommonLibrary.MvcLib.Actions.ActionMethodResults;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.ResourceAccess;
-using Fenlalio.CommonLibrary.Types;
 using System.Collections.Generic;
 using System.Dynamic;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.UI.WebControls;
 using AlneDex.ManagementConsole.Services.Contracts;
-using AlneDex.ManagementConsole.Services.Contracts.DataContracts;
-using AlneDex.ManagementConsole.Services.ExternalIntegration.Contracts;
-using AlneDex.ManagementConsole.Services.ExternalIntegration.Contracts.DataContracts;
 using AlneDex.ManagementConsole.Mvc;
-using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Actions.ActionMethodResults;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers;
-using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Base;
-using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.ViewElements.Grids;
-using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.ViewElements.Menus;
-using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.ViewElements.SubMenus;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
-using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Mappers;
 
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated {
 	public abstract partial class PlatformComponentsVerificationControllerGenerated : ManagementConsoleControllerBase<PlatformComponentsVerificationModel> {

@@ -3,28 +3,12 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Common.Sys;
-using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Resources;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Common.ServiceActionPurposes;
 using Fenlalio.CommonLibrary.MvcLib;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Containers;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.FilteringCriterias;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Panels;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Modals;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Forms;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Tabs;
-using Fenlalio.CommonLibrary.MvcLib.Tools;
-using Fenlalio.CommonLibrary.Services.Common.Sys;
-using Fenlalio.CommonLibrary.Services.Common.Messages;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
 using System.ServiceModel;
-using AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin.DataContracts.Responses;
-using Fenlalio.CommonLibrary.Services.Common.ConsumerSideValidationAttributes;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Actions;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.ControllerAttributes;
 
 
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated

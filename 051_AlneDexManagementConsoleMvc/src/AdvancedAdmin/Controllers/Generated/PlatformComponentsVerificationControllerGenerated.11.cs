@@ -10,12 +10,10 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Vortal.ReferenceData.Mvc;
 
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 {

@@ -5,23 +5,13 @@ using System.Web.Mvc;
 using AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Core;
 using AlneDex.ManagementConsole.Mvc;
-using Fenlalio.CommonLibrary.Configuration;
-using Resources;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Common.Contracts.Services;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.FilterManagement.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.Web;
-using Fenlalio.CommonLibrary.Services.Contracts.URLActions;
-using Fenlalio.CommonLibrary.Services.Contracts.UserOperationLog;
-using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.CommonLibrary.Helpers;
 
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated

@@ -9,27 +9,15 @@ using System.Web;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Serialization.AdaptableSerialization;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Tracing;
-using Fenlalio.CommonLibrary.Integration;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tags;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
-using AlneDex.Services.Marketplace.Contracts.DataContracts;
-using AlneDex.PaymentGateway.Services.Contracts.DataContracts;
-using AlneDex.Community.TSA.Client.Adapter.Contracts.Services.AdminConsole;
-using AlneDex.PTExternalIntegration.Services.Contracts.DataContracts;
-using AlneDex.Services.Community.Contracts.DataContracts;
-using AlneDex.ContractsManagement.Services.Contracts.DataContracts;
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 {
 	public abstract partial class PlatformComponentsVerificationControllerGenerated : ManagementConsoleControllerBase<PlatformComponentsVerificationModel>

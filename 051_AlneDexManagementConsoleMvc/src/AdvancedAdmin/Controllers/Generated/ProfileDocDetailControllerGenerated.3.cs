@@ -2,21 +2,16 @@ using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
 
-using Vortal.ReferenceData.Services.Contracts;
-using Vortal.ReferenceData.Services.Contracts.WCF;
-using Vortal.ReferenceData.Services.Contracts.Helpers;
+using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.StringsCollection;
 using Fenlalio.CommonLibrary.Helpers;
 
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Custom;
 
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 {

@@ -9,20 +9,13 @@ using System.Web.UI.WebControls.WebParts;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin;
-using Fenlalio.CommonLibrary.DataContract;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Providers.DataBinders;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Providers.DataContractProviders;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Authentication;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers;
-using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.ViewModels;
-using AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin.Data.Composite;
-using AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin.Data;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
 
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated

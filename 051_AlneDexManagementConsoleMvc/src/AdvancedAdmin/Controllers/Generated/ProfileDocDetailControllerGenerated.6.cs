@@ -4,24 +4,15 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
     using System.Web;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Common.Extensions;
-    using Fenlalio.CommonLibrary.Common.HistoricizationInterfaces;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Architecture.BLC;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.History;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.JSScripting;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.UI.KendoUI;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using AlneDex.ManagementConsole.Services.Contracts.Data;
     using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers;
-    using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Events;
     using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated;
-    using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Resources;
     using System.ServiceModel;
 
     public abstract partial class ProfileDocDetailControllerGenerated : ManagementConsoleControllerBase<AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.ProfileDocDetailModel>

@@ -7,21 +7,14 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
     using AlneDex.ManagementConsole.Mvc;
     using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
     using AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin;
-    using Fenlalio.CommonLibrary.MvcLib.ActionFilters;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.Actions.ResultComponents;
-    using Fenlalio.CommonLibrary.Common.ExceptionHandling;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
     using System.Linq;
     using System.Text;
     using System.Web.Mvc;
 
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Exceptions;
     using Fenlalio.CommonLibrary.MvcBase;
-    using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.SumTotalIntegration;
     using AlneDex.ManagementConsole.Services.Contracts;
 
     /// <summary>

@@ -8,24 +8,14 @@ using System.Web.UI;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
 using AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Localization;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewClientModels;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Tables;
-using Fenlalio.CommonLibrary.SOA.Exceptions;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.ViewModels;
-using AlneDex.ManagementConsole.Services.Contracts.Messages.Generated;
 using AlneDex.ManagementConsole.Services.Contracts;
-using AlneDex.ManagementConsole.Services.Contracts.Messages;
-using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Localization;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 {

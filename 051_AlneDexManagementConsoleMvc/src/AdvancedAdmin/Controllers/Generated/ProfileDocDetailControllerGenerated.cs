@@ -1,7 +1,4 @@
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ExtensionMethods.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.WebLib.Extensions.Common;
-using Fenlalio.CommonLibrary.WebLib.Html;
 using AlneDex.ManagementConsole.Services.Contracts.Core;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
 using System;

@@ -12,34 +12,18 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.Authorization.Helpers;
-    using Fenlalio.CommonLibrary.Authorization.Contract;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementsClasses;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementsClasses.Contract;
 
-    using Fenlalio.CommonLibrary.Services.Contracts.Generated;
-    using Fenlalio.CommonLibrary.Services.Contracts.Credits;
-    using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.Translator.Services.Contracts;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.Translator.Services.Contracts.Simple;
 
     using Fenlalio.ReferenceData.Services.Contracts;
-    using Fenlalio.ReferenceData.Services.Contracts.Remote;
-    using Fenlalio.ReferenceData.Mvc.Client.Controllers;
-    using AlneDex.ReferenceData.Mvc.Client.Controllers.Content;
-    using Fenlalio.ReferenceData.Services.Contracts.Client;
 
-    using AlneDex.Mvc.Community.Controllers;
-    using AlneDex.Mvc.Marketplace.Controllers;
 
-    using AlneDex.ManagementConsole.Mvc.Contracts;
-    using AlneDex.ManagementConsole.Mvc.Controllers;
 
     using AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin;
     using AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin.Generated;

@@ -11,9 +11,7 @@ using System.Collections.Generic;
 using System.Xml.XPath;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.EntityModel.Description;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.Generated
 {

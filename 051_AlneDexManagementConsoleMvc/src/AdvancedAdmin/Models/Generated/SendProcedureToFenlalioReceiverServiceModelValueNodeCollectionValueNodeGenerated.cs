@@ -5,10 +5,6 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Presentations;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Presentations.ViewSettings;
-using AlneDex.ManagementConsole.Mvc.DataConverters;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
 
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.Generated

@@ -4,10 +4,7 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Presentations;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Presentations.ViewSettings;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
 

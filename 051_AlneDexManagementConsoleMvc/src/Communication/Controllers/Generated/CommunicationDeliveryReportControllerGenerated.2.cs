@@ -4,14 +4,8 @@ using System.Web.Mvc;
 using AlneDex.ManagementConsole.Mvc.Communication.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.HtmlDocument;
-using Fenlalio.CommonLibrary.MvcLib.XmlModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.MvcExtensions;
-using Fenlalio.CommonLibrary.MvcLib.Rules;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Cache;
-using Fenlalio.CommonLibrary.MvcBase.Communications.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated

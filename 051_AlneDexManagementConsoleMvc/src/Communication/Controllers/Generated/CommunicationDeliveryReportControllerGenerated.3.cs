@@ -3,33 +3,20 @@
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ModelState;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Binders;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Binders.Reference;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.NestedElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SectionElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.WrapperElements;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcLib.MVCModel;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Paging;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Images;
 using AlneDex.ManagementConsole.Mvc.Communication.Controllers;
 using AlneDex.ManagementConsole.Mvc.Communication.Models;
-using AlneDex.ManagementConsole.Mvc.Reporting.Controllers;
-using AlneDex.ManagementConsole.Mvc.Reporting.Models;
 using AlneDex.ManagementConsole.Services;
 using AlneDex.ManagementConsole.Services.Contracts;
 using AlneDex.ManagementConsole.Services.Contracts.Communication;
 using AlneDex.ManagementConsole.Mvc;
-using AlneDex.ManagementConsole.Controllers;
 #endregion
 
 namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated

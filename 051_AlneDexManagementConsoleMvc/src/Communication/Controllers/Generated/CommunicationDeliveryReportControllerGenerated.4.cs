@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Translation;
 using AlneDex.ManagementConsole.Mvc.Communication.Controllers;
 using AlneDex.ManagementConsole.Mvc.Communication.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -11,20 +10,6 @@ using Fenlalio.CommonLibrary.Helpers;
 
 namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated {
     public abstract partial class CommunicationDeliveryReportControllerGenerated : ManagementConsoleControllerBase<CommunicationDeliveryReportModel> {
-        public virtual void InitializeC2SW1FieldSetSW1TableRow1Cell3Element()
-        {
-            // Every initialiser is guarded by a null check, so repeated calls return the element
-            // already built instead of making a second one.
-            if (this._tdC2FdsSW1FieldSetTblSW1TableTrRow1TdCell3 == null)
-            {
-                var s = this;
-
-                // The parent is Row1's field as it stands at this moment, so Row1 must be assigned
-                // before this cell is built.
-                var sd = new MVCViewTableCell { Controller = this, Id = "tdC2_fdsSW1FieldSet_tblSW1Table_trRow1_tdCell3", CssClass = "Validation", ParentElement = this._tdC2FdsSW1FieldSetTblSW1TableTrRow1 };
-                s._tdC2FdsSW1FieldSetTblSW1TableTrRow1TdCell3 = sd;
-            }
-        }
         public virtual void InitializeC2SW1FieldSetSW1TableRow2Element()
         {
             if (this._tdC2FdsSW1FieldSetTblSW1TableTrRow2 == null)

@@ -41,7 +41,7 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
     using Fenlalio.CommonLibrary.Services.Contracts.Security;
     using Fenlalio.CommonLibrary.Services.Contracts.Security.Status;
     using global::ManagementConsoleLibrary.Services;
-    using Vortal.ReferenceData.Mvc.Controllers;
+    using Fenlalio.ReferenceData.Mvc.Controllers;
     using Fenlalio.CommonLibrary.Services.Contracts.Security.Membership;
     using Fenlalio.CommonLibrary.Services.Contracts.Security.ActiveDirectoryAuthentication;
     using Fenlalio.CommonLibrary.Services.Contracts.Security.OFS;

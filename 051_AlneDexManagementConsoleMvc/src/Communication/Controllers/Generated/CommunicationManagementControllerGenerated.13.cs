@@ -2,17 +2,11 @@ using System;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Common.DataStructures.Tree;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using AlneDex.ManagementConsole.Mvc.Communication.Models;
-using Fenlalio.CommonLibrary.Common.Cache;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.ManagementConsole.Services.Contracts.Communication;
-using ManagementConsoleLibrary.MvcUtils;
-using Fenlalio.CommonLibrary.MvcBase.Configuration.Models;
-using Fenlalio.CommonLibrary.MvcBase.Communications.Models;
 
 namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
 {

@@ -8,18 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Wrapper;
-using Fenlalio.ReferenceData.Mvc.Controllers;
-using AlneDex.ManagementConsole.Services.Contracts.Channel;
-using AlneDex.Services.Community.Contracts.Dto;
-using AlneDex.PaymentGateway.Services.Contracts.Channel;
-using AlneDex.ReferenceData.Mvc.Client.WrappedClients;
-using Fenlalio.CommonLibrary.Services.Contracts.Triggers.Channel;
-using Fenlalio.ReferenceData.Services.Contracts.Channel;
-using Fenlalio.Translator.Services.Contracts.Channel;
-using AlneDex.ContractsManagement.Services.Contracts.Channel;
-using AlneDex.Services.Marketplace.Contracts.Channel;
-using AlneDex.PTExternalIntegration.Services.Contracts.Channel;
 using AlneDex.ManagementConsole.Mvc.Communication.Models;
 
 namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
@@ -67,7 +55,6 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
 
         protected MVCViewTableCell _tdCellNodeSelectionTblNodeSelectionWidgetTableTrRow0TdCell2;
 
-        protected MVCViewSelect _selNodesList;
 
         protected MVCViewTableCell _tdCellNodeSelectionTblNodeSelectionWidgetTableTrRow0TdCell3;
 

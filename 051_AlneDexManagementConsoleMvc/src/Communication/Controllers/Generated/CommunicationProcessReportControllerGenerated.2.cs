@@ -1,5 +1,3 @@
-using Fenlalio.CommonLibrary.MvcBase.Communications.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.ActionFilter;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using System.Collections.Generic;
@@ -8,10 +6,8 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Common.Values;
 // Managemet Console Library
 using ManagementConsoleLibrary;
-using Fenlalio.CommonLibrary.Common.Values.Enumerations;
 
 namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
 {

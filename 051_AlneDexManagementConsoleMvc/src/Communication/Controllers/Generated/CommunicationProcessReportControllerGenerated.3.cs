@@ -4,25 +4,16 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
 	using System.Web;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.MvcBase.Attributes;
-	using Fenlalio.CommonLibrary.MvcBase.Controllers.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Controllers.Models.Filters;
-	using Fenlalio.CommonLibrary.MvcBase.Menus;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.Repository;
-	using Fenlalio.ReferenceData.MvcLib.Communication.EditorTemplates;
 
 	using AlneDex.ManagementConsole.Mvc.Communication.Models;
 	using AlneDex.ManagementConsole.Mvc.Communication.Controllers;
-	using AlneDex.ManagementConsole.Mvc.Communication.Managers;
-	using AlneDex.ManagementConsole.Resources;
 
-	using Fenlalio.CommonLibrary.MvcBase.Communications.Models;
 	
 	public abstract partial class CommunicationProcessReportControllerGenerated : ManagementConsoleControllerBase<CommunicationProcessReportModel>
 	{

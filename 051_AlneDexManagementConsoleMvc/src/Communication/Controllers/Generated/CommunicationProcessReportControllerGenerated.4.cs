@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Enumerators.Modal;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.ManagementConsole.Mvc.Communication.Models.Generated;
 

@@ -7,19 +7,14 @@ using System.Linq;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.ManagementConsole.Mvc.Communication.Models;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.ApplicationFramework.Helper;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Security;
-using Fenlalio.CommonLibrary.MvcLib.Validations;
 
 namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
 {

@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Base;
 using AlneDex.ManagementConsole.Mvc.Communication.Models;
 
 namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated

@@ -14,7 +14,6 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.SOA;
     using AlneDex.ManagementConsole.Mvc.Communication.Models;
-    using AlneDex.ManagementConsole.Mvc.Controllers;
     using AlneDex.ManagementConsole.Services.Contracts.Communication;
 
     /// <summary>

@@ -12,7 +12,6 @@ namespace AlneDex.ManagementConsole.Mvc.Core.Controllers.Generated
 	using System.Threading;
 	using AlneDex.Services.Community.Contracts;
 	using AlneDex.Services.Marketplace.Contracts;
-	using AlneDex.ContractsManagement.Services.Contracts;
 	using AlneDex.ManagementConsole.Services.Contracts;
 	using AlneDex.PaymentGateway.Services.Contracts;
 	using AlneDex.PTExternalIntegration.Services.Contracts;
@@ -21,25 +20,15 @@ namespace AlneDex.ManagementConsole.Mvc.Core.Controllers.Generated
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using AlneDex.ManagementConsole.Mvc.Core.Models;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Excel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Word;
 	using Fenlalio.CommonLibrary.SOA;
 	using AlneDex.ManagementConsole.Services.Contracts.Core;
-using Vortal.Translator.Services.Contracts;
-using Vortal.ReferenceData.Services.Contracts;
-using Vortal.ReferenceData.Mvc.Models;
-using Fenlalio.CommonLibrary.Config;
+using Fenlalio.Translator.Services.Contracts;
+using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using AlneDex.ReferenceData.Mvc.Client.SOA;
-using AlneDex.ReferenceData.Mvc.Client.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using AlneDex.Marketplace.Mvc.Helpers;
 	
 	#endregion
 	

@@ -1,23 +1,12 @@
 using System;
 using System.Web.Mvc;
 //Framework
-using Fenlalio.CommonLibrary.Common.Utilities;
-using Fenlalio.CommonLibrary.Common.Logging;
-using Fenlalio.CommonLibrary.Common.Process;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Export;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Options;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataSource;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataSource.Constant;
 
 //Constants
-using Fenlalio.CommonLibrary.Services.Contracts.Error;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Interfaces;
 
 using AlneDex.ManagementConsole.Mvc.Core.Models;
 

@@ -20,13 +20,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 using AlneDex.ManagementConsole.Mvc.EventReporting.Models;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Configuration.Models;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 
 using Fenlalio.CommonLibrary.SOA;
 
-using AlneDex.ManagementConsole.Services.Contracts.EventReporting.ServiceByController;
 
 using AlneDex.ManagementConsole.Services.Contracts.EventReporting;
 

@@ -1,6 +1,5 @@
 using AlneDex.ManagementConsole.Mvc.EventReporting.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Validation;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace AlneDex.ManagementConsole.Mvc.EventReporting.Models.Generated

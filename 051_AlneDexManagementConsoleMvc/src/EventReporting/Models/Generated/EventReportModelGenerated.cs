@@ -2,7 +2,6 @@ using System;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.CustomValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using AlneDex.ManagementConsole.Services.Contracts.EventReporting;

@@ -12,8 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Event;
-using ManagementConsoleLibrary.Constants;
 
 
 namespace AlneDex.ManagementConsole.Mvc.Indexing.Controllers.Generated {

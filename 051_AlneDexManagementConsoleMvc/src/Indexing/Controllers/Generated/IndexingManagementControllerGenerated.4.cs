@@ -1,6 +1,4 @@
 using AlneDex.ManagementConsole.Mvc.Indexing.Models;
-using AlneDex.ManagementConsole.Mvc.Indexing.ViewModels;
-using AlneDex.ManagementConsole.Mvc.Indexing.Models.ValueNodes;
 using System;
 
 using System.Web;
@@ -11,8 +9,6 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Association;
-using Fenlalio.CommonLibrary.MvcBase.UserContext;
 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;

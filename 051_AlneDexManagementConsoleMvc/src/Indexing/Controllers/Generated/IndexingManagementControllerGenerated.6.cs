@@ -8,13 +8,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using System.Web.Mvc;
 using AlneDex.ManagementConsole.Mvc.Indexing.Models;
-using Fenlalio.CommonLibrary.Common.Models.ReferenceData;
 using System.Web;
-using Fenlalio.CommonLibrary.MvcBase.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Localizations;
-using Fenlalio.CommonLibrary.MvcLib.Results;
-using Fenlalio.ReferenceData.Mvc.ViewModel;
 
 namespace AlneDex.ManagementConsole.Mvc.Indexing.Controllers.Generated
 {

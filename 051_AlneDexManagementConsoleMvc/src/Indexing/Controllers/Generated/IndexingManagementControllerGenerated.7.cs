@@ -1,25 +1,16 @@
 using AlneDex.ManagementConsole.Mvc.Indexing.Models;
-using AlneDex.ManagementConsole.Mvc.Indexing.ViewModels;
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Helpers.Comparers;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Services.Keys;
-using Fenlalio.CommonLibrary.MvcLib.Services.ServiceClientValues;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModelHelpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using AlneDex.Community.TSA.Client.Generated;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ReferenceData.Mvc;
-using AlneDex.Services.Marketplace.DataContracts.V32;
 using AlneDex.ManagementConsole.Mvc.Indexing.Models.Generated;
 
 namespace AlneDex.ManagementConsole.Mvc.Indexing.Controllers.Generated

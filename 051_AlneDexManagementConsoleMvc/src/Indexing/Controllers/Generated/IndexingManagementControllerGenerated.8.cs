@@ -5,23 +5,11 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Summaries;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.ManagementConsole.Mvc.Indexing.Client;
 using System.ComponentModel.DataAnnotations;
-using Fenlalio.CommonLibrary.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Summaries.Filters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Summaries.Columns;
-using Fenlalio.CommonLibrary.MvcLib.Ajax;
-using Fenlalio.CommonLibrary.Services.Helpers;
-using Fenlalio.CommonLibrary.Services.Headers;
-using Fenlalio.CommonLibrary.Common.Models;
-using Fenlalio.CommonLibrary.Common.Encryption;
-using Fenlalio.CommonLibrary.File.Contracts;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Mapper;
 
 
 namespace AlneDex.ManagementConsole.Mvc.Indexing.Controllers.Generated

@@ -1,12 +1,5 @@
-using Fenlalio.CommonLibrary.Common.TransferObjects;
-using Fenlalio.CommonLibrary.Common.Types;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Data.DOMElements;
-using Fenlalio.CommonLibrary.MvcLib.Data.DOMElements.BindingModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Partial;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.ReferenceData.Mvc;
 using System;
 using System.Linq;
 using System.Text;
@@ -16,7 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using AlneDex.ManagementConsole.Mvc.Indexing.Models;
-using AlneDex.ManagementConsole.Mvc.ExtensibleAttributes.ViewModels;
 using AlneDex.ManagementConsole.Services.Contracts.Indexing;
 
 namespace AlneDex.ManagementConsole.Mvc.Indexing.Controllers.Generated

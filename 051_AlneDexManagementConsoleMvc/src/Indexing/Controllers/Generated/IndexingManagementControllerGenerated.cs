@@ -2,14 +2,11 @@ using AlneDex.ManagementConsole.Mvc.Indexing.Models;
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Dates;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Conditions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Binders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Common;
 using TranslationServices = Fenlalio.Translator.Services.Contracts;
@@ -21,10 +18,6 @@ namespace AlneDex.ManagementConsole.Mvc.Indexing.Controllers.Generated
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MVCGenTemplates", "10.3.0.125")]
     public abstract partial class IndexingManagementControllerGenerated : ManagementConsoleControllerBase<IndexingManagementModel>
     {
-        /// <summary>
-        /// Area Name constant
-        /// </summary>
-        private const string AREA_NAME = "Indexing";
         /// <summary>
         /// Controller Name constant
         /// </summary>
@@ -54,26 +47,6 @@ namespace AlneDex.ManagementConsole.Mvc.Indexing.Controllers.Generated
             get
             {
                 return "ManagementConsole";
-            }
-        }
-        /// <summary>
-        /// Area Name
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
-        /// <summary>
-        /// Controller Name
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                return CONTROLLER_NAME;
             }
         }
         /// <summary>
@@ -279,14 +252,6 @@ namespace AlneDex.ManagementConsole.Mvc.Indexing.Controllers.Generated
         /// </summary>
         protected MVCViewFieldSet _frmMainFormTblMainTableTrRow3TdCell1FdsResultTableFieldSet;
         /// <summary>
-        /// Result Table Table Element
-        /// </summary>
-        protected MVCViewTable _frmMainFormTblMainTableTrRow3TdCell1FdsResultTableFieldSetTblResultTableTable;
-        /// <summary>
-        /// Result Table Table Row0 Element
-        /// </summary>
-        protected MVCViewTableRow _frmMainFormTblMainTableTrRow3TdCell1FdsResultTableFieldSetTblResultTableTableTrRow0;
-        /// <summary>
         /// Result Table Table Row0 Cell1 Element
         /// </summary>
         protected MVCViewTableCell _frmMainFormTblMainTableTrRow3TdCell1FdsResultTableFieldSetTblResultTableTableTrRow0TdCell1;
@@ -302,10 +267,6 @@ namespace AlneDex.ManagementConsole.Mvc.Indexing.Controllers.Generated
         /// Not Indexed Button Table Row1 Element
         /// </summary>
         protected MVCViewTableRow _tblNotIndexedTableTrRow1;
-        /// <summary>
-        /// Not Indexed Button Table Row1 Cell1 Element
-        /// </summary>
-        protected MVCViewTableCell _tblNotIndexedTableTrRow1TdCell1;
         /// <summary>
         /// Search Not Indexed Element
         /// </summary>
@@ -331,54 +292,6 @@ namespace AlneDex.ManagementConsole.Mvc.Indexing.Controllers.Generated
         /// </summary>
         protected MVCViewLabel _lblTooManyNotIndexedPlusSign;
         protected MVCViewBreakline _tblNotIndexedTableTrRow1TdCell1Brkbr2;
-        /// <summary>
-        /// Index Not Indexed Button Element
-        /// </summary>
-        protected MVCViewButton _btnIndexNotIndexed;
-        /// <summary>
-        /// Result Table Table Row0 Cell3 Element
-        /// </summary>
-        protected MVCViewTableCell _frmMainFormTblMainTableTrRow3TdCell1FdsResultTableFieldSetTblResultTableTableTrRow0TdCell3;
-        /// <summary>
-        /// Result Table Table Row1 Element
-        /// </summary>
-        protected MVCViewTableRow _frmMainFormTblMainTableTrRow3TdCell1FdsResultTableFieldSetTblResultTableTableTrRow1;
-        /// <summary>
-        /// Result Table Table Row1 Cell1 Element
-        /// </summary>
-        protected MVCViewTableCell _frmMainFormTblMainTableTrRow3TdCell1FdsResultTableFieldSetTblResultTableTableTrRow1TdCell1;
-        /// <summary>
-        /// Result Table Table Row1 Cell2 Element
-        /// </summary>
-        protected MVCViewTableCell _frmMainFormTblMainTableTrRow3TdCell1FdsResultTableFieldSetTblResultTableTableTrRow1TdCell2;
-        /// <summary>
-        /// Index By Id Button Table Element
-        /// </summary>
-        protected MVCViewTable _tblIndexByIdTable;
-        /// <summary>
-        /// Index By Id Button Table Row1 Element
-        /// </summary>
-        protected MVCViewTableRow _tblIndexByIdTableTrRow1;
-        /// <summary>
-        /// Index By Id Button Table Row1 Cell1 Element
-        /// </summary>
-        protected MVCViewTableCell _tblIndexByIdTableTrRow1TdCell1;
-        /// <summary>
-        /// Label Element
-        /// </summary>
-        protected MVCViewLabel _lblLabel2;
-        /// <summary>
-        /// Index Id Element
-        /// </summary>
-        protected MVCViewTextBox _txtIndexId;
-        /// <summary>
-        /// Index By Id Element
-        /// </summary>
-        protected MVCViewButton _btnIndexById;
-        /// <summary>
-        /// Result Table Table Row1 Cell3 Element
-        /// </summary>
-        protected MVCViewTableCell _frmMainFormTblMainTableTrRow3TdCell1FdsResultTableFieldSetTblResultTableTableTrRow1TdCell3;
         /// <summary>
         /// Result Table Table Row2 Element
         /// </summary>

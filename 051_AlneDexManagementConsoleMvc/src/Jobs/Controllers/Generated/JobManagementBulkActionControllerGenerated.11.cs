@@ -4,13 +4,10 @@ using System.Collections.Generic;
 
 
 
-using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models.Generated;
 
-using Fenlalio.CommonLibrary.MvcLib.ApiModels;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
-using Fenlalio.CommonLibrary.MvcLib.ModelMetadata;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
@@ -24,18 +21,15 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Sections;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 using AlneDex.ManagementConsole.Mvc.Jobs.Models;
 
-using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
 
 using System.Xml.Serialization;
 
 
-using System.Web.Http;
 
 using AlneDex.ManagementConsole.Mvc.Jobs.Controllers;
 

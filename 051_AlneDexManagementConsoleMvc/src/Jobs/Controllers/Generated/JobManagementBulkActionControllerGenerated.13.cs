@@ -51,14 +51,11 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
     {
 
         #region Constants
-        private const string AREA_NAME = "Jobs";
 
         #endregion
 
         #region Controller Properties
-        public override string AreaName { get { return "Jobs";} }
 
-        public override string ControllerName { get { return "JobManagementBulkAction";} }
 
         #endregion
 

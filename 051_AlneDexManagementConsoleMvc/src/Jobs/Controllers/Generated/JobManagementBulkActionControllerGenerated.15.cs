@@ -9,43 +9,25 @@ using System.Web.Mvc;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.MvcBase.Querying;
-using Fenlalio.CommonLibrary.MvcBase.Security.Contexts;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Services.ExecutionResults.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Services.ExecutionResults.Models;
-using Fenlalio.CommonLibrary.MvcBase.Services.ManageConsole.Models;
-using Fenlalio.CommonLibrary.MvcBase.Servermonitoring.Models;
-using Fenlalio.CommonLibrary.MvcBase.Servermonitoring.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
-using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 using AlneDex.ManagementConsole.Mvc.Jobs.Models;
-using Fenlalio.CommonLibrary.MvcBase.Security.Roles;
 namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 {
     public abstract partial class JobManagementBulkActionControllerGenerated : ManagementConsoleManagementControllerBase<JobManagementBulkActionModel>
     {
         
-        private const string AREA_NAME = "Jobs";
         
  		protected MVCViewTable _tblMainTable;
- 		protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
  		protected MVCViewTextBox _txtAllWords2SearchAdvanced;
  		protected MVCViewTextBox _txtJobName;
  		protected MVCViewTextBox _txtHostName;
  		protected MVCViewTextBox _txtLastLogMessage;
  		protected MVCViewDateTimeBox _dtmbLastLogMessageDateFrom;
  		protected MVCViewDateTimeBox _dtmbLastLogMessageDateTo;
- 		protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
- 		protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
  		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;
  		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2TdCell1;
  		protected MVCViewTableRow _tblMainTableTrRowBottom;
  		protected MVCViewTableCell _tblMainTableTrRowBottomTdCell1;
  		protected MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDiv;
- 		public override string AreaName { get { return AREA_NAME; } }
- 		public override string ControllerName { get { return "JobManagementBulkAction"; } }
 public virtual void InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListLinkChangePagingStyleElement()
 {
 	// Each Initialize method checks its field first and returns if the element already exists.

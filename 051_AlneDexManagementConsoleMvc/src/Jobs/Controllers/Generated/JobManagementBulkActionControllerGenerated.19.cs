@@ -1,13 +1,6 @@
 using AlneDex.ManagementConsole.Mvc.Jobs.Models;
-using AlneDex.ManagementConsole.Services.Contracts.Jobs.Objects;
-using Fenlalio.CommonLibrary.Common.Mvc;
-using Fenlalio.CommonLibrary.Common.Template.Mvc;
-using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Mvc;
-using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
-using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.RequestContext;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring;
 using System;
@@ -15,7 +8,6 @@ using System.Linq;
 using System.Text;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 {

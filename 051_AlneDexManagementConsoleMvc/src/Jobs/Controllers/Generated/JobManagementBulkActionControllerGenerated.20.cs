@@ -6,12 +6,6 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-using Fenlalio.CommonLibrary.MvcLib.Utilities;
-using Fenlalio.CommonLibrary.Common.ErrorReporter;
-using Fenlalio.CommonLibrary.MvcBase.Security;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 
 namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated

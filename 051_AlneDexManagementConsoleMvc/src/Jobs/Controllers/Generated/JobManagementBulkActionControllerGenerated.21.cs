@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring;
 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 using Fenlalio.CommonLibrary.MvcBase;
 

@@ -2,8 +2,6 @@ using AlneDex.ManagementConsole.Mvc.Jobs.Models;
 using System;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 

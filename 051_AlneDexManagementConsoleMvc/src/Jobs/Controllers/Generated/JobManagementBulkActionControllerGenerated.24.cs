@@ -1,10 +1,7 @@
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Common.MVC.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
 using AlneDex.ManagementConsole.Mvc.Jobs.Models;
 using Fenlalio.CommonLibrary.Common;
 using System;

@@ -6,20 +6,13 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Messages;
-    using Fenlalio.CommonLibrary.Methods.Translations;
     using Fenlalio.CommonLibrary.MvcBase;
-    using Fenlalio.CommonLibrary.MvcBase.Attributes;
-    using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Adapter;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring;
-    using Fenlalio.Translator.Services.Contracts.Logging;
     using AlneDex.ManagementConsole.Mvc.Jobs.Models;
     using AlneDex.ManagementConsole.Mvc.Jobs.Models.Generated;
-    using AlneDex.ManagementConsole.Mvc.Jobs.Models.Validators;
     
     /// <summary>
     /// Base class for full management actions and entry point to your custom business logic through inheritance.

@@ -6,7 +6,6 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 	using System;
 	using System.Web;
 	using System.Web.Mvc;
-	using Fenlalio.CommonLibrary.MvcLib.Attributes;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using DTO = Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring;

@@ -2,15 +2,10 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 {
     using AlneDex.ManagementConsole.Mvc;
     using AlneDex.ManagementConsole.Mvc.Jobs.Models;
-    using AlneDex.ManagementConsole.Mvc.Models.Generated;
     using System;
     using System.Web;
-    using Fenlalio.CommonLibrary.Authorization;
-    using Fenlalio.CommonLibrary.DAL;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Authorization;
-    using Fenlalio.CommonLibrary.MvcLib.Boxes;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -21,7 +16,6 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
     public abstract partial class JobManagementBulkActionControllerGenerated : ManagementConsoleManagementControllerBase<JobManagementBulkActionModel>
     {
         
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
         
         protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRow;
         
@@ -33,21 +27,14 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
         
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1;
         
-        protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
         
         protected MVCViewTextBox _txtAllWords2Search;
         
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
         
-        protected MVCViewTextBox _txtJobName;
 
-        protected MVCViewTextBox _txtHostName;
         
-        protected MVCViewTextBox _txtLastLogMessage;
         
-        protected MVCViewDateTimeBox _dtmbLastLogMessageDateFrom;
         
-        protected MVCViewDateTimeBox _dtmbLastLogMessageDateTo;
         
         protected MVCViewButton _btnGoButton;
         

@@ -4,17 +4,12 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.ExpressionElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Services.Client;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Exceptions.ServiceExceptions;
-using Fenlalio.CommonLibrary.String;
 using AlneDex.ManagementConsole.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.ManagementConsole.Mvc.Jobs.Models;
 

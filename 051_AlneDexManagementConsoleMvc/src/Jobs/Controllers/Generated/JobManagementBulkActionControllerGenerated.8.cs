@@ -1,20 +1,13 @@
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.CacheMan;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Data.Contracts.Entities;
-using Fenlalio.CommonLibrary.Enumeration;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Mvc.Mail;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.ApplicationTriggers;
-using Fenlalio.CommonLibrary.RequestPipeline;
-using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models.Generated;
 using AlneDex.ManagementConsole.Mvc.Jobs.Models;
 
 namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated

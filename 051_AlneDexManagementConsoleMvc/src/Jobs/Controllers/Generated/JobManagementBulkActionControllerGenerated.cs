@@ -7,20 +7,12 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
     using System.Web;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Attributes;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.View;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModels;
     using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring;
-    using AlneDex.ManagementConsole.Mvc.Common;
-    using AlneDex.ManagementConsole.Mvc.Common.ViewModels;
     using AlneDex.ManagementConsole.Mvc.Jobs.Models;
-    using AlneDex.ManagementConsole.Mvc.Master.Models;
-    using AlneDex.ManagementConsole.Mvc.Master.Models.ViewModels;
     using AlneDex.ManagementConsole.Services.Contracts.Jobs;
     using Fenlalio.ReferenceData.Services.Contracts;
 
@@ -31,10 +23,6 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
     /// </summary>
     public abstract partial class JobManagementBulkActionControllerGenerated : ManagementConsoleManagementControllerBase<JobManagementBulkActionModel>
     {
-        /// <summary>
-        /// The area name is returned by AreaName and forms the second segment of ScreenCode.
-        /// </summary>
-        private const string AREA_NAME  = "Jobs";
         private const string CONTROLLER_NAME = "JobManagementBulkAction";
         private const string VIEW_NAME = "JobManagementBulkAction";
         
@@ -50,7 +38,6 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 
         protected MVCViewForm _frmMainForm;
         
-        protected MVCViewTable _tblMainTable;
 
         protected MVCViewTableRow _tblMainTableTrRowTop;
 
@@ -78,48 +65,23 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1;
 
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
 
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRow;
 
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRowTdCell1;
 
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRowTdCell1SpnPageTitle;
 
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow;
 
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1;
 
-        protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
 
-        /// <summary>
-        /// The quick and advanced panels each have their own all-words text box.
-        /// </summary>
-        protected MVCViewTextBox _txtAllWords2Search;
 
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
 
-        protected MVCViewTextBox _txtJobName;
 
-        protected MVCViewTextBox _txtHostName;
 
-        protected MVCViewTextBox _txtLastLogMessage;
 
-        /// <summary>
-        /// These two boxes feed the LastLogMessageDateFrom and LastLogMessageDateTo values of each
-        /// action group.
-        /// </summary>
-        protected MVCViewDateTimeBox _dtmbLastLogMessageDateFrom;
 
-        protected MVCViewDateTimeBox _dtmbLastLogMessageDateTo;
 
-        protected MVCViewButton _btnGoButton;
 
-        protected MVCViewButton _btnSearchButton;
 
-        protected MVCViewLink _lnkCollapseFields;
 
-        protected MVCViewLink _lnkAdvancedSearch;
 
         protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1;
 
@@ -129,40 +91,22 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
 
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
 
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
 
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
 
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
 
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
 
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
 
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1;
 
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTable;
 
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1;
 
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyText;
 
-        /// <summary>
-        /// This span uses ellipsis, so a long search summary is shortened on screen.
-        /// </summary>
-        protected MVCViewSpanEllipsis _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyTextSpnSearchResultText;
 
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtons;
 
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkResetSearch;
 
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch;
 
         protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
 
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
 
         /// <summary>
         /// A paging-style link sits both in the grid cell and inside the grid, so both must be kept
@@ -170,23 +114,12 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
         /// </summary>
         protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1LnkLinkChangePagingStyle;
 
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
 
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
 
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;
 
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2TdCell1;
 
-        protected MVCViewTableRow _tblMainTableTrRowBottom;
 
-        protected MVCViewTableCell _tblMainTableTrRowBottomTdCell1;
 
-        /// <summary>
-        /// The bottom toolbar repeats the top toolbar's buttons and link, with the same enum key. A
-        /// button added to or removed from one toolbar should be matched in the other.
-        /// </summary>
-        protected MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDiv;
 
         protected MVCViewButton _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopStart;
 
@@ -244,33 +177,8 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
             }
         }
 
-        /// <summary>
-        /// Used to override restricted area name 
-        /// attached to action result model view 
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                // This is the same value that forms the middle segment of ScreenCode.
-                return AREA_NAME;
-            }
-        }
 
 
-        /// <summary>
-        /// Used to override restricted controller name 
-        /// attached to action result model view 
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                // This name is also the last segment of ScreenCode and matches VIEW_NAME. Changing
-                // only one of them makes them diverge.
-                return CONTROLLER_NAME;
-            }
-        }
 
         /// <summary>
         /// Used to override View name attached to action result model view 

@@ -1,13 +1,8 @@
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.List;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValueConfig;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Interfaces;
-using Fenlalio.CommonLibrary.Structures;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using System;
 using System.Collections.Generic;
@@ -17,38 +12,22 @@ using System.Security;
 
 using System.Web;
 using System.Web.Mvc;
-using System.Web.Mvc.Filters;
 
 using Fenlalio.CommonLibrary.Common;
 
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Serialization;
-
-using Fenlalio.CommonLibrary.MvcLib.Filters;
 
 
-using AlneDex.ManagementConsole.Services.Contracts.Enums;
-using AlneDex.ManagementConsole.Services.Contracts.DC;
-using AlneDex.ManagementConsole.Services.Contracts.WebServices.Controllers;
 
-using Fenlalio.ReferenceData.Services.Contracts.Enums;
 
-using Fenlalio.ReferenceData.Mvc;
 
-using Fenlalio.ReferenceData.Mvc.Controllers;
 
-using AlneDex.PaymentGateway.Services.Contracts.Enums;
 
-using AlneDex.PaymentGateway.Services.Contracts.DC;
 
-using AlneDex.PTExternalIntegration.Services.Contracts.Enums;
 
-using AlneDex.PTExternalIntegration.Services.Contracts.DC;
 
-using AlneDex.ContractsManagement.Services.Contracts.Enums;
 
-using AlneDex.ContractsManagement.Services.Contracts.DC;
-using AlneDex.ContractsManagement.Services.Contracts.WebServices.Controllers;
+
 using AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated;
 
 

@@ -5,27 +5,16 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 	using System.Web;
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Common.Contracts;
 	using Fenlalio.CommonLibrary.Exceptions;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.Logging;
-	using Fenlalio.CommonLibrary.Metadata;
-	using Fenlalio.CommonLibrary.MvcLib.Common;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.Properties.Enums;
-	using Fenlalio.CommonLibrary.Properties.SearchObjects;
-	using Fenlalio.CommonLibrary.MvcLib.Authentication;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
-	using Fenlalio.CommonLibrary.MvcLib.Navigation;
-	using Fenlalio.CommonLibrary.MvcLib.Security;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
 	using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-	using ManagementConsole.Mvc.Common.Controllers;
 	using ManagementConsole.Mvc.Jobs.Models.Generated;
 
 	/// <summary>

@@ -1,15 +1,11 @@
 using System;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewConfiguration;
 using AlneDex.ManagementConsole.Mvc.Jobs.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcBase.ServiceProxy;
-using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
-using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models.Generated;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Helpers;
 

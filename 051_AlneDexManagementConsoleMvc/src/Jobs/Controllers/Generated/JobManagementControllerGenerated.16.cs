@@ -13,67 +13,20 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Resources.Client;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interface;
 
 using AlneDex.ManagementConsole.Mvc.Jobs.Models;
 
-using Fenlalio.Translator.Services.Contracts.V1;
-using Fenlalio.Translator.Services.Contracts.V1.Data;
 
-using AlneDex.Services.Community.Contracts.Data;
-using AlneDex.Services.Marketplace.Contracts.V1;
-using AlneDex.Services.Marketplace.Contracts.V1.Data;
 using AlneDex.Community.TSA.Client;
-using AlneDex.PaymentGateway.Services.Contracts.Data.Vtpb;
-using AlneDex.ManagementConsole.Services.Contracts.V1;
-using AlneDex.PTExternalIntegration.Services.Contracts.V1;
 
-using ManagementConsoleLibrary.Mvc.Models;
-using ManagementConsoleLibrary.Mvc.Models.Block;
-using ManagementConsoleLibrary.Mvc.Models.Context;
-using ManagementConsoleLibrary.Mvc.Models.Context.Node;
-using ManagementConsoleLibrary.Mvc.Models.ContextResult;
-using ManagementConsoleLibrary.Mvc.Models.Core;
-using ManagementConsoleLibrary.Mvc.Models.Permission;
 
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Services.Contracts.V1;
-using Fenlalio.CommonLibrary.Services.Contracts.V1.Data;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Exceptions;
-using Fenlalio.CommonLibrary.MvcBase.Resources;
-using Fenlalio.CommonLibrary.MvcBase.Handlers;
-using Fenlalio.CommonLibrary.MvcBase.Services;
-using Fenlalio.CommonLibrary.MvcBase.Interfaces;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Models.Statistics;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Models.Settings;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Models.Information;
-using Fenlalio.CommonLibrary.MvcBase.UI.AsyncRequests.Result;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Models.Core;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Models.Core.Parameter;
-using Fenlalio.CommonLibrary.MvcBase.Logging;
 
 
-using Fenlalio.Marketplace.Web.Mvc.Core.Attributes;
-using AlneDex.ContractsManagement.Services.Contracts.V1;
-using AlneDex.ContractsManagement.Services.Contracts.V1.Data;
-using Fenlalio.ReferenceData.Mvc.Client;
-using Fenlalio.ReferenceData.Services.Contracts.V1;
-using Fenlalio.ReferenceData.Services.Contracts.V1.Data;
-using Fenlalio.TSA.Common.Mvc.Core.Models;
-using Fenlalio.TSA.Common.Mvc.Core.Models.Context;
-using Fenlalio.TSA.Common.Mvc.Core.Models.Controls;
-using Fenlalio.TSA.Common.Mvc.Core.Models.ContextResults;
-using Fenlalio.TSA.Common.Mvc.Core.Providers;
-using Fenlalio.TSA.Common.Security;
-using Fenlalio.TSA.Common.Security.IdentityProviders;
 
 namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 {

@@ -1,5 +1,4 @@
 using System;
-using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
 
 namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 {

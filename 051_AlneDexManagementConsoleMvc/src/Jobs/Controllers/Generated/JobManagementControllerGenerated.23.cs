@@ -5,43 +5,27 @@ using System.Web.Mvc;
 using System.Web.UI;
 using AlneDex.ManagementConsole.Services.Contracts.Jobs;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
-using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FieldElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCManSpecific.Restore;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCManSpecific.SaveReport;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCManSpecific.ShowHideColumns;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Popups;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MvcBase.Common.MVCMAN.Models;
 
 
 
 namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated {
-    public abstract class JobManagementControllerGenerated : ManagementConsoleManagementControllerBase<JobManagementModel> {
+    public abstract partial class JobManagementControllerGenerated : ManagementConsoleManagementControllerBase<JobManagementModel> {
     
         private JobManagementPerspectiveEnum? _currentPerspective;
         /// <summary>
         /// Specification of view name
         /// </summary>
         public override string ViewName { get { return "JobManagement"; }}
-        /// <summary>
-        /// Specification of screen code
-        /// </summary>
-        public override string ScreenCode { get { return "JobManagement"; }}
-        public string SaveSearchAjaxPopupModelKey { get; set; }
 
         protected MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowTopTdCell1TbPerpectiveFolders;
         protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;

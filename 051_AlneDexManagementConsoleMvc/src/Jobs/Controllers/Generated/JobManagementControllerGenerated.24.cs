@@ -1,28 +1,14 @@
 #region Using Directives
 
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MvcLib.ActionEvents;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DataSource;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.SandBox.Contexts.PageContexts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Fields;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menus;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewMapping;
-using Fenlalio.CommonLibrary.MvcLib.ViewMapping.Mapper;
-using Fenlalio.CommonLibrary.MvcLib.ViewMapping.Mapper.Extra;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewRightsPattern;
 
-using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Common.EventArgs;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Reports;
 using Fenlalio.CommonLibrary.Services.Contracts.Configuration;
 using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring;
 
@@ -36,8 +22,6 @@ using System.Web.Mvc;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
-using AlneDex.ManagementConsole.Mvc.ViewRights;
-using AlneDex.Services.Community.Contracts.Community;
 
 #endregion
 
@@ -61,8 +45,6 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 		#region MVC Views
 
 
-        protected MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowTopTdCell1TbPerpectiveFolders;
-        protected MVCViewLinkBoxWidget _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders;
 
 
 		#endregion
@@ -70,11 +52,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 		#region MVC Actions
 
 	
-		public string FolderFolderName { get; set; }
-		public string FolderFolderCode { get; set; }
 	
-		public string DeleteFolderFolderName { get; set; }
-		public string DeleteFolderFolderCode { get; set; }
 	
 
 

@@ -1,19 +1,13 @@
 using System;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.SmartGrid;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.TreeModelExtenders;
-using Fenlalio.Translator.Services.Contracts.GetTranslations2DictionaryServiceMessages;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring;
-using Fenlalio.CommonLibrary.ServiceMessages.Generic;
 using Fenlalio.ReferenceData.Services.Contracts;
 using System.Web.UI.WebControls;
-using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring.MVCMan;
-using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
 using AlneDex.ManagementConsole.Mvc.Jobs.Models;
 using AlneDex.ManagementConsole.Services.Contracts.Jobs;
 

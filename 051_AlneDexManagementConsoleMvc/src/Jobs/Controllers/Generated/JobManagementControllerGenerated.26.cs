@@ -5,25 +5,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 	using global::System;
 	using System.Configuration;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Configuration.Models;
-	using Fenlalio.CommonLibrary.MvcBase.DynamicWorkflow.Models;
-	using Fenlalio.CommonLibrary.MvcBase.FileUpload.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Messaging.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Misc.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Network.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Picture.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-	using Fenlalio.CommonLibrary.MvcBase.ReferenceData.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Security.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Social.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Translator.Models;
-	using Fenlalio.CommonLibrary.MvcLib.ClientDataResult;
-	using Fenlalio.CommonLibrary.MvcLib.ClientDataResult.Elements.Common;
-	using Fenlalio.CommonLibrary.MvcLib.Mappers;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.Services.Contracts.Location;
     using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
@@ -41,7 +23,6 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 
          #region Properties
 
-        public override string ScreenCode { get { return "JOBS_Mvc"; } }
 
          #endregion
     

@@ -8,19 +8,15 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
     using System.Web.Mvc.Ajax;
     using System.Web.UI;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.STS;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Logic;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
     using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring;
-    using Fenlalio.CommonLibrary.Services.Ui;
     
     /// <summary>
     /// Auto generated base form controller

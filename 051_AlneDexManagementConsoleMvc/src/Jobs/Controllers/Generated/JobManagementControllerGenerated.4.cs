@@ -5,14 +5,8 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.CardAid;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Conditions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Conditions.Expressions;
-using ManagementConsoleLibrary.MvcLib;
-using ManagementConsoleLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Models.InformationModels;
 
 namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 {

@@ -3,51 +3,22 @@ using System.Web;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Common.CommonModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewCompileComponents;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PaginationSystem;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ItemPicker;
-using Fenlalio.CommonLibrary.MvcLib.Sorting;
-using Fenlalio.CommonLibrary.MvcLib.StaticViews;
-using Fenlalio.CommonLibrary.MvcLib.SuperLinks;
-using Fenlalio.CommonLibrary.Protocols.Management;
-using Fenlalio.CommonLibrary.Permissions;
-using Fenlalio.CommonLibrary.Permissions.Relation;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Export;
-using Vortal.Translator.Utils;
-using Vortal.Translator.Models;
-using Fenlalio.CommonLibrary.Services.System;
-using Fenlalio.CommonLibrary.Services.Contracts.DataisEncryption;
-using Fenlalio.CommonLibrary.Services.System.Client;
 
-using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
-using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.ViewCompileComponents;
-using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.StaticViews;
-using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.SuperLinks;
-using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.ViewCompileComponents.Sections;
 
-using AlneDex.ManagementConsole.Mvc.Models;
-using AlneDex.ManagementConsole.Mvc.Controllers;
-using AlneDex.ManagementConsole.Mvc.StaticViews;
-using AlneDex.ManagementConsole.Mvc.SuperLinks;
 using AlneDex.ManagementConsole.Mvc.Helpers;
 
 using AlneDex.ManagementConsole.Services.Contracts;
 
-using Fenlalio.CommonLibrary.Common.Management;
 
 namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 {

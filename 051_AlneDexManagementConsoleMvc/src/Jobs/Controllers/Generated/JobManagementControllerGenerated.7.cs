@@ -58,7 +58,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 	/// Base for the job-monitoring page controller. It builds the quick-search and advanced-search
 	/// buttons, caches each one in a field and publishes it to the view through ViewData.
 	/// </summary>
-	public abstract class JobManagementControllerGenerated : ManagementConsoleManagementControllerBase<JobManagementModel>
+	public abstract partial class JobManagementControllerGenerated : ManagementConsoleManagementControllerBase<JobManagementModel>
 	{
 		private const string AREA_NAME=@"Jobs";
 		protected MVCViewTextBox _txtAllWords2Search;

@@ -3,17 +3,10 @@ using System.Linq;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Enums;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Adapters.Misc;
-using Fenlalio.CommonLibrary.MvcLib.ClientScripting;
-using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModelFactory;
-using Fenlalio.CommonLibrary.MvcLib.RequestContext;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ViewLibrary;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Services;
 
 namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 {

@@ -31,11 +31,6 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
     public abstract partial class JobManagementControllerGenerated : ManagementConsoleManagementControllerBase<JobManagementModel>
     {
         /// <summary>
-        /// AreaName returns this value. Keep it equal to the MVC area the controller is registered
-        /// under, otherwise URLs built from AreaName will not resolve.
-        /// </summary>
-        private const string AREA_NAME = "Jobs";
-        /// <summary>
         /// ControllerName returns this value. It must match the controller's routed name, which is
         /// the class name without the "Controller" suffix.
         /// </summary>
@@ -45,22 +40,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
         /// constant, so the view can be renamed on its own.
         /// </summary>
         private const string VIEW_NAME = "JobManagement";
-        /// <summary>
-        /// Starts null, meaning no perspective has been chosen yet. Leave it nullable so that
-        /// "unset" stays distinct from the first enum member.
-        /// </summary>
-        private JobManagementPerspectiveEnum? _currentPerspective;
 
-        /// <summary>
-        /// Enum used for folders
-        /// </summary>
-        public enum PerpectiveFoldersEnum
-        {
-            /// <summary>
-            /// selection for create new folder
-            /// </summary>
-            CreateNewFolder
-        }
 
         /// <summary>
         /// Returns null by default, meaning no folder toolbar item is selected. Derived controllers
@@ -92,11 +72,6 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 
         protected MVCViewTableCell _tblMainTableTrRowTopTdCell1;
 
-        /// <summary>
-        /// The toolbar is typed by PerpectiveFoldersEnum, so its items are exactly that enum's
-        /// members.
-        /// </summary>
-        protected MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowTopTdCell1TbPerpectiveFolders;
 
         protected MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp;
 
@@ -132,32 +107,15 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1;
 
-        protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
 
-        /// <summary>
-        /// Quick search and advanced search each have their own all-words box. The two are separate
-        /// fields, so each form keeps its own text.
-        /// </summary>
-        protected MVCViewTextBox _txtAllWords2Search;
 
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
 
-        protected MVCViewTextBox _txtJobName;
 
-        protected MVCViewTextBox _txtHostName;
 
-        protected MVCViewTextBox _txtLastLogMessage;
 
-        /// <summary>
-        /// From and To boxes form one date range over the last log message date.
-        /// </summary>
-        protected MVCViewDateTimeBox _dtmbLastLogMessageDateFrom;
 
-        protected MVCViewDateTimeBox _dtmbLastLogMessageDateTo;
 
-        protected MVCViewButton _btnGoButton;
 
-        protected MVCViewButton _btnSearchButton;
 
         protected MVCViewLink _lnkCollapseFields;
 
@@ -171,9 +129,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
 
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
 
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
 
         protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
 
@@ -203,11 +159,6 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
 
-        /// <summary>
-        /// There are two result grids, this fixed grid and _grdCustomQueryResultGrid below. Each
-        /// has its own paging style link, so changing one grid's paging does not touch the other.
-        /// </summary>
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
 
         protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
 
@@ -249,7 +200,6 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 
         protected MVCViewTableCell _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCell;
 
-        protected MVCViewLinkBoxWidget _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders;
 
         /// <summary>
         /// These links choose the listing perspective: last modified, all, running, paused or
@@ -464,12 +414,6 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 
 
 
-        /// <summary>
-        /// Refreshing the jobs grid needs only the node and whether the advanced search fields are
-        /// shown.
-        /// </summary>
-        private long? _updateJobsGridCurrentNodeId = null;
-        private bool? _updateJobsGridShowAdvancedSearchParams = null;
 
         #endregion
 
@@ -489,29 +433,8 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
             }
         }
 
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
 
-        public override string ControllerName
-        {
-            get
-            {
-                return CONTROLLER_NAME;
-            }
-        }
 
-        public override string ViewName
-        {
-            get
-            {
-                return VIEW_NAME;
-            }
-        }
 
         public override string ScreenCode
         {

@@ -11,45 +11,11 @@ using System.Web.UI;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ImageSettings;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Database;
 
 namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 {
 	public abstract partial class JobManagementControllerGenerated : ManagementConsoleManagementControllerBase<AlneDex.ManagementConsole.Mvc.Jobs.Models.JobManagementModel>
 	{
-		private const string AREA_NAME = "Jobs";
-		protected MVCViewTable _tblMainTable;
-		protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-		protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-		protected MVCViewTextBox _txtJobName;
-		protected MVCViewTextBox _txtHostName;
-		protected MVCViewTextBox _txtLastLogMessage;
-		protected MVCViewDateTimeBox _dtmbLastLogMessageDateFrom;
-		protected MVCViewDateTimeBox _dtmbLastLogMessageDateTo;
-		protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
-		protected MVCViewLink _grdCustomQueryResultGridLnkLinkChangePagingStyle;
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2TdCell1;
-		protected MVCViewTableRow _tblMainTableTrRowBottom;
-		protected MVCViewTableCell _tblMainTableTrRowBottomTdCell1;
-		protected MVCViewTable _tblMainTableTrRowBottomTdCell1TblForm;
-		protected MVCViewTableRow _tblMainTableTrRowBottomTdCell1TblFormTrBoxes;
-		public override string AreaName
-		{
-			get
-			{
-				return AREA_NAME;
-			}
-		}
-		public override string ControllerName
-		{
-			get
-			{
-				return "JobManagement";
-			}
-		}
 		/// <summary>
 		/// Builds the grid's "Change paging style" link once; later calls return early because the
 		/// field is already set.
