@@ -1,0 +1,33 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Configuration.Models.Generated
+{
+    /// <summary>
+    /// The generated part of <see cref="NodeConfigurationModel"/>: one configured node of the platform.
+    /// </summary>
+    [Serializable]
+    public abstract partial class NodeConfigurationModelGenerated : MVCModelBase
+    {
+        protected NodeConfigurationModelGenerated()
+        {
+            Id = new Int64ValueNode();
+            AddChildNode(Id);
+            Name = new StringValueNode();
+            AddChildNode(Name);
+            NodeUniqueId = new StringValueNode();
+            AddChildNode(NodeUniqueId);
+            CommonServiceBaseURL = new StringValueNode();
+            AddChildNode(CommonServiceBaseURL);
+        }
+
+        public virtual Int64ValueNode Id { get; protected set; }
+
+        public virtual StringValueNode Name { get; protected set; }
+
+        public virtual StringValueNode NodeUniqueId { get; protected set; }
+
+        public virtual StringValueNode CommonServiceBaseURL { get; protected set; }
+    }
+}
