@@ -1,0 +1,13 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models
+{
+    /// <summary>
+    /// One row of a query's result, as a grid shows it.
+    /// </summary>
+    [Serializable]
+    public class QueryResultRowModel : MVCModelBase
+    {
+    }
+}
