@@ -5,5 +5,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class Attestation
     {
+        [DataContract]
+        public class RequestAttestationListItemDataContract
+        {
+        }
     }
 }

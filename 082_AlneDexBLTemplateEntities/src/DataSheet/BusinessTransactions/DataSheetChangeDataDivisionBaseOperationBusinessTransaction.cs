@@ -8,6 +8,7 @@ using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace;
 using System.Transactions;
+using Fenlalio.CommonLibrary.Collections;
 
 
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions {

@@ -19,6 +19,7 @@ using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.References;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
+using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;

@@ -10,7 +10,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Common;
     using AlneDex.ExternalIntegration.Services.Contracts;
-    using Spring.Context;
     using AlneDex.Communication.Dispatcher.Client;
     using System.Web;
     using AlneDex.CommonBusiness.Entities;

@@ -12,6 +12,7 @@ using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Entities.Marketplace.CacheManager;
 using Fenlalio.CommonLibrary.Services.Implementation.Common;

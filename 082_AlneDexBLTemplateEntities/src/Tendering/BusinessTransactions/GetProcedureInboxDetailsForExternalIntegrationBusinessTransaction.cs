@@ -19,7 +19,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.Services.Contracts;
     using AlneDex.Services.Community.Contracts.Users;
     using AlneDex.Services.Marketplace.Contracts.References;
-    using AlneDex.Services.Marketplace.Implementation.References;
     using AlneDex.Entities.Marketplace.References;
 
     public abstract partial class GetProcedureInboxDetailsForExternalIntegrationBusinessTransactionGenerated : BusinessTransaction

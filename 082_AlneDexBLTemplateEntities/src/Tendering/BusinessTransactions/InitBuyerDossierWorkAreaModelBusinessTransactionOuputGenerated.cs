@@ -18,6 +18,7 @@ using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using AlneDex.Entities.Marketplace.Businessunits;
 using AlneDex.Entities.Marketplace.References;
+using AlneDex.CommonBusiness.Entities.Events;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -17,7 +17,6 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.ReferenceData.Entities.Core;
 using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Interests;
-using static PPC_Integration.WebService.PPIPdfReport;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -6,7 +6,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     /// <summary>
     /// Registers "BusinessLine.Tendering.ValidatePhaseToOpen", not billable by default.
     /// </summary>
-    public abstract class ValidatePhaseToOpenBusinessTransactionGenerated : Services.Marketplace.Implementation.BusinessTransactions.ProcedureInboxBaseBusinessTransaction
+    public abstract class ValidatePhaseToOpenBusinessTransactionGenerated : ProcedureInboxBaseBusinessTransaction
     {
         /// <summary>
         /// Instantiate transaction object

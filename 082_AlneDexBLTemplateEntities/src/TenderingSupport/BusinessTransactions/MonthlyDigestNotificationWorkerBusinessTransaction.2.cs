@@ -1,5 +1,6 @@
 using System;
 using AlneDex.Entities.Marketplace.Events;
+using AlneDex.Entities.Marketplace.Events.BusinessTransactions;
 using AlneDex.Services.Community.Contracts.Events;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions;

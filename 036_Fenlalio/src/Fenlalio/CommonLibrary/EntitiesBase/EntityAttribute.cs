@@ -20,6 +20,12 @@ namespace Fenlalio.CommonLibrary.EntitiesBase
             Description = description;
         }
 
+        /// <summary>A hand-written class: true when its credit queue and log are still the generated ones.</summary>
+        public EntityAttribute(bool useGeneratedCreditAndLogsManagement)
+        {
+            Flags = useGeneratedCreditAndLogsManagement ? EntityFlagsEnum.UseGeneratedCreditAndLogsManagement : EntityFlagsEnum.None;
+        }
+
         public EntityFlagsEnum Flags { get; private set; }
 
         public string Guid { get; private set; }

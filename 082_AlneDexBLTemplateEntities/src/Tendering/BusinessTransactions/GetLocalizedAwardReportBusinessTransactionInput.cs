@@ -1,0 +1,6 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	public class GetLocalizedAwardReportBusinessTransactionInput
+	{
+	}
+}

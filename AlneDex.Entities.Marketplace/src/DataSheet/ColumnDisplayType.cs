@@ -1,0 +1,9 @@
+using System;
+
+namespace AlneDex.Entities.Marketplace.DataSheet
+{
+    [Serializable]
+    public class ColumnDisplayType
+    {
+    }
+}

@@ -1,9 +1,0 @@
-using System;
-
-namespace AlneDex.Entities.Marketplace.Tendering
-{
-    [Serializable]
-    public class DocumentsMathEngine
-    {
-    }
-}

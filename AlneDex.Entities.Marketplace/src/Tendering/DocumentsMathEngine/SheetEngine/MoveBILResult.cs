@@ -1,0 +1,9 @@
+using System;
+
+namespace AlneDex.Entities.Marketplace.Tendering.DocumentsMathEngine.SheetEngine
+{
+    [Serializable]
+    public class MoveBILResult
+    {
+    }
+}

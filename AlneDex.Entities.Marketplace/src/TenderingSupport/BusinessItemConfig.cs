@@ -1,0 +1,9 @@
+using System;
+
+namespace AlneDex.Entities.Marketplace.TenderingSupport
+{
+    [Serializable]
+    public class BusinessItemConfig
+    {
+    }
+}
