@@ -7,6 +7,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ProcurementContract = AlneDex.Entities.Marketplace.Tendering.ProcurementContract;
+using ReplyAnalysisGenerated = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysisGenerated;
 
 namespace AlneDex.BLTemplate.Entities.Helpers
 {

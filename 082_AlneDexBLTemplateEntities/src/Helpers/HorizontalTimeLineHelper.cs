@@ -9,6 +9,9 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Messages;
 using TimeMarker = AlneDex.Entities.Marketplace.ProcedureProfile.TimeMarker;
+using BuyerDossierGenerated = AlneDex.Entities.Marketplace.Tendering.BuyerDossierGenerated;
+using MessageGenerated = Fenlalio.CommonLibrary.Entities.Messages.MessageGenerated;
+using OpportunityDossierGenerated = AlneDex.Entities.Marketplace.Tendering.OpportunityDossierGenerated;
 
 namespace AlneDex.BLTemplate.Entities.Helpers
 {

@@ -25,6 +25,7 @@ using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
 using AlneDex.Entities.Marketplace.OpportunityBudget;
 using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
+using ProcedureInbox = AlneDex.Entities.Marketplace.Tendering.ProcedureInbox;
 
 namespace AlneDex.BLTemplate.Entities.Helpers
 {

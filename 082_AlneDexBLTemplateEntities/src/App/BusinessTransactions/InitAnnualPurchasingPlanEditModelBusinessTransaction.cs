@@ -28,6 +28,7 @@ using Fenlalio.CommonLibrary.Collections;
 using System.Xml;
 using System.Xml.Linq;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
+using LovHelper = AlneDex.BLTemplate.Entities.Helpers.LovHelper;
 
 namespace AlneDex.BLTemplate.Entities.App.BusinessTransactions
 {

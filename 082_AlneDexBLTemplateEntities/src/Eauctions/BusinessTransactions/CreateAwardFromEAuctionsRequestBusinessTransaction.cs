@@ -46,6 +46,8 @@ using System.Xml.Serialization;
 using Award = AlneDex.Entities.Marketplace.Tendering.Award;
 using Document = Fenlalio.CommonLibrary.Entities.Documents.Document;
 using ComparativeAnalysis = AlneDex.Entities.Marketplace.Tendering.ComparativeAnalysis;
+using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
+using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
 
 namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
 {

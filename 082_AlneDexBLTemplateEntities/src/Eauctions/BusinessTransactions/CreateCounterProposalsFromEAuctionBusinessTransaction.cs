@@ -28,6 +28,9 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.BLTemplate.Entities.Helpers;
 using Document = Fenlalio.CommonLibrary.Entities.Documents.Document;
+using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
+using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
+using TenderingServiceClient = AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient;
 
 namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
 {

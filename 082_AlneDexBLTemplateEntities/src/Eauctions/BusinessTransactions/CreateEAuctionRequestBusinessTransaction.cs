@@ -17,6 +17,8 @@ namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
     using System.Diagnostics;
     using System.Transactions;
     using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
+using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
+using RequestTypeEnum = AlneDex.Entities.Marketplace.Tendering.RequestTypeEnum;
 
     /// <summary>
     /// Business Transaction CreateEAuctionRequestBusinessTransaction.

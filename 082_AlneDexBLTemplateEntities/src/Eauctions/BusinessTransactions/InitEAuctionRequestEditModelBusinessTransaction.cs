@@ -17,6 +17,7 @@ namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
     using AlneDex.Entities.Marketplace.Tendering;
     using AlneDex.Entities.Marketplace.TenderingSupport;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
+using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
 
     /// <summary>
     /// Initializes the Edit model for EAuctionRequest, sending the output to the EAuction Edit pages

@@ -15,6 +15,8 @@ namespace AlneDex.BLTemplate.Entities.OpportunityBudget.BusinessTransactions
     using AlneDex.ProcurementProcedureProfile.MetaModel;
     using AlneDex.ReferenceData.Entities.Client.Helpers;
     using AlneDex.Entities.Marketplace.OpportunityBudget;
+using ComparativeAnalysis = AlneDex.Entities.Marketplace.Tendering.ComparativeAnalysis;
+using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
 
     public class InitOpportunityBudgetEditModelBusinessTransaction : InitOpportunityBudgetEditModelBusinessTransactionGenerated
     {

@@ -16,6 +16,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Document = AlneDex.ProcurementProcedureProfile.MetaModel.Document;
 using OpportunityDossier = AlneDex.Entities.Marketplace.Tendering.OpportunityDossier;
 using ProcedureInbox = AlneDex.Entities.Marketplace.Tendering.ProcedureInbox;
+using RequestAmendment = AlneDex.Entities.Marketplace.Tendering.RequestAmendment;
 
 namespace AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions
 {

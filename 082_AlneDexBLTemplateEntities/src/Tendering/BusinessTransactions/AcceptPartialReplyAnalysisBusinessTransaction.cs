@@ -21,6 +21,7 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Translator.Services.Contracts.Core;
 using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
 using Party = AlneDex.Entities.Marketplace.Tendering.Party;
+using NegotiationRequest = AlneDex.Entities.Marketplace.Tendering.NegotiationRequest;
 
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

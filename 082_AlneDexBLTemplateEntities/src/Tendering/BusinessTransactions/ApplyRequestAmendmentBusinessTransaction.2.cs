@@ -22,6 +22,7 @@ using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Tendering;
+using AlneDex.Archive.Client;
 using MetaModel = AlneDex.ProcurementProcedureProfile.MetaModel;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -19,6 +19,7 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.ReferenceData.Entities;
 using ProcedureInbox = AlneDex.Entities.Marketplace.Tendering.ProcedureInbox;
 using RequestAmendment = AlneDex.Entities.Marketplace.Tendering.RequestAmendment;
+using TimeMarker = AlneDex.ProcurementProcedureProfile.MetaModel.TimeMarker;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

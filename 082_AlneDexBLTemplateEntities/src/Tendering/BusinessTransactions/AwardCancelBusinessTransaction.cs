@@ -31,6 +31,10 @@ using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.Translator.Services.Contracts;
+using Award = AlneDex.Entities.Marketplace.Tendering.Award;
+using AwardTypeEnum = AlneDex.Entities.Marketplace.Tendering.AwardTypeEnum;
+using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
+using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

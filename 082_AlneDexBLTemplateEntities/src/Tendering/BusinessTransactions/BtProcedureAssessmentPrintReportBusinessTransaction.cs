@@ -14,6 +14,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.Translator.Services.Contracts.Core;
+using ProcedureAssessment = AlneDex.Entities.Marketplace.Tendering.ProcedureAssessment;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
     /// <summary>

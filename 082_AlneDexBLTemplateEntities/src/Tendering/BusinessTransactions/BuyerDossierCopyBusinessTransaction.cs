@@ -31,6 +31,9 @@ using AlneDex.ProcurementProcedureProfile.MetaModel;
 using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
 using BuyerDossierCategory = AlneDex.CommonBusiness.Entities.Categories.Categorization;
 using Document = Fenlalio.CommonLibrary.Entities.Documents.Document;
+using ApprovalWorkflow = AlneDex.Entities.Marketplace.Workflow.ApprovalWorkflow;
+using BuyerDossierGenerated = AlneDex.Entities.Marketplace.Tendering.BuyerDossierGenerated;
+using DocumentGenerated = Fenlalio.CommonLibrary.Entities.Documents.DocumentGenerated;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

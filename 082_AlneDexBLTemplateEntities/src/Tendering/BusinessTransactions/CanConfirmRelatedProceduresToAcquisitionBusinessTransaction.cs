@@ -9,6 +9,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using System.Linq;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Entities;
+using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
 
 
     /// <summary>

@@ -14,6 +14,7 @@ using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.Entities.Marketplace.Workflow;
+using RequestAmendment = AlneDex.Entities.Marketplace.Tendering.RequestAmendment;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -34,6 +34,9 @@ using Fenlalio.Translator.Services.Contracts.Core;
 using MessageBoxHelper = AlneDex.Entities.Marketplace.Helpers.MessageBoxHelper;
 using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
 using ProcedureInbox = AlneDex.Entities.Marketplace.Tendering.ProcedureInbox;
+using Award = AlneDex.Entities.Marketplace.Tendering.Award;
+using Message = Fenlalio.CommonLibrary.Entities.Messages.Message;
+using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

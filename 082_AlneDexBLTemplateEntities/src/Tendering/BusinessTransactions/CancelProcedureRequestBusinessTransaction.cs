@@ -18,6 +18,9 @@ using Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.ReferenceData.Entities.Core;
+using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
+using Message = Fenlalio.CommonLibrary.Entities.Messages.Message;
+using ProcedureInbox = AlneDex.Entities.Marketplace.Tendering.ProcedureInbox;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -35,8 +35,14 @@ using AlneDex.CommonBusiness.Entities.Categories;
 using AlneDex.CommonBusiness.Entities.Events;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
 using System.Linq.Expressions;
+using AlneDex.Archive.Client;
 using Award = AlneDex.Entities.Marketplace.Tendering.Award;
 using TenderingServiceClient = AlneDex.Services.Community.Contracts.Tendering.TenderingServiceClient;
+using AwardTypeEnum = AlneDex.Entities.Marketplace.Tendering.AwardTypeEnum;
+using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
+using BuyerDossierGenerated = AlneDex.Entities.Marketplace.Tendering.BuyerDossierGenerated;
+using ComparativeAnalysis = AlneDex.Entities.Marketplace.Tendering.ComparativeAnalysis;
+using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -10,6 +10,7 @@ using Fenlalio.CommonLibrary.Services.Implementation.Documents;
 using Fenlalio.CommonLibrary.SOA;
 using System.ServiceModel;
 using System.Configuration;
+using AlneDex.Archive.Client;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -25,6 +25,7 @@ using AlneDex.Archive.Client;
 using AlneDex.Archive.Azure.Storage;
 using System.Transactions;
 using ReplyEnvelope = AlneDex.Entities.Community.Tendering.ReplyEnvelope;
+using OpportunityDossier = AlneDex.Entities.Marketplace.Tendering.OpportunityDossier;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -16,6 +16,8 @@ using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using ActionTypeName = AlneDex.ProcurementProcedureDocuments.MetaModel.ActionTypeName;
+using Award = AlneDex.Entities.Marketplace.Tendering.Award;
+using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
 
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

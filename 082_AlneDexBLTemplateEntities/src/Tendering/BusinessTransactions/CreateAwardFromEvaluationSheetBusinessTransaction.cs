@@ -42,6 +42,12 @@ using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
 using Award = AlneDex.Entities.Marketplace.Tendering.Award;
 using ProcurementContract = AlneDex.Entities.Marketplace.Tendering.ProcurementContract;
+using AwardTypeEnum = AlneDex.Entities.Marketplace.Tendering.AwardTypeEnum;
+using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
+using CommonServiceClient = AlneDex.Services.Community.Contracts.Common.CommonServiceClient;
+using ComparativeEvaluation = AlneDex.Entities.Marketplace.Tendering.ComparativeEvaluation;
+using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
+using TenderingServiceClient = AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -40,6 +40,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.Services.Implementation.Common;
     using AlneDex.Communication.Dispatcher.Client;
     using AlneDex.Entities.Marketplace.CacheManager;
+using Award = AlneDex.Entities.Marketplace.Tendering.Award;
+using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
+using ComparativeAnalysis = AlneDex.Entities.Marketplace.Tendering.ComparativeAnalysis;
+using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
 
     /// <summary>
     /// CreateAwardSupplierContractBusinessTransaction generated class

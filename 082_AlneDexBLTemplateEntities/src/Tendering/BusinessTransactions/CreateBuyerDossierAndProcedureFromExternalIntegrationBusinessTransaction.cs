@@ -15,6 +15,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using System;
     using System.Linq;
     using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
+using BuyerDossierGenerated = AlneDex.Entities.Marketplace.Tendering.BuyerDossierGenerated;
 
     public partial class CreateBuyerDossierAndProcedureFromExternalIntegrationBusinessTransaction : CreateBuyerDossierAndProcedureFromExternalIntegrationBusinessTransactionGenerated
     {

@@ -16,6 +16,7 @@ using Fenlalio.CommonLibrary.Entities;
 using System.Collections.Generic;
 using AlneDex.Entities.Marketplace.Tendering;
 using ComparativeAnalysis = AlneDex.Entities.Marketplace.Tendering.ComparativeAnalysis;
+using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -15,6 +15,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.Services.Implementation.Documents;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
+using AlneDex.Archive.Client;
 
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

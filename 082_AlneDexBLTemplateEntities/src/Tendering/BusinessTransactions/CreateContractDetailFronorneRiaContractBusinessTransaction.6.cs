@@ -10,6 +10,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
+    using AlneDex.Archive.Client;
     using Fenlalio.CommonLibrary.Services.Implementation.Documents;
 
     /// <summary>

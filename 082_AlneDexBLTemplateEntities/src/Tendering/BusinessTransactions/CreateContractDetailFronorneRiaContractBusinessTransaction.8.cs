@@ -10,6 +10,7 @@ using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.Services.Implementation.Documents;
 using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Archive.Client;
 using Document = Fenlalio.CommonLibrary.Entities.Documents.Document;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -19,6 +19,8 @@ using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
+using Document = Fenlalio.CommonLibrary.Entities.Documents.Document;
+using ReplyTypeEnum = AlneDex.Entities.Marketplace.Tendering.ReplyTypeEnum;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

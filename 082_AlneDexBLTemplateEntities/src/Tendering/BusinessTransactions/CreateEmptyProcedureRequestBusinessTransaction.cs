@@ -17,6 +17,7 @@ using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.ResourceConfiguration;
 using Fenlalio.Translator.Services.Contracts.Core;
+using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

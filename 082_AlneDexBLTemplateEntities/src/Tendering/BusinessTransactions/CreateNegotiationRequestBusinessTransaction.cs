@@ -17,6 +17,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
     using System.Collections.Generic;
     using Fenlalio.Translator.Services.Contracts.Core;
     using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
+using NegotiationRequestTypeEnum = AlneDex.Entities.Marketplace.Tendering.NegotiationRequestTypeEnum;
     
     /// <summary>
     /// Create new negotiation request

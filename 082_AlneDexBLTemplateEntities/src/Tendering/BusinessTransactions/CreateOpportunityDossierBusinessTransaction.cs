@@ -43,6 +43,9 @@ using Fenlalio.Translator.Services.Contracts.Core;
 using System.ComponentModel;
 using AlneDex.Entities.Marketplace.Operations;
 using OpportunityDossier = AlneDex.Entities.Marketplace.Tendering.OpportunityDossier;
+using Message = Fenlalio.CommonLibrary.Entities.Messages.Message;
+using MessageBoxHelper = AlneDex.Entities.Marketplace.Helpers.MessageBoxHelper;
+using ProcurementContract = AlneDex.Entities.Marketplace.Tendering.ProcurementContract;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

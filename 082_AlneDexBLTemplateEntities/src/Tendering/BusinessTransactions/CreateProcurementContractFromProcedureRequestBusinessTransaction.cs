@@ -31,6 +31,7 @@ using SIIFIntegration = AlneDex.Entities.Marketplace.ExternalIntegration.SIIFInt
 using SIIFIntegrationItem = AlneDex.Entities.Marketplace.ExternalIntegration.SIIFIntegrationItem;
 using SPGRIntegration = AlneDex.Entities.Marketplace.ExternalIntegration.SPGRIntegration;
 using SPGRIntegrationItem = AlneDex.Entities.Marketplace.ExternalIntegration.SPGRIntegrationItem;
+using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -17,6 +17,9 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
 using RequestAmendment = AlneDex.Entities.Marketplace.Tendering.RequestAmendment;
+using Award = AlneDex.Entities.Marketplace.Tendering.Award;
+using ComparativeAnalysis = AlneDex.Entities.Marketplace.Tendering.ComparativeAnalysis;
+using ProcedureInbox = AlneDex.Entities.Marketplace.Tendering.ProcedureInbox;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

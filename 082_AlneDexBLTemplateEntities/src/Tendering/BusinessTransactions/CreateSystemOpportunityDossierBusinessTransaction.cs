@@ -30,6 +30,8 @@ using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Tendering.Generated;
 using OpportunityDossier = AlneDex.Entities.Marketplace.Tendering.OpportunityDossier;
 using CommonSettings = Fenlalio.CommonLibrary.Common.CommonSettings;
+using OpportunityDossierGenerated = AlneDex.Entities.Marketplace.Tendering.OpportunityDossierGenerated;
+using TenderingServiceClient = AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

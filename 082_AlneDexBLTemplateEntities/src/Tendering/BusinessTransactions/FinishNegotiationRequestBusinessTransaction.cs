@@ -15,6 +15,8 @@ using AlneDex.Entities.Marketplace.ProcedureProfile;
 using System;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using Fenlalio.CommonLibrary.SOA;
+using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
+using ReplyAnalysisGenerated = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysisGenerated;
 
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

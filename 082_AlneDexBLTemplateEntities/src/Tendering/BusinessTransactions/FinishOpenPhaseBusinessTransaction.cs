@@ -20,6 +20,7 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using ProcedureInbox = AlneDex.Entities.Marketplace.Tendering.ProcedureInbox;
 using ProcedureAssessment = AlneDex.Entities.Marketplace.Tendering.ProcedureAssessment;
+using ValidationMessageTypeEnum = Fenlalio.CommonLibrary.Entities.Common.ValidationMessageTypeEnum;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

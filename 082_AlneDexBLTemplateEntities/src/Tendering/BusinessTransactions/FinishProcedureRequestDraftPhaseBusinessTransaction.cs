@@ -22,6 +22,8 @@ using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Common;
 using System.Transactions;
 using AlneDex.Services.Community.Contracts.Common;
+using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
+using Message = Fenlalio.CommonLibrary.Entities.Messages.Message;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -16,6 +16,8 @@ using AlneDex.Entities.Marketplace.References;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Common;
+using NegotiationRequest = AlneDex.Entities.Marketplace.Tendering.NegotiationRequest;
+using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

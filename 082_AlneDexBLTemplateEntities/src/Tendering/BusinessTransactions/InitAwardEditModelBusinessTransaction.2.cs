@@ -53,6 +53,11 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Award = AlneDex.Entities.Marketplace.Tendering.Award;
     using ProcedureInbox = AlneDex.Entities.Marketplace.Tendering.ProcedureInbox;
     using Document = Fenlalio.CommonLibrary.Entities.Documents.Document;
+using AwardTypeEnum = AlneDex.Entities.Marketplace.Tendering.AwardTypeEnum;
+using ComparativeAnalysis = AlneDex.Entities.Marketplace.Tendering.ComparativeAnalysis;
+using EvaluationSheet = AlneDex.Entities.Marketplace.Tendering.EvaluationSheet;
+using LovHelper = AlneDex.BLTemplate.Entities.Helpers.LovHelper;
+using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
 
     public partial class InitAwardEditModelBusinessTransaction : InitAwardEditModelBusinessTransactionGenerated
     {

@@ -19,6 +19,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.SOA;
     using AlneDex.BLTemplate.Entities.Helpers;
     using Fenlalio.CommonLibrary.Entities.Common;
+using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
 
     ///<summary>
     ///Transation InitBuyerDossierCreateModelBusinessTransaction Created By designer

@@ -19,6 +19,8 @@ using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.CommonBusiness.Services.Implementation.Categories;
 using AlneDex.CommonBusiness.Services.Contracts.Categories;
+using BuyerDossierGenerated = AlneDex.Entities.Marketplace.Tendering.BuyerDossierGenerated;
+using CompaniesServiceClient = AlneDex.Services.Marketplace.Contracts.Companies.CompaniesServiceClient;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

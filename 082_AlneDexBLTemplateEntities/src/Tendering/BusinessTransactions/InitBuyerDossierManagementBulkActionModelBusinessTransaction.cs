@@ -13,6 +13,7 @@ using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MetaModels;
+using TenderingServiceClient = AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
     /// <summary>

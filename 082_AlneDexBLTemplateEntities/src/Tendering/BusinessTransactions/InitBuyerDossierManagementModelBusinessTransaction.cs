@@ -17,6 +17,7 @@ using AlneDex.Services.Marketplace.Contracts.Tendering;
 
 using System.Configuration;
 using AlneDex.Entities.Marketplace.Operations;
+using TenderingServiceClient = AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

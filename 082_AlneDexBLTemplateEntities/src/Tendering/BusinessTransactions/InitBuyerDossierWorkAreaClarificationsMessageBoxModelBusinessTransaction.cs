@@ -12,6 +12,7 @@ using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
+using Message = Fenlalio.CommonLibrary.Entities.Messages.Message;
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
     /// <summary>

@@ -29,6 +29,14 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
 using ProcedureInbox = AlneDex.Entities.Marketplace.Tendering.ProcedureInbox;
+using Award = AlneDex.Entities.Marketplace.Tendering.Award;
+using ComparativeAnalysis = AlneDex.Entities.Marketplace.Tendering.ComparativeAnalysis;
+using EvaluationSheet = AlneDex.Entities.Marketplace.Tendering.EvaluationSheet;
+using MessageBoxHelper = AlneDex.Entities.Marketplace.Helpers.MessageBoxHelper;
+using NegotiationRequest = AlneDex.Entities.Marketplace.Tendering.NegotiationRequest;
+using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
+using RequestAmendment = AlneDex.Entities.Marketplace.Tendering.RequestAmendment;
+using RequestTypeEnum = AlneDex.Entities.Marketplace.Tendering.RequestTypeEnum;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

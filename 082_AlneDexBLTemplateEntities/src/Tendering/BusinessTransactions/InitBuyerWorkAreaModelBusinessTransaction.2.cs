@@ -28,6 +28,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 	using Fenlalio.CommonLibrary.ResourceConfiguration;
 	using Fenlalio.Translator.Services.Contracts.Core;
 	using CommonBusiness = Fenlalio.CommonLibrary.BusinessTransactions;
+using MessageBoxHelper = AlneDex.Entities.Marketplace.Helpers.MessageBoxHelper;
 
 	/// <summary>
 	/// The InitBuyerWorkAreaModelBusinessTransaction initializes the information shown in the buyer workspace.

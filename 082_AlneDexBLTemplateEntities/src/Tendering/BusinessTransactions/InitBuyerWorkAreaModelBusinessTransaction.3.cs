@@ -12,6 +12,8 @@ using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using ProfileAward = AlneDex.ProcurementProcedureProfile.MetaModel.Award;
 using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
+using ProcedureInbox = AlneDex.Entities.Marketplace.Tendering.ProcedureInbox;
+using RequestAmendment = AlneDex.Entities.Marketplace.Tendering.RequestAmendment;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -19,6 +19,9 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.BLTemplate.Services.Contracts;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.ReferenceData.Entities;
+using MessageBoxHelper = AlneDex.Entities.Marketplace.Helpers.MessageBoxHelper;
+using NegotiationRequest = AlneDex.Entities.Marketplace.Tendering.NegotiationRequest;
+using RequestTypeEnum = AlneDex.Entities.Marketplace.Tendering.RequestTypeEnum;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -29,6 +29,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.Helpers;
 
     using ComparativeAnalysis = AlneDex.Entities.Marketplace.Tendering.ComparativeAnalysis;
+using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
+using BuyerDossierGenerated = AlneDex.Entities.Marketplace.Tendering.BuyerDossierGenerated;
+using ComparativeAnalysisGenerated = AlneDex.Entities.Marketplace.Tendering.ComparativeAnalysisGenerated;
+using OpportunityDossier = AlneDex.Entities.Marketplace.Tendering.OpportunityDossier;
+using OpportunityDossierGenerated = AlneDex.Entities.Marketplace.Tendering.OpportunityDossierGenerated;
+using ProcedureInbox = AlneDex.Entities.Marketplace.Tendering.ProcedureInbox;
 
     #endregion
 

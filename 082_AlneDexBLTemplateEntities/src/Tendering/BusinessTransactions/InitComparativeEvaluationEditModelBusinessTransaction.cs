@@ -18,6 +18,12 @@ using System.Linq.Expressions;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.Entities.Marketplace.TenderingSupport;
+using ComparativeEvaluation = AlneDex.Entities.Marketplace.Tendering.ComparativeEvaluation;
+using ComparativeEvaluationGenerated = AlneDex.Entities.Marketplace.Tendering.ComparativeEvaluationGenerated;
+using EvaluationSheet = AlneDex.Entities.Marketplace.Tendering.EvaluationSheet;
+using ProcedureInbox = AlneDex.Entities.Marketplace.Tendering.ProcedureInbox;
+using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
+using ReplyAnalysisGenerated = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysisGenerated;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

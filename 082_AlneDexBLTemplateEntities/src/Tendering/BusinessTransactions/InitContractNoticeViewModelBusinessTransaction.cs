@@ -44,6 +44,8 @@ using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.Translator.Services.Contracts.Core;
 using EventHelper = Fenlalio.CommonLibrary.EntitiesBase.Helpers.EventHelper;
 using OpportunityDossier = AlneDex.Entities.Marketplace.Tendering.OpportunityDossier;
+using ExtensionMethodEnumEnum = AlneDex.Entities.Marketplace.Eauctions.ExtensionMethodEnumEnum;
+using OpportunityDossierGenerated = AlneDex.Entities.Marketplace.Tendering.OpportunityDossierGenerated;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

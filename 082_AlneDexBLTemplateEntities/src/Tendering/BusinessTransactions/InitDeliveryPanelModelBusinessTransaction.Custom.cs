@@ -17,6 +17,8 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.Translator.Services.Contracts.Core;
 using NegotiationReply = AlneDex.Entities.Marketplace.Tendering.NegotiationReply;
+using OpportunityDossier = AlneDex.Entities.Marketplace.Tendering.OpportunityDossier;
+using ReplyTypeEnum = AlneDex.Entities.Marketplace.Tendering.ReplyTypeEnum;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

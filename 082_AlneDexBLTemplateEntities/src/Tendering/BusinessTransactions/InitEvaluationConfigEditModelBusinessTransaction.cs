@@ -13,6 +13,8 @@ using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
+using RequestAmendment = AlneDex.Entities.Marketplace.Tendering.RequestAmendment;
+using RequestAmendmentGenerated = AlneDex.Entities.Marketplace.Tendering.RequestAmendmentGenerated;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -13,6 +13,8 @@ using AlneDex.ProcurementProcedureProfile.MetaModel;
 using Fenlalio.CommonLibrary.Services;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
 using Fenlalio.CommonLibrary.Helpers;
+using ComparativeEvaluation = AlneDex.Entities.Marketplace.Tendering.ComparativeEvaluation;
+using EvaluationSheet = AlneDex.Entities.Marketplace.Tendering.EvaluationSheet;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -8,6 +8,10 @@ using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.Entities.Marketplace.References;
+using Award = AlneDex.Entities.Marketplace.Tendering.Award;
+using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
+using NegotiationRequest = AlneDex.Entities.Marketplace.Tendering.NegotiationRequest;
+using NegotiationRequestTypeEnum = AlneDex.Entities.Marketplace.Tendering.NegotiationRequestTypeEnum;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -21,6 +21,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.Translator.Services.Contracts;
     using AlneDex;
     using AlneDex.Services.Community.Contracts;
+using TenderingServiceClient = AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient;
     
     /// <summary>
     /// Base transaction for the bulk-action screen. It always sorts by MODIFIED_ON_DESC, whatever

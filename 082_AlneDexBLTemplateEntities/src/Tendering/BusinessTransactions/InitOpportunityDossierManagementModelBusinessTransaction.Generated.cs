@@ -23,6 +23,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using AlneDex;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.Services.Marketplace.Contracts;
+using TenderingServiceClient = AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient;
     
     /// <summary>
     /// Base transaction for the opportunity-dossier management screen. It picks the sort order and

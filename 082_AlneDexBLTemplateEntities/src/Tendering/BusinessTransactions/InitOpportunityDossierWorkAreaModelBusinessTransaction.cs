@@ -30,6 +30,9 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.Translator.Services.Contracts.Core;
 using OpportunityDossier = AlneDex.Entities.Marketplace.Tendering.OpportunityDossier;
+using MessageBoxHelper = AlneDex.Entities.Marketplace.Helpers.MessageBoxHelper;
+using NegotiationReply = AlneDex.Entities.Marketplace.Tendering.NegotiationReply;
+using SalesContract = AlneDex.Entities.Marketplace.Tendering.SalesContract;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

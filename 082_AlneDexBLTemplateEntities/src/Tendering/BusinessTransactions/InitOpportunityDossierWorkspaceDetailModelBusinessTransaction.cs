@@ -36,6 +36,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.Translator.Services.Contracts.Core;
     using CategorizationDataContract = AlneDex.CommonBusiness.Services.Contracts.Categories.CategorizationDataContract;
     using OpportunityDossier = AlneDex.Entities.Marketplace.Tendering.OpportunityDossier;
+using MessageBoxHelper = AlneDex.Entities.Marketplace.Helpers.MessageBoxHelper;
+using RequestAmendment = AlneDex.Entities.Marketplace.Tendering.RequestAmendment;
 
     /// <summary>
     ///     Constructor class of the business transaction.

@@ -40,6 +40,7 @@ using AlneDex.Entities.Marketplace;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.ExternalIntegration.Services.Contracts;
 using OpportunityDossier = AlneDex.Entities.Marketplace.Tendering.OpportunityDossier;
+using RequestAmendment = AlneDex.Entities.Marketplace.Tendering.RequestAmendment;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

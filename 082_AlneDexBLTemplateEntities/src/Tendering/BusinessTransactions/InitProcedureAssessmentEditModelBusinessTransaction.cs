@@ -26,6 +26,7 @@ using AlneDex.Services.Community.Implementation;
 using System.Security.Cryptography;
 using ProcedureAssessment = AlneDex.Entities.Marketplace.Tendering.ProcedureAssessment;
 using ProcedureInbox = AlneDex.Entities.Marketplace.Tendering.ProcedureInbox;
+using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
 
 #endregion
 

@@ -30,6 +30,7 @@ using AlneDex.CommonBusiness.Services.Implementation.Categories;
 
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using BuyerDossier = AlneDex.ProcurementProcedureProfile.MetaModel.BuyerDossier;
+using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
     /// <summary>

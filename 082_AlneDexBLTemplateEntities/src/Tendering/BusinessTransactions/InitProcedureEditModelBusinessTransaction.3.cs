@@ -24,6 +24,10 @@ using AlneDex.Communication.Dispatcher.Client;
 using AlneDex.CommonBusiness.Services.Implementation;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using System.Transactions;
+using Award = AlneDex.Entities.Marketplace.Tendering.Award;
+using ComparativeAnalysis = AlneDex.Entities.Marketplace.Tendering.ComparativeAnalysis;
+using ProcedureInbox = AlneDex.Entities.Marketplace.Tendering.ProcedureInbox;
+using RequestAmendment = AlneDex.Entities.Marketplace.Tendering.RequestAmendment;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {      

@@ -19,6 +19,9 @@ using Award = AlneDex.Entities.Marketplace.Tendering.Award;
 using ProcedureInboxMetaModel = AlneDex.ProcurementProcedureProfile.MetaModel.ProcedureInbox;
 using AwardMetaModel = AlneDex.ProcurementProcedureProfile.MetaModel.Award;
 using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
+using EvaluationSheet = AlneDex.Entities.Marketplace.Tendering.EvaluationSheet;
+using NegotiationRequest = AlneDex.Entities.Marketplace.Tendering.NegotiationRequest;
+using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -28,6 +28,9 @@ using AlneDex.BLTemplate.Entities.Helpers;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using Document = AlneDex.ProcurementProcedureProfile.MetaModel.Document;
+using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
+using Message = Fenlalio.CommonLibrary.Entities.Messages.Message;
+using ProcurementContract = AlneDex.Entities.Marketplace.Tendering.ProcurementContract;
 
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -18,6 +18,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using AlneDex.ProcurementProcedureProfile.MetaModel;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.CommonLibrary.SOA;
+using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
+using MessageBoxHelper = AlneDex.Entities.Marketplace.Helpers.MessageBoxHelper;
 
 
     /// <summary>

@@ -29,6 +29,9 @@ using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
 using AlneDex.CommonBusiness.Entities.Categories;
 using AlneDex.CommonBusiness.Services.Implementation.Categories;
+using OpportunityDossier = AlneDex.Entities.Marketplace.Tendering.OpportunityDossier;
+using OpportunityDossierGenerated = AlneDex.Entities.Marketplace.Tendering.OpportunityDossierGenerated;
+using ReplyTypeEnum = AlneDex.Entities.Marketplace.Tendering.ReplyTypeEnum;
 
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

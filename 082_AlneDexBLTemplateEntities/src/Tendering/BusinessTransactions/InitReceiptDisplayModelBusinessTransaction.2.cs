@@ -24,6 +24,8 @@ using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Community.Implementation.Tendering;
+using Document = Fenlalio.CommonLibrary.Entities.Documents.Document;
+using OpportunityDossierGenerated = AlneDex.Entities.Marketplace.Tendering.OpportunityDossierGenerated;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -31,6 +31,9 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
 using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
 using Document = Fenlalio.CommonLibrary.Entities.Documents.Document;
+using CommonServiceClient = AlneDex.Services.Community.Contracts.Common.CommonServiceClient;
+using NegotiationRequest = AlneDex.Entities.Marketplace.Tendering.NegotiationRequest;
+using ProcedureAssessment = AlneDex.Entities.Marketplace.Tendering.ProcedureAssessment;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -28,6 +28,7 @@ using System.Xml.Schema;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
 using AlneDex.EldeDex.Client;
 using System.ServiceModel;
+using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
 
 
 

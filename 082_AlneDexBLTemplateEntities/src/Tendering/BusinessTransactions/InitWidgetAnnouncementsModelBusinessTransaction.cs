@@ -11,6 +11,7 @@ using Fenlalio.CommonLibrary.Collections;
 using System.Security.Cryptography;
 using System.Configuration;
 using AlneDex.Entities.Marketplace.References;
+using MessageBoxHelper = AlneDex.Entities.Marketplace.Helpers.MessageBoxHelper;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions 
 {

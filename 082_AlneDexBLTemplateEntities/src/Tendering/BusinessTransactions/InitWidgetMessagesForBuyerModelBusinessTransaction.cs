@@ -6,6 +6,7 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.Entities.Marketplace.Helpers;
 using Fenlalio.CommonLibrary.Entities.Messages;
+using MessageBoxHelper = AlneDex.Entities.Marketplace.Helpers.MessageBoxHelper;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -13,6 +13,7 @@ using Fenlalio.Translator.Services.Contracts.Core;
 using System.Text;
 using System.Configuration;
 using AlneDex.Entities.Marketplace.References;
+using MessageBoxHelper = AlneDex.Entities.Marketplace.Helpers.MessageBoxHelper;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

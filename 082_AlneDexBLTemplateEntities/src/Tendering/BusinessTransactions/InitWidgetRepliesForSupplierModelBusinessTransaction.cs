@@ -18,6 +18,8 @@ using AlneDex.ProcurementProcedureProfile.MetaModel;
 using Fenlalio.CommonLibrary.Entities.Caching;
 using AlneDex.Services.Community.Contracts.Companies;
 using Fenlalio.CommonLibrary.Entities;
+using NegotiationReply = AlneDex.Entities.Marketplace.Tendering.NegotiationReply;
+using OpportunityDossier = AlneDex.Entities.Marketplace.Tendering.OpportunityDossier;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

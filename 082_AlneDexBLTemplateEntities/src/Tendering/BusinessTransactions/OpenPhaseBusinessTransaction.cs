@@ -20,6 +20,8 @@ using Fenlalio.CommonLibrary.Helpers;
 
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using ProcedureInboxGenerated = AlneDex.Entities.Marketplace.Tendering.ProcedureInboxGenerated;
+using ValidationMessageTypeEnum = Fenlalio.CommonLibrary.Entities.Common.ValidationMessageTypeEnum;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -8,6 +8,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using AlneDex.Entities.Marketplace.ProcedureProfile;
     using AlneDex.ProcurementProcedureProfile.MetaModel;
     using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
+using ProcedureInbox = AlneDex.Entities.Marketplace.Tendering.ProcedureInbox;
     #endregion
 
     /// <summary>

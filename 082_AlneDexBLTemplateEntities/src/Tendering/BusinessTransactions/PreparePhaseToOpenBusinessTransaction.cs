@@ -15,6 +15,7 @@ using AlneDex.ProcurementProcedureProfile.MetaModel;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Helpers;
 using ProcedureInbox = AlneDex.Entities.Marketplace.Tendering.ProcedureInbox;
+using ValidationMessageTypeEnum = Fenlalio.CommonLibrary.Entities.Common.ValidationMessageTypeEnum;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

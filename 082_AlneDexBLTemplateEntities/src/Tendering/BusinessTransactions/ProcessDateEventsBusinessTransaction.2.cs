@@ -22,6 +22,9 @@ using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using System.Xml.XPath;
 using AlneDex.ReferenceData.Entities.Client;
+using Award = AlneDex.Entities.Marketplace.Tendering.Award;
+using ProcedureInbox = AlneDex.Entities.Marketplace.Tendering.ProcedureInbox;
+using ProcurementContract = AlneDex.Entities.Marketplace.Tendering.ProcurementContract;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

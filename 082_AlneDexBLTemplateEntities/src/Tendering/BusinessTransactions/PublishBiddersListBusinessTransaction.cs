@@ -21,6 +21,9 @@ using Fenlalio.CommonLibrary.Services.Implementation.Messages;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
+using Message = Fenlalio.CommonLibrary.Entities.Messages.Message;
+using ProcedureInbox = AlneDex.Entities.Marketplace.Tendering.ProcedureInbox;
+using ProcedureInboxGenerated = AlneDex.Entities.Marketplace.Tendering.ProcedureInboxGenerated;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -30,6 +30,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using AlneDex.EldeDex.Client;
     using Fenlalio.Translator.Services.Contracts.Core;
     using Archive.Client.Exceptions;
+using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
+using BuyerDossierGenerated = AlneDex.Entities.Marketplace.Tendering.BuyerDossierGenerated;
+using NegotiationRequestGenerated = AlneDex.Entities.Marketplace.Tendering.NegotiationRequestGenerated;
+using NegotiationRequestTypeEnum = AlneDex.Entities.Marketplace.Tendering.NegotiationRequestTypeEnum;
+using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
+using ReplyAnalysisGenerated = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysisGenerated;
 
     /// <summary>
     ///  Business Transaction: PublishNegotiationRequestBusinessTransaction. 

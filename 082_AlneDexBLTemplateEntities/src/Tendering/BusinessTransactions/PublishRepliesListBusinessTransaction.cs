@@ -24,6 +24,9 @@ using System.IO;
 using System.Linq;
 using System.Transactions;
 using Document = Fenlalio.CommonLibrary.Entities.Documents.Document;
+using DocumentGenerated = Fenlalio.CommonLibrary.Entities.Documents.DocumentGenerated;
+using Message = Fenlalio.CommonLibrary.Entities.Messages.Message;
+using ProcedureInboxGenerated = AlneDex.Entities.Marketplace.Tendering.ProcedureInboxGenerated;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

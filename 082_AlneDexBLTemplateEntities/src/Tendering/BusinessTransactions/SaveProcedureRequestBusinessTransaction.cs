@@ -42,6 +42,7 @@ using AlneDex.Entities.Marketplace.Workflow;
 using AlneDex.Entities.Marketplace.Helpers;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using ProcessInfo = Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo;
+using TenderingServiceClient = AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -31,6 +31,8 @@ using Fenlalio.CommonLibrary.Services.Implementation.Documents;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.Entities.Marketplace.Common;
+using Document = Fenlalio.CommonLibrary.Entities.Documents.Document;
+using ProcurementContract = AlneDex.Entities.Marketplace.Tendering.ProcurementContract;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
     public partial class SaveProcurementContractBusinessTransaction : SaveProcurementContractBusinessTransactionGenerated {

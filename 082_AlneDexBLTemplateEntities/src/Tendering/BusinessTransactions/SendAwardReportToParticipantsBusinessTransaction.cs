@@ -32,6 +32,8 @@ using AlneDex.Archive.Client.Exceptions;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using Award = AlneDex.Entities.Marketplace.Tendering.Award;
 using Document = Fenlalio.CommonLibrary.Entities.Documents.Document;
+using AwardGenerated = AlneDex.Entities.Marketplace.Tendering.AwardGenerated;
+using Message = Fenlalio.CommonLibrary.Entities.Messages.Message;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -18,6 +18,7 @@ using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using NegotiationReply = AlneDex.Entities.Marketplace.Tendering.NegotiationReply;
 using ReplyTypeEnum = AlneDex.Entities.Marketplace.Tendering.ReplyTypeEnum;
+using Document = Fenlalio.CommonLibrary.Entities.Documents.Document;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

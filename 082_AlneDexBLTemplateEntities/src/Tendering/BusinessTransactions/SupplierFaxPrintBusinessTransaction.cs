@@ -23,6 +23,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using System.Transactions;
     using AlneDex.Archive.Client.Exceptions;
     using AlneDex.Communication.Dispatcher.Client;
+using TenderingMessages = AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences.TenderingMessages;
 
     /// <summary>
     /// Business transaction to SupplierFaxPrint

@@ -22,6 +22,8 @@ using AlneDex.Services.Community.Contracts.Tendering.Generated;
 using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using AlneDex.Entities.Marketplace.Tendering;
+using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
+using Message = Fenlalio.CommonLibrary.Entities.Messages.Message;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -19,6 +19,7 @@ using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
 using AlneDex.Services.Community.Contracts.Administrativedocuments.Generated;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
+using RequestTypeEnum = AlneDex.Entities.Marketplace.Tendering.RequestTypeEnum;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
 	/// <summary>

@@ -14,6 +14,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
     using BusinessTransaction = Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction;
     using ProcedureRequestMessages = AlneDex.Services.Community.Contracts.Tendering;
+using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
+using ProcedureInbox = AlneDex.Entities.Marketplace.Tendering.ProcedureInbox;
 
     /// <summary>
     /// This class represents a <see cref="UnsuspendProcedureRequest" /> business transaction.

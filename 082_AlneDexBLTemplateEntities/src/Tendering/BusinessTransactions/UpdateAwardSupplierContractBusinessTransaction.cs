@@ -34,6 +34,10 @@ using AlneDex.ReferenceData.Entities.Client.Helpers;
 using AlneDex.Services.Community.Contracts.SupportData;
 
 using ProcurementContract = AlneDex.Entities.Marketplace.Tendering.ProcurementContract;
+using Award = AlneDex.Entities.Marketplace.Tendering.Award;
+using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
+using ComparativeAnalysis = AlneDex.Entities.Marketplace.Tendering.ComparativeAnalysis;
+using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
 
 #endregion
 

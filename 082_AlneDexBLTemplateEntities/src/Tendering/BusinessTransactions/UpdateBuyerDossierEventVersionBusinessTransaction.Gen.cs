@@ -15,6 +15,7 @@ using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.Entities.Marketplace.Tendering;
 using System.Xml;
+using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
 
 // Ending of user code namespaces definition section
 

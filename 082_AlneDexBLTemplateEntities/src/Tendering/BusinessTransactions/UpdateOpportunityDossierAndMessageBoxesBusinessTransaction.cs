@@ -9,6 +9,8 @@ using System.Linq;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using OpportunityDossier = AlneDex.Entities.Marketplace.Tendering.OpportunityDossier;
+using OpportunityDossierGenerated = AlneDex.Entities.Marketplace.Tendering.OpportunityDossierGenerated;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -15,6 +15,7 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.Translator.Services.Contracts.Core;
+using NegotiationReply = AlneDex.Entities.Marketplace.Tendering.NegotiationReply;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

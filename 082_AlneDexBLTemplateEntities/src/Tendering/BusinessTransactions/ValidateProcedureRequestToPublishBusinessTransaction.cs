@@ -20,6 +20,8 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.Translator.Services.Contracts.Core;
+using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
+using MessageType = Fenlalio.CommonLibrary.Messages.MessageType;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
