@@ -1,6 +1,5 @@
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcBase.ActionHelpers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

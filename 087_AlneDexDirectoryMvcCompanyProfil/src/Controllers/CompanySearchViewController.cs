@@ -1,9 +1,7 @@
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Services.Contracts.CompanyProfiles;
-using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Services.Community.Contracts.Companies;
-using AlneDex.Services.Community.Contracts.Companies.FieldSets;
 using System;
 using System.Linq;
 using System.Web.Mvc;
@@ -11,37 +9,15 @@ using System.Web.UI;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.CachedLogic;
-using Fenlalio.CommonLibrary.MvcLib.Modals.Column;
-using Fenlalio.CommonLibrary.MvcLib.Modals.Column.DefaultColumns;
-using Fenlalio.CommonLibrary.MvcLib.Modals.Decoration;
-using Fenlalio.CommonLibrary.MvcLib.Grids.Internal;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.UI;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Modals.Confirm;
-using Fenlalio.CommonLibrary.MvcLib.Modals.Input;
-using Fenlalio.CommonLibrary.MvcLib.Modals.Messaging;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
-using AlneDex.Directory.Mvc.CompanyProfiles.CollectionViewModels;
-using Fenlalio.CommonLibrary.Common.Cryptography.PasswordGenerators;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.CachedLogic;
-using Fenlalio.CommonLibrary.MvcLib.Modals.Column;
-using Fenlalio.CommonLibrary.MvcLib.Modals.Column.DefaultColumns;
-using Fenlalio.CommonLibrary.MvcLib.Modals.Decoration;
-using Fenlalio.CommonLibrary.MvcLib.Grids.Internal;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.UI;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Resilience;
-using Fenlalio.CommonLibrary.MvcLib.LoadingToken;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 {

@@ -2,12 +2,9 @@ using AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated;
 using System.Web.Mvc;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcBase.Tooltips;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.ExpressionHandlers.StringExpressionHandlers;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.ExpressionHandlers.ListExpressionHandlers;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 {

@@ -1,18 +1,9 @@
-using AlneDex.Mvc.Community.Common.Models;
-using AlneDex.Mvc.Community.Common.Models.Generated;
-using AlneDex.Mvc.Community.Companies.Models;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Base;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Inputs;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Options;
-using Fenlalio.CommonLibrary.Services.Contracts.Permission.Objects;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 {

@@ -6,26 +6,14 @@ using System.IO;
 using System.Web.UI;
 using HtmlAgilityPack;
 
-using Fenlalio.CommonLibrary.MvcBase.Services;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.References;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.Common.Parameters;
-using Fenlalio.CommonLibrary.Services.Contracts.Tasks;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Services;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 
-using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.CommonBusiness.Mvc.Constants;
-using AlneDex.CommonBusiness.Mvc.ViewElements;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.Users;
-using AlneDex.Services.Community.Contracts.Authentication;
-using AlneDex.Directory.Mvc.CompanyProfiles.ViewElements;
 using AlneDex.Directory.Services.Contracts.CompanyProfiles;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers {

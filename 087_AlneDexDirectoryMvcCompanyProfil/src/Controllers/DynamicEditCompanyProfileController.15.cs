@@ -1,9 +1,6 @@
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 {
     using AlneDex.Directory.Mvc.Helpers;
-    using AlneDex.Mvc.Community.Companies.Models;
-    using AlneDex.Mvc.Community.Companies.Models.Generated;
-    using AlneDex.Mvc.Community.Companies.Models.ValueNodes;
     using AlneDex.Services.Community.Contracts.Companies;
     using System.Linq;
     using System.Web;
@@ -12,13 +9,10 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
     using System;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generated;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
     public partial class DynamicEditCompanyProfileController : AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated.DynamicEditCompanyProfileControllerGenerated

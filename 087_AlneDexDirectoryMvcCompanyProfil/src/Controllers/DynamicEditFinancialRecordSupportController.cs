@@ -3,19 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Companies.Models.Generated;
-using AlneDex.Mvc.Community.Documents.ViewHandlers;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.ModelValidation;
-using Fenlalio.CommonLibrary.MvcLib.Models.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Models.Metadata;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Options;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 {

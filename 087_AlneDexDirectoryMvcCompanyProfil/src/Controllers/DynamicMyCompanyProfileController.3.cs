@@ -4,25 +4,13 @@ using System.Linq;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Mapping;
-using Fenlalio.CommonLibrary.MvcLib.Taxonomy;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.Translator;
 using AlneDex.Directory.Mvc.Helpers;
-using AlneDex.Mvc.Community.Directory.Mapping;
-using AlneDex.Mvc.Community.Directory.Models;
-using AlneDex.Mvc.Community.Directory.Models.Generated;
-using Fenlalio.ReferenceData.Mvc.Helpers;
-using AlneDex.Mvc.Community.Models.Generated;
-using AlneDex.Archive.Client.Mvc.Helpers;
-using AlneDex.CommonBusiness.Mvc.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using System.Web;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Mvc.Services;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 {

@@ -1,6 +1,5 @@
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated;
 using AlneDex.Directory.Mvc.CompanyProfiles.Views;
-using AlneDex.Mvc.Community.Directory.Models;
 using AlneDex.Services.Community.Contracts.Directory;
 using AlneDex.Directory.Mvc.Helpers;
 using System;
@@ -10,19 +9,11 @@ using System.IO;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Command;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Util;
-using Fenlalio.CommonLibrary.MvcLib.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.Util;
-using Fenlalio.Translator.Services.Contracts.Serializer;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Runtime.ExceptionServices;
-using AlneDex.Directory.Mvc.CompanyProfiles.Command;
-using AlneDex.Mvc.Community.Directory;
-using AlneDex.Mvc.Community.Directory.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers

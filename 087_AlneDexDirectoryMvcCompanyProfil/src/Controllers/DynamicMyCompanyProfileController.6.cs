@@ -2,31 +2,15 @@ using System;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.ReferenceData.Mvc.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using AlneDex.Mvc.Community.Directory.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using System.Configuration;
-using Fenlalio.CommonLibrary.MvcBase.Environment;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.Common.Extensions.StringExtensions;
 using System.Web;
 using System.Linq;
-using Fenlalio.CommonLibrary.MvcBase.Extensions.MVCLibExtensions;
-using Fenlalio.CommonLibrary.MvcBase.Extensions.MVCLibExtensions.MvcViewElementExtensions;
-using AlneDex.Directory.Mvc.Popups.Controllers;
-using AlneDex.Directory.Services.Contracts.Directory;
-using Fenlalio.ReferenceData.Services.Contracts.DTO.InputModels.Actions;
-using Fenlalio.ReferenceData.Services.Contracts.DTO.InputModels.Actions.SubModels;
-using Fenlalio.ReferenceData.Services.Contracts.ActionProcessingServices;
-using Fenlalio.Translator.Services.Contracts.DTO.OutputModels;
-using Fenlalio.Translator.Services.Contracts.DTO.InputModels;
-using Fenlalio.Translator.Services.ContractsDirect;
-using AlneDex.ReferenceData.Mvc.ReferenceDataSetElements;
 using AlneDex.Services.Community.Contracts.Directory;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.Directory.Mvc.ReferenceData.ReferenceDataSetElements.RecommendationType;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 {

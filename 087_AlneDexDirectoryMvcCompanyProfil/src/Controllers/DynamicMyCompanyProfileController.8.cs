@@ -1,18 +1,12 @@
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcBase.Generated.Controllers;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated;
 using System.ServiceModel;
 using AlneDex.Directory.Services.Contracts.CompanyProfiles;
-using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Common.Controllers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Services.Community.Contracts.Directory;
-using Fenlalio.CommonLibrary.Core.Typing;
-using AlneDex.CommonBusiness.Constants;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 {

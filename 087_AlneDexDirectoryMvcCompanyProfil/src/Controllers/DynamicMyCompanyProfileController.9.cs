@@ -1,34 +1,14 @@
-using AlneDex.Services.Community.Contracts.CompanyGroupMembers;
-using AlneDex.Services.Community.Contracts.CompanyProfiles;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated;
 using AlneDex.Directory.Services.Contracts.CompanyProfiles;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcBase.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.Classes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using AlneDex.Mvc.Community.Common;
-using AlneDex.Mvc.Community.Common.AttributeManager;
-using AlneDex.Mvc.Community.Common.Models;
-using AlneDex.Mvc.Community.Common.Models.AttributeManager;
-using AlneDex.Mvc.Community.Common.Models.CompanyGroup;
-using AlneDex.Mvc.Community.Common.Models.CompanyGroup.Generated;
-using AlneDex.Mvc.Community.Common.Models.Constants;
-using AlneDex.Mvc.Community.Common.RegistryFieldHelper;
-using AlneDex.Mvc.Community.Companies;
 using AlneDex.Services.Community.Contracts.Companies;
-using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Directory.Models;
-using AlneDex.Mvc.Community.Directory.ViewModels;
-using AlneDex.ReferenceData.Mvc.Client.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Constants;
-using AlneDex.Mvc.Community.Directory.Models.Generated;
-using AlneDex.CommonCommunityDirectory.Constants;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 {

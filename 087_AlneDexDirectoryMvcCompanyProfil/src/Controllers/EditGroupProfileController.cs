@@ -1,30 +1,18 @@
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcBase.MainMenu;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ActionFilters;
-using Fenlalio.CommonLibrary.MvcBase.Common.Controls;
-using Fenlalio.Context;
-using AlneDex.CommonBusiness.Mvc.Controller;
-using Fenlalio.CommonLibrary.MvcBase.Common.ErrorHandling;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Directory.Services.Contracts.CompanyProfiles;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Lists;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using AlneDex.Archive.Client;
-using AlneDex.Archive.Client.ProcessArchive;
 using System.IO;
-using Fenlalio.CommonLibrary.MvcBase.Common.Enums;
 using HtmlAgilityPack;
-using Fenlalio.CommonLibrary.Services.Contracts.UserManagement.Enums;
-using Fenlalio.CommonLibrary.Services.Contracts.Metadata.Enums;
-using AlneDex.Directory.Services.Contracts.CompanyProfiles.Enums;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 {

@@ -3,31 +3,15 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers {
     using System.Web.Mvc;
     using System.Web.UI;
     using HtmlAgilityPack;
-    using AlneDex.CommonBusiness.Mvc.Categories;
-    using AlneDex.CommonBusiness.Mvc.Categories.Models;
-    using AlneDex.CommonBusiness.Mvc.Company;
-    using AlneDex.CommonBusiness.Mvc.Events.Exceptions;
-    using AlneDex.CommonBusiness.Mvc.Events.Models;
     using AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
     using AlneDex.Directory.Mvc.Helpers;
-    using AlneDex.Mvc.Community.Helpers;
-    using AlneDex.ReferenceData.Mvc.Client;
-    using AlneDex.ReferenceData.Mvc.Client.Helpers;
-    using AlneDex.ReferenceData.Mvc.Client.Helpers.Mvc;
     using AlneDex.Services.Community.Contracts.Directory;
-    using AlneDex.Services.Mvc.Community.Helpers.UpdatesWall;
-    using AlneDex.Services.Mvc.Community.Helpers.UpdatesWall.EventBody;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValueProviders;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Common.Exceptions;
-    using Fenlalio.CommonLibrary.Images;
 
     public class HomeController : HomeControllerGenerated {
         public const string LAST_UPDATES_WALL_DATA_KEY = "LastUpdatesWall";

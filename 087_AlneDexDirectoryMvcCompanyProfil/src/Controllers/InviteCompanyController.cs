@@ -3,27 +3,17 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
     using System;
     using System.Collections.Generic;
     using System.Web.Mvc;
-    using Directory.Models;
     using Helpers;
     using AlneDex.Directory.Mvc;
     using AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-    using AlneDex.Mvc.Community.Companies.Models;
-    using AlneDex.Mvc.Community.Directory.Models;
-    using AlneDex.Mvc.Community.Users.Models;
-    using AlneDex.Mvc.CompanyProfiles.Models;
     using AlneDex.Services.Community.Contracts.Companies;
     using AlneDex.Services.Community.Contracts.Directory;
-    using AlneDex.Services.InstanceRepositoryAPI;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Menu;
-    using Fenlalio.CommonLibrary.MvcLib.Security;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.SOA.Exceptions;
     
     
     /// <summary>

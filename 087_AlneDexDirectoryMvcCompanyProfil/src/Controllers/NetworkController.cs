@@ -5,24 +5,13 @@ using AlneDex.Services.Community.Contracts.Directory;
 using AlneDex.Directory.Services.Contracts.CompanyProfiles;
 using AlneDex.Directory.Mvc.Helpers;
 using AlneDex.Services.Community.Contracts.Companies;
-using AlneDex.Mvc.Community.Directory.Models;
-using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.ReferenceData.Mvc.Client.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using System.Linq;
 using System.Text.RegularExpressions;
-using AlneDex.Mvc.Common.GlobalResources;
-using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.CommonBusiness.Services.Contracts.Categories;
-using AlneDex.Directory.Mvc.CompanyProfiles.Models.Network;
-using AlneDex.Directory.Mvc.CompanyProfiles.ViewElements.Elements.Network;
-using AlneDex.Directory.Mvc.CompanyProfiles.ViewElements.Elements.Network.Generated;
-using AlneDex.Directory.Mvc.CompanyProfiles.Renders.Network.Generated;
-using AlneDex.Directory.Mvc.CompanyProfiles.HtmlRenders.Network;
 using AlneDex.Services.Community.Contracts.Companies.Generated;
-using AlneDex.Directory.Mvc.CompanyProfiles.HtmlRenders.Network.Generated;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers

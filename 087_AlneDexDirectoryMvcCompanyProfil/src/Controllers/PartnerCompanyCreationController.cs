@@ -1,18 +1,10 @@
 using System.Web.Mvc;
 
 
-using Fenlalio.CommonLibrary.MvcLib.Controller;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.ReferenceData.Mvc.Client;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Services.Community.Contracts.Companies;
-using AlneDex.Directory.Mvc.Utilities;
-using AlneDex.Directory.Services.Contracts.Companies.Data;
-using AlneDex.Directory.Services.Contracts.Badges.Data;
-using AlneDex.Directory.Services.Contracts.Shared.Data;
 
 using Fenlalio.CommonLibrary.Common;
 

@@ -1,12 +1,9 @@
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated;
 using AlneDex.Directory.Services.Contracts.CompanyProfiles;
-using Fenlalio.ReferenceData.Mvc.Combos;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using AlneDex.Mvc.Community.Community.ViewWidgets;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 {

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.Threading;
 using Fenlalio.CommonLibrary.AOP;
 using System.Web.Mvc;
 using AlneDex.Directory.Services.Contracts.CompanyProfiles;

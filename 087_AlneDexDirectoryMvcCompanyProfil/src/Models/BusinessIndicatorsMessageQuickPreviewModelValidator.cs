@@ -1,7 +1,6 @@
 using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Contexts;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
 {

@@ -1,18 +1,10 @@
 #region Usings
 
 using System;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.CommonBusiness.Services.Contracts.Common;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.Services.Contracts.Notifications;
-using Fenlalio.CommonLibrary.Services.Contracts.RuleManager;
-using Fenlalio.ReferenceData.Mvc.Core.Helpers;
-using Fenlalio.ReferenceData.Mvc.Core.Models;
 using AlneDex.Directory.Mvc.Helpers;
 
 #endregion

@@ -3,18 +3,10 @@
 using System;
 using System.Data.SqlTypes;
 using System.Runtime.CompilerServices;
-using AlneDex.CommonBusiness.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Common.Utilities;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ReferenceData.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ReferenceData;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
-using AlneDex.ReferenceData.Mvc.Client.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.TypedNodes;
-using Fenlalio.ReferenceData.Mvc.Core.Helpers;
 
 #endregion
 

@@ -2,25 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
-using AlneDex.Directory.Mvc.Configuration;
 using AlneDex.Directory.Mvc.Helpers;
-using AlneDex.Directory.Mvc.Helpers.Resources;
 using AlneDex.Directory.Services.Contracts;
-using AlneDex.Directory.Services.Contracts.Helpers.Resources;
-using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Helpers;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.SupportData;
 using AlneDex.Services.Community.Contracts.Users;
-using AlneDex.ReferenceData.Mvc.Client.ActivitySectorTypes;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.ReferenceData.Mvc.LocationTypes;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using AlneDex.CommonBusiness.Mvc.Helpers.Resources;
 
 
 

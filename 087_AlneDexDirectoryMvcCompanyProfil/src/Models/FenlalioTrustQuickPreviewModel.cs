@@ -2,9 +2,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
 {
     using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Translation;
-    using Fenlalio.CommonLibrary.CommonLib.Exceptions;
-    using Fenlalio.CommonLibrary.DependencyInjection;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.ReferenceData.Services.Contracts;
     using Fenlalio.Translator.Services.Contracts;

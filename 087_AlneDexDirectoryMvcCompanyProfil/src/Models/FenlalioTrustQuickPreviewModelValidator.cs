@@ -1,7 +1,6 @@
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
 {
     using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.Validator;
 
     /// <summary>
     ///  MVC Code Based Model Validator.

@@ -4,7 +4,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
     using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
     using Fenlalio.CommonLibrary.Services;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Models;
 
     /// <summary>
 	/// MVC Code Based Model Value Node Collection.

@@ -2,8 +2,6 @@ using System;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.SupportData;
-using Fenlalio.ReferenceData.Mvc.Core.Models;
-using AlneDex.ReferenceData.Mvc.Client.Helpers;
 using AlneDex.Services.Community.Contracts.SupportData.Generated;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Models

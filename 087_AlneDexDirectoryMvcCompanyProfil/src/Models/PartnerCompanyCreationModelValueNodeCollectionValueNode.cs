@@ -7,7 +7,6 @@ using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
 {
-	using AlneDex.Mvc.Community.Companies.Models;
 
 	/// <summary>
 	/// ValueNode represents a collection of partner company creation context models

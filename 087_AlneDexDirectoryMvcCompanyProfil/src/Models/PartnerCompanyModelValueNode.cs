@@ -2,7 +2,6 @@ using System;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Configs;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;

@@ -1,14 +1,9 @@
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
 {
     using System;
-    using Fenlalio.CommonLibrary.Common.Models; 
-    using Fenlalio.CommonLibrary.MvcBase.Models.BinarySerialization; 
     using Fenlalio.CommonLibrary.MvcLib.TreeModel; 
-    using Fenlalio.CommonLibrary.MvcLib.Models.BinarySerialization; 
     using Fenlalio.CommonLibrary.MvcLib.Models; 
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes; 
-    using AlneDex.Mvc.Community.Common.Models; 
-    using AlneDex.Mvc.Community.Companies.Models;
     /// <summary>
     /// RecommendModelValueNode.
     /// </summary>

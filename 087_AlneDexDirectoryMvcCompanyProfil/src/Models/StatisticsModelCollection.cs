@@ -2,11 +2,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
 {
     using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Computation;
-    using Fenlalio.CommonLibrary.Common.MembersModelLib;
-    using Fenlalio.CommonLibrary.Common.MetaExtensions;
-    using Fenlalio.CommonLibrary.CommonLib;
-    using Fenlalio.CommonLibrary.CommonLib.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
 

@@ -1,14 +1,7 @@
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
 {
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Computation;
-    using Fenlalio.CommonLibrary.Common.MembersModelLib;
-    using Fenlalio.CommonLibrary.Common.MetaExtensions;
-    using Fenlalio.CommonLibrary.CommonLib.Exceptions;
-    using Fenlalio.CommonLibrary.CommonLib.Extensions;
-    using Fenlalio.CommonLibrary.ComponentLib;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Models;
     using Fenlalio.ReferenceData.Services.Contracts;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
 

@@ -1,8 +1,3 @@
-using AlneDex.Mvc.Community;
-using AlneDex.Mvc.Community.Common;
-using AlneDex.Mvc.Community.Common.Models;
-using AlneDex.Mvc.Community.Common.Models.Generated;
-using AlneDex.Mvc.Community.Parameters;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -17,34 +12,16 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Filters;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Security.SecurityAssertions;
-using Fenlalio.CommonLibrary.MvcBase.ServicesHelper;
-using Fenlalio.CommonLibrary.MvcBase.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DataActions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Filters.Security.SecurityAssertions;
-using Fenlalio.CommonLibrary.MvcLib.Html;
-using Fenlalio.CommonLibrary.MvcLib.Html.Grid;
-using Fenlalio.CommonLibrary.MvcLib.Html.Tree;
-using Fenlalio.CommonLibrary.MvcLib.ModelControllers;
-using Fenlalio.CommonLibrary.MvcLib.ModelMetaData;
-using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Styling;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.ReferenceData.Mvc.Core.HtmlHelpers;
-using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Services.Contracts.CompanyProfiles;
-using AlneDex.ReferenceData.Mvc.Client.Helpers;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

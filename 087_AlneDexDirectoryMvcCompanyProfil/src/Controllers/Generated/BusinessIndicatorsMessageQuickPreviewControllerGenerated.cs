@@ -4,14 +4,9 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcCommonBusiness.Controllers.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Tools;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Analytics;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Calendar;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.SOA;
@@ -19,12 +14,8 @@ using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 
 // Services Imports
 using AlneDex.Directory.Services.Contracts.CompanyProfiles;
-using Fenlalio.CommonLibrary.OperationResult;
-using Fenlalio.CommonLibrary.PerformanceProfiler;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.Reflection;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Charts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Html5;
 using AlneDex.Services.Community.Contracts.Directory;
 using System.Collections.Generic;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;

@@ -5,9 +5,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using System.Web.UI.WebControls;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
     using AlneDex.Directory.Services.Contracts;
-    using AlneDex.Directory.Services.Contracts.QueryResults;
-    using AlneDex.Mvc.Community.Companies.Models;
-    using AlneDex.Services.Community.Contracts.Actions.Companies;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -16,10 +13,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.Models.ModelBindingInfoInformation;
-    using AlneDex.ReferenceData.Contracts.QueryResults;
-    using Fenlalio.CommonLibrary.Utils;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     
     

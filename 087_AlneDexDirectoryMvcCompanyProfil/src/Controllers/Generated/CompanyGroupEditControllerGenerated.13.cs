@@ -4,24 +4,19 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.MenuModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ScreenModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 
-using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.Translator.Mvc;
 
 using Fenlalio.CommonLibrary.Helpers;
 
 using System.Collections.Generic;
 
-using Fenlalio.CommonLibrary.MvcLib.Configuration;
 
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 

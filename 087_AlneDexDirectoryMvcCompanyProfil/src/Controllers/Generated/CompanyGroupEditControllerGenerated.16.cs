@@ -6,47 +6,20 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Extensions;
-    using Fenlalio.CommonLibrary.Common.Models.Mvc;
-    using Fenlalio.CommonLibrary.Converters;
-    using Fenlalio.CommonLibrary.Delphi;    
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.Attributes;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Services;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.Translator.Services.Contracts.Variables;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.Translator.Services.Contracts;
     using MvcLib = Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions;
-    using Fenlalio.CommonLibrary.Services.Contracts.HTMLBuilder;
-    using Fenlalio.CommonLibrary.MvcLib.Filters;
     using System.ComponentModel;
-    using Fenlalio.CommonLibrary.Services.Contracts.Core;
-    using Fenlalio.CommonLibrary.BusinessRule.Models;
-    using Fenlalio.CommonLibrary.Packaging.Proxies;
-    using Fenlalio.CommonLibrary.Core;
-    using Fenlalio.CommonLibrary.Core.Util;
-    using Fenlalio.CommonLibrary.BusinessRule.Proxies;
-    using Fenlalio.Translator.Services.Contracts.DTO;
-    using Fenlalio.Translator.Services.Contracts.Proxies;
-    using Fenlalio.CommonLibrary.MvcLib.Filters.Headers;
-using Fenlalio.CommonLibrary.MvcLib.Utilities;
-using Fenlalio.CommonLibrary.Services.Contracts.ExportTemplateSettings.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-using Fenlalio.CommonLibrary.Mediator.Proxies;
-using Fenlalio.CommonLibrary.Mediator;
-using Fenlalio.CommonLibrary.MvcBase.Services;
-using Fenlalio.CommonLibrary.MvcBase.Services.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.ReferenceData.Mvc.Core.Models;
-using AlneDex.Mvc.Community.Companies.Models.Generated;
 
         public abstract partial class CompanyGroupEditControllerGenerated : DirectoryControllerBase<CompanyGroupEditModel>
         {

@@ -1,33 +1,18 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Dialogs;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Menu;
-using Fenlalio.CommonLibrary.Actions;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Mvc.Community.Common.Controllers;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Mvc.Community.Common.Services.Contracts;
-using AlneDex.CommonBusiness.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Directory.Mvc.CompanyProfiles.Helpers;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
-using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Companies.Controllers.Generated;
-using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.Mvc.Community.Common.Helpers;
-using AlneDex.Directory.Mvc.CompanyProfiles.ActionResults.Generated;
-using AlneDex.Mvc.Community.Companies.Helpers;
-using AlneDex.CommonBusiness.Services.Contracts.Generated;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.ReferenceData.Mvc.Resources;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

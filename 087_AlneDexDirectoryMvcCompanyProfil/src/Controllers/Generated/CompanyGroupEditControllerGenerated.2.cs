@@ -4,31 +4,18 @@ using System.Linq;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.JsonResult;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Diagrams;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Providers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.TreeViews;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
-using Fenlalio.CommonLibrary.Common.TranslationParts;
-using Fenlalio.ReferenceData.Classes;
 using System.IO;
 using HtmlAgilityPack;
 using AlneDex.Archive.Client;
 using AlneDex.Directory.Services.Contracts;
-using AlneDex.Directory.Services.Contracts.Enumerations;
-using AlneDex.Directory.Services.Contracts.Supporting.Classes;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Directory.Mvc.CompanyProfiles.Models.ViewModels;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
-using AlneDex.ReferenceData.Mvc.Client;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

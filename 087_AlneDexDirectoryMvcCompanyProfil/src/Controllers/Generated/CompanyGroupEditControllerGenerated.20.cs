@@ -1,31 +1,13 @@
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.CommonBusiness.Services.Contracts.DataContracts;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Directory.Services.Contracts.DataContracts;
-using AlneDex.Services.Community.Contracts.DataContracts;
-using AlneDex.Services.Community.Contracts.ProcessContracts;
-using Fenlalio.CommonLibrary.Common.Enums;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.ValidationModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Common.DataContracts;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Signing;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using AlneDex.ReferenceData.Mvc.Client.Services;
-using AlneDex.Archive.Client.Services;
-using AlneDex.Mvc.Community;
-using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Common.Models;
-using AlneDex.Mvc.Community.CompanyAssociations.Models;
 using HtmlAgilityPack;
-using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.Mvc.Community.Common;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -4,26 +4,12 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
     using System.Web.Mvc;
     using System.Web.UI;
     using System.Web.UI.WebControls;
-    using Fenlalio.CommonLibrary.MvcBase.Controls;
-    using Fenlalio.CommonLibrary.MvcBase.Documents.Replication.Transaction;
     using System.Web.Mvc.Ajax;
-    using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using AlneDex.Directory.Mvc.CompanyProfiles.Views;
-    using AlneDex.Mvc.Community.Common.Models.Generated;
-    using AlneDex.Mvc.Community.Documents.Models.Generated;
-    using AlneDex.Mvc.Community.Documents.Views.Generated;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Transaction;
-    using AlneDex.Mvc.Community.Common.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Common;
-    using Fenlalio.ReferenceData.Mvc.Common.Common;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.Documents.Upload;
-    using AlneDex.Mvc.Community.Documents.Upload.Models.Generated;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
     using AlneDex.Directory.Mvc.CompanyProfiles.Views.Generated;
-    using Fenlalio.CommonLibrary.MvcBase.Common.Shared;
-    using AlneDex.Mvc.Community.Companies.Models.Generated;
     using System.Web.Mvc.Html;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
     

@@ -1,8 +1,6 @@
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
 	using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MultiClient.Models.Workers;
-    using Fenlalio.CommonLibrary.MultiClient.Business;
 	using System;
 	using System.IO;
 	using System.Linq;
@@ -12,59 +10,17 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	using System.Web.Security;
 	using System.Web.UI;
 	using System.Xml.Serialization;
-	using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
-	using Microsoft.Practices.Unity;
-	using Fenlalio.CommonLibrary.Logging.Logger;
 	using Fenlalio.CommonLibrary.Caching;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MvcLib.Modules.Parameters;
-	using Fenlalio.CommonLibrary.MvcLib.Modules;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.EmbeddedValueNodes;
-	using Fenlalio.CommonLibrary.MvcLib.Models.Base;
-	using Fenlalio.CommonLibrary.MvcLib.Models.AttributeCollection;
-	using Fenlalio.CommonLibrary.MvcLib.Models.Filters;
-	using Fenlalio.CommonLibrary.MvcLib.Models.Items.Narrow;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
-	using Fenlalio.CommonLibrary.MvcLib.Models.Attributes;
-	using Fenlalio.CommonLibrary.MvcLib.Models.ComponentMessages;
-	using Fenlalio.CommonLibrary.MvcLib.Models.Interfaces;
-	using Fenlalio.CommonLibrary.MvcLib.Narrow;
-	using Fenlalio.CommonLibrary.MvcLib.UI.GridBuilder;
-	using Fenlalio.CommonLibrary.MvcLib.Workers.Pdf.Base;
-	using Fenlalio.CommonLibrary.MvcLib.Workers.Pdf.Common;
-	using Fenlalio.CommonLibrary.MvcLib.Workers.Pdf.Enums;
-	using Fenlalio.CommonLibrary.MvcLib.Workers.Pdf.Properties;
-    using Fenlalio.CommonLibrary.MvcLib.Workers.Models;
-	using Fenlalio.CommonLibrary.RefData.Models;
-	using Fenlalio.CommonLibrary.RefData.Services.Contracts;
-	using Fenlalio.CommonLibrary.RefData.Services.Contracts.Criteria;
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.Criterias;
-	using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.Criterias.Enums;
-	using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.Results;
-	using Fenlalio.ReferenceData.Mvc.Core.Models;
-	using AlneDex.CommonBusiness.Mvc.Helpers;
-    using AlneDex.Mvc.Community.CompanyGroups.Models;
-    using AlneDex.Mvc.Community.CompanyGroups.Models.Generated;
-    using AlneDex.Mvc.Community.Companies.Models;
-    using AlneDex.Mvc.Community.Companies.Models.Generated;
-	using AlneDex.Mvc.Community.Companies.Models.Extensions;
-    using AlneDex.Mvc.Community.CompanyAddresses.Models;
-    using AlneDex.Mvc.Community.CompanyAddresses.Models.Generated;
-    using AlneDex.Mvc.Community.Products.Models;
-    using AlneDex.Mvc.Community.Products.Models.Generated;
-	using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
-	using AlneDex.ReferenceData.Mvc.Client.Helpers;
-	using AlneDex.Mvc.Community.Companies.Helpers;
 
     
     
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.MvcBase.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
     

@@ -4,34 +4,13 @@ using System.Web;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.ExceptionManagement;
-using Fenlalio.CommonLibrary.MvcBase.Base;
-using Fenlalio.CommonLibrary.MvcLib.Exportable;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Leaflets;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Navigation;
-using Fenlalio.CommonLibrary.MvcLib.Overview;
-using Fenlalio.CommonLibrary.MvcLib.Popup;
-using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.Utility;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Attributes;
-using Fenlalio.CommonLibrary.SOA.Core;
-using Fenlalio.CommonLibrary.SOA.Core.Controllers;
 
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Directory.Mvc.CompanyProfiles.Helpers;
-using AlneDex.Directory.Mvc.CompanyProfiles.Handlers;
-using AlneDex.Directory.Mvc.CompanyProfiles.Security;
-using Fenlalio.Translator.Services.Contracts.Languages;
 using AlneDex.Directory.Services.Contracts.CompanyProfiles;
-using Fenlalio.CommonLibrary.Events;
-using AlneDex.Directory.Services.Contracts.DataExchange;
 
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated

@@ -1,7 +1,5 @@
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
-    using Fenlalio.CommonLibrary.MvcBase.ReferenceData;
-    using Fenlalio.CommonLibrary.MvcBase.Common.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using System.Web;
     using System.Web.Mvc;
@@ -12,10 +10,8 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Mvc.Community.Common.Services.Contracts;
     using System.IO;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
-    using AlneDex.Mvc.Community;
     using Fenlalio.CommonLibrary.MvcBase;
     public abstract partial class CompanyGroupEditControllerGenerated : DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.CompanyGroupEditModel>
     {

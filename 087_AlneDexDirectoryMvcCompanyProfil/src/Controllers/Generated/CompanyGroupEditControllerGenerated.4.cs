@@ -7,39 +7,18 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	using System.Web.Mvc;
 	using System.Web.Routing;
 	
-	using Fenlalio.CommonLibrary.Business.Exceptions;
 	using Fenlalio.CommonLibrary.Common.Extensions;
-	using Fenlalio.CommonLibrary.Common.Utilities;
-	using Fenlalio.CommonLibrary.Common.Utilities.Logger;
-	using Fenlalio.CommonLibrary.Services.Contracts.Enumerations;
-	using Fenlalio.CommonLibrary.Mvc.Enumarations;
 	
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enumerations;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
-	using Fenlalio.ReferenceData.Services.Contracts.Enumerations;
 	
 	using AlneDex.Directory.Mvc;
 	using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
 	using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 	using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
-	using AlneDex.Directory.Mvc.Controllers;
-	using AlneDex.Mvc.Community;
-	using AlneDex.Mvc.Community.Companies;
-	using AlneDex.Mvc.Community.Companies.Models;
-	using AlneDex.Mvc.Community.Contacts;
-	using AlneDex.ReferenceData.Mvc.Client.Models;
-	using AlneDex.Services.Community.Contracts.Search.Contracts.Models;
-	using AlneDex.Services.Contracts.Reporting;
-	using AlneDex.Services.Contracts.Reporting.FilterModels;
-	using AlneDex.Services.Contracts.Reporting.ListModels;
-	using AlneDex.Services.Contracts.SearchQueries;
-	using AlneDex.Services.Directory.Contracts.Search.Contracts.Filters;
-	using AlneDex.Services.Directory.Contracts.Search.Contracts.Models;
 	
 	
 	public abstract partial class CompanyGroupEditControllerGenerated : AlneDex.Directory.Mvc.DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.CompanyGroupEditModel>

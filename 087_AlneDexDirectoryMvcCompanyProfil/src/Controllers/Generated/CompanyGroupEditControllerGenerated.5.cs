@@ -3,34 +3,15 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Directory.Services.Contracts;
-using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.CountrySubdivisions.Models;
-using AlneDex.Mvc.Community.Settings.Models;
-using AlneDex.Mvc.Community.SupportData.Models;
-using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Mvc.Filters;
-using Fenlalio.CommonLibrary.MvcLib.Actions.Models;
-using Fenlalio.CommonLibrary.MvcLib.Commands.Results;
-using Fenlalio.CommonLibrary.MvcLib.Contexts;
-using Fenlalio.CommonLibrary.MvcLib.EntityModel.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.Mvc.Community.Companies.Models.Generated;
-using AlneDex.Mvc.Community.CountrySubdivisions.Models.Generated;
-using AlneDex.Mvc.Community.Security;
-using AlneDex.Mvc.Community.Settings.Models.Generated;
-using AlneDex.Mvc.Community.SupportData.Models.Generated;
-using AlneDex.ReferenceData.Mvc.Client.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.Translator.Expressions;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.Mvc.Community.Folders.Models.Generated;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -1,39 +1,21 @@
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Common.Log;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.BasePages;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
-using Fenlalio.CommonLibrary.MvcLib.ButtonStrip;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Outcomes;
-using Fenlalio.CommonLibrary.MvcLib.ViewEngine;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Sitemap;
-using Fenlalio.CommonLibrary.MvcLib.Pager;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-using Fenlalio.ReferenceData.Mvc.Shared.DomainObjects.Translator.Objects;
-using Fenlalio.ReferenceData.Mvc.Shared.Models;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.ReferenceData.Mvc.Shared.DomainObjects.Objects;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.HTML;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
-using AlneDex.Mvc.Community.Common.Helpers;
 
 using System.ComponentModel.Design;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Loop;
-using Fenlalio.CommonLibrary.MvcLib.PageRenderer;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.Mvc.Directory;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.ReferenceData.Mvc.Exceptions;
-using AlneDex.Services.Commons.Contracts.Filtering;
 
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated

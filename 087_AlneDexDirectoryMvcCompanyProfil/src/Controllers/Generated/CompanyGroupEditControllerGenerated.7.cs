@@ -4,14 +4,10 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Communication.Search;
 
 
-using Fenlalio.CommonLibrary.MvcLib.Authorization;
-using Fenlalio.CommonLibrary.MvcBase.Knockout;
 using Fenlalio.CommonLibrary.MvcLib;
 
-using Fenlalio.CommonLibrary.MvcLib.Tools;
 
 using AlneDex.Directory.Mvc.CompanyProfiles;
 

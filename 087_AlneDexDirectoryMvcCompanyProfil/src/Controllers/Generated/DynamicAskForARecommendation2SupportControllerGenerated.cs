@@ -1,32 +1,15 @@
-using AlneDex.CommonBusiness.Mvc.Controllers.NET;
-using AlneDex.Directory.Integration.Mvc.Client.Services.Contracts;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Directory.Services.Contracts.Directory;
-using AlneDex.Directory.Services.Contracts.Notifiers;
-using AlneDex.Directory.Services.Contracts.RootService;
-using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Directory.Models;
-using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.ReferenceData.Mvc.Integration.Clients.Services.Contracts;
-using AlneDex.Services.Community.Contracts.Directory.CompanyGroup;
-using AlneDex.Services.Community.Contracts.Directory.CompanyProfile;
 using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Managers.Contracts;
-using Fenlalio.CommonLibrary.MvcBase.ViewResults;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.ReferenceData.Mvc.Client.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.Translator;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
 	///<summary>

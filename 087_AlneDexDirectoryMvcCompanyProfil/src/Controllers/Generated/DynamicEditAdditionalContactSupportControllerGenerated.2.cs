@@ -7,20 +7,12 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using System.Web.UI;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Common.Factories;
-    using Fenlalio.CommonLibrary.Common.References;
-    using Fenlalio.CommonLibrary.Common.Tuples;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.MenuTree;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Security;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Components;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.Services.Security;
 
     /// <summary>
     ///     Support class for <see cref="Fenlalio.CommonLibrary.MvcLib.Controllers.MVCScreenControllerBase{TModel}"/> objects.

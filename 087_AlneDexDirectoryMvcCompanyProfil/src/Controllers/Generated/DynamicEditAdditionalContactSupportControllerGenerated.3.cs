@@ -11,12 +11,9 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Utils;
-using Fenlalio.CommonLibrary.Common.Managers;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using Fenlalio.CommonLibrary.MvcLib;
-using AlneDex.Mvc.Community.Client.Common.Views;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -3,53 +3,23 @@ using Fenlalio.CommonLibrary.Extensions;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Common.ServiceOperations;
-using Fenlalio.CommonLibrary.Common.ServiceOperations.Configuration;
-using Fenlalio.CommonLibrary.Common.ServiceOperations.ServiceData;
-using Fenlalio.CommonLibrary.Common.Identity;
-using Fenlalio.CommonLibrary.Common.UtilityModules;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Models;
 
 using System.Web;
 using System.Web.Mvc;
 using System.Web.Routing;
 
-using Fenlalio.CommonLibrary.MVCBase.Common.Resources;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.MVCApplication.ApplicationUIModel.MenuUIModelModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-using Fenlalio.CommonLibrary.MvcLib.Services.ClientModel.ModelBinder;
-using Fenlalio.CommonLibrary.MvcLib.Services.ServerModel.Resources;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TemplatedElements;
-using Fenlalio.ReferenceData.Mvc.Core.Controllers;
-using AlneDex.Directory.Mvc.Models;
-using AlneDex.Mvc.Community.Services.Contracts.CompanyGroup.ServiceOperations;
 using System.Security.Claims;
 using System.Security.Principal;
-using Fenlalio.CommonLibrary.Initialization;
-using AlneDex.CommonBusiness.Common.PreferenceModule.Contracts;
-using AlneDex.Mvc.Community.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.UserFilter;
-using Fenlalio.CommonLibrary.MvcLib.ComponentQuery;
-using Fenlalio.CommonLibrary.MvcLib.Services.ServerModel.Repositories;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using AlneDex.Mvc.Community.Companies.Controllers;
-using AlneDex.Mvc.Community.Companies.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using Fenlalio.CommonLibrary.MvcLib.Services.ServerModel;
-using AlneDex.Directory.Mvc.Utility;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
-using AlneDex.Mvc.Community.Persistence.Companies;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -7,29 +7,11 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using System.Web.Routing;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Base;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.FieldTypeEditors;
-    using Fenlalio.CommonLibrary.MvcLib.Filters;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Interfaces;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Messages;
-    using Fenlalio.CommonLibrary.MvcLib.Startup;
-    using Fenlalio.CommonLibrary.MvcLib.Strings;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Containers;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.FieldInfos;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Interfaces;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.PropertyProviders;
-    using Fenlalio.CommonLibrary.MvcLib.Validators;
-    using Fenlalio.CommonLibrary.Core.Model;
-    using AlneDex.Directory.Mvc.CompanyProfiles.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Bundling.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.Helpers;
     
     public abstract partial class DynamicEditAdditionalContactSupportControllerGenerated : DirectorySupportControllerBase<DynamicEditCompanyProfileModel>
     {

@@ -12,27 +12,10 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Placeholders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Actions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Conditions;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-using Fenlalio.ReferenceData.Mvc.Models.AdministrativeUnit;
-using AlneDex.Archive.Client.Controllers;
-using AlneDex.ReferenceData.Mvc.Client.Models.Archive.File;
-using AlneDex.Archive.Client.Models.Folder;
-using AlneDex.Archive.Client.Models.File;
-using Fenlalio.ReferenceData.Mvc.Models.Partner;
-using Fenlalio.ReferenceData.Mvc.Models.Address;
-using Fenlalio.ReferenceData.Mvc.Models.Country;
-using Fenlalio.ReferenceData.Mvc.Models.Currency;
-using Fenlalio.ReferenceData.Mvc.Models.ReferenceDataSet;
-using Fenlalio.ReferenceData.Mvc.Models.Locality;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Directory.Services.Contracts.CompanyProfiles;
-using AlneDex.Mvc.Community.Communities.CommunityObjects;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated

@@ -9,30 +9,12 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using System;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Services.ExecuteActions;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using AlneDex.Mvc.Community.Users.Models;
-    using AlneDex.Mvc.Community.Directory.Models;
-    using AlneDex.Mvc.Community.Companies.Models;
-    using AlneDex.Mvc.Community.Companies.Models.Generated;
-    using AlneDex.Mvc.Community.Documents.Models;
-    using AlneDex.Mvc.Community.Documents.Models.Generated;
-    using AlneDex.Mvc.Community.Directory.Models.Generated;
-    using AlneDex.Mvc.Community.Users.Models.Generated;
-    using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using AlneDex.Mvc.Community.Directory.Services.Contracts;
     using Fenlalio.CommonLibrary.Collections;
-    using AlneDex.Directory.Services.Contracts.Provider;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using AlneDex.Mvc.Community.Specialization.Models;
-    using Fenlalio.ReferenceData.Mvc.Models;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Common.Types;
-    using AlneDex.CommonBusiness.Services.Contracts.Provider;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Origins;
-    using AlneDex.Mvc.Community.Companies.Models.Enums;
     
     /// <summary>
     /// DynamicEditCertificationSupportController controller generated automatically. Please do not change

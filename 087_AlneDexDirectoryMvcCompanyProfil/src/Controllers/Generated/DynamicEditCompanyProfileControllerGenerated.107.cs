@@ -4,21 +4,8 @@ using System.Linq;
 using System.ComponentModel.DataAnnotations;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcBase.Attributes;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.QueryBuilder.Descriptors;
-using Fenlalio.CommonLibrary.Services.Contracts.Formatting;
-using Fenlalio.CommonLibrary.Services.Contracts.SecureFiles;
-using Fenlalio.CommonLibrary.Services.Contracts.Users;
-using Fenlalio.ReferenceData.Mvc.ActiveElements.ElementControllers;
-using Fenlalio.ReferenceData.Mvc.ActiveElements.Models.Fields.Button;
-using Fenlalio.ReferenceData.Mvc.ActiveElements.Models.Fields.Link;
-using Fenlalio.ReferenceData.Mvc.ActiveElements.Models.Fields.ClickableDiv;
-using Fenlalio.ReferenceData.Mvc.ActiveElements.Models.Fields.Image;
-using Fenlalio.ReferenceData.Mvc.ActiveElements.Models.Fields.Paragraph;
-using Fenlalio.ReferenceData.Mvc.ActiveElements.Models.Fields.HorizontalRule;
 
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 

@@ -1,7 +1,6 @@
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using System;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcBase.Actions;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
@@ -9,10 +8,7 @@ using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Directory.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.CommonBusiness.Mvc;
-using AlneDex.Mvc.Community;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Mvc;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -1,11 +1,7 @@
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Common.Replicator;
-using Fenlalio.CommonLibrary.MvcBase.Expressions;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Directory.Services.Contracts.CommonBusiness;
 using AlneDex.Directory.Services.Contracts.CompanyProfiles;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated

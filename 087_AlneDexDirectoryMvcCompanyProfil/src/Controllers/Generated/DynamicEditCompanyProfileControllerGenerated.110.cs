@@ -4,42 +4,16 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using System.IO;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.MvcApi;
-    using Fenlalio.CommonLibrary.Common.Serializable.SimpleDataTypes.PrimitiveValueTypes;
-    using Fenlalio.CommonLibrary.Common.Serializable.SimpleDataTypes.PrimitiveValueTypes.Nullable;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.DataGrid;
-    using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-    using Fenlalio.CommonLibrary.MvcLib.Kendo;
-    using Fenlalio.CommonLibrary.MvcLib.Menu;
-    using Fenlalio.CommonLibrary.MvcLib.Models.ScreenSettings;
-    using Fenlalio.CommonLibrary.MvcLib.Models.ValidationResults;
-    using Fenlalio.CommonLibrary.MvcLib.Notifications;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Base;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.OData;
-    using Fenlalio.CommonLibrary.Services.Contracts.Models;
 
-    using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-    using Fenlalio.ReferenceData.Mvc.Core.DataAPI;
-    using Fenlalio.ReferenceData.Mvc.Core.Models;
-    using Fenlalio.ReferenceData.Mvc.Core;
     using Fenlalio.Translator.Services.Contracts;
-    using Fenlalio.ReferenceData.Services.Contracts.Enums;
-    using Fenlalio.ReferenceData.Services.Contracts.Models;
-    using AlneDex.CommonBusiness.Common.Aspects;
-    using AlneDex.CommonBusiness.Common.Logger;
     using AlneDex.Directory.Services.Contracts.CompanyProfiles;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-    using AlneDex.Mvc.Community.Users.Models;
 
     
-    using AlneDex.Mvc.Community.Companies.Models;
-    using AlneDex.Mvc.Community.SupportData.Models;
-    using AlneDex.Mvc.Community.Administration.Models;
-    using AlneDex.Mvc.Community.Directory.Models;
     
     
     public abstract partial class DynamicEditCompanyProfileControllerGenerated : DirectoryControllerBase<DynamicEditCompanyProfileModel>

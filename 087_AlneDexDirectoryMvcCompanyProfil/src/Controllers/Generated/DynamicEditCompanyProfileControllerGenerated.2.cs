@@ -1,5 +1,4 @@
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Mvc.Community.Menus.Controllers;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -4,29 +4,17 @@ using System.Collections.Generic;
 using System.Web.Routing;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.RequestContext;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.InputValueBuilders;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.InputValueBuilders.Html;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Services.Contracts.Generic;
 
-using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Companies.Models.Generated;
-using AlneDex.Mvc.Community.Companies.Enumerations;
-using AlneDex.Mvc.Community.Companies.Enumerations.Extensions;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
-using AlneDex.Directory.Services.Contracts.CompanyProfiles.Models;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.CommonBusiness.Enumerations;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Readonly.NodeIdentifiers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -1,18 +1,11 @@
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.Web.Mvc;
 using System;
-using AlneDex.Directory.Mvc.CompanyProfiles.Validation.Validators;
-using AlneDex.CommonBusiness.Mvc.Directory;
-using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Mvc.Commercial;
-using AlneDex.CommonBusiness.Enumerations;
-using AlneDex.CommonBusiness.Helpers;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
     public abstract partial class DynamicEditFinancialRecordSupportControllerGenerated : DirectorySupportControllerBase<DynamicEditCompanyProfileModel> 

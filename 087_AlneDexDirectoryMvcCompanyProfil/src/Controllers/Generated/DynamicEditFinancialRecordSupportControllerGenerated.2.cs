@@ -1,33 +1,20 @@
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Views;
-using AlneDex.Mvc.Community.Companies.Models;
-using Fenlalio.CommonLibrary.MvcLib.Enums;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Extensions.CommonExtensions;
-using Fenlalio.CommonLibrary.PortableHelpers;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
 using System.IO;
-using Fenlalio.CommonLibrary.Extensions.DateTimeExtensions;
 
 
-using AlneDex.CommonBusiness.Mvc.Models;
-using Fenlalio.ReferenceData.Mvc;
-using AlneDex.Mvc.Community.Companies;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tables;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.ReferenceData.Mvc.Core.Models;
-using Fenlalio.ReferenceData.Mvc.Core.Controllers;
-using AlneDex.Mvc.Community.Companies.Controllers;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 
 

@@ -5,32 +5,19 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Interfaces;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.ClientScripting;
-    using Fenlalio.CommonLibrary.MvcLib.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.Interfaces;
-    using Fenlalio.CommonLibrary.MvcLib.Identifiers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enumerations;
-    using Fenlalio.CommonLibrary.MvcLib.HttpActions;
     using Fenlalio.CommonLibrary.Services;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.ServiceParameters;
     using Fenlalio.Translator.Services.Contracts;
     using AlneDex.Directory.Services.Contracts;
-    using AlneDex.Directory.Services.Contracts.ApiParameters;
-    using AlneDex.Directory.Services.Contracts.BusinessEntities;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
     using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
-    using AlneDex.Reports.Archive.Client;
-    using AlneDex.ReferenceData.Mvc.Client.Grid;
-    using Fenlalio.CommonLibrary.Common.Resources;
     
     
     public abstract partial class DynamicEditFinancialRecordSupportControllerGenerated : AlneDex.Directory.Mvc.DirectorySupportControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicEditCompanyProfileModel>

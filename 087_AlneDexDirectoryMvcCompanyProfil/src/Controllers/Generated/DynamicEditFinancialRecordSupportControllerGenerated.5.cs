@@ -8,38 +8,14 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Enums;
     using Fenlalio.CommonLibrary.Extensions;
-    using Fenlalio.CommonLibrary.IOM.Results;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Messages;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Common;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Services;
-    using AlneDex.Mvc.Community.Companies.Models.CheckLists;
-    using AlneDex.Mvc.Community.Companies.Models.EnvironmentalAlert;
-    using AlneDex.Mvc.Community.Companies.Models.EnvironmentalRecords;
-    using AlneDex.Mvc.Community.Companies.Models.Export;
-    using AlneDex.Mvc.Community.Companies.Models.Generic;
-    using AlneDex.Mvc.Community.Companies.Models.Permission;
-    using AlneDex.Mvc.Community.Companies.Models.RiskReport;
-    using AlneDex.Mvc.Community.Companies.Models.Toast;
-    using AlneDex.Mvc.Community.Companies.Models.UserIdentificationFile;
-    using AlneDex.Mvc.Community.Companies.Models.VgnError;
-    using AlneDex.Mvc.Community.Companies.Models;
-    using AlneDex.Directory.Mvc.CompanyProfiles.Callbacks.DataTable;
-    using AlneDex.Directory.Mvc.CompanyProfiles.Callbacks.UploadDocuments;
-    using AlneDex.Directory.Mvc.CompanyProfiles.Callbacks;
-    using AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Actions;
     using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
-    using AlneDex.Directory.Mvc.CompanyProfiles.DataTable.Slots;
-    using AlneDex.Directory.Mvc.CompanyProfiles.Enums;
-    using AlneDex.Directory.Mvc.CompanyProfiles.Extensions;
-    using AlneDex.Directory.Mvc.CompanyProfiles.Message;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-    using AlneDex.Directory.Mvc.CompanyProfiles.SRO;
     
     /// <summary>
     /// Controller DynamicEditFinancialRecordSupportControllerGenerated.

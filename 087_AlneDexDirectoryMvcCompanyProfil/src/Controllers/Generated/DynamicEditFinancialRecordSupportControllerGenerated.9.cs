@@ -6,7 +6,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModels;
     using Fenlalio.CommonLibrary.Common;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 

@@ -2,28 +2,12 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
     using System;
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.Common.Business;
-    using Fenlalio.CommonLibrary.Common.Business.DataAccess;
-    using Fenlalio.CommonLibrary.Common.Business.Visibility;
-    using Fenlalio.CommonLibrary.Common.Enums;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ConfigurationProviders;
-    using Fenlalio.CommonLibrary.MvcLib.ViewDataContainers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Factories;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Repeaters;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Search;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Generic;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utils;
-    using Fenlalio.CommonLibrary.MvcLib.ClientScripts.ClientScriptRendrerers;
-    using Fenlalio.CommonLibrary.MVC;
-    using Fenlalio.CommonLibrary.MvcLib.Navigation;
-    using Fenlalio.CommonLibrary.Common.Localization;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
     
     public abstract partial class DynamicEditFinancialRecordSupportControllerGenerated : DirectorySupportControllerBase<DynamicEditCompanyProfileModel>

@@ -4,22 +4,13 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 
   using System.Collections.Generic;
   using Fenlalio.CommonLibrary.Collections;
-  using Fenlalio.CommonLibrary.Configuration;
   using Fenlalio.CommonLibrary.Helpers;
-  using Fenlalio.CommonLibrary.MvcLib.Action;
-  using Fenlalio.CommonLibrary.MvcLib.Action.ActionResults;
   using Fenlalio.CommonLibrary.MvcLib.Controllers;
-  using Fenlalio.CommonLibrary.MvcLib.Controllers.Enumerators;
   using Fenlalio.CommonLibrary.MvcLib.Expressions;
   using Fenlalio.CommonLibrary.MvcLib.Models;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
   using Fenlalio.CommonLibrary.MvcLib.Views;
-  using Fenlalio.ReferenceData.Mvc.DataControlFactory;
-  using Fenlalio.ReferenceData.Mvc.DataControlFactory.BusinessDataControlFactories;
-  using Fenlalio.ReferenceData.Mvc.DataControlFactory.InputDataControlFactories;
-  using Fenlalio.ReferenceData.Mvc.DataControlFactory.ParameterDataControlFactories;
-  using Fenlalio.ReferenceData.Services.Contracts.DataTransferObjects.ViewObjects;
 
   #endregion using directives
 

@@ -1,24 +1,15 @@
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.TreeModel.Common;
-using AlneDex.Directory.Mvc.CompanyProfiles.Properties;
 
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
-using AlneDex.Directory.Mvc.CompanyProfiles.ViewResults;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Styles;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.Diagnostics.CodeAnalysis;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.Aspects;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.HistoryNavigation;
-using Fenlalio.CommonLibrary.Security.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated

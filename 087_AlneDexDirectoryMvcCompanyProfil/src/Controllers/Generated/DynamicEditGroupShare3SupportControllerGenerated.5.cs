@@ -3,29 +3,15 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Extenders;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Styles;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Directory.Mvc.CompanyProfiles.Services;
-using AlneDex.Services.Directory.Mvc.CompanyProfiles.Services;
 using AlneDex.Directory.Services.Contracts;
-using AlneDex.Services.Directory.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Settings;
 using AlneDex.Services.Community.Contracts.Users;
-using AlneDex.Services.Community.Mvc;
-using AlneDex.Services.Community.Contracts.HKApproval;
-using AlneDex.Services.CommonBusiness.Contracts.Approval;
-using AlneDex.Services.Directory.Contracts.CompanyProfiles;
-using Fenlalio.ReferenceData.ServiceExtenders.ServiceInterfaces;
-using Fenlalio.ReferenceData.Client.Service.Contracts.Cultures;
-using AlneDex.ReferenceData.Mvc.Extenders;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -8,18 +8,12 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.Attributes;
 	using Fenlalio.CommonLibrary.MvcLib;
-	using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-	using Fenlalio.CommonLibrary.MvcLib.ModelValidations;
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary;
 	using System.ComponentModel.DataAnnotations;
 	using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-	using Fenlalio.CommonLibrary.MvcLib.Tracking;
-	using Fenlalio.CommonLibrary.MvcLib.Binders;
-	using Fenlalio.CommonLibrary.MvcLib.ModelValidations.PipelineValidations;
 	public abstract partial class DynamicEditGroupShare3SupportControllerGenerated : DirectorySupportControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicEditCompanyProfileModel>
 	{
 		public virtual void InitializedivLogsTableChangesRepeaterChangesElement()

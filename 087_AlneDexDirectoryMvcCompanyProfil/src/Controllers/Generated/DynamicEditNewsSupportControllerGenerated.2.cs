@@ -8,28 +8,9 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.ReferenceData.Mvc.Client.Models.GridData.Generated;
-using Fenlalio.ReferenceData.Mvc.Client.Models;
-using Fenlalio.ReferenceData.Services.Contracts.DataContracts.General;
-using Fenlalio.ReferenceData.Services.Contracts.DataContracts.Configuration;
-using Fenlalio.ReferenceData.Services.Contracts.DataContracts.ReferenceGroup;
-using Fenlalio.ReferenceData.Services.Contracts.DataContracts.Language;
-using Fenlalio.ReferenceData.Services.Contracts.DataContracts.Auth;
-using Fenlalio.ReferenceData.Services.Contracts.DataContracts.Capability;
-using Fenlalio.ReferenceData.Services.Contracts.DataContracts.AuditLog;
-using Fenlalio.ReferenceData.Services.Contracts.ServiceContracts;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-using AlneDex.Mvc.Community;
-using AlneDex.Mvc.Community.CompanyProfiles.Controllers;
-using AlneDex.Mvc.Community.CompanyProfiles.ViewModels.Generated;
-using AlneDex.Mvc.Community.CompanyProfiles.ViewModels;
-using AlneDex.Mvc.Community.Directory.Models;
-using AlneDex.Mvc.Community.Directory.Models.Generated;
 using AlneDex.Services.Community.Contracts.Directory;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
-using AlneDex.Directory.Mvc.CompanyProfiles.ViewModels.Generated;
-using AlneDex.Directory.Mvc.CompanyProfiles.ViewModels;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -7,28 +7,15 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using System.Linq;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Override;
-    using Fenlalio.CommonLibrary.MvcLib.Services;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.Enum;
-    using Fenlalio.CommonLibrary.Constants;
-    using Fenlalio.CommonLibrary.Services.Contracts.Models;
-    using AlneDex.Mvc.Community.Constants;
-    using AlneDex.Mvc.Community.Enum;
-    using Fenlalio.ReferenceData.Mvc.Common.Models;
-    using Fenlalio.ReferenceData.Mvc.Common.Models.Generated;
     using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-    using Fenlalio.CommonLibrary.MvcLib.TreeStructures;
-    using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-    using Fenlalio.ReferenceData.Mvc.Common.Helpers;
     #endregion
     /// <summary>
     /// Base controller for DynamicEditNewsSupport generated base on perpsective DynamicEditNews, if you need specific implementation add implementation in <see cref="DynamicEditNewsSupportController"/>.

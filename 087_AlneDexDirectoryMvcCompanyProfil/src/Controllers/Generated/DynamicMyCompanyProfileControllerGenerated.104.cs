@@ -11,23 +11,9 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Actions;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.Mvc.TreeLib.Controls;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Helpers;
-using Fenlalio.CommonLibrary.Ajax.Services.Contracts;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Mvc.AntiStaleTokens;
-using CYRAREX.Advertising.Mvc.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.CrudWizard;
-using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Directory.Mvc.ActionAreaModels;
-using AlneDex.Mvc.Community.Companies.Services.Contracts;
-using AlneDex.ReferenceData.Mvc.Services.Contracts;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using CYRAREX.Tenders.Mvc.ViewModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

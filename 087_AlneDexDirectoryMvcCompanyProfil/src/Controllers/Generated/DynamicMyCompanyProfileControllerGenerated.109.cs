@@ -6,37 +6,14 @@ using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.LocalizedValues;
-using Fenlalio.CommonLibrary.MvcLib.Actions;
-using Fenlalio.CommonLibrary.MvcLib.Actions.Results;
-using Fenlalio.CommonLibrary.MvcLib.Actions.WriteResults;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Annotations;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.FormValidation.Validators;
-using Fenlalio.CommonLibrary.MvcLib.MvcApp;
-using Fenlalio.CommonLibrary.MvcLib.Rendering;
-using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.HintMarks;
-using Fenlalio.CommonLibrary.MvcLib.ViewModelMapping.TypeMapping;
-using Fenlalio.CommonLibrary.MvcLib.ViewTemplates;
-using Fenlalio.CommonLibrary.MvcLib.Web.ScriptTags;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Mvc.Community.Directory;
-using AlneDex.Mvc.Community.Directory.Controllers;
-using AlneDex.Mvc.Community.Directory.Localization;
-using AlneDex.Mvc.Community.Directory.Models;
-using AlneDex.Mvc.Community.Directory.Models.Generated;
-using AlneDex.Mvc.Community.Directory.ViewTemplates;
-using Fenlalio.ReferenceData.Client;
-using Fenlalio.ReferenceData.Mvc.Controllers;
-using Fenlalio.ReferenceData.Mvc.Models.Tree;
-using Fenlalio.ReferenceData.Mvc.ViewModels;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Directory.Services.Contracts;
@@ -6,18 +5,11 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ModelValidation;
-using Fenlalio.CommonLibrary.MvcLib.ModelNodeProperties;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.Generics;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Converters;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ModelState;
-using AlneDex.Mvc.Community.Companies.Models;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -3,52 +3,24 @@ using System.IO;
 using System.Collections.Generic;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ControllerParameters;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Mvc.Formatting;
-using Fenlalio.CommonLibrary.MvcLib.AjaxCalls;
-using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.ReferenceData.Services;
 using Fenlalio.Translator.Services;
-using AlneDex.ReferenceData.Services;
 using AlneDex.CommonBusiness.Services.Contracts;
 
-using AlneDex.Mvc.Community.Directory.Controllers;
-using AlneDex.Mvc.Community.Directory.Metadata;
 using AlneDex.Services.Community.Contracts.Directory;
-using AlneDex.Services.Community.Contracts.Directory.DataContracts;
-using Fenlalio.ConfigurationSettings.Services.Contracts.DataContracts;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.Directory.Mvc.Ui.Models;
-using AlneDex.Mvc.Community.ReferenceData.Directory.References;
 
-using AlneDex.Mvc.Community.Directory.Nomenclature;
-using AlneDex.ReferenceData.Mvc.Client.References.Ui.Client.Selectors;
-using AlneDex.ReferenceData.Mvc.Client.References.Common;
-using AlneDex.CommonBusiness.Mvc.Ui.Models;
-using AlneDex.ReferenceData.Mvc.Client.References.Directory.Mvc.Ui.Models;
-using AlneDex.Mvc.Community.Directory.Models;
-using AlneDex.Directory.Services.Contracts.CompanyContactData;
-using AlneDex.Services.Community.Contracts.Directory.CompanyContactData;
-using AlneDex.Archive.Client.Common;
 using AlneDex.Directory;
-using Fenlalio.CommonLibrary.Common.Nomenclatures;
-using AlneDex.CommonBusiness.Services.Contracts.Filtering;
-using AlneDex.Services.Community.Contracts.Directory.Filtering;
-using AlneDex.Mvc.Community.Common.Nomenclatures;
 
 using AlneDex.Directory.Mvc.CompanyProfiles;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Mvc.Community.Directory.Models.Generated;
-using AlneDex.Mvc.Community.Directory.Models.Commands;
-using AlneDex.Mvc.Community.Directory.Models.Commands.Generated;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

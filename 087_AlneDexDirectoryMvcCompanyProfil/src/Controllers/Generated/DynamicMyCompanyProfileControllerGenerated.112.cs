@@ -9,13 +9,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Binding;
-    using Fenlalio.CommonLibrary.MvcLib.FormFilling;
-    using Fenlalio.CommonLibrary.MvcLib.NavigationConfiguration.Builders;
-    using Fenlalio.CommonLibrary.MvcLib.NavigationConfiguration.Builders.JsonNavigation;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Controls;
-    using Fenlalio.CommonLibrary.MvcLib.Port.HtmlRenderers;
 
     /// <summary>
     /// Generated MVC controller <c>DynamicMyCompanyProfileController</c> base class

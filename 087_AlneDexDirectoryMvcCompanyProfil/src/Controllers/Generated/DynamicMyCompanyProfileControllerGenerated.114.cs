@@ -2,20 +2,11 @@ using System;
 using System.Collections.Generic;
 
 
-using AlneDex.Communities.Client;
-using AlneDex.CommunityHub.Client;
-using AlneDex.Security.Client;
-using AlneDex.Services.Community.Client;
-using AlneDex.Directory.Services.Client;
 
-using AlneDex.CommonBusiness.Services.Client;
 using AlneDex.CommonBusiness.Services.Contracts;
 
-using AlneDex.CommonBusiness.Mvc;
 
-using AlneDex.CommonBusiness.Mvc.Settings;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -23,7 +14,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.DataProviders;
 using Fenlalio.CommonLibrary.Helpers;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated

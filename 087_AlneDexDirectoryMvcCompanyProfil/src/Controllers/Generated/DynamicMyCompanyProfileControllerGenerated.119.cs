@@ -6,38 +6,15 @@ using System.Web.Mvc;
 
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Modes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rendering;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filtering;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definitions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Rendering;
-using Fenlalio.CommonLibrary.MvcLib.ValueProviders;
-using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModelState;
-using Fenlalio.CommonLibrary.MvcLib.ModelTransformation;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Services;
-using Fenlalio.CommonLibrary.MvcLib.Services.MehtodInvocation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filtering.Builders.BusinessModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewMessages;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Compilation;
-using Fenlalio.CommonLibrary.MvcLib.Web;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PostProcesors;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Processors;
-using Fenlalio.CommonLibrary.Serialization.ModelObjects;
-using Fenlalio.CommonLibrary.Business.Lists;
-using Fenlalio.CommonLibrary.Business;
-using Fenlalio.CommonLibrary.Common.Services;
-using Fenlalio.CommonLibrary.Expressions;
 
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Mvc.Community.Directory.Models;
 
 
 

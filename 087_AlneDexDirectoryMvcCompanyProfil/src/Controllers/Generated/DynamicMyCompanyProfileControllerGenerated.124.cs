@@ -4,38 +4,23 @@ using System.Web;
 using System.Web.Mvc;
 
 using AlneDex.Directory.Mvc;
-using AlneDex.Directory.Mvc.Models;
 
-using AlneDex.Directory.Services.Contracts.Company;
 using AlneDex.Services.Community.Contracts;
 
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Directory.Mvc.CompanyProfiles.Models.Composite;
 
-using AlneDex.Mvc.Community;
-using Fenlalio.ReferenceData.Mvc;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Behaviors;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bases;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ListBehaviours;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.Permission;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.F2;
-using Fenlalio.CommonLibrary.Services.Contracts.F2;
-using AlneDex.CommonBusiness.Services.Contracts.F2.ServiceCatalogue;
-using AlneDex.Mvc.Community.Categorization.Categories.Models.Composite;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -3,13 +3,6 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ViewEditors;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NativeFormEditors;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
-using Fenlalio.CommonLibrary.MvcLib.Results;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Providers;
-using AlneDex.CommonBusiness.Mvc.CommonBusiness.BusinessModel;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -9,18 +9,9 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Directory.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.DataContracts;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.DataContracts;
-using AlneDex.Directory.Services.Contracts.DirectoryDataContracts;
 using AlneDex.CommonBusiness.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.ReferenceData.Services.Contracts.DataContracts;
-using AlneDex.CommonBusiness.Mvc.Model;
-using AlneDex.CommonBusiness.Services.Contracts.BaseReferenceData;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
-using Fenlalio.Translator.Services.Contracts.DataContracts;
-using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

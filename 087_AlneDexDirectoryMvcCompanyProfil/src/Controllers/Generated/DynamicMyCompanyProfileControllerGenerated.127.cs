@@ -3,20 +3,14 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	using System;
 	using System.Collections.Generic;
 	using System.Web.Routing;
-	using Fenlalio.CommonLibrary.MvcLib.Controllers.Results;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Parameters;
-	using Fenlalio.CommonLibrary.MvcLib.Attributes;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-	using Fenlalio.CommonLibrary.MvcLib.Tables.Columns;
 	using System.Web.Mvc;
-	using Fenlalio.CommonLibrary.MvcLib.Tables.Methods;
-	using Fenlalio.CommonLibrary.HTMLRendering;
 	using System.Web;
 	using Fenlalio.CommonLibrary.Helpers;
 

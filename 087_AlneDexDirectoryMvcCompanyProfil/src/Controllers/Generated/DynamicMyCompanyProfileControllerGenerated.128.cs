@@ -1,31 +1,16 @@
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.Directory.Mvc.AreaHelpers.Models;
-using AlneDex.Directory.Mvc.CompanyProfiles.Helpers;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Directory.Mvc.CompanyProfiles.PublicHelpers;
-using AlneDex.Mvc.Community.Models;
-using AlneDex.ReferenceData.Mvc.Models;
 using AlneDex.Services.Community.Contracts;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Viewhelpers.Extensions;
 using AlneDex.Archive.Client;
 using System.IO;
-using AlneDex.Mvc.Community;
-using Fenlalio.CommonLibrary.ServiceLib;
 using HtmlAgilityPack;
-using AlneDex.ReferenceData.Mvc.Client.Stub;
-using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.ReferenceData.Mvc.Models;
-using Fenlalio.CommonLibrary.Mailer;
-using AlneDex.CommonBusiness.Mvc;
-using Fenlalio.CommonLibrary.Web;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.EntityLib;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
@@ -36,15 +21,10 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.Helpers;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-    using AlneDex.Directory.Mvc.AreaHelpers.Models;
     using AlneDex.Archive.Client;
-    using Fenlalio.CommonLibrary.MvcLib.Viewhelpers.Extensions;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.Collections;
-    using AlneDex.Directory.Mvc.CompanyProfiles.Helpers;
-    using AlneDex.Mvc.Community.Models;
-    using AlneDex.ReferenceData.Mvc.Models;
     
     public abstract partial class DynamicMyCompanyProfileControllerGenerated :  DirectoryControllerBase<DynamicMyCompanyProfileModel>
     {

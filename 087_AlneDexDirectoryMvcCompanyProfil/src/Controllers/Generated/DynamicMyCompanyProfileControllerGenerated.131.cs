@@ -1,21 +1,8 @@
 using System.Linq.Dynamic;
 using System.Web;
 using System.Web.UI;
-using AlneDex.Mvc.Community.Controllers;
-using AlneDex.Mvc.Community.Utils;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.Dynamics.Forms;
-using Fenlalio.CommonLibrary.Dynamics.Grid;
-using Fenlalio.CommonLibrary.Dynamics.MVC;
-using Fenlalio.CommonLibrary.MVC;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.Services.Contracts.Dynamics;
-using Fenlalio.CommonLibrary.Utils;
-using AlneDex.CommonBusiness.Services.Contracts.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Dynamics;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Directory.Services.Contracts.Contracts;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

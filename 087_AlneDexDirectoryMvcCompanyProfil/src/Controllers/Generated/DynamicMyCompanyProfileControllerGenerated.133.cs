@@ -1,20 +1,10 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Directory.Mvc.CompanyProfiles.PageParts;
-using AlneDex.Directory.Mvc.CompanyProfiles.SiteTrees;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-using AlneDex.Directory.Mvc.CompanyProfiles.Services;
 using Fenlalio.CommonLibrary.Services;
-using AlneDex.CommonBusiness.Portal.Services;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.Directory.Services.Contracts;
-using AlneDex.Directory.Mvc.CompanyProfiles.Forms.SearchModels;
-using Fenlalio.CommonLibrary.MvcLib.Text;
-using AlneDex.Services.Community.Contracts.Models;
-using Fenlalio.CommonLibrary.MvcLib.Web;
 using System.Web.Mvc;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated

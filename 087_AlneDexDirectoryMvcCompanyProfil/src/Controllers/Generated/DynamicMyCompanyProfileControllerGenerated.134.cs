@@ -9,34 +9,13 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Validators;
-using Fenlalio.CommonLibrary.MvcBase.Validators.Validatables.MVC;
-using Fenlalio.CommonLibrary.MvcBase.Enumerations;
-using Fenlalio.CommonLibrary.MvcBase.Validators.Validatables.Grid;
-using Fenlalio.CommonLibrary.MvcBase.Validators.Validatables;
-using Fenlalio.CommonLibrary.MvcBase.Validators.Validatables.Grid.Ajax;
 
-using Fenlalio.CommonLibrary.MvcBase.ControlModels;
-using Fenlalio.CommonLibrary.MvcBase.CommonModels;
-using Fenlalio.ReferenceData.Client.MvcLib.Controls;
-using Fenlalio.ReferenceData.Client.MvcLib.Models;
-using Fenlalio.ReferenceData.Client.Helpers;
-using Fenlalio.Translator.Client.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Utilities;
-using Fenlalio.CommonLibrary.MvcLib.Utilities;
-using Fenlalio.CommonLibrary.MvcBase.Attributes;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Configuration;
-using Fenlalio.ReferenceData.Client.Services;
-using AlneDex.Mvc.Client;
 
 
-using AlneDex.CommonBusiness.Mvc;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -1,43 +1,14 @@
 using System;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Infrastructure;
-using Fenlalio.CommonLibrary.MvcLib.Misc;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Results;
-using Fenlalio.CommonLibrary.MvcLib.Services.File;
-using Fenlalio.CommonLibrary.MvcLib.Services.Mail;
-using Fenlalio.CommonLibrary.MvcLib.Services.Notification;
-using Fenlalio.CommonLibrary.MvcLib.Services.Screen;
-using Fenlalio.CommonLibrary.MvcLib.Services.Search;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.CreditManagement.BusinessObjects;
-using Fenlalio.CommonLibrary.MvcBase.Repository;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Services.Screen;
-using Fenlalio.CommonLibrary.Services.Contracts.Security;
-using Fenlalio.CommonLibrary.Services.Contracts.User;
-using Fenlalio.CommonLibrary.Infrastructure;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.ReferenceData.Client;
-using Fenlalio.ReferenceData.Services.Contracts.BusinessObjects;
-using Fenlalio.ReferenceData.Mvc.Helpers;
-using Fenlalio.ReferenceData.Mvc.Services.MetadataManagement;
-using Fenlalio.ReferenceData.Mvc.Services.SearchSpecification;
-using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.CommonBusiness.Mvc.Extensions;
 
 using AlneDex.Directory.Services.Contracts;
-using AlneDex.Directory.Services.Contracts.DataContracts;
-using AlneDex.Directory.Services.Contracts.DataContracts.Legal;
-using AlneDex.Directory.Services.Contracts.DataContracts.Search;
-using AlneDex.Directory.Mvc.Helpers.Legal;
 using AlneDex.Archive.Client;
-using AlneDex.Mvc.Community.Services.Country;
-using AlneDex.Mvc.Community.Services.Location;
 
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Directory.Mvc.Controllers;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -1,30 +1,17 @@
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.MvcLib.CoreActionResults;
-using Fenlalio.CommonLibrary.MvcLib.CommonControllerInternalModels.ModelManagement;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Views;
-using Fenlalio.CommonLibrary.MvcLib.Views.ViewModels;
-using Fenlalio.CommonLibrary.MvcLib.Debug;
 using System.Web.Script.Serialization;
-using Fenlalio.CommonLibrary.MvcLib.CommonControllerInternalModels;
-using Fenlalio.CommonLibrary.MvcLib.CommonControllerInternalModels.Home;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ClientResources;
-using Fenlalio.CommonLibrary.MvcLib.CoreActionResults.JSonData;
 
-using AlneDex.Directory.Mvc.Base.Controllers;
-using AlneDex.Directory.Mvc.CompanyProfiles.Base.Controllers;
 using AlneDex.Directory.Mvc.CompanyProfiles;
 using AlneDex.Directory.Mvc.CompanyProfiles.Views;
 using AlneDex.Directory.Mvc.CompanyProfiles.Views.Generated;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Directory.Mvc.CompanyProfiles.ControllerInternalMessages.Generated;
-using AlneDex.Directory.Mvc.CompanyProfiles.ClientResources;
 using AlneDex.Directory.Services.Contracts.CompanyProfiles;
 
 

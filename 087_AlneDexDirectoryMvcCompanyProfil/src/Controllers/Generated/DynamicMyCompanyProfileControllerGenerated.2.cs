@@ -8,13 +8,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Widgets.Menus;
-using Fenlalio.CommonLibrary.MvcLib.Factories;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Lists;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Lists.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Lists.Repeaters;
 using AlneDex.Directory.Mvc;
 
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;

@@ -3,29 +3,13 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.MvcLib.STS;
-    using AlneDex.Support.Community;
     using System;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.Generated;
-    using AlneDex.Mvc.Community;
-    using AlneDex.Mvc.Community.Companies.Models.Generated;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using AlneDex.Mvc.Community.Companies.Models;
     using AlneDex.Services.Community.Contracts.Companies;
     using AlneDex.Directory.Mvc.CompanyProfiles.Views.Generated;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.Notifications;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.Searchers;
-    using Fenlalio.DataExport.Services.Contracts.Manager;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.Commands;
-    using Fenlalio.Synchronization.Services.Contracts.Common;
     using AlneDex.CommonBusiness.Services.Contracts;
-    using Fenlalio.Mvc.ReferenceData;
-    using Fenlalio.Translator.Services.ToTranslate;
-    using AlneDex.Mvc.Community.Companies;
-    using AlneDex.Mvc.Community.Okp;
-    using AlneDex.Mvc.Community.Okp.Models;
     using Fenlalio.CommonLibrary.MvcLib;
-    using AlneDex.Mvc.BusinessServices;
     
     
     

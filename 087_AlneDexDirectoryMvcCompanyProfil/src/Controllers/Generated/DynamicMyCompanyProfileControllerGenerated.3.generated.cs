@@ -3,15 +3,7 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ApplicationElements;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.LocalizableElements;
-using Fenlalio.CommonLibrary.MvcLib.UserAccess;
-using Fenlalio.CommonLibrary.Resources;
-using Fenlalio.CommonLibrary.Common.Enums;
-using Fenlalio.CommonLibrary.Reflection;
-using Fenlalio.CommonLibrary.Common.Resources;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated

@@ -15,10 +15,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	using System.Linq;
 	using System.Web;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-	using Fenlalio.CommonLibrary.Constants;
-	using AlneDex.Directory.Models;
-	using Fenlalio.CommonLibrary.Lookup;
-	using Fenlalio.CommonLibrary.Mvc.Configuration;
 	using Fenlalio.CommonLibrary.Helpers;
 	using HtmlAgilityPack;
 

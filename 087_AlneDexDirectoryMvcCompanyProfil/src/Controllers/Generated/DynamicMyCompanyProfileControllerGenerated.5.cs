@@ -4,16 +4,11 @@ using System;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.UI.WebControls;
-using Fenlalio.CommonLibrary.Checksum;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Forms;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.XHtml;
-using Fenlalio.CommonLibrary.Services.Contracts.Info;
-using Fenlalio.CommonLibrary.Services.Contracts.Info.SearchSimpleIndexation;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 
 #endregion

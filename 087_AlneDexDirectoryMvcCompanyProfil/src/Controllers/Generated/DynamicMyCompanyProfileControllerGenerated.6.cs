@@ -5,12 +5,8 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Scripting;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Expression;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.Mvc.Community.Models;
-using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated

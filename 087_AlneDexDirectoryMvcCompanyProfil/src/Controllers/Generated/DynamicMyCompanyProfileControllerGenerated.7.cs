@@ -4,28 +4,15 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Instances;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Handlers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Types.ExtensionMethods;
-using Fenlalio.CommonLibrary.Types.MimeTypes;
-using Fenlalio.CommonLibrary.Utils;
-using Fenlalio.CommonLibrary.Utils.FileAccess;
-using Fenlalio.Translator.Services.Contracts.EnumService;
-using Fenlalio.Translator.Services.Contracts.TranslationService;
-using Fenlalio.Translator.Services.Contracts.ValidationRule;
-using Fenlalio.ReferenceData.Mvc.Client;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.Directory.Services.Contracts.VatData;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.DynamicPerspectiveService;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -8,23 +8,11 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
-using AlneDex.Directory.Services.Contracts.CompanyProfiles.DataContracts;
-using AlneDex.Services.Community.Contracts.Companies.DataContracts;
-using AlneDex.Directory.Services.Contracts.CompanyProfiles.EntryPoint.MessageContracts;
-using AlneDex.Directory.Mvc.CompanyProfiles.Helpers;
-using AlneDex.Directory.Mvc.CompanyProfiles.ViewModels;
 using AlneDex.Directory.Mvc.Helpers;
-using AlneDex.Mvc.Base.Communities.Companies.Helpers;
-using AlneDex.Mvc.Community.Companies.Models;
-using Fenlalio.CommonLibrary.CommonBusiness.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.HumanResources.Models;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Helpers;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -18,100 +18,65 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	
-	using Fenlalio.CommonLibrary.MvcLib.Metadata;
 	
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	
-	using Fenlalio.CommonLibrary.MvcLib.Subscription.Contracts;
 	
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enum;
 	
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Event;
 	
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Container.Necessary.Abstract;
 	
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Container.Necessary.Concrete;
 	
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Container.ToolbarBox;
 	
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
 	
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	
-	using Fenlalio.CommonLibrary.Rendering;
 	
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	
-	using Fenlalio.CommonLibrary.ServiceBase;
 	
 	using Fenlalio.CommonLibrary.Validation;
 	
 	using Fenlalio.CommonLibrary.Common;
 	
-	using Fenlalio.CommonLibrary.Common.Attributes;
 	
-	using Fenlalio.CommonLibrary.Common.Encryption;
 	
 	using Fenlalio.CommonLibrary.Exceptions;
 	
-	using Fenlalio.CommonLibrary.Common.Localization;
 	
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Container;
 	
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Container.Necessary;
 	
 	using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 	
-	using AlneDex.CommonBusiness.Mvc.Common;
 	
-	using AlneDex.CommonBusiness.Mvc;
 	
-	using Fenlalio.ReferenceData.Mvc.Client;
 	
-	using Fenlalio.CommonLibrary.Common.Logging;
 	
-	using AlneDex.Mvc.Community.Controllers;
 	
-	using AlneDex.Services.Community.Common.Account;
 	
-	using AlneDex.Services.Community.Common;
 	
 	using AlneDex.Services.Community.Contracts;
 	
-	using AlneDex.Services.Community.Common.Company;
-	
-	using AlneDex.Services.Community.Common.Company.Member;
-	
-	using AlneDex.Services.Community.Common.Security.Authorization;
-	
-	using AlneDex.Services.Community.Common.Security.Authorization.Groups;
-	
-	using AlneDex.Services.Community.Common.Security.Authorization.Tags;
-	
-	using AlneDex.Services.Community.Common.Security.Authorization.Security;
-	
-	using AlneDex.Services.Community.Common.Geography;
-	
-	using AlneDex.Services.Community.Common.Telecommunication;
-	
-	using AlneDex.Services.Community.Common.RecordsGroup;
-	
-	using AlneDex.Services.Community.Email;
 	
 	
-	using Fenlalio.CommonLibrary.Services.Enum;
 	
-	using AlneDex.CommonBusiness.Services.Contracts.Common;
 	
-	using Fenlalio.CommonLibrary.Common.Logging;
+	
+	
+	
+	
+	
+	
+	
+	
+	
 	
 	
 	using System.Collections.Generic;
@@ -122,104 +87,66 @@ using HtmlAgilityPack;
 	
 	using Fenlalio.CommonLibrary.MvcBase;
 	
-	using Fenlalio.CommonLibrary.Maps.Services.Contracts;
 	
-	using Fenlalio.CommonLibrary.Services.Common;
 	
 	using Fenlalio.Translator.Services.Contracts;
 	
-	using Fenlalio.CommonLibrary.Services.Common;
 	
-	using Fenlalio.CommonLibrary.Maps.Elements;
 	
-	using Fenlalio.CommonLibrary.Maps.Services.Common;
 	
-	using Fenlalio.CommonLibrary.Maps.Services.Contracts.Geolocation;
 	
-	using Fenlalio.CommonLibrary.MvcLib.Subscription.Contracts;
 	
 	using Fenlalio.CommonLibrary.Collections;
 	
 	
 	using System.Web.Mvc;
 	
-	using Fenlalio.CommonLibrary.Cultures;
 	
-	using Fenlalio.Translator.Services.Contracts.Base;
 	
-	using AlneDex.CommonBusiness.Services.Contracts.Common.Account;
 	
-	using AlneDex.CommonBusiness.Services.Contracts.Common.Community;
 	
 	using System.Web;
 	
 	using Fenlalio.CommonLibrary;
 	
-	using AlneDex.Services.Community.Common.RecordsJournal;
 	
-	using AlneDex.Services.Community.Common.Relationships;
 	
 	
 	using Fenlalio.ReferenceData.Services.Contracts;
 	
-	using Fenlalio.ReferenceData.Services.Common;
-	
-	using AlneDex.Services.Contracts;
-	
-	using AlneDex.Services.Community.Common.NotificationsEngine;
 	
 	
 	
-	using AlneDex.CommonBusiness.Services.Enum.Access;
+	
+	
 	
 	using AlneDex.Directory.Services.Contracts;
 	
-	using AlneDex.Directory.Services.Common.CompanyProfiles;
 	
-	using Fenlalio.CommonLibrary.Maps.Services.Common.Enum;
 	
-	using AlneDex.Services.Community.ServiceHosting;
 	
-	using AlneDex.Services.Community.ServiceHosting.Metadata;
 	
-	using AlneDex.ReferenceData.Mvc.Client;
 	
-	using AlneDex.ReferenceData.Mvc.Client.PrinoLio.Models;
 	
-	using AlneDex.ReferenceData.Mvc.Client.PrinoLio.Controllers;
 	
-	using AlneDex.Services.Community.Common.Billing.UserBills.Usage.Addendum;
 	
-	using AlneDex.Mvc.Community.Controllers.Generated;
 	
-	using Fenlalio.CommonLibrary.Validation.AntiXSS;
 	
-	using Fenlalio.CommonLibrary.ServiceBase.Dynamic;
 	
 	
 	using System.Xml.Serialization;
 	
 	using System.Xml.Schema;
 	
-	using AlneDex.ReferenceData.Mvc.Client.Profession.Models;
 	
-	using AlneDex.ReferenceData.Mvc.Client.Profession.Controllers;
 	
-	using Fenlalio.CommonLibrary.CommandLine;
 	
-	using Fenlalio.CommonLibrary.MvcLib.Rendering;
 	
-	using AlneDex.Services.Community.Common.Analytics;
 	
-	using AlneDex.CommonBusiness.Mvc.Common.Controllers;
 	
-	using AlneDex.Services.Community.Common.Security.Authorization.Tags.MultiLevel;
 	
-	using AlneDex.Services.Community.Common.Presence;
 	
-	using AlneDex.Mvc.Community.Models.Builders;
 	
-	using AlneDex.Services.Utils;
 	
     /// <summary>
     /// Controlador que representa a tabela DynamicMyCompanyProfile.

@@ -3,30 +3,14 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.Mvc.Html;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Handler;
-using Fenlalio.CommonLibrary.MvcLib.HandlerData;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.ReferenceData.Mvc.Core.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Companies.Models.Generated;
-using AlneDex.Mvc.Community.Networks.Models.Generated;
-using AlneDex.Mvc.Community.Countries.Models;
-using AlneDex.Mvc.Community.Countries.Models.Generated;
-using AlneDex.Mvc.Community.Regions.Models;
-using AlneDex.Mvc.Community.Regions.Models.Generated;
-using AlneDex.Mvc.Community.People.Models.Generated;
-using Fenlalio.Mvc.Common.Client.Competences.Models.Generated;
-using AlneDex.Mvc.Community.Networks.Models;
-using Fenlalio.Mvc.Common.Client.Competences.Models;
-using AlneDex.Mvc.Community.People.Models;
 
 
 

@@ -1,33 +1,16 @@
 using System;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Controls;
-using Fenlalio.CommonLibrary.Contracts.Attributes.File;
-using Fenlalio.CommonLibrary.Contracts.Classes.Structures;
-using Fenlalio.CommonLibrary.Contracts.Enums;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.Common.Documents.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Constants;
-using Fenlalio.CommonLibrary.MvcLib.ContextHelp;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Html;
-using Fenlalio.CommonLibrary.MvcLib.ModelStates;
-using Fenlalio.CommonLibrary.MvcLib.ModelStates.Behaviors;
-using Fenlalio.CommonLibrary.MvcLib.ModelStates.Conditions;
-using Fenlalio.CommonLibrary.MvcLib.ModelStates.Evaluations;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Security.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using Fenlalio.ReferenceData.Mvc.Models;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
 

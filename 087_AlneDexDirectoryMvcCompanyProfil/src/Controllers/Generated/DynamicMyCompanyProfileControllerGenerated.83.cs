@@ -5,25 +5,15 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using System.Web;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.MvcLib.AuthorizeHelper;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Services;
-    using Fenlalio.CommonLibrary.MvcLib.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Defaults;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.Wrappers;
-    using Fenlalio.Reference.Mvc.Documents.Models;
-    using Fenlalio.ReferenceData.Mvc.CompanyClassifications.Enums;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-    using AlneDex.Directory.Services.SharedLibrary.Common.Components;
-    using AlneDex.Mvc.Community.CompanyClassifications.Models.Generated;
-    using AlneDex.Mvc.Community.SharedLibrary.Common.Components;
     
     public abstract partial class DynamicMyCompanyProfileControllerGenerated : AlneDex.Directory.Mvc.DirectoryControllerBase<DynamicMyCompanyProfileModel>
     {

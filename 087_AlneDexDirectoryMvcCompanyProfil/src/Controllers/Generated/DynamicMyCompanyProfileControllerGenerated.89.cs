@@ -7,24 +7,17 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 
-using Fenlalio.ReferenceData.Mvc.ViewElements.Elements;
-using Fenlalio.ReferenceData.Mvc.ViewElements.Layout;
 
 using AlneDex.Directory.Mvc;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
-using AlneDex.Directory.Mvc.CompanyProfiles.ViewElements.Elements.CompanyProfile.Layout;
-using AlneDex.Directory.Mvc.CompanyProfiles.ViewElements.Elements.CompanyProfile;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 { 

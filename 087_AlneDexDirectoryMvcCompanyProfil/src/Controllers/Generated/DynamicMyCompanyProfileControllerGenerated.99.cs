@@ -5,24 +5,13 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using System.Collections.Generic;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.ExportableData;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.Common.ExportableData.Objects;
-    using Fenlalio.CommonLibrary.Common.ExportableData.Grid;
-    using Fenlalio.CommonLibrary.Common.TreeModel;
-    using Fenlalio.CommonLibrary.Common.Fundamental.ExceptionHandling;
-    using Fenlalio.CommonLibrary.Common.Expressions;
-    using Fenlalio.CommonLibrary.Common.Messaging;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using AlneDex.CommonBusiness.Mvc.Models;
-    using AlneDex.CommonBusiness.Modules.CompanyUsers;
-    using Fenlalio.CommonLibrary.MvcLib.ActiveGrid;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.JavaScriptObjects;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 
     public abstract partial class DynamicMyCompanyProfileControllerGenerated : DirectoryControllerBase<DynamicMyCompanyProfileModel>

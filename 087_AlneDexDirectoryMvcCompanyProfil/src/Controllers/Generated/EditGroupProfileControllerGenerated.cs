@@ -2,24 +2,16 @@ using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ActionFilters;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Lists;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.Enums;
-using Fenlalio.CommonLibrary.Services.Contracts.UserManagement.Enums;
-using Fenlalio.CommonLibrary.Services.Contracts.Metadata.Enums;
-using Fenlalio.ReferenceData.Mvc;
 using AlneDex.Directory.Services.Contracts.CompanyProfiles;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Directory.Services.Contracts.CompanyProfiles.Enums;
-using Fenlalio.CommonLibrary.Services.Contracts.Query.Enums;
 
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated

@@ -7,7 +7,6 @@ using System.ComponentModel.DataAnnotations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.ApplicationHelpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -22,16 +21,10 @@ using System.Web;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using System;
-using Fenlalio.Translator.ComponentModel;
-using Fenlalio.Translator.Services.Contracts.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using AlneDex.Directory.Services.Contracts.Entities;
 using AlneDex.Directory.Mvc.Directory;
-using Fenlalio.ReferenceData.Services.Contracts.Entities;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated;
-using Fenlalio.CommonLibrary.MvcBase.ApplicationRuntime;
 
 
 

@@ -2,8 +2,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Standards;
-using Fenlalio.CommonLibrary.Standards.Expressions;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -1,13 +1,10 @@
 using System;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ReferenceData;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Utilities;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Mvc.Community.Companies.Models;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

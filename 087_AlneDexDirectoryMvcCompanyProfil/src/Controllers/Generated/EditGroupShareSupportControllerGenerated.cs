@@ -1,29 +1,15 @@
 using System;
 using System.Collections.Generic;
 using System.Web;
-using Fenlalio.CommonLibrary.GlobalLib;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Concrete;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Abstract;
-using Fenlalio.CommonLibrary.MvcLib.Xsl;
-using Fenlalio.CommonLibrary.MvcLib.Xsls;
-using Fenlalio.CommonLibrary.MvcLib.Xsls.Abstract;
-using Fenlalio.CommonLibrary.MvcLib.Xsls.Concrete;
-using Fenlalio.CommonLibrary.MvcLib.Xsls.Enums;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.ReferenceData.Mvc.Masters.Controllers;
-using AlneDex.CommonBusiness.MvcLib;
-using AlneDex.CommonBusiness.MvcLib.ViewElements;
 using AlneDex.Directory.Services.Contracts;
-using AlneDex.Directory.Services.Contracts.Objects;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Directory.Mvc.CompanyProfilesAndManagement.Abstract;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -8,26 +8,14 @@ using System.Web.UI;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Domains;
-using Fenlalio.CommonLibrary.Logic;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Templates.DAL.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Templates.DAL.Queries;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.GuiMetadata;
-using Fenlalio.CommonLibrary.MvcLib.GuiMetadata.Execution;
-using Fenlalio.CommonLibrary.MvcLib.Localization;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.PageRedirection;
-using Fenlalio.CommonLibrary.ReferenceData;
 
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Directory.Mvc.Models;
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
     public abstract partial class HomeControllerGenerated : DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.HomeModel>

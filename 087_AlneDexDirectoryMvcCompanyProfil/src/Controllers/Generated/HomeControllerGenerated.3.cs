@@ -1,5 +1,4 @@
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Mvc.Community.Directory.Models;
 using AlneDex.Services.Community.Contracts.Directory;
 using System;
 using System.Collections.Generic;

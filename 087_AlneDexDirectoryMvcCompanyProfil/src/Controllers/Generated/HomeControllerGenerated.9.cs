@@ -5,34 +5,19 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 
 using Fenlalio.CommonLibrary.Common;    
-using Fenlalio.CommonLibrary.Common.Contracts;
-using Fenlalio.CommonLibrary.Common.Contracts.Exceptions;
-using Fenlalio.CommonLibrary.Common.Contracts.Querying;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Mappers.EntityMapperHelpers;
-using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;  
-using Fenlalio.CommonLibrary.Services.Contracts.General.Models;
 
-using Fenlalio.ReferenceData.Services.Contracts.Enums; 
-using Fenlalio.ReferenceData.Services.Contracts.Models.ReadOnly; 
-using Fenlalio.ReferenceData.Services.Contracts.Models.Writable; 
-using Fenlalio.ReferenceData.Mvc.Models;
-using Fenlalio.ReferenceData.Mvc.Models.Combos;
-using Fenlalio.ReferenceData.Mvc.Controllers;
 
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;  
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;  
 
-using AlneDex.Mvc.Community.Directory.Models.Generated;  
-using AlneDex.Mvc.Community.Directory.Models;  
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
     public abstract partial class HomeControllerGenerated : DirectoryControllerBase<HomeModel>

@@ -8,47 +8,25 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using System.Text; 
     
     using Fenlalio.CommonLibrary.Common; 
-    using Fenlalio.CommonLibrary.Common.Exceptions; 
     using Fenlalio.CommonLibrary.Extensions; 
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Collections; 
-    using Fenlalio.CommonLibrary.ObjectFactory; 
     
-    using Fenlalio.CommonLibrary.LogHandler; 
-    using Fenlalio.CommonLibrary.LogHandler.Contracts; 
     using Fenlalio.CommonLibrary.SOA; 
-    using Fenlalio.CommonLibrary.SOA.Parameters; 
-    using Fenlalio.CommonLibrary.SOA.Exceptions; 
-    using Fenlalio.CommonLibrary.SOA.Bindings; 
 
     using Fenlalio.CommonLibrary.MvcLib.Expressions; 
-    using Fenlalio.CommonLibrary.MvcLib.Exceptions; 
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements; 
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes; 
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements; 
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ModelNodeSelection; 
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers; 
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation; 
-    using Fenlalio.CommonLibrary.MvcLib.ListOfValues; 
-    using Fenlalio.CommonLibrary.MvcLib.ReferenceData.ViewElements; 
-    using Fenlalio.CommonLibrary.MvcLib.ReferenceData.ViewElements.Elements; 
     
-    using Fenlalio.CommonLibrary.Services.Contracts.Exceptions; 
 
-    using Fenlalio.Translator.Services.Contracts.Translator;
-    using Fenlalio.ReferenceData.Services.Contracts.Ref;
     
-    using Fenlalio.ReferenceData.Mvc.Ref; 
-    using Fenlalio.ReferenceData.Mvc.Ref.Components;
-    using Fenlalio.ReferenceData.Mvc.Ref.Components.Models;
     
     using AlneDex.Directory.Services.Contracts;
     using AlneDex.Directory.Services.Contracts.CompanyProfiles; 
     
-    using AlneDex.Mvc.Community.Controllers; 
     
-    using Fenlalio.CommonLibrary.MvcBase.Helpers; 
     
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
     

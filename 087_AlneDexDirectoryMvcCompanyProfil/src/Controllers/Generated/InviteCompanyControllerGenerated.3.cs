@@ -4,35 +4,20 @@ using System.Web;
 using System.Web.Mvc;
 using System.Security.Cryptography;
 
-using Fenlalio.CommonLibrary.Filters;
-using Fenlalio.CommonLibrary.MvcLib.UserInterface;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using Fenlalio.CommonLibrary.DbLoader;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.ViewReferenceData;
-using Fenlalio.CommonLibrary.MvcLib.ViewReferenceData;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.InteractionRecords;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.UserDefinedElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
 using System.Web.Script.Serialization;
-using Fenlalio.CommonLibrary.Authentication;
-using Fenlalio.CommonLibrary.Utilities;
-using Fenlalio.CommonLibrary.Workflow;
-using Fenlalio.CommonLibrary.Workflow.Extension;
-using Fenlalio.CommonLibrary.Workflow.Extension.Entities;
-using Fenlalio.CommonLibrary.Workflow.Service;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -1,8 +1,4 @@
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Directory.Services.Contracts.Models;
-using AlneDex.Directory.Services.Contracts.Proxies;
-using AlneDex.Directory.Services.Contracts.Proxies.Generated;
-using AlneDex.Mvc.Community.Controllers;
 using System;
 using System.Collections.Generic;
 using System.Web;
@@ -14,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.ReferenceData.Mvc.Core.Models;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

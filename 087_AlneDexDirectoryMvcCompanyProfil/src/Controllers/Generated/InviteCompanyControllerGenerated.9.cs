@@ -1,35 +1,13 @@
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.MvcLib.ArtifactConsumers;
-    using Fenlalio.CommonLibrary.MvcLib.Configuration;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.DynamicRepositories;
-    using Fenlalio.CommonLibrary.MvcLib.ExternalInterfaces;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Helpers.ExpressionParser;
-    using Fenlalio.CommonLibrary.MvcLib.Reflection;
-    using Fenlalio.CommonLibrary.MvcLib.RuleSets;
-    using Fenlalio.CommonLibrary.MvcLib.ServiceInvokers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.BackLinks;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Boxes;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Buttons;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Chart;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.CheckListBoxes;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DropDownLists;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.General;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Input;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Links;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ProgressSteps;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabs;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
     using AlneDex.Directory.Services.Contracts.CompanyProfiles;
-    using AlneDex.Mvc.Community.Companies.Models;
-    using AlneDex.Mvc.Community.Users.Models;
     
     
     public abstract partial class InviteCompanyControllerGenerated : DirectoryControllerBase<InviteCompanyModel>

@@ -4,41 +4,14 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using System.Collections.Generic;
     using System.Web;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.MvcLib.ArtifactConsumers;
-    using Fenlalio.CommonLibrary.MvcLib.ArtifactConsumers.Targets;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.DynamicRepositories;
-    using Fenlalio.CommonLibrary.MvcLib.ExternalInterfaces;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Helpers.ExpressionParser;
-    using Fenlalio.CommonLibrary.MvcLib.Menu;
-    using Fenlalio.CommonLibrary.MvcLib.Reflection;
-    using Fenlalio.CommonLibrary.MvcLib.RuleSets;
-    using Fenlalio.CommonLibrary.MvcLib.Security;
-    using Fenlalio.CommonLibrary.MvcLib.ServiceInvokers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.BackLinks;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Boxes;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Buttons;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Chart;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.CheckListBoxes;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DropDownLists;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.General;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Input;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Links;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ProgressSteps;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabs;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-    using Directory.Models;
     using AlneDex.Directory.Services.Contracts.CompanyProfiles;
-    using AlneDex.Directory.Services.Contracts.CompanyProfiles.Repository;
-    using AlneDex.Mvc.CompanyProfiles.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.MIS;
 
     
     public abstract partial class MyGroupProfileControllerGenerated : AlneDex.Directory.Mvc.CompanyProfiles.Controllers.DynamicMyCompanyProfileController

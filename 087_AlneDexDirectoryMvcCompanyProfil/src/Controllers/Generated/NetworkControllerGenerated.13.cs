@@ -10,11 +10,8 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Utils;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.Translator.Services.Contracts;   
-    using AlneDex.Directory.Visual.Authorization;
-    using AlneDex.Directory.Visual.SecurityProfile;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
     using AlneDex.Directory.Services.Contracts.CompanyProfiles;
     

@@ -1,23 +1,15 @@
 using System;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Common.Authorization;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Elements;
-using AlneDex.CommonBusiness.Mvc.Services.Generated;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Mvc.Community.Companies.Models.Generated;
-using AlneDex.Mvc.Community.Common.Models.Generated;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Http;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.Common;
-using AlneDex.Mvc.Community.Common.Models;
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
     /// <summary>

@@ -2,20 +2,12 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-    using AlneDex.Mvc.Community.Companies.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.Collections;
-    using AlneDex.Mvc.Community.Common.Models;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.ValidatorEngine.Validators;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using AlneDex.Directory.Mvc.CompanyProfiles.ViewModels.CompanyProfile.ReadOnly;
-    using AlneDex.Directory.Mvc.CompanyProfiles.ViewModels.CompanyProfile.Edit;
-    using AlneDex.Mvc.Community.Common.Models.Generated;
-    using AlneDex.Mvc.Community.Companies.Models.Generated;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ValidatorEngine;
     using System.Collections.Generic;
     
     

@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Enumerations;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using Fenlalio.CommonLibrary.Collections;
@@ -14,7 +13,6 @@ using Fenlalio.CommonLibrary.Collections;
 
 
 
-using AlneDex.Mvc.Community;
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
 	public abstract partial class PartnerCompanyControllerGenerated : DirectoryControllerBase<PartnerCompanyModel>

@@ -5,29 +5,16 @@ using System.Collections.Generic;
 using System.IO;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Routing;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Processing;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes.HtmlGeneric;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using AlneDex.CommonBusiness.Mvc.Perspectives.Models;
-using AlneDex.CommonBusiness.Mvc.PopupNotifications.Models;
-using AlneDex.CommonBusiness.Mvc.Extensions.Helpers;
 
-using AlneDex.Directory.Mvc.CompanyProfiles.Helpers;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -8,37 +8,14 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Common.DataTransferObjects;
-	using Fenlalio.CommonLibrary.Common.DataTransferObjects.Paging;
-	using Fenlalio.CommonLibrary.Common.Exceptions;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.MvcLib.ConnectorEntityNodes.Nodes;
-	using Fenlalio.CommonLibrary.MvcLib.ConnectorEntityNodes.Nodes.Generated;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
-	using Fenlalio.CommonLibrary.MvcLib.DataTransferObjects.Requests;
-	using Fenlalio.CommonLibrary.MvcLib.DataTransferObjects.Requests.Generated;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.Sentences;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.Services.Contracts.Controllers;
-	using Fenlalio.CommonLibrary.Services.Contracts.Controllers.Generated;
-	using AlneDex.CommonBusiness.Services.Contracts.AddressAuthorizations.Controllers.Generated;
-	using AlneDex.CommonBusiness.Services.Contracts.Catalogue.Controllers.Generated;
-	using AlneDex.CommonBusiness.Services.DataTransferObjects.Catalogue;
-	using AlneDex.CommonBusiness.Services.DataTransferObjects.Catalogue.Generated;
-	using AlneDex.ReferenceData.Mvc.Client.References;
-	using AlneDex.ReferenceData.Mvc.Client.Translation.ScreenTranslations.Controllers;
-	using AlneDex.Mvc.Community.Contacts.Models;
-	using AlneDex.Services.Community.Contracts.Companies.Controllers.Generated;
-	using AlneDex.Services.Community.Contracts.Companies.DataTransferObjects;
-	using AlneDex.Services.Community.Contracts.Companies.DataTransferObjects.Generated;
 	using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-	using AlneDex.Directory.Services.Contracts.CompanyProfiles.Controllers.Generated;
-	using AlneDex.Directory.Services.Contracts.CompanyProfiles.DataTransferObjects;
-	using AlneDex.Directory.Services.Contracts.CompanyProfiles.DataTransferObjects.Generated;
 
 
 	#region Template:Model/Models/MvcModels/ControllerGenerated;1

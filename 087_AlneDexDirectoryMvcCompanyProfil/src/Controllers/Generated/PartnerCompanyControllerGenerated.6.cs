@@ -15,35 +15,17 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     
-    using Fenlalio.CommonLibrary.MvcLib.Functions;
-    using Fenlalio.CommonLibrary.MvcLib.Functions.LambdaComparers;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Exceptions;
-    using Fenlalio.CommonLibrary.MvcLib.Models.ValueNodes;
-    using Fenlalio.CommonLibrary.MvcLib.Enumerators;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.Models;
-    using Fenlalio.CommonLibrary.Collections.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Security;
-    using Fenlalio.CommonLibrary.MvcLib.Functions.SecurityFunctions;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Security.Filters;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Eventing;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Events;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Groups;
 
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     
     
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Menus;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Rooms;
     
     
     using AlneDex.Directory.Mvc;
-    using AlneDex.CommonBusiness.Mvc;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-    using AlneDex.Mvc.Community;
 
 
     

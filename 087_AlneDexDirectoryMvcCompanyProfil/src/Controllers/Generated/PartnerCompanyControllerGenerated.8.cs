@@ -1,32 +1,18 @@
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Common;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Tasks.Action;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.Translator.Services.Contracts.Services;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewConditions;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.BaseClasses;
-using AlneDex.Mvc.Community.ArchiveElements.Models;
 using System.IO;
-using Fenlalio.CommonLibrary.MvcLib.SecurityModel;
 using System.Web.Configuration;
 using HtmlAgilityPack;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcLib.Tasks.Actions;
-using Fenlalio.CommonLibrary.MvcLib.Html;
-using Fenlalio.CommonLibrary.Infrastructure;
-using Fenlalio.CommonLibrary.Infrastructure.Rest;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Contracts;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 
 

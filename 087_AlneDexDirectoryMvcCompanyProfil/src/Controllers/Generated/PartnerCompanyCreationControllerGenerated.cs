@@ -1,6 +1,5 @@
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
-    using AlneDex.Directory.Mvc.CompanyProfiles.Models.Grid;
     using AlneDex.Directory.Mvc.CompanyProfiles.Views;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
     using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
@@ -14,42 +13,22 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     
     
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.Extensions;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.MvcLib.ViewComponents;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ListFilters;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Messages;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModel.Pagination;
-    using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.Common.Validation;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.SOA.Exceptions;
-    using Fenlalio.CommonLibrary.SOA.Faults;
-    using Fenlalio.ReferenceData.Mvc.Helpers;
-    using Fenlalio.ReferenceData.Mvc.ValueNodes;
-    using AlneDex.ReferenceData.Mvc.Client.Helpers;
     
 
     using AlneDex.Directory.Services.Contracts.CompanyProfiles;
     using AlneDex.Services.Community.Contracts.Companies;
     using AlneDex.Services.Community.Contracts.Documents;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Data;
-    using Fenlalio.CommonLibrary.Helpers.Extensions;
-    using Fenlalio.CommonLibrary.SOA.Helpers;
     using Fenlalio.Translator.Services.Contracts;
-    using AlneDex.Mvc.Community.Companies.Models;
     
     #pragma warning disable 1591
     

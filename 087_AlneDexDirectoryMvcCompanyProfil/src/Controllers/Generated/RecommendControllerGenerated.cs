@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Web.Mvc;
 using AlneDex.Directory.Services.Contracts.CompanyProfiles;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -15,9 +14,7 @@ using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
 using System.Text;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Logging;
 using AlneDex.Directory.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -3,32 +3,19 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Common.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Indexing;
-using Fenlalio.CommonLibrary.Indexing.Client;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.ReferenceData.Mvc.Combos;
-using Fenlalio.Translator.Mvc;
-using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Archive.Client;
-using Fenlalio.CommonLibrary.Reflection;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Directory.Services.Contracts.CompanyProfiles;
-using AlneDex.Services.Community.Contracts.Community;
 using Fenlalio.CommonLibrary.AOP;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Dispatching;
 using System.Dynamic;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.List;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

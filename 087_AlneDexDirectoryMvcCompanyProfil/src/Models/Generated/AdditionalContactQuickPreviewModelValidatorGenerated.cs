@@ -1,8 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using Fenlalio.CommonLibrary.Entities.MVCEntities;
-using Fenlalio.CommonLibrary.MvcLib.Contexts;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated
 {

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ReferenceData;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 
 #endregion

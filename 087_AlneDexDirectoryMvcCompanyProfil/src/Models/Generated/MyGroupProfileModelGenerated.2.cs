@@ -3,7 +3,6 @@ using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.ReferenceData.Mvc.Models;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated
 {

@@ -1,11 +1,8 @@
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated
 {
     using System;
-    using Fenlalio.CommonLibrary.Common.Models; 
-    using Fenlalio.CommonLibrary.MvcBase.Models.BinarySerialization; 
     using Fenlalio.CommonLibrary.MvcBase; 
     using Fenlalio.CommonLibrary.MvcLib.TreeModel; 
-    using Fenlalio.CommonLibrary.MvcLib.Models.BinarySerialization; 
     using Fenlalio.CommonLibrary.MvcLib.Models; 
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes; 
     /// <summary>

@@ -2,8 +2,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated
 {
 	using System;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.CommonLib.Exceptions;
-	using Fenlalio.CommonLibrary.MvcLib.ConsistencyCheck;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 

@@ -5,7 +5,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated
 	using System.Collections.Generic;
 
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.CommonLib.Exceptions;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 

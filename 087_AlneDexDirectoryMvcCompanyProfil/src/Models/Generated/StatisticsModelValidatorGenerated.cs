@@ -1,7 +1,6 @@
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated
 {
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.CommonLib.Exceptions;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 	/// <summary>

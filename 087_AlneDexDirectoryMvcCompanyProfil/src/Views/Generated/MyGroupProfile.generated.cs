@@ -4,20 +4,11 @@ using System.Web.Mvc;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.LogUtils;
-using Fenlalio.CommonLibrary.Services.Contracts.Base;
-using Fenlalio.CommonLibrary.Services.Contracts.Base.MembershipProvider;
-using Fenlalio.CommonLibrary.Services.Contracts.Base.Security;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.HtmlHelpers;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.TestMethod;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Directory.Mvc.CompanyProfiles.ViewElements.Grid;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Views.Generated 

@@ -8,19 +8,14 @@ using System.IO;
 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Views;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Internals;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generated;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Models.Filtering;
 
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Directory.Mvc.CompanyProfiles.Presenter;
 
 using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Views.Generated

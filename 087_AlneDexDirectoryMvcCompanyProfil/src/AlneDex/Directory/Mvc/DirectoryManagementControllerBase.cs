@@ -2,17 +2,11 @@ using System;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Enumerations;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.CommonBusiness.Mvc.Utilities;
-using AlneDex.Directory.Mvc.CompanyProfiles.ViewElements.Elements;
-using AlneDex.ReferenceData.Mvc.Client.Helpers;
 
 namespace AlneDex.Directory.Mvc
 {

@@ -162,6 +162,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return null;
         }
 
+        /// <summary>The master page the screen renders in; none by default.</summary>
+        protected virtual string MasterPageName
+        {
+            get { return null; }
+        }
+
+        /// <summary>True where a screen opens without the access check.</summary>
+        protected virtual bool DisableAccessValidation()
+        {
+            return false;
+        }
+
         public virtual void InitializeElements()
         {
         }

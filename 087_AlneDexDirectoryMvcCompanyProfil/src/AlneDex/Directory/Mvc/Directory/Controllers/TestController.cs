@@ -3,9 +3,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.ServiceModel;
-using AlneDex.Directory.Services.Contracts.Directory;
-using Fenlalio.CommonLibrary.Threading;
 using Fenlalio.CommonLibrary.AOP;
 namespace AlneDex.Directory.Mvc.Directory.Controllers
 {

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Threading;
 using AlneDex.Directory.Services.Contracts.Operations;
 using System.Web.Mvc;
 

@@ -3,22 +3,14 @@ namespace AlneDex.Directory.Mvc.Tests.Controllers
     using System.Web;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.AOP;
-	using Fenlalio.CommonLibrary.Cache;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Localizer;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Threading;
-    using Fenlalio.CommonLibrary.Translator;
-    using Fenlalio.CommonLibrary.Util;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.Logging;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.SessionState;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
     using AlneDex.Directory;
     using AlneDex.Directory.Services.Contracts;
-	using AlneDex.Directory.Services.Contracts.Tests;
 
     public class TestController : FenlalioControllerBase
     {

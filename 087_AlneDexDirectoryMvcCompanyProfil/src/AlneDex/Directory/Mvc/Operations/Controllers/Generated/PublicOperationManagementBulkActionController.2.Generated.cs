@@ -1,11 +1,9 @@
 using System.Text;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.Directory.Mvc.Operations.Models;
-using AlneDex.Mvc.Community.Operations.Models;
 using AlneDex.Services.Community.Contracts.Operations;
 
 namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated

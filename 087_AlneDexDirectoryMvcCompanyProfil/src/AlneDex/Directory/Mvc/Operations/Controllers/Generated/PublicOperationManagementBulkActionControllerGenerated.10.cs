@@ -2,30 +2,18 @@ using System;
 using System.Linq;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.GridOrdination;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ClientMessages;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Messages;
-using Fenlalio.CommonLibrary.MvcLib.Resources.Css;
-using Fenlalio.CommonLibrary.MvcLib.UIDescriptions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Services.Contracts.Resources;
-using AlneDex.Mvc.CommonBusiness.Utilities;
-using AlneDex.Mvc.CommonBusiness.Utilities.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.MvcViewFormatters.GridExporter;
 using AlneDex.Services.Community.Contracts.Operations;
-using AlneDex.Services.Contracts.Operations;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Directory.Mvc.Operations.Models;
-using AlneDex.Mvc.Community.Operations.Models;
-using AlneDex.Directory.Mvc.Operations.Constants;
 
 namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
 {

@@ -3,22 +3,13 @@ using System.Web;
 using System.Web.UI;
 using System.Web.Mvc;
 
-using Fenlalio.CommonLibrary.MvcLib.BaseTypes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Commands;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Reports;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewTransitionActionResults;
 
-using Fenlalio.ReferenceData.Mvc.Models;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewDispatchers;
-using Fenlalio.CommonLibrary.MvcLib.FilesAndImages;
-using Fenlalio.CommonLibrary.MvcLib.Localization;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 using AlneDex.Directory.Mvc.Operations.Models;

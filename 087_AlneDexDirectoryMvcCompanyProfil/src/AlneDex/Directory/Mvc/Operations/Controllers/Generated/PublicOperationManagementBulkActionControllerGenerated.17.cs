@@ -11,19 +11,9 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Visitors;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeCollections;
-using Fenlalio.CommonLibrary.DocumentFormat;
-using Fenlalio.Translator.Services.Contracts.DictionaryItems;
-using Fenlalio.Translator.Services.Contracts.Datacontracts;
-using Fenlalio.Translator.Mvc.Extensions;
-using AlneDex.ReferenceData.Mvc.Mapping;
-using AlneDex.ReferenceData.Mvc.Client.Models;
-using Fenlalio.ReferenceData.Mvc.Mapping;
-using Fenlalio.ReferenceData.Mvc.Client.Models;
 
 using AlneDex.Directory.Services.Contracts.Operations;
 
@@ -31,29 +21,16 @@ using AlneDex.Directory.Mvc.Operations.Controllers;
 using AlneDex.Directory.Mvc.Operations.Models;
 using AlneDex.Directory.Mvc.Operations.Models.Generated;
 
-using AlneDex.Mvc.Community.Authorization.Mvc.Providers.RendererProviders;
 
 using AlneDex.Services.Community.Contracts.Operations;
 
 using AlneDex.Directory.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using AlneDex.Mvc.Community.Common.Helpers;
-using AlneDex.Services.Community.Contracts.Messages;
-using AlneDex.Mvc.Community;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.ReferenceData.Services.Contracts;
-using AlneDex.ReferenceData.Services.Contracts.DataContracts;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Archive.Client;
 using HtmlAgilityPack;
-using AlneDex.Mvc.Community.Operations.Models;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.Mapping;
-using AlneDex.Mvc.Community.Common.CalcFields;
-using AlneDex.Services.Community.Contracts.RelationInfos.Generated;
-using AlneDex.Directory.Services.Contracts.Operations.Messages;
 
 namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
 {

@@ -6,27 +6,15 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Base;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.ReferenceData.Mvc.Client;
     using Fenlalio.Translator.Services.Contracts;
-    using Fenlalio.Translator.Services.Contracts.Validation;
     using AlneDex.Archive.Client;
-    using AlneDex.CommonBusiness.Mvc;
-    using AlneDex.CommonBusiness.Mvc.Client;
     using AlneDex.Directory.Mvc.Operations.Controllers;
-    using AlneDex.Directory.Mvc.Operations.Helpers;
     using AlneDex.Directory.Mvc.Operations.Models;
     using AlneDex.Directory.Services.Contracts.Operations;
-    using AlneDex.Mvc.Community.Organization.Models;
-    using AlneDex.ReferenceData.Mvc.Client;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Services.Community.Contracts.Organization;
-    using AlneDex.Services.Community.Contracts.Organization.Messages;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder;
-    using Fenlalio.CommonLibrary.MvcLib.Services;
-    using AlneDex.Mvc.Community.Operations.Models;
     
     public abstract partial class PublicOperationManagementBulkActionControllerGenerated : DirectoryManagementControllerBase<AlneDex.Directory.Mvc.Operations.Models.PublicOperationManagementBulkActionModel>
     {

@@ -5,36 +5,23 @@ using System.IO;
 
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.EventArguments;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Lists;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Types;
-using AlneDex.ReferenceData.Mvc;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Types;
-using AlneDex.CommonBusiness.Services.Contracts.Generated;
-using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Directory.Services.Contracts;
-using AlneDex.Directory.Services.Contracts.Types;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Types;
 
 using AlneDex.Directory.Mvc.Operations;
 using AlneDex.Directory.Mvc.Operations.Models;
-using AlneDex.Directory.Mvc.Common.Controllers;
-using AlneDex.Mvc.Community.Operations.Models;
-using AlneDex.Mvc.Community.Operations.Models.Generated;
 
 namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
 {

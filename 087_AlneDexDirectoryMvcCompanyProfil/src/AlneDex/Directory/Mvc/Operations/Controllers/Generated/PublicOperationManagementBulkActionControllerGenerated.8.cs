@@ -1,13 +1,8 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ControllerSecurity;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Actions.Base;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.ServiceContracts.Objects;
-using Fenlalio.CommonLibrary.ServiceContracts.Objects.Enums;
-using Fenlalio.CommonLibrary.ServiceContracts.Objects.Parameters;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Directory.Mvc.Operations.Models;
 using System;

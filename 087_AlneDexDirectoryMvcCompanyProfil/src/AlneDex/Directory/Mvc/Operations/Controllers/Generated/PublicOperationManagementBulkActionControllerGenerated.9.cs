@@ -8,17 +8,10 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Systems;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.Types;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Repeaters;
-    using Fenlalio.CommonLibrary.Common.Filters;
-    using Fenlalio.CommonLibrary.Common.Filters.Context;
-    using AlneDex.Directory.Services.Contracts.Types;
-    using AlneDex.Mvc.Community.Operations.Models.Generated;
     using AlneDex.Directory.Mvc.Operations.Models;
 
     /// <summary>

@@ -4,45 +4,22 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Components.Forms;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bars;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Components;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Components.Tabs;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Components.Trees;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Components.Grids;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Components.AlertMessageBars;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Lookup;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menus;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Sections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Trigger;
-using Fenlalio.CommonLibrary.MvcLib.Accordion;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Dialogs;
-using Fenlalio.CommonLibrary.MvcLib.Dialogs.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Components.SearchingBlocks.Elements;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.Services.Directory.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Directory.Mvc.Operations.Models;
 using System.Web.UI.WebControls;
-using Fenlalio.CommonLibrary.Services.Contracts.Errors;
-using Fenlalio.CommonLibrary.NetUtilities;
 using Fenlalio.CommonLibrary.Enums;
 using System.IO;
 using AlneDex.Directory.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.Directory.Mvc.Operations.Controllers.BulkActions;
-using AlneDex.Mvc.Directory;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-using AlneDex.CommonBusiness.Mvc;
 
 
 namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated

@@ -7,24 +7,14 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated {
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Models.DataSource;
-    using AlneDex.CommonBusiness.Mvc;
 
     using AlneDex.Directory.Mvc.Operations.Models;
     
-    using AlneDex.Mvc.Community.Operations.Models;
-    using AlneDex.CommonBusiness.Entities.Metadata;
     using AlneDex.Services.Community.Contracts.Operations;
     
-    using AlneDex.ReferenceData.Entities.Metadata;
     
-    using AlneDex.CommonBusiness.Entities.Metadata;
-    using AlneDex.ReferenceData.Entities.Metadata;
-    using AlneDex.ReferenceData.Entities.Metadata;
-    using AlneDex.ReferenceData.Entities.Metadata;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.ReferenceData.Mvc.Models;
     using Fenlalio.Translator.Services.Contracts;
     using AlneDex.CommonBusiness.Services.Contracts;
     using Fenlalio.ReferenceData.Services.Contracts;

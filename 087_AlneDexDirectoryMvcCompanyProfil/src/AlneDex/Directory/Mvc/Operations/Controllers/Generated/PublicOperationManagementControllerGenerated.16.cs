@@ -1,40 +1,20 @@
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.TreeModel.Node;
-using Fenlalio.CommonLibrary.MvcBase.TreeModel.Node.Tag;
-using Fenlalio.CommonLibrary.MvcLib.Client;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNode;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.CommonBusiness.Mvc.DataRepository;
-using AlneDex.CommonBusiness.Mvc.Story;
-using AlneDex.CommonBusiness.Services.Contracts.Criteria;
-using AlneDex.CommonBusiness.Services.Contracts.PageResult;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Services.Community.Contracts.Operations;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Mvc.Community.Operations.Models;
 
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using AlneDex.Directory.Mvc.Operations.Models.Popups.Validation;
-using AlneDex.Directory.Mvc.Operations.Models.Popups;
-using AlneDex.Services.Community.Contracts.Scms;
 using AlneDex.Services.Community.Contracts.Companies;
-using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
-using Fenlalio.ReferenceData.Mvc.Client;
 using AlneDex.Archive.Client;
-using AlneDex.Archive.Services.Contracts.Client;
-using AlneDex.Archive.Services.Contracts.CategoryConfiguration.Client;
-using AlneDex.Services.Community.Contracts.DataContracts;
 using AlneDex.Directory.Services.Contracts.Operations;
 
 using AlneDex.Directory.Services.Contracts;
 using System.Web.Mvc;
 using System;
 using AlneDex.Directory.Mvc.Operations.Models;
-using AlneDex.Mvc.Community.Operations.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
 {

@@ -4,25 +4,16 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
     using System.Collections.Generic;
 
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Entities.Enumerations;
-    using Fenlalio.CommonLibrary.Framework.Contracting.Contracts;
-    using Fenlalio.CommonLibrary.Framework.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.FlowControl;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Data;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Modals;
-    using Fenlalio.CommonLibrary.MvcBase.Controllers.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Common;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Services.Security;
 
-    using AlneDex.Mvc.Community.Operations.Models.Generated;
 
     public abstract partial class PublicOperationManagementControllerGenerated : AlneDex.Directory.Mvc.DirectoryManagementControllerBase<AlneDex.Directory.Mvc.Operations.Models.PublicOperationManagementModel>
     {

@@ -5,32 +5,13 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.SessionState;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcExtensions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModelBinding;
-using Fenlalio.CommonLibrary.MvcLib.ModelBinding.FilterBindingEngine;
-using Fenlalio.CommonLibrary.MvcLib.SearchExportModel;
-using Fenlalio.CommonLibrary.MvcLib.SecurityPrincipals;
-using Fenlalio.CommonLibrary.MvcLib.Services;
-using Fenlalio.CommonLibrary.MvcLib.SessionBase;
-using Fenlalio.CommonLibrary.MvcLib.Utilities;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.CustomActionTreeViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Emails;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TagModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wrappers;
-using Fenlalio.ReferenceData.Mvc.Controllers;
-using Fenlalio.ReferenceData.Mvc.Extensions;
-using Fenlalio.ReferenceData.Mvc.Services;
-using Fenlalio.ReferenceData.Mvc.SessionData;
-using Fenlalio.ReferenceData.Mvc.Utilities;
 
 namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
 {

@@ -1,34 +1,20 @@
 namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
 {
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.Abstractions.Business;
-    using Fenlalio.CommonLibrary.Abstractions.Mappers;
-    using Fenlalio.CommonLibrary.DynamicMetadata.Business;
-    using Fenlalio.CommonLibrary.DynamicMetadata.Services.Contracts;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.ReferenceData.Services.Business;
     using AlneDex.Directory.Mvc.Operations.Models;
     using AlneDex.Directory.Services.Contracts;
     using AlneDex.Directory.Services.Contracts.Operations;
-    using AlneDex.Directory.Services.Contracts.Operations.Exceptions;
-    using AlneDex.Services.Contracts.Community;
-    using Fenlalio.CommonLibrary.Common.Enums;
-    using Fenlalio.CommonLibrary.Common.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using System.Web;
-    using Fenlalio.CommonLibrary.CrossCuttingConcerns.Services.Business;
-    using Fenlalio.CommonLibrary.CrossCuttingConcerns.Contracts;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.CrossCuttingConcerns.Services.Business;
     using Fenlalio.ReferenceData.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Session;
-    using Fenlalio.CommonLibrary.MvcLib.Constants;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;

@@ -4,40 +4,22 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
 
     using Fenlalio.CommonLibrary.Common;
 
-    using Fenlalio.CommonLibrary.MvcLib.Application;
-    using Fenlalio.CommonLibrary.MvcLib.Transformers;
-    using Fenlalio.CommonLibrary.MvcLib.Validation;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utils;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabs;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.SmuGraph;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Model;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Sorting;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Content.Text;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Model.ModelTemplates;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Model.Factory;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Services;
     using AlneDex.Directory.Mvc.Operations.Models;
-    using AlneDex.Directory.Mvc.Operations.Models.Filters.Templates;
-    using AlneDex.Directory.Mvc.Operations.Services;
-    using AlneDex.Directory.Services.Contracts.Enums;
     using System.Web.UI.WebControls;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-    using Fenlalio.CommonLibrary.Services.Contracts.Architecture;
     using AlneDex.Services.Community.Contracts.Operations;
-    using AlneDex.Mvc.Community.Operations.Models;
     using AlneDex;
     using AlneDex.Directory.Mvc.Operations.Models.Generated;
     using AlneDex.Directory.Mvc.Operations.Controllers;
-    using AlneDex.Mvc.Community.Operations.Models.Generated;
 
 
     public abstract partial class PublicOperationManagementControllerGenerated : DirectoryManagementControllerBase<PublicOperationManagementModel>

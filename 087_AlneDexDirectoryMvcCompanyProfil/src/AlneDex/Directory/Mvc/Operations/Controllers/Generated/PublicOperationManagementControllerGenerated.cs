@@ -3,8 +3,6 @@ using System.Web;
 using System.Web.Configuration;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Generated.Base.Constants;
-using Fenlalio.CommonLibrary.Configurations;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -15,20 +13,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.General;
-using Fenlalio.ReferenceData.Mvc.Common;
-using AlneDex.Archive.Client.FileServiceFactory;
-using AlneDex.Archive.Client.Providers.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.General;
 using AlneDex.Directory.Mvc.Operations.Models;
-using AlneDex.Directory.Mvc.Operations.Models.Constants;
 using AlneDex.Directory.Services.Contracts;
-using AlneDex.Directory.Services.Contracts.Common;
-using AlneDex.Mvc.Community.Controllers;
-using AlneDex.Mvc.Community.Models;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Community;
 
 namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
 {

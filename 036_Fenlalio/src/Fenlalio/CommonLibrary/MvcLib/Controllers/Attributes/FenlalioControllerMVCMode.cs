@@ -1,0 +1,8 @@
+namespace Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes
+{
+    public enum FenlalioControllerMVCMode
+    {
+        Model,
+        View
+    }
+}
