@@ -15,7 +15,7 @@ using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.Entities.Marketplace.Tendering;
 using DateTime = System.DateTime;
 using AlneDex.BLTemplate.Entities.Helpers;
-using ReflectionHelper = AlneDex.Entities.Marketplace.Tendering.ReflectionHelper;
+using ReflectionHelper = AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.ReflectionHelper;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -83,10 +83,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             messages.Add(new MVCViewMessage { MessageType = messageType, Text = text });
         }
 
-        /// <summary>The screen's actions are credited after they run (CreditViewAction), not limited before.</summary>
+        /// <summary>
+        /// Whether the company holds the credits an action asks for. No credit balance is read here (the
+        /// credits service's contracts have no balance operation), so the check answers as unpaid.
+        /// </summary>
         public virtual bool HasCreditsToPerformAction(string action)
         {
-            return true;
+            return false;
         }
 
         /// <summary>Runs what is to be done before an action; false stops the action.</summary>
