@@ -39,12 +39,12 @@ namespace AlneDex.STS.Security
             }
         }
 
-        /// <summary>A successful sign-in clears the user's failed attempts.</summary>
+        /// <summary>A successful sign-in clears the user access's failed attempts and their limit.</summary>
         public static void UpdateLimitFailedLoginAttemptsAndFailedLoginAttempts(string userAccessCode, string userName)
         {
             using (var client = new UsersServiceClient())
             {
-                client.PasswordRecoveryResetUserAttemptsCountToRecoverPassword(new PasswordRecoveryResetUserAttemptsCountToRecoverPasswordRequestMessage(AlneDexUtils.STSRequestMessageInfo()) { UserCode = userAccessCode });
+                client.UpdatePasswordSecuritySettingsUserAccess(new UpdatePasswordSecuritySettingsUserAccessRequestMessage(AlneDexUtils.STSRequestMessageInfo()) { Code = userAccessCode, UserName = userName });
             }
         }
     }

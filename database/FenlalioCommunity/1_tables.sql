@@ -93,13 +93,23 @@ CREATE TABLE `User` (
   HasAccessToAllProcedures BOOLEAN NOT NULL DEFAULT 0
 );
 
--- The sign-in accounts (user accesses): a user name and its password's hash (SHA-256), for a user.
+-- The sign-in accounts (user accesses): a user name and its password's hash (SHA-256), for a user,
+-- with its failed sign-ins and their limit.
 CREATE TABLE UserAccess (
   Id BIGINT AUTO_INCREMENT PRIMARY KEY,
   Code VARCHAR(64) NOT NULL UNIQUE,
   UserName VARCHAR(256) NOT NULL UNIQUE,
   Password VARBINARY(64) NOT NULL,
-  UserId BIGINT NOT NULL
+  UserId BIGINT NOT NULL,
+  FailedLoginAttempts INT,
+  LimitFailedLoginAttempts INT
+);
+
+-- The password security settings: the failed sign-ins allowed, and whether a captcha is shown.
+CREATE TABLE PasswordSecuritySettings (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  AttemptsLimit INT,
+  CaptchaEnable BOOLEAN
 );
 
 -- The companies and the users who are their members.
@@ -123,4 +133,23 @@ CREATE TABLE CompanyMarketplaceConfigurations (
   MarketplaceConfigurationCode VARCHAR(256) NOT NULL,
   BaseUrl VARCHAR(512),
   PRIMARY KEY (CompanyId, MarketplaceConfigurationCode)
+);
+
+-- The business events raised (EventEngine), for the events job to dispatch; Parameters is XML.
+CREATE TABLE EventRaised (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  EventName VARCHAR(256) NOT NULL,
+  Notify BOOLEAN NOT NULL,
+  ApplicationName VARCHAR(256),
+  ClassName VARCHAR(256),
+  UserCode VARCHAR(64),
+  CompanyCode VARCHAR(64),
+  EventInfo TEXT,
+  TimeStampReference VARCHAR(256),
+  ProductCode VARCHAR(64),
+  Result VARCHAR(64),
+  RaisedOn DATETIME NOT NULL,
+  IsAsync BOOLEAN NOT NULL,
+  ProcessUniqueId VARCHAR(64),
+  Parameters LONGTEXT
 );

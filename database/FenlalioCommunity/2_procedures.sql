@@ -72,6 +72,43 @@ CREATE PROCEDURE UserGetUserByUserName(UserName VARCHAR(256))
     NULL AS LanguageCode, u.BlockingReason
   FROM UserAccess ua JOIN `User` u ON u.Id = ua.UserId WHERE ua.UserName = UserName;;
 
+-- A user access's failed sign-ins and their limit (Code is the user's or the access's code).
+CREATE PROCEDURE UserAccessGetUserAccessPasswordSecuritySettings(Code VARCHAR(64), UserName VARCHAR(256))
+  SELECT ua.Id, ua.FailedLoginAttempts, ua.LimitFailedLoginAttempts
+  FROM UserAccess ua JOIN `User` u ON u.Id = ua.UserId
+  WHERE ua.UserName = UserName AND Code IN (ua.Code, u.Code);;
+
+CREATE PROCEDURE UserAccessUpdatePasswordSecuritySettingsUserAccess(Code VARCHAR(64), UserName VARCHAR(256), LimitFailedLoginAttempts INT, FailedLoginAttempts INT)
+  UPDATE UserAccess ua JOIN `User` u ON u.Id = ua.UserId
+  SET ua.LimitFailedLoginAttempts = LimitFailedLoginAttempts, ua.FailedLoginAttempts = FailedLoginAttempts
+  WHERE ua.UserName = UserName AND Code IN (ua.Code, u.Code);;
+
+CREATE PROCEDURE PasswordSecuritySettingsGetAllWithoutAuditFields()
+  SELECT Id, AttemptsLimit, CaptchaEnable FROM PasswordSecuritySettings ORDER BY Id;;
+
+-- Blocks a user for a reason, or unblocks it (no reason).
+CREATE PROCEDURE UserUpdateIsBlockedField(Code VARCHAR(64), IsBlocked BOOLEAN, BlockingReason INT)
+  UPDATE `User` u SET u.BlockingReason = IF(IsBlocked, BlockingReason, NULL) WHERE u.Code = Code;;
+
+CREATE PROCEDURE UserUpdateAccessUnlockDateField(Code VARCHAR(64), UnlockDate DATETIME)
+  UPDATE `User` u SET u.AccessUnlockDate = UnlockDate WHERE u.Code = Code;;
+
+CREATE PROCEDURE UserGetUserNameByCode(UserCode VARCHAR(64))
+  SELECT ua.UserName FROM UserAccess ua JOIN `User` u ON u.Id = ua.UserId WHERE u.Code = UserCode;;
+
+CREATE PROCEDURE EventRaisedInsert(EventName VARCHAR(256), Notify BOOLEAN, ApplicationName VARCHAR(256), ClassName VARCHAR(256),
+  UserCode VARCHAR(64), CompanyCode VARCHAR(64), EventInfo TEXT, TimeStampReference VARCHAR(256), ProductCode VARCHAR(64),
+  Result VARCHAR(64), RaisedOn DATETIME, IsAsync BOOLEAN, ProcessUniqueId VARCHAR(64), Parameters LONGTEXT)
+  INSERT INTO EventRaised (EventName, Notify, ApplicationName, ClassName, UserCode, CompanyCode, EventInfo, TimeStampReference,
+    ProductCode, Result, RaisedOn, IsAsync, ProcessUniqueId, Parameters)
+  VALUES (EventName, Notify, ApplicationName, ClassName, UserCode, CompanyCode, EventInfo, TimeStampReference,
+    ProductCode, Result, RaisedOn, IsAsync, ProcessUniqueId, Parameters);;
+
+CREATE PROCEDURE UserGetUserDefaultSettingsByUserCode(UserCode VARCHAR(64))
+  SELECT u.isCompanyDefaultSettings AS useCompanyDefaultSettings, NULL AS LanguageCode, NULL AS CultureCode,
+    u.TimeZoneRefDataCode AS TimeZoneCode, NULL AS InHighContrastMode
+  FROM `User` u WHERE u.Code = UserCode;;
+
 -- The companies a user is a member of.
 CREATE PROCEDURE UserRENVITECGetUserCompaniesByUserCode(UserCode VARCHAR(64))
   SELECT c.Id AS CompanyId, c.Code AS CompanyCode, c.Name AS CompanyName, c.IsBuyer, c.IsSupplier

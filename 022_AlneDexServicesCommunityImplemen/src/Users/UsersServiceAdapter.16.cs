@@ -391,11 +391,18 @@ namespace AlneDex.Services.Community.Implementation.Users
         }
 
         /// <summary>
-        /// Maps a contract block reason to the internal value. Only the two listed reasons are
-        /// accepted, and anything else throws.
+        /// Maps a contract block reason to the internal value; an unknown one throws.
         /// </summary>
         public static UserBlockReasonEnum Transform(UserBlockReasonDataContract enumDcValue)
         {
+            if (enumDcValue == UserBlockReasonDataContract.NumberOfAttempts)
+            {
+                return UserBlockReasonEnum.NumberOfAttempts;
+            }
+            if (enumDcValue == UserBlockReasonDataContract.BlockingPolicy)
+            {
+                return UserBlockReasonEnum.BlockingPolicy;
+            }
             if (enumDcValue == UserBlockReasonDataContract.InvalidPassword)
             {
                 return UserBlockReasonEnum.InvalidPassword;
@@ -411,13 +418,20 @@ namespace AlneDex.Services.Community.Implementation.Users
         }
 
         /// <summary>
-        /// Optional form. Null gives null, and a present unknown reason throws rather than being
-        /// read as no reason.
+        /// Optional form. Null gives null, and a present unknown reason throws.
         /// </summary>
         public static UserBlockReasonEnum? Transform(UserBlockReasonDataContract? enumDcValue)
         {
             if (enumDcValue.HasValue)
             {
+                if (enumDcValue.Value == UserBlockReasonDataContract.NumberOfAttempts)
+                {
+                    return UserBlockReasonEnum.NumberOfAttempts;
+                }
+                if (enumDcValue.Value == UserBlockReasonDataContract.BlockingPolicy)
+                {
+                    return UserBlockReasonEnum.BlockingPolicy;
+                }
                 if (enumDcValue.Value == UserBlockReasonDataContract.InvalidPassword)
                 {
                     return UserBlockReasonEnum.InvalidPassword;
@@ -459,6 +473,14 @@ namespace AlneDex.Services.Community.Implementation.Users
         /// </summary>
         public static UserBlockReasonDataContract Transform(UserBlockReasonEnum enumValue)
         {
+            if (enumValue == UserBlockReasonEnum.NumberOfAttempts)
+            {
+                return UserBlockReasonDataContract.NumberOfAttempts;
+            }
+            if (enumValue == UserBlockReasonEnum.BlockingPolicy)
+            {
+                return UserBlockReasonDataContract.BlockingPolicy;
+            }
             if (enumValue == UserBlockReasonEnum.InvalidPassword)
             {
                 return UserBlockReasonDataContract.InvalidPassword;
@@ -480,6 +502,14 @@ namespace AlneDex.Services.Community.Implementation.Users
         {
             if (enumValue.HasValue)
             {
+                if (enumValue.Value == UserBlockReasonEnum.NumberOfAttempts)
+                {
+                    return UserBlockReasonDataContract.NumberOfAttempts;
+                }
+                if (enumValue.Value == UserBlockReasonEnum.BlockingPolicy)
+                {
+                    return UserBlockReasonDataContract.BlockingPolicy;
+                }
                 if (enumValue.Value == UserBlockReasonEnum.InvalidPassword)
                 {
                     return UserBlockReasonDataContract.InvalidPassword;
