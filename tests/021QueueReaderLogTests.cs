@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Messaging;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
@@ -7,6 +10,7 @@ using AlneDex.POT.Services.Contracts.Pot;
 using AlneDex.WindowsServices.QueueReaderLog;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Logging;
+using Fenlalio.CommonLibrary.Helpers;
 using NUnit.Framework;
 
 namespace AlneDex.Tests
@@ -46,14 +50,59 @@ namespace AlneDex.Tests
         [Test]
         public void BatchCountsAsStoredOnlyWhenThePotServiceReportsSuccess()
         {
-            // Under Mono these calls leave a completed TransactionScope on their thread, which would
-            // fail the next test's database calls there: they run on a thread of their own.
+            OnOwnThread(StoreThroughThePotService);
+        }
+
+        /// <summary>
+        /// A run drains the log queue (RabbitMQ) until the batch reaches PersistNumberOfItems (3 in
+        /// tests/App.config) or the queue is empty, and sends the batch to the POT service; a batch
+        /// the service refuses goes to the error queue.
+        /// </summary>
+        [Test]
+        public void RunDrainsTheQueueByBatchesAndRequeuesARefusedBatch()
+        {
+            OnOwnThread(DrainThroughThePotService);
+        }
+
+        // Under Mono the service calls leave a completed TransactionScope on their thread, which would
+        // fail the next test's database calls there: they run on a thread of their own.
+        private static void OnOwnThread(Action test)
+        {
             Exception failure = null;
-            var thread = new Thread(() => { try { StoreThroughThePotService(); } catch (Exception e) { failure = e; } });
+            var thread = new Thread(() => { try { test(); } catch (Exception e) { failure = e; } });
             thread.Start();
             thread.Join();
             if (failure != null)
                 ExceptionDispatchInfo.Capture(failure).Throw();
+        }
+
+        private static void DrainThroughThePotService()
+        {
+            string queue = ConfigurationManager.AppSettings["BTLogMessageQueue"], errorQueue = ConfigurationManager.AppSettings["BtlogErrorMessageQueue"];
+            string id;
+            while (MessageQueueHelper.ReceiveMessage(queue, 100, out id) != null || MessageQueueHelper.ReceiveMessage(errorQueue, 100, out id) != null)
+            {
+            }
+            for (int i = 0; i < 3; i++)
+                MessageQueueHelper.SendAllMessages(queue, new List<object> { new BTLog(), new BTLog() }, "BtLog", true);
+
+            var service = new PotService { Answer = true };
+            var job = new QueueReaderLogService();
+            using (var host = new ServiceHost(service, new Uri("http://127.0.0.1:18766/pot")))
+            {
+                host.AddServiceEndpoint(typeof(IPotService), new BasicHttpBinding(), "");
+                host.Open();
+
+                job.RunThreadInternal();
+                Assert.That(service.Received, Is.EqualTo(4));
+
+                service.Answer = false;
+                job.RunThreadInternal();
+                Assert.That(service.Received, Is.EqualTo(2));
+            }
+            Message refused = MessageQueueHelper.ReceiveMessage(errorQueue, 1000, out id);
+            Assert.That(((List<object>)refused.Body).Count, Is.EqualTo(2));
+            Assert.That(MessageQueueHelper.ReceiveMessage(queue, 100, out id), Is.Null);
         }
 
         private static void StoreThroughThePotService()

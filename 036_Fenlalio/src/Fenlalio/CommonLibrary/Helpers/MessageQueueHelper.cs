@@ -26,7 +26,8 @@ namespace Fenlalio.CommonLibrary.Helpers
                 }
                 catch (MessageQueueException ex)
                 {
-                    if (ex.MessageQueueErrorCode == MessageQueueErrorCode.IOTimeout)
+                    // MSMQ reports an empty queue as IOTimeout, Mono's RabbitMQ provider by this message.
+                    if (ex.MessageQueueErrorCode == MessageQueueErrorCode.IOTimeout || ex.Message == "No Message Available")
                     {
                         return null;
                     }
