@@ -1,12 +1,9 @@
 using System;
 using System.Dynamic;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.Translator;
-using Fenlalio.Translator.Models;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
 {

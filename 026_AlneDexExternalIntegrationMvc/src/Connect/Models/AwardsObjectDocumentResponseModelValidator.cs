@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Mvc;
 using System;
 using System.Web;
 

@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Presentation.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.Attributes;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.SOA;

@@ -4,21 +4,17 @@ using System.Linq;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.MvcLib.ModelProvider;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.FieldModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.Common.CustomException;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 using AlneDex.ExternalIntegration.Services.Contracts;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
-using Fenlalio.CommonLibrary.MvcLib.ListProvider;
 
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
 {
-	public static class ConnectModelsAdapter
+	public static partial class ConnectModelsAdapter
 	{
 		/// <summary>
 		/// Builds the read contract from the edited model, copying only fields that hold a value so

@@ -1,21 +1,11 @@
 using System.Linq;
 using System.Web;
-using Fenlalio.CommonLibrary.Caching.Interfaces;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ErrorHandling;
-using Fenlalio.CommonLibrary.EventLogging;
-using Fenlalio.CommonLibrary.DatabaseContext;
-using Fenlalio.CommonLibrary.ExceptionHandling.ErrorCodes;
-using Fenlalio.CommonLibrary.ServiceRegistry;
-using Fenlalio.CommonLibrary.Services.Business.ServiceRegistryPolicy;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Tracing.CallTracing;
-using Fenlalio.CommonLibrary.Utility;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.Translator.Localization.LocalizationContext;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models{
 public static partial class ConnectModelsAdapter {

@@ -4,7 +4,6 @@ using System;
 using System.Linq;
 using System.Web;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Enumerators;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;

@@ -1,24 +1,15 @@
 using System.Linq;
 using System.Web;
-using AlneDex.Mvc.Marketplace.Marketplace;
-using AlneDex.Mvc.Marketplace.Marketplace.Models;
-using AlneDex.Mvc.Marketplace.Marketplace.Models.Model;
-using AlneDex.Services.Marketplace.Contracts.Marketplace.Generated;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.ViewModels;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Generated;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Service.Contracts;
-using Fenlalio.Translator.Services.Contracts.Resource.Generated;
 
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
 {

@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;

@@ -8,9 +8,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.Services.Contracts.Marketplace;
-using AlneDex.CommonBusiness.Services.Contracts.Common;
-using AlneDex.ExternalIntegration.Services.Contracts.Connect.Enums;
 
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
 {
@@ -19,7 +16,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
     /// Model-to-contract methods copy only values that are set; contract-to-model methods also
     /// reset the original values so the loaded state reads as unchanged.
     /// </summary>
-    public static class ConnectModelsAdapter
+    public static partial class ConnectModelsAdapter
     {
 
         public static UserExternalIntegrationUpdateDataContract TransformToUpdate(UserExternalIntegrationModel model)

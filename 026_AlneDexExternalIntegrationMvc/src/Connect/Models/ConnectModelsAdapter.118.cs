@@ -5,7 +5,6 @@ using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Helpers;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models

@@ -8,27 +8,19 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
     using System.Web;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcBase;
-    using Fenlalio.CommonLibrary.MVCBase.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Generated.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Generated.Control;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.SOA;
-    using AlneDex.CommonBusiness.Services.Contracts.Common;
-    using AlneDex.CommonBusiness.Services.Contracts.Common.Generated;
     using AlneDex.ExternalIntegration.Services.Contracts.Connect;
     using AlneDex.ExternalIntegration.Mvc;
 
-    using Fenlalio.CommonLibrary.Common.Common;
 
     using Fenlalio.CommonLibrary.Services.Contracts;
 
     using Fenlalio.Translator.Services.Contracts;
 
-    using AlneDex.Services.Marketplace.Contracts.Provider.Project;
 
     #endregion
 

@@ -5,8 +5,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated;
-using AlneDex.ExternalIntegration.Services.Contracts.Connect.Errors.Generated;
-using AlneDex.Services.Marketplace.Contracts.User;
 
 #endregion Import Directives
 

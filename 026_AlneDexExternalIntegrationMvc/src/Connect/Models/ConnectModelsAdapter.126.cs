@@ -10,7 +10,7 @@ using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
 {
-    public static class ConnectModelsAdapter
+    public static partial class ConnectModelsAdapter
     {
         /// <summary>
         /// Copies a read contract into an editable model, creating the model when none is given. A

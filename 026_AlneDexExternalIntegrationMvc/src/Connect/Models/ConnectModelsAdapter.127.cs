@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.SOA.Business;
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models {
     public static partial class ConnectModelsAdapter {
         /// <summary>

@@ -6,21 +6,16 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
     using System.Linq.Expressions;
     
     using AlneDex.ExternalIntegration.Services.Contracts.Connect;
-    using AlneDex.ExternalIntegration.Services.Contracts.Enumerations;
     
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Data;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Security;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
-    using Fenlalio.CommonLibrary.ServiceBase;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.UtilityService.Contracts;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     
     

@@ -1,16 +1,11 @@
 using System.Linq;
-using AlneDex.ExternalIntegration.Mvc.Models;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ResolveMetadata;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.MvcLib.Web;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated;
-using AlneDex.ExternalIntegration.Services.Contracts.Connect.Views;
 
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
 {

@@ -3,17 +3,12 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 using System.Linq;
 using System.Web;
-using Fenlalio.CommonLibrary.Cache;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.Data.Queries;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using AlneDex.Mvc.Marketplace.Models.Generated.Connect;
-using AlneDex.Services.Marketplace.Contracts.Connect;
-using AlneDex.CommonBusiness.Services.Contracts.Connect;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated;
 
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models

@@ -86,7 +86,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models {
 			return dcs;
 		}
 
-		public static SIIFIntegrationExternalIntegrationCreateDataContract TransformToCreate(SIIFIntegrationExternalIntegrationModel model) {
+		public static SIIFIntegrationExternalIntegrationCreateDataContract TransformToCreate(this SIIFIntegrationExternalIntegrationModel model) {
 			SIIFIntegrationExternalIntegrationCreateDataContract dc = null;
 			if (model != null) {
 				dc = new SIIFIntegrationExternalIntegrationCreateDataContract();
@@ -117,7 +117,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models {
 			return dcs;
 		}
 
-		public static SIIFIntegrationExternalIntegrationUpdateDataContract TransformToUpdate(SIIFIntegrationExternalIntegrationModel model) {
+		public static SIIFIntegrationExternalIntegrationUpdateDataContract TransformToUpdate(this SIIFIntegrationExternalIntegrationModel model) {
 			SIIFIntegrationExternalIntegrationUpdateDataContract dc = null;
 			if (model != null) {
 				dc = new SIIFIntegrationExternalIntegrationUpdateDataContract();

@@ -8,7 +8,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
 	/// <summary>
 	/// This class is used to convert DataContract with respective Model (and viceversa)
 	/// </summary>
-	public static class ConnectModelsAdapter
+	public static partial class ConnectModelsAdapter
 	{
 		/// <summary>
 		/// Fills the model from the contract. If the model is null, a new one is created. A null

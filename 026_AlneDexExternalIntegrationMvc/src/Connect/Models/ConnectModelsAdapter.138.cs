@@ -9,10 +9,8 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
-using MarketplaceEnums = AlneDex.Services.Marketplace.Contracts.Enums;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 using AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated;
-using AlneDex.Mvc.Marketplace.Connect.Models.Generated;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated;
 
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models

@@ -1,7 +1,4 @@
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Factory;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
-using AlneDex.ExternalIntegration.Services.Contracts.Connect.Interfaces.Services;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models {

@@ -5,8 +5,6 @@ using AlneDex.Services.Marketplace.Contracts;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
-using static Fenlalio.CommonLibrary.CommonObjects;
-using static Fenlalio.CommonLibrary.Helpers.ReflectionHelpers;
 
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
 {

@@ -2,14 +2,7 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.Translator.Services.Contracts.SIIF.TranslateItems;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Common.Transaction;
-using Fenlalio.CommonLibrary.MvcLib.Uploads.Models;
-using Fenlalio.Translator.Services.Contracts.SIIF;
-using Fenlalio.CommonLibrary.Services.Contracts.Business;
-using Fenlalio.CommonLibrary.MvcLib.PropertyComparisons.Helpers;
-using Fenlalio.CommonLibrary.Mvc.ModelStateValidation;
 using System.Web.Mvc;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 

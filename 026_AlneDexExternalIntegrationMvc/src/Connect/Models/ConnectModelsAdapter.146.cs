@@ -9,7 +9,7 @@ using SOA = Services.Contracts.Connect;
 /// Contains methods for transforming contracts
 /// and object models of the Connect module.
 /// </summary>
-public static class ConnectModelsAdapter
+public static partial class ConnectModelsAdapter
 {
 	/// <summary>
 	/// Transforms the <see cref="JuryObjectModelValueNodeCollectionValueNode"/>

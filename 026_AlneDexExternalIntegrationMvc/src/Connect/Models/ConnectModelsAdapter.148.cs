@@ -219,7 +219,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
         /// Same split for questions. The result is null when nothing changed, an Id above zero
         /// becomes an update, anything else a create, and RemovedIds become deletes.
         /// </summary>
-        public static AlneDex.ExternalIntegration.Services.Contracts.Connect.QuestionExternalIntegrationCUDListDataContract TransformToCUDList(QuestionExternalIntegrationModelValueNodeCollectionValueNode model)
+        public static AlneDex.ExternalIntegration.Services.Contracts.Connect.QuestionExternalIntegrationCUDListDataContract TransformToCUDList(this QuestionExternalIntegrationModelValueNodeCollectionValueNode model)
         {
             AlneDex.ExternalIntegration.Services.Contracts.Connect.QuestionExternalIntegrationCUDListDataContract result = null;
 

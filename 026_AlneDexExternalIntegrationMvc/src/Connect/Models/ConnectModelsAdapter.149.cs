@@ -10,7 +10,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
 	/// Adapter between the edited list models and the create/update/delete batches sent to the
 	/// integration service, one TransformToCUDList and Transform pair per entity kind.
 	/// </summary>
-	public static class ConnectModelsAdapter
+	public static partial class ConnectModelsAdapter
 	{
 
 

@@ -1,11 +1,9 @@
 using System;
 using AlneDex.ExternalIntegration.Mvc.Connect.Models;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
-using Fenlalio.CommonLibrary.Models;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonModels;
 
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
 {

@@ -2,7 +2,6 @@
 
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.Translator.Services.Contracts.TranslatorObject;
 
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 

@@ -6,7 +6,6 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.Translator.Services.Contracts.Base;
     
     public static partial class ConnectModelsAdapter
     {

@@ -11,7 +11,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
     /// The contract element types are nullable value types, so each list item is unwrapped on the
     /// way back to the service.
     /// </summary>
-    public static class ConnectModelsAdapter
+    public static partial class ConnectModelsAdapter
     {
         /// <summary>
         /// Builds a service list from the child nodes of a tree node, keeping their order and

@@ -9,7 +9,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
     /// <summary>
     /// Models Adapter for ExternalIntegration
     /// </summary>
-    public static class ConnectModelsAdapter
+    public static partial class ConnectModelsAdapter
     {
 
         /// <summary>

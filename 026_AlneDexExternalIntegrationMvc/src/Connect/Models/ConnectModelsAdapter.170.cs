@@ -11,7 +11,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
     /// direction takes a node and a service list and returns a node. The other takes a node and
     /// returns a service list. A new lookup type needs both overloads to round-trip.
     /// </summary>
-    public static class ConnectModelsAdapter
+    public static partial class ConnectModelsAdapter
     {
         /// <summary>
         /// Builds a tree node of document states from a service list. If the list has items, the

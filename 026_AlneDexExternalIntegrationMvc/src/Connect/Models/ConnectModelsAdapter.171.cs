@@ -4,7 +4,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
 {
-    public static class ConnectModelsAdapter
+    public static partial class ConnectModelsAdapter
     {
         #region MessageStatesExternalIntegration
         /// <summary>

@@ -1,20 +1,9 @@
 using System.Security.Claims;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 using System.Web;
-using Fenlalio.CommonLibrary.MvcLib.AllowedActions;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.FilterSetting;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using AlneDex.ExternalIntegration.Mvc.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Translator;
-using Fenlalio.CommonLibrary.MvcLib.TypedListProvider;
-using AlneDex.Mvc.Marketplace.FilterSettings;
-using AlneDex.Mvc.Marketplace.AllowedActions;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated;
-using AlneDex.Mvc.Marketplace.Helpers;
-using Fenlalio.CommonLibrary.Common.TranslatableOptionBase;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 

@@ -1,4 +1,3 @@
-using AlneDex.ExternalIntegration.Mvc.Connect.ViewModels;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;

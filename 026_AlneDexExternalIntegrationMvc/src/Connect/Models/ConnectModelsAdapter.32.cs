@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
-using AlneDex.ExternalIntegration.Mvc.Connect.Models.ValueNodes;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
 
@@ -202,7 +201,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models {
 		/// <summary>
 		/// Same as the plain record, plus the version number, and without audit data.
 		/// </summary>
-		public static AlneDex.ExternalIntegration.Services.Contracts.Connect.AttestationDocumentsExternalIntegrationUpdateDataContract TransformToUpdate(AttestationDocumentsExternalIntegrationModel model){
+		public static AlneDex.ExternalIntegration.Services.Contracts.Connect.AttestationDocumentsExternalIntegrationUpdateDataContract TransformToUpdate(this AttestationDocumentsExternalIntegrationModel model){
 			AlneDex.ExternalIntegration.Services.Contracts.Connect.AttestationDocumentsExternalIntegrationUpdateDataContract dc = null;
 			
 			if (model != null) {
@@ -256,7 +255,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models {
 		/// <summary>
 		/// Create records carry no version number and no audit data.
 		/// </summary>
-		public static AlneDex.ExternalIntegration.Services.Contracts.Connect.AttestationDocumentsExternalIntegrationCreateDataContract TransformToCreate(AttestationDocumentsExternalIntegrationModel model){
+		public static AlneDex.ExternalIntegration.Services.Contracts.Connect.AttestationDocumentsExternalIntegrationCreateDataContract TransformToCreate(this AttestationDocumentsExternalIntegrationModel model){
 			AlneDex.ExternalIntegration.Services.Contracts.Connect.AttestationDocumentsExternalIntegrationCreateDataContract dc = null;
 			
 			if (model != null) {

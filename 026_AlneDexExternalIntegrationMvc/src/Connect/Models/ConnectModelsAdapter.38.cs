@@ -1,11 +1,8 @@
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.ExternalIntegration.Services.Contracts.Common;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 using System.Linq;
-using AlneDex.ExternalIntegration.Services.Contracts.Equipment;
-using AlneDex.ExternalIntegration.Services.Contracts.IntegrationEquipment;
 
 
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models

@@ -2,7 +2,6 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
 {
     using System.Linq;
     using AlneDex.ExternalIntegration.Services.Contracts.Connect;
-    using AlneDex.Mvc.Marketplace;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;

@@ -1,9 +1,6 @@
-using AlneDex.Mvc.Marketplace.Connect.Models;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 using System.ComponentModel.DataAnnotations;
 using System.Web;
-using Fenlalio.CommonLibrary.MvcLib.HelpersEntities;
-using Fenlalio.CommonLibrary.MvcLib.MvcComponents.Components;
 using AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated;
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models

@@ -9,7 +9,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models {
 	/// <summary>
 	/// Class that performs transformations between MVC Models and corresponding Contracts
 	/// </summary>
-	public static class ConnectModelsAdapter {
+	public static partial class ConnectModelsAdapter {
 
         #region XTransform<AuctionExternalIntegrationCreateDataContract>
 		/// <summary>

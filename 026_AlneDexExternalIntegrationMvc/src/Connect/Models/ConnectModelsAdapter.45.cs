@@ -1,16 +1,11 @@
 using System.Web;
 using System.Linq.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Core;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Translator;
-using AlneDex.CommonBusiness.Services.Contracts.Generated;
-
-using Fenlalio.CommonLibrary.MvcLib.SampleManager;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
+
 using Services = Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.Apis.Contracts.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated;

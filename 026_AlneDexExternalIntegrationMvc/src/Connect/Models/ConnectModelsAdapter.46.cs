@@ -3,7 +3,6 @@ using AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.UI;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models

@@ -1,17 +1,11 @@
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
-using AlneDex.ExternalIntegration.Services.Contracts.Connect.Base;
 using Newtonsoft.Json.Linq;
 using AlneDex.ExternalIntegration.Mvc.Connect.Models;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.FrameworkLib;
-using AlneDex.ExternalIntegration.Mvc.Connect.Models.Grid;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.MvcLib.Base;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.FrameworkLib.Translator;
-using RowClass = Fenlalio.CommonLibrary.MvcLib.Base.RowClass;
 
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models {
     public static partial class ConnectModelsAdapter {

@@ -4,43 +4,18 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
 
 	using System.Linq;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.DAL.DML;
 	using Fenlalio.CommonLibrary.MvcBase;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
-	using Fenlalio.CommonLibrary.MvcLib.Attributes;
-	using Fenlalio.CommonLibrary.MvcLib.Attributes.Validations;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.SOA;
-	using Fenlalio.CommonLibrary.SystemTypes;
-	using AlneDex.ExternalIntegration.Services.Contracts.Connect.Extended;
 	using AlneDex.ExternalIntegration.Services.Contracts.Connect;
-	using AlneDex.Services.Marketplace.Contracts.Connect;
 	using AlneDex.Services.Marketplace.Contracts;
 	using AlneDex.CommonBusiness.Services.Contracts;
-	using AlneDex.Mvc.Marketplace.Controllers;
-	using AlneDex.Mvc.Marketplace.Controllers.Base;
-	using AlneDex.Services.Marketplace.Contracts.Connect.Extended;
-	using AlneDex.Mvc.Marketplace.Controllers.Management;
-	using AlneDex.Mvc.Marketplace.Controllers.MarketplaceGenerated;
-	using AlneDex.Mvc.Marketplace.Controllers.WorkOnTenderManagement;
-	using AlneDex.Mvc.Marketplace.Controllers.WorkOnTender;
-	using AlneDex.Mvc.Marketplace.Controllers.Connect;
-	using AlneDex.Mvc.Marketplace.Controllers.Tender;
-	using AlneDex.Mvc.Marketplace.Controllers.Tender.Container;
-	using AlneDex.Mvc.Marketplace.Models.Management;
-	using AlneDex.Mvc.Marketplace.Models;
-	using AlneDex.Mvc.Marketplace.Models.Base;
-	using AlneDex.Mvc.Marketplace.Models.Tender.Container;
-	using AlneDex.Mvc.Marketplace.Models.Tender;
-	using AlneDex.Mvc.Marketplace.Models.Connect;
-	using Fenlalio.CommonLibrary.MvcBase.Resources;
 	using Fenlalio.Translator.Services.Contracts;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.MvcLibExtension.Validations;
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using Fenlalio.CommonLibrary.MvcLibExtension.Resources;
 	using Fenlalio.CommonLibrary.Validation;
 	
 	#endregion

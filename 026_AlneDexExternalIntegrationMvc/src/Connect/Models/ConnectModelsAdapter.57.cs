@@ -6,10 +6,7 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.Mvc.Marketplace.Connect.Models;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
-using AlneDex.Services.Marketplace.Contracts.Connect;
-using AlneDex.CommonBusiness.Services.Contracts.Connect;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 

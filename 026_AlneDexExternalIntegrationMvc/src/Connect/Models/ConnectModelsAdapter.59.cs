@@ -1,8 +1,6 @@
 using System.Web;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueModels;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 
@@ -12,7 +10,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
     /// Maps the award-response form model, or a tree of them, into update records for the external
     /// integration service; fields without a value are left at the record's defaults.
     /// </summary>
-    public static class ConnectModelsAdapter
+    public static partial class ConnectModelsAdapter
     {
         /// <summary>
         /// Returns null when the model is null; otherwise a new record where only fields whose

@@ -1,4 +1,3 @@
-using AlneDex.ExternalIntegration.Mvc.Connect.Generated.Models;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

@@ -1,15 +1,9 @@
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
-using Fenlalio.CommonLibrary.ExtraLib.General;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.ExternalIntegration.Mvc.Connect.Models;
-using AlneDex.ExternalIntegration.Mvc.General;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities.Data;
-using Fenlalio.CommonLibrary.SOA.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.ExternalIntegrationServices;
-using Fenlalio.CommonLibrary.SOA.Contracts;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models

@@ -2,7 +2,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Linq;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
 
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
 {

@@ -1,25 +1,17 @@
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 using System.Linq;
 using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Services;
-using AlneDex.ExternalIntegration.Mvc.Common;
-using AlneDex.ExternalIntegration.DdcConfiguration;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.ExternalIntegration.Services.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Entities;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Converters;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.Translator.Services.Contracts;
-using MvcLibCommon = Fenlalio.CommonLibrary.MvcLib.Common;
-using Fenlalio.CommonLibrary.MvcLib.Html;
-using Fenlalio.CommonLibrary.Common.ServiceProviderTools;
 
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
 {

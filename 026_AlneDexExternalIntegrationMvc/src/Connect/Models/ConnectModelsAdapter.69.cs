@@ -8,7 +8,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
 {
-    public static class ConnectModelsAdapter
+    public static partial class ConnectModelsAdapter
     {
         /// <summary>
         /// Copies a line contract onto a model, creating the model if none is given. A null

@@ -7,7 +7,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
 {
-    public static class ConnectModelsAdapter
+    public static partial class ConnectModelsAdapter
     {
 
 		/// <summary>

@@ -7,7 +7,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models {
   /// Copies update contracts onto editable page models, setting each copied value as its own
   /// original value so the copied data starts out unchanged.
   /// </summary>
-  public static class ConnectModelsAdapter {
+  public static partial class ConnectModelsAdapter {
     public static LineQuestionExternalIntegrationModel Transform(LineQuestionExternalIntegrationModel model, AlneDex.ExternalIntegration.Services.Contracts.Connect.LineQuestionExternalIntegrationUpdateDataContract dc) {
       // A null update leaves the model as it is and returns it, possibly null; otherwise a missing
       // model is created.

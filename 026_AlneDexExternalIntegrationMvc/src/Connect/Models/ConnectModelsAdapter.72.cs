@@ -59,7 +59,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
         /// <summary>
         /// Creates Update DataContract from model instance. Model's data will be READ.
         /// </summary>
-        public static AlneDex.ExternalIntegration.Services.Contracts.Connect.NegotiationRequestOfferDataUpdateDataContract TransformToUpdate(NegotiationRequestOfferDataModel model)
+        public static AlneDex.ExternalIntegration.Services.Contracts.Connect.NegotiationRequestOfferDataUpdateDataContract TransformToUpdate(this NegotiationRequestOfferDataModel model)
         {
             AlneDex.ExternalIntegration.Services.Contracts.Connect.NegotiationRequestOfferDataUpdateDataContract result = null;
 
@@ -106,7 +106,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
         /// <summary>
         /// Creates Create DataContract from model instance. Model's data will be READ.
         /// </summary>
-        public static AlneDex.ExternalIntegration.Services.Contracts.Connect.NegotiationRequestOfferDataCreateDataContract TransformToCreate(NegotiationRequestOfferDataModel model)
+        public static AlneDex.ExternalIntegration.Services.Contracts.Connect.NegotiationRequestOfferDataCreateDataContract TransformToCreate(this NegotiationRequestOfferDataModel model)
         {
             AlneDex.ExternalIntegration.Services.Contracts.Connect.NegotiationRequestOfferDataCreateDataContract result = null;
 

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Contracts.Serialization;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;

@@ -13,8 +13,8 @@ using Fenlalio.CommonLibrary.SOA;
 using AlneDex.ExternalIntegration.Mvc;
 using AlneDex.ExternalIntegration.Mvc.Connect;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
-
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
+
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
 {
     public static partial class ConnectModelsAdapter

@@ -1,8 +1,7 @@
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Common.Attributes;
 using System.Runtime.Serialization;
-using AlneDex.CommonBusiness.SOA;
 using Fenlalio.CommonLibrary.Common.Helpers;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
@@ -12,8 +11,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using AlneDex.CommonBusiness.Services.Contracts.Enums;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models {

@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Models.OrganizationUnit;
 
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 

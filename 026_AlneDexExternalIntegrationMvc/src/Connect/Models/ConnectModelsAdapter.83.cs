@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 using System.Linq;
-using Fenlalio.CommonLibrary.Common.Management;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;

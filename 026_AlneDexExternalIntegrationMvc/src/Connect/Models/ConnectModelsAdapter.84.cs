@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Web;
-using System.Web.Resources;
 using System.Security.Cryptography.X509Certificates;
 
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
@@ -9,18 +8,8 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Models;
-using AlneDex.Services.Marketplace.Contracts.Company;
-using AlneDex.Marketplace.Services.Contracts.Validation;
-using Fenlalio.CommonLibrary.Persistency.Criteria;
-using AlneDex.Marketplace.Services.Contracts.Document;
-using AlneDex.Services.Marketplace.Contracts.Document;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ModelJson;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Models.Files;
-using Fenlalio.CommonLibrary.Common.Validation.Type;
-using Fenlalio.CommonLibrary.ServiceLib.Contracts.Files;
 
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
 {

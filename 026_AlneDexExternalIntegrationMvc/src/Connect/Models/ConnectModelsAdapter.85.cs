@@ -11,7 +11,6 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.Services.Contracts.InputFields;
     using Fenlalio.CommonLibrary.SOA;
 
     public static partial class ConnectModelsAdapter

@@ -9,7 +9,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.SOA;
     using AlneDex.ExternalIntegration.Services.Contracts.Connect;
-    public static class ConnectModelsAdapter
+    public static partial class ConnectModelsAdapter
     {
         /// <summary>
         /// Returns null for a null model. InternalUID is always copied, and optional fields are

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Rest;
 using AlneDex.ExternalIntegration.Mvc.Connect.Models;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 using Fenlalio.CommonLibrary.MvcLib.Models;

@@ -2,8 +2,6 @@ using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.ExtensionMethods;
-using Fenlalio.CommonLibrary.MvcLib.MVC;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 

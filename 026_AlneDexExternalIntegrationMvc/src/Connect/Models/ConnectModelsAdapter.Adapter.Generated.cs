@@ -1,10 +1,7 @@
 using System;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Common.Entities;
-using Fenlalio.CommonLibrary.Common.Entities.Marketplace;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using AlneDex.ExternalIntegration.Mvc.Connect.Models;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated;

@@ -1,10 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.ModelsLib;
-using Fenlalio.CommonLibrary.ModelState;
-using Fenlalio.CommonLibrary.ModelsLib.Attributes;
 using System.ComponentModel.DataAnnotations;
-using Fenlalio.CommonLibrary.Http;
 
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
 {

@@ -1,7 +1,6 @@
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models 
 {
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-	using Fenlalio.CommonLibrary.SOA.Fields;
 	using AlneDex.ExternalIntegration.Mvc.Connect.Models;
     using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 		 

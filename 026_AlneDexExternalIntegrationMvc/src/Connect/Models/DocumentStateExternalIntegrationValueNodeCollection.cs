@@ -5,7 +5,6 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeCollections;
     using ServiceContracts = AlneDex.ExternalIntegration.Services.Contracts;
 
     /// <summary>

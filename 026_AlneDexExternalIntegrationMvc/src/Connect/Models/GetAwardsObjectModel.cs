@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.Common.Utils;
 using AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated;
 
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models

@@ -2,7 +2,6 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
 {
 	using System;
 	using AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated;
-	using AlneDex.ExternalIntegration.Mvc.Connect.Command;
 	
 	/// <summary>
 	/// GetProcedureStateObjectModelValueNode class that is used to work with GetProcedureStateObject. This object inherits from the GetProcedureStateObjectModelValueNodeGenerated and therefore is an value node.

@@ -2,7 +2,6 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
 {
 	using System;
 	using AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated;
-	using AlneDex.ExternalIntegration.Mvc.Connect.Command;
 	
 	/// <summary>
 	/// GetProcedureStateResponseModelValueNode class that is used to work with GetProcedureStateResponse. This object inherits from the GetProcedureStateResponseModelValueNodeGenerated and therefore is an value node.

@@ -2,7 +2,6 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
 {
 	using System;
 	using AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated;
-	using AlneDex.ExternalIntegration.Mvc.Connect.Command;
 	
 	/// <summary>
 	/// GetProcurementContractsObjectModelValueNode class that is used to work with GetProcurementContractsObject. This object inherits from the GetProcurementContractsObjectModelValueNodeGenerated and therefore is an value node.

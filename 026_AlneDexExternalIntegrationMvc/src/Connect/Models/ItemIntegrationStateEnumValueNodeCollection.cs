@@ -1,11 +1,8 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.MetaData; 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Selection;
 
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
-using Fenlalio.CommonLibrary.MvcLib.Validation.Collections;
 
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
 {

@@ -1,4 +1,3 @@
-using MvcValueNodeGenericGuidPrimaryKeyBase = Fenlalio.CommonLibrary.MvcLib.Models.MvcValueNodeGenericGuidPrimaryKeyBase<AlneDex.ExternalIntegration.Mvc.Connect.Models.JuryObjectModel>;
 
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
 {

@@ -1,4 +1,3 @@
-using MvcValueNodeCollectionGenericGuidPrimaryKeyBase = Fenlalio.CommonLibrary.MvcLib.Models.MvcValueNodeCollectionGenericGuidPrimaryKeyBase<AlneDex.ExternalIntegration.Mvc.Connect.Models.JuryObjectModelValueNode, AlneDex.ExternalIntegration.Mvc.Connect.Models.JuryObjectModel>;
 
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
 {

@@ -2,7 +2,6 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
 {
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.CustomValueTypes.StringValueTypes;
     
     
     /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
-using AlneDex.ExternalIntegration.Mvc.Convert;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 

@@ -1,6 +1,4 @@
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.Translator.Services.Contracts.GlobalTranslations;
-using AlneDex.CommonBusiness.Services.Contracts.GlobalSettingss;
  
 
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models {

@@ -1,7 +1,5 @@
-using AlneDex.CommonBusiness.Services.Contracts.GlobalSettingss;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.Translator.Services.Contracts.GlobalTranslations;
 
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models {
     /// <summary>

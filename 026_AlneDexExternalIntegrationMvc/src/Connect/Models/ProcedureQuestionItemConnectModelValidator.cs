@@ -1,12 +1,7 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Validations;
-using Fenlalio.CommonLibrary.MvcLib.Validators;
-using Fenlalio.CommonLibrary.Services.Contracts.Base;
-using Fenlalio.Translator.Services.Client.GlobalTranslationss;
 using Fenlalio.CommonLibrary.MvcLib;
-using AlneDex.CommonBusiness.Services.Client.GlobalSettingss;
 
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models {
     /// <summary>

@@ -1,12 +1,8 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Validators;
-using Fenlalio.CommonLibrary.Services.Contracts.Base;
 
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models {
     [System.Serializable]

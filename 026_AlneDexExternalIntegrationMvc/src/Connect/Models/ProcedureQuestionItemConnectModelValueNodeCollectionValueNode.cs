@@ -1,8 +1,5 @@
-using AlneDex.CommonBusiness.Services.Contracts.GlobalSettingss;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Collections;
-using Fenlalio.Translator.Services.Contracts.GlobalTranslations;
 
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models {
     /// <summary>

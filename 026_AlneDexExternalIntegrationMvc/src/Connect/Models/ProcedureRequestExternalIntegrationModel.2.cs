@@ -5,7 +5,7 @@ using AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated;
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
 {
     [Serializable]
-    public class ProcedureRequestExternalIntegrationModel : ProcedureRequestExternalIntegrationModelGenerated
+    public partial class ProcedureRequestExternalIntegrationModel : ProcedureRequestExternalIntegrationModelGenerated
     {
     }
 

@@ -2,8 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated;
-using AlneDex.ExternalIntegration.Mvc.Connect.Enums;
-using AlneDex.Infrastructure.SchemaModelSerialization;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 

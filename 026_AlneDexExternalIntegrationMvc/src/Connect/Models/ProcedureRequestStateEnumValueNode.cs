@@ -3,8 +3,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 using AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated;
-using AlneDex.ExternalIntegration.Mvc.Connect.Enums;
-using AlneDex.Infrastructure.SchemaModelSerialization;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 

@@ -2,7 +2,6 @@ using System;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeCollections;
 
 using Fenlalio.CommonLibrary.MvcLib.Models;
 

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.Common;
 using Newtonsoft.Json.Serialization;
-using System.Web.Script.Serialization;
 using AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated;
 
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models

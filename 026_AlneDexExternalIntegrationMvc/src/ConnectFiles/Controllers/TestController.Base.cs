@@ -6,7 +6,7 @@ using Fenlalio.CommonLibrary.Threading;
 
 namespace AlneDex.ExternalIntegration.Mvc.ConnectFiles.Controllers
 {
-	public class TestController : VortalControllerBase
+	public class TestController : FenlalioControllerBase
 	{
 		/// <summary>
 		/// Health check. The sleeps and the flags for reaching the backend and the database are

@@ -6,7 +6,7 @@ using Fenlalio.CommonLibrary.Threading;
 
 namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Controllers
 {
-	public class TestController : VortalControllerBase
+	public class TestController : FenlalioControllerBase
 	{
 		/// <summary>
 		/// Health check for the auctions service. The delay and reach flags go straight to the base

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Common.TypeHelpers;
 
 namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models {
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections.ObjectModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using AlneDex.ExternalIntegration.Mvc.Eauctions.Models.Generated;
 
 namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models

@@ -5,7 +5,6 @@ namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models
 	using System.Web.Mvc;
 	using AlneDex.ExternalIntegration.Services.Contracts.Eauctions;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MvcLib.Models.Validation;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.SOA;

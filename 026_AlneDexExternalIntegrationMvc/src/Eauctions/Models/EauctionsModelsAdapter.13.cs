@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using JetBrains.Annotations;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.ExternalIntegration.Services.Contracts.Eauctions;
+using JetBrains.Annotations;
 
 namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models
 {

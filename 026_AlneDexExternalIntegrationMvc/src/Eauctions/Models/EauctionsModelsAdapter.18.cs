@@ -8,7 +8,7 @@ using System.Linq;
 
 namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models
 {
-    public static class EauctionsModelsAdapter
+    public static partial class EauctionsModelsAdapter
     {
           /// <summary>
           /// Fills a form model from the service record, creating one when model is null; a null

@@ -1,15 +1,12 @@
 using System;
 using System.Linq;
 using System.Web;
-using Fenlalio.CommonLibrary.MvcLib.Adapters;
 using AlneDex.ExternalIntegration.Services.Contracts.Eauctions;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.Common.LEP.Attributes;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 
 namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models
 {

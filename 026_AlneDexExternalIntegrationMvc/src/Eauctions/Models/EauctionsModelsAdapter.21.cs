@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using System.Collections.Generic;
@@ -12,7 +11,7 @@ using System.Linq;
 
 namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models
 {
-    public static class EauctionsModelsAdapter
+    public static partial class EauctionsModelsAdapter
     {
         
         /// <summary>

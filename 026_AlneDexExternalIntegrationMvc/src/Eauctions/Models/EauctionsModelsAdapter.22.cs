@@ -2,12 +2,10 @@ using System.Linq;
 using AlneDex.ExternalIntegration.Mvc.Eauctions.Models;
 using AlneDex.ExternalIntegration.Services.Contracts.Eauctions;
 using AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated;
-using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.Enums;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Utilities.FileAccess;
 
 namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models
 {

@@ -15,7 +15,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models
     /// Static mapper between bid view models and service contracts. It holds no state, so every
     /// call works only on the arguments it is given.
     /// </summary>
-    public static class EauctionsModelsAdapter
+    public static partial class EauctionsModelsAdapter
     {
         #region Create
 		/// <summary>

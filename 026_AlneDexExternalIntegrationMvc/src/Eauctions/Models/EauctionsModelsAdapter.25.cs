@@ -3,10 +3,7 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Models;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Translation.Helpers;
-using Fenlalio.CommonLibrary.Utils;
 
 namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models
 {
@@ -97,7 +94,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models
         /// </summary>
         public static NodeBase<SectionResultContractModelValueNode> Transform(NodeBase<SectionResultContractModelValueNode> list, SectionResultContractCUDListDataContract dc)
         {
-            return ModelsAdapterHelper.TransformLists(
+            return ModelsAdapterHelper.TransformLists<SectionResultContractCUDListDataContract, SectionResultContractCreateDataContract, SectionResultContractUpdateDataContract, SectionResultContractModelValueNode, SectionResultContractModel>(
                 dc: dc,
                 list: list,
                 model: new NodeBase<SectionResultContractModelValueNode>(),
@@ -181,7 +178,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models
         /// </summary>
         public static NodeBase<OfferContractModelValueNode> Transform(NodeBase<OfferContractModelValueNode> list, OfferContractCUDListDataContract dc)
         {
-            return ModelsAdapterHelper.TransformLists(
+            return ModelsAdapterHelper.TransformLists<OfferContractCUDListDataContract, OfferContractCreateDataContract, OfferContractUpdateDataContract, OfferContractModelValueNode, OfferContractModel>(
                 dc: dc,
                 list: list,
                 model: new NodeBase<OfferContractModelValueNode>(),
@@ -264,7 +261,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models
         /// </summary>
         public static NodeBase<BidContractModelValueNode> Transform(NodeBase<BidContractModelValueNode> list, BidContractCUDListDataContract dc)
         {
-            return ModelsAdapterHelper.TransformLists(
+            return ModelsAdapterHelper.TransformLists<BidContractCUDListDataContract, BidContractCreateDataContract, BidContractUpdateDataContract, BidContractModelValueNode, BidContractModel>(
                 dc: dc,
                 list: list,
                 model: new NodeBase<BidContractModelValueNode>(),

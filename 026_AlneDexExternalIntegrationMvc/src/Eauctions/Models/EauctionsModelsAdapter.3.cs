@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Nodes;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.SOA;
 

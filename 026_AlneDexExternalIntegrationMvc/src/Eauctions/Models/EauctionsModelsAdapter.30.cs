@@ -4,8 +4,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Enums;
-using Fenlalio.CommonLibrary.Services.Contracts.Utils;
 
 namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models
 {

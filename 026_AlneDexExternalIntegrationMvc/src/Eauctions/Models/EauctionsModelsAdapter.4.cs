@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.SOA.Filters;
 
 namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models
 {

@@ -2,25 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
-using AlneDex.CommonBusiness.Services.Contracts.MasterData.DataContracts;
-using AlneDex.CommonBusiness.Services.Contracts.Organization.DataContracts;
 using AlneDex.ExternalIntegration.Services.Contracts.Eauctions;
-using AlneDex.Services.Marketplace.Contracts.Harvest.DataContracts;
-using Fenlalio.CommonLibrary.Common.Enums.Audit;
-using Fenlalio.CommonLibrary.Common.Enums.Mvc;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.Common.LanguageCode;
-using Fenlalio.CommonLibrary.Common.Proxy;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.ImportExport;
-using Fenlalio.CommonLibrary.MvcLib.Models.ImportExport.Excel;
-using Fenlalio.CommonLibrary.MvcLib.TemplateModels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewDataPacker;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.Translator.Services.Contracts.BusinessLogic.DataContracts;
 
 namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models
 {

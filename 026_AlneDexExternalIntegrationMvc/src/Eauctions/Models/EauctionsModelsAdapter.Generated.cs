@@ -5,7 +5,6 @@ namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models
     using System.Web.Mvc;
     using System.Linq;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Resources;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.SOA;
@@ -16,11 +15,6 @@ namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models
     using Fenlalio.CommonLibrary.Services.Contracts.Configuration;
     using Fenlalio.Translator.Services.Contracts;
     using AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated;
-    using AlneDex.Services.Marketplace.Contracts.UserRoles;
-    using AlneDex.Mvc.Marketplace.Models;
-    using AlneDex.Services.Marketplace.Contracts.Contracts.Generated;
-    using Fenlalio.CommonLibrary.MvcBase.AutocompleteComboBox;
-    using Fenlalio.Translator.Services.Contracts.Generated;
     
 
     public static partial class EauctionsModelsAdapter

@@ -2,7 +2,6 @@ namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models
 {
     using System;
     using System.Linq;
-    using AlneDex.ExternalIntegration.Services.Contracts.Base;
     using AlneDex.ExternalIntegration.Services.Contracts.Eauctions;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;

@@ -1,11 +1,7 @@
 using System.Web;
 using AlneDex.ExternalIntegration.Mvc.Eauctions.Models;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.Mvc.Marketplace.Tables;
-using Fenlalio.CommonLibrary.MvcBase.Models.Detail;
-using Fenlalio.CommonLibrary.MvcLib.Models.DataTable;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Source.Enums;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;

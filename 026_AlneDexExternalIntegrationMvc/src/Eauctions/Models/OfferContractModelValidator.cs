@@ -1,6 +1,4 @@
 using System;
-using Fenlalio.CommonLibrary.Common.Types;
-using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.ExternalIntegration.Mvc.Eauctions.Models.Generated;
 

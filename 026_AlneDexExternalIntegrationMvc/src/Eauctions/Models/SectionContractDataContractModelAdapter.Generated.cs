@@ -4,7 +4,6 @@ namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models
     using System.Web;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Resources;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.SOA;
@@ -15,11 +14,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models
     using Fenlalio.CommonLibrary.Services.Contracts.Configuration;
     using Fenlalio.Translator.Services.Contracts;
     using AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated;
-    using AlneDex.Services.Marketplace.Contracts.UserRoles;
-    using AlneDex.Mvc.Marketplace.Models;
     using AlneDex.CommonBusiness.Services.Contracts;
-    using Fenlalio.CommonLibrary.MvcBase.AutocompleteComboBox;
-    using Fenlalio.Translator.Services.Contracts.Generated;
     
 
     public static partial class EauctionsModelsAdapter

@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Common.Types;
 using AlneDex.ExternalIntegration.Mvc.Eauctions.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 

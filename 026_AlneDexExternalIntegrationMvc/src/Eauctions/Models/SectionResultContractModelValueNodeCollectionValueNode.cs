@@ -1,12 +1,7 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.ComponentModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.FormElements;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.FormElements.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.MvcLib.Translation;
 using AlneDex.ExternalIntegration.Services.Contracts.Eauctions;
 using AlneDex.ExternalIntegration.Mvc.Eauctions.Models;
 

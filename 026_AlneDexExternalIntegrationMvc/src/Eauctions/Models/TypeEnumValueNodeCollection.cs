@@ -1,9 +1,7 @@
 using System;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.FormElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.TypeLib.Reflection;
 using AlneDex.ExternalIntegration.Mvc.Eauctions.Models;
 using AlneDex.ExternalIntegration.Services.Contracts.Eauctions;
 

@@ -2,7 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 using AlneDex.ExternalIntegration.Mvc.Eauctions.Models;
 
 namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models

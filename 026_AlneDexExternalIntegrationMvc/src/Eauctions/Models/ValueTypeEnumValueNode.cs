@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.FormElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.ExternalIntegration.Mvc.Eauctions.Models;
 using AlneDex.ExternalIntegration.Services.Contracts.Eauctions;

@@ -1,12 +1,8 @@
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Services.Contracts.Enums;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Requests;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.ExternalIntegration.Services.Contracts.Eauctionsds;
-using AlneDex.ExternalIntegration.Services.Contracts.Eauctionsds.Requests;
 #pragma warning disable 1591
 
 namespace AlneDex.ExternalIntegration.Mvc.Eauctionsds.Models

@@ -2,10 +2,7 @@ using System.Web;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using AlneDex.ExternalIntegration.Services.Contracts.Eauctionsds;
-using AlneDex.CommonBusiness.Services.Contracts.Models;
 using AlneDex.ExternalIntegration.Services.Contracts.Eauctionsds.Generated;
-using AlneDex.CommonBusiness.Services.Contracts.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.CUD;
 
 namespace AlneDex.ExternalIntegration.Mvc.Eauctionsds.Models
 {

@@ -6,7 +6,6 @@
 #region Using Directives
 
 
-using AlneDex.ExternalIntegration.Resources;
 using AlneDex.ExternalIntegration.Services.Contracts.Eauctionsds;
 using System.Linq;
 using System.Web;

@@ -1,8 +1,6 @@
 using AlneDex.ExternalIntegration.Services.Contracts.Eauctionsds.Generated;
 using AlneDex.ExternalIntegration.Services.Contracts.Eauctionsds;
-using Fenlalio.CommonLibrary.MvcLib.Filtering;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.Common.Validation;
 
 namespace AlneDex.ExternalIntegration.Mvc.Eauctionsds.Models
 {

@@ -2,9 +2,6 @@ using System;
 
 using AlneDex.ExternalIntegration.Services.Contracts.Eauctionsds;
 
-using Fenlalio.CommonLibrary.MvcBase.Models;
-using AlneDex.ExternalIntegration.Services.Contracts.Eauctionsds.Tenders;
-using Fenlalio.CommonLibrary.Common.Enums;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace AlneDex.ExternalIntegration.Mvc.Eauctionsds.Models

@@ -2,7 +2,6 @@ using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using AlneDex.Mvc.Marketplace.Models.Marketplace;
 using AlneDex.ExternalIntegration.Services.Contracts.Eauctionsds;
 
 namespace AlneDex.ExternalIntegration.Mvc.Eauctionsds.Models

@@ -5,31 +5,17 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Resources;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.ExternalIntegration.Services.Contracts.Eauctionsds;
-using Fenlalio.CommonLibrary.MvcLib.Types;
 using AlneDex.ExternalIntegration.Services.Contracts.Eauctionsds.Generated;
 using BiddingQuantitativeItemsContractCreateDataContract = AlneDex.ExternalIntegration.Services.Contracts.Eauctionsds.BiddingQuantitativeItemsContractCreateDataContract;
 using BiddingQuantitativeItemsContractModel = AlneDex.ExternalIntegration.Mvc.Eauctionsds.Models.BiddingQuantitativeItemsContractModel;
 using BiddingQuantitativeItemsContractModelValueNode = AlneDex.ExternalIntegration.Mvc.Eauctionsds.Models.BiddingQuantitativeItemsContractModelValueNode;
 using BiddingQuantitativeItemsContractUpdateDataContract = AlneDex.ExternalIntegration.Services.Contracts.Eauctionsds.BiddingQuantitativeItemsContractUpdateDataContract;
-using Fenlalio.CommonLibrary.Security.Cryptography;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.ExternalIntegration.Mvc.Eauctionsds.Models;
-using Fenlalio.CommonLibrary.SOA.TypedFilter;
 using BidderListContractModel = AlneDex.ExternalIntegration.Mvc.Eauctionsds.Models.BidderListContractModel;
 using BidderListContractModelValueNode = AlneDex.ExternalIntegration.Mvc.Eauctionsds.Models.BidderListContractModelValueNode;
-using GroupTreeModelContractModel = AlneDex.ExternalIntegration.Mvc.Eauctionsds.Models.GroupTreeModelContractModel;
-using GroupTreeModelContractModelValueNode = AlneDex.ExternalIntegration.Mvc.Eauctionsds.Models.GroupTreeModelContractModelValueNode;
-using GroupTreeModelContractView = AlneDex.ExternalIntegration.Mvc.Eauctionsds.Models.GroupTreeModelContractView;
-using GroupTreeModelContractColumns = AlneDex.ExternalIntegration.Mvc.Eauctionsds.Models.GroupTreeModelContractView.GroupTreeModelContractColumns;
-using Fenlalio.CommonLibrary.Resources.Saml2;
-using Fenlalio.CommonLibrary.MvcLib.Events;
-using Fenlalio.CommonLibrary.MvcLib.Events.EventArguments;
-using Fenlalio.CommonLibrary.MvcLib.Events.Views;
-using CUDOperation = Fenlalio.CommonLibrary.MvcLib.Types.CUDOperation;
-using AlneDex.ExternalIntegration.Mvc.Eauctionsds.ViewModels;
 
 namespace AlneDex.ExternalIntegration.Mvc.Eauctionsds.Models
 {

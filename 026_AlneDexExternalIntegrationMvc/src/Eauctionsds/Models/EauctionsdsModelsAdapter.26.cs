@@ -5,11 +5,9 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Services.Contracts.Requests;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.ExternalIntegration.Services.Contracts.Eauctionsds;
-using AlneDex.ExternalIntegration.Services.Contracts.Eauctionsds.Requests;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 namespace AlneDex.ExternalIntegration.Mvc.Eauctionsds.Models

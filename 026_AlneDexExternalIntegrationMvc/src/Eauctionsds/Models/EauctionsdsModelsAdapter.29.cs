@@ -10,7 +10,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Eauctionsds.Models
     /// <summary>
     /// Mvc Models Adapter
     /// </summary>
-    public static class EauctionsdsModelsAdapter
+    public static partial class EauctionsdsModelsAdapter
     {
         /// <summary>
         /// Transforms collections of BiddingPriceListItemsContractModelValueNode into BiddingPriceListItemsContractCUDListDataContract

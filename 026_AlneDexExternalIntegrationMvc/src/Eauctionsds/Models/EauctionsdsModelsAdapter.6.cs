@@ -10,7 +10,6 @@ namespace AlneDex.ExternalIntegration.Mvc.Eauctionsds.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Scripts;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
 
     public static partial class EauctionsdsModelsAdapter

@@ -1,14 +1,10 @@
 using System;
 using System.Dynamic;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using AlneDex.ExternalIntegration.Services.Contracts.Connect.Business;
 using Fenlalio.Translator;
-using Fenlalio.Translator.Models;
 
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated
 {

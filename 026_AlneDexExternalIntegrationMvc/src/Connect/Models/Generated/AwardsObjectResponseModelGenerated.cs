@@ -5,9 +5,6 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated
   using Fenlalio.CommonLibrary.MvcLib.Models;
   using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
   using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-  using Fenlalio.CommonLibrary.Common.Logging.Contracts;
-  using Fenlalio.CommonLibrary.Common.DataContract.Filters;
-  using Fenlalio.CommonLibrary.Common.Utils.Extensions;
 
   
   /// <summary>

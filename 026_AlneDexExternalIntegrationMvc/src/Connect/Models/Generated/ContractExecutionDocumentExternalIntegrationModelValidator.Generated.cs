@@ -3,7 +3,6 @@
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated
 {
 	using System;
-	using Fenlalio.CommonLibrary.DataTypes.Generic;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using AlneDex.ExternalIntegration.Mvc.Connect.Models;
 	

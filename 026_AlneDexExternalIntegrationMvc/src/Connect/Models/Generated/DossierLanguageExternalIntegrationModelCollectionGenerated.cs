@@ -4,8 +4,6 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.References;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeCollections;
 
     #region BusinessEntity
 

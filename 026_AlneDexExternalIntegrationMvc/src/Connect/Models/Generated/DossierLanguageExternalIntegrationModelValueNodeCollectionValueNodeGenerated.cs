@@ -3,7 +3,6 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated
     using System;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeCollections;
 
     #region BusinessEntity
 

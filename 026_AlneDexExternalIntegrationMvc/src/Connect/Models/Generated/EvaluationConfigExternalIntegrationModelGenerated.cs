@@ -3,7 +3,6 @@ using System.Web;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Validators;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated

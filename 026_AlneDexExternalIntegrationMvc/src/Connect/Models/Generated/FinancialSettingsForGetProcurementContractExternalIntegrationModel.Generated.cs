@@ -1,12 +1,8 @@
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated
 {
     using System;
-    using System.LinqExpressionBuilder;
-    using System.LinqExpressionBuilder.ValueMappers;
-    using System.LinqExpressionBuilder.ValueMappers.Models;
     using System.Linq.Expressions;
     using System.Security.Principal;
-    using AutoMapper;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -76,13 +72,13 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated
         private Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode _fiduciaryEntityDescription;
         private Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode _fiduciaryEntityAccountNumber;
         private Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode _fiduciaryEntityNIT;
-        private AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated.DocumentSimpleExternalIntegrationModelValueNode _fiduciaryEntityAttachment;
+        private AlneDex.ExternalIntegration.Mvc.Connect.Models.DocumentSimpleExternalIntegrationModelValueNode _fiduciaryEntityAttachment;
         private Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode _definePaymentPlan;
         private Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode _defineAdvancedPayments;
         private Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode _advancedPaymentPercentage;
         private Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode _valueOfAdvancedPayment;
         private Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode _advancedPaymentIndependentProperty;
-        private AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated.AmortizationPlanExternalIntegrationModelValueNodeCollectionValueNode _amortizationPlan;
+        private AlneDex.ExternalIntegration.Mvc.Connect.Models.AmortizationPlanExternalIntegrationModelValueNodeCollectionValueNode _amortizationPlan;
         private Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode _paymentConditionPaymentMethod;
         private Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode _paymentConditionInvoicePaymentDeadline;
         
@@ -186,7 +182,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated
         
         public virtual Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode FiduciaryEntityNIT { get { return _fiduciaryEntityNIT; } protected set { _fiduciaryEntityNIT = value; } }
         
-        public virtual AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated.DocumentSimpleExternalIntegrationModelValueNode FiduciaryEntityAttachment { get { return _fiduciaryEntityAttachment; } protected set { _fiduciaryEntityAttachment = value; } }
+        public virtual AlneDex.ExternalIntegration.Mvc.Connect.Models.DocumentSimpleExternalIntegrationModelValueNode FiduciaryEntityAttachment { get { return _fiduciaryEntityAttachment; } protected set { _fiduciaryEntityAttachment = value; } }
         
         public virtual Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode DefinePaymentPlan { get { return _definePaymentPlan; } protected set { _definePaymentPlan = value; } }
         
@@ -198,7 +194,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated
         
         public virtual Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode AdvancedPaymentIndependentProperty { get { return _advancedPaymentIndependentProperty; } protected set { _advancedPaymentIndependentProperty = value; } }
         
-        public virtual AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated.AmortizationPlanExternalIntegrationModelValueNodeCollectionValueNode AmortizationPlan { get { return _amortizationPlan; } protected set { _amortizationPlan = value; } }
+        public virtual AlneDex.ExternalIntegration.Mvc.Connect.Models.AmortizationPlanExternalIntegrationModelValueNodeCollectionValueNode AmortizationPlan { get { return _amortizationPlan; } protected set { _amortizationPlan = value; } }
         
         public virtual Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode PaymentConditionPaymentMethod { get { return _paymentConditionPaymentMethod; } protected set { _paymentConditionPaymentMethod = value; } }
         
@@ -373,7 +369,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated
             
             // The attachment is a model-valued node. Clone copies it deeply instead of sharing the
             // instance.
-            FiduciaryEntityAttachment = new AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated.DocumentSimpleExternalIntegrationModelValueNode();
+            FiduciaryEntityAttachment = new AlneDex.ExternalIntegration.Mvc.Connect.Models.DocumentSimpleExternalIntegrationModelValueNode();
             this.AddChildNode(FiduciaryEntityAttachment);
             
             DefinePaymentPlan = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode();
@@ -393,7 +389,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated
             
             // The amortization plan is a collection node whose value holds one child node per plan
             // entry. Clone rebuilds that value entry by entry.
-            AmortizationPlan = new AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated.AmortizationPlanExternalIntegrationModelValueNodeCollectionValueNode();
+            AmortizationPlan = new AlneDex.ExternalIntegration.Mvc.Connect.Models.AmortizationPlanExternalIntegrationModelValueNodeCollectionValueNode();
             this.AddChildNode(AmortizationPlan);
             
             PaymentConditionPaymentMethod = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode();
@@ -403,7 +399,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated
             this.AddChildNode(PaymentConditionInvoicePaymentDeadline);
             
             // The validator is set after all nodes exist, so it never sees a partly built model.
-            this.Validator = new AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated.FinancialSettingsForGetProcurementContractExternalIntegrationModelValidator(); 
+            this.Validator = new AlneDex.ExternalIntegration.Mvc.Connect.Models.FinancialSettingsForGetProcurementContractExternalIntegrationModelValidator(); 
         }
         
         
@@ -429,7 +425,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated
         {
             // The object is created through the concrete type, so the result can be returned as
             // that type and not as the abstract base.
-            FinancialSettingsForGetProcurementContractExternalIntegrationModel o = new AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated.FinancialSettingsForGetProcurementContractExternalIntegrationModel();
+            FinancialSettingsForGetProcurementContractExternalIntegrationModel o = new AlneDex.ExternalIntegration.Mvc.Connect.Models.FinancialSettingsForGetProcurementContractExternalIntegrationModel();
 		
 		    // Only node values are copied. Dirty state is not transferred, so the copy's IsDirty
 		    // reflects whatever assigning a value does to a node.
@@ -496,7 +492,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated
 			{
 				// A fresh container is built so that adding entries to the copy cannot change the
 				// original's plan.
-				o.AmortizationPlan.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated.AmortizationPlanExternalIntegrationModelValueNode>();
+				o.AmortizationPlan.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.ExternalIntegration.Mvc.Connect.Models.AmortizationPlanExternalIntegrationModelValueNode>();
 				
 				// Entries are added in the original's enumeration order. For example, a plan with
 				// three entries yields three cloned entries in the same order.
@@ -504,7 +500,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated
 				{
                     // Each entry's model is cloned with markAsNew and wrapped in a new node.
                     // Neither the node nor the model is shared with the original.
-                    o.AmortizationPlan.Value.AddChildNode(new AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated.AmortizationPlanExternalIntegrationModelValueNode(item.Value.Clone(markAsNew)));
+                    o.AmortizationPlan.Value.AddChildNode(new AlneDex.ExternalIntegration.Mvc.Connect.Models.AmortizationPlanExternalIntegrationModelValueNode(item.Value.Clone(markAsNew)));
 				}
 			}
             o.PaymentConditionPaymentMethod.Value = this.PaymentConditionPaymentMethod.Value;

@@ -3,9 +3,6 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.MetaData;
-using Fenlalio.CommonLibrary.Common.Utils;
-using AlneDex.Mvc.Marketplace.Controllers;
 using AlneDex.ExternalIntegration.Mvc.Connect.Models;
 
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated

@@ -6,7 +6,6 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated
 	using AlneDex.ExternalIntegration.Mvc.Connect.Models;	
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.MvcLib.Models.AbstractFactory;
 
 	/// <summary>
 	/// The GetProcurementContractsObjectModelValueNodeGenerated class is a ValueNode of GetProcurementContractsObjectModel. This ValueNode class has similar API for it's value 

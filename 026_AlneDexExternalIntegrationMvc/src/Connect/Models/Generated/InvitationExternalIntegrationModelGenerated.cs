@@ -1,14 +1,9 @@
 using System;
-using Fenlalio.CommonLibrary.Common.DataContracts;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.Validation.Entities;
-using Fenlalio.CommonLibrary.MvcLib.Validation.Collections;
 
-using Fenlalio.Translator.MvcLib.Translation;
-using Fenlalio.Translator.Services.Contracts.Translator;
 
 using AlneDex.ExternalIntegration.Mvc.Connect.Models;
 

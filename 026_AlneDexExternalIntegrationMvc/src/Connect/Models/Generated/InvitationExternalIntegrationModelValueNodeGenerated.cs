@@ -1,10 +1,7 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.EqualityComparers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Validators;
-using Fenlalio.CommonLibrary.MvcLib.MetaData; 
 
 using AlneDex.ExternalIntegration.Mvc.Connect.Models;
 

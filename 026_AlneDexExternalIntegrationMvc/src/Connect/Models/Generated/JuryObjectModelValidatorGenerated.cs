@@ -1,7 +1,5 @@
 using System;
 
-using Fenlalio.CommonLibrary.Common.DataContracts;
-using Fenlalio.CommonLibrary.MvcLib.Models.Validators;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 

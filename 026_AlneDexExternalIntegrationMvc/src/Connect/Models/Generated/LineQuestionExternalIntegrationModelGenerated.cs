@@ -6,9 +6,6 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MvcLib.Modularity.Handlers;
-	using Fenlalio.CommonLibrary.MvcLib.Integration;
-	using Fenlalio.CommonLibrary.MvcLib.EntityCache;
 
 	using AlneDex.ExternalIntegration.Mvc.Connect.Models;
 

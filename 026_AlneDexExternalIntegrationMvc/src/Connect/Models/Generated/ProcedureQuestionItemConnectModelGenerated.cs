@@ -2,7 +2,6 @@ using System;
 using System.Resources;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;

@@ -1,7 +1,5 @@
 using System;
 using System.Resources;
-using Fenlalio.CommonLibrary.Utilities;
-using Fenlalio.CommonLibrary.MvcLib.Logic;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;

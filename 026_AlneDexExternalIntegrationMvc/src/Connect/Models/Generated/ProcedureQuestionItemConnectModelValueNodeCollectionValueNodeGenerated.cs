@@ -1,7 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using System.Web.Mvc;
-using Fenlalio.Translator.Services.Contracts.GlobalTranslations;
-using AlneDex.CommonBusiness.Services.Contracts.GlobalSettingss;
 
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated {
     /// <summary>

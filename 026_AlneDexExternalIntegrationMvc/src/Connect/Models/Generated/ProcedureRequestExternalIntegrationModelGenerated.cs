@@ -1,11 +1,9 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using System.Web.Mvc;
 
-using Fenlalio.Translator.Services.Contracts.IntegrationEnums;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated

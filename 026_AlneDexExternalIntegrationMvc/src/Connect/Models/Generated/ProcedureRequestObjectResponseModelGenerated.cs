@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.ExternalIntegration.Mvc.Connect.Models;
-using AlneDex.Infrastructure.SchemaModelSerialization;
 
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated
 {

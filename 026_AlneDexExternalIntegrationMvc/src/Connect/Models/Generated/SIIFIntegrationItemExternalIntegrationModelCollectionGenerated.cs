@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
-using AlneDex.ExternalIntegration.Services.Contracts.Connect.Messages;
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated
 {
     /// <summary>

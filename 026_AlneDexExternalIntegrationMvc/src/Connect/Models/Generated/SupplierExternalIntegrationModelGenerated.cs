@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
-using AlneDex.ExternalIntegration.Services.Contracts.Connect.Messages;
 using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated
 {

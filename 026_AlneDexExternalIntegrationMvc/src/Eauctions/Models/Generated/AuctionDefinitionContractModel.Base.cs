@@ -1,10 +1,8 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.DataModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.ExternalIntegration.Mvc.Eauctions.Models;
-using AlneDex.Mvc.Marketplace.Models;
 
 namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models.Generated
 {

@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.DataModel;
 using AlneDex.ExternalIntegration.Mvc.Eauctions.Models;
 
 namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models.Generated

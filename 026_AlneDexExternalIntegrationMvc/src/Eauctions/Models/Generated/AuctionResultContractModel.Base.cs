@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.DataModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.ExternalIntegration.Mvc.Eauctions.Models;

@@ -3,8 +3,6 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.CollectionNodes;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using AlneDex.ExternalIntegration.Mvc.Eauctions.Models;
 
 namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models.Generated

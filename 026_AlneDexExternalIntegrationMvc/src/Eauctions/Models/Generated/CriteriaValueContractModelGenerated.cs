@@ -3,25 +3,11 @@ using System.ComponentModel.DataAnnotations;
 using System.Web.Mvc;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.SimpleTypes;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Pagination;
-using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 using AlneDex.ExternalIntegration.Mvc.Eauctions.Models;
-using AlneDex.ExternalIntegration.Mvc.Eauctions.Models.Committee;
-using AlneDex.ExternalIntegration.Mvc.Eauctions.Models.Eauctions;
-using AlneDex.ExternalIntegration.Mvc.Eauctions.Models.Group;
-using AlneDex.ExternalIntegration.Mvc.Eauctions.Models.Sections;
-using AlneDex.ExternalIntegration.Mvc.Eauctions.Models.ValueHistory;
-using AlneDex.ExternalIntegration.Mvc.Generated.Eauctions.Models.Committee;
-using AlneDex.ExternalIntegration.Mvc.Generated.Eauctions.Models.Group;
-using AlneDex.ExternalIntegration.Mvc.Generated.Eauctions.Models.Sections;
-using AlneDex.ExternalIntegration.Mvc.Generated.Eauctions.Models.ValueHistory;
-using SwissKnife = Fenlalio.CommonLibrary.Common.SwissKnife;
 
 
 namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models.Generated

@@ -1,13 +1,8 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 using AlneDex.ExternalIntegration.Mvc.Eauctions.Models;
-using AlneDex.ExternalIntegration.Mvc.Eauctions.Models.Eauctions;
-using AlneDex.ExternalIntegration.Mvc.Eauctions.Models.Group;
-using AlneDex.ExternalIntegration.Mvc.Eauctions.Models.Sections;
 
 namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models.Generated
 {

@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.Common.Types;
 using AlneDex.ExternalIntegration.Mvc.Eauctions.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.ExternalIntegration.Mvc.Eauctions.Models.Generated;

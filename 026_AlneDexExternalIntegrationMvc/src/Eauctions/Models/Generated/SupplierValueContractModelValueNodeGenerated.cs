@@ -1,13 +1,7 @@
 using System;
-using Fenlalio.CommonLibrary.TypeLib.Helpers;
-using Fenlalio.CommonLibrary.Objects;
-using Fenlalio.CommonLibrary.TypeLib;
-using Fenlalio.CommonLibrary.TypeLib.Conversions;
-using Fenlalio.CommonLibrary.TypeLib.Reflection;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.Json;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.MvcLib;

@@ -1,11 +1,8 @@
 using AlneDex.ExternalIntegration.Mvc.Eauctionsds.Models;
 using AlneDex.ExternalIntegration.Services.Contracts.Eauctionsds;
 using System;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.Common.Contracts.Enumerations;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 
 
 namespace AlneDex.ExternalIntegration.Mvc.Eauctionsds.Models.Generated

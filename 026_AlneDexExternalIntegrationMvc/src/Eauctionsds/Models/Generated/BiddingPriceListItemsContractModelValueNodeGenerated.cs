@@ -3,7 +3,6 @@ namespace AlneDex.ExternalIntegration.Mvc.Eauctionsds.Models.Generated
     #region Using Directives
     
     using System;
-    using Fenlalio.CommonLibrary.Common.General;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.Models;

@@ -4,7 +4,6 @@ namespace AlneDex.ExternalIntegration.Mvc.Eauctionsds.Models.Generated
 
     using System;
     using System.Web;
-    using Fenlalio.CommonLibrary.Common.General;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 

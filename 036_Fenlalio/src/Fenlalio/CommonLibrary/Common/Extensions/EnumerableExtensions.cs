@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace Fenlalio.CommonLibrary.Common.Extensions
@@ -13,6 +14,11 @@ namespace Fenlalio.CommonLibrary.Common.Extensions
         public static CustomList<T> ToCustomList<T>(IEnumerable<T> items)
         {
             return items == null ? new CustomList<T>() : new CustomList<T>(items);
+        }
+
+        public static bool IsNullOrEmpty<T>(this IEnumerable<T> items)
+        {
+            return items == null || !items.Any();
         }
     }
 }

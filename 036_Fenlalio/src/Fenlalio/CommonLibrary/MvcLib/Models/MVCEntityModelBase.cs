@@ -17,9 +17,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         {
             Id = new Int64ValueNode();
             AddChildNode(Id);
+            VersionNumber = new Int32ValueNode();
+            AddChildNode(VersionNumber);
         }
 
         public Int64ValueNode Id { get; set; }
+
+        /// <summary>The entity's id on the wire (the data contracts' InternalUID); a new model gets a fresh one.</summary>
+        public Guid InternalUID { get; set; } = Guid.NewGuid();
+
+        public Int32ValueNode VersionNumber { get; set; }
+
+        public Fenlalio.CommonLibrary.Entities.AuditFields AuditFields { get; set; }
 
         public bool IsNew { get; private set; }
 

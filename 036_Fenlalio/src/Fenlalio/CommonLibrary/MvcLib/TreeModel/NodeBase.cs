@@ -29,6 +29,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             get { return childNodes.Count; }
         }
 
+        public IEnumerable<NodeBase> GetChildNodes()
+        {
+            return childNodes.OfType<NodeBase>();
+        }
+
+        public bool HasChildNodes
+        {
+            get { return childNodes.Count > 0; }
+        }
+
         public bool HasMoreChildNodes { get; set; }
 
         /// <summary>False for a node the screen shows but doesn't let the user change.</summary>

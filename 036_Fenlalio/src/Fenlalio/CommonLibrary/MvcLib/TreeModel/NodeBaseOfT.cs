@@ -11,14 +11,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
     [Serializable]
     public class NodeBase<T> : NodeBase, IEnumerable<T> where T : INode
     {
+        public new IEnumerable<T> ChildNodes
+        {
+            get { return base.ChildNodes.Cast<T>(); }
+        }
+
         public int Count
         {
-            get { return ChildNodes.Count; }
+            get { return base.ChildNodes.Count; }
         }
 
         public T this[int index]
         {
-            get { return (T)ChildNodes[index]; }
+            get { return (T)base.ChildNodes[index]; }
         }
 
         public void Add(T node)
@@ -28,12 +33,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         public void Clear()
         {
-            ChildNodes.Clear();
+            base.ChildNodes.Clear();
         }
 
         public IEnumerator<T> GetEnumerator()
         {
-            return ChildNodes.Cast<T>().GetEnumerator();
+            return base.ChildNodes.Cast<T>().GetEnumerator();
         }
 
         IEnumerator IEnumerable.GetEnumerator()

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
@@ -8,35 +7,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
     /// A node holding one value: dirty when the value differs from the one it was made with.
     /// </summary>
     [Serializable]
-    public abstract class ValueNodeBase<T> : NodeBase
+    public abstract class ValueNodeBase<T> : ValueNodeBase<T, INode>
     {
         protected ValueNodeBase()
         {
         }
 
-        protected ValueNodeBase(T value)
+        protected ValueNodeBase(T value) : base(value)
         {
-            Value = value;
-            OriginalValue = value;
-        }
-
-        public virtual T Value { get; set; }
-
-        public T OriginalValue { get; set; }
-
-        public bool HasValue
-        {
-            get { return Value != null; }
-        }
-
-        public override bool IsDirty
-        {
-            get { return base.IsDirty || !EqualityComparer<T>.Default.Equals(Value, OriginalValue); }
-        }
-
-        public override string ToString()
-        {
-            return HasValue ? Value.ToString() : string.Empty;
         }
     }
 }
