@@ -4,22 +4,14 @@ using System.Web.UI;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.MvcLib.Annotations;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Enumerations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Behaviors;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers.ListElement;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-
-using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
-using Fenlalio.Translator.Services.Contracts.Extensions;
 
 
-using AlneDex.Mvc.Marketplace.Services.Contracts.Extensions;
+
 using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generated;
 using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models;
 using AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport;

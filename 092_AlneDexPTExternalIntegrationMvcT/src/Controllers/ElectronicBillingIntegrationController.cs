@@ -1,12 +1,9 @@
 using System;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.CommonInterfaces.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Visitors;
 using System.Configuration;
 using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generated;
-using Fenlalio.CommonLibrary.Services.Generated;
 
 namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers
 {

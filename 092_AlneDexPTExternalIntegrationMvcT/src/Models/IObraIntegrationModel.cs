@@ -1,7 +1,5 @@
 using System;
 
-using Fenlalio.CommonLibrary.TreeModel;
-using Fenlalio.CommonLibrary.Logging;
 
 namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models
 {

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.Logging;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -6,10 +5,7 @@ using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Binders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.ContentManagement.Common.Base;
 using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models;
 
 namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Views

@@ -4,24 +4,12 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.Entities.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Data;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities;
-using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Resources;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Positioning;
-using Fenlalio.CommonLibrary.Services.Contracts.Identification;
-using AlneDex.Mvc.Marketplace.ViewElements.Grid.Announcement;
-using AlneDex.Services.Marketplace.Contracts.Entities.Announcements.Search;
-using AlneDex.CommonBusiness.Services.Contracts.Entities.CommunityManagement;
 using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models;
 
 namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generated

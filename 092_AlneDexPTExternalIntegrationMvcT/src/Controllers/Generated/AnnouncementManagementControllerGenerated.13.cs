@@ -1,21 +1,13 @@
 using System.Collections.Generic;
 using System.Web.Mvc;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Actions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Actions;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Utilities;
-using Fenlalio.CommonLibrary.Utilities.Extensions;
-using Fenlalio.CommonLibrary.Resources.Parameters;
-using AlneDex.Mvc.Marketplace.ExternalManagement.Models;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 
 namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generated {
     /// <summary>

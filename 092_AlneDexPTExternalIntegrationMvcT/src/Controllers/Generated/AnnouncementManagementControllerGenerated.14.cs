@@ -1,40 +1,22 @@
 using System.ComponentModel.DataAnnotations;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Configuration;
-using Fenlalio.CommonLibrary.CommonBusiness.Logging;
 
-using Fenlalio.CommonLibrary.Common.ReportParts;
-using Fenlalio.CommonLibrary.Common.Serialization;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ApplicationAreas;
-using Fenlalio.CommonLibrary.MvcLib.ApplicationAreas.Security;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.ModelUpdateCommands;
-using Fenlalio.CommonLibrary.Services.Queries;
-using Fenlalio.CommonLibrary.Services.Requests;
-using Fenlalio.CommonLibrary.Services.Requests.Exceptions;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 
-using Fenlalio.CommonLibrary.Services.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Configuration;
-using Fenlalio.CommonLibrary.MvcBase.FlashMessages;
-using Fenlalio.CommonLibrary.MvcBase.SessionState;
-using Fenlalio.CommonLibrary.MvcBase.ViewSettings;
 
-using Fenlalio.CommonLibrary.Common.ModelBase.Security;
 
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.StaticData;
 
-using Fenlalio.ReferenceData.Services.Requests;
-using Fenlalio.CommonLibrary.Services.Contracts.StaticData.Version2;
 
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
@@ -42,7 +24,6 @@ using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.PTExternalIntegration.Services.Contracts;
 using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers;
 using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models;
-using Fenlalio.ReferenceData.Mvc;
 
 namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generated
 {

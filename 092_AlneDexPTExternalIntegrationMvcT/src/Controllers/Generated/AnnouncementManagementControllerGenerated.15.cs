@@ -1,50 +1,29 @@
-using AlneDex.Mvc.Marketplace.TenderingSupport.Controllers.Generated;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Controllers;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-
-
-using AlneDex.Mvc.Marketplace.Security;
-using AlneDex.Mvc.Marketplace.Security.Customization;
-using AlneDex.Mvc.Marketplace.Models;
 
 
 
-using AlneDex.Marketplace.Web;
 
-using Fenlalio.CommonLibrary.Common.Localization;
-using Fenlalio.CommonLibrary.Message;
-using Fenlalio.CommonLibrary.Services.FilterModel;
+
+
 
 using System;
 using System.Collections.Generic;
 
-using Fenlalio.CommonLibrary.Common.Logging;
 using Fenlalio.Translator.Services.Contracts;
 
-using Fenlalio.ReferenceData.Mvc.Models;
-
-using Fenlalio.ReferenceData.Mvc.Client;
 
 
 
 
 
 
-using Fenlalio.ReferenceData.Services.Contracts.TanEntries;
-using Fenlalio.ReferenceData.Services.Contracts.CpvItems;
+
 using Fenlalio.CommonLibrary.Common;
 using System.Web.Mvc;
 using System.ServiceModel;
 
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.Services;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Model;
-using Fenlalio.CommonLibrary.MvcLib.ModelBinder;
-using Fenlalio.CommonLibrary.MvcLib.RequestModel;
-using Fenlalio.CommonLibrary.MvcLib.RequestModel.Search;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -54,12 +33,9 @@ using Fenlalio.CommonLibrary.Helpers;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
 
-using Fenlalio.CommonLibrary.Common.Providers;
-
-using Fenlalio.CommonLibrary.Common.Remoting;
 
 
-using AlneDex.Services.Marketplace.Contracts.Shared;
+
 
 
 
@@ -73,11 +49,8 @@ using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 
 
 
-using AlneDex.Services.Community.Contracts.CommunityUsers;
 
 
-using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

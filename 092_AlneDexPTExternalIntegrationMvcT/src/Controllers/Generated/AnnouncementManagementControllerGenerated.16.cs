@@ -1,7 +1,5 @@
 namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generated
 {
-    using AlneDex.Mvc.Marketplace.AnnouncementManagement.Models;
-    using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
     using AlneDex.PTExternalIntegration.Mvc.TenderingSupport;
     using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers;
     using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models;
@@ -10,26 +8,15 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
     using System.Web.Routing;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Exceptions;
-    using Fenlalio.CommonLibrary.Common.Utils;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcBase;
-    using Fenlalio.CommonLibrary.MvcBase.Contracts;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.FormElements;
-    using Fenlalio.CommonLibrary.MvcBase.GridElements;
-    using Fenlalio.CommonLibrary.MvcBase.Operations;
-    using Fenlalio.CommonLibrary.MvcBase.ResultElements;
-    using Fenlalio.CommonLibrary.MvcBase.TreeTags;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Resources;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using AlneDex.Services.Community.Contracts.Scope;
-    using AlneDex.Mvc.Marketplace.TenderingSupport;
-    using AlneDex.Mvc.Marketplace.AnnouncementManagement.Contracts;
     public  abstract partial class AnnouncementManagementControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCManagementControllerBase<AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementManagementModel>
     {
         /// <summary>

@@ -1,25 +1,16 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Collections;
-using Fenlalio.CommonLibrary.Common.ServiceAction;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcLib.HelperElements;
-using Fenlalio.CommonLibrary.MvcLib.Javascript;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.VisualComponents;
-using Fenlalio.ReferenceData.Mvc.Models;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.DataContracts;
 using System.Web.Mvc;
 using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models;
-using AlneDex.PTExternalIntegration.Services.Contracts.DataContracts;
 using System;
 
 namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generated

@@ -5,35 +5,15 @@ using System.Web.Routing;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModelConvertor;
-using Fenlalio.CommonLibrary.MvcLib.RequestActionHandler;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bindings;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Flex;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Flex.Composites;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Flex.FlexableComposits;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Flex.Menu;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Flex.Modal;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCElementsValidation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Bindings;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.CodeMirror;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Viewer;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Viewer.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.WidgetsBindings;
-using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.App_LocalResources;
 using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers;
 using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Mvc.Models;
 
 namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generated
 {     

@@ -14,26 +14,15 @@ using Fenlalio.CommonLibrary.Helpers;
 
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ContextDefinition;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Filtering;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Builders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menus;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Searching;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Searching.Services;
-using Fenlalio.CommonLibrary.Services.Wcf.Contracts.Abstract.Services;
-using Fenlalio.ReferenceData.Services.Contracts.Configuration;
 
 using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Conditions;
 
 #endregion
 #pragma warning restore CS1591

@@ -9,15 +9,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Common.BasicTypes.Services.BasicService;
-using AlneDex.PTExternalIntegration.Services.Contracts.BasicTypes.ExternalIntegration;
-using AlneDex.PTExternalIntegration.Services.Contracts.BasicTypes.ExternalIntegration.ClientSide.Inputs;
 using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.PTExternalIntegration.Services.Contracts.BasicTypes.ExternalIntegration.ClientSide.Outputs;
 using AlneDex.PTExternalIntegration.Mvc.TenderingSupport;
 
 namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generated

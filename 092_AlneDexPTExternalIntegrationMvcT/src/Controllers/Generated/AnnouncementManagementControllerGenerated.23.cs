@@ -2,16 +2,12 @@ using System;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using AlneDex.Mvc.Marketplace.Controllers;
-using AlneDex.Mvc.Marketplace.Helpers;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 
 namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generated
 {

@@ -5,23 +5,13 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.BaseModels;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Grid;
-using Fenlalio.CommonLibrary.MvcLib.Models.PDFSettings;
-using Fenlalio.CommonLibrary.MvcLib.Services;
 
-using Fenlalio.ReferenceData.Mvc.Client;
-using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.Mvc.Marketplace.Client;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
@@ -29,10 +19,7 @@ using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Base.Attributes;
-using Fenlalio.ReferenceData.Services.Contracts.Base.Exceptions;
 
-using AlneDex.PTExternalIntegration.Services.Contracts.Base.Exceptions;
 using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models;
 using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers;
 

@@ -1,24 +1,13 @@
 namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generated
 {
     using System;
-    using AlneDex.Mvc.Shared.Community.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-    using Fenlalio.CommonLibrary.MvcLib.SerializedOperationContext;
-    using Fenlalio.CommonLibrary.MvcLib.Helpers.Propagation;
     using Sys = System.Web;
     using System.Web.Mvc;
     using Models = AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models;
-    using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-    using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
-    using AlneDex.PTExternalIntegration.Mvc.Shared.Base.Models;
     using Services = AlneDex.Services.Marketplace.Contracts.TenderingSupport;
-    using AlneDex.Mvc.Marketplace.Helpers;
-    using AlneDex.Mvc.Shared.Marketplace;
-    using AlneDex.Mvc.Shared.TP;
-    using Fenlalio.CommonLibrary.MvcLib.Utils;
     public abstract partial class AnnouncementManagementControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCManagementControllerBase<Models.AnnouncementManagementModel>
     {
         /// <summary>

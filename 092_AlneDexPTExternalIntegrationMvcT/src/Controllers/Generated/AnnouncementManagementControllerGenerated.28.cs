@@ -10,15 +10,8 @@ using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Reflection;
-using Fenlalio.CommonLibrary.MvcLib.LocatorMap;
-using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Actions.Grid;
-using Fenlalio.CommonLibrary.MvcLib.Actions.Crud;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rows;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Managements;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
 
@@ -26,9 +19,7 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 
 using AlneDex.Services.Community.Contracts;
-using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models;
 
 namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generated

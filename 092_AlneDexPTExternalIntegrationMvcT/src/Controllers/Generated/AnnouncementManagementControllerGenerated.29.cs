@@ -6,27 +6,15 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.IO;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.Form;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.Validators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Tabs;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Advanced;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.ComponentModel.DataAnnotations;
-using AlneDex.Mvc.Marketplace.Client;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models;
-using Fenlalio.CommonLibrary.MvcBase.FileManager.Models;
 using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.DateTime;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Generated;
 
 namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generated
 {

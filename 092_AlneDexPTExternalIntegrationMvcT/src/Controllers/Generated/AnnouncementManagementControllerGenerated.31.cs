@@ -14,14 +14,9 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
     using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Utilities;
     using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Common;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Utilities.FileUpload;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Requests;
-    using Fenlalio.CommonLibrary.Common.Results;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     
     

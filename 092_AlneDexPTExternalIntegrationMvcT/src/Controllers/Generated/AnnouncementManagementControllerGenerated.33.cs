@@ -1,4 +1,3 @@
-using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models;
 using AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
@@ -9,43 +8,14 @@ using System;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Common;
-using Fenlalio.CommonLibrary.ServicesClient;
-using Fenlalio.CommonLibrary.Common.Service;
-using Fenlalio.CommonLibrary.Common.Message;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Linq;
 using System.Configuration;
-using Fenlalio.CommonLibrary.Common.Attributes;
-using Fenlalio.CommonLibrary.Common.Routing;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Client;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewEngines;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.BuiltIn;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Buttons;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Containers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Form;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Popups;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tables;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tables.Grids;
-using AlneDex.CommonBusiness.Services.Contracts.Perspectives;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Form.Select;
-using AlneDex.CommonBusiness.Constants;
-using Fenlalio.CommonLibrary.MvcLib.PersistentModel;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Form.Textboxes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.GridBase;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.GridBase;
-using AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport.Generated;
-using Vortal.Reader.Mvc.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Dashlets;
-using AlneDex.CommonBusiness.Dashlets;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.Mvc.Marketplace.TenderingSupport;
-using Fenlalio.CommonLibrary.Common.Utilities;
 
 
 

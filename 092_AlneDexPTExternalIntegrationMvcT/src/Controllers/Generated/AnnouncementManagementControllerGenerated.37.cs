@@ -1,26 +1,17 @@
 using System;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.MvcBase.Util;
-using Fenlalio.CommonLibrary.MvcBase.HtmlHelpers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcBase.Securables.Models;
-using Fenlalio.CommonLibrary.MvcBase.Securables;
-using Fenlalio.Translator.Services.Contracts.ApplicationTranslator;
-using Fenlalio.CommonLibrary.Services.Contracts.Messaging.BuildUp;
 
-using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models;
 
 

@@ -3,36 +3,18 @@ using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Resources;
 using System.Resources;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Forms;
-using Fenlalio.Framework.Mvc;
-using Fenlalio.CommonLibrary.FormFields.Common;
 using System.Web.UI.WebControls;
-using Fenlalio.CommonLibrary.UIMessages.Exceptions;
-using Fenlalio.CommonLibrary.BusinessComponent.Exceptions;
-using Fenlalio.CommonLibrary.SearchFilterST.Clauses;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.StandardSearchParameters;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.BusinessInterface;
-using Fenlalio.CommonLibrary.SearchFilterST.Enumerators;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.BusinessProcessComponent.Types;
-using Fenlalio.CommonLibrary.SearchFilterST;
-using AlneDex.Services.Marketplace.Contracts.ManagedEntities;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Calendar;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Advancedpaging;
 using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Repeaters;
 using System.ComponentModel.DataAnnotations;
-using Fenlalio.CommonLibrary.FormFields;
-using Fenlalio.CommonLibrary.Common.Dictionaries;
 
 namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generated {
     public  abstract partial class AnnouncementManagementControllerGenerated: AlneDexMVCManagementControllerBase<AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementManagementModel>{

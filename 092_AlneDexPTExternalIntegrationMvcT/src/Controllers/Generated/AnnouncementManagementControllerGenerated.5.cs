@@ -6,38 +6,21 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.Mvc.Ajax;
 
-using Fenlalio.CommonLibrary.Common.Attributes;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Paging.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewData;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Constants;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.DocumentFolder;
-using Fenlalio.CommonLibrary.Services.Contracts.SecuredObjectBase;
 
-using Fenlalio.ReferenceData.Mvc.Client.Generated;
-using Fenlalio.ReferenceData.Mvc.Client.Helpers.Generated;
 
 using Fenlalio.Translator.Services.Contracts;
 
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models;
-using AlneDex.PTExternalIntegration.Services.Contracts.Constants;
-using AlneDex.PTExternalIntegration.Services.Contracts.DataContracts;
-using AlneDex.PTExternalIntegration.Services.Contracts.SecuredObjects;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Marketplace.Contracts.DataContracts;
 
 #endregion //Directives
 

@@ -1,5 +1,4 @@
 using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using System;
 using System.Linq;
 using System.Web;

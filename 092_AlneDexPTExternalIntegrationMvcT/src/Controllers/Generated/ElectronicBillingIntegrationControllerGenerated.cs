@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.ReferenceData.Mvc;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using System.Linq;

@@ -11,14 +11,10 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using AlneDex.Services.Marketplace.Contracts.WorkArea;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using AlneDex.Mvc.Marketplace.Common.ViewElements;
-using Fenlalio.ReferenceData.Mvc.Client.ModelInitialization;
 using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models;
-using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Helpers;
 /*PROTECTED REGION ID(AlneDex.PTExternalIntegration.Mvc.TenderingSupport.IObraIntegrationControllerGenerated.ControllerUsings) START*/
 using AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport;
 

@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models;
-using Fenlalio.CommonLibrary.Common.Attributes;
 
 namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.Generated
 {

@@ -1,8 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.SOA.Response;
-using Fenlalio.CommonLibrary.Common.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 
 namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.Generated

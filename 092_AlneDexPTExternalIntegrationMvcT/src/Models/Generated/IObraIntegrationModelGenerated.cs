@@ -4,11 +4,8 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.Generated
 	using System.Web.Mvc;
 	using System.Collections.Generic;
 	
-	using Fenlalio.CommonLibrary.Logging;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MvcLib.Models.Attributes;
-	using Fenlalio.CommonLibrary.TreeModel;
 	using Fenlalio.CommonLibrary.SOA;
 	using Fenlalio.CommonLibrary.AOP;
 	using Fenlalio.CommonLibrary.Validation;
@@ -16,17 +13,12 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Resources;
 
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MvcLib.Models.Attributes;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using AlneDex.PTExternalIntegration.Mvc.TenderingSupport;
 	using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models;
     
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Binders;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using AlneDex.PTExternalIntegration.Mvc.TenderingSupport;
 	using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models;

@@ -1,19 +1,14 @@
 namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Views.Generated
 {
 	using System;
-	using Fenlalio.CommonLibrary.Logging;
 	using System.Web;
 	using System.Web.UI;
 	using System.Web.UI.WebControls;
 	
-	using Fenlalio.CommonLibrary.Logging;
 	using Fenlalio.CommonLibrary.MvcLib.Resources;
 	using Fenlalio.CommonLibrary.MvcLib.Views;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Binders;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-	using Fenlalio.CommonLibrary.ContentManagement.Common.Base;
     using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers;
     using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models;
     
@@ -24,9 +19,6 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Views.Generated
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.Resources;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Binders;
-	using Fenlalio.CommonLibrary.Configuration;
 	using AlneDex.PTExternalIntegration.Mvc.TenderingSupport;
 	using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models;
 	/// <summary>

@@ -1,12 +1,9 @@
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.Translator.Services.Contracts.Extensions;
 using Fenlalio.Translator.Services.Contracts.Core;
 
-using AlneDex.Mvc.Marketplace;
 
 namespace AlneDex.PTExternalIntegration.Mvc
 {

@@ -1,8 +1,6 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
 using Fenlalio.Translator.Services.Contracts.Core;
-using AlneDex.ReferenceData.Mvc.Client.Helpers;
 
 namespace AlneDex.PTExternalIntegration.Mvc.Helpers
 {

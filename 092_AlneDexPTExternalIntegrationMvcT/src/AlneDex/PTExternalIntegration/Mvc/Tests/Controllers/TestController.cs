@@ -6,7 +6,6 @@ namespace AlneDex.PTExternalIntegration.Mvc.Tests.Controllers
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Threading;
 
-    using AlneDex.PTExternalIntegration.Services.Contracts.Tests;
 
     public class TestController : Fenlalio.CommonLibrary.MvcLib.Controllers.FenlalioControllerBase
     {
