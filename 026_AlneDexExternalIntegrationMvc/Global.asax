@@ -1,0 +1,1 @@
+<%@ Application Inherits="AlneDex.ExternalIntegration.Mvc.MvcApplication" Language="C#" %>
