@@ -35,6 +35,21 @@ namespace AlneDex.Tests
             {
                 return new PersistPETListResponseMessage();
             }
+
+            public InitPOTManagementV2ModelResponseMessage InitPOTManagementV2Model(InitPOTManagementV2ModelRequestMessage request)
+            {
+                throw new NotSupportedException();
+            }
+
+            public POTDatabaseSearchV2ResponseMessage POTDatabaseSearchV2(POTDatabaseSearchV2RequestMessage request)
+            {
+                throw new NotSupportedException();
+            }
+
+            public POTExportSearchV2ResponseMessage POTExportSearchV2(POTExportSearchV2RequestMessage request)
+            {
+                throw new NotSupportedException();
+            }
         }
 
         private static bool Store(QueueReaderLogService job, CustomList<BTLog> logs)

@@ -5,12 +5,9 @@ namespace AlneDex.POT.Mvc.Pot.Controllers
     using System.Text;
     using System.Web;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.MvcBase.ActionsAuxiliary;
     using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
-    using Fenlalio.CommonLibrary.MvcBase.Views;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generated;
     using Fenlalio.Translator.Services.Contracts.Core;
     using base1 = AlneDex.POT.Mvc.Pot.Controllers.Generated;
     using req = AlneDex.POT.Services.Contracts.Pot;

@@ -1,14 +1,8 @@
-using AlneDex.POT.Mvc.Properties;
 using AlneDex.POT.Services.Contracts.Pot;
 using System;
 using Fenlalio.CommonLibrary.MvcBase.Logging.Models;
-using Fenlalio.CommonLibrary.MvcBase.MessagesPresentation.Models;
-using Fenlalio.CommonLibrary.MvcBase.NavigationPresentation.Models;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Types;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout.Types;
-using Fenlalio.CommonLibrary.Services.Contracts.Extensions.Attributes.Editor;
 using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace AlneDex.POT.Mvc.Pot.Controllers

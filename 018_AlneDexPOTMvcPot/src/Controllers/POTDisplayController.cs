@@ -1,25 +1,14 @@
 using AlneDex.POT.Mvc.Pot.Controllers.Generated;
 using AlneDex.POT.Mvc.Pot.Models;
-using AlneDex.POT.Mvc.Properties;
 using AlneDex.POT.Services.Contracts.Pot;
 using System.Linq;
 using System.Text;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcBase.Exceptions;
 using Fenlalio.CommonLibrary.MvcBase.Logging.Models;
-using Fenlalio.CommonLibrary.MvcBase.MessagesPresentation.Factories;
-using Fenlalio.CommonLibrary.MvcBase.MessagesPresentation.Models;
-using Fenlalio.CommonLibrary.MvcBase.MessagesPresentation.Models.Messages;
-using Fenlalio.CommonLibrary.MvcBase.NavigationPresentation.Factories;
-using Fenlalio.CommonLibrary.MvcBase.NavigationPresentation.Models;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Types;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout.Types;
-using Fenlalio.CommonLibrary.Services.Contracts.Extensions.Attributes.Editor;
 using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace AlneDex.POT.Mvc.Pot.Controllers

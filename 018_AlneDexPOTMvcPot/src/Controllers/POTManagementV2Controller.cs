@@ -1,6 +1,5 @@
 using AlneDex.POT.Services.Contracts.Pot;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Handlers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using System;
 using System.Linq;
@@ -322,7 +321,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers
                 {
                     return new MVCViewRadioButton(null)
                     {
-                        Text = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper() { ScreenCode = string.Format("POT.Pot.POTMessages.{0}", item.Value.Key), ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.CommonMessages, DefaultValue = item.Value.Value },
+                        Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper() { ScreenCode = string.Format("POT.Pot.POTMessages.{0}", item.Value.Key), ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.CommonMessages, DefaultValue = item.Value.Value },
                         Value = item.Value.Key,
                         Checked = base.Model.SearchBy.HasValue && base.Model.SearchBy.Value.Equals(item.Value.Key.Value)
                     };
@@ -442,7 +441,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers
                 if(response.QueryResult != null)
                 {
                     // Remove all blocked users, from the list
-                    response.QueryResult.Items.RemoveAll(q => (q.AccessType != Services.Community.Contracts.Users.UserAccessTypeDataContract.Active));
+                    response.QueryResult.Items.RemoveAll(q => (q.AccessType == (int)AlneDex.Services.Community.Contracts.Users.AccessTypesDataContract.Blocked));
                 }
 
                 //Transform contract into model

@@ -1,3 +1,5 @@
+using Fenlalio.CommonLibrary.MvcBase.Logging.Models.Generated;
+using AlneDex.Mvc.Community.Companies;
 using System.Linq;
 using System;
 using System.Web;
@@ -8,22 +10,13 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using Fenlalio.CommonLibrary.MvcLib.Utilities;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common;
-using Fenlalio.CommonLibrary.MvcBase.Logging.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Logging.Models;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.Mvc.Community.Common.Models.Generated;
-using AlneDex.Mvc.Community.Common.Models;
-using AlneDex.Mvc.Community.Common;
-using AlneDex.Mvc.Community.Companies.Models.Generated;
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Companies;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.Companies.Generated;
-using AlneDex.Services.Community.Contracts.Companies.ErrorHandling;
 using System.Configuration;
 
 namespace AlneDex.POT.Mvc.Pot.Controllers

@@ -2,21 +2,11 @@ using System.Web;
 using System.Web.Security;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.AOP;
-using Fenlalio.CommonLibrary.WCF.Context;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Enumerations;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Logging.Contracts;
-using Fenlalio.CommonLibrary.Logging.Model;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.CommonLibrary.Threading;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.Communications;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Reflection;
-using Fenlalio.CommonLibrary.WCF.Configuration;
 using AlneDex.POT.Services.Contracts.Pot;
 
 namespace AlneDex.POT.Mvc.Pot.Controllers

@@ -57,7 +57,8 @@ namespace AlneDex.POT.Mvc.Pot.Models
 	public enum POTManagementV2PerspectiveEnum
 	{
 		Default,
-		Index
+		Index,
+		SearchCompany
 	}
 	#endregion //POTManagementV2PerspectiveEnum
 

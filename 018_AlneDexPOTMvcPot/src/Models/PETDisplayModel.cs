@@ -1,9 +1,7 @@
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Models.Basic;
 using System;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Enumerations;
 using AlneDex.POT.Mvc.Pot.Models.Generated;
 
 namespace AlneDex.POT.Mvc.Pot.Models

@@ -4,31 +4,17 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Enum;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.ReferenceData.Mvc.Client;
-using Fenlalio.ReferenceData.Mvc.Client.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.CommonModels;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.ReferenceData.Mvc.Models;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.CommonLibrary.Common.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Models.CommonModels.Options;
 
-using Fenlalio.ReferenceData.Mvc.Client.Models.ValueNodes;
 
-using Fenlalio.CommonLibrary.MvcBase.Logging.Models.ValueNodes;
 
-using Fenlalio.CommonLibrary.Services.Contracts.Util;
 
-using AlneDex.Mvc.Community.Quanotec.Models;
 
-using AlneDex.Mvc.Community.Vortalmanage.Models;
 
-using AlneDex.Mvc.Marketplace.Vortalmanage.Models;
 
-using AlneDex.Mvc.Marketplace.Quanotec.Models;
 
 
 namespace AlneDex.POT.Mvc.Pot.Models

@@ -6,25 +6,16 @@ using System.Web.Mvc.Ajax;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Validators;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Views;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Parameter;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base.Button;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base.Tab;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.ReferenceData.Services.Contracts.Container;
-using Fenlalio.CommonLibrary.Services.Contracts.Tasks;
-using Fenlalio.CommonLibrary.Common.Utilities;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.POT.Mvc.Pot.Controllers;
 using AlneDex.POT.Mvc.Pot.Models;
-using AlneDex.POT.Mvc.Pot.Models.Containers;
 using AlneDex.POT.Mvc.Pot.Views.Generated;
 namespace AlneDex.POT.Mvc.Pot.Views
 {

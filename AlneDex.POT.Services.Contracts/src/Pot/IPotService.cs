@@ -14,5 +14,14 @@ namespace AlneDex.POT.Services.Contracts.Pot
 
         [OperationContract]
         PersistPETListResponseMessage PersistPETList(PersistPETListRequestMessage request);
+
+        [OperationContract]
+        InitPOTManagementV2ModelResponseMessage InitPOTManagementV2Model(InitPOTManagementV2ModelRequestMessage request);
+
+        [OperationContract]
+        POTDatabaseSearchV2ResponseMessage POTDatabaseSearchV2(POTDatabaseSearchV2RequestMessage request);
+
+        [OperationContract]
+        POTExportSearchV2ResponseMessage POTExportSearchV2(POTExportSearchV2RequestMessage request);
     }
 }

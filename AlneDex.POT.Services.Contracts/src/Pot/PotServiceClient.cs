@@ -42,5 +42,59 @@ namespace AlneDex.POT.Services.Contracts.Pot
                 Channel.AfterRequest("PersistPETList", request);
             }
         }
+
+        public InitPOTManagementV2ModelResponseMessage InitPOTManagementV2Model(InitPOTManagementV2ModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitPOTManagementV2Model", request);
+            try
+            {
+                return Channel.Service.InitPOTManagementV2Model(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitPOTManagementV2Model", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitPOTManagementV2Model", request);
+            }
+        }
+
+        public POTDatabaseSearchV2ResponseMessage POTDatabaseSearchV2(POTDatabaseSearchV2RequestMessage request)
+        {
+            Channel.BeforeRequest("POTDatabaseSearchV2", request);
+            try
+            {
+                return Channel.Service.POTDatabaseSearchV2(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("POTDatabaseSearchV2", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("POTDatabaseSearchV2", request);
+            }
+        }
+
+        public POTExportSearchV2ResponseMessage POTExportSearchV2(POTExportSearchV2RequestMessage request)
+        {
+            Channel.BeforeRequest("POTExportSearchV2", request);
+            try
+            {
+                return Channel.Service.POTExportSearchV2(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("POTExportSearchV2", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("POTExportSearchV2", request);
+            }
+        }
     }
 }

@@ -1,3 +1,4 @@
+using AlneDex.Mvc.Community;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
@@ -13,37 +14,13 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Collections;
 using Obj = Fenlalio.CommonLibrary.MvcLib.Expressions.LazyValueWrapper<string>;
-using Fenlalio.Translator.Contracts.Request.Translation;
-using Fenlalio.Translator.Mvc.Helpers;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.Mvc;
-using Fenlalio.Translator.MvcBase;
-using Fenlalio.ReferenceData.Services.Contracts.DataContracts.Endpoints;
-using Fenlalio.ReferenceData.Services.Contracts.DataContracts.Entities.SqlServer.ReferenceData;
-using Fenlalio.CommonLibrary.Common.Objects;
-using AlneDex.ReferenceData.Mvc.Client;
-using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Identifiers;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.EventManagement.Notification.Content;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.EventManagement.Notification.Content.SubContents;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.EventManagement.Notification.Recipient;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.EventManagement.Notification.Recipient.Notifications;
 using Aspose.Cells;
 using AlneDex.Archive.Client;
-using Fenlalio.CommonLibrary.Common.Base;
-using AlneDex.Mvc.Community.FileGallery;
-using AlneDex.Mvc.Community;
-using AlneDex.Mvc.Community.Lib;
 using AlneDex.POT.Mvc;
 using AlneDex.POT.Mvc.Pot;
 using AlneDex.POT.Mvc.Pot.Models;
-using Fenlalio.CommonLibrary.Communications;
-using AlneDex.POT.Services.Contracts.DataContracts.Enumerations;
-using AlneDex.POT.Services.Contracts.DataContracts.Queries;
-using AlneDex.POT.Services.Contracts.DataContracts.Commands;
-using Fenlalio.CommonLibrary.Communications.Content;
 
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 {

@@ -3,13 +3,8 @@ using System.Web;
 using System.Web.Mvc;
 using System.Text;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Metadata;
-using Fenlalio.CommonLibrary.MvcLib.MajorControllers;
 using AlneDex.POT.Mvc.Pot.Controllers;
 using AlneDex.POT.Mvc.Pot.Models;
-using AlneDex.POT.Mvc.Pot.Controllers.Metadata;
-using AlneDex.POT.Mvc.Pot.Elements;
-using AlneDex.POT.Mvc.Pot.Elements.Metadata;
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated {    
     /// <summary>
     /// Base class representing an instance of the MVC Framework controller that handles all 

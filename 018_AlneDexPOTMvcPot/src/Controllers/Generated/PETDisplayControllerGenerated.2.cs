@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using AlneDex.POT.Mvc.General.Models;
 using AlneDex.POT.Mvc.Pot.Models;
 using System.Collections.Generic;
 

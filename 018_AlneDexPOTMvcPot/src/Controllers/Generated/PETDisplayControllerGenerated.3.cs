@@ -6,30 +6,15 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Localization;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Result;
-using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
-using Fenlalio.CommonLibrary.ServiceConsumptionHelper;
-using Fenlalio.CommonLibrary.Services.Contracts.ExportImport;
 
 
-using Fenlalio.ReferenceData.Mvc.Services;
-using AlneDex.POT.Mvc.Pot.Enums;
 using AlneDex.POT.Mvc.Pot.Models;
-using AlneDex.POT.Mvc.Pot.Controllers.Results;
 
-using AlneDex.Mvc.Community.Services;
-using AlneDex.Mvc.Marketplace.Services;
-using AlneDex.POT.Mvc.Services;
-using AlneDex.Mvc.Community.Models;
-using AlneDex.Mvc.Marketplace.Models;
 
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 {

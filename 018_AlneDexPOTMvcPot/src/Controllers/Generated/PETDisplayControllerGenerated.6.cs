@@ -14,17 +14,12 @@ using Aspose.Cells;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.ExceptionHandling;
-using Fenlalio.CommonLibrary.ExceptionHandling.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Mapping;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.POT.Mvc.Pot.Models;
-using AlneDex.POT.Services.Contracts.POT;
-using AlneDex.POT.Services.Contracts.Modules.POT.Base;
 
 
 

@@ -1,33 +1,16 @@
 using AlneDex.POT.Mvc.Pot.Controllers;
 using AlneDex.POT.Mvc.Pot.Models;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Common.CommonEnumerationsAndConstants;
-using Fenlalio.CommonLibrary.Common.CommonInterfaces;
-using Fenlalio.CommonLibrary.Common.CommonResponseMessages;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Expression;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Mvc.Client.EventArgs;
-using Fenlalio.CommonLibrary.Mvc.Client.Http;
-using Fenlalio.CommonLibrary.Mvc.Content;
-using Fenlalio.CommonLibrary.Mvc.Contracts.ExceptionHandling;
-using Fenlalio.CommonLibrary.ExceptionHandling;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.EventArgs;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ObjectLayouts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.XMLDefinitionModel;
-using Fenlalio.CommonLibrary.MvcLib.XMLDefinitionModel.Contracts;
-using Fenlalio.CommonLibrary.ResourceManager.ResourceFilters;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Services.Contracts.Client;
-using Fenlalio.CommonLibrary.SysUtils;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.MvcBase.Communications.Models.Generated;
 
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 {

@@ -1,31 +1,14 @@
 #region Auto-Generated code
 using System.Collections.Generic;
 using AlneDex.POT.Services.Contracts;
-using AlneDex.POT.Services.Contracts.DataContracts;
-using AlneDex.POT.Services.Contracts.ServiceContracts;
-using AlneDex.POT.Services.Contracts.ProcessingResults;
 using AlneDex.POT.Mvc.Pot.Models;
-using AlneDex.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Contracts;
-using Fenlalio.CommonLibrary.Common.Generated;
-using Fenlalio.CommonLibrary.Common.Validation;
-using Fenlalio.CommonLibrary.Common.Validation.Annotations;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.EventHandling;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.AsyncResults;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataSources;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataSources.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcBase.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.Common.Enum;
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 {
 	/// <summary>

@@ -2,36 +2,16 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 {
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Models;
-    using Fenlalio.CommonLibrary.Data.ServiceHelpers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.Filtering.Elements;
-    using Fenlalio.CommonLibrary.MvcBase.Communications;
     using Fenlalio.CommonLibrary.MvcBase.Communications.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Communications.Models.Generated;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.PagingSorting;
-    using Fenlalio.CommonLibrary.MvcLib.Repositories;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Conditions;
-    using Communities.Contracts.Models;
-    using Communities.Contracts.Models.Channels;
-    using Communities.Contracts.Models.Companies;
-    using Communities.Contracts.Models.Users;
-    using Marketplaces.Contracts.Models;
-    using Marketplaces.Contracts.Models.Companies;
-    using Marketplaces.Contracts.Models.Users;
-    using AlneDex.Mvc.Community.Channels.Models;
     using AlneDex.Mvc.Community.Companies.Models;
-    using AlneDex.Mvc.Community.Companies.Models.Generated;
     using AlneDex.Mvc.Community.Users.Models;
-    using AlneDex.Mvc.Marketplace.Models;
-    using AlneDex.Mvc.Marketplace.Models.Companies;
-    using AlneDex.Mvc.Marketplace.Models.Users;
     
     
     public abstract partial class PETManagementControllerGenerated : POT.Mvc.Pot.Controllers.POTControllerBase<POT.Mvc.Pot.Models.PETManagementModel>

@@ -10,7 +10,6 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcBase.Logging.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.MvcBase.Communications.Models.Generated;
     using Fenlalio.CommonLibrary.Helpers;
 
 

@@ -2,33 +2,17 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 {	
     using System;
     using System.Collections.Generic;
-    using AlneDex.Mvc.Community.ResourceFiles;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Mvc.Community.Models;
-    using AlneDex.Services.Community.Contracts.Messages;
-    using AlneDex.Services.Community.Contracts.Enumerators;
-    using AlneDex.Mvc.Marketplace.ResourceFiles;
     using AlneDex.Services.Marketplace.Contracts;
-    using AlneDex.Mvc.Marketplace.Models;
-    using AlneDex.Services.Marketplace.Contracts.Messages;
-    using AlneDex.Services.Marketplace.Contracts.Enumerators;
-    using AlneDex.POT.Mvc.Pot.ResourceFiles;
 	using AlneDex.POT.Services.Contracts;
 	using AlneDex.POT.Mvc.Pot.Models;
-	using AlneDex.POT.Services.Contracts.Messages;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.MvcBase.Communications.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Hosting;
-	using Fenlalio.CommonLibrary.MvcLib.BreadcrumbMenus;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.PortalMenus;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Composite;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.MasterPages;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     

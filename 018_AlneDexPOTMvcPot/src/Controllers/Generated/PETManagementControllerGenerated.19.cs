@@ -1,23 +1,16 @@
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using System;
 using System.Linq;
 using System.Text;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.BusinessObject;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Transients;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.ReferenceData.Mvc.Common.Helpers;
 using AlneDex.POT.Services.Contracts.Pot;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Constants;
-using Fenlalio.ReferenceData.Mvc.Common.Constants;
 using AlneDex.POT.Mvc.Pot.Models;
 
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated

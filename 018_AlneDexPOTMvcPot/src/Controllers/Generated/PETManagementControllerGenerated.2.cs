@@ -8,39 +8,16 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.EventItems;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 
-using Services.TranslationServicesReference;
-using Services.ReferenceDataServicesReference;
-using ServiceReferenceConnectors;
-using ServiceReferenceConnectors.POTConnectorServiceReference;
 
 using POTModels = AlneDex.POT.Mvc.Pot.Models;
 using AlneDex.POT.Mvc.Pot.Models;
-using Services.CommonLibraryServicesReference.Enumerations;
-using Fenlalio.CommonLibrary.MvcLib.Managers;
-using Fenlalio.CommonLibrary.MvcLib.Models.ReferenceData;
-using Services.CommonLibraryServicesReference;
-using Fenlalio.CommonLibrary.MvcLib.Models.Archive;
-using AlneDex.Archive.Client.Types;
-using Fenlalio.CommonLibrary.MvcLib.Models.Marketplace;
-using Fenlalio.CommonLibrary.MvcLib.CommonItems.AutoComplete;
-using Fenlalio.CommonLibrary.MvcLib.Models.Parameters;
-using ServiceReferenceConnectors.TranslationServicesReference;
-using AlneDex.POT.Mvc.Pot.Models.ReferenceDataViewModels;
-using Fenlalio.CommonLibrary.MvcLib.FormHandlers;
-using Fenlalio.CommonLibrary.MvcLib.Models.WizardData;
 using Aspose.Cells;
-using Fenlalio.CommonLibrary.MvcLib.Models.DocumentTypeData;
 using AlneDex.POT.Mvc.Pot.Controllers;
-using AlneDex.POT.Mvc.Vortal.Client.Controllers;
-using AlneDex.Services.Community.ServiceReferenceConnectors;
-using AlneDex.Services.Marketplace.ServiceReferenceConnectors;
-using Fenlalio.CommonLibrary.MvcLib.Models.Documents;
 
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 {

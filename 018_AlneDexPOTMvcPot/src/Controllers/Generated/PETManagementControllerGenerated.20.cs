@@ -11,7 +11,6 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Communications.Models;
     using AlneDex.POT.Services.Contracts.Pot;
-    using AlneDex.POT.Services.Contracts.Pot.Generated;
 
     public abstract partial class PETManagementControllerGenerated : POTControllerBase<AlneDex.POT.Mvc.Pot.Models.PETManagementModel>
     {

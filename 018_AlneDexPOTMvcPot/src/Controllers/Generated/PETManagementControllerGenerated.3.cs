@@ -1,16 +1,11 @@
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.PropertyHolderClasses;
-using Fenlalio.CommonLibrary.MvcLib.ResultClasses;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.XmlLayout;
 using AlneDex.POT.Mvc.Pot.Models;
 using System;
 using System.Collections.Generic;
@@ -20,7 +15,6 @@ using PropertyExtensions = Fenlalio.CommonLibrary.Helpers.PropertyExtensions;
 using PropertyInfo = Fenlalio.CommonLibrary.Helpers.PropertyInfo;
 using ValueHelper = Fenlalio.CommonLibrary.MvcLib.ResultClasses.ValueHelper;
 using NodeBase = Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase;
-using Mvc;
 using ViewElementBase = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement;
 using ViewElementCollectionBase = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection;
 

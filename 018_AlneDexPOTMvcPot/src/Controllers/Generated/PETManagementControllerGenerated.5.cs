@@ -1,31 +1,20 @@
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 {
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.Common.Linq;
     using Fenlalio.CommonLibrary.MvcBase;
-    using Fenlalio.CommonLibrary.MvcBase.Elements;
-    using Fenlalio.CommonLibrary.MvcBase.Transaction;
-    using Fenlalio.CommonLibrary.MvcBase.Validators.Result;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcBase.Validators.Filters;
-    using Fenlalio.CommonLibrary.MvcBase.Validators;
     using Fenlalio.CommonLibrary.MvcBase.Communications.Models;
     using AlneDex.POT.Mvc.Pot.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.Common.Parameterization;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Common.Logging.Logger;
-    using Vortal.ARL.Types.Types_V2;
     using Fenlalio.CommonLibrary.Common;
     using System.ComponentModel.DataAnnotations;
-    using Fenlalio.CommonLibrary.CommunicationObjects;
     using System.Web;
     using System.Web.UI;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.Extensions;
     using Fenlalio.CommonLibrary.Services.Contracts.Messages;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
 

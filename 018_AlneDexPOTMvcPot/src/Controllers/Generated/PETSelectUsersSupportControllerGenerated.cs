@@ -5,7 +5,6 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
     using System.Web.Routing;
     using System.Web.UI.WebControls;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Entities.DataEntities;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.Helpers;
@@ -14,21 +13,12 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Conditions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.ViewActions;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-    using Fenlalio.CommonLibrary.Common.Entities;
-    using Fenlalio.CommonLibrary.Services.Contracts.SupportEntity;
-    using AlneDex.POT.Services.Contracts.ServiceContracts;
-    using Fenlalio.CommonLibrary.Languages;
-    using AlneDex.POT.Mvc.Languages;
     using AlneDex.POT.Mvc.Helpers;
     using AlneDex.POT.Mvc.Pot.Models;
-    using AlneDex.POT.Mvc.POT.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Models.Generic;
     
     public abstract partial class PETSelectUsersSupportControllerGenerated : POTSupportControllerBase<AlneDex.POT.Mvc.Pot.Models.PETManagementModel>
     {

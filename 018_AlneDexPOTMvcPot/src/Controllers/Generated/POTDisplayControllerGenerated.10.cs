@@ -1,7 +1,7 @@
+using Fenlalio.CommonLibrary.MvcBase.Logging.Models.Generated;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Logging.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

@@ -3,25 +3,14 @@ using System.Web;
 using AlneDex.POT.Services.Contracts;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Informations;
-using Fenlalio.CommonLibrary.MvcBase.Informations.InformationItems;
 using Fenlalio.CommonLibrary.MvcBase.Logging.Models;
-using Fenlalio.CommonLibrary.MvcBase.TreeModel;
-using Fenlalio.CommonLibrary.MvcBase.Serialization;
-using Fenlalio.CommonLibrary.MvcLib.Content;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Contexts;
-using Fenlalio.CommonLibrary.MvcLib.CommandHandling;
 using AlneDex.POT.Mvc.Pot.Models;
-using Fenlalio.CommonLibrary.Common.Timing;
-using Fenlalio.CommonLibrary.MvcBase.Informations.InformationItems.TS.GlobalChange;
-using Fenlalio.CommonLibrary.MvcBase.TreeModel.Generics;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.TS;
 
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 {

@@ -6,16 +6,10 @@ using System.Text;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Tracing;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Options;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.Widgets.Components.DataRetrieval;
-using Fenlalio.CommonLibrary.MvcLib.Widgets.Elements.Charts.Options;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 

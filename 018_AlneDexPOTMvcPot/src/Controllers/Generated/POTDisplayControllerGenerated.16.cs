@@ -1,24 +1,16 @@
+using Fenlalio.CommonLibrary.MvcBase.Logging.Models.Generated;
 using System;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Logging.Models;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.Services.Contracts.Schemas;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Logging.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Models.Reports.Generated;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.Translator.Services.Contracts.Core;
-using AlneDex.POT.Services.Contracts.Pot.Generated;
 using AlneDex.POT.Mvc.Pot.Models;
 using AlneDex.POT.Services.Contracts.Pot;
-using Fenlalio.CommonLibrary.MvcBase.Entities.Models;
 
 
 

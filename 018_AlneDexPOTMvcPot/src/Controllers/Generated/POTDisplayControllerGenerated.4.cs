@@ -2,30 +2,18 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 {
     using AlneDex.POT.Mvc.Pot.Controllers;
     using AlneDex.POT.Mvc.Pot.Models;
-    using Fenlalio.CommonLibrary.Common.ExceptionHandling;
-    using Fenlalio.CommonLibrary.Common.Messages;
-    using Fenlalio.CommonLibrary.Common.Pager;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.CodedViews;
-    using Fenlalio.CommonLibrary.MvcBase.Messaging.MessageQueue.Models;
-    using Fenlalio.CommonLibrary.MvcLib.AccessConditions;
-    using Fenlalio.CommonLibrary.MvcLib.Binding;
-    using Fenlalio.CommonLibrary.MvcLib.Context;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Interfaces;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Result;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables;
     using System;
     using System.Collections.Generic;
     using System.Security.Claims;
     using System.Web;
     using System.Web.Mvc;
-    using System.Web.Script.Serialization;
     using Fenlalio.CommonLibrary.Collections;
     
     

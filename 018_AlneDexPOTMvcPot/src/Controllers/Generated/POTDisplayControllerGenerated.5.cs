@@ -9,28 +9,17 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using MVCControllerBase = Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Enums;
-using Fenlalio.CommonLibrary.Common.Security;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Logging.Models;
-using Fenlalio.CommonLibrary.MvcBase.Models.Collections;
 
-using Vortal.Translator.Services.Contracts.Response;
-using Vortal.ReferenceData.Services.Contracts.Response;
-using Fenlalio.CommonLibrary.MvcBase.Extensions;
 
 using AlneDex.POT.Mvc.Pot.Controllers;
 using AlneDex.POT.Mvc.Pot.Models;
-using AlneDex.POT.Mvc.Pot.Models.Collections;
-using AlneDex.POT.Services.Contracts.Request;
-using AlneDex.POT.Services.Contracts.Response;
-using AlneDex.POT.Services.Contracts.Objects;
 
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 {

@@ -4,25 +4,15 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
     using System.Web.Mvc;
     using System.Web.UI.WebControls;
     
-    using Fenlalio.CommonLibrary.WebHelpers;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Configuration;
-    using Fenlalio.CommonLibrary.CPMService.Contracts;
-    using Fenlalio.CommonLibrary.ExceptionHandling;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Logging;
-    using Fenlalio.CommonLibrary.ServiceLocation;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.WebHelpers;
-    using Fenlalio.CommonLibrary.MvcLib.Validation;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.ModelBuilder;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementWindows;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     
     using AlneDex.POT.Mvc.Pot.Models;

@@ -1,34 +1,25 @@
+using AlneDex.Mvc.Community;
 using System.Web;
 using System.Collections.Generic;
 
 
-using AlneDex.System.Security;
 using System.Security.Authentication;
 using System.ServiceModel;
 using System.Security.Principal;
-using AlneDex.Services.Internal.Contracts;
-using Fenlalio.ReferenceData.Mvc;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.UIInterfaces;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Routers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ContextContainer;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Services;
 
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.Mvc.Community;
 using AlneDex.Archive.Client;
-using AlneDex.Mvc.Marketplace;
 
 
 
@@ -43,7 +34,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 using Fenlalio.CommonLibrary.MvcBase.Logging.Models;
-using AlneDex.POT.Services.Internal.Contracts;
 using AlneDex.POT.Mvc.Pot.Controllers;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Community.Contracts;

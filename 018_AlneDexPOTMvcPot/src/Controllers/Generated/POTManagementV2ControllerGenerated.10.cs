@@ -1,7 +1,7 @@
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 {
-    using Fenlalio.CommonLibrary.MvcBase.Logging.Models.Generated;
-    using AlneDex.Mvc.Community.Users.Models;
+        using Fenlalio.CommonLibrary.MvcBase.Logging.Models.Generated;
+using AlneDex.Mvc.Community.Users.Models;
     using AlneDex.POT.Mvc.Pot.Controllers;
     using AlneDex.POT.Mvc.Pot.Models;
     using System;
@@ -11,14 +11,10 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
     using System.Web.Mvc;
     using System.Xml.Serialization;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Common.Constants;
-    using Fenlalio.CommonLibrary.Configuration;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Common;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Filters;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;

@@ -1,81 +1,18 @@
-using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Logging.Enums;
-using Fenlalio.CommonLibrary.MvcBase.Logging.Models;
 using Fenlalio.CommonLibrary.MvcBase.Logging.Models.Generated;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.MvcBase.Logging.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Localization;
-using Fenlalio.CommonLibrary.MvcLib.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Notification.Enums;
-using Fenlalio.CommonLibrary.Notification.Models;
-using Fenlalio.CommonLibrary.Notification.Models.Generated;
 using Fenlalio.CommonLibrary.Services.Contracts.Logging;
-using Fenlalio.CommonLibrary.Services.Contracts.Notification;
-using Fenlalio.CommonLibrary.Services.Contracts.Shared;
-using Fenlalio.Filing.Mvc.Client;
-using Fenlalio.Filing.Mvc.Client.Models;
-using Fenlalio.Filing.Mvc.Client.Models.Generated;
-using Fenlalio.ReferenceData.Mvc.Client;
-using Fenlalio.ReferenceData.Mvc.Client.Models;
-using Fenlalio.ReferenceData.Mvc.Client.RTreeModel;
-using Fenlalio.ReferenceData.Mvc.Client.RTreeModel.Generated;
-using Fenlalio.ReferenceData.Mvc.Client.ViewElements;
-using Fenlalio.ReferenceData.Mvc.Core.Collections;
-using Fenlalio.ReferenceData.Mvc.Core.Collections.CompanyCategory;
-using Fenlalio.ReferenceData.Mvc.Core.Collections.ProfileVisibilityLevelGenerated;
-using Fenlalio.ReferenceData.Mvc.Core.Expressions;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.BE;
-using Fenlalio.ReferenceData.Services.Contracts.DL;
-using Fenlalio.ReferenceData.Services.Contracts.Document;
-using Fenlalio.ReferenceData.Services.Contracts.Location;
-using Fenlalio.ReferenceData.Services.Contracts.Messaging;
-using Fenlalio.ReferenceData.Services.Contracts.Negotiation;
-using Fenlalio.ReferenceData.Services.Contracts.Pot;
-using Fenlalio.ReferenceData.Services.Contracts.Procurement;
-using Fenlalio.ReferenceData.Services.Contracts.Project;
-using Fenlalio.ReferenceData.Services.Contracts.Security;
-using Fenlalio.ReferenceData.Services.Contracts.SettingCatalog;
-using AlneDex.Mvc.Community.CommunityMvcConfigurationSection;
-using AlneDex.Mvc.Community.Users.Controllers;
-using AlneDex.Mvc.Community.Users.Controllers.Generated;
-using AlneDex.Mvc.Community.Users.Expressions;
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.Mvc.Community.Users.Models.Generated;
-using AlneDex.Mvc.Community.Users.Navigation;
-using AlneDex.Mvc.Community.Users.ViewElements.Elements;
 using AlneDex.POT.Mvc.Pot.Models;
-using AlneDex.Services.Community.Constants.Shared;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Marketplace.Constants.Documents;
-using AlneDex.Services.Marketplace.Constants.Logging;
-using AlneDex.Services.Marketplace.Constants.Negotiation;
-using AlneDex.Services.Marketplace.Constants.ReferenceData;
-using AlneDex.Services.Marketplace.Constants.Security;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Web.Utils.Marketplace.AppCode;
-using AlneDex.Web.Utils.Marketplace.AppCode.Services.Contracts.ESPD;
-using AlneDex.Web.Utils.Marketplace.Controllers.Generated;
-using AlneDex.Web.Utils.Marketplace.Core.Converters.DigitalDossier;
-using AlneDex.Web.Utils.Marketplace.Core.Converters.ESPDConverters.ESPDWrappers;
-using AlneDex.Web.Utils.Marketplace.Core.Converters.SupplierConverters;
-using AlneDex.Web.Utils.Marketplace.Core.Factories.ESPD;
-using AlneDex.Web.Utils.Marketplace.Core.Utils.Extensions;
-using AlneDex.Web.Utils.Marketplace.Core.Utils.Handler;
-using AlneDex.Web.Utils.Marketplace.Core.Utils.Handlers.Critera;
-using AlneDex.Web.Utils.Marketplace.Core.Utils.NotificationUtils.ENoticeUtils;
-using AlneDex.Web.Utils.Marketplace.Core.Utils.QualificationDataProvider;
-using AlneDex.Web.Utils.Marketplace.Mvc.ViewElements;
-using AlneDex.Services.Marketplace.Constants;
-using AlneDex.Services.Marketplace.Constants.Application;
-using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.ReferenceData.Mvc.Client.ViewElements;
-using POT.Plugins.New.WorkflowStatus;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -85,23 +22,12 @@ using System.ServiceModel;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
-using POT.Models;
-using POT.Languages;
 
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 {
 	public abstract partial class POTManagementV2ControllerGenerated : POTControllerBase<AlneDex.POT.Mvc.Pot.Models.POTManagementV2Model>
 	{
 		#region Standard
-		protected MVCViewTable _fdsOptionalCriteriaTblTableOptionalCriteria;
-		protected MVCViewTableRow _fdsOptionalCriteriaTblTableOptionalCriteriaTrRow5;
-		protected MVCViewTableCell _fdsOptionalCriteriaTblTableOptionalCriteriaTrRow5TdCell3;
-		protected MVCViewTableRow _fdsOptionalCriteriaTblTableOptionalCriteriaTrRow6;
-		protected MVCViewTableCell _fdsOptionalCriteriaTblTableOptionalCriteriaTrRow6TdCell1;
-		protected MVCViewLabel _lblResultTypeLabel;
-		protected MVCViewTableCell _fdsOptionalCriteriaTblTableOptionalCriteriaTrRow6TdCell2;
-		protected MVCViewSelect _selResultTypes;
-		protected MVCViewTableCell _fdsOptionalCriteriaTblTableOptionalCriteriaTrRow6TdCell3;
 		/// <summary>
 		/// Builds the span that shows one autocomplete entry's user display name.
 		/// rowIdxUserLookupAutocomplete is the entry's position in the result list.

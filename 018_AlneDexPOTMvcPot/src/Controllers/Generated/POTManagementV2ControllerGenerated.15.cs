@@ -1,34 +1,22 @@
+using Fenlalio.CommonLibrary.MvcBase.Logging.Models.Generated;
 using System;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using AlneDex.POT.Mvc.Pot.Models;
-using AlneDex.POT.Services.Contracts.Results.Common;
-using AlneDex.POT.Services.Contracts.Results.POTManagementV2;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Base;
-using Fenlalio.CommonLibrary.MvcBase.Community.Models.Contributions;
 using Fenlalio.CommonLibrary.MvcBase.Logging.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Web;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Components;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Views;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
+using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Grids;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.MvcBase.Logging.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Mapping;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcLib.Services;
-using Fenlalio.CommonLibrary.Services.Base;
-using Fenlalio.CommonLibrary.MvcLib.ContentProviders.JSON;
 
 // ReSharper disable InconsistentNaming
 

@@ -13,10 +13,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 using ApplicationControllerBase = AlneDex.POT.Mvc.POTControllerBase<AlneDex.POT.Mvc.Pot.Models.POTManagementV2Model>;
-using ApplicationControllerFactory = AlneDex.POT.Mvc.POTControllerFactoryBase;
-using SecureControllerFactory = Fenlalio.CommonLibrary.MvcBase.Helpers.MVCSecureControllerFactory;
 
-using Exception = Fenlalio.CommonLibrary.Common.FenlalioException;
 
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 {

@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using System;
 using System.Linq;
 using System.Text;
@@ -5,38 +6,15 @@ using System.Web.UI;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.Resources;
 using AlneDex.POT.Mvc.Pot.Models;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Contracts;
-using Fenlalio.CommonLibrary.Reflection;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.UIWidgets;
-using Fenlalio.CommonLibrary.MvcLib.Models.UIWidgets.BootstrapWidgets;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
-using Fenlalio.CommonLibrary.Services.Contracts.MetaInformation;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.Services.Contracts.Requests;
-using Fenlalio.CommonLibrary.MvcLib.Showcase;
-using Fenlalio.CommonLibrary.Document.ContentParser.ContentElements;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.MvcBase.Translation;
-using System.Web.Mvc.Filters;
-using Fenlalio.CommonLibrary.MvcLib.Content;
-using AlneDex.POT.Mvc.Pot.Filters;
-using Fenlalio.CommonLibrary.MvcBase.Soa;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Listing;
-using Fenlalio.CommonLibrary.MvcLib.Listing.Columns;
-using Fenlalio.CommonLibrary.MvcLib.Listing;
-using Fenlalio.CommonLibrary.MvcLib.Listing.ListingFormat;
-using Fenlalio.CommonLibrary.MvcLib.Listing.Filter;
-using Fenlalio.CommonLibrary.MvcLib.Listing.Sorter;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.SOA.Communication;
 
 
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated

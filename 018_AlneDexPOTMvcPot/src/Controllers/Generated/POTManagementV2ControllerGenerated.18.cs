@@ -1,50 +1,20 @@
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using System.Web;
 using System.Web.Mvc;
 using System.Xml.XPath;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Controls.Search.Criterias;
-using Fenlalio.CommonLibrary.Controls.Search.Criterias.Ordains;
-using Fenlalio.CommonLibrary.Controls.Search.Results;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Exceptions.Business;
-using Fenlalio.CommonLibrary.Menu;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Base;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Buttons;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Grids;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Grids.Columns;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Grids.Records;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Grids.RecordGroups.Implementors;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Grids.SortConfigs;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Grids.StickyColumns.Producers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Exporting;
-using Fenlalio.CommonLibrary.MvcLib.Ledger;
-using Fenlalio.CommonLibrary.MvcLib.Matrix.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.MessagingContexts;
-using Fenlalio.CommonLibrary.MvcLib.TemplatedRecords;
-using Fenlalio.CommonLibrary.MvcLib.TemplatedRecords.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.User;
-using Fenlalio.Contracts.Common.Reports;
 
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Aspose.Cells;
-using Fenlalio.CommonLibrary.MvcBase.ConfigurableValue;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.Controllers.Generic;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.Controllers.Generic.Data;
-using Fenlalio.CommonLibrary.MvcBase.News;
 using System.ServiceModel;
 
-using Fenlalio.CommonLibrary.MvcLib.Elements.Messaging;
-using AlneDex.Architecture.Contracts.Archive;
 
 using AlneDex.POT.Mvc.Pot.Models;
-using AlneDex.POT.Api.Contracts.Pot;
 using AlneDex.POT.Services.Contracts.Pot;
 
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
@@ -458,6 +428,26 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
             // Sorting goes straight to the internal handler, with no credit check and no before-
             // or after-action.
             return ResultsOrderByInternal(columnId, sort);
+        }
+
+        protected virtual ActionResult ResultsGoToPageInternal(int startIdx, int endIdx, int pageNumber)
+        {
+            return new EmptyResult();
+        }
+
+        protected virtual ActionResult ResultsOrderByInternal(string columnId, string sort)
+        {
+            return new EmptyResult();
+        }
+
+        protected virtual IValueWrapper<string> EventDateAsString(object arg0)
+        {
+            return null;
+        }
+
+        protected virtual IValueWrapper<string> EventDateLocalAsString(object arg0)
+        {
+            return null;
         }
 
         protected override void InitModelInternal()

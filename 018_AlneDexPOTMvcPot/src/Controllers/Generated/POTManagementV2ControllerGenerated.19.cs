@@ -5,7 +5,6 @@ using System.Web.Mvc;
 using AlneDex.POT.Mvc.Pot.Models;
 using AlneDex.POT.Services.Contracts;
 using AlneDex.POT.Services.Contracts.Pot;
-using AlneDex.POT.Services.Contracts.Pot.Generated;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Logging.Models;

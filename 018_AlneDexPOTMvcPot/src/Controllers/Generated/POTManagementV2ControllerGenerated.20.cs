@@ -4,25 +4,14 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.Enums;
-using Fenlalio.CommonLibrary.MvcBase.Common.ViewModels;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Map;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewModel;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.Message;
-using AlneDex.POT.Services.Contracts.Generated;
 using AlneDex.POT.Services.Contracts.Pot;
-using AlneDex.ReferenceData.Mvc.Client.Generated;
-using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.ReferenceData.Mvc.Resources;
 using AlneDex.POT.Mvc.Pot.Models;
-using AlneDex.POT.Mvc.Pot.Models.ViewElements.Elements;
-using AlneDex.POT.Mvc.Pot.ViewModels;
 
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 {

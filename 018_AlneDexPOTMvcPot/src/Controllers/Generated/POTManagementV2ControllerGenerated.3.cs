@@ -7,9 +7,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Logging.LogBuilder;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -18,25 +15,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.LogBuilder;
-using Fenlalio.CommonLibrary.Services.Contracts.Translations;
-using Fenlalio.CommonLibrary.Services.Contracts.Users;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Constants;
-using AlneDex.POT.Mvc.Api.Services;
-using AlneDex.Mvc.Archive;
-using AlneDex.POT.Mvc.Common.Helpers;
 using AlneDex.POT.Mvc.Pot.Models;
 using AlneDex.POT.Services.Contracts;
-using AlneDex.POT.Services.Contracts.Authentication.Constants;
-using AlneDex.POT.Services.Contracts.Client;
-using AlneDex.POT.Services.Contracts.Common.Constants;
-using AlneDex.POT.Services.Contracts.Models.Client;
-using AlneDex.Mvc.Community.Common;
-using AlneDex.Services.Community.Contracts.Fiches;
-using AlneDex.Services.Community.Contracts.Constants;
-using AlneDex.Mvc.Marketplace;
 
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 {
@@ -54,7 +36,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
             // Builds the Mandatory Criteria field set under cell 1 of the main table's
             // mandatory-parameters row. SentenceCode lets the help text be resolved as a
             // translated sentence rather than the literal default.
-            _fdsMandatoryCriteria=new MVCViewFieldSet("POT.Pot.POTManagementV2.fdsMandatoryCriteria") {Controller=this, Id="fdsMandatoryCriteria", ParentElement= _frmMainFormTblMainTableTrRowMandatoryParamsTdCell1, HelpText=new StringValueWrapper("Mandatory Criteria"), Title=new StringValueWrapper("Mandatory Criteria"), Legend=new StringValueWrapper("Mandatory Criteria"), SentenceCode="POT.Pot.POTManagementV2.fdsMandatoryCriteria.ScreenElementHelpText"};
+            _fdsMandatoryCriteria=new MVCViewFieldSet("POT.Pot.POTManagementV2.fdsMandatoryCriteria") {Controller=this, Id="fdsMandatoryCriteria", ParentElement= _frmMainFormTblMainTableTrRowMandatoryParamsTdCell1, HelpText=new StringValueWrapper("Mandatory Criteria"), Title=new StringValueWrapper("Mandatory Criteria"), Legend=new StringValueWrapper("Mandatory Criteria"), SentenceCode=new StringValueWrapper("POT.Pot.POTManagementV2.fdsMandatoryCriteria.ScreenElementHelpText")};
             _fdsMandatoryCriteria.ChildElements=new MVCViewElementCollection<MVCViewElement>();
             // The child table must be initialized before it is added; the Add would otherwise
             // insert a null element.

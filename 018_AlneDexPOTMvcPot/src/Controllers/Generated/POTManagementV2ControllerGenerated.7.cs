@@ -4,45 +4,19 @@ using System.Web;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Base;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModelData;
-using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
-using Fenlalio.CommonLibrary.MvcLib.Plugins.CKEditor;
-using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Examples.NodePropertyOperators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ToolBars;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Streams;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Authorization;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Dialog;
-using Fenlalio.CommonLibrary.MvcBase.ModelData;
-using Fenlalio.CommonLibrary.MvcBase.Pagination;
-using Fenlalio.CommonLibrary.MvcBase.Search;
-using Fenlalio.CommonLibrary.MvcBase.Search.Models;
-using Fenlalio.CommonLibrary.MvcBase.Toolbar;
-using Fenlalio.CommonLibrary.MvcBase.WorkFlow;
 using Fenlalio.CommonLibrary.MvcBase.Logging.Models;
 
-using AlneDex.POT.Contracts;
-using AlneDex.POT.Contracts.Results;
 using AlneDex.POT.Mvc.Pot.Models;
-using AlneDex.POT.Services.Contracts.Data;
-using AlneDex.POT.Services.Contracts.Managers;
-using AlneDex.POT.Services.Contracts.Services;
-using AlneDex.POT.Services.Contracts.Support;
-using AlneDex.POT.Services.Contracts.Support.Models;
 using Fenlalio.CommonLibrary.Helpers;
 
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
@@ -332,7 +306,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                 Legend = nodeHelpText,
                 ChildElements = new MVCViewElementCollection<MVCViewElement>()
                 
-				,SentenceCode = "POT.Pot.POTManagementV2.fdsOptionalCriteria.ScreenElementHelpText"
+				,SentenceCode = new StringValueWrapper("POT.Pot.POTManagementV2.fdsOptionalCriteria.ScreenElementHelpText")
 			};
 
 			

@@ -1,9 +1,8 @@
+	using Fenlalio.CommonLibrary.MvcBase.Logging.Models.Generated;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -18,26 +17,18 @@ using Fenlalio.CommonLibrary.Collections;
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 {
 	using AlneDex.POT.Mvc.Pot.Models;
-	using AlneDex.POT.Mvc.Code.Controllers;
 	
 	using System.Collections.Generic;
 	using System.Web.Routing;
 	using System.Web;
 	
-	using AlneDex.Services.Contracts;
 
-	using AlneDex.ReferenceData.Services.Contracts;
 	using AlneDex.Services.Marketplace.Contracts;
-	using Fenlalio.CommonLibrary.Resources;
-	using AlneDex.Entities.TradeMarket;
-	using Fenlalio.CommonLibrary.MvcBase.Logging.Models.Generated;
 
-	using AlneDex.POT.Services.Entities.Generated;
 
 	using Fenlalio.CommonLibrary.Common;
 
 	using AlneDex.POT.Services.Contracts;
-	using AlneDex.POT.Services.Enums.Generated;
 
 	using Aspose.Cells;
 

@@ -1,36 +1,23 @@
+using Fenlalio.CommonLibrary.MvcBase.Logging;
 using AlneDex.POT.Mvc.Pot.Models;
-using AlneDex.POT.Mvc.Pot.Resources;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Attributes.MVC;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.Common.Util;
-using Fenlalio.CommonLibrary.Common.XmlSerializing;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Logging.Models;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Exports;
-using Fenlalio.CommonLibrary.MvcLib.Grid;
-using Fenlalio.CommonLibrary.MvcLib.GridModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.ServicesProxy;
 using AlneDex.POT.Services.Contracts;
-using AlneDex.POT.Services.Contracts.DataContracts.Generated;
 using Aspose.Cells;
-using Fenlalio.CommonLibrary.MvcBase.Logging;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.Common.Util;
-using Fenlalio.CommonLibrary.Utils.Models;
 
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 {

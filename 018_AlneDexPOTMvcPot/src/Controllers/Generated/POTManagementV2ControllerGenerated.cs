@@ -1,50 +1,16 @@
 using AlneDex.POT.Mvc.Pot.Models;
-using AlneDex.POT.Resources;
 using System;
 using System.Web.Mvc;
 using System.Collections.Generic;
-using AlneDex.POT.Mvc.Pot.Tools.ColumnFilters;
-using AlneDex.POT.Mvc.Pot.Tools.ColumnFilters.ColumnFilterGenerated;
 
-using AlneDex.POT.Services.Contracts.POTService;
 
-using AlneDex.POT.Services.Contracts.POTService.POTDTO;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
-using Fenlalio.CommonLibrary.MvcLib.ErrorLogger;
-using Fenlalio.CommonLibrary.MvcLib.ErrorLogger.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ErrorLogger.Models;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.BaseTypes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Lists.Items;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Lists.Items.Base;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Lists.Collections;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Lists.Paging;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Lists.Paging.Actions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Actions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Enums;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.OptionSets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Exports.BaseTypes;
-using Fenlalio.CommonLibrary.MvcLib.ViewFlows;
-using Fenlalio.CommonLibrary.MvcLib.ViewFlows.State;
-using Fenlalio.CommonLibrary.MvcLib.ViewFlows.State.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewExpressions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Enums;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Exports;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Exports.Async;
-using Fenlalio.CommonLibrary.MvcLib.ErrorLogger.Attributes;
-using Fenlalio.CommonLibrary.Common.Factories;
-using AlneDex.POT.Mvc.Pot.Tools.SessionExclude;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Lists.GroupingSets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Lists.GroupingSets.Groups;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Lists.GroupingSets.Elements;
-using AlneDex.POT.Mvc.Pot.ViewStateData;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Exports.Sections.BaseTypes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Notifications;
 
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 {

@@ -1,29 +1,18 @@
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 {
     using Aspose.Cells;
-    using AlneDex.POT.Mvc.Pot.Filters;
     using AlneDex.POT.Mvc.Pot.Models;
-    using AlneDex.POT.Mvc.Pot.Resources;
-    using AlneDex.POT.Mvc.Pot.Services;
-    using AlneDex.POT.Mvc.Pot.Services.Nodes;
-    using AlneDex.POT.Mvc.Pot.Services.Nodes.Options;
     using AlneDex.POT.Services.Contracts;
     using System.Collections.Generic;
     using System.Web;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.Common.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Nodes;
-    using Fenlalio.CommonLibrary.MvcLib.Nodes.Options;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rules;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rules.Selectable;
-    using FieldAttribute = Fenlalio.CommonLibrary.MvcLib.MetaData.FieldAttribute;
     using WcfContracts = global::AlneDex.POT.Services.Contracts;
     
     

@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using System.Linq;
 using System.Collections.Generic;
 using System.Web;
@@ -7,9 +8,6 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Logging.Helpers;
-using Fenlalio.CommonLibrary.Logging.Models;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -17,29 +15,15 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.MvcLib.ModelNodes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Models.Fields;
-using Fenlalio.CommonLibrary.MvcLib.ModelNodes.Fields;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.Logging.Models;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.Translator.Services.Contracts.Enums;
-using Fenlalio.ReferenceData.MVC;
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.POT.Mvc.Pot.Security;
-using AlneDex.POT.Mvc.Pot.ModelNodes;
-using AlneDex.POT.Mvc.Pot.ModelNodes.Fields;
 using AlneDex.POT.Mvc.Pot.Models;
 using AlneDex.POT.Mvc.Pot.Controllers;
-using AlneDex.POT.Mvc.Pot.BusinessLayer;
-using AlneDex.POT.Mvc.Pot.BusinessLayer.Models;
 using AlneDex.POT.Services.Contracts;
-using AlneDex.POT.Services.Contracts.Models;
 
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 {

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.Common.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -8,33 +7,17 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using System.Collections.Generic;
 using System.Security.Cryptography;
 using System.Web.Mvc;
-using AlneDex.Mvc.Community.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.POT.Mvc.Pot.Models;
-using Fenlalio.CommonLibrary.Common.Models;
-using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.POT.Services.Contracts;
-using Vortal.ReferenceData.Controllers;
-using Vortal.ReferenceData.Services.Contracts;
-using Vortal.ReferenceData.Mvc.Client.Services;
-using AlneDex.ReferenceData.Client.Services;
-using Fenlalio.CommonLibrary.Models;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Community.Contracts;
-using Fenlalio.CommonLibrary.Summary.Validation;
-using AlneDex.Licensing.Models;
-using Vortal.Translator.Services.Contracts;
-using AlneDex.Archive.Client.Services;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using System.Configuration;
 using Aspose.Cells;
-using Aspose.Cells.Rendering;
-using AlneDex.POT.Services.Contracts.Model;
-using Fenlalio.CommonLibrary.MvcLib.ViewEngines;
 
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 {

@@ -6,13 +6,11 @@ using System.Linq;
 
 
 
-using Fenlalio.CommonLibrary.MvcBase.Models;
 
 using MvcViewElements = Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
-using Fenlalio.CommonLibrary.MvcLib.Services;
 
 using Fenlalio.CommonLibrary.MvcLib;
 
@@ -22,7 +20,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
-using Fenlalio.CommonLibrary.MvcLib.ParserNodes.Expressions;
 
 using MvcModel = Fenlalio.CommonLibrary.MvcLib.Models;
 
@@ -30,33 +27,24 @@ using CommonLibMvcModel = Fenlalio.CommonLibrary.MvcBase.Models;
 
 using CmnModel = Fenlalio.CommonLibrary.Common;
 
-using Fenlalio.CommonLibrary.Common.TreeModel;
 
-using Fenlalio.CommonLibrary.Common.Collections;
 
-using Fenlalio.CommonLibrary.Common.Tasks;
 
 using Fenlalio.CommonLibrary.MvcLib.Models;
 
 using AlneDex.POT.Mvc.Pot.Models;
 
-using AlneDex.POT.Mvc.Pot.Services;
 
-using AlneDex.POT.Mvc.Pot.Consts;
 
-using AlneDex.POT.Mvc.Pot.Infrastructure;
 
 using AlneDex.POT.Mvc.Pot.Models.Generated;
 
-using Fenlalio.CommonLibrary.MvcBase.Consts;
 
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 
 using CommLibMvcViewElements = Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements;
 
-using Fenlalio.CommonLibrary.MvcBase.Namings;
 
-using Fenlalio.CommonLibrary.MvcBase.Models.Consts;
 
 
 

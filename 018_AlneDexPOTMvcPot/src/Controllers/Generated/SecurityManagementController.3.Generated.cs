@@ -8,9 +8,6 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Localization;
-    using Fenlalio.CommonLibrary.MvcLib.PageConfiguration;
-    using Fenlalio.CommonLibrary.MvcLib.SerializableClasses;
     using System.Web.Mvc;
     using AlneDex.POT.Mvc.Pot.Models;
 

@@ -2,22 +2,15 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 {
     using AlneDex.POT.Mvc.Pot.Models;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcLib.ServerContext;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ModelStateContext;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using System;
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.MvcLib.Exceptions;
     using Fenlalio.CommonLibrary.Exceptions;
     using System.Linq.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ModelRepository;
-    using Fenlalio.CommonLibrary.MvcLib.ErrorHandling;
-    using Fenlalio.CommonLibrary.MvcLib.Settings.Environment;
     using Fenlalio.CommonLibrary.Helpers;
     
     public abstract class SecurityManagementControllerGenerated : AlneDex.POT.Mvc.Pot.Controllers.POTControllerBase<AlneDex.POT.Mvc.Pot.Models.SecurityManagementModel>

@@ -9,23 +9,15 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
     using Fenlalio.CommonLibrary.Attributes;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Collections;
-    using Fenlalio.CommonLibrary.Common.Expressions;
-    using Fenlalio.CommonLibrary.Common.Expressions.AST;
-    using Fenlalio.CommonLibrary.Common.Expressions.Parser;
     using Fenlalio.CommonLibrary.Common.Helpers;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Interfaces;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Communication;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.MasterPageModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Serialization;
-    using Fenlalio.CommonLibrary.Serialization.ViewModel;
     using Vort = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     
     

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Linq.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Routing;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

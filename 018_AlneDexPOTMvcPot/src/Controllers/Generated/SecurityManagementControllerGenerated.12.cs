@@ -2,14 +2,10 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Extensions;
-using Fenlalio.CommonLibrary.MvcBase.Sortings;
-using Fenlalio.CommonLibrary.MvcLib.Services.Contracts;
 
 using System.Collections.Generic;
 using System.Web.Mvc;
@@ -19,9 +15,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 using AlneDex.POT.Mvc.Pot.Models;
 using AlneDex.POT.Mvc.Pot.Controllers;
-using AlneDex.Mvc.Marketplace.Quanotec.Models.Generated;
-using AlneDex.POT.Mvc.Pot.Services;
-using AlneDex.Mvc.Marketplace.Quanotec;
 using AlneDex.Mvc.Marketplace.Quanotec.Models;
 
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated {

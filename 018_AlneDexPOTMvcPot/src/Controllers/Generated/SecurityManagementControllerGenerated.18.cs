@@ -1,9 +1,6 @@
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
-using Fenlalio.CommonLibrary.MvcLib.Enums;
 using AlneDex.POT.Mvc.Pot.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 

@@ -1,25 +1,16 @@
 // ReSharper disable all InconsistentNaming
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Modularity.Web;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Facets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Facets.ColorScheme;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Facets.Position;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewResources;
-using Fenlalio.CommonLibrary.MvcLib.ViewResources.Scripts;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Filters;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Results;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using System.Collections.Generic;
 using AlneDex.POT.Mvc.Pot.Models;
-using AlneDex.POT.Mvc.Pot.ModelComposers;
 using Convert = System.Convert;
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 {

@@ -6,43 +6,15 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 	using System.ServiceModel;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.ElementResults;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.FormModel;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
-	using Fenlalio.CommonLibrary.MvcLib.Html;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Implementation;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Js;
 	using Fenlalio.Translator.Services.Contracts.Core;
-	using Fenlalio.CommonLibrary.MvcLib.Controllers.Interfaces;
-	using Fenlalio.CommonLibrary.MvcBase.Repositories;
-	using Fenlalio.CommonLibrary.MvcBase.Repositories.Interfaces;
-	using Fenlalio.CommonLibrary.Factories;
-	using Fenlalio.CommonLibrary.MvcLib.Columns;
 	using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
-	using AlneDex.Mvc.Community.Common.Search;
 	using AlneDex.Mvc.Marketplace.Quanotec.Models;
 	using StringKeyValue=Fenlalio.CommonLibrary.MvcLib.Expressions.KeyValue<string, string>;
-	using Fenlalio.CommonLibrary.MvcLib.Constants;
-	using AlneDex.Mvc.Marketplace.Quanotec.Models.Generated;
-	using Fenlalio.CommonLibrary.Mvc.Helpers;
-	using Fenlalio.CommonLibrary.Common.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.Decorator;
-	using AlneDex.Services.Marketplace.Contracts.CustomModels.EntityObjects.Generic;
-	using AlneDex.Services.Marketplace.Contracts.CustomModels.EntityObjects;
-	using AlneDex.Services.Marketplace.Contracts.CustomModels;
-	using AlneDex.Services.Marketplace.Contracts.CustomModels.QueryData;
-	using AlneDex.Services.Marketplace.Contracts.CustomModels.CommandData;
-	using AlneDex.Services.Marketplace.Contracts.CustomModels.AuxiliaryData;
-	using AlneDex.Services.Marketplace.Contracts.CustomModels.ViewModels.EntityObjects.Custom;
-	using AlneDex.Services.Marketplace.Contracts.CustomModels.ViewModels.EntityObjects;
-	using AlneDex.Services.Marketplace.Contracts.CustomModels.ViewModels.EntityObjects.Generic;
-	using AlneDex.Services.Marketplace.Contracts.CustomModels.ViewModels.EntityObjects.Wrappers;
-	using AlneDex.Services.Marketplace.Contracts.CustomModels.Dashboard;
-	using Fenlalio.CommonLibrary.MvcLib.ModelBinder;
 
 	public abstract class SecurityManagementControllerGenerated : POTControllerBase<AlneDex.POT.Mvc.Pot.Models.SecurityManagementModel>
 	{

@@ -5,42 +5,14 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-using Fenlalio.CommonLibrary.MvcLib.DataControl;
-using Fenlalio.CommonLibrary.MvcLib.ModelRepresentation;
-using Fenlalio.CommonLibrary.ComponentModel;
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Reflection;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.Contracts;
-using Fenlalio.Translator.Mvc.Client.Services;
-using Fenlalio.Translator.Mvc;
-using Fenlalio.ImportExport.Contracts;
-using Fenlalio.Reporting.Services.Contracts;
-using Fenlalio.ReferenceData.Mvc;
 using AsposeReports = Fenlalio.CommonLibrary.Reflection.AsposeUtilities.Cells.ImportExport;
 
-using AlneDex.Reporting.Platform.Services.Contracts;
-using AlneDex.Mvc.Marketplace.Vortaldocument;
-using AlneDex.Mvc.Marketplace.Vortaldocument.Models;
-using AlneDex.Mvc.Marketplace.Vortaldocument.Models.Generated;
-using AlneDex.Mvc.Marketplace.Vortaldocument.Controllers;
-using AlneDex.Mvc.Marketplace.Vortaldocument.Controllers.Generated;
-using AlneDex.Mvc.Marketplace.Quanotec;
 using AlneDex.Mvc.Marketplace.Quanotec.Models;
-using AlneDex.Mvc.Marketplace.Quanotec.Models.Generated;
-using AlneDex.Mvc.Marketplace.Quanotec.Controllers;
-using AlneDex.Mvc.Marketplace.Quanotec.Controllers.Generated;
-using AlneDex.Mvc.Marketplace.Vortaltransversal;
-using AlneDex.Mvc.Marketplace.Vortaltransversal.Models;
-using AlneDex.Mvc.Marketplace.Vortaltransversal.Models.Generated;
-using AlneDex.Mvc.Marketplace.Vortaltransversal.Controllers;
-using AlneDex.Mvc.Marketplace.Vortaltransversal.Controllers.Generated;
 using AlneDex.POT.Services.Contracts;
 using AlneDex.POT.Mvc.Pot.Models;
 using AlneDex.POT.Mvc.Pot.Models.Generated;
@@ -48,9 +20,6 @@ using AlneDex.POT.Mvc.Pot.Controllers;
 using AlneDex.POT.Mvc.Pot.Controllers.Generated;
 
 
-using Fenlalio.ReferenceData.Mvc.Client.Controllers;
-using Microsoft.Reporting.WebForms;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Extensions;
 
 
 

@@ -4,41 +4,17 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
     using System.Web;
     using System.Web.Mvc;
     using System.Collections.Generic;
-    using AlneDex.POT.Mvc.Pot.Views.SecurityManagement;
     using AlneDex.POT.Mvc.Pot.Models;
-    using AlneDex.POT.Services.Contracts.Dtos.SpFunctions;
-    using AlneDex.POT.Services.Contracts.Dtos.Views;
-    using AlneDex.POT.Services.Contracts.Dtos;
-    using AlneDex.POT.Services.Contracts.Dtos.Views.Lists;
-    using AlneDex.POT.Services.Contracts.Dtos.Views.Details;
-    using AlneDex.POT.Services.Contracts.Dtos.Views.Initializations;
-    using AlneDex.POT.Services.Contracts.Server;
     using AlneDex.POT.Mvc.Pot.Controllers;
-    using AlneDex.Mvc.Community.DocumentFooters;
-    using AlneDex.Mvc.Marketplace.CommunityViews;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Exceptions;
-    using Fenlalio.CommonLibrary.Controllers;
-    using Fenlalio.CommonLibrary.Controllers.Attributes;
-    using Fenlalio.CommonLibrary.Controllers.Results;
-    using Fenlalio.CommonLibrary.DataServices.DataAccessLayerInterfaces;
-    using Fenlalio.CommonLibrary.Enums.Entities;
-    using Fenlalio.CommonLibrary.Enums.Logger;
-    using Fenlalio.CommonLibrary.Enums.Services;
-    using Fenlalio.CommonLibrary.Enums.Util;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.Wrappers;
-    using Fenlalio.CommonLibrary.Services.Contracts.Exie.Hybrid;
-    using Fenlalio.CommonLibrary.Utils;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.ReferenceData.Enums;
     
 /// <summary>
 /// This is a generated Controller, which is used for Security Management

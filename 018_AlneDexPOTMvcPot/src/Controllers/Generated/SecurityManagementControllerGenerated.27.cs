@@ -1,6 +1,5 @@
+using AlneDex.Mvc.Community;
 using Aspose.Cells;
-using AlneDex.Mvc.Marketplace.Translator.Common;
-using AlneDex.Mvc.Marketplace.Quanotec;
 using AlneDex.Mvc.Marketplace.Quanotec.Models;
 using AlneDex.POT.Mvc.Pot.Models;
 using System.ComponentModel;
@@ -11,30 +10,14 @@ using System.Web.UI;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Converters;
-using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.HTML;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Reporting;
-using Fenlalio.CommonLibrary.MvcLib.Routing;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.UI;
-using Fenlalio.CommonLibrary.MvcLib.UrlModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.Services.Contracts.WebServices;
-using Fenlalio.Translator.Services.Contracts.WebServices;
-using Fenlalio.ReferenceData.Services.Contracts.WebServices;
-using Fenlalio.ReferenceData.Mvc.Models;
-using AlneDex.Services.Community.Contracts.WebServices;
-using AlneDex.Services.Marketplace.Contracts.WebServices;
-using AlneDex.ReferenceData.Mvc.Client.Referencedata.ResultCode;
-using AlneDex.Mvc.Community;
-using AlneDex.Mvc.Marketplace;
 
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 {

@@ -1,30 +1,17 @@
 using System;
 using System.Collections.Generic;
 using AlneDex.Mvc.Marketplace.Quanotec.Models;
-using AlneDex.Mvc.Marketplace.Quanotec.Models.Generated;
-using AlneDex.Mvc.Marketplace.Quanotec.Models.Ajax;
-using AlneDex.Mvc.Marketplace.Quanotec.ProxiedServices;
 using AlneDex.POT.Mvc.Pot.Models;
 using AlneDex.POT.Services.Contracts;
-using AlneDex.POT.Services.Contracts.ViewModels.Security;
 using System.Web.Mvc;
 using System.Web;
-using Fenlalio.CommonLibrary.Models;
-using Fenlalio.CommonLibrary.MvcBus;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Logic.Ajax;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generated;
-using Fenlalio.CommonLibrary.Services.Contracts.ViewModels.Notify;
-using Fenlalio.CommonLibrary.Services.Contracts.ViewModels.Validation;
-using Fenlalio.CommonLibrary.Services.Contracts.ViewModels;
-using Fenlalio.CommonLibrary.MvcLib.Results;
 using Console = System.Console;
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 {

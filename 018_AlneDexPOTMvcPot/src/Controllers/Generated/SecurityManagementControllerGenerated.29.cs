@@ -3,20 +3,11 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Validations.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.POT.Mvc.Pot.Models;
-using Fenlalio.CommonLibrary.MvcLib.ListModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.BusinessValidations;
-using Fenlalio.CommonLibrary.Base;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.ViewModel.Landmark.PageElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewModel.Base;
-using AlneDex.Mvc.Community.NetworkContactPerson.Models;
-using AlneDex.Mvc.Marketplace.Procedure.Models;
-using AlneDex.Mvc.Marketplace.ProcedureFeedback.Models;
 using AlneDex.Mvc.Marketplace.Quanotec.Models;
 
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated

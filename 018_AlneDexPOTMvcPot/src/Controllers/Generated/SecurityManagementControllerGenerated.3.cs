@@ -3,25 +3,18 @@ using System.Web;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Metadata;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Provider;
-using Fenlalio.CommonLibrary.Provider.Enums;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 using Fenlalio.CommonLibrary.Helpers;
 
 using AlneDex.POT.Mvc.Pot.Controllers;
 using AlneDex.POT.Mvc.Pot.Models;
-using AlneDex.POT.Mvc.Pot.Interfaces;
 using AlneDex.POT.Services.Contracts;
 
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated {

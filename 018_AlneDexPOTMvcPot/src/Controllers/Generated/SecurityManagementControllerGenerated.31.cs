@@ -1,6 +1,5 @@
 using AlneDex.POT.Mvc.Pot.Models;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.MvcLib.Attach;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -10,24 +9,13 @@ using POWSharedData = AlneDex.POT.Mvc.Pot.Shared.Data;
 using GivenData = AlneDex.POT.Mvc.Pot.Shared.Constants.GivenDataHelper;
 using System.Web.Routing;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Contracts.Constants;
-using Fenlalio.CommonLibrary.ServiceClients;
 using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.Common.Models;
-using Fenlalio.CommonLibrary.Common.Services;
-using Fenlalio.CommonLibrary.Contracts.Enumerators;
 using PublishServices = AlneDex.POT.Services.Contracts.PublishServices;
-using AlneDex.POT.Mvc.Pot.Models.Impersonalization;
-using AlneDex.POT.Mvc.Pot.Models.Models.Perimetrization;
-using AlneDex.POT.Mvc.Pot.Views.Source.Generated;
 using MVCLib = Fenlalio.CommonLibrary.MvcLib;
 using Aspose.Cells;
 using System.Web;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.Core;
 using System.Xml.Serialization;
-using AlneDex.POT.Mvc.Pot.Shared.Abstract.Controllers;
-using AlneDex.POT.Mvc.Pot.Controllers.Abstract;
 
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 {

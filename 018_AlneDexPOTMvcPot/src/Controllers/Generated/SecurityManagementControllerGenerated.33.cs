@@ -11,8 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Attributes;
-using Fenlalio.CommonLibrary.Services.Contracts.ServiceBase;
 using AlneDex.POT.Mvc.Pot.Models;
 
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated

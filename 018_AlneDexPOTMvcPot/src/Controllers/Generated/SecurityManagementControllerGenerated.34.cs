@@ -1,11 +1,8 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Instructions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults.Responses;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
@@ -13,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using AlneDex.POT.Mvc.Pot.Models;
 using AlneDex.POT.Mvc.Pot.Controllers;
 using AlneDex.Mvc.Marketplace.Quanotec.Models;
-using AlneDex.Mvc.Marketplace.Quanotec.Models.Generated;
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 {
 	public abstract partial class SecurityManagementControllerGenerated : POTControllerBase<SecurityManagementModel>

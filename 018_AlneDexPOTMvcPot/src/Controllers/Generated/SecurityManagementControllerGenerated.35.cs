@@ -11,32 +11,12 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Dynamic;
-    using Fenlalio.CommonLibrary.MvcLib.AppLink;
-    using Fenlalio.CommonLibrary.MvcLib.ViewHelpers;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Translations;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.OpenXml;
-    using Fenlalio.CommonLibrary.MvcLib.OpenXml.CellFormatting;
-    using Fenlalio.CommonLibrary.MvcLib.OpenXml.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.OpenXml.CellHandlers;
-    using Fenlalio.CommonLibrary.ModelGeneration.Transformations.Dto.XSL;
-    using Fenlalio.CommonLibrary.MvcLib.Security.AuthorizationFilters;
-    using Fenlalio.CommonLibrary.MvcLib.Security.AuthenticationFilters;
-    using Fenlalio.CommonLibrary.MvcLib.Reporting;
-    using Fenlalio.CommonLibrary.MvcLib.Dashboards;
     using Quanotec=AlneDex.Mvc.Marketplace.Quanotec;
     using AlneDex.Mvc.Marketplace.Quanotec.Models;
-    using AlneDex.Mvc.Marketplace.Quanotec.Models.Generated;
-    using AlneDex.Mvc.Marketplace.Quanotec.Controllers;
-    using AlneDex.Mvc.Marketplace.Quanotec.Controllers.Generated;
-    using AlneDex.Mvc.Marketplace.Quanotec.Routes;
     using POTMVC=AlneDex.POT.Mvc;
     using AlneDex.POT.Mvc.Pot.Models;
-    using AlneDex.POT.Mvc.Pot.Routes;
-    using AlneDex.POT.Mvc.Pot.ViewDescriptors;
-    using AlneDex.POT.Mvc.Helpers.Security;
     
     public abstract partial class SecurityManagementControllerGenerated : POTControllerBase<SecurityManagementModel> {
         

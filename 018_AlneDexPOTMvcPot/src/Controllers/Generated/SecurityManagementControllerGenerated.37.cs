@@ -1,20 +1,12 @@
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using System;
 using System.Linq;
 using System.Text;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Base;
-using Fenlalio.CommonLibrary.MvcBase.Models.BaseElements;
-using Fenlalio.CommonLibrary.MvcBase.Models.BaseElements.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Base;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Helpers.BaseMetaClasses;
-using Fenlalio.CommonLibrary.Support;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.Logging.Models;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;

@@ -1,6 +1,6 @@
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using System.Web.Mvc;
 using AlneDex.POT.Services.Contracts.Pot;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;

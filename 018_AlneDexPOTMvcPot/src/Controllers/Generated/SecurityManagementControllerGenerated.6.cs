@@ -2,22 +2,11 @@ using System.Web.Mvc;
 using System.Collections.Generic;
 using System.IO.Compression;
 using System.Runtime.Remoting;
-using System.Web.Mvc.Routing;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.InputElements.Generation;
-using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.ViewElementGenerator;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Abstracts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Dialogs;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Selectors;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.POT.Mvc.Pot.Models;
 
@@ -37,7 +26,6 @@ using AlneDex.POT.Mvc.Pot.Models;
 
 
 
-using AlneDex.POT.Mvc.SecurityManagement;
 
 
 

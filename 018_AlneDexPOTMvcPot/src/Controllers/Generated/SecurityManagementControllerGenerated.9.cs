@@ -9,85 +9,55 @@ using System.Collections.Generic;
 
 
 
-using Fenlalio.CommonLibrary.Services.Data;
 
 
 
-using AlneDex.POT.Mvc.Pot.ViewEnums;
 
-using Vortal.ApplicationFramework.Common;
 
-using Fenlalio.CommonLibrary.Common.Data;
 
-using Fenlalio.CommonLibrary.Common.Data.Attributes;
 
-using Fenlalio.CommonLibrary.Common.Data.Query;
 
-using Fenlalio.CommonLibrary.Common.Data.Task;
 
 
 
 using Fenlalio.CommonLibrary.MvcLib;
 
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 
-using Fenlalio.CommonLibrary.MvcLib.Common;
 
-using Fenlalio.CommonLibrary.MvcLib.Common.Html;
 
-using Fenlalio.CommonLibrary.MvcLib.Configuration;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
-using Fenlalio.CommonLibrary.MvcLib.Culture;
 
-using Fenlalio.CommonLibrary.MvcLib.Data.Menus;
 
-using Fenlalio.CommonLibrary.MvcLib.Data.NotifyExceptions;
 
-using Fenlalio.CommonLibrary.MvcLib.Data.UserPreferences;
 
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 
-using Fenlalio.CommonLibrary.MvcLib.ModelView;
 
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 
-using Fenlalio.CommonLibrary.MvcLib.ReturnTypes;
 
-using Fenlalio.CommonLibrary.MvcLib.Routing;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-using Fenlalio.CommonLibrary.MvcLib.Trevi;
 
-using Fenlalio.CommonLibrary.MvcLib.Trevi.FieldValidation;
 
-using Fenlalio.CommonLibrary.MvcLib.Utils;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Security;
 
 
 
 using Fenlalio.CommonLibrary.Common;
 
-using Fenlalio.CommonLibrary.Common.Data;
 
-using Fenlalio.CommonLibrary.Common.Data.Attributes;
 
-using Fenlalio.CommonLibrary.Common.Data.Menu;
 
-using Fenlalio.CommonLibrary.Common.Data.Network;
 
-using Fenlalio.CommonLibrary.Common.Data.Query;
 
-using Fenlalio.CommonLibrary.Common.Data.Security;
 
-using Fenlalio.CommonLibrary.Common.Data.Task;
 
 using Fenlalio.CommonLibrary.Common.Extensions;
 
@@ -99,9 +69,7 @@ using Fenlalio.CommonLibrary.Common;
 
 using Fenlalio.CommonLibrary.Common.Extensions;
 
-using Fenlalio.CommonLibrary.MvcLib.Common.Citius;
 
-using Fenlalio.CommonLibrary.MvcLib.Culture;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
@@ -111,11 +79,9 @@ using Fenlalio.CommonLibrary.MvcLib.Resources;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Security;
 
 
 
-using Fenlalio.CommonLibrary.Common.Data.Task.Bulk;
 
 
 
@@ -129,13 +95,11 @@ using Fenlalio.CommonLibrary.Common.Extensions;
 
 
 
-using AlneDex.Mvc.Marketplace.Quanotec;
 
 
 
 using AlneDex.Mvc.Marketplace.Quanotec.Models;
 
-using AlneDex.Mvc.Marketplace.Quanotec.Models.Generated;
 
 
 

@@ -4,19 +4,13 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Html;
     using Fenlalio.CommonLibrary.MvcLib.Views;
-    using Fenlalio.CommonLibrary.MvcLib.Views.Html;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.TreeModel;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Extensions;
     using Fenlalio.CommonLibrary.Helpers;
     using System.Collections.Generic;
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.Menus;
-    using Fenlalio.CommonLibrary.MvcLib.Menus.Html;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Visitors;
 
     public abstract partial class SecurityManagementControllerGenerated : POTControllerBase<AlneDex.POT.Mvc.Pot.Models.SecurityManagementModel>
     {

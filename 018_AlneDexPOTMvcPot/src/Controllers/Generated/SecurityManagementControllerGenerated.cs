@@ -4,18 +4,14 @@ using System.Web.Mvc;
 using System.Xml.Serialization;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Results;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Common.WrappingHelper.Wrappers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 
 using AlneDex.POT.Mvc.Pot.Models;
-using AlneDex.POT.Mvc.Generated;
 
 
 

@@ -1,11 +1,8 @@
 using System;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Enumerations;
-using Fenlalio.CommonLibrary.Reflection;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 
 namespace AlneDex.POT.Mvc.Pot.Models.Generated
 {

@@ -4,13 +4,7 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Utilities;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.Types;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.ReferenceData.Mvc.Client;
-using Fenlalio.ReferenceData.Mvc.Client.Models;
-using Fenlalio.ReferenceData.Mvc.Models;
 
 
 using Fenlalio.ReferenceData.Services.Contracts;

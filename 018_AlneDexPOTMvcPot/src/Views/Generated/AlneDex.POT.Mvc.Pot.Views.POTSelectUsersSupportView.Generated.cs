@@ -9,11 +9,9 @@ namespace AlneDex.POT.Mvc.Pot.Views.Generated
 	using System;
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.MvcLib.Controls;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.Views;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Services;
 	using AlneDex.POT.Mvc.Pot.Models;
 
 	public abstract class POTSelectUsersSupportViewGenerated : MVCCommonViewPage<POTManagementV2Model>

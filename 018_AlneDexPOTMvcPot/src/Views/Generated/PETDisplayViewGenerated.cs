@@ -7,44 +7,24 @@ using System.Web.Mvc.Ajax;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Validators;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Views;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Parameter;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base.Button;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base.Tab;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.ReferenceData.Services.Contracts.Container;
-using Fenlalio.CommonLibrary.Services.Contracts.Tasks;
-using Fenlalio.CommonLibrary.Common.Utilities;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.POT.Mvc.Pot.Controllers;
 using AlneDex.POT.Mvc.Pot.Models;
 using AlneDex.POT.Mvc.Pot.Views;
-using Fenlalio.CommonLibrary.MvcLib.Lists;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ListFilter;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ListSettings;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ListSettings.SubListSettings;
-using Fenlalio.ReferenceData.Mvc.Client.Models.ModelFilters;
 
 
-using Fenlalio.Translator.Services.Contracts.UserContext;
-using Fenlalio.Translator.Mvc.Client;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.ReferenceData.Mvc.Client.Models.Controls;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base.AutoComplete;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using AlneDex.Mvc.Marketplace.Quanotec.Models;
 using AlneDex.Mvc.Community.Quanotec.Models;
 
 
-using Fenlalio.ReferenceData.Mvc.Client.Models;
-using Fenlalio.ReferenceData.Mvc.Models;
 
 
 using Fenlalio.CommonLibrary.MvcBase.Logging.Models;

@@ -20,7 +20,7 @@ using AlneDex.Services.Marketplace.Contracts.Common;
 using AlneDex.Services.Marketplace.Contracts.Crm;
 using Fenlalio.CommonLibrary.Services.Contracts.Logging;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
-using AlneDex.ReferenceData.Mvc.Client.Helpers;
+using AlneDex.ReferenceData.Entities.Client.Helpers;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.ReferenceData.Services.Contracts.Core;
 

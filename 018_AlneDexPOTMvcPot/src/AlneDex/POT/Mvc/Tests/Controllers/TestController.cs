@@ -1,10 +1,9 @@
 namespace AlneDex.POT.Mvc.Tests.Controllers
 {
-    using Fenlalio.CommonLibrary.AOP;
-    using Fenlalio.CommonLibrary.Threading;
+        using AlneDex.POT.Services.Contracts.Tests;
+using Fenlalio.CommonLibrary.AOP;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
-    using AlneDex.POT.Services.Contracts.Tests;
 	using System.Web.Mvc;
 
 	public class TestController : FenlalioControllerBase

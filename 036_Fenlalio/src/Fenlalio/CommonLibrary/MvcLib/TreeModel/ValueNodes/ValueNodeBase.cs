@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
@@ -8,7 +9,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
     /// A node holding one value: dirty when the value differs from the one it was made with.
     /// </summary>
     [Serializable]
-    public abstract class ValueNodeBase<T> : NodeBase
+    public abstract class ValueNodeBase<T> : NodeBase, IValueWrapper<T>
     {
         protected ValueNodeBase()
         {
@@ -23,6 +24,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         public virtual T Value { get; set; }
 
         public T OriginalValue { get; set; }
+
+        object IValueWrapper.Value
+        {
+            get { return Value; }
+        }
 
         public bool HasValue
         {

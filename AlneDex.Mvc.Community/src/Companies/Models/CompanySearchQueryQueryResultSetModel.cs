@@ -1,0 +1,22 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+namespace AlneDex.Mvc.Community.Companies.Models
+{
+    /// <summary>
+    /// One company found by the companies search.
+    /// </summary>
+    [Serializable]
+    public class CompanySearchQueryQueryResultSetModel : MVCModelBase
+    {
+        public CompanySearchQueryQueryResultSetModel()
+        {
+            AddChildNode(CompanyCode = new StringValueNode());
+            AddChildNode(Name = new StringValueNode());
+        }
+
+        public virtual StringValueNode CompanyCode { get; protected set; }
+        public virtual StringValueNode Name { get; protected set; }
+    }
+}

@@ -1,0 +1,28 @@
+using AlneDex.Services.Community.Contracts.Users;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Mvc.Community.Users.Models
+{
+    /// <summary>
+    /// Turns the users service's data contracts into the screens' models; a list is added to the
+    /// given node (a new one when null).
+    /// </summary>
+    public static class UsersModelsAdapter
+    {
+        public static NodeBase<UserSearchByNameQueryResultSetModelValueNode> Transform(NodeBase<UserSearchByNameQueryResultSetModelValueNode> target, CustomListDataContract<UserSearchByNameQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<UserSearchByNameQueryResultSetModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+            {
+                var user = new UserSearchByNameQueryResultSetModel();
+                user.UserCode.Value = item.UserCode;
+                user.DisplayName.Value = item.DisplayName;
+                target.AddChildNode(new UserSearchByNameQueryResultSetModelValueNode(user));
+            }
+            return target;
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using System.ServiceModel;
+
+namespace AlneDex.POT.Services.Contracts.Tests
+{
+    /// <summary>
+    /// The POT tests service, which the integration test page pings.
+    /// </summary>
+    [ServiceContract]
+    public interface ITestsService
+    {    }
+}

@@ -1,0 +1,11 @@
+using System.ServiceModel;
+
+namespace AlneDex.Services.Marketplace.Contracts.Common
+{
+    /// <summary>
+    /// The marketplace common service.
+    /// </summary>
+    [ServiceContract]
+    public interface ICommonService
+    {    }
+}
