@@ -13,10 +13,25 @@ namespace AlneDex.Tests
         {
             using (StandInWebHost site = StandInWebHost.Start("063_AlneDexWebPOT"))
             {
-                // Pot1 takes the URL with its Pot controller default; MVC finds no such controller (part 018 is not built).
+                // Pot1 takes the URL with its Pot controller default; MVC finds no such controller among 018's.
                 HttpResponseMessage routed = site.Get("/Pot");
                 Assert.AreEqual(HttpStatusCode.NotFound, routed.StatusCode);
                 StringAssert.Contains("System.Web.Mvc.DefaultControllerFactory", routed.Content.ReadAsStringAsync().Result);
+            }
+        }
+
+        [Test]
+        public void Root_RendersThePOTManagementScreen_WithItsSearchFormAndResultsGrid()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("063_AlneDexWebPOT"))
+            {
+                HttpResponseMessage page = site.Get("/");
+                string html = page.Content.ReadAsStringAsync().Result;
+
+                Assert.AreEqual(HttpStatusCode.OK, page.StatusCode);
+                StringAssert.Contains("POT (Platform Operations Tracker)", html);
+                StringAssert.Contains("<form id=\"frmMainForm\"", html);
+                StringAssert.Contains("id=\"grdResults\"", html);
             }
         }
 
