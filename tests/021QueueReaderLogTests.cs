@@ -46,6 +46,11 @@ namespace AlneDex.Tests
                 throw new NotSupportedException();
             }
 
+            public InitPOTDisplayModelResponseMessage InitPOTDisplayModel(InitPOTDisplayModelRequestMessage request)
+            {
+                throw new NotSupportedException();
+            }
+
             public POTExportSearchV2ResponseMessage POTExportSearchV2(POTExportSearchV2RequestMessage request)
             {
                 throw new NotSupportedException();

@@ -1,7 +1,6 @@
 using AlneDex.POT.Services.Contracts.Pot;
 using System;
 using Fenlalio.CommonLibrary.MvcBase.Logging.Models;
-using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.Translator.Services.Contracts.Core;
 

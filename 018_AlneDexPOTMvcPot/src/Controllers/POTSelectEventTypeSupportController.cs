@@ -33,7 +33,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers
             // still written to the filter.
             if (SelectEventTypeEventTypeCode != null)
             {
-                this.Model.SearchCriteria.Value.EventTypeCode.Value = this.SelectEventTypeEventTypeCode;
+                this.Model.SearchCriteria.Value.EventTypeCode.Value = this.SelectEventTypeEventTypeCode.ToString();
                 this.Model.EventTypeName.Value = this.SelectEventTypeEventTypeName;
 
                 return CloseModalAndCallOpenerAction(this.AreaName, "POTManagementV2", "OnEventTypeSelected");

@@ -22,6 +22,9 @@ namespace AlneDex.POT.Services.Contracts.Pot
         POTDatabaseSearchV2ResponseMessage POTDatabaseSearchV2(POTDatabaseSearchV2RequestMessage request);
 
         [OperationContract]
+        InitPOTDisplayModelResponseMessage InitPOTDisplayModel(InitPOTDisplayModelRequestMessage request);
+
+        [OperationContract]
         POTExportSearchV2ResponseMessage POTExportSearchV2(POTExportSearchV2RequestMessage request);
     }
 }

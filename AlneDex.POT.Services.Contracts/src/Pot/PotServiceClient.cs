@@ -79,6 +79,24 @@ namespace AlneDex.POT.Services.Contracts.Pot
             }
         }
 
+        public InitPOTDisplayModelResponseMessage InitPOTDisplayModel(InitPOTDisplayModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitPOTDisplayModel", request);
+            try
+            {
+                return Channel.Service.InitPOTDisplayModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitPOTDisplayModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitPOTDisplayModel", request);
+            }
+        }
+
         public POTExportSearchV2ResponseMessage POTExportSearchV2(POTExportSearchV2RequestMessage request)
         {
             Channel.BeforeRequest("POTExportSearchV2", request);

@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 
 using System.Collections.Generic;
+using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 {
@@ -9,7 +10,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 	/// <summary>
 	/// Controller POTDisplay
 	/// </summary>
-	public abstract partial class POTDisplayControllerGenerated : AlneDex.POT.Mvc.Pot.Controllers.POTControllerBase<AlneDex.POT.Mvc.Pot.Models.POTDisplayModel>
+	public abstract partial class POTDisplayControllerGenerated : AlneDex.POT.Mvc.POTControllerBase<AlneDex.POT.Mvc.Pot.Models.POTDisplayModel>
 	{
 		#region Ensure Initialize Methods Called Methods and Properties 
 		
@@ -116,7 +117,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 		        // further down, so this method expects the log record to be loaded when it runs.
 		        // ValueNode is a lambda and reads the field again each time it is evaluated, while
 		        // Value is read once here.
-		        this._txtDate = new  Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox("POT.Pot.POTDisplay.txtDate") { Controller = this, Id = @"txtDate", Name = @"txtDate", ValueNode = () => this.Model.BTLog.Value.ClientApplicationDateTime, ParentElement = this._frmMainFormTblMainTableTrRow3TdCell1FdsContextSectionFieldSetTblContextSectionTableTrRow6TdCell2, HelpText = staticValue, Title = staticValue, Value = this.Model.BTLog.Value.ClientApplicationDateTime };
+		        this._txtDate = new  Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox("POT.Pot.POTDisplay.txtDate") { Controller = this, Id = @"txtDate", Name = @"txtDate", ValueNode = () => this.Model.BTLog.Value.ClientApplicationDateTime, ParentElement = this._frmMainFormTblMainTableTrRow3TdCell1FdsContextSectionFieldSetTblContextSectionTableTrRow6TdCell2, HelpText = staticValue, Title = staticValue, Value = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(this.Model.BTLog.Value.ClientApplicationDateTime.ToString()) };
 		        
 		                // This link assumes the label was already built;
 		                // InitializeDateLabelElement runs through Cell1, which the row builds

@@ -39,7 +39,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 				   		// Identification
 				   		Controller = this,
 				   		Id = "frmMainForm_tblMainTable_trRow3_tdCell1_fdsLogInfoSectionFieldSet",
-				   		SentenceCode = "POT.Pot.POTDisplay.frmMainForm_tblMainTable_trRow3_tdCell1_swLogInfoSection",
+				   		SentenceCode = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("POT.Pot.POTDisplay.frmMainForm_tblMainTable_trRow3_tdCell1_swLogInfoSection"),
 				   		ParentElement = _frmMainFormTblMainTableTrRow3TdCell1
 				   };
 				_frmMainFormTblMainTableTrRow3TdCell1FdsLogInfoSectionFieldSet.Legend = new StringValueWrapper("Log Information");

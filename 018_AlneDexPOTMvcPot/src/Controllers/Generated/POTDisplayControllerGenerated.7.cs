@@ -37,7 +37,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                     Controller = this,
                     Id = "frmMainForm_tblMainTable_trRow3_tdCell1_fdsLogInfoSectionFieldSet_tblLogInfoSectionTable_trRow5_tdCell2_fdsDetailSectionFieldSet",
                     ParentElement = _frmMainFormTblMainTableTrRow3TdCell1FdsLogInfoSectionFieldSetTblLogInfoSectionTableTrRow5TdCell2,
-                    SentenceCode = "POT.Pot.POTDisplay.swDetailSection",
+                    SentenceCode = new StringValueWrapper("POT.Pot.POTDisplay.swDetailSection"),
                 };
                 // The legend text is the fallback; the SentenceCode set above is the key for its
                 // translation.
@@ -341,7 +341,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                     Controller = this,
                     Id = "frmMainForm_tblMainTable_trRow3_tdCell1_fdsContextSectionFieldSet",
                     ParentElement = _frmMainFormTblMainTableTrRow3TdCell1,
-                    SentenceCode = "POT.Pot.POTDisplay.frmMainForm_tblMainTable_trRow3_tdCell1_swContextSection",
+                    SentenceCode = new StringValueWrapper("POT.Pot.POTDisplay.frmMainForm_tblMainTable_trRow3_tdCell1_swContextSection"),
                 };
                 _frmMainFormTblMainTableTrRow3TdCell1FdsContextSectionFieldSet.Legend = new StringValueWrapper("Context");
                 _frmMainFormTblMainTableTrRow3TdCell1FdsContextSectionFieldSet.ChildElements = new MVCViewElementCollection<MVCViewElement>();

@@ -334,7 +334,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                 HelpText = navBarTitle1,
                 Title = navBarTitle1,
                 Legend = navBarTitle1,
-                SentenceCode = "POT.Pot.POTSelectCompanies.fdsSearchRegionP2Gen.ScreenElementHelpText"
+                SentenceCode = new StringValueWrapper("POT.Pot.POTSelectCompanies.fdsSearchRegionP2Gen.ScreenElementHelpText")
             };
 
             _fdsSearchRegionP2Gen.ChildElements = new MVCViewElementCollection<MVCViewElement>();
@@ -1485,6 +1485,11 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
             // number reach the paging logic.
             return FoundCompaniesGoToPageInternal(startIdx,endIdx,pageNumber);
         }
+
+        protected virtual System.Web.Mvc.ActionResult FoundCompaniesGoToPageInternal(int startIdx, int endIdx, int pageNumber)
+        {
+            return new System.Web.Mvc.EmptyResult();
+        }
 		
 		/// <summary>
 		/// Executes the action named "FoundCompaniesOrderBy".
@@ -1499,6 +1504,11 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
             // Unlike the other actions, ordering skips the credit check, the before/after meta
             // actions and the null-model guard.
             return FoundCompaniesOrderByInternal(columnId,sort);
+        }
+
+        protected virtual System.Web.Mvc.ActionResult FoundCompaniesOrderByInternal(string columnId, string sort)
+        {
+            return new System.Web.Mvc.EmptyResult();
         }
 		
         #endregion

@@ -273,7 +273,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 					HelpText = stripParameters,
 					Title = stripParameters,
 					Legend = stripParameters,
-					SentenceCode = "POT.Pot.POTSelectEventType.fdsSearchRegionP2Gen.ScreenElementHelpText",
+					SentenceCode = new StringValueWrapper("POT.Pot.POTSelectEventType.fdsSearchRegionP2Gen.ScreenElementHelpText"),
 				};
 				_fdsSearchRegionP2Gen.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 				this.InitializeSearchRegionP2GenSearchTableElement();
@@ -1181,6 +1181,16 @@ public ActionResult FoundEventTypesGoToPage(int startIdx, int endIdx, int pageNu
 public ActionResult FoundEventTypesOrderBy(string columnId, string sort)
 {
 	return this.FoundEventTypesOrderByInternal(columnId, sort);
+}
+
+protected virtual ActionResult FoundEventTypesGoToPageInternal(int startIdx, int endIdx, int pageNumber)
+{
+	return new EmptyResult();
+}
+
+protected virtual ActionResult FoundEventTypesOrderByInternal(string columnId, string sort)
+{
+	return new EmptyResult();
 }
 
 		#endregion

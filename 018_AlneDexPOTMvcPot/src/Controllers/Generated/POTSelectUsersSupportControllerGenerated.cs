@@ -377,7 +377,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                 _fdsSearchRegionP2Gen.Id = "fdsSearchRegionP2Gen";
                 _fdsSearchRegionP2Gen.ParentElement = _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrTopRowTdCell1;
                 _fdsSearchRegionP2Gen.Legend = screenElementHelpTextParam;
-                _fdsSearchRegionP2Gen.SentenceCode = "POT.Pot.POTSelectUsers.fdsSearchRegionP2Gen.ScreenElementHelpText";
+                _fdsSearchRegionP2Gen.SentenceCode = new StringValueWrapper("POT.Pot.POTSelectUsers.fdsSearchRegionP2Gen.ScreenElementHelpText");
                 _fdsSearchRegionP2Gen.HelpText = screenElementHelpTextParam;
                 _fdsSearchRegionP2Gen.Title = screenElementHelpTextParam;
                 _fdsSearchRegionP2Gen.ChildElements = new MVCViewElementCollection<MVCViewElement>();
@@ -1391,6 +1391,11 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
             return FoundUsersGoToPageInternal(startIdx, endIdx, pageNumber);
         }
 
+        protected virtual ActionResult FoundUsersGoToPageInternal(int startIdx, int endIdx, int pageNumber)
+        {
+            return new EmptyResult();
+        }
+
         /// <summary>Finds the users order by.</summary>
         /// <param name="columnId">The column identifier.</param>
         /// <param name="sort">The sort.</param>
@@ -1401,6 +1406,11 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
             // Sorting is handed straight to the internal handler, with no credit or meta-action
             // checks.
             return FoundUsersOrderByInternal(columnId, sort);
+        }
+
+        protected virtual ActionResult FoundUsersOrderByInternal(string columnId, string sort)
+        {
+            return new EmptyResult();
         }
 
         #endregion Action methods

@@ -1,10 +1,9 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.Models;
 
 namespace AlneDex.Mvc.Community.Users.Models
 {
     [Serializable]
-    public class UserSearchByNameQueryResultSetModelValueNodeCollectionValueNode : MVCModelValueNodeCollectionBase<UserSearchByNameQueryResultSetModelValueNode, UserSearchByNameQueryResultSetModel>
+    public class UserSearchByNameQueryResultSetModelValueNodeCollectionValueNode : Generated.UserSearchByNameQueryResultSetModelValueNodeCollectionGenerated
     {
     }
 }

@@ -11,7 +11,7 @@ namespace Fenlalio.CommonLibrary.Helpers
         }
 
         /// <summary>JSON of the value, encoded to stand inside an HTML attribute.</summary>
-        public static string SerializeToHtmlAttribute(object value)
+        public static string SerializeToHtmlAttribute(this object value)
         {
             return System.Web.HttpUtility.HtmlAttributeEncode(JsonConvertSerialize(value));
         }

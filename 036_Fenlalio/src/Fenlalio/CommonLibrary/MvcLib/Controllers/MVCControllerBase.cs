@@ -240,6 +240,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             WriteRedirectToUrl(writer, Helpers.MVCHelper.CreateUrl(null, areaName, controllerName, actionName, arguments, false, null), true, newWindow, false);
         }
 
+        /// <summary>Closes the modal dialog (the window the support screen was opened in).</summary>
+        public ActionResult CloseModal()
+        {
+            return Content("<script>window.close();</script>", "text/html");
+        }
+
+        /// <summary>Closes the modal dialog and has the screen that opened it run an action.</summary>
+        public ActionResult CloseModalAndCallOpenerAction(string areaName, string controllerName, string actionName)
+        {
+            string url = ViewElements.Triggers.MVCViewArgumentValue.Quote(Helpers.MVCHelper.CreateUrl(null, areaName, controllerName, actionName, false));
+            return Content("<script>if(window.opener){window.opener.location.href=" + url + ";}window.close();</script>", "text/html");
+        }
+
         /// <summary>Whether a date box checks the dates entered against the working hours; the screens that do override this.</summary>
         protected virtual bool ValidateWorkingHours(MVCViewElement element, string key)
         {

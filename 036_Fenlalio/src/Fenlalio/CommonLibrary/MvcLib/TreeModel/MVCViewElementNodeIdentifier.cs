@@ -7,7 +7,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
     /// the key of the posted form field.
     /// </summary>
     [Serializable]
-    public class MVCViewElementNodeIdentifier : NodeIdentifier
+    public class MVCViewElementNodeIdentifier : NodeIdentifier, INodeIdentifier
     {
         public MVCViewElementNodeIdentifier(INode owner)
         {
@@ -16,5 +16,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         /// <summary>The label of the element the node is edited in, as validation messages name it.</summary>
         public Expressions.IValueWrapper<string> Label { get; set; }
+
+        public Expressions.IValueWrapper<string> SentenceCode { get; set; }
     }
 }

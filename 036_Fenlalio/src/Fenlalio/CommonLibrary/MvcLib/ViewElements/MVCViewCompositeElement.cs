@@ -1,28 +1,16 @@
-using System.IO;
-
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
 {
     /// <summary>
     /// An element holding other elements: it renders its text and then its children.
     /// </summary>
-    public class MVCViewCompositeElement : MVCViewElement
+    public class MVCViewCompositeElement : MVCViewCompositeElement<MVCViewElement>
     {
         public MVCViewCompositeElement()
         {
-            ChildElements = new MVCViewElementCollection<MVCViewElement>();
         }
 
-        public MVCViewCompositeElement(string screenCode) : this()
+        public MVCViewCompositeElement(string screenCode) : base(screenCode)
         {
-            ScreenCode = screenCode;
-        }
-
-        public MVCViewElementCollection<MVCViewElement> ChildElements { get; set; }
-
-        protected override void RenderContent(TextWriter writer)
-        {
-            base.RenderContent(writer);
-            RenderAll(writer, ChildElements);
         }
     }
 }

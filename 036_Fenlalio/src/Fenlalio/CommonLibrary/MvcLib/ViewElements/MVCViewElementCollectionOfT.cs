@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
 {
-    public class MVCViewElementCollection<T> : List<T> where T : MVCViewElement
+    public class MVCViewElementCollection<T> : Collections.CustomList<T> where T : MVCViewElement
     {
         public MVCViewElementCollection()
         {

@@ -43,6 +43,26 @@ namespace Fenlalio.CommonLibrary.MvcBase.Logging.Models
             return target;
         }
 
+        public static BTLogModel Transform(BTLogModel target, BTLogDataContract source)
+        {
+            target = target ?? new BTLogModel();
+            target.Id.Value = source.Id;
+            target.UniqueId.Value = source.UniqueId;
+            target.EventType.Value = source.EventType;
+            target.EventDescription.Value = source.EventDescription;
+            target.DocumentType.Value = source.DocumentType;
+            target.DocumentIdentifier.Value = source.DocumentIdentifier;
+            target.ProcessCodeBuyerSide.Value = source.ProcessCodeBuyerSide;
+            target.ProcessCodeSupplierSide.Value = source.ProcessCodeSupplierSide;
+            target.Result.Value = source.Result;
+            target.FailureReason.Value = source.FailureReason;
+            target.FrontEndAddress.Value = source.FrontEndAddress;
+            target.BackEndAddress.Value = source.BackEndAddress;
+            target.RemoteHostAddress.Value = source.RemoteHostAddress;
+            target.ClientApplicationDateTime.Value = source.ClientApplicationDateTime;
+            return target;
+        }
+
         public static POTSearchV2ForGridQueryParametersModel Transform(POTSearchV2ForGridQueryParametersModel target, POTSearchV2QueryParametersDataContract source)
         {
             target = target ?? new POTSearchV2ForGridQueryParametersModel();

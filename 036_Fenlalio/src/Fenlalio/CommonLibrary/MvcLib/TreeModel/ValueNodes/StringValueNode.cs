@@ -5,6 +5,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
     [Serializable]
     public class StringValueNode : ValueNodeBase<string>
     {
+        public static implicit operator string(StringValueNode node)
+        {
+            return node == null ? null : node.Value;
+        }
+
         public StringValueNode()
         {
         }

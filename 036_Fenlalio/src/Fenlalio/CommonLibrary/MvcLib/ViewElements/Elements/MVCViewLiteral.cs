@@ -15,10 +15,20 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        public System.Web.UI.WebControls.Unit Width { get; set; }
+
+        public System.Web.UI.WebControls.Unit Height { get; set; }
+
         public override void Render(TextWriter writer)
         {
-            if (Visible)
-                writer.Write(TextOf(Text));
+            if (!Visible)
+                return;
+            bool sized = !Width.IsEmpty || !Height.IsEmpty;
+            if (sized)
+                writer.Write("<div id=\"" + Id + "\" style=\"overflow:auto;" + (Width.IsEmpty ? "" : "width:" + Width + ";") + (Height.IsEmpty ? "" : "height:" + Height + ";") + "\">");
+            writer.Write(TextOf(Text));
+            if (sized)
+                writer.Write("</div>");
         }
     }
 }

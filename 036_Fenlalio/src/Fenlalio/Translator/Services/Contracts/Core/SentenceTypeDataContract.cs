@@ -74,5 +74,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         CommonMessages,
         ServerCommonValidationViews,
         POT_POTMESSAGES,
+        Logging,
+        NotTranslatable,
     }
 }

@@ -1,0 +1,15 @@
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+
+namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
+{
+    /// <summary>
+    /// What a node's identifier says of the element the node is edited in: its label and the
+    /// sentence code of its texts.
+    /// </summary>
+    public interface INodeIdentifier
+    {
+        IValueWrapper<string> Label { get; set; }
+
+        IValueWrapper<string> SentenceCode { get; set; }
+    }
+}
