@@ -1,44 +1,19 @@
+using Fenlalio.CommonLibrary.MvcBase.Logging.Models.Generated;
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Controls;
-using Fenlalio.CommonLibrary.Common.Enumerations;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.Results;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Services.Contracts.BaseModelObject;
-using Fenlalio.CommonLibrary.Services.Contracts.Notifications;
-using Fenlalio.CommonLibrary.Services.ServiceModel;
-using Fenlalio.CommonLibrary.Services.Sessions;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.CoreService.ReportingService;
-using Fenlalio.CommonLibrary.MvcLib.DragDrop;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.HtmlRendering;
-using Fenlalio.CommonLibrary.MvcLib.Renderer;
-using Fenlalio.CommonLibrary.MvcLib.Renderer.ControlRenderers;
-using Fenlalio.CommonLibrary.MvcLib.Session;
-using Fenlalio.CommonLibrary.MvcLib.Sorting;
-using Fenlalio.CommonLibrary.MvcLib.SQLFilters;
-using Fenlalio.CommonLibrary.MvcLib.Support;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.MvcLib.Validation.Engines;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Actions;
-using Fenlalio.CommonLibrary.Common.Exceptions.Service;
 using AlneDex.POT.Mvc.Pot.Models;
 using AlneDex.POT.Mvc.Pot.Models.Generated;
-using AlneDex.POT.Mvc.Pot.Binders;
-using Fenlalio.CommonLibrary.Common.Nodes;
 using AlneDex.POT.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcBase.Logging.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Logging.Models;
-using Fenlalio.CommonLibrary.MvcBase.Logging.Rest;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.CoreService.Deserializer;
 using Fenlalio.CommonLibrary.Common;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -64,7 +39,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 				   		// Identification
 				   		Controller = this,
 				   		Id = "frmMainForm_tblMainTable_trRow3_tdCell1_fdsLogInfoSectionFieldSet",
-				   		SentenceCode = "POT.Pot.POTDisplay.frmMainForm_tblMainTable_trRow3_tdCell1_swLogInfoSection",
+				   		SentenceCode = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("POT.Pot.POTDisplay.frmMainForm_tblMainTable_trRow3_tdCell1_swLogInfoSection"),
 				   		ParentElement = _frmMainFormTblMainTableTrRow3TdCell1
 				   };
 				_frmMainFormTblMainTableTrRow3TdCell1FdsLogInfoSectionFieldSet.Legend = new StringValueWrapper("Log Information");

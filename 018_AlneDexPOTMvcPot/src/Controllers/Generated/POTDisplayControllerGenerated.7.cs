@@ -4,25 +4,15 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
     using System.Web.Mvc;
     using System.Web.UI.WebControls;
     
-    using Fenlalio.CommonLibrary.WebHelpers;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Configuration;
-    using Fenlalio.CommonLibrary.CPMService.Contracts;
-    using Fenlalio.CommonLibrary.ExceptionHandling;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Logging;
-    using Fenlalio.CommonLibrary.ServiceLocation;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.WebHelpers;
-    using Fenlalio.CommonLibrary.MvcLib.Validation;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.ModelBuilder;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementWindows;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     
     using AlneDex.POT.Mvc.Pot.Models;
@@ -47,7 +37,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                     Controller = this,
                     Id = "frmMainForm_tblMainTable_trRow3_tdCell1_fdsLogInfoSectionFieldSet_tblLogInfoSectionTable_trRow5_tdCell2_fdsDetailSectionFieldSet",
                     ParentElement = _frmMainFormTblMainTableTrRow3TdCell1FdsLogInfoSectionFieldSetTblLogInfoSectionTableTrRow5TdCell2,
-                    SentenceCode = "POT.Pot.POTDisplay.swDetailSection",
+                    SentenceCode = new StringValueWrapper("POT.Pot.POTDisplay.swDetailSection"),
                 };
                 // The legend text is the fallback; the SentenceCode set above is the key for its
                 // translation.
@@ -351,7 +341,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                     Controller = this,
                     Id = "frmMainForm_tblMainTable_trRow3_tdCell1_fdsContextSectionFieldSet",
                     ParentElement = _frmMainFormTblMainTableTrRow3TdCell1,
-                    SentenceCode = "POT.Pot.POTDisplay.frmMainForm_tblMainTable_trRow3_tdCell1_swContextSection",
+                    SentenceCode = new StringValueWrapper("POT.Pot.POTDisplay.frmMainForm_tblMainTable_trRow3_tdCell1_swContextSection"),
                 };
                 _frmMainFormTblMainTableTrRow3TdCell1FdsContextSectionFieldSet.Legend = new StringValueWrapper("Context");
                 _frmMainFormTblMainTableTrRow3TdCell1FdsContextSectionFieldSet.ChildElements = new MVCViewElementCollection<MVCViewElement>();

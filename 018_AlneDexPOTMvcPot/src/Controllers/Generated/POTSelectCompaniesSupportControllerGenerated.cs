@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using System.Linq;
 using System.Collections.Generic;
 using System.Web;
@@ -7,9 +8,6 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Logging.Helpers;
-using Fenlalio.CommonLibrary.Logging.Models;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -17,29 +15,15 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.MvcLib.ModelNodes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Models.Fields;
-using Fenlalio.CommonLibrary.MvcLib.ModelNodes.Fields;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.Logging.Models;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.Translator.Services.Contracts.Enums;
-using Fenlalio.ReferenceData.MVC;
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.POT.Mvc.Pot.Security;
-using AlneDex.POT.Mvc.Pot.ModelNodes;
-using AlneDex.POT.Mvc.Pot.ModelNodes.Fields;
 using AlneDex.POT.Mvc.Pot.Models;
 using AlneDex.POT.Mvc.Pot.Controllers;
-using AlneDex.POT.Mvc.Pot.BusinessLayer;
-using AlneDex.POT.Mvc.Pot.BusinessLayer.Models;
 using AlneDex.POT.Services.Contracts;
-using AlneDex.POT.Services.Contracts.Models;
 
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 {
@@ -350,7 +334,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                 HelpText = navBarTitle1,
                 Title = navBarTitle1,
                 Legend = navBarTitle1,
-                SentenceCode = "POT.Pot.POTSelectCompanies.fdsSearchRegionP2Gen.ScreenElementHelpText"
+                SentenceCode = new StringValueWrapper("POT.Pot.POTSelectCompanies.fdsSearchRegionP2Gen.ScreenElementHelpText")
             };
 
             _fdsSearchRegionP2Gen.ChildElements = new MVCViewElementCollection<MVCViewElement>();
@@ -1501,6 +1485,11 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
             // number reach the paging logic.
             return FoundCompaniesGoToPageInternal(startIdx,endIdx,pageNumber);
         }
+
+        protected virtual System.Web.Mvc.ActionResult FoundCompaniesGoToPageInternal(int startIdx, int endIdx, int pageNumber)
+        {
+            return new System.Web.Mvc.EmptyResult();
+        }
 		
 		/// <summary>
 		/// Executes the action named "FoundCompaniesOrderBy".
@@ -1515,6 +1504,11 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
             // Unlike the other actions, ordering skips the credit check, the before/after meta
             // actions and the null-model guard.
             return FoundCompaniesOrderByInternal(columnId,sort);
+        }
+
+        protected virtual System.Web.Mvc.ActionResult FoundCompaniesOrderByInternal(string columnId, string sort)
+        {
+            return new System.Web.Mvc.EmptyResult();
         }
 		
         #endregion

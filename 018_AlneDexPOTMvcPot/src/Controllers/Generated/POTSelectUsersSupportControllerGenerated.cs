@@ -6,36 +6,20 @@ using System.Web.Mvc;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using Fenlalio.CommonLibrary.Annotations;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Translator;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.Facilities.ServiceFacilityLib.InstancePool;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Migration;
-using Fenlalio.CommonLibrary.MigrationExtensions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ModelStorage;
-using Fenlalio.CommonLibrary.MvcLib.Reporting.Excel;
-using Fenlalio.CommonLibrary.MvcLib.Reporting.Excel.Writing;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.WebHandlers;
-using Fenlalio.CommonLibrary.Repository;
 using Fenlalio.CommonLibrary.Synchronization;
-using Fenlalio.CommonLibrary.Transactions;
-using Vortal.ReferenceData.Mvc;
-using Vortal.Translator.Services.Client;
-using Vortal.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.Authentication;
 
 using AlneDex.POT.Mvc.Pot.Models;
 using AlneDex.Mvc.Community.Users.Models;
@@ -393,7 +377,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                 _fdsSearchRegionP2Gen.Id = "fdsSearchRegionP2Gen";
                 _fdsSearchRegionP2Gen.ParentElement = _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrTopRowTdCell1;
                 _fdsSearchRegionP2Gen.Legend = screenElementHelpTextParam;
-                _fdsSearchRegionP2Gen.SentenceCode = "POT.Pot.POTSelectUsers.fdsSearchRegionP2Gen.ScreenElementHelpText";
+                _fdsSearchRegionP2Gen.SentenceCode = new StringValueWrapper("POT.Pot.POTSelectUsers.fdsSearchRegionP2Gen.ScreenElementHelpText");
                 _fdsSearchRegionP2Gen.HelpText = screenElementHelpTextParam;
                 _fdsSearchRegionP2Gen.Title = screenElementHelpTextParam;
                 _fdsSearchRegionP2Gen.ChildElements = new MVCViewElementCollection<MVCViewElement>();
@@ -1407,6 +1391,11 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
             return FoundUsersGoToPageInternal(startIdx, endIdx, pageNumber);
         }
 
+        protected virtual ActionResult FoundUsersGoToPageInternal(int startIdx, int endIdx, int pageNumber)
+        {
+            return new EmptyResult();
+        }
+
         /// <summary>Finds the users order by.</summary>
         /// <param name="columnId">The column identifier.</param>
         /// <param name="sort">The sort.</param>
@@ -1417,6 +1406,11 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
             // Sorting is handed straight to the internal handler, with no credit or meta-action
             // checks.
             return FoundUsersOrderByInternal(columnId, sort);
+        }
+
+        protected virtual ActionResult FoundUsersOrderByInternal(string columnId, string sort)
+        {
+            return new EmptyResult();
         }
 
         #endregion Action methods

@@ -7,11 +7,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
     /// the key of the posted form field.
     /// </summary>
     [Serializable]
-    public class MVCViewElementNodeIdentifier : NodeIdentifier
+    public class MVCViewElementNodeIdentifier : NodeIdentifier, INodeIdentifier
     {
         public MVCViewElementNodeIdentifier(INode owner)
         {
             Owner = owner;
         }
+
+        /// <summary>The label of the element the node is edited in, as validation messages name it.</summary>
+        public Expressions.IValueWrapper<string> Label { get; set; }
+
+        public Expressions.IValueWrapper<string> SentenceCode { get; set; }
     }
 }

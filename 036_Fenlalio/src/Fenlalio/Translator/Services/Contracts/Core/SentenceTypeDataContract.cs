@@ -71,5 +71,10 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         MessageError,
         ValidationMessage,
         ScreenLabel,
+        CommonMessages,
+        ServerCommonValidationViews,
+        POT_POTMESSAGES,
+        Logging,
+        NotTranslatable,
     }
 }

@@ -1,0 +1,9 @@
+using System;
+
+namespace AlneDex.Mvc.Community.Users.Models
+{
+    [Serializable]
+    public class UserSearchByNameQueryResultSetModelValueNodeCollectionValueNode : Generated.UserSearchByNameQueryResultSetModelValueNodeCollectionGenerated
+    {
+    }
+}
