@@ -1,6 +1,12 @@
+using System;
+using System.Collections.Generic;
 using System.Net;
 using System.Net.Http;
+using System.ServiceModel;
+using AlneDex.POT.Services.Contracts.Pot;
 using AlneDex.Web.POT;
+using Fenlalio.CommonLibrary.Services.Contracts.Logging;
+using Fenlalio.CommonLibrary.SOA;
 using NUnit.Framework;
 
 namespace AlneDex.Tests
@@ -20,18 +26,49 @@ namespace AlneDex.Tests
             }
         }
 
-        [Test]
-        public void Root_RendersThePOTManagementScreen_WithItsSearchFormAndResultsGrid()
+        [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
+        private class PotService : IPotService
         {
+            public POTSearchV2QueryParametersDataContract Asked;
+
+            public POTDatabaseSearchV2ResponseMessage POTDatabaseSearchV2(POTDatabaseSearchV2RequestMessage request)
+            {
+                Asked = request.SearchParameters;
+                return new POTDatabaseSearchV2ResponseMessage { POTSearchResults = new CustomListDataContract<POTSearchV2ForGridQueryResultSetDataContract>() };
+            }
+
+            public PersistBTLogListResponseMessage PersistBTLogList(PersistBTLogListRequestMessage request) { throw new NotSupportedException(); }
+
+            public PersistPETListResponseMessage PersistPETList(PersistPETListRequestMessage request) { throw new NotSupportedException(); }
+
+            public InitPOTManagementV2ModelResponseMessage InitPOTManagementV2Model(InitPOTManagementV2ModelRequestMessage request) { throw new NotSupportedException(); }
+
+            public InitPOTDisplayModelResponseMessage InitPOTDisplayModel(InitPOTDisplayModelRequestMessage request) { throw new NotSupportedException(); }
+
+            public POTExportSearchV2ResponseMessage POTExportSearchV2(POTExportSearchV2RequestMessage request) { throw new NotSupportedException(); }
+        }
+
+        [Test]
+        public void Root_RendersThePOTManagementScreen_WhosePagingAsksThePotServiceForTheRowsNotYetLoaded()
+        {
+            var service = new PotService();
+            using (var pot = new ServiceHost(service, new Uri("http://127.0.0.1:18767/pot")))
             using (StandInWebHost site = StandInWebHost.Start("063_AlneDexWebPOT"))
             {
-                HttpResponseMessage page = site.Get("/");
-                string html = page.Content.ReadAsStringAsync().Result;
+                pot.AddServiceEndpoint(typeof(IPotService), new BasicHttpBinding(), "");
+                pot.Open();
 
-                Assert.AreEqual(HttpStatusCode.OK, page.StatusCode);
-                StringAssert.Contains("POT (Platform Operations Tracker)", html);
-                StringAssert.Contains("<form id=\"frmMainForm\"", html);
-                StringAssert.Contains("id=\"grdResults\"", html);
+                StringAssert.Contains("POT (Platform Operations Tracker)", site.Get("/").Content.ReadAsStringAsync().Result);
+
+                // Rows 1-20 (DefaultGridPageSize) are the loaded window; a page ending at 40 asks the
+                // POT service (at the address of 063's Web.config) for rows 21-40 only.
+                var paging = new FormUrlEncodedContent(new Dictionary<string, string> { { "startIdx", "21" }, { "endIdx", "40" }, { "pageNumber", "1" } });
+                HttpResponseMessage grid = site.Post("/Pot/POTManagementV2/ResultsGoToPage", paging);
+
+                Assert.AreEqual(HttpStatusCode.OK, grid.StatusCode);
+                StringAssert.Contains("id=\"grdResults\"", grid.Content.ReadAsStringAsync().Result);
+                Assert.AreEqual(21, service.Asked.StartIdx);
+                Assert.AreEqual(40, service.Asked.EndIdx);
             }
         }
 
