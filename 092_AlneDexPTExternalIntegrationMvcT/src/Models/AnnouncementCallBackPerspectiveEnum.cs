@@ -9,5 +9,6 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models
 		/// The only perspective.
 		/// </summary>
 		Default,
+		Index,
 	}
 }

@@ -1,14 +1,31 @@
 using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport
 {
     /// <summary>
-    /// The tendering support service: takes the publication notices of acts (OBSALIN callback).
+    /// The tendering support service: takes the publication notices of acts (OBSALIN callback) and starts the
+    /// tendering support screens.
     /// </summary>
     [ServiceContract]
-    public interface ITenderingSupportService
+    public interface ITenderingSupportService : IService
     {
         [OperationContract]
         NotificacaoPublicacaoResponseMessage NotificacaoPublicacao(NotificacaoPublicacaoRequestMessage request);
+
+        [OperationContract]
+        InitAnnouncementCallBackModelResponseMessage InitAnnouncementCallBackModel(InitAnnouncementCallBackModelRequestMessage request);
+
+        [OperationContract]
+        InitElectronicBillingIntegrationModelResponseMessage InitElectronicBillingIntegrationModel(InitElectronicBillingIntegrationModelRequestMessage request);
+
+        [OperationContract]
+        InitIObraIntegrationModelResponseMessage InitIObraIntegrationModel(InitIObraIntegrationModelRequestMessage request);
+
+        [OperationContract]
+        GetIObraInputFieldsResponseMessage GetIObraInputFields(GetIObraInputFieldsRequestMessage request);
+
+        [OperationContract]
+        ElectronicBillingExternalInvocationResponseMessage ElectronicBillingExternalInvocation(ElectronicBillingExternalInvocationRequestMessage request);
     }
 }

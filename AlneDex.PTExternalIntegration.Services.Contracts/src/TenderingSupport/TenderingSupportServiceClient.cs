@@ -24,5 +24,95 @@ namespace AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport
                 Channel.AfterRequest("PTExternalIntegration.TenderingSupport.NotificacaoPublicacao", request);
             }
         }
+
+        public InitAnnouncementCallBackModelResponseMessage InitAnnouncementCallBackModel(InitAnnouncementCallBackModelRequestMessage request)
+        {
+            Channel.BeforeRequest("PTExternalIntegration.TenderingSupport.InitAnnouncementCallBackModel", request);
+            try
+            {
+                return Channel.Service.InitAnnouncementCallBackModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("PTExternalIntegration.TenderingSupport.InitAnnouncementCallBackModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("PTExternalIntegration.TenderingSupport.InitAnnouncementCallBackModel", request);
+            }
+        }
+
+        public InitElectronicBillingIntegrationModelResponseMessage InitElectronicBillingIntegrationModel(InitElectronicBillingIntegrationModelRequestMessage request)
+        {
+            Channel.BeforeRequest("PTExternalIntegration.TenderingSupport.InitElectronicBillingIntegrationModel", request);
+            try
+            {
+                return Channel.Service.InitElectronicBillingIntegrationModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("PTExternalIntegration.TenderingSupport.InitElectronicBillingIntegrationModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("PTExternalIntegration.TenderingSupport.InitElectronicBillingIntegrationModel", request);
+            }
+        }
+
+        public InitIObraIntegrationModelResponseMessage InitIObraIntegrationModel(InitIObraIntegrationModelRequestMessage request)
+        {
+            Channel.BeforeRequest("PTExternalIntegration.TenderingSupport.InitIObraIntegrationModel", request);
+            try
+            {
+                return Channel.Service.InitIObraIntegrationModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("PTExternalIntegration.TenderingSupport.InitIObraIntegrationModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("PTExternalIntegration.TenderingSupport.InitIObraIntegrationModel", request);
+            }
+        }
+
+        public GetIObraInputFieldsResponseMessage GetIObraInputFields(GetIObraInputFieldsRequestMessage request)
+        {
+            Channel.BeforeRequest("PTExternalIntegration.TenderingSupport.GetIObraInputFields", request);
+            try
+            {
+                return Channel.Service.GetIObraInputFields(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("PTExternalIntegration.TenderingSupport.GetIObraInputFields", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("PTExternalIntegration.TenderingSupport.GetIObraInputFields", request);
+            }
+        }
+
+        public ElectronicBillingExternalInvocationResponseMessage ElectronicBillingExternalInvocation(ElectronicBillingExternalInvocationRequestMessage request)
+        {
+            Channel.BeforeRequest("PTExternalIntegration.TenderingSupport.ElectronicBillingExternalInvocation", request);
+            try
+            {
+                return Channel.Service.ElectronicBillingExternalInvocation(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("PTExternalIntegration.TenderingSupport.ElectronicBillingExternalInvocation", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("PTExternalIntegration.TenderingSupport.ElectronicBillingExternalInvocation", request);
+            }
+        }
     }
 }

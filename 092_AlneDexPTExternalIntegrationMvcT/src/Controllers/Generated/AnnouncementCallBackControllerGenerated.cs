@@ -10,6 +10,7 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models;
 using AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport;
+using AlneDex.PTExternalIntegration.Mvc.Common.Controllers.Generated;
 
 namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generated
 {

@@ -6,6 +6,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models;
+using AlneDex.PTExternalIntegration.Mvc.Common.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Collections;
 using System.Web.Mvc;

@@ -9,5 +9,11 @@ namespace Fenlalio.CommonLibrary.Helpers
         {
             return new JavaScriptSerializer().Serialize(value);
         }
+
+        /// <summary>JSON of the value, encoded to stand inside an HTML attribute.</summary>
+        public static string SerializeToHtmlAttribute(object value)
+        {
+            return System.Web.HttpUtility.HtmlAttributeEncode(JsonConvertSerialize(value));
+        }
     }
 }

@@ -3,6 +3,7 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.Translator.Services.Contracts.Core;
+using AlneDex.Mvc.Marketplace;
 
 
 namespace AlneDex.PTExternalIntegration.Mvc

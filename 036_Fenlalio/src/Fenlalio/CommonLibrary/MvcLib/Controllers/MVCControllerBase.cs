@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Web.Mvc;
 using System.Web.UI;
@@ -208,6 +209,48 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         {
             return TranslatorManager.GetSentenceValue(sentenceCode, SentenceTypeDataContract.Message, defaultValue);
         }
+
+        /// <summary>Adds a validation error to the panel, in the user's language.</summary>
+        public void AddGenericValidationErrorMessage(Expressions.IValueWrapper<string> message)
+        {
+            AddMessageToPanel(MessageType.Error, message != null && message.HasValue ? message.Value : null);
+        }
+
+        /// <summary>Writes a rebuilt table row back to the page.</summary>
+        public void WriteRow(TextWriter writer, MVCViewElement row)
+        {
+            row.Render(writer);
+        }
+
+        /// <summary>Writes the instructions an element carries along with its new markup.</summary>
+        public void WriteElementChangeInstructions(TextWriter writer, MVCViewElement element, bool includeChildren, bool validate)
+        {
+            foreach (MVCViewElement instruction in element.Instructions)
+                instruction.Render(writer);
+        }
+
+        public void WriteRedirectToUrl(TextWriter writer, string url, bool ajax, bool newWindow, bool blockForm)
+        {
+            string quoted = ViewElements.Triggers.MVCViewArgumentValue.Quote(url);
+            writer.Write("<script>" + (newWindow ? "window.open(" + quoted + ");" : "window.location=" + quoted + ";") + "</script>");
+        }
+
+        public void WriteRedirectToAction(TextWriter writer, string areaName, string controllerName, string actionName, ViewElements.Triggers.MVCViewArgumentCollection arguments, bool newWindow)
+        {
+            WriteRedirectToUrl(writer, Helpers.MVCHelper.CreateUrl(null, areaName, controllerName, actionName, arguments, false, null), true, newWindow, false);
+        }
+
+        /// <summary>Whether a date box checks the dates entered against the working hours; the screens that do override this.</summary>
+        protected virtual bool ValidateWorkingHours(MVCViewElement element, string key)
+        {
+            return false;
+        }
+
+        /// <summary>The screen's breadcrumb, built once by InitializeBreadCrumbElement.</summary>
+        protected ViewElements.Widgets.MVCViewBreadCrumb _breadcrumb;
+
+        /// <summary>False for a page that adds none of the common Ajax elements (e.g. one that only redirects).</summary>
+        public bool RenderCommonAjaxElements { get; set; } = true;
 
         /// <summary>A writer of HTML straight to the response.</summary>
         public HtmlTextWriter CreateHtmlTextWriter()

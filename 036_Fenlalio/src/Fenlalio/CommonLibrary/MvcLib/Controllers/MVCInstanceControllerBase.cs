@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
@@ -76,6 +79,64 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         protected virtual void InitModelInternal()
         {
+        }
+
+        protected virtual void OnAfterFillModel()
+        {
+        }
+
+        /// <summary>
+        /// Makes the page's model: created, its attributes and default values set, the action's
+        /// bound arguments applied, then (when asked) filled by the screen's init transaction.
+        /// </summary>
+        protected void InitializeModel(bool callInitTransaction = true, Action processBoundArguments = null, Action beforeInit = null, Action afterInit = null)
+        {
+            BeforeModelInstanciation();
+            Model = CreateModel();
+            AfterModelInstanciation();
+            InitializeModelAttributes();
+            SetModelDefaultValues();
+            if (processBoundArguments != null)
+                processBoundArguments();
+            if (beforeInit != null)
+                beforeInit();
+            if (callInitTransaction)
+                InitModel();
+            if (afterInit != null)
+                afterInit();
+            Model.FillRequiredModelAttributes();
+        }
+
+        /// <summary>
+        /// Sets the model's value nodes from the posted form: each enabled node whose identifier
+        /// names a form field takes that field's value.
+        /// </summary>
+        protected void UpdateValueNodes(FormCollection frmData)
+        {
+            if (frmData != null)
+                UpdateValueNodes(Model, frmData, new HashSet<INode>());
+        }
+
+        private static void UpdateValueNodes(INode node, FormCollection frmData, HashSet<INode> visited)
+        {
+            var nodeBase = node as NodeBase;
+            if (nodeBase == null || !visited.Add(node))
+                return;
+            var valueProperty = node.GetType().GetProperty("Value");
+            if (nodeBase.IsEnabled && nodeBase.NodeId != null && nodeBase.NodeId.Name != null && valueProperty != null && valueProperty.CanWrite && frmData[nodeBase.NodeId.Name] != null)
+            {
+                Type type = Nullable.GetUnderlyingType(valueProperty.PropertyType) ?? valueProperty.PropertyType;
+                string text = frmData[nodeBase.NodeId.Name];
+                object value = null;
+                if (text.Length > 0)
+                    value = type.IsEnum ? Enum.Parse(type, text) : type == typeof(DateTime) ? DateTime.Parse(text, CultureInfo.CurrentCulture) : Convert.ChangeType(text, type, CultureInfo.CurrentCulture);
+                if (type == typeof(string) || type.IsValueType)
+                    valueProperty.SetValue(node, value, null);
+            }
+            foreach (INode child in nodeBase.ChildNodes)
+                UpdateValueNodes(child, frmData, visited);
+            if (valueProperty != null && typeof(INode).IsAssignableFrom(valueProperty.PropertyType))
+                UpdateValueNodes(valueProperty.GetValue(node, null) as INode, frmData, visited);
         }
     }
 }

@@ -22,6 +22,25 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return addModelKey && !string.IsNullOrEmpty(modelKey) ? url + "?modelKey=" + HttpUtility.UrlEncode(modelKey) : url;
         }
 
+        /// <summary>The URL of a path under the application's root, followed by a controller and an action.</summary>
+        public static string CreateUrl(string path, string controllerName, string actionName)
+        {
+            return CreateApplicationBaseUrl() + path + "/" + controllerName + "/" + actionName;
+        }
+
+        /// <summary>The URL of an action with the arguments' values in its query string.</summary>
+        public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, ViewElements.Triggers.MVCViewArgumentCollection arguments, bool addModelKey, string anchor)
+        {
+            string url = CreateUrl(modelKey, areaName, controllerName, actionName, addModelKey);
+            foreach (var argument in arguments ?? new ViewElements.Triggers.MVCViewArgumentCollection())
+            {
+                var wrapper = argument.Value as Expressions.IValueWrapper;
+                object value = wrapper != null ? (wrapper.HasValue ? wrapper.Value : null) : argument.Value;
+                url += (url.Contains("?") ? "&" : "?") + HttpUtility.UrlEncode(argument.Name) + "=" + HttpUtility.UrlEncode(value == null ? string.Empty : value.ToString());
+            }
+            return string.IsNullOrEmpty(anchor) ? url : url + "#" + anchor;
+        }
+
         /// <summary>The query string of a URL, without the "?"; empty when it has none.</summary>
         public static string GetUrlArguments(string url)
         {

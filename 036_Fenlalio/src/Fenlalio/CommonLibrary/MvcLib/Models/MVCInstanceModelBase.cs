@@ -26,5 +26,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         public IValueWrapper<string> PreviousContextLabel { get; set; }
 
         public string PreviousContextUrl { get; set; }
+
+        /// <summary>The URL of the page, for the pages opened from it to link back.</summary>
+        public IValueWrapper<string> CurrentUrl { get; set; }
+
+        /// <summary>Sets which of the model's nodes are required (IsRequiredAttribute).</summary>
+        public virtual void FillRequiredModelAttributes()
+        {
+        }
     }
 }

@@ -22,5 +22,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         {
             get { return base.IsDirty || (Value != null && Value.IsDirty); }
         }
+
+        public override bool IsValid
+        {
+            get { return base.IsValid && (Value == null || Value.IsValid); }
+            set { base.IsValid = value; }
+        }
     }
 }

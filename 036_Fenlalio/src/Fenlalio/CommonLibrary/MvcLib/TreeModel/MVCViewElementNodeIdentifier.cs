@@ -13,5 +13,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         {
             Owner = owner;
         }
+
+        /// <summary>The label of the element the node is edited in, as validation messages name it.</summary>
+        public Expressions.IValueWrapper<string> Label { get; set; }
     }
 }

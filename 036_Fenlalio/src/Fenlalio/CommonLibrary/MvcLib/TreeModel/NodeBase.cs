@@ -15,6 +15,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         private bool isDirty;
 
+        private bool isValid = true;
+
         public NodeIdentifier NodeId { get; set; }
 
         public NodeBase ParentNode { get; set; }
@@ -45,6 +47,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         public bool IsEnabled { get; set; } = true;
 
         public INodeValidator Validator { get; set; }
+
+        /// <summary>False once a check found the node wrong; a node is valid only while all its child nodes are.</summary>
+        public virtual bool IsValid
+        {
+            get { return isValid && childNodes.OfType<NodeBase>().All(n => n.IsValid); }
+            set { isValid = value; }
+        }
+
+        /// <summary>Whether the node must be filled in.</summary>
+        public Expressions.IValueWrapper<bool> IsRequiredAttribute { get; set; }
 
         public virtual bool IsDirty
         {

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 {
@@ -8,7 +9,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
     /// was made with.
     /// </summary>
     [Serializable]
-    public abstract class ValueNodeBase<T, TNode> : NodeBase<TNode> where TNode : INode
+    public abstract class ValueNodeBase<T, TNode> : NodeBase<TNode>, IValueWrapper<T> where TNode : INode
     {
         protected ValueNodeBase()
         {
@@ -23,6 +24,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         public virtual T Value { get; set; }
 
         public T OriginalValue { get; set; }
+
+        object IValueWrapper.Value
+        {
+            get { return Value; }
+        }
 
         public bool HasValue
         {

@@ -65,6 +65,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
 
         public Dictionary<string, string> Attributes { get; private set; }
 
+        /// <summary>More attributes of the element's tag, names and values as the screens give them.</summary>
+        public Dictionary<Expressions.IValueWrapper<string>, Expressions.IValueWrapper<string>> AddAttributes { get; } = new Dictionary<Expressions.IValueWrapper<string>, Expressions.IValueWrapper<string>>();
+
         public MVCViewElementTriggerCollection OnClick { get; private set; }
 
         public MVCViewElementTriggerCollection OnChange { get; private set; }
@@ -116,6 +119,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
             WriteAttribute(writer, "onkeypress", OnKeyPress.ToScript());
             foreach (KeyValuePair<string, string> attribute in Attributes)
                 WriteAttribute(writer, attribute.Key, attribute.Value);
+            foreach (var attribute in AddAttributes)
+                WriteAttribute(writer, attribute.Key.Value, attribute.Value.Value);
         }
 
         protected virtual void RenderContent(TextWriter writer)

@@ -1,12 +1,9 @@
-using System.Collections.Generic;
-
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
     /// <summary>
     /// Makes the radio buttons of a group.
     /// </summary>
-    public interface IMVCViewRadioButtonCreator
+    public interface IMVCViewRadioButtonCreator : IMVCViewElementCreator<MVCViewRadioButton>
     {
-        IEnumerable<MVCViewRadioButton> CreateRadioButtons();
     }
 }

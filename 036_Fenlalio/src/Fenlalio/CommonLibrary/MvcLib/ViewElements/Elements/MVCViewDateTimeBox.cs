@@ -10,6 +10,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        public new Expressions.IValueWrapper<System.DateTime?> Value { get; set; }
+
+        /// <summary>Whether the date entered is checked against the working hours.</summary>
+        public Expressions.IValueWrapper<bool?> ValidateWorkingHours { get; set; }
+
         protected override string InputType
         {
             get { return "text"; }

@@ -6,6 +6,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
     public class MVCViewFieldSet : MVCViewCompositeElement
     {
+        public MVCViewFieldSet()
+        {
+        }
+
+        public MVCViewFieldSet(string screenCode) : base(screenCode)
+        {
+        }
+
         public IValueWrapper<string> Legend { get; set; }
 
         public IValueWrapper<string> SentenceCode { get; set; }

@@ -18,6 +18,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public string HeaderId { get; set; }
 
+        public System.Web.UI.WebControls.Unit Width { get; set; }
+
         public MVCViewElementCollection Elements { get; private set; }
 
         protected override string TagName
@@ -29,6 +31,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             base.WriteAttributes(writer);
             WriteAttribute(writer, "headers", HeaderId);
+            WriteAttribute(writer, "width", Width.IsEmpty ? null : Width.ToString());
         }
 
         protected override void RenderContent(TextWriter writer)

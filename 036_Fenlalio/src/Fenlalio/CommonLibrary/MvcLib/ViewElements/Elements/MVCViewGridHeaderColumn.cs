@@ -15,6 +15,29 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public bool DisplayOrderBy { get; set; }
 
+        /// <summary>The button that orders the grid by this column, shown when DisplayOrderBy is set.</summary>
+        public MVCViewButton OrderByButton { get; set; }
+
+        public System.Web.UI.WebControls.Unit Width { get; set; }
+
+        public string ClientId
+        {
+            get { return Id; }
+        }
+
+        protected override void WriteAttributes(System.IO.TextWriter writer)
+        {
+            base.WriteAttributes(writer);
+            WriteAttribute(writer, "width", Width.IsEmpty ? null : Width.ToString());
+        }
+
+        protected override void RenderContent(System.IO.TextWriter writer)
+        {
+            base.RenderContent(writer);
+            if (DisplayOrderBy && OrderByButton != null)
+                OrderByButton.Render(writer);
+        }
+
         protected override string TagName
         {
             get { return "th"; }

@@ -7,6 +7,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     /// </summary>
     public class MVCViewLiteralElement : MVCViewElement
     {
+        public MVCViewLiteralElement()
+        {
+        }
+
+        public MVCViewLiteralElement(string screenCode) : base(screenCode)
+        {
+        }
+
         public string Content { get; set; }
 
         public override void Render(TextWriter writer)

@@ -15,7 +15,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
-        public IMVCViewRadioButtonCreator ItemCreator { get; set; }
+        public IMVCViewElementCreator<MVCViewRadioButton> ItemCreator { get; set; }
 
         protected override string TagName
         {
@@ -26,7 +26,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             if (ItemCreator == null)
                 return;
-            foreach (MVCViewRadioButton button in ItemCreator.CreateRadioButtons())
+            foreach (MVCViewRadioButton button in ItemCreator.CreateElements())
             {
                 button.ParentElement = this;
                 button.Render(writer);

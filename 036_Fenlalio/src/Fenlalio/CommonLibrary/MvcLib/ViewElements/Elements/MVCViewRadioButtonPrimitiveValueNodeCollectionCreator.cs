@@ -20,7 +20,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             this.create = create;
         }
 
-        public IEnumerable<MVCViewRadioButton> CreateRadioButtons()
+        public IEnumerable<MVCViewRadioButton> CreateElements()
         {
             return nodes == null || nodes.Value == null ? Enumerable.Empty<MVCViewRadioButton>() : nodes.Value.Select(create).ToList();
         }

@@ -21,6 +21,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public bool LoadMSDropdownScript { get; set; }
 
+        /// <summary>The text of a first, empty option (no choice made); none when null.</summary>
+        public string DefaultFirstOptionText { get; set; }
+
         public override void Render(TextWriter writer)
         {
             if (!Visible)
@@ -28,6 +31,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             writer.Write("<select");
             WriteAttributes(writer);
             writer.Write(">");
+            if (DefaultFirstOptionText != null)
+                writer.Write("<option value=\"\">" + System.Web.HttpUtility.HtmlEncode(DefaultFirstOptionText) + "</option>");
             if (ItemCreator != null)
                 RenderAll(writer, ItemCreator.CreateOptions());
             writer.Write("</select>");

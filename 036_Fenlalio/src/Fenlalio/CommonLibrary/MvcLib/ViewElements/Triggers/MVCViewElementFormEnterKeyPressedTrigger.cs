@@ -5,6 +5,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
     /// </summary>
     public class MVCViewElementFormEnterKeyPressedTrigger : MVCViewElementTrigger
     {
+        public MVCViewElementFormEnterKeyPressedTrigger()
+        {
+        }
+
+        /// <summary>Enter runs a click on the element of that id.</summary>
+        public MVCViewElementFormEnterKeyPressedTrigger(string id)
+        {
+            Id = id;
+        }
+
         public Controllers.MVCControllerBase Controller { get; set; }
 
         public string Id { get; set; }

@@ -4,11 +4,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 {
     public class MVCViewLiteralArgumentValue : MVCViewArgumentValue
     {
-        public IValueWrapper Value { get; set; }
+        public object Value { get; set; }
 
         public override string ToScript()
         {
-            return Quote(Value != null && Value.HasValue ? Value.Value.ToString() : string.Empty);
+            var wrapper = Value as IValueWrapper;
+            object value = wrapper != null ? (wrapper.HasValue ? wrapper.Value : null) : Value;
+            return Quote(value == null ? string.Empty : value.ToString());
         }
     }
 }

@@ -21,6 +21,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
 
         public List<string> ScreenCodes { get; private set; }
 
+        /// <summary>The trail's elements (the current screen's label, the links to the screens before it), in the order written.</summary>
+        public List<MVCViewElement> _list;
+
         public string ReleaseName { get; set; }
 
         public string AreaName { get; set; }
@@ -42,6 +45,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
                 string url = parts.Length >= 3 ? "/" + parts[parts.Length - 2] + "/" + parts[parts.Length - 1] + "/Index" : "/";
                 writer.Write("<a href=\"" + HttpUtility.HtmlAttributeEncode(url) + "\">" + HttpUtility.HtmlEncode(parts[parts.Length - 1]) + "</a> &gt; ");
             }
+            if (_list != null)
+                writer.Write(string.Join(" &gt; ", _list.ConvertAll(element => element.ToHtml())));
             base.RenderContent(writer);
         }
     }

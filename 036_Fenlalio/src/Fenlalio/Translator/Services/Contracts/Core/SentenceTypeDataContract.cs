@@ -71,5 +71,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         MessageError,
         ValidationMessage,
         ScreenLabel,
+        CommonMessages,
+        ServerCommonValidationViews,
+        POT_POTMESSAGES,
     }
 }

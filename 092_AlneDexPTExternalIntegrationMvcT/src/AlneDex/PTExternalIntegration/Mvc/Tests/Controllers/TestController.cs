@@ -5,6 +5,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.Tests.Controllers
     using Fenlalio.CommonLibrary.AOP;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Threading;
+    using AlneDex.PTExternalIntegration.Services.Contracts.Tests;
 
 
     public class TestController : Fenlalio.CommonLibrary.MvcLib.Controllers.FenlalioControllerBase

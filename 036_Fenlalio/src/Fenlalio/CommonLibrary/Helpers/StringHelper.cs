@@ -1,0 +1,7 @@
+namespace Fenlalio.CommonLibrary.Helpers
+{
+    public static class StringHelper
+    {
+        public const string Empty = "";
+    }
+}

@@ -1,0 +1,14 @@
+namespace Fenlalio.CommonLibrary.MvcLib.Helpers
+{
+    /// <summary>
+    /// URLs of the archive's files.
+    /// </summary>
+    public static class ArchiveHelper
+    {
+        /// <summary>The URL that answers the archived document's file (as an attachment unless inline).</summary>
+        public static string GetRetrieveFileURL(long documentId, bool inline, bool thumbnail)
+        {
+            return MVCHelper.CreateUrl(null, "Documents", "Archive", "RetrieveFile", false) + "?documentId=" + documentId + (inline ? "&inline=true" : string.Empty) + (thumbnail ? "&thumbnail=true" : string.Empty);
+        }
+    }
+}

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    public interface IMVCViewAutoCompleteRowsCreator
+    {
+        IEnumerable<MVCViewAutoCompleteRow> CreateRows();
+    }
+}

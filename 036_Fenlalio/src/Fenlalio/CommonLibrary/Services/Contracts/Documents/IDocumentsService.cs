@@ -1,0 +1,14 @@
+using System.ServiceModel;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
+{
+    /// <summary>
+    /// The documents service: documents kept in the archive, such as the temporary files of exports.
+    /// </summary>
+    [ServiceContract]
+    public interface IDocumentsService
+    {
+        [OperationContract]
+        CreateTempDocumentResponseMessage CreateTempDocument(CreateTempDocumentRequestMessage request);
+    }
+}

@@ -1,0 +1,13 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport
+{
+    [MessageContract]
+    public class ElectronicBillingExternalInvocationResponseMessage : ResponseMessageDataContract
+    {
+
+        [MessageBodyMember]
+        public string Result { get; set; }
+    }
+}
