@@ -259,6 +259,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return false;
         }
 
+        /// <summary>The screen's breadcrumb, built once by InitializeBreadCrumbElement.</summary>
+        protected ViewElements.Widgets.MVCViewBreadCrumb _breadcrumb;
+
+        /// <summary>False for a page that adds none of the common Ajax elements (e.g. one that only redirects).</summary>
+        public bool RenderCommonAjaxElements { get; set; } = true;
+
         /// <summary>A writer of HTML straight to the response.</summary>
         public HtmlTextWriter CreateHtmlTextWriter()
         {

@@ -6,6 +6,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
     /// </summary>
     public class MVCViewElementRedirectToRefererTrigger : MVCViewElementRedirectToActionTrigger
     {
+        /// <summary>Read when the script is written, so it gives the page the screen was opened from at that time.</summary>
         public System.Func<string> Referer { get; set; }
 
         public override string ToScript()
