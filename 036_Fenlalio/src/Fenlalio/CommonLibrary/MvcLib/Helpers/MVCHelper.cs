@@ -42,19 +42,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         }
 
         /// <summary>The query string of a URL, without the "?"; empty when it has none.</summary>
-        /// <summary>The URL of an action with the arguments' values in its query string.</summary>
-        public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, ViewElements.Triggers.MVCViewArgumentCollection arguments, bool addModelKey, string anchor)
-        {
-            string url = CreateUrl(modelKey, areaName, controllerName, actionName, addModelKey);
-            foreach (var argument in arguments ?? new ViewElements.Triggers.MVCViewArgumentCollection())
-            {
-                var wrapper = argument.Value as Expressions.IValueWrapper;
-                object value = wrapper != null ? (wrapper.HasValue ? wrapper.Value : null) : argument.Value;
-                url += (url.Contains("?") ? "&" : "?") + HttpUtility.UrlEncode(argument.Name) + "=" + HttpUtility.UrlEncode(value == null ? string.Empty : value.ToString());
-            }
-            return string.IsNullOrEmpty(anchor) ? url : url + "#" + anchor;
-        }
-
         public static string GetUrlArguments(string url)
         {
             if (string.IsNullOrEmpty(url))
