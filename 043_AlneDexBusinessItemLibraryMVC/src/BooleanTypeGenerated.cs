@@ -1,11 +1,6 @@
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.PrimitiveNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.JsonModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.XmlModel;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.XMLSchemaValidation;
 
 namespace AlneDex.BusinessItemLibrary.MVC
 {

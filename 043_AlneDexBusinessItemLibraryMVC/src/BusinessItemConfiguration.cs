@@ -3,21 +3,15 @@ namespace AlneDex.BusinessItemLibrary.MVC {
 using System.Xml.Serialization;
 using System.Collections.Generic;
 
-using Fenlalio.TranslatorLibrary;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Collections;
 
-using Fenlalio.ReferenceData.Models.Data;
-using Fenlalio.ReferenceData.Mvc.Client;
 
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Data;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 using AlneDex.BusinessItemLibrary.MVC.MVCViewElements;
-using ME=Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewBoundElement;
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]

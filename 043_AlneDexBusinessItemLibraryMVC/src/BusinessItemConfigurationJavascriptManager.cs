@@ -1,12 +1,9 @@
 namespace AlneDex.BusinessItemLibrary.MVC {
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Collections;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Triggers;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Data;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.BusinessItemLibrary.MVC.MVCViewElements;

@@ -276,7 +276,7 @@ namespace AlneDex.BusinessItemLibrary.MVC
                     var optionsList = default(Dictionary<String, System.Collections.Generic.KeyValuePair<String, string>>);
                     if (model != null && model is IBusinessItemSetUpDataSource)
                     {
-                        optionsList = property.OptionsList.Item.CreateOptionsListForSharedDataSource(((IBusinessItemSetUpDataSource)model).UnitsOfMeasurementListCode.Value);
+                        optionsList = property.OptionsList.Item.CreateOptionsListForSharedDataSource(((IBusinessItemSetUpDataSource)model).UnitsOfMeasurementListCode);
                     }
                     else
                     {

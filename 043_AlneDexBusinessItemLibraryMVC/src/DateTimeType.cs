@@ -6,7 +6,6 @@ namespace AlneDex.BusinessItemLibrary.MVC
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.ServiceBinding.ServiceLocators;
     using Fenlalio.CommonLibrary.SOA;
     using System;
     using System.CodeDom.Compiler;

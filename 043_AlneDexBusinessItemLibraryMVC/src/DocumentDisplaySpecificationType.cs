@@ -3,19 +3,13 @@ namespace AlneDex.BusinessItemLibrary.MVC {
 using System.Xml.Serialization;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Collections;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.TranslatorLibrary;
 
-using Fenlalio.ReferenceData.Models.Data;
 
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.ReferenceData.Mvc.Client;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Data;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Conditions;
 
 using AlneDex.BusinessItemLibrary.MVC.MVCViewElements;
 

@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Globalization;
-using Fenlalio.CommonLibrary.Common.Constants;
 using AlneDex.BusinessItemLibrary.MVC.DocumentsMathEngine;
 
 #endregion

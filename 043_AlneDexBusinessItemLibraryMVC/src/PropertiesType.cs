@@ -4,7 +4,6 @@ using System;
 using System.Linq;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 #endregion

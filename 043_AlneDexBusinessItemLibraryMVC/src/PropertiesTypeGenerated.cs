@@ -8,12 +8,9 @@ namespace AlneDex.BusinessItemLibrary.MVC {
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using System.Linq.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.Functions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.Common.Constants;
     using System.Xml;
     using System.Xml.Schema;
     

@@ -9,7 +9,6 @@ namespace AlneDex.BusinessItemLibrary.MVC
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.ServiceBinding.ServiceLocators;
     using AlneDex.Services.Marketplace.Contracts.DataSheet;
     using AlneDex.BusinessItemLibrary.MVC.MVCViewElements;
 

@@ -3,7 +3,6 @@
 using System;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Constants;
 
 #endregion
 

@@ -8,9 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Common.Constants;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Expressions.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Expressions;
 using AlneDex.BusinessItemLibrary.MVC.DocumentsMathEngine;
 
 #endregion

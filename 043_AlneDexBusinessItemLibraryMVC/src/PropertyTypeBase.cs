@@ -1,6 +1,4 @@
-using AlneDex.Mvc.Community;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Metadata;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using System;
 using Fenlalio.CommonLibrary.Collections;
@@ -10,11 +8,8 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rendering;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Vortal.ReferenceData.Mvc;
-using Vortal.Translator.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
+using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.BusinessItemLibrary.MVC.DocumentsMathEngine;
 
 namespace AlneDex.BusinessItemLibrary.MVC
@@ -97,6 +92,18 @@ namespace AlneDex.BusinessItemLibrary.MVC
             AddTriggersOnElements( element, dataSource, setUpDataSource, ElementMode.InLine );
 
             return element;
+        }
+
+        /// <summary>The element that shows the property's value in a line; each property type makes its own.</summary>
+        public virtual MVCViewElement CreatePropertyViewElement( IBusinessItemLineDataSource dataSource, IBusinessItemSetUpDataSource setUpDataSource, MVCControllerBase ctrl )
+        {
+            return new MVCViewSpan() { Controller = ctrl, Id = CreateElementId( dataSource ), Text = dataSource.GetProperty( Name ) };
+        }
+
+        /// <summary>The element bound to the property's value in a form; each property type makes its own.</summary>
+        public virtual MVCViewElement CreatePropertyBindedViewElement( IBusinessItemLineDataSource dataSource, IBusinessItemSetUpDataSource setUpDataSource, MVCControllerBase ctrl )
+        {
+            return CreatePropertyViewElement( dataSource, setUpDataSource, ctrl );
         }
 
         public MVCViewElement CreateBindedViewElement( IBusinessItemLineDataSource dataSource, IBusinessItemSetUpDataSource setUpDataSource, bool readOnly, MVCControllerBase ctrl )

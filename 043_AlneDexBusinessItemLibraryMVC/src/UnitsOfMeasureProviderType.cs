@@ -30,7 +30,7 @@ namespace AlneDex.BusinessItemLibrary.MVC
 
             if (dataSourceCode != null && dataSourceCode.HasValue && !string.IsNullOrEmpty(dataSourceCode.Value))
             {
-                unitsOfMeasurement = (CustomListDataContract<UnitOfMeasurementDataContract>) SupportDataItemCacheManager.Instance.Get(SupportDataItemCacheManager.GetKey(SupportDataTypeDataContract.UnitOfMeasurementItems, dataSourceCode.Value));
+                unitsOfMeasurement = (CustomListDataContract<UnitOfMeasurementDataContract>) SupportDataItemCacheManager.Instance.Get(SupportDataItemCacheManager.GetKey(SupportDataTypeDataContract.UnitsOfMeasurement, dataSourceCode.Value));
             }
             else
             {
@@ -45,7 +45,7 @@ namespace AlneDex.BusinessItemLibrary.MVC
 
             if (dataSourceCode != null && dataSourceCode.HasValue && !string.IsNullOrEmpty(dataSourceCode.Value))
             {
-                unitsOfMeasurement = (CustomListDataContract<UnitOfMeasurementDataContract>) SupportDataItemCacheManager.Instance.Get(SupportDataItemCacheManager.GetKey(SupportDataTypeDataContract.UnitOfMeasurementItems, dataSourceCode.Value));
+                unitsOfMeasurement = (CustomListDataContract<UnitOfMeasurementDataContract>) SupportDataItemCacheManager.Instance.Get(SupportDataItemCacheManager.GetKey(SupportDataTypeDataContract.UnitsOfMeasurement, dataSourceCode.Value));
             }
             else
             {
@@ -108,7 +108,7 @@ namespace AlneDex.BusinessItemLibrary.MVC
 
             if (dataSourceCode != null && dataSourceCode.HasValue && !string.IsNullOrEmpty(dataSourceCode.Value))
             {
-                unitsOfMeasurement = (CustomListDataContract<UnitOfMeasurementDataContract>) SupportDataItemCacheManager.Instance.Get(SupportDataItemCacheManager.GetKey(SupportDataTypeDataContract.UnitOfMeasurementItems, dataSourceCode.Value));
+                unitsOfMeasurement = (CustomListDataContract<UnitOfMeasurementDataContract>) SupportDataItemCacheManager.Instance.Get(SupportDataItemCacheManager.GetKey(SupportDataTypeDataContract.UnitsOfMeasurement, dataSourceCode.Value));
             }
             else
             {

@@ -286,7 +286,7 @@ namespace AlneDex.BusinessItemLibrary.MVC {
             {
                 foreach (var state in baseType.Exception.State)
                 {
-                    if (state.Name == source.ProfileDocumentSate && state.ProcedureProfileName == source.ProcedureProfileUniqueName)
+                    if (state.Name == source.ProfileDocumentSate.Value && state.ProcedureProfileName == source.ProcedureProfileUniqueName.Value)
                     {
                         if (String.IsNullOrEmpty(state.ProcedureProfileDocName))
                         {
@@ -295,7 +295,7 @@ namespace AlneDex.BusinessItemLibrary.MVC {
                                 currentMode = baseType.Exception.Mode;
                             }
                         }
-                        else if (state.ProcedureProfileDocName == source.ProfileDocumentUniqueName)
+                        else if (state.ProcedureProfileDocName == source.ProfileDocumentUniqueName.Value)
                         {
                             if (baseType.Exception.ModeSpecified)
                             {

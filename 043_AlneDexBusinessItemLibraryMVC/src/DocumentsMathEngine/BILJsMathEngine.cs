@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Code;
 
 namespace AlneDex.BusinessItemLibrary.MVC.DocumentsMathEngine
 {

@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Code;
 
 namespace AlneDex.BusinessItemLibrary.MVC.DocumentsMathEngine
 {

@@ -13,9 +13,6 @@ using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.JavaScript.Arguments;
 using Fenlalio.CommonLibrary.MvcLib.JavaScript.Elements;
 using Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.MathEngine;
-using Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.jQuery;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Labels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 namespace AlneDex.BusinessItemLibrary.MVC.DocumentsMathEngine

@@ -20,6 +20,11 @@ namespace Fenlalio.CommonLibrary.SOA
             return caller.SessionInfo.CultureCode;
         }
 
+        public static string GetTimeZoneCode(this IRequestCaller caller)
+        {
+            return caller.SessionInfo.TimeZoneCode;
+        }
+
         public static string GetLanguageCode(this IRequestCaller caller)
         {
             return caller.SessionInfo.LanguageCode;

@@ -39,6 +39,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             get { return GetType().Name.Replace("Controller", string.Empty); }
         }
 
+        /// <summary>The key of the page's model in its actions' URLs; null for a controller without a model.</summary>
+        public virtual Expressions.IValueWrapper<string> ModelKey
+        {
+            get { return null; }
+        }
+
         public virtual string ViewName
         {
             get { return ControllerName; }

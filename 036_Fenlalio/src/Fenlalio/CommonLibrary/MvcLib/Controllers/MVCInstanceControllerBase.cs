@@ -1,81 +1,10 @@
-using System;
-using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-
 namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 {
     /// <summary>
-    /// A controller working on one model instance per page. With model storage enabled the model
-    /// is kept in the session between the page's requests; otherwise each request makes its own.
+    /// A controller that keeps one model per page, for callers that don't know the model's type.
     /// </summary>
-    public abstract class MVCInstanceControllerBase<T> : MVCControllerBase where T : MVCInstanceModelBase, INode
+    public abstract class MVCInstanceControllerBase : MVCControllerBase
     {
-        private T model;
-
-        public virtual bool ModelStorageEnabled
-        {
-            get { return true; }
-        }
-
-        protected string ModelStorageKey
-        {
-            get { return "Model:" + AreaName + "/" + ControllerName; }
-        }
-
-        public T Model
-        {
-            get
-            {
-                if (model == null && ModelStorageEnabled && Session != null)
-                    model = Session[ModelStorageKey] as T;
-                if (model == null)
-                    Model = CreateModel();
-                return model;
-            }
-            set
-            {
-                model = value;
-                if (ModelStorageEnabled && Session != null)
-                    Session[ModelStorageKey] = value;
-            }
-        }
-
-        protected bool AvoidInitializingElements { get; set; }
-
-        protected bool AvoidCallingInitTransaction { get; set; }
-
-        protected bool IsRequestBeingRedirected { get; set; }
-
-        /// <summary>A new model, by the model's parameterless constructor.</summary>
-        protected virtual T CreateModel()
-        {
-            return (T)Activator.CreateInstance(typeof(T), true);
-        }
-
-        protected virtual void BeforeModelInstanciation()
-        {
-        }
-
-        protected virtual void AfterModelInstanciation()
-        {
-        }
-
-        protected virtual void InitializeModelAttributes()
-        {
-        }
-
-        protected virtual void SetModelDefaultValues()
-        {
-        }
-
-        /// <summary>Fills the model from the screen's init transaction.</summary>
-        protected void InitModel()
-        {
-            InitModelInternal();
-        }
-
-        protected virtual void InitModelInternal()
-        {
-        }
+        public abstract object UntypedModel { get; }
     }
 }

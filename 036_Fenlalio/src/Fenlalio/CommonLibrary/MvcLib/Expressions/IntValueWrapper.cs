@@ -5,5 +5,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
         public IntValueWrapper(int value) : base(value)
         {
         }
+
+        /// <summary>A missing value counts as 0.</summary>
+        public IntValueWrapper(int? value) : base(value.GetValueOrDefault())
+        {
+        }
     }
 }

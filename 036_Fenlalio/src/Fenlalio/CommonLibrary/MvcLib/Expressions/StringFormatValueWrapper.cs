@@ -15,6 +15,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
 
         public IValueWrapper<string> Format { get; set; }
 
+        public IValueWrapper<string> FormatString
+        {
+            get { return Format; }
+            set { Format = value; }
+        }
+
         public CustomList<IValueWrapper<string>> Values { get; set; }
 
         public override string Value

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Web;
 
 namespace Fenlalio.CommonLibrary.MvcLib.Helpers
@@ -20,6 +22,20 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         {
             string url = CreateApplicationBaseUrl() + (string.IsNullOrEmpty(areaName) ? string.Empty : areaName + "/") + controllerName + "/" + actionName;
             return addModelKey && !string.IsNullOrEmpty(modelKey) ? url + "?modelKey=" + HttpUtility.UrlEncode(modelKey) : url;
+        }
+
+        /// <summary>
+        /// The URL of an action with the parameters as its arguments (their values URL-encoded with
+        /// encodeValues); with absoluteUrl it starts with the scheme and host of the request.
+        /// </summary>
+        public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, bool addModelKey, bool encodeValues, IDictionary<string, object> parameters, bool absoluteUrl)
+        {
+            string url = CreateUrl(modelKey, areaName, controllerName, actionName, addModelKey);
+            if (parameters != null && parameters.Count > 0)
+                url += (url.Contains("?") ? "&" : "?") + string.Join("&", parameters.Select(p => p.Key + "=" + (encodeValues ? HttpUtility.UrlEncode(Convert.ToString(p.Value)) : Convert.ToString(p.Value))));
+            if (absoluteUrl && HttpContext.Current != null)
+                url = HttpContext.Current.Request.Url.GetLeftPart(UriPartial.Authority) + url;
+            return url;
         }
 
         /// <summary>The query string of a URL, without the "?"; empty when it has none.</summary>

@@ -1,4 +1,4 @@
-using System.IO;
+using System.Web.UI;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
 {
@@ -19,9 +19,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
 
         public MVCViewElementCollection<MVCViewElement> ChildElements { get; set; }
 
-        protected override void RenderContent(TextWriter writer)
+        protected override void WriteChildren(HtmlTextWriter writer)
         {
-            base.RenderContent(writer);
             RenderAll(writer, ChildElements);
         }
     }

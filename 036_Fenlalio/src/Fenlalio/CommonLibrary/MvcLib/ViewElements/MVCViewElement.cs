@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Web;
+using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -43,7 +44,27 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
 
         public MVCViewElement ParentElement { get; set; }
 
-        public IValueWrapper<bool?> IsVisible { get; set; }
+        public virtual IValueWrapper<bool?> IsVisible { get; set; }
+
+        /// <summary>True when the Id is kept as given (not made unique by the page).</summary>
+        public IValueWrapper<bool?> HasFixedId { get; set; }
+
+        /// <summary>The name of the page's script variable the element's value feeds (data-contextvar).</summary>
+        public string ContextVarId { get; set; }
+
+        /// <summary>The id of the model the element shows to the page's scripts (data-context), when IsContextElement.</summary>
+        public string ContextId { get; set; }
+
+        public bool IsContextElement { get; set; }
+
+        public string ViewMode { get; set; }
+
+        public MVCViewElementDisplay Display { get; set; }
+
+        /// <summary>When disabled, the element shows its text cut to DisabledElemNumOfCharsToDisplay characters.</summary>
+        public IValueWrapper<bool?> UseSpanEllipsisWhenDisabled { get; set; }
+
+        public IValueWrapper<int> DisabledElemNumOfCharsToDisplay { get; set; }
 
         public IValueWrapper<string> Text { get; set; }
 
@@ -78,6 +99,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
             get { return "span"; }
         }
 
+        /// <summary>The css class of the element when none is set.</summary>
+        protected virtual string DefaultCssClass
+        {
+            get { return null; }
+        }
+
         public bool Visible
         {
             get { return IsVisible == null || !IsVisible.HasValue || IsVisible.Value.Value; }
@@ -109,11 +136,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         {
             WriteAttribute(writer, "id", Id);
             WriteAttribute(writer, "name", Name);
-            WriteAttribute(writer, "class", CssClass);
+            WriteAttribute(writer, "class", CssClass ?? DefaultCssClass);
             WriteAttribute(writer, "title", TextOf(Title ?? HelpText));
             WriteAttribute(writer, "onclick", OnClick.ToScript());
             WriteAttribute(writer, "onchange", OnChange.ToScript());
             WriteAttribute(writer, "onkeypress", OnKeyPress.ToScript());
+            WriteAttribute(writer, "data-contextvar", ContextVarId);
+            WriteAttribute(writer, "data-context", ContextId);
+            if (Display == MVCViewElementDisplay.Hidden)
+                WriteAttribute(writer, "style", "display:none");
             foreach (KeyValuePair<string, string> attribute in Attributes)
                 WriteAttribute(writer, attribute.Key, attribute.Value);
         }
@@ -121,6 +152,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         protected virtual void RenderContent(TextWriter writer)
         {
             writer.Write(HttpUtility.HtmlEncode(this.Text == null ? NodeText : TextOf(this.Text)));
+            WriteChildren(writer as HtmlTextWriter ?? new HtmlTextWriter(writer));
+        }
+
+        /// <summary>Writes what the element holds, after its text.</summary>
+        protected virtual void WriteChildren(HtmlTextWriter writer)
+        {
         }
 
         protected static void WriteAttribute(TextWriter writer, string name, object value)

@@ -12,5 +12,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         public DateTimeValueNode(DateTime? value) : base(value)
         {
         }
+
+        /// <summary>The time zone the value is in; null for the server's.</summary>
+        public StringValueNode TimeZoneCode { get; set; }
     }
 }

@@ -3,7 +3,7 @@ using System;
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
 {
     [Serializable]
-    public class DecimalValueNode : ValueNodeBase<decimal?>
+    public class DecimalValueNode : ValueNodeBase<decimal?>, Expressions.INumericValueWrapper
     {
         public DecimalValueNode()
         {

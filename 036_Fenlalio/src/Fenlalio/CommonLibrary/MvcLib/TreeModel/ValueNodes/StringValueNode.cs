@@ -12,5 +12,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         public StringValueNode(string value) : base(value)
         {
         }
+
+        public static explicit operator string(StringValueNode node)
+        {
+            return node == null ? null : node.Value;
+        }
     }
 }

@@ -1,14 +1,16 @@
 using System;
 using System.Collections.Generic;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
 {
     /// <summary>
-    /// A node holding one value: dirty when the value differs from the one it was made with.
+    /// A node holding one value: dirty when the value differs from the one it was made with. As a
+    /// value wrapper, elements show its text.
     /// </summary>
     [Serializable]
-    public abstract class ValueNodeBase<T> : NodeBase
+    public abstract class ValueNodeBase<T> : NodeBase, IValueWrapper<string>
     {
         protected ValueNodeBase()
         {
@@ -32,6 +34,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         public override bool IsDirty
         {
             get { return base.IsDirty || !EqualityComparer<T>.Default.Equals(Value, OriginalValue); }
+        }
+
+        string IValueWrapper<string>.Value
+        {
+            get { return HasValue ? ToString() : null; }
+        }
+
+        object IValueWrapper.Value
+        {
+            get { return Value; }
         }
 
         public override string ToString()

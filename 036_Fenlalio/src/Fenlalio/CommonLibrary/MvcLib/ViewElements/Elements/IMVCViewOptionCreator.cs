@@ -1,12 +1,9 @@
-using System.Collections.Generic;
-
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
     /// <summary>
     /// Makes the options of a select.
     /// </summary>
-    public interface IMVCViewOptionCreator
+    public interface IMVCViewOptionCreator : IMVCViewElementCreator<MVCViewOption>
     {
-        IEnumerable<MVCViewOption> CreateOptions();
     }
 }

@@ -12,6 +12,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        /// <summary>Checked whatever its bound value; else checked when that value is True.</summary>
+        public bool IsChecked { get; set; }
+
         protected override string InputType
         {
             get { return "checkbox"; }
@@ -20,7 +23,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         protected override void WriteAttributes(TextWriter writer)
         {
             base.WriteAttributes(writer);
-            if (CurrentValue == "True")
+            if (IsChecked || CurrentValue == "True")
                 WriteAttribute(writer, "checked", "checked");
         }
     }

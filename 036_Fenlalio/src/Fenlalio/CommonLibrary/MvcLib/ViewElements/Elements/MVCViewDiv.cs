@@ -10,6 +10,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        public Expressions.IValueWrapper<string> Align { get; set; }
+
+        protected override void WriteAttributes(System.IO.TextWriter writer)
+        {
+            base.WriteAttributes(writer);
+            WriteAttribute(writer, "align", TextOf(Align));
+        }
+
         protected override string TagName
         {
             get { return "div"; }

@@ -6,7 +6,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     /// <summary>
     /// A form field: an input of its type whose value is its bound node's value, else Value.
     /// </summary>
-    public abstract class MVCViewInputBase : MVCViewElement
+    public abstract class MVCViewInputBase : MVCViewEnableElement
     {
         protected MVCViewInputBase()
         {

@@ -20,7 +20,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             this.create = create;
         }
 
-        public IEnumerable<MVCViewOption> CreateOptions()
+        public MVCViewOptionPrimitiveValueNodeCollectionCreator(PrimitiveValueNodeCollectionBase<TNode, TValue> nodes, MVCViewOptionCreator<TNode> creator) : this(nodes, creator.Create)
+        {
+        }
+
+        public IEnumerable<MVCViewOption> CreateElements()
         {
             return nodes == null || nodes.Value == null ? Enumerable.Empty<MVCViewOption>() : nodes.Value.Select(create).ToList();
         }

@@ -20,7 +20,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             this.creator = creator;
         }
 
-        public IEnumerable<MVCViewOption> CreateOptions()
+        public IEnumerable<MVCViewOption> CreateElements()
         {
             return nodes == null || nodes.Value == null ? Enumerable.Empty<MVCViewOption>() : nodes.Value.Select(creator.Create).ToList();
         }

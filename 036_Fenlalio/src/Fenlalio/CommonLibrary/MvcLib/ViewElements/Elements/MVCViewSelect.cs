@@ -15,7 +15,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
-        public IMVCViewOptionCreator ItemCreator { get; set; }
+        public IMVCViewElementCreator<MVCViewOption> ItemCreator { get; set; }
 
         public MVCViewEnumDropDownOrientation DropDownOrientation { get; set; }
 
@@ -29,7 +29,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             WriteAttributes(writer);
             writer.Write(">");
             if (ItemCreator != null)
-                RenderAll(writer, ItemCreator.CreateOptions());
+                RenderAll(writer, ItemCreator.CreateElements());
             writer.Write("</select>");
         }
     }

@@ -1,5 +1,10 @@
+using System.Web.UI;
+
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
+    /// <summary>
+    /// A table: its header row (thead), its rows (tbody), then its other child elements.
+    /// </summary>
     public class MVCViewTable : MVCViewCompositeElement
     {
         public MVCViewTable()
@@ -8,6 +13,27 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewTable(string screenCode) : base(screenCode)
         {
+        }
+
+        public MVCViewTableHeaderRow HeaderRow { get; set; }
+
+        public MVCViewTableRowCollection Rows { get; set; }
+
+        protected override void WriteChildren(HtmlTextWriter writer)
+        {
+            if (HeaderRow != null)
+            {
+                writer.Write("<thead>");
+                HeaderRow.Render(writer);
+                writer.Write("</thead>");
+            }
+            if (Rows != null && Rows.Count > 0)
+            {
+                writer.Write("<tbody>");
+                RenderAll(writer, Rows);
+                writer.Write("</tbody>");
+            }
+            base.WriteChildren(writer);
         }
 
         protected override string TagName

@@ -1,4 +1,4 @@
-using System.IO;
+using System.Web.UI;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
@@ -9,6 +9,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             Cells = new MVCViewTableCellCollection();
         }
 
+        public MVCViewTableRow(string screenCode) : this()
+        {
+            ScreenCode = screenCode;
+        }
+
         public MVCViewTableCellCollection Cells { get; set; }
 
         protected override string TagName
@@ -16,7 +21,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             get { return "tr"; }
         }
 
-        protected override void RenderContent(TextWriter writer)
+        protected override void WriteChildren(HtmlTextWriter writer)
         {
             RenderAll(writer, Cells);
         }

@@ -1,3 +1,7 @@
+using System.IO;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.Helpers;
+
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
     public class MVCViewTextBox : MVCViewInputBase
@@ -8,6 +12,36 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewTextBox(string screenCode) : base(screenCode)
         {
+        }
+
+        public int MaxLength { get; set; }
+
+        public RenderValueMode ValueMode { get; set; }
+
+        public override void Render(TextWriter writer)
+        {
+            if (IsEnabled || UseSpanEllipsisWhenDisabled == null || UseSpanEllipsisWhenDisabled.Value != true)
+            {
+                base.Render(writer);
+                return;
+            }
+            new MVCViewSpanEllipsis
+            {
+                Id = Id,
+                CssClass = CssClass,
+                IsVisible = IsVisible,
+                Text = new StringValueWrapper(CurrentValue),
+                Title = new StringValueWrapper(CurrentValue),
+                EllipsisSymbol = "...",
+                NumberOfCharactersToDisplay = DisabledElemNumOfCharsToDisplay == null ? 0 : DisabledElemNumOfCharsToDisplay.Value
+            }.Render(writer);
+        }
+
+        protected override void WriteAttributes(TextWriter writer)
+        {
+            base.WriteAttributes(writer);
+            if (MaxLength > 0)
+                WriteAttribute(writer, "maxlength", MaxLength);
         }
 
         protected override string InputType

@@ -3,7 +3,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     /// <summary>
     /// A text box for an amount of money.
     /// </summary>
-    public class MvcViewCurrencyBox : MVCViewTextBox
+    public class MvcViewCurrencyBox : MvcViewNumericBoxBase
     {
         public MvcViewCurrencyBox()
         {

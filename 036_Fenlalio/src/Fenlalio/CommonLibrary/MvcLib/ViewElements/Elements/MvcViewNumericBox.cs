@@ -3,7 +3,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     /// <summary>
     /// A text box for a number.
     /// </summary>
-    public class MvcViewNumericBox : MVCViewTextBox
+    public class MvcViewNumericBox : MvcViewNumericBoxBase
     {
         public MvcViewNumericBox()
         {

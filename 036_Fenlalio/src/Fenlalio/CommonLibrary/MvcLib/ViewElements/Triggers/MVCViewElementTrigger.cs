@@ -1,3 +1,6 @@
+using System.IO;
+using System.Web.UI;
+
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 {
     /// <summary>
@@ -5,6 +8,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
     /// </summary>
     public abstract class MVCViewElementTrigger
     {
-        public abstract string ToScript();
+        public virtual string ToScript()
+        {
+            using (var writer = new StringWriter())
+            {
+                RenderInternal(null, new HtmlTextWriter(writer), null);
+                return writer.ToString();
+            }
+        }
+
+        /// <summary>Writes the script of the trigger of the element's event.</summary>
+        protected virtual void RenderInternal(MVCViewElement elem, HtmlTextWriter writer, string eventName)
+        {
+        }
     }
 }

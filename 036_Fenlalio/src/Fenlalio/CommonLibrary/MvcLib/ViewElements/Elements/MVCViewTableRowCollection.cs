@@ -1,0 +1,6 @@
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    public class MVCViewTableRowCollection : MVCViewElementCollection<MVCViewTableRow>
+    {
+    }
+}

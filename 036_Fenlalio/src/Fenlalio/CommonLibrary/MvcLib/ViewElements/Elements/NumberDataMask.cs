@@ -1,0 +1,11 @@
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    /// <summary>
+    /// The input mask of a numeric box.
+    /// </summary>
+    public enum NumberDataMask
+    {
+        Double1,
+        Price
+    }
+}

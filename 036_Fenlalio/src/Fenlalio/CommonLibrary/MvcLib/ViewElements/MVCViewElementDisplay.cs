@@ -1,0 +1,11 @@
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
+{
+    /// <summary>
+    /// Whether an element shows: Hidden renders it with display:none (the page's scripts still read it).
+    /// </summary>
+    public enum MVCViewElementDisplay
+    {
+        Default,
+        Hidden
+    }
+}
