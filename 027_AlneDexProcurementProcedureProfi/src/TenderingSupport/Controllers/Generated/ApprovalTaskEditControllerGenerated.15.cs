@@ -4,19 +4,9 @@ using System.Text;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using Fenlalio.CommonLibrary.Common.Contracts;
 using System.Web.Mvc;
 using System.Web.Security;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Common.DTO;
-using Fenlalio.CommonLibrary.Services.Contracts.DTO;
-using Fenlalio.CommonLibrary.Services.Contracts.ServiceInterface;
-using Fenlalio.CommonLibrary.Common.Cache;
-using Fenlalio.CommonLibrary.Common.ORM;
-using Fenlalio.CommonLibrary.Common.Security;
-using Fenlalio.CommonLibrary.Common.ORM.Helpers;
-using Fenlalio.CommonLibrary.Common.ORM.Helpers.QueryStore;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.Services.Contracts.Helpers;
 using System.Web.Mvc.Ajax;
@@ -40,7 +30,7 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Services;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Helpers;
 using AlneDex.ProcurementProcedureDocuments.MetaModel.MvcAugmentation;
-using Vortal.Translator.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
 
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Controllers.Generated
 {
