@@ -7,12 +7,16 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.Controllers.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Data;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.Models.TaskList;
 using AlneDex.Mvc.Marketplace;
@@ -27,6 +31,8 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Models.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.ViewElements;
 using AlneDex.Services.Marketplace.Contracts.Workflow;
+using Fenlalio.CommonLibrary.MvcBase.Documents;
+using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Controllers.Generated
 {

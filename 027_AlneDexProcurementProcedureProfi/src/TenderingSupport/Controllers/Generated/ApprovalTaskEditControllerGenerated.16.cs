@@ -1,6 +1,7 @@
 #region Using Directives
 
 using System.Web.Mvc;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.SOA;

@@ -22,11 +22,14 @@ using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.MvcLib.Utility;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.Workflow.Models;
 using AlneDex.Mvc.Marketplace.Workflow.Models.Generated;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using AlneDex.Common.Contracts;
+using Fenlalio.CommonLibrary.MvcLib.ExternalContentServices.Contracts;
+using Fenlalio.CommonLibrary.Common.QueryExpressions;
 
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Controllers.Generated
 {

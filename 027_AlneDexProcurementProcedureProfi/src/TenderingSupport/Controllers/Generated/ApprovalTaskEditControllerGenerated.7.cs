@@ -4,16 +4,25 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Contro
     using System.Web.Mvc;
     using System.Web.UI.WebControls;
     using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.Database;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
+    using Fenlalio.CommonLibrary.MvcLib.Localization;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Hyperlinks;
+    using Fenlalio.CommonLibrary.Renderers;
+    using Fenlalio.CommonLibrary.Search;
     using Fenlalio.CommonLibrary.Services;
+    using Fenlalio.CommonLibrary.Services.Contracts.DataStructures.Raw;
+    using Fenlalio.CommonLibrary.Services.DataStructures.Raw;
+    using Fenlalio.CommonLibrary.Services.Search;
+    using Fenlalio.Translator.MvcLib;
     using AlneDex.Mvc.Marketplace.Tendering.Localization;
 
     using C = AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Controllers;

@@ -4,8 +4,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.MvcLib.Models.Generics;
 using System.Web.Mvc;
 using System.Collections.Generic;
+using Fenlalio.CommonLibrary.MvcLib.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
@@ -19,9 +21,11 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Contro
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Common;
     using System.Collections.Generic;
+    using Fenlalio.CommonLibrary.MvcLib.FileManager;
     using Fenlalio.CommonLibrary.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.Translator.Services.Contracts;
+    using Vortal.Translator.Services.Contracts;
+    using Fenlalio.CommonLibrary.Services.Common;
     using AlneDex.Mvc.Marketplace.Configuration;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using AlneDex.Archive.Client;
