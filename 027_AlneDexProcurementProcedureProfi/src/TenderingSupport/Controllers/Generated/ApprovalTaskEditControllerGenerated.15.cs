@@ -40,7 +40,7 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Services;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Helpers;
 using AlneDex.ProcurementProcedureDocuments.MetaModel.MvcAugmentation;
-using Vortal.Translator.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
 
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Controllers.Generated
 {

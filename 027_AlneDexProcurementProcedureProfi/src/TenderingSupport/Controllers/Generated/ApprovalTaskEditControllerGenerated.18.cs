@@ -23,7 +23,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Contro
     using Fenlalio.CommonLibrary.MvcLib.STS;
     
     /// <summary>An auto-generated base controller abstract class</summary>
-    public abstract class ApprovalTaskEditControllerGenerated : MarketplaceControllerBase<ApprovalTaskEditModel>
+    public abstract partial class ApprovalTaskEditControllerGenerated : MarketplaceControllerBase<ApprovalTaskEditModel>
     {
         #region Properties area
 

@@ -9,7 +9,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     /// an optional button that opens the search, and the autocomplete list of the matches that
     /// BindTrigger fetches.
     /// </summary>
-    public class MVCViewLookup : MVCViewElement
+    public class MVCViewLookup : MVCViewEnableElement
     {
         public MVCViewLookup()
         {
@@ -28,6 +28,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         public bool RemoveInputText { get; set; }
 
         public bool DisplayButton { get; set; }
+
+        public bool UseAutoComplete { get; set; }
+
+        public bool RenderAsDiv { get; set; }
+
+        public bool DisableByResource { get; set; }
 
         public MVCViewHidden HiddenField { get; set; }
 

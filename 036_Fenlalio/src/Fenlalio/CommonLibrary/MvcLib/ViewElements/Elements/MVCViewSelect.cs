@@ -15,7 +15,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
-        public IMVCViewOptionCreator ItemCreator { get; set; }
+        public IMVCViewElementCreator<MVCViewOption> ItemCreator { get; set; }
 
         public MVCViewEnumDropDownOrientation DropDownOrientation { get; set; }
 
@@ -34,7 +34,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             if (DefaultFirstOptionText != null)
                 writer.Write("<option value=\"\">" + System.Web.HttpUtility.HtmlEncode(DefaultFirstOptionText) + "</option>");
             if (ItemCreator != null)
-                RenderAll(writer, ItemCreator.CreateOptions());
+                RenderAll(writer, ItemCreator.CreateElements());
             writer.Write("</select>");
         }
     }

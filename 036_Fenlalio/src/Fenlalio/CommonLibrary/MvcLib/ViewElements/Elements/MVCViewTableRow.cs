@@ -1,4 +1,4 @@
-using System.IO;
+using System.Web.UI;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
@@ -21,7 +21,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             get { return "tr"; }
         }
 
-        protected override void RenderContent(TextWriter writer)
+        protected override void WriteChildren(HtmlTextWriter writer)
         {
             RenderAll(writer, Cells);
         }

@@ -1,3 +1,7 @@
+using System.IO;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.Helpers;
+
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
     public class MVCViewTextBox : MVCViewInputBase
@@ -12,8 +16,26 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public int MaxLength { get; set; }
 
-        /// <summary>False for a box the user reads but can't change.</summary>
-        public bool IsEnabled { get; set; } = true;
+        public RenderValueMode ValueMode { get; set; }
+
+        public override void Render(TextWriter writer)
+        {
+            if (IsEnabled || UseSpanEllipsisWhenDisabled == null || UseSpanEllipsisWhenDisabled.Value != true)
+            {
+                base.Render(writer);
+                return;
+            }
+            new MVCViewSpanEllipsis
+            {
+                Id = Id,
+                CssClass = CssClass,
+                IsVisible = IsVisible,
+                Text = new StringValueWrapper(CurrentValue),
+                Title = new StringValueWrapper(CurrentValue),
+                EllipsisSymbol = "...",
+                NumberOfCharactersToDisplay = DisabledElemNumOfCharsToDisplay == null ? 0 : DisabledElemNumOfCharsToDisplay.Value
+            }.Render(writer);
+        }
 
         protected override string InputType
         {
@@ -24,7 +46,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             base.WriteAttributes(writer);
             WriteAttribute(writer, "maxlength", MaxLength > 0 ? (object)MaxLength : null);
-            WriteAttribute(writer, "disabled", IsEnabled ? null : "disabled");
         }
     }
 }
