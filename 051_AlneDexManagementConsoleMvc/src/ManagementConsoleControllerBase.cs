@@ -3,36 +3,25 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.ManagementConsole.Mvc.EventReporting.Models;
 using AlneDex.ManagementConsole.Services.Contracts.EventReporting;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Services;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MvcLib.PathFindingConverter;
-using Fenlalio.CommonLibrary.Failures;
-using Fenlalio.ReferenceData.Mvc.Core.Models;
 using System.Configuration;
 using AlneDex.ManagementConsole.Services.Contracts.Communication;
 using AlneDex.Community.TSA.Client;
 using AlneDex.ManagementConsole.Services.Contracts.Tests;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts;
-using Fenlalio.CommonLibrary.Messages.Authentication;
 using System.Web.UI;
-using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
 using Fenlalio.CommonLibrary.Caching;
-using AlneDex.ReferenceData.Mvc.Client.Helpers;
+using AlneDex.ReferenceData.Entities.Client.Helpers;
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.ReferenceData.Mvc.Core.ServiceBehaviour;
-using Fenlalio.CommonLibrary.MvcLib.Authentication;
 using Fenlalio.CommonLibrary.MvcLib.Views;
-using AlneDex.ManagementConsole.Mvc.JobsService.Client;
-using AlneDex.ManagementConsole.Mvc.Community.Membership.Models.UserRoleMgmt;
-using AlneDex.ManagementConsole.Services.Contracts.Communication.UserNotification.ChannelMessages;
 
 namespace AlneDex.ManagementConsole.Mvc {
     /// <summary>Base class for all controllers</summary>

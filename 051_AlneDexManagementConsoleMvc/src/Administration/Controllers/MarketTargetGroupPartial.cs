@@ -1,10 +1,7 @@
 #region using
 
 using AlneDex.Mvc.Community;
-using AlneDex.Mvc.Security;
-using Fenlalio.CommonLibrary.Common.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ClientModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 #endregion

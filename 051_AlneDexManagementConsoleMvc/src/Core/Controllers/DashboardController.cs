@@ -1,9 +1,7 @@
 using System;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using ManagementConsoleLibrary.Dashboard;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.ManagementConsole.Mvc.Core.Models;
 using AlneDex.ManagementConsole.Services.Contracts.Core;

@@ -7,13 +7,9 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.HB;
-using Fenlalio.CommonLibrary.MvcBase.Communication;
-using Fenlalio.CommonLibrary.MvcBase.Export.Models;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using AlneDex.ManagementConsole.Mvc.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Configuration.Models;
 

@@ -8,18 +8,14 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Http;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Extensions;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.RawElements;
-using Fenlalio.CommonLibrary.MvcLib.Handlers;
 using ManagementConsoleLibrary.Controllers;
 using AlneDex.ManagementConsole.Services.Contracts;
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
 using AlneDex.ManagementConsole.Mvc.Controllers;
 using AlneDex.Mvc.Community.Administration.Models;
-using AlneDex.Services.Community.Contracts.Administration.Contracts;
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 {
 	///<summary>
@@ -27,7 +23,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 	///This has all common code that was generated and so should not be modified.
 	///All changes should be made to the MarketEditController class as this one can be regenerated
 	///</summary>
-	public abstract partial class MarketEditControllerGenerated: AlneDex.ManagementConsole.Mvc.Controllers.ManagementConsoleControllerBase<AlneDex.ManagementConsole.Mvc.Administration.Models.MarketEditModel>
+	public abstract partial class MarketEditControllerGenerated: AlneDex.ManagementConsole.Mvc.ManagementConsoleControllerBase<AlneDex.ManagementConsole.Mvc.Administration.Models.MarketEditModel>
 	{
 		#region Initializers
 

@@ -4,27 +4,14 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.Routing;
-using Fenlalio.CommonLibrary.MvcLib.ContentManager.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Upload;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Animations;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Performances;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.ModelValidation;
-using ManagementConsoleLibrary.Mef;
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
-using AlneDex.ManagementConsole.Mvc.Administration.Models.ViewHelpers;
-using AlneDex.ManagementConsole.Mvc.Administration.Models.ViewHelpers.Navigation;
-using Fenlalio.Common.Contracts;
-using Bookmarkable = Fenlalio.CommonLibrary.MvcLib.MVCViewElementAttributes.Bookmarkable;
-using Sensitive = Fenlalio.CommonLibrary.MvcLib.MVCViewElementAttributes.Sensitive;
 
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 {

@@ -5,26 +5,11 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
     using System.Web;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcBase.Attributes;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.InspectorView;
-    using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
-    using Fenlalio.CommonLibrary.Services.Contracts.Primitives;
-    using Fenlalio.Mvc.Controls.CoreDesker.Attributes;
-    using Fenlalio.Mvc.Controls.EnumSelect;
-    using Fenlalio.Mvc.Controls.EnumRadioList;
-    using Fenlalio.Mvc.Library.Attributes;
-    using Fenlalio.Mvc.Library.Helpers;
-    using Fenlalio.ReferenceData.Services.Contracts.Outcasts.Enumeration;
-    using Fenlalio.ReferenceData.Services.Contracts.Outcasts.Interfaces;
     using AlneDex.ManagementConsole.Mvc.Administration.Controllers;
     using AlneDex.ManagementConsole.Mvc.Administration.Models.Generated;
     using AlneDex.Mvc.Community.Administration.Models;
-    using AlneDex.Mvc.Community.PublicModel.Models;
-    using AlneDex.ManagementConsole.Services.Contracts.Contexts;
-    using AlneDex.ManagementConsole.Services.Contracts.Criteria;
     using ResouceDataContracts = Fenlalio.ReferenceData.Services.Contracts;
     using System.Linq;
     using System.Web.Routing;
@@ -35,25 +20,10 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using AlneDex.ManagementConsole.Services.Contracts.Entities;
-    using AlneDex.ManagementConsole.Services.Contracts.Services;
-    using Fenlalio.ReferenceData.Mvc.ModelView;
     using AlneDex.Mvc.Community.Administration.Models.Generated;
-    using AlneDex.Mvc.Community.PublicModel.Models.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.RadGrid;
-    using Fenlalio.CommonLibrary.MvcLib.Providers.Attributes;
-    using Fenlalio.Mvc.Controls.Confluence;
-    using AlneDex.Mvc.Community.Administration.Controls;
-    using Fenlalio.ReferenceData.Mvc.Controls;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using AlneDex.ManagementConsole.Mvc.Administration.Models;
-    using AlneDex.Mvc.Community.Administration.Controllers;
-    using Fenlalio.Mvc.Library.Models.Generated;
-    using ManagementConsoleLibrary.Telerik;
-    using Fenlalio.CommonLibrary.Services.Contracts.Enumeration;
-    using AlneDex.Mvc.Community.Administration.Models.Forms.Society;
     using AlneDex.Services.Community.Contracts.Administration;
-    using AlneDex.Services.Community.Contracts.Public;
 
     /// <summary>
     /// Controller class for MarketManagementBulkAction.

@@ -1,13 +1,10 @@
 using System;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using AlneDex.Services.Community.Contracts.Administration;
-using ManagementConsoleLibrary.Configuration.Administration;
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
-using Fenlalio.CommonLibrary.MvcBase.ViewModelProperties;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using System.Web.Mvc;
 using AlneDex.Mvc.Community.Administration.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using AlneDex.Mvc.Community.Administration.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

@@ -9,17 +9,10 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using System.Configuration;
-    using Fenlalio.TSA.Localization;
-    using LocalizationDataAccess;
     using Fenlalio.ReferenceData.Services.Contracts;
-    using Fenlalio.ReferenceData.Services.Contracts.Smtp;
-    using Fenlalio.ReferenceData.Services.Contracts.SMS;
     using AlneDex.ManagementConsole.Services.Contracts.Administration;
     using AlneDex.Mvc.Community.Administration.Models;
-    using Fenlalio.Translator.Mvc.Translation.Models;
-    using Melnetor.TranslatorWebApplication.Services.Contracts;
     using System.Web;
-    using Melnetor.TranslatorWebApplication.Services.Contracts.Mvc;
     using Fenlalio.CommonLibrary.Collections;
     
     

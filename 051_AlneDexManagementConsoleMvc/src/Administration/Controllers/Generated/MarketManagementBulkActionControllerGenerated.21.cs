@@ -8,8 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Community.TSA.Client;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.StatusCodes;
-using ManagementConsoleLibrary.Mvc.ShowInPopUp;
 using AlneDex.ManagementConsole.Services.Contracts.Administration;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Collections;

@@ -7,23 +7,15 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated {
 	using System.Web.Routing;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib;
-	using Fenlalio.CommonLibrary.MvcLib.ComponentModels;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.Enums;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.Extensions;
-	using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
-	using Fenlalio.CommonLibrary.MvcLib.ModelState;
-	using Fenlalio.CommonLibrary.MvcLib.Stores;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
-	using Fenlalio.CommonLibrary.Translator.Client;
 	using Fenlalio.ReferenceData.Services.Contracts;
 	using AlneDex.Mvc.Community.Administration.Models;
 	using AlneDex.Mvc.Community.Administration.Models.Generated;
-	using AlneDex.ManagementConsole.Mvc.BusinessLogic.Core.Tokens;
 	using AlneDex.ManagementConsole.Mvc.Administration.Models;
 	using AlneDex.ManagementConsole.Mvc.Administration.Controllers;
 	

@@ -5,28 +5,18 @@ using System.Web;
 using System.Web.Mvc;
 using ManagementConsoleLibrary;
 using AlneDex.Community.TSA.Client;
-using AlneDex.Community.TSA.Client.Extensions;
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.ServiceProxies;
 using Fenlalio.CommonLibrary.Services.Contracts.Logging;
-using Fenlalio.CommonLibrary.Services.DataContracts.Communication;
-using Fenlalio.CommonLibrary.Services.DataContracts.Core;
-using Fenlalio.CommonLibrary.Services.DataContracts.Logging;
-using Fenlalio.ReferenceData.Services.Contracts.Entity;
-using Fenlalio.ReferenceData.Services.Contracts.Search;
-using Fenlalio.Translator.Services.Contracts.Search;
-using Fenlalio.Translator.Services.DataContracts.Search;
 
 
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated

@@ -2,18 +2,13 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 {
 	using System;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Lists.DataStructures;
-	using Fenlalio.CommonLibrary.Lists.DataStructures.Paging;
-	using Fenlalio.CommonLibrary.Lists.DataStructures.Searching;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
 	using Fenlalio.CommonLibrary.Messages;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Analytics;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewWidgetListPagesWidget;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using System.Web;
 	using System.Web.Mvc;
@@ -21,28 +16,9 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-	using ManagementConsoleLibrary.CommonBase;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Translator = Fenlalio.CommonLibrary.Common.Translator;
-	using Fenlalio.DesignTime.Services.Contracts.SearchAndFilterContracts.StructureContracts;
-	using Fenlalio.CommonLibrary.MvcLib.Helpers.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.Helpers.Binding.Translators;
-	using Fenlalio.CommonLibrary.MvcLib.Binding.Helpers;
-	using Fenlalio.Common.Services.Inbound.Contracts.CommonContracts;
-	using Fenlalio.CommonLibrary.Context;
-	using Fenlalio.CommonLibrary.MvcLib.Context;
-	using Fenlalio.CommonLibrary.MvcLib.Support.ScreenLayouts;
-	using Fenlalio.CommonLibrary.MvcLib.Support;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Elements;
-	using AlneDex.Web.MVC.ReferenceData.Model;
-	using Fenlalio.ReferenceData.Mvc.Model;
-	using AlneDex.ContractsManagement.Services.Contracts.Modules;
 	using AlneDex.Services.Community.Contracts.Administration;
 	using AlneDex.ManagementConsole.Mvc.Administration.Models;
-	using AlneDex.ManagementConsole.Mvc.Common.Models;
-	using AlneDex.ManagementConsoleLibrary.Support;
-	using Fenlalio.ReferenceData.Services.Contracts.Common;
-	using AlneDex.ManagementConsoleLibrary.Web.ViewController;
 	
 	
 	public abstract partial class

@@ -4,18 +4,13 @@ using AlneDex.Mvc.Community.Administration.Models;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Cache;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Registries;
 
 using AlneDex.ManagementConsole.Services.Contracts.Administration;
 
 using AlneDex.Services.Community.Contracts.Administration;
 
-using AlneDex.Services.Community.Common.DataContracts;
-using AlneDex.Services.Community.Common.Enumerations;
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
 
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
@@ -23,7 +18,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 	/// <summary>
 	/// <para>This controller is responsible for supporting a Market Management screen. Allows a BackOffice User to manage Markets.</para>
 	/// </summary>
-	public abstract partial class MarketManagementControllerGenerated : AlneDex.ManagementConsole.Mvc.Administration.Controllers.ManagementConsoleManagementControllerBase<MarketManagementModel>
+	public abstract partial class MarketManagementControllerGenerated : AlneDex.ManagementConsole.Mvc.ManagementConsoleManagementControllerBase<MarketManagementModel>
 	{
 		protected virtual ActionResult ResultListGoToPageInternal()
 		{

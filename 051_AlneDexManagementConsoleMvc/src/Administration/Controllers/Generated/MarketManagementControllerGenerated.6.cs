@@ -1,22 +1,14 @@
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Common.Security;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModelProviders;
-using Fenlalio.CommonLibrary.MvcLib.ServiceInvocation;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ClientScripts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Operations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Mediators;
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 {
-    public abstract partial class MarketManagementControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.ManagementConsoleManagementControllerBase<AlneDex.ManagementConsole.Mvc.Administration.Models.MarketManagementModel>
+    public abstract partial class MarketManagementControllerGenerated : AlneDex.ManagementConsole.Mvc.ManagementConsoleManagementControllerBase<AlneDex.ManagementConsole.Mvc.Administration.Models.MarketManagementModel>
     {
         ///Summary Initializes the view element for the key .
         [System.CodeDom.Compiler.GeneratedCodeAttribute("FenlalioCodeGen", "1.0.0.0")]

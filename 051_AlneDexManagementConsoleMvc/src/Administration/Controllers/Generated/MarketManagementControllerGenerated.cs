@@ -1,31 +1,19 @@
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Machines;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using EnumMethods = AlneDex.ManagementConsole.Mvc.Administration.Models.EnumExtensionMethods;
-using ActionNames = AlneDex.ManagementConsole.Mvc.Administration.Controllers.MarketManagementController.ActionNames;
-using ViewNames = AlneDex.ManagementConsole.Mvc.Administration.Controllers.MarketManagementController.ViewNames;
 using NWContracts = AlneDex.Services.Community.Contracts;
-using AdministrationEnums = AlneDex.Mvc.Community.Administration.Models.AdministrationEnums;
-using Fenlalio.CommonLibrary.MvcLib.Model;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.References;
-using ModelActions = AlneDex.ManagementConsole.Mvc.Administration.Models.MarketManagementModel.Actions;
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using System.Linq.Expressions;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using ModelConstants = AlneDex.ManagementConsole.Mvc.Administration.Models.MarketManagementModel.Constants;
-using FenlalioConstants = Fenlalio.CommonLibrary.MvcLib.Models.IElmeLorModelBase.Constants;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using T4MVC;
 
 
 

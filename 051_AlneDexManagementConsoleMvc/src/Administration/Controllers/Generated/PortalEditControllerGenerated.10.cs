@@ -11,24 +11,13 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCPanels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.QueryEngine;
-using Fenlalio.CommonLibrary.Services.Client;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Communication;
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
 using AlneDex.ManagementConsole.Services.Contracts.Administration;
 using AlneDex.Mvc.Community.Administration.Models;
 using AlneDex.Services.Community.Contracts.Administration;
 using Fenlalio.ReferenceData.Mvc;
-using OneToOneTranslationResultDataContract = Fenlalio.Translator.Services.Contracts.OneToOneTranslationResultDataContract;
-using TranslatorServiceClient = Fenlalio.Translator.Services.Contracts.TranslatorServiceClient;
-using ITranslatorService = Fenlalio.Translator.Services.Contracts.ITranslatorService;
-using OneToOneTranslateRequestMessage = Fenlalio.Translator.Services.Contracts.OneToOneTranslateRequestMessage;
-using OneToOneTranslateResponseMessage = Fenlalio.Translator.Services.Contracts.OneToOneTranslateResponseMessage;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCPanels.Generated;
 
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 {

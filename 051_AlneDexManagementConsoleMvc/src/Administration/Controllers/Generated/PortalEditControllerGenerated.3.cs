@@ -10,10 +10,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.CompositeElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.Services.Contracts.DTO.Filter;
-    using Fenlalio.CommonLibrary.Services.Contracts.DTO.Order;
     using global::AlneDex.ManagementConsole.Mvc.Administration.Models;
     using global::AlneDex.Mvc.Community.Administration.Models.Generated;
     using global::AlneDex.ReferenceData.Mvc.Client;

@@ -11,7 +11,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
     /// - for Sentence generation code that can be modified - See partial class.
     /// - for Design/layout code that can be modified - See View.
     /// </summary>
-    public abstract partial class PortalEditControllerGenerated : AlneDex.ManagementConsole.Mvc.Administration.Controllers.ManagementConsoleControllerBase<AlneDex.ManagementConsole.Mvc.Administration.Models.PortalEditModel>
+    public abstract partial class PortalEditControllerGenerated : AlneDex.ManagementConsole.Mvc.ManagementConsoleControllerBase<AlneDex.ManagementConsole.Mvc.Administration.Models.PortalEditModel>
     {
         
         /// <summary>

@@ -7,18 +7,12 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Components;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.MvcLib.Resources;
-	using Fenlalio.CommonLibrary.MvcLib.Configurations;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.Isolation;
-	using Fenlalio.CommonLibrary.MvcLib.Constants;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using GenericNullExceptionRaise = Fenlalio.CommonLibrary.Helpers.GenericNullExceptionRaise;
 	using AlneDex.ManagementConsole.Mvc.Administration.Models;
 
 	public abstract partial class PortalEditControllerGenerated : AlneDex.ManagementConsole.Mvc.ManagementConsoleControllerBase<AlneDex.ManagementConsole.Mvc.Administration.Models.PortalEditModel> 

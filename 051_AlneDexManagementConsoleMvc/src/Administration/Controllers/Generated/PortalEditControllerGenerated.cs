@@ -5,24 +5,14 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controls;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Universal;
-using Fenlalio.CommonLibrary.MvcLib.Universal.Filters;
-using Fenlalio.CommonLibrary.MvcLib.Universal.Sorters;
-using Fenlalio.CommonLibrary.MvcLib.ValidationRules;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Filters;
-using Fenlalio.CommonLibrary.Services.Contracts.Permissions;
-using Fenlalio.CommonLibrary.Services.Contracts.Sorters;
-using Fenlalio.CommonLibrary.Services.Contracts.Utils;
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
 using AlneDex.ManagementConsole.Services.Contracts.Administration;
-using AlneDex.ManagementConsole.Services.Contracts.Administration.DataTransferObjects;
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 {
     public abstract partial class PortalEditControllerGenerated : ManagementConsoleControllerBase<PortalEditModel>

@@ -14,20 +14,13 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.ReferenceData.Mvc.ViewElements;
 using AlneDex.Mvc.Community.Administration.Models;
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
 using AlneDex.ManagementConsole.Services.Contracts;
 using AlneDex.ManagementConsole.Services.Contracts.Administration;
 using AlneDex.Services.Community.Contracts.Administration;
-using AlneDex.ManagementConsole.Mvc.Resources;
-using AlneDex.Services.Community.Contracts.Common.Collections;
 using AlneDex.Mvc.Community.Common.Models;
-using Fenlalio.Translator.Services.Contracts.Common.Collections;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generated;
-using Fenlalio.ReferenceData.Mvc.ViewElements.Elements;
-using Fenlalio.ReferenceData.Mvc.ViewElements.Elements.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using System.Web;
 

@@ -12,7 +12,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using AlneDex.ManagementConsole.Mvc.Administration.Models.Generated;
     
-    public abstract partial class PortalManagementBulkActionControllerGenerated : AlneDex.ManagementConsole.Mvc.Administration.Controllers.ManagementConsoleManagementControllerBase<AlneDex.ManagementConsole.Mvc.Administration.Models.PortalManagementBulkActionModel>
+    public abstract partial class PortalManagementBulkActionControllerGenerated : AlneDex.ManagementConsole.Mvc.ManagementConsoleManagementControllerBase<AlneDex.ManagementConsole.Mvc.Administration.Models.PortalManagementBulkActionModel>
 	{
 		#region Constant and Read-only Fields		
 		#endregion

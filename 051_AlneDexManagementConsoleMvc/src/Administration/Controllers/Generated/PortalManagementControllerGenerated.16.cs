@@ -7,7 +7,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
     /// <summary>
     /// Controller generated for view Administration/PortalManagement.aspx responsible for routing the requests and dispatching the calls to the handling logic code.
     /// </summary>
-    public abstract partial class PortalManagementControllerGenerated : global::AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated.ManagementConsoleManagementControllerBase<global::AlneDex.ManagementConsole.Mvc.Administration.Models.PortalManagementModel>
+    public abstract partial class PortalManagementControllerGenerated : AlneDex.ManagementConsole.Mvc.ManagementConsoleManagementControllerBase<global::AlneDex.ManagementConsole.Mvc.Administration.Models.PortalManagementModel>
     {
         
         /// <summary>

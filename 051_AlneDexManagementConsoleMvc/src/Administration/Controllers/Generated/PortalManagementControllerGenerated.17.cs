@@ -5,19 +5,15 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
     using System.Web;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Enumerators;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ExtensionTypes;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using AlneDex.ManagementConsole.Mvc.Administration.Models;
     using AlneDex.Mvc.Community.Administration.Models;
     using AlneDex.Mvc.Community.Administration.Models.Generated;
-    using AlneDex.Mvc.Community.Administration.Controllers;
-    using AlneDex.ManagementConsole.Mvc.Administration.Helpers;
     using AlneDex.Services.Community.Contracts.Administration;
     
     

@@ -6,38 +6,24 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcBase.Users;
     using Fenlalio.ReferenceData.Services.Contracts;
-    using Fenlalio.ReferenceData.Services.Contracts.ClientObjects;
-    using Fenlalio.ReferenceData.Mvc.ClientObjects.Models;
-    using Fenlalio.CommonLibrary.SOA.Exceptions;
-    using Fenlalio.CommonLibrary.Common.Properties.Generated;
-    using Fenlalio.CommonLibrary.Cache;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.PostActionResults;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Generated;
     using System.Web;
     using System.Web.Caching;
     using System.Web.Mvc;
     using System.Configuration;
     using System.Web.UI;
-    using Fenlalio.CommonLibrary.MvcLib.Tmv.Tables;
     using AlneDex.ManagementConsole.Services.Contracts.Administration;
-    using AlneDex.ManagementConsole.Services.Contracts.Administration.ClientObjects;
     using AlneDex.ManagementConsole.Services.Contracts.Administration.Generated;
     using AlneDex.ManagementConsole.Mvc.Administration.Models;
     using AlneDex.ManagementConsole.Mvc.Administration.Models.Generated;
     using AlneDex.ManagementConsole.Mvc.Administration.Controllers;
-    using AlneDex.ManagementConsole.Mvc.Administration.ActionResults;
-    using AlneDex.ManagementConsoleLibrary;
-    using Fenlalio.CommonLibrary.MvcBase.Base.MvcUtil;
 
     /// <summary>
     /// Controller generated for MvcPortalManagement

@@ -5,28 +5,12 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.CodeExecutionContext;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
-using ManagementConsoleInfrastructure = AlneDex.ManagementConsole.Services.Contracts.ManagementConsoleInfrastructure;
-using ManagementConsoleMarketplace = AlneDex.ManagementConsole.Services.Contracts.ManagementConsoleMarketplace;
-using ManagementConsoleTourism = AlneDex.ManagementConsole.Services.Contracts.ManagementConsoleTourism;
-using ManagementConsoleTranslator = AlneDex.ManagementConsole.Services.Contracts.ManagementConsoleTranslator;
-using ManagementConsoleCommunity = AlneDex.ManagementConsole.Services.Contracts.ManagementConsoleCommunity;
-using ManagementConsoleReferenceData = AlneDex.ManagementConsole.Services.Contracts.ManagementConsoleReferenceData;
-using ManagementConsoleCMS = AlneDex.ManagementConsole.Services.Contracts.ManagementConsoleCMS;
-using ManagementConsolePaymentGateway = AlneDex.ManagementConsole.Services.Contracts.ManagementConsolePaymentGateway;
-using ManagementConsoleUserManagement = AlneDex.ManagementConsole.Services.Contracts.ManagementConsoleUserManagement;
-using ManagementConsoleConfiguration = AlneDex.ManagementConsole.Services.Contracts.ManagementConsoleConfiguration;
-using ManagementConsolePTExternalIntegration = AlneDex.ManagementConsole.Services.Contracts.ManagementConsolePTExternalIntegration;
-using ManagementConsoleNotifications = AlneDex.ManagementConsole.Services.Contracts.ManagementConsoleNotifications;
-using ManagementConsoleContractsManagement = AlneDex.ManagementConsole.Services.Contracts.ManagementConsoleContractsManagement;
 // Added to the resolve ambiguous reference to Action.
 using Action = System.Action;
 

@@ -1,9 +1,7 @@
 namespace AlneDex.ManagementConsole.Mvc.Administration.Models.Generated
 {
-    using AlneDex.ManagementConsole.ServicesContracts.PortalManagement;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.MvcLib.SystemConstants;
     using System;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;

@@ -9,21 +9,17 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using System.Web.Mvc.Ajax;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Models.Generated;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Transaction;
 using AlneDex.ManagementConsole.Mvc;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin;
-using ATTR = Fenlalio.CommonLibrary.COMMON.ExtensibleAttributesConstants;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers;
 
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated

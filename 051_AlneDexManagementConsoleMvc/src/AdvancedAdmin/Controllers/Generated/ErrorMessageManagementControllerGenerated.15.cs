@@ -3,33 +3,21 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Binders;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.FormFields;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts.GridLayout;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
 using Fenlalio.ReferenceData.Services.Contracts;
-using ReferenceDataBase = Fenlalio.ReferenceData.Services.Contracts.Base;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.DataOperations.Search.Grid;
-using Fenlalio.CommonLibrary.MvcEnvironment.Context;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Common.Models;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.DataTypes;
 using AlneDex.ManagementConsole.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.FormDisplayStructure.Models.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.FormDisplayStructure.Base;
-using ServiceContractTypes.Common;
-using ServContractTypesFormDisplayStrct = Fenlalio.CommonLibrary.Services.Contracts.DataTypes.FormDisplayStructure;
-using Fenlalio.CommonLibrary.MvcLib.FormDisplayStructure.Mappers;
 
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 {

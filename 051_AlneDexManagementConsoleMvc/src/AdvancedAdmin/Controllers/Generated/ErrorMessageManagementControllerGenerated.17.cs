@@ -5,65 +5,27 @@ using System.Web.Mvc;
 using System.Collections.Generic;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
-using Fenlalio.CommonLibrary.Barcode.Services;
 
 using AlneDex.ManagementConsole.Services.Contracts.Core;
 using AlneDex.ManagementConsole.Mvc;
-using AlneDex.ManagementConsole.Services.Contracts.Core.Session;
-using Fenlalio.CommonLibrary.MvcBase.Session;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
 using System.Web.Routing;
 
 
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Pipeline.ViewElements.Screen;
-using Fenlalio.CommonLibrary.MvcLib.Communication;
-using Fenlalio.CommonLibrary.MvcLib.ExpressionParser;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.User;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Sentence;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewPerspectives.ViewModifiers;
-using Fenlalio.CommonLibrary.MvcBase.Session;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.WidgetEngine.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder;
-using Fenlalio.CommonLibrary.MvcLib.ExpressionParser;
-using Fenlalio.CommonLibrary.MvcLib.Filtering;
-using Fenlalio.CommonLibrary.MvcLib.Sorting;
-using Fenlalio.CommonLibrary.MvcLib.Paging;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Builders;
-using Fenlalio.CommonLibrary.MvcLib.Builders.Column;
-using Fenlalio.CommonLibrary.MvcLib.Builders.Image;
-using Fenlalio.CommonLibrary.MvcLib.Builders.ActionButton;
-using Fenlalio.CommonLibrary.MvcLib.Builders.Page;
-using Fenlalio.CommonLibrary.MvcLib.Builders.Label;
-using Fenlalio.CommonLibrary.MvcLib.Cache;
-using Fenlalio.CommonLibrary.MvcLib.Logging;
-using Fenlalio.CommonLibrary.MvcLib.Sessions;
-using Fenlalio.CommonLibrary.MvcLib.Session;
-using Fenlalio.CommonLibrary.MvcLib.Alerts;
 using Fenlalio.CommonLibrary.Common.Utils;
-using Fenlalio.CommonLibrary.Common.Links;
 using Fenlalio.CommonLibrary.MvcLib.Common;
-using Fenlalio.CommonLibrary.MvcLib.Content;
-using Fenlalio.CommonLibrary.MvcLib.Content.HelpTexts;
-using Fenlalio.CommonLibrary.MvcLib.Content.ToolTips;
-using Fenlalio.CommonLibrary.MvcBase.Pipeline.Pages;
-using Fenlalio.CommonLibrary.MvcBase.Http.Forms;
-using Fenlalio.CommonLibrary.Services.Contracts.Enums; 
-using Fenlalio.CommonLibrary.Services.Contracts.Entities; 
 
 using AlneDex.Services.Community.Contracts.Common;
-using AlneDex.Services.Community.Contracts.Entity;
 
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 {

@@ -1,11 +1,7 @@
 using Fenlalio.CommonLibrary.MvcBase;
-using AlneDex.ManagementConsole.Mvc.Models;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Services.Community.Contracts.Common;
-using AlneDex.TSA.Mvc.Security;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.ActionFilters;
 using System.Web.Mvc;
 
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated

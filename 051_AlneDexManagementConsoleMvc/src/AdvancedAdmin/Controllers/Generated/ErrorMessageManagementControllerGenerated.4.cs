@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.MvcBase;
 using AlneDex.ManagementConsole.Services;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
-using AlneDex.ManagementConsole.Mvc.Client.Services;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -10,11 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MVC.Models.Controls;
-using Fenlalio.CommonLibrary.MvcLib.Models.Paging;
-using Fenlalio.CommonLibrary.MvcLib.Models.Sorting;
-using nw = AlneDex.Mvc.Community.Common.Models;
-using Fenlalio.CommonLibrary.TranslatorProxy;
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 {
 	public abstract partial class ErrorMessageManagementControllerGenerated : ManagementConsoleManagementControllerBase<AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.ErrorMessageManagementModel>

@@ -5,22 +5,11 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Common.ObjectStructure;
-using Fenlalio.CommonLibrary.Common.ObjectStructure.LayoutStructure;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Layout;
-using Fenlalio.CommonLibrary.Services.Contracts.Search;
-using Fenlalio.CommonLibrary.Services.Contracts.ServiceConfiguration;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Security;
-using AlneDex.ManagementConsole.Services.Contracts.Localization;
-using Fenlalio.CommonLibrary.Common.ObjectStructure.LayoutStructure.Comparers;
-using Fenlalio.Translator.Mvc.Client;
-using Fenlalio.ReferenceData.Mvc.Client;
 using Fenlalio.CommonLibrary.Common.Constants;
-using DefaultPerspective = AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Perspectives.DefaultPerspective;
 
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 {

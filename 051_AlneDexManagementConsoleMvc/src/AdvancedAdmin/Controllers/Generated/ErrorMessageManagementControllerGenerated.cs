@@ -4,17 +4,13 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
-using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.ViewModels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.StyleOptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Messaging;
-using Fenlalio.CommonLibrary.MvcLib.Miscellaneous;
 
 // Should not be modified by User in any shape or form
 

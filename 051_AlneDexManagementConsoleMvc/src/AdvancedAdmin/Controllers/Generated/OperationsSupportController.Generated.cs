@@ -4,43 +4,15 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
     using System.Web;
     
     using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
-    using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Resources;
-    using AlneDex.ManagementConsole.ServicesLayer.GenericContracts.Translator.Base;
-    using AlneDex.Mvc.Marketplace.Tendering.Helpers;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.Mvc.Marketplace.Tendering.ModelViews;
-    using AlneDex.Mvc.Marketplace.Tendering.ModelViews.Generated;
-    using AlneDex.Mvc.Community.Controllers;
     
-    using Fenlalio.CommonLibrary.Common.Generated;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Actions;
-    using Fenlalio.CommonLibrary.MvcLib.ActivityLogs;
-    using Fenlalio.CommonLibrary.MvcLib.Annotations;
-    using Fenlalio.CommonLibrary.MvcLib.Configuration;
-    using Fenlalio.CommonLibrary.MvcLib.Configuration.Levels;
-    using Fenlalio.CommonLibrary.MvcLib.Configuration.Settings;
-    using Fenlalio.CommonLibrary.MvcLib.Continuation;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Filters;
-    using Fenlalio.CommonLibrary.MvcLib.FormContainers;
-    using Fenlalio.CommonLibrary.MvcLib.ModalView;
-    using Fenlalio.CommonLibrary.MvcLib.Routing;
-    using Fenlalio.CommonLibrary.MvcLib.Services.WPF;
-    using Fenlalio.CommonLibrary.MvcLib.State;
-    using Fenlalio.CommonLibrary.MvcLib.State.WebState;
-    using Fenlalio.CommonLibrary.MvcLib.SyntaxParser;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Validators;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wrappers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Xsrf;
-    using FenlalioReferenceDataConstants = Fenlalio.ReferenceData.Constants;
-    using WCFDataContractsCommon = Fenlalio.CommonLibrary.WCFDataContracts.Common;
     
     /// <summary>
     /// Represents the generated base controller class of the OperationsSupport controller.

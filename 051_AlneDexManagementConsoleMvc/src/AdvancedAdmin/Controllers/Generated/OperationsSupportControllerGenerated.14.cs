@@ -8,45 +8,16 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
     using System.Xml.Serialization;
     
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MVCLib.ViewElements.Layout;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Logic;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Generated;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Buttons;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Controls;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grid;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grid.Pagination;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grid.Sorting;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.HelpersAndEntryValidationClasses;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Menu;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.PlaceHolder;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.LayoutElements.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.Services;
-    using Fenlalio.CommonLibrary.Services.Contracts.Translation.Messages;
-    using Fenlalio.CommonLibrary.MvcLib.Translation.Messages;
-    using Fenlalio.CommonLibrary.Services.Contracts.Translation;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.Operations;
-    using Fenlalio.CommonLibrary.Services.Contracts.Translation.Contents;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.Strings.TranslationContents;
-    using Fenlalio.CommonLibrary.MvcBase.Elements.Menu;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions;
-    using Fenlalio.CommonLibrary.Common.WebSitePath;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Data;
     using Fenlalio.CommonLibrary.MvcBase;
-    using Fenlalio.CommonLibrary.MvcBase.Extensions;
-    using Fenlalio.CommonLibrary.MvcBase.Model;
-    using Fenlalio.CommonLibrary.Operations.Result;
-    using Fenlalio.CommonLibrary.RequestContext;
-    using Fenlalio.CommonLibrary.MvcBase.TwoActionsFlow;
-    using Fenlalio.ReferenceData.Mvc.React.Filters;
     
     
     public abstract partial class OperationsSupportControllerGenerated : ManagementConsoleControllerBase<AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.OperationsSupportModel>

@@ -4,35 +4,16 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 {
 	using System.Collections.Generic;
 	using System.Xml.Serialization;
-	using Fenlalio.CommonLibrary.Expressions;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.MenuSystem;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.LayoutRenderers.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.LayoutRenderers.Layouts;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.LayoutRenderers.Wrappers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wrappers;
-	using AlneDex.Mvc.Marketplace.Applications.Models;
-	using Fenlalio.CommonLibrary.MvcLib.Fonts;
-	using AlneDex.ReferenceData.Mvc.Client.References;
 	using AlneDex.Mvc.Community;
-	using AlneDex.Mvc.Community.UserCompanies.Models;
 	using Fenlalio.ReferenceData.Mvc;
-	using Fenlalio.ReferenceData.Mvc.References;
 	using AlneDex.Community.TSA.Client;
-	using AlneDex.Community.TSA.Client.ViewElements.Elements;
-	using AlneDex.Mvc.Marketplace.Configuration.Models;
-	using Fenlalio.CommonLibrary.Services.Client;
-	using AlneDex.Mvc.Marketplace.eForms.Models;
-	using AlneDex.Mvc.Marketplace.Forms.Models;
 	using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-	using AlneDex.Mvc.Marketplace.Requests.Models;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.MultiLevelMenus;
 
 	#region OperationsSupportControllerGenerated
     public abstract partial class OperationsSupportControllerGenerated : ManagementConsoleControllerBase<AdvancedAdmin.Models.OperationsSupportModel>

@@ -7,13 +7,10 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Filters.Model;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.ManagementConsole.Services.Contracts;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin.Input;
-using AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin.Output;
 using AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin;
 
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
@@ -21,7 +18,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
     /// <summary>
     /// Base class for OperationsSupportController
     /// </summary>
-    public abstract partial class OperationsSupportControllerGenerated : global::AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.ManagementConsoleControllerBase<global::AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.OperationsSupportModel>
+    public abstract partial class OperationsSupportControllerGenerated : AlneDex.ManagementConsole.Mvc.ManagementConsoleControllerBase<global::AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.OperationsSupportModel>
     {
         #region Methods
 

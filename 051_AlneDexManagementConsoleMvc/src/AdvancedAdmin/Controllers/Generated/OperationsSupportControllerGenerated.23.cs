@@ -1,10 +1,8 @@
 using System.Collections.Generic;
 using System.Web.Mvc;
-using Fenlalio.Translator.Services.Contracts.Operations;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.JavaScript;
 using AlneDex.ReferenceData.Mvc.Client;
-using NWContracts = AlneDex.ManagementConsole.Services.Contracts.Operations;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
 using AlneDex.ManagementConsole.Mvc.Helpers;
 using Fenlalio.CommonLibrary.Mvc;
@@ -13,7 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Utilities;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 {

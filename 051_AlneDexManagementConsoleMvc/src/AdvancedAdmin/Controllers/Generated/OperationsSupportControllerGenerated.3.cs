@@ -3,13 +3,8 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.Services;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Components;
-using Fenlalio.CommonLibrary.MvcLib.Components.Actions;
-using Fenlalio.CommonLibrary.MvcLib.Components.Actions.PropertiesExtractors;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -17,19 +12,9 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Services.Reporting;
-using Fenlalio.CommonLibrary.ServicesLib.Images.Utilities;
 using ManagementConsoleLibrary;
-using AlneDex.ManagementConsole.Services.Contracts.Contracts;
-using AlneDex.ManagementConsole.Services.Contracts.Contracts.AdvancedAdmin.Enums;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers;
-using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.ViewElements;
-using AlneDex.Services.Mvc.Utilities;
-using AlneDex.Services.Mvc.Utilities.Selection;
-using Fenlalio.CommonLibrary.ServicesLib.Common.Cryptography;
-using Fenlalio.CommonLibrary.ServicesLib.Common.Utilities.Tools;
-using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Components.Actions;
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 {
 	public abstract partial class

@@ -2,17 +2,10 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 {
     using System;
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.Collections.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using AlneDex.Mvc.Marketplace.References.Controllers.Generated;
-    using AlneDex.Mvc.Marketplace.References.Facades;
-    using Fenlalio.CommonLibrary.MvcLib.PageProtection;
-    using Fenlalio.CommonLibrary.NotificationProvider;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Mvc.Community.Controllers.Generated;
-    using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Library;
     
     
     public abstract partial class OperationsSupportControllerGenerated : ManagementConsoleControllerBase<AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.OperationsSupportModel>

@@ -1,45 +1,18 @@
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
-using AlneDex.ManagementConsole.Services.WCFConsumers;
-using AlneDex.Mvc.Marketplace.General.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using Fenlalio.CommonLibrary.Common.ServiceBase.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.CompositeType;
-using Fenlalio.CommonLibrary.MvcLib.Constants;
-using Fenlalio.CommonLibrary.MvcLib.Context;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.MvcValidation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.LogLib;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.ReferenceData.Mvc.Models;
-using Fenlalio.ReferenceData.Mvc.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Generated;
 using System.Net.Mail;
-using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Delegates;
-using AlneDex.Mvc.Community.Models;
 using Fenlalio.CommonLibrary.Helpers;
-using Validation = Fenlalio.CommonLibrary.MvcLib.MvcValidation.Validation;
-using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.ReferenceData;
-using AlneDex.ManagementConsole.Controllers.ReferenceGridControllerFactory.Models.CustomExtraModels;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.Common.Constants;
-using AlneDex.Mvc.Marketplace.PublicOpportunity.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Validators = AlneDex.ManagementConsole.Constants.ValidatorsKeys.Validators;
-using AlneDex.Mvc.Marketplace.PublicOpportunity.Models;
-using AlneDex.Community.TSA.Client.App_Start;
-using AlneDex.ManagementConsole.Mvc.Common.AdvancedAdmin.Helpers;
-using AlneDex.Services.Marketplace.Contracts.Requests.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Models.Tendering;
-using AlneDex.Mvc.Community.Models.General.Models;
-using AlneDex.Mvc.Marketplace.General.Models.Generated;
-using AlneDex.ContractsManagement.Services.Contracts.Requests.General;
 
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 {

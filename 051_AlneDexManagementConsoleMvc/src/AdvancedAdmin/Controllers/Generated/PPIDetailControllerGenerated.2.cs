@@ -7,40 +7,22 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
     using System.ComponentModel.Design.Serialization;
     using System.Collections.Generic;
     using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
-    using AlneDex.ManagementConsole.Mvc.Common.Helpers;
-    using AlneDex.ManagementConsole.Mvc.Properties;
 	using AlneDex.ManagementConsole.Mvc.Common;
-	using AlneDex.ManagementConsole.Mvc.Common.Extensions;
-	using AlneDex.ManagementConsole.Mvc.Common.ModelBinders;
-	using AlneDex.Management.Services.Client;
 	using System.Collections.Concurrent;
-	using AlneDex.Services.Community.Contracts.Community;
-				using Fenlalio.CommonLibrary.Presenters;
-				using Fenlalio.CommonLibrary.Services.Translator;
-				using Fenlalio.CommonLibrary.Translator;
-				using Fenlalio.CommonLibrary.ValueStore;
-				using Fenlalio.CommonLibrary.Base;
 				using Fenlalio.CommonLibrary.Collections;
 				using Fenlalio.CommonLibrary.Attributes;
 				using Fenlalio.CommonLibrary.Helpers;
 				using Fenlalio.Translator.Services.Contracts;
-				using AlneDex.ManagementConsole.Services.Management;
-				using AlneDex.ManagementConsole.Services.Management.Contracts;
-				using Fenlalio.Core.Services.ServicesContracts;
 				using Fenlalio.ReferenceData.Services.Contracts;
-				using Fenlalio.CommonLibrary.Services.Payloads;
 				using Fenlalio.CommonLibrary.Services.Contracts;
 				using AlneDex.Services.Community.Contracts;
 				using AlneDex.Services.Marketplace.Contracts;
 				using AlneDex.PaymentGateway.Services.Contracts;
 				using AlneDex.PTExternalIntegration.Services.Contracts;
 				using AlneDex.ContractsManagement.Services.Contracts;
-				using AlneDex.ManagementConsole.Services.Bulletins.Contracts;
-				using AlneDex.ManagementConsole.Services.ExternalAccess.Contracts;
-				using AlneDex.ManagementConsole.Services.AdvancedAdmin.Contracts;
 				using AlneDex.ManagementConsole.Services.Contracts;
 			
-	public abstract partial class PPIDetailControllerGenerated : AlneDex.ManagementConsole.Mvc.Common.Controllers.ManagementConsoleControllerBase<AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.PPIDetailModel>
+	public abstract partial class PPIDetailControllerGenerated : AlneDex.ManagementConsole.Mvc.ManagementConsoleControllerBase<AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.PPIDetailModel>
 	{
 
 		#region Elements Initialization

@@ -7,7 +7,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
     /// <summary>
     ///     PPIDetailController.
     /// </summary>
-    public abstract partial class PPIDetailControllerGenerated : AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.ManagementConsoleControllerBase<AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.PPIDetailModel>
+    public abstract partial class PPIDetailControllerGenerated : AlneDex.ManagementConsole.Mvc.ManagementConsoleControllerBase<AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.PPIDetailModel>
     {	    
         ///<summary>
         /// Area name for the current controller.

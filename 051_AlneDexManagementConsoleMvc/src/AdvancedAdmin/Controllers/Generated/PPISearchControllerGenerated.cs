@@ -3,25 +3,14 @@ using System.Collections.Generic;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes.HelpAndAnnotations;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Repositories;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utils;
-using DeclaredTemplateViewElements = Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using System.Web.Mvc;
 using System.Web;
-using Resources = AlneDex.ManagementConsole.Mvc.Properties.Resources;
-using ModelsEnums = AlneDex.ManagementConsole.Mvc.Models.Enums;
-using AlneDex.Shared.Contracts.Types;
-using ModelsTypes = AlneDex.Shared.Contracts.Types;
-using AlneDex.ManagementConsole.Mvc.Models.Controls;
-using AlneDex.ManagementConsole.Mvc.Models;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
-using AlneDex.ManagementConsole.Mvc.Base;
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated {
 
     public abstract partial class PPISearchControllerGenerated : ManagementConsoleControllerBase<PPISearchModel>

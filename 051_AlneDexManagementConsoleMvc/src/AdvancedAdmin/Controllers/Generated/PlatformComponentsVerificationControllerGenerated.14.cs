@@ -4,15 +4,9 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grids;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.MvcLib.ActionFilters;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
-using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Services;
-using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Models.Paginator;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Resources;
 using Fenlalio.CommonLibrary.MvcBase.Configuration.Models;
 
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated

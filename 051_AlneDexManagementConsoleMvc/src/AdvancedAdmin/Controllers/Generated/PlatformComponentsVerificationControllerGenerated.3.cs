@@ -4,8 +4,6 @@ using System.Web;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Diagnostics;
-using Fenlalio.CommonLibrary.Common.Converters;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -13,9 +11,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-using LP = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewListPager;
 using FE = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;

@@ -4,30 +4,18 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Inputs;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Panels;
 using Fenlalio.CommonLibrary.Helpers;
 
-using Fenlalio.CommonLibrary.Logging;
 
 
 
-using Fenlalio.ReferenceData.Mvc.Controllers;
-using Fenlalio.ReferenceData.Mvc.Models;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.DataContracts.Requests;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Assertions;
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using ClientSessionKeys = Fenlalio.ReferenceData.Mvc.SessionKeys;
-using Fenlalio.CommonLibrary.MvcLib.Grid;
 
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 {

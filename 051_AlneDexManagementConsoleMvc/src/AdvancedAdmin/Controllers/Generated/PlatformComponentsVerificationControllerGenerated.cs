@@ -2,31 +2,19 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Diagnostics;
 
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.ManagementConsole.Services.Contracts;
 using ManagementConsoleLibrary = AlneDex.ManagementConsole.Mvc;
-using CommonModelsLibrary = Fenlalio.CommonLibrary.MvcBase.Models;
 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Response;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Generic;
-using Fenlalio.CommonLibrary.MvcLib.Methods;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Containers;
-using Fenlalio.CommonLibrary.MvcLib.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.Session;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
-using Fenlalio.CommonLibrary.MvcLib.Structures;
-using Fenlalio.CommonLibrary.MvcLib.SiteMap;
-using Fenlalio.CommonLibrary.MvcLib.Collections;
 
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 {

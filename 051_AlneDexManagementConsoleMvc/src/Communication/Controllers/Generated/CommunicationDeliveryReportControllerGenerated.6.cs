@@ -5,15 +5,12 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Interfaces;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.Communications.Models;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.ReferenceData.Mvc.Client.Enumerations;
 
 namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
 {

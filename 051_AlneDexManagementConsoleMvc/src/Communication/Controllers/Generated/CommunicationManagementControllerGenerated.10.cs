@@ -9,48 +9,26 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
     using System.Web;
     using System.Web.UI;
     using System.Web.Mvc;
-    using System.Web.Script.Serialization;
     using Fenlalio.CommonLibrary.Caching;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Configuration;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Logging;
     using Fenlalio.CommonLibrary.MvcBase.Configuration.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Configuration;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.DataSource;
-    using Fenlalio.CommonLibrary.MvcLib.DataSource.DataStructures;
-    using Fenlalio.CommonLibrary.MvcLib.DataSource.InMemoryDataSource;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.HtmlSanitizeElements;
-    using Fenlalio.CommonLibrary.MvcLib.Localization;
-    using Fenlalio.CommonLibrary.MvcLib.ModalDialog;
-    using Fenlalio.CommonLibrary.MvcLib.Security;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Utilities;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataContracts;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.Services;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.Status;
-    using Fenlalio.CommonLibrary.Services.Contracts.Data;
-    using Fenlalio.CommonLibrary.Services.Contracts.Security;
-    using Fenlalio.CommonLibrary.Services.Contracts.Security.Status;
     using global::ManagementConsoleLibrary.Services;
-    using Fenlalio.ReferenceData.Mvc.Controllers;
-    using Fenlalio.CommonLibrary.Services.Contracts.Security.Membership;
-    using Fenlalio.CommonLibrary.Services.Contracts.Security.ActiveDirectoryAuthentication;
-    using Fenlalio.CommonLibrary.Services.Contracts.Security.OFS;
     using global::AlneDex.PaymentGateway.Services.Contracts.CurrencyRates;
     using global::AlneDex.ReferenceData.Mvc.Client.Controllers;
     using global::AlneDex.Services.Marketplace.Contracts.AIConversationProvider;
     using global::AlneDex.Services.Community.Contracts.MVCViews;
 
-    using ManagementConsole.Mvc.Services;
     using global::AlneDex.ManagementConsole.Mvc.Communication.Models;
 
     #region Controller

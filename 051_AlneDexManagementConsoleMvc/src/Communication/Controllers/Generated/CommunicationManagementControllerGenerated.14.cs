@@ -7,13 +7,9 @@ using Fenlalio.CommonLibrary.MvcBase.Configuration.Models;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.TechnicalStructureData;
-using AlneDex.ManagementConsole.Services.Contracts.Configuration.Standards;
 
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Security.Annotations;
 using System.Configuration;
-using StandardsTypeEnum = AlneDex.ManagementConsole.Services.Contracts.Configuration.Standards.StandardsTypeEnum;
 
 namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
 {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
 {
 
-	public abstract partial class CommunicationManagementControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.ManagementConsoleControllerBase<AlneDex.ManagementConsole.Mvc.Communication.Models.CommunicationManagementModel>
+	public abstract partial class CommunicationManagementControllerGenerated : AlneDex.ManagementConsole.Mvc.ManagementConsoleControllerBase<AlneDex.ManagementConsole.Mvc.Communication.Models.CommunicationManagementModel>
 	{     
 		 public virtual void InitializeRefreshGridsButtonElement()
 		 {

@@ -8,32 +8,19 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.Web;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using AlneDex.Mvc.Marketplace.ViewElements;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.MvcBase.Users.Models;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Mvc.Community.ViewEngine;
-using Fenlalio.CommonLibrary.MvcBase.Users;
-using AlneDex.Mvc.Community.User.Models;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Users.Constants;
-using Fenlalio.CommonLibrary.MvcBase.Templates;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Logging;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Communications;
 using Fenlalio.CommonLibrary.MvcBase.Communications.Models;
-using Fenlalio.CommonLibrary.Translation;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Communications;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Communications.DisplayContracts;
-using Fenlalio.CommonLibrary.MvcBase.Communications.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Communications.Models.Factory;
 
 namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
 {

@@ -3,54 +3,36 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Types;
-using Fenlalio.CommonLibrary.TypedValues;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 
 using Fenlalio.CommonLibrary.Exceptions;
-using ManagementConsoleLibrary.Extensions;
 
-using Fenlalio.CommonLibrary.DbWrapperInterfaces;
-using Fenlalio.CommonLibrary.Logging;
 
 
 //Added after transformation
-using Fenlalio.ReferenceData.Mvc.Model;
-using Fenlalio.CommonLibrary.Services.Contracts.UserManagement;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.ReferenceData.Helpers;
-using ManagementConsoleLibrary.Extensions;
 using AlneDex.ManagementConsole.Mvc.Communication.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.Communications.Models;
-using Fenlalio.ServiceManager.FileHandlers;
-using AlneDex.Core.Logging;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
 
 namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated

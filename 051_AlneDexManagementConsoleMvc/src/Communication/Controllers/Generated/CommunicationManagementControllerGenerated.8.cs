@@ -3,20 +3,13 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.ReferenceData.Services.Contracts.Data;
-using Fenlalio.ReferenceData.Services.Contracts.Data;
 using Fenlalio.CommonLibrary.MvcBase.Configuration.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Html;
-using AlneDex.PaymentGateway.Services.Contracts.Data;
 using Fenlalio.CommonLibrary.MvcBase;
-using AlneDex.ManagementConsole.Mvc.Communication.Lib.Custom;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using AlneDex.ManagementConsole.Services.Contracts.Messages;
-using ManagementConsoleFrwk.Communication.Services.Contracts.Data;
 
 namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
 {

@@ -7,23 +7,16 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated {
     using System.Web.UI.HtmlControls;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.AccessControl;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Grid;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Integration;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using AlneDex.ManagementConsole.Mvc.Communication.Models;
     using Fenlalio.CommonLibrary.MvcBase.Communications.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Communications.Models.Generated;
-    using Fenlalio.CommonLibrary.MvcBase.Security.Models;
-    using AlneDex.Mvc.Community.Controllers.Generated;
     
     
-    public abstract partial class CommunicationProcessReportControllerGenerated : AlneDex.ManagementConsole.Mvc.Communication.Controllers.ManagementConsoleControllerBase<AlneDex.ManagementConsole.Mvc.Communication.Models.CommunicationProcessReportModel> {
+    public abstract partial class CommunicationProcessReportControllerGenerated : AlneDex.ManagementConsole.Mvc.ManagementConsoleControllerBase<AlneDex.ManagementConsole.Mvc.Communication.Models.CommunicationProcessReportModel> {
         
         public virtual void InitializeCellMainMainSectionFieldSetMainSectionTableRow3Cell2Element() {
             // Every Initialize method builds its element only while the field is null. Repeat

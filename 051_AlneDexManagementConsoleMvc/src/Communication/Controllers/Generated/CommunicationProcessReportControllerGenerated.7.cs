@@ -3,23 +3,15 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.UI.WebControls;
-using Fenlalio.CommonLibrary.Common.Collections.Generic;
-using Fenlalio.CommonLibrary.Common.EntityModel;
-using Fenlalio.CommonLibrary.MvcBase.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcBase.Communications.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.EntityModel.Entities.None;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.ManagementConsole.Mvc.Communication.Models;
-using Fenlalio.CommonLibrary.MvcBase.EntityModel.Entities.None;
-using Fenlalio.CommonLibrary.MvcLib.Mvc;
-using AlneDex.ManagementConsole.Mvc.Communication.SoapTsaServices;
 using AlneDex.Mvc.Marketplace;
 namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
 {

@@ -8,14 +8,10 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.ReferenceData.Common;
-using Fenlalio.ReferenceData.Mvc.Controls.Controllers;
-using Fenlalio.ReferenceData.Mvc.Controls.ViewElements;
 using Fenlalio.ReferenceData.Services.Contracts;
 using static Fenlalio.CommonLibrary.MvcLib.Helpers.SpaceFormattingHelper;
 using AlneDex.ManagementConsole.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Communications.Models;
-using Fenlalio.CommonLibrary.MvcBase.Communications.Models.Generated;
 
 namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
 {

@@ -1,10 +1,8 @@
 using System;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcBase.Filters.Models;
 using Fenlalio.CommonLibrary.MvcBase.Communications.Models;
 using AlneDex.ManagementConsole.Mvc.Communication.Models;
 using AlneDex.ManagementConsole.Services.Contracts.Communication;

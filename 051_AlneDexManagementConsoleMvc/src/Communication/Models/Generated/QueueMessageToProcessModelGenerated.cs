@@ -1,13 +1,9 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Timers;
-using Fenlalio.CommonLibrary.Common.Enums.Generated;
 using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcLib.DataAccess;
-using Fenlalio.CommonLibrary.MvcLib.DataAccess.Criteria;
-using Fenlalio.CommonLibrary.MvcLib.DataAccess.Criteria.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;

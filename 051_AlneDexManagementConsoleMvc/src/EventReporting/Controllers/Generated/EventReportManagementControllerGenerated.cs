@@ -1258,6 +1258,11 @@ namespace AlneDex.ManagementConsole.Mvc.EventReporting.Controllers.Generated
 
             return EventReportsGoToPageInternal(startIdx, endIdx, pageNumber);
         }
+
+        protected virtual ActionResult EventReportsGoToPageInternal(int startIdx, int endIdx, int pageNumber)
+        {
+            return new EmptyResult();
+        }
         #endregion
 
         #region EventReportsOrderBy Action

@@ -2,16 +2,11 @@ using System;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.CustomValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using AlneDex.ManagementConsole.Mvc.EventReporting.Models;
 using Fenlalio.CommonLibrary.MvcBase.Configuration.Models;
 using AlneDex.ManagementConsole.Services.Contracts.EventReporting;
-using AlneDex.ManagementConsole.Mvc.Common.Models;
-using AlneDex.ManagementConsole.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Common.ConfigManagement;
-using Fenlalio.CommonLibrary.UserManagement;
 namespace AlneDex.ManagementConsole.Mvc.EventReporting.Models.Generated
 {
     /// <summary>

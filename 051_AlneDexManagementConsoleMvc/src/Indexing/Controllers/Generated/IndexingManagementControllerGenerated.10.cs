@@ -1,30 +1,18 @@
 namespace AlneDex.ManagementConsole.Mvc.Indexing.Controllers.Generated
 {
     using System;
-    using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Web.Response;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Web.Request;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Validation.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Validation.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.MvcLib.Templates;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Encoding;
-    using Fenlalio.CommonLibrary.MvcLib.Data;
-    using Fenlalio.CommonLibrary.MvcLib.Navigation;
-    using Fenlalio.CommonLibrary.MvcLib.Authentication;
-    using Fenlalio.CommonLibrary.MvcLib.Globalization;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
     using AlneDex.ManagementConsole.Services.Contracts.Indexing;
     using AlneDex.ManagementConsole.Mvc.Indexing.Models;
 
-    using ProxyServices = AlneDex.ManagementConsole.Mvc.DAL.Proxy;
-    using MvcControllerBase = AlneDex.ManagementConsole.Mvc.Controllers.ManagementConsoleControllerBase<AlneDex.ManagementConsole.Mvc.Indexing.Models.IndexingManagementModel>;
+    using MvcControllerBase = AlneDex.ManagementConsole.Mvc.ManagementConsoleControllerBase<AlneDex.ManagementConsole.Mvc.Indexing.Models.IndexingManagementModel>;
 
     public abstract partial class IndexingManagementControllerGenerated : MvcControllerBase
     {

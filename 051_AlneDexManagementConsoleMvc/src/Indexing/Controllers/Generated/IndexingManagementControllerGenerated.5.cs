@@ -1,6 +1,6 @@
 namespace AlneDex.ManagementConsole.Mvc.Indexing.Controllers.Generated
 { 
-    public abstract partial class IndexingManagementControllerGenerated : AlneDex.ManagementConsole.Mvc.Indexing.Controllers.ManagementConsoleControllerBase<AlneDex.ManagementConsole.Mvc.Indexing.Models.IndexingManagementModel>
+    public abstract partial class IndexingManagementControllerGenerated : AlneDex.ManagementConsole.Mvc.ManagementConsoleControllerBase<AlneDex.ManagementConsole.Mvc.Indexing.Models.IndexingManagementModel>
 	{
         /// <summary>
         /// Builds the index method radio group inside its field set cell. The parent cell field

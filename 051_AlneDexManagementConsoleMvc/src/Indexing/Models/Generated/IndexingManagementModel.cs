@@ -11,7 +11,6 @@ using AlneDex.ManagementConsole.Services.Contracts;
 
 using Fenlalio.CommonLibrary.MvcBase.Configuration.Models;
 using AlneDex.ManagementConsole.Mvc.Indexing;
-using AlneDex.ManagementConsole.Services.Contracts.DataContracts.Indexing;
 
 namespace AlneDex.ManagementConsole.Mvc.Indexing.Models.Generated
 {

@@ -1,37 +1,18 @@
 using System;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Conditions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Services.Contracts.References;
-using Fenlalio.CommonLibrary.Services.Contracts.Translation;
-using Fenlalio.ReferenceData.Mvc.ViewElements;
-using Fenlalio.ReferenceData.Mvc.ViewElements.Elements;
-using Fenlalio.ReferenceData.Mvc.ViewElements.Conditions;
-using Fenlalio.Utils.Common;
 using System.Collections.Generic;
-using Fenlalio.ReferenceData.Services.Contracts.References;
 using Fenlalio.ReferenceData;
-using Fenlalio.Translator.Model;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib;
-using ViewElementAttribute = Fenlalio.ReferenceData.Mvc.ViewElements.ViewElementAttribute;
 using static System.FormattableString;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.Utils.Common.Logging;
-using AlneDex.App.Constants.Language;
-using AlneDex.App.Dictionaries;
-using AlneDex.Community.TSA.ServiceReferences;
 using AlneDex.Community.TSA;
-using AlneDex.ManagementConsole.App.Constants;
-using AlneDex.ManagementConsole.App.Constants.Language;
 
 namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 {

@@ -3,20 +3,16 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
     using Jobs.Controllers;
     using Jobs.Models;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Actions;
     using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
     using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models.Generated;
-    using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models.QueryResultRows;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Filters.Data;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Serialization;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using JobManagementBulkActionController = AlneDex.ManagementConsole.Mvc.Jobs.Controllers.JobManagementBulkActionController;
     using JobManagementBulkActionModel = AlneDex.ManagementConsole.Mvc.Jobs.Models.JobManagementBulkActionModel;
-    public abstract partial class JobManagementBulkActionControllerGenerated : AlneDex.ManagementConsole.Mvc.Controllers.ManagementConsoleManagementControllerBase<AlneDex.ManagementConsole.Mvc.Jobs.Models.JobManagementBulkActionModel>
+    public abstract partial class JobManagementBulkActionControllerGenerated : AlneDex.ManagementConsole.Mvc.ManagementConsoleManagementControllerBase<AlneDex.ManagementConsole.Mvc.Jobs.Models.JobManagementBulkActionModel>
     {
         /// <summary>
         /// Builds the span for the job-name cell of one result row and attaches it to nameColumn.

@@ -8,30 +8,18 @@ using System.IO;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Triggers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.ResourceCaching;
-using LocalConfig = Fenlalio.CommonLibrary.MvcLib.Configuration.ConfigurationManager;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Binders;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlowControl;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using DateTime = System.DateTime;
 using AlneDex.ManagementConsole.Mvc.Jobs.Controllers;
 using AlneDex.ManagementConsole.Mvc.Jobs.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Switchers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Steppers;
-using Fenlalio.CommonLibrary.Common.Query;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Models.Grids;
 
 namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 {

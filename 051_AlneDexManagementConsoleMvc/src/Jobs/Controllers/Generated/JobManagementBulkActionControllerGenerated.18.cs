@@ -7,29 +7,9 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
     using System.Linq;
     using System.Web;
     using System.Web.Mvc;
-    using Fenlalio.Contracts.Library.External.Enums;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Exceptions;
-    using Fenlalio.CommonLibrary.Localization.Localization;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.HtmlControls;
-    using Fenlalio.CommonLibrary.MvcBase.HtmlControls.TableTag;
-    using Fenlalio.CommonLibrary.MvcBase.HtmlControls.TextBoxTag;
-    using Fenlalio.CommonLibrary.MvcBase.HtmlControls.ATag;
-    using Fenlalio.CommonLibrary.MvcBase.HtmlControls.ListBoxTag;
-    using Fenlalio.CommonLibrary.MvcBase.HtmlControls.SpanTag;
-    using Fenlalio.CommonLibrary.MvcBase.HtmlControls.TBodyTag;
-    using Fenlalio.CommonLibrary.MvcBase.HtmlControls.TrTag;
-    using Fenlalio.CommonLibrary.MvcBase.HtmlControls.TdTag;
-    using Fenlalio.CommonLibrary.MvcBase.HtmlControls.DivTag;
-    using Fenlalio.CommonLibrary.MvcBase.HtmlControls.ImgTag;
-    using Fenlalio.CommonLibrary.Common.GuiTree;
-    using Fenlalio.CommonLibrary.MvcBase.Controllers.Filters;
-    using Fenlalio.CommonLibrary.MvcBase.Models;
-    using Fenlalio.CommonLibrary.Services.Contracts.Config;
-    using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Utilities;
 
     using AlneDex.ManagementConsole.Mvc.Jobs.Models;
     #endregion Namespaces
@@ -45,7 +25,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
     ///     They are then intialized via reflection and the InitializeElements method,
     ///     from the MVC base library.
     /// </remarks>
-    public abstract partial class JobManagementBulkActionControllerGenerated : ManagementConsole.Mvc.Controllers.ManagementConsoleManagementControllerBase<JobManagementBulkActionModel>
+    public abstract partial class JobManagementBulkActionControllerGenerated : AlneDex.ManagementConsole.Mvc.ManagementConsoleManagementControllerBase<JobManagementBulkActionModel>
     {
         /// <summary>
         /// Cleans all elements from the controller.

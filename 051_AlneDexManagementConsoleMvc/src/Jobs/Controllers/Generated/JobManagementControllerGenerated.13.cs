@@ -5,9 +5,6 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.ManagementConsole.Mvc.Jobs.Models;
-using AlneDex.ManagementConsole.Mvc.Jobs.Models.Columns;
-using AlneDex.ManagementConsole.Mvc.Jobs.Models.Columns.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Actions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 

@@ -5,7 +5,6 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring;
@@ -13,9 +12,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
     using AlneDex.ManagementConsole.Mvc.Jobs.Controllers;
     using AlneDex.ManagementConsole.Mvc.Jobs.Models;
     using AlneDex.ManagementConsole.Mvc.Jobs.Models.Generated;
-    using Fenlalio.CommonLibrary.MvcBase.Models;
     using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
-    using AlneDex.ManagementConsole.Library.Models;
 
     /// <summary>
     /// <class>

@@ -4,7 +4,6 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated {
     using System;
     using System.ComponentModel.DataAnnotations;
     using System.Web;
-    using System.Web.Helpers;
     using System.Web.Mvc;
     using System.Web.Mvc.Ajax;
     using System.Web.Mvc.Html;
@@ -16,8 +15,6 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated {
     
     #line default
     #line hidden
-    using Fenlalio.CommonLibrary.Common.Filter;
-    using Fenlalio.CommonLibrary.Common.Filter.Adapter;
     using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring;
     using AlneDex.ContractsManagement.Services.Contracts;
     
@@ -30,9 +27,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models.Generated;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Views;
-    using Fenlalio.CommonLibrary.PopUp;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Constants;
     using System.Net.Mail;
     using AlneDex.ManagementConsole.Mvc;
     
@@ -43,16 +38,12 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated {
     #line hidden
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcBase.Security;
-    using Fenlalio.CommonLibrary.Services.Contracts.Security.DataContracts;
     
     #line 19 "Jobs\Controllers\JobManagementController.cs"
     using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models.Grids;
     
     #line default
     #line hidden
-    using XMLHttpRequestEnum = Fenlalio.CommonLibrary.MvcLib.Constants.MVCEnums.XMLHttpRequestEnum;
-    using HttpMethodsEnum = Fenlalio.CommonLibrary.MvcLib.Constants.MVCEnums.HttpMethodsEnum;
     
     /// <summary>
     /// Provides management administration for the Job

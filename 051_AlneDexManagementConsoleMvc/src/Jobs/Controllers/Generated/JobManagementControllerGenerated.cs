@@ -13,15 +13,10 @@ using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
-using Fenlalio.CommonLibrary.MvcLib.UrlExtension;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.ManagementConsole.Mvc.Jobs.Models;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.CollectionsHelpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.Common.Helpers.CollectionsHelpers;
-using Fenlalio.CommonLibrary.MvcLib.Querybuilder.Models;
-using Fenlalio.CommonLibrary.Common.Querybuilder.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring;
 using System.Web.Routing;
 using AlneDex.ManagementConsole.Mvc.Jobs.Controllers;

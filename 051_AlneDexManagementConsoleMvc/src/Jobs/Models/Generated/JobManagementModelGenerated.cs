@@ -1,10 +1,5 @@
 using System.Diagnostics.CodeAnalysis;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Asserting;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.CommonLibrary.MvcLib.ExceptionHandling;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.Actions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
