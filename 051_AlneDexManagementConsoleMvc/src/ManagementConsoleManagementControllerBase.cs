@@ -13,6 +13,7 @@ namespace AlneDex.ManagementConsole.Mvc
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
+    using AlneDex.ReferenceData.Entities.Client.Helpers;
 
     /// <summary>
     /// Base controller that adds a time display showing the current user's local time zone.

@@ -2,7 +2,8 @@
 
 using System.Web.Mvc;
 using AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin;
-using Fenlalio.CommonLibrary.AOP;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Threading;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.SOA;
 

@@ -2,7 +2,7 @@ using System.Web;
 using System.Web.Mvc;
 using AlneDex.PTExternalIntegration.Services.Contracts;
 using Fenlalio.CommonLibrary.Threading;
-using Fenlalio.CommonLibrary.AOP;
+using Fenlalio.CommonLibrary.Common;
 
 namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers
 {

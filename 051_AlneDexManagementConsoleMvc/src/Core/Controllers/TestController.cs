@@ -1,7 +1,8 @@
 using AlneDex.ManagementConsole.Services.Contracts.Core;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.AOP;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Threading;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 namespace AlneDex.ManagementConsole.Mvc.Core.Controllers

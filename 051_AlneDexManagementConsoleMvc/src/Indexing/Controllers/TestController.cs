@@ -1,7 +1,8 @@
 namespace AlneDex.ManagementConsole.Mvc.Indexing.Controllers
 {
 	using AlneDex.ManagementConsole.Services.Contracts.Indexing;
-	using Fenlalio.CommonLibrary.AOP;
+	using Fenlalio.CommonLibrary.Common;
+	using Fenlalio.CommonLibrary.Threading;
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	

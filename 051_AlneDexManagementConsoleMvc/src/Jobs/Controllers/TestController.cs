@@ -1,6 +1,7 @@
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.AOP;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Threading;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;

@@ -1,6 +1,7 @@
 using System.Web.Mvc;
 using AlneDex.ManagementConsole.Services.Contracts.Tests;
-using Fenlalio.CommonLibrary.AOP;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Threading;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 namespace AlneDex.ManagementConsole.Mvc.Tests.Controllers

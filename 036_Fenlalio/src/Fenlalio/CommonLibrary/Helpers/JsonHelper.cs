@@ -9,5 +9,11 @@ namespace Fenlalio.CommonLibrary.Helpers
         {
             return new JavaScriptSerializer().Serialize(value);
         }
+
+        /// <summary>The JSON of value for an element's attribute (the element encodes it when it writes it).</summary>
+        public static string SerializeToHtmlAttribute<T>(T value)
+        {
+            return JsonConvertSerialize(value);
+        }
     }
 }

@@ -17,6 +17,7 @@ namespace Fenlalio.CommonLibrary.Messages
         ErrorMessage = Error,
         ERR = Error,
         ERROR = Error,
-        Blocker = BlockingError
+        Blocker = BlockingError,
+        Information = Info
     }
 }

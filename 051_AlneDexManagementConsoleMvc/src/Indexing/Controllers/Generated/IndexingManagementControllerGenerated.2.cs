@@ -186,7 +186,7 @@ namespace AlneDex.ManagementConsole.Mvc.Indexing.Controllers.Generated
                 _frmMainFormTblMainTableTrRow3TdCell1FdsDatabaseSectionFieldSet.Controller = this;
                 _frmMainFormTblMainTableTrRow3TdCell1FdsDatabaseSectionFieldSet.Id = "frmMainForm_tblMainTable_trRow3_tdCell1_fdsDatabaseSectionFieldSet";
                 _frmMainFormTblMainTableTrRow3TdCell1FdsDatabaseSectionFieldSet.ParentElement = _frmMainFormTblMainTableTrRow3TdCell1;
-                _frmMainFormTblMainTableTrRow3TdCell1FdsDatabaseSectionFieldSet.SentenceCode = "ManagementConsole.Indexing.IndexingManagement.frmMainForm_tblMainTable_trRow3_tdCell1_swDatabaseSection";
+                _frmMainFormTblMainTableTrRow3TdCell1FdsDatabaseSectionFieldSet.SentenceCode = new StringValueWrapper("ManagementConsole.Indexing.IndexingManagement.frmMainForm_tblMainTable_trRow3_tdCell1_swDatabaseSection");
                 _frmMainFormTblMainTableTrRow3TdCell1FdsDatabaseSectionFieldSet.Legend = new StringValueWrapper("Database");
                 _frmMainFormTblMainTableTrRow3TdCell1FdsDatabaseSectionFieldSet.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 this.InitializeMainFormMainTableRow3Cell1DatabaseSectionFieldSetDatabaseSectionTableElement();

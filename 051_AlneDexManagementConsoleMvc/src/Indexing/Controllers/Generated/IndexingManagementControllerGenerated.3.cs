@@ -142,7 +142,7 @@ namespace AlneDex.ManagementConsole.Mvc.Indexing.Controllers.Generated {
                     Controller = this,
                     Id = "frmMainForm_tblMainTable_trRow3_tdCell1_fdsObjectSectionFieldSet",
                     ParentElement = _frmMainFormTblMainTableTrRow3TdCell1,
-                    SentenceCode = "ManagementConsole.Indexing.IndexingManagement.frmMainForm_tblMainTable_trRow3_tdCell1_swObjectSection"
+                    SentenceCode = new StringValueWrapper("ManagementConsole.Indexing.IndexingManagement.frmMainForm_tblMainTable_trRow3_tdCell1_swObjectSection")
                 };
                 _frmMainFormTblMainTableTrRow3TdCell1FdsObjectSectionFieldSet.Legend = new StringValueWrapper("Object");
                 // A new collection is assigned only inside the null guard, so repeated calls never

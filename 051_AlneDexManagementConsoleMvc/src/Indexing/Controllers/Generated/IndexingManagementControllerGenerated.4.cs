@@ -129,7 +129,7 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 				Controller = this,
 				Id = "frmMainForm_tblMainTable_trRow3_tdCell1_fdsIndexMethodFieldSet",
 				ParentElement = _frmMainFormTblMainTableTrRow3TdCell1,
-				SentenceCode = "ManagementConsole.Indexing.IndexingManagement.frmMainForm_tblMainTable_trRow3_tdCell1_swIndexMethod"
+				SentenceCode = new StringValueWrapper("ManagementConsole.Indexing.IndexingManagement.frmMainForm_tblMainTable_trRow3_tdCell1_swIndexMethod")
 			};
 
 			_frmMainFormTblMainTableTrRow3TdCell1FdsIndexMethodFieldSet.Legend = new StringValueWrapper("Indexing Method");

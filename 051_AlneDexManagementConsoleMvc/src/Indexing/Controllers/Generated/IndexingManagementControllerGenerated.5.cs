@@ -123,7 +123,7 @@ namespace AlneDex.ManagementConsole.Mvc.Indexing.Controllers.Generated
 
 				// The sentence code lets a localised legend replace the literal text set on the
 				// next line.
-				this._frmMainFormTblMainTableTrRow3TdCell1FdsResultTableFieldSet.SentenceCode = "ManagementConsole.Indexing.IndexingManagement.swResultTable";
+				this._frmMainFormTblMainTableTrRow3TdCell1FdsResultTableFieldSet.SentenceCode = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("ManagementConsole.Indexing.IndexingManagement.swResultTable");
                 _frmMainFormTblMainTableTrRow3TdCell1FdsResultTableFieldSet.Legend = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Indexing Table");
                 // The child collection must exist before the table is added below. Creating it
                 // again would drop existing children, but the null guard above prevents that.

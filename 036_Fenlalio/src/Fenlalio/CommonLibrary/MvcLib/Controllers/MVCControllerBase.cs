@@ -58,6 +58,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         /// <summary>The controller whose page includes this one; null for a page of its own.</summary>
         public MVCControllerBase ParentController { get; set; }
 
+        /// <summary>The id and name of the screen's main form.</summary>
+        public virtual string FormId
+        {
+            get { return "frmMainForm"; }
+        }
+
+        public virtual string FormName
+        {
+            get { return FormId; }
+        }
+
         public UserContext CurrentUserContext
         {
             get { return UserContext.CurrentUserContext; }
@@ -71,6 +82,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         /// <summary>The span showing the user's legal time.</summary>
         protected MVCViewSpan _legalTime;
+
+        protected ViewElements.Widgets.MVCViewBreadCrumb _breadcrumb;
 
         /// <summary>True for the controllers that support staff use on any company's behalf.</summary>
         public virtual bool IsSupportController

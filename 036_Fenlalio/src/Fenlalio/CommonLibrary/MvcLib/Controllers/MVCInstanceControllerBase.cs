@@ -40,6 +40,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             }
         }
 
+        /// <summary>The perspective the page asks for (its Perspective argument).</summary>
+        protected int? CurrentPerspective
+        {
+            get
+            {
+                int perspective;
+                return Request != null && int.TryParse(Request["Perspective"], out perspective) ? perspective : (int?)null;
+            }
+        }
+
         protected bool AvoidInitializingElements { get; set; }
 
         protected bool AvoidCallingInitTransaction { get; set; }
@@ -75,6 +85,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         }
 
         protected virtual void InitModelInternal()
+        {
+        }
+
+        /// <summary>Runs once the model is filled from the init response.</summary>
+        protected virtual void OnAfterFillModel()
         {
         }
     }

@@ -17,9 +17,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         {
             Id = new Int64ValueNode();
             AddChildNode(Id);
+            VersionNumber = new Int32ValueNode();
+            AddChildNode(VersionNumber);
         }
 
         public Int64ValueNode Id { get; set; }
+
+        public Int32ValueNode VersionNumber { get; set; }
+
+        public Entities.AuditFields AuditFields { get; set; }
 
         public bool IsNew { get; private set; }
 

@@ -9,5 +9,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
     [Serializable]
     public abstract class MVCModelBase : NodeBase
     {
+        /// <summary>The model's identity across the service calls (its contracts' InternalUID).</summary>
+        public Guid InternalUID { get; set; }
     }
 }

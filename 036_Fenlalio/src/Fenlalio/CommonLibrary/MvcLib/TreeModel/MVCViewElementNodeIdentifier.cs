@@ -13,5 +13,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         {
             Owner = owner;
         }
+
+        public Expressions.IValueWrapper<string> Label { get; set; }
     }
 }

@@ -13,12 +13,22 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
     {
         public int Count
         {
-            get { return ChildNodes.Count; }
+            get { return base.ChildNodes.Count; }
         }
 
         public T this[int index]
         {
-            get { return (T)ChildNodes[index]; }
+            get { return (T)base.ChildNodes[index]; }
+        }
+
+        public new IReadOnlyList<T> ChildNodes
+        {
+            get { return base.ChildNodes.Cast<T>().ToList(); }
+        }
+
+        public bool HasChildNodes
+        {
+            get { return ChildNodesCount > 0; }
         }
 
         public void Add(T node)
@@ -26,14 +36,27 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             AddChildNode(node);
         }
 
+        public void AddRange(IEnumerable<T> nodes)
+        {
+            if (nodes != null)
+                foreach (T node in nodes.ToList())
+                    AddChildNode(node);
+        }
+
+        /// <summary>Starts the node with no children.</summary>
+        public void InitializeChildNodes()
+        {
+            Clear();
+        }
+
         public void Clear()
         {
-            ChildNodes.Clear();
+            base.ChildNodes.Clear();
         }
 
         public IEnumerator<T> GetEnumerator()
         {
-            return ChildNodes.Cast<T>().GetEnumerator();
+            return base.ChildNodes.Cast<T>().GetEnumerator();
         }
 
         IEnumerator IEnumerable.GetEnumerator()

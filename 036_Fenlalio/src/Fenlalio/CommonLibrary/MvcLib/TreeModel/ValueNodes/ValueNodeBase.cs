@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
@@ -8,7 +9,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
     /// A node holding one value: dirty when the value differs from the one it was made with.
     /// </summary>
     [Serializable]
-    public abstract class ValueNodeBase<T> : NodeBase
+    public abstract class ValueNodeBase<T> : NodeBase, IValueWrapper<string>
     {
         protected ValueNodeBase()
         {
@@ -32,6 +33,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         public override bool IsDirty
         {
             get { return base.IsDirty || !EqualityComparer<T>.Default.Equals(Value, OriginalValue); }
+        }
+
+        string IValueWrapper<string>.Value
+        {
+            get { return HasValue ? ToString() : null; }
+        }
+
+        object IValueWrapper.Value
+        {
+            get { return Value; }
         }
 
         public override string ToString()

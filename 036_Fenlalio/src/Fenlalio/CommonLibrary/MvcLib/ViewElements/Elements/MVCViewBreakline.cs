@@ -4,6 +4,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
     public class MVCViewBreakline : MVCViewElement
     {
+        public MVCViewBreakline()
+        {
+        }
+
+        public MVCViewBreakline(string screenCode) : base(screenCode)
+        {
+        }
+
         protected override string TagName
         {
             get { return "br"; }

@@ -6,8 +6,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
-        public MVCViewButton(string screenCode) : base(screenCode)
+        public MVCViewButton(string locKey) : base(locKey)
         {
+        }
+
+        public MVCViewButton(Expressions.IValueWrapper<string> text)
+        {
+            Text = text;
         }
 
         protected override string TagName

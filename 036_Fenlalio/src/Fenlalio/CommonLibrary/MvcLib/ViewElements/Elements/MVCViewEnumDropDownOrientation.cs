@@ -6,6 +6,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Auto,
         Top,
         Down,
-        FOLLOW_PARENT
+        FOLLOW_PARENT,
+        Left,
+        DropDown
     }
 }

@@ -11,7 +11,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
-        public MVCViewLabel(string screenCode) : base(screenCode)
+        public MVCViewLabel(string locKey) : base(locKey)
         {
         }
 

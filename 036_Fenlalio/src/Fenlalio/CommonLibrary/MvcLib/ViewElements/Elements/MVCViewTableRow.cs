@@ -9,6 +9,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             Cells = new MVCViewTableCellCollection();
         }
 
+        public MVCViewTableRow(string screenCode) : this()
+        {
+            ScreenCode = screenCode;
+        }
+
         public MVCViewTableCellCollection Cells { get; set; }
 
         protected override string TagName

@@ -6,7 +6,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
-        public MVCViewTextBox(string screenCode) : base(screenCode)
+        public MVCViewTextBox(string locKey) : base(locKey)
         {
         }
 

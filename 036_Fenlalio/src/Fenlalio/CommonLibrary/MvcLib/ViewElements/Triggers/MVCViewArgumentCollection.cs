@@ -14,6 +14,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         }
 
         /// <summary>A client script expression of the query string of the arguments.</summary>
+        public void Add(string name, object value)
+        {
+            Add(new MVCViewArgument { Name = name, Value = value });
+        }
+
         public string ToQueryScript()
         {
             if (Count == 0)

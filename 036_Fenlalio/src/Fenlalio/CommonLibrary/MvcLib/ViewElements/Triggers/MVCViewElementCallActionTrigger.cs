@@ -26,6 +26,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
         public bool BlockForm { get; set; }
 
+        public string BlockFormId { get; set; }
+
+        public string BlockFormName { get; set; }
+
+        public Controllers.MVCControllerBase BlockFormController { get; set; }
+
         public HttpVerbs Method { get; set; }
 
         public MVCViewArgumentCollection Arguments { get; set; }

@@ -6,12 +6,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
     /// </summary>
     public class MVCViewElementRedirectToRefererTrigger : MVCViewElementRedirectToActionTrigger
     {
-        public string Referer { get; set; }
+        public System.Func<string> Referer { get; set; }
 
         public override string ToScript()
         {
-            if (!string.IsNullOrEmpty(Referer))
-                return "window.location.href=" + MVCViewArgumentValue.Quote(Referer) + "; return false;";
+            string referer = Referer == null ? null : Referer();
+            if (!string.IsNullOrEmpty(referer))
+                return "window.location.href=" + MVCViewArgumentValue.Quote(referer) + "; return false;";
             if (!string.IsNullOrEmpty(ActionName ?? FallBackAction))
             {
                 ActionName = ActionName ?? FallBackAction;

@@ -21,6 +21,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
 
         public List<string> ScreenCodes { get; private set; }
 
+        /// <summary>The elements shown after the trail (the current page's label, links).</summary>
+        public List<MVCViewElement> _list;
+
         public string ReleaseName { get; set; }
 
         public string AreaName { get; set; }
@@ -43,6 +46,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
                 writer.Write("<a href=\"" + HttpUtility.HtmlAttributeEncode(url) + "\">" + HttpUtility.HtmlEncode(parts[parts.Length - 1]) + "</a> &gt; ");
             }
             base.RenderContent(writer);
+            RenderAll(writer, _list);
         }
     }
 }

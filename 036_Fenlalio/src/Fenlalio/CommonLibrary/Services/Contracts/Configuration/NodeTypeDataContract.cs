@@ -14,6 +14,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Configuration
         Community,
 
         [EnumMember]
-        Marketplace
+        Marketplace,
+
+        [EnumMember]
+        Database
     }
 }

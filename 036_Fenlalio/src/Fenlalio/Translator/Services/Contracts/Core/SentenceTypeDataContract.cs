@@ -71,5 +71,6 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         MessageError,
         ValidationMessage,
         ScreenLabel,
+        SICustom,
     }
 }
