@@ -1,0 +1,26 @@
+using System.Net;
+using System.Net.Http;
+using NUnit.Framework;
+
+namespace AlneDex.Tests
+{
+    [TestFixture]
+    public class ManagementConsoleMvcTests
+    {
+        [Test]
+        public void IndexingScreen_RendersItsFormThroughTheConsoleHost_WithTheUnpaidCreditsMessage()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("005_AlneDexManagementConsoleWeb"))
+            {
+                HttpResponseMessage response = site.Post("/Indexing/IndexingManagement/Index", new StringContent(string.Empty));
+                string html = response.Content.ReadAsStringAsync().Result;
+
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode);
+                StringAssert.Contains("There are not enough credits to perform this action.", html);
+                StringAssert.Contains("<form id=\"frmMainForm\">", html);
+                StringAssert.Contains("<legend>Indexing Method</legend>", html);
+                StringAssert.Contains("/Indexing/IndexingManagement/ChangeDatabase", html);
+            }
+        }
+    }
+}
