@@ -107,7 +107,7 @@ namespace AlneDex.ManagementConsole.Mvc.EventReporting.Controllers
             else
                 queryParameters.EndIdx = int.Parse(ConfigurationManager.AppSettings["DefaultGridDatasourceSize"]);
 
-            queryParameters.OrderParam = EventReportSearchQueryOrderParamDataContract.OccurenceDateDesc;
+            queryParameters.OrderParam = EventReportSearchQueryOrderParamDataContract.VersionDateDESC;
 
             return queryParameters;
         }

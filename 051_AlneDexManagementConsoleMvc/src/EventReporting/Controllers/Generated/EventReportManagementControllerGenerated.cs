@@ -21,6 +21,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.ManagementConsole.Mvc.EventReporting.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
+using Fenlalio.CommonLibrary.MvcBase.Configuration.Models;
+using Fenlalio.CommonLibrary.MvcBase.Configuration.Models.Generated;
+using Fenlalio.CommonLibrary.MvcLib.Helpers;
 
 using Fenlalio.CommonLibrary.SOA;
 
@@ -438,17 +441,17 @@ namespace AlneDex.ManagementConsole.Mvc.EventReporting.Controllers.Generated
                   // Both paginators take the total child count and the has-more flag from the same
                   // collection, so they agree on the size of the result set.
                   var paginatorGrid_EventReports = new MVCViewNumberedPaginatorGrid(this.Model.EventReports.Value.ChildNodesCount, this.Model.EventReports.Value.HasMoreChildNodes, this._grdEventReports);
-                  ((MvcViewPaginatorGrid)paginatorGrid_EventReports).PostBackTrigger = new MVCViewElementPostBackTrigger();
-                    ((MvcViewPaginatorGrid)paginatorGrid_EventReports).PostBackTrigger.AreaName = AREA_NAME;
-                    ((MvcViewPaginatorGrid)paginatorGrid_EventReports).PostBackTrigger.ActionName = "EventReportsGoToPage";
-                    ((MvcViewPaginatorGrid)paginatorGrid_EventReports).PostBackTrigger.ControllerName = "EventReportManagement";
+                  ((MVCViewPaginatorGridBase)paginatorGrid_EventReports).PostBackTrigger = new MVCViewElementPostBackTrigger();
+                    ((MVCViewPaginatorGridBase)paginatorGrid_EventReports).PostBackTrigger.AreaName = AREA_NAME;
+                    ((MVCViewPaginatorGridBase)paginatorGrid_EventReports).PostBackTrigger.ActionName = "EventReportsGoToPage";
+                    ((MVCViewPaginatorGridBase)paginatorGrid_EventReports).PostBackTrigger.ControllerName = "EventReportManagement";
                     _grdEventReports.Paginators.Add(paginatorGrid_EventReports);
 
                     var paginatorGridGradualBind_EventReports = new MVCViewGradualBindPaginatorGrid(this.Model.EventReports.Value.ChildNodesCount, this.Model.EventReports.Value.HasMoreChildNodes, this._grdEventReports);
-                  ((MvcViewPaginatorGrid)paginatorGridGradualBind_EventReports).PostBackTrigger = new MVCViewElementPostBackTrigger();
-                    ((MvcViewPaginatorGrid)paginatorGridGradualBind_EventReports).PostBackTrigger.AreaName = AREA_NAME;
-                    ((MvcViewPaginatorGrid)paginatorGridGradualBind_EventReports).PostBackTrigger.ActionName = "EventReportsGoToPage";
-                    ((MvcViewPaginatorGrid)paginatorGridGradualBind_EventReports).PostBackTrigger.ControllerName = "EventReportManagement";
+                  ((MVCViewPaginatorGridBase)paginatorGridGradualBind_EventReports).PostBackTrigger = new MVCViewElementPostBackTrigger();
+                    ((MVCViewPaginatorGridBase)paginatorGridGradualBind_EventReports).PostBackTrigger.AreaName = AREA_NAME;
+                    ((MVCViewPaginatorGridBase)paginatorGridGradualBind_EventReports).PostBackTrigger.ActionName = "EventReportsGoToPage";
+                    ((MVCViewPaginatorGridBase)paginatorGridGradualBind_EventReports).PostBackTrigger.ControllerName = "EventReportManagement";
                     _grdEventReports.Paginators.Add(paginatorGridGradualBind_EventReports);
 
                     // The gradual-bind paginator is added after the numbered one but is made the

@@ -79,6 +79,20 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         }
 
         /// <summary>Fills the model from the screen's init transaction.</summary>
+        /// <summary>
+        /// Builds the model afresh and runs its init (the init transaction unless
+        /// AvoidCallingInitTransaction is set).
+        /// </summary>
+        protected void InitializeModel(bool noHeaderFooterRefresh, params object[] initArguments)
+        {
+            BeforeModelInstanciation();
+            Model = CreateModel();
+            AfterModelInstanciation();
+            InitializeModelAttributes();
+            SetModelDefaultValues();
+            InitModel();
+        }
+
         protected void InitModel()
         {
             InitModelInternal();

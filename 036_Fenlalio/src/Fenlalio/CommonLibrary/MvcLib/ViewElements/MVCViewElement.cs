@@ -96,6 +96,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
                 instruction.Render(writer);
         }
 
+        /// <summary>Names the translator sentence of the element's text, for the page to translate.</summary>
+        public void SetSentenceCode(string sentenceCode)
+        {
+            Attributes["data-sentencecode"] = sentenceCode;
+        }
+
         public string ToHtml()
         {
             using (var writer = new StringWriter())

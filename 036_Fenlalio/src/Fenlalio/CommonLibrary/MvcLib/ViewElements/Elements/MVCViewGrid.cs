@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
@@ -36,6 +37,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         public List<MVCViewPaginatorGridBase> Paginators { get; private set; }
 
         public MVCViewPaginatorGridBase ActivePaginator { get; set; }
+
+        /// <summary>Shows the paginator of the style: numbered pages, or the gradual bind one.</summary>
+        public void SetCurrentPagingStyle(Paging.PaginatorStyleType style)
+        {
+            ActivePaginator = style == Paging.PaginatorStyleType.Numeric ? Paginators.OfType<Paging.MVCViewNumberedPaginatorGrid>().FirstOrDefault() : (MVCViewPaginatorGridBase)Paginators.OfType<Paging.MVCViewGradualBindPaginatorGrid>().FirstOrDefault();
+        }
 
         public MVCViewElement ChangePagingStyleButton { get; set; }
 
