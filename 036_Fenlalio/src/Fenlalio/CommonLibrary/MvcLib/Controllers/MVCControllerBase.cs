@@ -65,6 +65,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         /// <summary>The controller whose page includes this one; null for a page of its own.</summary>
         public MVCControllerBase ParentController { get; set; }
 
+        /// <summary>The id and name of the screen's main form.</summary>
+        public virtual string FormId
+        {
+            get { return "frmMainForm"; }
+        }
+
+        public virtual string FormName
+        {
+            get { return FormId; }
+        }
+
         public UserContext CurrentUserContext
         {
             get { return UserContext.CurrentUserContext; }
@@ -78,6 +89,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         /// <summary>The span showing the user's legal time.</summary>
         protected MVCViewSpan _legalTime;
+
+        protected ViewElements.Widgets.MVCViewBreadCrumb _breadcrumb;
 
         /// <summary>True for the controllers that support staff use on any company's behalf.</summary>
         public virtual bool IsSupportController
@@ -264,9 +277,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         {
             return false;
         }
-
-        /// <summary>The screen's breadcrumb, built once by InitializeBreadCrumbElement.</summary>
-        protected ViewElements.Widgets.MVCViewBreadCrumb _breadcrumb;
 
         /// <summary>False for a page that adds none of the common Ajax elements (e.g. one that only redirects).</summary>
         public bool RenderCommonAjaxElements { get; set; } = true;

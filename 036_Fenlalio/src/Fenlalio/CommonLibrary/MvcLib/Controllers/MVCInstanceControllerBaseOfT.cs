@@ -35,6 +35,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             get { return Model; }
         }
 
+        /// <summary>The perspective the page asks for (its Perspective argument).</summary>
+        protected int? CurrentPerspective
+        {
+            get
+            {
+                int perspective;
+                return Request != null && int.TryParse(Request["Perspective"], out perspective) ? perspective : (int?)null;
+            }
+        }
+
         public T Model
         {
             get

@@ -31,6 +31,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             AddChildNode(node);
         }
 
+        public void AddRange(IEnumerable<T> nodes)
+        {
+            if (nodes != null)
+                foreach (T node in nodes.ToList())
+                    AddChildNode(node);
+        }
+
+        /// <summary>Starts the node with no children.</summary>
+        public void InitializeChildNodes()
+        {
+            Clear();
+        }
+
         public void Clear()
         {
             base.ChildNodes.Clear();

@@ -8,6 +8,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Down,
         FOLLOW_PARENT,
         Dropdown,
-        ToTop
+        ToTop,
+        Left,
+        DropDown
     }
 }

@@ -76,5 +76,6 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         POT_POTMESSAGES,
         Logging,
         NotTranslatable,
+        SICustom,
     }
 }
