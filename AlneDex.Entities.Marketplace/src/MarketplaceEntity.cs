@@ -94,6 +94,12 @@ namespace AlneDex.Entities.Marketplace
             return copy;
         }
 
+        /// <summary>A copy as the configuration asks: with MarkAsNew, a new entity (see Clone(bool)).</summary>
+        public virtual T Clone(EntityCloneConfiguration configuration)
+        {
+            return Clone(configuration.MarkAsNew);
+        }
+
         /// <summary>A child list: loaded once for a stored entity, empty for a new one.</summary>
         protected EntityList<TChild> Children<TChild>(ref EntityList<TChild> field, Func<EntityList<TChild>> load)
         {

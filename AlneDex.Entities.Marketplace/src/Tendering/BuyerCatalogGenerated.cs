@@ -28,5 +28,42 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual string StateLabel { get; set; }
 
         public virtual string ClassName { get { return GetType().FullName; } }
+
+        private long? _CatalogDataId;
+        public virtual long? CatalogDataId { get { return _CatalogData != null ? _CatalogData.Id : _CatalogDataId; } set { SetValue(ref _CatalogDataId, value); } }
+
+        private RequestData _CatalogData;
+        /// <summary>Loaded by CatalogDataId on first use.</summary>
+        public virtual RequestData CatalogData
+        {
+            get
+            {
+                if (_CatalogData == null && _CatalogDataId.HasValue && _CatalogDataId.Value > 0)
+                    _CatalogData = RequestData.Repository.GetById(_CatalogDataId.Value);
+                return _CatalogData;
+            }
+            set { _CatalogData = value; CatalogDataId = value == null ? (long?)null : value.Id; }
+        }
+        private EntityList<Lot> _Lots;
+        public virtual EntityList<Lot> Lots
+        {
+            get { return Children(ref _Lots, () => Lot.Repository.GetByRelation("BuyerCatalog", Id)); }
+            set { _Lots = value; }
+        }
+        private long? _EvaluationId;
+        public virtual long? EvaluationId { get { return _Evaluation != null ? _Evaluation.Id : _EvaluationId; } set { SetValue(ref _EvaluationId, value); } }
+
+        private EvaluationConfig _Evaluation;
+        /// <summary>Loaded by EvaluationId on first use.</summary>
+        public virtual EvaluationConfig Evaluation
+        {
+            get
+            {
+                if (_Evaluation == null && _EvaluationId.HasValue && _EvaluationId.Value > 0)
+                    _Evaluation = EvaluationConfig.Repository.GetById(_EvaluationId.Value);
+                return _Evaluation;
+            }
+            set { _Evaluation = value; EvaluationId = value == null ? (long?)null : value.Id; }
+        }
     }
 }

@@ -1,3 +1,4 @@
+using AlneDex.Entities.Marketplace.TenderingSupport;
 using System;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using Fenlalio.CommonLibrary.Entities;
@@ -43,5 +44,12 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private string _Name;
         public virtual string Name { get { return _Name; } set { SetValue(ref _Name, value); } }
+
+        private EntityList<BusinessItemLineByOwner> _SupplierItems;
+        public virtual EntityList<BusinessItemLineByOwner> SupplierItems
+        {
+            get { return Children(ref _SupplierItems, () => BusinessItemLineByOwner.Repository.GetByRelation("ComparativeAnalysis", Id)); }
+            set { _SupplierItems = value; }
+        }
     }
 }

@@ -1,9 +1,33 @@
+using AlneDex.Entities.Marketplace.TenderingSupport;
+using Fenlalio.CommonLibrary.Entities;
+using AlneDex.Entities.Marketplace;
 using System;
 
 namespace AlneDex.Entities.Marketplace.Tendering
 {
     [Serializable]
-    public class EvaluationConfigItem
+    public class EvaluationConfigItem : MarketplaceEntity<EvaluationConfigItem, EvaluationConfigItemRepository>
     {
+
+        private EntityList<EvaluationConfigCriterion> _Criteria;
+        public virtual EntityList<EvaluationConfigCriterion> Criteria
+        {
+            get { return Children(ref _Criteria, () => EvaluationConfigCriterion.Repository.GetByRelation("EvaluationConfigItem", Id)); }
+            set { _Criteria = value; }
+        }
+        private string _LotIdentifier;
+        public virtual string LotIdentifier { get { return _LotIdentifier; } set { SetValue(ref _LotIdentifier, value); } }
+        private string _Name;
+        public virtual string Name { get { return _Name; } set { SetValue(ref _Name, value); } }
+        private string _EvaluationSystemIdentifier;
+        public virtual string EvaluationSystemIdentifier { get { return _EvaluationSystemIdentifier; } set { SetValue(ref _EvaluationSystemIdentifier, value); } }
+        private string _EvaluationSystemName;
+        public virtual string EvaluationSystemName { get { return _EvaluationSystemName; } set { SetValue(ref _EvaluationSystemName, value); } }
+        private string _WeightingModelIdentifier;
+        public virtual string WeightingModelIdentifier { get { return _WeightingModelIdentifier; } set { SetValue(ref _WeightingModelIdentifier, value); } }
+        private string _DivisionIdentifier;
+        public virtual string DivisionIdentifier { get { return _DivisionIdentifier; } set { SetValue(ref _DivisionIdentifier, value); } }
+        private bool? _DefineTieBreakingRules;
+        public virtual bool? DefineTieBreakingRules { get { return _DefineTieBreakingRules; } set { SetValue(ref _DefineTieBreakingRules, value); } }
     }
 }

@@ -13,5 +13,58 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private InboxEnvelopeAcceptanceStateEnum? _AcceptanceState;
         /// <summary>Whether the envelope was admitted or rejected.</summary>
         public virtual InboxEnvelopeAcceptanceStateEnum? AcceptanceState { get { return _AcceptanceState; } set { SetValue(ref _AcceptanceState, value); } }
+
+        private long? _OriginatorEnvelopeId;
+        public virtual long? OriginatorEnvelopeId { get { return _OriginatorEnvelope != null ? _OriginatorEnvelope.Id : _OriginatorEnvelopeId; } set { SetValue(ref _OriginatorEnvelopeId, value); } }
+
+        private ReplyEnvelope _OriginatorEnvelope;
+        /// <summary>Loaded by OriginatorEnvelopeId on first use.</summary>
+        public virtual ReplyEnvelope OriginatorEnvelope
+        {
+            get
+            {
+                if (_OriginatorEnvelope == null && _OriginatorEnvelopeId.HasValue && _OriginatorEnvelopeId.Value > 0)
+                    _OriginatorEnvelope = ReplyEnvelope.Repository.GetById(_OriginatorEnvelopeId.Value);
+                return _OriginatorEnvelope;
+            }
+            set { _OriginatorEnvelope = value; OriginatorEnvelopeId = value == null ? (long?)null : value.Id; }
+        }
+        private AssessmentStateEnum? _AssessmentState;
+        public virtual AssessmentStateEnum? AssessmentState { get { return _AssessmentState; } set { SetValue(ref _AssessmentState, value); } }
+        private InboxEnvelopeOpeningStateEnum? _OpeningState;
+        public virtual InboxEnvelopeOpeningStateEnum? OpeningState { get { return _OpeningState; } set { SetValue(ref _OpeningState, value); } }
+        private string _ReplyAnalysisIdentifier;
+        public virtual string ReplyAnalysisIdentifier { get { return _ReplyAnalysisIdentifier; } set { SetValue(ref _ReplyAnalysisIdentifier, value); } }
+        private long? _OpeningPhaseInboxEnvelopesId;
+        public virtual long? OpeningPhaseInboxEnvelopesId { get { return _OpeningPhaseInboxEnvelopes != null ? _OpeningPhaseInboxEnvelopes.Id : _OpeningPhaseInboxEnvelopesId; } set { SetValue(ref _OpeningPhaseInboxEnvelopesId, value); } }
+
+        private OpeningPhase _OpeningPhaseInboxEnvelopes;
+        /// <summary>Loaded by OpeningPhaseInboxEnvelopesId on first use.</summary>
+        public virtual OpeningPhase OpeningPhaseInboxEnvelopes
+        {
+            get
+            {
+                if (_OpeningPhaseInboxEnvelopes == null && _OpeningPhaseInboxEnvelopesId.HasValue && _OpeningPhaseInboxEnvelopesId.Value > 0)
+                    _OpeningPhaseInboxEnvelopes = OpeningPhase.Repository.GetById(_OpeningPhaseInboxEnvelopesId.Value);
+                return _OpeningPhaseInboxEnvelopes;
+            }
+            set { _OpeningPhaseInboxEnvelopes = value; OpeningPhaseInboxEnvelopesId = value == null ? (long?)null : value.Id; }
+        }
+        private EntityList<InboxEnvelopeLot> _Lots;
+        public virtual EntityList<InboxEnvelopeLot> Lots
+        {
+            get { return Children(ref _Lots, () => InboxEnvelopeLot.Repository.GetByRelation("InboxEnvelope", Id)); }
+            set { _Lots = value; }
+        }
+        private int? _ArrivalOrder;
+        public virtual int? ArrivalOrder { get { return _ArrivalOrder; } set { SetValue(ref _ArrivalOrder, value); } }
+        private DateTime? _ArrivalDatetime;
+        public virtual DateTime? ArrivalDatetime { get { return _ArrivalDatetime; } set { SetValue(ref _ArrivalDatetime, value); } }
+        private DateTime? _WithrawDatetime;
+        public virtual DateTime? WithrawDatetime { get { return _WithrawDatetime; } set { SetValue(ref _WithrawDatetime, value); } }
+        private bool? _InvalidatedByAmendment;
+        public virtual bool? InvalidatedByAmendment { get { return _InvalidatedByAmendment; } set { SetValue(ref _InvalidatedByAmendment, value); } }
+        private int? _EnvelopeIndex;
+        public virtual int? EnvelopeIndex { get { return _EnvelopeIndex; } set { SetValue(ref _EnvelopeIndex, value); } }
     }
 }

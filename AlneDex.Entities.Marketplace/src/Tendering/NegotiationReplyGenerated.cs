@@ -32,5 +32,21 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual ReplyStateEnum? BaseState { get { return _BaseState; } set { SetValue(ref _BaseState, value); } }
 
         public virtual string ClassName { get { return GetType().FullName; } }
+
+        private long? _NegotiationDataId;
+        public virtual long? NegotiationDataId { get { return _NegotiationData != null ? _NegotiationData.Id : _NegotiationDataId; } set { SetValue(ref _NegotiationDataId, value); } }
+
+        private NegotiationReplyData _NegotiationData;
+        /// <summary>Loaded by NegotiationDataId on first use.</summary>
+        public virtual NegotiationReplyData NegotiationData
+        {
+            get
+            {
+                if (_NegotiationData == null && _NegotiationDataId.HasValue && _NegotiationDataId.Value > 0)
+                    _NegotiationData = NegotiationReplyData.Repository.GetById(_NegotiationDataId.Value);
+                return _NegotiationData;
+            }
+            set { _NegotiationData = value; NegotiationDataId = value == null ? (long?)null : value.Id; }
+        }
     }
 }

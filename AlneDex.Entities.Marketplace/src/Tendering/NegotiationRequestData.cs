@@ -1,9 +1,11 @@
+using Fenlalio.CommonLibrary.Entities;
+using AlneDex.Entities.Marketplace;
 using System;
 
 namespace AlneDex.Entities.Marketplace.Tendering
 {
     [Serializable]
-    public class NegotiationRequestData
+    public class NegotiationRequestData : MarketplaceEntity<NegotiationRequestData, NegotiationRequestDataRepository>
     {
     }
 }

@@ -48,5 +48,21 @@ namespace AlneDex.Entities.Marketplace.Tendering
             }
             set { _Invitations = value; InvitationsId = value == null ? (long?)null : value.Id; }
         }
+
+        private long? _NegotiationDataId;
+        public virtual long? NegotiationDataId { get { return _NegotiationData != null ? _NegotiationData.Id : _NegotiationDataId; } set { SetValue(ref _NegotiationDataId, value); } }
+
+        private NegotiationRequestData _NegotiationData;
+        /// <summary>Loaded by NegotiationDataId on first use.</summary>
+        public virtual NegotiationRequestData NegotiationData
+        {
+            get
+            {
+                if (_NegotiationData == null && _NegotiationDataId.HasValue && _NegotiationDataId.Value > 0)
+                    _NegotiationData = NegotiationRequestData.Repository.GetById(_NegotiationDataId.Value);
+                return _NegotiationData;
+            }
+            set { _NegotiationData = value; NegotiationDataId = value == null ? (long?)null : value.Id; }
+        }
     }
 }

@@ -22,5 +22,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private int? _NumberOfEnvelopes;
         public virtual int? NumberOfEnvelopes { get { return _NumberOfEnvelopes; } set { SetValue(ref _NumberOfEnvelopes, value); } }
+
+        private DateTime? _EstimatedOpeningDateTime;
+        public virtual DateTime? EstimatedOpeningDateTime { get { return _EstimatedOpeningDateTime; } set { SetValue(ref _EstimatedOpeningDateTime, value); } }
     }
 }

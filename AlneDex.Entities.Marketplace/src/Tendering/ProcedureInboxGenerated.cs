@@ -35,5 +35,12 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private string _OriginatorCompanyCode;
         public virtual string OriginatorCompanyCode { get { return _OriginatorCompanyCode; } set { SetValue(ref _OriginatorCompanyCode, value); } }
+
+        private EntityList<OpeningPhase> _OpeningPhases;
+        public virtual EntityList<OpeningPhase> OpeningPhases
+        {
+            get { return Children(ref _OpeningPhases, () => OpeningPhase.Repository.GetByRelation("ProcedureInbox", Id)); }
+            set { _OpeningPhases = value; }
+        }
     }
 }

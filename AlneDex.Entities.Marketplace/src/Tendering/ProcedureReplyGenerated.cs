@@ -49,5 +49,35 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private string _OwnerCompanyCode;
         public virtual string OwnerCompanyCode { get { return _OwnerCompanyCode; } set { SetValue(ref _OwnerCompanyCode, value); } }
+
+        private long? _DataId;
+        public virtual long? DataId { get { return _Data != null ? _Data.Id : _DataId; } set { SetValue(ref _DataId, value); } }
+
+        private ReplyData _Data;
+        /// <summary>Loaded by DataId on first use.</summary>
+        public virtual ReplyData Data
+        {
+            get
+            {
+                if (_Data == null && _DataId.HasValue && _DataId.Value > 0)
+                    _Data = ReplyData.Repository.GetById(_DataId.Value);
+                return _Data;
+            }
+            set { _Data = value; DataId = value == null ? (long?)null : value.Id; }
+        }
+        private EntityList<Lot> _Lots;
+        public virtual EntityList<Lot> Lots
+        {
+            get { return Children(ref _Lots, () => Lot.Repository.GetByRelation("ProcedureReply", Id)); }
+            set { _Lots = value; }
+        }
+        private EntityList<ReplyEnvelope> _ReplyEnvelopes;
+        public virtual EntityList<ReplyEnvelope> ReplyEnvelopes
+        {
+            get { return Children(ref _ReplyEnvelopes, () => ReplyEnvelope.Repository.GetByRelation("ProcedureReply", Id)); }
+            set { _ReplyEnvelopes = value; }
+        }
+        private string _Name;
+        public virtual string Name { get { return _Name; } set { SetValue(ref _Name, value); } }
     }
 }

@@ -118,5 +118,115 @@ namespace AlneDex.Entities.Marketplace.Tendering
             }
             set { _Invitation = value; InvitationId = value == null ? (long?)null : value.Id; }
         }
+
+        private long? _FinancialSettingsId;
+        public virtual long? FinancialSettingsId { get { return _FinancialSettings != null ? _FinancialSettings.Id : _FinancialSettingsId; } set { SetValue(ref _FinancialSettingsId, value); } }
+
+        private FinancialSettings _FinancialSettings;
+        /// <summary>Loaded by FinancialSettingsId on first use.</summary>
+        public virtual FinancialSettings FinancialSettings
+        {
+            get
+            {
+                if (_FinancialSettings == null && _FinancialSettingsId.HasValue && _FinancialSettingsId.Value > 0)
+                    _FinancialSettings = FinancialSettings.Repository.GetById(_FinancialSettingsId.Value);
+                return _FinancialSettings;
+            }
+            set { _FinancialSettings = value; FinancialSettingsId = value == null ? (long?)null : value.Id; }
+        }
+        private EntityList<Lot> _Lots;
+        public virtual EntityList<Lot> Lots
+        {
+            get { return Children(ref _Lots, () => Lot.Repository.GetByRelation("ProcedureRequest", Id)); }
+            set { _Lots = value; }
+        }
+        private long? _EvaluationId;
+        public virtual long? EvaluationId { get { return _Evaluation != null ? _Evaluation.Id : _EvaluationId; } set { SetValue(ref _EvaluationId, value); } }
+
+        private EvaluationConfig _Evaluation;
+        /// <summary>Loaded by EvaluationId on first use.</summary>
+        public virtual EvaluationConfig Evaluation
+        {
+            get
+            {
+                if (_Evaluation == null && _EvaluationId.HasValue && _EvaluationId.Value > 0)
+                    _Evaluation = EvaluationConfig.Repository.GetById(_EvaluationId.Value);
+                return _Evaluation;
+            }
+            set { _Evaluation = value; EvaluationId = value == null ? (long?)null : value.Id; }
+        }
+        private long? _ContractDocumentListId;
+        public virtual long? ContractDocumentListId { get { return _ContractDocumentList != null ? _ContractDocumentList.Id : _ContractDocumentListId; } set { SetValue(ref _ContractDocumentListId, value); } }
+
+        private ContractDocList _ContractDocumentList;
+        /// <summary>Loaded by ContractDocumentListId on first use.</summary>
+        public virtual ContractDocList ContractDocumentList
+        {
+            get
+            {
+                if (_ContractDocumentList == null && _ContractDocumentListId.HasValue && _ContractDocumentListId.Value > 0)
+                    _ContractDocumentList = ContractDocList.Repository.GetById(_ContractDocumentListId.Value);
+                return _ContractDocumentList;
+            }
+            set { _ContractDocumentList = value; ContractDocumentListId = value == null ? (long?)null : value.Id; }
+        }
+        private long? _DataId;
+        public virtual long? DataId { get { return _Data != null ? _Data.Id : _DataId; } set { SetValue(ref _DataId, value); } }
+
+        private RequestData _Data;
+        /// <summary>Loaded by DataId on first use.</summary>
+        public virtual RequestData Data
+        {
+            get
+            {
+                if (_Data == null && _DataId.HasValue && _DataId.Value > 0)
+                    _Data = RequestData.Repository.GetById(_DataId.Value);
+                return _Data;
+            }
+            set { _Data = value; DataId = value == null ? (long?)null : value.Id; }
+        }
+        private EntityList<RequestAttestation> _RequestAttestationDocs;
+        public virtual EntityList<RequestAttestation> RequestAttestationDocs
+        {
+            get { return Children(ref _RequestAttestationDocs, () => RequestAttestation.Repository.GetByRelation("ProcedureRequest", Id)); }
+            set { _RequestAttestationDocs = value; }
+        }
+        private long? _SIIFIntegrationId;
+        public virtual long? SIIFIntegrationId { get { return _SIIFIntegration != null ? _SIIFIntegration.Id : _SIIFIntegrationId; } set { SetValue(ref _SIIFIntegrationId, value); } }
+
+        private AlneDex.Entities.Marketplace.ExternalIntegration.SIIFIntegration _SIIFIntegration;
+        /// <summary>Loaded by SIIFIntegrationId on first use.</summary>
+        public virtual AlneDex.Entities.Marketplace.ExternalIntegration.SIIFIntegration SIIFIntegration
+        {
+            get
+            {
+                if (_SIIFIntegration == null && _SIIFIntegrationId.HasValue && _SIIFIntegrationId.Value > 0)
+                    _SIIFIntegration = AlneDex.Entities.Marketplace.ExternalIntegration.SIIFIntegration.Repository.GetById(_SIIFIntegrationId.Value);
+                return _SIIFIntegration;
+            }
+            set { _SIIFIntegration = value; SIIFIntegrationId = value == null ? (long?)null : value.Id; }
+        }
+        private EntityList<ProcedureBiddersRepliesListToPublish> _BiddersRepliesList;
+        public virtual EntityList<ProcedureBiddersRepliesListToPublish> BiddersRepliesList
+        {
+            get { return Children(ref _BiddersRepliesList, () => ProcedureBiddersRepliesListToPublish.Repository.GetByRelation("ProcedureRequest", Id)); }
+            set { _BiddersRepliesList = value; }
+        }
+        private EntityList<ProcedureRequestEnvelope> _EnvelopesConfiguration;
+        public virtual EntityList<ProcedureRequestEnvelope> EnvelopesConfiguration
+        {
+            get { return Children(ref _EnvelopesConfiguration, () => ProcedureRequestEnvelope.Repository.GetByRelation("ProcedureRequest", Id)); }
+            set { _EnvelopesConfiguration = value; }
+        }
+        private int? _ContractNoticeVersion;
+        public virtual int? ContractNoticeVersion { get { return _ContractNoticeVersion; } set { SetValue(ref _ContractNoticeVersion, value); } }
+        private short? _TotalsDecimalPlaces;
+        public virtual short? TotalsDecimalPlaces { get { return _TotalsDecimalPlaces; } set { SetValue(ref _TotalsDecimalPlaces, value); } }
+        private bool? _AllowAuction;
+        public virtual bool? AllowAuction { get { return _AllowAuction; } set { SetValue(ref _AllowAuction, value); } }
+        private decimal? _BasePrice;
+        public virtual decimal? BasePrice { get { return _BasePrice; } set { SetValue(ref _BasePrice, value); } }
+        private bool? _DefineLots;
+        public virtual bool? DefineLots { get { return _DefineLots; } set { SetValue(ref _DefineLots, value); } }
     }
 }

@@ -52,5 +52,21 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private bool? _ManualCreation;
         public virtual bool? ManualCreation { get { return _ManualCreation; } set { SetValue(ref _ManualCreation, value); } }
+
+        private long? _FinancialSettingsId;
+        public virtual long? FinancialSettingsId { get { return _FinancialSettings != null ? _FinancialSettings.Id : _FinancialSettingsId; } set { SetValue(ref _FinancialSettingsId, value); } }
+
+        private FinancialSettings _FinancialSettings;
+        /// <summary>Loaded by FinancialSettingsId on first use.</summary>
+        public virtual FinancialSettings FinancialSettings
+        {
+            get
+            {
+                if (_FinancialSettings == null && _FinancialSettingsId.HasValue && _FinancialSettingsId.Value > 0)
+                    _FinancialSettings = FinancialSettings.Repository.GetById(_FinancialSettingsId.Value);
+                return _FinancialSettings;
+            }
+            set { _FinancialSettings = value; FinancialSettingsId = value == null ? (long?)null : value.Id; }
+        }
     }
 }

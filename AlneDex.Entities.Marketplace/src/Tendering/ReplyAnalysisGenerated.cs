@@ -44,5 +44,29 @@ namespace AlneDex.Entities.Marketplace.Tendering
         {
             get { return OriginatorPartyCompanyCode == null ? null : new ReplyAnalysisParty { CompanyCode = OriginatorPartyCompanyCode }; }
         }
+
+        private long? _DataId;
+        public virtual long? DataId { get { return _Data != null ? _Data.Id : _DataId; } set { SetValue(ref _DataId, value); } }
+
+        private ReplyData _Data;
+        /// <summary>Loaded by DataId on first use.</summary>
+        public virtual ReplyData Data
+        {
+            get
+            {
+                if (_Data == null && _DataId.HasValue && _DataId.Value > 0)
+                    _Data = ReplyData.Repository.GetById(_DataId.Value);
+                return _Data;
+            }
+            set { _Data = value; DataId = value == null ? (long?)null : value.Id; }
+        }
+        private EntityList<Lot> _Lots;
+        public virtual EntityList<Lot> Lots
+        {
+            get { return Children(ref _Lots, () => Lot.Repository.GetByRelation("ReplyAnalysis", Id)); }
+            set { _Lots = value; }
+        }
+        private string _ReplyUniqueIdentifier;
+        public virtual string ReplyUniqueIdentifier { get { return _ReplyUniqueIdentifier; } set { SetValue(ref _ReplyUniqueIdentifier, value); } }
     }
 }

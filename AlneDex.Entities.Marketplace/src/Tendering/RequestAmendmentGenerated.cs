@@ -52,5 +52,33 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         /// <summary>The request the amendment changes; set by the caller that loads it.</summary>
         public virtual ProcedureRequest ProcedureRequest { get; set; }
+
+        private long? _FinancialSettingsId;
+        public virtual long? FinancialSettingsId { get { return _FinancialSettings != null ? _FinancialSettings.Id : _FinancialSettingsId; } set { SetValue(ref _FinancialSettingsId, value); } }
+
+        private FinancialSettings _FinancialSettings;
+        /// <summary>Loaded by FinancialSettingsId on first use.</summary>
+        public virtual FinancialSettings FinancialSettings
+        {
+            get
+            {
+                if (_FinancialSettings == null && _FinancialSettingsId.HasValue && _FinancialSettingsId.Value > 0)
+                    _FinancialSettings = FinancialSettings.Repository.GetById(_FinancialSettingsId.Value);
+                return _FinancialSettings;
+            }
+            set { _FinancialSettings = value; FinancialSettingsId = value == null ? (long?)null : value.Id; }
+        }
+        private EntityList<RequestAmendmentDetail> _Details;
+        public virtual EntityList<RequestAmendmentDetail> Details
+        {
+            get { return Children(ref _Details, () => RequestAmendmentDetail.Repository.GetByRelation("RequestAmendment", Id)); }
+            set { _Details = value; }
+        }
+        private EntityList<Lot> _Lots;
+        public virtual EntityList<Lot> Lots
+        {
+            get { return Children(ref _Lots, () => Lot.Repository.GetByRelation("RequestAmendment", Id)); }
+            set { _Lots = value; }
+        }
     }
 }

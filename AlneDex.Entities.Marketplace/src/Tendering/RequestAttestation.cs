@@ -1,9 +1,42 @@
+using Fenlalio.CommonLibrary.Entities;
+using AlneDex.Entities.Marketplace;
 using System;
 
 namespace AlneDex.Entities.Marketplace.Tendering
 {
     [Serializable]
-    public class RequestAttestation
+    public class RequestAttestation : MarketplaceEntity<RequestAttestation, RequestAttestationRepository>
     {
+
+        private string _Name;
+        public virtual string Name { get { return _Name; } set { SetValue(ref _Name, value); } }
+        private string _Code;
+        public virtual string Code { get { return _Code; } set { SetValue(ref _Code, value); } }
+        private EntityList<RequestAttestationPeriod> _Periods;
+        public virtual EntityList<RequestAttestationPeriod> Periods
+        {
+            get { return Children(ref _Periods, () => RequestAttestationPeriod.Repository.GetByRelation("RequestAttestation", Id)); }
+            set { _Periods = value; }
+        }
+        private bool? _DeliveredOnAward;
+        public virtual bool? DeliveredOnAward { get { return _DeliveredOnAward; } set { SetValue(ref _DeliveredOnAward, value); } }
+        private bool? _SubmissionAlsoInPaper;
+        public virtual bool? SubmissionAlsoInPaper { get { return _SubmissionAlsoInPaper; } set { SetValue(ref _SubmissionAlsoInPaper, value); } }
+        private int? _OrderNumber;
+        public virtual int? OrderNumber { get { return _OrderNumber; } set { SetValue(ref _OrderNumber, value); } }
+        private string _AdditionalInformation;
+        public virtual string AdditionalInformation { get { return _AdditionalInformation; } set { SetValue(ref _AdditionalInformation, value); } }
+        private bool? _AddedOnContract;
+        public virtual bool? AddedOnContract { get { return _AddedOnContract; } set { SetValue(ref _AddedOnContract, value); } }
+        private bool? _AddedOnContractModification;
+        public virtual bool? AddedOnContractModification { get { return _AddedOnContractModification; } set { SetValue(ref _AddedOnContractModification, value); } }
+        private bool? _Selectable;
+        public virtual bool? Selectable { get { return _Selectable; } set { SetValue(ref _Selectable, value); } }
+        private long? _ProcedureRequestRequestAttestationDocsId;
+        public virtual long? ProcedureRequestRequestAttestationDocsId { get { return _ProcedureRequestRequestAttestationDocsId; } set { SetValue(ref _ProcedureRequestRequestAttestationDocsId, value); } }
+        private long? _ProcurementContractAttestationDocsId;
+        public virtual long? ProcurementContractAttestationDocsId { get { return _ProcurementContractAttestationDocsId; } set { SetValue(ref _ProcurementContractAttestationDocsId, value); } }
+        private long? _ProcurementContractModificationAttestationDocsId;
+        public virtual long? ProcurementContractModificationAttestationDocsId { get { return _ProcurementContractModificationAttestationDocsId; } set { SetValue(ref _ProcurementContractModificationAttestationDocsId, value); } }
     }
 }

@@ -41,5 +41,13 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
         {
             Database.AddInParameter(command, "Id", DbType.Int64, entity.Id);
         }
+
+        /// <summary>The box of that address, or null: [dbo].[MessageBoxGetByAddress] with @Address.</summary>
+        public MessageBox GetMessageBoxByAddress(string address)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Address", DbType.String, address);
+            return GetCustom(parameters, "[dbo].[MessageBoxGetByAddress]", false, false);
+        }
     }
 }

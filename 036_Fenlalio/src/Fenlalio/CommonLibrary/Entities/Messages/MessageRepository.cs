@@ -77,5 +77,15 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
             parameters.AddInParameter("Guid", DbType.Guid, guid);
             return GetCustomList(parameters, "[dbo].[MessageGetMessageByGuid]", false);
         }
+
+        /// <summary>The messages of the box at that address, from StartIdx to EndIdx: [dbo].[GetMessagesByMessageBoxAddress].</summary>
+        public virtual EntityList<GetMessagesByMessageBoxAddressQueryResultSet> GetMessagesByMessageBoxAddress(string address, long startIdx, long endIdx)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Address", DbType.String, address);
+            parameters.AddInParameter("StartIdx", DbType.Int64, startIdx);
+            parameters.AddInParameter("EndIdx", DbType.Int64, endIdx);
+            return GetCustomList<GetMessagesByMessageBoxAddressQueryResultSet>(parameters, "[dbo].[GetMessagesByMessageBoxAddress]", false);
+        }
     }
 }

@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Messages;
 using Fenlalio.CommonLibrary.Helpers;
 
 namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers
@@ -28,6 +31,37 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers
             int colon = address.IndexOf(':');
             string elements = colon < 0 ? string.Empty : address.Substring(colon + 1);
             return elements.Split(MessageHelper.separators, StringSplitOptions.None)[0];
+        }
+
+        /// <summary>
+        /// A process box's address: "MP:" then the market place, the owner (PPI), the document's unique
+        /// identifier and the message types, split by the separators; given only an owner code, the
+        /// company's box "MC:" + code.
+        /// </summary>
+        public static string BuildMessageBoxAddress(string marketPlaceName, string ownerCode, string documentUniqueIdentifier = null, params string[] messageTypes)
+        {
+            if (string.IsNullOrEmpty(documentUniqueIdentifier) && (messageTypes == null || messageTypes.Length == 0))
+            {
+                return "MC:" + ownerCode;
+            }
+            List<string> elements = new List<string> { marketPlaceName, ownerCode, documentUniqueIdentifier };
+            if (messageTypes != null)
+            {
+                elements.AddRange(messageTypes);
+            }
+            return "MP:" + string.Join(MessageHelper.separators[0], elements);
+        }
+
+        /// <summary>The messages of the box at that address, from startIdx to endIdx.</summary>
+        public static CustomList<GetMessagesByMessageBoxAddressQueryResultSet> GetMessagesByMessageBoxAddress(string address, long startIdx = 1, long endIdx = long.MaxValue)
+        {
+            return new CustomList<GetMessagesByMessageBoxAddressQueryResultSet>(MessageGenerated.Repository.GetMessagesByMessageBoxAddress(address, startIdx, endIdx));
+        }
+
+        /// <summary>The box of that address; null when there is none.</summary>
+        public static MessageBox GetMessageBoxFromAddress(string address)
+        {
+            return MessageBoxGenerated.Repository.GetMessageBoxByAddress(address);
         }
     }
 }

@@ -1,0 +1,23 @@
+using Fenlalio.CommonLibrary.Entities;
+using AlneDex.Entities.Marketplace;
+using System;
+
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    /// <summary>One phase of an evaluation configuration, with its items.</summary>
+    [Serializable]
+    public class EvaluationConfigPhase : MarketplaceEntity<EvaluationConfigPhase, EvaluationConfigPhaseRepository>
+    {
+
+        private int? _Order;
+        public virtual int? Order { get { return _Order; } set { SetValue(ref _Order, value); } }
+        private EntityList<EvaluationConfigItem> _Items;
+        public virtual EntityList<EvaluationConfigItem> Items
+        {
+            get { return Children(ref _Items, () => EvaluationConfigItem.Repository.GetByRelation("EvaluationConfigPhase", Id)); }
+            set { _Items = value; }
+        }
+        private long? _EvaluationConfigPhasesId;
+        public virtual long? EvaluationConfigPhasesId { get { return _EvaluationConfigPhasesId; } set { SetValue(ref _EvaluationConfigPhasesId, value); } }
+    }
+}

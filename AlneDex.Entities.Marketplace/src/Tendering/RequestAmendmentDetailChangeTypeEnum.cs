@@ -1,0 +1,41 @@
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    public enum RequestAmendmentDetailChangeTypeEnum
+    {
+        ADD,
+        ADDED,
+        Add,
+        AddItem,
+        AddLine,
+        AddOutline,
+        Added,
+        Addition,
+        BudgetaryPriceListAvailability,
+        CHANGED,
+        Change,
+        ChangeDate,
+        Changed,
+        Configuracao_de_Desempate,
+        ContractDocumentChange,
+        Create,
+        DELETED,
+        Delete,
+        Deleted,
+        Generic,
+        HEADER,
+        Insert,
+        Inserted,
+        Modified,
+        NEW,
+        New,
+        NewLine,
+        REMOVED,
+        Removal,
+        Remove,
+        RemoveItem,
+        Removed,
+        TextChanged,
+        Update,
+        Updated
+    }
+}
