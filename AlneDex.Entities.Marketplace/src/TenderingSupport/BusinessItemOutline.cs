@@ -8,5 +8,36 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
     [Serializable]
     public class BusinessItemOutline : BusinessItemOutlineGenerated
     {
+        /// <summary>The outline's business item as a question (set when the item is converted; not stored).</summary>
+        [NonSerialized]
+        private IQuestion _question;
+        public IQuestion Question { get { return _question; } set { _question = value; } }
+
+        public T GetQuestion<T>() where T : class
+        {
+            return Question as T;
+        }
+
+        /// <summary>The type of the outline's question, or null when no question is set.</summary>
+        public BusinessItemPimTypeEnum? GetQuestionType()
+        {
+            return Question == null ? null : Question.QuestionType;
+        }
+
+        /// <summary>Sets a new identifier (the outline's key in its division).</summary>
+        public void AssignIdentifier()
+        {
+            Identifier = Guid.NewGuid().ToString("N");
+        }
+
+        public bool HasParent()
+        {
+            return !string.IsNullOrEmpty(ParentLine);
+        }
+
+        public bool HasSibling()
+        {
+            return !string.IsNullOrEmpty(SiblingLine);
+        }
     }
 }

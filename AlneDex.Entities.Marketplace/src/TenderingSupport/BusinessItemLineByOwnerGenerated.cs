@@ -1,0 +1,31 @@
+using System;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Marketplace.TenderingSupport
+{
+    [Serializable]
+    public abstract class BusinessItemLineByOwnerGenerated : MarketplaceEntity<BusinessItemLineByOwner, BusinessItemLineByOwnerRepository>
+    {
+        private string _OwnerCode;
+        public virtual string OwnerCode { get { return _OwnerCode; } set { SetValue(ref _OwnerCode, value); } }
+
+        private string _OwnerName;
+        public virtual string OwnerName { get { return _OwnerName; } set { SetValue(ref _OwnerName, value); } }
+
+        private string _SourceUniqueIdentifier;
+        public virtual string SourceUniqueIdentifier { get { return _SourceUniqueIdentifier; } set { SetValue(ref _SourceUniqueIdentifier, value); } }
+
+        private string _SourceClassName;
+        public virtual string SourceClassName { get { return _SourceClassName; } set { SetValue(ref _SourceClassName, value); } }
+
+        private string _ReplyUniqueIdentifier;
+        public virtual string ReplyUniqueIdentifier { get { return _ReplyUniqueIdentifier; } set { SetValue(ref _ReplyUniqueIdentifier, value); } }
+
+        private string _ReplyAnalysisUniqueIdentifier;
+        public virtual string ReplyAnalysisUniqueIdentifier { get { return _ReplyAnalysisUniqueIdentifier; } set { SetValue(ref _ReplyAnalysisUniqueIdentifier, value); } }
+
+        private string _ReplyReference;
+        public virtual string ReplyReference { get { return _ReplyReference; } set { SetValue(ref _ReplyReference, value); } }
+
+    }
+}
