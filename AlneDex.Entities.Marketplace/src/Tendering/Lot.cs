@@ -2,8 +2,11 @@ using System;
 
 namespace AlneDex.Entities.Marketplace.Tendering
 {
+    /// <summary>
+    /// A lot of a procedure: its number, name, value and how far its assessment went.
+    /// </summary>
     [Serializable]
-    public class Lot
+    public class Lot : LotGenerated
     {
     }
 }

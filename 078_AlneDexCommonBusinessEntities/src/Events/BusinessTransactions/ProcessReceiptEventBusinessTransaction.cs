@@ -45,6 +45,24 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
             receipt.CompanyCode = Input.CompanyCode;
             receipt.GeneratedTime = timestamp.Timestamp.GeneratedTime;
             receipt.TimeStampToken = timestamp.Timestamp.TimeStampToken;
+            receipt.ProviderName = providerName;
+            receipt.HashData = Input.Hash;
+            receipt.IsSigned = Input.IsSigned;
+            receipt.Hidden = Input.Hidden;
+            receipt.Scope = Input.Scope;
+            receipt.ProcedureReference = Input.ProcedureReference;
+            receipt.DocumentReference = Input.DocumentReference;
+            receipt.DocumentDescription = Input.DocumentDescription;
+            receipt.CompanyThatExecute = Input.CompanyLegalNameThatExecute;
+            receipt.UserThatExecute = Input.UserNameThatExecute;
+            receipt.BuyerCompany = Input.BuyerCompanyThatExecute;
+            receipt.SupplierPPI = Input.SupplierPPI;
+            receipt.ReceiptSide = Input.MessageSide;
+            if (Input.Documents != null)
+                receipt.Documents.AddRange(Input.Documents);
+            if (Input.Attachements != null)
+                receipt.Attachments.AddRange(Input.Attachements);
+            receipt.NumberOfAttachements = receipt.Attachments.Count;
             if (Input.PersistReceipt)
             {
                 receipt.Persist();

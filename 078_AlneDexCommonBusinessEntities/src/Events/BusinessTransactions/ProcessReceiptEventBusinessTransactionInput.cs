@@ -38,5 +38,33 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 
         /// <summary>Whether the receipt is stored; otherwise the caller stores it.</summary>
         public bool PersistReceipt { get; set; }
+
+        public IsSignedEnum IsSigned { get; set; }
+
+        /// <summary>Whether the receipt is hidden from its owners' lists.</summary>
+        public bool Hidden { get; set; }
+
+        public string UserNameThatExecute { get; set; }
+
+        public string ProcedureReference { get; set; }
+
+        public string BuyerPPI { get; set; }
+
+        public string SupplierPPI { get; set; }
+
+        public string BuyerCompanyThatExecute { get; set; }
+
+        public string BuyerCompanyThatExecuteVAT { get; set; }
+
+        public string EnvelopeLabel { get; set; }
+
+        /// <summary>The side (sender or receiver) the receipt is issued to.</summary>
+        public Fenlalio.CommonLibrary.Entities.Messages.MessageOriginSideEnum MessageSide { get; set; }
+
+        /// <summary>The documents the receipt covers.</summary>
+        public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Documents.Document> Documents { get; set; }
+
+        /// <summary>What the receipt lists beside its documents (companies, tables, messages ...).</summary>
+        public Fenlalio.CommonLibrary.Collections.CustomList<FenlalioReceiptAttachment> Attachements { get; set; }
     }
 }

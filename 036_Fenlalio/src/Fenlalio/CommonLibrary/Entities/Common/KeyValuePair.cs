@@ -8,6 +8,8 @@ namespace Fenlalio.CommonLibrary.Entities.Common
     [Serializable]
     public class KeyValuePair
     {
+        public long Id { get; set; }
+
         public string Key { get; set; }
 
         public string Value { get; set; }

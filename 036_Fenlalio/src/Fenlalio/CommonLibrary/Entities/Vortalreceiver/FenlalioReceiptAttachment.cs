@@ -24,6 +24,21 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 
         public string Name { get; set; }
 
+        public string Description { get; set; }
+
+        public string VAT { get; set; }
+
+        public string ItemReference { get; set; }
+
+        public DateTime? ItemDate { get; set; }
+
+        public bool IsSigned { get; set; }
+
+        public bool IsEncrypted { get; set; }
+
+        /// <summary>The signatures of the attached document.</summary>
+        public EntityList<Documents.Signature> Signatures { get; set; }
+
         public static FenlalioReceiptAttachmentRepository Repository
         {
             get

@@ -67,6 +67,11 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
         /// <summary>The name of the TSA provider that timestamps the receipt.</summary>
         public string ProviderName { get; set; }
 
+        public string SupplierPPI { get; set; }
+
+        /// <summary>The side (sender or receiver) the receipt belongs to.</summary>
+        public Messages.MessageOriginSideEnum ReceiptSide { get; set; }
+
         public EntityList<Document> Documents
         {
             get { return documents ?? (documents = new EntityList<Document>()); }

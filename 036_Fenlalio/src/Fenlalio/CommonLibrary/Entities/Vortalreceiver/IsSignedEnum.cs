@@ -7,6 +7,11 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
     {
         NotSigned = 0,
         Signed = 1,
-        SignatureInProcess = 2
+        SignatureInProcess = 2,
+        Isnotsigned = 0,
+        No = 0,
+        TrueValue = 1,
+        Yes = 1,
+        True = 1
     }
 }

@@ -1,0 +1,14 @@
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    /// <summary>
+    /// Stores and loads the Lot entities by the naming conventions.
+    /// </summary>
+    public class LotRepository : ConventionRepository<Lot>
+    {
+        public LotRepository(string databaseName) : base(databaseName)
+        {
+        }
+    }
+}
