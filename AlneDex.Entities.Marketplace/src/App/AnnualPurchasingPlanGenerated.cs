@@ -44,5 +44,21 @@ namespace AlneDex.Entities.Marketplace.App
 
         private string _MissionVision;
         public virtual string MissionVision { get { return _MissionVision; } set { SetValue(ref _MissionVision, value); } }
+
+        private long? _TeamId;
+        public virtual long? TeamId { get { return _Team != null ? _Team.Id : _TeamId; } set { SetValue(ref _TeamId, value); } }
+
+        private AlneDex.Entities.Marketplace.ProcedureTeams.ProcedureTeam _Team;
+        /// <summary>Loaded by TeamId on first use.</summary>
+        public virtual AlneDex.Entities.Marketplace.ProcedureTeams.ProcedureTeam Team
+        {
+            get
+            {
+                if (_Team == null && _TeamId.HasValue && _TeamId.Value > 0)
+                    _Team = AlneDex.Entities.Marketplace.ProcedureTeams.ProcedureTeam.Repository.GetById(_TeamId.Value);
+                return _Team;
+            }
+            set { _Team = value; TeamId = value == null ? (long?)null : value.Id; }
+        }
     }
 }

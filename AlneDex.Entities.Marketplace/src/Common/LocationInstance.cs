@@ -5,5 +5,8 @@ namespace AlneDex.Entities.Marketplace.Common
     [Serializable]
     public class LocationInstance
     {
+
+        public string LocationUniqueIdentifier { get; set; }
+        public long Id { get; set; }
     }
 }

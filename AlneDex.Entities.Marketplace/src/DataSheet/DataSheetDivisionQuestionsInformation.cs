@@ -1,9 +1,11 @@
+using Fenlalio.CommonLibrary.Entities;
+using AlneDex.Entities.Marketplace;
 using System;
 
 namespace AlneDex.Entities.Marketplace.DataSheet
 {
     [Serializable]
-    public class DataSheetDivisionQuestionsInformation
+    public class DataSheetDivisionQuestionsInformation : MarketplaceEntity<DataSheetDivisionQuestionsInformation, DataSheetDivisionQuestionsInformationRepository>
     {
     }
 }

@@ -1,3 +1,5 @@
+using Fenlalio.CommonLibrary.Entities;
+using AlneDex.Entities.Marketplace;
 using System;
 using System.Collections.Generic;
 
@@ -7,7 +9,7 @@ namespace AlneDex.Entities.Marketplace.DataSheet
     /// A selection of data sheet items (lots, items) of a procedure.
     /// </summary>
     [Serializable]
-    public class DataSheetSelection
+    public class DataSheetSelection : MarketplaceEntity<DataSheetSelection, DataSheetSelectionRepository>
     {
         public List<DataSheetSelectionItem> Items { get; set; }
     }

@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.Entities;
 using System;
 using AlneDex.Entities.Marketplace.DataSheet;
 
@@ -10,5 +11,8 @@ namespace AlneDex.Entities.Marketplace.Eauctions
     public class EAuctionRequestEAuctionData
     {
         public DataSheetSelection DataSheetSelection { get; set; }
+
+        public string Name { get; set; }
+        public EntityList<AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutlineContainer> DataSheetDivisions { get; set; }
     }
 }

@@ -1,9 +1,11 @@
+using Fenlalio.CommonLibrary.Entities;
+using AlneDex.Entities.Marketplace;
 using System;
 
 namespace AlneDex.Entities.Marketplace.ExternalIntegration
 {
     [Serializable]
-    public class BPINItem
+    public class BPINItem : MarketplaceEntity<BPINItem, BPINItemRepository>
     {
     }
 }

@@ -8,5 +8,9 @@ namespace AlneDex.Entities.Marketplace.Office
     [Serializable]
     public class PDocPrintTemplate
     {
+
+        public long Id { get; set; }
+        public string CompanyCode { get; set; }
+        public string Name { get; set; }
     }
 }

@@ -5,5 +5,21 @@ namespace AlneDex.Entities.Marketplace.Operations
     [Serializable]
     public class Operation
     {
+
+        public long Id { get; set; }
+        public string OperationTypeCode { get; set; }
+        public string LocationUniqueIdentifier { get; set; }
+        public string Reference { get; set; }
+        public string OwnerCompanyCode { get; set; }
+        public string Name { get; set; }
+        public bool? IsVisible { get; set; }
+        public string Description { get; set; }
+        public string BuyerCompanyCode { get; set; }
+        public AlneDex.Entities.Marketplace.Common.Contact BuyerContact { get; set; }
+        public bool IsSystemCreated { get; set; }
+        public Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum? ActivationState { get; set; }
+        public AlneDex.Entities.Marketplace.Common.Contact Contact { get; set; }
+        public bool IsSalesOperation { get; set; }
+        public bool IsPurchasesOperation { get; set; }
     }
 }

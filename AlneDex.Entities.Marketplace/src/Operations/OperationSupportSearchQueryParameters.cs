@@ -6,5 +6,7 @@ namespace AlneDex.Entities.Marketplace.Operations
     [Serializable]
     public class OperationSupportSearchQueryParameters : BaseEntity4Search
     {
+
+        public string CompanyCode { get; set; }
     }
 }

@@ -6,5 +6,7 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
     [Serializable]
     public class GetAllSuppliersByRequestQueryResultSet : BaseEntity4Search
     {
+
+        public string CompanyCode { get; set; }
     }
 }

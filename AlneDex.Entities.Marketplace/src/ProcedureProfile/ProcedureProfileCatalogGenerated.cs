@@ -67,5 +67,10 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
                 return _metaModel;
             }
         }
+
+        private string _DefaultLanguage;
+        public virtual string DefaultLanguage { get { return _DefaultLanguage; } set { SetValue(ref _DefaultLanguage, value); } }
+        private string _Name;
+        public virtual string Name { get { return _Name; } set { SetValue(ref _Name, value); } }
     }
 }

@@ -72,5 +72,8 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
             get { return Children(ref _Keys, () => ProcedureProfileInstanceKey.Repository.GetByRelation("ProcedureProfileInstance", Id)); }
             set { _Keys = value; }
         }
+
+        private string _UniqueId;
+        public virtual string UniqueId { get { return _UniqueId; } set { SetValue(ref _UniqueId, value); } }
     }
 }

@@ -14,5 +14,8 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
 
         private KeyTypeEnum _KeyType;
         public virtual KeyTypeEnum KeyType { get { return _KeyType; } set { SetValue(ref _KeyType, value); } }
+
+        private string _PPI;
+        public virtual string PPI { get { return _PPI; } set { SetValue(ref _PPI, value); } }
     }
 }

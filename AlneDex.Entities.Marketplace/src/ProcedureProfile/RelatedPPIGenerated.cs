@@ -16,5 +16,12 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
 
         private RelatedPPIStateEnum? _State;
         public virtual RelatedPPIStateEnum? State { get { return _State; } set { SetValue(ref _State, value); } }
+
+        private string _OwnerCompanyCode;
+        public virtual string OwnerCompanyCode { get { return _OwnerCompanyCode; } set { SetValue(ref _OwnerCompanyCode, value); } }
+        private bool? _ConfirmedInterestInReplying;
+        public virtual bool? ConfirmedInterestInReplying { get { return _ConfirmedInterestInReplying; } set { SetValue(ref _ConfirmedInterestInReplying, value); } }
+        private string _OwnerMarketplaceCode;
+        public virtual string OwnerMarketplaceCode { get { return _OwnerMarketplaceCode; } set { SetValue(ref _OwnerMarketplaceCode, value); } }
     }
 }

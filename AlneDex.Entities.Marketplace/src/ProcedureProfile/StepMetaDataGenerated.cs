@@ -61,5 +61,10 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
 
         /// <summary>Per contract document property, the document types related to it.</summary>
         public EntityList<KeyListValuePair> ContractDocumentRelations { get; set; }
+
+        public string DocUniqueName { get; set; }
+
+        public string ExecutedActionName { get; set; }
+        public string ExecutedOptionName { get; set; }
     }
 }

@@ -1,3 +1,4 @@
+using AlneDex.Entities.Marketplace;
 using System;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
@@ -8,7 +9,7 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
     /// How a property of the document is shown and checked on a step's screen.
     /// </summary>
     [Serializable]
-    public class StepMetaDataRegionProperty
+    public class StepMetaDataRegionProperty : MarketplaceEntity<StepMetaDataRegionProperty, StepMetaDataRegionPropertyRepository>
     {
         /// <summary>The property's path in the document.</summary>
         public string Name { get; set; }

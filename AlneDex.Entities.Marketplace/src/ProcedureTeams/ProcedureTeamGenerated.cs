@@ -37,5 +37,18 @@ namespace AlneDex.Entities.Marketplace.ProcedureTeams
             get { return Children(ref _ApprovalWorkflowHooks, () => ProcedureWorkflowHook.Repository.ByProcedureTeamApprovalWorkflowHooks(Id)); }
             set { _ApprovalWorkflowHooks = value; }
         }
+
+        private string _PPI;
+        public virtual string PPI { get { return _PPI; } set { SetValue(ref _PPI, value); } }
+        private string _OwnerCompany;
+        public virtual string OwnerCompany { get { return _OwnerCompany; } set { SetValue(ref _OwnerCompany, value); } }
+        private Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum? _ActivationState;
+        public virtual Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum? ActivationState { get { return _ActivationState; } set { SetValue(ref _ActivationState, value); } }
+        private bool? _AllControl;
+        public virtual bool? AllControl { get { return _AllControl; } set { SetValue(ref _AllControl, value); } }
+        private bool _IsCreatedManually;
+        public virtual bool IsCreatedManually { get { return _IsCreatedManually; } set { SetValue(ref _IsCreatedManually, value); } }
+        private bool _IsCompanyGroup;
+        public virtual bool IsCompanyGroup { get { return _IsCompanyGroup; } set { SetValue(ref _IsCompanyGroup, value); } }
     }
 }

@@ -10,5 +10,8 @@ namespace AlneDex.Entities.Marketplace.References
 
         private string _Name;
         public virtual string Name { get { return _Name; } set { SetValue(ref _Name, value); } }
+
+        private string _VAT;
+        public virtual string VAT { get { return _VAT; } set { SetValue(ref _VAT, value); } }
     }
 }

@@ -6,5 +6,7 @@ namespace AlneDex.Entities.Marketplace.References
     [Serializable]
     public class CompanyRefSearchQueryQueryParameters : BaseEntity4Search
     {
+
+        public string CompanyCode { get; set; }
     }
 }

@@ -6,5 +6,7 @@ namespace AlneDex.Entities.Marketplace.References
     [Serializable]
     public class CompanyRefSearchQueryQueryResultSet : BaseEntity4Search
     {
+
+        public string Code { get; set; }
     }
 }

@@ -5,5 +5,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
     [Serializable]
     public class AssociatedBuyerDossierPAA
     {
+
+        public long AnnualPurchasingPlanId { get; set; }
     }
 }

@@ -48,5 +48,42 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private string _ProcedureName;
         public virtual string ProcedureName { get { return _ProcedureName; } set { SetValue(ref _ProcedureName, value); } }
+
+        private AlneDex.Entities.Marketplace.ExternalIntegration.SIIFIntegration _SIIFIntegration;
+        public virtual AlneDex.Entities.Marketplace.ExternalIntegration.SIIFIntegration SIIFIntegration { get { return _SIIFIntegration; } set { SetValue(ref _SIIFIntegration, value); } }
+        private string _ProcedureCurrency;
+        public virtual string ProcedureCurrency { get { return _ProcedureCurrency; } set { SetValue(ref _ProcedureCurrency, value); } }
+        private DateTime? _PreliminarReportObjectionsDueDate;
+        public virtual DateTime? PreliminarReportObjectionsDueDate { get { return _PreliminarReportObjectionsDueDate; } set { SetValue(ref _PreliminarReportObjectionsDueDate, value); } }
+        private long? _SubmissionUserId;
+        public virtual long? SubmissionUserId { get { return _SubmissionUserId; } set { SetValue(ref _SubmissionUserId, value); } }
+        private DateTime? _DocumentDateTime;
+        public virtual DateTime? DocumentDateTime { get { return _DocumentDateTime; } set { SetValue(ref _DocumentDateTime, value); } }
+        private Fenlalio.CommonLibrary.Entities.AggregationList _AttachmentsIds;
+        public virtual Fenlalio.CommonLibrary.Entities.AggregationList AttachmentsIds { get { return _AttachmentsIds; } set { SetValue(ref _AttachmentsIds, value); } }
+        private EntityList<AlneDex.Entities.Marketplace.Tendering.AwardQualificationItem> _QualificationItems;
+        public virtual EntityList<AlneDex.Entities.Marketplace.Tendering.AwardQualificationItem> QualificationItems
+        {
+            get { return Children(ref _QualificationItems, () => AlneDex.Entities.Marketplace.Tendering.AwardQualificationItem.Repository.GetByRelation("Award", Id)); }
+            set { _QualificationItems = value; }
+        }
+        private string _ComparativeAnalysisUniqueIdentifier;
+        public virtual string ComparativeAnalysisUniqueIdentifier { get { return _ComparativeAnalysisUniqueIdentifier; } set { SetValue(ref _ComparativeAnalysisUniqueIdentifier, value); } }
+        private DateTime? _ConfirmationDate;
+        public virtual DateTime? ConfirmationDate { get { return _ConfirmationDate; } set { SetValue(ref _ConfirmationDate, value); } }
+        private DateTime? _AwardCreationFaultDate;
+        public virtual DateTime? AwardCreationFaultDate { get { return _AwardCreationFaultDate; } set { SetValue(ref _AwardCreationFaultDate, value); } }
+        private bool _CreatedFromComparativeMap;
+        public virtual bool CreatedFromComparativeMap { get { return _CreatedFromComparativeMap; } set { SetValue(ref _CreatedFromComparativeMap, value); } }
+        private string _EvaluationSheetUniqueIdentifier;
+        public virtual string EvaluationSheetUniqueIdentifier { get { return _EvaluationSheetUniqueIdentifier; } set { SetValue(ref _EvaluationSheetUniqueIdentifier, value); } }
+        private bool _UnderConfirmProcess;
+        public virtual bool UnderConfirmProcess { get { return _UnderConfirmProcess; } set { SetValue(ref _UnderConfirmProcess, value); } }
+        private string _BuyerCatalogUniqueIdentifier;
+        public virtual string BuyerCatalogUniqueIdentifier { get { return _BuyerCatalogUniqueIdentifier; } set { SetValue(ref _BuyerCatalogUniqueIdentifier, value); } }
+        private bool _AllowToEditProcurementContract;
+        public virtual bool AllowToEditProcurementContract { get { return _AllowToEditProcurementContract; } set { SetValue(ref _AllowToEditProcurementContract, value); } }
+        private bool _UnderCreationProcess;
+        public virtual bool UnderCreationProcess { get { return _UnderCreationProcess; } set { SetValue(ref _UnderCreationProcess, value); } }
     }
 }

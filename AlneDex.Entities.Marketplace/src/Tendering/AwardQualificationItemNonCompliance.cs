@@ -1,9 +1,22 @@
+using Fenlalio.CommonLibrary.Entities;
+using AlneDex.Entities.Marketplace;
 using System;
 
 namespace AlneDex.Entities.Marketplace.Tendering
 {
     [Serializable]
-    public class AwardQualificationItemNonCompliance
+    public class AwardQualificationItemNonCompliance : MarketplaceEntity<AwardQualificationItemNonCompliance, AwardQualificationItemNonComplianceRepository>
     {
+
+        private string _UserCode;
+        public virtual string UserCode { get { return _UserCode; } set { SetValue(ref _UserCode, value); } }
+        private int? _Index;
+        public virtual int? Index { get { return _Index; } set { SetValue(ref _Index, value); } }
+        private string _OtherNonCompliance;
+        public virtual string OtherNonCompliance { get { return _OtherNonCompliance; } set { SetValue(ref _OtherNonCompliance, value); } }
+        private string _Notes;
+        public virtual string Notes { get { return _Notes; } set { SetValue(ref _Notes, value); } }
+        private bool _CanBeRemoved;
+        public virtual bool CanBeRemoved { get { return _CanBeRemoved; } set { SetValue(ref _CanBeRemoved, value); } }
     }
 }

@@ -1,9 +1,24 @@
+using Fenlalio.CommonLibrary.Entities;
+using AlneDex.Entities.Marketplace;
 using System;
 
 namespace AlneDex.Entities.Marketplace.Tendering
 {
     [Serializable]
-    public class AwardQualificationItemNote
+    public class AwardQualificationItemNote : MarketplaceEntity<AwardQualificationItemNote, AwardQualificationItemNoteRepository>
     {
+
+        private string _UserCode;
+        public virtual string UserCode { get { return _UserCode; } set { SetValue(ref _UserCode, value); } }
+        private string _RoleName;
+        public virtual string RoleName { get { return _RoleName; } set { SetValue(ref _RoleName, value); } }
+        private int? _Index;
+        public virtual int? Index { get { return _Index; } set { SetValue(ref _Index, value); } }
+        private string _Content;
+        public virtual string Content { get { return _Content; } set { SetValue(ref _Content, value); } }
+        private DateTime? _EffectiveDateTime;
+        public virtual DateTime? EffectiveDateTime { get { return _EffectiveDateTime; } set { SetValue(ref _EffectiveDateTime, value); } }
+        private bool _CanBeRemoved;
+        public virtual bool CanBeRemoved { get { return _CanBeRemoved; } set { SetValue(ref _CanBeRemoved, value); } }
     }
 }

@@ -65,5 +65,34 @@ namespace AlneDex.Entities.Marketplace.Tendering
             }
             set { _Evaluation = value; EvaluationId = value == null ? (long?)null : value.Id; }
         }
+
+        private string _SelectedMainCategory;
+        public virtual string SelectedMainCategory { get { return _SelectedMainCategory; } set { SetValue(ref _SelectedMainCategory, value); } }
+        private Fenlalio.ReferenceData.Entities.Core.CurrencyRefData _DefaultCurrency;
+        public virtual Fenlalio.ReferenceData.Entities.Core.CurrencyRefData DefaultCurrency { get { return _DefaultCurrency; } set { SetValue(ref _DefaultCurrency, value); } }
+        private DateTime? _DocumentDateTime;
+        public virtual DateTime? DocumentDateTime { get { return _DocumentDateTime; } set { SetValue(ref _DocumentDateTime, value); } }
+        private EntityList<AlneDex.Entities.Marketplace.Tendering.CatalogSupplierData> _CatalogSupplierData;
+        public virtual EntityList<AlneDex.Entities.Marketplace.Tendering.CatalogSupplierData> CatalogSupplierData
+        {
+            get { return Children(ref _CatalogSupplierData, () => AlneDex.Entities.Marketplace.Tendering.CatalogSupplierData.Repository.GetByRelation("BuyerCatalog", Id)); }
+            set { _CatalogSupplierData = value; }
+        }
+        private EntityList<AlneDex.Entities.Marketplace.Tendering.QualifiedCntAuth> _QualifiedCntAuth;
+        public virtual EntityList<AlneDex.Entities.Marketplace.Tendering.QualifiedCntAuth> QualifiedCntAuth
+        {
+            get { return Children(ref _QualifiedCntAuth, () => AlneDex.Entities.Marketplace.Tendering.QualifiedCntAuth.Repository.GetByRelation("BuyerCatalog", Id)); }
+            set { _QualifiedCntAuth = value; }
+        }
+        private AlneDex.Entities.Marketplace.Tendering.BuyerCatalogBaseStateEnum? _BaseState;
+        public virtual AlneDex.Entities.Marketplace.Tendering.BuyerCatalogBaseStateEnum? BaseState { get { return _BaseState; } set { SetValue(ref _BaseState, value); } }
+        private AlneDex.Entities.Marketplace.Tendering.BuyerCatalogTypeEnum? _CatalogType;
+        public virtual AlneDex.Entities.Marketplace.Tendering.BuyerCatalogTypeEnum? CatalogType { get { return _CatalogType; } set { SetValue(ref _CatalogType, value); } }
+        private AlneDex.Entities.Marketplace.Tendering.BuyerCatalogCreationTypeEnum? _CreationType;
+        public virtual AlneDex.Entities.Marketplace.Tendering.BuyerCatalogCreationTypeEnum? CreationType { get { return _CreationType; } set { SetValue(ref _CreationType, value); } }
+        private bool _HasLimitedQuantities;
+        public virtual bool HasLimitedQuantities { get { return _HasLimitedQuantities; } set { SetValue(ref _HasLimitedQuantities, value); } }
+        private Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum? _ActivationState;
+        public virtual Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum? ActivationState { get { return _ActivationState; } set { SetValue(ref _ActivationState, value); } }
     }
 }

@@ -85,5 +85,88 @@ namespace AlneDex.Entities.Marketplace.Tendering
         }
 
         public virtual bool ManagingAuthorityFilled { get { return ManagingAuthorityId.HasValue; } }
+
+        private long? _TeamId;
+        public virtual long? TeamId { get { return _Team != null ? _Team.Id : _TeamId; } set { SetValue(ref _TeamId, value); } }
+
+        private AlneDex.Entities.Marketplace.ProcedureTeams.ProcedureTeam _Team;
+        /// <summary>Loaded by TeamId on first use.</summary>
+        public virtual AlneDex.Entities.Marketplace.ProcedureTeams.ProcedureTeam Team
+        {
+            get
+            {
+                if (_Team == null && _TeamId.HasValue && _TeamId.Value > 0)
+                    _Team = AlneDex.Entities.Marketplace.ProcedureTeams.ProcedureTeam.Repository.GetById(_TeamId.Value);
+                return _Team;
+            }
+            set { _Team = value; TeamId = value == null ? (long?)null : value.Id; }
+        }
+        private string _ContractLocationUniqueIdentifier;
+        public virtual string ContractLocationUniqueIdentifier { get { return _ContractLocationUniqueIdentifier; } set { SetValue(ref _ContractLocationUniqueIdentifier, value); } }
+        private string _TypeOfContractCode;
+        public virtual string TypeOfContractCode { get { return _TypeOfContractCode; } set { SetValue(ref _TypeOfContractCode, value); } }
+        private bool? _SameAddressOfOperation;
+        public virtual bool? SameAddressOfOperation { get { return _SameAddressOfOperation; } set { SetValue(ref _SameAddressOfOperation, value); } }
+        private Fenlalio.ReferenceData.Entities.Core.CurrencyRefData _ProcedureCurrency;
+        public virtual Fenlalio.ReferenceData.Entities.Core.CurrencyRefData ProcedureCurrency { get { return _ProcedureCurrency; } set { SetValue(ref _ProcedureCurrency, value); } }
+        private string _JustificationTypeOfContractCode;
+        public virtual string JustificationTypeOfContractCode { get { return _JustificationTypeOfContractCode; } set { SetValue(ref _JustificationTypeOfContractCode, value); } }
+        private string _ProcedureCurrencyCode;
+        public virtual string ProcedureCurrencyCode { get { return _ProcedureCurrencyCode; } set { SetValue(ref _ProcedureCurrencyCode, value); } }
+        private string _ProcedureCountryCode;
+        public virtual string ProcedureCountryCode { get { return _ProcedureCountryCode; } set { SetValue(ref _ProcedureCountryCode, value); } }
+        private string _SubProcedureTypeCode;
+        public virtual string SubProcedureTypeCode { get { return _SubProcedureTypeCode; } set { SetValue(ref _SubProcedureTypeCode, value); } }
+        private DateTime? _ContractEndDate;
+        public virtual DateTime? ContractEndDate { get { return _ContractEndDate; } set { SetValue(ref _ContractEndDate, value); } }
+        private string _ProcedureCountryVersion;
+        public virtual string ProcedureCountryVersion { get { return _ProcedureCountryVersion; } set { SetValue(ref _ProcedureCountryVersion, value); } }
+        private string _ProcedureCountryNorm;
+        public virtual string ProcedureCountryNorm { get { return _ProcedureCountryNorm; } set { SetValue(ref _ProcedureCountryNorm, value); } }
+        private string _SubTypeOfContractCode;
+        public virtual string SubTypeOfContractCode { get { return _SubTypeOfContractCode; } set { SetValue(ref _SubTypeOfContractCode, value); } }
+        private string _PublishedByUserCode;
+        public virtual string PublishedByUserCode { get { return _PublishedByUserCode; } set { SetValue(ref _PublishedByUserCode, value); } }
+        private string _AwardedCompanyCode;
+        public virtual string AwardedCompanyCode { get { return _AwardedCompanyCode; } set { SetValue(ref _AwardedCompanyCode, value); } }
+        private bool? _OnlyPublicity;
+        public virtual bool? OnlyPublicity { get { return _OnlyPublicity; } set { SetValue(ref _OnlyPublicity, value); } }
+        private decimal? _BasePrice;
+        public virtual decimal? BasePrice { get { return _BasePrice; } set { SetValue(ref _BasePrice, value); } }
+        private string _AwardedCompanyName;
+        public virtual string AwardedCompanyName { get { return _AwardedCompanyName; } set { SetValue(ref _AwardedCompanyName, value); } }
+        private bool? _AcquisitionFromAnnualPurchasingPlan;
+        public virtual bool? AcquisitionFromAnnualPurchasingPlan { get { return _AcquisitionFromAnnualPurchasingPlan; } set { SetValue(ref _AcquisitionFromAnnualPurchasingPlan, value); } }
+        private string _CopiedFrom;
+        public virtual string CopiedFrom { get { return _CopiedFrom; } set { SetValue(ref _CopiedFrom, value); } }
+        private string _LegalFrameworkCode;
+        public virtual string LegalFrameworkCode { get { return _LegalFrameworkCode; } set { SetValue(ref _LegalFrameworkCode, value); } }
+        private EntityList<AlneDex.Entities.Marketplace.Tendering.InternalComments> _UserInternalComments;
+        public virtual EntityList<AlneDex.Entities.Marketplace.Tendering.InternalComments> UserInternalComments
+        {
+            get { return Children(ref _UserInternalComments, () => AlneDex.Entities.Marketplace.Tendering.InternalComments.Repository.GetByRelation("BuyerDossier", Id)); }
+            set { _UserInternalComments = value; }
+        }
+        private bool _IsRelatedToBuyerDossier;
+        public virtual bool IsRelatedToBuyerDossier { get { return _IsRelatedToBuyerDossier; } set { SetValue(ref _IsRelatedToBuyerDossier, value); } }
+        private bool? _IsEstimatedValueExact;
+        public virtual bool? IsEstimatedValueExact { get { return _IsEstimatedValueExact; } set { SetValue(ref _IsEstimatedValueExact, value); } }
+        private bool? _ContractingAuthorityIsTheManagingAuthority;
+        public virtual bool? ContractingAuthorityIsTheManagingAuthority { get { return _ContractingAuthorityIsTheManagingAuthority; } set { SetValue(ref _ContractingAuthorityIsTheManagingAuthority, value); } }
+        private long? _MainSiteContactId;
+        public virtual long? MainSiteContactId { get { return _MainSiteContact != null ? _MainSiteContact.Id : _MainSiteContactId; } set { SetValue(ref _MainSiteContactId, value); } }
+
+        private AlneDex.Entities.Marketplace.Common.Contact _MainSiteContact;
+        /// <summary>Loaded by MainSiteContactId on first use.</summary>
+        public virtual AlneDex.Entities.Marketplace.Common.Contact MainSiteContact
+        {
+            get
+            {
+                if (_MainSiteContact == null && _MainSiteContactId.HasValue && _MainSiteContactId.Value > 0)
+                    _MainSiteContact = AlneDex.Entities.Marketplace.Common.Contact.Repository.GetById(_MainSiteContactId.Value);
+                return _MainSiteContact;
+            }
+            set { _MainSiteContact = value; MainSiteContactId = value == null ? (long?)null : value.Id; }
+        }
     }
 }

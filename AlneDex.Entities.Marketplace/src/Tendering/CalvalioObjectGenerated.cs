@@ -19,5 +19,10 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private long? _InvitationConfigCategoriesSelectionId;
         public virtual long? InvitationConfigCategoriesSelectionId { get { return _InvitationConfigCategoriesSelectionId; } set { SetValue(ref _InvitationConfigCategoriesSelectionId, value); } }
+
+        private string _ClassificationCALVALIODefaultCategoryCode;
+        public virtual string ClassificationCALVALIODefaultCategoryCode { get { return _ClassificationCALVALIODefaultCategoryCode; } set { SetValue(ref _ClassificationCALVALIODefaultCategoryCode, value); } }
+        private bool _IsFromBuyerDossier;
+        public virtual bool IsFromBuyerDossier { get { return _IsFromBuyerDossier; } set { SetValue(ref _IsFromBuyerDossier, value); } }
     }
 }

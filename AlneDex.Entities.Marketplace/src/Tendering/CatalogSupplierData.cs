@@ -23,5 +23,29 @@ namespace AlneDex.Entities.Marketplace.Tendering
             }
             set { _SupplierReplyData = value; SupplierReplyDataId = value == null ? (long?)null : value.Id; }
         }
+
+        private long? _SupplierPartyId;
+        public virtual long? SupplierPartyId { get { return _SupplierParty != null ? _SupplierParty.Id : _SupplierPartyId; } set { SetValue(ref _SupplierPartyId, value); } }
+
+        private AlneDex.Entities.Marketplace.Tendering.Party _SupplierParty;
+        /// <summary>Loaded by SupplierPartyId on first use.</summary>
+        public virtual AlneDex.Entities.Marketplace.Tendering.Party SupplierParty
+        {
+            get
+            {
+                if (_SupplierParty == null && _SupplierPartyId.HasValue && _SupplierPartyId.Value > 0)
+                    _SupplierParty = AlneDex.Entities.Marketplace.Tendering.Party.Repository.GetById(_SupplierPartyId.Value);
+                return _SupplierParty;
+            }
+            set { _SupplierParty = value; SupplierPartyId = value == null ? (long?)null : value.Id; }
+        }
+        private string _CompanyCode;
+        public virtual string CompanyCode { get { return _CompanyCode; } set { SetValue(ref _CompanyCode, value); } }
+        private EntityList<AlneDex.Entities.Marketplace.Tendering.Lot> _LotsDataSource;
+        public virtual EntityList<AlneDex.Entities.Marketplace.Tendering.Lot> LotsDataSource
+        {
+            get { return Children(ref _LotsDataSource, () => AlneDex.Entities.Marketplace.Tendering.Lot.Repository.GetByRelation("CatalogSupplierData", Id)); }
+            set { _LotsDataSource = value; }
+        }
     }
 }

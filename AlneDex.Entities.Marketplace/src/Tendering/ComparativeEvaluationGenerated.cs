@@ -35,5 +35,14 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private string _RequestUniqueIdentifier;
         public virtual string RequestUniqueIdentifier { get { return _RequestUniqueIdentifier; } set { SetValue(ref _RequestUniqueIdentifier, value); } }
+
+        private string _DivisionIdentifier;
+        public virtual string DivisionIdentifier { get { return _DivisionIdentifier; } set { SetValue(ref _DivisionIdentifier, value); } }
+        private string _BuyerDossierUniqueIdentifier;
+        public virtual string BuyerDossierUniqueIdentifier { get { return _BuyerDossierUniqueIdentifier; } set { SetValue(ref _BuyerDossierUniqueIdentifier, value); } }
+        private bool _UsesPreviousEvaluation;
+        public virtual bool UsesPreviousEvaluation { get { return _UsesPreviousEvaluation; } set { SetValue(ref _UsesPreviousEvaluation, value); } }
+        private bool _SelectedToAward;
+        public virtual bool SelectedToAward { get { return _SelectedToAward; } set { SetValue(ref _SelectedToAward, value); } }
     }
 }

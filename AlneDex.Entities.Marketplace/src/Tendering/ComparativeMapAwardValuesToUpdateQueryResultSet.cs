@@ -6,5 +6,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
     [Serializable]
     public class ComparativeMapAwardValuesToUpdateQueryResultSet : BaseEntity4Search
     {
+
+        public string LineIdentifier { get; set; }
     }
 }

@@ -14,5 +14,26 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private string _DocumentFileId;
         /// <summary>The id of the document's file in the archive.</summary>
         public virtual string DocumentFileId { get { return _DocumentFileId; } set { SetValue(ref _DocumentFileId, value); } }
+
+        private bool _IsPublic;
+        public virtual bool IsPublic { get { return _IsPublic; } set { SetValue(ref _IsPublic, value); } }
+        private bool? _AddedOnAmendment;
+        public virtual bool? AddedOnAmendment { get { return _AddedOnAmendment; } set { SetValue(ref _AddedOnAmendment, value); } }
+        private long? _OriginalDocumentId;
+        public virtual long? OriginalDocumentId { get { return _OriginalDocumentId; } set { SetValue(ref _OriginalDocumentId, value); } }
+        private long? _DocumentId;
+        public virtual long? DocumentId { get { return _DocumentId; } set { SetValue(ref _DocumentId, value); } }
+        private string _DocumentDescription;
+        public virtual string DocumentDescription { get { return _DocumentDescription; } set { SetValue(ref _DocumentDescription, value); } }
+        private bool? _ChangedOnAmendment;
+        public virtual bool? ChangedOnAmendment { get { return _ChangedOnAmendment; } set { SetValue(ref _ChangedOnAmendment, value); } }
+        private string _DocClassificationUI;
+        public virtual string DocClassificationUI { get { return _DocClassificationUI; } set { SetValue(ref _DocClassificationUI, value); } }
+        private bool _IsPaid;
+        public virtual bool IsPaid { get { return _IsPaid; } set { SetValue(ref _IsPaid, value); } }
+        private bool _AddedOnBuyerCatalog;
+        public virtual bool AddedOnBuyerCatalog { get { return _AddedOnBuyerCatalog; } set { SetValue(ref _AddedOnBuyerCatalog, value); } }
+        private bool _CancelledOnAmendment;
+        public virtual bool CancelledOnAmendment { get { return _CancelledOnAmendment; } set { SetValue(ref _CancelledOnAmendment, value); } }
     }
 }

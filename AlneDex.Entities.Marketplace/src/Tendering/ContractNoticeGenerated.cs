@@ -18,5 +18,12 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private DateTime? _RequestOnlinePublishingDate;
         public virtual DateTime? RequestOnlinePublishingDate { get { return _RequestOnlinePublishingDate; } set { SetValue(ref _RequestOnlinePublishingDate, value); } }
+
+        private Fenlalio.CommonLibrary.Entities.Common.ContractNoticeStateEnum? _ContractNoticeState;
+        public virtual Fenlalio.CommonLibrary.Entities.Common.ContractNoticeStateEnum? ContractNoticeState { get { return _ContractNoticeState; } set { SetValue(ref _ContractNoticeState, value); } }
+        private string _RequestReference;
+        public virtual string RequestReference { get { return _RequestReference; } set { SetValue(ref _RequestReference, value); } }
+        private string _Market;
+        public virtual string Market { get { return _Market; } set { SetValue(ref _Market, value); } }
     }
 }

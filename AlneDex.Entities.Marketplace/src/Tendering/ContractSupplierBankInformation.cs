@@ -5,5 +5,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
     [Serializable]
     public class ContractSupplierBankInformation
     {
+
+        public string BankName { get; set; }
+        public string CompanyCode { get; set; }
     }
 }

@@ -5,5 +5,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
     [Serializable]
     public class DossierMigrationOption
     {
+
+        public string DocUniqueName { get; set; }
     }
 }

@@ -28,5 +28,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual long? RequestAmendmentEvaluationId { get { return _RequestAmendmentEvaluationId; } set { SetValue(ref _RequestAmendmentEvaluationId, value); } }
         private long? _BuyerCatalogEvaluationId;
         public virtual long? BuyerCatalogEvaluationId { get { return _BuyerCatalogEvaluationId; } set { SetValue(ref _BuyerCatalogEvaluationId, value); } }
+
+        private AlneDex.Entities.Marketplace.Tendering.EvaluationConfigMethodEnum? _EvaluationMethod;
+        public virtual AlneDex.Entities.Marketplace.Tendering.EvaluationConfigMethodEnum? EvaluationMethod { get { return _EvaluationMethod; } set { SetValue(ref _EvaluationMethod, value); } }
     }
 }

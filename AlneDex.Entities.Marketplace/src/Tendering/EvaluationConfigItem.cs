@@ -29,5 +29,24 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual string DivisionIdentifier { get { return _DivisionIdentifier; } set { SetValue(ref _DivisionIdentifier, value); } }
         private bool? _DefineTieBreakingRules;
         public virtual bool? DefineTieBreakingRules { get { return _DefineTieBreakingRules; } set { SetValue(ref _DefineTieBreakingRules, value); } }
+
+        private EntityList<AlneDex.Entities.Marketplace.TenderingSupport.TieBreakingRule> _TieBreakingRules;
+        public virtual EntityList<AlneDex.Entities.Marketplace.TenderingSupport.TieBreakingRule> TieBreakingRules
+        {
+            get { return Children(ref _TieBreakingRules, () => AlneDex.Entities.Marketplace.TenderingSupport.TieBreakingRule.Repository.GetByRelation("EvaluationConfigItem", Id)); }
+            set { _TieBreakingRules = value; }
+        }
+        private EntityList<AlneDex.Entities.Marketplace.TenderingSupport.MathFunctionVariable> _Variables;
+        public virtual EntityList<AlneDex.Entities.Marketplace.TenderingSupport.MathFunctionVariable> Variables
+        {
+            get { return Children(ref _Variables, () => AlneDex.Entities.Marketplace.TenderingSupport.MathFunctionVariable.Repository.GetByRelation("EvaluationConfigItem", Id)); }
+            set { _Variables = value; }
+        }
+        private EntityList<AlneDex.Entities.Marketplace.TenderingSupport.RelativeEvaluationScale> _Scales;
+        public virtual EntityList<AlneDex.Entities.Marketplace.TenderingSupport.RelativeEvaluationScale> Scales
+        {
+            get { return Children(ref _Scales, () => AlneDex.Entities.Marketplace.TenderingSupport.RelativeEvaluationScale.Repository.GetByRelation("EvaluationConfigItem", Id)); }
+            set { _Scales = value; }
+        }
     }
 }

@@ -5,5 +5,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
     [Serializable]
     public class EvaluationConfigItemByPhaseHelper
     {
+
+        public long Id { get; set; }
     }
 }

@@ -19,5 +19,10 @@ namespace AlneDex.Entities.Marketplace.Tendering
         }
         private long? _EvaluationConfigPhasesId;
         public virtual long? EvaluationConfigPhasesId { get { return _EvaluationConfigPhasesId; } set { SetValue(ref _EvaluationConfigPhasesId, value); } }
+
+        private bool _EvaluateLotsSeparately;
+        public virtual bool EvaluateLotsSeparately { get { return _EvaluateLotsSeparately; } set { SetValue(ref _EvaluateLotsSeparately, value); } }
+        private bool _EvaluateSpecificDivision;
+        public virtual bool EvaluateSpecificDivision { get { return _EvaluateSpecificDivision; } set { SetValue(ref _EvaluateSpecificDivision, value); } }
     }
 }

@@ -35,5 +35,16 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private string _RequestUniqueIdentifier;
         public virtual string RequestUniqueIdentifier { get { return _RequestUniqueIdentifier; } set { SetValue(ref _RequestUniqueIdentifier, value); } }
+
+        private string _BuyerDossierUniqueIdentifier;
+        public virtual string BuyerDossierUniqueIdentifier { get { return _BuyerDossierUniqueIdentifier; } set { SetValue(ref _BuyerDossierUniqueIdentifier, value); } }
+        private string _UniqueName;
+        public virtual string UniqueName { get { return _UniqueName; } set { SetValue(ref _UniqueName, value); } }
+        private EntityList<AlneDex.Entities.Marketplace.Tendering.EvaluationSheetItem> _Items;
+        public virtual EntityList<AlneDex.Entities.Marketplace.Tendering.EvaluationSheetItem> Items
+        {
+            get { return Children(ref _Items, () => AlneDex.Entities.Marketplace.Tendering.EvaluationSheetItem.Repository.GetByRelation("EvaluationSheet", Id)); }
+            set { _Items = value; }
+        }
     }
 }

@@ -23,5 +23,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
             if (!dr.IsDBNull(dr.GetOrdinal("BaseState"))) BaseState = (AwardStateEnum)GetInt32(dr, "BaseState");
             if (!dr.IsDBNull(dr.GetOrdinal("State"))) State = GetString(dr, "State");
         }
+
+        public string ProfileDocUniqueName { get; set; }
+        public string StateLabel { get; set; }
     }
 }

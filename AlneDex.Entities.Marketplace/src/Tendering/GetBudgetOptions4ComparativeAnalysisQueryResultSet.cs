@@ -6,5 +6,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
     [Serializable]
     public class GetBudgetOptions4ComparativeAnalysisQueryResultSet : BaseEntity4Search
     {
+
+        public string UniqueIdentifier { get; set; }
     }
 }

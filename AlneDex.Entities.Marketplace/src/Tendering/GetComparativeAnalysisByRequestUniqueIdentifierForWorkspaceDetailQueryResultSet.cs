@@ -23,5 +23,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
             if (!dr.IsDBNull(dr.GetOrdinal("BaseState"))) BaseState = (ComparativeAnalysisBaseStateEnum)GetInt32(dr, "BaseState");
             if (!dr.IsDBNull(dr.GetOrdinal("State"))) State = GetString(dr, "State");
         }
+
+        public string StateLabel { get; set; }
+        public string ProfileDocUniqueName { get; set; }
     }
 }

@@ -6,5 +6,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
     [Serializable]
     public class GetEvaluationSheetsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSet : BaseEntity4Search
     {
+
+        public string StateLabel { get; set; }
+        public string ProfileDocUniqueName { get; set; }
     }
 }

@@ -6,5 +6,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
     [Serializable]
     public class GetMessagesByBuyerDossierUniqueIdentifierQueryResultSet : BaseEntity4Search
     {
+
+        public long Id { get; set; }
     }
 }

@@ -6,5 +6,9 @@ namespace AlneDex.Entities.Marketplace.Tendering
     [Serializable]
     public class GetMinMaxValuesByComparativeAnalysisQueryResultSet : BaseEntity4Search
     {
+
+        public string Identifier { get; set; }
+        public string SourceUniqueIdentifier { get; set; }
+        public string OwnerCode { get; set; }
     }
 }

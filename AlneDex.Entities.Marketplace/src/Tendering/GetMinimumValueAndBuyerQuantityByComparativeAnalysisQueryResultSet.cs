@@ -6,5 +6,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
     [Serializable]
     public class GetMinimumValueAndBuyerQuantityByComparativeAnalysisQueryResultSet : BaseEntity4Search
     {
+
+        public string Identifier { get; set; }
     }
 }

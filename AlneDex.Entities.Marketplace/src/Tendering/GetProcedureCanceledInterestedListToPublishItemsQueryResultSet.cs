@@ -6,5 +6,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
     [Serializable]
     public class GetProcedureCanceledInterestedListToPublishItemsQueryResultSet : BaseEntity4Search
     {
+
+        public string OwnerCompanyCode { get; set; }
     }
 }

@@ -6,5 +6,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
     [Serializable]
     public class GetRequestDataForPublishQueryResultSet : BaseEntity4Search
     {
+
+        public string DivisionIdentifier { get; set; }
     }
 }

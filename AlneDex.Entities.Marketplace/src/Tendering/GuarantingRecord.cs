@@ -5,5 +5,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
     [Serializable]
     public class GuarantingRecord
     {
+
+        public string FinancialDossierUniqueIdentifier { get; set; }
     }
 }

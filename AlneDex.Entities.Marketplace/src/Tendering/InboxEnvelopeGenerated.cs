@@ -66,5 +66,28 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual bool? InvalidatedByAmendment { get { return _InvalidatedByAmendment; } set { SetValue(ref _InvalidatedByAmendment, value); } }
         private int? _EnvelopeIndex;
         public virtual int? EnvelopeIndex { get { return _EnvelopeIndex; } set { SetValue(ref _EnvelopeIndex, value); } }
+
+        private string _Notes;
+        public virtual string Notes { get { return _Notes; } set { SetValue(ref _Notes, value); } }
+        private long _ReceiptId;
+        public virtual long ReceiptId { get { return _ReceiptId; } set { SetValue(ref _ReceiptId, value); } }
+        private string _BuyerDossierUniqueIdentifier;
+        public virtual string BuyerDossierUniqueIdentifier { get { return _BuyerDossierUniqueIdentifier; } set { SetValue(ref _BuyerDossierUniqueIdentifier, value); } }
+        private EntityList<AlneDex.Entities.Marketplace.Tendering.Lot> _ReplyAnalysisLots;
+        public virtual EntityList<AlneDex.Entities.Marketplace.Tendering.Lot> ReplyAnalysisLots
+        {
+            get { return Children(ref _ReplyAnalysisLots, () => AlneDex.Entities.Marketplace.Tendering.Lot.Repository.GetByRelation("InboxEnvelope", Id)); }
+            set { _ReplyAnalysisLots = value; }
+        }
+        private EntityList<AlneDex.Entities.Marketplace.Tendering.InboxEnvelopeNonCompliance> _NonCompliances;
+        public virtual EntityList<AlneDex.Entities.Marketplace.Tendering.InboxEnvelopeNonCompliance> NonCompliances
+        {
+            get { return Children(ref _NonCompliances, () => AlneDex.Entities.Marketplace.Tendering.InboxEnvelopeNonCompliance.Repository.GetByRelation("InboxEnvelope", Id)); }
+            set { _NonCompliances = value; }
+        }
+        private AlneDex.Entities.Marketplace.Tendering.InboxEnvelopeArrivalSituationEnum? _ArrivalSituation;
+        public virtual AlneDex.Entities.Marketplace.Tendering.InboxEnvelopeArrivalSituationEnum? ArrivalSituation { get { return _ArrivalSituation; } set { SetValue(ref _ArrivalSituation, value); } }
+        private DateTime? _EffectiveOpeningDate;
+        public virtual DateTime? EffectiveOpeningDate { get { return _EffectiveOpeningDate; } set { SetValue(ref _EffectiveOpeningDate, value); } }
     }
 }

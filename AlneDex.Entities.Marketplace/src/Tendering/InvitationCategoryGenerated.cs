@@ -16,5 +16,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private string _CategoryNorm;
         public virtual string CategoryNorm { get { return _CategoryNorm; } set { SetValue(ref _CategoryNorm, value); } }
+
+        private bool _IsFromBuyerDossier;
+        public virtual bool IsFromBuyerDossier { get { return _IsFromBuyerDossier; } set { SetValue(ref _IsFromBuyerDossier, value); } }
     }
 }

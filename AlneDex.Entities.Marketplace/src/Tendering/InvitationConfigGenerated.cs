@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.Entities;
 using System;
 
 namespace AlneDex.Entities.Marketplace.Tendering
@@ -8,5 +9,24 @@ namespace AlneDex.Entities.Marketplace.Tendering
     [Serializable]
     public abstract class InvitationConfigGenerated : MarketplaceEntity<InvitationConfig, InvitationConfigRepository>
     {
+
+        private EntityList<AlneDex.Entities.Marketplace.Tendering.CalvalioObject> _CategoriesSelection;
+        public virtual EntityList<AlneDex.Entities.Marketplace.Tendering.CalvalioObject> CategoriesSelection
+        {
+            get { return Children(ref _CategoriesSelection, () => AlneDex.Entities.Marketplace.Tendering.CalvalioObject.Repository.GetByRelation("InvitationConfig", Id)); }
+            set { _CategoriesSelection = value; }
+        }
+        private int? _NumberInvitedCompanies;
+        public virtual int? NumberInvitedCompanies { get { return _NumberInvitedCompanies; } set { SetValue(ref _NumberInvitedCompanies, value); } }
+        private AlneDex.Entities.Marketplace.Tendering.InvitationScopeTypeEnum? _InvitationScope;
+        public virtual AlneDex.Entities.Marketplace.Tendering.InvitationScopeTypeEnum? InvitationScope { get { return _InvitationScope; } set { SetValue(ref _InvitationScope, value); } }
+        private string _RequestUniqueIdentifier;
+        public virtual string RequestUniqueIdentifier { get { return _RequestUniqueIdentifier; } set { SetValue(ref _RequestUniqueIdentifier, value); } }
+        private Fenlalio.ReferenceData.Entities.Core.LocationRefData _CountryOrigin;
+        public virtual Fenlalio.ReferenceData.Entities.Core.LocationRefData CountryOrigin { get { return _CountryOrigin; } set { SetValue(ref _CountryOrigin, value); } }
+        private string _CountryOriginCode;
+        public virtual string CountryOriginCode { get { return _CountryOriginCode; } set { SetValue(ref _CountryOriginCode, value); } }
+        private AlneDex.Entities.Marketplace.Tendering.NotificationSenderTypeEnum? _NotificationSenderMode;
+        public virtual AlneDex.Entities.Marketplace.Tendering.NotificationSenderTypeEnum? NotificationSenderMode { get { return _NotificationSenderMode; } set { SetValue(ref _NotificationSenderMode, value); } }
     }
 }

@@ -10,5 +10,20 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private string _CompanyCode;
         public virtual string CompanyCode { get { return _CompanyCode; } set { SetValue(ref _CompanyCode, value); } }
+
+        private bool _DirectInvitation;
+        public virtual bool DirectInvitation { get { return _DirectInvitation; } set { SetValue(ref _DirectInvitation, value); } }
+        private bool _ChosenByCategoryMatching;
+        public virtual bool ChosenByCategoryMatching { get { return _ChosenByCategoryMatching; } set { SetValue(ref _ChosenByCategoryMatching, value); } }
+        private string _PPI;
+        public virtual string PPI { get { return _PPI; } set { SetValue(ref _PPI, value); } }
+        private DateTime? _InvitedDate;
+        public virtual DateTime? InvitedDate { get { return _InvitedDate; } set { SetValue(ref _InvitedDate, value); } }
+        private bool _IsVisibleToBuyer;
+        public virtual bool IsVisibleToBuyer { get { return _IsVisibleToBuyer; } set { SetValue(ref _IsVisibleToBuyer, value); } }
+        private bool? _Removed;
+        public virtual bool? Removed { get { return _Removed; } set { SetValue(ref _Removed, value); } }
+        private bool _AlowSelection;
+        public virtual bool AlowSelection { get { return _AlowSelection; } set { SetValue(ref _AlowSelection, value); } }
     }
 }

@@ -62,5 +62,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual long? ProcedureRequestLotsId { get { return _ProcedureRequestLotsId; } set { SetValue(ref _ProcedureRequestLotsId, value); } }
         private long? _ProcedureReplyLotsId;
         public virtual long? ProcedureReplyLotsId { get { return _ProcedureReplyLotsId; } set { SetValue(ref _ProcedureReplyLotsId, value); } }
+
+        private string _UniqueId;
+        public virtual string UniqueId { get { return _UniqueId; } set { SetValue(ref _UniqueId, value); } }
     }
 }

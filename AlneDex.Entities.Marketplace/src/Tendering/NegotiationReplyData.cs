@@ -7,5 +7,18 @@ namespace AlneDex.Entities.Marketplace.Tendering
     [Serializable]
     public class NegotiationReplyData : MarketplaceEntity<NegotiationReplyData, NegotiationReplyDataRepository>
     {
+
+        private bool _QuestionnaireLocked;
+        public virtual bool QuestionnaireLocked { get { return _QuestionnaireLocked; } set { SetValue(ref _QuestionnaireLocked, value); } }
+        private string _Name;
+        public virtual string Name { get { return _Name; } set { SetValue(ref _Name, value); } }
+        private string _Description;
+        public virtual string Description { get { return _Description; } set { SetValue(ref _Description, value); } }
+        private EntityList<AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutlineContainer> _DataSheetDivisions;
+        public virtual EntityList<AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutlineContainer> DataSheetDivisions
+        {
+            get { return Children(ref _DataSheetDivisions, () => AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutlineContainer.Repository.GetByRelation("NegotiationReplyData", Id)); }
+            set { _DataSheetDivisions = value; }
+        }
     }
 }

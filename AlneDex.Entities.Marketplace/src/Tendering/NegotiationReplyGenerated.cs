@@ -48,5 +48,24 @@ namespace AlneDex.Entities.Marketplace.Tendering
             }
             set { _NegotiationData = value; NegotiationDataId = value == null ? (long?)null : value.Id; }
         }
+
+        private string _NegotiationRequestUniqueIdentifier;
+        public virtual string NegotiationRequestUniqueIdentifier { get { return _NegotiationRequestUniqueIdentifier; } set { SetValue(ref _NegotiationRequestUniqueIdentifier, value); } }
+        private EntityList<AlneDex.Entities.Marketplace.Tendering.ReplyEnvelope> _ReplyEnvelopes;
+        public virtual EntityList<AlneDex.Entities.Marketplace.Tendering.ReplyEnvelope> ReplyEnvelopes
+        {
+            get { return Children(ref _ReplyEnvelopes, () => AlneDex.Entities.Marketplace.Tendering.ReplyEnvelope.Repository.GetByRelation("NegotiationReply", Id)); }
+            set { _ReplyEnvelopes = value; }
+        }
+        private string _ProcedureRequestUniqueIdentifier;
+        public virtual string ProcedureRequestUniqueIdentifier { get { return _ProcedureRequestUniqueIdentifier; } set { SetValue(ref _ProcedureRequestUniqueIdentifier, value); } }
+        private string _Name;
+        public virtual string Name { get { return _Name; } set { SetValue(ref _Name, value); } }
+        private string _ReplyUniqueIdentifier;
+        public virtual string ReplyUniqueIdentifier { get { return _ReplyUniqueIdentifier; } set { SetValue(ref _ReplyUniqueIdentifier, value); } }
+        private string _OpportunityDossierUniqueIdentifier;
+        public virtual string OpportunityDossierUniqueIdentifier { get { return _OpportunityDossierUniqueIdentifier; } set { SetValue(ref _OpportunityDossierUniqueIdentifier, value); } }
+        private DateTime? _SubmissionDateTime;
+        public virtual DateTime? SubmissionDateTime { get { return _SubmissionDateTime; } set { SetValue(ref _SubmissionDateTime, value); } }
     }
 }

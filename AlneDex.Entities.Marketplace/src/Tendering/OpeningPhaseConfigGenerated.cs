@@ -11,5 +11,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private DateTime? _EstimatedOpeningDateTime;
         public virtual DateTime? EstimatedOpeningDateTime { get { return _EstimatedOpeningDateTime; } set { SetValue(ref _EstimatedOpeningDateTime, value); } }
+
+        private int? _Index;
+        public virtual int? Index { get { return _Index; } set { SetValue(ref _Index, value); } }
     }
 }

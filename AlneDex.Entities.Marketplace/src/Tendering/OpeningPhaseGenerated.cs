@@ -25,5 +25,26 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private DateTime? _EstimatedOpeningDateTime;
         public virtual DateTime? EstimatedOpeningDateTime { get { return _EstimatedOpeningDateTime; } set { SetValue(ref _EstimatedOpeningDateTime, value); } }
+
+        private AlneDex.Entities.Marketplace.Tendering.OpeningPhaseAssessmentStateEnum? _AssessmentState;
+        public virtual AlneDex.Entities.Marketplace.Tendering.OpeningPhaseAssessmentStateEnum? AssessmentState { get { return _AssessmentState; } set { SetValue(ref _AssessmentState, value); } }
+        private bool? _IsVisible;
+        public virtual bool? IsVisible { get { return _IsVisible; } set { SetValue(ref _IsVisible, value); } }
+        private DateTime? _DueDateForReceivingReplies;
+        public virtual DateTime? DueDateForReceivingReplies { get { return _DueDateForReceivingReplies; } set { SetValue(ref _DueDateForReceivingReplies, value); } }
+        private string _TranslatedLabel;
+        public virtual string TranslatedLabel { get { return _TranslatedLabel; } set { SetValue(ref _TranslatedLabel, value); } }
+        private string _RequestReference;
+        public virtual string RequestReference { get { return _RequestReference; } set { SetValue(ref _RequestReference, value); } }
+        private DateTime? _EffectiveOpeningDateTime;
+        public virtual DateTime? EffectiveOpeningDateTime { get { return _EffectiveOpeningDateTime; } set { SetValue(ref _EffectiveOpeningDateTime, value); } }
+        private bool? _IsNegotiation;
+        public virtual bool? IsNegotiation { get { return _IsNegotiation; } set { SetValue(ref _IsNegotiation, value); } }
+        private string _Label;
+        public virtual string Label { get { return _Label; } set { SetValue(ref _Label, value); } }
+        private bool _DisplayPartiesIdentification;
+        public virtual bool DisplayPartiesIdentification { get { return _DisplayPartiesIdentification; } set { SetValue(ref _DisplayPartiesIdentification, value); } }
+        private bool? _ReceivedAllEnvelopes;
+        public virtual bool? ReceivedAllEnvelopes { get { return _ReceivedAllEnvelopes; } set { SetValue(ref _ReceivedAllEnvelopes, value); } }
     }
 }

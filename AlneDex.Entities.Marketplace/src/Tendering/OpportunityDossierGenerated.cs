@@ -60,5 +60,49 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private EntityList<MessageBox> _MessageBoxes;
         /// <summary>The message boxes of the dossier, one per default message type.</summary>
         public virtual EntityList<MessageBox> MessageBoxes { get { return Children(ref _MessageBoxes, () => MessageBox.Repository.GetByRelation("OpportunityDossier", Id)); } set { _MessageBoxes = value; } }
+
+        private long? _TeamId;
+        public virtual long? TeamId { get { return _Team != null ? _Team.Id : _TeamId; } set { SetValue(ref _TeamId, value); } }
+
+        private AlneDex.Entities.Marketplace.ProcedureTeams.ProcedureTeam _Team;
+        /// <summary>Loaded by TeamId on first use.</summary>
+        public virtual AlneDex.Entities.Marketplace.ProcedureTeams.ProcedureTeam Team
+        {
+            get
+            {
+                if (_Team == null && _TeamId.HasValue && _TeamId.Value > 0)
+                    _Team = AlneDex.Entities.Marketplace.ProcedureTeams.ProcedureTeam.Repository.GetById(_TeamId.Value);
+                return _Team;
+            }
+            set { _Team = value; TeamId = value == null ? (long?)null : value.Id; }
+        }
+        private string _OwnerCompanyCode;
+        public virtual string OwnerCompanyCode { get { return _OwnerCompanyCode; } set { SetValue(ref _OwnerCompanyCode, value); } }
+        private string _Name;
+        public virtual string Name { get { return _Name; } set { SetValue(ref _Name, value); } }
+        private string _BuyerPPI;
+        public virtual string BuyerPPI { get { return _BuyerPPI; } set { SetValue(ref _BuyerPPI, value); } }
+        private bool _IsRead;
+        public virtual bool IsRead { get { return _IsRead; } set { SetValue(ref _IsRead, value); } }
+        private bool? _ConfirmedInterestInReplying;
+        public virtual bool? ConfirmedInterestInReplying { get { return _ConfirmedInterestInReplying; } set { SetValue(ref _ConfirmedInterestInReplying, value); } }
+        private string _TypeOfContractCode;
+        public virtual string TypeOfContractCode { get { return _TypeOfContractCode; } set { SetValue(ref _TypeOfContractCode, value); } }
+        private string _SubTypeOfContractCode;
+        public virtual string SubTypeOfContractCode { get { return _SubTypeOfContractCode; } set { SetValue(ref _SubTypeOfContractCode, value); } }
+        private string _ClassificationCALVALIOVersion;
+        public virtual string ClassificationCALVALIOVersion { get { return _ClassificationCALVALIOVersion; } set { SetValue(ref _ClassificationCALVALIOVersion, value); } }
+        private string _ClassificationCALVALIONorm;
+        public virtual string ClassificationCALVALIONorm { get { return _ClassificationCALVALIONorm; } set { SetValue(ref _ClassificationCALVALIONorm, value); } }
+        private string _ClassificationCALVALIOCode;
+        public virtual string ClassificationCALVALIOCode { get { return _ClassificationCALVALIOCode; } set { SetValue(ref _ClassificationCALVALIOCode, value); } }
+        private AlneDex.Entities.Marketplace.ProcedureProfile.RelatedPPIStateEnum? _InterestState;
+        public virtual AlneDex.Entities.Marketplace.ProcedureProfile.RelatedPPIStateEnum? InterestState { get { return _InterestState; } set { SetValue(ref _InterestState, value); } }
+        private AlneDex.Entities.Marketplace.Tendering.OpportunityTypeEnum? _OpportunityType;
+        public virtual AlneDex.Entities.Marketplace.Tendering.OpportunityTypeEnum? OpportunityType { get { return _OpportunityType; } set { SetValue(ref _OpportunityType, value); } }
+        private AlneDex.Entities.Marketplace.Tendering.OpportunitySourceEnum? _Source;
+        public virtual AlneDex.Entities.Marketplace.Tendering.OpportunitySourceEnum? Source { get { return _Source; } set { SetValue(ref _Source, value); } }
+        private DateTime? _TimemarkerControlDate;
+        public virtual DateTime? TimemarkerControlDate { get { return _TimemarkerControlDate; } set { SetValue(ref _TimemarkerControlDate, value); } }
     }
 }

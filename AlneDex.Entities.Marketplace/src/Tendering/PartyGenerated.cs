@@ -8,5 +8,16 @@ namespace AlneDex.Entities.Marketplace.Tendering
     {
         private string _CompanyCode;
         public virtual string CompanyCode { get { return _CompanyCode; } set { SetValue(ref _CompanyCode, value); } }
+
+        private string _Name;
+        public virtual string Name { get { return _Name; } set { SetValue(ref _Name, value); } }
+        private string _PPI;
+        public virtual string PPI { get { return _PPI; } set { SetValue(ref _PPI, value); } }
+        private bool _DirectInvitation;
+        public virtual bool DirectInvitation { get { return _DirectInvitation; } set { SetValue(ref _DirectInvitation, value); } }
+        private string _CountryCode;
+        public virtual string CountryCode { get { return _CountryCode; } set { SetValue(ref _CountryCode, value); } }
+        private bool _IsVisibleToBuyer;
+        public virtual bool IsVisibleToBuyer { get { return _IsVisibleToBuyer; } set { SetValue(ref _IsVisibleToBuyer, value); } }
     }
 }

@@ -32,5 +32,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual ProcedureAssessmentStateEnum? BaseState { get { return _BaseState; } set { SetValue(ref _BaseState, value); } }
 
         public virtual string ClassName { get { return GetType().FullName; } }
+
+        private string _RequestUniqueIdentifier;
+        public virtual string RequestUniqueIdentifier { get { return _RequestUniqueIdentifier; } set { SetValue(ref _RequestUniqueIdentifier, value); } }
     }
 }

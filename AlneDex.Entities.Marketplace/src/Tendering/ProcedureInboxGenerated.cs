@@ -42,5 +42,12 @@ namespace AlneDex.Entities.Marketplace.Tendering
             get { return Children(ref _OpeningPhases, () => OpeningPhase.Repository.GetByRelation("ProcedureInbox", Id)); }
             set { _OpeningPhases = value; }
         }
+
+        private string _BuyerDossierUniqueIdentifier;
+        public virtual string BuyerDossierUniqueIdentifier { get { return _BuyerDossierUniqueIdentifier; } set { SetValue(ref _BuyerDossierUniqueIdentifier, value); } }
+        private bool _UnderDecryptionProcess;
+        public virtual bool UnderDecryptionProcess { get { return _UnderDecryptionProcess; } set { SetValue(ref _UnderDecryptionProcess, value); } }
+        private DateTime? _NextOpeningDate;
+        public virtual DateTime? NextOpeningDate { get { return _NextOpeningDate; } set { SetValue(ref _NextOpeningDate, value); } }
     }
 }

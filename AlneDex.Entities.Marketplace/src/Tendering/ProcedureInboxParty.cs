@@ -5,5 +5,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
     [Serializable]
     public class ProcedureInboxParty
     {
+
+        public DateTime? FirstDeliveryDateTime { get; set; }
+        public string DeliveredEnvelopesIds { get; set; }
     }
 }

@@ -16,5 +16,13 @@ namespace AlneDex.Entities.Marketplace.Tendering
         {
             return GetByUniqueIdentifier(uniqueIdentifier);
         }
+
+        /// <summary>The inbox of one procedure profile instance, or null: [dbo].[ProcedureInboxGetByPPI] with @PPI.</summary>
+        public ProcedureInbox GetProcedureInboxByPPI(string ppi)
+        {
+            Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection parameters = new Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection();
+            parameters.AddInParameter("PPI", System.Data.DbType.String, ppi);
+            return GetCustom(parameters, "[dbo].[ProcedureInboxGetByPPI]", false, false);
+        }
     }
 }

@@ -79,5 +79,30 @@ namespace AlneDex.Entities.Marketplace.Tendering
         }
         private string _Name;
         public virtual string Name { get { return _Name; } set { SetValue(ref _Name, value); } }
+
+        private int? _ContractNoticeVersion;
+        public virtual int? ContractNoticeVersion { get { return _ContractNoticeVersion; } set { SetValue(ref _ContractNoticeVersion, value); } }
+        private string _RideUniqueIdentifier;
+        public virtual string RideUniqueIdentifier { get { return _RideUniqueIdentifier; } set { SetValue(ref _RideUniqueIdentifier, value); } }
+        private string _CopiedFrom;
+        public virtual string CopiedFrom { get { return _CopiedFrom; } set { SetValue(ref _CopiedFrom, value); } }
+        private string _Notes;
+        public virtual string Notes { get { return _Notes; } set { SetValue(ref _Notes, value); } }
+        private DateTime? _SubmissionDateTime;
+        public virtual DateTime? SubmissionDateTime { get { return _SubmissionDateTime; } set { SetValue(ref _SubmissionDateTime, value); } }
+        private bool? _IsCounterProposal;
+        public virtual bool? IsCounterProposal { get { return _IsCounterProposal; } set { SetValue(ref _IsCounterProposal, value); } }
+        private Fenlalio.CommonLibrary.Entities.Common.SubmissionTypeEnum? _SubmissionType;
+        public virtual Fenlalio.CommonLibrary.Entities.Common.SubmissionTypeEnum? SubmissionType { get { return _SubmissionType; } set { SetValue(ref _SubmissionType, value); } }
+        private DateTime? _LastUserDateModified;
+        public virtual DateTime? LastUserDateModified { get { return _LastUserDateModified; } set { SetValue(ref _LastUserDateModified, value); } }
+        private AlneDex.Entities.Marketplace.Tendering.ReplyPriceListImportStateEnum? _PriceListImportState;
+        public virtual AlneDex.Entities.Marketplace.Tendering.ReplyPriceListImportStateEnum? PriceListImportState { get { return _PriceListImportState; } set { SetValue(ref _PriceListImportState, value); } }
+        private bool? _CreatedFromScratch;
+        public virtual bool? CreatedFromScratch { get { return _CreatedFromScratch; } set { SetValue(ref _CreatedFromScratch, value); } }
+        private bool _IsWithdrawn;
+        public virtual bool IsWithdrawn { get { return _IsWithdrawn; } set { SetValue(ref _IsWithdrawn, value); } }
+        private string _EAuctionThatCreatedThis;
+        public virtual string EAuctionThatCreatedThis { get { return _EAuctionThatCreatedThis; } set { SetValue(ref _EAuctionThatCreatedThis, value); } }
     }
 }

@@ -7,5 +7,16 @@ namespace AlneDex.Entities.Marketplace.Tendering
     [Serializable]
     public class ProcedureRequestEnvelope : MarketplaceEntity<ProcedureRequestEnvelope, ProcedureRequestEnvelopeRepository>
     {
+
+        private string _Content;
+        public virtual string Content { get { return _Content; } set { SetValue(ref _Content, value); } }
+        private int? _Index;
+        public virtual int? Index { get { return _Index; } set { SetValue(ref _Index, value); } }
+        private string _TranslatedLabel;
+        public virtual string TranslatedLabel { get { return _TranslatedLabel; } set { SetValue(ref _TranslatedLabel, value); } }
+        private bool _IsSigned;
+        public virtual bool IsSigned { get { return _IsSigned; } set { SetValue(ref _IsSigned, value); } }
+        private string _Label;
+        public virtual string Label { get { return _Label; } set { SetValue(ref _Label, value); } }
     }
 }

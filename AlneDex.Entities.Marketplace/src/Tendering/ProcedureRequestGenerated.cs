@@ -228,5 +228,146 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual decimal? BasePrice { get { return _BasePrice; } set { SetValue(ref _BasePrice, value); } }
         private bool? _DefineLots;
         public virtual bool? DefineLots { get { return _DefineLots; } set { SetValue(ref _DefineLots, value); } }
+
+        private string _ProcedureCurrencyCode;
+        public virtual string ProcedureCurrencyCode { get { return _ProcedureCurrencyCode; } set { SetValue(ref _ProcedureCurrencyCode, value); } }
+        private short? _IntermediumDecimalPlaces;
+        public virtual short? IntermediumDecimalPlaces { get { return _IntermediumDecimalPlaces; } set { SetValue(ref _IntermediumDecimalPlaces, value); } }
+        private bool _IsPublic;
+        public virtual bool IsPublic { get { return _IsPublic; } set { SetValue(ref _IsPublic, value); } }
+        private bool _ShowAwardDetailsOnPublicSearch;
+        public virtual bool ShowAwardDetailsOnPublicSearch { get { return _ShowAwardDetailsOnPublicSearch; } set { SetValue(ref _ShowAwardDetailsOnPublicSearch, value); } }
+        private bool? _LimitRepliesToSmallCompanies;
+        public virtual bool? LimitRepliesToSmallCompanies { get { return _LimitRepliesToSmallCompanies; } set { SetValue(ref _LimitRepliesToSmallCompanies, value); } }
+        private bool? _AcceptVariantBids;
+        public virtual bool? AcceptVariantBids { get { return _AcceptVariantBids; } set { SetValue(ref _AcceptVariantBids, value); } }
+        private bool? _RequireSubmissionOfSamples;
+        public virtual bool? RequireSubmissionOfSamples { get { return _RequireSubmissionOfSamples; } set { SetValue(ref _RequireSubmissionOfSamples, value); } }
+        private bool? _UsePriceListValues;
+        public virtual bool? UsePriceListValues { get { return _UsePriceListValues; } set { SetValue(ref _UsePriceListValues, value); } }
+        private Fenlalio.ReferenceData.Entities.Core.CurrencyRefData _ProcedureCurrency;
+        public virtual Fenlalio.ReferenceData.Entities.Core.CurrencyRefData ProcedureCurrency { get { return _ProcedureCurrency; } set { SetValue(ref _ProcedureCurrency, value); } }
+        private bool? _DefineAdvancedSettings;
+        public virtual bool? DefineAdvancedSettings { get { return _DefineAdvancedSettings; } set { SetValue(ref _DefineAdvancedSettings, value); } }
+        private int? _BidMaintenanceTerm;
+        public virtual int? BidMaintenanceTerm { get { return _BidMaintenanceTerm; } set { SetValue(ref _BidMaintenanceTerm, value); } }
+        private bool? _ProcessAssociatedWithSentenceT302;
+        public virtual bool? ProcessAssociatedWithSentenceT302 { get { return _ProcessAssociatedWithSentenceT302; } set { SetValue(ref _ProcessAssociatedWithSentenceT302, value); } }
+        private bool? _HasItemsNotRelatedToTheArticle;
+        public virtual bool? HasItemsNotRelatedToTheArticle { get { return _HasItemsNotRelatedToTheArticle; } set { SetValue(ref _HasItemsNotRelatedToTheArticle, value); } }
+        private bool? _HasDocumentsTypeClass;
+        public virtual bool? HasDocumentsTypeClass { get { return _HasDocumentsTypeClass; } set { SetValue(ref _HasDocumentsTypeClass, value); } }
+        private DateTime? _DueDateRenewingContract;
+        public virtual DateTime? DueDateRenewingContract { get { return _DueDateRenewingContract; } set { SetValue(ref _DueDateRenewingContract, value); } }
+        private string _DocumentsTypeClass;
+        public virtual string DocumentsTypeClass { get { return _DocumentsTypeClass; } set { SetValue(ref _DocumentsTypeClass, value); } }
+        private DateTime? _DeadlineToMakeAmendments;
+        public virtual DateTime? DeadlineToMakeAmendments { get { return _DeadlineToMakeAmendments; } set { SetValue(ref _DeadlineToMakeAmendments, value); } }
+        private bool? _ComplyWithMinimalPurchaseFromSmallProducers;
+        public virtual bool? ComplyWithMinimalPurchaseFromSmallProducers { get { return _ComplyWithMinimalPurchaseFromSmallProducers; } set { SetValue(ref _ComplyWithMinimalPurchaseFromSmallProducers, value); } }
+        private Fenlalio.CommonLibrary.Entities.Common.WhenWillSampleSubmissionBeRequiredEnumEnum? _WhenWillSampleSubmissionBeRequired;
+        public virtual Fenlalio.CommonLibrary.Entities.Common.WhenWillSampleSubmissionBeRequiredEnumEnum? WhenWillSampleSubmissionBeRequired { get { return _WhenWillSampleSubmissionBeRequired; } set { SetValue(ref _WhenWillSampleSubmissionBeRequired, value); } }
+        private string _SampleSubmissionNotes;
+        public virtual string SampleSubmissionNotes { get { return _SampleSubmissionNotes; } set { SetValue(ref _SampleSubmissionNotes, value); } }
+        private bool? _RenewableContract;
+        public virtual bool? RenewableContract { get { return _RenewableContract; } set { SetValue(ref _RenewableContract, value); } }
+        private string _ProcedureProfileLabel;
+        public virtual string ProcedureProfileLabel { get { return _ProcedureProfileLabel; } set { SetValue(ref _ProcedureProfileLabel, value); } }
+        private bool? _PriceBoundariesPerLot;
+        public virtual bool? PriceBoundariesPerLot { get { return _PriceBoundariesPerLot; } set { SetValue(ref _PriceBoundariesPerLot, value); } }
+        private string _ExternalComments;
+        public virtual string ExternalComments { get { return _ExternalComments; } set { SetValue(ref _ExternalComments, value); } }
+        private bool? _DefineBasePrice;
+        public virtual bool? DefineBasePrice { get { return _DefineBasePrice; } set { SetValue(ref _DefineBasePrice, value); } }
+        private DateTime? _AuctionStartDateTime;
+        public virtual DateTime? AuctionStartDateTime { get { return _AuctionStartDateTime; } set { SetValue(ref _AuctionStartDateTime, value); } }
+        private DateTime? _AuctionPublishParticipantsDateTime;
+        public virtual DateTime? AuctionPublishParticipantsDateTime { get { return _AuctionPublishParticipantsDateTime; } set { SetValue(ref _AuctionPublishParticipantsDateTime, value); } }
+        private DateTime? _AuctionEndDateTime;
+        public virtual DateTime? AuctionEndDateTime { get { return _AuctionEndDateTime; } set { SetValue(ref _AuctionEndDateTime, value); } }
+        private bool? _AllowVisitsToThePlaceOfWork;
+        public virtual bool? AllowVisitsToThePlaceOfWork { get { return _AllowVisitsToThePlaceOfWork; } set { SetValue(ref _AllowVisitsToThePlaceOfWork, value); } }
+        private string _AdditionalInformation;
+        public virtual string AdditionalInformation { get { return _AdditionalInformation; } set { SetValue(ref _AdditionalInformation, value); } }
+        private bool? _AcceptExtraItems;
+        public virtual bool? AcceptExtraItems { get { return _AcceptExtraItems; } set { SetValue(ref _AcceptExtraItems, value); } }
+        private bool? _AcceptAlternativeItems;
+        public virtual bool? AcceptAlternativeItems { get { return _AcceptAlternativeItems; } set { SetValue(ref _AcceptAlternativeItems, value); } }
+        private bool? _OnlineNegotiation;
+        public virtual bool? OnlineNegotiation { get { return _OnlineNegotiation; } set { SetValue(ref _OnlineNegotiation, value); } }
+        private bool? _NationalOfficialPlatformOriginated;
+        public virtual bool? NationalOfficialPlatformOriginated { get { return _NationalOfficialPlatformOriginated; } set { SetValue(ref _NationalOfficialPlatformOriginated, value); } }
+        private EntityList<Fenlalio.CommonLibrary.Entities.Messages.MessageBox> _MessageBoxes;
+        public virtual EntityList<Fenlalio.CommonLibrary.Entities.Messages.MessageBox> MessageBoxes { get { return _MessageBoxes; } set { SetValue(ref _MessageBoxes, value); } }
+        private DateTime? _DueDateForVisits;
+        public virtual DateTime? DueDateForVisits { get { return _DueDateForVisits; } set { SetValue(ref _DueDateForVisits, value); } }
+        private DateTime? _DueDateForBidMaintenanceTerm;
+        public virtual DateTime? DueDateForBidMaintenanceTerm { get { return _DueDateForBidMaintenanceTerm; } set { SetValue(ref _DueDateForBidMaintenanceTerm, value); } }
+        private bool? _DefineMinimumPrice;
+        public virtual bool? DefineMinimumPrice { get { return _DefineMinimumPrice; } set { SetValue(ref _DefineMinimumPrice, value); } }
+        private DateTime? _StartDateExecutionOfContract;
+        public virtual DateTime? StartDateExecutionOfContract { get { return _StartDateExecutionOfContract; } set { SetValue(ref _StartDateExecutionOfContract, value); } }
+        private bool _ShowSubmissionAlsoInPaper;
+        public virtual bool ShowSubmissionAlsoInPaper { get { return _ShowSubmissionAlsoInPaper; } set { SetValue(ref _ShowSubmissionAlsoInPaper, value); } }
+        private bool _ShowAdditionalInformation;
+        public virtual bool ShowAdditionalInformation { get { return _ShowAdditionalInformation; } set { SetValue(ref _ShowAdditionalInformation, value); } }
+        private string _ProcedureCountryCode;
+        public virtual string ProcedureCountryCode { get { return _ProcedureCountryCode; } set { SetValue(ref _ProcedureCountryCode, value); } }
+        private DateTime? _ExecutionOfContractTerm;
+        public virtual DateTime? ExecutionOfContractTerm { get { return _ExecutionOfContractTerm; } set { SetValue(ref _ExecutionOfContractTerm, value); } }
+        private DateTime? _ContractSignatureDate;
+        public virtual DateTime? ContractSignatureDate { get { return _ContractSignatureDate; } set { SetValue(ref _ContractSignatureDate, value); } }
+        private Fenlalio.CommonLibrary.Entities.Common.ClarificationTypeEnum? _ClarificationFormat;
+        public virtual Fenlalio.CommonLibrary.Entities.Common.ClarificationTypeEnum? ClarificationFormat { get { return _ClarificationFormat; } set { SetValue(ref _ClarificationFormat, value); } }
+        private DateTime? _NationalOfficialPublishingDate;
+        public virtual DateTime? NationalOfficialPublishingDate { get { return _NationalOfficialPublishingDate; } set { SetValue(ref _NationalOfficialPublishingDate, value); } }
+        private int? _NationalOfficialNoticeYear;
+        public virtual int? NationalOfficialNoticeYear { get { return _NationalOfficialNoticeYear; } set { SetValue(ref _NationalOfficialNoticeYear, value); } }
+        private string _NationalOfficialNoticeNumber;
+        public virtual string NationalOfficialNoticeNumber { get { return _NationalOfficialNoticeNumber; } set { SetValue(ref _NationalOfficialNoticeNumber, value); } }
+        private decimal? _MinPrice;
+        public virtual decimal? MinPrice { get { return _MinPrice; } set { SetValue(ref _MinPrice, value); } }
+        private string _InternationalOfficialNoticeNumber;
+        public virtual string InternationalOfficialNoticeNumber { get { return _InternationalOfficialNoticeNumber; } set { SetValue(ref _InternationalOfficialNoticeNumber, value); } }
+        private string _EvaluationHTMLHash;
+        public virtual string EvaluationHTMLHash { get { return _EvaluationHTMLHash; } set { SetValue(ref _EvaluationHTMLHash, value); } }
+        private string _CopiedFrom;
+        public virtual string CopiedFrom { get { return _CopiedFrom; } set { SetValue(ref _CopiedFrom, value); } }
+        private string _CancelReason;
+        public virtual string CancelReason { get { return _CancelReason; } set { SetValue(ref _CancelReason, value); } }
+        private bool? _AdvancedContractManagementActive;
+        public virtual bool? AdvancedContractManagementActive { get { return _AdvancedContractManagementActive; } set { SetValue(ref _AdvancedContractManagementActive, value); } }
+        private bool? _AcceptVolumeDiscount;
+        public virtual bool? AcceptVolumeDiscount { get { return _AcceptVolumeDiscount; } set { SetValue(ref _AcceptVolumeDiscount, value); } }
+        private bool? _AcceptSplitItems;
+        public virtual bool? AcceptSplitItems { get { return _AcceptSplitItems; } set { SetValue(ref _AcceptSplitItems, value); } }
+        private bool? _AcceptPartialBids;
+        public virtual bool? AcceptPartialBids { get { return _AcceptPartialBids; } set { SetValue(ref _AcceptPartialBids, value); } }
+        private bool? _AcceptBundleItems;
+        public virtual bool? AcceptBundleItems { get { return _AcceptBundleItems; } set { SetValue(ref _AcceptBundleItems, value); } }
+        private EntityList<AlneDex.Entities.Marketplace.ExternalIntegration.BPINItem> _BPINItems;
+        public virtual EntityList<AlneDex.Entities.Marketplace.ExternalIntegration.BPINItem> BPINItems
+        {
+            get { return Children(ref _BPINItems, () => AlneDex.Entities.Marketplace.ExternalIntegration.BPINItem.Repository.GetByRelation("ProcedureRequest", Id)); }
+            set { _BPINItems = value; }
+        }
+        private bool? _AllowAuctionInfo;
+        public virtual bool? AllowAuctionInfo { get { return _AllowAuctionInfo; } set { SetValue(ref _AllowAuctionInfo, value); } }
+        private bool? _IsFromConnect;
+        public virtual bool? IsFromConnect { get { return _IsFromConnect; } set { SetValue(ref _IsFromConnect, value); } }
+        private Fenlalio.CommonLibrary.Entities.Common.AcceptedBidsFormatEnum? _AcceptedBidsFormat;
+        public virtual Fenlalio.CommonLibrary.Entities.Common.AcceptedBidsFormatEnum? AcceptedBidsFormat { get { return _AcceptedBidsFormat; } set { SetValue(ref _AcceptedBidsFormat, value); } }
+        private string _CustomerCategoryCode;
+        public virtual string CustomerCategoryCode { get { return _CustomerCategoryCode; } set { SetValue(ref _CustomerCategoryCode, value); } }
+        private string _OriginBudgetUniqueIdentifier;
+        public virtual string OriginBudgetUniqueIdentifier { get { return _OriginBudgetUniqueIdentifier; } set { SetValue(ref _OriginBudgetUniqueIdentifier, value); } }
+        private string _ProcedureTypeValidationUniqueName;
+        public virtual string ProcedureTypeValidationUniqueName { get { return _ProcedureTypeValidationUniqueName; } set { SetValue(ref _ProcedureTypeValidationUniqueName, value); } }
+        private bool _OriginatedFromBuyerCatalog;
+        public virtual bool OriginatedFromBuyerCatalog { get { return _OriginatedFromBuyerCatalog; } set { SetValue(ref _OriginatedFromBuyerCatalog, value); } }
+        private bool _UnderRequestDataCreation;
+        public virtual bool UnderRequestDataCreation { get { return _UnderRequestDataCreation; } set { SetValue(ref _UnderRequestDataCreation, value); } }
+        private bool _GenericRequest;
+        public virtual bool GenericRequest { get { return _GenericRequest; } set { SetValue(ref _GenericRequest, value); } }
     }
 }

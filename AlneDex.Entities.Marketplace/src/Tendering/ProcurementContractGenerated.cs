@@ -68,5 +68,230 @@ namespace AlneDex.Entities.Marketplace.Tendering
             }
             set { _FinancialSettings = value; FinancialSettingsId = value == null ? (long?)null : value.Id; }
         }
+
+        private decimal? _ContractValue;
+        public virtual decimal? ContractValue { get { return _ContractValue; } set { SetValue(ref _ContractValue, value); } }
+        private DateTime? _ContractEndDate;
+        public virtual DateTime? ContractEndDate { get { return _ContractEndDate; } set { SetValue(ref _ContractEndDate, value); } }
+        private long? _SIIFIntegrationId;
+        public virtual long? SIIFIntegrationId { get { return _SIIFIntegration != null ? _SIIFIntegration.Id : _SIIFIntegrationId; } set { SetValue(ref _SIIFIntegrationId, value); } }
+
+        private AlneDex.Entities.Marketplace.ExternalIntegration.SIIFIntegration _SIIFIntegration;
+        /// <summary>Loaded by SIIFIntegrationId on first use.</summary>
+        public virtual AlneDex.Entities.Marketplace.ExternalIntegration.SIIFIntegration SIIFIntegration
+        {
+            get
+            {
+                if (_SIIFIntegration == null && _SIIFIntegrationId.HasValue && _SIIFIntegrationId.Value > 0)
+                    _SIIFIntegration = AlneDex.Entities.Marketplace.ExternalIntegration.SIIFIntegration.Repository.GetById(_SIIFIntegrationId.Value);
+                return _SIIFIntegration;
+            }
+            set { _SIIFIntegration = value; SIIFIntegrationId = value == null ? (long?)null : value.Id; }
+        }
+        private EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> _FinalDocuments;
+        public virtual EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> FinalDocuments { get { return _FinalDocuments; } set { SetValue(ref _FinalDocuments, value); } }
+        private string _ReplyUniqueIdentifier;
+        public virtual string ReplyUniqueIdentifier { get { return _ReplyUniqueIdentifier; } set { SetValue(ref _ReplyUniqueIdentifier, value); } }
+        private string _FinancialDossierUniqueIdentifier;
+        public virtual string FinancialDossierUniqueIdentifier { get { return _FinancialDossierUniqueIdentifier; } set { SetValue(ref _FinancialDossierUniqueIdentifier, value); } }
+        private string _SupervisorName;
+        public virtual string SupervisorName { get { return _SupervisorName; } set { SetValue(ref _SupervisorName, value); } }
+        private string _ExpenditureApproverName;
+        public virtual string ExpenditureApproverName { get { return _ExpenditureApproverName; } set { SetValue(ref _ExpenditureApproverName, value); } }
+        private DateTime? _ApprovalDate;
+        public virtual DateTime? ApprovalDate { get { return _ApprovalDate; } set { SetValue(ref _ApprovalDate, value); } }
+        private string _SupervisorTypeOfDocument;
+        public virtual string SupervisorTypeOfDocument { get { return _SupervisorTypeOfDocument; } set { SetValue(ref _SupervisorTypeOfDocument, value); } }
+        private string _SupervisorDocumentNumber;
+        public virtual string SupervisorDocumentNumber { get { return _SupervisorDocumentNumber; } set { SetValue(ref _SupervisorDocumentNumber, value); } }
+        private string _InternalComments;
+        public virtual string InternalComments { get { return _InternalComments; } set { SetValue(ref _InternalComments, value); } }
+        private string _ExpenditureApproverTypeOfDocument;
+        public virtual string ExpenditureApproverTypeOfDocument { get { return _ExpenditureApproverTypeOfDocument; } set { SetValue(ref _ExpenditureApproverTypeOfDocument, value); } }
+        private string _ExpenditureApproverDocumentNumber;
+        public virtual string ExpenditureApproverDocumentNumber { get { return _ExpenditureApproverDocumentNumber; } set { SetValue(ref _ExpenditureApproverDocumentNumber, value); } }
+        private string _ContractLocationUniqueIdentifier;
+        public virtual string ContractLocationUniqueIdentifier { get { return _ContractLocationUniqueIdentifier; } set { SetValue(ref _ContractLocationUniqueIdentifier, value); } }
+        private bool? _ProcessAssociatedWithSentenceT302;
+        public virtual bool? ProcessAssociatedWithSentenceT302 { get { return _ProcessAssociatedWithSentenceT302; } set { SetValue(ref _ProcessAssociatedWithSentenceT302, value); } }
+        private short? _IntermediumDecimalPlaces;
+        public virtual short? IntermediumDecimalPlaces { get { return _IntermediumDecimalPlaces; } set { SetValue(ref _IntermediumDecimalPlaces, value); } }
+        private bool _HasLegalBinding;
+        public virtual bool HasLegalBinding { get { return _HasLegalBinding; } set { SetValue(ref _HasLegalBinding, value); } }
+        private bool? _HasItemsNotRelatedToTheArticle;
+        public virtual bool? HasItemsNotRelatedToTheArticle { get { return _HasItemsNotRelatedToTheArticle; } set { SetValue(ref _HasItemsNotRelatedToTheArticle, value); } }
+        private bool? _HasDocumentsTypeClass;
+        public virtual bool? HasDocumentsTypeClass { get { return _HasDocumentsTypeClass; } set { SetValue(ref _HasDocumentsTypeClass, value); } }
+        private EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> _ExecutionDocuments;
+        public virtual EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> ExecutionDocuments { get { return _ExecutionDocuments; } set { SetValue(ref _ExecutionDocuments, value); } }
+        private string _DocumentsTypeClass;
+        public virtual string DocumentsTypeClass { get { return _DocumentsTypeClass; } set { SetValue(ref _DocumentsTypeClass, value); } }
+        private DateTime? _DocumentDateTime;
+        public virtual DateTime? DocumentDateTime { get { return _DocumentDateTime; } set { SetValue(ref _DocumentDateTime, value); } }
+        private EntityList<ContractSupplierBankInformation> _ContractSupplierBankInformation;
+        public virtual EntityList<ContractSupplierBankInformation> ContractSupplierBankInformation { get { return _ContractSupplierBankInformation; } set { SetValue(ref _ContractSupplierBankInformation, value); } }
+        private bool? _ComplyWithMinimalPurchaseFromSmallProducers;
+        public virtual bool? ComplyWithMinimalPurchaseFromSmallProducers { get { return _ComplyWithMinimalPurchaseFromSmallProducers; } set { SetValue(ref _ComplyWithMinimalPurchaseFromSmallProducers, value); } }
+        private string _AddressOfOperation;
+        public virtual string AddressOfOperation { get { return _AddressOfOperation; } set { SetValue(ref _AddressOfOperation, value); } }
+        private long? _LiquidationMinuteId;
+        public virtual long? LiquidationMinuteId { get { return _LiquidationMinute != null ? _LiquidationMinute.Id : _LiquidationMinuteId; } set { SetValue(ref _LiquidationMinuteId, value); } }
+
+        private Fenlalio.CommonLibrary.Entities.Documents.Document _LiquidationMinute;
+        /// <summary>Loaded by LiquidationMinuteId on first use.</summary>
+        public virtual Fenlalio.CommonLibrary.Entities.Documents.Document LiquidationMinute
+        {
+            get
+            {
+                if (_LiquidationMinute == null && _LiquidationMinuteId.HasValue && _LiquidationMinuteId.Value > 0)
+                    _LiquidationMinute = Fenlalio.CommonLibrary.Entities.Documents.Document.Repository.GetById(_LiquidationMinuteId.Value);
+                return _LiquidationMinute;
+            }
+            set { _LiquidationMinute = value; LiquidationMinuteId = value == null ? (long?)null : value.Id; }
+        }
+        private string _Description;
+        public virtual string Description { get { return _Description; } set { SetValue(ref _Description, value); } }
+        private Fenlalio.CommonLibrary.Entities.Common.ContractExecutionTypeEnum? _ContractExecutionType;
+        public virtual Fenlalio.CommonLibrary.Entities.Common.ContractExecutionTypeEnum? ContractExecutionType { get { return _ContractExecutionType; } set { SetValue(ref _ContractExecutionType, value); } }
+        private bool? _AdvancedContractManagementActive;
+        public virtual bool? AdvancedContractManagementActive { get { return _AdvancedContractManagementActive; } set { SetValue(ref _AdvancedContractManagementActive, value); } }
+        private string _StandardDeliveryCondition;
+        public virtual string StandardDeliveryCondition { get { return _StandardDeliveryCondition; } set { SetValue(ref _StandardDeliveryCondition, value); } }
+        private DateTime? _ReversionEndDate;
+        public virtual DateTime? ReversionEndDate { get { return _ReversionEndDate; } set { SetValue(ref _ReversionEndDate, value); } }
+        private DateTime? _RenewalDate;
+        public virtual DateTime? RenewalDate { get { return _RenewalDate; } set { SetValue(ref _RenewalDate, value); } }
+        private DateTime? _PostConsumptionObligationEndDate;
+        public virtual DateTime? PostConsumptionObligationEndDate { get { return _PostConsumptionObligationEndDate; } set { SetValue(ref _PostConsumptionObligationEndDate, value); } }
+        private DateTime? _LiquidationEndDate;
+        public virtual DateTime? LiquidationEndDate { get { return _LiquidationEndDate; } set { SetValue(ref _LiquidationEndDate, value); } }
+        private bool? _IsExternalProposal;
+        public virtual bool? IsExternalProposal { get { return _IsExternalProposal; } set { SetValue(ref _IsExternalProposal, value); } }
+        private DateTime? _EnvironmentObligationEndDate;
+        public virtual DateTime? EnvironmentObligationEndDate { get { return _EnvironmentObligationEndDate; } set { SetValue(ref _EnvironmentObligationEndDate, value); } }
+        private string _SupplierComments;
+        public virtual string SupplierComments { get { return _SupplierComments; } set { SetValue(ref _SupplierComments, value); } }
+        private long? _SubmissionUserId;
+        public virtual long? SubmissionUserId { get { return _SubmissionUserId; } set { SetValue(ref _SubmissionUserId, value); } }
+        private bool? _SameAddressOfOperation;
+        public virtual bool? SameAddressOfOperation { get { return _SameAddressOfOperation; } set { SetValue(ref _SameAddressOfOperation, value); } }
+        private string _ProcedureCountryVersion;
+        public virtual string ProcedureCountryVersion { get { return _ProcedureCountryVersion; } set { SetValue(ref _ProcedureCountryVersion, value); } }
+        private string _ProcedureCountryNorm;
+        public virtual string ProcedureCountryNorm { get { return _ProcedureCountryNorm; } set { SetValue(ref _ProcedureCountryNorm, value); } }
+        private string _ProcedureCountryCode;
+        public virtual string ProcedureCountryCode { get { return _ProcedureCountryCode; } set { SetValue(ref _ProcedureCountryCode, value); } }
+        private string _OtherPaymentTerm;
+        public virtual string OtherPaymentTerm { get { return _OtherPaymentTerm; } set { SetValue(ref _OtherPaymentTerm, value); } }
+        private int? _ExtendedDays;
+        public virtual int? ExtendedDays { get { return _ExtendedDays; } set { SetValue(ref _ExtendedDays, value); } }
+        private bool? _EnvironmentalSustainability;
+        public virtual bool? EnvironmentalSustainability { get { return _EnvironmentalSustainability; } set { SetValue(ref _EnvironmentalSustainability, value); } }
+        private bool? _EcoLabelingUsed;
+        public virtual bool? EcoLabelingUsed { get { return _EcoLabelingUsed; } set { SetValue(ref _EcoLabelingUsed, value); } }
+        private DateTime? _CreationDate;
+        public virtual DateTime? CreationDate { get { return _CreationDate; } set { SetValue(ref _CreationDate, value); } }
+        private bool? _ContractualObligationsAssociated;
+        public virtual bool? ContractualObligationsAssociated { get { return _ContractualObligationsAssociated; } set { SetValue(ref _ContractualObligationsAssociated, value); } }
+        private DateTime? _ContractSignatureDate;
+        public virtual DateTime? ContractSignatureDate { get { return _ContractSignatureDate; } set { SetValue(ref _ContractSignatureDate, value); } }
+        private Fenlalio.ReferenceData.Entities.Core.CurrencyRefData _ContractCurrency;
+        public virtual Fenlalio.ReferenceData.Entities.Core.CurrencyRefData ContractCurrency { get { return _ContractCurrency; } set { SetValue(ref _ContractCurrency, value); } }
+        private string _CategorizationVersion;
+        public virtual string CategorizationVersion { get { return _CategorizationVersion; } set { SetValue(ref _CategorizationVersion, value); } }
+        private string _CategorizationNorm;
+        public virtual string CategorizationNorm { get { return _CategorizationNorm; } set { SetValue(ref _CategorizationNorm, value); } }
+        private string _CategorizationDefaultCategoryCode;
+        public virtual string CategorizationDefaultCategoryCode { get { return _CategorizationDefaultCategoryCode; } set { SetValue(ref _CategorizationDefaultCategoryCode, value); } }
+        private string _CategorizationCode;
+        public virtual string CategorizationCode { get { return _CategorizationCode; } set { SetValue(ref _CategorizationCode, value); } }
+        private DateTime? _BreakingDate;
+        public virtual DateTime? BreakingDate { get { return _BreakingDate; } set { SetValue(ref _BreakingDate, value); } }
+        private bool? _BidEvaluationCriteriaAssociated;
+        public virtual bool? BidEvaluationCriteriaAssociated { get { return _BidEvaluationCriteriaAssociated; } set { SetValue(ref _BidEvaluationCriteriaAssociated, value); } }
+        private Fenlalio.CommonLibrary.Entities.AggregationList _AttachmentsIds;
+        public virtual Fenlalio.CommonLibrary.Entities.AggregationList AttachmentsIds { get { return _AttachmentsIds; } set { SetValue(ref _AttachmentsIds, value); } }
+        private bool? _AcquireEnvironmentalRequirements;
+        public virtual bool? AcquireEnvironmentalRequirements { get { return _AcquireEnvironmentalRequirements; } set { SetValue(ref _AcquireEnvironmentalRequirements, value); } }
+        private EntityList<AlneDex.Entities.Marketplace.Tendering.RequestAttestation> _AttestationDocs;
+        public virtual EntityList<AlneDex.Entities.Marketplace.Tendering.RequestAttestation> AttestationDocs
+        {
+            get { return Children(ref _AttestationDocs, () => AlneDex.Entities.Marketplace.Tendering.RequestAttestation.Repository.GetByRelation("ProcurementContract", Id)); }
+            set { _AttestationDocs = value; }
+        }
+        private long? _DataId;
+        public virtual long? DataId { get { return _Data != null ? _Data.Id : _DataId; } set { SetValue(ref _DataId, value); } }
+
+        private AlneDex.Entities.Marketplace.Tendering.ContractData _Data;
+        /// <summary>Loaded by DataId on first use.</summary>
+        public virtual AlneDex.Entities.Marketplace.Tendering.ContractData Data
+        {
+            get
+            {
+                if (_Data == null && _DataId.HasValue && _DataId.Value > 0)
+                    _Data = AlneDex.Entities.Marketplace.Tendering.ContractData.Repository.GetById(_DataId.Value);
+                return _Data;
+            }
+            set { _Data = value; DataId = value == null ? (long?)null : value.Id; }
+        }
+        private bool? _IsCounterProposal;
+        public virtual bool? IsCounterProposal { get { return _IsCounterProposal; } set { SetValue(ref _IsCounterProposal, value); } }
+        private EntityList<AlneDex.Entities.Marketplace.ExternalIntegration.BPINItem> _BPINItems;
+        public virtual EntityList<AlneDex.Entities.Marketplace.ExternalIntegration.BPINItem> BPINItems
+        {
+            get { return Children(ref _BPINItems, () => AlneDex.Entities.Marketplace.ExternalIntegration.BPINItem.Repository.GetByRelation("ProcurementContract", Id)); }
+            set { _BPINItems = value; }
+        }
+        private long? _SIIFCommitmentIntegrationId;
+        public virtual long? SIIFCommitmentIntegrationId { get { return _SIIFCommitmentIntegration != null ? _SIIFCommitmentIntegration.Id : _SIIFCommitmentIntegrationId; } set { SetValue(ref _SIIFCommitmentIntegrationId, value); } }
+
+        private AlneDex.Entities.Marketplace.ExternalIntegration.SIIFCommitmentIntegration _SIIFCommitmentIntegration;
+        /// <summary>Loaded by SIIFCommitmentIntegrationId on first use.</summary>
+        public virtual AlneDex.Entities.Marketplace.ExternalIntegration.SIIFCommitmentIntegration SIIFCommitmentIntegration
+        {
+            get
+            {
+                if (_SIIFCommitmentIntegration == null && _SIIFCommitmentIntegrationId.HasValue && _SIIFCommitmentIntegrationId.Value > 0)
+                    _SIIFCommitmentIntegration = AlneDex.Entities.Marketplace.ExternalIntegration.SIIFCommitmentIntegration.Repository.GetById(_SIIFCommitmentIntegrationId.Value);
+                return _SIIFCommitmentIntegration;
+            }
+            set { _SIIFCommitmentIntegration = value; SIIFCommitmentIntegrationId = value == null ? (long?)null : value.Id; }
+        }
+        private DateTime? _ContractStartDate;
+        public virtual DateTime? ContractStartDate { get { return _ContractStartDate; } set { SetValue(ref _ContractStartDate, value); } }
+        private string _InternalCommentsOwner;
+        public virtual string InternalCommentsOwner { get { return _InternalCommentsOwner; } set { SetValue(ref _InternalCommentsOwner, value); } }
+        private AlneDex.Entities.Marketplace.Tendering.ProcurementContractTypeEnum? _Type;
+        public virtual AlneDex.Entities.Marketplace.Tendering.ProcurementContractTypeEnum? Type { get { return _Type; } set { SetValue(ref _Type, value); } }
+        private string _PaymentTerm;
+        public virtual string PaymentTerm { get { return _PaymentTerm; } set { SetValue(ref _PaymentTerm, value); } }
+        private bool? _AssociatedToOtherContract;
+        public virtual bool? AssociatedToOtherContract { get { return _AssociatedToOtherContract; } set { SetValue(ref _AssociatedToOtherContract, value); } }
+        private bool _IsDirectOrder;
+        public virtual bool IsDirectOrder { get { return _IsDirectOrder; } set { SetValue(ref _IsDirectOrder, value); } }
+        private bool _DeferredSend;
+        public virtual bool DeferredSend { get { return _DeferredSend; } set { SetValue(ref _DeferredSend, value); } }
+        private DateTime? _LiquidationStartDate;
+        public virtual DateTime? LiquidationStartDate { get { return _LiquidationStartDate; } set { SetValue(ref _LiquidationStartDate, value); } }
+        private DateTime? _ReversionStartDate;
+        public virtual DateTime? ReversionStartDate { get { return _ReversionStartDate; } set { SetValue(ref _ReversionStartDate, value); } }
+        private DateTime? _PostConsumptionObligationStartDate;
+        public virtual DateTime? PostConsumptionObligationStartDate { get { return _PostConsumptionObligationStartDate; } set { SetValue(ref _PostConsumptionObligationStartDate, value); } }
+        private DateTime? _EnvironmentObligationStartDate;
+        public virtual DateTime? EnvironmentObligationStartDate { get { return _EnvironmentObligationStartDate; } set { SetValue(ref _EnvironmentObligationStartDate, value); } }
+        private string _OpportunityEntryStateForExternalProposal;
+        public virtual string OpportunityEntryStateForExternalProposal { get { return _OpportunityEntryStateForExternalProposal; } set { SetValue(ref _OpportunityEntryStateForExternalProposal, value); } }
+        private DateTime? _OriginalContractEndDate;
+        public virtual DateTime? OriginalContractEndDate { get { return _OriginalContractEndDate; } set { SetValue(ref _OriginalContractEndDate, value); } }
+        private DateTime? _CancelationDate;
+        public virtual DateTime? CancelationDate { get { return _CancelationDate; } set { SetValue(ref _CancelationDate, value); } }
+        private string _ExpenditureApproverCode;
+        public virtual string ExpenditureApproverCode { get { return _ExpenditureApproverCode; } set { SetValue(ref _ExpenditureApproverCode, value); } }
+        private string _SupervisorCode;
+        public virtual string SupervisorCode { get { return _SupervisorCode; } set { SetValue(ref _SupervisorCode, value); } }
+        private DateTime? _ReceivedByBuyerFromSupplierDate;
+        public virtual DateTime? ReceivedByBuyerFromSupplierDate { get { return _ReceivedByBuyerFromSupplierDate; } set { SetValue(ref _ReceivedByBuyerFromSupplierDate, value); } }
+        private bool _ProposalFromNegotiation;
+        public virtual bool ProposalFromNegotiation { get { return _ProposalFromNegotiation; } set { SetValue(ref _ProposalFromNegotiation, value); } }
     }
 }

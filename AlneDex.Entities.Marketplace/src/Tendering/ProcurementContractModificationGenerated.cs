@@ -35,5 +35,45 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private string _ProcurementContractUniqueIdentifier;
         public virtual string ProcurementContractUniqueIdentifier { get { return _ProcurementContractUniqueIdentifier; } set { SetValue(ref _ProcurementContractUniqueIdentifier, value); } }
+
+        private EntityList<AlneDex.Entities.Marketplace.Tendering.ProcurementContractModificationDetail> _Details;
+        public virtual EntityList<AlneDex.Entities.Marketplace.Tendering.ProcurementContractModificationDetail> Details
+        {
+            get { return Children(ref _Details, () => AlneDex.Entities.Marketplace.Tendering.ProcurementContractModificationDetail.Repository.GetByRelation("ProcurementContractModification", Id)); }
+            set { _Details = value; }
+        }
+        private long? _FinancialSettingsId;
+        public virtual long? FinancialSettingsId { get { return _FinancialSettings != null ? _FinancialSettings.Id : _FinancialSettingsId; } set { SetValue(ref _FinancialSettingsId, value); } }
+
+        private AlneDex.Entities.Marketplace.Tendering.FinancialSettings _FinancialSettings;
+        /// <summary>Loaded by FinancialSettingsId on first use.</summary>
+        public virtual AlneDex.Entities.Marketplace.Tendering.FinancialSettings FinancialSettings
+        {
+            get
+            {
+                if (_FinancialSettings == null && _FinancialSettingsId.HasValue && _FinancialSettingsId.Value > 0)
+                    _FinancialSettings = AlneDex.Entities.Marketplace.Tendering.FinancialSettings.Repository.GetById(_FinancialSettingsId.Value);
+                return _FinancialSettings;
+            }
+            set { _FinancialSettings = value; FinancialSettingsId = value == null ? (long?)null : value.Id; }
+        }
+        private AlneDex.Entities.Marketplace.ExternalIntegration.SIIFIntegration _SIIFIntegration;
+        public virtual AlneDex.Entities.Marketplace.ExternalIntegration.SIIFIntegration SIIFIntegration { get { return _SIIFIntegration; } set { SetValue(ref _SIIFIntegration, value); } }
+        private DateTime? _CreationDate;
+        public virtual DateTime? CreationDate { get { return _CreationDate; } set { SetValue(ref _CreationDate, value); } }
+        private string _SupplierCompanyCode;
+        public virtual string SupplierCompanyCode { get { return _SupplierCompanyCode; } set { SetValue(ref _SupplierCompanyCode, value); } }
+        private string _ProcurementContractReference;
+        public virtual string ProcurementContractReference { get { return _ProcurementContractReference; } set { SetValue(ref _ProcurementContractReference, value); } }
+        private DateTime? _ApprovalDate;
+        public virtual DateTime? ApprovalDate { get { return _ApprovalDate; } set { SetValue(ref _ApprovalDate, value); } }
+        private bool? _AdvancedContractManagementActive;
+        public virtual bool? AdvancedContractManagementActive { get { return _AdvancedContractManagementActive; } set { SetValue(ref _AdvancedContractManagementActive, value); } }
+        private EntityList<AlneDex.Entities.Marketplace.Tendering.RequestAttestation> _AttestationDocs;
+        public virtual EntityList<AlneDex.Entities.Marketplace.Tendering.RequestAttestation> AttestationDocs
+        {
+            get { return Children(ref _AttestationDocs, () => AlneDex.Entities.Marketplace.Tendering.RequestAttestation.Repository.GetByRelation("ProcurementContractModification", Id)); }
+            set { _AttestationDocs = value; }
+        }
     }
 }

@@ -1,9 +1,24 @@
+using Fenlalio.CommonLibrary.Entities;
+using AlneDex.Entities.Marketplace;
 using System;
 
 namespace AlneDex.Entities.Marketplace.Tendering
 {
     [Serializable]
-    public class QualifiedCntAuth
+    public class QualifiedCntAuth : MarketplaceEntity<QualifiedCntAuth, QualifiedCntAuthRepository>
     {
+
+        private string _UniqueIdentifier;
+        public virtual string UniqueIdentifier { get { return _UniqueIdentifier; } set { SetValue(ref _UniqueIdentifier, value); } }
+        private string _CompanyCode;
+        public virtual string CompanyCode { get { return _CompanyCode; } set { SetValue(ref _CompanyCode, value); } }
+        private long _Id;
+        public virtual long Id { get { return _Id; } set { SetValue(ref _Id, value); } }
+        private EntityList<AlneDex.Entities.Marketplace.Tendering.Lot> _LotsDataSource;
+        public virtual EntityList<AlneDex.Entities.Marketplace.Tendering.Lot> LotsDataSource
+        {
+            get { return Children(ref _LotsDataSource, () => AlneDex.Entities.Marketplace.Tendering.Lot.Repository.GetByRelation("QualifiedCntAuth", Id)); }
+            set { _LotsDataSource = value; }
+        }
     }
 }

@@ -68,5 +68,50 @@ namespace AlneDex.Entities.Marketplace.Tendering
         }
         private string _ReplyUniqueIdentifier;
         public virtual string ReplyUniqueIdentifier { get { return _ReplyUniqueIdentifier; } set { SetValue(ref _ReplyUniqueIdentifier, value); } }
+
+        private string _BuyerDossierUniqueIdentifier;
+        public virtual string BuyerDossierUniqueIdentifier { get { return _BuyerDossierUniqueIdentifier; } set { SetValue(ref _BuyerDossierUniqueIdentifier, value); } }
+        private bool? _IsExternalProposal;
+        public virtual bool? IsExternalProposal { get { return _IsExternalProposal; } set { SetValue(ref _IsExternalProposal, value); } }
+        private long? _OriginatorPartyId;
+        public virtual long? OriginatorPartyId { get { return _OriginatorPartyId; } set { SetValue(ref _OriginatorPartyId, value); } }
+        private bool? _InvalidatedByAmendment;
+        public virtual bool? InvalidatedByAmendment { get { return _InvalidatedByAmendment; } set { SetValue(ref _InvalidatedByAmendment, value); } }
+        private int? _ArrivalOrder;
+        public virtual int? ArrivalOrder { get { return _ArrivalOrder; } set { SetValue(ref _ArrivalOrder, value); } }
+        private bool _IsRead;
+        public virtual bool IsRead { get { return _IsRead; } set { SetValue(ref _IsRead, value); } }
+        private string _RideUniqueIdentifier;
+        public virtual string RideUniqueIdentifier { get { return _RideUniqueIdentifier; } set { SetValue(ref _RideUniqueIdentifier, value); } }
+        private string _Notes;
+        public virtual string Notes { get { return _Notes; } set { SetValue(ref _Notes, value); } }
+        private string _CompanyCode;
+        public virtual string CompanyCode { get { return _CompanyCode; } set { SetValue(ref _CompanyCode, value); } }
+        private string _ProcedureReplyName;
+        public virtual string ProcedureReplyName { get { return _ProcedureReplyName; } set { SetValue(ref _ProcedureReplyName, value); } }
+        private bool? _IsCounterProposal;
+        public virtual bool? IsCounterProposal { get { return _IsCounterProposal; } set { SetValue(ref _IsCounterProposal, value); } }
+        private DateTime? _ReplyDeliveryDateTime;
+        public virtual DateTime? ReplyDeliveryDateTime { get { return _ReplyDeliveryDateTime; } set { SetValue(ref _ReplyDeliveryDateTime, value); } }
+        private AlneDex.Entities.Marketplace.Tendering.ReplyAnalysisTypeEnum? _Type;
+        public virtual AlneDex.Entities.Marketplace.Tendering.ReplyAnalysisTypeEnum? Type { get { return _Type; } set { SetValue(ref _Type, value); } }
+        private EntityList<AlneDex.Entities.Marketplace.Tendering.ReplyAssessment> _ReplyAssessment;
+        public virtual EntityList<AlneDex.Entities.Marketplace.Tendering.ReplyAssessment> ReplyAssessment
+        {
+            get { return Children(ref _ReplyAssessment, () => AlneDex.Entities.Marketplace.Tendering.ReplyAssessment.Repository.GetByRelation("ReplyAnalysis", Id)); }
+            set { _ReplyAssessment = value; }
+        }
+        private DateTime? _ReplyDate;
+        public virtual DateTime? ReplyDate { get { return _ReplyDate; } set { SetValue(ref _ReplyDate, value); } }
+        private string _BudgetUniqueIdentifier;
+        public virtual string BudgetUniqueIdentifier { get { return _BudgetUniqueIdentifier; } set { SetValue(ref _BudgetUniqueIdentifier, value); } }
+        private Fenlalio.CommonLibrary.Entities.Common.SubmissionTypeEnum? _SubmissionType;
+        public virtual Fenlalio.CommonLibrary.Entities.Common.SubmissionTypeEnum? SubmissionType { get { return _SubmissionType; } set { SetValue(ref _SubmissionType, value); } }
+        private string _CreatedByUserCode;
+        public virtual string CreatedByUserCode { get { return _CreatedByUserCode; } set { SetValue(ref _CreatedByUserCode, value); } }
+        private string _EAuctionThatCreatedThis;
+        public virtual string EAuctionThatCreatedThis { get { return _EAuctionThatCreatedThis; } set { SetValue(ref _EAuctionThatCreatedThis, value); } }
+        private string _NegotiationReplyUniqueIdentifier;
+        public virtual string NegotiationReplyUniqueIdentifier { get { return _NegotiationReplyUniqueIdentifier; } set { SetValue(ref _NegotiationReplyUniqueIdentifier, value); } }
     }
 }

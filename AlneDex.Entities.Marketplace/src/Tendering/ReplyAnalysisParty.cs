@@ -9,5 +9,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
     public class ReplyAnalysisParty
     {
         public string CompanyCode { get; set; }
+
+        public string Name { get; set; }
+        public string UniqueIdentifier { get; set; }
     }
 }

@@ -7,5 +7,20 @@ namespace AlneDex.Entities.Marketplace.Tendering
     [Serializable]
     public class ReplyData : MarketplaceEntity<ReplyData, ReplyDataRepository>
     {
+
+        private bool? _QuestionnaireLocked;
+        public virtual bool? QuestionnaireLocked { get { return _QuestionnaireLocked; } set { SetValue(ref _QuestionnaireLocked, value); } }
+        private string _Name;
+        public virtual string Name { get { return _Name; } set { SetValue(ref _Name, value); } }
+        private string _Description;
+        public virtual string Description { get { return _Description; } set { SetValue(ref _Description, value); } }
+        private EntityList<AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutlineContainer> _DataSheetDivisions;
+        public virtual EntityList<AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutlineContainer> DataSheetDivisions
+        {
+            get { return Children(ref _DataSheetDivisions, () => AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutlineContainer.Repository.GetByRelation("ReplyData", Id)); }
+            set { _DataSheetDivisions = value; }
+        }
+        private bool _HasAmendmentIconography;
+        public virtual bool HasAmendmentIconography { get { return _HasAmendmentIconography; } set { SetValue(ref _HasAmendmentIconography, value); } }
     }
 }

@@ -98,5 +98,12 @@ namespace AlneDex.Entities.Marketplace.Tendering
             }
             set { _ResponsibleUser = value; ResponsibleUserId = value == null ? (long?)null : value.Id; }
         }
+
+        private string _AuxiliaryText;
+        public virtual string AuxiliaryText { get { return _AuxiliaryText; } set { SetValue(ref _AuxiliaryText, value); } }
+        private string _TargetWarrantyDocument;
+        public virtual string TargetWarrantyDocument { get { return _TargetWarrantyDocument; } set { SetValue(ref _TargetWarrantyDocument, value); } }
+        private AlneDex.Entities.Marketplace.Tendering.AttestationDocumentTypeEnum? _AttestationType;
+        public virtual AlneDex.Entities.Marketplace.Tendering.AttestationDocumentTypeEnum? AttestationType { get { return _AttestationType; } set { SetValue(ref _AttestationType, value); } }
     }
 }

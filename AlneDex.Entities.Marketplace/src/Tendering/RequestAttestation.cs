@@ -38,5 +38,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual long? ProcurementContractAttestationDocsId { get { return _ProcurementContractAttestationDocsId; } set { SetValue(ref _ProcurementContractAttestationDocsId, value); } }
         private long? _ProcurementContractModificationAttestationDocsId;
         public virtual long? ProcurementContractModificationAttestationDocsId { get { return _ProcurementContractModificationAttestationDocsId; } set { SetValue(ref _ProcurementContractModificationAttestationDocsId, value); } }
+
+        private string _PeriodLabel;
+        public virtual string PeriodLabel { get { return _PeriodLabel; } set { SetValue(ref _PeriodLabel, value); } }
     }
 }

@@ -5,5 +5,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
     [Serializable]
     public class SalesContractModification
     {
+
+        public string UniqueIdentifier { get; set; }
     }
 }

@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.Entities;
 using System;
 
 namespace AlneDex.Entities.Marketplace.Tendering
@@ -5,5 +6,10 @@ namespace AlneDex.Entities.Marketplace.Tendering
     [Serializable]
     public class SaveProcurementContratModificationPreviousScope
     {
+
+        public string ProcurementContract { get; set; }
+        public string PPI { get; set; }
+        public EntityList<AlneDex.Entities.Marketplace.Tendering.RequestAmendmentDetail> Details { get; set; }
+        public string AttestationDocs { get; set; }
     }
 }

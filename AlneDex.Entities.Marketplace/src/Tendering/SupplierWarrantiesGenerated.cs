@@ -35,5 +35,54 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private string _ContractUniqueIdentifier;
         public virtual string ContractUniqueIdentifier { get { return _ContractUniqueIdentifier; } set { SetValue(ref _ContractUniqueIdentifier, value); } }
+
+        private DateTime? _FurtherEndDate;
+        public virtual DateTime? FurtherEndDate { get { return _FurtherEndDate; } set { SetValue(ref _FurtherEndDate, value); } }
+        private AlneDex.Entities.Marketplace.Tendering.WarrantyTypeEnum? _WarrantyType;
+        public virtual AlneDex.Entities.Marketplace.Tendering.WarrantyTypeEnum? WarrantyType { get { return _WarrantyType; } set { SetValue(ref _WarrantyType, value); } }
+        private AlneDex.Entities.Marketplace.Tendering.WarrantySubTypeEnum? _WarrantySubType;
+        public virtual AlneDex.Entities.Marketplace.Tendering.WarrantySubTypeEnum? WarrantySubType { get { return _WarrantySubType; } set { SetValue(ref _WarrantySubType, value); } }
+        private string _WarrantyNumber;
+        public virtual string WarrantyNumber { get { return _WarrantyNumber; } set { SetValue(ref _WarrantyNumber, value); } }
+        private int _WarrantyAnchorId;
+        public virtual int WarrantyAnchorId { get { return _WarrantyAnchorId; } set { SetValue(ref _WarrantyAnchorId, value); } }
+        private string _ParentUniqueIdentifier;
+        public virtual string ParentUniqueIdentifier { get { return _ParentUniqueIdentifier; } set { SetValue(ref _ParentUniqueIdentifier, value); } }
+        private string _SupportDataUniqueIdentifier;
+        public virtual string SupportDataUniqueIdentifier { get { return _SupportDataUniqueIdentifier; } set { SetValue(ref _SupportDataUniqueIdentifier, value); } }
+        private string _RejectReason;
+        public virtual string RejectReason { get { return _RejectReason; } set { SetValue(ref _RejectReason, value); } }
+        private bool? _IsApproved;
+        public virtual bool? IsApproved { get { return _IsApproved; } set { SetValue(ref _IsApproved, value); } }
+        private string _InsuredCompany;
+        public virtual string InsuredCompany { get { return _InsuredCompany; } set { SetValue(ref _InsuredCompany, value); } }
+        private string _InsuredBeneficiary;
+        public virtual string InsuredBeneficiary { get { return _InsuredBeneficiary; } set { SetValue(ref _InsuredBeneficiary, value); } }
+        private string _InsurancePolicyNumber;
+        public virtual string InsurancePolicyNumber { get { return _InsurancePolicyNumber; } set { SetValue(ref _InsurancePolicyNumber, value); } }
+        private string _InsuranceCompany;
+        public virtual string InsuranceCompany { get { return _InsuranceCompany; } set { SetValue(ref _InsuranceCompany, value); } }
+        private string _CreateWarrantyUserCode;
+        public virtual string CreateWarrantyUserCode { get { return _CreateWarrantyUserCode; } set { SetValue(ref _CreateWarrantyUserCode, value); } }
+        private DateTime? _CreateWarrantyDate;
+        public virtual DateTime? CreateWarrantyDate { get { return _CreateWarrantyDate; } set { SetValue(ref _CreateWarrantyDate, value); } }
+        private string _CertificateNumber;
+        public virtual string CertificateNumber { get { return _CertificateNumber; } set { SetValue(ref _CertificateNumber, value); } }
+        private string _CancelReason;
+        public virtual string CancelReason { get { return _CancelReason; } set { SetValue(ref _CancelReason, value); } }
+        private string _Bank;
+        public virtual string Bank { get { return _Bank; } set { SetValue(ref _Bank, value); } }
+        private string _ApprovalUserCode;
+        public virtual string ApprovalUserCode { get { return _ApprovalUserCode; } set { SetValue(ref _ApprovalUserCode, value); } }
+        private DateTime? _ApprovalDate;
+        public virtual DateTime? ApprovalDate { get { return _ApprovalDate; } set { SetValue(ref _ApprovalDate, value); } }
+        private EntityList<AlneDex.Entities.Marketplace.Tendering.WarrantyPurpose> _Purposes;
+        public virtual EntityList<AlneDex.Entities.Marketplace.Tendering.WarrantyPurpose> Purposes
+        {
+            get { return Children(ref _Purposes, () => AlneDex.Entities.Marketplace.Tendering.WarrantyPurpose.Repository.GetByRelation("SupplierWarranties", Id)); }
+            set { _Purposes = value; }
+        }
+        private bool _IsBuyerSide;
+        public virtual bool IsBuyerSide { get { return _IsBuyerSide; } set { SetValue(ref _IsBuyerSide, value); } }
     }
 }

@@ -37,5 +37,10 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual string OwnerUniqueIdentifier { get { return _OwnerUniqueIdentifier; } set { SetValue(ref _OwnerUniqueIdentifier, value); } }
         public virtual string DocumentFileId { get { return Document != null ? Document.FileId : null; } }
         public virtual string DocumentName { get { return Document != null ? Document.Name : null; } }
+
+        private string _DocumentDescription;
+        public virtual string DocumentDescription { get { return _DocumentDescription; } set { SetValue(ref _DocumentDescription, value); } }
+        private bool _CancelledOnAmendment;
+        public virtual bool CancelledOnAmendment { get { return _CancelledOnAmendment; } set { SetValue(ref _CancelledOnAmendment, value); } }
     }
 }

@@ -1,9 +1,16 @@
+using Fenlalio.CommonLibrary.Entities;
+using AlneDex.Entities.Marketplace;
 using System;
 
 namespace AlneDex.Entities.Marketplace.Tendering
 {
     [Serializable]
-    public class WarrantyPurpose
+    public class WarrantyPurpose : MarketplaceEntity<WarrantyPurpose, WarrantyPurposeRepository>
     {
+
+        public AlneDex.Entities.Marketplace.Tendering.WarrantyPurposeTypeEnum? WarrantyPurposeType { get; set; }
+        public string UniqueIdentifier { get; set; }
+        public bool IsSelected { get; set; }
+        public DateTime? EndDate { get; set; }
     }
 }

@@ -52,5 +52,10 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
                 return encoding.GetString(stream.ToArray());
             }
         }
+
+        public AlneDex.Entities.Marketplace.Tendering.WarrantyTypeEnum? WarrantyType { get; set; }
+        public string AwardUniqueIdentifier { get; set; }
+        public string ProcedureUniqueIdentifier { get; set; }
+        public bool Approved { get; set; }
     }
 }

@@ -5,5 +5,8 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
     [Serializable]
     public class Announcement
     {
+
+        public string RequestReference { get; set; }
+        public bool IsRelatedToRequest { get; set; }
     }
 }

@@ -5,5 +5,8 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
     [Serializable]
     public class BidValueQuestion
     {
+
+        public string Answer { get; set; }
+        public string PimId { get; set; }
     }
 }

@@ -27,5 +27,21 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         private string _ReplyReference;
         public virtual string ReplyReference { get { return _ReplyReference; } set { SetValue(ref _ReplyReference, value); } }
 
+        private EntityList<AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemLine> _Lines;
+        public virtual EntityList<AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemLine> Lines
+        {
+            get { return Children(ref _Lines, () => AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemLine.Repository.GetByRelation("BusinessItemLineByOwner", Id)); }
+            set { _Lines = value; }
+        }
+        private string _LotIdentifier;
+        public virtual string LotIdentifier { get { return _LotIdentifier; } set { SetValue(ref _LotIdentifier, value); } }
+        private EntityList<AlneDex.Entities.Marketplace.TenderingSupport.BusinessItem> _QuestionItems;
+        public virtual EntityList<AlneDex.Entities.Marketplace.TenderingSupport.BusinessItem> QuestionItems
+        {
+            get { return Children(ref _QuestionItems, () => AlneDex.Entities.Marketplace.TenderingSupport.BusinessItem.Repository.GetByRelation("BusinessItemLineByOwner", Id)); }
+            set { _QuestionItems = value; }
+        }
+        private string _BudgetGroupIdentifier;
+        public virtual string BudgetGroupIdentifier { get { return _BudgetGroupIdentifier; } set { SetValue(ref _BudgetGroupIdentifier, value); } }
     }
 }

@@ -163,5 +163,8 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
             }
             set { _BusinessItemLineByOwnerLines = value; BusinessItemLineByOwnerLinesId = value == null ? (long?)null : value.Id; }
         }
+
+        private bool _IsHighlightedSuperiorQuantity;
+        public virtual bool IsHighlightedSuperiorQuantity { get { return _IsHighlightedSuperiorQuantity; } set { SetValue(ref _IsHighlightedSuperiorQuantity, value); } }
     }
 }

@@ -30,5 +30,7 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         private long? _BusinessItemLineValuesId;
         public virtual long? BusinessItemLineValuesId { get { return _BusinessItemLineValuesId; } set { SetValue(ref _BusinessItemLineValuesId, value); } }
 
+        private AlneDex.Entities.Marketplace.TenderingSupport.QuestionStateEnum? _ValidationState;
+        public virtual AlneDex.Entities.Marketplace.TenderingSupport.QuestionStateEnum? ValidationState { get { return _ValidationState; } set { SetValue(ref _ValidationState, value); } }
     }
 }

@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.Entities;
 using System;
 
 namespace AlneDex.Entities.Marketplace.TenderingSupport
@@ -5,5 +6,7 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
     [Serializable]
     public class ConnectProcedureRequestOfferData
     {
+
+        public EntityList<AlneDex.Entities.Marketplace.TenderingSupport.ConnectOfferExternalIntegration> Offers { get; set; }
     }
 }

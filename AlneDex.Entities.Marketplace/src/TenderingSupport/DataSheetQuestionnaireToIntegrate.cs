@@ -1,9 +1,11 @@
+using Fenlalio.CommonLibrary.Entities;
+using AlneDex.Entities.Marketplace;
 using System;
 
 namespace AlneDex.Entities.Marketplace.TenderingSupport
 {
     [Serializable]
-    public class DataSheetQuestionnaireToIntegrate
+    public class DataSheetQuestionnaireToIntegrate : MarketplaceEntity<DataSheetQuestionnaireToIntegrate, DataSheetQuestionnaireToIntegrateRepository>
     {
     }
 }

@@ -14,5 +14,14 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
             get { return Children(ref _SubItems, () => EvaluationConfigCriterion.Repository.GetByRelation("EvaluationConfigCriterion", Id)); }
             set { _SubItems = value; }
         }
+
+        private EntityList<AlneDex.Entities.Marketplace.TenderingSupport.EvaluationSystemAssociatedQuestion> _AssociatedQuestions;
+        public virtual EntityList<AlneDex.Entities.Marketplace.TenderingSupport.EvaluationSystemAssociatedQuestion> AssociatedQuestions
+        {
+            get { return Children(ref _AssociatedQuestions, () => AlneDex.Entities.Marketplace.TenderingSupport.EvaluationSystemAssociatedQuestion.Repository.GetByRelation("EvaluationConfigCriterion", Id)); }
+            set { _AssociatedQuestions = value; }
+        }
+        private string _Level;
+        public virtual string Level { get { return _Level; } set { SetValue(ref _Level, value); } }
     }
 }

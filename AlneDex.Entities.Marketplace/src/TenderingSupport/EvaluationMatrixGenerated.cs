@@ -12,5 +12,11 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
     public abstract class EvaluationMatrixGenerated : MarketplaceEntity<EvaluationMatrix, EvaluationMatrixRepository>
     {
 
+        private EntityList<AlneDex.Entities.Marketplace.TenderingSupport.RelativeEvaluationScale> _Scales;
+        public virtual EntityList<AlneDex.Entities.Marketplace.TenderingSupport.RelativeEvaluationScale> Scales
+        {
+            get { return Children(ref _Scales, () => AlneDex.Entities.Marketplace.TenderingSupport.RelativeEvaluationScale.Repository.GetByRelation("EvaluationMatrix", Id)); }
+            set { _Scales = value; }
+        }
     }
 }

@@ -1,9 +1,16 @@
+using Fenlalio.CommonLibrary.Entities;
+using AlneDex.Entities.Marketplace;
 using System;
 
 namespace AlneDex.Entities.Marketplace.TenderingSupport
 {
     [Serializable]
-    public class EvaluationSystemAssociatedQuestion
+    public class EvaluationSystemAssociatedQuestion : MarketplaceEntity<EvaluationSystemAssociatedQuestion, EvaluationSystemAssociatedQuestionRepository>
     {
+
+        private bool? _MandatoryManualIntervention;
+        public virtual bool? MandatoryManualIntervention { get { return _MandatoryManualIntervention; } set { SetValue(ref _MandatoryManualIntervention, value); } }
+        private bool? _AllowManualIntervention;
+        public virtual bool? AllowManualIntervention { get { return _AllowManualIntervention; } set { SetValue(ref _AllowManualIntervention, value); } }
     }
 }

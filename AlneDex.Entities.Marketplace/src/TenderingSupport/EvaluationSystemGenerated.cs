@@ -56,5 +56,10 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
 
         private EntityList<MarketRef> _AssociatedMarkets;
         public virtual EntityList<MarketRef> AssociatedMarkets { get { return Children(ref _AssociatedMarkets, () => MarketRef.Repository.GetByRelation("EvaluationSystemAssociatedMarkets", Id)); } set { _AssociatedMarkets = value; } }
+
+        private string _Description;
+        public virtual string Description { get { return _Description; } set { SetValue(ref _Description, value); } }
+        private bool? _DefineTieBreakingRules;
+        public virtual bool? DefineTieBreakingRules { get { return _DefineTieBreakingRules; } set { SetValue(ref _DefineTieBreakingRules, value); } }
     }
 }

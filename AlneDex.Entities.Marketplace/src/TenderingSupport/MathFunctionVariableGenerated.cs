@@ -49,5 +49,16 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
 
         private long? _AssociatedFunctionId;
         public virtual long? AssociatedFunctionId { get { return _AssociatedFunctionId; } set { SetValue(ref _AssociatedFunctionId, value); } }
+
+        private AlneDex.Entities.Marketplace.TenderingSupport.ValueAssignmentTypeEnum? _ValueAssignment;
+        public virtual AlneDex.Entities.Marketplace.TenderingSupport.ValueAssignmentTypeEnum? ValueAssignment { get { return _ValueAssignment; } set { SetValue(ref _ValueAssignment, value); } }
+        private string _QuestionPIMId;
+        public virtual string QuestionPIMId { get { return _QuestionPIMId; } set { SetValue(ref _QuestionPIMId, value); } }
+        private DateTime? _GivenValueDate;
+        public virtual DateTime? GivenValueDate { get { return _GivenValueDate; } set { SetValue(ref _GivenValueDate, value); } }
+        private string _GivenValueText;
+        public virtual string GivenValueText { get { return _GivenValueText; } set { SetValue(ref _GivenValueText, value); } }
+        private string _ValueMappingID;
+        public virtual string ValueMappingID { get { return _ValueMappingID; } set { SetValue(ref _ValueMappingID, value); } }
     }
 }

@@ -5,5 +5,7 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
     [Serializable]
     public class PaymentModeQuestion
     {
+
+        public string Answer { get; set; }
     }
 }

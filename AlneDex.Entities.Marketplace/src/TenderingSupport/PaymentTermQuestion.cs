@@ -5,5 +5,7 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
     [Serializable]
     public class PaymentTermQuestion
     {
+
+        public string Answer { get; set; }
     }
 }

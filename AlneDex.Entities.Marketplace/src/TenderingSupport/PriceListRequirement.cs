@@ -1,9 +1,11 @@
+using Fenlalio.CommonLibrary.Entities;
+using AlneDex.Entities.Marketplace;
 using System;
 
 namespace AlneDex.Entities.Marketplace.TenderingSupport
 {
     [Serializable]
-    public class PriceListRequirement
+    public class PriceListRequirement : MarketplaceEntity<PriceListRequirement, PriceListRequirementRepository>
     {
     }
 }

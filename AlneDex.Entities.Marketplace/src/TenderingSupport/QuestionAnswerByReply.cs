@@ -5,5 +5,8 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
     [Serializable]
     public class QuestionAnswerByReply
     {
+
+        public string OwnerCode { get; set; }
+        public long Id { get; set; }
     }
 }

@@ -5,5 +5,16 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
     [Serializable]
     public class ReplyEvaluation
     {
+
+        public string ReplyAnalysisUniqueIdentifier { get; set; }
+        public string ReplyUniqueIdentifier { get; set; }
+        public string OriginatorPartyCompanyCode { get; set; }
+        public AlneDex.Entities.Marketplace.Tendering.Party SupplierParty { get; set; }
+        public string Name { get; set; }
+        public long Id { get; set; }
+        public string EvaluationSystemIdentifier { get; set; }
+        public string UniqueId { get; set; }
+        public long AuthorId { get; set; }
+        public bool CreatedOnComparativeEvaluation { get; set; }
     }
 }

@@ -5,5 +5,7 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
     [Serializable]
     public class RequestChange
     {
+
+        public string TargetLineId { get; set; }
     }
 }

@@ -5,5 +5,7 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
     [Serializable]
     public class SingleAttachmentQuestion
     {
+
+        public string Content { get; set; }
     }
 }

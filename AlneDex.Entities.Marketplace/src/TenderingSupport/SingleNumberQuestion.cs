@@ -5,5 +5,9 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
     [Serializable]
     public class SingleNumberQuestion
     {
+
+        public bool? RequiresEvidence { get; set; }
+        public string Content { get; set; }
+        public bool IsFromEAuction { get; set; }
     }
 }

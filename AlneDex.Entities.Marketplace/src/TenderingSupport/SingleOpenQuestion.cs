@@ -5,5 +5,8 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
     [Serializable]
     public class SingleOpenQuestion
     {
+
+        public bool? RequiresEvidence { get; set; }
+        public string Content { get; set; }
     }
 }

@@ -25,5 +25,23 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
 
         private long? _CriteriaId;
         public virtual long? CriteriaId { get { return _CriteriaId; } set { SetValue(ref _CriteriaId, value); } }
+
+        private string _Description;
+        public virtual string Description { get { return _Description; } set { SetValue(ref _Description, value); } }
+        private long? _CriterionId;
+        public virtual long? CriterionId { get { return _Criterion != null ? _Criterion.Id : _CriterionId; } set { SetValue(ref _CriterionId, value); } }
+
+        private AlneDex.Entities.Marketplace.TenderingSupport.EvaluationCriteria _Criterion;
+        /// <summary>Loaded by CriterionId on first use.</summary>
+        public virtual AlneDex.Entities.Marketplace.TenderingSupport.EvaluationCriteria Criterion
+        {
+            get
+            {
+                if (_Criterion == null && _CriterionId.HasValue && _CriterionId.Value > 0)
+                    _Criterion = AlneDex.Entities.Marketplace.TenderingSupport.EvaluationCriteria.Repository.GetById(_CriterionId.Value);
+                return _Criterion;
+            }
+            set { _Criterion = value; CriterionId = value == null ? (long?)null : value.Id; }
+        }
     }
 }

@@ -8,6 +8,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Label,
         Plain,
         Text,
+        Generic,
         Short,
         Message,
         Menu,

@@ -1,0 +1,8 @@
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    public enum BuyerCatalogCreationTypeEnum
+    {
+        AfterTender,
+        Manual
+    }
+}

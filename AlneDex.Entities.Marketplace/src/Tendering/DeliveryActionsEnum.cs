@@ -1,0 +1,12 @@
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    public enum DeliveryActionsEnum
+    {
+        Edit,
+        LeaveOpened,
+        None,
+        Retract,
+        Submit,
+        Withdraw
+    }
+}

@@ -1,0 +1,8 @@
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    public enum InboxEnvelopeArrivalSituationEnum
+    {
+        Late,
+        OnTime
+    }
+}

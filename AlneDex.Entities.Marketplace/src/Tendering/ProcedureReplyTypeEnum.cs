@@ -1,0 +1,9 @@
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    public enum ProcedureReplyTypeEnum
+    {
+        Invitation,
+        NegotiationReply,
+        Reply
+    }
+}

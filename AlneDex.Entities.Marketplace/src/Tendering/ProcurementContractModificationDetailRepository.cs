@@ -1,0 +1,12 @@
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    /// <summary>Stores and loads ProcurementContractModificationDetail by the naming conventions.</summary>
+    public class ProcurementContractModificationDetailRepository : ConventionRepository<ProcurementContractModificationDetail>
+    {
+        public ProcurementContractModificationDetailRepository(string databaseName) : base(databaseName)
+        {
+        }
+    }
+}

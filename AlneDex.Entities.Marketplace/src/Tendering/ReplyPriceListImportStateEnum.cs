@@ -1,0 +1,10 @@
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    public enum ReplyPriceListImportStateEnum
+    {
+        Importing,
+        None,
+        Started,
+        Success
+    }
+}

@@ -1,0 +1,8 @@
+namespace AlneDex.Entities.Marketplace.TenderingSupport
+{
+    public enum PriceListQuestionTypeEnum
+    {
+        ItemValues,
+        Simple
+    }
+}

@@ -1,0 +1,9 @@
+namespace AlneDex.Entities.Marketplace.TenderingSupport
+{
+    public enum RequestItemEquivalenceSituationEnum
+    {
+        Alternative,
+        AtOrigin,
+        Substitute
+    }
+}
