@@ -8,5 +8,11 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
     [Serializable]
     public class BusinessItem : BusinessItemGenerated
     {
+        /// <summary>The question type of the item: its name is the name of its PIM type.</summary>
+        public BusinessItemPimTypeEnum? GetQuestionType()
+        {
+            BusinessItemPimTypeEnum type;
+            return Enum.TryParse(Name, out type) ? type : (BusinessItemPimTypeEnum?)null;
+        }
     }
 }

@@ -7,7 +7,7 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
     /// A line of a business item, with the documents attached to its request and to its reply.
     /// </summary>
     [Serializable]
-    public class BusinessItemLine : BusinessItemLineGenerated
+    public class BusinessItemLine : BusinessItemLineGenerated, AlneDex.Entities.Marketplace.DataSheet.IDataLine
     {
         /// <summary>The line's value of the given property type; one is added when the line has none.</summary>
         public BusinessItemLineValue this[BusinessItemLineValuePropertyTypeEnum propertyType]

@@ -6,7 +6,7 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
     /// An outline (lot) of the business items of a procedure.
     /// </summary>
     [Serializable]
-    public class BusinessItemOutline : BusinessItemOutlineGenerated
+    public class BusinessItemOutline : BusinessItemOutlineGenerated, AlneDex.Entities.Marketplace.DataSheet.IDataLine
     {
         /// <summary>The outline's business item as a question (set when the item is converted; not stored).</summary>
         [NonSerialized]

@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using AlneDex.Entities.Marketplace.DataSheet;
+using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Marketplace.TenderingSupport
 {
@@ -6,8 +9,28 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
     /// A division of a questionnaire or price list: the outlines of its business items, serialized with their attachments when the division is copied.
     /// </summary>
     [Serializable]
-    public class BusinessItemOutlineContainer : BusinessItemOutlineContainerGenerated
+    public class BusinessItemOutlineContainer : BusinessItemOutlineContainerGenerated, IDataLineContainer<BusinessItemOutline>
     {
+        /// <summary>The outlines, as the lines the division's operation manager links.</summary>
+        public EntityList<BusinessItemOutline> DataLines { get { return Outlines; } }
+
+        /// <summary>Sets a new identifier (the division's key in its data sheet).</summary>
+        public void AssignIdentifier()
+        {
+            Identifier = Guid.NewGuid().ToString("N");
+        }
+
+        public bool HasChildrens()
+        {
+            return !string.IsNullOrEmpty(FirstChildLine);
+        }
+
+        /// <summary>The root outlines of the division, in order.</summary>
+        public List<BusinessItemOutline> GetOrderedLines()
+        {
+            return new DataLineContainerOperationManager<BusinessItemOutline>(this).GetOrderedLines(FirstChildLine);
+        }
+
         /// <summary>
         /// Sets aside the buyer-specific values of the division's price list questions before the division is serialized.
         /// The outlines here hold business items and their attachments only, no price list question values, so there is
