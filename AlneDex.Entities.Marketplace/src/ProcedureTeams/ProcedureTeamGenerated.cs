@@ -1,6 +1,10 @@
 using System;
 using AlneDex.Entities.Marketplace.Workflow;
 using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Common;
+using AlneDex.Entities.Marketplace.App;
+using AlneDex.Entities.Marketplace.ProcedureProfile;
+using AlneDex.Entities.Marketplace.Tendering;
 
 namespace AlneDex.Entities.Marketplace.ProcedureTeams
 {
@@ -37,5 +41,52 @@ namespace AlneDex.Entities.Marketplace.ProcedureTeams
             get { return Children(ref _ApprovalWorkflowHooks, () => ProcedureWorkflowHook.Repository.ByProcedureTeamApprovalWorkflowHooks(Id)); }
             set { _ApprovalWorkflowHooks = value; }
         }
+        private string _PPIUniqueIdentifier;
+        public virtual string PPIUniqueIdentifier { get { return _PPIUniqueIdentifier; } set { SetValue(ref _PPIUniqueIdentifier, value); } }
+
+        private long? _PPIId;
+        public virtual long? PPIId { get { return _PPIId; } set { SetValue(ref _PPIId, value); } }
+
+        private BaseStateEnum? _ActivationState;
+        public virtual BaseStateEnum? ActivationState { get { return _ActivationState; } set { SetValue(ref _ActivationState, value); } }
+
+        private bool? _IsCompanyGroup;
+        public virtual bool? IsCompanyGroup { get { return _IsCompanyGroup; } set { SetValue(ref _IsCompanyGroup, value); } }
+
+        private bool? _IsCreatedManually;
+        public virtual bool? IsCreatedManually { get { return _IsCreatedManually; } set { SetValue(ref _IsCreatedManually, value); } }
+
+        private bool? _Default;
+        public virtual bool? Default { get { return _Default; } set { SetValue(ref _Default, value); } }
+
+        private bool? _AllUsersAccessDownloadAll;
+        public virtual bool? AllUsersAccessDownloadAll { get { return _AllUsersAccessDownloadAll; } set { SetValue(ref _AllUsersAccessDownloadAll, value); } }
+
+        private bool? _AllControl;
+        public virtual bool? AllControl { get { return _AllControl; } set { SetValue(ref _AllControl, value); } }
+
+        private string _OwnerCompany;
+        public virtual string OwnerCompany { get { return _OwnerCompany; } set { SetValue(ref _OwnerCompany, value); } }
+
+        private AnnualPurchasingPlan _AnnualPurchasingPlanTeam;
+        public virtual AnnualPurchasingPlan AnnualPurchasingPlanTeam { get { return _AnnualPurchasingPlanTeam; } set { SetValue(ref _AnnualPurchasingPlanTeam, value); } }
+
+        private BuyerDossier _BuyerDossierTeam;
+        public virtual BuyerDossier BuyerDossierTeam { get { return _BuyerDossierTeam; } set { SetValue(ref _BuyerDossierTeam, value); } }
+
+        private ProcedureProfileInstance _PPI;
+        /// <summary>The procedure profile instance the team works on; loaded by PPIId on first use.</summary>
+        public virtual ProcedureProfileInstance PPI
+        {
+            get
+            {
+                if (_PPI == null && PPIId.HasValue && PPIId.Value > 0)
+                    _PPI = ProcedureProfileInstance.Repository.GetById(PPIId.Value);
+                return _PPI;
+            }
+            set { _PPI = value; PPIId = value == null ? (long?)null : value.Id; }
+        }
+
+        public virtual bool PPIFilled { get { return PPIId.HasValue; } }
     }
 }

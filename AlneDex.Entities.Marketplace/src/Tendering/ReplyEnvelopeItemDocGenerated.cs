@@ -1,4 +1,6 @@
 using System;
+using AlneDex.Entities.Marketplace.Common;
+using Fenlalio.CommonLibrary.Entities.Documents;
 
 namespace AlneDex.Entities.Marketplace.Tendering
 {
@@ -11,5 +13,65 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private string _CipheredFileId;
         /// <summary>The id of the ciphered file in the archive.</summary>
         public virtual string CipheredFileId { get { return _CipheredFileId; } set { SetValue(ref _CipheredFileId, value); } }
+        private string _TemplateCode;
+        public virtual string TemplateCode { get { return _TemplateCode; } set { SetValue(ref _TemplateCode, value); } }
+
+        private string _Description;
+        public virtual string Description { get { return _Description; } set { SetValue(ref _Description, value); } }
+
+        private string _AssessmentIdentifier;
+        public virtual string AssessmentIdentifier { get { return _AssessmentIdentifier; } set { SetValue(ref _AssessmentIdentifier, value); } }
+
+        private string _EvidencePIMId;
+        public virtual string EvidencePIMId { get { return _EvidencePIMId; } set { SetValue(ref _EvidencePIMId, value); } }
+
+        private string _QuestionnaireDivisionIdentifier;
+        public virtual string QuestionnaireDivisionIdentifier { get { return _QuestionnaireDivisionIdentifier; } set { SetValue(ref _QuestionnaireDivisionIdentifier, value); } }
+
+        private string _AdditionalInformation;
+        public virtual string AdditionalInformation { get { return _AdditionalInformation; } set { SetValue(ref _AdditionalInformation, value); } }
+
+        private string _WarrantyNumber;
+        public virtual string WarrantyNumber { get { return _WarrantyNumber; } set { SetValue(ref _WarrantyNumber, value); } }
+
+        private bool _IsQuestionnaire;
+        public virtual bool IsQuestionnaire { get { return _IsQuestionnaire; } set { SetValue(ref _IsQuestionnaire, value); } }
+
+        private bool? _IsQuestionnairePDF;
+        public virtual bool? IsQuestionnairePDF { get { return _IsQuestionnairePDF; } set { SetValue(ref _IsQuestionnairePDF, value); } }
+
+        private bool? _HideOnScreen;
+        public virtual bool? HideOnScreen { get { return _HideOnScreen; } set { SetValue(ref _HideOnScreen, value); } }
+
+        private bool? _IsAdHocDocument;
+        public virtual bool? IsAdHocDocument { get { return _IsAdHocDocument; } set { SetValue(ref _IsAdHocDocument, value); } }
+
+        private bool? _IsOriginatorPartyIdentification;
+        public virtual bool? IsOriginatorPartyIdentification { get { return _IsOriginatorPartyIdentification; } set { SetValue(ref _IsOriginatorPartyIdentification, value); } }
+
+        private bool? _SubmissionAlsoInPaper;
+        public virtual bool? SubmissionAlsoInPaper { get { return _SubmissionAlsoInPaper; } set { SetValue(ref _SubmissionAlsoInPaper, value); } }
+
+        private bool? _HideWarrantyNumberAndWarrantyValidUntil;
+        public virtual bool? HideWarrantyNumberAndWarrantyValidUntil { get { return _HideWarrantyNumberAndWarrantyValidUntil; } set { SetValue(ref _HideWarrantyNumberAndWarrantyValidUntil, value); } }
+
+        private bool? _IsEncrypted;
+        public virtual bool? IsEncrypted { get { return _IsEncrypted; } set { SetValue(ref _IsEncrypted, value); } }
+
+        private bool? _IsConfidential;
+        public virtual bool? IsConfidential { get { return _IsConfidential; } set { SetValue(ref _IsConfidential, value); } }
+
+        private int? _PeriodicityYear;
+        public virtual int? PeriodicityYear { get { return _PeriodicityYear; } set { SetValue(ref _PeriodicityYear, value); } }
+
+        private int? _OrderNumber;
+        public virtual int? OrderNumber { get { return _OrderNumber; } set { SetValue(ref _OrderNumber, value); } }
+
+        private YearFractionsLovEnum? _PeriodicityYearFraction;
+        public virtual YearFractionsLovEnum? PeriodicityYearFraction { get { return _PeriodicityYearFraction; } set { SetValue(ref _PeriodicityYearFraction, value); } }
+
+        private Document _OriginalDocument;
+        public virtual Document OriginalDocument { get { return _OriginalDocument; } set { SetValue(ref _OriginalDocument, value); } }
+
     }
 }
