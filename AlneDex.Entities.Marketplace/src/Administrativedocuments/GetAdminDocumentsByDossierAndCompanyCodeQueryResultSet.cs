@@ -10,5 +10,7 @@ namespace AlneDex.Entities.Marketplace.Administrativedocuments
         public string PeriodicityYearFraction { get; set; }
         public string AdministrativeDocumentTemplateCode { get; set; }
         public long? DocumentId { get; set; }
+
+        public int? PeriodicityYear { get; set; }
     }
 }

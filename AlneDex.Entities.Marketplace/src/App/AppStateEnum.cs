@@ -12,6 +12,10 @@ namespace AlneDex.Entities.Marketplace.App
         Rejected = 4,
         Cloning = 5,
         Importing = 6,
-        Deprecated = 7
+        Deprecated = 7,
+        Changed,
+        Final,
+        Preparation,
+        Publish
     }
 }

@@ -14,5 +14,8 @@ namespace AlneDex.Entities.Marketplace.Common
         public virtual string StreetAddress { get { return _StreetAddress; } set { SetValue(ref _StreetAddress, value); } }
         private string _CountryCode;
         public virtual string CountryCode { get { return _CountryCode; } set { SetValue(ref _CountryCode, value); } }
+
+        private string _FaxNumber;
+        public virtual string FaxNumber { get { return _FaxNumber; } set { SetValue(ref _FaxNumber, value); } }
     }
 }

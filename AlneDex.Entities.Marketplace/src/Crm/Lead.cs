@@ -12,5 +12,7 @@ namespace AlneDex.Entities.Marketplace.Crm
         public string OwnerCode { get; set; }
         public string Description { get; set; }
         public bool CompanyIsNew { get; set; }
+
+        public AlneDex.Entities.Marketplace.Common.Contact Contact { get; set; }
     }
 }

@@ -11,5 +11,7 @@ namespace AlneDex.Entities.Marketplace.DataSheet
         public SelectionTypeEnum Type { get; set; }
 
         public long? OutlineId { get; set; }
+
+        public long Id { get; set; }
     }
 }

@@ -5,6 +5,10 @@ namespace AlneDex.Entities.Marketplace.DataSheet
     /// </summary>
     public enum SelectionTypeEnum
     {
-        OUTLINE
+        OUTLINE,
+        Exclude,
+        Include,
+        Selected,
+        UserSelected
     }
 }

@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.Entities;
 using System;
 
 namespace AlneDex.Entities.Marketplace.Eauctions
@@ -5,5 +6,7 @@ namespace AlneDex.Entities.Marketplace.Eauctions
     [Serializable]
     public class EAuctionRequestData
     {
+
+        public EntityList<AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutlineContainer> DataSheetDivisions { get; set; }
     }
 }

@@ -11,6 +11,9 @@ namespace AlneDex.Entities.Marketplace.Eauctions
         UnderApproval = 3,
         Approved = 4,
         Rejected = 5,
-        Finished = 6
+        Finished = 6,
+        Cancelled,
+        Edited,
+        StandBy
     }
 }

@@ -24,5 +24,12 @@ namespace AlneDex.Entities.Marketplace.ExternalIntegration
         public virtual string GeneralNationalBudget { get { return _GeneralNationalBudget; } set { SetValue(ref _GeneralNationalBudget, value); } }
         private string _CreditResources;
         public virtual string CreditResources { get { return _CreditResources; } set { SetValue(ref _CreditResources, value); } }
+
+        private EntityList<AlneDex.Entities.Marketplace.ExternalIntegration.SIIFIntegrationItem> _Items;
+        public virtual EntityList<AlneDex.Entities.Marketplace.ExternalIntegration.SIIFIntegrationItem> Items
+        {
+            get { return Children(ref _Items, () => AlneDex.Entities.Marketplace.ExternalIntegration.SIIFIntegrationItem.Repository.GetByRelation("SIIFIntegration", Id)); }
+            set { _Items = value; }
+        }
     }
 }

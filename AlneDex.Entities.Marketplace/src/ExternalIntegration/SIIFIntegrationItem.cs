@@ -1,9 +1,11 @@
+using Fenlalio.CommonLibrary.Entities;
+using AlneDex.Entities.Marketplace;
 using System;
 
 namespace AlneDex.Entities.Marketplace.ExternalIntegration
 {
     [Serializable]
-    public class SIIFIntegrationItem
+    public class SIIFIntegrationItem : MarketplaceEntity<SIIFIntegrationItem, SIIFIntegrationItemRepository>
     {
 
         public string Code { get; set; }

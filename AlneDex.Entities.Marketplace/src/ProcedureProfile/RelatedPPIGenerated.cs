@@ -23,5 +23,8 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
         public virtual bool? ConfirmedInterestInReplying { get { return _ConfirmedInterestInReplying; } set { SetValue(ref _ConfirmedInterestInReplying, value); } }
         private string _OwnerMarketplaceCode;
         public virtual string OwnerMarketplaceCode { get { return _OwnerMarketplaceCode; } set { SetValue(ref _OwnerMarketplaceCode, value); } }
+
+        private DateTime? _InterestInReplyingDate;
+        public virtual DateTime? InterestInReplyingDate { get { return _InterestInReplyingDate; } set { SetValue(ref _InterestInReplyingDate, value); } }
     }
 }

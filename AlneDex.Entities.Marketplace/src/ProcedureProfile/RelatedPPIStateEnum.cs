@@ -6,6 +6,35 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
     /// </summary>
     public enum RelatedPPIStateEnum
     {
-        Interested
+        Interested,
+        Accepted,
+        Active,
+        ClosedWithSuccess,
+        Collecting,
+        Created,
+        Creating,
+        Draft,
+        FavouriteRequests,
+        InterestDossierCreate,
+        IsInterested,
+        New,
+        None,
+        NotInterested,
+        NotSet,
+        NotShown,
+        NotStarted,
+        PPIOwner,
+        Pending,
+        Sent,
+        SentToPublish,
+        Show,
+        ShowedInterest,
+        ShowedNotInterested,
+        ShowingInterest,
+        Shown,
+        Supplier,
+        SupplierContact,
+        Undefined,
+        Valid
     }
 }

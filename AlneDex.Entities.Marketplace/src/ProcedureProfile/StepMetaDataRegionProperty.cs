@@ -38,5 +38,8 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
 
         /// <summary>The default values the property takes when their conditions hold.</summary>
         public EntityList<StepMetaDataDefaultValueRule> DefaultValueRules { get; set; }
+
+        private string _SimpleValue;
+        public virtual string SimpleValue { get { return _SimpleValue; } set { SetValue(ref _SimpleValue, value); } }
     }
 }

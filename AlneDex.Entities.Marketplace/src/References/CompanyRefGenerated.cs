@@ -13,5 +13,8 @@ namespace AlneDex.Entities.Marketplace.References
 
         private string _VAT;
         public virtual string VAT { get { return _VAT; } set { SetValue(ref _VAT, value); } }
+
+        private string _CountryOriginCode;
+        public virtual string CountryOriginCode { get { return _CountryOriginCode; } set { SetValue(ref _CountryOriginCode, value); } }
     }
 }

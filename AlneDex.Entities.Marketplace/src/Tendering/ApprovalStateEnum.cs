@@ -12,6 +12,12 @@ namespace AlneDex.Entities.Marketplace.Tendering
         Delegated,
         Denied,
         Rejected,
-        Closed
+        Closed,
+        APPROVED,
+        Completed,
+        Discarded,
+        None,
+        REJECTED,
+        Revoked
     }
 }

@@ -85,5 +85,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual bool AllowToEditProcurementContract { get { return _AllowToEditProcurementContract; } set { SetValue(ref _AllowToEditProcurementContract, value); } }
         private bool _UnderCreationProcess;
         public virtual bool UnderCreationProcess { get { return _UnderCreationProcess; } set { SetValue(ref _UnderCreationProcess, value); } }
+
+        private DateTime? _PreliminarReportSubmissionDate;
+        public virtual DateTime? PreliminarReportSubmissionDate { get { return _PreliminarReportSubmissionDate; } set { SetValue(ref _PreliminarReportSubmissionDate, value); } }
     }
 }

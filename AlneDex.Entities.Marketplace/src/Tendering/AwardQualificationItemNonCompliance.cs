@@ -18,5 +18,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual string Notes { get { return _Notes; } set { SetValue(ref _Notes, value); } }
         private bool _CanBeRemoved;
         public virtual bool CanBeRemoved { get { return _CanBeRemoved; } set { SetValue(ref _CanBeRemoved, value); } }
+
+        private AlneDex.Entities.Marketplace.Tendering.InboxEnvelopeNonComplianceTypeEnum? _NonComplianceType;
+        public virtual AlneDex.Entities.Marketplace.Tendering.InboxEnvelopeNonComplianceTypeEnum? NonComplianceType { get { return _NonComplianceType; } set { SetValue(ref _NonComplianceType, value); } }
     }
 }

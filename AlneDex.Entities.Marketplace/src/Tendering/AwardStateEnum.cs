@@ -7,6 +7,23 @@ namespace AlneDex.Entities.Marketplace.Tendering
     {
         Active,
         Confirmed,
-        Cancelled
+        Cancelled,
+        Accepted,
+        Approved,
+        AwardClosed,
+        AwardDecision,
+        AwardDistributed,
+        AwardManualSelection,
+        AwardNew,
+        Awarded,
+        Canceled,
+        FinalDecision,
+        Finished,
+        New,
+        Ongoing,
+        Qualified,
+        Rejected,
+        UnderConfirmation,
+        approve
     }
 }

@@ -8,6 +8,26 @@ namespace AlneDex.Entities.Marketplace.Tendering
         COMPANIES_QUALIFICATION = 0,
         COMPANIES_QUALIFICATION_WITH_EVALUATION = 1,
         PRODUCTS_QUALIFICATION = 2,
-        BILL_OF_QUANTITIES = 3
+        BILL_OF_QUANTITIES = 3,
+        AcquisitionItem,
+        AgainstTenderingDocument,
+        BillOfItems,
+        BillOfQuantity,
+        ByLot,
+        ByRequest,
+        CatalogAward,
+        ContractNotice,
+        CustomAward,
+        FrameworkAgreement,
+        Global,
+        Grouped,
+        GroupedCumulative,
+        PartialPerLots,
+        Regular,
+        SingleTodos,
+        StandardAward,
+        SupplierQualification,
+        TechnicCapacityEvaluation,
+        WithoutReason
     }
 }

@@ -168,5 +168,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
             }
             set { _MainSiteContact = value; MainSiteContactId = value == null ? (long?)null : value.Id; }
         }
+
+        private string _CreatedByUserCode;
+        public virtual string CreatedByUserCode { get { return _CreatedByUserCode; } set { SetValue(ref _CreatedByUserCode, value); } }
     }
 }

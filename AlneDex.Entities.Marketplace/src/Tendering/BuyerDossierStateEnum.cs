@@ -13,6 +13,14 @@ namespace AlneDex.Entities.Marketplace.Tendering
         ReadyforAnalysis = 5,
         UnderAnalysis = 6,
         Awarded = 7,
-        UnderApproval = 8
+        UnderApproval = 8,
+        Awarded_V2,
+        Deleted,
+        Invalid,
+        ProcedureBuilding,
+        Published_V2,
+        canceled,
+        created,
+        draft
     }
 }

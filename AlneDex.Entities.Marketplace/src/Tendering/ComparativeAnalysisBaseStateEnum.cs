@@ -6,6 +6,11 @@ namespace AlneDex.Entities.Marketplace.Tendering
     public enum ComparativeAnalysisBaseStateEnum
     {
         FirstRound,
-        NegotiationRound
+        NegotiationRound,
+        Closed,
+        Editing,
+        PQQ,
+        Result,
+        Visible
     }
 }

@@ -70,5 +70,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual bool ComparativeAnalysisWasEdited { get { return _ComparativeAnalysisWasEdited; } set { SetValue(ref _ComparativeAnalysisWasEdited, value); } }
         private AlneDex.Entities.Marketplace.Tendering.ComparativeAnalysisDecisionLevelEnum? _DecisionLevel;
         public virtual AlneDex.Entities.Marketplace.Tendering.ComparativeAnalysisDecisionLevelEnum? DecisionLevel { get { return _DecisionLevel; } set { SetValue(ref _DecisionLevel, value); } }
+
+        private string _BudgetUniqueIdentifier;
+        public virtual string BudgetUniqueIdentifier { get { return _BudgetUniqueIdentifier; } set { SetValue(ref _BudgetUniqueIdentifier, value); } }
     }
 }

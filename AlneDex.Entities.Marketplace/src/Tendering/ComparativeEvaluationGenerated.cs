@@ -44,5 +44,10 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual bool UsesPreviousEvaluation { get { return _UsesPreviousEvaluation; } set { SetValue(ref _UsesPreviousEvaluation, value); } }
         private bool _SelectedToAward;
         public virtual bool SelectedToAward { get { return _SelectedToAward; } set { SetValue(ref _SelectedToAward, value); } }
+
+        private EntityList<AlneDex.Entities.Marketplace.Tendering.AwardQualificationItem> _QualificationItems;
+        public virtual EntityList<AlneDex.Entities.Marketplace.Tendering.AwardQualificationItem> QualificationItems { get { return _QualificationItems; } set { SetValue(ref _QualificationItems, value); } }
+        private string _LotUniqueIdentifier;
+        public virtual string LotUniqueIdentifier { get { return _LotUniqueIdentifier; } set { SetValue(ref _LotUniqueIdentifier, value); } }
     }
 }

@@ -11,5 +11,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public string CompanyCode { get; set; }
         public bool IsSelected { get; set; }
         public string SelectedEvaluation { get; set; }
+
+        public string ProcedureReplyName { get; set; }
+        public string LotUniqueIdentifier { get; set; }
     }
 }

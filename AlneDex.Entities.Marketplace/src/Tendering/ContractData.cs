@@ -14,5 +14,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual string Name { get { return _Name; } set { SetValue(ref _Name, value); } }
         private long _Id;
         public virtual long Id { get { return _Id; } set { SetValue(ref _Id, value); } }
+
+        private EntityList<AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutlineContainer> _DataSheetDivisions;
+        public virtual EntityList<AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutlineContainer> DataSheetDivisions { get { return _DataSheetDivisions; } set { SetValue(ref _DataSheetDivisions, value); } }
     }
 }

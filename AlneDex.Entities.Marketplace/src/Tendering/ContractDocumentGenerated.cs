@@ -35,5 +35,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual bool AddedOnBuyerCatalog { get { return _AddedOnBuyerCatalog; } set { SetValue(ref _AddedOnBuyerCatalog, value); } }
         private bool _CancelledOnAmendment;
         public virtual bool CancelledOnAmendment { get { return _CancelledOnAmendment; } set { SetValue(ref _CancelledOnAmendment, value); } }
+
+        private string _DocClassificationDesc;
+        public virtual string DocClassificationDesc { get { return _DocClassificationDesc; } set { SetValue(ref _DocClassificationDesc, value); } }
     }
 }

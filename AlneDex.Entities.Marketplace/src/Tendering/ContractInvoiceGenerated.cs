@@ -111,5 +111,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual bool IsBuyerSide { get { return _IsBuyerSide; } set { SetValue(ref _IsBuyerSide, value); } }
         private DateTime? _IssueDate;
         public virtual DateTime? IssueDate { get { return _IssueDate; } set { SetValue(ref _IssueDate, value); } }
+
+        private bool _IsPaid;
+        public virtual bool IsPaid { get { return _IsPaid; } set { SetValue(ref _IsPaid, value); } }
     }
 }

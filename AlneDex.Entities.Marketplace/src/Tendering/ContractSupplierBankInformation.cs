@@ -8,5 +8,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         public string BankName { get; set; }
         public string CompanyCode { get; set; }
+
+        public string UniqueIdentifier { get; set; }
     }
 }

@@ -10,6 +10,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
         Canceled = 2,
         UnderApproval = 3,
         Approved = 4,
-        InAward = 5
+        InAward = 5,
+        WaitingApproval
     }
 }

@@ -10,5 +10,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public string Identifier { get; set; }
         public string SourceUniqueIdentifier { get; set; }
         public string OwnerCode { get; set; }
+
+        public decimal? ReplyPriceTotal { get; set; }
     }
 }

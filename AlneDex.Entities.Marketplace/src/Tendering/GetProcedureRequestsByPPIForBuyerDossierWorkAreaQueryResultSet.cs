@@ -16,5 +16,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public DateTime? DeadlineToMakeAmendments { get; set; }
         public string StateLabel { get; set; }
         public AlneDex.Entities.Marketplace.Tendering.ProcedureRequestStateEnum? BaseState { get; set; }
+
+        public Fenlalio.CommonLibrary.Entities.Common.AcceptedBidsFormatEnum? AcceptedBidsFormat { get; set; }
+        public bool? AllowAuctionInfo { get; set; }
     }
 }

@@ -29,5 +29,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public DateTime? EnvironmentObligationStartDate { get; set; }
         public DateTime? PostConsumptionObligationStartDate { get; set; }
         public DateTime? ReversionStartDate { get; set; }
+
+        public EntityList<AlneDex.Entities.Marketplace.Tendering.ContractDocument> ContractDocuments { get; set; }
+        public bool? AssociatedToOtherContract { get; set; }
     }
 }

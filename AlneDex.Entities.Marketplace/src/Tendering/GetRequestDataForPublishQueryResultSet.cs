@@ -8,5 +8,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
     {
 
         public string DivisionIdentifier { get; set; }
+
+        public string QuestionContent { get; set; }
     }
 }

@@ -9,6 +9,22 @@ namespace AlneDex.Entities.Marketplace.Tendering
         AwaitingDecision = 0,
         Admitted = 1,
         Rejected = 2,
-        Withdrawn = 3
+        Withdrawn = 3,
+        Absent,
+        Accepted,
+        NotAccepted,
+        NotAcceptedInvalidSubmission,
+        Pending,
+        Receive,
+        Reject,
+        RejectedAfterOpening,
+        Suspicious,
+        Undefined,
+        Waiting,
+        WaitingConfirmation,
+        WaitingSubmission,
+        WithDrawn,
+        Withdraw,
+        validated
     }
 }

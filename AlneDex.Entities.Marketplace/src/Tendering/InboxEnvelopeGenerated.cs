@@ -89,5 +89,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual AlneDex.Entities.Marketplace.Tendering.InboxEnvelopeArrivalSituationEnum? ArrivalSituation { get { return _ArrivalSituation; } set { SetValue(ref _ArrivalSituation, value); } }
         private DateTime? _EffectiveOpeningDate;
         public virtual DateTime? EffectiveOpeningDate { get { return _EffectiveOpeningDate; } set { SetValue(ref _EffectiveOpeningDate, value); } }
+
+        private Fenlalio.CommonLibrary.Entities.Common.SubmissionTypeEnum? _SubmissionType;
+        public virtual Fenlalio.CommonLibrary.Entities.Common.SubmissionTypeEnum? SubmissionType { get { return _SubmissionType; } set { SetValue(ref _SubmissionType, value); } }
     }
 }

@@ -12,5 +12,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public string UserCode { get; set; }
         public long Id { get; set; }
         public DateTime? EffectiveDateTime { get; set; }
+
+        public bool CanBeRemoved { get; set; }
     }
 }

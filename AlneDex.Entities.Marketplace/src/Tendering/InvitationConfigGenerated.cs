@@ -28,5 +28,10 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual string CountryOriginCode { get { return _CountryOriginCode; } set { SetValue(ref _CountryOriginCode, value); } }
         private AlneDex.Entities.Marketplace.Tendering.NotificationSenderTypeEnum? _NotificationSenderMode;
         public virtual AlneDex.Entities.Marketplace.Tendering.NotificationSenderTypeEnum? NotificationSenderMode { get { return _NotificationSenderMode; } set { SetValue(ref _NotificationSenderMode, value); } }
+
+        private EntityList<AlneDex.Entities.Marketplace.Tendering.InvitationCategory> _ManuallyIntroducedCategories;
+        public virtual EntityList<AlneDex.Entities.Marketplace.Tendering.InvitationCategory> ManuallyIntroducedCategories { get { return _ManuallyIntroducedCategories; } set { SetValue(ref _ManuallyIntroducedCategories, value); } }
+        private bool _HasImportedCategories;
+        public virtual bool HasImportedCategories { get { return _HasImportedCategories; } set { SetValue(ref _HasImportedCategories, value); } }
     }
 }

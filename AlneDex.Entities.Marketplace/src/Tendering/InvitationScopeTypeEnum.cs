@@ -5,6 +5,18 @@ namespace AlneDex.Entities.Marketplace.Tendering
     /// </summary>
     public enum InvitationScopeTypeEnum
     {
-        INVITE_ONLY
+        INVITE_ONLY,
+        All,
+        AllCompanies,
+        ByCategoryMatch,
+        ByCompany,
+        CircleOnly,
+        Closed,
+        Mixed,
+        None,
+        Open,
+        Participants,
+        Region,
+        Undefined
     }
 }

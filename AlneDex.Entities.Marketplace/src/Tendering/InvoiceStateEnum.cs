@@ -15,6 +15,9 @@ namespace AlneDex.Entities.Marketplace.Tendering
         Rejected = 7,
         Paid = 8,
         Archived = 9,
-        Draft = 10
+        Draft = 10,
+        Invoiced,
+        Pending,
+        ToBeApproved
     }
 }

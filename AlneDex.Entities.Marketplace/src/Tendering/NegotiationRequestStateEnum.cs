@@ -13,6 +13,18 @@ namespace AlneDex.Entities.Marketplace.Tendering
         ClosedForReplies = 5,
         Canceled = 6,
         UnderApproval = 7,
-        Opened = 8
+        Opened = 8,
+        Ended,
+        Finished,
+        NegotiationPhase,
+        ProcurementContract,
+        SupplierDecisionPhase,
+        active,
+        canceled,
+        completed,
+        draft,
+        ready,
+        toComplete,
+        waitingForEvaluation
     }
 }

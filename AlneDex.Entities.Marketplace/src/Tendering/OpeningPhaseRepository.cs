@@ -10,5 +10,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public OpeningPhaseRepository(string databaseName) : base(databaseName)
         {
         }
+
+        public bool UnderDecryptionProcess { get; set; }
     }
 }

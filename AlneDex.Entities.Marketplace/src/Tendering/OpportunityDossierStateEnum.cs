@@ -12,6 +12,25 @@ namespace AlneDex.Entities.Marketplace.Tendering
         DossierAwarded,
         DossierLost,
         DossierExpired,
-        DossierCanceled
+        DossierCanceled,
+        Accepted,
+        Cancelled,
+        Collecting,
+        ContractAwarded,
+        DidWinLost,
+        Dismissed,
+        Disqualified,
+        DossierRepliedPhase2,
+        DossierUnderAnalysisPhase2,
+        FinishedResolution,
+        Invisible,
+        Lost,
+        NEW,
+        NoLongerInterested,
+        OpportunityClosed,
+        Sent,
+        Startup,
+        Withdrawn,
+        Won
     }
 }

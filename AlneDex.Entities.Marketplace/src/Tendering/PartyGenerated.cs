@@ -19,5 +19,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual string CountryCode { get { return _CountryCode; } set { SetValue(ref _CountryCode, value); } }
         private bool _IsVisibleToBuyer;
         public virtual bool IsVisibleToBuyer { get { return _IsVisibleToBuyer; } set { SetValue(ref _IsVisibleToBuyer, value); } }
+
+        private bool? _Removed;
+        public virtual bool? Removed { get { return _Removed; } set { SetValue(ref _Removed, value); } }
     }
 }

@@ -8,6 +8,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         Active = 0,
         Closed = 1,
         Locked = 2,
-        Cancelled = 3
+        Cancelled = 3,
+        Created,
+        NotQualified
     }
 }

@@ -7,5 +7,12 @@ namespace AlneDex.Entities.Marketplace.Tendering
     [Serializable]
     public class ProcedureBiddersRepliesListToPublishDetail : MarketplaceEntity<ProcedureBiddersRepliesListToPublishDetail, ProcedureBiddersRepliesListToPublishDetailRepository>
     {
+
+        private DateTime? _EffectiveOpeningDateTime;
+        public virtual DateTime? EffectiveOpeningDateTime { get { return _EffectiveOpeningDateTime; } set { SetValue(ref _EffectiveOpeningDateTime, value); } }
+        private DateTime? _PublishDate;
+        public virtual DateTime? PublishDate { get { return _PublishDate; } set { SetValue(ref _PublishDate, value); } }
+        private AlneDex.Entities.Marketplace.Tendering.ListToPublishStateEnum? _State;
+        public virtual AlneDex.Entities.Marketplace.Tendering.ListToPublishStateEnum? State { get { return _State; } set { SetValue(ref _State, value); } }
     }
 }

@@ -49,5 +49,14 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual bool UnderDecryptionProcess { get { return _UnderDecryptionProcess; } set { SetValue(ref _UnderDecryptionProcess, value); } }
         private DateTime? _NextOpeningDate;
         public virtual DateTime? NextOpeningDate { get { return _NextOpeningDate; } set { SetValue(ref _NextOpeningDate, value); } }
+
+        private bool _DisplayPartiesIdentification;
+        public virtual bool DisplayPartiesIdentification { get { return _DisplayPartiesIdentification; } set { SetValue(ref _DisplayPartiesIdentification, value); } }
+        private EntityList<AlneDex.Entities.Marketplace.Tendering.ProcedureInboxParty> _InvolvedParties;
+        public virtual EntityList<AlneDex.Entities.Marketplace.Tendering.ProcedureInboxParty> InvolvedParties
+        {
+            get { return Children(ref _InvolvedParties, () => AlneDex.Entities.Marketplace.Tendering.ProcedureInboxParty.Repository.GetByRelation("ProcedureInbox", Id)); }
+            set { _InvolvedParties = value; }
+        }
     }
 }

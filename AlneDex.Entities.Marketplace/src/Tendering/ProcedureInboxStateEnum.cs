@@ -9,6 +9,12 @@ namespace AlneDex.Entities.Marketplace.Tendering
         Active = 1,
         Canceled = 2,
         UnderApproval = 3,
-        Opened = 4
+        Opened = 4,
+        Closed,
+        Inactive,
+        OpeningReleased,
+        ProcessingNonSpecificEnvelopes,
+        Submited,
+        ready
     }
 }

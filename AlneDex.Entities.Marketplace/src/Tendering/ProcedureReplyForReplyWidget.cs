@@ -13,5 +13,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public string Name { get; set; }
         public DateTime? SubmissionDateTime { get; set; }
         public AlneDex.Entities.Marketplace.Tendering.ProcedureReplyTypeEnum? Type { get; set; }
+
+        public DateTime? LastUserDateModified { get; set; }
     }
 }

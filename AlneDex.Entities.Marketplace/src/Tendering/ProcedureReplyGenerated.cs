@@ -104,5 +104,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual bool IsWithdrawn { get { return _IsWithdrawn; } set { SetValue(ref _IsWithdrawn, value); } }
         private string _EAuctionThatCreatedThis;
         public virtual string EAuctionThatCreatedThis { get { return _EAuctionThatCreatedThis; } set { SetValue(ref _EAuctionThatCreatedThis, value); } }
+
+        private string _CreatedByUserCode;
+        public virtual string CreatedByUserCode { get { return _CreatedByUserCode; } set { SetValue(ref _CreatedByUserCode, value); } }
     }
 }

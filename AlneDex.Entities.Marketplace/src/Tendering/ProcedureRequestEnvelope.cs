@@ -18,5 +18,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual bool IsSigned { get { return _IsSigned; } set { SetValue(ref _IsSigned, value); } }
         private string _Label;
         public virtual string Label { get { return _Label; } set { SetValue(ref _Label, value); } }
+
+        private bool? _IsEncrypted;
+        public virtual bool? IsEncrypted { get { return _IsEncrypted; } set { SetValue(ref _IsEncrypted, value); } }
     }
 }

@@ -369,5 +369,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual bool UnderRequestDataCreation { get { return _UnderRequestDataCreation; } set { SetValue(ref _UnderRequestDataCreation, value); } }
         private bool _GenericRequest;
         public virtual bool GenericRequest { get { return _GenericRequest; } set { SetValue(ref _GenericRequest, value); } }
+
+        private string _PaymentTerm;
+        public virtual string PaymentTerm { get { return _PaymentTerm; } set { SetValue(ref _PaymentTerm, value); } }
     }
 }

@@ -129,6 +129,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
         canceled,
         createError,
         draft,
-        revoked
+        revoked,
+        Prepared_829
     }
 }

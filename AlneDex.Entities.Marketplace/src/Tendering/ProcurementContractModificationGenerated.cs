@@ -75,5 +75,10 @@ namespace AlneDex.Entities.Marketplace.Tendering
             get { return Children(ref _AttestationDocs, () => AlneDex.Entities.Marketplace.Tendering.RequestAttestation.Repository.GetByRelation("ProcurementContractModification", Id)); }
             set { _AttestationDocs = value; }
         }
+
+        private EntityList<AlneDex.Entities.Marketplace.ExternalIntegration.BPINItem> _BPINItems;
+        public virtual EntityList<AlneDex.Entities.Marketplace.ExternalIntegration.BPINItem> BPINItems { get { return _BPINItems; } set { SetValue(ref _BPINItems, value); } }
+        private AlneDex.Entities.Marketplace.ExternalIntegration.SIIFCommitmentIntegration _SIIFCommitmentIntegration;
+        public virtual AlneDex.Entities.Marketplace.ExternalIntegration.SIIFCommitmentIntegration SIIFCommitmentIntegration { get { return _SIIFCommitmentIntegration; } set { SetValue(ref _SIIFCommitmentIntegration, value); } }
     }
 }

@@ -14,6 +14,9 @@ namespace AlneDex.Entities.Marketplace.Tendering
         UnderApproval = 6,
         SentToSupplier = 7,
         Finished = 8,
-        NotEditable = 9
+        NotEditable = 9,
+        ApprovedBySupplier,
+        OnAppreciationByBuyer,
+        ToSubmitByBuyer
     }
 }

@@ -18,5 +18,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual long? DocumentId { get { return _DocumentId; } set { SetValue(ref _DocumentId, value); } }
         private string _DivisionIdentifier;
         public virtual string DivisionIdentifier { get { return _DivisionIdentifier; } set { SetValue(ref _DivisionIdentifier, value); } }
+
+        private bool? _IsEncrypted;
+        public virtual bool? IsEncrypted { get { return _IsEncrypted; } set { SetValue(ref _IsEncrypted, value); } }
     }
 }

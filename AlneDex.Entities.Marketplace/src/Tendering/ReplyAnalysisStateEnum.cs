@@ -15,6 +15,27 @@ namespace AlneDex.Entities.Marketplace.Tendering
         InTreatment,
         Qualified,
         Finished,
-        Archived
+        Archived,
+        Admitted,
+        Annulled,
+        Approved,
+        Collecting,
+        Commited,
+        CommitedWithErrors,
+        Denied,
+        Draft,
+        Excluded,
+        Hidden,
+        NoKillerFactor,
+        NonCompliant,
+        Obsolete,
+        PartiallyAdmitted,
+        Pendent,
+        PendingCorrection,
+        PendingDecide,
+        Rejected,
+        Replied,
+        Submitted,
+        WithDrawn
     }
 }

@@ -46,5 +46,12 @@ namespace AlneDex.Entities.Marketplace.Tendering
             get { return Children(ref _QuestionnaireDocuments, () => AlneDex.Entities.Marketplace.Tendering.QuestionnaireDocumentsItem.Repository.GetByRelation("ReplyEnvelope", Id)); }
             set { _QuestionnaireDocuments = value; }
         }
+
+        private bool? _IsEncrypted;
+        public virtual bool? IsEncrypted { get { return _IsEncrypted; } set { SetValue(ref _IsEncrypted, value); } }
+        private bool? _IsCounterProposal;
+        public virtual bool? IsCounterProposal { get { return _IsCounterProposal; } set { SetValue(ref _IsCounterProposal, value); } }
+        private string _CreatedByUserCode;
+        public virtual string CreatedByUserCode { get { return _CreatedByUserCode; } set { SetValue(ref _CreatedByUserCode, value); } }
     }
 }

@@ -98,5 +98,10 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual string Observations { get { return _Observations; } set { SetValue(ref _Observations, value); } }
         private string _EvidenceLotCode;
         public virtual string EvidenceLotCode { get { return _EvidenceLotCode; } set { SetValue(ref _EvidenceLotCode, value); } }
+
+        private string _Name;
+        public virtual string Name { get { return _Name; } set { SetValue(ref _Name, value); } }
+        private bool _IsSigned;
+        public virtual bool IsSigned { get { return _IsSigned; } set { SetValue(ref _IsSigned, value); } }
     }
 }

@@ -12,6 +12,17 @@ namespace AlneDex.Entities.Marketplace.Tendering
         EXTERNALPROPOSAL = 4,
         QUOTATION = 5,
         PARTICIPATION = 6,
-        SOLUTION = 7
+        SOLUTION = 7,
+        CounterProposal,
+        CounterProposalReply,
+        ExpressionOfInterest,
+        ExternalProcedure,
+        ExternalTender,
+        Negotiation,
+        NegotiationAccepted,
+        Proposal,
+        Quotation,
+        ReplyExternalProposal,
+        UpdateRequest
     }
 }

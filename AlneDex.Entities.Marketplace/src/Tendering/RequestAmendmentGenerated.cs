@@ -229,5 +229,12 @@ namespace AlneDex.Entities.Marketplace.Tendering
         {
             Details.RemoveAll(item => item.TargetFieldName == field);
         }
+
+        private EntityList<AlneDex.Entities.Marketplace.ExternalIntegration.BPINItem> _BPINItems;
+        public virtual EntityList<AlneDex.Entities.Marketplace.ExternalIntegration.BPINItem> BPINItems { get { return _BPINItems; } set { SetValue(ref _BPINItems, value); } }
+        private bool? _AllowAuctionInfo;
+        public virtual bool? AllowAuctionInfo { get { return _AllowAuctionInfo; } set { SetValue(ref _AllowAuctionInfo, value); } }
+        private Fenlalio.CommonLibrary.Entities.Common.AcceptedBidsFormatEnum? _AcceptedBidsFormat;
+        public virtual Fenlalio.CommonLibrary.Entities.Common.AcceptedBidsFormatEnum? AcceptedBidsFormat { get { return _AcceptedBidsFormat; } set { SetValue(ref _AcceptedBidsFormat, value); } }
     }
 }

@@ -8,6 +8,9 @@ namespace AlneDex.Entities.Marketplace.Tendering
         Draft = 0,
         UnderApproval = 1,
         Active = 2,
-        Cancelled = 3
+        Cancelled = 3,
+        New,
+        Published,
+        Submitted
     }
 }

@@ -11,6 +11,12 @@ namespace AlneDex.Entities.Marketplace.Tendering
         RFQ = 3,
         RTP = 4,
         RFS = 5,
-        RFA = 6
+        RFA = 6,
+        EAuction,
+        Internal,
+        OTHER,
+        PRESELECTION,
+        Variant,
+        eAuction
     }
 }

@@ -5,6 +5,10 @@ namespace AlneDex.Entities.Marketplace.Tendering
     /// </summary>
     public enum UserTaskHistoryActionEnum
     {
-        Created = 0
+        Created = 0,
+        APRROVED,
+        NULL,
+        REJECTED,
+        Reassigned
     }
 }

@@ -10,6 +10,12 @@ namespace AlneDex.Entities.Marketplace.Tendering
         Accepted,
         NotInUse,
         ReadOnly,
-        Closed
+        Closed,
+        ACTIVE,
+        CANCELED,
+        Canceled,
+        Completed,
+        NotAssigned,
+        Revoked
     }
 }

@@ -43,5 +43,8 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         }
         private string _BudgetGroupIdentifier;
         public virtual string BudgetGroupIdentifier { get { return _BudgetGroupIdentifier; } set { SetValue(ref _BudgetGroupIdentifier, value); } }
+
+        private bool _IsActive;
+        public virtual bool IsActive { get { return _IsActive; } set { SetValue(ref _IsActive, value); } }
     }
 }

@@ -28,6 +28,7 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         Sections,
         ServicesItem,
         Spgr,
-        _290 = 26
+        _290 = 26,
+        MAINFORM
     }
 }

@@ -5,5 +5,7 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
     [Serializable]
     public class ComparativeAnalysisResume
     {
+
+        public string ComparativeAnalysisUniqueIdentifier { get; set; }
     }
 }

@@ -19,6 +19,7 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         PriceList,
         Questionnaire,
         Regular,
-        Standard
+        Standard,
+        _1
     }
 }

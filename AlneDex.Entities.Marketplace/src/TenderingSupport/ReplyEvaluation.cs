@@ -16,5 +16,7 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         public string UniqueId { get; set; }
         public long AuthorId { get; set; }
         public bool CreatedOnComparativeEvaluation { get; set; }
+
+        public string LotUniqueIdentifier { get; set; }
     }
 }

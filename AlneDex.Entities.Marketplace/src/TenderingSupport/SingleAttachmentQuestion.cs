@@ -7,5 +7,7 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
     {
 
         public string Content { get; set; }
+
+        public bool? IsMandatory { get; set; }
     }
 }

@@ -9,5 +9,7 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         public bool? RequiresEvidence { get; set; }
         public string Content { get; set; }
         public bool IsFromEAuction { get; set; }
+
+        public bool? IsMandatory { get; set; }
     }
 }

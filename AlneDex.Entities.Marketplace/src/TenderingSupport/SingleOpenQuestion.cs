@@ -8,5 +8,7 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
 
         public bool? RequiresEvidence { get; set; }
         public string Content { get; set; }
+
+        public bool? IsMandatory { get; set; }
     }
 }

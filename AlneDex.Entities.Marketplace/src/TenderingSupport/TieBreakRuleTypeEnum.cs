@@ -6,6 +6,7 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
     public enum TieBreakRuleTypeEnum
     {
         Criteria = 0,
-        Criterion = 1
+        Criterion = 1,
+        CRITERIA_SELECTION
     }
 }

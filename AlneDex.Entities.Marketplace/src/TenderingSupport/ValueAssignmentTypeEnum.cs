@@ -5,5 +5,12 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
     /// </summary>
     public enum ValueAssignmentTypeEnum
     {
+        Answer,
+        AssociatedQuestion,
+        Computed,
+        GivenByUser,
+        ManDefined,
+        UserGiven,
+        Value
     }
 }

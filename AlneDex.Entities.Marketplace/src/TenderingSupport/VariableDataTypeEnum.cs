@@ -5,5 +5,15 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
     /// </summary>
     public enum VariableDataTypeEnum
     {
+        Currency,
+        Date,
+        Decimal,
+        Double,
+        Int,
+        Number,
+        Numeric,
+        Percentage,
+        String,
+        Text
     }
 }

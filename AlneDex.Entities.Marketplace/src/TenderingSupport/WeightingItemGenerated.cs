@@ -18,5 +18,8 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         public virtual long? CriterionId { get { return _CriterionId; } set { SetValue(ref _CriterionId, value); } }
         private EntityList<WeightingItem> _SubItems;
         public virtual EntityList<WeightingItem> SubItems { get { return Children(ref _SubItems, () => WeightingItem.Repository.GetByRelation("WeightingItemSubItems", Id)); } set { _SubItems = value; } }
+
+        private string _Level;
+        public virtual string Level { get { return _Level; } set { SetValue(ref _Level, value); } }
     }
 }

@@ -7,6 +7,8 @@ namespace AlneDex.Entities.Marketplace.Workflow
     public enum ExecutedByEnum
     {
         ACTION,
-        CHOICE
+        CHOICE,
+        Action,
+        Option
     }
 }

@@ -7,6 +7,8 @@ namespace AlneDex.Entities.Marketplace.Workflow
     public enum WorkflowGroupTypeEnum
     {
         Serie,
-        Parallel
+        Parallel,
+        PITGroup,
+        PTGroup
     }
 }

@@ -11,6 +11,14 @@ namespace AlneDex.Entities.Marketplace.Workflow
         PendingApproval,
         Approved,
         Rejected,
-        Closed
+        Closed,
+        CANCELLED,
+        Canceled,
+        Cancelled,
+        Created,
+        EXPIRED,
+        Ready,
+        Running,
+        TERMINATED
     }
 }

@@ -5,6 +5,7 @@ using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using System.Transactions;
 using System.Linq;
+using AlneDex.Entities.Marketplace.Operations;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

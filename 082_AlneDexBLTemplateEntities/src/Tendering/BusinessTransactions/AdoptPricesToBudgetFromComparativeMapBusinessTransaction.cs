@@ -22,6 +22,7 @@ using AlneDex.Entities.Marketplace.TenderingSupport;
 
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
+using AlneDex.Entities.Marketplace.OpportunityBudget;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

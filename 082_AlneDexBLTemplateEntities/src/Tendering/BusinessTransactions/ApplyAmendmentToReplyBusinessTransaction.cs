@@ -11,6 +11,7 @@ using System.Linq;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
+using AlneDex.Entities.Marketplace.Common;
 using ReplyEnvelope = AlneDex.Entities.Community.Tendering.ReplyEnvelope;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

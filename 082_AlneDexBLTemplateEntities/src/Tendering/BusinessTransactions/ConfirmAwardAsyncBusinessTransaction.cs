@@ -36,6 +36,7 @@ using AlneDex.CommonBusiness.Entities.Events;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
 using System.Linq.Expressions;
 using AlneDex.Archive.Client;
+using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using Award = AlneDex.Entities.Marketplace.Tendering.Award;
 using TenderingServiceClient = AlneDex.Services.Community.Contracts.Tendering.TenderingServiceClient;
 using AwardTypeEnum = AlneDex.Entities.Marketplace.Tendering.AwardTypeEnum;

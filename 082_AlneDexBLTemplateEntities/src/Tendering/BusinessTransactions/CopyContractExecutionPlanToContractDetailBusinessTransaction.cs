@@ -20,6 +20,7 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Marketplace;
+using AlneDex.Entities.Marketplace.ProcedureTeams;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

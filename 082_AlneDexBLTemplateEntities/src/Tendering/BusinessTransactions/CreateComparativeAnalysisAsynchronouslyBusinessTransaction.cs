@@ -15,6 +15,7 @@ using Fenlalio.CommonLibrary.Entities;
 
 using System.Collections.Generic;
 using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.Entities.Marketplace.OpportunityBudget;
 using ComparativeAnalysis = AlneDex.Entities.Marketplace.Tendering.ComparativeAnalysis;
 using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
 

@@ -42,6 +42,7 @@ using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
 using Fenlalio.Translator.Services.Contracts.Core;
 using System.ComponentModel;
 using AlneDex.Entities.Marketplace.Operations;
+using AlneDex.Entities.Marketplace.Common;
 using OpportunityDossier = AlneDex.Entities.Marketplace.Tendering.OpportunityDossier;
 using Message = Fenlalio.CommonLibrary.Entities.Messages.Message;
 using MessageBoxHelper = AlneDex.Entities.Marketplace.Helpers.MessageBoxHelper;

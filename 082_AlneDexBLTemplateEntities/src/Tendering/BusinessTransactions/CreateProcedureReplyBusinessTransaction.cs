@@ -22,6 +22,7 @@ using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
+using AlneDex.Entities.Marketplace.Administrativedocuments;
 using OpportunityDossier = AlneDex.Entities.Marketplace.Tendering.OpportunityDossier;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

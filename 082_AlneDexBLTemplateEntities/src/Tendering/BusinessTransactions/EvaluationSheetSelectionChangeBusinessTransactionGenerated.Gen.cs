@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.Entities;
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
     using AlneDex.Entities.Marketplace.Tendering;

@@ -1,3 +1,4 @@
+using AlneDex.Entities.Marketplace.OpportunityBudget;
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {
     #region Imports

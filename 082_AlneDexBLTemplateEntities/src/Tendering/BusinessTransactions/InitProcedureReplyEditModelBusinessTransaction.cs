@@ -29,6 +29,7 @@ using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
 using AlneDex.CommonBusiness.Entities.Categories;
 using AlneDex.CommonBusiness.Services.Implementation.Categories;
+using AlneDex.Entities.Marketplace.Administrativedocuments;
 using OpportunityDossier = AlneDex.Entities.Marketplace.Tendering.OpportunityDossier;
 using OpportunityDossierGenerated = AlneDex.Entities.Marketplace.Tendering.OpportunityDossierGenerated;
 using ReplyTypeEnum = AlneDex.Entities.Marketplace.Tendering.ReplyTypeEnum;

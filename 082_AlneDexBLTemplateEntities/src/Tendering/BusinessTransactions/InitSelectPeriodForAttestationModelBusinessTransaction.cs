@@ -7,6 +7,7 @@ using AlneDex.Services.Community.Contracts.Administrativedocuments;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using AlneDex.Entities.Marketplace.Common;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

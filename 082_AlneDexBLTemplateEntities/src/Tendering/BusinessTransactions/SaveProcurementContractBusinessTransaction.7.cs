@@ -21,6 +21,7 @@ using AlneDex.Services.Community.Contracts.SupportData;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Common;
 using AlneDex.Services.Community.Contracts.SupportData.Generated;
+using AlneDex.Entities.Marketplace.Guaranting;
 using ProcurementContract = AlneDex.Entities.Marketplace.Tendering.ProcurementContract;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -14,6 +14,7 @@ using Fenlalio.CommonLibrary.Common;
 using System.Linq.Expressions;
 using System.Globalization;
 using AlneDex.Services.Community.Implementation.SupportData;
+using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -143,6 +143,7 @@ namespace Fenlalio.CommonLibrary.Entities
         NoDataFullyUnloaded = 113,
         PreDeleted = 114,
         PendingNew = 115,
-        Residue = 116
+        Residue = 116,
+        DeepLoaded
     }
 }

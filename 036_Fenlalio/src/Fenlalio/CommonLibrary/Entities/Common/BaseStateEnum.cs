@@ -35,6 +35,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
         FullEdit = 14,
         Archived = 15,
         Approved = 16,
-        Changed = 17
+        Changed = 17,
+        Normal
     }
 }

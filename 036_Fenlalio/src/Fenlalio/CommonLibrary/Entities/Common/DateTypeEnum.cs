@@ -66,5 +66,22 @@ namespace Fenlalio.CommonLibrary.Entities.Common
         DueDateForReplyObservations = 59,
         DeadlineToPublicateSMELimitationNotice = 60,
         OpenEnvelope = 61,
+        AwardDocumentsDeliveryDeadline,
+        AwardPreReportObjectionsDueDate,
+        ContractEndDate,
+        DATE_SENDING,
+        DEADLINE_TO_DELIVER_AWARD_DOCUMENTS,
+        Envelope,
+        EnvironmentObligationDate,
+        LiquidationDate,
+        OPENING,
+        OpeningOfProcedure,
+        OpeningReplies,
+        PostConsumptionObligationDate,
+        RealEnd,
+        ResultsAnnouncementDate,
+        ReversionDate,
+        SendQuestions,
+        TentativeDate
     }
 }

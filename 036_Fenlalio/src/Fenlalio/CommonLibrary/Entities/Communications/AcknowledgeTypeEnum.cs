@@ -30,6 +30,8 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         /// <summary>The receiver stored the message for later processing.</summary>
         Reception,
         AbandonOnly,
-        Required
+        Required,
+        DeliveryAcknowledge,
+        SuccessFailureAll
     }
 }

@@ -40,6 +40,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         UID,
         UserCode,
         MailAddress,
-        ActorId
+        ActorId,
+        EndpointReferenceUrl
     }
 }

@@ -39,6 +39,10 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         None,
         Queue,
         BASE,
-        JOUE
+        JOUE,
+        Defaults,
+        GenericAddress,
+        Soapmetacommunication,
+        poAddress
     }
 }

@@ -29,6 +29,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         objectXML,
         ArchiveReference,
         ApplicationXML,
-        XMLSimple
+        XMLSimple,
+        JSON
     }
 }

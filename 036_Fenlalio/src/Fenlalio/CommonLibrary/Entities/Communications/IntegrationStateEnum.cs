@@ -7,6 +7,9 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
     {
         Processed,
         Faulted,
-        New
+        New,
+        Integrating,
+        ManualMappingSuccess,
+        Success
     }
 }

@@ -5,6 +5,10 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
     /// </summary>
     public enum MailOwnerSideEnum
     {
-        Any
+        Any,
+        Buyer,
+        None,
+        Public,
+        Supplier
     }
 }

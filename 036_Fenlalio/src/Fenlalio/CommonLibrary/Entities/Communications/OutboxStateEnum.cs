@@ -16,5 +16,6 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         /// <summary>Taken by a dispatcher's batch, not yet handed to its agent.</summary>
         Pooled,
         ExecutionPending,
+        Created
     }
 }

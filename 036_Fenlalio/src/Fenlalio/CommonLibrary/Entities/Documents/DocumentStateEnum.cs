@@ -9,6 +9,8 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
         Active = 1,
         Complete = 2,
         Archived = 3,
-        Temp = 4
+        Temp = 4,
+        VALIDATED,
+        Valid
     }
 }

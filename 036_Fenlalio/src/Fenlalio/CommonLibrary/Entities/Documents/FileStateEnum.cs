@@ -6,6 +6,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
     public enum FileStateEnum
     {
         Active = 1,
-        Complete = 2
+        Complete = 2,
+        VALIDATED
     }
 }

@@ -10,6 +10,13 @@ namespace Fenlalio.CommonLibrary.Entities.Taskscheduler
         Deprecated = 1,
         ToExecute = 2,
         Executed = 3,
-        ErrorToStartProcess = 4
+        ErrorToStartProcess = 4,
+        Cancelled,
+        NotExecutable,
+        NotExecuted,
+        Pending,
+        Ready,
+        Scheduled,
+        Suspended
     }
 }

@@ -22,6 +22,8 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
         Participant = 14,
         InternalAttach = 15,
         Primary_document = 16,
-        ItemId = 17
+        ItemId = 17,
+        _7,
+        _8
     }
 }

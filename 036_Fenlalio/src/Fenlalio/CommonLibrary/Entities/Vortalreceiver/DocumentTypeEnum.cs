@@ -34,6 +34,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
         TIMESTAMP_RESPONSE = 26,
         OTHER = 27,
         XML = 28,
-        ProcurementContract = 29
+        ProcurementContract = 29,
+        _6
     }
 }

@@ -12,6 +12,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
         No = 0,
         TrueValue = 1,
         Yes = 1,
-        True = 1
+        True = 1,
+        _1
     }
 }

@@ -34,6 +34,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
         SUBMISSION = 26,
         Emited = 27,
         QueueToDocument = 28,
-        Created = 29
+        Created = 29,
+        _8
     }
 }

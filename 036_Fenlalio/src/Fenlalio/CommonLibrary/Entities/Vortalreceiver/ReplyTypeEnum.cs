@@ -7,6 +7,15 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
     {
         Submit,
         NegotiationAccepted,
-        ExternalTender
+        ExternalTender,
+        CounterProposal,
+        CounterProposalReply,
+        ExpressionOfInterest,
+        ExternalProcedure,
+        Negotiation,
+        Proposal,
+        Quotation,
+        ReplyExternalProposal,
+        UpdateRequest
     }
 }

@@ -16,6 +16,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
         DOMESTIC = 6,
         Buyer = 7,
         CommunityScope = 8,
-        Federal = 9
+        Federal = 9,
+        _0
     }
 }
