@@ -10,5 +10,9 @@ namespace AlneDex.Entities.Marketplace.Eauctions
     public class EAuctionRequestInvitation
     {
         public List<string> InvitedParties { get; set; }
+
+        public int? NumberInvitedCompanies { get; set; }
+
+        public int? NumberDirectInvitedCompanies { get; set; }
     }
 }

@@ -1,4 +1,6 @@
+using System.Data;
 using AlneDex.Entities.Marketplace.Tendering;
+using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 
 namespace AlneDex.Entities.Marketplace.Eauctions
@@ -16,6 +18,14 @@ namespace AlneDex.Entities.Marketplace.Eauctions
         public EAuctionRequest GetEAuctionRequestByUniqueIdentifier(string uniqueIdentifier)
         {
             return GetByUniqueIdentifier(uniqueIdentifier);
+        }
+
+        /// <summary>The auction the external auction platform knows by this id, or null: [dbo].[EAuctionRequestGetByExternalId].</summary>
+        public EAuctionRequest GetEAuctionRequestByExternalId(string externalId)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("ExternalId", DbType.String, externalId);
+            return GetCustom(parameters, "[dbo].[EAuctionRequestGetByExternalId]", false);
         }
     }
 }
