@@ -35,5 +35,19 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private string _RequestUniqueIdentifier;
         public virtual string RequestUniqueIdentifier { get { return _RequestUniqueIdentifier; } set { SetValue(ref _RequestUniqueIdentifier, value); } }
+
+        private string _DivisionIdentifier;
+        public virtual string DivisionIdentifier { get { return _DivisionIdentifier; } set { SetValue(ref _DivisionIdentifier, value); } }
+        private string _BuyerDossierUniqueIdentifier;
+        public virtual string BuyerDossierUniqueIdentifier { get { return _BuyerDossierUniqueIdentifier; } set { SetValue(ref _BuyerDossierUniqueIdentifier, value); } }
+        private bool _UsesPreviousEvaluation;
+        public virtual bool UsesPreviousEvaluation { get { return _UsesPreviousEvaluation; } set { SetValue(ref _UsesPreviousEvaluation, value); } }
+        private bool _SelectedToAward;
+        public virtual bool SelectedToAward { get { return _SelectedToAward; } set { SetValue(ref _SelectedToAward, value); } }
+
+        private EntityList<AlneDex.Entities.Marketplace.Tendering.AwardQualificationItem> _QualificationItems;
+        public virtual EntityList<AlneDex.Entities.Marketplace.Tendering.AwardQualificationItem> QualificationItems { get { return _QualificationItems; } set { SetValue(ref _QualificationItems, value); } }
+        private string _LotUniqueIdentifier;
+        public virtual string LotUniqueIdentifier { get { return _LotUniqueIdentifier; } set { SetValue(ref _LotUniqueIdentifier, value); } }
     }
 }

@@ -32,5 +32,40 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual ReplyStateEnum? BaseState { get { return _BaseState; } set { SetValue(ref _BaseState, value); } }
 
         public virtual string ClassName { get { return GetType().FullName; } }
+
+        private long? _NegotiationDataId;
+        public virtual long? NegotiationDataId { get { return _NegotiationData != null ? _NegotiationData.Id : _NegotiationDataId; } set { SetValue(ref _NegotiationDataId, value); } }
+
+        private NegotiationReplyData _NegotiationData;
+        /// <summary>Loaded by NegotiationDataId on first use.</summary>
+        public virtual NegotiationReplyData NegotiationData
+        {
+            get
+            {
+                if (_NegotiationData == null && _NegotiationDataId.HasValue && _NegotiationDataId.Value > 0)
+                    _NegotiationData = NegotiationReplyData.Repository.GetById(_NegotiationDataId.Value);
+                return _NegotiationData;
+            }
+            set { _NegotiationData = value; NegotiationDataId = value == null ? (long?)null : value.Id; }
+        }
+
+        private string _NegotiationRequestUniqueIdentifier;
+        public virtual string NegotiationRequestUniqueIdentifier { get { return _NegotiationRequestUniqueIdentifier; } set { SetValue(ref _NegotiationRequestUniqueIdentifier, value); } }
+        private EntityList<AlneDex.Entities.Marketplace.Tendering.ReplyEnvelope> _ReplyEnvelopes;
+        public virtual EntityList<AlneDex.Entities.Marketplace.Tendering.ReplyEnvelope> ReplyEnvelopes
+        {
+            get { return Children(ref _ReplyEnvelopes, () => AlneDex.Entities.Marketplace.Tendering.ReplyEnvelope.Repository.GetByRelation("NegotiationReply", Id)); }
+            set { _ReplyEnvelopes = value; }
+        }
+        private string _ProcedureRequestUniqueIdentifier;
+        public virtual string ProcedureRequestUniqueIdentifier { get { return _ProcedureRequestUniqueIdentifier; } set { SetValue(ref _ProcedureRequestUniqueIdentifier, value); } }
+        private string _Name;
+        public virtual string Name { get { return _Name; } set { SetValue(ref _Name, value); } }
+        private string _ReplyUniqueIdentifier;
+        public virtual string ReplyUniqueIdentifier { get { return _ReplyUniqueIdentifier; } set { SetValue(ref _ReplyUniqueIdentifier, value); } }
+        private string _OpportunityDossierUniqueIdentifier;
+        public virtual string OpportunityDossierUniqueIdentifier { get { return _OpportunityDossierUniqueIdentifier; } set { SetValue(ref _OpportunityDossierUniqueIdentifier, value); } }
+        private DateTime? _SubmissionDateTime;
+        public virtual DateTime? SubmissionDateTime { get { return _SubmissionDateTime; } set { SetValue(ref _SubmissionDateTime, value); } }
     }
 }

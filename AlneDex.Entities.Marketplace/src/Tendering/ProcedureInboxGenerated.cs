@@ -35,5 +35,28 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private string _OriginatorCompanyCode;
         public virtual string OriginatorCompanyCode { get { return _OriginatorCompanyCode; } set { SetValue(ref _OriginatorCompanyCode, value); } }
+
+        private EntityList<OpeningPhase> _OpeningPhases;
+        public virtual EntityList<OpeningPhase> OpeningPhases
+        {
+            get { return Children(ref _OpeningPhases, () => OpeningPhase.Repository.GetByRelation("ProcedureInbox", Id)); }
+            set { _OpeningPhases = value; }
+        }
+
+        private string _BuyerDossierUniqueIdentifier;
+        public virtual string BuyerDossierUniqueIdentifier { get { return _BuyerDossierUniqueIdentifier; } set { SetValue(ref _BuyerDossierUniqueIdentifier, value); } }
+        private bool _UnderDecryptionProcess;
+        public virtual bool UnderDecryptionProcess { get { return _UnderDecryptionProcess; } set { SetValue(ref _UnderDecryptionProcess, value); } }
+        private DateTime? _NextOpeningDate;
+        public virtual DateTime? NextOpeningDate { get { return _NextOpeningDate; } set { SetValue(ref _NextOpeningDate, value); } }
+
+        private bool _DisplayPartiesIdentification;
+        public virtual bool DisplayPartiesIdentification { get { return _DisplayPartiesIdentification; } set { SetValue(ref _DisplayPartiesIdentification, value); } }
+        private EntityList<AlneDex.Entities.Marketplace.Tendering.ProcedureInboxParty> _InvolvedParties;
+        public virtual EntityList<AlneDex.Entities.Marketplace.Tendering.ProcedureInboxParty> InvolvedParties
+        {
+            get { return Children(ref _InvolvedParties, () => AlneDex.Entities.Marketplace.Tendering.ProcedureInboxParty.Repository.GetByRelation("ProcedureInbox", Id)); }
+            set { _InvolvedParties = value; }
+        }
     }
 }

@@ -1,9 +1,27 @@
+using Fenlalio.CommonLibrary.Entities;
+using AlneDex.Entities.Marketplace;
 using System;
 
 namespace AlneDex.Entities.Marketplace.TenderingSupport
 {
     [Serializable]
-    public class EvaluationConfigCriterion
+    public class EvaluationConfigCriterion : MarketplaceEntity<EvaluationConfigCriterion, EvaluationConfigCriterionRepository>
     {
+
+        private EntityList<EvaluationConfigCriterion> _SubItems;
+        public virtual EntityList<EvaluationConfigCriterion> SubItems
+        {
+            get { return Children(ref _SubItems, () => EvaluationConfigCriterion.Repository.GetByRelation("EvaluationConfigCriterion", Id)); }
+            set { _SubItems = value; }
+        }
+
+        private EntityList<AlneDex.Entities.Marketplace.TenderingSupport.EvaluationSystemAssociatedQuestion> _AssociatedQuestions;
+        public virtual EntityList<AlneDex.Entities.Marketplace.TenderingSupport.EvaluationSystemAssociatedQuestion> AssociatedQuestions
+        {
+            get { return Children(ref _AssociatedQuestions, () => AlneDex.Entities.Marketplace.TenderingSupport.EvaluationSystemAssociatedQuestion.Repository.GetByRelation("EvaluationConfigCriterion", Id)); }
+            set { _AssociatedQuestions = value; }
+        }
+        private string _Level;
+        public virtual string Level { get { return _Level; } set { SetValue(ref _Level, value); } }
     }
 }
