@@ -8,7 +8,6 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Label,
         Plain,
         Text,
-        Generic,
         Short,
         Message,
         Menu,
@@ -149,6 +148,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         WebsiteInterface,
         Xml,
         error,
-        label
+        label,
+        Generic
     }
 }
