@@ -7,32 +7,21 @@ using System.Web.Mvc;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated;
 using AlneDex.Services.Community.Contracts.Tendering;
-using Fenlalio.CommonLibrary.Common.GridView;
-using Fenlalio.CommonLibrary.GridBase;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.GridModel;
-using Fenlalio.CommonLibrary.MvcLib.Paging;
-using Fenlalio.CommonLibrary.MvcLib.PopUpModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.ReferenceData.Mvc.Models;
-using AlneDex.Directory.Mvc.Controllers;
-using AlneDex.CommonBusiness.Helpers;
 using AlneDex.CommonBusiness.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.Mvc.Community.Tendering.Helpers;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Directory.Mvc.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Mvc.Community.Helpers;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 {

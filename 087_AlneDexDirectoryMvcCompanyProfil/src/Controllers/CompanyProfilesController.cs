@@ -1,13 +1,10 @@
 using System.Web;
 
-using Fenlalio.CommonLibrary.MvcLib.Ajax;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Filters;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.UserDefinedElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using System.Security.Cryptography;

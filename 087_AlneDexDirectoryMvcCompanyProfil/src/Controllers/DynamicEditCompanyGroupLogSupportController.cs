@@ -9,7 +9,6 @@ using AlneDex.Services.Community.Contracts.Companies;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.Translator.Services.Contracts.Core;
-using AlneDex.Mvc.Community.Helpers;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
 using AlneDex.Services.Community.Contracts.SupportData;
 

@@ -12,7 +12,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementResults;
     using Fenlalio.ReferenceData.Mvc.Core.Models;
 
     /// <summary>

@@ -4,14 +4,10 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated;
-using AlneDex.Directory.Mvc.CompanyProfiles.ViewModels.Buttons;
-using AlneDex.Directory.Mvc.CompanyProfiles.ViewModels.Generated;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Mvc.Community.Companies.Models.Generated;
-using AlneDex.Mvc.Community.Companies.ViewModels;
 using AlneDex.Services.Community.Contracts.Companies;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Extensions;
 using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers

@@ -5,7 +5,6 @@ using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated;
 using System.Web.Mvc;
 using System.Collections.Generic;
-using AlneDex.Mvc.Community.Helpers;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;

@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.Mvc.Community.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.Security.HttpRequestSignature.CommonImplementations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers

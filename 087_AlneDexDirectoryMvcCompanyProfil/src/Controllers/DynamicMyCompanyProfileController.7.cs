@@ -1,14 +1,11 @@
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.Directory;
-using AlneDex.Directory.Mvc.CompanyProfiles.ViewModels.DynamicMyCompanyProfile;
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Directory.Home.Models;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.ReferenceData.Mvc.ReferenceData.ContainerControllers;
 using System;
 using System.Linq;
 

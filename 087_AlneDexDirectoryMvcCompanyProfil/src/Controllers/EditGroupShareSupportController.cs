@@ -14,7 +14,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Helpers;
 using System.Collections.Generic;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers

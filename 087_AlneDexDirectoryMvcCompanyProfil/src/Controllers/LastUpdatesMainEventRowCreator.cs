@@ -1,17 +1,12 @@
 using AlneDex.CommonBusiness.Mvc.Events.Models;
-using AlneDex.Directory.Services.Contracts.Events;
-using Ninject;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.MVCDictionary;
-using Fenlalio.CommonLibrary.MvcLib.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.CommonBusiness.Mvc.Events.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Newtonsoft.Json;
 

@@ -3,14 +3,11 @@
 using System;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.CommonBusiness.Services.Contracts.Common;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.Services.Contracts.RuleManager;
-using Fenlalio.ReferenceData.Mvc.Core.Helpers;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
 using AlneDex.Directory.Mvc.Helpers;

@@ -4,30 +4,15 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.CommonBusiness.Mvc.Helpers;
-using AlneDex.CommonBusiness.Mvc.ViewElements.Elements;
-using AlneDex.CommonBusiness.Services.Contracts.Enums;
-using AlneDex.Community.Tendering.Enums.Text;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Directory.Mvc.CompanyProfiles.Models.Enums;
 using AlneDex.Directory.Mvc.Helpers;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.EventArgs;
-using Fenlalio.CommonLibrary.Common.Logging;
-using Fenlalio.CommonLibrary.Common.Utility;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.AppSettings;
-using Fenlalio.CommonLibrary.MvcLib.Bundling;
-using Fenlalio.CommonLibrary.MvcLib.Bundling.Resources;
-using Fenlalio.CommonLibrary.MvcLib.Bundling.Scripts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Validators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementGroups;
-using Fenlalio.Translator.Services.Contracts.Enums;
 
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated

@@ -6,29 +6,16 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Configuration.AreaRegistration.Configuration;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Configuration.Security;
-using Fenlalio.CommonLibrary.Expressions;
-using AlneDex.Directory.Mvc.Proxies;
-using ReferenceData.Models.Dto;
-using ReferenceData.Models.Search;
-using ReferenceData.Models;
-using Fenlalio.CommonLibrary.Configuration.Security.Criteria;
-using Fenlalio.CommonLibrary.FileRepository.Models;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Services.Contracts.Data.Criteria;
 using AlneDex.Mvc.Community;
 using System.Web.Mvc;
 using System.Web;
 using AlneDex.Directory.Mvc;
 using AlneDex.Directory.Services.Contracts;
-using ReferenceData.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.MultiLingual;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Services.Community.Contracts.DashboardServices;
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
     public abstract partial class BusinessIndicatorsControllerGenerated : AlneDex.Directory.Mvc.DirectoryManagementControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.BusinessIndicatorsModel>

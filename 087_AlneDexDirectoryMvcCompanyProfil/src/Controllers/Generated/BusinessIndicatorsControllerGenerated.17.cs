@@ -6,25 +6,16 @@ using System.Web.Mvc;
 using System.Web.Mvc.Ajax;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Php;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Themes.Basic;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.ViewDefinitions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Plugins;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Plugins;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Analytics;
 
 
-using AlneDex.Common.Base.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Services.Contracts.ReferenceData.Model;
 
 #region CompanyProfiles namespace
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated

@@ -13,18 +13,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.Directory.Services.Contracts.CompanyProfiles;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ControlPanel.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Security.Models;
-using Fenlalio.CommonLibrary.Security.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Models.Messages.Parts;
-using Fenlalio.CommonLibrary.MvcLib.Providers;
-using Fenlalio.ReferenceData.Services.Contracts.Entities;
-using Fenlalio.ReferenceData.Services.Contracts.Messages;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Interfaces.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated

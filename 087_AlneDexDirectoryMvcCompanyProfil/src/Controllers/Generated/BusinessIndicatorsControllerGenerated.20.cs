@@ -15,10 +15,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.Common;
 	using AlneDex.Services.Community.Contracts;
-	using Fenlalio.CommonLibrary.Common.DataContracts;
-	using Fenlalio.CommonLibrary.MvcLib.Utilities;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;

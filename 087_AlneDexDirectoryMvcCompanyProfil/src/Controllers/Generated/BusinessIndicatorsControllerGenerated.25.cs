@@ -1,5 +1,3 @@
-using AlneDex.CommonBusiness.Mvc.Common.Controllers;
-using AlneDex.Directory.Mvc.CompanyProfiles.CustomLogic;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Services.Contracts.CompanyProfiles;
 using AlneDex.Mvc.Community.Tendering.Models;
@@ -9,9 +7,7 @@ using System.Web.Mvc;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.CommonElements.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.ResourceEditor;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;

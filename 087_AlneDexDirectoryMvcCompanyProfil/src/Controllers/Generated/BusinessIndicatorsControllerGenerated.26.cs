@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using AlneDex.Directory.Mvc.Controllers;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Mvc.Helpers;
 

@@ -1,27 +1,13 @@
 using System.Collections.Generic;
 using System.Web.Mvc;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Directory.Services.Contracts.Entities;
-using AlneDex.Mvc.Community.Client.Documents;
-using AlneDex.Mvc.Community.Client.Documents.Filters;
-using AlneDex.Mvc.Community.Tendering.Interfaces;
-using AlneDex.Mvc.Community.Tendering.Models.Indexed;
-using AlneDex.Services.Community.Contracts.Entities.Client.Documents.Filters;
-using AlneDex.Services.Community.Contracts.Entities.Indexed.Client.Documents;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.MVC.Entities.Enumerations;
-using Fenlalio.CommonLibrary.Mvc.ViewElements.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Depricated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.UserControls;
-using Fenlalio.CommonLibrary.Services.Contracts.Utils.PreferredControl;
-using Fenlalio.ReferenceData.Mvc.ViewElements.Controllers;
-using Fenlalio.ReferenceData.Services.Contracts.Entities;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -2,21 +2,12 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ExtensionMethods.Enums;
-using Fenlalio.CommonLibrary.MvcLib.ExtensionMethods.List;
-using Fenlalio.CommonLibrary.MvcLib.Js;
-using Fenlalio.CommonLibrary.MvcLib.Requests;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Views;
-using Fenlalio.ReferenceData.Services.Contracts.DataContracts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.LabelSetCollection;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.ReferenceData.Services.Contracts.DataContracts.Enums;
-using Fenlalio.CommonLibrary.MvcLib.ExtensionMethods.ValueNode;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

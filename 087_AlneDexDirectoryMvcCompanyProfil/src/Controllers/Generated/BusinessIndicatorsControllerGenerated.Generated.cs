@@ -7,36 +7,18 @@ using System.Web.Routing;
 using System.Web.SessionState;
 using System.Net.Http;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Attributes;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Providers;
-using Fenlalio.CommonLibrary.MvcLib.Providers.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Metadata;
-using Fenlalio.CommonLibrary.Services.Exceptions;
-using Fenlalio.CommonLibrary.Services.AccessManagement;
 using Language = Fenlalio.Translator.Services.Contracts.DataContracts.Language;
 using Translation = Fenlalio.Translator.Services.Contracts.DataContracts.Translation;
 using TranslationVersion = Fenlalio.Translator.Services.Contracts.DataContracts.TranslationVersion;
-using AlneDex.CommonBusiness.Services.Contracts.Archive;
-using AlneDex.CommonBusiness.Services.Contracts.Archive.Exceptions;
-using AlneDex.CommonBusiness.Services.Contracts.DataContracts.Archive;
-using AlneDex.CommonBusiness.Services.Contracts.DataContracts.Arguments;
-using AlneDex.CommonBusiness.Mvc.Providers.Models;
 using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.ReferenceData.Mvc.Client.Factory;
-using AlneDex.ReferenceData.Mvc.Client.Code;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Models.Sql;
-using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated;
 using ReferenceData = Fenlalio.ReferenceData.Services.Contracts.DataContracts.ReferenceData;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.Identification;
-using AlneDex.CommonBusiness.Services.Contracts.DataContracts.Tendering.Indexing.Arguments;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -7,35 +7,15 @@ using System.Web;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Metadata;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Parameters;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Conditions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Columns;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Columns.Cells;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Columns.Sources;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panels;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panels.Sets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menus.Entries;
-using Fenlalio.CommonLibrary.MvcLib.ViewModeSets;
-using Fenlalio.CommonLibrary.MvcLib.DataAccess.Requests;
-using Fenlalio.CommonLibrary.MvcLib.DataAccess.Responses;
-using Fenlalio.CommonLibrary.MvcLib.DataAccessMetadataConfiguration;
-using Fenlalio.CommonLibrary.MvcLib.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panels.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panels.DateInfoPanels;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panels.Sections;
 
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Directory.Mvc.CompanyProfiles.Models.Enums;
-using AlneDex.Directory.Mvc.CompanyProfiles.Localization;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 
 

@@ -1,8 +1,5 @@
 using AlneDex.Archive.Client;
-using AlneDex.Archive.Client.Provider.Mvc.Core.RefData;
-using AlneDex.Archive.Client.Provider.Services;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Services.Contracts.Track;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Services.Contracts;
 using AlneDex.Directory.Services.Contracts.CompanyProfiles;
@@ -13,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
-using Fenlalio.ReferenceData.Services.Contracts.Generated;
 using Fenlalio.Translator.Services.Contracts;
 using static Fenlalio.CommonLibrary.Common.MessageParameterNames.MessageParameterNames;
 

@@ -12,66 +12,20 @@ using AlneDex.CommonBusiness.Entities;
 using AlneDex.Directory.Entities;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.Entities.Expressions;
 using Fenlalio.CommonLibrary.Enums;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Api;
-using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.MessageBox;
-using Fenlalio.CommonLibrary.MvcLib.ReportingPanel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeView;
-using Fenlalio.CommonLibrary.MvcLib.ValidationFramework;
-using Fenlalio.CommonLibrary.MvcLib.MVCDialog;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Remoting.Services.CompositionHandling;
-using Fenlalio.ReferenceData.ServiceClient;
 
-using AlneDex.CommonBusiness.Enums;
-using AlneDex.CommonBusiness.Enums.Generated;
-using AlneDex.CommonBusiness.ServiceClient;
-using AlneDex.CommonBusiness.Services.Enums.Agenda;
-using AlneDex.CommonBusiness.Services.Enums.Documents;
-using AlneDex.CommonBusiness.Services.Enums.Money;
-using AlneDex.Directory.Common;
-using AlneDex.Directory.Enums;
-using AlneDex.Directory.Enums.Generated;
-using AlneDex.Directory.ServiceClient;
-using AlneDex.Directory.ServiceClient.Generated;
-using AlneDex.Mvc.Community.Allocation.Helper;
 using AlneDex.Mvc.Community.Common;
 
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Directory.Mvc.CompanyProfiles.Helpers;
 using AlneDex.Directory.Services.Contracts;
-using AlneDex.Directory.Services.Contracts.Types;
-using AlneDex.Directory.Services.Contracts.Types.Enums.Generated;
-using AlneDex.ReferenceData.Services.Contracts;
-using AlneDex.ReferenceData.Services.Contracts.Types.Enums.Generated;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Types;
-using AlneDex.Services.Community.Contracts.Types.Messaging;
-using AlneDex.Services.Community.Contracts.Types.Messaging.Generated;
-using AlneDex.Services.Community.Contracts.Types.Enums.Generated;
 using AlneDex.CommonBusiness.Services.Contracts;
 
-using AlneDex.CommonBusiness.Mvc.Generated.Controllers.Authorization;
-using AlneDex.CommonBusiness.Mvc.Generated.Controllers.AuthorizationEdit;
-using AlneDex.CommonBusiness.Mvc.Generated.Controllers.Tests;
-using AlneDex.CommonBusiness.Mvc.Generated.Models.Authorization;
-using AlneDex.CommonBusiness.Mvc.Generated.Models.AuthorizationEdit;
-using AlneDex.CommonBusiness.Mvc.Generated.Models.Tests;
-using AlneDex.CommonBusiness.Mvc.Generated.Controllers.ApplicationMenu;
-using AlneDex.CommonBusiness.Mvc.Generated.Models.ApplicationMenu;
-using AlneDex.CommonBusiness.Mvc.Generated.Models.UGKService;
-using AlneDex.CommonBusiness.Mvc.Generated.Models.TabularAddressPathHelper;
-using AlneDex.CommonBusiness.Mvc.Generated.Models.DataTable;
-using AlneDex.CommonBusiness.Mvc.Generated.Models.FilterExpressionValue;
-using AlneDex.CommonBusiness.Mvc.Generated.Models.EntityActionService;
-using AlneDex.CommonBusiness.Mvc.Generated.Models.MemberExpressions;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -1,26 +1,16 @@
-using AlneDex.CommonBusiness.Mvc.Business.Directory.Models;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DataClient;
-using Fenlalio.CommonLibrary.DataSource;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Business.Security;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Query;
-using Fenlalio.ReferenceData.MvcLib.Business.Common.Models;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Directory=AlneDex.Directory;
-using Fenlalio.CommonLibrary.MvcLib.Business.Common.Models;
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
     public abstract partial class DynamicEditCompanyGroupLogSupportControllerGenerated : AlneDex.Directory.Mvc.DirectorySupportControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicMyCompanyProfileModel>

@@ -5,137 +5,39 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Collections.KeyedCollections;
-using Fenlalio.CommonLibrary.CsvManipulator;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.HtmlFactory;
-using Fenlalio.CommonLibrary.MvcLib.Instances;
-using Fenlalio.CommonLibrary.MvcLib.JavaScriptConstructs;
-using Fenlalio.CommonLibrary.MvcLib.MetaData;
-using Fenlalio.CommonLibrary.MvcLib.Modals;
-using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ModelValidation.UserInterface;
-using Fenlalio.CommonLibrary.MvcLib.ModelValidation.Validations;
-using Fenlalio.CommonLibrary.MvcLib.ModelValidation.Fenlalio_CommonLibrary_MvcLib_ModelValidation_Validations;
-using Fenlalio.CommonLibrary.MvcLib.Modules.ActivationDeactivation;
-using Fenlalio.CommonLibrary.MvcLib.Modules.Admin.AdminConfigurations;
-using Fenlalio.CommonLibrary.MvcLib.Modules.ApplicationMessages;
-using Fenlalio.CommonLibrary.MvcLib.Modules.ConfigurationTesting;
-using Fenlalio.CommonLibrary.MvcLib.Modules.CoreMemberProfile.ViewPrivilegeMemberProfile;
-using Fenlalio.CommonLibrary.MvcLib.Modules.Fields;
-using Fenlalio.CommonLibrary.MvcLib.Modules.FileUpload;
-using Fenlalio.CommonLibrary.MvcLib.Modules.MemberEntryPoints;
-using Fenlalio.CommonLibrary.MvcLib.Modules.MemberEntryPoints.UI.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.Modules.MemberEntryPoints.UI.OperationResults.AttemptContinuation.LogIn;
-using Fenlalio.CommonLibrary.MvcLib.Modules.MemberEntryPoints.UI.OperationResults.AttemptContinuation.SignOut;
-using Fenlalio.CommonLibrary.MvcLib.Modules.MemberEntryPoints.UI.OperationResults.AttemptContinuation.SignOut.Scenarios;
-using Fenlalio.CommonLibrary.MvcLib.Modules.MemberEntryPoints.UI.OperationResults.AttemptContinuation.Fenlalio_CommonLibrary_MvcLib_Modules_MemberEntryPoints_UI_OperationResults_AttemptContinuation_SignOut;
-using Fenlalio.CommonLibrary.MvcLib.Modules.MemberEntryPoints.UI.OperationResults.AttemptContinuation.Fenlalio_CommonLibrary_MvcLib_Modules_MemberEntryPoints_UI_OperationResults_AttemptContinuation_SignOut_Scenarios;
-using Fenlalio.CommonLibrary.MvcLib.Modules.Modal;
-using Fenlalio.CommonLibrary.MvcLib.Modules.Navigation.Common;
-using Fenlalio.CommonLibrary.MvcLib.Modules.Navigation.Common.Management;
-using Fenlalio.CommonLibrary.MvcLib.Modules.Navigation.Menus;
-using Fenlalio.CommonLibrary.MvcLib.Modules.Navigation.Sections;
-using Fenlalio.CommonLibrary.MvcLib.Modules.Notification;
-using Fenlalio.CommonLibrary.MvcLib.Modules.Page.Head.Management;
-using Fenlalio.CommonLibrary.MvcLib.Modules.Page.UserExperienceModeling;
-using Fenlalio.CommonLibrary.MvcLib.Modules.Page.UserExperienceModeling.Definitions;
-using Fenlalio.CommonLibrary.MvcLib.Modules.Page.UserExperienceModeling.Purposes;
-using Fenlalio.CommonLibrary.MvcLib.Modules.Page.UserExperienceModeling.Purposes.Local;
-using Fenlalio.CommonLibrary.MvcLib.Modules.Page.UserExperienceModeling.Purposes.Local.Service;
-using Fenlalio.CommonLibrary.MvcLib.Modules.Page.UserExperienceModeling.SessionValues;
-using Fenlalio.CommonLibrary.MvcLib.Modules.Page.UserExperienceModeling.SessionValues.Local;
-using Fenlalio.CommonLibrary.MvcLib.Modules.Persistence;
-using Fenlalio.CommonLibrary.MvcLib.Modules.Protection.AntiForgery;
-using Fenlalio.CommonLibrary.MvcLib.Modules.Protection.AntiForgery.Repository;
-using Fenlalio.CommonLibrary.MvcLib.Modules.Protection.AntiForgery.Strategy;
-using Fenlalio.CommonLibrary.MvcLib.Modules.ResourcesImport;
-using Fenlalio.CommonLibrary.MvcLib.Modules.Site;
-using Fenlalio.CommonLibrary.MvcLib.Modules.Site.Map;
-using Fenlalio.CommonLibrary.MvcLib.Modules.Site.Map.Supplier;
-using Fenlalio.CommonLibrary.MvcLib.Modules.SitemapManagement;
-using Fenlalio.CommonLibrary.MvcLib.Modules.SitemapManagement.Repository;
-using Fenlalio.CommonLibrary.MvcLib.Modules.Statistics;
-using Fenlalio.CommonLibrary.MvcLib.Repeater;
-using Fenlalio.CommonLibrary.MvcLib.SupportControllers;
-using Fenlalio.CommonLibrary.MvcLib.SupportControllers.Api;
-using Fenlalio.CommonLibrary.MvcLib.SupportControllers.Search;
-using Fenlalio.CommonLibrary.MvcLib.Testing;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TypeAddressing;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.WebFormHelpers;
-using Fenlalio.CommonLibrary.Security;
 
-using System.Web.Razor.Parser;
-using System.Web.Razor;
 using System.Web.Mvc.Html;
 using System.Drawing.Drawing2D;
 
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.MvcLib.HtmlFactory;
-using Fenlalio.CommonLibrary.MvcLib.Modules.Site;
-using Fenlalio.CommonLibrary.MvcLib.Modules.Navigation.Menus;
-using Fenlalio.CommonLibrary.MvcLib.Modules.Navigation.Common;
 
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.TypeAddressing;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 
 using System.Collections.Generic;
 
 
-using Fenlalio.CommonLibrary.MvcLib.ModelValidation.Validations;
-using Fenlalio.CommonLibrary.MvcLib.ModelValidation.UserInterface;
-using Fenlalio.CommonLibrary.MvcLib.WebFormHelpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Modules.Navigation.Common.Management;
-using Fenlalio.CommonLibrary.MvcLib.Modules.Site.Map.Supplier;
-using Fenlalio.CommonLibrary.MvcLib.Modules.Site.Map;
-using Fenlalio.CommonLibrary.MvcLib.Modules.Navigation.Sections;
-using Fenlalio.CommonLibrary.MvcLib.Modules.Notification;
-using Fenlalio.CommonLibrary.MvcLib.Modules.Statistics;
-using Fenlalio.CommonLibrary.MvcLib.Repeater;
-using Fenlalio.CommonLibrary.MvcLib.Modules.ResourcesImport;
-using Fenlalio.CommonLibrary.MvcLib.Modules.Modal;
 
 
-using Fenlalio.CommonLibrary.MvcLib.Modules.MemberEntryPoints.UI.OperationResults.AttemptContinuation.LogIn;
-using Fenlalio.CommonLibrary.Common.ContentExport;
 
-using Fenlalio.CommonLibrary.CsvManipulator;
-using Fenlalio.CommonLibrary.Contracts;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 
 
-using Fenlalio.CommonLibrary.MvcLib.Modules.MemberEntryPoints;
-using Fenlalio.CommonLibrary.MvcLib.Constants;
-using Fenlalio.CommonLibrary.MvcLib.Modules.Persistence;
-using Fenlalio.CommonLibrary.MvcLib.Modules.Protection.AntiForgery.Repository;
-using Fenlalio.CommonLibrary.MvcLib.Modules.Protection.AntiForgery.Strategy;
-using Fenlalio.CommonLibrary.MvcLib.Modules.FileUpload;
-using Fenlalio.CommonLibrary.MvcLib.Modules.SitemapManagement.Repository;
-using Fenlalio.CommonLibrary.MvcLib.Modules.SitemapManagement;
-using Fenlalio.CommonLibrary.MvcLib.TypeAddressing.Resources;
-using Fenlalio.CommonLibrary.MvcLib.TypeAddressing.Source;
 using AlneDex.Mvc.Community.Companies.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.JavaScriptConstructs;
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
 	public abstract partial class DynamicEditCompanyGroupLogSupportControllerGenerated : DirectorySupportControllerBase<DynamicMyCompanyProfileModel>

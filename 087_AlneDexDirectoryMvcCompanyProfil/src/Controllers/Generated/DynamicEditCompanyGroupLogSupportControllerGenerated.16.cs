@@ -1,31 +1,18 @@
-using AlneDex.Archive.Client.Helpers;
-using AlneDex.CommonBusiness.Mvc.Authentication.Predicates;
-using AlneDex.Directory.Mvc.CompanyProfiles.Helpers;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Companies.Models.Factories;
 using AlneDex.Mvc.Community.Companies.Models.Generated;
-using AlneDex.ReferenceData.Src.Subject;
-using AlneDex.Services.Community.Contracts.Interfaces;
 using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common.Enums;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.ContextMenu;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Menu;
-using Fenlalio.CommonLibrary.MvcLib.ToolBars;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.ReferenceData.Contracts;
-using Fenlalio.Translator.Contracts.Components;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -6,33 +6,14 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Common.Helpers;
 	using Fenlalio.CommonLibrary.Common.Extensions;
-    using Fenlalio.CommonLibrary.Common.InitializationContext;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.Renderers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.Views;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Renderers.Attributes;
-	using Fenlalio.CommonLibrary.Common.Security;
-    using Fenlalio.CommonLibrary.Common.Helpers.Protection;
-    using Fenlalio.ReferenceData.Mvc.GenericCode.Models;
-	using Fenlalio.ReferenceData.Mvc.GenericCode.Controllers;
 	using AlneDex.Mvc.Community.Companies.Models;
-	using AlneDex.Directory.Mvc.DeliveryErrands.Models;
-	using AlneDex.Mvc.Community.Companies.Controllers;
-	using AlneDex.Mvc.Community.Attributes.Controllers;
-	using AlneDex.Mvc.Community.Companies.Controllers.Generated;
-	using AlneDex.Directory.Mvc.SearchAd.Models;
-	using AlneDex.Mvc.Community.Companies.Controllers.GenericCode;
-	using AlneDex.ReferenceData.Mvc.CompanyCategories.Controllers;
-	using AlneDex.Mvc.Community.Attributes.Controllers.GenericCode;
-	using AlneDex.Mvc.Community.OpenHours.Controllers;
-    using AlneDex.Mvc.Community.RegistrationInfos.Models;
-    using AlneDex.Mvc.Community.RegistrationInfos.Controllers;
 	
 	public abstract partial class DynamicEditCompanyGroupLogSupportControllerGenerated : DirectorySupportControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicMyCompanyProfileModel>
 	{

@@ -10,7 +10,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using AlneDex.Mvc.Community.Companies;
     using Fenlalio.CommonLibrary.Collections;
     using System.Web.Hosting;
-    using AlneDex.Mvc.Community.Companies.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     

@@ -4,31 +4,16 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
     using System.Collections.Generic;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Exceptions;
     using Fenlalio.CommonLibrary.Common.Extensions;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Actions;
-    using Fenlalio.CommonLibrary.MvcLib.Activities;
-    using Fenlalio.CommonLibrary.MvcLib.Binders;
-    using Fenlalio.CommonLibrary.MvcLib.Contexts.Models.Generated;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Data;
-    using Fenlalio.CommonLibrary.MvcLib.Data.Delegates;
-    using Fenlalio.CommonLibrary.MvcLib.Data.Filters;
-    using Fenlalio.CommonLibrary.MvcLib.Data.Sorters;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ResourcesPath;
-    using Fenlalio.CommonLibrary.MvcLib.Results;
-    using Fenlalio.CommonLibrary.MvcLib.States;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Animations;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.HtmlEncoders;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Position;
     
     
     public abstract partial class DynamicEditCompanyGroupLogSupportControllerGenerated : DirectorySupportControllerBase<DynamicMyCompanyProfileModel> {

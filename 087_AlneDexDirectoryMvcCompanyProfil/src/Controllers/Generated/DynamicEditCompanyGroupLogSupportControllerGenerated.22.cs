@@ -5,8 +5,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Enums;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Base.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.Authorization;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -15,16 +13,8 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
     using AlneDex.Directory.Mvc;
-    using AlneDex.Directory.Client.CompanyProfiles.Authorization;
-    using AlneDex.Directory.Mvc.CompanyProfiles.AuthorizationRules;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-    using AlneDex.Directory.Mvc.CompanyProfiles.Models.ModelGenerators;
-    using AlneDex.Directory.Services.Contracts.CompanyProfiles.Enums;
-    using AlneDex.Directory.Client.Database.Entities;
-    using AlneDex.Directory.Client.Database.Enums;
-    using AlneDex.Directory.Services.Contracts.CompanyProfiles.Results;
     using MViewDictionary = global::Fenlalio.CommonLibrary.Base.Database.InMemory.MViewDictionary;
-    using AlneDex.Directory.Client.CompanyProfilesExternal.Model;
     using AlneDex.Mvc.Community.Companies.Models;
 
     /// <summary>

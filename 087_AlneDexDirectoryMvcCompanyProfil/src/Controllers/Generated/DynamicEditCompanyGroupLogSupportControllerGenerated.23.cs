@@ -2,34 +2,20 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Components;
-using Fenlalio.CommonLibrary.Contracts;
-using Fenlalio.CommonLibrary.Data.OQL;
-using Fenlalio.CommonLibrary.Data.Query;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Json;
-using Fenlalio.CommonLibrary.MvcLib.Json.Methods;
-using Fenlalio.CommonLibrary.MvcLib.Json.Support;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.UniModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grids;
-using Fenlalio.CommonLibrary.MvcLib.Web;
-using Fenlalio.CommonLibrary.Validate;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Directory.Services.Contracts;
-using AlneDex.Services.Community.Contracts.Types;
-using Fenlalio.CommonLibrary.Blobs;
-using Fenlalio.ReferenceData.Mvc.Client;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated 
 {

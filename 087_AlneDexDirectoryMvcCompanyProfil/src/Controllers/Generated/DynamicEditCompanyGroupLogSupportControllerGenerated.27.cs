@@ -10,14 +10,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.Directory.ServicesProxy;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Mvc.Community.Companies.Models;
-using Fenlalio.CommonLibrary.MvcLib.Binding;
 using AlneDex.Directory.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.ReferenceData.ServicesProxy;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.ReferenceData.Mvc.Client;
 

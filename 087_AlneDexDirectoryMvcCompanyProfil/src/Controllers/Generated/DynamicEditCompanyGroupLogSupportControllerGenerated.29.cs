@@ -5,11 +5,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Companies.ViewElements.Elements;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Contracts;
-using AlneDex.Mvc.Community.Companies.Controllers;
 using AlneDex.Directory.Services.Contracts;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated

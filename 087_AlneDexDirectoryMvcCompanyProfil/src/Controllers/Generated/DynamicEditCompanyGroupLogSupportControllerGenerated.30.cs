@@ -10,31 +10,16 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.Translator.Common.Identification;
 
 using AlneDex.Services.Community;
 
-using Fenlalio.ReferenceData.Common.Model;
-using Fenlalio.ReferenceData.Mvc.Generated;
-using Fenlalio.ReferenceData.Mvc.Common;
 
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Mvc.Common;
-using AlneDex.CommonBusiness.Mvc.Generated;
-using AlneDex.CommonBusiness.Mvc.ViewElements;
-using AlneDex.CommonBusiness.Mvc.ViewElements.Elements;
-using AlneDex.CommonBusiness.Common.Models;
 
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Companies;
-using AlneDex.Mvc.Community.Company;
-using AlneDex.Mvc.Community.Commodities;
-using AlneDex.Mvc.Community.Enumerations;
 
-using AlneDex.Mvc.Community.Models;
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Company.Models;
-using AlneDex.Mvc.Community.Commodities.Models;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

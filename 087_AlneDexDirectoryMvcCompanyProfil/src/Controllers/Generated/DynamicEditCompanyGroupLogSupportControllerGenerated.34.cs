@@ -4,58 +4,19 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Types;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DataTransferObjects;
-using Fenlalio.CommonLibrary.MvcLib.Designs.Themes.ThemesFactorys;
-using Fenlalio.CommonLibrary.MvcLib.DeviceContexts;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.FileReferenceObjects;
-using Fenlalio.CommonLibrary.MvcLib.Grids;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Modal;
-using Fenlalio.CommonLibrary.MvcLib.Modal.Models;
-using Fenlalio.CommonLibrary.MvcLib.Newtonsoft.Json;
-using Fenlalio.CommonLibrary.MvcLib.NotificationEngine;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Context;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Search;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tab;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Table;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Thumbnail;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Attributes.Converters;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Attributes.Converters.Interface;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Attributes.Converters.Short;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Attributes.Converters.Validation;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Attributes.DataBinding;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Attributes.Validation;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Binders;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Environment;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Environment.Interface;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.ServicesWebClient;
-using Fenlalio.CommonLibrary.MvcBase.ReferenceDataClient;
-using Fenlalio.CommonLibrary.MvcBase.VideonotConferenceProxy;
 
-using Fenlalio.ReferenceData.ServicesWebClient;
 
-using AlneDex.CommonBusiness.MvcBase.Controllers;
-using AlneDex.CommonBusiness.MvcBase.Helpers;
-using AlneDex.CommonBusiness.MvcBase.ServicesWebClient;
-using AlneDex.ReferenceData.ServicesWebClient;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Directory.Mvc.CompanyProfiles.Managers;
 using AlneDex.Archive.Client;
-using AlneDex.Mvc.Community.Core.Controllers;
-using AlneDex.Mvc.Community.Core.ServicesWebClient;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

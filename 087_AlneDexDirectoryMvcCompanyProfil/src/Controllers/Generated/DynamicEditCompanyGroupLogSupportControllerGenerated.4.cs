@@ -6,22 +6,11 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 
     using AlneDex.Mvc.Community.Companies.Models;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-    using AlneDex.Mvc.Community.Companies.Controllers.Generated;
 
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Collections.Generic.EntityModel;
-    using Fenlalio.CommonLibrary.Entities.Data.Base;
-    using Fenlalio.CommonLibrary.Entities.References;
-    using Fenlalio.CommonLibrary.Linq;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ViewData;
-    using Fenlalio.CommonLibrary.MvcLib.ViewEngine;
-    using Fenlalio.CommonLibrary.MvcLib.Translation;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.Aids.ExceptionHandling;
-    using Fenlalio.CommonLibrary.Aids.Filtration;
-    using Fenlalio.CommonLibrary.Aids.DataProcessing.Implementation;
 
     using System.IO;
     using System.Web;
@@ -29,30 +18,15 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using System.Security.Cryptography;
     using System.Collections.Generic;
     using System.Resources;
-    using Fenlalio.ReferenceData.Mvc.Controllers;
 
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Utilities;
-    using Fenlalio.CommonLibrary.MvcLib.Validation;
-    using Fenlalio.CommonLibrary.DependencyContainer;
-    using Fenlalio.CommonLibrary.Services.Generic;
 
     using Fenlalio.CommonLibrary.Services;
-    using Fenlalio.CommonLibrary.MvcLib.Linq;
-    using Fenlalio.CommonLibrary.MvcLib.Messaging;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.MenuGenerator;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.StateModel;
 
-    using Fenlalio.CommonLibrary.RuleEngine.Extensibility.Dynamic;
-    using Fenlalio.CommonLibrary.Collections.Generic.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.PropertyGridDisplaySupport;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.StateModel.Generated;
 
 
     #endregion

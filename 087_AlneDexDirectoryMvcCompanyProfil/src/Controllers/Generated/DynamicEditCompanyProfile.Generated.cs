@@ -2,26 +2,11 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcBase.ModelBase.Common;
-using Fenlalio.CommonLibrary.Common.Log;
-using Fenlalio.CommonLibrary.Common.Translation;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcBase.Utils;
-using Fenlalio.CommonLibrary.MvcLib.Model;
-using AlneDex.Directory.Mvc.CompanyProfiles.Services;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Services.Community.Contracts.Data;
-using Fenlalio.CommonLibrary.MvcLib.Grid;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcBase.DTOMapping;
-using Fenlalio.CommonLibrary.MvcLib.PartialViewsOption;
-using Fenlalio.CommonLibrary.Common.Common;
-using Fenlalio.ReferenceData.Mvc.Core.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Actions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using AlneDex.Directory.Mvc.Core.Helpers;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

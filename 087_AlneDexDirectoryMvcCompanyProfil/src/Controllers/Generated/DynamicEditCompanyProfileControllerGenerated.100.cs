@@ -11,10 +11,8 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.Controllers.Outputs;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MvcLib.ModelValidation;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.STS;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -23,12 +21,8 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
     using AlneDex.Mvc.Community.Companies;
     using AlneDex.Mvc.Community.Companies.Models;
-    using AlneDex.Mvc.Community.Companies.Services;
     using Fenlalio.ReferenceData.Mvc;
-    using Fenlalio.ReferenceData.Mvc.ReferenceDataSets;
     using AlneDex.Mvc.Community;
-    using Fenlalio.CommonLibrary.Common.Logging;
-    using Fenlalio.CommonLibrary.MvcLib.Base;
 
     public abstract partial class DynamicEditCompanyProfileControllerGenerated : DirectoryControllerBase<DynamicEditCompanyProfileModel>
 	{

@@ -2,27 +2,15 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
     #region Using directives
 
-    using GenericParsing;
 
-    using AlneDex.CommonBusiness.Mvc.Models;
     using AlneDex.CommonBusiness.Services.Contracts;
-    using AlneDex.CommonBusiness.Services.Contracts.Operations;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
     using AlneDex.Directory.Services.Contracts;
-    using AlneDex.Directory.Services.Contracts.DataContracts;
-    using AlneDex.Directory.Services.Contracts.DataContracts.Companies;
-    using AlneDex.Directory.Services.Contracts.DataContracts.Companies.CompaniesManager;
-    using AlneDex.Directory.Services.Contracts.DataContracts.CompanyProfiles;
-    using AlneDex.Directory.Services.Contracts.DataContracts.Users;
-    using AlneDex.Directory.Services.Contracts.DataContracts.Users.UsersManager;
     using AlneDex.Directory.Services.Contracts.Operations;
-    using AlneDex.Helpers;
     using AlneDex.Mvc.Community.Common;
     using AlneDex.Mvc.Community.Common.Models;
     using AlneDex.Mvc.Community.Companies.Models;
     using AlneDex.Mvc.Community.Companies.Models.Generated;
-    using AlneDex.Services.Community.Contracts.DataContracts;
-    using AlneDex.Services.Community.Contracts.DataContracts.CompanyRegistries;
 
     using System;
     using System.Collections.Generic;
@@ -30,20 +18,13 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using System.Net.Http.Headers;
 
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Encoders.Generated;
-    using Fenlalio.CommonLibrary.Factories;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Helpers.Clients;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.STS;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Utilities;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.ReferenceData.Services.Contracts;
-    using Fenlalio.CommonLibrary.ReferenceData.Services.Contracts.DataContracts;
     using Fenlalio.Translator.Services.Contracts;
-    using Fenlalio.Translator.Services.Contracts.DataContracts;
 
     using Helper = AlneDex.Helpers.Helper;
     using Int32 = Fenlalio.CommonLibrary.Common.Int32;

@@ -11,22 +11,16 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	using HtmlAgilityPack;
 
 	using Fenlalio.Translator.Services.Contracts;
-	using Fenlalio.Translator.Services.Contracts.Data;
-	using Fenlalio.Translator.Services.Contracts.Messages;
 
 	using Fenlalio.ReferenceData.Mvc;
 	using Fenlalio.ReferenceData.Services.Contracts;
-	using Fenlalio.ReferenceData.Services.Contracts.Data;
-	using Fenlalio.ReferenceData.Services.Contracts.Messages;
 
-	using Fenlalio.CommonLibrary.MvcBase.Utils;
 
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Exceptions;
 
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using Fenlalio.CommonLibrary.Services.Contracts.Data;
 	using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -34,11 +28,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.Utils;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Builder;
 
 
 	public abstract partial class DynamicEditCompanyProfileControllerGenerated : DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicEditCompanyProfileModel>

@@ -2,32 +2,18 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
-using System.Web.ActionResults;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Configuration;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults.Grids;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults.Reports;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults.Reports.Chart;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults.Reports.RLD;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Logging;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MetaAttributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MetaAttributes.MetaActions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ReportBuilder;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Sitemap;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.WebGlobalizations;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Directory.Mvc.CompanyProfiles.ViewElements.Sitemap;
-using AlneDex.CommonBusiness.Mvc.Generic;
 
 
 

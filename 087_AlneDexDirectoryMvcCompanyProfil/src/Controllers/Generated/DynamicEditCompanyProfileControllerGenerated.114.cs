@@ -5,8 +5,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcBase.Administration.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Administration.Models;
-using Fenlalio.CommonLibrary.MvcBase.Administration.Controllers.Generated;
-using Fenlalio.CommonLibrary.MvcBase.GenerationIntellisense;
 
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;

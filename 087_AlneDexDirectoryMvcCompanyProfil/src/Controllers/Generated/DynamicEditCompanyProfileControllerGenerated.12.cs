@@ -5,93 +5,35 @@ using System.Xml.Serialization;
 using AlneDex.Mvc.Community.Companies;
 using AlneDex.Mvc.Community.Companies.Models;
 
-using Fenlalio.CommonLibrary.Common.WCF.DataContracts;
-using Fenlalio.CommonLibrary.Common.WCF.ServiceContracts;
-using Fenlalio.CommonLibrary.Common.WCF.Enums;
-using Fenlalio.CommonLibrary.Common.WCF;
-using Fenlalio.CommonLibrary.Services.Contracts.Languages;
-using Fenlalio.CommonLibrary.Services.Contracts.LoggingContexts;
-using Fenlalio.CommonLibrary.Services.Contracts.SentenceContexts;
-using Fenlalio.CommonLibrary.Services.Contracts.Sentences;
-using Fenlalio.CommonLibrary.Services.Contracts.Users;
 
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Javascript.Json;
-using Fenlalio.CommonLibrary.MvcLib.Routing;
-using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Callbacks;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Options.Attributes;
 
 
-using Fenlalio.CommonLibrary.MvcLib.ViewDefinitions;
-using Fenlalio.CommonLibrary.MvcLib.ViewDefinitions.Elements;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-using Fenlalio.CommonLibrary.MvcLib.Menu;
-using Fenlalio.CommonLibrary.MvcLib.Cmd;
-using Fenlalio.CommonLibrary.MvcLib.Grid;
-using Fenlalio.CommonLibrary.MvcLib.Cmd.ButtonCmds;
-using Fenlalio.CommonLibrary.MvcLib.Cmd.ModalCmds;
-using Fenlalio.CommonLibrary.MvcLib.Cmd.Cmds;
-using Fenlalio.CommonLibrary.MvcLib.Cmd.TreeCmds;
-using Fenlalio.CommonLibrary.MvcLib.Cmd.ListCmds;
-using Fenlalio.CommonLibrary.MvcLib.Cmd.ListCmds.AddCmds;
-using Fenlalio.CommonLibrary.MvcLib.Cmd.ListCmds.DeleteCmds;
-using Fenlalio.CommonLibrary.MvcLib.Cmd.ListCmds.MoveCmds;
-using Fenlalio.CommonLibrary.MvcLib.Cmd.ListCmds.EnableCmds;
 
-using Fenlalio.CommonLibrary.MvcLib.Cmd.CmdsToRefresh;
-using Fenlalio.CommonLibrary.MvcLib.Menu.Items;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Attributes;
-using Fenlalio.CommonLibrary.Validators;
 using Fenlalio.CommonLibrary.Enums;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Cryptography;
 
 using System.ServiceModel;
-using AlneDex.Mvc.Community.Companies.Definitions;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Sites;
-using Fenlalio.ReferenceData.Services.Contracts.Countries;
-using Fenlalio.ReferenceData.Client.Cities;
-using AlneDex.Services.Community.Contracts.People;
 using AlneDex.Directory.Services.Contracts.CompanyProfiles;
 using AlneDex.Services.Community.Contracts.Companies;
-using AlneDex.Directory.Services.Contracts.Definitions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.ReferenceData.Mvc.Cities.Definitions;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.FileTemplates;
-using Fenlalio.Translator.Services.Contracts.Sentences;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Ltr;
-using Fenlalio.ReferenceData.Mvc.Sectors.Definitions;
-using AlneDex.Services.Community.Contracts.SocialNetworks;
-using AlneDex.Services.Community.Contracts.SocialLinks;
-using Fenlalio.ReferenceData.Services.Contracts.Sectors;
-using AlneDex.ReferenceData.Client.Cities;
-using Fenlalio.ReferenceData.Services.Contracts.Countries.Filters;
-using Fenlalio.ReferenceData.Services.Contracts.Sectors.Filters;
 using AlneDex.Mvc.Community.Common;
-using AlneDex.ReferenceData.Client.Rulesets;
-using AlneDex.Services.Community.Contracts.Gdpr;
-using Fenlalio.ReferenceData.Services.Contracts.Countries.Gdpr.Devices;
-using Fenlalio.ReferenceData.Services.Contracts.Countries.Gdpr.Generals;
-using AlneDex.Directory.Mvc.CompanyProfiles.Helpers;
 
 using Newtonsoft.Json;
-using AlneDex.Services.Community.Contracts.Companies.Filters;
-using Fenlalio.Translator.Services.Contracts.SentenceContexts;
 using AlneDex.Mvc.Community.Companies.Models.Generated;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;

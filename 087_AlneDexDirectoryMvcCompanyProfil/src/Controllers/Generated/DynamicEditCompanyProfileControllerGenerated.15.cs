@@ -1,24 +1,10 @@
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Providers.Validation;
-using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Validation;
-using AlneDex.Mvc.Community.Adventure.Models;
-using AlneDex.Mvc.Community.Adventures.Models;
-using AlneDex.Mvc.Community.Banners.Models;
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Discounts.Models;
-using AlneDex.Mvc.Community.Events.Models;
-using AlneDex.Mvc.Community.Images.Models;
-using AlneDex.Mvc.Community.Locations.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
-using AlneDex.Services.Contracts.Service.Data.Community2;
 using DynamicEditCompanyProfileControllerBase=AlneDex.Directory.Mvc.CompanyProfiles.Controllers.DynamicEditCompanyProfileController;
 using DynamicEditCompanyProfileModelBase=AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicEditCompanyProfileModel;
 

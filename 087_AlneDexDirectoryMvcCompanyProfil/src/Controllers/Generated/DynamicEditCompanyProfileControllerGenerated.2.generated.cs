@@ -1,18 +1,10 @@
 using System;
 using System.Web.Mvc;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Common.Base;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Common.Documents.Services.Types;
-using Fenlalio.CommonLibrary.Common.DesignerConfiguration.Services.Types;
 using AlneDex.Mvc.Community.Companies.Models;
-using Fenlalio.ReferenceData.Services.Contracts.Facade;
-using AlneDex.Services.Community.Contracts.Facade;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.ReferenceData.Services.Contracts.Facade;
-using Fenlalio.CommonLibrary.Services.Contracts.Facade;
-using Fenlalio.CommonLibrary.Common.Expressions;
 
 #pragma warning disable 414, 3021, 114
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated

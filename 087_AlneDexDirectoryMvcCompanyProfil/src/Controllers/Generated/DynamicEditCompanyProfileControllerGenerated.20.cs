@@ -4,15 +4,10 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 
-using AlneDex.CommonBusiness.Services.Contracts.Adapters.CommonBusiness;
 
-using AlneDex.Directory.Services.Contracts.Adapters.Directory;
 
-using AlneDex.Mvc.Community.Attributes;
 using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Mvc.Community.Common.Models.Generated;
-using AlneDex.Mvc.Community.Companies.Collections;
-using AlneDex.Mvc.Community.Companies.Helpers;
 using AlneDex.Mvc.Community.Companies.Models;
 
 using Fenlalio.CommonLibrary.Collections;
@@ -20,23 +15,17 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ModalDialog.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Session;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.UrlRouting;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts.Helpers;
-using Fenlalio.CommonLibrary.Services.Contracts.Models;
 
 using Fenlalio.ReferenceData.Mvc.Core.Models;
-using Fenlalio.ReferenceData.Services.Contracts.Adapters.ReferenceData;
 using AlneDex.Archive.Client;
 using AlneDex.ReferenceData.Mvc.Client;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.DotNetCodeWrappers;
 
 #endregion
 

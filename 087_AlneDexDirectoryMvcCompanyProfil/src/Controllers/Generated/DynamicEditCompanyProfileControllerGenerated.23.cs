@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.Directory.Mvc.Common.Controllers;
 using DynamicEditCompanyProfileModel = AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicEditCompanyProfileModel;
 using AlneDex.Mvc.Community.Companies.Models;
 

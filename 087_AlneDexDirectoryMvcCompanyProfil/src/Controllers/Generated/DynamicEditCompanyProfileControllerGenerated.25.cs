@@ -3,14 +3,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Services.Community.Contracts;
 using System.Collections.Generic;
-using AlneDex.Mvc.Community.Communities.Models;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Mvc.Community.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Common.Archive;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated

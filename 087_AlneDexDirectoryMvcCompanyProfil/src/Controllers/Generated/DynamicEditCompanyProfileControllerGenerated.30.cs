@@ -5,34 +5,14 @@
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.Common.DataAnnotations;
-	using Fenlalio.CommonLibrary.Controls.Attributes;
-	using Fenlalio.CommonLibrary.Controls.UI.Lib;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.Mail;
 	using Fenlalio.CommonLibrary.MvcLib;
-	using Fenlalio.CommonLibrary.MvcLib.Attributes;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
-	using Fenlalio.CommonLibrary.MvcLib.Results;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Frame;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grids;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Reports;
-	using Fenlalio.CommonLibrary.Services.Contracts.Search;
-	using Fenlalio.ReferenceData.Mvc.Extensions;
 	using Fenlalio.Translator.Services.Contracts;
-	using AlneDex.CommonBusiness.Mvc.Archive;
-	using AlneDex.CommonBusiness.Mvc.Attributes;
-	using AlneDex.CommonBusiness.Mvc.Folders;
-	using AlneDex.CommonBusiness.Mvc.HtmlEditor;
-	using AlneDex.CommonBusiness.Mvc.Localization;
-	using AlneDex.CommonBusiness.Mvc.PhoneControl;
-	using AlneDex.CommonBusiness.Services.Contracts.Folders;
-	using AlneDex.CommonBusiness.Services.Contracts.Historization;
 	using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 	using AlneDex.Mvc.Community.Companies.Models;
 	using AlneDex.Mvc.Community.Companies.Models.Generated;

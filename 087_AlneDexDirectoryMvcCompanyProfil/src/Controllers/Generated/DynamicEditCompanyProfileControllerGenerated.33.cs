@@ -4,25 +4,13 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Help;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Containers;
-using Fenlalio.CommonLibrary.MvcLib.Permissions;
-using Fenlalio.CommonLibrary.MvcLib.Navigation;
-using Fenlalio.CommonLibrary.MvcLib.Navigation.WebContainerIntegration;
-using Fenlalio.CommonLibrary.MvcLib.OperationNotification;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.RequestContext;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using Fenlalio.CommonLibrary.MvcLib.STS.Model;
-using Fenlalio.CommonLibrary.MvcLib.Messaging.ErrorHandling;
-using Fenlalio.CommonLibrary.MvcLib.Permissions.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.IntellisenseEditors;
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Companies.Controllers;
 using AlneDex.Services.Community.Contracts.Companies;
 
 

@@ -12,14 +12,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using System.Collections.Generic;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Collections.Specialized;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Alerts;
-    using Fenlalio.CommonLibrary.MvcLib.Constants;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Forms;
-    using Fenlalio.CommonLibrary.MvcLib.Specialized;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
     public abstract partial class DynamicEditCompanyProfileControllerGenerated : DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicEditCompanyProfileModel>

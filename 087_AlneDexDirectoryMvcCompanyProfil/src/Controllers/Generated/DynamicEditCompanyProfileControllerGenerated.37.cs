@@ -15,19 +15,12 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.ServiceClient;
-    using Fenlalio.CommonLibrary.MvcLib.Results;
-    using Fenlalio.CommonLibrary.MvcLib.Processors;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using AlneDex.Mvc.Community.Companies.Models;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-    using AlneDex.Directory.Contracts.CompanyProfiles;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generated;
-    using Fenlalio.CommonLibrary.Base.Services.Util.ServiceOperationInformations;
 
 
     ///<summary>

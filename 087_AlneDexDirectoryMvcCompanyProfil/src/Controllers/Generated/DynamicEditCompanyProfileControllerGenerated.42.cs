@@ -1,49 +1,34 @@
-using Fenlalio.CommonLibrary.Common.Interfaces;
-using Fenlalio.CommonLibrary.Common.Managers;
 using Fenlalio.CommonLibrary.Common.Extensions;
 
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Managers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 
-using AlneDex.Directory.Mvc.CompanyProfiles.ViewModels;
 
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 
 
-using AlneDex.Model.Community.Companies.CompanyRegistryFields;
 
-using AlneDex.Model.Community.Companies.CompanyRegistryFieldGroups;
 
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Profiles.Models;
 
-using AlneDex.Model.Community.Companies.Companies;
 
 using AlneDex.Mvc.Community.Companies.Models.Generated;
-using AlneDex.Mvc.Community.Profiles.Models.Generated;
 
-using AlneDex.Model.Community.ReferenceData.CompanyTypes;
 using AlneDex.Directory.Mvc;
 using AlneDex.Directory.Services.Contracts;
 
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using System.ComponentModel.DataAnnotations;
-using AlneDex.CommonBusiness.Mvc.AjaxChainableControls.Interfaces;
 using Fenlalio.Translator.Services.Contracts;
 using System.Web;
 using System.Web.Routing;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {    

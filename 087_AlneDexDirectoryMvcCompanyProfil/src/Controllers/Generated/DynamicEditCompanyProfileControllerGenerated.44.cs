@@ -6,24 +6,16 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.LoggingService;
-    using Fenlalio.CommonLibrary.CommonUtility;
     using Fenlalio.CommonLibrary.MvcBase;
-    using Fenlalio.CommonLibrary.MvcBase.TemplateManager;
-    using Fenlalio.CommonLibrary.MvcBase.Views;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.MasterPages;
     using Fenlalio.CommonLibrary.MvcLib.STS;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.Pagination;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.ContentTemplates;
     using AlneDex.Mvc.Community.Companies;
     using AlneDex.Mvc.Community.Companies.Models;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-    using AlneDex.Directory.Mvc.CompanyProfiles.Criteria;
     public abstract partial class DynamicEditCompanyProfileControllerGenerated : DirectoryControllerBase<DynamicEditCompanyProfileModel>
     {
         public virtual MVCViewTextBox InitializeYouTubeUrlElement(MVCViewElement parent, CompanyRegistryFieldModelValueNode fieldsRepeaterItem, int rowIdxFieldsRepeater, CompanyRegistryFieldGroupModelValueNode item, int rowIdxFieldGroupsRepeater)

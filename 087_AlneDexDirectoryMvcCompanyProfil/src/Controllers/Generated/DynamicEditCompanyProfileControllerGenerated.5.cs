@@ -1,31 +1,19 @@
 using System;
 using System.Web.Mvc;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Directory.Services.Contracts.Catalogues;
-using AlneDex.Directory.Services.Contracts.CompanyRegistry;
 using System.ComponentModel.DataAnnotations;
-using Fenlalio.CommonLibrary.MvcLib.Validations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Localization;
-using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
-using Fenlalio.CommonLibrary.MvcBase.Constants;
-using Fenlalio.CommonLibrary.MvcBase.Constants.UserConstants;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using System.Web;
 using Fenlalio.CommonLibrary.Common.Constants;
-using AlneDex.CommonLibrary.Directory.Client.NWDefinitions;
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.Mvc.Community.FileAttachments.Models;
 using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
 using AlneDex.Services.Community.Contracts.Companies;
-using Fenlalio.CommonLibrary.MvcLib.Data;
-using Fenlalio.CommonLibrary.MvcLib.Logging;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Visitors;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -1,6 +1,5 @@
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
-    using Fenlalio.CommonLibrary.MvcBase.ConfigurationProvider;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -10,17 +9,12 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.ReferenceData.Mvc.ViewElementGroups;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu;
     using System.Collections.Generic;
     using AlneDex.Archive.Client;
-    using AlneDex.Services.Community.Contracts.Generated;
-    using AlneDex.Directory.Services.Contracts.Generated;
     using System.Web;
     using System.Web.UI.WebControls;
     using AlneDex.ReferenceData.Mvc;
     using AlneDex.ReferenceData.Mvc.Client;
-    using AlneDex.ReferenceData.Mvc.Generated;
     
     
     public abstract partial class DynamicEditCompanyProfileControllerGenerated : DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicEditCompanyProfileModel>

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using Fenlalio.CommonLibrary.Common.SearchFilters;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Helpers;

@@ -7,44 +7,21 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib;
-	using Fenlalio.CommonLibrary.MvcLib.ActionCodes;
-	using Fenlalio.CommonLibrary.MvcLib.Attributes;
-	using Fenlalio.CommonLibrary.MvcLib.Configuration;
-	using Fenlalio.CommonLibrary.MvcLib.ContentLanguages;
-	using Fenlalio.CommonLibrary.MvcLib.Contracts;
-	using Fenlalio.CommonLibrary.MvcLib.Contracts.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.Context;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.Extensions;
-	using Fenlalio.CommonLibrary.MvcLib.FormCode;
-	using Fenlalio.CommonLibrary.MvcLib.ModelCodes;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MvcLib.Screens;
 	using Fenlalio.CommonLibrary.MvcLib.STS;
-	using Fenlalio.CommonLibrary.MvcLib.TempData;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.DependencyFramework;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.DependencyFramework.Conditions;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Views;
-	using AlneDex.CommonBusiness.Mvc.ActionCodes;
-	using AlneDex.CommonBusiness.Mvc.Areas.Directory.Controllers;
-	using AlneDex.CommonBusiness.Mvc.Context;
-	using AlneDex.CommonBusiness.Mvc.FormCode;
 	using AlneDex.Directory.Mvc;
 	using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
 	using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 	using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
-	using AlneDex.Directory.Services.Contracts.CompanyProfiles.QueryResultSets;
 	using AlneDex.Mvc.Community.Companies.Models;
 	using AlneDex.Mvc.Community.Companies.Models.Generated;
 	using AlneDex.Services.Community.Contracts.Companies;
-	using AlneDex.Services.Community.Contracts.Companies.TabModelValues;
-	using AlneDex.Services.Community.Contracts.DynamicDataFormStructures;
 	
 	public abstract partial class DynamicEditCompanyProfileControllerGenerated : AlneDex.Directory.Mvc.DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicEditCompanyProfileModel>
 	{

@@ -1,17 +1,14 @@
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Directory.Mvc.Models;
 using AlneDex.Mvc.Community;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Verifications;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -21,11 +18,6 @@ using SERVICE_INPUTS = AlneDex.Directory.Services.Contracts.CompanyProfiles.Inpu
 using AlneDex.Directory.Services.Contracts.CompanyProfiles;
 using AlneDex.Mvc.Community.Companies.Models;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.Directory.Mvc.CompanyProfiles.Models.Validation.ModelFieldsCongregation;
-using AlneDex.Directory.Mvc.CompanyProfiles.ViewElements.Actions;
-using Fenlalio.CommonLibrary.MvcLib.Messages.MessageSupport.MessageElements;
-using Fenlalio.CommonLibrary.MvcLib.Models.Validation;
-using AlneDex.Mvc.Community.Companies.Controllers.Elements;
 using AlneDex.Mvc.Community;
 //GEN - List<IMVCModel> includes
 

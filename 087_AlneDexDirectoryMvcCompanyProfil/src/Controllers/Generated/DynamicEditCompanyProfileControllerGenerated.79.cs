@@ -4,18 +4,15 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using System;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.Exceptions.Models;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
 
     using System.Web;
-    using Fenlalio.CommonLibrary.MvcLib.ViewData;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.STS;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.Localization;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 

@@ -4,11 +4,8 @@
 // Manual changes to this file may cause unexpected behavior in your application.
 // Manual changes to this file will be overwritten if the code is regenerated.
 //------------------------------------------------------------------------------
-using AlneDex.Directory.Mvc.Common;
-using Fenlalio.CommonLibrary.MvcBase.Views;
 using Fenlalio.CommonLibrary.Collections;
 using System.Collections.Generic;
-using AlneDex.Directory.Services.Contracts.CompanyProfiles.Operations;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
@@ -17,19 +14,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using Fenlalio.CommonLibrary.MvcBase.State;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Mvc.Community.Companies.Models;
-using Fenlalio.CommonLibrary.Common.ExtServices;
-using AlneDex.Directory.Services.Contracts.Documents.Operations;
 using System.IO;
 using System;
 using System.Drawing.Imaging;
-using Fenlalio.CommonLibrary.Services.Contracts.Generic.Operations;
-using AlneDex.Services.Community.Contracts.Companies.Operations;
-using AlneDex.Mvc.Community.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Query.Operators;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

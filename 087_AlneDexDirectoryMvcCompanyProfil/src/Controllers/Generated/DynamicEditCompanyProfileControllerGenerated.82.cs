@@ -1,45 +1,23 @@
 #pragma warning disable 108 // Ignore warning of Hides Inherited Member
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated 
 {
-  using AlneDex.Archive.Contracts;
-  using AlneDex.Archive.Contracts.DataContracts;
-  using AlneDex.Client.Archive;
-  using AlneDex.Configuration;
-  using AlneDex.Configuration.Shared;
   using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
   using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-  using AlneDex.Directory.Mvc.Models;
   using AlneDex.Directory.Services.Contracts;
-  using AlneDex.Directory.Services.Contracts.DataContracts;
   using AlneDex.Mvc.Community.Companies.Models;
-  using AlneDex.Mvc.Community.Models;
   using AlneDex.Services.Community.Contracts;
-  using AlneDex.Services.Community.Contracts.DataContracts;
   using Fenlalio.CommonLibrary.Collections;
   using Fenlalio.CommonLibrary.Exceptions;
   using Fenlalio.CommonLibrary.Helpers;
-  using Fenlalio.CommonLibrary.MvcBase.ExtensionMethods;
-  using Fenlalio.CommonLibrary.MvcLib.Attributes;
   using Fenlalio.CommonLibrary.MvcLib.Controllers;
-  using Fenlalio.CommonLibrary.MvcLib.Data;
   using Fenlalio.CommonLibrary.MvcLib.Expressions;
   using Fenlalio.CommonLibrary.MvcLib.Models;
-  using Fenlalio.CommonLibrary.MvcLib.Services;
-  using Fenlalio.CommonLibrary.MvcLib.SortExpressions;
   using Fenlalio.CommonLibrary.MvcLib.STS;
   using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-  using Fenlalio.CommonLibrary.MvcLib.ViewBag;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
-  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates.Mvc;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-  using Fenlalio.CommonLibrary.MvcLib.ViewState;
-  using Fenlalio.CommonLibrary.Resources;
-  using Fenlalio.CommonLibrary.Resources.Ids;
   using Fenlalio.CommonLibrary.Services.Contracts;
-  using Fenlalio.Helpers;
-  using Fenlalio.ReferenceData.Models;
   using Fenlalio.ReferenceData.Services.Contracts;
   using Fenlalio.Translator.Services.Contracts;
   using System;

@@ -8,21 +8,16 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Repeaters;
-using Fenlalio.CommonLibrary.MvcLib.Sections;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Extension;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonBusiness.Helpers.Security;
 
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 
-using Fenlalio.CommonBusiness.Helpers;
 
 using AlneDex.Mvc.Community.Common.Models;
 

@@ -6,31 +6,14 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Enumerations;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using Fenlalio.CommonLibrary.Enumerations.Extensions;
-using Fenlalio.CommonLibrary.Localization;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Services.Helpers;
-using Fenlalio.CommonLibrary.ContextHolders;
-using Fenlalio.CommonLibrary.Services.Contracts.Generated;
 using AlneDex.Directory.Services.Contracts;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Mvc.Community.Companies.Models.Generated;
-using AlneDex.Mvc.Community.Countries.Models;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.ReferenceData.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Models;
-using AlneDex.Community.Services.Contracts.Models;
-using AlneDex.Community.Services.Contracts.Models.Generated;
-using AlneDex.CommonBusiness.Services.Contracts.Models.Generated;
-using AlneDex.ReferenceData.Services.Contracts.Models;
-using AlneDex.ReferenceData.Services.Contracts.Models.Generated;
-using AlneDex.Directory.Services.Contracts.Models;
-using AlneDex.Directory.Services.Contracts.Models.Generated;
-using AlneDex.ReferenceData.Mvc.Common.Models;
 
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated

@@ -2,22 +2,14 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MessageContracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModelState;
-using Fenlalio.CommonLibrary.MvcLib.Processes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewOperations;
-using Fenlalio.CommonLibrary.MvcLib.ViewState;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Services.ProcessesData;
 using Fenlalio.ReferenceData.Services;
-using Fenlalio.CommonLibrary.CommonTypes;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {    

@@ -8,26 +8,18 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
   using System.Web.Routing;
   using System.Web.Mvc;
   using Fenlalio.CommonLibrary.Collections;
-  using Fenlalio.CommonLibrary.Common.DTO;
-  using Fenlalio.CommonLibrary.Common.QueryObjects;
   using Fenlalio.CommonLibrary.Helpers;
   using Fenlalio.CommonLibrary.MvcLib;
   using Fenlalio.CommonLibrary.MvcLib.Controllers;
   using Fenlalio.CommonLibrary.MvcLib.Expressions;
-  using Fenlalio.CommonLibrary.MvcLib.Expressions.QueryObjects;
   using Fenlalio.CommonLibrary.MvcLib.Helpers;
-  using Fenlalio.CommonLibrary.MvcLib.PagedList;
   using Fenlalio.CommonLibrary.MvcLib.TreeModel;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Calendar;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
   using Fenlalio.CommonLibrary.Serialization;
-  using Fenlalio.CommonLibrary.MvcLib.Security;
   using Fenlalio.CommonLibrary.MvcLib.STS;
-  using Fenlalio.CommonLibrary.MvcLib.Validation.SpecialRules;
   using Fenlalio.Translator.Services.Contracts;
-  using Fenlalio.Translator.Services.Contracts.DTO;
   using Models = AlneDex.Mvc.Community.Companies.Models;
 
   using AbstractModels = AlneDex.Directory.Mvc.CompanyProfiles.Models.Abstract;

@@ -5,35 +5,19 @@ using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Companies;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Mvc.Community.Companies.Models.Generated;
-using AlneDex.Mvc.Community.CompanyRegistryFields.Models.Generated;
-using AlneDex.Mvc.Config;
-using AlneDex.Services.Community.Contracts.CompanyRegistryFields.DataContracts;
-using AlneDex.Services.Community.Contracts.CompanyRegistryFields.ServiceContracts;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DataSource.Providers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Localization;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.UILocalization;
-using Fenlalio.CommonLibrary.MvcLib.ViewBundling;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewInterfaces;
-using Fenlalio.ReferenceData.Mvc.Country;
-using Fenlalio.ReferenceData.Mvc.Language;
-using Fenlalio.ReferenceData.Mvc.LanguageAttributes;
-using Fenlalio.ReferenceData.Mvc.UserDimensions;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.LanguageAttributes.DataContracts;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

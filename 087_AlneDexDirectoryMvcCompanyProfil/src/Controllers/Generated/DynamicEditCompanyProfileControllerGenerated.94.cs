@@ -15,43 +15,22 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using HtmlAgilityPack;
 
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Common.Contracts.Models;
-    using Fenlalio.CommonLibrary.Common.ContractsBase.Searching;
-    using Fenlalio.CommonLibrary.Common.ServiceContracts;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.Behaviors;
-    using Fenlalio.CommonLibrary.MvcLib.Behaviors.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.BottomMenu.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Files;
-    using Fenlalio.CommonLibrary.MvcLib.Grids;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
     using AlneDex.Archive.Client;
-    using AlneDex.CommonBusiness.Mvc.Applications.Models;
     using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
-    using AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Base;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-    using AlneDex.Directory.Mvc.CompanyProfiles.Models.Collections;
-    using AlneDex.Directory.Mvc.CompanyProfiles.Models.Collections.Generated;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
-    using AlneDex.Directory.Services.Contracts.Models;
-    using AlneDex.Mvc.Community.Companies.Collections.Generated;
     using AlneDex.Mvc.Community.Companies.Models;
     using AlneDex.Mvc.Community.Companies.Models.Generated;
-    using AlneDex.Services.Community.Contracts.Companies.Models;
-    using AlneDex.Services.Community.Contracts.Companies.Models.Fields;
-    using AlneDex.Services.Community.Contracts.Companies.Models.Fields.Lists;
-    using AlneDex.Services.Community.Contracts.Companies.Models.Generated;
-    using AlneDex.Services.Community.Contracts.Companies.Models.Simple;
-    using AlneDex.Services.Community.Contracts.Norms.Models;
-    using AlneDex.Services.Community.Contracts.Norms.Models.Generated;
 
     #endregion
 

@@ -5,26 +5,15 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using System.Web;
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.MvcLib.STS;
-    using Fenlalio.CommonLibrary.Expressions;
-    using Fenlalio.CommonLibrary.Translations;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.DynamicProperties;
-    using Fenlalio.CommonLibrary.Logging;
     using Fenlalio.CommonLibrary.Validation;
-    using Fenlalio.CommonLibrary.Properties;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.MvcBase;
-    using Fenlalio.CommonLibrary.MvcLib.Rendering;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ToolStrip;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generator;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generator.Json;
     using AlneDex.CommonBusiness.Mvc;
     
     

@@ -4,11 +4,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using Fenlalio.CommonLibrary.MvcBase.Administration.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Administration.Models;
-using Fenlalio.CommonLibrary.MvcBase.GenerationIntellisense;
-using Fenlalio.CommonLibrary.MvcBase.Administration.Controllers.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Administration.Models.Generated;
 
-using AlneDex.Mvc.Community.Companies.Controllers;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

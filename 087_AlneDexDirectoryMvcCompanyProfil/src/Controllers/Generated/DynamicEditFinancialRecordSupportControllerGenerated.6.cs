@@ -1,41 +1,13 @@
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.Business.Common.Dynamics;
-    using Fenlalio.CommonLibrary.Business.Common;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.MvcLib.ExceptionHandling;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.bSky.UI;
-    using Fenlalio.CommonLibrary.MvcLib.bSky.UI.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Directory = Fenlalio.CommonLibrary.Business.Common.Dynamics.Directory;
-    using Fenlalio.CommonLibrary.MvcLib.ClientApp.Meta;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.DashboardWidgets;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Dashboard;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Charts;
-    using Fenlalio.CommonLibrary.Reports;
-    using Fenlalio.CommonLibrary.Business.Common.Export;
-    using Fenlalio.CommonLibrary.Exceptions.Plugin;
-    using Fenlalio.CommonLibrary.Business.Common.Logging;
-    using Fenlalio.CommonLibrary.Business.Common.Notifications;
-    using Fenlalio.CommonLibrary.Business.Common.Traits;
-    using Fenlalio.CommonLibrary.Business.Common.Translations;
-    using Fenlalio.CommonLibrary.ChainOfResponsibility.Command;
-    using Fenlalio.CommonLibrary.Business.Common.Security;
-    using Fenlalio.CommonLibrary.Business.EventLog;
-    using Fenlalio.CommonLibrary.Business.Common.Loggers;
-    using Fenlalio.CommonLibrary.Plugins.Controllers;
-    using Fenlalio.CommonLibrary.Business.WebContent;
-    using Fenlalio.CommonLibrary.Business.Search;
-    using Fenlalio.CommonLibrary.Business.Search.Queries;
-    using AlneDex.Mvc.AlneDexLearning;
-    using AlneDex.Training.Integration.Mvc.Connection;
-    using AlneDex.Mvc.Community.Companies.Controllers.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Editors;
     using System.Web.Mvc;
     using System.Net.Http;
     using System.Web;
@@ -43,8 +15,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
     using AlneDex.Mvc.Community.Companies.Models.Generated;
     using AlneDex.Mvc.Community.Companies;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeValidation;
-    using Fenlalio.CommonLibrary.Exceptions.Security;
     using AlneDex.Mvc.Community.Users;
     
     

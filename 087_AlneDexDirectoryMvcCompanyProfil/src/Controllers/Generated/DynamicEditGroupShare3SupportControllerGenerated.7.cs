@@ -5,17 +5,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements; 
 using Fenlalio.CommonLibrary.Collections; 
 using Fenlalio.CommonLibrary.Common; 
-using Fenlalio.CommonLibrary.MvcLib.ViewBinder; 
 using System.ServiceModel;
-using AlneDex.Account.Common.Constants;
-using AlneDex.Directory.Lib.ResourceHelpers;
-using AlneDex.CommonBusiness.Mvc.CustomHelpers;
-using AlneDex.CommonBusiness.Mvc.CustomMvcSiteMapProviders;
-using AlneDex.CommonBusiness.Mvc.Filters.FilterAttributes;
-using AlneDex.CommonBusiness.Mvc.CustomHelpers.Attributes;
-using AlneDex.CommonBusiness.Mvc.CustomHelpers.DataTable;
-using AlneDex.CommonBusiness.Mvc.Models;
-using AlneDex.CommonBusiness.Services.Contracts.Exceptions;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

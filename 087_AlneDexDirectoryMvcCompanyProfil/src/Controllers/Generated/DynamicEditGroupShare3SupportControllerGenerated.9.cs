@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
-using AlneDex.Directory.Mvc.Bases;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 

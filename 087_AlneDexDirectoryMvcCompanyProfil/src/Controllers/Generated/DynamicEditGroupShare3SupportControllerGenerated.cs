@@ -4,51 +4,31 @@ using System.Web;
 using System.Linq.Expressions;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Contracts;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Sentence = Fenlalio.CommonLibrary.Services.Contracts.Sentence;
-using Fenlalio.CommonLibrary.Reflection.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.Dependency;
 using EntityResolver = Fenlalio.CommonLibrary.Common.Resolvers.EntityResolver;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Mvc;
 using JsonHelper = Fenlalio.CommonLibrary.Helpers.JsonHelper;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.Web.Mvc;
 
-using Fenlalio.CommonLibrary.Mvc.Controllers;
-using Fenlalio.CommonLibrary.Mvc.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.Configuration.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.User.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.ImageCropping.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ModalBox;
-using Fenlalio.CommonLibrary.Mvc.DataTypes;
 
 using AlneDex.CommonBusiness.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcUploadFile;
-using Fenlalio.CommonLibrary.MvcLib.Diagrams.Controllers;
 
-using AlneDex.Mvc.Community.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Directory.Services.Contracts;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Archive.Client;
-using AlneDex.Directory.Mvc.CompanyProfiles.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc;
 
 

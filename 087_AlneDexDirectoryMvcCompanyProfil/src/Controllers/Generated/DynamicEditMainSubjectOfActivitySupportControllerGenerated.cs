@@ -10,39 +10,29 @@ using System.Web.Mvc.Ajax;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ClientModels.Expressions;
 
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
 using AlneDex.Mvc.Community.Companies;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
 using AlneDex.Services.Community.Contracts.Companies;
-using AlneDex.Services.Directory.Contracts.Companies;
-using AlneDex.Services.Directory.Contracts.UtilityMethods;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Mvc.Community.Companies.Models;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ClientModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Progress;
-using Fenlalio.CommonLibrary.MvcLib.Models.Validation;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.ServiceResponse.ClientModels.ServerValidationMessages;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using Fenlalio.ReferenceData.Services.Contracts.RefDatas;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using AlneDex.Mvc.Community.Companies;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.ClientModels.Expressions;
 
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated

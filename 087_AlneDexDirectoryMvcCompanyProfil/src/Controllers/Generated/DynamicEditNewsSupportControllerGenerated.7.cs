@@ -2,36 +2,19 @@ using System;
 using System.Linq;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Util;
-using Fenlalio.CommonLibrary.MvcBase.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ApplicationServices;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementsCollections;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementsTableAttributes;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.ReferenceData;
-using AlneDex.CommonBusiness.Mvc.Components;
-using AlneDex.CommonBusiness.Mvc.TreeModel.Common;
-using AlneDex.CommonBusiness.Services.Contracts.Accounting;
 using AlneDex.CommonBusiness.Services.Contracts.Common;
-using AlneDex.CommonBusiness.Services.Contracts.Common.ModularIntegration;
 using AlneDex.Directory.Mvc;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Mvc.CreditManager;
-using AlneDex.Mvc.CreditManager.Controllers;
 using AlneDex.Mvc.Community;
-using AlneDex.Mvc.Community.Components;
-using AlneDex.Mvc.Community.Directory.Controllers;
-using AlneDex.Mvc.Community.Directory.ViewModelContracts;
 using AlneDex.Directory.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Directory;
-using Fenlalio.ReferenceData.Mvc.Models;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
   /// <summary>

@@ -1,37 +1,21 @@
 using System;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Web.Mvc;
 using System.Security.Claims;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.ServiceResponses;
-using Fenlalio.CommonLibrary.Common.ApplicationValues;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Environment;
-using AlneDex.CommonBusiness.Mvc.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.ReferenceData.Mvc.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Services.Community.Contracts.Directory;
 using AlneDex.Directory.Services.Contracts;
-using Fenlalio.ReferenceData.Mvc.ViewElements.Elements;
-using AlneDex.CommonBusiness.Services.Contracts.Media;
-using AlneDex.CommonBusiness.Mvc.Models.Media;
-using AlneDex.CommonBusiness.Services.Contracts.Storage;
 using System.IO;
-using Fenlalio.ReferenceData.Services.Contracts.SystemLogEntries;
-using Fenlalio.ReferenceData.Mvc.Client;
 using AlneDex.Archive.Client;
-using Fenlalio.CommonLibrary.Helpers.FileIO;
-using Fenlalio.CommonLibrary.Common.ExternalToolsIntegration.Behavior;
-using Fenlalio.CommonLibrary.Common.ExternalToolsIntegration;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {	

@@ -3,12 +3,9 @@ using System.Linq;
 
 using System.Web;
 
-using AlneDex.Directory.Mvc.CompanyProfile.Controllers;
 using AlneDex.Directory.Services.Contracts.CompanyProfiles;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Extensions.CommonExtensions;
-using Fenlalio.CommonLibrary.MvcLib.Extensions.ExpressionsExtensions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 

@@ -1,15 +1,5 @@
 using System;
-using AlneDex.Mvc.Community.Companies.Identifiers;
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Companies.NodeDescriptors;
-using AlneDex.Mvc.Community.CompanyCessationRequestModule.Models;
-using AlneDex.Mvc.Directory.Common.Identifiers;
-using AlneDex.Mvc.Directory.Common.Models;
-using AlneDex.Mvc.Directory.CompanyProfiles.ConventionIdentifiers;
-using AlneDex.Mvc.Directory.CompanyProfiles.Dispatchers;
-using AlneDex.Mvc.Directory.CompanyProfiles.Models;
-using AlneDex.Mvc.Directory.CompanyProfiles.NodeDescriptors;
-using AlneDex.Mvc.Directory.CompanyProfiles.Validations;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -2,27 +2,14 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
     using System;
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.ComponentModel;
-    using Fenlalio.CommonLibrary.Ioc;
     using Fenlalio.CommonLibrary.Caching;
-    using Fenlalio.CommonLibrary.Configuration;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.PageDependencies;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Validations;
-    using Fenlalio.CommonLibrary.MvcLib.ViewData;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Authorizations.Mvc;
-    using Fenlalio.Translator.Services.Contracts.References;
-    using Fenlalio.CommonLibrary.Areas;
-    using Fenlalio.CommonLibrary.Logging;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Content;
-    using Fenlalio.CommonLibrary.UiFormats;
 
     public abstract partial class DynamicMyCompanyProfileControllerGenerated : DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicMyCompanyProfileModel>
     {

@@ -4,42 +4,23 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Config;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ServiceContext; 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Validators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Components;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Buttons;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.GridElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grids;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Inputs;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tabs;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tabs.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
 using Fenlalio.CommonLibrary.Helpers;
 
 using System.IO;
 
-using Fenlalio.Translator.Contracts;
-using Fenlalio.Translator.Wrappers;
 
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Enums;
 
 using AlneDex.Mvc.Community.Directory.Models;
-using AlneDex.Mvc.Community.Directory.Controllers;
 
-using AlneDex.ReferenceData.Environment.Contracts;
 
-using Fenlalio.ReferenceData.Mvc.Search;
-using Fenlalio.ReferenceData.Mvc.UC;
 
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;

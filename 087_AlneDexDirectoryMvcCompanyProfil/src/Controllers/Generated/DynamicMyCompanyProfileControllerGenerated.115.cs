@@ -7,31 +7,18 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Util;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewResources;
-using Fenlalio.CommonLibrary.MvcLib.ViewResources.AreaResources;
-using Fenlalio.CommonLibrary.MvcLib.ViewResources.TranslationResources;
-using Fenlalio.CommonLibrary.MvcLib.ViewState;
 
 using Fenlalio.CommonLibrary.Helpers;
 
 
-using Fenlalio.CommonLibrary.Services.Contracts.Entities;
-using Fenlalio.CommonLibrary.Data.Enumerations;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Requests;
 using AlneDex.Mvc.Community.Directory.Models;
 using AlneDex.Mvc.Community.Directory.Models.Generated;
-using AlneDex.Mvc.Community.Directory.Resources;
-using Fenlalio.ReferenceData.Common;
-using AlneDex.Common.Enumerations;
-using AlneDex.Directory.Services.Contracts.Entities;
-using AlneDex.Services.Community.Contracts.Entities;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated

@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.CommonBusiness.Mvc.DataSources;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Directory.Mvc.CompanyProfiles;

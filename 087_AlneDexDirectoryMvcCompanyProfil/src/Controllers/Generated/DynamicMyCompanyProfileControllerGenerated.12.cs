@@ -21,12 +21,9 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.MvcLib.WebAppRegistry.WebApp;
 using AlneDex.Mvc.Community.Companies.Models;
 using Fenlalio.CommonLibrary.Common;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.MvcLib.I18N;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
     /// <summary>

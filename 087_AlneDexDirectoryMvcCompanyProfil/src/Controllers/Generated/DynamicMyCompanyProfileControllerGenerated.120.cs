@@ -5,7 +5,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Constants;
-    using Fenlalio.CommonLibrary.Configuration;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -14,9 +13,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Services;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.DynamicQuery;
     using AlneDex.Mvc.Community.Directory.Models;
-    using AlneDex.Directory.Mvc.Controllers;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
     using Fenlalio.CommonLibrary.Common.Extensions;
     

@@ -2,14 +2,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
     using AlneDex.Archive.Client;
-    using AlneDex.Archive.Mvc.UploadService;
-    using AlneDex.Directory.Mvc.Servers;
-    using AlneDex.Directory.Mvc.Inspections;
-    using AlneDex.Directory.Services.Contracts.Enums;
-    using AlneDex.Directory.Services.Contracts.ServiceInterfaces.Company;
-    using AlneDex.Archive.Services.Contracts.ServiceInterfaces.Constants;
-    using AlneDex.Directory.Services.Contracts.ViewModels;
-    using AlneDex.Directory.Services.Contracts.ViewModels.Company;
     using HtmlAgilityPack;
 
     using System;
@@ -17,69 +9,38 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcBase.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.BindingObjects;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-    using Fenlalio.CommonLibrary.MvcLib.Filters;
     using Fenlalio.CommonLibrary.MvcBase;
-    using Fenlalio.CommonLibrary.MvcLib.Utility;
 
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
 
-    using CommonBusiness.Mvc.AttributeHandler.Attributes;
-    using CommonBusiness.Services.Contracts.ServiceInterfaces.AttributeHandler;
-    using CommonBusiness.Services.Contracts.ViewModels.AttributeHandler;
 
-    using AlneDex.Services.Community.Contracts.Enums;
-    using AlneDex.Services.Community.Contracts.ServiceInterfaces.Companies;
-    using AlneDex.Services.Community.Contracts.ViewModels.Companies;
 
-    using CommonBusiness.Mvc;
 
     using System.Web.Routing;
 
-    using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
 
-    using CommonBusiness.Services.Contracts.ServiceInterfaces.SLA;
     using CommonBusiness.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.ServiceInterfaces.AlneDexBackgroundTask;
 
     using AlneDex.Mvc.Community;
     using AlneDex.Directory.Mvc;
     using AlneDex.Directory.Mvc.CompanyProfiles;
 
-    using AlneDex.Services.Recurrency.Contracts;
 
-    using AlneDex.Mvc.Community.Exceptions;
-    using AlneDex.Services.Community.Contracts.ServiceInterfaces.CrmCommunicator;
     using Fenlalio.ReferenceData.Mvc;
 
-    using AlneDex.CommonBusiness.Mvc.AttributeHandler.Controllers;
 
-    using Fenlalio.ReferenceData.Services.Contracts.ServiceInterfaces.ReferenceDataService;
 
     using AlneDex.ReferenceData.Mvc.Client;
 
 
-    using Fenlalio.Translator.Services.Contracts.ServiceInterfaces.TranslatorManager;
-    using Fenlalio.Translator.Services.Contracts.ViewModels;
-    using AlneDex.Services.ReferenceData.Contracts.ServiceInterfaces.ReferenceData;
 
-    using AlneDex.Services.ReferenceData.Contracts.Enums;
-    using Fenlalio.CommonLibrary.Services.Contracts.Exceptions.Patterns;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Mvc.Community.ValidationAttributes;
     using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
-    using System.Web.Script.Serialization;
-    using AlneDex.Services.Recurrency.Contracts.ServiceInterfaces.Recurrency;
-    using AlneDex.Mvc.Community.Exceptions.Users;
 
-    using AlneDex.Directory.Mvc.Inspections.Enums;
 
     using static System.Net.WebRequestMethods;
 

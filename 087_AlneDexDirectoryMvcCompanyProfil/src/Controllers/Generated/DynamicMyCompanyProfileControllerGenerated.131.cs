@@ -1,4 +1,3 @@
-using System.Linq.Dynamic;
 using System.Web;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;

@@ -10,13 +10,8 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	using System.Xml.Serialization;
 	using System.IO;
 
-	using Fenlalio.CommonLibrary.Common.Common;
-	using Fenlalio.CommonLibrary.Common.Database;
 
-	using Fenlalio.CommonLibrary.MvcLib.Filters;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.Constraints;
-	using Fenlalio.CommonLibrary.MvcBase.Common.Constraints;
 
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using AlneDex.CommonBusiness.Services.Contracts;
@@ -24,8 +19,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	using Fenlalio.ReferenceData.Services.Contracts;
 	using AlneDex.Directory.Services.Contracts;
 
-	using Fenlalio.CommonLibrary.MvcLib.Grid.Models;
-	using Fenlalio.CommonLibrary.MvcLib.Controllers.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 	using Models = AlneDex.Directory.Mvc.CompanyProfiles.Models;

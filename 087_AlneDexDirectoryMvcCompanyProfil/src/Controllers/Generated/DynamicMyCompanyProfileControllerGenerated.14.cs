@@ -1,27 +1,18 @@
 using System;
-using Fenlalio.Common.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Jquery;
-using Fenlalio.CommonLibrary.MvcLib.Controls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Directory.Mvc.CompanyProfiles.IndustryMetadataHandlers;
 using AlneDex.Directory.Services.Contracts;
-using AlneDex.Directory.Services.Contracts.Industries;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Files.Models;
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.Mvc.Community.Security.Models;
 using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Common.Enums;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.Users;
-using AlneDex.Services.Community.Contracts.Security;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated

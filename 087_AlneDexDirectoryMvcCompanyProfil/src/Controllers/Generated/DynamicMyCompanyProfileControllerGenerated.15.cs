@@ -6,7 +6,6 @@ using System.IO;
 using System.Web.Mvc;
 using System.Web.Routing;
 
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Collections;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -23,21 +22,8 @@ using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Mvc.Community.Companies.Models.Generated;
 using AlneDex.Mvc.Community.SupportData.Models;
 
-using AlneDex.Archive.Client.Business.Events.Models;
-using AlneDex.Archive.Client.Business.Generations.Models;
-using AlneDex.Archive.Client.Business.Permissions.Models;
-using AlneDex.Archive.Client.Business.Registries.Models;
-using Fenlalio.Translator.Mvc.DataObjects.Data.Translations.Models;
-using GrantSystem.Client.Business.RecoverySources.Models;
-using GrantSystem.Mvc.EmployeeGrantSystem.Models;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Directory.Services.Contracts.DataAccess;
-using AlneDex.Directory.Services.Contracts.DataAccess.Callbacks.Entities;
-using AlneDex.Directory.Services.Contracts.DataAccess.Entities;
-using AlneDex.Directory.Services.Networking.Routes;
-using Fenlalio.ReferenceData.Mvc.DataObjects.Data.Alt;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -4,27 +4,12 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using System.Linq;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcLib.ActionResults;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Messaging;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Paging;
-    using Fenlalio.CommonLibrary.MvcLib.Routing;
-    using Fenlalio.CommonLibrary.MvcLib.SecondaryNodes.Processors;
-    using Fenlalio.CommonLibrary.MvcLib.Security;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using AlneDex.Mvc.Community.Companies.Controllers.Generated;
-    using AlneDex.Mvc.Community.Controllers.Generated;
-    using AlneDex.Mvc.Community.Models;
-    using Fenlalio.ReferenceData.Mvc.Helpers;
-    using Fenlalio.ReferenceData.Mvc.Models;
-    using Directory.Mvc.Common;
-    using Directory.Mvc.Common.Controllers.Generated;
-    using Directory.Mvc.CompanyProfiles.Models;
-    using Directory.Services.Contracts;
     using AlneDex.Mvc.Community.Companies.Models;
 
     #region Imports

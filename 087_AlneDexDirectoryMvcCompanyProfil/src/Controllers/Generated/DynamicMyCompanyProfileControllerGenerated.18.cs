@@ -1,26 +1,12 @@
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Page;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using System.ComponentModel.DataAnnotations;
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Companies.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Browsers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Security;
-using CommonBusiness.Mvc.Search.Models;
-using Fenlalio.Mvc.Search.Models;
-using AlneDex.Mvc.Community.Member.ViewModels;
-using AlneDex.Archive.Client.Contracts.Mvc;
-using AlneDex.Directory.Models;
-using Fenlalio.ReferenceData.MVCLib.HierarchicalReferenceDataModel;
-using AlneDex.Mvc.Community.Companies.ViewModels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.CommonElements.Filter;
-using AlneDex.CommonBusiness.Models;
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
     	public abstract partial class DynamicMyCompanyProfileControllerGenerated : AlneDex.Directory.Mvc.DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicMyCompanyProfileModel>

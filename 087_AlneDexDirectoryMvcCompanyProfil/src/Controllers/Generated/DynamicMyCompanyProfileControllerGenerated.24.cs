@@ -5,18 +5,14 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	using AlneDex.Mvc.Community.Companies.Models;
 	using AlneDex.Mvc.Community.Companies.Models.Generated;
 	using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-	using Fenlalio.CommonLibrary.Base;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.HtmlTagBuilders;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.Validation;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 	public abstract partial class DynamicMyCompanyProfileControllerGenerated : DirectoryControllerBase<DynamicMyCompanyProfileModel>

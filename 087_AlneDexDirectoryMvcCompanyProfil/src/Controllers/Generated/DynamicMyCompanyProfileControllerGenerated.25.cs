@@ -1,17 +1,13 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Base;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Directory.Mvc.CompanyProfiles.Layout;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.CommonBusiness.Mvc.Base;
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Common.Controllers;
 using System.Web;
 using System.Web.Mvc;
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated

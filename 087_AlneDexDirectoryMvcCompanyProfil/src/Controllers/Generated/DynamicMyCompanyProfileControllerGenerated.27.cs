@@ -7,13 +7,8 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using Controllers;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
     using AlneDex.Mvc.Community.Common.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Enums;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.FilteringInstructions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Repeater;
-    using Fenlalio.CommonLibrary.MvcLib.Grouping;
-    using Fenlalio.CommonLibrary.MvcLib.Localization;
     using AlneDex.Mvc.Community.Companies.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     

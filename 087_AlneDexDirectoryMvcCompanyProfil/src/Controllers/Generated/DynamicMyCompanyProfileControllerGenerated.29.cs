@@ -1,37 +1,14 @@
 using System.Web.Mvc;
 using System.Collections.Generic;
 using System.IO;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.MVCControllerHelpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Events;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Filters.Grid;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ModelBase;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Security;
-using AlneDex.CommonBusiness.Contracts.Registries.Criteria;
-using AlneDex.CommonBusiness.Mvc.Users;
-using AlneDex.CommonBusiness.Mvc.Users.Models;
-using AlneDex.CommonBusiness.Mvc.Users.Models.Generated;
-using AlneDex.CommonBusiness.Mvc.Clients;
-using AlneDex.CommonBusiness.Mvc.Clients.Models;
-using AlneDex.CommonBusiness.Mvc.Clients.Models.Generated;
-using AlneDex.ReferenceData.Mvc.Lecturers;
-using AlneDex.ReferenceData.Mvc.Lecturers.Models;
-using AlneDex.ReferenceData.Mvc.Lecturers.Models.Generated;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.ReferenceData.Mvc.CanceledReasons;
-using Fenlalio.ReferenceData.Mvc.CanceledReasons.Models;
-using Fenlalio.ReferenceData.Mvc.CanceledReasons.Models.Generated;
-using Fenlalio.ReferenceData.Mvc.CompanyFormTypes;
-using Fenlalio.ReferenceData.Mvc.CompanyFormTypes.Models;
-using Fenlalio.ReferenceData.Mvc.CompanyFormTypes.Models.Generated;
 using AlneDex.Mvc.Community.Users;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Mvc.Community.Users.Models.Generated;
@@ -39,7 +16,6 @@ using AlneDex.Mvc.Community.Companies;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Mvc.Community.Companies.Models.Generated;
 using HtmlAgilityPack;
-using AlneDex.Directory.Services.Contracts.CompanyProfile;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

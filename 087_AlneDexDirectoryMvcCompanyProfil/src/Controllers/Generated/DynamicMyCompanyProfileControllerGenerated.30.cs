@@ -4,24 +4,12 @@ using System.IO;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ActionInvokers;
-using Fenlalio.CommonLibrary.MvcLib.ControlAttributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Execution;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Responses;
-using Fenlalio.CommonLibrary.MvcLib.ResultExecutors;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Behaviours;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementPartials;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Services.Helpers;
-using Fenlalio.CommonLibrary.Services.ViewData;
-using Fenlalio.CommonLibrary.Services.ViewData.TreeData;
-using Fenlalio.CommonLibrary.WebProgressTracker.ViewElements.Elements;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
@@ -29,7 +17,6 @@ using AlneDex.Mvc.Community.Common.Models.Generated;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Mvc.Community.Companies.Models.Generated;
 using AlneDex.Mvc.Community.Users.Models.Generated;
-using Fenlalio.CommonLibrary.Common.Validation;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

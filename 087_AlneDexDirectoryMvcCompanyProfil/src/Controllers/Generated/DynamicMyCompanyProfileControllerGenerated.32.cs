@@ -19,7 +19,6 @@ using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Services.Contracts;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Messages;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

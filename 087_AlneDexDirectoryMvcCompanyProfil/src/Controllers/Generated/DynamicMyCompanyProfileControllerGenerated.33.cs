@@ -7,25 +7,16 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Loggers;
-using Fenlalio.CommonLibrary.MvcBase.Services;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewRoot;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcBase.PagedSortedList;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
-using AlneDex.Directory.Mvc.Base;
-using AlneDex.Directory.Mvc.Controllers.Generated;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Directory.Mvc.CompanyProfiles.ModelsDataProviders.Generated;
-using AlneDex.Directory.Mvc.CompanyProfiles.ViewRoots;
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
    /// <summary>

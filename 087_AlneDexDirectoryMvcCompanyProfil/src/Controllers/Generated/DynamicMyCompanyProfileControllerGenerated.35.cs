@@ -7,7 +7,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.Validation;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Extensions;
@@ -15,19 +14,15 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     
     using AlneDex.CommonBusiness.Services.Contracts;
-    using Fenlalio.CommonLibrary.MvcLib.DataProviders;
-    using Fenlalio.CommonLibrary.MvcLib.Filters;
     using AlneDex.Directory.Services.Contracts;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.ExpressionElements;
     using CommonBusiness = AlneDex.CommonBusiness;
     using Community = AlneDex.Services.Community;
     using Directory = AlneDex.Directory;
     using MVC__CMPPROF = AlneDex.Directory.Mvc.CompanyProfiles;
-    using Directory.Mvc.Model.EmailModel;
     using AlneDex.Mvc.Community.Companies.Models;
     
     

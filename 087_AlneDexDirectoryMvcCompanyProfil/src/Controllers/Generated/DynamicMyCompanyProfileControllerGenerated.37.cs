@@ -6,22 +6,17 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.Enums;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ModelValidators;
     using Fenlalio.CommonLibrary.Validation;
 
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
-    using Fenlalio.CommonLibrary.MvcLib.Utils;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
     using AlneDex.Mvc.Community.Companies.Models;
-    using Directory.Application.Mvc.ViewElementHelpers;
-    using AlneDex.WhitePages.Application.Mvc.Controllers;
 
     #endregion
 

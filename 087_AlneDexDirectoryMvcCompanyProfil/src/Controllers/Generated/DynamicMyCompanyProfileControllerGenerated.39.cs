@@ -5,21 +5,15 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using Contracts = AlneDex.Directory.Services.Contracts;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Mvc.Community.Companies.Controls;
 using AlneDex.Mvc.Community.Companies.Models;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.HtmlBuilder;
-using Fenlalio.CommonLibrary.MvcLib.Notifications;
-using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.ReferenceData.Mvc.Controls;
-using AlneDex.Directory.Mvc.Common.Controls;
 
             
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated

@@ -1,28 +1,21 @@
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Actions;
-using Fenlalio.CommonLibrary.MvcLib.ActionMethodResults;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ModalDialogs;
-using Fenlalio.CommonLibrary.MvcLib.Modules;
 using Business = AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using Translation = Fenlalio.Translator.Mvc;
 using ViewElements = Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Filter;
 using System.Web.Mvc.Html;
 using System.Web.Routing;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Services.Community.Contracts.Companies;
-using Fenlalio.CommonLibrary.MvcLib.Static;
 using Languages=System.Globalization;
 
 

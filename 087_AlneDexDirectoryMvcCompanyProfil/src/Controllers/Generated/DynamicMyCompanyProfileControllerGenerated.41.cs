@@ -1,21 +1,13 @@
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-    using AlneDex.Directory.Mvc.Enums;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common.Extensions;
-    using Fenlalio.CommonLibrary.Constants;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.CoreAttributeProviders;
-    using Fenlalio.CommonLibrary.MvcLib.Enums;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ModalityHandling.PartialViewFixers;
-    using Fenlalio.CommonLibrary.MvcLib.ModalityHandling.ViewDescriptors;
-    using Fenlalio.CommonLibrary.MvcLib.SubmitHandling.RefreshController;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.Web;
     using System;
     using System.Collections.Generic;
     using System.Web;

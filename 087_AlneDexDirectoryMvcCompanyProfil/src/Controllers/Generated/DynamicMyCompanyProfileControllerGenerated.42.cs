@@ -9,14 +9,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using Fenlalio.CommonLibrary.Validation;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.CommonEventParameters;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ClientEvents;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.Interfaces;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Annotations;
-    using Fenlalio.CommonLibrary.MvcLib.Results;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
     using AlneDex.Mvc.Community.Companies.Models.Generated;
     

@@ -5,17 +5,11 @@ using AlneDex.Mvc.Community.Companies.Models.Generated;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.FormModel;
-using Fenlalio.CommonLibrary.Core;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Servlets;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.Services.Contracts.FormModel;
-using Fenlalio.CommonLibrary.Services.Contracts.Seo;
 
 using System;
 using System.Collections.Generic;

@@ -7,36 +7,18 @@ using System.IO;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Archive;
-using Fenlalio.CommonLibrary.MvcLib.Controls;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Formatting;
 using Fenlalio.CommonLibrary.MvcLib.JavaScript;
-using Fenlalio.CommonLibrary.MvcLib.Logger;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.PresentationAbstraction.HttpContext;
-using Fenlalio.CommonLibrary.MvcLib.PresentationAbstraction.Session;
-using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.UIConfiguration;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.MvcLib.ViewEngines;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Controls.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Helpers;
 
 
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Companies.Views.Elements;
-using AlneDex.Mvc.Community.Companies.Controllers;
 using AlneDex.Mvc.Community.SupportData.Models;
-using AlneDex.Mvc.Community.SupportData.Views.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
-using AlneDex.Mvc.Community.ReferenceData.Models;
-using AlneDex.Mvc.Community.ReferenceData.Views.Elements;
-using AlneDex.Mvc.Community.ReferenceData.Controllers;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

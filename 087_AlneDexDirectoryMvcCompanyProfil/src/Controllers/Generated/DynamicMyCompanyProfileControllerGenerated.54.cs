@@ -1,7 +1,6 @@
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Mvc.Community.Companies.Models.Generated;
-using AlneDex.Mvc.Community.Models;
 using AlneDex.ReferenceData.Mvc.Client;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;

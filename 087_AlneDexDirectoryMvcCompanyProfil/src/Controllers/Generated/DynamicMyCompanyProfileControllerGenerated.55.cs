@@ -1,39 +1,23 @@
 using Newtonsoft.Json;
-using AlneDex.Directory.Mvc.CompanyProfiles.Builders;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Mvc.Community.Companies.Models;
 using System.Web;
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using AlneDex.Directory.Mvc.CompanyProfiles.ControllersBase;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
     using AlneDex.Directory.Mvc.CompanyProfiles.Views;
-    using AlneDex.Directory.Mvc.CompanyProfiles.ViewElements.Elements;
-    using AlneDex.Directory.Mvc.ContactUses.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.Search;
-    using Fenlalio.CommonLibrary.MvcLib.Results;
-    using Fenlalio.CommonLibrary.MvcLib.PostDispatchActions;
-    using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcLib.UserFeedbackHandlers;
-    using Fenlalio.CommonLibrary.MvcLib.Actions;
     using System.Web.Mvc;
     using System.Linq.Expressions;
     using AlneDex.Mvc.Community.Companies.Models;
-    using Fenlalio.CommonLibrary.Services.Contracts.FilterExecutors;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Newtonsoft.Json;
-    using AlneDex.Directory.Mvc.CompanyProfiles.Filters;
-    using AlneDex.Directory.Mvc.CommonBusiness.Models;
     using AlneDex.Directory.Mvc.CompanyProfiles;
-    using AlneDex.Directory.Mvc.Documents;
     using AlneDex.Services.Community.Contracts;
     using System.Web;
-    using System.Web.Script.Serialization;
-    using Fenlalio.CommonLibrary.MvcLib.Validation;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
     /// <summary>

@@ -1,21 +1,16 @@
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.AttributeAwareViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Common.DataExchange;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.Runtime.CompilerServices;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using System.ComponentModel.DataAnnotations;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
-using AlneDex.CommonBusiness.DataExchange;
-using Fenlalio.CommonLibrary.MvcLib.ViewParameterization;
 using TreeModel = Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Web.Mvc;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Mvc.Community.Companies.Models.Generated;
-using AlneDex.Mvc.Community.Enums;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -2,33 +2,17 @@ using System.Collections.Generic;
 using System.Linq.Expressions;
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.CommonBusiness.Mvc.Auth;
-using AlneDex.CommonBusiness.Mvc.BaseResponse.Client;
-using AlneDex.CommonBusiness.Mvc.Common;
 using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.CommonBusiness.Mvc.DynamicModel;
-using AlneDex.CommonBusiness.Mvc.Enums;
-using AlneDex.CommonBusiness.Mvc.Helpers;
-using AlneDex.CommonBusiness.Mvc.JavaScriptObjects;
-using AlneDex.CommonBusiness.Mvc.ModelBuilder;
-using AlneDex.CommonBusiness.Mvc.Modules;
-using AlneDex.CommonBusiness.Mvc.Mvc;
-using AlneDex.CommonBusiness.Mvc.SiteMap;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Services.Contracts.CompanyProfiles;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
-using AlneDex.ReferenceData.Mvc.Client.Models;
-using AlneDex.ReferenceData.Mvc.Client.Models.ModelObjects;
-using AlneDex.ReferenceData.Mvc.Client.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.ReferenceData.Mvc.Client.Expressions;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.MvcLib.Browser;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 

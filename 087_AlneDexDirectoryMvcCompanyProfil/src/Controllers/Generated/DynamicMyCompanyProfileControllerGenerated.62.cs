@@ -1,15 +1,8 @@
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Base.Download;
-using Fenlalio.CommonLibrary.Base.Objects;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Download;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModelState;
-using Fenlalio.CommonLibrary.MvcLib.Objects;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Builders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Mvc.Community.Common.Models.Generated;
@@ -18,23 +11,14 @@ using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Mvc.Community.Companies.Models.Generated;
 using AlneDex.Mvc.Community.Companies;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Base.RequestRouting;
 
 
 
 
 
 using System.Web;
-using Fenlalio.CommonLibrary.Data.Utility;
-using Fenlalio.CommonLibrary.Base.Formatters;
-using Fenlalio.CommonLibrary.Base.AppContext;
-using Fenlalio.CommonLibrary.MvcLib.Pagination;
-using Fenlalio.CommonLibrary.MvcLib.RequestRouting;
 using System.Web.Mvc;
 using System.Web.Routing;
-using Fenlalio.CommonLibrary.Common.LogicalSearch;
-using Fenlalio.CommonLibrary.Data.Objects.SearchBundle.Commands;
-using Fenlalio.CommonLibrary.MvcLib.LogicalSearchService;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
     /// <summary>

@@ -6,17 +6,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using System.Collections.Generic;
     
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Json;
-    using Fenlalio.CommonLibrary.Mvc.Controllers;
-    using Fenlalio.CommonLibrary.Mvc.Expressions;
-    using Fenlalio.CommonLibrary.Mvc.TreeModel;
-    using Fenlalio.CommonLibrary.Mvc.Validators;
-    using Fenlalio.CommonLibrary.Mvc.ViewElements;
-    using Fenlalio.CommonLibrary.Mvc.ViewElements.Elements;
 
 using Fenlalio.CommonLibrary.Common.Models;
 
-using Fenlalio.ReferenceData.Common.Models;
 
 using Fenlalio.CommonLibrary.MvcLib;
 
@@ -25,11 +17,9 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-using Fenlalio.CommonLibrary.MvcLib.ResourceManager;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-using Fenlalio.CommonLibrary.Mvc.Validators;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
@@ -38,7 +28,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 
 
-using AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Base;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 
 using AlneDex.Mvc.Community.Common.Models;
@@ -47,7 +36,6 @@ using AlneDex.Mvc.Community.Companies.Models;
 
 using AlneDex.Mvc.Community.Users.Models;
 
-using Fenlalio.CommonLibrary.Mvc.ViewElements.Elements;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
@@ -57,12 +45,9 @@ using AlneDex.Mvc.Community.Common.Models.Generated;
 
 using AlneDex.Mvc.Community.Companies.Models.Generated;
 
-using AlneDex.Directory.Common.Models.Generated;
 using AlneDex.Mvc.Community.Users.Models.Generated;
 
-using Fenlalio.CommonLibrary.Mvc.ViewElements.Elements;
 
-using Fenlalio.CommonLibrary.Mvc.ViewElements;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 

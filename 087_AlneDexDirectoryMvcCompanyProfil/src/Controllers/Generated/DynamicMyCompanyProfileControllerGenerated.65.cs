@@ -6,17 +6,12 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	using System.Net.Mail;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.ComponentModel;
-	using Fenlalio.CommonLibrary.Enumerators;
-	using Fenlalio.CommonLibrary.EventArgs;
 	using Fenlalio.CommonLibrary.Extensions;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MvcLib.RequestContext;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.Validation;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using AlneDex.Directory.Mvc.CompanyProfiles.Models;

@@ -1,22 +1,11 @@
 using System.Collections.Generic;
 using System;
 using System.Collections.Concurrent;
-using Fenlalio.CommonLibrary.Database;
-using Fenlalio.CommonLibrary.Contracts;
-using Fenlalio.CommonLibrary.Common.Configuration.Application;
-using Fenlalio.CommonLibrary.Common.Resolving;
-using Fenlalio.CommonLibrary.Common.Caching;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Validation;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcBase.Resources;
-using Fenlalio.CommonLibrary.MvcBase.Security;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.Common.Interfaces;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
 using AlneDex.Mvc.Community.Companies.Models;
@@ -26,8 +15,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Core.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Core.Controllers.Generated;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

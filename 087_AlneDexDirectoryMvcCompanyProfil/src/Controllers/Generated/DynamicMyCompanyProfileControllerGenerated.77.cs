@@ -4,9 +4,6 @@ using System.Web;
 
 using Fenlalio;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.DB;
-using Fenlalio.CommonLibrary.Search;
-using Fenlalio.CommonLibrary.Orm;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

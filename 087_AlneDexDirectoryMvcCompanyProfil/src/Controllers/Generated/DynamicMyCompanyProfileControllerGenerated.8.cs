@@ -7,7 +7,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	
 	using System.Web;
 	
-	using System.Web.Script.Serialization;
 
 	
 	using System.Drawing.Imaging;

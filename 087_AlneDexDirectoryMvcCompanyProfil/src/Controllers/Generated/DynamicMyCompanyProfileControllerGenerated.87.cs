@@ -7,40 +7,24 @@ using System.Linq;
 using System.Web.UI.WebControls;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Authentication.Services.Contracts;
-using Fenlalio.CommonLibrary.Business.Models;
-using Fenlalio.CommonLibrary.Entity;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.Authorization.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Localization.Dictionaries.Services.Contracts;
-using Fenlalio.CommonLibrary.Localization.Translation.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-using Fenlalio.ReferenceData.Authorization.Services.Contracts.Models;
-using Fenlalio.ReferenceData.Internal.Authentication.Services.Contracts;
-using Fenlalio.ReferenceData.Classification.Services.Contracts;
-using Fenlalio.ReferenceData.Metadata.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.ReferenceData.Mvc.Client;
-using Fenlalio.ReferenceData.Mvc.Models;
 
-using AlneDex.Client.External.Directory;
 using AlneDex.Directory.Mvc;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Services.Contracts;
-using AlneDex.Directory.Services.Contracts.Models;
 
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Models;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Directory.Models;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Services.Contracts.Models;
 
 #endregion
 

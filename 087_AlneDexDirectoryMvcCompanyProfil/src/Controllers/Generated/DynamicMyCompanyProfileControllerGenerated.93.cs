@@ -9,9 +9,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Mvc;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.Directory.Services.Contracts.Directory;
 using System.Web.UI.WebControls;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated

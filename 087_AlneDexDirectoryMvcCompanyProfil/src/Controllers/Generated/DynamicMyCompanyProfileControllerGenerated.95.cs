@@ -4,22 +4,13 @@ using System.Web.Mvc;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Response;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Validations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.MvcBase.Response;
-using Fenlalio.CommonLibrary.MvcBase.Response.Actions;
-using Fenlalio.CommonLibrary.MvcBase.Response.Compiler;
-using Fenlalio.CommonLibrary.MvcBase.Request;
-using Fenlalio.CommonLibrary.Common.Encoding;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

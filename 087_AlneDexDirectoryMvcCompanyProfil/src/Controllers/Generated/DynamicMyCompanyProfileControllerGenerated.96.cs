@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Decorators;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -13,7 +12,6 @@ using AlneDex.Mvc.Community.Companies.Models;
 using System.Web.UI.WebControls;
 // Name spaces
 using System.Collections.Generic;
-using AlneDex.Directory.Mvc.Common.ViewModels;
 using System.Linq;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated

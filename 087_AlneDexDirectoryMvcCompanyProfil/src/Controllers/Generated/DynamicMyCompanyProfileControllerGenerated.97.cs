@@ -9,46 +9,24 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	using System.Security.Cryptography.X509Certificates;
 	using System.Web.Hosting;
     using System.Web.Mvc;
-	using System.Web.Mvc.Routing;
 
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Configuration;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.Filtering;
-	using Fenlalio.CommonLibrary.CommunicationService;
-	using Fenlalio.CommonLibrary.Logging;
-	using Fenlalio.CommonLibrary.Authentication;
-	using Fenlalio.CommonLibrary.SecurityManagement;
 	using Fenlalio.CommonLibrary.MvcBase;
-	using Fenlalio.CommonLibrary.MvcBase.Validation;
 	using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
-	using Fenlalio.CommonLibrary.MvcBase.Translation;
-	using Fenlalio.CommonLibrary.MvcBase.ConfirmationWindows;
-	using Fenlalio.CommonLibrary.MvcBase.ConfirmationWindows.Models;
-	using Fenlalio.CommonLibrary.MvcBase.PdfGeneration;
-	using Fenlalio.CommonLibrary.MvcBase.Notifications;
-	using Fenlalio.CommonLibrary.MvcBase.Notifications.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Icons;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.Reference;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Flow;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-	using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 	
 	using Translation = CommonBusiness.Mvc.Translation;
 	using AlneDex.CommonBusiness.Mvc;
-	using AlneDex.CommonBusiness.Mvc.Models;
 	using AlneDex.Mvc.Community;
 	using Fenlalio.ReferenceData.Mvc;
-	using Fenlalio.ReferenceData.Mvc.Client;
 	using Fenlalio.Translator.Services.Contracts.Core;
-	using Fenlalio.CommonLibrary.Services.Contracts.Core;
 	
 	
 	public abstract partial class DynamicMyCompanyProfileControllerGenerated : AlneDex.Directory.Mvc.DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicMyCompanyProfileModel>

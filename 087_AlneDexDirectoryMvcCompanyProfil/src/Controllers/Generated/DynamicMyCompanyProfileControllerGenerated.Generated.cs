@@ -1,55 +1,21 @@
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
     using System;
-    using Fenlalio.CommonLibrary.Api.Enum;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Date;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Commands.Components;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.UiElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-    using Fenlalio.CommonLibrary.MvcLib.ViewWorkflows;
     using Fenlalio.CommonLibrary.MvcLib.Views;
-    using Fenlalio.CommonLibrary.MvcLib.Views.DataProviders;
-    using Fenlalio.CommonLibrary.MvcLib.Views.ViewModelBuilders;
-    using Fenlalio.CommonLibrary.MvcLib.Views.ViewModelBuilders.ViewModelFactories.ViewModels;
-    using Fenlalio.CommonLibrary.MvcLib.Views.ViewModelBuilders.ViewModelFactories.ViewValidations;
-    using Fenlalio.CommonLibrary.MvcLib.Views.ViewValidations;
-    using Fenlalio.CommonLibrary.MvcLib.Views.Views;
-    using Fenlalio.CommonLibrary.MvcLib.Views.Views.Dialogs;
-    using Fenlalio.CommonLibrary.MvcLib.Views.Views.Dialogs.Args;
-    using Fenlalio.CommonLibrary.MvcLib.Workflows;
-    using Fenlalio.CommonLibrary.MvcLib.Workflows.Args;
-    using Fenlalio.CommonLibrary.Services.Contracts.Core;
-    using Fenlalio.CommonLibrary.Services.Proxies;
-    using Fenlalio.ReferenceData.Mvc.CommandParameters.Models;
-    using Fenlalio.ReferenceData.Mvc.Models;
-    using Fenlalio.ReferenceData.Mvc.Models.Cache;
     using Fenlalio.ReferenceData.Services.Contracts.Core;
-    using Fenlalio.ReferenceData.Services.Contracts.ReferenceData;
-    using Fenlalio.ReferenceData.Services.Contracts.ReferenceData.PhysicalPersons;
     using Fenlalio.Translator.Services.Contracts.Core;
-    using XLibrary.Expression;
-    using AlneDex.CommonBusiness.Mvc.Controllers.ViewWorkflows;
     using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-    using AlneDex.Directory.Mvc.Common.Models;
-    using AlneDex.Directory.Mvc.Common.Models.Generated;
-    using AlneDex.Directory.Services.Contracts.Common.v1;
-    using AlneDex.Directory.Services.Contracts.Common.v1.Generated.WCFServices.Proxies;
     using AlneDex.Mvc.Community.Common;
     using AlneDex.Mvc.Community.Companies.Models;
     using AlneDex.Mvc.Community.Companies.Models.Generated;
-    using AlneDex.Mvc.Community.GenericForms.Models;
-    using AlneDex.Mvc.Community.GenericForms.Models.Fields;
-    using AlneDex.Mvc.Community.Models;
-    using AlneDex.Services.Community.Contracts.Common.v1;
-    using AlneDex.Services.Community.Contracts.Common.v1.Generated.WCFServices.Proxies;
     
     
     public abstract partial class DynamicMyCompanyProfileControllerGenerated : DirectoryControllerBase<DynamicMyCompanyProfileModel>

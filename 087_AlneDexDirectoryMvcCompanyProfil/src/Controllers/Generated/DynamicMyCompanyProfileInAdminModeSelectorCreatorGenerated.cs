@@ -3,16 +3,12 @@ using System.Linq;
 
 using System.Web;
 
-using AlneDex.Directory.Mvc.CompanyProfile.Controllers;
 using AlneDex.Directory.Services.Contracts.CompanyProfiles;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Extensions.CommonExtensions;
-using Fenlalio.CommonLibrary.MvcLib.Extensions.ExpressionsExtensions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcBase.Administration.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Administration.Controllers.Generated;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Administration.Models;
 

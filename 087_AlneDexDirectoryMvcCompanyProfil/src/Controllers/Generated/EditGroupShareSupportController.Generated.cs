@@ -14,7 +14,6 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.Translator.Services.Contracts;
-using System.Web.Mvc.Filters;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.Directory.Services.Contracts;

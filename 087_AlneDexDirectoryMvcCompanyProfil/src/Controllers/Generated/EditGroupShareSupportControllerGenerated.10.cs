@@ -1,19 +1,10 @@
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
-    using Mvc.Community.Companies.Extensions;
-    using Mvc.Community.Companies.Models;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.LocalizationExtension;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.FunctionResultProvider.AssociatedNode;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.FunctionResultProvider.HtmlView;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.FunctionResultProvider.ModelNode;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.FunctionResultProvider.Url;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.FunctionResultProvider.ViewElement;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.FunctionResultProvider.ViewPage;
     using System;
     using System.Collections.Generic;
     using System.Linq;

@@ -3,14 +3,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using System;
     using System.Linq;
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.Validations;
-    using Fenlalio.CommonLibrary.ExceptionHandling;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.State;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementCreatorHelpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     
     public abstract partial class EditGroupShareSupportControllerGenerated : DirectorySupportControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.CompanyGroupEditModel>

@@ -6,34 +6,22 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.Security;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.Common.SecurityData;
-using Fenlalio.CommonLibrary.MvcBase.Enums;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Exceptions;
-using Fenlalio.CommonLibrary.SOA.Messages;
-using Fenlalio.ReferenceData.Services.Contracts.ReferenceData;
 using AlneDex.CommonBusiness.Mvc.Events.Models;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
-using AlneDex.CommonBusiness.Services.Contracts.Events.Generated;
 using AlneDex.Directory.Services.Contracts.CompanyProfiles;
 using AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated;
 using AlneDex.Mvc.Community.Directory.Models;
-using AlneDex.Mvc.Community.ReferenceData.Models;
 using AlneDex.Services.Community.Contracts.Directory;
 using AlneDex.Services.Community.Contracts.ReferenceData;
-using Fenlalio.CommonLibrary.Services.Contracts.Global;
-using AlneDex.Directory.Mvc.CompanyProfiles.App;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using Fenlalio.CommonLibrary.MvcBase.Services.Contracts.ReferenceData;
 
 #pragma warning disable 1591
 

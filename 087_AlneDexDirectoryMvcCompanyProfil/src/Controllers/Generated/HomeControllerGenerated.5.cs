@@ -3,17 +3,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using System.Web;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Object;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Events;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Objects;
-using Fenlalio.CommonLibrary.Common.Attributes;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Common.Attachments;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Attachments;
-using Fenlalio.CommonLibrary.MvcLib.ClientExecutionInstructions;
 using uS = Fenlalio.CommonLibrary.Common.StringExtensions;
 using Fenlalio.CommonLibrary.Helpers;
 using cH = Fenlalio.ReferenceData.Services.Client.CommonHelpers;
@@ -24,28 +17,15 @@ using ModelV = AlneDex.CommonBusiness.Mvc.Events.Models;
 
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Directory.Mvc;
-using AlneDex.Directory.Mvc.CompanyProfiles.Helpers;
-using Fenlalio.CommonLibrary.Common.Attributes;
-using Fenlalio.CommonLibrary.Common.Attributes.Enums;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Mvc.ActionFilters;
-using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewModel.HtmlProtection.DataStructures;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.HtmlProtection;
-using Fenlalio.CommonLibrary.Common.Objects;
 using System.Web.SessionState;
-using Fenlalio.CommonLibrary.Mvc.Events;
-using Fenlalio.CommonLibrary.Services.Statics;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Common.ContractModel;
-using Fenlalio.CommonLibrary.Translator.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Triggers;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -5,44 +5,23 @@ using System.Collections.Generic;
 using System.IO;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Attributes;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.Reporting;
-using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.ReferenceData.Mvc.Common;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.DomainObjects;
-using Fenlalio.Translator.Mvc.Common;
 using Fenlalio.ReferenceData.Mvc;
 using AlneDex.Archive.Client;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.ReferenceData.Mvc.Client.ViewElements;
-using AlneDex.ReferenceData.Mvc.Client.ViewElements.Elements;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Mvc.Community;
-using AlneDex.Mvc.Community.Models;
-using AlneDex.Mvc.Community.Controllers;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
 using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.CommonBusiness.Mvc.Common;
-using AlneDex.CommonBusiness.Mvc.Models;
-using AlneDex.CommonBusiness.Mvc.ViewElements.Widgets;
-using AlneDex.CommonBusiness.Mvc.ViewElements.Elements;
 using AlneDex.CommonBusiness.Services.Contracts.Common;
-using AlneDex.CommonBusiness.Services.Contracts.Data;
-using AlneDex.CommonBusiness.DomainObjects.Common;
-using AlneDex.CommonBusiness.DomainObjects.Data;
-using AlneDex.CommonBusiness.IServices.DataManagement;
-using AlneDex.CommonBusiness.IServices.RootLogging;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
     /// <summary>

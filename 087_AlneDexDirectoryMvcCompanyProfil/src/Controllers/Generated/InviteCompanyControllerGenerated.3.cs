@@ -17,7 +17,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
-using System.Web.Script.Serialization;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

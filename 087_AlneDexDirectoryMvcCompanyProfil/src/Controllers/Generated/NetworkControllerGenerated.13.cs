@@ -3,8 +3,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using System.Web;
     using System.Web.Hosting;
     using System.Web.Mvc;
-    using System.Web.Resources;
-    using System.Web.Script.Serialization;
     using System.Web.UI;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;

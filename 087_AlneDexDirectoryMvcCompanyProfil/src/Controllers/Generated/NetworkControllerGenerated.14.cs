@@ -1,35 +1,15 @@
 using System.Linq;
-using Fenlalio.CommonLibrary.MvcBase.TreeModel;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.EntityDataContractConversion;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.FormElements;
-using Fenlalio.CommonLibrary.MvcLib.Globalization;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Form;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Input;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Caching;
-using Fenlalio.CommonLibrary.Common.Logging;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.CaptchaProtection;
-using Fenlalio.CommonLibrary.MvcLib.FileElements;
-using Fenlalio.CommonLibrary.MvcLib.FormElements.Input;
-using Fenlalio.CommonLibrary.MvcLib.Grid;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.HtmlBinding;
-using Fenlalio.CommonLibrary.MvcLib.ModelBinding;
-using Fenlalio.CommonLibrary.MvcLib.ModelPropertyAttributes;
-using Fenlalio.CommonLibrary.MvcLib.ValidationModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Announcements;
-using Fenlalio.ReferenceData.Mvc.Controllers;
-using Fenlalio.ReferenceData.Mvc.Models;
 using Fenlalio.Translator.Services.Contracts;
 
 using System;
@@ -44,7 +24,6 @@ using AlneDex.Directory.Services.Contracts.CompanyProfiles;
 
 using AlneDex.Mvc.Community.Directory.Models;
 
-using AlneDex.Mvc.Community.Forum.Models;
 
 using AlneDex.Services.Community.Contracts.Directory;
 

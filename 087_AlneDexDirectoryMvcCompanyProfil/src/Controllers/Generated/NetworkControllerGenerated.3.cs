@@ -6,16 +6,12 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.GridSortSettings;
-using Fenlalio.CommonLibrary.MvcLib.HandleErrors;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.ReferenceData.Mvc.Client.ReferenceDataClient;
 using ReferenceDataTypes = AlneDex.Services.ReferenceData.Contracts.ReferenceData.ReferenceDataTypes;
-using AlneDex.Archive.Client.ArchiveClient;
 using AlneDex.Directory.Mvc.CompanyProfiles;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated

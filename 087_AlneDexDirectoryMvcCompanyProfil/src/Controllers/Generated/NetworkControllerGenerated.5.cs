@@ -6,16 +6,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.Directory.Mvc.Common;
-using AlneDex.Directory.Mvc.Common.ViewElements.Elements;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Views;
-using AlneDex.Mvc.Community.Directory.Controllers;
 using AlneDex.Mvc.Community.Directory.Models;
-using AlneDex.Mvc.Community.Directory.ViewElements.Elements;
-using AlneDex.Mvc.Community.Directory.Views;
 using ReferenceData = Fenlalio.ReferenceData.Services.Contracts.DataContracts;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated

@@ -9,46 +9,19 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using System.Web.Caching;
     
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Log4Net;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.Log4Net;
-    using Fenlalio.CommonLibrary.Cache.Interface;
-    using Fenlalio.CommonLibrary.Cache.Manager;
-    using Fenlalio.CommonLibrary.Configuration;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.GlobalizationHelper;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Enums;
     
-    using Fenlalio.CommonLibrary.MvcBase.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.Breadcrumbs;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModel;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions.Properties;
-    using Fenlalio.CommonLibrary.MvcLib.Security.ActiveDirectory;
-    using Fenlalio.CommonLibrary.MvcLib.Security.Storage;
-    using Fenlalio.CommonLibrary.MvcLib.Languages.Interfaces;
-    using Fenlalio.CommonLibrary.MvcLib.Managers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.Languages;
-    using Fenlalio.CommonLibrary.MvcLib.Filters;
-    using Fenlalio.CommonLibrary.MvcLib.Html;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions.JQuery;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Security;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Navigation;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Formatters;
-    using Fenlalio.CommonLibrary.MvcLib.Validations;
-    using Fenlalio.CommonLibrary.MvcLib.Localization;
-    using Fenlalio.Translator.Services.Client.Managed;
-    using Fenlalio.CommonLibrary.Cache.Interface.Common;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
     using AlneDex.Mvc.Community.Directory.Models;
-    using AlneDex.Directory.Services.Contracts.Models;
     
     #endregion
 

@@ -8,7 +8,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	using System.Web.UI;    
 	using System.Web.UI.WebControls;    
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.Controls;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using System.Web.Mvc;
@@ -17,18 +16,10 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.MvcLib.Results;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;  
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;  
 	using AlneDex.Mvc.Community.Directory.Models.Generated;
 	using AlneDex.Mvc.Community.Directory.Models;
-	using Fenlalio.CommonLibrary.Common.ServiceActions;
-	using AlneDex.Mvc.Community.Profiles.Models.Generated;
-	using AlneDex.Archive.Client.Profiles;
-	using AlneDex.Archive.Client.Profiles.States;
-	using AlneDex.Mvc.Community.Profiles.Models;
-	using AlneDex.Directory.Services.Contracts.Models;
-	using AlneDex.CommonBusiness.Services.Contracts.Models;
     public abstract partial class NetworkControllerGenerated : DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.NetworkModel>
     {
 		public virtual MVCViewCheckBox InitializeMarketSearchCheckBoxP3GenElement(MVCViewElement parent, GetCompanyCountsByMarketQueryResultSetModelValueNode item, int rowIdxMarketSearchRepeater)

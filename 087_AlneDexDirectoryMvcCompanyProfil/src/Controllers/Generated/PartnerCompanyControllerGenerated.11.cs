@@ -7,16 +7,11 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
     using AlneDex.Directory.Mvc.CompanyProfiles.Views;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Common.Messaging;
-    using Fenlalio.CommonLibrary.MvcLib.Tooling;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using AlneDex.Directory.Mvc.Handlers;
-    using AlneDex.Mvc.Community.CommonPages.Handlers;
-    using AlneDex.Mvc.Community.Common.DataSync;
     using Resources = AlneDex.Directory.Mvc.Resources;
 
 

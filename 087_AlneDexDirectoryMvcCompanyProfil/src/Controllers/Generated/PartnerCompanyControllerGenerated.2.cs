@@ -3,7 +3,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.Events;
     using System.Collections.Generic;
     using System.Linq.Expressions;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;

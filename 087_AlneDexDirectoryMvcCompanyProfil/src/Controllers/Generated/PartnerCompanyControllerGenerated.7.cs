@@ -1,7 +1,6 @@
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using System.Collections.Generic;
 using System.Linq.Expressions;
-using System.Web.Optimization;
 using System.Web.Routing;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Helpers;

@@ -6,12 +6,9 @@ using AlneDex.CommonBusiness.Services.Contracts.Common;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ReferenceData;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 

@@ -4,25 +4,14 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated
     using System.Data.SqlClient;
     using System.Linq;
 
-    using Fenlalio.CommonLibrary.Base;
-    using Fenlalio.CommonLibrary.MvcLib.Cmp;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-    using AlneDex.Directory.Mvc.CompaniesProfiles.DataSources;
-    using AlneDex.Mvc.Directory.CompanyProfiles.Models.ModelProperties;
 
-    using AlneDex.Directory.Models.Database.Entities;
     using AlneDex.Directory.Services.Contracts;
-    using AlneDex.Directory.Services.Contracts.CompanyProfiles.Enums;
-    using Fenlalio.CommonLibrary.Base.Enums;
-    using Fenlalio.CommonLibrary.MvcLib.Authorization;
     using Fenlalio.CommonLibrary.Enums;
     using Fenlalio.CommonLibrary.Helpers;
-    using Domain.Directory.Mvc.Client.CompaniesLog.Enums;
-    using AlneDex.Directory.Services.Contracts.CompaniesLog.Enums;
-    using AlneDex.Directory.Services.Contracts.CompaniesProfileExtra.Enums;
     using AlneDex.Mvc.Community.Companies.Models;
 
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Web;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Mvc.Community.Directory.Models;
-using AlneDex.Services.Community.Contracts.Company.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;

@@ -3,17 +3,10 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Views.Generated
 	using System;
 
 	using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-	using Fenlalio.CommonLibrary.CommonLib;
-	using Fenlalio.CommonLibrary.CommonLib.Exceptions;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
-	using Fenlalio.CommonLibrary.MvcLib.Resx;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Help;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rendering;
 	using Fenlalio.CommonLibrary.MvcLib.Views;
-	using Fenlalio.ProjectConfiguration;
 	using Fenlalio.Translator.Services;
 
 

@@ -5,18 +5,11 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
     using System.Linq;
     using System.Web;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.BusinessLib;
-    using Fenlalio.CommonLibrary.BusinessLib.Parameters;
-    using Fenlalio.CommonLibrary.Common.Contracts;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Context.SecurityClasses;
-    using Fenlalio.CommonLibrary.MvcLib.Services.Context;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Security;
-    using Fenlalio.CommonLibrary.Services.Contracts.Tasks;
     using global::AlneDex.Directory.Mvc.Operations.Models;
     using global::AlneDex.Mvc.Community.Operations.Models;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;

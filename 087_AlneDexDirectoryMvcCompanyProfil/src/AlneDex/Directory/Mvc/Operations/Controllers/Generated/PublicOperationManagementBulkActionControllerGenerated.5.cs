@@ -9,24 +9,15 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Integration.JSON;
-    using Fenlalio.CommonLibrary.MvcLib.Actions;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ModelData;
-    using Fenlalio.CommonLibrary.MvcLib.Rendering;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Services;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.Pager.Models.AttributeModels;
-    using Fenlalio.Pager.Models.RowOptions;
-    using Fenlalio.Pager.Models.Settings;
     using Fenlalio.Translator;
-    using Fenlalio.Translator.MvcLib;
     using Attribute = AlneDex.Directory.Mvc.Operations.Models.AttributeModel;
     using Company = AlneDex.Directory.Mvc.Operations.Models.CompanyModel;
     using City = Fenlalio.ReferenceData.Mvc.Operations.Models.CityModel;
@@ -35,7 +26,6 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
     using PublicOperationType = AlneDex.Directory.Mvc.Operations.Models.PublicOperationTypeModel;
     using PublicOperationVisibility = AlneDex.Directory.Mvc.Operations.Models.PublicOperationVisibilityModel;
     using PublicOperationTypeClassification = AlneDex.Directory.Mvc.Operations.Models.PublicOperationTypeClassificationModel;
-    using Fenlalio.ReferenceData.Mvc.Operations.Models;
     using AlneDex.Directory.Mvc.Operations.Models;
 
     public abstract partial class PublicOperationManagementBulkActionControllerGenerated : DirectoryManagementControllerBase<AlneDex.Directory.Mvc.Operations.Models.PublicOperationManagementBulkActionModel>

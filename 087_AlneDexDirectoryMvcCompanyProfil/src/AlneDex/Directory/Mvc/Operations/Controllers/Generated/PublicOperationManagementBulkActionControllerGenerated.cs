@@ -6,29 +6,11 @@ using System.IO;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Threading;
-using Fenlalio.CommonLibrary.Pagination.Standard;
-using Fenlalio.CommonLibrary.Config.SystemSettings;
-using Fenlalio.CommonLibrary.Pagination;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Binders.Model;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Routing;
-using Fenlalio.ReferenceData.Client;
 
-using AlneDex.Mvc.Community.UserStory.Models;
 using AlneDex.Mvc.Community.Operations.Models;
-using AlneDex.Mvc.Community.Archive.Models;
-using AlneDex.Mvc.Community.Financial.Models;
-using AlneDex.Mvc.Community.Linguistics.Models;
-using AlneDex.Mvc.Community.Projects.Models;
-using AlneDex.Mvc.Community.Support.Models;
-using AlneDex.Mvc.Community.Workspaces.Models;
-using AlneDex.ReferenceData.Mvc.Client.Generated;
-using AlneDex.ReferenceData.Mvc.Client.Binders;
-using AlneDex.ReferenceData.Mvc.Client.Controls.Calendar;
  using AlneDex.Directory.Mvc.Operations.Models;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
@@ -36,21 +18,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 
 using AlneDex.Directory.Mvc.Operations.Controllers.Generated;
 
-using Fenlalio.CommonLibrary.MvcLib.Grid.SocietyExtensions;
 
 ///using aliases///
-using Fenlalio.CommonLibrary.MvcLib.Modal;
-using Fenlalio.CommonLibrary.Web;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Results;
-using Fenlalio.CommonLibrary.MvcLib.Filtering;
-using Fenlalio.CommonLibrary.MvcLib.ITextRenderable;
-using Fenlalio.CommonLibrary.MvcLib.Tabs;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.JQuery;
-using Fenlalio.CommonLibrary.MvcLib.JQuery.Settings;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Binders.Request;
 using MVCViewCheckBox = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewCheckBox<System.Boolean>;
 using MVCViewCheckBoxList = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewCheckBoxList<System.Guid, System.Guid>;
 using MVCViewCheckBoxListItemElementBinderArguments = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewCheckBoxListItemElementBinderArguments<System.Guid, System.Guid>;

@@ -8,94 +8,45 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
 
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.App.Page.Menu;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Form;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Form.Exportware;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Message;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModel;
-    using Fenlalio.CommonLibrary.Types;
-    using Fenlalio.CommonLibrary.Services.Adapters;
     
     
     
     using AlneDex.Directory.Services.Contracts.Operations;
   
     
-    using AlneDex.Directory.Services.Contracts.Operations.Generated;
     
-    using Archive.Client.Services.Adapters;
     
-    using CommonLibrary.Mvc.Adapters;
 
-    using AlneDex.CommonBusiness.Services.Adapters;
     
-    using AlneDex.CommonBusiness.Services.Contracts.Company;
       using AlneDex.CommonBusiness.Services.Contracts;
-    using AlneDex.CommonBusiness.Services.Contracts.Construction;
-    using AlneDex.CommonBusiness.Services.Contracts.Enterprise;
-    using AlneDex.CommonBusiness.Services.Contracts.Influences;
-    using AlneDex.CommonBusiness.Services.Contracts.Machines;
-    using AlneDex.CommonBusiness.Services.Contracts.Objects;
-    using AlneDex.CommonBusiness.Services.Contracts.Obstructions;
-    using AlneDex.CommonBusiness.Services.Contracts.Operations;
-    using AlneDex.CommonBusiness.Services.Contracts.Project;
-    using AlneDex.CommonBusiness.Services.Contracts.Tenders;
-    using AlneDex.CommonBusiness.Services.Contracts.Territories;
     
-    using AlneDex.Directory.Mvc.Models.Adapters;
-    using AlneDex.Directory.Services.Adapters;
     
-    using AlneDex.Directory.Services.Contracts.Directory;
   
     
-    using AlneDex.Directory.Services.Contracts.Directory.Generated;
     using AlneDex.Directory.Mvc.Operations.Models.Generated;
     using AlneDex.Services.Community.Contracts.Operations;
-    using AlneDex.Services.Community.Contracts.Migration;
     using AlneDex.Services.Community.Contracts.Directory;
   
     
     using AlneDex.Services.Community.Contracts.Directory.Generated;
-    using AlneDex.Services.Community.Contracts.Base;
   
     
-    using AlneDex.Services.Community.Contracts.Base.Generated;
     
-    using AlneDex.Services.Community.Adapters.Operations;
     using AlneDex.CommonBusiness.Mvc.Controllers;
-    using AlneDex.CommonBusiness.Mvc.Controllers.Generated;
-   	using AlneDex.CommonBusiness.Mvc.Models;
-   	using AlneDex.CommonBusiness.Mvc.Models.Generated;
    	using AlneDex.Mvc.Community.Operations.Models;
    	using AlneDex.Mvc.Community.Operations.Models.Generated;
     using AlneDex.Directory.Mvc.Operations.Models;
     using AlneDex.Directory.Mvc.Operations.Controllers;
     using AlneDex.Directory.Mvc.Operations.Models.Adapters; using AlneDex.Services.Directory.Adapters.Operations;
-   	using Fenlalio.ReferenceData.Mvc.Models;
-   	using Fenlalio.ReferenceData.Mvc.Models.Generated;
-    using Fenlalio.ReferenceData.Mvc.Services;
-    using Fenlalio.ReferenceData.Mvc.Services.Generated;
-    using Fenlalio.ReferenceData.Mvc.Services.Adapters;
   
     
 	using AlneDex.Directory.Mvc.Directory.Controllers;
-	using AlneDex.Directory.Mvc.Directory.Models;
-	using AlneDex.Directory.Mvc.Directory.Models.Generated;
-	using AlneDex.Directory.Mvc.Directory.Models.Adapters;
-	using AlneDex.Directory.Mvc.Directory.Models.Querybuilder;
-	using AlneDex.Directory.Mvc.Directory.Models.Querybuilder.Generated;
-	using AlneDex.Mvc.Community.Operations.Controllers;
-	using AlneDex.Mvc.Community.Operations.Controllers.Generated;
-	using AlneDex.Mvc.Community.Operations.Models.Adapters;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 	using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Generated;
-	using AlneDex.Archive.Client.Services;
-	using AlneDex.CommonBusiness.Mvc.Models.Adapters;
 
 
 

@@ -4,41 +4,20 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcBase.Resource;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.FilterParsing;
-using Fenlalio.CommonLibrary.MvcLib.Ordering;
-using Fenlalio.CommonLibrary.MvcLib.Sessions;
-using Fenlalio.CommonLibrary.MvcLib.Tabs;
-using Fenlalio.CommonLibrary.MvcLib.ViewEngines;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Backgrounds;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.BaseElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Icons;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Previews;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Reports;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renders;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Scripts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Tree;
-using Fenlalio.CommonLibrary.MvcLib.ViewEngines.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewEngines.CommonMessages;
-using Fenlalio.CommonLibrary.Services.Client;
-using Fenlalio.ReferenceData.Mvc.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.CommonBusiness.Services.Contracts.Core;
 
 using AlneDex.Mvc.Community.Operations.Models;
 
 using AlneDex.Directory.Services.Contracts.Operations;
-using AlneDex.Mvc.Community.Operations.Operations;
-using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.Services.Community.Contracts.Operations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.@Base;
 
