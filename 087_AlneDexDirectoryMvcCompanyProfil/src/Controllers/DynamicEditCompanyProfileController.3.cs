@@ -4,13 +4,13 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
     using System.Linq;
     using System.Web.Mvc;
     using System.Web.UI;
-    using AlneDex.CommonBusiness.Mvc.Categories.Models;
     using AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
     using AlneDex.Mvc.Community.Companies.Models;
     using AlneDex.ReferenceData.Mvc.Client.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.ReferenceData.Mvc.Core.Models;
 

@@ -7,7 +7,6 @@ using AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Mvc.Community.Companies.Models.Generated;
 using AlneDex.Services.Community.Contracts.Companies;
-using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers

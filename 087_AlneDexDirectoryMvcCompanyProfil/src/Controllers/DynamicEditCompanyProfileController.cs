@@ -15,7 +15,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Archive.Client;
 using AlneDex.Directory.Services.Contracts;
-using SelectionEntries = Fenlalio.ReferenceData.Services.Contracts.SelectionEntries;
 
 using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System;
 using AlneDex.Services.Community.Contracts.Companies;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;

@@ -11,7 +11,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using CommonEnums = Fenlalio.CommonLibrary.Common.Enums;
     
     /// <summary>
     /// Class contains definition of the MVCDirectory management business indicators controller. This class can be inherited by implementer and implemented by developer if it is needed to extend behavior of the default controller.

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Mvc.Helpers;
 using AlneDex.Mvc.Community.Tendering.Models;

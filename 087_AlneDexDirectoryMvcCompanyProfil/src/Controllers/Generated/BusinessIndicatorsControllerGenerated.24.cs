@@ -24,7 +24,6 @@ using System.Linq.Expressions;
 using AlneDex.CommonBusiness.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.Common.Models;
 using System.Web.Hosting;
 using System.Web.Routing;
 using System.Web.Security;

@@ -13,10 +13,8 @@ using AlneDex.Directory.Mvc.CompanyProfiles.Views;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Documents;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Enums;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 

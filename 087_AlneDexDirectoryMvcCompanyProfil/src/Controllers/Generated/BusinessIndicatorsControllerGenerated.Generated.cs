@@ -9,16 +9,11 @@ using System.Net.Http;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Language = Fenlalio.Translator.Services.Contracts.DataContracts.Language;
-using Translation = Fenlalio.Translator.Services.Contracts.DataContracts.Translation;
-using TranslationVersion = Fenlalio.Translator.Services.Contracts.DataContracts.TranslationVersion;
-using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated;
-using ReferenceData = Fenlalio.ReferenceData.Services.Contracts.DataContracts.ReferenceData;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -18,7 +18,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Directory;
-using AlneDex.Services.Community.Contracts.Documents;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Common;
 

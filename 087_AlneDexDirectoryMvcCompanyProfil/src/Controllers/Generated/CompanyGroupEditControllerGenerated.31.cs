@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.Translator.Services.Contracts;
-using static Fenlalio.CommonLibrary.Common.MessageParameterNames.MessageParameterNames;
 
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated

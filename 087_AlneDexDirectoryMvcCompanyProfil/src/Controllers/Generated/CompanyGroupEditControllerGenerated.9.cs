@@ -1,6 +1,5 @@
 using HtmlAgilityPack;
 using AlneDex.Archive.Client;
-using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
 using AlneDex.Directory.Mvc.Helpers;

@@ -13,7 +13,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	using AlneDex.CommonBusiness.Services.Contracts;
 	using AlneDex.Services.Community.Contracts;
 	using AlneDex.Services.Community.Contracts.Companies;
-	using Fenlalio.CommonLibrary.Common.Constants;
 	using Fenlalio.CommonLibrary.Common.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;

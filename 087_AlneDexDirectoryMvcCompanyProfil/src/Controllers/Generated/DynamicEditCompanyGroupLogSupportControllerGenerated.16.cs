@@ -5,7 +5,6 @@ using AlneDex.Mvc.Community.Companies.Models.Generated;
 using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Enums;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;

@@ -14,7 +14,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 
     using AlneDex.Directory.Mvc;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-    using MViewDictionary = global::Fenlalio.CommonLibrary.Base.Database.InMemory.MViewDictionary;
     using AlneDex.Mvc.Community.Companies.Models;
 
     /// <summary>

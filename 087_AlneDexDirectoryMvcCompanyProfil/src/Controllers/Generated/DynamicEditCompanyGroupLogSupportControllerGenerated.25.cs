@@ -1,5 +1,4 @@
 using System.Linq;
-using Fenlalio.CommonLibrary.Common.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;

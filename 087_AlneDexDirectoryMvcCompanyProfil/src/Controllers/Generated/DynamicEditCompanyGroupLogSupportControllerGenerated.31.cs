@@ -17,7 +17,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using EditCompanyGroupLogModel = AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicEditCompanyGroupLogModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -7,10 +7,8 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Common.Enums;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Mvc.Community.Companies.Models;
-using static AlneDex.Mvc.Community.Companies.Models.Enums;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Mvc.Community.Companies.Models;
 using Fenlalio.CommonLibrary.Helpers;
-using VSecurity = AlneDex.CommonBusiness.Services.Contracts.Security;
 using System.Web.Mvc;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Mvc.Community;

@@ -9,7 +9,6 @@ using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -17,9 +16,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using _NE = Fenlalio.CommonLibrary.MvcLib.Expressions.NodeObjectExpression;
-using _NVE = Fenlalio.CommonLibrary.MvcLib.Expressions.NodeValueNodeExpression;
-using _VNE = Fenlalio.CommonLibrary.MvcLib.Expressions.ValueNodeValueNodeExpression;
 
 using AlneDex.Mvc.Community.Companies.Models;
 

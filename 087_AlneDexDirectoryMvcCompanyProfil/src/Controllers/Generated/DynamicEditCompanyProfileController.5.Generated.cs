@@ -1,6 +1,5 @@
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
-    using global::AlneDex.Directory.Mvc.Core.Controllers;
     using global::AlneDex.Directory.Mvc.CompanyProfiles.Models;
 
     using System;

@@ -26,8 +26,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.Translator.Services.Contracts;
 
-    using Helper = AlneDex.Helpers.Helper;
-    using Int32 = Fenlalio.CommonLibrary.Common.Int32;
 
     #endregion
 

@@ -11,8 +11,6 @@ using System.Linq;
 using System.IO;
 using System.Web;
 using System.Web.Mvc;
-using MvcMaster = Fenlalio.CommonLibrary.MvcLib.MvcSiteMaster;
-using MasterModel = AlneDex.Directory.Mvc.CompanyProfiles.Models.DirectoryMasterModel;
 using Unit = System.Web.UI.WebControls.Unit;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Logging;
 using AlneDex.Mvc.Community.Companies.Models;
-using static AlneDex.Mvc.Community.Companies.Controllers.DynamicEditCompanyProfileController;
 using AlneDex.Directory.Services.Contracts.CompanyProfiles;
 using System.Linq;
 using AlneDex.Services.Community.Contracts.Companies;

@@ -2,18 +2,15 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
     using System.Collections.Generic;
     using global::AlneDex.Directory.Mvc.CompanyProfiles.Models;
-    using global::AlneDex.Directory.Mvc.Core.Helpers;
     using global::AlneDex.Mvc.Community.Companies.Models;
     using global::Fenlalio.ReferenceData.Mvc.Core.Models;
     using global::Fenlalio.CommonLibrary.Helpers; using JsonHelper = global::Fenlalio.CommonLibrary.Helpers.JsonHelper;
-    using global::Fenlalio.CommonLibrary.MvcLib.ActionResults; using MVCHelper = global::Fenlalio.CommonLibrary.MvcLib.Helpers.MVCHelper;
+    using MVCHelper = global::Fenlalio.CommonLibrary.MvcLib.Helpers.MVCHelper;
     using global::Fenlalio.CommonLibrary.MvcLib.Controllers; using MVCControllerBase = global::Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase;
     using global::Fenlalio.CommonLibrary.MvcLib.Expressions;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements; using MVCViewElement = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Validator;
-    using global::Fenlalio.CommonLibrary.MvcLib.ModelPackager;
     public abstract partial class DynamicEditCompanyProfileControllerGenerated : AlneDex.Directory.Mvc.DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicEditCompanyProfileModel>
     {
         /// <summary>

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Enums;
-using Fenlalio.CommonLibrary.Common.Models;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;

@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 
 //Inherited Controllers
-using AlneDex.Directory.Mvc.Controllers; //Inherited
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -20,7 +20,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         /// first: group 1, field 0, partner 4 gives "spnTypeColSpan_1_0_4". This keeps Ids unique
         /// across the whole page.
         /// </summary>
-        public virtual MVCViewSpan InitializeTypeColSpanElement(MVCViewElement typeColColumn, PartnerCompanyModelValueNode partnersGridItem, int rowIdxPartnersGrid, CompanyRegistryFieldModelValueNode fieldsRepeaterItem, int rowIdxFieldsRepeater, CompanyRegistryFieldGroupModelValueNode item, int rowIdxFieldGroupsRepeater)
+        public virtual MVCViewSpan InitializeTypeColSpanElement(MVCViewElement typeColColumn, AlneDex.Mvc.Community.Companies.Models.PartnerCompanyModelValueNode partnersGridItem, int rowIdxPartnersGrid, CompanyRegistryFieldModelValueNode fieldsRepeaterItem, int rowIdxFieldsRepeater, CompanyRegistryFieldGroupModelValueNode item, int rowIdxFieldGroupsRepeater)
         {
             // The enum's screen code is registered so its translated labels are included for this
             // screen; AddIfNew keeps the list free of duplicates when the method runs once per
@@ -82,7 +82,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         /// value is shown untranslated. The Id scheme matches the type cell: group, then field,
         /// then partner index.
         /// </summary>
-        public virtual MVCViewSpan InitializeIdNumberColSpanElement(MVCViewElement idNumberColColumn, PartnerCompanyModelValueNode partnersGridItem, int rowIdxPartnersGrid, CompanyRegistryFieldModelValueNode fieldsRepeaterItem, int rowIdxFieldsRepeater, CompanyRegistryFieldGroupModelValueNode item, int rowIdxFieldGroupsRepeater)
+        public virtual MVCViewSpan InitializeIdNumberColSpanElement(MVCViewElement idNumberColColumn, AlneDex.Mvc.Community.Companies.Models.PartnerCompanyModelValueNode partnersGridItem, int rowIdxPartnersGrid, CompanyRegistryFieldModelValueNode fieldsRepeaterItem, int rowIdxFieldsRepeater, CompanyRegistryFieldGroupModelValueNode item, int rowIdxFieldGroupsRepeater)
         {
             
             var result = new MVCViewSpan(null)
@@ -123,7 +123,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         /// Builds the read-only contact name cell. It follows the same binding, text fallback and
         /// node tagging rules as the identification number cell.
         /// </summary>
-        public virtual MVCViewSpan InitializeContactColSpanElement(MVCViewElement contactColColumn, PartnerCompanyModelValueNode partnersGridItem, int rowIdxPartnersGrid, CompanyRegistryFieldModelValueNode fieldsRepeaterItem, int rowIdxFieldsRepeater, CompanyRegistryFieldGroupModelValueNode item, int rowIdxFieldGroupsRepeater)
+        public virtual MVCViewSpan InitializeContactColSpanElement(MVCViewElement contactColColumn, AlneDex.Mvc.Community.Companies.Models.PartnerCompanyModelValueNode partnersGridItem, int rowIdxPartnersGrid, CompanyRegistryFieldModelValueNode fieldsRepeaterItem, int rowIdxFieldsRepeater, CompanyRegistryFieldGroupModelValueNode item, int rowIdxFieldGroupsRepeater)
         {
             
             var result = new MVCViewSpan(null)
@@ -164,7 +164,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         /// Builds the read-only experience cell. It follows the same binding, text fallback and
         /// node tagging rules as the other untranslated cells.
         /// </summary>
-        public virtual MVCViewSpan InitializeExperienceColSpanElement(MVCViewElement experienceColColumn, PartnerCompanyModelValueNode partnersGridItem, int rowIdxPartnersGrid, CompanyRegistryFieldModelValueNode fieldsRepeaterItem, int rowIdxFieldsRepeater, CompanyRegistryFieldGroupModelValueNode item, int rowIdxFieldGroupsRepeater)
+        public virtual MVCViewSpan InitializeExperienceColSpanElement(MVCViewElement experienceColColumn, AlneDex.Mvc.Community.Companies.Models.PartnerCompanyModelValueNode partnersGridItem, int rowIdxPartnersGrid, CompanyRegistryFieldModelValueNode fieldsRepeaterItem, int rowIdxFieldsRepeater, CompanyRegistryFieldGroupModelValueNode item, int rowIdxFieldGroupsRepeater)
         {
             
             var result = new MVCViewSpan(null)

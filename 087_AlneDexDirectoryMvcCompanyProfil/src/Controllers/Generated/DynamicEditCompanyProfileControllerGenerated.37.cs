@@ -34,7 +34,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         /// Initializes the 'Remove' ('lnkRemovePartner') <see cref="MVCViewLink"/> within the 'Directory.CompanyProfiles.DynamicEditCompanyProfile' controller.
         /// <para>See <see cref="InitializeRemovePartnerElement"/> for more information about this element</para>
         /// </summary>
-        public virtual MVCViewLink InitializeRemovePartnerElement(MVCViewElement removePartnerColColumn, PartnerCompanyModelValueNode partnersGridItem, int rowIdxPartnersGrid, CompanyRegistryFieldModelValueNode fieldsRepeaterItem, int rowIdxFieldsRepeater, CompanyRegistryFieldGroupModelValueNode item, int rowIdxFieldGroupsRepeater)
+        public virtual MVCViewLink InitializeRemovePartnerElement(MVCViewElement removePartnerColColumn, AlneDex.Mvc.Community.Companies.Models.PartnerCompanyModelValueNode partnersGridItem, int rowIdxPartnersGrid, CompanyRegistryFieldModelValueNode fieldsRepeaterItem, int rowIdxFieldsRepeater, CompanyRegistryFieldGroupModelValueNode item, int rowIdxFieldGroupsRepeater)
         {
             // The same wrapper serves as text, title and help text, so all three always show the
             // same value.

@@ -3,7 +3,6 @@ using System.Linq.Expressions;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.CommonBusiness.Mvc.Controllers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;

@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using System.Web;
-using Fenlalio.CommonLibrary.Common.Constants;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Mvc.Community.Companies.Models;

@@ -32,7 +32,7 @@ using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Mvc.Community.Common;
 using AlneDex.Mvc.Community.Companies;
-using FileManagerResources= AlneDex.Services.Community.FileManager.Resources;
+using AlneDex.Mvc.Community.Companies.Models;
 using System.ServiceModel;
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
 	public abstract partial class DynamicEditCompanyProfileControllerGenerated : DirectoryControllerBase<DynamicEditCompanyProfileModel>{

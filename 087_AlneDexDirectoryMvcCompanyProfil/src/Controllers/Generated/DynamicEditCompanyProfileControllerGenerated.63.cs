@@ -1,6 +1,5 @@
 using AlneDex.Mvc.Community.Companies.Models.Generated;
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.SupportData.Models.Generated;
 using AlneDex.Mvc.Community.SupportData.Models;
 using AlneDex.Mvc.Community;
 using System.Collections.Generic;
@@ -22,7 +21,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Threading;
 using AlneDex.Directory.Mvc;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated

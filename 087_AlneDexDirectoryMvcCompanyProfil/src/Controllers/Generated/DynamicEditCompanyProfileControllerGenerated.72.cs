@@ -4,11 +4,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using System.Linq.Expressions;
     using System.Web;
     using System.Web.Mvc;
-    using DirectoryServiceProxy = AlneDex.Directory.Services.ServiceProxies.ContractBasedProxy<AlneDex.Directory.Services.Contracts.DirectoryServiceContract>;
-    using ReferenceDataServiceProxy = AlneDex.Mvc.Community.ServicesProxy.ReferenceDataServiceProxy;
-    using AlneDexCommunityServiceProxy = AlneDex.Mvc.Community.ServicesProxy.AlneDexCommunityMvcServiceProxy;
-    using AlneDexCommonServiceProxy = AlneDex.CommonBusiness.Mvc.Services.ServiceProxies.CommonServiceProxy;
-    using AlneDexCompanyRegistryServiceProxy = AlneDex.Services.Community.ServicesProxy.CompanyRegistryServicesProxy;
 
     public abstract partial class DynamicEditCompanyProfileControllerGenerated : DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicEditCompanyProfileModel>
     {

@@ -20,7 +20,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.Mvc.Community.Companies;
 using AlneDex.Mvc.Community.Companies.Models;
 

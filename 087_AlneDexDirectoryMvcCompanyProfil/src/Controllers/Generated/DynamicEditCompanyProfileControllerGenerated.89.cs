@@ -22,19 +22,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
   using Fenlalio.Translator.Services.Contracts;
   using Models = AlneDex.Mvc.Community.Companies.Models;
 
-  using AbstractModels = AlneDex.Directory.Mvc.CompanyProfiles.Models.Abstract;
-  using DTO = AlneDex.Directory.Services.Contracts.DTO;
-  using Elements = AlneDex.Directory.Mvc.CompanyProfiles.Templates.Generated;
-  using QueryObjects = AlneDex.Directory.Services.Contracts.QueryObjects;
-  using ReferenceDataDTOs = Fenlalio.ReferenceData.Services.Contracts.DTO;
-  using ReferenceDataQueryObjects = Fenlalio.ReferenceData.Services.Contracts.QueryObjects;
-  using ReferenceDataMetadataQueryObjects = Fenlalio.ReferenceData.Services.Contracts.QueryObjects.Metadata;
 
   using Services = AlneDex.Directory.Services.Contracts;
-  using CommonDTOs = Fenlalio.CommonLibrary.Common.DTO;
-  using CommonQueryObjects = Fenlalio.CommonLibrary.Common.QueryObjects;
   using EditModels = AlneDex.Directory.Mvc.CompanyProfiles.Models;
-  using AjaxModels = AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated.Ajax;
 
   public abstract partial class DynamicEditCompanyProfileControllerGenerated : DirectoryControllerBase<EditModels.DynamicEditCompanyProfileModel>
   {

@@ -7,7 +7,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Directory = Fenlalio.CommonLibrary.Business.Common.Dynamics.Directory;
     using System.Web.Mvc;
     using System.Net.Http;
     using System.Web;

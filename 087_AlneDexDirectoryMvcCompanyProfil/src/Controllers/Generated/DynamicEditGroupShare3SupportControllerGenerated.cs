@@ -5,10 +5,8 @@ using System.Linq.Expressions;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Sentence = Fenlalio.CommonLibrary.Services.Contracts.Sentence;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using EntityResolver = Fenlalio.CommonLibrary.Common.Resolvers.EntityResolver;
 using Fenlalio.CommonLibrary.Exceptions;
 using JsonHelper = Fenlalio.CommonLibrary.Helpers.JsonHelper;
 

@@ -5,8 +5,6 @@ using System.Web;
 using System.Web.UI;
 using System.Web.Security.AntiXss;
 using System.Web.UI.WebControls;
-using static Fenlalio.CommonLibrary.MvcLib.Helpers.MvcHelper;
-using static Fenlalio.CommonLibrary.Helpers.CommonHelper;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -11,12 +11,9 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;   
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Helpers;
-using ConvertersOld = Fenlalio.CommonLibrary.MvcLib.Converters;    
 using Fenlalio.CommonLibrary.Collections; 
-using Fenlalio.CommonLibrary.Common.Enums;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.CommonLibrary.Common.Constants;
 using AlneDex.Directory.Services.Contracts;
 
 

@@ -13,68 +13,38 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using global::Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
     
-    using global::AlneDex.ReferenceData.Services.Contracts.Admin;
     using global::Fenlalio.CommonLibrary.Collections;
     using global::Fenlalio.CommonLibrary.Enums;
-    using global::Fenlalio.CommonLibrary.MvcLib.Expressions.NodeValidationComparers;
     using global::Fenlalio.ReferenceData.Services.Contracts;
-    using global::AlneDex.ReferenceData.Services.Contracts;
     using global::Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using global::AlneDex.WorkflowDataServices.Contracts;
     using global::Fenlalio.Translator.Services.Contracts;
-    using global::AlneDex.Services.Community.Contracts.Types;
     using global::AlneDex.ReferenceData.Mvc.Client;
     using global::AlneDex.CommonBusiness.Mvc;
-    using global::AlneDex.CommonBusiness.Contracts.Search.Directory;
     using global::AlneDex.Archive.Client;
-    using global::AlneDex.CommonBusiness.Contracts.Types;
     using global::AlneDex.CommonBusiness.Services.Contracts;
-    using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.AjaxDropDowns;
-    using global::AlneDex.CommonBusiness.DataContracts;
-	using global::AlneDex.CommonBusiness.Contracts;
     using global::AlneDex.Directory.Mvc;
-    using global::AlneDex.Mvc.Community.CommonModels;
     using global::AlneDex.Mvc.Community.Directory.Models;
     using global::AlneDex.Mvc.Community.Directory.Models.Generated;
     using global::AlneDex.Services.Community.Contracts;
-    using global::AlneDex.Services.Community.Contracts.Contacts;
     using global::AlneDex.Services.Community.Contracts.Directory;
-    using global::Fenlalio.CommonLibrary.MvcLib.Expressions.ValidatorExpressions;
-    using global::AlneDex.CommonBusiness.Mvc.CommonModels.Forms.Partial;
 	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
-	using global::AlneDex.ReferenceData.Services.Contracts.Admin;
 	using global::Fenlalio.CommonLibrary.Collections;	
     using global::Fenlalio.CommonLibrary.Enums;    
-	using global::Fenlalio.CommonLibrary.MvcLib.Expressions.NodeValidationComparers;
 	using global::AlneDex.Directory.Mvc;
 	using global::Fenlalio.ReferenceData.Services.Contracts;
-	using global::AlneDex.ReferenceData.Services.Contracts;
 	using global::Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using global::AlneDex.WorkflowDataServices.Contracts;
 	using global::Fenlalio.Translator.Services.Contracts;
-	using global::AlneDex.Services.Community.Contracts.Types;
 	using global::AlneDex.ReferenceData.Mvc.Client;
 	using global::AlneDex.CommonBusiness.Mvc;
-	using global::AlneDex.CommonBusiness.Contracts.Search.Directory;
 	using global::AlneDex.Archive.Client;
-	using global::AlneDex.CommonBusiness.Contracts.Types;
 	using global::AlneDex.CommonBusiness.Services.Contracts;
-	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.AjaxDropDowns;
-	using global::AlneDex.CommonBusiness.DataContracts;
-	using global::AlneDex.CommonBusiness.Contracts;
 
-	using global::AlneDex.Mvc.Community.CommonModels;
 	using global::AlneDex.Mvc.Community.Directory.Models;
 	using global::AlneDex.Mvc.Community.Directory.Models.Generated;
 	using global::AlneDex.Services.Community.Contracts;
-	using global::AlneDex.Services.Community.Contracts.Contacts;
 	using global::AlneDex.Services.Community.Contracts.Directory;
-	using global::Fenlalio.CommonLibrary.MvcLib.Expressions.ValidatorExpressions;
-	using global::AlneDex.CommonBusiness.Mvc.CommonModels.Forms.Partial;
 
 
     public abstract partial class DynamicMyCompanyProfileControllerGenerated : DirectoryControllerBase<

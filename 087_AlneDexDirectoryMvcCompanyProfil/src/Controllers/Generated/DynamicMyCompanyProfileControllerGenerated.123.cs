@@ -16,7 +16,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using Fenlalio.CommonLibrary.Common.Constants;
 using AlneDex.Directory.Mvc;
 using System.Web.UI.HtmlControls;
 using AlneDex.Mvc.Community.Directory.Models;

@@ -22,7 +22,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 	using Models = AlneDex.Directory.Mvc.CompanyProfiles.Models;
-	using ViewModels = AlneDex.Directory.Mvc.CompanyProfiles.Models.ViewModels;
 
 	using AlneDex.Mvc.Community.Users.Models;
 	using AlneDex.Mvc.Community.Companies.Models;

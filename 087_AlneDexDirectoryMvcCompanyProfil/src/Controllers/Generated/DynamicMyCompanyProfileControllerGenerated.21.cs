@@ -5,7 +5,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	using global::Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using global::Fenlalio.Core.Models.References;
 	using global::Fenlalio.CommonLibrary.Helpers;
 	using global::Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using global::AlneDex.Directory.Mvc.CompanyProfiles.Models;

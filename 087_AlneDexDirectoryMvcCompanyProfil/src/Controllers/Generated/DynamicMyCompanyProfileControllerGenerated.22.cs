@@ -2,9 +2,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Services;
-    using Fenlalio.CommonLibrary.Common.Models;
     using AlneDex.Mvc.Community.Companies.Models;
-    using Fenlalio.CommonLibrary.Common.Enums;
 
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using AlneDex.Directory.Services.Contracts;
@@ -18,7 +16,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Extensions;
-    using AlneDex.CommonBusiness.Mvc.Controllers;
     using AlneDex.Mvc.Community.Common.Models;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
     using System.Web;

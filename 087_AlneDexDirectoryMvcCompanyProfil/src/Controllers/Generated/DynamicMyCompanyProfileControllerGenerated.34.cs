@@ -3,9 +3,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using static Fenlalio.CommonLibrary.MvcLib.Expressions.EnumerableExtensions;
-using static Fenlalio.CommonLibrary.MvcLib.Expressions.ExpressionExtensions;
-using static Fenlalio.CommonLibrary.MvcLib.Expressions.ObjectExtensions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -16,9 +13,6 @@ using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Directory.Services.Contracts;
-using static AlneDex.Mvc.Community.Articles.ArticlesHelper;
-using static AlneDex.Mvc.Community.Tenders.TendersHelper;
-using static Fenlalio.CommonLibrary.Common.Extensions.ModelStateExtensions;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
@@ -27,7 +21,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         /// <summary>
         /// Initializes span element for type col.
         /// </summary>
-        public virtual MVCViewSpan InitializeTypeColSpanElement(MVCViewElement typeColColumn, PartnerCompanyModelValueNode partnersGridItem, int rowIdxPartnersGrid, CompanyRegistryFieldModelValueNode fieldsRepeaterItem, int rowIdxFieldsRepeater, CompanyRegistryFieldGroupModelValueNode item, int rowIdxFieldGroupsRepeater)
+        public virtual MVCViewSpan InitializeTypeColSpanElement(MVCViewElement typeColColumn, AlneDex.Mvc.Community.Companies.Models.PartnerCompanyModelValueNode partnersGridItem, int rowIdxPartnersGrid, CompanyRegistryFieldModelValueNode fieldsRepeaterItem, int rowIdxFieldsRepeater, CompanyRegistryFieldGroupModelValueNode item, int rowIdxFieldGroupsRepeater)
         {
             // The type column shows a localized label, so its screen-code group is registered once
             // for the page; AddIfNew keeps repeated rows from adding it again.
@@ -80,7 +74,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         /// <summary>
         /// Initializes span element for idNumberCol.
         /// </summary>
-        public virtual MVCViewSpan InitializeIdNumberColSpanElement(MVCViewElement idNumberColColumn, PartnerCompanyModelValueNode partnersGridItem, int rowIdxPartnersGrid, CompanyRegistryFieldModelValueNode fieldsRepeaterItem, int rowIdxFieldsRepeater, CompanyRegistryFieldGroupModelValueNode item, int rowIdxFieldGroupsRepeater)
+        public virtual MVCViewSpan InitializeIdNumberColSpanElement(MVCViewElement idNumberColColumn, AlneDex.Mvc.Community.Companies.Models.PartnerCompanyModelValueNode partnersGridItem, int rowIdxPartnersGrid, CompanyRegistryFieldModelValueNode fieldsRepeaterItem, int rowIdxFieldsRepeater, CompanyRegistryFieldGroupModelValueNode item, int rowIdxFieldGroupsRepeater)
         {
             // No resource key is passed, so the identification number is shown as stored rather
             // than translated.
@@ -118,7 +112,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         /// <summary>
         /// Initializes span element for contactCol.
         /// </summary>
-        public virtual MVCViewSpan InitializeContactColSpanElement(MVCViewElement contactColColumn, PartnerCompanyModelValueNode partnersGridItem, int rowIdxPartnersGrid, CompanyRegistryFieldModelValueNode fieldsRepeaterItem, int rowIdxFieldsRepeater, CompanyRegistryFieldGroupModelValueNode item, int rowIdxFieldGroupsRepeater)
+        public virtual MVCViewSpan InitializeContactColSpanElement(MVCViewElement contactColColumn, AlneDex.Mvc.Community.Companies.Models.PartnerCompanyModelValueNode partnersGridItem, int rowIdxPartnersGrid, CompanyRegistryFieldModelValueNode fieldsRepeaterItem, int rowIdxFieldsRepeater, CompanyRegistryFieldGroupModelValueNode item, int rowIdxFieldGroupsRepeater)
         {
             // Contact names are free text, so no resource key is passed.
             var contactColSpanElement = new MVCViewSpan(null)
@@ -156,7 +150,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         /// <summary>
         /// Initializes span element for experienceCol.
         /// </summary>
-        public virtual MVCViewSpan InitializeExperienceColSpanElement(MVCViewElement experienceColColumn, PartnerCompanyModelValueNode partnersGridItem, int rowIdxPartnersGrid, CompanyRegistryFieldModelValueNode fieldsRepeaterItem, int rowIdxFieldsRepeater, CompanyRegistryFieldGroupModelValueNode item, int rowIdxFieldGroupsRepeater)
+        public virtual MVCViewSpan InitializeExperienceColSpanElement(MVCViewElement experienceColColumn, AlneDex.Mvc.Community.Companies.Models.PartnerCompanyModelValueNode partnersGridItem, int rowIdxPartnersGrid, CompanyRegistryFieldModelValueNode fieldsRepeaterItem, int rowIdxFieldsRepeater, CompanyRegistryFieldGroupModelValueNode item, int rowIdxFieldGroupsRepeater)
         {
             // Experience is shown as entered, so no resource key is used.
             var experienceColSpanElement = new MVCViewSpan(null)

@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.Mvc.Community.Companies.Models;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated{

@@ -9,22 +9,12 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using i=Fenlalio.CommonLibrary.Common.Interfaces;
-    using l=Fenlalio.CommonLibrary.Common.Localization;
     using HtmlAgilityPack;
     using Models;
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.ReferenceData.Mvc;
-    using pC=AlneDex.Services.Contracts.DataContracts.Request.CompanyContracts;
-    using pG=AlneDex.Services.Contracts.DataContracts.Response.CompanyContracts;
-    using pQ=Fenlalio.CommonLibrary.MvcLib.RepeaterRequest;
-    using pR=Fenlalio.Community.Contracts.DataContracts.Request;
-    using pS=Fenlalio.MediaGallery.Contracts.DataContracts.Request;
-    using pT=Fenlalio.Community.Contracts.DataContracts.Request.Composite;
-    using pV=Fenlalio.Community.Contracts.DataContracts.Request.Search;
-    using pX=CommonLibrary.Services.Contracts.DataContracts.Request;
     
     
     public abstract partial class DynamicMyCompanyProfileControllerGenerated : DirectoryControllerBase<DynamicMyCompanyProfileModel> {

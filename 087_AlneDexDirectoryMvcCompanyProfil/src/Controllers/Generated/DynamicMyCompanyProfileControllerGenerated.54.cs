@@ -10,8 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using ExpressionH = Fenlalio.CommonLibrary.MvcLib.Expressions.MVCExpressionHelper;
-using ValueH = Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCModelValueHelper;
-using RefDataH = Fenlalio.ReferenceData.Mvc.MVCReferenceDataHelper;
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
     /// <summary>

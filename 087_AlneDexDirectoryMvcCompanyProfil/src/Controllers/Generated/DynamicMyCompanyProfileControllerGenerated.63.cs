@@ -7,7 +7,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     
     using Fenlalio.CommonLibrary.Collections;
 
-using Fenlalio.CommonLibrary.Common.Models;
 
 
 using Fenlalio.CommonLibrary.MvcLib;
@@ -57,7 +56,6 @@ using AlneDex.Mvc.Community.Common.Models.Generated;
 
 using AlneDex.Mvc.Community.Companies.Models.Generated;
 
-    using Resources = AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Base.Resources;
     #endregion
 
     public abstract partial class DynamicMyCompanyProfileControllerGenerated : DirectoryControllerBase<DynamicMyCompanyProfileModel>

@@ -21,7 +21,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Exceptions;
 	using Fenlalio.CommonLibrary.Extensions;
-	using ReferenceData = AlneDex.Services.Contracts.Community.Entities.ReferenceData;
 	using System.Web.SessionState;
 
 	public abstract partial class DynamicMyCompanyProfileControllerGenerated : DirectoryControllerBase<DynamicMyCompanyProfileModel>

@@ -15,7 +15,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Mvc.Community;
@@ -23,7 +22,6 @@ using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Mvc.Community.Directory.Models;
 using AlneDex.Mvc.Community.Directory.Models.Generated;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Threading;
 using Fenlalio.ReferenceData.Mvc;
 using AlneDex.Archive.Client;
 

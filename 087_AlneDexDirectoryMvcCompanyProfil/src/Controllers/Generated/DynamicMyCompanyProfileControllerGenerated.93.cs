@@ -6,6 +6,7 @@ using System.Web.UI;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -255,7 +256,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 		/// Builds the title span for one row; the id suffix is the row index, so each row's span is
 		/// distinct.
 		/// </summary>
-		public virtual MVCViewSpan InitializeTitleColP2GenTitleSpanElement(MVCViewElement titleColColumn, Mvc.Community.Directory.Models.GetCompanyNewsQueryResultSetModelValueNode item, int rowIdxNewsGrid)
+		public virtual MVCViewSpan InitializeTitleColP2GenTitleSpanElement(MVCViewElement titleColColumn, AlneDex.Mvc.Community.Directory.Models.GetCompanyNewsQueryResultSetModelValueNode item, int rowIdxNewsGrid)
 		{
 			var result = new MVCViewSpan
 			{ 

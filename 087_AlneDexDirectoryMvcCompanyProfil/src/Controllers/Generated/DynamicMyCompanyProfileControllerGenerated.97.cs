@@ -13,7 +13,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.MvcBase;
-	using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -22,7 +21,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	
-	using Translation = CommonBusiness.Mvc.Translation;
 	using AlneDex.CommonBusiness.Mvc;
 	using AlneDex.Mvc.Community;
 	using Fenlalio.ReferenceData.Mvc;
@@ -91,13 +89,13 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			// If the row or its IsMandatory flag has no value, Text is null and the span renders
 			// empty, not as "No". IsMandatory.Value.Value is read without a HasValue check on the
 			// inner wrapper.
-			cc.Text = item.HasValue && item.Value.IsMandatory.HasValue ? (item.Value.IsMandatory.Value.Value ? new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+			cc.Text = item.HasValue && item.Value.IsMandatory.HasValue ? (item.Value.IsMandatory.Value.Value ? new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 				{
 					ScreenCode = "Global.Actions.Yes",
 					ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Info,
 					DefaultValue = new StringValueWrapper("Yes"),
 				}
-				: new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+				: new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 				{
 					ScreenCode = "Global.Actions.No",
 					ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Info,

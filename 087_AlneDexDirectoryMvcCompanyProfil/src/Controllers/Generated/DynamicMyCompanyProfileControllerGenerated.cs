@@ -9,9 +9,6 @@ using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Administration.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using AlneDex.CommonBusiness.Mvc.Controllers;
-using RATING_TYPE = AlneDex.Directory.Services.Contracts.CompanyProfileProxy.RATING_TYPE;
-using RATING_SOURCE_TYPE = AlneDex.Directory.Services.Contracts.CompanyProfileProxy.RATING_SOURCE_TYPE;
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
     public abstract partial class DynamicMyCompanyProfileControllerGenerated : DirectoryControllerBase<DynamicMyCompanyProfileModel>

@@ -12,7 +12,6 @@ using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.Translator.Services.Contracts;
-using ReferenceDataTranslate = Fenlalio.ReferenceData.Mvc.ReferenceDataTranslate;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Archive.Client;
 using System.Linq.Expressions;

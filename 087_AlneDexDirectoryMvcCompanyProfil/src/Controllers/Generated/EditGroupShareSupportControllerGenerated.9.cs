@@ -5,9 +5,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using cs = AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
     using m = AlneDex.Directory.Mvc.CompanyProfiles.Models;
     using cm = AlneDex.Mvc.Community.Companies.Models;
-    using Client = AlneDex.Directory.Services.Contracts.Client;
-    using FilterCriteria = AlneDex.Directory.Services.Contracts.FilterCriteria;
-    using ModelReconstructAction = Fenlalio.CommonLibrary.MvcLib.RequestDispatching.ModelReconstructAction;
     using CommonLivService = Fenlalio.CommonLibrary.Services.Contracts;
     using System.Linq;
     using System.Collections.Generic;
@@ -41,7 +38,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using AlneDex.Mvc.Community;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.Services.Community;
-    using RecordAuthorization = AlneDex.Services.Community.Contracts.RecordAuthorization;
     
     
     public abstract partial class EditGroupShareSupportControllerGenerated : DirectorySupportControllerBase<m::CompanyGroupEditModel>

@@ -14,7 +14,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using MvcLibValueWrapper = Fenlalio.CommonLibrary.MvcLib.Expressions.ValueWrapper;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

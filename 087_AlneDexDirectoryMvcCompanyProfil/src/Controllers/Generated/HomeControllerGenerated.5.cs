@@ -9,9 +9,7 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using uS = Fenlalio.CommonLibrary.Common.StringExtensions;
 using Fenlalio.CommonLibrary.Helpers;
-using cH = Fenlalio.ReferenceData.Services.Client.CommonHelpers;
 
-using dS = Fenlalio.ReferenceData.Services.Contracts.DataStructures;
 using ModelV = AlneDex.CommonBusiness.Mvc.Events.Models;
 
 

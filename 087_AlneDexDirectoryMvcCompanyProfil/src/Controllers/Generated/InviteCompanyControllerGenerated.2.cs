@@ -9,11 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Mvc.Community.Users.Models.Generated;
-using static AlneDex.Directory.Mvc.CompanyProfiles.Constants.CompanyProfilesConstants;
-using static AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated.ControllerHelper;
-using static AlneDex.Mvc.Community.AppModuleInfrastructure.Common.Constants.KVPModelConstants;
-using static AlneDex.Mvc.Community.Constants.CommunityConstants;
-using static AlneDex.Mvc.Community.ErrorHandling.ErrorConstants;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
     public abstract partial class InviteCompanyControllerGenerated : DirectoryControllerBase<InviteCompanyModel> {

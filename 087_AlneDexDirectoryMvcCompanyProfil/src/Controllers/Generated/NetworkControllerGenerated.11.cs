@@ -1,6 +1,5 @@
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
-    using Fenlalio.CommonLibrary.Common.Models;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

@@ -18,7 +18,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
 using IMVCLib = Fenlalio.CommonLibrary.MvcLib;
-using IUserContext = Fenlalio.CommonLibrary.MvcLib.STS.IUserContext;
 using UserContext = Fenlalio.CommonLibrary.MvcLib.STS.UserContext;
 using AlneDex.Directory.Services.Contracts.CompanyProfiles;
 using AlneDex.Services.Community.Contracts.Directory;

@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using ReferenceDataTypes = AlneDex.Services.ReferenceData.Contracts.ReferenceData.ReferenceDataTypes;
 using AlneDex.Directory.Mvc.CompanyProfiles;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated

@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Views;
 using AlneDex.Mvc.Community.Directory.Models;
-using ReferenceData = Fenlalio.ReferenceData.Services.Contracts.DataContracts;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

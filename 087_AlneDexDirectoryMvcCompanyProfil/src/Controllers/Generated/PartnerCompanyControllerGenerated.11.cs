@@ -12,7 +12,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Resources = AlneDex.Directory.Mvc.Resources;
 
 
     /// <summary>

@@ -26,7 +26,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 
     using AlneDex.Directory.Services.Contracts.CompanyProfiles;
     using AlneDex.Services.Community.Contracts.Companies;
-    using AlneDex.Services.Community.Contracts.Documents;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.Translator.Services.Contracts;
     

@@ -1,3 +1,4 @@
+using System.Web;
 using System.Web.Script.Serialization;
 
 namespace Fenlalio.CommonLibrary.Helpers
@@ -8,6 +9,12 @@ namespace Fenlalio.CommonLibrary.Helpers
         public static string JsonConvertSerialize(object value)
         {
             return new JavaScriptSerializer().Serialize(value);
+        }
+
+        /// <summary>The JSON of the value, encoded to stand in an HTML attribute.</summary>
+        public static string SerializeToHtmlAttribute(object value)
+        {
+            return HttpUtility.HtmlAttributeEncode(JsonConvertSerialize(value));
         }
     }
 }

@@ -32,5 +32,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
         /// Writes the controller's integration test report.
         /// </summary>
         protected abstract void IntegrationTestInternal(HtmlTextWriter writer);
+
+        /// <summary>The name of the time zone the screen shows times in: here the server's.</summary>
+        public virtual string GetTimezoneDisplayName()
+        {
+            return System.TimeZoneInfo.Local.DisplayName;
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
@@ -8,5 +9,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
     /// </summary>
     public abstract class AlneDexMVCManagementControllerBase<T> : AlneDexMVCControllerBase<T> where T : MVCInstanceModelBase, INode
     {
+        protected override void IntegrationTestInternal(HtmlTextWriter writer)
+        {
+        }
     }
 }

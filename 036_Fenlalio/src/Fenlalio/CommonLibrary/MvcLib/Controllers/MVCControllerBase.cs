@@ -160,6 +160,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return null;
         }
 
+        /// <summary>Whether the screen is a management screen; the management screens answer true.</summary>
+        protected virtual bool IsMvcManagement()
+        {
+            return false;
+        }
+
         protected virtual string GetPackageId()
         {
             return null;

@@ -15,6 +15,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
 
         public IValueWrapper<string> Format { get; set; }
 
+        /// <summary>The generated screens' name of Format.</summary>
+        public IValueWrapper<string> FormatString
+        {
+            get { return Format; }
+            set { Format = value; }
+        }
+
         public CustomList<IValueWrapper<string>> Values { get; set; }
 
         public override string Value

@@ -26,5 +26,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         public IValueWrapper<string> PreviousContextLabel { get; set; }
 
         public string PreviousContextUrl { get; set; }
+
+        /// <summary>Marks the fields the screen requires; a model with required fields overrides it.</summary>
+        public virtual void FillRequiredModelAttributes()
+        {
+        }
     }
 }

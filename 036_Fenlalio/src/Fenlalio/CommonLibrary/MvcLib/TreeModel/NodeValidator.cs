@@ -10,7 +10,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
     {
         public bool Validate(INode node)
         {
-            return OnValidate((T)node);
+            return Validate((T)node);
+        }
+
+        public virtual bool Validate(T node)
+        {
+            return OnValidate(node);
         }
 
         protected abstract bool OnValidate(T node);

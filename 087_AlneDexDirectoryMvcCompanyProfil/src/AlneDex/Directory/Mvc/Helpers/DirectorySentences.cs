@@ -21,7 +21,7 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for Please select at least one additional contact to remove.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper AdditionalContactsAtLeastOne
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper AdditionalContactsAtLeastOne
             {
                 // A new wrapper is built on every read, so a caller that changes the returned
                 // object never affects what the next caller gets.
@@ -30,7 +30,7 @@ namespace AlneDex.Directory.Mvc.Helpers
                     // The English default is used only when no translation exists for the key.
                     // Changing a default text does not update translations that are already
                     // stored.
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _AdditionalContactsAtLeastOne,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -49,11 +49,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for Additional contact(s) removed.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper AdditionalContactsRemoved
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper AdditionalContactsRemoved
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _AdditionalContactsRemoved,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -73,11 +73,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for An error as ocurred: {0}
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper AnErrorHasOccurred
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper AnErrorHasOccurred
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _AnErrorHasOccurred,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -96,11 +96,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for The company you're trying to invite already exists.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper CompanyAlreadyExists
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper CompanyAlreadyExists
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _CompanyAlreadyExists,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -115,11 +115,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for The company you're trying to register is already registered.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper CompanyAlreadyRegistered
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper CompanyAlreadyRegistered
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _CompanyAlreadyRegistered,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -138,11 +138,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for The sum of all Company Group Members must be equal to 100%.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper CompanyGroupDorveDor
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper CompanyGroupDorveDor
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _CompanyGroupDorveDor,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -161,11 +161,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for There is at least a Company Group Member without quota.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper CompanyGroupMembersWithoutQuota
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper CompanyGroupMembersWithoutQuota
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _CompanyGroupMembersWithoutQuota,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -180,11 +180,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for Are you sure you want to remove the selected company group member(s)?
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper CompanyGroupMemberRemovalConfirmantionMessage
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper CompanyGroupMemberRemovalConfirmantionMessage
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _CompanyGroupMemberRemovalConfirmantionMessage,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -203,11 +203,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for The company where you are logged in must be a member of the Group that is to be created.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper CompanyGroupMustContainCurrentCompany
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper CompanyGroupMustContainCurrentCompany
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _CompanyGroupMustContainCurrentCompany,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -222,11 +222,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for A member of the company group has been deactivated since it was selected. Please remove all the members and try to add them again.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper CompanyGroupMemberIsNotActive
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper CompanyGroupMemberIsNotActive
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _CompanyGroupMemberIsNotActive,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -241,11 +241,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for No member companies selected.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper CompanyGroupNoMember
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper CompanyGroupNoMember
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _CompanyGroupNoMember,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -263,11 +263,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for A Company Group must have at least and at most a Leader.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper CompanyGroupOneLeader
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper CompanyGroupOneLeader
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _CompanyGroupOneLeader,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -282,11 +282,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for A company with tha same VAT Number existes in that Country. Company Group not created.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper CompanyGroupSameVATCountry
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper CompanyGroupSameVATCountry
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _CompanyGroupSameVATCountry,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -305,11 +305,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for A Company Group must have at least two companies.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper CompanyGroupTwoCompanies
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper CompanyGroupTwoCompanies
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _CompanyGroupTwoCompanies,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -324,11 +324,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for Please check the information filled in, if it is not correct, please update it
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper CompanyInfoCheck
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper CompanyInfoCheck
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _CompanyInfoCheck,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -343,11 +343,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for Enter category here...
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper EnterCategoryHere
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper EnterCategoryHere
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _EnterCategoryHere,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -362,11 +362,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for Enter country here...
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper EnterCountryHere
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper EnterCountryHere
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _EnterCountryHere,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -381,11 +381,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for Please select at least one financial record to remove.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper FinancialRecordAtLeastOne
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper FinancialRecordAtLeastOne
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _FinancialRecordAtLeastOne,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -400,11 +400,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for Financial record(s) removed.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper FinancialRecordRemoved
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper FinancialRecordRemoved
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _FinancialRecordRemoved,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -419,11 +419,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for Find on network...
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper FindOnNetwork
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper FindOnNetwork
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _FindOnNetwork,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -438,11 +438,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for Hide
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper HideLastUpdate
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper HideLastUpdate
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _HideLastUpdate,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -461,11 +461,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for Invalid fax number. Contact not saved! Valid ex: 123456789, +369 123456789, 123 456-789, etc.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper InvalidFaxNumber
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper InvalidFaxNumber
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _InvalidFaxNumber,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -484,11 +484,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for Invalid phone number. Contact not saved! Valid ex: 123456789, +369 123456789, 123 456-789, etc.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper InvalidPhoneNumber
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper InvalidPhoneNumber
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _InvalidPhoneNumber,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -503,11 +503,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for Invitation sent successfully.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper InvitationSentSuccessfully
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper InvitationSentSuccessfully
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _InvitationSentSuccessfully,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -522,11 +522,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for Error, invitation was not sent.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper InvitationWasNotSent
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper InvitationWasNotSent
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _InvitationWasNotSent,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -541,11 +541,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for No certifications were deleted.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper NoCertificationsDeleted
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper NoCertificationsDeleted
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _NoCertificationsDeleted,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -560,11 +560,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for No news were deleted.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper NoNewsDeleted
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper NoNewsDeleted
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _NoNewsDeleted,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -579,11 +579,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for No documents were deleted.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper NoDocumentsDeleted
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper NoDocumentsDeleted
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _NoDocumentsDeleted,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -598,11 +598,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for No recommendations selected.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper NoRecommendationsSelected
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper NoRecommendationsSelected
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _NoRecommendationsSelected,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -617,11 +617,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for Only for Independent Worker
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper OnlyForIndependentWorker
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper OnlyForIndependentWorker
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _OnlyForIndependentWorker,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -636,11 +636,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for A company with tha same Fiscal Id or Commercial Name existes in that Country. Company not created.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper PartnerCompanyFailure
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper PartnerCompanyFailure
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _PartnerCompanyFailure,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -655,11 +655,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for Company successfully created. Invitation e-mail successfully sent to defined contact.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper PartnerCompanySuccess
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper PartnerCompanySuccess
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _PartnerCompanySuccess,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -674,11 +674,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for Error, recommendation not saved.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper RecommendationErrorNotSaved
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper RecommendationErrorNotSaved
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _RecommendationErrorNotSaved,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -693,11 +693,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for Can't recommend your own company.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper RecommendationOwnCompany
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper RecommendationOwnCompany
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _RecommendationOwnCompany,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -712,11 +712,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for Selected recommendation(s) set to hidden.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper RecommendationsSetToHidden
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper RecommendationsSetToHidden
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _RecommendationsSetToHidden,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -731,11 +731,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for Selected recommendation(s) set to visible.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper RecommendationsSetToVisible
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper RecommendationsSetToVisible
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _RecommendationsSetToVisible,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -750,11 +750,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for Recommendation successfully sent.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper RecommendationSuccessfullySent
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper RecommendationSuccessfullySent
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _RecommendationSuccessfullySent,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -769,11 +769,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for Recommendation text not filled.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper RecommendationTextNotFilled
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper RecommendationTextNotFilled
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _RecommendationTextNotFilled,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -788,11 +788,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for Request not sent.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper RequestNotSent
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper RequestNotSent
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _RequestNotSent,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -811,11 +811,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for Cannot add a duplicate fical year.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper DuplicateFiscalYear
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper DuplicateFiscalYear
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _DuplicateFiscalYear,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -830,11 +830,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for Cannot add an empty fical year.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper EmptyFiscalYear
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper EmptyFiscalYear
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _EmptyFiscalYear,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -849,11 +849,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for Image size not supported.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper BannerSizeNotSupported
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper BannerSizeNotSupported
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _BannerSizeNotSupported,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -868,11 +868,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for Type of file not supported.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper FileExtensionNotSupported
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper FileExtensionNotSupported
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _FileExtensionNotSupported,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -894,11 +894,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for The company belongs to the following company groups:&lt;ul&gt;
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper DeactivateCompanyGroupsMessage1
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper DeactivateCompanyGroupsMessage1
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _DeactivateCompanyGroupsMessage1,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -921,11 +921,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for &lt;li&gt;
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper DeactivateCompanyGroupsMessage2
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper DeactivateCompanyGroupsMessage2
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _DeactivateCompanyGroupsMessage2,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -943,11 +943,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for &lt;/li&gt;
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper DeactivateCompanyGroupsMessage3
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper DeactivateCompanyGroupsMessage3
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _DeactivateCompanyGroupsMessage3,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -966,11 +966,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for &lt;/ul&gt;Please disassociate these companies from the company groups before deactivation.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper DeactivateCompanyGroupsMessage4
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper DeactivateCompanyGroupsMessage4
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _DeactivateCompanyGroupsMessage4,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -990,11 +990,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for The company group has the following members deactivated:&lt;ul&gt;
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ActivateCompanyGroupsMessage1
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ActivateCompanyGroupsMessage1
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _ActivateCompanyGroupsMessage1,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -1009,11 +1009,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for &lt;li&gt;
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ActivateCompanyGroupsMessage2
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ActivateCompanyGroupsMessage2
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _ActivateCompanyGroupsMessage2,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -1028,11 +1028,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for &lt;/li&gt;
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ActivateCompanyGroupsMessage3
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ActivateCompanyGroupsMessage3
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _ActivateCompanyGroupsMessage3,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -1051,11 +1051,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for &lt;/ul&gt;There must be atleast two active members, in order to activate this company group.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ActivateCompanyGroupsMessage4
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ActivateCompanyGroupsMessage4
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _ActivateCompanyGroupsMessage4,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -1075,11 +1075,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for The company 
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ActivateCompanyGroupsMessage5
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ActivateCompanyGroupsMessage5
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _ActivateCompanyGroupsMessage5,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -1098,11 +1098,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for  responsible for this company group is disabled. Please enable the company 
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ActivateCompanyGroupsMessage6
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ActivateCompanyGroupsMessage6
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _ActivateCompanyGroupsMessage6,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -1121,11 +1121,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for  and try again.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ActivateCompanyGroupsMessage7
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ActivateCompanyGroupsMessage7
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _ActivateCompanyGroupsMessage7,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -1143,11 +1143,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for At least one document must be selected to remove.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper CompanyGroupDocumentsRemovalError
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper CompanyGroupDocumentsRemovalError
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _CompanyGroupDocumentsRemovalError,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -1162,11 +1162,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for A value for quota is required
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper CompanyGroupMembersQuotaRequired
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper CompanyGroupMembersQuotaRequired
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _CompanyGroupMembersQuotaRequired,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -1181,11 +1181,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for No Data
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper BusinessIndicatorsNoReplies
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper BusinessIndicatorsNoReplies
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _BusinessIndicatorsNoReplies,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -1203,11 +1203,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for This list only considers the replies which are already opened
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper BusinessIndicatorsResultsInfo
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper BusinessIndicatorsResultsInfo
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _BusinessIndicatorsResultsInfo,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -1226,11 +1226,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for RUP
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper RUESCommunicationRUPTitle
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper RUESCommunicationRUPTitle
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _RUESCommunicationRUPTitle,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -1245,11 +1245,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for Legal Representative Certificate
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper RUESCommunicationLegalRepresentativeCertificateTitle
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper RUESCommunicationLegalRepresentativeCertificateTitle
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _RUESCommunicationLegalRepresentativeCertificateTitle,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -1264,11 +1264,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for It is mandatory to add at least one document.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper RelatedDocumentsIsRequired
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper RelatedDocumentsIsRequired
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _RelatedDocumentsIsRequired,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -1287,11 +1287,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for Only the legal representative has the permission to accept the participation.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper AcceptParticipationInCompanyGroup
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper AcceptParticipationInCompanyGroup
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _AcceptParticipationInCompanyGroup,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
@@ -1306,11 +1306,11 @@ namespace AlneDex.Directory.Mvc.Helpers
             /// <summary>
             /// The translatable sentence wrapper for Special characters found on the Financial Information properties.
             /// </summary>
-            public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper SpecialCharactersInFinancialInformation
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper SpecialCharactersInFinancialInformation
             {
                 get
                 {
-                    return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                     {
                         ScreenCode = _SpecialCharactersInFinancialInformation,
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,

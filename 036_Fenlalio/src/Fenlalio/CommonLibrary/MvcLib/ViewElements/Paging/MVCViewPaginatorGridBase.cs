@@ -8,7 +8,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
     /// The pager of a grid: the number of items shown, whether more exist, the current page and
     /// the page size; its links post back to the action of PostBackTrigger with the page asked.
     /// </summary>
-    public abstract class MVCViewPaginatorGridBase : MVCViewElement
+    public abstract class MVCViewPaginatorGridBase : MVCViewElement, IMVCViewPaginator
     {
         protected MVCViewPaginatorGridBase(int itemsCount, bool hasMoreItems, MVCViewGrid grid)
         {

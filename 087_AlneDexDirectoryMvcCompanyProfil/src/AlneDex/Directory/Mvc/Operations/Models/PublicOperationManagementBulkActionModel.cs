@@ -22,7 +22,7 @@ namespace AlneDex.Directory.Mvc.Operations.Models
 		/// Either argument may be null; the base then falls back to Activate for the action and
 		/// Default for the perspective when they are read.
 		/// </summary>
-		public PublicOperationManagementBulkActionModel(Nullable<AlneDex.Directory.Mvc.Operations.PublicOperationManagementBulkActionInitActionEnum> initAction, Nullable<AlneDex.Directory.Mvc.Operations.PublicOperationManagementBulkActionPerspectiveEnum> initPerspective)
+		public PublicOperationManagementBulkActionModel(Nullable<AlneDex.Directory.Mvc.Operations.Models.PublicOperationManagementBulkActionInitActionEnum> initAction, Nullable<AlneDex.Directory.Mvc.Operations.Models.PublicOperationManagementBulkActionPerspectiveEnum> initPerspective)
             : base(initAction, initPerspective)
         {
         }

@@ -9,7 +9,6 @@ using AlneDex.Services.Community.Contracts.Operations;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Text;
-using AlneDex.Services.Community.Contracts.Documents;
 using AlneDex.Directory.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
 

@@ -18,14 +18,6 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
     using Fenlalio.CommonLibrary.Services;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.Translator;
-    using Attribute = AlneDex.Directory.Mvc.Operations.Models.AttributeModel;
-    using Company = AlneDex.Directory.Mvc.Operations.Models.CompanyModel;
-    using City = Fenlalio.ReferenceData.Mvc.Operations.Models.CityModel;
-    using Country = Fenlalio.ReferenceData.Mvc.Operations.Models.CountryModel;
-    using PublicOperationStatus = AlneDex.Directory.Mvc.Operations.Models.PublicOperationStatusModel;
-    using PublicOperationType = AlneDex.Directory.Mvc.Operations.Models.PublicOperationTypeModel;
-    using PublicOperationVisibility = AlneDex.Directory.Mvc.Operations.Models.PublicOperationVisibilityModel;
-    using PublicOperationTypeClassification = AlneDex.Directory.Mvc.Operations.Models.PublicOperationTypeClassificationModel;
     using AlneDex.Directory.Mvc.Operations.Models;
 
     public abstract partial class PublicOperationManagementBulkActionControllerGenerated : DirectoryManagementControllerBase<AlneDex.Directory.Mvc.Operations.Models.PublicOperationManagementBulkActionModel>

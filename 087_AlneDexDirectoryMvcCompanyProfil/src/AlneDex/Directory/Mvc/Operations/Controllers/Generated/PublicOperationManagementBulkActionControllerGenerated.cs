@@ -5,7 +5,6 @@ using System.Web.Mvc;
 using System.IO;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Threading;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -23,22 +22,7 @@ using AlneDex.Directory.Mvc.Operations.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using MVCViewCheckBox = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewCheckBox<System.Boolean>;
-using MVCViewCheckBoxList = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewCheckBoxList<System.Guid, System.Guid>;
-using MVCViewCheckBoxListItemElementBinderArguments = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewCheckBoxListItemElementBinderArguments<System.Guid, System.Guid>;
-using MVCViewDropDownList = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDropDownList<System.Guid, System.Guid>;
-using MVCViewDropDownListItemElementBinderArguments = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDropDownListItemElementBinderArguments<System.Guid, System.Guid>;
-using MVCViewListBox = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewListBox<System.Guid, System.Guid>;
-using MVCViewListBoxItemElementBinderArguments = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewListBoxItemElementBinderArguments<System.Guid, System.Guid>;
-using MVCViewRadioButtonList = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonList<System.Guid, System.Guid>;
-using MVCViewRadioButtonListItemElementBinderArguments = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonListItemElementBinderArguments<System.Guid, System.Guid>;
-using MVCViewRadioList = Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewRadioList<System.Guid, System.Guid>;
-using MVCViewRadioListItemElementBinderArguments = Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewRadioListItemElementBinderArguments<System.Guid, System.Guid>;
-using MVCViewComboList = Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewComboList<System.Guid, System.Guid>;
-using MVCViewComboListItemElementBinderArguments = Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewComboListItemElementBinderArguments<System.Guid, System.Guid>;
-using MVCViewComplexList = Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewComplexList<System.Guid, System.Guid>;
-using MVCViewList = Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewList<System.Guid, System.Guid>;
-using MVCViewListItemElementBinderArguments = Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewListItemElementBinderArguments<System.Guid, System.Guid>;
+using MVCViewCheckBox = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewCheckBox;
 
 namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated {
  public abstract partial class PublicOperationManagementBulkActionControllerGenerated : DirectoryManagementControllerBase<PublicOperationManagementBulkActionModel>

@@ -35,12 +35,10 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
   
     
     
-    using AlneDex.CommonBusiness.Mvc.Controllers;
    	using AlneDex.Mvc.Community.Operations.Models;
    	using AlneDex.Mvc.Community.Operations.Models.Generated;
     using AlneDex.Directory.Mvc.Operations.Models;
     using AlneDex.Directory.Mvc.Operations.Controllers;
-    using AlneDex.Directory.Mvc.Operations.Models.Adapters; using AlneDex.Services.Directory.Adapters.Operations;
   
     
 	using AlneDex.Directory.Mvc.Directory.Controllers;

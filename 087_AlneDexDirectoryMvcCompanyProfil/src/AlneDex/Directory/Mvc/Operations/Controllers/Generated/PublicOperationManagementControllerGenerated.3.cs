@@ -13,13 +13,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-using AlneDex.CommonBusiness.Mvc.Controllers;
 
 using AlneDex.Mvc.Community.Operations.Models;
 
 using AlneDex.Directory.Services.Contracts.Operations;
 using AlneDex.Services.Community.Contracts.Operations;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.@Base;
 
 using AlneDex.Mvc.Community.Operations.Models.Generated;
 

@@ -21,14 +21,14 @@ namespace AlneDex.Directory.Mvc.Operations.Models.Generated
         /// The action the screen was opened with. Reading it never returns null: an unset value
         /// becomes Activate and is stored, so later reads keep that value.
         /// </summary>
-        public AlneDex.Directory.Mvc.Operations.PublicOperationManagementBulkActionInitActionEnum InitAction 
+        public AlneDex.Directory.Mvc.Operations.Models.PublicOperationManagementBulkActionInitActionEnum InitAction 
         {
             get 
             {
                 // Unlike CurrentPerspective, this getter writes the fallback into the field, so a
                 // get can change the stored state.
                 if (!_initAction.HasValue)
-                    _initAction = AlneDex.Directory.Mvc.Operations.PublicOperationManagementBulkActionInitActionEnum.Activate;
+                    _initAction = AlneDex.Directory.Mvc.Operations.Models.PublicOperationManagementBulkActionInitActionEnum.Activate;
 			    return this._initAction.Value;
             }
 		    set 
@@ -40,18 +40,18 @@ namespace AlneDex.Directory.Mvc.Operations.Models.Generated
         /// Null here means the constructor was given no action; the getter replaces it on first
         /// read.
         /// </summary>
-        private Nullable<AlneDex.Directory.Mvc.Operations.PublicOperationManagementBulkActionInitActionEnum> _initAction = null;
+        private Nullable<AlneDex.Directory.Mvc.Operations.Models.PublicOperationManagementBulkActionInitActionEnum> _initAction = null;
         
 
         // enumCurrentPerspective
-        public AlneDex.Directory.Mvc.Operations.PublicOperationManagementBulkActionPerspectiveEnum CurrentPerspective
+        public AlneDex.Directory.Mvc.Operations.Models.PublicOperationManagementBulkActionPerspectiveEnum CurrentPerspective
         {
             get
             {                
                 // The Default fallback is returned but not stored, so the field stays null until a
                 // caller sets a value.
                 if (!_enumCurrentPerspective.HasValue)
-                    return AlneDex.Directory.Mvc.Operations.PublicOperationManagementBulkActionPerspectiveEnum.Default;
+                    return AlneDex.Directory.Mvc.Operations.Models.PublicOperationManagementBulkActionPerspectiveEnum.Default;
                 return _enumCurrentPerspective.Value;
             }
             set 
@@ -63,7 +63,7 @@ namespace AlneDex.Directory.Mvc.Operations.Models.Generated
         /// Starts as the constructor's initPerspective and may stay null; see the getter for what a
         /// null reads as.
         /// </summary>
-        private Nullable<AlneDex.Directory.Mvc.Operations.PublicOperationManagementBulkActionPerspectiveEnum> _enumCurrentPerspective = null;
+        private Nullable<AlneDex.Directory.Mvc.Operations.Models.PublicOperationManagementBulkActionPerspectiveEnum> _enumCurrentPerspective = null;
         
 	    #endregion
 
@@ -393,7 +393,7 @@ namespace AlneDex.Directory.Mvc.Operations.Models.Generated
         /// Every child node is created and attached here, so none of the fields read by IsDirty is
         /// ever null after construction.
         /// </summary>
-        public PublicOperationManagementBulkActionModelGenerated(Nullable<AlneDex.Directory.Mvc.Operations.PublicOperationManagementBulkActionInitActionEnum> initAction, Nullable<AlneDex.Directory.Mvc.Operations.PublicOperationManagementBulkActionPerspectiveEnum> initPerspective
+        public PublicOperationManagementBulkActionModelGenerated(Nullable<AlneDex.Directory.Mvc.Operations.Models.PublicOperationManagementBulkActionInitActionEnum> initAction, Nullable<AlneDex.Directory.Mvc.Operations.Models.PublicOperationManagementBulkActionPerspectiveEnum> initPerspective
 ): base()
         {
             // The raw nullable values are stored; the Activate and Default fallbacks are applied

@@ -1,0 +1,10 @@
+using System;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
+{
+    [Serializable]
+    public class FolderModel : FolderModelGenerated
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
+{
+    [Serializable]
+    public class DocumentModel : DocumentModelGenerated
+    {
+    }
+}

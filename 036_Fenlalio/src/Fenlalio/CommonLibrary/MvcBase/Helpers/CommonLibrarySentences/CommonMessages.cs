@@ -1,0 +1,6 @@
+namespace Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences
+{
+    public static class CommonMessages
+    {
+    }
+}

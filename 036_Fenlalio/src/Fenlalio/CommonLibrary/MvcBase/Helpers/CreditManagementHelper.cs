@@ -1,0 +1,6 @@
+namespace Fenlalio.CommonLibrary.MvcBase.Helpers
+{
+    public static class CreditManagementHelper
+    {
+    }
+}

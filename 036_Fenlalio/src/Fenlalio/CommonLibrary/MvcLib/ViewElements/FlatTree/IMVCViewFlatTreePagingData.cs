@@ -1,0 +1,6 @@
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
+{
+    public interface IMVCViewFlatTreePagingData
+    {
+    }
+}

@@ -1,0 +1,18 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
+{
+    public interface IMVCViewFlatTreeRowCreator
+    {
+        void AddContent(MVCViewTableCell contentCell);
+
+        bool HasChildNodes();
+
+        void AddPaginationData(MVCViewPaginationElementData paginationData);
+
+        CustomList<IMVCViewFlatTreeRowCreator> GetChildNodes(MVCViewFlatTreeRowData rowData);
+
+        void ConfigureRowPagingData(IMVCViewFlatTreePagingData paginationData);
+    }
+}

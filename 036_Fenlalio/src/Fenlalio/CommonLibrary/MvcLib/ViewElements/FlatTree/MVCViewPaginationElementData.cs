@@ -1,0 +1,9 @@
+using System;
+
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
+{
+    [Serializable]
+    public class MVCViewPaginationElementData
+    {
+    }
+}

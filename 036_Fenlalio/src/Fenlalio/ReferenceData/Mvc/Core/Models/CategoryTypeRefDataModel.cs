@@ -1,0 +1,10 @@
+using System;
+using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
+
+namespace Fenlalio.ReferenceData.Mvc.Core.Models
+{
+    [Serializable]
+    public class CategoryTypeRefDataModel : CategoryTypeRefDataModelGenerated
+    {
+    }
+}

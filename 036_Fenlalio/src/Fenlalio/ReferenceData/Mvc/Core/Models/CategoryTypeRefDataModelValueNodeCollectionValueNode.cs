@@ -1,0 +1,10 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+namespace Fenlalio.ReferenceData.Mvc.Core.Models
+{
+    [Serializable]
+    public class CategoryTypeRefDataModelValueNodeCollectionValueNode : MVCModelValueNodeCollectionBase<CategoryTypeRefDataModelValueNode, CategoryTypeRefDataModel>
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System.Web.Mvc;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+
+namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
+{
+    /// <summary>The screen's custom functions and paging actions, which the hand-written controller implements.</summary>
+    public abstract partial class DynamicEditNewsSupportControllerGenerated
+    {
+        protected abstract StringValueWrapper NewsContentHtmlDecode();
+    }
+}

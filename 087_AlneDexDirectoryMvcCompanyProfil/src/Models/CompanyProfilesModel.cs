@@ -1,0 +1,10 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
+{
+    [Serializable]
+    public class CompanyProfilesModel : MVCInstanceModelBase
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using AlneDex.Services.Community.Contracts.Companies;
+
+namespace AlneDex.Mvc.Community.Companies.Models
+{
+    [Serializable]
+    public class BankAccountTypeValueNodeCollection : PrimitiveValueNodeCollectionBase<BankAccountTypeValueNode, BankAccountTypeDataContract?>
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+using AlneDex.Mvc.Community.Directory.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Directory.Models
+{
+    [Serializable]
+    public class CompanyProfileModel : CompanyProfileModelGenerated
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using AlneDex.Services.Community.Contracts.Directory;
+
+namespace AlneDex.Mvc.Community.Directory.Models
+{
+    [Serializable]
+    public class DirectoryOrderOptionsValueNodeCollection : PrimitiveValueNodeCollectionBase<DirectoryOrderOptionsValueNode, DirectoryOrderOptionsDataContract?>
+    {
+    }
+}

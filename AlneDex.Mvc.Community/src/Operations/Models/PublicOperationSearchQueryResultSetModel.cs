@@ -1,0 +1,10 @@
+using System;
+using AlneDex.Mvc.Community.Operations.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Operations.Models
+{
+    [Serializable]
+    public class PublicOperationSearchQueryResultSetModel : PublicOperationSearchQueryResultSetModelGenerated
+    {
+    }
+}

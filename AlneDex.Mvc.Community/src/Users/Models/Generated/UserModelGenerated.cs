@@ -1,0 +1,10 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+namespace AlneDex.Mvc.Community.Users.Models.Generated
+{
+    [Serializable]
+    public abstract class UserModelGenerated : MVCModelBase
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlneDex.ReferenceData.Mvc.Client.Helpers
+{
+    public class LocationRefDataCache
+    {
+    }
+}
