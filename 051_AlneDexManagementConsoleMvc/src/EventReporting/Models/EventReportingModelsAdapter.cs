@@ -3,6 +3,7 @@
 using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.Common.Helpers;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

@@ -4,28 +4,13 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using System.Web;
     using System.Web.UI.WebControls;
     using System.Linq.Expressions;
-    using Fenlalio.CommonLibrary.Common.Collections;
-    using Fenlalio.CommonLibrary.Common.Core.DataTypes;
-    using Fenlalio.CommonLibrary.Common.DataFilter;
-    using Fenlalio.CommonLibrary.MvcBase.Utils;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.DataFilters;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Filters;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.InvokingExecutionHandlers;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.ResultObjectInitializers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Http.Routing;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.MVCActionResult;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ActionLinks;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DialogBoxes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Expanders;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using CommonEnums = Fenlalio.CommonLibrary.Common.Enums;
     
     /// <summary>
     /// Class contains definition of the MVCDirectory management business indicators controller. This class can be inherited by implementer and implemented by developer if it is needed to extend behavior of the default controller.

@@ -1,7 +1,5 @@
-using AlneDex.CommonBusiness.Selectors;
 using AlneDex.Directory.Mvc;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Mvc.Community.Common.Controllers;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -10,7 +8,6 @@ using System.IO;
 using System.Xml.Serialization;
 using System.Web.Security;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Business;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Collections;
@@ -19,9 +16,7 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using EditCompanyGroupLogModel = AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicEditCompanyGroupLogModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -7,22 +7,15 @@ using System.Web.Mvc;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Catching;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Enums;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using _NE = Fenlalio.CommonLibrary.MvcLib.Expressions.NodeObjectExpression;
-using _NVE = Fenlalio.CommonLibrary.MvcLib.Expressions.NodeValueNodeExpression;
-using _VNE = Fenlalio.CommonLibrary.MvcLib.Expressions.ValueNodeValueNodeExpression;
 
 using AlneDex.Mvc.Community.Companies.Models;
 

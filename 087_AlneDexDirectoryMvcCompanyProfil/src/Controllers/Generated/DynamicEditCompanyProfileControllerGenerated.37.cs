@@ -15,19 +15,12 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.ServiceClient;
-    using Fenlalio.CommonLibrary.MvcLib.Results;
-    using Fenlalio.CommonLibrary.MvcLib.Processors;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using AlneDex.Mvc.Community.Companies.Models;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-    using AlneDex.Directory.Contracts.CompanyProfiles;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generated;
-    using Fenlalio.CommonLibrary.Base.Services.Util.ServiceOperationInformations;
 
 
     ///<summary>
@@ -41,7 +34,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         /// Initializes the 'Remove' ('lnkRemovePartner') <see cref="MVCViewLink"/> within the 'Directory.CompanyProfiles.DynamicEditCompanyProfile' controller.
         /// <para>See <see cref="InitializeRemovePartnerElement"/> for more information about this element</para>
         /// </summary>
-        public virtual MVCViewLink InitializeRemovePartnerElement(MVCViewElement removePartnerColColumn, PartnerCompanyModelValueNode partnersGridItem, int rowIdxPartnersGrid, CompanyRegistryFieldModelValueNode fieldsRepeaterItem, int rowIdxFieldsRepeater, CompanyRegistryFieldGroupModelValueNode item, int rowIdxFieldGroupsRepeater)
+        public virtual MVCViewLink InitializeRemovePartnerElement(MVCViewElement removePartnerColColumn, AlneDex.Mvc.Community.Companies.Models.PartnerCompanyModelValueNode partnersGridItem, int rowIdxPartnersGrid, CompanyRegistryFieldModelValueNode fieldsRepeaterItem, int rowIdxFieldsRepeater, CompanyRegistryFieldGroupModelValueNode item, int rowIdxFieldGroupsRepeater)
         {
             // The same wrapper serves as text, title and help text, so all three always show the
             // same value.

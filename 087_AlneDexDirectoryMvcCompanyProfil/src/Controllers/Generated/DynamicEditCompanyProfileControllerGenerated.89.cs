@@ -8,41 +8,23 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
   using System.Web.Routing;
   using System.Web.Mvc;
   using Fenlalio.CommonLibrary.Collections;
-  using Fenlalio.CommonLibrary.Common.DTO;
-  using Fenlalio.CommonLibrary.Common.QueryObjects;
   using Fenlalio.CommonLibrary.Helpers;
   using Fenlalio.CommonLibrary.MvcLib;
   using Fenlalio.CommonLibrary.MvcLib.Controllers;
   using Fenlalio.CommonLibrary.MvcLib.Expressions;
-  using Fenlalio.CommonLibrary.MvcLib.Expressions.QueryObjects;
   using Fenlalio.CommonLibrary.MvcLib.Helpers;
-  using Fenlalio.CommonLibrary.MvcLib.PagedList;
   using Fenlalio.CommonLibrary.MvcLib.TreeModel;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Calendar;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
   using Fenlalio.CommonLibrary.Serialization;
-  using Fenlalio.CommonLibrary.MvcLib.Security;
   using Fenlalio.CommonLibrary.MvcLib.STS;
-  using Fenlalio.CommonLibrary.MvcLib.Validation.SpecialRules;
   using Fenlalio.Translator.Services.Contracts;
-  using Fenlalio.Translator.Services.Contracts.DTO;
   using Models = AlneDex.Mvc.Community.Companies.Models;
 
-  using AbstractModels = AlneDex.Directory.Mvc.CompanyProfiles.Models.Abstract;
-  using DTO = AlneDex.Directory.Services.Contracts.DTO;
-  using Elements = AlneDex.Directory.Mvc.CompanyProfiles.Templates.Generated;
-  using QueryObjects = AlneDex.Directory.Services.Contracts.QueryObjects;
-  using ReferenceDataDTOs = Fenlalio.ReferenceData.Services.Contracts.DTO;
-  using ReferenceDataQueryObjects = Fenlalio.ReferenceData.Services.Contracts.QueryObjects;
-  using ReferenceDataMetadataQueryObjects = Fenlalio.ReferenceData.Services.Contracts.QueryObjects.Metadata;
 
   using Services = AlneDex.Directory.Services.Contracts;
-  using CommonDTOs = Fenlalio.CommonLibrary.Common.DTO;
-  using CommonQueryObjects = Fenlalio.CommonLibrary.Common.QueryObjects;
   using EditModels = AlneDex.Directory.Mvc.CompanyProfiles.Models;
-  using AjaxModels = AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated.Ajax;
 
   public abstract partial class DynamicEditCompanyProfileControllerGenerated : DirectoryControllerBase<EditModels.DynamicEditCompanyProfileModel>
   {

@@ -2,37 +2,23 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Services;
-    using Fenlalio.CommonLibrary.Common.Models;
-    using Fenlalio.CommonLibrary.Common.Paging;
     using AlneDex.Mvc.Community.Companies.Models;
-    using Fenlalio.CommonLibrary.Common.Enums;
-    using Translator.Entities;
-    using Translator.Services.Contracts;
 
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Generated;
-    using Fenlalio.CommonLibrary.Common.Filters;
     using AlneDex.Directory.Services.Contracts;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
     using System.Web.Mvc;
     using AlneDex.CommonBusiness.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.Extensions.Mvc;
-    using Fenlalio.CommonLibrary.Common.Models.FilterModels;
-    using Fenlalio.CommonLibrary.MvcLib.Atributes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.ReferenceData.Services.Contracts;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Extensions;
-    using AlneDex.CommonBusiness.Mvc.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.CustomWebResult;
     using AlneDex.Mvc.Community.Common.Models;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
     using System.Web;
-    using Fenlalio.CommonLibrary.SessionStateUtil;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using AlneDex.ReferenceData.Mvc.Client;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;

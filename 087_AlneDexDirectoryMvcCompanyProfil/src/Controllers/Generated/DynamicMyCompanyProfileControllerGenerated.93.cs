@@ -6,12 +6,11 @@ using System.Web.UI;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Mvc;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.Directory.Services.Contracts.Directory;
 using System.Web.UI.WebControls;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
@@ -257,7 +256,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 		/// Builds the title span for one row; the id suffix is the row index, so each row's span is
 		/// distinct.
 		/// </summary>
-		public virtual MVCViewSpan InitializeTitleColP2GenTitleSpanElement(MVCViewElement titleColColumn, Mvc.Community.Directory.Models.GetCompanyNewsQueryResultSetModelValueNode item, int rowIdxNewsGrid)
+		public virtual MVCViewSpan InitializeTitleColP2GenTitleSpanElement(MVCViewElement titleColColumn, AlneDex.Mvc.Community.Directory.Models.GetCompanyNewsQueryResultSetModelValueNode item, int rowIdxNewsGrid)
 		{
 			var result = new MVCViewSpan
 			{ 

@@ -1,55 +1,21 @@
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
     using System;
-    using Fenlalio.CommonLibrary.Api.Enum;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Date;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Commands.Components;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.UiElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-    using Fenlalio.CommonLibrary.MvcLib.ViewWorkflows;
     using Fenlalio.CommonLibrary.MvcLib.Views;
-    using Fenlalio.CommonLibrary.MvcLib.Views.DataProviders;
-    using Fenlalio.CommonLibrary.MvcLib.Views.ViewModelBuilders;
-    using Fenlalio.CommonLibrary.MvcLib.Views.ViewModelBuilders.ViewModelFactories.ViewModels;
-    using Fenlalio.CommonLibrary.MvcLib.Views.ViewModelBuilders.ViewModelFactories.ViewValidations;
-    using Fenlalio.CommonLibrary.MvcLib.Views.ViewValidations;
-    using Fenlalio.CommonLibrary.MvcLib.Views.Views;
-    using Fenlalio.CommonLibrary.MvcLib.Views.Views.Dialogs;
-    using Fenlalio.CommonLibrary.MvcLib.Views.Views.Dialogs.Args;
-    using Fenlalio.CommonLibrary.MvcLib.Workflows;
-    using Fenlalio.CommonLibrary.MvcLib.Workflows.Args;
-    using Fenlalio.CommonLibrary.Services.Contracts.Core;
-    using Fenlalio.CommonLibrary.Services.Proxies;
-    using Fenlalio.ReferenceData.Mvc.CommandParameters.Models;
-    using Fenlalio.ReferenceData.Mvc.Models;
-    using Fenlalio.ReferenceData.Mvc.Models.Cache;
     using Fenlalio.ReferenceData.Services.Contracts.Core;
-    using Fenlalio.ReferenceData.Services.Contracts.ReferenceData;
-    using Fenlalio.ReferenceData.Services.Contracts.ReferenceData.PhysicalPersons;
     using Fenlalio.Translator.Services.Contracts.Core;
-    using XLibrary.Expression;
-    using AlneDex.CommonBusiness.Mvc.Controllers.ViewWorkflows;
     using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-    using AlneDex.Directory.Mvc.Common.Models;
-    using AlneDex.Directory.Mvc.Common.Models.Generated;
-    using AlneDex.Directory.Services.Contracts.Common.v1;
-    using AlneDex.Directory.Services.Contracts.Common.v1.Generated.WCFServices.Proxies;
     using AlneDex.Mvc.Community.Common;
     using AlneDex.Mvc.Community.Companies.Models;
     using AlneDex.Mvc.Community.Companies.Models.Generated;
-    using AlneDex.Mvc.Community.GenericForms.Models;
-    using AlneDex.Mvc.Community.GenericForms.Models.Fields;
-    using AlneDex.Mvc.Community.Models;
-    using AlneDex.Services.Community.Contracts.Common.v1;
-    using AlneDex.Services.Community.Contracts.Common.v1.Generated.WCFServices.Proxies;
     
     
     public abstract partial class DynamicMyCompanyProfileControllerGenerated : DirectoryControllerBase<DynamicMyCompanyProfileModel>
@@ -79,7 +45,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             // Global.Actions.Yes / Global.Actions.No, with English defaults) when both
             // CurrentCompany and IndependentWorker have values, otherwise null so the span renders
             // empty. The double .Value unwraps the outer node and then the inner nullable boolean.
-            result.Text = ((this.Model.CurrentCompany.HasValue && this.Model.CurrentCompany.Value.IndependentWorker.HasValue) ? ((this.Model.CurrentCompany.Value.IndependentWorker.Value.Value ? new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper() { ScreenCode = "Global.Actions.Yes", ScopeCode = SentenceTypeDataContract.Action, DefaultValue = ((IValueWrapper<string>)(new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Yes"))) } : new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper() { ScreenCode = "Global.Actions.No", ScopeCode = SentenceTypeDataContract.Action, DefaultValue = ((IValueWrapper<string>)(new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("No"))) })) : null);
+            result.Text = ((this.Model.CurrentCompany.HasValue && this.Model.CurrentCompany.Value.IndependentWorker.HasValue) ? ((this.Model.CurrentCompany.Value.IndependentWorker.Value.Value ? new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper() { ScreenCode = "Global.Actions.Yes", ScopeCode = SentenceTypeDataContract.Action, DefaultValue = ((IValueWrapper<string>)(new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Yes"))) } : new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper() { ScreenCode = "Global.Actions.No", ScopeCode = SentenceTypeDataContract.Action, DefaultValue = ((IValueWrapper<string>)(new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("No"))) })) : null);
             // The Text assigned above is a TranslatorValueWrapper or null, so this branch only
             // runs if an override or later change makes Text a StringFormatValueWrapper. It then
             // exposes each format argument to the client as a data-sentencevalues entry.
@@ -200,7 +166,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             // Same Yes/No selection as for IndependentWorker: a translated word when the company
             // and the IsSmallCompany answer are both set, null otherwise, which leaves the span
             // empty.
-            result.Text = ((this.Model.CurrentCompany.HasValue && this.Model.CurrentCompany.Value.IsSmallCompany.HasValue) ? ((this.Model.CurrentCompany.Value.IsSmallCompany.Value.Value ? new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper() { ScreenCode = "Global.Actions.Yes", ScopeCode = SentenceTypeDataContract.Action, DefaultValue = ((IValueWrapper<string>)(new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Yes"))) } : new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper() { ScreenCode = "Global.Actions.No", ScopeCode = SentenceTypeDataContract.Action, DefaultValue = ((IValueWrapper<string>)(new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("No"))) })) : null);
+            result.Text = ((this.Model.CurrentCompany.HasValue && this.Model.CurrentCompany.Value.IsSmallCompany.HasValue) ? ((this.Model.CurrentCompany.Value.IsSmallCompany.Value.Value ? new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper() { ScreenCode = "Global.Actions.Yes", ScopeCode = SentenceTypeDataContract.Action, DefaultValue = ((IValueWrapper<string>)(new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Yes"))) } : new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper() { ScreenCode = "Global.Actions.No", ScopeCode = SentenceTypeDataContract.Action, DefaultValue = ((IValueWrapper<string>)(new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("No"))) })) : null);
             if ((result.Text is StringFormatValueWrapper))
             {
                 System.Collections.Generic.List<System.Object> attributedValues = new System.Collections.Generic.List<System.Object>();

@@ -1,44 +1,14 @@
 using System;
 using System.Collections.Generic;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Data;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.Directory.Services.Contracts.CompanyProfileProxy;
 using System.Linq;
-using Fenlalio.CommonLibrary.Common.Enumerations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Grid;
-using AlneDex.Directory.Mvc.CompanyProfiles.Base;
-using Fenlalio.CommonLibrary.Common.Objects.Relationships;
 using Fenlalio.CommonLibrary.MvcBase.Administration.Controllers;
-using Fenlalio.CommonLibrary.Services.Contracts.SessionManagementProxy;
-using Fenlalio.CommonLibrary.Common.Objects.Sessions;
-using Fenlalio.Translator.Services.Contracts.TranslatorProxy;
-using AlneDex.Services.Community.Contracts.CommunityProxy;
-using Fenlalio.CommonLibrary.MvcLib.Enumerations;
-using Fenlalio.ReferenceData.Services.Contracts.ReferenceDataProxy;
-using Fenlalio.CommonLibrary.MvcLib.MenuElements.SiteMapElements.Parallel;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using AlneDex.Directory.Services.Contracts.BusinessProxy;
-using Fenlalio.ReferenceData.Services.Contracts.ReferenceDataProxy.Request;
-using AlneDex.Directory.Mvc.Projects.Controllers;
-using AlneDex.Archive.Client.Client;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Progress;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.Translator.Services.Contracts.TranslatorProxy.SharedProxyObjects;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.CommonBusiness.Services.Contracts.BusinessProxyData;
-using AlneDex.Directory.Mvc.CompanyProfiles.Enumerations;
-using Fenlalio.Translator.Services.Contracts.TranslatorProxy.Bundles;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewAccordion;
-using AlneDex.Archive.Client.Services.Contracts.ArchiveProxy.RequestObjects;
-using Fenlalio.ReferenceData.Services.Contracts.ReferenceDataProxy.Response;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Group;
-using RATING_TYPE = AlneDex.Directory.Services.Contracts.CompanyProfileProxy.RATING_TYPE;
-using RATING_SOURCE_TYPE = AlneDex.Directory.Services.Contracts.CompanyProfileProxy.RATING_SOURCE_TYPE;
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
     public abstract partial class DynamicMyCompanyProfileControllerGenerated : DirectoryControllerBase<DynamicMyCompanyProfileModel>

@@ -5,9 +5,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using cs = AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
     using m = AlneDex.Directory.Mvc.CompanyProfiles.Models;
     using cm = AlneDex.Mvc.Community.Companies.Models;
-    using Client = AlneDex.Directory.Services.Contracts.Client;
-    using FilterCriteria = AlneDex.Directory.Services.Contracts.FilterCriteria;
-    using ModelReconstructAction = Fenlalio.CommonLibrary.MvcLib.RequestDispatching.ModelReconstructAction;
     using CommonLivService = Fenlalio.CommonLibrary.Services.Contracts;
     using System.Linq;
     using System.Collections.Generic;
@@ -17,38 +14,16 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Validation;
-    using Fenlalio.CommonLibrary.Validation.Providers;
-    using Fenlalio.CommonLibrary.ORMapping;
-    using Fenlalio.CommonLibrary.BinaryStorage.Contracts;
-    using Fenlalio.CommonLibrary.BinaryStorage.Client;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Collections.Sorting;
     using Fenlalio.CommonLibrary.MvcBase;
-    using Fenlalio.CommonLibrary.MvcBase.Localization;
-    using Fenlalio.CommonLibrary.MvcBase.HtmlHelpers;
-    using Fenlalio.CommonLibrary.MvcBase.Resources;
-    using Fenlalio.CommonLibrary.MvcBase.Routing;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Compilation;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ExceptionHandling;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.GridQueryManagers;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.RequestDispatching;
-    using Fenlalio.CommonLibrary.MvcLib.SchemaModels;
-    using Fenlalio.CommonLibrary.MvcLib.Semantics;
-    using Fenlalio.CommonLibrary.MvcLib.Semantics.Client;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ViewElementTreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.ViewBuildingManagement;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.BindingHandlers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModels.ComponentsModel;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModels.Dependencies;
     using Fenlalio.CommonLibrary.Services;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using AlneDex.Directory.Mvc;
@@ -57,14 +32,12 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using AlneDex.CommonBusiness.Services.Contracts;
     using AlneDex.ReferenceData.Mvc;
     using AlneDex.ReferenceData.Mvc.Client;
-    using AlneDex.ReferenceData.Services.Contracts;
     using Fenlalio.ReferenceData.Mvc;
     using Fenlalio.ReferenceData.Services;
     using Fenlalio.ReferenceData.Services.Contracts;
     using AlneDex.Mvc.Community;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.Services.Community;
-    using RecordAuthorization = AlneDex.Services.Community.Contracts.RecordAuthorization;
     
     
     public abstract partial class EditGroupShareSupportControllerGenerated : DirectorySupportControllerBase<m::CompanyGroupEditModel>

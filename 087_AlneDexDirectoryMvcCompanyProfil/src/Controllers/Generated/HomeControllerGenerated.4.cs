@@ -6,26 +6,14 @@ using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Integration.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.UI;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Columns;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.FilterTrees;
-using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
-using AlneDex.Directory.Contracts.DTOs;
-using AlneDex.Directory.Messages.Context;
-using AlneDex.Directory.Messages.Context.Filters;
-using AlneDex.Directory.Messages.Context.Parameters;
-using AlneDex.Directory.Messages.Requests;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using MvcLibValueWrapper = Fenlalio.CommonLibrary.MvcLib.Expressions.ValueWrapper;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

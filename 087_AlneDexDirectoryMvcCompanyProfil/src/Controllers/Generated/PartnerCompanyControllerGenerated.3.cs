@@ -3,9 +3,6 @@ using AlneDex.Mvc.Community.Companies.Models;
 using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Admin.Security.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.Security.Cache;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -17,7 +14,7 @@ using Fenlalio.CommonLibrary.Helpers;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
-	public abstract partial class PartnerCompanyControllerGenerated : DirectoryControllerBase<PartnerCompanyModel>
+	public abstract partial class PartnerCompanyControllerGenerated : DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.PartnerCompanyModel>
 	{
 		#region Initialize Elements
 		

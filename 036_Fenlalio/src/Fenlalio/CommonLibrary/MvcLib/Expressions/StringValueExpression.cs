@@ -15,5 +15,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
         {
             get { return TranslatorManager.GetSentenceValue(PrimaryKey, SentenceTypeDataContract.Label, InitialValue); }
         }
+
+        /// <summary>The expression's text, where a caller hands it on as a string.</summary>
+        public static implicit operator string(StringValueExpression expression)
+        {
+            return expression == null ? null : expression.Value;
+        }
     }
 }

@@ -10,11 +10,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
-        public MVCViewButton(Expressions.IValueWrapper<string> text)
-        {
-            Text = text;
-        }
-
         protected override string TagName
         {
             get { return "button"; }

@@ -5,30 +5,11 @@ using System.Web.Mvc;
 using System.IO;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Threading;
-using Fenlalio.CommonLibrary.Pagination.Standard;
-using Fenlalio.CommonLibrary.Config.SystemSettings;
-using Fenlalio.CommonLibrary.Pagination;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Binders.Model;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Routing;
-using Fenlalio.ReferenceData.Client;
 
-using AlneDex.Mvc.Community.UserStory.Models;
 using AlneDex.Mvc.Community.Operations.Models;
-using AlneDex.Mvc.Community.Archive.Models;
-using AlneDex.Mvc.Community.Financial.Models;
-using AlneDex.Mvc.Community.Linguistics.Models;
-using AlneDex.Mvc.Community.Projects.Models;
-using AlneDex.Mvc.Community.Support.Models;
-using AlneDex.Mvc.Community.Workspaces.Models;
-using AlneDex.ReferenceData.Mvc.Client.Generated;
-using AlneDex.ReferenceData.Mvc.Client.Binders;
-using AlneDex.ReferenceData.Mvc.Client.Controls.Calendar;
  using AlneDex.Directory.Mvc.Operations.Models;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
@@ -36,37 +17,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 
 using AlneDex.Directory.Mvc.Operations.Controllers.Generated;
 
-using Fenlalio.CommonLibrary.MvcLib.Grid.SocietyExtensions;
 
 ///using aliases///
-using Fenlalio.CommonLibrary.MvcLib.Modal;
-using Fenlalio.CommonLibrary.Web;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Results;
-using Fenlalio.CommonLibrary.MvcLib.Filtering;
-using Fenlalio.CommonLibrary.MvcLib.ITextRenderable;
-using Fenlalio.CommonLibrary.MvcLib.Tabs;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.JQuery;
-using Fenlalio.CommonLibrary.MvcLib.JQuery.Settings;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Binders.Request;
-using MVCViewCheckBox = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewCheckBox<System.Boolean>;
-using MVCViewCheckBoxList = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewCheckBoxList<System.Guid, System.Guid>;
-using MVCViewCheckBoxListItemElementBinderArguments = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewCheckBoxListItemElementBinderArguments<System.Guid, System.Guid>;
-using MVCViewDropDownList = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDropDownList<System.Guid, System.Guid>;
-using MVCViewDropDownListItemElementBinderArguments = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDropDownListItemElementBinderArguments<System.Guid, System.Guid>;
-using MVCViewListBox = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewListBox<System.Guid, System.Guid>;
-using MVCViewListBoxItemElementBinderArguments = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewListBoxItemElementBinderArguments<System.Guid, System.Guid>;
-using MVCViewRadioButtonList = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonList<System.Guid, System.Guid>;
-using MVCViewRadioButtonListItemElementBinderArguments = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonListItemElementBinderArguments<System.Guid, System.Guid>;
-using MVCViewRadioList = Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewRadioList<System.Guid, System.Guid>;
-using MVCViewRadioListItemElementBinderArguments = Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewRadioListItemElementBinderArguments<System.Guid, System.Guid>;
-using MVCViewComboList = Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewComboList<System.Guid, System.Guid>;
-using MVCViewComboListItemElementBinderArguments = Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewComboListItemElementBinderArguments<System.Guid, System.Guid>;
-using MVCViewComplexList = Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewComplexList<System.Guid, System.Guid>;
-using MVCViewList = Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewList<System.Guid, System.Guid>;
-using MVCViewListItemElementBinderArguments = Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewListItemElementBinderArguments<System.Guid, System.Guid>;
+using MVCViewCheckBox = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewCheckBox;
 
 namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated {
  public abstract partial class PublicOperationManagementBulkActionControllerGenerated : DirectoryManagementControllerBase<PublicOperationManagementBulkActionModel>
