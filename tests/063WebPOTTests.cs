@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.ServiceModel;
@@ -52,7 +53,7 @@ namespace AlneDex.Tests
         public void Root_RendersThePOTManagementScreen_WhosePagingAsksThePotServiceForTheRowsNotYetLoaded()
         {
             var service = new PotService();
-            using (var pot = new ServiceHost(service, new Uri("http://127.0.0.1:18767/pot")))
+            using (var pot = new ServiceHost(service, new Uri("http://127.0.0.1:8080/POT/PotService.svc")))
             using (StandInWebHost site = StandInWebHost.Start("063_AlneDexWebPOT"))
             {
                 pot.AddServiceEndpoint(typeof(IPotService), new BasicHttpBinding(), "");
@@ -69,6 +70,30 @@ namespace AlneDex.Tests
                 StringAssert.Contains("id=\"grdResults\"", grid.Content.ReadAsStringAsync().Result);
                 Assert.AreEqual(21, service.Asked.StartIdx);
                 Assert.AreEqual(40, service.Asked.EndIdx);
+            }
+        }
+
+        [Test]
+        public void PotService_StoresABTLog_ThatItsSearchAndDisplayFindAgain()
+        {
+            string uniqueId = Guid.NewGuid().ToString();
+            using (StandInWebHost site = StandInWebHost.Start("063_AlneDexWebPOT"))
+            using (var client = new PotServiceClient(new EndpointAddress(site.Url + "/POT/PotService.svc")))
+            {
+                var logs = new CustomListDataContract<BTLogDataContract> { new BTLogDataContract { UniqueId = uniqueId, EventType = "Test", DocumentIdentifier = uniqueId, Result = "Success" } };
+                Assert.IsTrue(client.PersistBTLogList(new PersistBTLogListRequestMessage(new RequestMessageInfo()) { BTLogs = logs }).Success);
+
+                string database = client.InitPOTManagementV2Model(new InitPOTManagementV2ModelRequestMessage(new RequestMessageInfo())).DatabaseSelected;
+                var search = new POTDatabaseSearchV2RequestMessage(new RequestMessageInfo())
+                {
+                    DatabaseName = database,
+                    SearchParameters = new POTSearchV2QueryParametersDataContract { DocUID = uniqueId, ResultType = BTResultDataContract.Success, StartIdx = 1, EndIdx = 20 }
+                };
+                POTSearchV2ForGridQueryResultSetDataContract found = client.POTDatabaseSearchV2(search).POTSearchResults.Items.Single();
+
+                Assert.AreEqual("Test", found.EventTypeName);
+                var display = new InitPOTDisplayModelRequestMessage { DatabaseName = database, Id = found.EventId, Info = new RequestMessageInfo() };
+                Assert.AreEqual(uniqueId, client.InitPOTDisplayModel(display).BTLog.UniqueId);
             }
         }
 

@@ -1,3 +1,4 @@
+using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.POT.Services.Contracts.Pot
@@ -7,6 +8,15 @@ namespace AlneDex.POT.Services.Contracts.Pot
     /// </summary>
     public class PotServiceClient : ServiceClientBase<IPotService>, IPotService
     {
+        public PotServiceClient()
+        {
+        }
+
+        public PotServiceClient(EndpointAddress address)
+            : base(address)
+        {
+        }
+
         public PersistBTLogListResponseMessage PersistBTLogList(PersistBTLogListRequestMessage request)
         {
             Channel.BeforeRequest("PersistBTLogList", request);

@@ -1,0 +1,184 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Linq;
+using AlneDex.POT.Services.Contracts.Pot;
+using Fenlalio.CommonLibrary.Data;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.Logging;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.POT.Services.Implementation.Pot
+{
+    /// <summary>
+    /// The POT service: stores the business transaction logs and the platform external items in the
+    /// POT database (the connection named by the POTDatabaseName setting) and searches the logs of
+    /// the database the screens name.
+    /// </summary>
+    public class PotService : ServiceImplementationBase, IPotService
+    {
+        private static string DatabaseName
+        {
+            get { return ConfigurationManager.AppSettings["POTDatabaseName"]; }
+        }
+
+        public PersistBTLogListResponseMessage PersistBTLogList(PersistBTLogListRequestMessage request)
+        {
+            return Execute(request, PersistBTLogListImplementation);
+        }
+
+        protected virtual PersistBTLogListResponseMessage PersistBTLogListImplementation(PersistBTLogListRequestMessage request)
+        {
+            var database = new ProcedureDatabase(DatabaseName);
+            foreach (BTLogDataContract log in request.BTLogs ?? new CustomListDataContract<BTLogDataContract>())
+            {
+                database.ExecuteNonQuery("BTLogInsert", new Dictionary<string, object>
+                {
+                    { "UniqueId", log.UniqueId }, { "EventType", log.EventType }, { "EventDescription", log.EventDescription },
+                    { "DocumentType", log.DocumentType }, { "DocumentIdentifier", log.DocumentIdentifier },
+                    { "ProcessCodeBuyerSide", log.ProcessCodeBuyerSide }, { "ProcessCodeSupplierSide", log.ProcessCodeSupplierSide },
+                    { "Result", log.Result }, { "FailureReason", log.FailureReason }, { "FrontEndAddress", log.FrontEndAddress },
+                    { "BackEndAddress", log.BackEndAddress }, { "RemoteHostAddress", log.RemoteHostAddress },
+                    { "ClientApplicationDateTime", log.ClientApplicationDateTime },
+                    { "CompanyCode", request.Info == null ? null : request.Info.CompanyCode }, { "UserCode", request.Info == null ? null : request.Info.UserCode }
+                });
+            }
+            return new PersistBTLogListResponseMessage { Success = true };
+        }
+
+        public PersistPETListResponseMessage PersistPETList(PersistPETListRequestMessage request)
+        {
+            return Execute(request, PersistPETListImplementation);
+        }
+
+        protected virtual PersistPETListResponseMessage PersistPETListImplementation(PersistPETListRequestMessage request)
+        {
+            var database = new ProcedureDatabase(DatabaseName);
+            foreach (var item in request.PETlist ?? new CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.PlatformExternalItemDataContract>())
+            {
+                database.ExecuteNonQuery("PlatformExternalItemInsert", new Dictionary<string, object>
+                {
+                    { "IntegrationName", item.IntegrationName }, { "OperationUniqueName", item.OperationUniqueName }, { "From", item.From },
+                    { "To", item.To }, { "InternalIdentifier", item.InternalIdentifier }, { "UserCode", item.UserCode },
+                    { "CompanyCode", item.CompanyCode }, { "InternalData", item.InternalData }, { "State", item.State.ToString() },
+                    { "ErrorMessage", item.ErrorMessage }
+                });
+            }
+            return new PersistPETListResponseMessage();
+        }
+
+        public InitPOTManagementV2ModelResponseMessage InitPOTManagementV2Model(InitPOTManagementV2ModelRequestMessage request)
+        {
+            return Execute(request, InitPOTManagementV2ModelImplementation);
+        }
+
+        protected virtual InitPOTManagementV2ModelResponseMessage InitPOTManagementV2ModelImplementation(InitPOTManagementV2ModelRequestMessage request)
+        {
+            var eventTypes = new ProcedureDatabase(DatabaseName).ExecuteList("BTLogGetEventTypes", null,
+                record => new KeyValuePairDataContract { Key = record["EventType"] as string, Value = record["EventType"] as string });
+            return new InitPOTManagementV2ModelResponseMessage
+            {
+                Databases = new CustomListDataContract<string>(new[] { DatabaseName }),
+                DatabaseSelected = DatabaseName,
+                ResultTypes = new CustomListDataContract<BTResultDataContract>(Enum.GetValues(typeof(BTResultDataContract)).Cast<BTResultDataContract>()),
+                EventTypes = new CustomListDataContract<KeyValuePairDataContract>(eventTypes)
+            };
+        }
+
+        public POTDatabaseSearchV2ResponseMessage POTDatabaseSearchV2(POTDatabaseSearchV2RequestMessage request)
+        {
+            return Execute(request, POTDatabaseSearchV2Implementation);
+        }
+
+        /// <summary>Rows StartIdx to EndIdx (1-based; all when not given) of the matching logs; HasMoreEntities when more match.</summary>
+        protected virtual POTDatabaseSearchV2ResponseMessage POTDatabaseSearchV2Implementation(POTDatabaseSearchV2RequestMessage request)
+        {
+            POTSearchV2QueryParametersDataContract p = request.SearchParameters;
+            long total = 0;
+            var rows = new ProcedureDatabase(request.DatabaseName).ExecuteList("BTLogSearch", new Dictionary<string, object>
+            {
+                { "EventType", Criterion(p.EventTypeCode) },
+                { "EventDateFrom", p.EventDateFrom == default(DateTime) ? (DateTime?)null : p.EventDateFrom },
+                { "EventDateTo", p.EventDateTo == default(DateTime) ? (DateTime?)null : p.EventDateTo },
+                { "ProcessCodeBuyerSide", Criterion(p.BuyerProcessCode) }, { "ProcessCodeSupplierSide", Criterion(p.SupplierProcessCode) },
+                { "DocumentIdentifier", Criterion(p.DocUID) }, { "DocumentType", Criterion(p.DocType) },
+                { "CompanyCode", Criterion(p.CompanyCode) }, { "UserCode", Criterion(p.UserCode) },
+                { "Result", p.ResultType == null ? null : p.ResultType.ToString() },
+                { "OrderAscending", p.OrderParam == POTSearchV2ForGridOrderParamDataContract.POas },
+                { "StartIdx", p.StartIdx ?? 1 }, { "EndIdx", p.EndIdx ?? int.MaxValue }
+            },
+            record =>
+            {
+                total = Convert.ToInt64(record["TotalRows"]);
+                return new POTSearchV2ForGridQueryResultSetDataContract
+                {
+                    EventId = Convert.ToInt64(record["Id"]),
+                    EventDate = record["EventDate"] as DateTime?,
+                    EventTypeName = record["EventType"] as string,
+                    BuyerProcessCode = record["ProcessCodeBuyerSide"] as string,
+                    SupplierProcessCode = record["ProcessCodeSupplierSide"] as string,
+                    DocUID = record["DocumentIdentifier"] as string,
+                    DocType = record["DocumentType"] as string,
+                    CompanyName = record["CompanyCode"] as string,
+                    UserName = record["UserCode"] as string,
+                    ResultType = ResultType(record["Result"] as string)
+                };
+            });
+            var results = new CustomListDataContract<POTSearchV2ForGridQueryResultSetDataContract>(rows);
+            results.HasMoreEntities = total > (p.EndIdx ?? int.MaxValue);
+            return new POTDatabaseSearchV2ResponseMessage { POTSearchResults = results };
+        }
+
+        public InitPOTDisplayModelResponseMessage InitPOTDisplayModel(InitPOTDisplayModelRequestMessage request)
+        {
+            return Execute(request, InitPOTDisplayModelImplementation);
+        }
+
+        /// <summary>The stored log of that id, and the codes of the company and user that handed it over.</summary>
+        protected virtual InitPOTDisplayModelResponseMessage InitPOTDisplayModelImplementation(InitPOTDisplayModelRequestMessage request)
+        {
+            var response = new InitPOTDisplayModelResponseMessage();
+            new ProcedureDatabase(request.DatabaseName).ExecuteList("BTLogGet", new Dictionary<string, object> { { "Id", request.Id } }, record =>
+            {
+                response.BTLog = new BTLogDataContract
+                {
+                    Id = Convert.ToInt64(record["Id"]),
+                    UniqueId = record["UniqueId"] as string,
+                    EventType = record["EventType"] as string,
+                    EventDescription = record["EventDescription"] as string,
+                    DocumentType = record["DocumentType"] as string,
+                    DocumentIdentifier = record["DocumentIdentifier"] as string,
+                    ProcessCodeBuyerSide = record["ProcessCodeBuyerSide"] as string,
+                    ProcessCodeSupplierSide = record["ProcessCodeSupplierSide"] as string,
+                    Result = record["Result"] as string,
+                    FailureReason = record["FailureReason"] as string,
+                    FrontEndAddress = record["FrontEndAddress"] as string,
+                    BackEndAddress = record["BackEndAddress"] as string,
+                    RemoteHostAddress = record["RemoteHostAddress"] as string,
+                    ClientApplicationDateTime = record["ClientApplicationDateTime"] as DateTime?
+                };
+                response.CompanyName = record["CompanyCode"] as string;
+                response.UserName = record["UserCode"] as string;
+                return response.BTLog;
+            });
+            return response;
+        }
+
+        public POTExportSearchV2ResponseMessage POTExportSearchV2(POTExportSearchV2RequestMessage request)
+        {
+            throw new NotImplementedException();
+        }
+
+        private static string Criterion(string value)
+        {
+            return string.IsNullOrEmpty(value) ? null : value;
+        }
+
+        private static BTResultDataContract? ResultType(string result)
+        {
+            BTResultDataContract value;
+            return Enum.TryParse(result, out value) ? value : (BTResultDataContract?)null;
+        }
+    }
+}
