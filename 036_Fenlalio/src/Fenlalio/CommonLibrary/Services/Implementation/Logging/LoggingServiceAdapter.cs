@@ -15,7 +15,20 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
             CustomListDataContract<BTLogDataContract> result = new CustomListDataContract<BTLogDataContract>();
             foreach (BTLog log in logs)
             {
-                result.Add(new BTLogDataContract { VersionNumber = log.VersionNumber });
+                result.Add(new BTLogDataContract
+                {
+                    VersionNumber = log.VersionNumber,
+                    UniqueId = log.TransactionUniqueId.ToString(),
+                    EventType = log.EventType,
+                    EventDescription = log.Description,
+                    DocumentType = log.DocumentType,
+                    DocumentIdentifier = log.DocumentIdentifier,
+                    ProcessCodeBuyerSide = log.ProcessCodeBuyerSide,
+                    ProcessCodeSupplierSide = log.ProcessCodeSupplierSide,
+                    Result = log.Result.ToString(),
+                    FailureReason = log.FailureReason,
+                    ClientApplicationDateTime = log.Date
+                });
             }
             result.HasMoreEntities = logs.HasMoreEntities;
             return result;
