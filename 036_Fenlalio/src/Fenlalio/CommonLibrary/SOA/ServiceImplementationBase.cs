@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
+using System.Transactions;
 
 namespace Fenlalio.CommonLibrary.SOA
 {
@@ -15,7 +16,12 @@ namespace Fenlalio.CommonLibrary.SOA
         {
             try
             {
-                return implementation(request);
+                // No ambient transaction flows into an operation: Mono's opening of a service host
+                // leaves one on its thread, in which the operation's database calls would never commit.
+                using (new TransactionScope(TransactionScopeOption.Suppress))
+                {
+                    return implementation(request);
+                }
             }
             catch (FaultException)
             {
@@ -36,7 +42,10 @@ namespace Fenlalio.CommonLibrary.SOA
         {
             try
             {
-                return implementation(request);
+                using (new TransactionScope(TransactionScopeOption.Suppress))
+                {
+                    return implementation(request);
+                }
             }
             catch (Exception ex)
             {
