@@ -1,5 +1,6 @@
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
     using System;
+    using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using System.Web;
     using System.Web.Mvc;
     using System.Web.UI;

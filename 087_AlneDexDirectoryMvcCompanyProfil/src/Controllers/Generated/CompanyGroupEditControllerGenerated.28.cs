@@ -1,6 +1,7 @@
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
 	using Fenlalio.CommonLibrary.Common;
+	using Fenlalio.CommonLibrary.MvcBase.Helpers;
 	using System;
 	using System.IO;
 	using System.Linq;

@@ -1,4 +1,5 @@
 using System;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using System.Text;
 using System.Linq;
 using System.ComponentModel.DataAnnotations;

@@ -1,6 +1,7 @@
 #region Using Directives
 
 using System;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;

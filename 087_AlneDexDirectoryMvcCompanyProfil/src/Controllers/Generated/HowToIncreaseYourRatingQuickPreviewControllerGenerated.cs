@@ -1,6 +1,7 @@
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 { 
     using System; 
+    using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using System.Collections.Generic; 
     using System.Linq; 
     using System.Web; 

@@ -1,6 +1,7 @@
 #pragma warning disable
 
 using System;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using System.Collections.Generic;
 using System.IO;
 using System.Web;

@@ -1,4 +1,5 @@
 using Fenlalio.CommonLibrary.MvcBase;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;

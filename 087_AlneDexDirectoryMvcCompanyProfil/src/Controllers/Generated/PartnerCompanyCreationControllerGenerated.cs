@@ -1,6 +1,7 @@
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
     using AlneDex.Directory.Mvc.CompanyProfiles.Views;
+    using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
     using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
 

@@ -1,6 +1,7 @@
 #region using block
 
 using System;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using System.Linq;
 using System.Text;
 using System.Web;

@@ -1,4 +1,5 @@
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using AlneDex.ManagementConsole.Services.Contracts;
 using System;
 using System.Text;

@@ -1,4 +1,5 @@
 using System;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using System.Configuration;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;

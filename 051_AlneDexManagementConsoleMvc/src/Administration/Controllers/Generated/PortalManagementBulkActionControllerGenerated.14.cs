@@ -1,4 +1,5 @@
 using AlneDex.Services.Community.Contracts.Administration;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using System;
 using System.Linq;
 using System.Linq.Expressions;

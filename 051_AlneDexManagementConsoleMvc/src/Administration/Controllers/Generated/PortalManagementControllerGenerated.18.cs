@@ -1,6 +1,7 @@
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 {
     using AlneDex.ManagementConsole.Mvc.Administration.Controllers;
+    using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using AlneDex.ManagementConsole.Mvc.Administration.Models;
     using System;
     using System.Collections.Generic;

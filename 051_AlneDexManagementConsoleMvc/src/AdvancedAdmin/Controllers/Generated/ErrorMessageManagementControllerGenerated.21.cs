@@ -1,4 +1,5 @@
 using System;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using System.Web;
 using System.Web.Mvc;
 using System.Configuration;

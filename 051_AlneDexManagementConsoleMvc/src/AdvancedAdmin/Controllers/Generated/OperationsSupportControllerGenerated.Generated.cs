@@ -1,4 +1,5 @@
 using System.Web.Mvc;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin;

@@ -1,5 +1,6 @@
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated {
     using System;
+    using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using System.Web;
     using System.Web.Routing;
     using System.Web.Mvc;

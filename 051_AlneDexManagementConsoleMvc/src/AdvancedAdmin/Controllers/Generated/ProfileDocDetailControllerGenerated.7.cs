@@ -3,6 +3,7 @@
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 {
     using System;
+    using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
     using AlneDex.ManagementConsole.Mvc;
     using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;

@@ -2,6 +2,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 {
     #region Generated Imports
     using System;
+    using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using System.Collections.Generic;
 
     using System.Web.Mvc;

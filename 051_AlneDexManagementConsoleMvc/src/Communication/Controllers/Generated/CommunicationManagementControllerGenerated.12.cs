@@ -3,6 +3,7 @@
 namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
 {
 	using System;
+	using Fenlalio.CommonLibrary.MvcBase.Helpers;
  	using System.ComponentModel.DataAnnotations;
 	using System.Linq;
 	using System.Text;

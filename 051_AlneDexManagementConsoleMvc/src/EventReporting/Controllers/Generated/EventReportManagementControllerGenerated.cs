@@ -1,6 +1,7 @@
 #region
 
 using System;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 
 using System.Collections.Generic;

@@ -1,4 +1,5 @@
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.SOA;
 using System;
 using System.Linq;

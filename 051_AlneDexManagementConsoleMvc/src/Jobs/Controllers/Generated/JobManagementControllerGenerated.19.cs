@@ -1,6 +1,7 @@
 namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 {
     using System;
+    using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;

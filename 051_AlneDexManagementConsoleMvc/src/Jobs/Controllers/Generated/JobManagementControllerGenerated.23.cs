@@ -1,4 +1,5 @@
 using AlneDex.ManagementConsole.Mvc.Jobs.Models;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using System;
 using System.Configuration;
 using System.Web.Mvc;

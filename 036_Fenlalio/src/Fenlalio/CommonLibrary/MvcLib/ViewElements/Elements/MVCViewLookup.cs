@@ -49,7 +49,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         protected override string TagName
         {
-            get { return "span"; }
+            get { return RenderAsDiv ? "div" : "span"; }
         }
 
         protected override void WriteAttributes(TextWriter writer)

@@ -1,4 +1,5 @@
 using System.Text;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
