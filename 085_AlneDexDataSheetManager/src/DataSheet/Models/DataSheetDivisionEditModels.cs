@@ -1,9 +1,7 @@
-using AlneDex.DataSheetManager.Marketplace;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
 
 
 namespace AlneDex.DataSheetManager.DataSheet.Models

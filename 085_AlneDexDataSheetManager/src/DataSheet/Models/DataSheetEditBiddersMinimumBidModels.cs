@@ -1,6 +1,3 @@
-using AlneDex.DataSheetManager.OfferMng.Models;
-using AlneDex.CommonBusiness.Marketplace.Models.DataSheet;
-using AlneDex.DataSheetManager.Marketplace;
 
 namespace AlneDex.DataSheetManager.DataSheet.Models
 {

@@ -2,9 +2,7 @@ using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
-using AlneDex.DataSheetManager.Marketplace;
 
 namespace AlneDex.DataSheetManager.DataSheet.Models
 {

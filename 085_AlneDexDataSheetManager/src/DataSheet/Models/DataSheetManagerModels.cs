@@ -1,9 +1,5 @@
-using AlneDex.DataSheetManager.Marketplace;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.StateVariables;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
-using AlneDex.Mvc.Marketplace.DataSheet.Models;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 
 namespace AlneDex.DataSheetManager.DataSheet.Models

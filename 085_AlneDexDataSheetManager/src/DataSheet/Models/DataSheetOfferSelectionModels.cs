@@ -1,5 +1,3 @@
-using AlneDex.DataSheetManager.OfferMng.Models;
-using AlneDex.DataSheetManager.Marketplace;
 
 namespace AlneDex.DataSheetManager.DataSheet.Models
 {

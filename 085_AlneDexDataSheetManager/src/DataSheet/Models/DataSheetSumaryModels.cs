@@ -1,11 +1,8 @@
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using System;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.StateVariables;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
-using AlneDex.DataSheetManager.Marketplace;
 
 namespace AlneDex.DataSheetManager.DataSheet.Models
 {

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.MvcLib.Model;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 namespace AlneDex.DataSheetManager.TenderingSupport.Models
