@@ -1,8 +1,5 @@
-using BLTemplate.Services.Contracts.RFQTemplateType;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.Mvc.Marketplace;
-using Fenlalio.CommonLibrary.MvcLib.Models.ActionProps;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.View;
 namespace AlneDex.DataSheetManager
 {
     /// <summary>
