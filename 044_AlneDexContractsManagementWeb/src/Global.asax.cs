@@ -1,30 +1,12 @@
 using System.Web.Mvc;
 using System.Web.Routing;
-using AlneDex.CommonBusiness.Mvc;
-using AlneDex.ContractsManagement.Mvc.Financial.Controllers;
-using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
-
-using AlneDex.DataSheetManager.DataSheet.Controllers;
 
 
-using AlneDex.Mvc.Common;
-using AlneDex.Mvc.Marketplace.Common.Controllers;
-using AlneDex.Mvc.Marketplace.Globalsearch.Controllers;
-using AlneDex.Mvc.Marketplace.SimpleQuestionnaire;
-using AlneDex.Mvc.Marketplace.SimpleQuestionnaire.Controllers;
+
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers;
 
-using Fenlalio.CommonLibrary.MvcBase.Archive.Controllers;
 
-using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Logging.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using Fenlalio.CommonLibrary.MvcLib.Utility;
-using AlneDex.CommonBusiness.Mvc.Referencedata.Controllers;
-using AlneDex.Mvc.Marketplace.Directory.Controllers;
-using AlneDex.Mvc.PlatformAlerts.Controllers;
 using System;
 
 namespace AlneDex.ContractsManagement.Web
@@ -68,7 +50,7 @@ namespace AlneDex.ContractsManagement.Web
                                                             "AlneDex.ContractsManagement.Mvc.Financial.Controllers" 
                                                                 ,"AlneDex.ContractsManagement.Mvc.Tendering.Controllers" 
 
-                ,"Vortal.CommonLibrary.MvcBase.Archive.Controllers"         ,"Vortal.CommonLibrary.MvcBase.Common.Controllers"         ,"Vortal.CommonLibrary.MvcBase.Documents.Controllers"         ,"AlneDex.CommonBusiness.Mvc.Referencedata.Controllers"         ,"AlneDex.DataSheetManager.DataSheet.Controllers" 
+                ,"Fenlalio.CommonLibrary.MvcBase.Archive.Controllers"         ,"Fenlalio.CommonLibrary.MvcBase.Common.Controllers"         ,"Fenlalio.CommonLibrary.MvcBase.Documents.Controllers"         ,"AlneDex.CommonBusiness.Mvc.Referencedata.Controllers"         ,"AlneDex.DataSheetManager.DataSheet.Controllers" 
 
                 ,"AlneDex.DataSheetManager.TenderingSupport.Controllers" 
                         ,"AlneDex.Mvc.Marketplace.Globalsearch.Controllers"       ,"AlneDex.Mvc.Marketplace.SimpleQuestionnaire.Controllers"    ,"AlneDex.CommonBusiness.Mvc.Categories.Controllers"};
@@ -181,7 +163,7 @@ namespace AlneDex.ContractsManagement.Web
                 "Businesscards1",
                 "Businesscards/{controller}/{action}/{objectid}",
                 new { controller = "Home", action = "Default", objectid = UrlParameter.Optional },
-                new string[] { "Vortal.CommonLibrary.MvcBase.Businesscards.Controllers" }
+                new string[] { "Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers" }
             );
             // Businesscards controllers are looked up only in their own namespace, not in the
             // shared list.
@@ -239,7 +221,7 @@ namespace AlneDex.ContractsManagement.Web
                 "Logging1",
                 "Logging/{controller}/{action}/{objectid}",
                 new { controller = "Home", action = "Default", objectid = UrlParameter.Optional },
-                new string[] { "Vortal.CommonLibrary.MvcBase.Logging.Controllers" }
+                new string[] { "Fenlalio.CommonLibrary.MvcBase.Logging.Controllers" }
             );
             // Logging is also limited to its own namespace.
             loggingRoute.DataTokens["area"] = "Logging";

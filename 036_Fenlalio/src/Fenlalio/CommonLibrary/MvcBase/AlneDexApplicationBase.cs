@@ -1,5 +1,6 @@
 using System;
 using System.Web;
+using System.Web.Mvc;
 using System.Web.Routing;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.STS;
@@ -65,6 +66,19 @@ namespace Fenlalio.CommonLibrary.MvcBase
         protected virtual void OnApplicationSessionStart(UserContext p_userContext)
         {
             UserContext.CurrentUserContext = p_userContext;
+        }
+
+        /// <summary>
+        /// Maps an area's route, {area}/{controller}/{action}/{objectid}, to the given default
+        /// controller (Home when none) and its Default action, its controllers sought in the given
+        /// namespace (in any when none).
+        /// </summary>
+        protected void RegisterArea(RouteCollection routes, string areaName, string defaultController, string controllersNamespace)
+        {
+            Route route = routes.MapRoute(areaName + "1", areaName + "/{controller}/{action}/{objectid}",
+                new { controller = defaultController ?? "Home", action = "Default", objectid = UrlParameter.Optional },
+                controllersNamespace == null ? null : new[] { controllersNamespace });
+            route.DataTokens["area"] = areaName;
         }
     }
 }

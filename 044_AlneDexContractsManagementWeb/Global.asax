@@ -1,0 +1,1 @@
+<%@ Application Inherits="AlneDex.ContractsManagement.Web.MvcApplication" Language="C#" %>
