@@ -23,7 +23,7 @@ namespace AlneDex.BLTemplate.Services.Host.Tests
         /// a single time. If the call throws, every test in the fixture fails, because none of them
         /// can run without this list.
         /// </summary>
-        [TestFixtureSetUp]
+        [OneTimeSetUp]
         public void Init()
         {
             // This empty list is replaced by the call's result below. It only matters if that call

@@ -62,5 +62,13 @@ namespace Fenlalio.CommonLibrary.SOA
         protected virtual void IntegrationTestInternal(IntegrationTestResultDataContractCollection col)
         {
         }
+
+        /// <summary>Checks the services this one depends on (IntegrationTestInternal), one result each.</summary>
+        public IntegrationTestResultDataContractCollection IntegrationTest()
+        {
+            var col = new IntegrationTestResultDataContractCollection();
+            IntegrationTestInternal(col);
+            return col;
+        }
     }
 }

@@ -1,0 +1,14 @@
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.References
+{
+    /// <summary>
+    /// Calls the references service of the marketplace at the configured endpoint.
+    /// </summary>
+    public class ReferencesServiceClient : ServiceClientBase<IReferencesService>, IReferencesService
+    {
+        public ReferencesServiceClient()
+        {
+        }
+    }
+}
