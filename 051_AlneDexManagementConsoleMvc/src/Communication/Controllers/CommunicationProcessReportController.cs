@@ -1,4 +1,5 @@
 using System.Linq;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using System.Web;
 using System.Web.Mvc;
 using System.Linq;

@@ -1,4 +1,5 @@
 using System.Web;
+using Fenlalio.CommonLibrary.AOP;
 using System.Web.Mvc;
 using AlneDex.PTExternalIntegration.Services.Contracts;
 using Fenlalio.CommonLibrary.Threading;
@@ -9,7 +10,7 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers
     /// <summary>
     /// Diagnostic controller that checks that the service chain behind the console responds.
     /// </summary>
-    public class TestController : Fenlalio.CommonLibrary.MvcLib.Controllers.VortalControllerBase
+    public class TestController : Fenlalio.CommonLibrary.MvcLib.Controllers.FenlalioControllerBase
     {
         /// <summary>
         /// The optional sleeps and goTo flags are passed on unchanged, so nulls reach the base Ping

@@ -1,6 +1,7 @@
 namespace AlneDex.ManagementConsole.Mvc.Communication.Models
 {
     using System;
+    using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using System.Collections.Generic;
     using System.Linq;
     using AlneDex.ManagementConsole.Services.Contracts.Communication;

@@ -1,4 +1,6 @@
 using System;
+using Fenlalio.CommonLibrary.MvcBase.Communications;
+using Fenlalio.CommonLibrary.MvcBase.Communications.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

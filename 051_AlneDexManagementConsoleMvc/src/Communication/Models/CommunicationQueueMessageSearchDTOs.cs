@@ -1,4 +1,5 @@
 using AlneDex.ManagementConsole.Services.Contracts.Communication;
+using Fenlalio.CommonLibrary.MvcBase.Communications.Models;
 using System;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Models;

@@ -2,7 +2,6 @@ using AlneDex.ManagementConsole.Mvc.Communication.Models.Generated;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Timers;
-using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;

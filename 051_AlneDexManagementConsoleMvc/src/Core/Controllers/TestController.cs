@@ -1,4 +1,5 @@
 using AlneDex.ManagementConsole.Services.Contracts.Core;
+using Fenlalio.CommonLibrary.AOP;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;

@@ -1,4 +1,8 @@
 using System.Collections.Generic;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
+using Fenlalio.CommonLibrary.MvcBase.Configuration.Models;
+using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
+using Fenlalio.CommonLibrary.MvcBase.Communications.Models;
 using System.Linq;
 
 using Fenlalio.CommonLibrary.MvcLib.Models;

@@ -1,4 +1,5 @@
 using System.Web;
+using Fenlalio.CommonLibrary.AOP;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Threading;

@@ -159,5 +159,16 @@ namespace Fenlalio.CommonLibrary.Common
             bool value;
             return bool.TryParse(ConfigurationManager.AppSettings[key], out value) && value;
         }
+    
+
+        /// <summary>appSetting "SimpleSearchMinCharacters": the fewest characters a free-text search takes; 0 (no check) when absent.</summary>
+        public static int SimpleSearchMinCharacters
+        {
+            get
+            {
+                int count;
+                return int.TryParse(ConfigurationManager.AppSettings["SimpleSearchMinCharacters"], out count) ? count : 0;
+            }
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using Fenlalio.CommonLibrary.MvcBase.Communications.Models;
 using System.Collections.Generic;
 using System.Web.Mvc;
 using AlneDex.ManagementConsole.Mvc.Communication.Models;

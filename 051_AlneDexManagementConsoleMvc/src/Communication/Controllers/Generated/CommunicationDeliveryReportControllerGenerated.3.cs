@@ -1,6 +1,7 @@
 #region generated
 #region Using Statements
 using System;
+using Fenlalio.CommonLibrary.Collections;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

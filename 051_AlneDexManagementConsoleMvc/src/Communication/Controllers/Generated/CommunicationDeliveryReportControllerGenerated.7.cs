@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Fenlalio.CommonLibrary.Collections;
 using System.Web.Mvc;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.MvcLib;

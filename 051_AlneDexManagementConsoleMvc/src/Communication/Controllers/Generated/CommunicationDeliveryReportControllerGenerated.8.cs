@@ -1,6 +1,7 @@
 namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
 {
     using System;
+    using Fenlalio.CommonLibrary.Collections;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;

@@ -3,6 +3,7 @@
 namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
 {
     using System;
+    using Fenlalio.CommonLibrary.Collections;
     using System.Collections.Generic;
     using System.Security.Principal;
     using System.Security.Claims;
@@ -23,11 +24,6 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.Services;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using global::ManagementConsoleLibrary.Services;
-    using global::AlneDex.PaymentGateway.Services.Contracts.CurrencyRates;
-    using global::AlneDex.ReferenceData.Mvc.Client.Controllers;
-    using global::AlneDex.Services.Marketplace.Contracts.AIConversationProvider;
-    using global::AlneDex.Services.Community.Contracts.MVCViews;
 
     using global::AlneDex.ManagementConsole.Mvc.Communication.Models;
 

@@ -1,4 +1,7 @@
 using System;
+using Fenlalio.CommonLibrary.Threading;
+using Fenlalio.CommonLibrary.MvcBase.Communications.Models;
+using Fenlalio.CommonLibrary.MvcBase.Configuration.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

@@ -323,6 +323,11 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
             // here; the currentInitAction argument is not used.
             return InboxItemsGoToPageInternal(startIdx, endIdx, pageNumber);
 		}
+
+		protected virtual ActionResult InboxItemsGoToPageInternal(int startIdx, int endIdx, int pageNumber)
+		{
+			return new EmptyResult();
+		}
 #endregion
 
 #region Action[InboxItemsOrderBy] methods
@@ -357,6 +362,11 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
 			}
             return OutboxItemsGoToPageInternal(startIdx, endIdx, pageNumber);
 		}
+
+		protected virtual ActionResult OutboxItemsGoToPageInternal(int startIdx, int endIdx, int pageNumber)
+		{
+			return new EmptyResult();
+		}
 #endregion
 
 #region Action[OutboxItemsOrderBy] methods
@@ -390,6 +400,11 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
 				InitializeModel();
 			}
             return QueueMessageItemsGoToPageInternal(startIdx, endIdx, pageNumber);
+		}
+
+		protected virtual ActionResult QueueMessageItemsGoToPageInternal(int startIdx, int endIdx, int pageNumber)
+		{
+			return new EmptyResult();
 		}
 #endregion
 

@@ -1,4 +1,6 @@
 using System;
+using Fenlalio.CommonLibrary.MvcBase.Configuration.Models;
+using Fenlalio.CommonLibrary.MvcBase.Communications.Models;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;

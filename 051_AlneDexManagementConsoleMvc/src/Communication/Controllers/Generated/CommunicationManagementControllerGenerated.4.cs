@@ -1,5 +1,7 @@
 using AlneDex.ManagementConsole.Mvc.Communication.Models;
+using Fenlalio.CommonLibrary.MvcBase.Communications.Models.Generated;
 using System.Web.Mvc;
+using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;

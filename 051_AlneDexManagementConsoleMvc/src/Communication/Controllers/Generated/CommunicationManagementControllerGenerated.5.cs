@@ -1,6 +1,7 @@
 namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
 { 
 	using System;
+	using Fenlalio.CommonLibrary.Collections;
 	using System.Collections.Generic;
 	
 	using AlneDex.ManagementConsole.Services.Contracts.Communication;
@@ -17,7 +18,6 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcBase.Communications.Models;
 	using Fenlalio.CommonLibrary.MvcBase.Common;
-	using AlneDex.ContractsManagement.Services.Contracts;
 	using AlneDex.Services.Community.Contracts;
 	using AlneDex.Services.Marketplace.Contracts;
 	using AlneDex.PaymentGateway.Services.Contracts;

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
 {

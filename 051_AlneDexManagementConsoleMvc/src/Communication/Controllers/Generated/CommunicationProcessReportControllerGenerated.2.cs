@@ -1,6 +1,8 @@
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcBase.Communications.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using System.Collections.Generic;
+using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 

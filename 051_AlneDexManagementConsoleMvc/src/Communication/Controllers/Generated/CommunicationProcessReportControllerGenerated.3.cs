@@ -1,6 +1,7 @@
 namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
 {
 	using System.Collections.Generic;
+	using Fenlalio.CommonLibrary.MvcBase.Communications.Models;
 	using System.Web;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Helpers;

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Fenlalio.CommonLibrary.Collections;
 using AlneDex.ManagementConsole.Mvc.Communication.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

@@ -1,5 +1,6 @@
 namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated {
     using System.Web;
+    using Fenlalio.CommonLibrary.MvcBase.Communications.Models.Generated;
     using System.Web.Security;
     using System.Xml.Xsl;
     using System.Security.Authentication;

@@ -1,6 +1,7 @@
 namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
 {
     using System;
+    using Fenlalio.CommonLibrary.MvcBase.Communications.Models.Generated;
     using System.Linq.Expressions;
     using System.Collections.Generic;
     using System.Web;

@@ -1,4 +1,5 @@
 using System;
+using Fenlalio.CommonLibrary.Collections;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;

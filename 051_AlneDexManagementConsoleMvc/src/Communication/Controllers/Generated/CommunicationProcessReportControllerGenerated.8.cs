@@ -1,4 +1,5 @@
 using System;
+using Fenlalio.CommonLibrary.MvcBase.Communications.Models.Generated;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
@@ -9,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.ReferenceData.Services.Contracts;
-using static Fenlalio.CommonLibrary.MvcLib.Helpers.SpaceFormattingHelper;
 using AlneDex.ManagementConsole.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Communications.Models;
 

@@ -1,6 +1,7 @@
 namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
 {
     using System.Collections.Generic;
+    using Fenlalio.CommonLibrary.Collections;
     using System.Linq;
     using System.Text;
     using System.Web;

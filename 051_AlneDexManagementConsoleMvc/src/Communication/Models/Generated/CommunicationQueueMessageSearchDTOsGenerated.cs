@@ -1,4 +1,5 @@
 using System;
+using Fenlalio.CommonLibrary.MvcBase.Communications.Models;
 using System.Collections;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;

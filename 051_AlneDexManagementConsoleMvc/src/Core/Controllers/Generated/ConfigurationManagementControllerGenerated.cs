@@ -2,6 +2,8 @@ namespace AlneDex.ManagementConsole.Mvc.Core.Controllers.Generated
 {
 	#region Namespace Using Directives
 	using System;
+using AlneDex.ReferenceData.Mvc.Client.Helpers;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 	using System.Linq;
 	using System.Text;
 	using System.Web;

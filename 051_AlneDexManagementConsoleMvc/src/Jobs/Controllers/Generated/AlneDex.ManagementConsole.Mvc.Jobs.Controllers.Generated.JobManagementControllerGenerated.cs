@@ -1,4 +1,8 @@
 using AlneDex.ManagementConsole.Mvc.Jobs.Models;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
+using Fenlalio.CommonLibrary.MvcBase.Configuration.Models;
+using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
 using System;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Common;

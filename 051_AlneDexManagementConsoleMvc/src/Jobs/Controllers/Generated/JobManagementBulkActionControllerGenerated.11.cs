@@ -1,4 +1,6 @@
 using System;
+using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models.Generated;
+using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
 
 using System.Collections.Generic;
 

@@ -9,7 +9,6 @@ using AlneDex.ManagementConsole.Mvc.Jobs.Models;
 using AlneDex.ManagementConsole.Services.Contracts;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;

@@ -1,4 +1,6 @@
 using AlneDex.ManagementConsole.Mvc.Jobs.Models;
+using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
+using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;

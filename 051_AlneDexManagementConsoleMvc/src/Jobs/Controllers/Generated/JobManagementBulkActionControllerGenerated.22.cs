@@ -1,6 +1,8 @@
 namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 {
 using System;
+using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
+using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models.Generated;
 using System.Text;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common.Helpers;

@@ -1,4 +1,5 @@
 using AlneDex.ManagementConsole.Mvc.Jobs.Models;
+using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using System;
 using System.Web;

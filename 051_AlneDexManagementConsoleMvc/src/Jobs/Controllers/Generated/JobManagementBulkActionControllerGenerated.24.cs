@@ -1,4 +1,5 @@
 using System.Web.Mvc;
+using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

@@ -1,6 +1,7 @@
 namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 {
     using System;
+    using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using System.Configuration;
     using System.Diagnostics.CodeAnalysis;

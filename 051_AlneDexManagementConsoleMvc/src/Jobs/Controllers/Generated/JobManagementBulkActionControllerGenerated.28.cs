@@ -1,6 +1,8 @@
 namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 {
     using System;
+    using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+    using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
     using System.Configuration;
     using System.Web.Mvc;
     using System.Web.UI;

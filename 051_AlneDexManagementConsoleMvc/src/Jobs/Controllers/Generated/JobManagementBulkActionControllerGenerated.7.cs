@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Attributes;

@@ -1,4 +1,5 @@
 using System.Web.Mvc;
+using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models.Generated;
 using Fenlalio.CommonLibrary;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;

@@ -1,4 +1,5 @@
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;

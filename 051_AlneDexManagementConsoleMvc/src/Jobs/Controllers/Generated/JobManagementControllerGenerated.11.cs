@@ -1,6 +1,7 @@
 namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 {
 	using AlneDex.ManagementConsole.Mvc.Jobs.Models;
+	using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
 	using System.Collections.Generic;
 	using System.Web;
 	using System.Web.Mvc;

@@ -1,4 +1,6 @@
 using System;
+using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
+using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models.Generated;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.ManagementConsole.Mvc.Jobs.Models;

@@ -1,4 +1,7 @@
 using System.Linq;
+using Fenlalio.ReferenceData.Mvc;
+using Fenlalio.CommonLibrary.MvcBase.Querybuilder;
+using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using System.Web;
 using System.Web.Mvc;
 using System.Collections.Concurrent;

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Fenlalio.CommonLibrary.MvcBase.Logging;
 using System.Dynamic;
 using System.Web;
 using System.Web.Mvc;

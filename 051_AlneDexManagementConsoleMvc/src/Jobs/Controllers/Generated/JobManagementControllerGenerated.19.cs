@@ -1,6 +1,9 @@
 namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 {
     using System;
+    using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
+    using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
+    using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models.Generated;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;

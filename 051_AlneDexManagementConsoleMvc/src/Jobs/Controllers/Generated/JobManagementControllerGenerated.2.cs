@@ -12,6 +12,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
     using ManagementConsoleLibrary.Controllers;
     using AlneDex.ManagementConsole.Mvc.Core;
     using System;
+    using Fenlalio.CommonLibrary.Collections;
     using System.Collections.Generic;
     
     

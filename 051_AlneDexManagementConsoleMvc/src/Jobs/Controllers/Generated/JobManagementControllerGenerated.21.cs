@@ -11,12 +11,10 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated {
     using System.Xml.XPath;
     
     #line 1 "Jobs\Controllers\JobManagementController.cs"
-    using AlneDex.Mvc.Marketplace.Controllers;
     
     #line default
     #line hidden
     using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring;
-    using AlneDex.ContractsManagement.Services.Contracts;
     
     #line 2 "Jobs\Controllers\JobManagementController.cs"
     using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
@@ -40,7 +38,6 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     
     #line 19 "Jobs\Controllers\JobManagementController.cs"
-    using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models.Grids;
     
     #line default
     #line hidden

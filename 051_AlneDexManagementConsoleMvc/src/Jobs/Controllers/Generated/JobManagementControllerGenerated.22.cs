@@ -1,4 +1,5 @@
 using System;
+using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
 
 namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 {

@@ -1,4 +1,8 @@
 using AlneDex.ManagementConsole.Mvc.Jobs.Models;
+using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
+using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models.Generated;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using System;
 using System.Configuration;

@@ -1,4 +1,5 @@
 using System;
+using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

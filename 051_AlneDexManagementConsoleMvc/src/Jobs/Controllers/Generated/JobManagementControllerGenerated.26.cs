@@ -4,6 +4,10 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 {
 	using global::System;
 	using System.Configuration;
+	using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+	using Fenlalio.CommonLibrary.MvcBase.Configuration.Models;
+	using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
+	using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring;

@@ -1,6 +1,8 @@
 namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 {
     using AlneDex.ManagementConsole.Mvc.Jobs.Models;
+    using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
+    using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
     using System.Collections.Generic;
     using System.Configuration;
     using System.Web;

@@ -1,4 +1,8 @@
 using System;
+using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
+using Fenlalio.CommonLibrary.MvcBase.Configuration.Models;
+using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

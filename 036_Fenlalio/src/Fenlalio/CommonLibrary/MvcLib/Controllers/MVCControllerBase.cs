@@ -300,5 +300,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
                 ViewData.Model = model;
             return new ViewResult { ViewName = viewName, MasterName = masterName, ViewData = ViewData, TempData = TempData, View = new MVCElementTreeView() };
         }
+    
+
+        /// <summary>Called with the page's perspective folders once they are built.</summary>
+        protected virtual void OnPageToolBarInitialize(Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewFolderWidget toolBar)
+        {
+        }
     }
 }

@@ -10,6 +10,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
         public object Value { get; set; }
 
+        /// <summary>The value is written as it is, not as a quoted string.</summary>
+        public bool AvoidEncode { get; set; }
+
         /// <summary>The argument as a client script expression.</summary>
         public string ToScript()
         {
@@ -18,7 +21,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
                 return argumentValue.ToScript();
             var wrapper = Value as Expressions.IValueWrapper;
             object value = wrapper != null ? (wrapper.HasValue ? wrapper.Value : null) : Value;
-            return MVCViewArgumentValue.Quote(value == null ? string.Empty : value.ToString());
+            string text = value == null ? string.Empty : value.ToString();
+            return AvoidEncode ? text : MVCViewArgumentValue.Quote(text);
         }
     }
 }

@@ -4,13 +4,26 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 {
     public class MVCViewLiteralArgumentValue : MVCViewArgumentValue
     {
+        public MVCViewLiteralArgumentValue()
+        {
+        }
+
+        public MVCViewLiteralArgumentValue(object value)
+        {
+            Value = value;
+        }
+
         public object Value { get; set; }
+
+        /// <summary>The value is a script expression, written without quotes.</summary>
+        public bool AvoidCommas { get; set; }
 
         public override string ToScript()
         {
             var wrapper = Value as IValueWrapper;
             object value = wrapper != null ? (wrapper.HasValue ? wrapper.Value : null) : Value;
-            return Quote(value == null ? string.Empty : value.ToString());
+            string text = value == null ? string.Empty : value.ToString();
+            return AvoidCommas ? text : Quote(text);
         }
     }
 }

@@ -28,6 +28,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
 
         public string DefaultSelectedFolderName { get; set; }
 
+        /// <summary>The links of the box, in the order they show.</summary>
+        public List<MVCViewElement> Fields { get; } = new List<MVCViewElement>();
+
         /// <summary>Adds the link of a folder; removable says whether the user may delete it.</summary>
         public void AddFolderLink(string name, string folderCode, bool removable)
         {
@@ -44,6 +47,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
             if (Title != null && Title.HasValue)
                 writer.Write("<h3>" + HttpUtility.HtmlEncode(Title.Value) + "</h3>");
             RenderAll(writer, ChildElements);
+            RenderAll(writer, Fields);
             RenderAll(writer, folderLinks);
         }
     }

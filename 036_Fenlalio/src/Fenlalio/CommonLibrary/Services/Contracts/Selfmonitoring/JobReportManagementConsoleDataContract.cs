@@ -11,5 +11,18 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring
     {
         [DataMember]
         public long Id { get; set; }
+    
+
+        [DataMember]
+        public string JobName { get; set; }
+
+        [DataMember]
+        public string LastLogMessage { get; set; }
+
+        [DataMember]
+        public DateTime? LastLogDateTime { get; set; }
+
+        [DataMember]
+        public JobEventDataContract? LastLogEvent { get; set; }
     }
 }

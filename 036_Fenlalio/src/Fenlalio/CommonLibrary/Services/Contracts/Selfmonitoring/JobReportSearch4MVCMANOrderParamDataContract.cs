@@ -7,6 +7,12 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring
     public enum JobReportSearch4MVCMANOrderParamDataContract
     {
         [EnumMember]
-        Name_asc
+        Name_asc,
+
+        [EnumMember]
+        CREATED_ON_DESC,
+
+        [EnumMember]
+        LastModifiedOrWaitingTime
     }
 }

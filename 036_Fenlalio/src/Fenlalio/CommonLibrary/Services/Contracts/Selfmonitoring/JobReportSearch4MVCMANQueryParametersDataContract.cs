@@ -16,5 +16,36 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring
 
         [DataMember]
         public JobReportSearch4MVCMANOrderParamDataContract? OrderParam { get; set; }
+    
+
+        [DataMember]
+        public string AllWords2Search { get; set; }
+
+        [DataMember]
+        public string JobName { get; set; }
+
+        [DataMember]
+        public string HostName { get; set; }
+
+        [DataMember]
+        public string LastLogMessage { get; set; }
+
+        [DataMember]
+        public DateTime? LastLogMessageDateFrom { get; set; }
+
+        [DataMember]
+        public DateTime? LastLogMessageDateTo { get; set; }
+
+        [DataMember]
+        public JobEventDataContract? LogEventStatus { get; set; }
+
+        [DataMember]
+        public JobEventDataContract? LogEventStatusRunningStart { get; set; }
+
+        [DataMember]
+        public JobEventDataContract? LogEventStatusRunningKeepAlive { get; set; }
+
+        [DataMember]
+        public JobEventDataContract? LogEventStatusRunningResume { get; set; }
     }
 }

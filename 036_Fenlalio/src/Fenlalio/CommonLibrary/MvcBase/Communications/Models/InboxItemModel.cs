@@ -1,0 +1,58 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
+{
+    [Serializable]
+    public class InboxItemModel : MVCModelBase
+    {
+        public InboxItemModel()
+        {
+            Id = new Int64ValueNode();
+            AddChildNode(Id);
+            Timestamp = new DateTimeValueNode();
+            AddChildNode(Timestamp);
+            CompanyCode = new StringValueNode();
+            AddChildNode(CompanyCode);
+            ContentClassName = new StringValueNode();
+            AddChildNode(ContentClassName);
+            ContentData = new StringValueNode();
+            AddChildNode(ContentData);
+            ContentType = new StringValueNode();
+            AddChildNode(ContentType);
+            AcknowledgeType = new AcknowledgeTypeValueNode();
+            AddChildNode(AcknowledgeType);
+            Sender = new CommunicationAddressModelValueNode();
+            AddChildNode(Sender);
+            Recipients = new CommunicationAddressModelValueNodeCollectionValueNode();
+            AddChildNode(Recipients);
+            RetryCounter = new Int32ValueNode();
+            AddChildNode(RetryCounter);
+            State = new InboxStateValueNode();
+            AddChildNode(State);
+        }
+
+        public virtual Int64ValueNode Id { get; protected set; }
+
+        public virtual DateTimeValueNode Timestamp { get; protected set; }
+
+        public virtual StringValueNode CompanyCode { get; protected set; }
+
+        public virtual StringValueNode ContentClassName { get; protected set; }
+
+        public virtual StringValueNode ContentData { get; protected set; }
+
+        public virtual StringValueNode ContentType { get; protected set; }
+
+        public virtual AcknowledgeTypeValueNode AcknowledgeType { get; protected set; }
+
+        public virtual CommunicationAddressModelValueNode Sender { get; protected set; }
+
+        public virtual CommunicationAddressModelValueNodeCollectionValueNode Recipients { get; protected set; }
+
+        public virtual Int32ValueNode RetryCounter { get; protected set; }
+
+        public virtual InboxStateValueNode State { get; protected set; }
+    }
+}

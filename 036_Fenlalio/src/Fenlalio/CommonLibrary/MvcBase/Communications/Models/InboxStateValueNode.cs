@@ -1,0 +1,18 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.Services.Contracts.Communications;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
+{
+    [Serializable]
+    public class InboxStateValueNode : EnumValueNodeBase<InboxStateDataContract>
+    {
+        public InboxStateValueNode()
+        {
+        }
+
+        public InboxStateValueNode(InboxStateDataContract value) : base(value)
+        {
+        }
+    }
+}

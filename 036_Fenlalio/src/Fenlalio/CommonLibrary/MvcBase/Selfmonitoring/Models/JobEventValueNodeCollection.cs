@@ -1,0 +1,11 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models
+{
+    [Serializable]
+    public class JobEventValueNodeCollection : PrimitiveValueNodeCollectionBase<JobEventValueNode, JobEventDataContract?>
+    {
+    }
+}
