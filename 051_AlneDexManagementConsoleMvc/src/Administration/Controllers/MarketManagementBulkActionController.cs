@@ -1,4 +1,5 @@
 using System.Web.Mvc;
+using AlneDex.Mvc.Community.Administration.Models;
 using AlneDex.Services.Community.Contracts.Administration;
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

@@ -1,4 +1,6 @@
 using System;
+using AlneDex.Mvc.Community.Administration.Models;
+using Fenlalio.ReferenceData.Mvc;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;

@@ -1,4 +1,5 @@
 using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.Threading;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.SOA;

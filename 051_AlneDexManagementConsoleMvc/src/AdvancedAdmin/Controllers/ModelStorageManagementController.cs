@@ -1,4 +1,5 @@
 using System;
+using AlneDex.Mvc.Community.Administration.Models;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;

@@ -1,5 +1,9 @@
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers {
     using System.Web;
+    using Fenlalio.CommonLibrary.MvcBase.Common;
+    using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+    using Fenlalio.CommonLibrary.MvcBase.Helpers;
+	using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using System.Web.Routing;
     using System.Web.Mvc;
     using System.Diagnostics.CodeAnalysis;

@@ -1,4 +1,5 @@
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated;
+using Fenlalio.CommonLibrary.MvcBase.Configuration.Models;
 using System;
 using System.Linq;
 using System.Web.Mvc;

@@ -1,6 +1,7 @@
 #region Using Directives
 
 using System.Web.Mvc;
+using Fenlalio.CommonLibrary.AOP;
 using AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Threading;

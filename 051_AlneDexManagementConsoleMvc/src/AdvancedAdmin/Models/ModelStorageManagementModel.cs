@@ -1,4 +1,6 @@
 using System;
+using AlneDex.Mvc.Community;
+using AlneDex.Mvc.Community.Administration.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.Generated;

@@ -1,4 +1,6 @@
 using System;
+using AlneDex.Mvc.Community;
+using Fenlalio.CommonLibrary.MvcBase.Configuration.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.Generated;

@@ -1,4 +1,5 @@
 using System;
+using AlneDex.Mvc.Community.Users.Models;
 using System.Collections.Generic;
 using System.Web.Mvc;
 using AlneDex.ManagementConsole.Mvc.Administration.Controllers;

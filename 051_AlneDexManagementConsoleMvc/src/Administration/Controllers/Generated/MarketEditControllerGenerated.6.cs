@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using AlneDex.Mvc.Community.Administration.Models;
 using System.Web;
 using System.Web.Mvc;
 

@@ -1,4 +1,7 @@
 using System.Linq;
+using AlneDex.Mvc.Community;
+using AlneDex.Mvc.Community.Administration;
+using AlneDex.ReferenceData.Mvc.Client;
 using System.Web;
 using System.Web.Mvc;
 using System.Text;

@@ -1,6 +1,9 @@
 #region using block
 
 using System;
+using AlneDex.Mvc.Community;
+using AlneDex.Mvc.Community.Administration.Models;
+using AlneDex.Mvc.Community.Users.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using System.Linq;
 using System.Text;

@@ -1,4 +1,5 @@
 using System;
+using AlneDex.Mvc.Community.Administration.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using System.Configuration;
 using System.Web.Mvc;

@@ -1,6 +1,9 @@
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 {
     using AlneDex.ManagementConsole.Mvc.Administration.Models;
+    using AlneDex.Mvc.Community.Administration.Models;
+    using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+    using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
     using System;
     using AlneDex.ManagementConsole.Services.Contracts.Administration;
     using System.ServiceModel;

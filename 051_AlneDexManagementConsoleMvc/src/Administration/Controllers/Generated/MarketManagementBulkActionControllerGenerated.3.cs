@@ -1,4 +1,6 @@
 using System;
+using AlneDex.Mvc.Community;
+using AlneDex.ReferenceData.Mvc.Client;
 using System.Collections.Generic;
 using System.Web.Mvc;
 using System.Web.SessionState;

@@ -1,4 +1,7 @@
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using AlneDex.ReferenceData.Mvc.Client;
+using AlneDex.Mvc.Community;
+using AlneDex.Mvc.Community.Administration.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;

@@ -1,4 +1,5 @@
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
+using ManagementConsoleLibrary.Controllers;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

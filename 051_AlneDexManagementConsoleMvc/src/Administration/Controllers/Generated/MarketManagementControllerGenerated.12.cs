@@ -1,4 +1,6 @@
 using System;
+using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
+using AlneDex.Mvc.Community.Administration.Models;
 using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using System.Web.Mvc;
 using System.Web.Security;
 using System.Web.UI.WebControls;

@@ -1,4 +1,11 @@
 using System;
+using Fenlalio.CommonLibrary.MvcBase.Common;
+using Fenlalio.ReferenceData.Mvc;
+using AlneDex.ReferenceData.Mvc.Client;
+using Fenlalio.CommonLibrary.MvcBase.Querybuilder;
+using AlneDex.Mvc.Community.Administration.Models;
+using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Linq.Expressions;

@@ -1,4 +1,7 @@
 using System;
+using AlneDex.Mvc.Community.Administration.Models;
+using AlneDex.Mvc.Community.Administration;
+using AlneDex.Mvc.Community;
 using System.Collections.Generic;
 using System.Web.Mvc;
 using AlneDex.ManagementConsole.Mvc.Administration.Models;

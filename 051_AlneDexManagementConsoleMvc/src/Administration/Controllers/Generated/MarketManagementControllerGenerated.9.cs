@@ -1,4 +1,5 @@
 using System;
+using AlneDex.Mvc.Community.Administration.Models;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;

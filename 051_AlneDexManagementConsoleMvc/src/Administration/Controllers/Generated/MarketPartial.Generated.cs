@@ -1,6 +1,7 @@
 #region using
 
 using System;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using System.Configuration;
 using System.Web.Mvc;
 using AlneDex.ManagementConsole.Mvc.Administration.Models;

@@ -1,6 +1,8 @@
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 {
     using System.Collections.Generic;
+    using AlneDex.Mvc.Community.Administration.Models;
+    using Fenlalio.ReferenceData.Mvc;
     using System.Web;
     using System.Web.Mvc;
     using System.Linq.Expressions;

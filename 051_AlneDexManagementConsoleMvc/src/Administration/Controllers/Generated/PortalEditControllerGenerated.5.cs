@@ -1,4 +1,6 @@
 using AlneDex.ManagementConsole.Mvc.Administration.Controllers;
+using AlneDex.Mvc.Community.Administration;
+using AlneDex.Mvc.Community.Administration.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

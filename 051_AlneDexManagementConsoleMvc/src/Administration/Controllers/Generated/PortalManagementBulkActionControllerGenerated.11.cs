@@ -1,6 +1,7 @@
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 {
 	using System;
+	using Fenlalio.CommonLibrary.MvcBase.Helpers;
 	using System.Collections.Generic;
 	using System.Web;
 	using Fenlalio.CommonLibrary.Helpers;

@@ -1,4 +1,5 @@
 using AlneDex.Services.Community.Contracts.Administration;
+using AlneDex.Mvc.Community.Administration.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using System;
 using System.Linq;

@@ -1,4 +1,5 @@
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
+using ManagementConsoleLibrary.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using AlneDex.Services.Community.Contracts.Administration;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;

@@ -1,4 +1,12 @@
 using System;
+using AlneDex.Mvc.Community.Administration.Models;
+using AlneDex.ReferenceData.Mvc.Client;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
+using Fenlalio.ReferenceData.Mvc;
+	using AlneDex.Mvc.Community.Administration.Models;
+	using AlneDex.ReferenceData.Mvc.Client;
+	using Fenlalio.CommonLibrary.MvcBase.Helpers;
+	using Fenlalio.ReferenceData.Mvc;
 using System.Web;
 using System.Configuration;
 using AlneDex.Services.Community.Contracts.Administration;

@@ -1,6 +1,8 @@
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 {
 	using System;
+	using Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
+	using AlneDex.Mvc.Community.Administration.Models;
 	using System.Collections.Generic;
 	using System.Web.Mvc;		
 	using Fenlalio.CommonLibrary.Collections;

@@ -1,4 +1,7 @@
 using System.Configuration;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
+using AlneDex.Mvc.Community.Administration.Models;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;

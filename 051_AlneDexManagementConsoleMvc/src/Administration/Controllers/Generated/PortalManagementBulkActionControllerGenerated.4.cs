@@ -1,6 +1,7 @@
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 {
     using AlneDex.ManagementConsole.Mvc.Administration.Models;
+    using AlneDex.Mvc.Community.Administration.Models;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;

@@ -1,4 +1,5 @@
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
+using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;

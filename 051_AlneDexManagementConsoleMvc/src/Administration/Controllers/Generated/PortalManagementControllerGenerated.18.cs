@@ -1,6 +1,8 @@
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 {
     using AlneDex.ManagementConsole.Mvc.Administration.Controllers;
+    using AlneDex.Mvc.Community.Administration.Models;
+    using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using AlneDex.ManagementConsole.Mvc.Administration.Models;
     using System;

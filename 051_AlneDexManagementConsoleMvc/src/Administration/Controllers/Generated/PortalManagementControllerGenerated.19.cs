@@ -1,4 +1,6 @@
 using System;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+using AlneDex.Mvc.Community.Administration.Models;
 using System.Web;
 using System.Web.Mvc;
 using System.Collections.Generic;

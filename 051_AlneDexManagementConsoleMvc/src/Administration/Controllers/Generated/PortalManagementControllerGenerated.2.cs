@@ -5,6 +5,9 @@
 //
 
 using System.Collections.Generic;
+using Fenlalio.CommonLibrary.MvcBase.Common;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;

@@ -1,4 +1,12 @@
 using System;
+using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+using Fenlalio.CommonLibrary.MvcBase.Querybuilder;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
+using Fenlalio.CommonLibrary.MvcBase.Common;
+using AlneDex.Mvc.Community.Administration.Models;
+using Fenlalio.ReferenceData.Mvc;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Security.Cryptography.X509Certificates;

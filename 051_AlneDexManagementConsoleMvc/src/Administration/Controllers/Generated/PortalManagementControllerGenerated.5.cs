@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using ManagementConsoleLibrary.Controllers;
+using AlneDex.Mvc.Community.Administration.Models;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;

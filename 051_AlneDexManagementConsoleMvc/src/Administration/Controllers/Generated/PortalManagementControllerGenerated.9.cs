@@ -1,4 +1,7 @@
 using System;
+using Fenlalio.ReferenceData.Mvc;
+using AlneDex.Mvc.Community;
+using AlneDex.Mvc.Community.Administration.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

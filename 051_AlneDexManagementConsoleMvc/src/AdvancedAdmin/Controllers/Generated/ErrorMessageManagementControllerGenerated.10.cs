@@ -1,6 +1,7 @@
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 {
     using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
+    using AlneDex.Mvc.Community.Common.Models;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;

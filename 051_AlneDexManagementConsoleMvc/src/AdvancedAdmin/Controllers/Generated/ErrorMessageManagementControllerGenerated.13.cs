@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using AlneDex.Mvc.Community.Common.Models;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;

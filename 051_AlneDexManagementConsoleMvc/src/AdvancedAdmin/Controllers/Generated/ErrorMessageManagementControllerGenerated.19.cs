@@ -1,4 +1,7 @@
 using System;
+using Fenlalio.CommonLibrary.MvcBase.Configuration;
+using AlneDex.Mvc.Community.Common.Models;
+using ManagementConsoleLibrary.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using System.Collections.Generic;
 using System.Web.Mvc;

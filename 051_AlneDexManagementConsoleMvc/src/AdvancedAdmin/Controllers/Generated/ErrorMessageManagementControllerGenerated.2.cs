@@ -3,6 +3,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
     // Do not change this source
     
     using System;
+    using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using System.Collections.Generic;
     using System.Web;
     using System.Web.Mvc;

@@ -2,6 +2,7 @@
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 {
 	using System;
+	using AlneDex.Mvc.Community.Common.Models;
 	using System.Web.Mvc;
 	using System.Xml.Serialization;
 	using Fenlalio.CommonLibrary.Common;

@@ -1,4 +1,5 @@
 using System;
+	using AlneDex.Mvc.Community.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using System.Web;
 using System.Web.Mvc;

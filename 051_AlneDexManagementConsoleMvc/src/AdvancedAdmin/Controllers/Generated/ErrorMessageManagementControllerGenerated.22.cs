@@ -1,4 +1,6 @@
 using System.Collections;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 using System.Collections.Generic;
 using System.Security.Principal;
 using System.Web;

@@ -1,4 +1,10 @@
 using System;
+using Fenlalio.CommonLibrary.MvcBase.Common;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
+using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
+using AlneDex.Mvc.Community.Common.Models;
+using AlneDex.Mvc.Community.Common.Models.Generated;
 using System.Configuration;
 using System.Linq;
 using System.Web;

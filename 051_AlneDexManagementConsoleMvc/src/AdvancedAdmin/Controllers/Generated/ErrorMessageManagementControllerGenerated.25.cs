@@ -1,6 +1,11 @@
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 {
     using AlneDex.Services.Community.Contracts.Common;
+    using AlneDex.Mvc.Community.Common.Models;
+    using Fenlalio.CommonLibrary.MvcBase.Common;
+    using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+    using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
+    using Fenlalio.CommonLibrary.MvcBase.Querybuilder;
     using AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin;
     using AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin.Generated;
     using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;

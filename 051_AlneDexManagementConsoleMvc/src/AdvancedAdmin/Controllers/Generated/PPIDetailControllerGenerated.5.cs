@@ -1,4 +1,6 @@
 using System;
+using AlneDex.Mvc.Community;
+using AlneDex.Mvc.Marketplace;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

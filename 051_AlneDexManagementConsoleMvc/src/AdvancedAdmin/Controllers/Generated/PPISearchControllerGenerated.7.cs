@@ -1,5 +1,9 @@
 #region using
 using System;
+using Fenlalio.ReferenceData.Mvc;
+using AlneDex.Mvc.Community;
+using AlneDex.Mvc.Marketplace;
+using AlneDex.ReferenceData.Mvc.Client;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Caching;

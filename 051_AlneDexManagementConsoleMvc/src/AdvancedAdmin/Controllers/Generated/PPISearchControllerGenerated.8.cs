@@ -1,5 +1,7 @@
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated {
     using System;
+    using Fenlalio.CommonLibrary.MvcBase.Common;
+    using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using System.Web;
     using System.Web.Routing;

@@ -1,4 +1,6 @@
 using System;
+using Fenlalio.ReferenceData.Mvc;
+using AlneDex.ReferenceData.Mvc.Client;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.UI;

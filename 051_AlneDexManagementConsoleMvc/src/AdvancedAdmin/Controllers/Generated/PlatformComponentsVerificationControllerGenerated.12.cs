@@ -1,4 +1,5 @@
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers;
+using Fenlalio.CommonLibrary.MvcBase.Configuration.Models;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;

@@ -1,6 +1,8 @@
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 {
     using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
+    using Fenlalio.CommonLibrary.MvcBase.Configuration.Models;
+    using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Common;

@@ -1,4 +1,5 @@
 using System;
+using AlneDex.ReferenceData.Mvc;
 using System.Web.Mvc;
 using System.Web.UI;
 using System.Collections.Generic;

@@ -7,6 +7,7 @@
 // </auto-generated>
 //------------------------------------------------------------------------------
 using System;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using System.Collections.Generic;
 using System.Xml.XPath;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
