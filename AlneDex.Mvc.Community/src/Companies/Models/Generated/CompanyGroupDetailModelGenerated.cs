@@ -1,10 +1,27 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 namespace AlneDex.Mvc.Community.Companies.Models.Generated
 {
     [Serializable]
     public abstract class CompanyGroupDetailModelGenerated : MVCModelBase
     {
+        protected CompanyGroupDetailModelGenerated()
+        {
+            AddChildNode(ExtraInfo = new StringValueNode());
+            AddChildNode(Justification = new StringValueNode());
+            AddChildNode(NewValue = new StringValueNode());
+            AddChildNode(OldValue = new StringValueNode());
+            AddChildNode(RegistrationDateTime = new DateTimeValueNode());
+            AddChildNode(ResponsibleUser = new StringValueNode());
+        }
+
+        public virtual StringValueNode ExtraInfo { get; protected set; }
+        public virtual StringValueNode Justification { get; protected set; }
+        public virtual StringValueNode NewValue { get; protected set; }
+        public virtual StringValueNode OldValue { get; protected set; }
+        public virtual DateTimeValueNode RegistrationDateTime { get; protected set; }
+        public virtual StringValueNode ResponsibleUser { get; protected set; }
     }
 }

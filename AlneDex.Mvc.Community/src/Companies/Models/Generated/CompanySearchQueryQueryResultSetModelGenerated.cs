@@ -1,10 +1,19 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 namespace AlneDex.Mvc.Community.Companies.Models.Generated
 {
     [Serializable]
     public abstract class CompanySearchQueryQueryResultSetModelGenerated : MVCModelBase
     {
+        protected CompanySearchQueryQueryResultSetModelGenerated()
+        {
+            AddChildNode(CompanyId = new Int64ValueNode());
+            AddChildNode(VAT = new StringValueNode());
+        }
+
+        public virtual Int64ValueNode CompanyId { get; protected set; }
+        public virtual StringValueNode VAT { get; protected set; }
     }
 }

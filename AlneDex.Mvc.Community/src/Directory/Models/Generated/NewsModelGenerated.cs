@@ -1,10 +1,32 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
+using AlneDex.Mvc.Community.Directory.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 namespace AlneDex.Mvc.Community.Directory.Models.Generated
 {
     [Serializable]
     public abstract class NewsModelGenerated : MVCModelBase
     {
+        protected NewsModelGenerated()
+        {
+            AddChildNode(AttachedFileKey = new StringValueNode());
+            AddChildNode(AttachedFileName = new StringValueNode());
+            AddChildNode(Content = new StringValueNode());
+            AddChildNode(Id = new Int64ValueNode());
+            AddChildNode(ProfileId = new Int64ValueNode());
+            AddChildNode(PublishDate = new DateTimeValueNode());
+            AddChildNode(Title = new StringValueNode());
+            AddChildNode(Type = new CompanyNewsTypeValueNode());
+        }
+
+        public virtual StringValueNode AttachedFileKey { get; protected set; }
+        public virtual StringValueNode AttachedFileName { get; protected set; }
+        public virtual StringValueNode Content { get; protected set; }
+        public virtual Int64ValueNode Id { get; protected set; }
+        public virtual Int64ValueNode ProfileId { get; protected set; }
+        public virtual DateTimeValueNode PublishDate { get; protected set; }
+        public virtual StringValueNode Title { get; protected set; }
+        public virtual CompanyNewsTypeValueNode Type { get; protected set; }
     }
 }

@@ -300,5 +300,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
                 ViewData.Model = model;
             return new ViewResult { ViewName = viewName, MasterName = masterName, ViewData = ViewData, TempData = TempData, View = new MVCElementTreeView() };
         }
+
+        /// <summary>The URL of a file of the application's Content folder (images, scripts).</summary>
+        public string GenerateContentUrl(string path)
+        {
+            string contentPath = "~/Content/" + path.Replace('\\', '/');
+            return Url != null ? Url.Content(contentPath) : contentPath.Substring(1);
+        }
     }
 }

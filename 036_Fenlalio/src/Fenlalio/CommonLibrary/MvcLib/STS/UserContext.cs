@@ -95,5 +95,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
                 }
             }
         }
+
+        /// <summary>Whether the user works in an administrator mode (an administrator acting for a company).</summary>
+        public bool InAnAdministratorMode { get; set; }
+
+        public Services.Contracts.Common.AdministrativeModesDataContract AdministratorMode { get; set; }
     }
 }

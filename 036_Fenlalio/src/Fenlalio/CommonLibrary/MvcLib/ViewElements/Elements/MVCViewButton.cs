@@ -1,3 +1,5 @@
+using System.IO;
+
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
     public class MVCViewButton : MVCViewElement
@@ -13,6 +15,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         protected override string TagName
         {
             get { return "button"; }
+        }
+
+        public bool IsEnabled { get; set; } = true;
+
+        protected override void WriteAttributes(TextWriter writer)
+        {
+            base.WriteAttributes(writer);
+            if (!IsEnabled)
+                WriteAttribute(writer, "disabled", "disabled");
         }
     }
 }

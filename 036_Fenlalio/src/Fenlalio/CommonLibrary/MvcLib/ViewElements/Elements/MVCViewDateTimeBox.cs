@@ -19,5 +19,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             get { return "text"; }
         }
+
+        /// <summary>The display patterns the screens name.</summary>
+        public enum DatePattern
+        {
+            CustomPattern, DDMMYYYY_HHMM, DDMMYYYY_HH_MM, DDmMyyyy, Date, DateAndHoursAndMinutes, DateAndTime, DateAndTimePattern, DateCommonTimeUTC, DateHourMinute, DateLongFormat, DateMonthYear, DateOnly, DateTime, DateTime24Hrs, DateTimeEditor, DateTimeHMMLong, DateTimeHoursAndMinutes, DateTimePattern, DateTimeWithSecondsPattern, DateTimeWithoutFocus, DateWithTime, DateWithoutSeconds, Datetime, Day, DayMonthAndYear, DayMonthYear, DayMonthYearTime, DefaulcyteNoDatePattern, DefaultDateTimeLongPattern, DefaultWithTime, DisplayDateToUserPast, EEE_dd_MMM_YYYY_HH_mm, Full, FullDateTimePattern, FullDateTimeWithSeconds, FullYearMonthDayHoursMinutesWithSlashes, GlobalizedFullDateTimePattern, HH_mm, Long, LongDate_And_Time, LongPattern, MachineShortDateTime, NoSeconds, NormalDateTime, OnlyDate, ReverseDate, ShortDate, ShortDateMediumTime, TimeDateEU, TimeOnlyShortFormat, UserSelected, YearMonthDay, YearMonthDayHourMinute, YesterdayToTomorrow, date, datetime, ddMMyyyy, ddmmyyyy, mediumDate
+        }
+
+        public DatePattern Pattern { get; set; }
+
+        /// <summary>The time zone the value is shown in.</summary>
+        public Expressions.IValueWrapper<string> TimeZoneCode { get; set; }
     }
 }

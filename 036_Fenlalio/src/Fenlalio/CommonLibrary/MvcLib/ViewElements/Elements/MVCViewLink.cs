@@ -27,10 +27,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         protected override void WriteAttributes(TextWriter writer)
         {
-            WriteAttribute(writer, "href", TextOf(Href) ?? "#");
+            if (IsEnabled)
+                WriteAttribute(writer, "href", TextOf(Href) ?? "#");
             if (OpenInNewWindow != null && OpenInNewWindow.HasValue && OpenInNewWindow.Value)
                 WriteAttribute(writer, "target", "_blank");
             base.WriteAttributes(writer);
         }
+
+        /// <summary>A disabled link shows its content and goes nowhere.</summary>
+        public bool IsEnabled { get; set; } = true;
     }
 }

@@ -32,5 +32,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 button.Render(writer);
             }
         }
+
+        public bool IsEnabled { get; set; } = true;
     }
 }

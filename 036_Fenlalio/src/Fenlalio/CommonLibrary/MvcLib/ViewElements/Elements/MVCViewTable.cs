@@ -40,5 +40,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             get { return "table"; }
         }
+
+        public System.Web.UI.WebControls.Unit Width { get; set; }
+
+        protected override void WriteAttributes(System.IO.TextWriter writer)
+        {
+            base.WriteAttributes(writer);
+            WriteAttribute(writer, "width", Width.IsEmpty ? null : Width.ToString());
+        }
     }
 }

@@ -15,7 +15,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<int> ColumnSpan { get; set; }
 
-        public string Width { get; set; }
+        public System.Web.UI.WebControls.Unit Width { get; set; }
 
         protected override string TagName
         {
@@ -27,7 +27,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             base.WriteAttributes(writer);
             if (ColumnSpan != null && ColumnSpan.HasValue)
                 WriteAttribute(writer, "colspan", ColumnSpan.Value);
-            WriteAttribute(writer, "width", Width);
+            WriteAttribute(writer, "width", Width.IsEmpty ? null : Width.ToString());
         }
     }
 }

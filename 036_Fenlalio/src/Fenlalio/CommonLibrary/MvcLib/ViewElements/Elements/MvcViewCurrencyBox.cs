@@ -12,5 +12,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         public MvcViewCurrencyBox(string screenCode) : base(screenCode)
         {
         }
+
+        /// <summary>The currency of the amount.</summary>
+        public Expressions.IValueWrapper<string> CurrencyCode { get; set; }
     }
 }

@@ -10,6 +10,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
         public object Value { get; set; }
 
+        /// <summary>The value goes as it is, not URI-encoded.</summary>
+        public bool AvoidEncode { get; set; }
+
         /// <summary>The argument as a client script expression.</summary>
         public string ToScript()
         {

@@ -1,0 +1,14 @@
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    /// <summary>How a content zone gets the content of its MVC instance's action.</summary>
+    public enum ContentZoneModeEnum
+    {
+        ExplicitWithoutAsync,
+        Inline,
+        InlineInstanciation,
+        MVC,
+        ProcessContent,
+        RenderingFromLayoutContent,
+        SpecifyComponentMode
+    }
+}

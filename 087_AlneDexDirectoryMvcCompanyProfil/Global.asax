@@ -1,0 +1,1 @@
+<%@ Application Inherits="AlneDex.Directory.Mvc.MvcApplication" Language="C#" %>
