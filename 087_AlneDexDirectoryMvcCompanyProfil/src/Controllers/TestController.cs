@@ -1,4 +1,5 @@
 using Fenlalio.CommonLibrary.AOP;
+using Fenlalio.CommonLibrary.Threading;
 using System.Web.Mvc;
 using AlneDex.Directory.Services.Contracts.CompanyProfiles;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;

@@ -7,7 +7,7 @@ namespace AlneDex.Directory.Services.Contracts.CompanyProfiles
     /// <summary>
     /// Client of the directory's company profiles service (endpoint from the configuration).
     /// </summary>
-    public class CompanyProfilesServiceClient : ServiceClientBase<ICompanyProfilesService>, ICompanyProfilesService
+    public class CompanyProfilesServiceClient : ServiceClientBase<ICompanyProfilesService>, ICompanyProfilesService, IService
     {
         public virtual InitPartnerCompanyModelResponseMessage InitPartnerCompanyModel(InitPartnerCompanyModelRequestMessage request)
         {

@@ -6,7 +6,7 @@ namespace AlneDex.Directory.Services.Contracts.Operations
     /// <summary>
     /// Client of the directory's operations service (endpoint from the configuration).
     /// </summary>
-    public class OperationsServiceClient : ServiceClientBase<IOperationsService>, IOperationsService
+    public class OperationsServiceClient : ServiceClientBase<IOperationsService>, IOperationsService, IService
     {
         public virtual InitPublicOperationManagementModelResponseMessage InitPublicOperationManagementModel(InitPublicOperationManagementModelRequestMessage request)
         {

@@ -1,4 +1,5 @@
 using Fenlalio.CommonLibrary.AOP;
+using Fenlalio.CommonLibrary.Threading;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Directory.Services.Contracts.Operations;
 using System.Web.Mvc;
