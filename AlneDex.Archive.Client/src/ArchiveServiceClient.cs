@@ -24,5 +24,11 @@ namespace AlneDex.Archive.Client
         {
             return Channel.RetrieveReportURLParameters(reportUrl, reportLabel, userCode, companyCode);
         }
+
+        /// <summary>Opens the channel to the archive's endpoint; throws when it can't be reached.</summary>
+        public void Ping()
+        {
+            Open();
+        }
     }
 }

@@ -2,6 +2,9 @@ using System;
 
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts.Categories;
+using AlneDex.Archive.Client;
+using AlneDex.ReferenceData.Entities.Client.Helpers;
+using AlneDex.Services.Community.Contracts.Categories;
 using AlneDex.Directory.Services.Contracts.CompanyProfiles;
 using AlneDex.Directory.Services.Contracts.Operations;
 using AlneDex.Services.Community.Contracts.Common;

@@ -15,16 +15,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
         public string CallBackUrl { get; set; }
 
+        /// <summary>The arguments the callback URL is called with.</summary>
+        public MVCViewArgumentCollection CallBackArguments { get; set; }
+
         public override string ToScript()
         {
-            MVCViewArgumentCollection arguments = new MVCViewArgumentCollection();
-            if (Arguments != null)
-                arguments.AddRange(Arguments);
+            string url = MVCViewArgumentValue.Quote(Url) + "+" + (Arguments ?? new MVCViewArgumentCollection()).ToQueryScript();
             if (!string.IsNullOrEmpty(CallBackUrl))
-                arguments.Add(new MVCViewArgument { Name = "callBackUrl", Value = CallBackUrl });
+                url += (Arguments == null || Arguments.Count == 0 ? "+'?" : "+'&") + "callBackUrl='+encodeURIComponent(" + MVCViewArgumentValue.Quote(CallBackUrl)
+                    + (CallBackArguments != null && CallBackArguments.Count > 0 ? "+" + CallBackArguments.ToQueryScript() : "") + ")";
             string features = (PopupWidth > 0 ? "width=" + PopupWidth + "," : "") + (PopupHeight > 0 ? "height=" + PopupHeight + "," : "")
                 + "scrollbars=" + (ShowScrollBars ? "yes" : "no") + ",resizable=" + (PopupResizable ? "yes" : "no");
-            return "window.open(" + MVCViewArgumentValue.Quote(Url) + "+" + arguments.ToQueryScript() + ",'_blank','" + features + "'); return false;";
+            return "window.open(" + url + ",'_blank','" + features + "'); return false;";
         }
     }
 }
