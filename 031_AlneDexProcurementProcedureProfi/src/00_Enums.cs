@@ -294,6 +294,7 @@ public enum ActionNameEnum {
         Warranty_VerifyWarrantyIsExpiring,
         StartPhase,
         ProcessDatesForActionSchedule,
+        Save,
     }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]

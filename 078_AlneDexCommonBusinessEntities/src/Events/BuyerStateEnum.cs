@@ -27,6 +27,21 @@ namespace AlneDex.CommonBusiness.Entities.Events
 		Expired,
 		Inactive,
 		Canceled,
-		Excluded
+		Excluded,
+		Evaluated,
+		SELECTED,
+		Received,
+		Rejected,
+		Won,
+		NotViewed,
+		Revised,
+		ConfirmedReply,
+		DeadlineWithdrawn,
+		FeedbackCompleted,
+		RepliesReplyAnalysesRead,
+		ReplyDeemedSubmitted,
+		ReplyOpenedByOwner,
+		STTReplyBeingValidated,
+		CanceledRequestAfterPublish
 	}
 }

@@ -7,6 +7,8 @@ namespace AlneDex.CommonBusiness.Entities.Events
 		/// </summary>
 		Both,
 		Buyer,
-		Supplier
+		Supplier,
+		All,
+		BuyerAndSupplier
 	}
 }

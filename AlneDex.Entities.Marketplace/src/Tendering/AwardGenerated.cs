@@ -88,5 +88,11 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private DateTime? _PreliminarReportSubmissionDate;
         public virtual DateTime? PreliminarReportSubmissionDate { get { return _PreliminarReportSubmissionDate; } set { SetValue(ref _PreliminarReportSubmissionDate, value); } }
+        private EntityList<AlneDex.Entities.Marketplace.Tendering.ComparativeAnalysis> _LotAnalysis;
+        public virtual EntityList<AlneDex.Entities.Marketplace.Tendering.ComparativeAnalysis> LotAnalysis
+        {
+            get { return Children(ref _LotAnalysis, () => AlneDex.Entities.Marketplace.Tendering.ComparativeAnalysis.Repository.GetByRelation("AwardLotAnalysis", Id)); }
+            set { _LotAnalysis = value; }
+        }
     }
 }

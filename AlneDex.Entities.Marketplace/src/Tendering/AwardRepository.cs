@@ -1,3 +1,4 @@
+using System.Data;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 
@@ -22,6 +23,15 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public EntityList<GetMostRecentAwardsPerProcedureRequestQueryResultSet> GetMostRecentAwardsPerProcedureRequest()
         {
             return GetCustomList<GetMostRecentAwardsPerProcedureRequestQueryResultSet>("[dbo].[AwardGetMostRecentAwardsPerProcedureRequest]", false);
+        }
+
+        /// <summary>The awards of one request of the procedure, for the workspace: [dbo].[GetAwardsByRequestUniqueIdentifierForWorkspaceDetail] with @RequestUniqueIdentifier and @PPI.</summary>
+        public EntityList<GetAwardsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSet> GetAwardsByRequestUniqueIdentifierForWorkspaceDetail(string requestUniqueIdentifier, string ppi)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("RequestUniqueIdentifier", DbType.String, requestUniqueIdentifier);
+            parameters.AddInParameter("PPI", DbType.String, ppi);
+            return GetCustomList<GetAwardsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSet>(parameters, "[dbo].[GetAwardsByRequestUniqueIdentifierForWorkspaceDetail]", false);
         }
     }
 }

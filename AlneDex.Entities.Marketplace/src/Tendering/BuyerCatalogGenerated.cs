@@ -94,5 +94,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual bool HasLimitedQuantities { get { return _HasLimitedQuantities; } set { SetValue(ref _HasLimitedQuantities, value); } }
         private Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum? _ActivationState;
         public virtual Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum? ActivationState { get { return _ActivationState; } set { SetValue(ref _ActivationState, value); } }
+        private Fenlalio.CommonLibrary.Entities.AggregationList _DocumentListIds;
+        /// <summary>The ids of the catalog's documents.</summary>
+        public virtual Fenlalio.CommonLibrary.Entities.AggregationList DocumentListIds { get { return _DocumentListIds; } set { SetValue(ref _DocumentListIds, value); } }
     }
 }

@@ -171,5 +171,81 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private string _CreatedByUserCode;
         public virtual string CreatedByUserCode { get { return _CreatedByUserCode; } set { SetValue(ref _CreatedByUserCode, value); } }
+
+        private long? _CategoryId;
+        public virtual long? CategoryId { get { return _Category != null ? _Category.Id : _CategoryId; } set { SetValue(ref _CategoryId, value); } }
+
+        private AlneDex.CommonBusiness.Entities.Categories.Categorization _Category;
+        /// <summary>Loaded by CategoryId on first use.</summary>
+        public virtual AlneDex.CommonBusiness.Entities.Categories.Categorization Category
+        {
+            get
+            {
+                if (_Category == null && _CategoryId.HasValue && _CategoryId.Value > 0)
+                    _Category = AlneDex.CommonBusiness.Entities.Categories.Categorization.Repository.GetById(_CategoryId.Value);
+                return _Category;
+            }
+            set { _Category = value; CategoryId = value == null ? (long?)null : value.Id; }
+        }
+
+        public virtual bool CategoryFilled { get { return CategoryId.HasValue; } }
+
+        public virtual bool TeamFilled { get { return TeamId.HasValue; } }
+
+        private long? _OperationId;
+        /// <summary>The id of the business operation the dossier belongs to.</summary>
+        public virtual long? OperationId { get { return _OperationId; } set { SetValue(ref _OperationId, value); } }
+
+        private AlneDex.Entities.Marketplace.Operations.Operation _Operation;
+        public virtual AlneDex.Entities.Marketplace.Operations.Operation Operation { get { return _Operation; } set { SetValue(ref _Operation, value); } }
+
+        private EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> _InternalDocs;
+        /// <summary>The buyer's internal documents of the dossier.</summary>
+        public virtual EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> InternalDocs
+        {
+            get { return Children(ref _InternalDocs, () => BuyerDossier.Repository.ByBuyerDossierInternalDocs(Id)); }
+            set { _InternalDocs = value; }
+        }
+
+        private long? _SuppliersDocumentsBoxId;
+        public virtual long? SuppliersDocumentsBoxId { get { return _SuppliersDocumentsBox != null ? _SuppliersDocumentsBox.Id : _SuppliersDocumentsBoxId; } set { SetValue(ref _SuppliersDocumentsBoxId, value); } }
+
+        private MessageBox _SuppliersDocumentsBox;
+        /// <summary>The box of the documents the suppliers send; loaded by SuppliersDocumentsBoxId on first use.</summary>
+        public virtual MessageBox SuppliersDocumentsBox
+        {
+            get
+            {
+                if (_SuppliersDocumentsBox == null && _SuppliersDocumentsBoxId.HasValue && _SuppliersDocumentsBoxId.Value > 0)
+                    _SuppliersDocumentsBox = MessageBox.Repository.GetById(_SuppliersDocumentsBoxId.Value);
+                return _SuppliersDocumentsBox;
+            }
+            set { _SuppliersDocumentsBox = value; SuppliersDocumentsBoxId = value == null ? (long?)null : value.Id; }
+        }
+
+        private string _SpecificLegalFrameworkCode;
+        public virtual string SpecificLegalFrameworkCode { get { return _SpecificLegalFrameworkCode; } set { SetValue(ref _SpecificLegalFrameworkCode, value); } }
+
+        private bool _ManualStateOverride;
+        /// <summary>Whether the dossier's state was set by hand and is no longer derived from its documents.</summary>
+        public virtual bool ManualStateOverride { get { return _ManualStateOverride; } set { SetValue(ref _ManualStateOverride, value); } }
+
+        private string _ProcedureLocalizationCurrencyCode;
+        public virtual string ProcedureLocalizationCurrencyCode { get { return _ProcedureLocalizationCurrencyCode; } set { SetValue(ref _ProcedureLocalizationCurrencyCode, value); } }
+
+        private string _ProcedureCurrencyRangeCode;
+        public virtual string ProcedureCurrencyRangeCode { get { return _ProcedureCurrencyRangeCode; } set { SetValue(ref _ProcedureCurrencyRangeCode, value); } }
+
+        private bool _CommercialAgreement;
+        public virtual bool CommercialAgreement { get { return _CommercialAgreement; } set { SetValue(ref _CommercialAgreement, value); } }
+
+        private int? _Duration;
+        public virtual int? Duration { get { return _Duration; } set { SetValue(ref _Duration, value); } }
+
+        private DurationTypeLovEnum? _DurationType;
+        public virtual DurationTypeLovEnum? DurationType { get { return _DurationType; } set { SetValue(ref _DurationType, value); } }
+
+        private ContractScopeEnum? _ContractScope;
+        public virtual ContractScopeEnum? ContractScope { get { return _ContractScope; } set { SetValue(ref _ContractScope, value); } }
     }
 }

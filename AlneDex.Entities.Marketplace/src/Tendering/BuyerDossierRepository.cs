@@ -49,5 +49,13 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("PPI", DbType.String, ppi);
             return GetCustom(parameters, "[dbo].[BuyerDossierGetByPPI]", false);
         }
+
+        /// <summary>The buyer's internal documents of one dossier: [dbo].[BuyerDossierInternalDocs] with @Id.</summary>
+        public EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> ByBuyerDossierInternalDocs(long buyerDossierId)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Id", DbType.Int64, buyerDossierId);
+            return GetCustomList<Fenlalio.CommonLibrary.Entities.Documents.Document>(parameters, "[dbo].[BuyerDossierInternalDocs]", false);
+        }
     }
 }

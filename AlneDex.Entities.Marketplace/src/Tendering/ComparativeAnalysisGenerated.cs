@@ -73,5 +73,18 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private string _BudgetUniqueIdentifier;
         public virtual string BudgetUniqueIdentifier { get { return _BudgetUniqueIdentifier; } set { SetValue(ref _BudgetUniqueIdentifier, value); } }
+        private EntityList<ComparativeAnalysisItem> _SelectedItems;
+        public virtual EntityList<ComparativeAnalysisItem> SelectedItems
+        {
+            get { return Children(ref _SelectedItems, () => ComparativeAnalysisItem.Repository.ByComparativeAnalysisSelectedItems(Id)); }
+            set { _SelectedItems = value; }
+        }
+        private EntityList<AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemLine> _BuyerItems;
+        /// <summary>The buyer's lines the analysis compares.</summary>
+        public virtual EntityList<AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemLine> BuyerItems
+        {
+            get { return Children(ref _BuyerItems, () => AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemLine.Repository.GetByRelation("ComparativeAnalysisBuyerItems", Id)); }
+            set { _BuyerItems = value; }
+        }
     }
 }

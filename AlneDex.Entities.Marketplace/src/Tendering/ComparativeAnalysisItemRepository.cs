@@ -8,5 +8,21 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public ComparativeAnalysisItemRepository(string databaseName) : base(databaseName)
         {
         }
+
+        /// <summary>The items selected in one comparative analysis.</summary>
+        public EntityList<ComparativeAnalysisItem> ByComparativeAnalysisSelectedItems(long comparativeAnalysisId)
+        {
+            return GetByRelation("ComparativeAnalysisSelectedItems", comparativeAnalysisId);
+        }
+
+        /// <summary>Deletes the analysis' items of one supplier from one source: [dbo].[ComparativeAnalysisItemBulkDeleteBySupplierCode].</summary>
+        public void ComparativeAnalysisItemBulkDeleteBySupplierCode(long comparativeAnalysisId, string supplierCode, string sourceIdentifier)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("ComparativeAnalysisId", System.Data.DbType.Int64, comparativeAnalysisId);
+            parameters.AddInParameter("SupplierCode", System.Data.DbType.String, supplierCode);
+            parameters.AddInParameter("SourceIdentifier", System.Data.DbType.String, sourceIdentifier);
+            ExecuteNonQuery(parameters, "[dbo].[ComparativeAnalysisItemBulkDeleteBySupplierCode]");
+        }
     }
 }

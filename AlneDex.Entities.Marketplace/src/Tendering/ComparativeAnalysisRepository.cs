@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 
 namespace AlneDex.Entities.Marketplace.Tendering
@@ -15,6 +16,15 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public ComparativeAnalysis GetComparativeAnalysisByUniqueIdentifier(string uniqueIdentifier)
         {
             return GetByUniqueIdentifier(uniqueIdentifier);
+        }
+
+        /// <summary>The analyses of one request of the procedure, for the workspace: [dbo].[GetComparativeAnalysisByRequestUniqueIdentifierForWorkspaceDetail] with @RequestUniqueIdentifier and @PPI.</summary>
+        public EntityList<GetComparativeAnalysisByRequestUniqueIdentifierForWorkspaceDetailQueryResultSet> GetComparativeAnalysisByRequestUniqueIdentifierForWorkspaceDetail(string requestUniqueIdentifier, string ppi)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("RequestUniqueIdentifier", System.Data.DbType.String, requestUniqueIdentifier);
+            parameters.AddInParameter("PPI", System.Data.DbType.String, ppi);
+            return GetCustomList<GetComparativeAnalysisByRequestUniqueIdentifierForWorkspaceDetailQueryResultSet>(parameters, "[dbo].[GetComparativeAnalysisByRequestUniqueIdentifierForWorkspaceDetail]", false);
         }
     }
 }

@@ -10,5 +10,11 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public ComparativeEvaluationRepository(string databaseName) : base(databaseName)
         {
         }
+
+        /// <summary>The document with this unique identifier, or null.</summary>
+        public ComparativeEvaluation GetComparativeEvaluationByUniqueIdentifier(string uniqueIdentifier)
+        {
+            return GetByUniqueIdentifier(uniqueIdentifier);
+        }
     }
 }

@@ -38,5 +38,17 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private string _DocClassificationDesc;
         public virtual string DocClassificationDesc { get { return _DocClassificationDesc; } set { SetValue(ref _DocClassificationDesc, value); } }
+        private Fenlalio.CommonLibrary.Entities.Documents.Document _Document;
+        /// <summary>Loaded by DocumentId on first use.</summary>
+        public virtual Fenlalio.CommonLibrary.Entities.Documents.Document Document
+        {
+            get
+            {
+                if (_Document == null && DocumentId.HasValue && DocumentId.Value > 0)
+                    _Document = Fenlalio.CommonLibrary.Entities.Documents.Document.Repository.GetById(DocumentId.Value);
+                return _Document;
+            }
+            set { _Document = value; DocumentId = value == null ? (long?)null : value.Id; }
+        }
     }
 }

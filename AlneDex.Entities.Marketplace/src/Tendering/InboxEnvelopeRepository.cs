@@ -1,3 +1,4 @@
+using System.Data;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Marketplace.Tendering
@@ -9,6 +10,22 @@ namespace AlneDex.Entities.Marketplace.Tendering
     {
         public InboxEnvelopeRepository(string databaseName) : base(databaseName)
         {
+        }
+
+        /// <summary>The envelopes of one reply: [dbo].[InboxEnvelopeGetByReplyIdentifier] with @ReplyIdentifier.</summary>
+        public EntityList<InboxEnvelope> GetInboxEnvelopesByReplyIdentifier(string replyIdentifier)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("ReplyIdentifier", DbType.String, replyIdentifier);
+            return GetCustomList(parameters, "[dbo].[InboxEnvelopeGetByReplyIdentifier]", false);
+        }
+
+        /// <summary>The envelopes of one opening phase whose opening failed: [dbo].[InboxEnvelopeGetFailedByPhaseId] with @PhaseId.</summary>
+        public EntityList<InboxEnvelope> GetFailedInboxEnvelopesByPhaseId(long phaseId)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("PhaseId", DbType.Int64, phaseId);
+            return GetCustomList(parameters, "[dbo].[InboxEnvelopeGetFailedByPhaseId]", false);
         }
     }
 }

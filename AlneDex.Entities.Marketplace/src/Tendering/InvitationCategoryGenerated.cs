@@ -19,5 +19,10 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private bool _IsFromBuyerDossier;
         public virtual bool IsFromBuyerDossier { get { return _IsFromBuyerDossier; } set { SetValue(ref _IsFromBuyerDossier, value); } }
+        private string _CategoryTypeCode;
+        public virtual string CategoryTypeCode { get { return _CategoryTypeCode; } set { SetValue(ref _CategoryTypeCode, value); } }
+        private long? _InvitationConfigManuallyIntroducedCategoriesId;
+        /// <summary>The id of the invitation configuration that holds the category among those introduced by hand.</summary>
+        public virtual long? InvitationConfigManuallyIntroducedCategoriesId { get { return _InvitationConfigManuallyIntroducedCategoriesId; } set { SetValue(ref _InvitationConfigManuallyIntroducedCategoriesId, value); } }
     }
 }

@@ -33,5 +33,12 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual EntityList<AlneDex.Entities.Marketplace.Tendering.InvitationCategory> ManuallyIntroducedCategories { get { return _ManuallyIntroducedCategories; } set { SetValue(ref _ManuallyIntroducedCategories, value); } }
         private bool _HasImportedCategories;
         public virtual bool HasImportedCategories { get { return _HasImportedCategories; } set { SetValue(ref _HasImportedCategories, value); } }
+        private EntityList<InvitedParties> _InvitedParties;
+        /// <summary>The parties invited to the procedure.</summary>
+        public virtual EntityList<InvitedParties> InvitedParties
+        {
+            get { return Children(ref _InvitedParties, () => AlneDex.Entities.Marketplace.Tendering.InvitedParties.Repository.GetByRelation("InvitationConfig", Id)); }
+            set { _InvitedParties = value; }
+        }
     }
 }

@@ -10,5 +10,11 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public LotRepository(string databaseName) : base(databaseName)
         {
         }
+
+        /// <summary>The lots of one buyer catalog.</summary>
+        public EntityList<Lot> ByBuyerCatalogLots(long buyerCatalogId)
+        {
+            return GetByRelation("BuyerCatalog", buyerCatalogId);
+        }
     }
 }

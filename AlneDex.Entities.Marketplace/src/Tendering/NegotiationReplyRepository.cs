@@ -1,3 +1,5 @@
+using System.Data;
+using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 
 namespace AlneDex.Entities.Marketplace.Tendering
@@ -15,6 +17,15 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public NegotiationReply GetNegotiationReplyByUniqueIdentifier(string uniqueIdentifier)
         {
             return GetByUniqueIdentifier(uniqueIdentifier);
+        }
+
+        /// <summary>The company's replies to one negotiation request: [dbo].[NegotiationReplyGetByNegotiationRequestUniqueIdentifier] with @NegotiationRequestUniqueIdentifier and @CompanyCode.</summary>
+        public EntityList<NegotiationReply> GetNegotiationReplyByNegotiationRequestUniqueIdentifier(string negotiationRequestUniqueIdentifier, string companyCode)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("NegotiationRequestUniqueIdentifier", DbType.String, negotiationRequestUniqueIdentifier);
+            parameters.AddInParameter("CompanyCode", DbType.String, companyCode);
+            return GetCustomList(parameters, "[dbo].[NegotiationReplyGetByNegotiationRequestUniqueIdentifier]", false);
         }
     }
 }

@@ -44,5 +44,14 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("PPI", DbType.String, ppi);
             return GetCustom(parameters, "[dbo].[OpportunityDossierGetByPPI]", false);
         }
+
+        /// <summary>Whether the company holds an opportunity dossier for the contract notice, or null: [dbo].[HasOpportunityDossierByContractNotice] with @ContractNoticeReference and @CompanyCode.</summary>
+        public HasOpportunityDossierByContractNoticeQueryResultSet HasOpportunityDossierByContractNotice(string contractNoticeReference, string companyCode)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("ContractNoticeReference", DbType.String, contractNoticeReference);
+            parameters.AddInParameter("CompanyCode", DbType.String, companyCode);
+            return GetCustom<HasOpportunityDossierByContractNoticeQueryResultSet>(parameters, "[dbo].[HasOpportunityDossierByContractNotice]", false);
+        }
     }
 }

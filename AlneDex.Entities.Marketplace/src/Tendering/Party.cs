@@ -8,5 +8,10 @@ namespace AlneDex.Entities.Marketplace.Tendering
     [Serializable]
     public class Party : PartyGenerated
     {
+        /// <summary>A new party of the procedure for the company.</summary>
+        public static Party CreatePartyForCompany(AlneDex.Entities.Marketplace.References.CompanyRef company, string ppi)
+        {
+            return new Party { Owner = company, Name = company.Name, PPI = ppi };
+        }
     }
 }

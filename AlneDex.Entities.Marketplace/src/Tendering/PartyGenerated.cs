@@ -22,5 +22,17 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private bool? _Removed;
         public virtual bool? Removed { get { return _Removed; } set { SetValue(ref _Removed, value); } }
+        private AlneDex.Entities.Marketplace.References.CompanyRef _Owner;
+        /// <summary>The party's company; loaded by CompanyCode on first use.</summary>
+        public virtual AlneDex.Entities.Marketplace.References.CompanyRef Owner
+        {
+            get
+            {
+                if (_Owner == null && !string.IsNullOrEmpty(CompanyCode))
+                    _Owner = AlneDex.Entities.Marketplace.References.CompanyRef.Repository.GetCompanyRefByCode(CompanyCode);
+                return _Owner;
+            }
+            set { _Owner = value; CompanyCode = value == null ? null : value.Code; }
+        }
     }
 }

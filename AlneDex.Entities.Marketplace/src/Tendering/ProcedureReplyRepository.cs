@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 
 namespace AlneDex.Entities.Marketplace.Tendering
@@ -9,6 +10,14 @@ namespace AlneDex.Entities.Marketplace.Tendering
     {
         public ProcedureReplyRepository(string databaseName) : base(databaseName)
         {
+        }
+
+        /// <summary>The replies of one procedure: [dbo].[ProcedureReplyGetByPPI] with @PPI.</summary>
+        public EntityList<ProcedureReply> GetProcedureReplyByPPI(string ppi, bool ignoreCaches)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("PPI", System.Data.DbType.String, ppi);
+            return GetCustomList(parameters, "[dbo].[ProcedureReplyGetByPPI]", ignoreCaches);
         }
     }
 }

@@ -293,5 +293,47 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual DateTime? ReceivedByBuyerFromSupplierDate { get { return _ReceivedByBuyerFromSupplierDate; } set { SetValue(ref _ReceivedByBuyerFromSupplierDate, value); } }
         private bool _ProposalFromNegotiation;
         public virtual bool ProposalFromNegotiation { get { return _ProposalFromNegotiation; } set { SetValue(ref _ProposalFromNegotiation, value); } }
+        private long? _SupplierId;
+        public virtual long? SupplierId { get { return _Supplier != null ? _Supplier.Id : _SupplierId; } set { SetValue(ref _SupplierId, value); } }
+        private Party _Supplier;
+        /// <summary>The contract's supplier party; loaded by SupplierId on first use.</summary>
+        public virtual Party Supplier
+        {
+            get
+            {
+                if (_Supplier == null && _SupplierId.HasValue && _SupplierId.Value > 0)
+                    _Supplier = Party.Repository.GetById(_SupplierId.Value);
+                return _Supplier;
+            }
+            set { _Supplier = value; SupplierId = value == null ? (long?)null : value.Id; }
+        }
+        private long? _BuyerId;
+        public virtual long? BuyerId { get { return _Buyer != null ? _Buyer.Id : _BuyerId; } set { SetValue(ref _BuyerId, value); } }
+        private Party _Buyer;
+        /// <summary>The contract's buyer party; loaded by BuyerId on first use.</summary>
+        public virtual Party Buyer
+        {
+            get
+            {
+                if (_Buyer == null && _BuyerId.HasValue && _BuyerId.Value > 0)
+                    _Buyer = Party.Repository.GetById(_BuyerId.Value);
+                return _Buyer;
+            }
+            set { _Buyer = value; BuyerId = value == null ? (long?)null : value.Id; }
+        }
+        private EntityList<Lot> _Lots;
+        public virtual EntityList<Lot> Lots
+        {
+            get { return Children(ref _Lots, () => Lot.Repository.GetByRelation("ProcurementContract", Id)); }
+            set { _Lots = value; }
+        }
+        private long? _OperationId;
+        public virtual long? OperationId { get { return _OperationId; } set { SetValue(ref _OperationId, value); } }
+        private AlneDex.Entities.Marketplace.Operations.Operation _Operation;
+        public virtual AlneDex.Entities.Marketplace.Operations.Operation Operation { get { return _Operation; } set { SetValue(ref _Operation, value); } }
+        private int? _Duration;
+        public virtual int? Duration { get { return _Duration; } set { SetValue(ref _Duration, value); } }
+        private DurationTypeLovEnum? _DurationType;
+        public virtual DurationTypeLovEnum? DurationType { get { return _DurationType; } set { SetValue(ref _DurationType, value); } }
     }
 }

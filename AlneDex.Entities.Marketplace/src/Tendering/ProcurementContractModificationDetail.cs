@@ -73,5 +73,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual long Id { get { return _Id; } set { SetValue(ref _Id, value); } }
         private AlneDex.Entities.Marketplace.Tendering.ProcurementContractModificationDetailChangeTypeEnum? _ChangeType;
         public virtual AlneDex.Entities.Marketplace.Tendering.ProcurementContractModificationDetailChangeTypeEnum? ChangeType { get { return _ChangeType; } set { SetValue(ref _ChangeType, value); } }
+        private long? _ModificationRoundId;
+        /// <summary>The id of the modification round the detail was made in.</summary>
+        public virtual long? ModificationRoundId { get { return _ModificationRoundId; } set { SetValue(ref _ModificationRoundId, value); } }
     }
 }

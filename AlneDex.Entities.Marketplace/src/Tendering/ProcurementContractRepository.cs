@@ -32,5 +32,29 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("Id", DbType.Int64, id);
             return GetCustomList<GetBuyerCompanyCodeFromSupplierWarrantiesByIdQueryResultSet>(parameters, "[dbo].[GetBuyerCompanyCodeFromSupplierWarrantiesById]", false).FirstOrDefault();
         }
+
+        /// <summary>The document with this unique identifier, or null; ignoreCaches reads it past the caches.</summary>
+        public ProcurementContract GetProcurementContractByUniqueIdentifier(string uniqueIdentifier, bool ignoreCaches = false)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("UniqueIdentifier", DbType.String, uniqueIdentifier);
+            return GetCustom(parameters, "[dbo].[ProcurementContractGetByUniqueIdentifier]", ignoreCaches);
+        }
+
+        /// <summary>The contracts made from one award: [dbo].[ProcurementContractGetByAwardUniqueIdentifier] with @AwardUniqueIdentifier.</summary>
+        public EntityList<ProcurementContract> GetProcurementContractsByAwardUniqueIdentifier(string awardUniqueIdentifier)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("AwardUniqueIdentifier", DbType.String, awardUniqueIdentifier);
+            return GetCustomList(parameters, "[dbo].[ProcurementContractGetByAwardUniqueIdentifier]", false);
+        }
+
+        /// <summary>The attachments of one contract: [dbo].[ProcurementContractAttachments] with @Id.</summary>
+        public EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> ByProcurementContractAttachments(long procurementContractId, bool ignoreCaches = false)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Id", DbType.Int64, procurementContractId);
+            return GetCustomList<Fenlalio.CommonLibrary.Entities.Documents.Document>(parameters, "[dbo].[ProcurementContractAttachments]", ignoreCaches);
+        }
     }
 }

@@ -20,5 +20,11 @@ namespace AlneDex.Entities.Marketplace.Tendering
             get { return Children(ref _LotsDataSource, () => AlneDex.Entities.Marketplace.Tendering.Lot.Repository.GetByRelation("QualifiedCntAuth", Id)); }
             set { _LotsDataSource = value; }
         }
+        private EntityList<AlneDex.Entities.Marketplace.Tendering.Lot> _Lots;
+        public virtual EntityList<AlneDex.Entities.Marketplace.Tendering.Lot> Lots
+        {
+            get { return Children(ref _Lots, () => AlneDex.Entities.Marketplace.Tendering.Lot.Repository.GetByRelation("QualifiedCntAuthLots", Id)); }
+            set { _Lots = value; }
+        }
     }
 }

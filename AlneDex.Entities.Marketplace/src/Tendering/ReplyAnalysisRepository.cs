@@ -29,5 +29,13 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("LotCode", DbType.String, lotCode);
             return GetCustomList(parameters, "[dbo].[ReplyAnalysisGetByRequestUniqueIdentifierWithLotReplied]", false);
         }
+
+        /// <summary>The analyses of the replies to one request: [dbo].[ReplyAnalysisGetByRequestUniqueIdentifier] with @RequestUniqueIdentifier.</summary>
+        public EntityList<ReplyAnalysis> GetReplyAnalysisByRequestUniqueIdentifier(string requestUniqueIdentifier)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("RequestUniqueIdentifier", DbType.String, requestUniqueIdentifier);
+            return GetCustomList(parameters, "[dbo].[ReplyAnalysisGetByRequestUniqueIdentifier]", false);
+        }
     }
 }

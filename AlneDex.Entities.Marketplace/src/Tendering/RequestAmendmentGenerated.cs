@@ -236,5 +236,20 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual bool? AllowAuctionInfo { get { return _AllowAuctionInfo; } set { SetValue(ref _AllowAuctionInfo, value); } }
         private Fenlalio.CommonLibrary.Entities.Common.AcceptedBidsFormatEnum? _AcceptedBidsFormat;
         public virtual Fenlalio.CommonLibrary.Entities.Common.AcceptedBidsFormatEnum? AcceptedBidsFormat { get { return _AcceptedBidsFormat; } set { SetValue(ref _AcceptedBidsFormat, value); } }
+        private long? _DataId;
+        public virtual long? DataId { get { return _Data != null ? _Data.Id : _DataId; } set { SetValue(ref _DataId, value); } }
+
+        private RequestData _Data;
+        /// <summary>The amended request data; loaded by DataId on first use.</summary>
+        public virtual RequestData Data
+        {
+            get
+            {
+                if (_Data == null && _DataId.HasValue && _DataId.Value > 0)
+                    _Data = RequestData.Repository.GetById(_DataId.Value);
+                return _Data;
+            }
+            set { _Data = value; DataId = value == null ? (long?)null : value.Id; }
+        }
     }
 }

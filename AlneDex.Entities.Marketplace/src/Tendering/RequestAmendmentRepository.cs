@@ -13,6 +13,12 @@ namespace AlneDex.Entities.Marketplace.Tendering
         {
         }
 
+        /// <summary>The document with this unique identifier, or null.</summary>
+        public RequestAmendment GetRequestAmendmentByUniqueIdentifier(string uniqueIdentifier)
+        {
+            return GetByUniqueIdentifier(uniqueIdentifier);
+        }
+
         /// <summary>
         /// The index of the envelope being opened for the request:
         /// [dbo].[RequestAmendmentGetOpeningEnvelopeIndex] with @PPI and @RequestUniqueIdentifier.
@@ -23,6 +29,17 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("PPI", DbType.String, ppi);
             parameters.AddInParameter("RequestUniqueIdentifier", DbType.String, requestUniqueIdentifier);
             return ExecuteScalar<int?>(parameters, "[dbo].[RequestAmendmentGetOpeningEnvelopeIndex]");
+        }
+
+        /// <summary>One page of the procedure's amendments: [dbo].[GetAmendmentsByPPI] with @PPI, @PageIndex, @PageSize and @OrderBy.</summary>
+        public PagedList<GetAmendmentsByPPIQueryResultSet> GetAmendmentsByPPI(string ppi, int pageIndex, int pageSize, string orderBy = null)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("PPI", DbType.String, ppi);
+            parameters.AddInParameter("PageIndex", DbType.Int32, pageIndex);
+            parameters.AddInParameter("PageSize", DbType.Int32, pageSize);
+            parameters.AddInParameter("OrderBy", DbType.String, orderBy);
+            return GetCustomList<GetAmendmentsByPPIQueryResultSet>(parameters, "[dbo].[GetAmendmentsByPPI]", false);
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Marketplace.Tendering
@@ -7,6 +8,12 @@ namespace AlneDex.Entities.Marketplace.Tendering
     {
         public RequestDataRepository(string databaseName) : base(databaseName)
         {
+        }
+
+        /// <summary>The data of one request amendment, or null.</summary>
+        public RequestData ByRequestAmendmentData(long requestAmendmentId)
+        {
+            return GetByRelation("RequestAmendmentData", requestAmendmentId).FirstOrDefault();
         }
     }
 }

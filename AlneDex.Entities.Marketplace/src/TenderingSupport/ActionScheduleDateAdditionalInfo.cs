@@ -57,5 +57,15 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         public string AwardUniqueIdentifier { get; set; }
         public string ProcedureUniqueIdentifier { get; set; }
         public bool Approved { get; set; }
+        public string InvoiceUniqueIdentifier { get; set; }
+
+        /// <summary>The additional info read back from the XML that SerializeToXml wrote.</summary>
+        public object DeserializeFromXml(string xml, Encoding encoding)
+        {
+            using (var stream = new MemoryStream(encoding.GetBytes(xml)))
+            {
+                return new XmlSerializer(typeof(ActionScheduleDateAdditionalInfo)).Deserialize(stream);
+            }
+        }
     }
 }

@@ -39,5 +39,17 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
                 { "ExecutionState", executionState }
             });
         }
+
+        /// <summary>Moves the schedules of the procedure inbox and request from one execution state to another.</summary>
+        public void UpdateActionSchedulesState(string procedureInboxUniqueIdentifier, string requestUniqueIdentifier, Fenlalio.CommonLibrary.Entities.Taskscheduler.ExecutionStateEnum oldExecutionState, Fenlalio.CommonLibrary.Entities.Taskscheduler.ExecutionStateEnum newExecutionState)
+        {
+            new ProcedureDatabase(DatabaseName).ExecuteNonQuery("UpdateActionSchedulesState", new Dictionary<string, object>
+            {
+                { "ProcedureInboxUniqueIdentifier", procedureInboxUniqueIdentifier },
+                { "RequestUniqueIdentifier", requestUniqueIdentifier },
+                { "OldExecutionState", (int)oldExecutionState },
+                { "NewExecutionState", (int)newExecutionState }
+            });
+        }
     }
 }

@@ -18,5 +18,6 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         public bool CreatedOnComparativeEvaluation { get; set; }
 
         public string LotUniqueIdentifier { get; set; }
+        public decimal? Score { get; set; }
     }
 }

@@ -74,9 +74,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         // result or no value.
                         bool isTargetSmall = false;
 
-                        using (var client = new Services.Community.Contracts.Companies.CompaniesServiceClient())
+                        using (var client = new AlneDex.Services.Community.Contracts.Companies.CompaniesServiceClient())
                         {
-                            var request = new Services.Community.Contracts.Companies.CheckIfCompanyIsSmallByCodeRequestMessage(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext);
+                            var request = new AlneDex.Services.Community.Contracts.Companies.CheckIfCompanyIsSmallByCodeRequestMessage(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext);
                             request.Code = Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.LoginCompanyCode;
                            
                             var isSmallResponse = client.CheckIfCompanyIsSmallByCode(request);
@@ -174,7 +174,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         {
             GetContractByRequestUniqueIdentifierResponseMessage result;
 
-            using (var service = new Services.Community.Contracts.Tendering.TenderingServiceClient())
+            using (var service = new AlneDex.Services.Community.Contracts.Tendering.TenderingServiceClient())
             {
                 GetContractByRequestUniqueIdentifierRequestMessage msg = new GetContractByRequestUniqueIdentifierRequestMessage(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext);
                 msg.RequestUniqueIdentifier = requestUniqueIdentifier;

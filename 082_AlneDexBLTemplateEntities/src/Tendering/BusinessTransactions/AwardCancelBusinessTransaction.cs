@@ -311,7 +311,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                     {
                                         string procOpPPI = procPPI.PPI;
 
-                                        ProcedureProfileHelper.RaiseTotalFeedbackInfoStateChangeEvent(procOpPPI, analysis.ReplyUniqueIdentifier, analysis.Reference, item.LotIdentifier, null, BuyerStateEnum.AwardCanceled, CurrentContext);
+                                        ProcedureProfileHelper.RaiseTotalFeedbackInfoStateChangeEvent(procOpPPI, analysis.ReplyUniqueIdentifier, analysis.Reference, item.LotIdentifier, null, BuyerStateEnum.AwardCancelled, CurrentContext);
                                     }
                                 }                                
                             }

@@ -88,7 +88,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                             ProcedureRequestUniqueIdentifier = Input.ProcedureRequestUniqueIdentifier,
                             ProcedureReplyUniqueIdentifier = Input.ProcedureReplyUniqueIdentifier,
                             EnvelopeName = inboxEnvelope.OriginatorEnvelope.Name,
-                            NewConfidentialityStatus = Input.HasAccepted == true ? Services.Community.Contracts.Tendering.DocumentConfidentialityStatusDataContract.Protected : Services.Community.Contracts.Tendering.DocumentConfidentialityStatusDataContract.Unprotected
+                            NewConfidentialityStatus = Input.HasAccepted == true ? AlneDex.Services.Community.Contracts.Tendering.DocumentConfidentialityStatusDataContract.Protected : AlneDex.Services.Community.Contracts.Tendering.DocumentConfidentialityStatusDataContract.Unprotected
                         };
 
                         updateNotice = objSeviceClient.ChangeDocumentConfidentialityStatus(request);

@@ -103,9 +103,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 // Defaults to false whenever the service returns no response, no result or no
                 // value.
                 bool isSmallCompany = false;
-                using (Services.Community.Contracts.Companies.CompaniesServiceClient companyClient = new Services.Community.Contracts.Companies.CompaniesServiceClient())
+                using (AlneDex.Services.Community.Contracts.Companies.CompaniesServiceClient companyClient = new AlneDex.Services.Community.Contracts.Companies.CompaniesServiceClient())
                 {
-                    Services.Community.Contracts.Companies.CheckIfCompanyIsSmallByCodeRequestMessage request = new Services.Community.Contracts.Companies.CheckIfCompanyIsSmallByCodeRequestMessage(BusinessTransaction.CurrentContext);
+                    AlneDex.Services.Community.Contracts.Companies.CheckIfCompanyIsSmallByCodeRequestMessage request = new AlneDex.Services.Community.Contracts.Companies.CheckIfCompanyIsSmallByCodeRequestMessage(BusinessTransaction.CurrentContext);
                     // The check uses the logged-in company's code, not OriginatorCompany.
                     request.Code = BusinessTransaction.CurrentContext.LoginCompanyCode;
                     var response = companyClient.CheckIfCompanyIsSmallByCode(request);

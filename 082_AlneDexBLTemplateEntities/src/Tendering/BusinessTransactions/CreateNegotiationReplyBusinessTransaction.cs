@@ -149,7 +149,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     {
                         var tplCodeResponse = clientService.AdministrativeDossierTemplateCodeByCountryCode(new AdministrativeDossierTemplateCodeByCountryCodeRequestMessage(BusinessTransaction.CurrentContext)
                         {
-                            QueryParameters = new Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateCodeByCountryCodeQueryParametersDataContract
+                            QueryParameters = new AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateCodeByCountryCodeQueryParametersDataContract
                             {
                                 CountryCode = roundNotice.ProcedureCountryCode
                             }

@@ -903,10 +903,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             msg.FromFriendlyname = companyName; 
             msg.MessageState = MessageStateEnum.Published;
 
-            Services.Community.Contracts.Companies.GetCompanySettingsByCodeQueryResultSetDataContract supplierCompanySettings = null;
-            using (Services.Community.Contracts.Companies.CompaniesServiceClient csc = new Services.Community.Contracts.Companies.CompaniesServiceClient())
+            AlneDex.Services.Community.Contracts.Companies.GetCompanySettingsByCodeQueryResultSetDataContract supplierCompanySettings = null;
+            using (AlneDex.Services.Community.Contracts.Companies.CompaniesServiceClient csc = new AlneDex.Services.Community.Contracts.Companies.CompaniesServiceClient())
             {
-                var temp = csc.GetCompanySettingsByCode(new Services.Community.Contracts.Companies.GetCompanySettingsByCodeRequestMessage(BusinessTransaction.CurrentContext) { Code = supplierCompanyCode });
+                var temp = csc.GetCompanySettingsByCode(new AlneDex.Services.Community.Contracts.Companies.GetCompanySettingsByCodeRequestMessage(BusinessTransaction.CurrentContext) { Code = supplierCompanyCode });
                 supplierCompanySettings = temp.QueryResult;
             }
 

@@ -52,8 +52,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     // never outlives this step.
                     using (TenderingServiceClient service = new TenderingServiceClient())
                     {
-                        Services.Community.Contracts.Tendering.GetContractNoticeByCodeInMarketplaceRequestMessage reqMessage = new Services.Community.Contracts.Tendering.GetContractNoticeByCodeInMarketplaceRequestMessage(BusinessTransaction.CurrentContext);
-                        reqMessage.QueryParameters = new Services.Community.Contracts.Tendering.GetContractNoticeByCodeInMarketplaceQueryParametersDataContract();
+                        AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeByCodeInMarketplaceRequestMessage reqMessage = new AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeByCodeInMarketplaceRequestMessage(BusinessTransaction.CurrentContext);
+                        reqMessage.QueryParameters = new AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeByCodeInMarketplaceQueryParametersDataContract();
                         reqMessage.QueryParameters.Codes = new Fenlalio.CommonLibrary.Collections.StringListDataRecord();
                         // Exactly one code is sent, the requested contract identifier.
                         reqMessage.QueryParameters.Codes.Add(Input.ContractUniqueIdentifier);

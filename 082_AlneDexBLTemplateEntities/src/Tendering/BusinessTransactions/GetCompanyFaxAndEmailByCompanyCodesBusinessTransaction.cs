@@ -41,10 +41,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             Output = new GetCompanyFaxAndEmailByCompanyCodesBusinessTransactionOuput();
 
             // The using block disposes the WCF client even when the call throws.
-            using (Services.Community.Contracts.Common.CommonServiceClient serviceClient = new Services.Community.Contracts.Common.CommonServiceClient())
+            using (AlneDex.Services.Community.Contracts.Common.CommonServiceClient serviceClient = new AlneDex.Services.Community.Contracts.Common.CommonServiceClient())
             {
                 // The request is built from the current transaction context.
-                var request = new Services.Community.Contracts.Common.GetCompanyFaxAndEmailByCompanyCodesRequestMessage(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext);
+                var request = new AlneDex.Services.Community.Contracts.Common.GetCompanyFaxAndEmailByCompanyCodesRequestMessage(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext);
 
                 // The codes are passed as given. Empty or duplicate codes are left for the service
                 // to handle.

@@ -40,9 +40,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             // null.
             Output = new GetCompanyFaxsAndEmailsByCompanyCodeBusinessTransactionOuput();
 
-            using (Services.Community.Contracts.Common.CommonServiceClient serviceClient = new Services.Community.Contracts.Common.CommonServiceClient())
+            using (AlneDex.Services.Community.Contracts.Common.CommonServiceClient serviceClient = new AlneDex.Services.Community.Contracts.Common.CommonServiceClient())
             {
-                var request = new Services.Community.Contracts.Common.GetCompanyFaxsAndEmailsByCompanyCodeRequestMessage(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext);
+                var request = new AlneDex.Services.Community.Contracts.Common.GetCompanyFaxsAndEmailsByCompanyCodeRequestMessage(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext);
 
                 request.CompanyCode = Input.CompanyCode;
 

@@ -88,7 +88,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 // other scopes send no scope filter.
                 if (Input.InvitationScope == InvitationScopeTypeEnum.Region)
                 {
-                    request.QueryParameters.ScopeFilter = Services.Community.Contracts.Interests.InterestScopeDataContract.Default;
+                    request.QueryParameters.ScopeFilter = AlneDex.Services.Community.Contracts.Interests.InterestScopeDataContract.Default;
                 }
 
                 if (requestInformation.BasePrice.HasValue)
@@ -109,7 +109,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 {
                     if (!BusinessTransaction.CurrentContext.GetCompanyCode().Equals(interest.CompanyCode))
                     {
-                        ignoreCompaniesVisibility.Add(new KeyValuePair { Key = interest.CompanyCode, Value = interest.IsVisibleToBuyer && interest.Scope == Services.Community.Contracts.Interests.InterestScopeDataContract.Default ? bool.TrueString : bool.FalseString });
+                        ignoreCompaniesVisibility.Add(new KeyValuePair { Key = interest.CompanyCode, Value = interest.IsVisibleToBuyer && interest.Scope == AlneDex.Services.Community.Contracts.Interests.InterestScopeDataContract.Default ? bool.TrueString : bool.FalseString });
                     }
                 }
             }

@@ -230,11 +230,11 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         // those with blank or repeated codes.
                         companiesCodes.AddRange(ra.CompanyGroupForReply.Where(cgr => !String.IsNullOrEmpty(cgr.CompanyCode)).Select(cgr => cgr.CompanyCode).Distinct());
 
-                        Services.Community.Contracts.Companies.GetCompanyContactFromCompanyCodesResponseMessage qrContacts = null;
+                        AlneDex.Services.Community.Contracts.Companies.GetCompanyContactFromCompanyCodesResponseMessage qrContacts = null;
 
-                        using (Services.Community.Contracts.Companies.CompaniesServiceClient communityService = new Services.Community.Contracts.Companies.CompaniesServiceClient())
+                        using (AlneDex.Services.Community.Contracts.Companies.CompaniesServiceClient communityService = new AlneDex.Services.Community.Contracts.Companies.CompaniesServiceClient())
                         {
-                            Services.Community.Contracts.Companies.GetCompanyContactFromCompanyCodesRequestMessage rmContacts = new Services.Community.Contracts.Companies.GetCompanyContactFromCompanyCodesRequestMessage(this);
+                            AlneDex.Services.Community.Contracts.Companies.GetCompanyContactFromCompanyCodesRequestMessage rmContacts = new AlneDex.Services.Community.Contracts.Companies.GetCompanyContactFromCompanyCodesRequestMessage(this);
                             rmContacts.Codes = new StringListDataRecord(companiesCodes);
                             qrContacts = communityService.GetCompanyContactFromCompanyCodes(rmContacts);
                         }
@@ -252,7 +252,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                             {
                                 // Entries with no matching contact keep only the code, leader flag
                                 // and percentage.
-                                Services.Community.Contracts.Companies.GetCompanyContactFromCompanyCodesQueryResultSetDataContract companiesContacts = qrContacts.QueryResult.Items.FirstOrDefault(o => o.CompanyCode == CompanyGroupData.CompanyCode);
+                                AlneDex.Services.Community.Contracts.Companies.GetCompanyContactFromCompanyCodesQueryResultSetDataContract companiesContacts = qrContacts.QueryResult.Items.FirstOrDefault(o => o.CompanyCode == CompanyGroupData.CompanyCode);
                                 if (companiesContacts != null)
                                 {
                                     CompanyGroupData.CompanyLocation = companiesContacts.StreetAddress;

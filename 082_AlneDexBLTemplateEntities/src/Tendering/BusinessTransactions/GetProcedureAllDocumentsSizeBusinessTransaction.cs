@@ -163,7 +163,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             {
                 var request = new AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeAttachmentsSizebyPPIRequestMessage(CurrentContext);
 
-                request.QueryParameters = new Services.Community.Contracts.Tendering.GetContractNoticeAttachmentsSizebyPPIQueryParametersDataContract()
+                request.QueryParameters = new AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeAttachmentsSizebyPPIQueryParametersDataContract()
                 {
                     PPI = ppi
                 };                   

@@ -177,7 +177,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
                             using (AlneDex.Services.Community.Contracts.Companies.CompaniesServiceClient client = new AlneDex.Services.Community.Contracts.Companies.CompaniesServiceClient())
                             {
-                                AlneDex.Services.Community.Contracts.Companies.GetCompanyContactFromCompanyCodesRequestMessage requestMessage = new Services.Community.Contracts.Companies.GetCompanyContactFromCompanyCodesRequestMessage(this);
+                                AlneDex.Services.Community.Contracts.Companies.GetCompanyContactFromCompanyCodesRequestMessage requestMessage = new AlneDex.Services.Community.Contracts.Companies.GetCompanyContactFromCompanyCodesRequestMessage(this);
                                 requestMessage.Codes = new StringListDataRecord(companyIdsToSearch);
                                 getCompanyResponse = client.GetCompanyContactFromCompanyCodes(requestMessage);
                             }

@@ -132,19 +132,19 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
                 
 
-                Services.Marketplace.Contracts.Tendering.TenderingServiceClient proxy = new AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient();
+                AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient proxy = new AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient();
                 try
                 {
                     // Only replies that are qualified, disqualified or in treatment are fetched.
                     // These are the bids that can take part in the negotiation.
-                    Services.Marketplace.Contracts.Tendering.GetReplyAnalysisForNegotiationByDossierUniqueIdentifierRequestMessage requestMessage = new Services.Marketplace.Contracts.Tendering.GetReplyAnalysisForNegotiationByDossierUniqueIdentifierRequestMessage
+                    AlneDex.Services.Marketplace.Contracts.Tendering.GetReplyAnalysisForNegotiationByDossierUniqueIdentifierRequestMessage requestMessage = new AlneDex.Services.Marketplace.Contracts.Tendering.GetReplyAnalysisForNegotiationByDossierUniqueIdentifierRequestMessage
                     (BusinessTransaction.CurrentContext)
                     {
                         BuyerDossierUniqueIdentifier = negotiationRequest.BuyerDossierUniqueIdentifier,
                         RequestUniqueIdentifier = negotiationRequest.ProcedureRequestUniqueIdentifier,
                         OnlyQualifiedOrDisqualifiedOrInTreatmentReplies = true
                     };
-                    Services.Marketplace.Contracts.Tendering.GetReplyAnalysisForNegotiationByDossierUniqueIdentifierResponseMessage responseMessage = proxy.GetReplyAnalysisForNegotiationByDossierUniqueIdentifier(requestMessage);
+                    AlneDex.Services.Marketplace.Contracts.Tendering.GetReplyAnalysisForNegotiationByDossierUniqueIdentifierResponseMessage responseMessage = proxy.GetReplyAnalysisForNegotiationByDossierUniqueIdentifier(requestMessage);
 
                     if (responseMessage != null && responseMessage.QueryResult != null)
                     {
@@ -152,7 +152,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
                         // Replaces each raw reply state with the label defined by the procedure
                         // profile for that reply's document.
-                        foreach(Services.Marketplace.Contracts.Tendering.GetReplyAnalysisForNegotiationByDossierUniqueIdentifierQueryResultSetDataContract bid in this.Output.Bids)
+                        foreach(AlneDex.Services.Marketplace.Contracts.Tendering.GetReplyAnalysisForNegotiationByDossierUniqueIdentifierQueryResultSetDataContract bid in this.Output.Bids)
                         {
                             bid.ReplyState = ProcedureProfileHelper.GetDocumentStateLabel(bid.ReplyProfileDocUniqueName, bid.ReplyState, procedureProfileInstance);
                         }
@@ -229,7 +229,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 {
                     foreach (NegotiationInvitationScopeItem item in negotiationRequest.Invitations.SelectedReplies)
                     {
-                        Services.Marketplace.Contracts.Tendering.GetReplyAnalysisForNegotiationByDossierUniqueIdentifierQueryResultSetDataContract selectedBid =
+                        AlneDex.Services.Marketplace.Contracts.Tendering.GetReplyAnalysisForNegotiationByDossierUniqueIdentifierQueryResultSetDataContract selectedBid =
                             Output.Bids.FirstOrDefault(bid => bid.ReplyUniqueIdentifier == item.ReplyUniqueIdentifier);
 
                         if (selectedBid != null)

@@ -51,9 +51,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             // already loaded into the new output.
             if (this.Input.Id != null)
             {
-                using (var rideGetInformationByIdServiceClient = new Services.Community.Contracts.Rides.RidesServiceClient())
+                using (var rideGetInformationByIdServiceClient = new AlneDex.Services.Community.Contracts.Rides.RidesServiceClient())
                 {
-                    var rideGetInformationByIdRequest = new Services.Community.Contracts.Rides.RideGetInformationByIdRequestMessage(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext);
+                    var rideGetInformationByIdRequest = new AlneDex.Services.Community.Contracts.Rides.RideGetInformationByIdRequestMessage(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext);
                     rideGetInformationByIdRequest.RideId = this.Input.Id.Value;
                     // The response is used without a null check, so a missing Ride makes the next
                     // lines throw a NullReferenceException.

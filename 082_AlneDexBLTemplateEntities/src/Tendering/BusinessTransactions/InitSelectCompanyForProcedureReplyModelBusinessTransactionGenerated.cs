@@ -87,18 +87,18 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             Output.EndIndex = CommonSettings.DefaultGridDatasourceSize;
             // The using block disposes the service client even when the call throws. A failing
             // call leaves CompanyCode and FilterChildCompany unset on the output.
-            using (Services.Community.Contracts.Companies.CompaniesServiceClient client = new Services.Community.Contracts.Companies.CompaniesServiceClient())
+            using (AlneDex.Services.Community.Contracts.Companies.CompaniesServiceClient client = new AlneDex.Services.Community.Contracts.Companies.CompaniesServiceClient())
             {
                 // The request is bound to the current transaction context rather than to this
                 // instance. The user code likewise comes from that context.
-                Services.Community.Contracts.Companies.GetCompanyGroupsByCodeRequestMessage requestMessage = new AlneDex.Services.Community.Contracts.Companies.GetCompanyGroupsByCodeRequestMessage((IRequestCaller)Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext);
+                AlneDex.Services.Community.Contracts.Companies.GetCompanyGroupsByCodeRequestMessage requestMessage = new AlneDex.Services.Community.Contracts.Companies.GetCompanyGroupsByCodeRequestMessage((IRequestCaller)Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext);
                 // Input must be set before execution, because it is dereferenced here without a
                 // null check.
                 requestMessage.CompanyCode = Input.CompanyCode;
                 requestMessage.UserCode = Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetUserCode();
                 requestMessage.StartIdx = Output.StartIndex;
                 requestMessage.EndIdx = Output.EndIndex;
-                Services.Community.Contracts.Companies.GetCompanyGroupsByCodeResponseMessage responseMessage = client.GetCompanyGroupsByCode(requestMessage);
+                AlneDex.Services.Community.Contracts.Companies.GetCompanyGroupsByCodeResponseMessage responseMessage = client.GetCompanyGroupsByCode(requestMessage);
                 // Companies is assigned only when at least one item comes back. On a null
                 // response, a null result or an empty list, Companies stays null rather than
                 // becoming an empty list, and callers must handle that.

@@ -48,16 +48,16 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
             // The service client is disposed at the end of the using block, whether or not the
             // call succeeds.
-            using (var TenderingServiceClient = new Services.Community.Contracts.Tendering.TenderingServiceClient())
+            using (var TenderingServiceClient = new AlneDex.Services.Community.Contracts.Tendering.TenderingServiceClient())
             {
                 // The invited party is always the login company of the current context, so each
                 // company sees only its own notices.
-                var Response1 = TenderingServiceClient.GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifier(new Services.Community.Contracts.Tendering.GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifierRequestMessage(BusinessTransaction.CurrentContext) { BuyerDossierUniqueIdentifier = Input.BuyerDossierUniqueIdentifier, InvitedPartyCompanyCode = BusinessTransaction.CurrentContext.LoginCompanyCode });
+                var Response1 = TenderingServiceClient.GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifier(new AlneDex.Services.Community.Contracts.Tendering.GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifierRequestMessage(BusinessTransaction.CurrentContext) { BuyerDossierUniqueIdentifier = Input.BuyerDossierUniqueIdentifier, InvitedPartyCompanyCode = BusinessTransaction.CurrentContext.LoginCompanyCode });
                 // When the result is null, both lists stay null rather than empty.
                 if (Response1.QueryResult != null)
                 {
                     Output.NegotiationNoticesListFull = Response1.QueryResult.Items;
-                    Output.NegotiationNoticesList = new CustomList<Services.Community.Contracts.Tendering.GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifierQueryResultSetDataContract>();
+                    Output.NegotiationNoticesList = new CustomList<AlneDex.Services.Community.Contracts.Tendering.GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifierQueryResultSetDataContract>();
                     // The widget shows at most five notices; NegotiationNoticesListFull keeps them
                     // all.
                     Output.NegotiationNoticesList.AddRange(Output.NegotiationNoticesListFull.Take(5));

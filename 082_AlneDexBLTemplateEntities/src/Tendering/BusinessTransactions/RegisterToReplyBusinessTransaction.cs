@@ -92,7 +92,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
                     if (onlineReply)
                     {
-                        using (Services.Community.Contracts.Tendering.TenderingServiceClient cmdIsOpen = new Services.Community.Contracts.Tendering.TenderingServiceClient())
+                        using (AlneDex.Services.Community.Contracts.Tendering.TenderingServiceClient cmdIsOpen = new AlneDex.Services.Community.Contracts.Tendering.TenderingServiceClient())
                         {
                             GetContractNoticeStateByUniqueIdentifierResponseMessage response = cmdIsOpen.GetContractNoticeStateByUniqueIdentifier(
                                 new GetContractNoticeStateByUniqueIdentifierRequestMessage(CurrentContext)
@@ -131,7 +131,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
                     // The notice payload is built before the transaction opens and uses the same
                     // timestamp as the workflow change.
-                    Services.Community.Contracts.Tendering.InterestInReplyingNoticeDataContract interestInReplyingNoticeDataContract = GetInterestInReplyingNotice(dossier, cn, now);
+                    AlneDex.Services.Community.Contracts.Tendering.InterestInReplyingNoticeDataContract interestInReplyingNoticeDataContract = GetInterestInReplyingNotice(dossier, cn, now);
 
                     // The events, the dossier save, the workflow step change and the notice
                     // creation all share this scope. If Complete is not reached, everything
@@ -194,7 +194,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         {
             // Supplier identity comes from the current context, and the dates from the caller's
             // timestamp, so the notice matches the workflow change date.
-            Services.Community.Contracts.Tendering.InterestInReplyingNoticeDataContract interestInReplyingNoticeDataContract = new Services.Community.Contracts.Tendering.InterestInReplyingNoticeDataContract();
+            AlneDex.Services.Community.Contracts.Tendering.InterestInReplyingNoticeDataContract interestInReplyingNoticeDataContract = new AlneDex.Services.Community.Contracts.Tendering.InterestInReplyingNoticeDataContract();
 
             interestInReplyingNoticeDataContract.SupplierPPI = dossier.PPI;
             interestInReplyingNoticeDataContract.UserCode = CurrentContext.GetUserCode();

@@ -48,7 +48,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         // Credit Management
         protected override void CreditQueueManagement()
         {
-            AlneDex.CommonBusiness.Entities.Support.CreditParameterization creditParam = this.GetCreditParameterization();
+            Fenlalio.CommonLibrary.EntitiesBase.Helpers.CreditParameterization creditParam = this.GetCreditParameterization();
             string companyCode = this.GetCompanyCode();
             string userCode = this.GetUserCode();
             // The credit record detail falls back to this run's UniqueId when CreditInfoDetail is

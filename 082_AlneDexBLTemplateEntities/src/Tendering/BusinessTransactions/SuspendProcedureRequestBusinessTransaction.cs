@@ -59,7 +59,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     return;
                 }
                 GetContractByRequestUniqueIdentifierResponseMessage contractResponse;
-                using (TenderingServiceClient tenderingService = new Services.Community.Contracts.Tendering.TenderingServiceClient())
+                using (TenderingServiceClient tenderingService = new AlneDex.Services.Community.Contracts.Tendering.TenderingServiceClient())
                 {
                     var contractRequest = new GetContractByRequestUniqueIdentifierRequestMessage(BusinessTransaction.CurrentContext);
                     contractRequest.RequestUniqueIdentifier = procedure.UniqueIdentifier;
@@ -202,7 +202,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 // The tendering service is called only after local state and receipt are stored; a
                 // failure here leaves the local suspension already persisted.
                 SuspendContractRequestMessage suspendContractRequest;
-                using (TenderingServiceClient tenderingService = new Services.Community.Contracts.Tendering.TenderingServiceClient())
+                using (TenderingServiceClient tenderingService = new AlneDex.Services.Community.Contracts.Tendering.TenderingServiceClient())
                 {
                     suspendContractRequest = new SuspendContractRequestMessage(BusinessTransaction.CurrentContext);
                     suspendContractRequest.RequestUniqueIdentifier = procedure.UniqueIdentifier;

@@ -212,7 +212,7 @@ using ProcedureInbox = AlneDex.Entities.Marketplace.Tendering.ProcedureInbox;
                 catch
                 {
                     //// Call Community
-                    using (var client = new Services.Community.Contracts.Tendering.TenderingServiceClient())
+                    using (var client = new AlneDex.Services.Community.Contracts.Tendering.TenderingServiceClient())
                     {
                         var request = new ProcedureRequestMessages.SuspendContractRequestMessage(BusinessTransaction.CurrentContext)
                         {

@@ -64,7 +64,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     // The TextEA check applies only when the request type is set and equals
                     // Question.
                     if (Input.EAuctionRequestType.HasValue) { 
-                        if (Input.EAuctionRequestType.Equals(Services.Marketplace.Contracts.Eauctions.EAuctionRequestTypeDataContract.Question)) {
+                        if (Input.EAuctionRequestType.Equals(AlneDex.Services.Marketplace.Contracts.Eauctions.EAuctionRequestTypeDataContract.Question)) {
                             // Once the combination is valid the set holds at most one type, so
                             // this asks whether that single type is TextEA.
                             if (includedQuestionTypes.Where(type => type == BusinessItemPimTypeEnum.TextEA.ToString()).Count() > 0) {

@@ -239,6 +239,11 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
             return SessionInfo.TimeZoneCode;
         }
 
+        public string GetCultureCode()
+        {
+            return SessionInfo.CultureCode;
+        }
+
         /// <summary>A log record of a step of this transaction, with its session and process.</summary>
         protected BTLog CreateBTLog(string name, string description, string documentIdentifier, string documentType, string additionalInfo = null)
         {

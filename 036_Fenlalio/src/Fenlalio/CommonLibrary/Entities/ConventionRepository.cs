@@ -100,6 +100,14 @@ namespace Fenlalio.CommonLibrary.Entities
             return GetCustomList(parameters, "[dbo].[" + typeof(T).Name + "By" + relation + "]", false, false);
         }
 
+        /// <summary>The entities with those ids: [dbo].[TypeGetByIds] with @Ids.</summary>
+        public EntityList<T> GetByIds(Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord ids)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Ids", DbType.Object, GetDbValue(ids));
+            return GetCustomList(parameters, "[dbo].[" + typeof(T).Name + "GetByIds]", false);
+        }
+
         /// <summary>All entities: [dbo].[TypeGetAll].</summary>
         public EntityList<T> GetAll()
         {

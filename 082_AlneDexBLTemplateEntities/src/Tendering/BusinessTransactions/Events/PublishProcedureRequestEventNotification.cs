@@ -95,9 +95,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events
             // The request must be read before the supplier lookup, since the buyer dossier below
             // and every getter depend on it.
             this._request = BT.Input.Request;
-            using (var client = new Services.Community.Contracts.Companies.CompaniesServiceClient())
+            using (var client = new AlneDex.Services.Community.Contracts.Companies.CompaniesServiceClient())
             {
-                var request = new Services.Community.Contracts.Companies.GetCompanyEventDataByCodeRequestMessage(BT)
+                var request = new AlneDex.Services.Community.Contracts.Companies.GetCompanyEventDataByCodeRequestMessage(BT)
                 {
                     CompanyCode = this._supplierCompanyCode
                 };

@@ -189,10 +189,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events
         {
             string baseAddress = "";
 
-            AlneDex.Services.Community.Contracts.Applications.GetAllApplicationBaseAddressesRequestMessage request = new Services.Community.Contracts.Applications.GetAllApplicationBaseAddressesRequestMessage(BusinessTransaction.CurrentContext);
+            AlneDex.Services.Community.Contracts.Applications.GetAllApplicationBaseAddressesRequestMessage request = new AlneDex.Services.Community.Contracts.Applications.GetAllApplicationBaseAddressesRequestMessage(BusinessTransaction.CurrentContext);
             AlneDex.Services.Community.Contracts.Applications.GetAllApplicationBaseAddressesResponseMessage response = null;
             // The using block disposes the WCF client once the single call returns.
-            using (Services.Community.Contracts.Applications.ApplicationsServiceClient client = new Services.Community.Contracts.Applications.ApplicationsServiceClient())
+            using (AlneDex.Services.Community.Contracts.Applications.ApplicationsServiceClient client = new AlneDex.Services.Community.Contracts.Applications.ApplicationsServiceClient())
             {
                 response = client.GetAllApplicationBaseAddresses(request);
             }

@@ -280,14 +280,14 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events
 
         private AlneDex.Services.Community.Contracts.Companies.GetCompanyEventDataByCodeQueryResultSetDataContract getCompanyDataByCompanyCode(string companyCode)
         {
-            Services.Community.Contracts.Companies.GetCompanyEventDataByCodeQueryResultSetDataContract result = null;
+            AlneDex.Services.Community.Contracts.Companies.GetCompanyEventDataByCodeQueryResultSetDataContract result = null;
 
-            using (Services.Community.Contracts.Companies.CompaniesServiceClient client = new Services.Community.Contracts.Companies.CompaniesServiceClient())
+            using (AlneDex.Services.Community.Contracts.Companies.CompaniesServiceClient client = new AlneDex.Services.Community.Contracts.Companies.CompaniesServiceClient())
             {
-                Services.Community.Contracts.Companies.GetCompanyEventDataByCodeRequestMessage request = new Services.Community.Contracts.Companies.GetCompanyEventDataByCodeRequestMessage(this.BT);
+                AlneDex.Services.Community.Contracts.Companies.GetCompanyEventDataByCodeRequestMessage request = new AlneDex.Services.Community.Contracts.Companies.GetCompanyEventDataByCodeRequestMessage(this.BT);
                 request.CompanyCode = companyCode;
 
-                Services.Community.Contracts.Companies.GetCompanyEventDataByCodeResponseMessage response = client.GetCompanyEventDataByCode(request);
+                AlneDex.Services.Community.Contracts.Companies.GetCompanyEventDataByCodeResponseMessage response = client.GetCompanyEventDataByCode(request);
 
                 // May be null. The constructor handles that case by leaving time zone and language
                 // empty.

@@ -131,5 +131,31 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
                 OriginalMessageId = value == null ? (long?)null : value.Id;
             }
         }
+
+        /// <summary>The side (buyer or seller) that sent the message.</summary>
+        public MessageOriginSideEnum? MessageSide { get; set; }
+
+        public string ProcedureReference { get; set; }
+
+        public string ProcedureDescrition { get; set; }
+
+        public string Market { get; set; }
+
+        /// <summary>How the message is sent (signed or not), as the procedure's profile says.</summary>
+        public SendOptionsEnum SendOptions { get; set; }
+
+        public bool EnableAttachments { get; set; }
+
+        public string MessageBody { get; set; }
+
+        public MessageRecipientsGroupEnum? MessageRecipientsGroup { get; set; }
+
+        public string AditionalInfo { get; set; }
+
+        public string ProcedureLink { get; set; }
+
+        public bool DisableReply { get; set; }
+
+        public bool isReply { get; set; }
     }
 }
