@@ -55,5 +55,9 @@ namespace AlneDex.Services.Community.Contracts.Administration
         SectionOffer,
         [EnumMember]
         SectionOfferDocument,
+        [EnumMember]
+        ProcedureRequest,
+        [EnumMember]
+        ProcedureRequestCancel,
     }
 }

@@ -26,6 +26,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         [EnumMember] RESTRICTED = 9,
         [EnumMember] WEBSITE = 10,
         [EnumMember] Wsdl = 11,
+        [EnumMember] NoAccess = 12,
     }
 
 }

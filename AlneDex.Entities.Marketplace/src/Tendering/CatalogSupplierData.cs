@@ -47,5 +47,11 @@ namespace AlneDex.Entities.Marketplace.Tendering
             get { return Children(ref _LotsDataSource, () => AlneDex.Entities.Marketplace.Tendering.Lot.Repository.GetByRelation("CatalogSupplierData", Id)); }
             set { _LotsDataSource = value; }
         }
+        private EntityList<AlneDex.Entities.Marketplace.Tendering.Lot> _Lots;
+        public virtual EntityList<AlneDex.Entities.Marketplace.Tendering.Lot> Lots
+        {
+            get { return Children(ref _Lots, () => AlneDex.Entities.Marketplace.Tendering.Lot.Repository.GetByRelation("CatalogSupplierDataLots", Id)); }
+            set { _Lots = value; }
+        }
     }
 }

@@ -25,5 +25,11 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual bool? Removed { get { return _Removed; } set { SetValue(ref _Removed, value); } }
         private bool _AlowSelection;
         public virtual bool AlowSelection { get { return _AlowSelection; } set { SetValue(ref _AlowSelection, value); } }
+
+        /// <summary>Whether the party was removed from the invitation.</summary>
+        public bool IsRemoved()
+        {
+            return Removed == true;
+        }
     }
 }

@@ -8,5 +8,10 @@ namespace AlneDex.Entities.Marketplace.Tendering
     [Serializable]
     public class Lot : LotGenerated
     {
+        /// <summary>Gives the lot a new identifier.</summary>
+        public void AssignIdentifier()
+        {
+            Identifier = Guid.NewGuid().ToString("N");
+        }
     }
 }

@@ -21,5 +21,21 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private bool? _IsEncrypted;
         public virtual bool? IsEncrypted { get { return _IsEncrypted; } set { SetValue(ref _IsEncrypted, value); } }
+        private long? _ProcedureRequestEnvelopesConfigurationId;
+        /// <summary>The id of the request whose envelopes configuration holds the envelope.</summary>
+        public virtual long? ProcedureRequestEnvelopesConfigurationId { get { return _ProcedureRequestEnvelopesConfiguration != null ? _ProcedureRequestEnvelopesConfiguration.Id : _ProcedureRequestEnvelopesConfigurationId; } set { SetValue(ref _ProcedureRequestEnvelopesConfigurationId, value); } }
+
+        private ProcedureRequest _ProcedureRequestEnvelopesConfiguration;
+        /// <summary>Loaded by ProcedureRequestEnvelopesConfigurationId on first use.</summary>
+        public virtual ProcedureRequest ProcedureRequestEnvelopesConfiguration
+        {
+            get
+            {
+                if (_ProcedureRequestEnvelopesConfiguration == null && _ProcedureRequestEnvelopesConfigurationId.HasValue && _ProcedureRequestEnvelopesConfigurationId.Value > 0)
+                    _ProcedureRequestEnvelopesConfiguration = ProcedureRequest.Repository.GetById(_ProcedureRequestEnvelopesConfigurationId.Value);
+                return _ProcedureRequestEnvelopesConfiguration;
+            }
+            set { _ProcedureRequestEnvelopesConfiguration = value; ProcedureRequestEnvelopesConfigurationId = value == null ? (long?)null : value.Id; }
+        }
     }
 }

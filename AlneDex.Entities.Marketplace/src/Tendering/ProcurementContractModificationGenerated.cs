@@ -80,5 +80,12 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual EntityList<AlneDex.Entities.Marketplace.ExternalIntegration.BPINItem> BPINItems { get { return _BPINItems; } set { SetValue(ref _BPINItems, value); } }
         private AlneDex.Entities.Marketplace.ExternalIntegration.SIIFCommitmentIntegration _SIIFCommitmentIntegration;
         public virtual AlneDex.Entities.Marketplace.ExternalIntegration.SIIFCommitmentIntegration SIIFCommitmentIntegration { get { return _SIIFCommitmentIntegration; } set { SetValue(ref _SIIFCommitmentIntegration, value); } }
+        private EntityList<ProcurementContract> _AssociatedContracts;
+        /// <summary>The other contracts the modification also applies to.</summary>
+        public virtual EntityList<ProcurementContract> AssociatedContracts
+        {
+            get { return Children(ref _AssociatedContracts, () => ProcurementContract.Repository.GetByRelation("ProcurementContractModificationAssociatedContracts", Id)); }
+            set { _AssociatedContracts = value; }
+        }
     }
 }

@@ -41,5 +41,29 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private string _PeriodLabel;
         public virtual string PeriodLabel { get { return _PeriodLabel; } set { SetValue(ref _PeriodLabel, value); } }
+
+        private ProcedureRequest _ProcedureRequestRequestAttestationDocs;
+        /// <summary>The request that holds the document; loaded by ProcedureRequestRequestAttestationDocsId on first use.</summary>
+        public virtual ProcedureRequest ProcedureRequestRequestAttestationDocs
+        {
+            get
+            {
+                if (_ProcedureRequestRequestAttestationDocs == null && ProcedureRequestRequestAttestationDocsId.HasValue && ProcedureRequestRequestAttestationDocsId.Value > 0)
+                    _ProcedureRequestRequestAttestationDocs = ProcedureRequest.Repository.GetById(ProcedureRequestRequestAttestationDocsId.Value);
+                return _ProcedureRequestRequestAttestationDocs;
+            }
+        }
+
+        private ProcurementContract _ProcurementContractAttestationDocs;
+        /// <summary>The contract that holds the document; loaded by ProcurementContractAttestationDocsId on first use.</summary>
+        public virtual ProcurementContract ProcurementContractAttestationDocs
+        {
+            get
+            {
+                if (_ProcurementContractAttestationDocs == null && ProcurementContractAttestationDocsId.HasValue && ProcurementContractAttestationDocsId.Value > 0)
+                    _ProcurementContractAttestationDocs = ProcurementContract.Repository.GetById(ProcurementContractAttestationDocsId.Value);
+                return _ProcurementContractAttestationDocs;
+            }
+        }
     }
 }

@@ -8,5 +8,17 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public RequestAttestationRepository(string databaseName) : base(databaseName)
         {
         }
+
+        /// <summary>The attestation documents of one request.</summary>
+        public EntityList<RequestAttestation> ByProcedureRequestRequestAttestationDocs(long procedureRequestId)
+        {
+            return GetByRelation("ProcedureRequest", procedureRequestId);
+        }
+
+        /// <summary>The attestation documents of one contract.</summary>
+        public EntityList<RequestAttestation> ByProcurementContractAttestationDocs(long procurementContractId)
+        {
+            return GetByRelation("ProcurementContract", procurementContractId);
+        }
     }
 }

@@ -108,7 +108,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             MessageBox messageBox = null;
             string messageBoxAddress = MessageBoxHelper.BuildMessageBoxAddress(ConfigurationManager.AppSettings["MarketPlaceName"].ToUpper(), Input.PPIUniqueIdentifier, Input.ProcedureRequestUniqueIdentifier, "Clarifications");
 
-            messageBox = MessageBox.Repository.GetByAddress(messageBoxAddress);
+            messageBox = MessageBox.Repository.GetMessageBoxByAddress(messageBoxAddress);
             return messageBox;
         }
 	}

@@ -879,7 +879,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 itemMessageBoxAddress = MessageBoxHelper.BuildMessageBoxAddress(ConfigurationManager.AppSettings["MarketPlaceName"].ToUpper(),
                         Output.CurrentPPI.UniqueIdentifier, procedureRequestActive.UniqueIdentifier, new[] { MessageTypeEnum.Clarification.ToString() });
 
-                messageBox = MessageBox.Repository.GetByAddress(itemMessageBoxAddress);
+                messageBox = MessageBox.Repository.GetMessageBoxByAddress(itemMessageBoxAddress);
 
                 if (messageBox != null)
                 {
@@ -889,7 +889,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 itemMessageBoxAddress = MessageBoxHelper.BuildMessageBoxAddress(ConfigurationManager.AppSettings["MarketPlaceName"].ToUpper(),
                         Output.CurrentPPI.UniqueIdentifier, procedureRequestActive.UniqueIdentifier, new[] { MessageTypeEnum.ErrorsAndOmissions.ToString() });
 
-                messageBox = MessageBox.Repository.GetByAddress(itemMessageBoxAddress);
+                messageBox = MessageBox.Repository.GetMessageBoxByAddress(itemMessageBoxAddress);
 
                 if (messageBox != null)
                 {

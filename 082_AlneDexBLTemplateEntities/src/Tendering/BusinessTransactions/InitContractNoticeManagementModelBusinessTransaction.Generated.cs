@@ -49,7 +49,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 			// SelectedFolder stays null.
 			if(Input.PerpectiveName == null)
 			{
-				Input.InitialSearchParameters.OrderParam = AlneDex.Services.Community.Contracts.Tendering.ContractIndexedSearchQueryOrderParamDataContract.PublicationDateDesc;
+				Input.InitialSearchParameters.OrderParam = AlneDex.Services.Community.Contracts.Tendering.ContractIndexedSearchQueryOrderParamDataContract.RequestOnlinePublishingDateDESC;
 			}
 			else
 			{
@@ -58,7 +58,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 				// were.
 				if(object.Equals(Input.PerpectiveName, "LastModifiedContractNotices"))
 				{
-					Input.InitialSearchParameters.OrderParam = AlneDex.Services.Community.Contracts.Tendering.ContractIndexedSearchQueryOrderParamDataContract.PublicationDateDesc;
+					Input.InitialSearchParameters.OrderParam = AlneDex.Services.Community.Contracts.Tendering.ContractIndexedSearchQueryOrderParamDataContract.RequestOnlinePublishingDateDESC;
 					
 					// The virtual folder uses the perspective name as its name, label and code, so
 					// the screen can pick it out like a stored folder.
@@ -69,7 +69,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 				}
 				if(object.Equals(Input.PerpectiveName, "AllContractNotices"))
 				{
-					Input.InitialSearchParameters.OrderParam = AlneDex.Services.Community.Contracts.Tendering.ContractIndexedSearchQueryOrderParamDataContract.PublicationDateDesc;
+					Input.InitialSearchParameters.OrderParam = AlneDex.Services.Community.Contracts.Tendering.ContractIndexedSearchQueryOrderParamDataContract.RequestOnlinePublishingDateDESC;
 					
 					this.Output.SelectedFolder = new Fenlalio.CommonLibrary.Entities.Common.Folder();
 					this.Output.SelectedFolder.Name = "AllContractNotices";
