@@ -294,6 +294,14 @@ public enum ActionNameEnum {
         Warranty_VerifyWarrantyIsExpiring,
         StartPhase,
         ProcessDatesForActionSchedule,
+        Save,
+        Start,
+        Submit,
+        Clone,
+        On98PublishEauction,
+        PreliminaryReportRegistration,
+        CreateAwardObjectionsDatesResolution,
+        CreateCounterProposalReplyToDocument,
     }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]

@@ -228,7 +228,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
         /// otherSidePPINumber only on the supplier side.
         /// </summary>
         public static void FillBusinessTransactionProcessInfo(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction currentContext,
-            ProcedureOriginSideEnum side, IProcedureDocument doc, string otherSidePPINumber, string eventDescription = null)
+            ProcedureOriginSideEnum side, IProcedureDocument doc = null, string otherSidePPINumber = null, string eventDescription = null)
         {
             string procCodeBuyerSide = null;
             string procCodeSupplierSide = null;

@@ -75,6 +75,12 @@ namespace AlneDex.Entities.Marketplace.DataSheet
             Insert(line, null, null, track);
         }
 
+        /// <summary>Puts the line first under the given parent (first in the container with no parent).</summary>
+        public void AddAtFirstPosition(T line, T parent, bool track)
+        {
+            Insert(line, parent, null, track);
+        }
+
         /// <summary>Puts the line right after the reference line, under the given parent; with no reference line, first under the parent.</summary>
         public void AddAtBellowPosition(T line, T referenceLine, T parent, bool track)
         {

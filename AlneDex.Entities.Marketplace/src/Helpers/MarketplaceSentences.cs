@@ -14,6 +14,10 @@ namespace AlneDex.Entities.Marketplace.Helpers
             public static string ExternalIntegrationSettingsNotFound = "Marketplace.Tendering.TenderingMessages.ExternalIntegrationSettingsNotFound";
 
             public static string ExternalIntegrationSettingsNotFound_DefaultValue = "The external integration settings for {0} were not found.";
+
+            public static string BusinessItemLineAlternative = "Marketplace.Tendering.TenderingMessages.BusinessItemLineAlternative";
+
+            public static string BusinessItemLineAlternative_DefaultValue = "Alternative";
         }
     }
 }

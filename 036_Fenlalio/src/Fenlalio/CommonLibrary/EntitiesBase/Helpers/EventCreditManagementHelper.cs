@@ -13,16 +13,18 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers
 
         /// <summary>
         /// Credits the event (destino: the event's name) when the parameterization names it; other
-        /// events cost nothing. elementCode tells which element the event was about.
+        /// events cost nothing. elementCode tells which element the event was about. Returns whether
+        /// the event was credited.
         /// </summary>
-        public static void CreditEventAction(CreditParameterization parameterization, string companyCode, string userCode, string destino, string businessTransactionName, string elementCode)
+        public static bool CreditEventAction(CreditParameterization parameterization, string companyCode, string userCode, string destino, string businessTransactionName, string elementCode)
         {
             if (parameterization == null || !parameterization.IsCredited(destino))
-                return;
+                return false;
             Trace.TraceInformation("Credit event {0} ({1}) for company {2}, user {3}: {4}", destino, businessTransactionName, companyCode, userCode, elementCode);
             Action<string, string, string, string, string> handler = CreditRecorded;
             if (handler != null)
                 handler(companyCode, userCode, destino, businessTransactionName, elementCode);
+            return true;
         }
 
         /// <summary>
@@ -38,18 +40,18 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers
         /// Credits the event once when one of the parameterizations names it, as CreditEventAction
         /// with that parameterization.
         /// </summary>
-        public static void CreditEventAction(Fenlalio.CommonLibrary.Collections.CreditParameterizationCustomList parameterizations, string companyCode, string userCode, string destino, string businessTransactionName, string elementCode)
+        public static bool CreditEventAction(Fenlalio.CommonLibrary.Collections.CreditParameterizationCustomList parameterizations, string companyCode, string userCode, string destino, string businessTransactionName, string elementCode)
         {
             if (parameterizations == null)
-                return;
+                return false;
             foreach (CreditParameterization parameterization in parameterizations)
             {
                 if (parameterization != null && parameterization.IsCredited(destino))
                 {
-                    CreditEventAction(parameterization, companyCode, userCode, destino, businessTransactionName, elementCode);
-                    return;
+                    return CreditEventAction(parameterization, companyCode, userCode, destino, businessTransactionName, elementCode);
                 }
             }
+            return false;
         }
     }
 }
