@@ -295,6 +295,13 @@ public enum ActionNameEnum {
         StartPhase,
         ProcessDatesForActionSchedule,
         Save,
+        Start,
+        Submit,
+        Clone,
+        On98PublishEauction,
+        PreliminaryReportRegistration,
+        CreateAwardObjectionsDatesResolution,
+        CreateCounterProposalReplyToDocument,
     }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
