@@ -302,6 +302,9 @@ public enum ActionNameEnum {
         PreliminaryReportRegistration,
         CreateAwardObjectionsDatesResolution,
         CreateCounterProposalReplyToDocument,
+        OpenAssessment,
+        FinishProcedure,
+        RegisterToReply,
     }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]

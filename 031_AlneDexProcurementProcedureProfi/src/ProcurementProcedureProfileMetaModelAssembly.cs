@@ -800,6 +800,10 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
         FirstView,
 
         Reply,
+        OnBuyerCreateEvaluationSheet,
+        ExternalComparativeEvaluationStepResult,
+        EvaluationSheetSaved,
+        OnAfterCommitChanges,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]

@@ -26,5 +26,9 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
 
         private DateTime? _InterestInReplyingDate;
         public virtual DateTime? InterestInReplyingDate { get { return _InterestInReplyingDate; } set { SetValue(ref _InterestInReplyingDate, value); } }
+
+        private string _LastAttachedMessage;
+        /// <summary>The last feedback message the supplier attached to the related instance.</summary>
+        public virtual string LastAttachedMessage { get { return _LastAttachedMessage; } set { SetValue(ref _LastAttachedMessage, value); } }
     }
 }

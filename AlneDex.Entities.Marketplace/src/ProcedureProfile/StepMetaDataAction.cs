@@ -53,5 +53,8 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
         private EntityList<StepMetaDataAction> _LastExecutionChildActions = new EntityList<StepMetaDataAction>();
         /// <summary>The actions run on other documents when this action runs for the last time.</summary>
         public EntityList<StepMetaDataAction> LastExecutionChildActions { get { return _LastExecutionChildActions; } set { _LastExecutionChildActions = value; } }
+
+        /// <summary>Whether this run of the action is its last one (null: not known).</summary>
+        public bool? IsLastExecution { get; set; }
     }
 }

@@ -12,5 +12,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         public string Name { get; set; }
         public string UniqueIdentifier { get; set; }
+
+        /// <summary>The sending company, read by its code.</summary>
+        public References.CompanyRef Owner { get { return CompanyCode == null ? null : References.CompanyRef.Repository.GetCompanyRefByCode(CompanyCode); } }
     }
 }

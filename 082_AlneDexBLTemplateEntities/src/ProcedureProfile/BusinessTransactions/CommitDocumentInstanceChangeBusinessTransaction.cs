@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
@@ -287,7 +288,7 @@ namespace AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions
                 // see creation first.
                 if (Input.CurrentStep.DocumentIsNew)
                 {
-                    ProcedureProfileHelper.RaiseEvent(ppi, Input.Document, AlneDex.ProcurementProcedureProfile.MetaModel.EventNameEnum.DocumentCreated, Input.ChangeEffectiveDate, BusinessTransaction.CurrentContext);
+                    ProcedureProfileHelper.RaiseEvent(ppi, Input.Document, AlneDex.ProcurementProcedureProfile.MetaModel.EventNameEnum.DocumentCreate, Input.ChangeEffectiveDate, BusinessTransaction.CurrentContext);
 
                     // schedule actions if this document wasnt created with an action, so that data can be initialized properly
                     if (!actionsAlreadyScheduled)

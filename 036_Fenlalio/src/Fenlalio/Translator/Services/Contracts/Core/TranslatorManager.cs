@@ -91,5 +91,11 @@ namespace Fenlalio.Translator.Services.Contracts.Core
             string text = GetSpecificSentenceValue(key, languageCode, type, defaultValue);
             return args == null || text == null ? text : string.Format(text, args);
         }
+
+        /// <summary>The sentence in the current UI language, or defaultValue when there is none, formatted with args.</summary>
+        public static string GetFormatedSentenceValue(string key, string defaultValue, SentenceTypeDataContract type, params object[] args)
+        {
+            return GetSpecificSentenceValue(key, CultureInfo.CurrentUICulture.TwoLetterISOLanguageName, type, args, defaultValue);
+        }
     }
 }
