@@ -37,5 +37,18 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("RequestUniqueIdentifier", DbType.String, requestUniqueIdentifier);
             return GetCustomList(parameters, "[dbo].[ReplyAnalysisGetByRequestUniqueIdentifier]", false);
         }
+
+        /// <summary>
+        /// The full analyses of the replies to a request of a procedure: isQualified true gives the
+        /// qualified replies only, false the disqualified ones, null all of them.
+        /// </summary>
+        public EntityList<ReplyAnalysis> GetReplyAnalysisFullByPPIAndRequestIdentifier(string ppi, string requestUniqueIdentifier, bool? isQualified = null)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("PPI", DbType.String, ppi);
+            parameters.AddInParameter("RequestUniqueIdentifier", DbType.String, requestUniqueIdentifier);
+            parameters.AddInParameter("IsQualified", DbType.Boolean, isQualified);
+            return GetCustomList(parameters, "[dbo].[ReplyAnalysisGetFullByPPIAndRequestIdentifier]", false);
+        }
     }
 }
