@@ -2,13 +2,9 @@ namespace AlneDex.ZalvaRo.Entities.Store.BusinessTransactions
 {
 	using Fenlalio.CommonLibrary;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.ExceptionHandling;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.ORM;
-	using Fenlalio.CommonLibrary.ORM.Dynamic;
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
-	using Fenlalio.CommonLibrary.BusinessTransactions.Events;
 	using AlneDex.Services.Marketplace.Contracts.Catalogs;
 	using Fenlalio.CommonLibrary.SOA;
 

@@ -4,18 +4,11 @@ namespace AlneDex.ZalvaRo.Entities.Store.BusinessTransactions
 	using System.Xml;
 	using Fenlalio.CommonLibrary;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.ExceptionHandling;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.ORM;
-	using Fenlalio.CommonLibrary.ORM.Dynamic;
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
-	using Fenlalio.CommonLibrary.BusinessTransactions.Events;
 	using Fenlalio.CommonLibrary.EntitiesBase;
-	using Fenlalio.CommonLibrary.EntitiesBase.Parameterization;
 	using Fenlalio.CommonLibrary.EntitiesBase.Utils;
-	using Fenlalio.CommonLibrary.EntitiesBase.MultiCompany;
-	using Fenlalio.CommonLibrary.EntitiesBase.Enums;
 	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 	public abstract partial class CreateLeadAndContractCompanyRegisterInProviderMarketplaceBusinessTransactionGenerated : BusinessTransaction

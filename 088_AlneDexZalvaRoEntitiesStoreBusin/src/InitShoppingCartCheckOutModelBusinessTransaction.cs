@@ -2,7 +2,6 @@ using AlneDex.Entities.Marketplace.Catalogs;
 using System.Linq;
 using System.Xml.Serialization;
 using AlneDex.Services.Marketplace.Contracts.Catalogs;
-using AlneDex.Services.Marketplace.Implementation.Catalogs;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Marketplace;

@@ -4,16 +4,12 @@ namespace AlneDex.ZalvaRo.Entities.Store.BusinessTransactions
     using System.Linq;
     using AlneDex.Entities.Marketplace.Catalogs;
     using AlneDex.Entities.Marketplace.Common;
-    using AlneDex.ZalvaRo.Entities.Store.BO.SearchCriteria;
     using AlneDex.ZalvaRo.Entities.Store.BusinessTransactions;
-    using AlneDex.ZalvaRo.Entities.Store.Exceptions;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using Fenlalio.CommonLibrary.Entities.LogableInformation;
     using Fenlalio.CommonLibrary.Entities.Querybuilder;
-    using Fenlalio.CommonLibrary.ExceptionHandling;
     using Fenlalio.CommonLibrary.Services;
     using Fenlalio.CommonLibrary.Services.Contracts;
 

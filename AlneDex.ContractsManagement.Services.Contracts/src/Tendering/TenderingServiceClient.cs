@@ -1,3 +1,4 @@
+using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
@@ -8,6 +9,11 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
     public class TenderingServiceClient : ServiceClientBase<ITenderingService>, ITenderingService
     {
         public TenderingServiceClient()
+        {
+        }
+
+        public TenderingServiceClient(EndpointAddress address)
+            : base(address)
         {
         }
     }

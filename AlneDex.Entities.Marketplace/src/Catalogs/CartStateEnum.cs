@@ -1,0 +1,6 @@
+namespace AlneDex.Entities.Marketplace.Catalogs
+{
+    public enum CartStateEnum
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace AlneDex.Entities.Marketplace.Catalogs
+{
+    public enum CatalogTargetTypeEnum
+    {
+        NOT_APPLICABLE,
+        General
+    }
+}

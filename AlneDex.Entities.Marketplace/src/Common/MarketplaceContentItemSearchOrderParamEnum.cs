@@ -1,0 +1,7 @@
+namespace AlneDex.Entities.Marketplace.Common
+{
+    public enum MarketplaceContentItemSearchOrderParamEnum
+    {
+        BY_CODE_ASC
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace AlneDex.Entities.Marketplace.Common
+{
+    [Serializable]
+    public class TrainingSession : MarketplaceEntity<TrainingSession, TrainingSessionRepository>
+    {
+    }
+}

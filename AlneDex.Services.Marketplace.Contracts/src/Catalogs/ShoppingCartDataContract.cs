@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.Catalogs
+{
+    [DataContract]
+    public class ShoppingCartDataContract
+    {
+        [DataMember]
+        public CUDListDataContract<ShoppingCartItemDataContract, ShoppingCartItemDataContract> Items { get; set; }
+    }
+}
