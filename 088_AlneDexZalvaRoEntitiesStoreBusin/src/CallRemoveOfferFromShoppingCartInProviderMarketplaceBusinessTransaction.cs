@@ -62,7 +62,7 @@ namespace AlneDex.ZalvaRo.Entities.Store.BusinessTransactions
 
             // The provider company code both selects which provider client is used and is sent in
             // the request.
-            global::AlneDex.ZalvaRo.Entities.Store.StoreProvider provider = global::AlneDex.ZalvaRo.Entities.Store.StoreProviderManager.GetStoreProvider(this.Input.ProviderCompanyCode);
+            global::AlneDex.ZalvaRo.Entities.StoreProvider provider = global::AlneDex.ZalvaRo.Entities.StoreProviderManager.GetStoreProvider(this.Input.ProviderCompanyCode);
             // The using block disposes the catalogs client even when the remote call throws.
             using (global::AlneDex.Services.Marketplace.Contracts.Catalogs.CatalogsServiceClient client = provider.GetCatalogsServiceClient())
             {

@@ -63,7 +63,7 @@ namespace AlneDex.ZalvaRo.Entities.Store.BusinessTransactions
 
             // ProviderCompanyCode picks the provider client and is also sent as part of the
             // request.
-            global::AlneDex.ZalvaRo.Entities.Store.StoreProvider provider = global::AlneDex.ZalvaRo.Entities.Store.StoreProviderManager.GetStoreProvider(this.Input.ProviderCompanyCode);
+            global::AlneDex.ZalvaRo.Entities.StoreProvider provider = global::AlneDex.ZalvaRo.Entities.StoreProviderManager.GetStoreProvider(this.Input.ProviderCompanyCode);
             // The client is disposed when the block ends, including when checkout throws.
             using (global::AlneDex.Services.Marketplace.Contracts.Catalogs.CatalogsServiceClient client = provider.GetCatalogsServiceClient())
             {

@@ -60,7 +60,7 @@ namespace AlneDex.ZalvaRo.Entities.Store.BusinessTransactions
             this.Output = new CallShoppingCartMarkAsPaidInProviderMarketplaceBusinessTransactionOuput();
 
             // The provider is chosen by ProviderCompanyCode, which is also sent in the request.
-            global::AlneDex.ZalvaRo.Entities.Store.StoreProvider provider = global::AlneDex.ZalvaRo.Entities.Store.StoreProviderManager.GetStoreProvider(this.Input.ProviderCompanyCode);
+            global::AlneDex.ZalvaRo.Entities.StoreProvider provider = global::AlneDex.ZalvaRo.Entities.StoreProviderManager.GetStoreProvider(this.Input.ProviderCompanyCode);
             using (global::AlneDex.Services.Marketplace.Contracts.Catalogs.CatalogsServiceClient client = provider.GetCatalogsServiceClient())
             {
                 // The request message takes its context from the ambient current transaction.

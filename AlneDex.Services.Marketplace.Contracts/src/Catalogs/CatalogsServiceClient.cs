@@ -35,5 +35,59 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
                 Channel.AfterRequest("ShoppingCartMarkAsPaidInProviderMarketplace", request);
             }
         }
+
+        public ShoppingCartSearchResponseMessage ShoppingCartSearch(ShoppingCartSearchRequestMessage request)
+        {
+            Channel.BeforeRequest("ShoppingCartSearch", request);
+            try
+            {
+                return Channel.Service.ShoppingCartSearch(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("ShoppingCartSearch", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("ShoppingCartSearch", request);
+            }
+        }
+
+        public GetMarketsResponseMessage GetMarkets(GetMarketsRequestMessage request)
+        {
+            Channel.BeforeRequest("GetMarkets", request);
+            try
+            {
+                return Channel.Service.GetMarkets(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("GetMarkets", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("GetMarkets", request);
+            }
+        }
+
+        public AdvancedZalvaRoOfferSearchResponseMessage AdvancedZalvaRoOfferSearch(AdvancedZalvaRoOfferSearchRequestMessage request)
+        {
+            Channel.BeforeRequest("AdvancedZalvaRoOfferSearch", request);
+            try
+            {
+                return Channel.Service.AdvancedZalvaRoOfferSearch(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("AdvancedZalvaRoOfferSearch", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("AdvancedZalvaRoOfferSearch", request);
+            }
+        }
     }
 }

@@ -8,5 +8,14 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
     {
         [OperationContract]
         ShoppingCartMarkAsPaidInProviderMarketplaceResponseMessage ShoppingCartMarkAsPaidInProviderMarketplace(ShoppingCartMarkAsPaidInProviderMarketplaceRequestMessage request);
+
+        [OperationContract]
+        ShoppingCartSearchResponseMessage ShoppingCartSearch(ShoppingCartSearchRequestMessage request);
+
+        [OperationContract]
+        AdvancedZalvaRoOfferSearchResponseMessage AdvancedZalvaRoOfferSearch(AdvancedZalvaRoOfferSearchRequestMessage request);
+
+        [OperationContract]
+        GetMarketsResponseMessage GetMarkets(GetMarketsRequestMessage request);
     }
 }

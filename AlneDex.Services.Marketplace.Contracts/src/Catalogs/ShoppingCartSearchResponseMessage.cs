@@ -1,0 +1,12 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.Catalogs
+{
+    [MessageContract]
+    public class ShoppingCartSearchResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public CustomListDataContract<ShoppingCartSearchQueryResultSetDataContract> QueryResult { get; set; }
+    }
+}
