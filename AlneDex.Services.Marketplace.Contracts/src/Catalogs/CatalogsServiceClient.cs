@@ -54,6 +54,114 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
             }
         }
 
+        public ShoppingCartPurchaseSuccessfulInProviderMarketplaceResponseMessage ShoppingCartPurchaseSuccessfulInProviderMarketplace(ShoppingCartPurchaseSuccessfulInProviderMarketplaceRequestMessage request)
+        {
+            Channel.BeforeRequest("ShoppingCartPurchaseSuccessfulInProviderMarketplace", request);
+            try
+            {
+                return Channel.Service.ShoppingCartPurchaseSuccessfulInProviderMarketplace(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("ShoppingCartPurchaseSuccessfulInProviderMarketplace", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("ShoppingCartPurchaseSuccessfulInProviderMarketplace", request);
+            }
+        }
+
+        public ChangeClickedOnShoppingCartItemResponseMessage ChangeClickedOnShoppingCartItem(ChangeClickedOnShoppingCartItemRequestMessage request)
+        {
+            Channel.BeforeRequest("ChangeClickedOnShoppingCartItem", request);
+            try
+            {
+                return Channel.Service.ChangeClickedOnShoppingCartItem(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("ChangeClickedOnShoppingCartItem", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("ChangeClickedOnShoppingCartItem", request);
+            }
+        }
+
+        public PersistShoppingCartInProviderMarketplaceResponseMessage PersistShoppingCartInProviderMarketplace(PersistShoppingCartInProviderMarketplaceRequestMessage request)
+        {
+            Channel.BeforeRequest("PersistShoppingCartInProviderMarketplace", request);
+            try
+            {
+                return Channel.Service.PersistShoppingCartInProviderMarketplace(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("PersistShoppingCartInProviderMarketplace", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("PersistShoppingCartInProviderMarketplace", request);
+            }
+        }
+
+        public GetShoppingCartFromProviderMarketplaceResponseMessage GetShoppingCartFromProviderMarketplace(GetShoppingCartFromProviderMarketplaceRequestMessage request)
+        {
+            Channel.BeforeRequest("GetShoppingCartFromProviderMarketplace", request);
+            try
+            {
+                return Channel.Service.GetShoppingCartFromProviderMarketplace(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("GetShoppingCartFromProviderMarketplace", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("GetShoppingCartFromProviderMarketplace", request);
+            }
+        }
+
+        public DiscardShoppingCartInProviderMarketplaceResponseMessage DiscardShoppingCartInProviderMarketplace(DiscardShoppingCartInProviderMarketplaceRequestMessage request)
+        {
+            Channel.BeforeRequest("DiscardShoppingCartInProviderMarketplace", request);
+            try
+            {
+                return Channel.Service.DiscardShoppingCartInProviderMarketplace(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("DiscardShoppingCartInProviderMarketplace", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("DiscardShoppingCartInProviderMarketplace", request);
+            }
+        }
+
+        public AddOfferToShoppingCartInProviderMarketplaceResponseMessage AddOfferToShoppingCartInProviderMarketplace(AddOfferToShoppingCartInProviderMarketplaceRequestMessage request)
+        {
+            Channel.BeforeRequest("AddOfferToShoppingCartInProviderMarketplace", request);
+            try
+            {
+                return Channel.Service.AddOfferToShoppingCartInProviderMarketplace(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("AddOfferToShoppingCartInProviderMarketplace", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("AddOfferToShoppingCartInProviderMarketplace", request);
+            }
+        }
+
         public GetMarketsResponseMessage GetMarkets(GetMarketsRequestMessage request)
         {
             Channel.BeforeRequest("GetMarkets", request);

@@ -17,5 +17,23 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
 
         [OperationContract]
         GetMarketsResponseMessage GetMarkets(GetMarketsRequestMessage request);
+
+        [OperationContract]
+        AddOfferToShoppingCartInProviderMarketplaceResponseMessage AddOfferToShoppingCartInProviderMarketplace(AddOfferToShoppingCartInProviderMarketplaceRequestMessage request);
+
+        [OperationContract]
+        DiscardShoppingCartInProviderMarketplaceResponseMessage DiscardShoppingCartInProviderMarketplace(DiscardShoppingCartInProviderMarketplaceRequestMessage request);
+
+        [OperationContract]
+        GetShoppingCartFromProviderMarketplaceResponseMessage GetShoppingCartFromProviderMarketplace(GetShoppingCartFromProviderMarketplaceRequestMessage request);
+
+        [OperationContract]
+        PersistShoppingCartInProviderMarketplaceResponseMessage PersistShoppingCartInProviderMarketplace(PersistShoppingCartInProviderMarketplaceRequestMessage request);
+
+        [OperationContract]
+        ChangeClickedOnShoppingCartItemResponseMessage ChangeClickedOnShoppingCartItem(ChangeClickedOnShoppingCartItemRequestMessage request);
+
+        [OperationContract]
+        ShoppingCartPurchaseSuccessfulInProviderMarketplaceResponseMessage ShoppingCartPurchaseSuccessfulInProviderMarketplace(ShoppingCartPurchaseSuccessfulInProviderMarketplaceRequestMessage request);
     }
 }
