@@ -54,6 +54,42 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
             }
         }
 
+        public ShoppingCartCheckOutInProviderMarketplaceResponseMessage ShoppingCartCheckOutInProviderMarketplace(ShoppingCartCheckOutInProviderMarketplaceRequestMessage request)
+        {
+            Channel.BeforeRequest("ShoppingCartCheckOutInProviderMarketplace", request);
+            try
+            {
+                return Channel.Service.ShoppingCartCheckOutInProviderMarketplace(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("ShoppingCartCheckOutInProviderMarketplace", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("ShoppingCartCheckOutInProviderMarketplace", request);
+            }
+        }
+
+        public RemoveOfferFromShoppingCartInProviderMarketplaceResponseMessage RemoveOfferFromShoppingCartInProviderMarketplace(RemoveOfferFromShoppingCartInProviderMarketplaceRequestMessage request)
+        {
+            Channel.BeforeRequest("RemoveOfferFromShoppingCartInProviderMarketplace", request);
+            try
+            {
+                return Channel.Service.RemoveOfferFromShoppingCartInProviderMarketplace(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("RemoveOfferFromShoppingCartInProviderMarketplace", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("RemoveOfferFromShoppingCartInProviderMarketplace", request);
+            }
+        }
+
         public ShoppingCartPurchaseSuccessfulInProviderMarketplaceResponseMessage ShoppingCartPurchaseSuccessfulInProviderMarketplace(ShoppingCartPurchaseSuccessfulInProviderMarketplaceRequestMessage request)
         {
             Channel.BeforeRequest("ShoppingCartPurchaseSuccessfulInProviderMarketplace", request);

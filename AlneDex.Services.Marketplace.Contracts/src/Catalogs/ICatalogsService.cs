@@ -35,5 +35,11 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
 
         [OperationContract]
         ShoppingCartPurchaseSuccessfulInProviderMarketplaceResponseMessage ShoppingCartPurchaseSuccessfulInProviderMarketplace(ShoppingCartPurchaseSuccessfulInProviderMarketplaceRequestMessage request);
+
+        [OperationContract]
+        RemoveOfferFromShoppingCartInProviderMarketplaceResponseMessage RemoveOfferFromShoppingCartInProviderMarketplace(RemoveOfferFromShoppingCartInProviderMarketplaceRequestMessage request);
+
+        [OperationContract]
+        ShoppingCartCheckOutInProviderMarketplaceResponseMessage ShoppingCartCheckOutInProviderMarketplace(ShoppingCartCheckOutInProviderMarketplaceRequestMessage request);
     }
 }
