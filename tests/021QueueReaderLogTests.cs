@@ -11,6 +11,7 @@ using AlneDex.WindowsServices.QueueReaderLog;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.Services.Contracts.Communications;
 using NUnit.Framework;
 
 namespace AlneDex.Tests
@@ -24,10 +25,11 @@ namespace AlneDex.Tests
     public class QueueReaderLogTests
     {
         [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
-        private class PotService : IPotService
+        internal class PotService : IPotService
         {
             public bool Answer;
             public int Received;
+            public readonly List<IntegrationStateDataContract> PETStates = new List<IntegrationStateDataContract>();
 
             public PersistBTLogListResponseMessage PersistBTLogList(PersistBTLogListRequestMessage request)
             {
@@ -37,6 +39,8 @@ namespace AlneDex.Tests
 
             public PersistPETListResponseMessage PersistPETList(PersistPETListRequestMessage request)
             {
+                foreach (var item in request.PETlist)
+                    PETStates.Add(item.State);
                 return new PersistPETListResponseMessage();
             }
 
@@ -86,7 +90,7 @@ namespace AlneDex.Tests
 
         // Under Mono the service calls leave a completed TransactionScope on their thread, which would
         // fail the next test's database calls there: they run on a thread of their own.
-        private static void OnOwnThread(Action test)
+        internal static void OnOwnThread(Action test)
         {
             Exception failure = null;
             var thread = new Thread(() => { try { test(); } catch (Exception e) { failure = e; } });

@@ -87,8 +87,7 @@ namespace AlneDex.WindowsServices.QueueReaderEmail
             Dictionary<MessageQueueItem, Fenlalio.CommonLibrary.Entities.Communications.MailMessage> pendingItems = new Dictionary<MessageQueueItem, Fenlalio.CommonLibrary.Entities.Communications.MailMessage>();
 
             string lastId = null;
-            // The first receive happens before the loop, but nothing receives again inside it, so
-            // every pass handles the same message.
+            // The first message is received before the loop, each next one at the end of a pass.
             Message currentItem = MessageQueueHelper.ReceiveMessage(EmailQueuePath, TimeToWaitForMessage, out lastId);
 
             do
@@ -226,6 +225,10 @@ namespace AlneDex.WindowsServices.QueueReaderEmail
                     }
                 }
 
+                if (PETList.Count >= PersistNumberOfItems || isStopping) break;
+                Message nextItem = MessageQueueHelper.ReceiveMessage(EmailQueuePath, TimeToWaitForMessage, out lastId);
+                if (nextItem == null) break;
+                currentItem = nextItem;
             } while ((PETList.Count < PersistNumberOfItems) && (!isStopping));
 
             // An empty batch makes no service call.

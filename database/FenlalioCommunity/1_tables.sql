@@ -2,7 +2,10 @@
 -- read and write them.
 CREATE TABLE OutboxItem (
   Id BIGINT AUTO_INCREMENT PRIMARY KEY,
-  State INT NOT NULL
+  State INT NOT NULL,
+  ContentClassName VARCHAR(256),
+  ErrorMessage TEXT,
+  VersionNumber INT NOT NULL DEFAULT 0
 );
 
 CREATE TABLE OutboxItemError (
@@ -152,4 +155,16 @@ CREATE TABLE EventRaised (
   IsAsync BOOLEAN NOT NULL,
   ProcessUniqueId VARCHAR(64),
   Parameters LONGTEXT
+);
+
+-- The task scheduler's runs (072): ExecutionState 2 = ToExecute.
+CREATE TABLE TaskSchedule (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  TaskName VARCHAR(256) NOT NULL,
+  ExecutionDate DATETIME NOT NULL,
+  ExecutionState INT NOT NULL,
+  ExecutedDate DATETIME,
+  Retries INT,
+  ErrorMessage TEXT,
+  VersionNumber INT NOT NULL DEFAULT 0
 );

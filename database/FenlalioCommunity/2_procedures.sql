@@ -126,4 +126,37 @@ CREATE PROCEDURE CompanyMarketplaceConfigurationsGetMarketplaceEndpointByCompany
   SELECT mc.BaseUrl FROM Company c JOIN CompanyMarketplaceConfigurations mc ON mc.CompanyId = c.Id
   WHERE c.Code = CompanyCode;;
 
+-- The communication dispatcher (028): the next pending (0) outbox items, oldest first, with the
+-- content class that names their agent.
+CREATE PROCEDURE OutboxItemGetItemsToDispatch(MaximumNumberOfItems INT)
+  SELECT Id, ContentClassName, State, VersionNumber FROM OutboxItem WHERE State = 0 ORDER BY Id
+  LIMIT MaximumNumberOfItems;;
+
+-- Sets the state of the outbox items of a comma separated id list (a dispatcher's batch: Pooled).
+CREATE PROCEDURE OutboxItemUpdateItemState(Ids TEXT, State INT)
+  UPDATE OutboxItem SET OutboxItem.State = State, VersionNumber = VersionNumber + 1 WHERE FIND_IN_SET(Id, Ids);;
+
+-- Writes back the state and error message of one item of a dispatcher's batch.
+CREATE PROCEDURE OutboxItemDispatcherGroupUpdate(Id BIGINT, ContentClassName VARCHAR(256), State INT, ErrorMessage TEXT, InternalUID CHAR(36), PersistOrder INT)
+  UPDATE OutboxItem SET OutboxItem.State = State, OutboxItem.ErrorMessage = ErrorMessage, VersionNumber = VersionNumber + 1
+  WHERE OutboxItem.Id = Id;;
+
+-- The task scheduler (072): the runs to execute (ToExecute, 2) whose date has come.
+CREATE PROCEDURE TaskScheduleGetToExecute(Date DATETIME)
+  SELECT Id, TaskName, ExecutionDate, ExecutionState, Retries FROM TaskSchedule
+  WHERE ExecutionState = 2 AND ExecutionDate <= Date ORDER BY ExecutionDate;;
+
+CREATE PROCEDURE TaskScheduleInsert(TaskName VARCHAR(256), ExecutionDate DATETIME, ExecutionState INT, ExecutedDate DATETIME, Retries INT, ErrorMessage TEXT, InternalUID CHAR(36), PersistOrder INT)
+BEGIN
+  INSERT INTO TaskSchedule (TaskName, ExecutionDate, ExecutionState, ExecutedDate, Retries, ErrorMessage)
+  VALUES (TaskName, ExecutionDate, ExecutionState, ExecutedDate, Retries, ErrorMessage);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
+
+CREATE PROCEDURE TaskScheduleUpdate(Id BIGINT, TaskName VARCHAR(256), ExecutionDate DATETIME, ExecutionState INT, ExecutedDate DATETIME, Retries INT, ErrorMessage TEXT, InternalUID CHAR(36), PersistOrder INT)
+  UPDATE TaskSchedule SET TaskSchedule.TaskName = TaskName, TaskSchedule.ExecutionDate = ExecutionDate,
+    TaskSchedule.ExecutionState = ExecutionState, TaskSchedule.ExecutedDate = ExecutedDate, TaskSchedule.Retries = Retries,
+    TaskSchedule.ErrorMessage = ErrorMessage, VersionNumber = VersionNumber + 1
+  WHERE TaskSchedule.Id = Id;;
+
 DELIMITER ;

@@ -570,8 +570,60 @@ namespace Fenlalio.CommonLibrary.Entities
             SerializeFieldAsXmlElement(writer, elemConfig, fieldName, elementName);
         }
 
+        /// <summary>
+        /// Reads the property named fieldName back from the element the reader stands on, as
+        /// SerializeFieldAsXmlElement wrote it (an entity, a list of entities or a text value), and
+        /// leaves the reader on the element's end. Generated entities read their own fields.
+        /// </summary>
         protected virtual void DeserializeFieldFromXmlElement(XmlReader reader, string fieldName, ElementXmlSerializationConfig elemConfig)
         {
+            PropertyInfo property = GetType().GetProperty(fieldName);
+            if (property == null || !property.CanWrite || reader.IsEmptyElement)
+                return;
+            Type type = property.PropertyType;
+            Type itemType = typeof(BaseEntity).IsAssignableFrom(type) || type == typeof(string) ? null : ListItemType(type);
+            using (XmlReader field = reader.ReadSubtree())
+            {
+                field.Read();
+                if (typeof(BaseEntity).IsAssignableFrom(type) || itemType != null)
+                {
+                    System.Collections.IList list = itemType == null ? null : (System.Collections.IList)(property.GetValue(this, null) ?? Activator.CreateInstance(type));
+                    field.Read();
+                    while (!field.EOF && field.Depth > 0)
+                    {
+                        if (field.NodeType == XmlNodeType.Element)
+                        {
+                            BaseEntity item = (BaseEntity)Activator.CreateInstance(itemType ?? type);
+                            item.DeserializeFromXml(field, null);
+                            if (list == null)
+                                property.SetValue(this, item, null);
+                            else
+                                list.Add(item);
+                        }
+                        field.Read();
+                    }
+                    if (list != null)
+                        property.SetValue(this, list, null);
+                }
+                else
+                {
+                    string text = field.ReadElementContentAsString();
+                    Type plain = Nullable.GetUnderlyingType(type) ?? type;
+                    object value = plain.IsEnum ? Enum.Parse(plain, text)
+                        : plain == typeof(DateTime) ? XmlConvert.ToDateTime(text, XmlDateTimeSerializationMode.RoundtripKind)
+                        : plain == typeof(Guid) ? (object)new Guid(text)
+                        : Convert.ChangeType(text, plain, System.Globalization.CultureInfo.InvariantCulture);
+                    property.SetValue(this, value, null);
+                }
+            }
+        }
+
+        private static Type ListItemType(Type type)
+        {
+            foreach (Type contract in type.GetInterfaces())
+                if (contract.IsGenericType && contract.GetGenericTypeDefinition() == typeof(IList<>) && typeof(BaseEntity).IsAssignableFrom(contract.GetGenericArguments()[0]))
+                    return contract.GetGenericArguments()[0];
+            return null;
         }
 
         public virtual void SetFieldValue(string fieldName, string fieldValue)

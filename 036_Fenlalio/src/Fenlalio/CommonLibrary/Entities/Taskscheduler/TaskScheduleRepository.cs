@@ -13,6 +13,12 @@ namespace Fenlalio.CommonLibrary.Entities.Taskscheduler
         {
         }
 
+        /// <summary>Writes a stored schedule whenever it is saved: its properties keep no record of their changes.</summary>
+        public override void Save(TaskSchedule entity, bool forceUpSert)
+        {
+            base.Save(entity, true);
+        }
+
         /// <summary>The runs to execute now ([dbo].[TaskScheduleGetToExecute] with @Date).</summary>
         public virtual EntityList<TaskSchedule> GetTaskScheduleToExecute(DateTime date)
         {
