@@ -136,10 +136,16 @@ CREATE PROCEDURE OutboxItemGetItemsToDispatch(MaximumNumberOfItems INT)
 CREATE PROCEDURE OutboxItemUpdateItemState(Ids TEXT, State INT)
   UPDATE OutboxItem SET OutboxItem.State = State, VersionNumber = VersionNumber + 1 WHERE FIND_IN_SET(Id, Ids);;
 
--- Writes back the state and error message of one item of a dispatcher's batch.
+-- Writes back the state and error message of one item of a dispatcher's batch; an item set to
+-- Error (4) gets an error record, which the outbox error reader (007) hands back to the queue.
 CREATE PROCEDURE OutboxItemDispatcherGroupUpdate(Id BIGINT, ContentClassName VARCHAR(256), State INT, ErrorMessage TEXT, InternalUID CHAR(36), PersistOrder INT)
+BEGIN
   UPDATE OutboxItem SET OutboxItem.State = State, OutboxItem.ErrorMessage = ErrorMessage, VersionNumber = VersionNumber + 1
-  WHERE OutboxItem.Id = Id;;
+  WHERE OutboxItem.Id = Id;
+  IF State = 4 THEN
+    INSERT INTO OutboxItemError (IdOutboxItem, ContentClassName, Priority) VALUES (Id, ContentClassName, 0);
+  END IF;
+END;;
 
 -- The task scheduler (072): the runs to execute (ToExecute, 2) whose date has come.
 CREATE PROCEDURE TaskScheduleGetToExecute(Date DATETIME)
