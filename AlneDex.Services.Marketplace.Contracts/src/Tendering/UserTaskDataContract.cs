@@ -62,5 +62,11 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public string Action { get; set; }
+
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public string PerformerComments { get; set; }
     }
 }

@@ -29,5 +29,8 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
 
         [OperationContract]
         DORMEROImporterResponseMessage DORMEROImporter(DORMEROImporterRequestMessage request);
+
+        [OperationContract]
+        InitApprovalTaskEditModelResponseMessage InitApprovalTaskEditModel(InitApprovalTaskEditModelRequestMessage request);
     }
 }

@@ -132,5 +132,23 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
                 Channel.AfterRequest("DORMEROImporter", request);
             }
         }
+
+        public InitApprovalTaskEditModelResponseMessage InitApprovalTaskEditModel(InitApprovalTaskEditModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitApprovalTaskEditModel", request);
+            try
+            {
+                return Channel.Service.InitApprovalTaskEditModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitApprovalTaskEditModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitApprovalTaskEditModel", request);
+            }
+        }
     }
 }

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.MvcLib.Common;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Models.Generated;
 using System;
 using AlneDex.Mvc.Marketplace.Tendering.Models;

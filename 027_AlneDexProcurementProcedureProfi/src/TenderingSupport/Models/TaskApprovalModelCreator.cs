@@ -1,12 +1,9 @@
 using System;
 using System.Linq;
-using AlneDex.ProcurementProcedureProfile.Engine.Helpers;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Services.Administration;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Modules;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Controllers;

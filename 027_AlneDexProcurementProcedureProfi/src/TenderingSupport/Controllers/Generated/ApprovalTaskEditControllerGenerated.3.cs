@@ -44,6 +44,12 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Contro
 {
     public abstract partial class ApprovalTaskEditControllerGenerated : MarketplaceControllerBase<ApprovalTaskEditModel>
     {
+        /// <summary>Whether the task's summary starts closed, from its IsActive flag.</summary>
+        protected virtual BooleanValueWrapper GetIsActive(object arg0)
+        {
+            return new BooleanValueWrapper(Convert.ToBoolean(arg0));
+        }
+
         #region Controller Summaries
 
         /// <summary>

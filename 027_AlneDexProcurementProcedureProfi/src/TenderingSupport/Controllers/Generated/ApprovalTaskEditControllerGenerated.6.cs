@@ -14,8 +14,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Mvc.Marketplace;
 using WorkflowApprovalWorkflowAreaModel=AlneDex.Mvc.Marketplace.Workflow.Models.ApprovalWorkflowAreaModel;
 using WorkflowApprovalWorkflowAreaModelValueNode=AlneDex.Mvc.Marketplace.Workflow.Models.ApprovalWorkflowAreaModelValueNode;
-using WorkflowApprovalWorkflowAreaModelGenerated=AlneDex.Mvc.Marketplace.Workflow.Models.Generated.ApprovalWorkflowAreaModelGenerated;
-using WorkflowApprovalWorkflowInstanceModel=AlneDex.Mvc.Marketplace.Workflow.Models.ApprovalWorkflowInstanceModel;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Models;
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Controllers.Generated

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport;

@@ -5,7 +5,6 @@ using System;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcLib.Extensions.HtmlHelpers;
 
 
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Views.Generated

@@ -312,5 +312,67 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             string contentPath = "~/Content/" + path.Replace('\\', '/');
             return Url != null ? Url.Content(contentPath) : contentPath.Substring(1);
         }
+
+        /// <summary>
+        /// The node of the screen's model at a dotted property path (a value node's model is walked
+        /// through); null, when ignoreErrors is set, for a path that does not resolve.
+        /// </summary>
+        public TreeModel.INode GetModelAttributeByPath(string path, bool ignoreErrors)
+        {
+            var instance = this as MVCInstanceControllerBase;
+            object current = instance == null ? null : instance.UntypedModel;
+            foreach (string name in (path ?? string.Empty).Split('.'))
+            {
+                if (current == null)
+                    break;
+                var property = current.GetType().GetProperty(name);
+                if (property == null && current.GetType().GetProperty("Value") != null)
+                {
+                    current = current.GetType().GetProperty("Value").GetValue(current, null);
+                    property = current == null ? null : current.GetType().GetProperty(name);
+                }
+                if (property == null)
+                {
+                    if (ignoreErrors)
+                        return null;
+                    throw new System.ArgumentException("The model has no attribute at " + path, "path");
+                }
+                current = property.GetValue(current, null);
+            }
+            return current as TreeModel.INode;
+        }
+
+        /// <summary>The elements the print version of the screen is made of.</summary>
+        public List<MVCViewElement> PrintElements { get; } = new List<MVCViewElement>();
+
+        /// <summary>The print version of the screen: its print elements as a PDF.</summary>
+        protected virtual byte[] PrintVersion()
+        {
+            var html = new StringWriter();
+            foreach (var element in PrintElements)
+                element.Render(html);
+            using (var stream = new MemoryStream())
+            {
+                var document = new iTextSharp.text.Document();
+                iTextSharp.text.pdf.PdfWriter.GetInstance(document, stream);
+                document.Open();
+                foreach (var part in iTextSharp.text.html.simpleparser.HtmlWorker.ParseToList(new StringReader(html.ToString()), null))
+                    document.Add(part);
+                document.Close();
+                return stream.ToArray();
+            }
+        }
+
+        /// <summary>Prints the screen to a stored document and returns its id.</summary>
+        public virtual long PrintToFile()
+        {
+            return PrintToFile(ControllerName, ScreenCode);
+        }
+
+        /// <summary>Only the screens of a document print to a file; they override this.</summary>
+        public virtual long PrintToFile(string filename, string fileDescription)
+        {
+            throw new System.NotSupportedException("The screen " + ScreenCode + " holds no document to print to.");
+        }
     }
 }

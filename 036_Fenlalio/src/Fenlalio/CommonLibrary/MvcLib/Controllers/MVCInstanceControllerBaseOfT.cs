@@ -135,6 +135,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         {
             if (frmData != null)
                 UpdateValueNodes(Model, frmData, new HashSet<INode>());
+            OnAfterModelBinds();
+        }
+
+        public virtual void OnAfterModelBinds()
+        {
         }
 
         private static void UpdateValueNodes(INode node, FormCollection frmData, HashSet<INode> visited)

@@ -5,5 +5,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
     /// </summary>
     public interface INode
     {
+        bool IsVisible { get; set; }
+
+        bool IsEnabled { get; set; }
+
+        bool IsSemiRequired { get; set; }
+
+        ValueNodes.DecimalValueNode MaxValue { get; set; }
+
+        ValueNodes.DecimalValueNode MinValue { get; set; }
     }
 }

@@ -46,6 +46,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         /// <summary>False for a node the screen shows but doesn't let the user change.</summary>
         public bool IsEnabled { get; set; } = true;
 
+        public bool IsVisible { get; set; } = true;
+
+        /// <summary>Asked for, but not blocking when empty.</summary>
+        public bool IsSemiRequired { get; set; }
+
+        public ValueNodes.DecimalValueNode MaxValue { get; set; }
+
+        public ValueNodes.DecimalValueNode MinValue { get; set; }
+
         public INodeValidator Validator { get; set; }
 
         /// <summary>False once a check found the node wrong; a node is valid only while all its child nodes are.</summary>

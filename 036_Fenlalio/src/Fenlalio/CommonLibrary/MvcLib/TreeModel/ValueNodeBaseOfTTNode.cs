@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
@@ -9,7 +10,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
     /// was made with.
     /// </summary>
     [Serializable]
-    public abstract class ValueNodeBase<T, TNode> : NodeBase<TNode>, IValueWrapper<T> where TNode : INode
+    public abstract class ValueNodeBase<T, TNode> : NodeBase<TNode>, IValueWrapper<T>, IValueNode where TNode : INode
     {
         protected ValueNodeBase()
         {
@@ -38,6 +39,25 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         public override bool IsDirty
         {
             get { return base.IsDirty || !EqualityComparer<T>.Default.Equals(Value, OriginalValue); }
+        }
+
+        object IValueNode.Value
+        {
+            get { return Value; }
+        }
+
+        public void SetValue(string value)
+        {
+            Type type = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
+            if (string.IsNullOrEmpty(value) && type != typeof(string))
+                Value = default(T);
+            else
+                Value = (T)(type.IsEnum ? Enum.Parse(type, value) : type == typeof(Guid) ? Guid.Parse(value) : Convert.ChangeType(value, type, CultureInfo.CurrentCulture));
+        }
+
+        public void SetAsRequired()
+        {
+            IsRequiredAttribute = new ValueWrapper<bool>(true);
         }
 
         public override string ToString()

@@ -1,4 +1,5 @@
 using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
 {
@@ -6,7 +7,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
     /// A node holding an enumeration value.
     /// </summary>
     [Serializable]
-    public abstract class EnumValueNodeBase<T> : ValueNodeBase<T?> where T : struct
+    public abstract class EnumValueNodeBase<T> : ValueNodeBase<T?>, IEnumValueNode where T : struct
     {
         protected EnumValueNodeBase()
         {
@@ -14,6 +15,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
 
         protected EnumValueNodeBase(T value) : base(value)
         {
+        }
+
+        public bool Equal(string memberName)
+        {
+            return HasValue && Value.Value.Equals((T)Enum.Parse(typeof(T), memberName));
         }
     }
 }

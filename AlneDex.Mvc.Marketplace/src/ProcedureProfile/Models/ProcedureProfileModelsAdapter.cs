@@ -1,0 +1,126 @@
+using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
+{
+    /// <summary>
+    /// Fills the procedure profile models (a document's step and its meta data) from the service's data contracts.
+    /// </summary>
+    public static class ProcedureProfileModelsAdapter
+    {
+        public static IProcedureDocumentModel Transform(IProcedureDocumentModel target, ProcedureDocumentDataContract source)
+        {
+            target = target ?? new ProcedureDocumentModel();
+            target.PPI.Value = source.PPI;
+            target.State.Value = source.State;
+            target.ProfileDocUniqueName.Value = source.ProfileDocUniqueName;
+            target.UniqueIdentifier.Value = source.UniqueIdentifier;
+            return target;
+        }
+
+        public static StepMetaDataModel Transform(StepMetaDataModel target, StepMetaDataDataContract source)
+        {
+            target = target ?? new StepMetaDataModel();
+            target.PPI.Value = source.PPI;
+            target.ProfileName.Value = source.ProfileName;
+            target.ProfileVersion.Value = source.ProfileVersion;
+            target.DocumentsCatalogVersion.Value = source.DocumentsCatalogVersion;
+            target.DocModeName.Value = source.DocModeName;
+            target.DocState.Value = source.DocState;
+            target.DocTypeName.Value = source.DocTypeName;
+            target.DocUniqueName.Value = source.DocUniqueName;
+            target.StepSide.Value = source.StepSide;
+            target.DocMvcRootName.Value = source.DocMvcRootName;
+            target.DocMvcRootInitAction.Value = source.DocMvcRootInitAction;
+            target.ExecutedActionName.Value = source.ExecutedActionName;
+            target.ExecutedOptionName.Value = source.ExecutedOptionName;
+            target.Actions.Value = List(source.Actions, a =>
+            {
+                var action = new StepMetaDataActionModel();
+                action.Name.Value = a.Name;
+                action.Enabled.Value = a.Enabled;
+                action.ExecutedByJob.Value = a.ExecutedByJob;
+                action.Validations.Value = Validations(a.Validations);
+                return new StepMetaDataActionModelValueNode(action);
+            });
+            target.Options.Value = List(source.Options, o =>
+            {
+                var option = new StepMetaDataOptionModel();
+                option.Name.Value = o.Name;
+                option.Label.Value = o.Label;
+                option.NextDocStateName.Value = o.NextDocStateName;
+                option.Validations.Value = Validations(o.Validations);
+                return new StepMetaDataOptionModelValueNode(option);
+            });
+            target.Regions.Value = List(source.Regions, r =>
+            {
+                var region = new StepMetaDataRegionModel();
+                region.Name.Value = r.Name;
+                region.Visible.Value = r.Visible;
+                region.IsApprovalRegion.Value = r.IsApprovalRegion;
+                region.VisibleConditions.Value = Conditions(r.VisibleConditions);
+                return new StepMetaDataRegionModelValueNode(region);
+            });
+            target.Properties.Value = List(source.Properties, p =>
+            {
+                var property = new StepMetaDataRegionPropertyModel();
+                property.Name.Value = p.Name;
+                property.Editable.Value = p.Editable;
+                property.Required.Value = p.Required;
+                property.SemiRequired.Value = p.SemiRequired;
+                property.Visible.Value = p.Visible;
+                property.DefaultValue.Value = p.DefaultValue;
+                property.RequiredConditions.Value = Conditions(p.RequiredConditions);
+                property.VisibleConditions.Value = Conditions(p.VisibleConditions);
+                if (p.SpecificRules != null)
+                {
+                    var rules = new StepMetaDataSpecificRulesModel();
+                    rules.MinValue.Value = p.SpecificRules.MinValue;
+                    rules.MaxValue.Value = p.SpecificRules.MaxValue;
+                    property.SpecificRules.Value = rules;
+                }
+                property.DefaultValueRules.Value = List(p.DefaultValueRules, d =>
+                {
+                    var rule = new StepMetaDataDefaultValueRuleModel();
+                    rule.Value.Value = d.Value;
+                    rule.ValueSetConditions.Value = Conditions(d.ValueSetConditions);
+                    return new StepMetaDataDefaultValueRuleModelValueNode(rule);
+                });
+                return new StepMetaDataRegionPropertyModelValueNode(property);
+            });
+            return target;
+        }
+
+        private static NodeBase<StepMetaDataConditionModelValueNode> Conditions(CustomListDataContract<StepMetaDataConditionDataContract> source)
+        {
+            return List(source, c =>
+            {
+                var condition = new StepMetaDataConditionModel();
+                condition.ArgumentName.Value = c.ArgumentName;
+                condition.ArgumentValue.Value = c.ArgumentValue;
+                return new StepMetaDataConditionModelValueNode(condition);
+            });
+        }
+
+        private static NodeBase<StepMetaDataValidationModelValueNode> Validations(CustomListDataContract<StepMetaDataValidationDataContract> source)
+        {
+            return List(source, v =>
+            {
+                var validation = new StepMetaDataValidationModel();
+                validation.ErrorMessage.Value = v.ErrorMessage;
+                return new StepMetaDataValidationModelValueNode(validation);
+            });
+        }
+
+        private static NodeBase<TNode> List<TNode, TSource>(CustomListDataContract<TSource> source, System.Func<TSource, TNode> transform) where TNode : INode
+        {
+            if (source == null)
+                return null;
+            var result = new NodeBase<TNode>();
+            foreach (var item in source)
+                result.Add(transform(item));
+            return result;
+        }
+    }
+}

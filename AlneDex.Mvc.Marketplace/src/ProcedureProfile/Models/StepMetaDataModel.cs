@@ -1,0 +1,90 @@
+using System;
+using System.Linq;
+using AlneDex.ProcurementProcedureDocuments.MetaModel;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
+{
+    [Serializable]
+    public class StepMetaDataModel : MVCModelBase
+    {
+        public StepMetaDataModel()
+        {
+            PPI = new StringValueNode();
+            AddChildNode(PPI);
+            ProfileName = new StringValueNode();
+            AddChildNode(ProfileName);
+            ProfileVersion = new Int32ValueNode();
+            AddChildNode(ProfileVersion);
+            DocumentsCatalogVersion = new Int32ValueNode();
+            AddChildNode(DocumentsCatalogVersion);
+            DocModeName = new StringValueNode();
+            AddChildNode(DocModeName);
+            DocState = new StringValueNode();
+            AddChildNode(DocState);
+            DocTypeName = new StringValueNode();
+            AddChildNode(DocTypeName);
+            DocUniqueName = new StringValueNode();
+            AddChildNode(DocUniqueName);
+            StepSide = new StepSideValueNode();
+            AddChildNode(StepSide);
+            DocMvcRootName = new StringValueNode();
+            AddChildNode(DocMvcRootName);
+            DocMvcRootInitAction = new StringValueNode();
+            AddChildNode(DocMvcRootInitAction);
+            ExecutedActionName = new StringValueNode();
+            AddChildNode(ExecutedActionName);
+            ExecutedOptionName = new StringValueNode();
+            AddChildNode(ExecutedOptionName);
+            Actions = new StepMetaDataActionModelValueNodeCollectionValueNode();
+            AddChildNode(Actions);
+            Options = new StepMetaDataOptionModelValueNodeCollectionValueNode();
+            AddChildNode(Options);
+            Regions = new StepMetaDataRegionModelValueNodeCollectionValueNode();
+            AddChildNode(Regions);
+            Properties = new StepMetaDataRegionPropertyModelValueNodeCollectionValueNode();
+            AddChildNode(Properties);
+        }
+
+        public virtual StringValueNode PPI { get; protected set; }
+
+        public virtual StringValueNode ProfileName { get; protected set; }
+
+        public virtual Int32ValueNode ProfileVersion { get; protected set; }
+
+        public virtual Int32ValueNode DocumentsCatalogVersion { get; protected set; }
+
+        public virtual StringValueNode DocModeName { get; protected set; }
+
+        public virtual StringValueNode DocState { get; protected set; }
+
+        public virtual StringValueNode DocTypeName { get; protected set; }
+
+        public virtual StringValueNode DocUniqueName { get; protected set; }
+
+        public virtual StepSideValueNode StepSide { get; protected set; }
+
+        public virtual StringValueNode DocMvcRootName { get; protected set; }
+
+        public virtual StringValueNode DocMvcRootInitAction { get; protected set; }
+
+        public virtual StringValueNode ExecutedActionName { get; protected set; }
+
+        public virtual StringValueNode ExecutedOptionName { get; protected set; }
+
+        public virtual StepMetaDataActionModelValueNodeCollectionValueNode Actions { get; protected set; }
+
+        public virtual StepMetaDataOptionModelValueNodeCollectionValueNode Options { get; protected set; }
+
+        public virtual StepMetaDataRegionModelValueNodeCollectionValueNode Regions { get; protected set; }
+
+        public virtual StepMetaDataRegionPropertyModelValueNodeCollectionValueNode Properties { get; protected set; }
+
+        /// <summary>The step's action of that name; throws when the step has none.</summary>
+        public StepMetaDataActionModel GetActionByName(ActionTypeName actionName)
+        {
+            return Actions.Value.First(a => a.Value.Name.Value == actionName.ToString()).Value;
+        }
+    }
+}

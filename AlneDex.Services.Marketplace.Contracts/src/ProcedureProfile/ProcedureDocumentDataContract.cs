@@ -1,0 +1,25 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
+{
+    /// <summary>
+    /// A procedure document as a step of its profile sees it.
+    /// </summary>
+    [DataContract]
+    [Serializable]
+    public class ProcedureDocumentDataContract
+    {
+        [DataMember]
+        public string PPI { get; set; }
+
+        [DataMember]
+        public string State { get; set; }
+
+        [DataMember]
+        public string ProfileDocUniqueName { get; set; }
+
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+    }
+}
