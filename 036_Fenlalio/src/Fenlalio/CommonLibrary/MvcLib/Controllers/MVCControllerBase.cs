@@ -374,5 +374,20 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         {
             throw new System.NotSupportedException("The screen " + ScreenCode + " holds no document to print to.");
         }
+
+        private readonly Dictionary<string, MVCViewElement> viewElementInstances = new Dictionary<string, MVCViewElement>();
+
+        /// <summary>Keeps an element of the page under an id, for code that changes it after the page is built.</summary>
+        public void AddViewElementInstance(string id, MVCViewElement element)
+        {
+            viewElementInstances[id] = element;
+        }
+
+        /// <summary>The element kept under that id; null when there is none or it is of another type.</summary>
+        public T GetViewElementInstance<T>(string id) where T : MVCViewElement
+        {
+            MVCViewElement element;
+            return id != null && viewElementInstances.TryGetValue(id, out element) ? element as T : null;
+        }
     }
 }

@@ -63,9 +63,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             }
         }
 
-        protected bool AvoidInitializingElements { get; set; }
+        public bool AvoidInitializingElements { get; set; }
 
-        protected bool AvoidCallingInitTransaction { get; set; }
+        public bool AvoidCallingInitTransaction { get; set; }
+
+        /// <summary>Set when the response is already written (e.g. a redirect), so the page is not rendered.</summary>
+        public bool AvoidRender { get; set; }
 
         protected bool IsRequestBeingRedirected { get; set; }
 

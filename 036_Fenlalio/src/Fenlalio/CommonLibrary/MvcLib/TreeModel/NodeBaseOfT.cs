@@ -26,6 +26,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             get { return (T)base.ChildNodes[index]; }
         }
 
+        public bool Exists(Func<T, bool> match)
+        {
+            return ChildNodes.Any(match);
+        }
+
         public void Add(T node)
         {
             AddChildNode(node);

@@ -7,6 +7,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     /// </summary>
     public class MVCViewInclude<TController, TModel, TParentModel> : MVCViewElement
     {
+        public MVCViewInclude()
+        {
+        }
+
         public MVCViewInclude(string screenCode) : base(screenCode)
         {
         }

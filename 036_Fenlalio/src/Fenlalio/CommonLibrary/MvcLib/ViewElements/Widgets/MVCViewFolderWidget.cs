@@ -12,6 +12,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         {
         }
 
+        /// <summary>Elements shown at the right of the folders (e.g. a page's tool bar buttons).</summary>
+        public MVCViewElementCollection RightElements { get; set; }
+
+        protected override void RenderContent(System.IO.TextWriter writer)
+        {
+            base.RenderContent(writer);
+            if (RightElements != null)
+                foreach (MVCViewElement element in RightElements)
+                    element.Render(writer);
+        }
+
         protected override string TagName
         {
             get { return "div"; }
