@@ -13,5 +13,8 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
 
         [OperationContract]
         ProcedureProfileInstanceIndexedSearchResponseMessage ProcedureProfileInstanceIndexedSearch(ProcedureProfileInstanceIndexedSearchRequestMessage request);
+
+        [OperationContract]
+        GetProcedureDocumentsCatalogConfigurationByVersionResponseMessage GetProcedureDocumentsCatalogConfigurationByVersion(GetProcedureDocumentsCatalogConfigurationByVersionRequestMessage request);
     }
 }

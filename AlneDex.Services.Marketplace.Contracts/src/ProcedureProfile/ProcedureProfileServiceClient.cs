@@ -51,5 +51,23 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
                 Channel.AfterRequest("ProcedureProfileInstanceIndexedSearch", request);
             }
         }
+
+        public GetProcedureDocumentsCatalogConfigurationByVersionResponseMessage GetProcedureDocumentsCatalogConfigurationByVersion(GetProcedureDocumentsCatalogConfigurationByVersionRequestMessage request)
+        {
+            Channel.BeforeRequest("GetProcedureDocumentsCatalogConfigurationByVersion", request);
+            try
+            {
+                return Channel.Service.GetProcedureDocumentsCatalogConfigurationByVersion(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("GetProcedureDocumentsCatalogConfigurationByVersion", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("GetProcedureDocumentsCatalogConfigurationByVersion", request);
+            }
+        }
     }
 }
