@@ -5,12 +5,7 @@ using System.Linq;
 using System.Web.Mvc;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Tools;
-using Fenlalio.CommonLibrary.MvcLib.EventArgs;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Lib;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Util;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 

@@ -4,16 +4,11 @@ using System.Linq;
 
 using System.Web.Mvc;
 using System.Web.UI;
-using AlneDex.Mvc.Marketplace.Catalogs.Helpers;
 using AlneDex.Mvc.Marketplace.Catalogs.Models;
 using AlneDex.Mvc.Marketplace.References.Models;
 using AlneDex.Services.Marketplace.Contracts.Catalogs;
 using AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated;
 using AlneDex.ZalvaRo.Mvc.Store.Models;
-using AlneDex.ZalvaRo.Mvc.Store.Models.Modals.ProdOffer;
-using AlneDex.ZalvaRo.Mvc.Store.Models.Modals.ProdOfferSearch;
-using Fenlalio.CommonLibrary.MvcLib.Factories.ModelProvider;
-using Fenlalio.CommonLibrary.MvcLib.Factories.ModelStateProvider;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;

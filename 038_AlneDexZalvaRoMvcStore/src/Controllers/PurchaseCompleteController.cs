@@ -3,8 +3,6 @@ using System.Web;
 using System.Web.Mvc;
 using AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated;
 using AlneDex.ZalvaRo.Services.Contracts.Store;
-using AlneDex.ZalvaRo.Services.Contracts.Store.Generated;
-using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.Translator.Services.Contracts.Core;
 

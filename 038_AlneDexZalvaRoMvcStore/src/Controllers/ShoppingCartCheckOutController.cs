@@ -2,34 +2,21 @@ using AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated;
 using System;
 using System.Linq;
 using System.Web.UI;
-using AlneDex.ZalvaRo.Mvc.Store.Messagess;
-using Fenlalio.CommonLibrary.MvcLib.Common;
-using Fenlalio.CommonLibrary.MvcLib.Container;
-using Fenlalio.CommonLibrary.MvcLib.Configurations;
 using System.Collections.Generic;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.Services.Marketplace.Contracts.Catalogs;
 using AlneDex.Mvc.Marketplace.Catalogs.Models;
-using AlneDex.ZalvaRo.Mvc.Store.Windows.Generated;
 using AlneDex.ZalvaRo.Mvc.Store.FlatTreeRowCreators.ShoppingCartCheckOut;
 using AlneDex.ZalvaRo.Services.Contracts.Store;
-using AlneDex.Services.Marketplace.Contracts.Subscriptions;
-using AlneDex.ZalvaRo.Services.Contracts.Store.Eni;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.ZalvaRo.Mvc.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Messages;
 using AlneDex.Services.Marketplace.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Reference;
-using AlneDex.PaymentGateway.Services.Contracts.Payment;
-using AlneDex.PaymentGateway.Services.Contracts.Mvc.Models;
-using AlneDex.ReferenceData.Service.Contracts.Currency;
 
-using Fenlalio.CommonLibrary.MvcLib.Common.ReferenceTables;
 
 namespace AlneDex.ZalvaRo.Mvc.Store.Controllers
 {

@@ -4,8 +4,6 @@ using StoreConstants = AlneDex.ZalvaRo.Services.Contracts.Store.Constants;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Funnel.Core;
-using Fenlalio.CommonLibrary.Notifications.Helpers;
 
 using System;
 using System.Linq;

@@ -7,16 +7,10 @@ using AlneDex.ZalvaRo.Services.Contracts.Store;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ActionResultFactories;
-using Fenlalio.CommonLibrary.MvcLib.DataAdapting;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
-using Fenlalio.CommonLibrary.MvcLib.Serializer;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Navigation;
-using Fenlalio.CommonLibrary.Resources;
 
 namespace AlneDex.ZalvaRo.Mvc.Store.Controllers
 {

@@ -1,10 +1,7 @@
-using Fenlalio.CommonLibrary.MvcLib.Receipt;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.ZalvaRo.Mvc.Store.Models;
 using AlneDex.ZalvaRo.Services.Contracts.Store;
 using AlneDex.ZalvaRo.Services.Contracts;
-using AlneDex.ZalvaRo.Services.Contracts.Store.Query;
 
 namespace AlneDex.ZalvaRo.Mvc.Store.Controllers {
     /// <summary>

@@ -1,6 +1,3 @@
-using AlneDex.Mvc.Marketplace.Common;
-using AlneDex.Mvc.Marketplace.Common.Controllers;
-using AlneDex.Mvc.Marketplace.Common.Enums;
 using AlneDex.Mvc.Marketplace.Common.Models;
 using AlneDex.Mvc.Marketplace.References.Models;
 using AlneDex.Mvc.Marketplace.Catalogs.Models;
@@ -9,15 +6,11 @@ using AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated;
 using System.Web;
 using System.Web.Mvc;
 using System.Resources;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewEvents;
 using Fenlalio.CommonLibrary.Common;
 
 namespace AlneDex.ZalvaRo.Mvc.Store.Controllers

@@ -2,9 +2,6 @@ using System.Web.Mvc;
 using AlneDex.ZalvaRo.Services.Contracts.Store;
 using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using AlneDex.Mvc.Marketplace.Common.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Loggers;
-using Fenlalio.CommonLibrary.MvcLib.ServiceProxies;
 using Fenlalio.CommonLibrary.Threading;
 
 namespace AlneDex.ZalvaRo.Mvc.Store.Controllers

@@ -5,37 +5,20 @@ using System.Web.Mvc;
 using System.Web.UI;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Context;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Messages;
 
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Providers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewContainers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Providers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Providers.Services;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.BindingModels;
 
-using Fenlalio.CommonLibrary.ApplicationLayer.Contracts.ApplicationService;
-using Fenlalio.CommonLibrary.ApplicationLayer.Contracts.ApplicationService.Requests.Common;
-using Fenlalio.CommonLibrary.ApplicationLayer.Contracts.ApplicationService.Responses.Common;
-using Fenlalio.CommonLibrary.EntryPoint.Session;
 
 using AlneDex.ZalvaRo.Mvc.Store.Models;
-using AlneDex.ZalvaRo.Mvc.Store.ViewElements;
-using AlneDex.ZalvaRo.Mvc.Store.ViewElements.ContainerRepository;
 using AlneDex.ZalvaRo.Mvc.Helpers;
 
 using AlneDex.Mvc.Marketplace.Catalogs.Models;
-using AlneDex.Mvc.Marketplace.Catalogs.ViewElements.Containers;
-using AlneDex.Mvc.Marketplace.Catalogs.Helpers;
-using AlneDex.Mvc.Marketplace.Catalogs.Controllers.Helpers;
 using AlneDex.Services.Marketplace.Contracts.Catalogs;
-using AlneDex.Services.Marketplace.Contracts.Catalogs.Messages;
-using AlneDex.Services.Marketplace.Contracts.Catalogs.ReqResp;
 
 using sh = AlneDex.ZalvaRo.Mvc.Helpers.ZalvaRoSentences;
 

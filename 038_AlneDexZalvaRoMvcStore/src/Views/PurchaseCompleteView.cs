@@ -4,15 +4,11 @@
 
 namespace AlneDex.ZalvaRo.Mvc.Store.Views
 {
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
     using AlneDex.ZalvaRo.Mvc.Store.Models;
     using Fenlalio.Translator.Services.Contracts;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ModelTranslator;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Views;
-    using Fenlalio.CommonLibrary.MvcLib.ViewsTreeModel;
     using AlneDex.ZalvaRo.Mvc.Store.Views.Generated;
 
     /// <summary>

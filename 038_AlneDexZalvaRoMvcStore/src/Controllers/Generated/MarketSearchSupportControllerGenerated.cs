@@ -1,63 +1,39 @@
 namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 {
     using System; 
-    using Fenlalio.CommonLibrary.MvcLib.AccessManagement;
-    using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-    using Fenlalio.CommonLibrary.MvcLib.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Templates;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.RadMenuBase;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.Periods;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.Validation;
-    using Fenlalio.CommonLibrary.Services.Contracts.FileSharingManagement.FileResourceStorage;
-    using Fenlalio.Translator.Services.Contracts.MultiLanguage;
-    using Fenlalio.Translator.Services.Contracts.MultiLanguage.Translation;
-    using Fenlalio.ReferenceData.Services.Contracts.Common.Filtering;
     using System.Web.Mvc;
     using System.Collections.Generic;
     using System.Linq;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using AlneDex.ZalvaRo.Mvc.Store.Models;
     using AlneDex.ZalvaRo.Mvc.Store.Models.Generated;
-    using AlneDex.Mvc.Marketplace.References;
-    using Fenlalio.CommonLibrary.MvcLib.AccessManagement.Models.Generated;
     using AlneDex.Mvc.Marketplace.References.Models;
     using AlneDex.Mvc.Marketplace.References.Models.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-    using Fenlalio.CommonLibrary.MvcLib.AccessManagement;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.Periods;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.Validation;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.AccessManagement;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.RadMenuBase;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
     public abstract partial class MarketSearchSupportControllerGenerated : StoreSupportControllerBase<StoreContentItemEditModel>

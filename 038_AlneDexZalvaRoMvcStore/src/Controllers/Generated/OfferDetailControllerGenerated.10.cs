@@ -6,7 +6,6 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
     using System.Linq;
     using System.Text;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Lookup;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -16,12 +15,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcBase;
-    using Fenlalio.CommonLibrary.MvcBase.Controllers.ActionResults;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.Translator.Mvc.Client.Proxies;
-    using Fenlalio.ReferenceData.Mvc.Client;
-    using Fenlalio.ReferenceData.Mvc.Client.Filters;
-    using Fenlalio.ReferenceData.Mvc.Client.Proxies;
     using System.Web.UI.WebControls;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using AlneDex.ZalvaRo.Mvc.Store.Models;

@@ -5,31 +5,21 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 	using System.Web.Security;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.FormatProvider;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Constants;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Common.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 	using AlneDex.ZalvaRo.Mvc.Store.Controllers;
 	using AlneDex.ZalvaRo.Mvc.Store.Models;
     using System.Web.UI.WebControls;
-	using Fenlalio.CommonLibrary.MvcLib.Downloader;
-	using Fenlalio.CommonLibrary.IO;
-	using Fenlalio.CommonLibrary.Constants.VortalLib.Downloader;
 	using AlneDex.Mvc.Marketplace.Catalogs.Models.Generated;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
 	using Fenlalio.CommonLibrary.MvcBase;
 	using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
 			using Fenlalio.CommonLibrary.MvcBase.Documents;
-			using Fenlalio.CommonLibrary.MvcBase.Controllers.Routes;
 			using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-			using Fenlalio.CommonLibrary.MvcBase.Documents.Extensions;
 
     /// <summary>
     /// Controller responsible for a 'View/Page' (user interface). The controller is responsible in creating the 'Model' which contains

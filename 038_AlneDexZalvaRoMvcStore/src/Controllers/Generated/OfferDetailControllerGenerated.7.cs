@@ -1,27 +1,15 @@
 namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated {
     using System;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.Logging;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.ActionFilters;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Invokers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.NavigationModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.Services.Contracts.User;
     using Fenlalio.Translator.Services.Contracts;
-    using Fenlalio.ReferenceData.Mvc.Controllers;
-    using Fenlalio.ReferenceData.Mvc.Controllers.Generated;
-    using Fenlalio.ReferenceData.Mvc.Models;
-    using Fenlalio.ReferenceData.Mvc.Models.Generated;
     using Fenlalio.ReferenceData.Services.Contracts;
-    using Fenlalio.ReferenceData.Services.Contracts.Common.Services;
-    using Fenlalio.ReferenceData.Services.Contracts.Common.Models;
-    using Fenlalio.ReferenceData.Services.Contracts.Common.Enumerations;
     using AlneDex.ZalvaRo.Mvc.Store.Models;
     using AlneDex.ZalvaRo.Mvc.Store.Controllers;
 

@@ -9,7 +9,6 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.ReferenceData.Mvc.Expressions.Translations;
     using System.Collections.Generic;
     using AlneDex.Mvc.Marketplace.Catalogs.Models;
 

@@ -2,42 +2,22 @@
 
 using AlneDex.ZalvaRo.Services.Contracts;
 using AlneDex.ZalvaRo.Mvc.Store.Models;
-using AlneDex.PaymentGateway.Services.Contracts.Enums;
-using AlneDex.PaymentGateway.Services.Contracts.MarketplaceContracts;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.ZalvaRo.Services.Contracts.Support;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.Mvc.Community.Marketplace;
-using AlneDex.Mvc.Marketplace.Marketplace;
-using AlneDex.Mvc.Marketplace.Marketplace.Controllers;
-using AlneDex.PaymentGateway.Mvc.Mvc;
-using AlneDex.PaymentGateway.Mvc.Mvc.Controllers;
-using AlneDex.ZalvaRo.Mvc.Store.Helpers;
-using AlneDex.ZalvaRo.Mvc.Store.ViewModels;
 using System;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Binders;
-using Fenlalio.CommonLibrary.MvcLib.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.Configuration.AreaConfiguration;
-using Fenlalio.CommonLibrary.MvcLib.Constants;
-using Fenlalio.CommonLibrary.MvcLib.Constraints;
-using Fenlalio.CommonLibrary.MvcLib.Constraints.Controller;
-using Fenlalio.CommonLibrary.MvcLib.Constraints.ResourceData;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Resources;
 
 #endregion
 namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated

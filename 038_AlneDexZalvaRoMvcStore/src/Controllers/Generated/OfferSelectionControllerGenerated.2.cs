@@ -9,10 +9,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Common.Enums;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.ZalvaRo.Mvc.Store.Models;
-using AlneDex.ZalvaRo.ServiceInterface;
 using System.Web.UI.WebControls;
 
 namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated

@@ -4,7 +4,6 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
     using System.Collections.Generic;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Configuration;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -12,18 +11,8 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Data;
-    using Fenlalio.CommonLibrary.MvcLib.Navigation;
-    using Fenlalio.CommonLibrary.MvcLib.Utils;
-    using Fenlalio.CommonLibrary.MvcLib.Settings;
-    using Fenlalio.CommonLibrary.MvcLib.Elastic;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using AlneDex.Mvc.Marketplace.Catalogs.ViewElements;
-    using AlneDex.Mvc.Community.Templates.ViewElements;
-    using AlneDex.Mvc.Marketplace.Orders;
-    using Fenlalio.ReferenceData.Mvc.Client;
     using AlneDex.ZalvaRo.Mvc.Store.Models;
     
     

@@ -11,12 +11,9 @@ using AlneDex.Mvc.Marketplace.Catalogs.Models.Generated;
 
 using AlneDex.ZalvaRo.Services.Contracts;
 using AlneDex.ZalvaRo.Services.Contracts.Store;
-using AlneDex.ZalvaRo.Services.Contracts.Store.Generated;
-using AlneDex.ZalvaRo.Mvc.Models;
 using AlneDex.ZalvaRo.Mvc.Store.Controllers;
 using AlneDex.ZalvaRo.Mvc.Store.Models;
 using AlneDex.ZalvaRo.Mvc;
-using AlneDex.ZalvaRo.Mvc.Controllers;
 using AlneDex.ZalvaRo.Mvc.Store;
 
 using System;

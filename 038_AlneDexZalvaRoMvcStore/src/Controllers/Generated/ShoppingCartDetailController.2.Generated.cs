@@ -6,15 +6,9 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated {
     using System.Web.Mvc;
     using ZalvaRoProject = AlneDex.ZalvaRo.Mvc.Store.ZalvaRo;
     using AlneDex.ReferenceData.Mvc.Client.Helpers;
-    using Fenlalio.CommonLibrary.DataTypes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.FormElements;
-    using Fenlalio.CommonLibrary.MvcLib.RepeaterElements;
-    using Fenlalio.CommonLibrary.MvcLib.HandlerElements;
-    using Fenlalio.CommonLibrary.MvcLib.ValidationElements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     
 

@@ -1,28 +1,17 @@
 using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
-using AlneDex.Mvc.Marketplace.Catalogs.Controllers;
 using AlneDex.Mvc.Marketplace.Catalogs.Models;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
-using AlneDex.ZalvaRo.Services.Contracts.DataContracts;
-using AlneDex.ZalvaRo.Services.Contracts.ServiceContracts;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Controllers;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DataObjects.Containers;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Menu.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Menu.Elements.Menus;
-using Fenlalio.CommonLibrary.MvcLib.Menu.Elements.MenuItems;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Serial;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewState;
 
 namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 {

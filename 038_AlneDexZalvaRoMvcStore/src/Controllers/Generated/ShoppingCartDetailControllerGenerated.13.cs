@@ -3,28 +3,21 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
     using Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using AlneDex.PaymentGateway.Mvc.Core.Models;
-    using AlneDex.PaymentGateway.Mvc.Core.Models.Generated;
     using Fenlalio.ReferenceData.Mvc.Core.Models;
     using ReferenceData.Mvc.Client.Helpers;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.Security;
-    using Fenlalio.CommonLibrary.MvcLib.Validations;
-    using Fenlalio.CommonLibrary.MvcLib.Events;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.Collections;
     using AlneDex.ZalvaRo.Services.Contracts;
-    using AlneDex.ZalvaRo.Services.Contracts.Models;
     using AlneDex.ZalvaRo.Mvc.Helpers;
     using AlneDex.ZalvaRo.Services;
     using System.Collections.Generic;
     using System.Web;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.MvcLib.UINext;
     using Fenlalio.CommonLibrary.Common;
-    using AlneDex.ZalvaRo.Services.Security;
     
     
     public abstract partial class ShoppingCartDetailControllerGenerated : ZalvaRoControllerBase<ShoppingCartDetailModel>

@@ -1,17 +1,12 @@
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.AuthorizationAttributes;
 using AlneDex.ZalvaRo.Mvc.Store.Models;
-using Fenlalio.CommonLibrary.MvcLib.UI;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.BaseElements;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.Translator.Mvc.Helpers;
 
 namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 {

@@ -5,15 +5,10 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using AlneDex.ZalvaRo.Mvc.Store.ViewComponents;
-    using Fenlalio.CommonLibrary.MvcLib.ViewProcessing.PostProcessing;
-    using Fenlalio.CommonLibrary.MvcLib.ViewProcessing.PreProcessing;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModels;
     using System.Web.Mvc;
     using AlneDex.ZalvaRo.Mvc.Store.Models;
     using Fenlalio.CommonLibrary.MvcBase;
-    using AlneDex.PaymentGateway.Mvc.Userdata.Models.Generated;
     
     
     

@@ -10,10 +10,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.ZalvaRo.Services.Contracts.Enums;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using AlneDex.ZalvaRo.Mvc.Store.ViewModels.ShoppingCartDetail;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.ExpressionValidation;
 using AlneDex.ZalvaRo.Mvc.Store.Controllers;
 
 namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated

@@ -6,55 +6,23 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
     using System.Web.UI.WebControls;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Common.Exceptions;
-    using Fenlalio.CommonLibrary.Common.Exceptions.MVC;
-    using Fenlalio.CommonLibrary.Common.Exceptions.Services;
     using Fenlalio.CommonLibrary.Common.Helpers;
-    using Fenlalio.CommonLibrary.Common.Tools;
-    using Fenlalio.CommonLibrary.Contracts.Actions;
-    using Fenlalio.CommonLibrary.Contracts.Data;
-    using Fenlalio.CommonLibrary.Contracts.Environment;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.Arrays;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ModelStateExtenders;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Security;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.MvcLib.Validation;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.ReferenceData.Mvc.ExtenderCode.Controllers;
 
-    using AlneDex.ZalvaRo.Services.Contracts.Data;
     using AlneDex.ZalvaRo.Mvc.Store.Models;
     using AlneDex.ZalvaRo.Services.Contracts;
-    using AlneDex.ZalvaRo.Services.Contracts.MessageContracts;
-    using AlneDex.PaymentGateway.Services.Contracts.Data;
-    using AlneDex.PaymentGateway.Services.Contracts.MessageContracts;
-    using AlneDex.Mvc.Marketplace.Models;
 
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Collections;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.FileManagement;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.Inputs;
-    using Fenlalio.CommonLibrary.MvcBase.Inputs.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Security;
-    using Fenlalio.CommonLibrary.MvcBase.Security.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Settings;
-    using Fenlalio.CommonLibrary.MvcBase.Settings.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ActionExecutors;
-    using Fenlalio.CommonLibrary.Services.Contracts.Models;
-    using Fenlalio.CommonLibrary.Services.Contracts.Security;
-    using AlneDex.Mvc.Marketplace.Models.Generated;
-    using AlneDex.PaymentGateway.Mvc.Models;
-    using AlneDex.ZalvaRo.Services.Contracts.Data.Generated;
     using AlneDex.ZalvaRo.Mvc.Store.Models.Generated;
 
     public abstract partial class ShoppingCartDetailControllerGenerated : ZalvaRoControllerBase<ShoppingCartDetailModel>

@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using System.Web.Mvc;
 using System.Web.Routing;
 using System.ComponentModel.DataAnnotations;
-using System.Web.Helpers;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Attributes;
-using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -19,9 +16,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using WidgetUtil = Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.WidgetUtil;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using JsonHelper = Fenlalio.CommonLibrary.Helpers.JsonHelper;
-using AlneDex.ZalvaRo.Services.Community.Contracts.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Translations;
-using Community.Services.Contracts;
 using AlneDex.ZalvaRo.Mvc.Store.Models;
 
 namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated

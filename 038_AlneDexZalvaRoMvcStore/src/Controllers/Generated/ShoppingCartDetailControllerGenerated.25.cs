@@ -2,20 +2,12 @@ using System;
 using System.Web.Mvc;
 using System.Data.SqlTypes;
 using System.Text;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.FormHierarchyModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Enumerator;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ExtensibleFormBuilder;
-using Fenlalio.CommonLibrary.MvcLib.ExtensibleFormDesigner;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using AlneDex.Mvc.Marketplace.Catalogs.Models;
 using AlneDex.ZalvaRo.Mvc.Store.Models;
-using AlneDex.ZalvaRo.Services.Contracts.Store.DataContracts;
 
 namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 {

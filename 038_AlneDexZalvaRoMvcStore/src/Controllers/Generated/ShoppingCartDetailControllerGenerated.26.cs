@@ -6,23 +6,14 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcBase;
-    using Fenlalio.CommonLibrary.MvcBase.Controls;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.Services;
-    using Fenlalio.CommonLibrary.MvcBase.SplashingScreen;
-    using Fenlalio.CommonLibrary.MvcBase.Enums.ExportExcelContent;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Enums;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ModelNodes;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.CollectionNodes;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ControlObjects.AdditionalObjects;
 
     using AlneDex.ZalvaRo.Services.Contracts.Store;
     using AlneDex.ZalvaRo.Mvc.Store.Controllers;
-    using AlneDex.ZalvaRo.Mvc.Store.Models.Base.RowModel;
     using AlneDex.ZalvaRo.Mvc.Store.Models;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     

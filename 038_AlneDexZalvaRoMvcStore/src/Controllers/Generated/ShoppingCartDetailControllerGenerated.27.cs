@@ -2,9 +2,6 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 {
     using AlneDex.ZalvaRo.Mvc.Store.Models;
     using AlneDex.ZalvaRo.Services.Contracts.Store;
-    using AlneDex.ZalvaRo.Services.Contracts.Store.Generated;
-        using AlneDex.ZalvaRo.Services.Contracts.Store.Enums;
-    using AlneDex.ZalvaRo.Services.Contracts.Store.Resources;
     using System;
  
     public abstract partial class ShoppingCartDetailControllerGenerated : ZalvaRoControllerBase<ShoppingCartDetailModel>

@@ -2,10 +2,7 @@ using System;
 using System.Linq;
 using AlneDex.ZalvaRo.Mvc.Store.Models;
 using AlneDex.ZalvaRo.Services.Contracts.Store;
-using AlneDex.ZalvaRo.Services.Contracts.Store.Generated;
 using Fenlalio.CommonLibrary.MvcBase;
-using AlneDex.ZalvaRo.Mvc.Store.Views.Home;
-using Fenlalio.CommonLibrary.MvcLib.MvcBase;
 
 namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 {

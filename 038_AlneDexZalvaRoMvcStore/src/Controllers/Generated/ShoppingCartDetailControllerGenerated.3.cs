@@ -5,23 +5,13 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Renderers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Util;
-using Fenlalio.ReferenceData.Services.Processes;
-using Fenlalio.Translator.Mvc.Localization;
 using Fenlalio.Translator.Services;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.Mvc.Marketplace.ProductPackages.Models;
 using AlneDex.Mvc.Marketplace.Catalogs.Models;
-using AlneDex.Mvc.Marketplace.Providers.Models;
-using AlneDex.Services.Marketplace.Metadata;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.SAP;
-using AlneDex.ZalvaRo.Mvc.Store.Service;
 using AlneDex.ZalvaRo.Mvc.Store.Models;
 
 

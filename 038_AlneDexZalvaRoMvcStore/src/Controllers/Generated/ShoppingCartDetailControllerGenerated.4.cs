@@ -1,30 +1,16 @@
 namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 {
     using System.Collections.Generic;
-    using AlneDex.PaymentGateway.Common.Types.Generated;
-    using AlneDex.PaymentGateway.Common.Types.Types;
-    using AlneDex.PaymentGateway.Mvc.Configurations;
-    using AlneDex.PaymentGateway.Mvc.Models;
-    using AlneDex.PaymentGateway.Mvc.Models.PaymentServidors;
-    using AlneDex.PaymentGateway.Services.Contracts.EntityServices;
     using AlneDex.ZalvaRo.Mvc.Store.Controllers;
     using AlneDex.ZalvaRo.Mvc.Store.Models;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Configuration;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ExceptionManagement;
-    using Fenlalio.CommonLibrary.MvcLib.ExceptionManagement.ExceptionTypes;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Routing;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.Mvc.FenlalioCommunity.Configurations;
-    using Fenlalio.ReferenceData.Common.Types.Generated;
-    using Fenlalio.ReferenceData.Common.Types.Types;
-    using Fenlalio.ReferenceData.Services.Contracts.EntityServices;
     using Fenlalio.Translator.Services.Contracts;
     using TypeCt = Fenlalio.CommonLibrary.Common.Types.Constants;
     using TypeCtGen = Fenlalio.CommonLibrary.Common.Types.Generated.Constants;

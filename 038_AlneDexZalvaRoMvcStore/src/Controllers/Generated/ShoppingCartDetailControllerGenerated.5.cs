@@ -7,17 +7,12 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Messages;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Transitions;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.ZalvaRo.Mvc;
 using AlneDex.ZalvaRo.Mvc.Store.Models;
-using AlneDex.ZalvaRo.ServiceProxy;
 using AlneDex.ZalvaRo.Services.Contracts;
-using Fenlalio.CommonLibrary.Common.Collections;
 using System.ComponentModel.DataAnnotations;
-using Fenlalio.CommonLibrary.ServiceProxyLib.ValidationInterceptor;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated

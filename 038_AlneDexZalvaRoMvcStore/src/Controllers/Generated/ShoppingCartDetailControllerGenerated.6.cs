@@ -3,20 +3,10 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.Mvc;
 
-using Fenlalio.CommonLibrary.Expressions.Ast;
-using Fenlalio.CommonLibrary.Expressions.Visitors;
 using AlneDex.Services.Marketplace.Contracts.Catalogs;
 using AlneDex.Mvc.Marketplace.Catalogs.Models;
 using AlneDex.Mvc.Marketplace.Catalogs.Models.Generated;
-using AlneDex.Mvc.Marketplace.Catalogs.Controllers;
-using Fenlalio.CommonLibrary.Enumerations;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Plugin;
-using Fenlalio.CommonLibrary.MvcLib.Environment;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.DataModel;
-using AlneDex.PaymentGateway.Mvc;
-using AlneDex.PaymentGateway.Mvc.Store.Models;
-using AlneDex.PaymentGateway.Mvc.Store.Controllers;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

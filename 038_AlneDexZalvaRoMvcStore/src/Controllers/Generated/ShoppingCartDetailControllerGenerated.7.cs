@@ -15,15 +15,8 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Ajax;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.StateHolder;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.Paths;
-using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.HandlerParameters;
-using Fenlalio.CommonLibrary.MvcBase.Authentication;
-using Fenlalio.CommonLibrary.MvcBase.Authorization;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -38,9 +31,7 @@ using AlneDex.ZalvaRo.Mvc.Store;
 using AlneDex.ZalvaRo.Mvc.Store.Controllers;
 using AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Extensions;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
 
 
 

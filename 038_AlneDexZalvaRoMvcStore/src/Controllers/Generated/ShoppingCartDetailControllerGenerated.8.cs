@@ -1,9 +1,6 @@
 namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated {
     using AlneDex.ZalvaRo.Mvc.Store.Models;
-    using AlneDex.ZalvaRo.Mvc.Store.ViewElements.ShoppingCartDetail;
     using AlneDex.Mvc.Marketplace.Catalogs.Models;
-    using AlneDex.ZalvaRo.Services.Contracts.Requests;
-    using AlneDex.ZalvaRo.Services.Contracts.Services;
     using System;
     using System.Web;
     using System.Web.Mvc;
@@ -12,25 +9,15 @@ using System.Web.UI.WebControls;
     using System.Web.UI;
     using System.Web.UI.HtmlControls;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.ExceptionHandling;
-    using Fenlalio.CommonLibrary.Common.Modules;
-    using Fenlalio.CommonLibrary.MvcBase.Models;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Responses;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Messages;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.Configuration;
-    using Fenlalio.CommonLibrary.MvcBase.Utilities;
-    using Fenlalio.CommonLibrary.MvcBase.Models.Placeholders;
-    using Fenlalio.CommonLibrary.MvcBase.Diagnostics;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Filters;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Placeholders;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
     public abstract partial class ShoppingCartDetailControllerGenerated : ZalvaRoControllerBase<ShoppingCartDetailModel> {

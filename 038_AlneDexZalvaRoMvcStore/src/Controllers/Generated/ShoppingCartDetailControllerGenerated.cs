@@ -8,22 +8,10 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
     using System.Collections.Generic;
 
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Objects;
-    using Fenlalio.CommonLibrary.Common.Objects.Contracts;
-    using Fenlalio.CommonLibrary.MvcBase.SecuredOperations;
-    using Fenlalio.CommonLibrary.MvcBase.DataInterchange;
-    using Fenlalio.CommonLibrary.MvcBase.DataInterchange.Routing;
-    using Fenlalio.CommonLibrary.MvcBase.ViewResultCreators;
-    using Fenlalio.CommonLibrary.MvcLib.ProcessingHandlers.PreDefined;
-    using Fenlalio.CommonLibrary.MvcLib.ControlVisibility;
-    using Fenlalio.CommonLibrary.MvcLib.ControlVisibility.General;
-    using Fenlalio.CommonLibrary.MvcLib.CursorSessionState;
-    using Fenlalio.CommonLibrary.MvcLib.Events;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Contracts;
 
     using AlneDex.ZalvaRo.Mvc.Store.Controllers;
     using AlneDex.ZalvaRo.Mvc.Store.Models;

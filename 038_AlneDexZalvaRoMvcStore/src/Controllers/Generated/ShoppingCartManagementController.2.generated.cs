@@ -7,28 +7,17 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Filtering.FilterModel;
-using Fenlalio.CommonLibrary.MvcLib.Filtering.FilterModel.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Filtering.FilterModel.FilterItems;
-using Fenlalio.CommonLibrary.MvcLib.Filtering.Filters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.ReferenceData.Mvc.Client.Controllers;
-using AlneDex.ReferenceData.Mvc.Client.Models;
-using AlneDex.ReferenceData.Mvc.Client.Models.BaseModels;
-using Fenlalio.ReferenceData.Mvc.Models;
-using AlneDex.ReferenceData.Mvc.Client.Models.DetailModels;
 using AlneDex.ZalvaRo.Mvc.Store;
-using AlneDex.ZalvaRo.Mvc.Store.Helpers;
 using AlneDex.ZalvaRo.Mvc.Store.Models;
 using AlneDex.ZalvaRo.Mvc.Store.Controllers;
 using AlneDex.ZalvaRo.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.PerspectiveTypes;
 
 namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 {

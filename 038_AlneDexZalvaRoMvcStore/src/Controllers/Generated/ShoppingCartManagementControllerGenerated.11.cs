@@ -2,25 +2,15 @@ using System;
 using System.Linq;
 using AlneDex.ZalvaRo.Mvc.Store.Models;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.ExceptionHandling.Exceptions;
-using Fenlalio.CommonLibrary.MvcBase.I18nServices;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Serialization;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Filters.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.I18nServices;
-using Fenlalio.CommonLibrary.MvcLib.StateManagers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Attributes;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Settings;
 namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 {
     /// <summary>

@@ -4,53 +4,25 @@ using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Toolbars;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Security.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Localization;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-using Vortal.ReferenceData.Mvc.Models.Generated;
-using Vortal.ReferenceData.Services.Contracts;
 using System.ComponentModel.DataAnnotations;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Security.Controllers.Models.Node;
-using Vortal.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Vortal.ReferenceData.Services.Contracts.Models;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.Config.Controllers;
 using Fenlalio.CommonLibrary.Exceptions;
-using Vortal.Backoffice.Lib.Security.Map;
-using Fenlalio.CommonLibrary.API.Client.Models.Generated;
-using Fenlalio.CommonLibrary.API.Client;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Base;
-using Fenlalio.CommonLibrary.MvcLib.Localization.Models;
-using Fenlalio.CommonLibrary.MvcLib.Security.Controllers.Models;
-using System.ServiceModel.Web;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rows;
 
-using Vortal.ReferenceData.Mvc.Models.Generated;
-using Vortal.ReferenceData.Services.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using AlneDex.Mvc.Community.Models;
 
 using AlneDex.ZalvaRo.Mvc.Store.Models;
-using AlneDex.ZalvaRo.Mvc.Store.ViewElements;
-using AlneDex.ZalvaRo.Mvc.Store.ViewElements.Triggers;
-using AlneDex.Services.ZalvaRo.Contracts.Models;
-using AlneDex.ZalvaRo.Services.Contracts.Models;
 using AlneDex.ZalvaRo.Services.Contracts;
-using AlneDex.Mvc.Marketplace.Login.Controllers;
 
 namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 {

@@ -9,20 +9,11 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MvcLib.Attributes;
-	using Fenlalio.CommonLibrary.MvcLib.Actions;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.MvcBase;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.Metadata;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.Repository.Models;
-	using Fenlalio.CommonLibrary.MvcLib.Repository;
-	using Fenlalio.CommonLibrary.MvcLib.Captcha;
 	using AlneDex.Services.Marketplace.Contracts.Catalogs;
-	using Fenlalio.CommonLibrary.MvcBase.RelatedContextHeaders;
-	using AlneDex.Mvc.Marketplace.Catalogs.Helpers;
-	using AlneDex.Services.Marketplace.Contracts.SpecializedSearch;
 
 	/// <summary>
 	/// Controller for view ShoppingCartManagement

@@ -7,12 +7,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using AlneDex.ZalvaRo.Services.Contracts.Store.OperationContracts;
 using AlneDex.ZalvaRo.Mvc.Store.Models;
 
 //!!!!!!!!! NEVER, NEVER MODIFY THIS FILE !!!!!!!!!!

@@ -17,7 +17,6 @@ using AlneDex.Mvc.Marketplace.Catalogs.Models;
 using AlneDex.Services.Marketplace.Contracts.Catalogs;
 using AlneDex.ZalvaRo.Mvc.Store.Models;
 using AlneDex.ZalvaRo.Services.Contracts.Store;
-using AlneDex.ZalvaRo.Services.Contracts.Store.Generated;
 
 /// <summary>
 /// AUTO-GENERATED SOURCE CODE

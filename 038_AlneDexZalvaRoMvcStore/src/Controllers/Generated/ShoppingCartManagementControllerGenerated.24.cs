@@ -20,12 +20,10 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
-    using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.Generated;
     using Fenlalio.CommonLibrary.SOA;
     using AlneDex.Mvc.Marketplace.Catalogs.Models;
     using AlneDex.Mvc.Marketplace.Catalogs.Models.Generated;
     using AlneDex.Services.Marketplace.Contracts.Catalogs;
-    using AlneDex.Services.Marketplace.Contracts.Catalogs.Generated;
     using AlneDex.ZalvaRo.Mvc.Store;
     using AlneDex.ZalvaRo.Mvc.Store.Models;
     using AlneDex.ZalvaRo.Services.Contracts.Store;

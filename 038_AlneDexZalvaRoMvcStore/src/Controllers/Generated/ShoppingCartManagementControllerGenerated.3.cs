@@ -5,14 +5,9 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Exceptions.Messages;
-using Fenlalio.CommonLibrary.MvcLib.Logging;
-using Fenlalio.CommonLibrary.MvcLib.Assistants;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.CommonLibrary.MvcLib.Validation.Formatting;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.ZalvaRo.Mvc;
 using AlneDex.ZalvaRo.Mvc.Store.Models;
@@ -20,23 +15,12 @@ using AlneDex.ZalvaRo.Mvc.Store.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Dialogs;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using System.Web.Security;
-using AlneDex.ZalvaRo.Services.Contracts.Security;
 using AlneDex.Mvc.Community;
-using AlneDex.ZalvaRo.Mvc.Store.Models.Company;
-using AlneDex.ZalvaRo.Mvc.Store.Models.User;
 using AlneDex.ZalvaRo.Mvc.Store.Controllers;
-using AlneDex.ZalvaRo.Mvc.Community;
-using AlneDex.ZalvaRo.Mvc.Functions.Calendar;
-using AlneDex.ZalvaRo.Mvc.Functions.Newsletters;
-using AlneDex.ZalvaRo.Mvc.Functions.Ratings;
 using AlneDex.Mvc.Marketplace.Catalogs.Models;
 using System.Xml.Serialization;
-using AlneDex.ZalvaRo.Mvc.Store.Models.Member;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.ElementsDisplay;
-using AlneDex.PaymentGateway.Mvc.Operations.Models.OperationEntry;
 
 
 namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated

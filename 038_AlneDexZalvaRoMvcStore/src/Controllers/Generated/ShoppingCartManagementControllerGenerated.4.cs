@@ -2,12 +2,6 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 {
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Sitemap;
-    using Fenlalio.CommonLibrary.MvcLib.Factory;
-    using Fenlalio.CommonLibrary.Services.Contracts.Enum;
-    using Fenlalio.CommonLibrary.Services.Contracts.Search;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base;
     using AlneDex.ZalvaRo.Mvc.Store.Models;
     using Store.Controllers;
     

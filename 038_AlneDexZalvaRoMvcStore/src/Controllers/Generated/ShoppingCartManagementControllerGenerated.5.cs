@@ -17,7 +17,6 @@ using MVCValueNodes = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using ViewElements = Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using ViewElementsEvents = Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 using ViewElts = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcBase.Constants;
 using MvcControllers = Fenlalio.CommonLibrary.MvcLib.Controllers;
 using MvcExpressions = Fenlalio.CommonLibrary.MvcLib.Expressions;
 using MvcTreeModel = Fenlalio.CommonLibrary.MvcLib.TreeModel;

@@ -2,27 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MenuRibbon.CommandType;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Metadata.ActionFilter;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-using Fenlalio.CommonLibrary.MvcLib.Support;
 using AlneDex.ZalvaRo.Mvc.Store.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Settings;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.GridData;
-using Fenlalio.CommonLibrary.ActionFilter.Metadata.ActionFilter.Transactional;
-using Fenlalio.CommonLibrary.ActionFilter.Metadata.ActionFilter;
-using AlneDex.ZalvaRo.Services.Contracts.Messaging.Store;
-using AlneDex.Services.Marketplace.Contracts.Messaging;
 using AlneDex.ZalvaRo.Mvc.Store.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using AlneDex.ZalvaRo.Services.Contracts.SupportObjects;
-using Fenlalio.CommonLibrary.MvcLib.Constants;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 

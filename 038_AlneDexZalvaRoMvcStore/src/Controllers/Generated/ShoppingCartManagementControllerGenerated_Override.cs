@@ -10,12 +10,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
     using AlneDex.ZalvaRo.Mvc.Store.Controllers;
     using AlneDex.ZalvaRo.Mvc.Store.Models;
     using AlneDex.ZalvaRo.Services.Contracts;
-    using AlneDex.ZalvaRo.Services.Contracts.AccessLayer;
-    using AlneDex.ZalvaRo.Services.Contracts.Information;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.CachingInformation;
-    using Fenlalio.CommonLibrary.Common.ObjectCaching;
-    using Fenlalio.CommonLibrary.Globalization;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
@@ -23,13 +18,11 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Session;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Valuenodes;
     using AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated;
     using AlneDex.Mvc.Marketplace.Catalogs.Models;
     using AlneDex.Services.Marketplace.Contracts.Catalogs;

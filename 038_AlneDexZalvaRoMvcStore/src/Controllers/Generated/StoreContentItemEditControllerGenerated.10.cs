@@ -6,7 +6,6 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using MVCControllerBase = Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase;
-    using Fenlalio.CommonLibrary.Exceptions.Logic.Localization;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -14,25 +13,14 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
     using FenlalioServiceContractsObject = Fenlalio.CommonLibrary.Services.Contracts.Objects.ContractsObject;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
     using B = Fenlalio.CommonLibrary.MvcLib.Contracts.WrapperContracts;
         using NodeGroup = Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeGroup;
     using AlneDex.ZalvaRo.Mvc.Store.Models;
-    using AlneDex.ZalvaRo.Services.Contracts.Objects;
-    using Fenlalio.CommonLibrary.Common.Contracts.Cache;
     using CoreServiceContracts = Fenlalio.CommonLibrary.Common.Contracts.Core;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.Translator.Services.Contracts.Core;
-    using Fenlalio.Translator.Services.Contracts.UIAdapters;
-    using Fenlalio.CommonLibrary.Exceptions.Logic;
     using CommonStatics = Fenlalio.CommonLibrary.Common.Core.Statics;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
     using AlneDex.ZalvaRo.Mvc.Store.Models.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.CustomValueWrappers;
-    using Fenlalio.CommonLibrary.MvcLib.Builders.Contracts;
-    using Fenlalio.CommonLibrary.MvcLib.Common.Contracts;
-    using Fenlalio.CommonLibrary.Exceptions.Logic.Data;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Navigation;
 
     using Helper = Fenlalio.CommonLibrary.Helpers;
     using MVCViewLabel = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel;

@@ -7,21 +7,11 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.AuthenticationHandler;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcLib.Validation;
-    using Fenlalio.CommonLibrary.ServiceContracts;
-    using Fenlalio.CommonLibrary.MvcLib.DataBinding;
-    using Fenlalio.CommonLibrary.MvcLib.General;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.Common.Attributes;
     using Fenlalio.CommonLibrary.Attributes;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Base;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.Logging.Logging2.Classes.Interfaces;
-    using Fenlalio.CommonLibrary.Logging.Logging2.Classes;
-    using Fenlalio.CommonLibrary.ServiceContracts.Entities;
 
     
     /// <summary>Class <c>StoreContentItemEditControllerGenerated</c>

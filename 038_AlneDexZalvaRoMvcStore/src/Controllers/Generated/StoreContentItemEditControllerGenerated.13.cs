@@ -13,16 +13,9 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Data.Model;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Data.Model.Assert;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ViewActivationScripts;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ViewActivationScripts.Components;
-using Fenlalio.CommonLibrary.MvcLib.Presentation;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Collections;
 
 
 

@@ -1,20 +1,13 @@
 namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 {
-    using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Enumerators;
     using AlneDex.ZalvaRo.Services.Contracts.Store;
-    using AlneDex.ZalvaRo.Mvc.Store.Filters;
     using System.Web.Mvc;
     using System.Web.Hosting;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Services.Contracts.Enumerators;
-    using Fenlalio.CommonLibrary.Services.Contracts.FileManagement;
     using AlneDex.ZalvaRo.Mvc.Store.Models;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.ReferenceData.Mvc.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.Title;
     using System.Web.Compilation;
     using Fenlalio.CommonLibrary.Common;
 

@@ -2,17 +2,14 @@ using System;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Translations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.ZalvaRo.Mvc.Store.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.Tools;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using AlneDex.ZalvaRo.Services.Contracts.Store;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.ZalvaRo.Services.Contracts.Store.Generated;
 
 namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 {

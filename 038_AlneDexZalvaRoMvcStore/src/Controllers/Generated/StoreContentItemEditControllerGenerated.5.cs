@@ -2,18 +2,10 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Actions;
-using Fenlalio.CommonLibrary.MvcLib.Actions.GenericActions.DataActions;
-using Fenlalio.CommonLibrary.MvcLib.Actions.WebActions;
-using Fenlalio.CommonLibrary.MvcLib.Binding;
-using Fenlalio.CommonLibrary.MvcLib.Binding.ElementBinders;
-using Fenlalio.CommonLibrary.MvcLib.Consolidation;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ProcessModels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MsgQvalidation;
 using AlneDex.ZalvaRo.Mvc.Store.Controllers;
 using AlneDex.ZalvaRo.Mvc.Store.Models;
 

@@ -1,12 +1,9 @@
 using AlneDex.Mvc.Marketplace.Catalogs.Models;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Catalogs;
-using AlneDex.ZalvaRo.Mvc.Store.Areas.ZalvaRo.Models;
 using System;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controls;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;

@@ -1,46 +1,21 @@
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Security.Cryptography;
 using System.Diagnostics.CodeAnalysis;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.DataTypes.Serialization.Contexts;
-using Fenlalio.CommonLibrary.Messages.Responses;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Linq.Expressions;
-using Fenlalio.CommonLibrary.Messages.MultiPartRequests;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Models.ContainerModels;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.ZalvaRo.Mvc.Store.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using AlneDex.ZalvaRo.Mvc.Store.Types;
-using AlneDex.ZalvaRo.Services.Contracts.Messages.Response;
-using AlneDex.ZalvaRo.Services.Contracts.Messages.Request;
 using CommonLibraryAttribute = Fenlalio.CommonLibrary.Security.Authorization.Attributes;
-using AlneDex.ZalvaRo.Messages.Request.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using AlneDex.ZalvaRo.Messages.Request;
-using Fenlalio.CommonLibrary.ServiceAction.Configuration.URLResolution;
 using AlneDex.Mvc.Marketplace.Common.Models;
-using AlneDex.ZalvaRo.Messages.Response.Generated;
-using Fenlalio.Translator.Core.ModelDataExtraction.Attributes;
-using Fenlalio.CommonLibrary.Types;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Container;
-using Fenlalio.CommonLibrary.ServiceAction.Security;
-using Fenlalio.CommonLibrary.ServiceAction.Configuration.Resolution;
-using Fenlalio.CommonLibrary.DataTypes.Serialization.Attributes.Json;
-using Fenlalio.CommonLibrary.Types.ContainerTypes;
-using Fenlalio.Payment.WS.Gateway.Mvc.Transaction.Models;
-using Fenlalio.CommonLibrary.Archive.Messages.Response;
-using Fenlalio.CommonLibrary.Archive.Messages.Request;
-using Fenlalio.CommonLibrary.MvcLib.Menus;
 
 
 

@@ -5,31 +5,15 @@ using System.Web.UI;
 
 // user library
 using AlneDex.Mvc.Marketplace.Common.Models;
-using AlneDex.Mvc.Marketplace.Models.SearchFormModels;
-using AlneDex.Services.Marketplace.Contracts.Announcements;
-using Fenlalio.CommonLibrary.Mvc.Async.Enumerations;
-using Fenlalio.CommonLibrary.Mvc.Results;
-using Fenlalio.CommonLibrary.MvcBase.Attributes.Filters;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Models.Pager;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.WidgetsGroup;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.WidgetsGroup.Paging;
-using Fenlalio.CommonLibrary.Utils;
 using AlneDex.ZalvaRo.Mvc.Store.Models;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Base;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Forms;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Global;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.ParameterValues;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.WidgetsGroup.WindowDecorator;
-using Fenlalio.Translator.Services.Contracts.TranslatorContent;
 using System.Web.UI.WebControls;
 using System.Configuration;
 

@@ -5,32 +5,19 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
     using System.Web;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Services;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.Standard;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.Controllers.Search;
-    using Fenlalio.CommonLibrary.MvcBase.Services;
-    using Fenlalio.CommonLibrary.Common.ApplicationContext;
-    using Fenlalio.CommonLibrary.MvcBase.Common.Search;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Filtering;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcLib.Providers;
-    using Fenlalio.ReferenceData.Mvc.Middleware.Common;
     using AlneDex.Services.Marketplace.Contracts.Common;
     using AlneDex.Services.Marketplace.Contracts;
-    using AlneDex.Mvc.Community.Common.Middleware;
     using AlneDex.Mvc.Marketplace.Common.Models;
     using AlneDex.Mvc.Community.Common.Models;
     using AlneDex.ZalvaRo.Mvc.Store.Models.Generated;
     using AlneDex.ZalvaRo.Mvc.Store.Models;
-    using AlneDex.ZalvaRo.Mvc.Store.Middleware.Generated;
-    using AlneDex.ZalvaRo.Mvc.Store.Models.Store.ContentItem;
     
     /// <summary>
     /// Base class for Store Content Item Management

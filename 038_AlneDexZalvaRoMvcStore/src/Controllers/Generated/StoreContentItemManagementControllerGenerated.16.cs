@@ -11,11 +11,9 @@ using System.ComponentModel;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
@@ -23,19 +21,13 @@ using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Filters;
-using Fenlalio.CommonLibrary.Services.Contracts.Fault;
 
 using AlneDex.ZalvaRo.Mvc.Store.Models;
-using AlneDex.Mvc.Community.Models;
 using AlneDex.Mvc.Marketplace.Common.Models;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Common;
-using AlneDex.Services.Community.Contracts.Data;
 using AlneDex.Services.Marketplace.Contracts.Common;
-using AlneDex.Services.Marketplace.Contracts.Data;
 using AlneDex.Archive.Client;
-using Fenlalio.Translator.Services.Contracts.Common;
 
 namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 {

@@ -9,35 +9,19 @@ using GenWrapper = System.Func<AlneDex.ZalvaRo.Mvc.Store.Models.StoreContentItem
 using System.Linq;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModelComparation;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filtering;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filtering.Components;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filtering.Components.Base;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filtering.Composites;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filtering.Composites.Base;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filtering.Headers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filtering.Sorting;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Models.Base;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Models;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Resources.WebErrors;
-using Fenlalio.CommonLibrary.Shared.DataModelExceptions;
-using Fenlalio.CommonLibrary.Services.Contracts.Merge;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.Mvc.Marketplace.Common.Models;
 using AlneDex.ZalvaRo.Mvc.Store;
-using AlneDex.ZalvaRo.Mvc.ViewElements;
 using AlneDex.ZalvaRo.Mvc.Store.Models;
 using AlneDex.ZalvaRo.Services.Contracts.Store;
-using AlneDex.ZalvaRo.Services.Contracts.Store.Generated;
 using System.Xml.Serialization;
 
 

@@ -1,32 +1,16 @@
-using Fenlalio.CommonLibrary.MvcLib.Receipt;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.ZalvaRo.Mvc.Store.Models;
 using AlneDex.ZalvaRo.Services.Contracts.Store;
 using AlneDex.ZalvaRo.Services.Contracts;
-using AlneDex.ZalvaRo.Services.Contracts.Store.Query;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Extentions;
-using Fenlalio.CommonLibrary.MvcLib.ServiceLocator;
-using Fenlalio.CommonLibrary.MvcLib.View;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Extentions.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Extentions.Routing.Attributes;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
 using System.Web.Routing;
-using AlneDex.ZalvaRo.Services.Contracts.Store.DTO;
-using AlneDex.ZalvaRo.Services.Contracts.Store.Command;
-using AlneDex.ZalvaRo.Services.Contracts.Store.Utilities;
-using AlneDex.Services.Community.Contracts.Base;
-using AlneDex.Services.Marketplace.Contracts.DTO;
-using AlneDex.Services.Marketplace.Contracts.Query;
-using AlneDex.Services.Marketplace.Contracts.Command;
 using AlneDex.ReferenceData.Mvc.Client;
 
 namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated {

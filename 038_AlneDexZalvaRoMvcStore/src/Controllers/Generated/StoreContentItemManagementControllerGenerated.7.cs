@@ -8,37 +8,23 @@ using System.Web.UI.WebControls;
 
 
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ParentRedirection;
-using Fenlalio.CommonLibrary.MvcLib.RouteDescriptor;
-using Fenlalio.CommonLibrary.Services.ServiceInvocation;
 using Fenlalio.Translator.Services.Contracts;
 
 
-using AlneDex.Mvc.Community.ViewElements.UI;
 using AlneDex.Mvc.Community.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.MobileUI.Footer;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Icons;
-using Fenlalio.ReferenceData.Mvc.ViewElements.Interactive;
 using AlneDex.Mvc.Marketplace.Common.Models;
-using AlneDex.Mvc.Marketplace.Common.Helpers;
 using AlneDex.ZalvaRo.Mvc.Store.Models;
-using AlneDex.Mvc.Marketplace.ViewElements.Interactive;
-using AlneDex.Archive.Client.Interactive;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 
-using Fenlalio.CommonLibrary.MvcLib.Workflow;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tree;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.ZalvaRo.Mvc.Store.ViewElements.UI;
 #endregion
 namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated {
     /// <summary>

@@ -5,43 +5,20 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.TestFramework;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Authorization;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts.Templates;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Generated;
-    using Fenlalio.CommonLibrary.Services.Contracts.Authorization;
-    using Fenlalio.CommonLibrary.Services.Contracts.Authorization.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Authorization.Contracts.Generated;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.Generated;
-    using Fenlalio.CommonLibrary.Services.Contracts.Configuration.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Configuration.Contracts.Generated;
-    using Fenlalio.CommonLibrary.Services.Contracts.Enumerations;
-    using Fenlalio.CommonLibrary.Services.Contracts.Users.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Users.Contracts.Generated;
-    using Vortal.Translator.Services.Contracts;
-    using Vortal.Translator.Services.Contracts.Generated;
-    using AlneDex.ZalvaRo.Mvc.Store.BusinessLogicPartials;
     using AlneDex.ZalvaRo.Mvc.Store.Controllers;
     using AlneDex.ZalvaRo.Mvc.Store.Models;
     using AlneDex.ZalvaRo.Mvc.Store.Models.Generated;
-    using AlneDex.ZalvaRo.Mvc.Store.Security;
-    using AlneDex.ZalvaRo.Mvc.Store.Security.Generated;
-    using AlneDex.ZalvaRo.Mvc.Store.Translations;
     using AlneDex.ZalvaRo.Services.Contracts;
-    using AlneDex.ZalvaRo.Services.Contracts.Generated;
     
     
     /// <summary>

@@ -6,22 +6,14 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Common;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using AlneDex.ZalvaRo.Mvc.Store.Controllers;
 using System.ComponentModel.DataAnnotations;
-using Fenlalio.CommonLibrary.MvcLib.FileUpload.Attributes;
 using AlneDex.ZalvaRo.Mvc.Store.Models;
-using AlneDex.ZalvaRo.Mvc.Store.Enumerations;
-using AlneDex.Services.Marketplace.Contracts.Methods;
 using AlneDex.Mvc.Marketplace.Common.Models;
-using AlneDex.Services.Marketplace.Contracts.Entities;
-using AlneDex.PaymentGateway.Services.Contracts.Entities;
-using AlneDex.Services.Community.Contracts.Methods;
 
 
 namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated

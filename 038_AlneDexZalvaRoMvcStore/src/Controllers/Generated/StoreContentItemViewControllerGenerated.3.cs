@@ -1,6 +1,5 @@
 namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 {
-    using AlneDex.ZalvaRo.Mvc.Store.Views.Store;
     using System;
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;
@@ -8,62 +7,22 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
     using System.Web.Mvc;
     using System.Web.UI.WebControls;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Consts;
-    using Fenlalio.CommonLibrary.Common.DataCacher;
-    using Fenlalio.CommonLibrary.Common.DataCacher.Caches;
-    using Fenlalio.CommonLibrary.Common.DataCacher.EventArguments;
-    using Fenlalio.CommonLibrary.Common.DataModel;
-    using Fenlalio.CommonLibrary.Common.DataModel.Consts;
-    using Fenlalio.CommonLibrary.Common.DataModel.Enums;
-    using Fenlalio.CommonLibrary.Common.DataModel.Models;
-    using Fenlalio.CommonLibrary.Common.DataModel.Models.Sessions.Search;
-    using Fenlalio.CommonLibrary.Common.DataModel.Models.Virtualizations.Generic;
-    using Fenlalio.CommonLibrary.Common.Exceptions;
-    using Fenlalio.CommonLibrary.Common.Exceptions.ErrorCodes;
     using Fenlalio.CommonLibrary.Common.Helpers;
-    using Fenlalio.CommonLibrary.Common.Messages;
-    using Fenlalio.CommonLibrary.Common.ServiceChannels;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Comparators;
-    using Fenlalio.CommonLibrary.MvcLib.Consts;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Filters.Attributes.ParameterValidation;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Helpers.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Preferences;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Comparators;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ConfigurationValues;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation.ValidationRules;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewConfigurationReaders;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewConfigurationReaders.Elements;
-    using Fenlalio.CommonLibrary.Reflection;
-    using Fenlalio.CommonLibrary.Reflection.Comparators.Consts;
-    using Fenlalio.CommonLibrary.Reflection.Consts;
-    using Fenlalio.CommonLibrary.Reflection.Models;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Servers.ProcessResults;
     using Fenlalio.ReferenceData.Mvc;
     using Fenlalio.ReferenceData.Services.Contracts;
-    using Fenlalio.ReferenceData.Services.Contracts.DataContracts;
     using AlneDex.ZalvaRo.Mvc.Store.Models;
     using AlneDex.ZalvaRo.Services.Contracts;
-    using AlneDex.ZalvaRo.Services.Contracts.DataContracts.Member;
-    using AlneDex.ZalvaRo.Services.Contracts.DataContracts.Plan;
-    using AlneDex.ZalvaRo.Services.Contracts.DataContracts.Shared;
-    using AlneDex.ZalvaRo.Services.Contracts.DataContracts.Shared.Enums;
-    using AlneDex.ZalvaRo.Services.Contracts.DataContracts.Stakeholder;
-    using AlneDex.ZalvaRo.Services.Contracts.DataContracts.Store;
-    using AlneDex.ZalvaRo.Services.Contracts.EventArguments;
-    using AlneDex.ZalvaRo.Services.Contracts.ServiceContracts;
 
     public abstract partial class StoreContentItemViewControllerGenerated : ZalvaRoControllerBase<StoreContentItemViewModel>
     {

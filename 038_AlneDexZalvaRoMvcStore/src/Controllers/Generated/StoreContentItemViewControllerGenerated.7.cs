@@ -5,34 +5,23 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
     using System.Collections.Generic;
     
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Common.Services.Contracts.ActionSecurity;
-    using Fenlalio.CommonLibrary.Common.Validations.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.Translator.Services.Contracts;
     
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ModelState;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewModels;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.Generated;
     
     using AlneDex.ZalvaRo.Mvc.Store.Models;
     using AlneDex.ZalvaRo.Services.Contracts;
     using AlneDex.ZalvaRo.Services.Contracts.Store;
-    using AlneDex.ZalvaRo.Services.Contracts.Store.CatalogMarket;
     
     using AlneDex.Services.Marketplace.Contracts;
     using AlneDex.Services.Marketplace.Contracts.Catalogs;
-    using AlneDex.Services.Marketplace.Contracts.ContentItems;
-    using AlneDex.Services.Marketplace.Contracts.Items;
-    using AlneDex.Services.Marketplace.Contracts.Markets;
-    using AlneDex.Services.Marketplace.Contracts.Pagination;
     
     using AlneDex.Mvc.Marketplace;
-    using AlneDex.Mvc.Marketplace.Common;
     using AlneDex.Mvc.Marketplace.Common.Models;
     using AlneDex.Mvc.Marketplace.Common.Models.Generated;
     

@@ -13,11 +13,9 @@ using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-using Fenlalio.CommonLibrary.MvcLib.Formatting;
 
 using Fenlalio.CommonLibrary.MvcLib.Models;
 
@@ -27,31 +25,22 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FileUpload;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabs;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewResult.XLS;
 
-using AlneDex.ZalvaRo.Services.Contracts.ZalvaRo.OperationContracts.Marketplaces.Stores;
 
-using AlneDex.ZalvaRo.Services.Proxy;
 
-using AlneDex.Mvc.Marketplace.Catalogs.Constants;
 
 using AlneDex.Mvc.Marketplace.Catalogs.Models;
 
 using AlneDex.Mvc.Marketplace.Common.Models;
 
-using AlneDex.Services.Marketplace.Contracts.Constants;
 
 using AlneDex.ZalvaRo.Mvc.Store.Models;
 

@@ -5,8 +5,6 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 
     using AlneDex.ZalvaRo.Mvc.Store.Controllers;
     using AlneDex.ZalvaRo.Mvc.Store.Models;
-    using AlneDex.ZalvaRo.Services.Contracts.Common.DataContracts.Store;
-    using AlneDex.ZalvaRo.Services.Contracts.Common.ServiceContracts;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;

@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.SOA;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-using AlneDex.Services.Marketplace.Contracts.Purchase;
 
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;

@@ -1,7 +1,6 @@
 using System;
 using System.Web.UI.WebControls;
-using Fenlalio.CommonLibrary.Common.Utils;
-using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
+using static Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;

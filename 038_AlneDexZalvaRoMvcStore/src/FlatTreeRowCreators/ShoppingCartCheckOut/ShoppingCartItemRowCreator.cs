@@ -1,7 +1,5 @@
 using AlneDex.ZalvaRo.Mvc.Helpers;
-using AlneDex.ZalvaRo.Mvc.Store.FlatTreeNodes;
 using AlneDex.ZalvaRo.Mvc.Store.Models;
-using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -15,7 +13,6 @@ using System;
 using System.Web.Mvc;
 using System.Web.UI.WebControls;
 using System.Web.Routing;
-using Vortal.Translator.Services.Contracts.Core;
 using AlneDex.Mvc.Marketplace.Catalogs.Models.Generated;
 using AlneDex.Mvc.Marketplace.Catalogs.Models;
 using AlneDex.Services.Marketplace.Contracts.Catalogs;

@@ -1,7 +1,6 @@
 using System;
 using System.Web.UI.WebControls;
 using AlneDex.ZalvaRo.Mvc.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

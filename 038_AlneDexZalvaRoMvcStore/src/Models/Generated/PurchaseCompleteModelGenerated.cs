@@ -3,11 +3,8 @@ using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Rules;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Collections;
 using AlneDex.ZalvaRo.Mvc.Store.Models;
-using Fenlalio.CommonLibrary.MvcLib.Repositories;
 using Fenlalio.CommonLibrary.Common;
 
 namespace AlneDex.ZalvaRo.Mvc.Store.Models.Generated {

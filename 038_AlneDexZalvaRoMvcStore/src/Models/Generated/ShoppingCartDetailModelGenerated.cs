@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.MvcLib.Converters;
-using Fenlalio.CommonLibrary.MvcLib.Converters.Json;
-using Fenlalio.CommonLibrary.MvcLib.Converters.Xml;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;

@@ -1,5 +1,4 @@
 using System;
-using Fenlalio.CommonLibrary.DLLExceptions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.ZalvaRo.Mvc.Store.Models;

@@ -4,8 +4,6 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Models.Generated
     using AlneDex.ZalvaRo.Mvc.Store.Models;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.MvcLib.ValidationData;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
     /// <summary>

@@ -2,10 +2,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Views.Generated
 {
     using AlneDex.ZalvaRo.Mvc.Store.Models;
     using Fenlalio.CommonLibrary.MvcLib.Views;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ModelTranslator;
     using Fenlalio.Translator.Services.Contracts;
     using System;
 

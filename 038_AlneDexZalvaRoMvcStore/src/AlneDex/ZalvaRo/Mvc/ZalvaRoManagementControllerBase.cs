@@ -1,9 +1,7 @@
 using AlneDex.ZalvaRo.Mvc;
 using System.Web;
-using Fenlalio.CommonLibrary.MvcLib.Contexts;
 using AlneDex.ZalvaRo.Services.Contracts.Store;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using AlneDex.ZalvaRo.Services.Contracts.Store.Requests;
 using AlneDex.Mvc.Marketplace.Catalogs.Models;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

@@ -139,7 +139,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         }
 
         /// <summary>Keeps the URL of this request as the session's current context (the page to go back to).</summary>
-        public void UpdateCurrentContextUrl()
+        public virtual void UpdateCurrentContextUrl()
         {
             if (Session != null && Request != null)
                 Session["CurrentContextUrl"] = Request.RawUrl;

@@ -3,10 +3,7 @@ namespace AlneDex.ZalvaRo.Mvc.Helpers
     using AlneDex.ReferenceData.Mvc.Client.Helpers;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.MsgCenter;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.Translator.Common;
-    using Fenlalio.Translator.Services.Contracts.Common;
     using Fenlalio.Translator.Services.Contracts.Core;
 
     public class LanguageService : ILanguageService

@@ -1,5 +1,4 @@
 using System.Web.Mvc;
-using AlneDex.ZalvaRo.Services.Contracts.Tests;
 using AlneDex.ZalvaRo.Mvc.Tests;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.AOP;

@@ -1,0 +1,265 @@
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Marketplace.Contracts.Catalogs;
+using AlneDex.Services.Marketplace.Contracts.Common;
+
+namespace AlneDex.Mvc.Marketplace.Catalogs.Models
+{
+    /// <summary>
+    /// Turns the service's data contracts into the screens' models; a list is added to the given
+    /// node (a new one when null).
+    /// </summary>
+    public static class CatalogsModelsAdapter
+    {
+        public static OfferModel Transform(OfferModel target, OfferDataContract source)
+        {
+            if (source == null)
+                return target;
+            return target ?? new OfferModel();
+        }
+
+        public static NodeBase<OfferModelValueNode> Transform(NodeBase<OfferModelValueNode> target, CustomListDataContract<OfferDataContract> source)
+        {
+            target = target ?? new NodeBase<OfferModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+                target.AddChildNode(new OfferModelValueNode(Transform(null, item)));
+            return target;
+        }
+
+        public static ShoppingCartModel Transform(ShoppingCartModel target, ShoppingCartDataContract source)
+        {
+            if (source == null)
+                return target;
+            return target ?? new ShoppingCartModel();
+        }
+
+        public static NodeBase<ShoppingCartModelValueNode> Transform(NodeBase<ShoppingCartModelValueNode> target, CustomListDataContract<ShoppingCartDataContract> source)
+        {
+            target = target ?? new NodeBase<ShoppingCartModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+                target.AddChildNode(new ShoppingCartModelValueNode(Transform(null, item)));
+            return target;
+        }
+
+        public static ShoppingCartItemModel Transform(ShoppingCartItemModel target, ShoppingCartItemDataContract source)
+        {
+            if (source == null)
+                return target;
+            return target ?? new ShoppingCartItemModel();
+        }
+
+        public static NodeBase<ShoppingCartItemModelValueNode> Transform(NodeBase<ShoppingCartItemModelValueNode> target, CustomListDataContract<ShoppingCartItemDataContract> source)
+        {
+            target = target ?? new NodeBase<ShoppingCartItemModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+                target.AddChildNode(new ShoppingCartItemModelValueNode(Transform(null, item)));
+            return target;
+        }
+
+        public static GetOfferBillingItemsQueryResultSetModel Transform(GetOfferBillingItemsQueryResultSetModel target, GetOfferBillingItemsQueryResultSetDataContract source)
+        {
+            if (source == null)
+                return target;
+            return target ?? new GetOfferBillingItemsQueryResultSetModel();
+        }
+
+        public static NodeBase<GetOfferBillingItemsQueryResultSetModelValueNode> Transform(NodeBase<GetOfferBillingItemsQueryResultSetModelValueNode> target, CustomListDataContract<GetOfferBillingItemsQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<GetOfferBillingItemsQueryResultSetModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+                target.AddChildNode(new GetOfferBillingItemsQueryResultSetModelValueNode(Transform(null, item)));
+            return target;
+        }
+
+        public static GetOffersBillingItemsQueryResultSetModel Transform(GetOffersBillingItemsQueryResultSetModel target, GetOffersBillingItemsQueryResultSetDataContract source)
+        {
+            if (source == null)
+                return target;
+            return target ?? new GetOffersBillingItemsQueryResultSetModel();
+        }
+
+        public static NodeBase<GetOffersBillingItemsQueryResultSetModelValueNode> Transform(NodeBase<GetOffersBillingItemsQueryResultSetModelValueNode> target, CustomListDataContract<GetOffersBillingItemsQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<GetOffersBillingItemsQueryResultSetModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+                target.AddChildNode(new GetOffersBillingItemsQueryResultSetModelValueNode(Transform(null, item)));
+            return target;
+        }
+
+        public static ZalvaRoOfferSearchQueryResultSetModel Transform(ZalvaRoOfferSearchQueryResultSetModel target, ZalvaRoOfferSearchQueryResultSetDataContract source)
+        {
+            if (source == null)
+                return target;
+            return target ?? new ZalvaRoOfferSearchQueryResultSetModel();
+        }
+
+        public static NodeBase<ZalvaRoOfferSearchQueryResultSetModelValueNode> Transform(NodeBase<ZalvaRoOfferSearchQueryResultSetModelValueNode> target, CustomListDataContract<ZalvaRoOfferSearchQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<ZalvaRoOfferSearchQueryResultSetModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+                target.AddChildNode(new ZalvaRoOfferSearchQueryResultSetModelValueNode(Transform(null, item)));
+            return target;
+        }
+
+        public static PriceListItemModel Transform(PriceListItemModel target, PriceListItemDataContract source)
+        {
+            if (source == null)
+                return target;
+            return target ?? new PriceListItemModel();
+        }
+
+        public static NodeBase<PriceListItemModelValueNode> Transform(NodeBase<PriceListItemModelValueNode> target, CustomListDataContract<PriceListItemDataContract> source)
+        {
+            target = target ?? new NodeBase<PriceListItemModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+                target.AddChildNode(new PriceListItemModelValueNode(Transform(null, item)));
+            return target;
+        }
+
+        public static GetMarketsQueryResultSetModel Transform(GetMarketsQueryResultSetModel target, GetMarketsQueryResultSetDataContract source)
+        {
+            if (source == null)
+                return target;
+            return target ?? new GetMarketsQueryResultSetModel();
+        }
+
+        public static NodeBase<GetMarketsQueryResultSetModelValueNode> Transform(NodeBase<GetMarketsQueryResultSetModelValueNode> target, CustomListDataContract<GetMarketsQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<GetMarketsQueryResultSetModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+                target.AddChildNode(new GetMarketsQueryResultSetModelValueNode(Transform(null, item)));
+            return target;
+        }
+
+        public static DigitalSignOfferModel Transform(DigitalSignOfferModel target, DigitalSignOfferDataContract source)
+        {
+            if (source == null)
+                return target;
+            return target ?? new DigitalSignOfferModel();
+        }
+
+        public static NodeBase<DigitalSignOfferModelValueNode> Transform(NodeBase<DigitalSignOfferModelValueNode> target, CustomListDataContract<DigitalSignOfferDataContract> source)
+        {
+            target = target ?? new NodeBase<DigitalSignOfferModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+                target.AddChildNode(new DigitalSignOfferModelValueNode(Transform(null, item)));
+            return target;
+        }
+
+        public static ShoppingCartSearchQueryResultSetModel Transform(ShoppingCartSearchQueryResultSetModel target, ShoppingCartSearchQueryResultSetDataContract source)
+        {
+            if (source == null)
+                return target;
+            return target ?? new ShoppingCartSearchQueryResultSetModel();
+        }
+
+        public static NodeBase<ShoppingCartSearchQueryResultSetModelValueNode> Transform(NodeBase<ShoppingCartSearchQueryResultSetModelValueNode> target, CustomListDataContract<ShoppingCartSearchQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<ShoppingCartSearchQueryResultSetModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+                target.AddChildNode(new ShoppingCartSearchQueryResultSetModelValueNode(Transform(null, item)));
+            return target;
+        }
+
+        public static TrainingSessionModel Transform(TrainingSessionModel target, TrainingSessionDataContract source)
+        {
+            if (source == null)
+                return target;
+            return target ?? new TrainingSessionModel();
+        }
+
+        public static NodeBase<TrainingSessionModelValueNode> Transform(NodeBase<TrainingSessionModelValueNode> target, CustomListDataContract<TrainingSessionDataContract> source)
+        {
+            target = target ?? new NodeBase<TrainingSessionModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+                target.AddChildNode(new TrainingSessionModelValueNode(Transform(null, item)));
+            return target;
+        }
+
+        public static ZalvaRoOfferSearchQueryParametersModel Transform(ZalvaRoOfferSearchQueryParametersModel target, ZalvaRoOfferSearchQueryParametersDataContract source)
+        {
+            if (source == null)
+                return target;
+            return target ?? new ZalvaRoOfferSearchQueryParametersModel();
+        }
+
+        public static NodeBase<ZalvaRoOfferSearchQueryParametersModelValueNode> Transform(NodeBase<ZalvaRoOfferSearchQueryParametersModelValueNode> target, CustomListDataContract<ZalvaRoOfferSearchQueryParametersDataContract> source)
+        {
+            target = target ?? new NodeBase<ZalvaRoOfferSearchQueryParametersModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+                target.AddChildNode(new ZalvaRoOfferSearchQueryParametersModelValueNode(Transform(null, item)));
+            return target;
+        }
+
+        public static ShoppingCartSearchQueryParametersModel Transform(ShoppingCartSearchQueryParametersModel target, ShoppingCartSearchQueryParametersDataContract source)
+        {
+            if (source == null)
+                return target;
+            return target ?? new ShoppingCartSearchQueryParametersModel();
+        }
+
+        public static NodeBase<ShoppingCartSearchQueryParametersModelValueNode> Transform(NodeBase<ShoppingCartSearchQueryParametersModelValueNode> target, CustomListDataContract<ShoppingCartSearchQueryParametersDataContract> source)
+        {
+            target = target ?? new NodeBase<ShoppingCartSearchQueryParametersModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+                target.AddChildNode(new ShoppingCartSearchQueryParametersModelValueNode(Transform(null, item)));
+            return target;
+        }
+
+        public static NodeBase<CatalogTargetTypeValueNode> Transform(NodeBase<CatalogTargetTypeValueNode> target, CustomListDataContract<CatalogTargetTypeDataContract> source)
+        {
+            target = target ?? new NodeBase<CatalogTargetTypeValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+                target.AddChildNode(new CatalogTargetTypeValueNode(item));
+            return target;
+        }
+
+        public static NodeBase<OfferTypeValueNode> Transform(NodeBase<OfferTypeValueNode> target, CustomListDataContract<OfferTypeDataContract> source)
+        {
+            target = target ?? new NodeBase<OfferTypeValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+                target.AddChildNode(new OfferTypeValueNode(item));
+            return target;
+        }
+
+        public static NodeBase<CartStateValueNode> Transform(NodeBase<CartStateValueNode> target, CustomListDataContract<CartStateDataContract> source)
+        {
+            target = target ?? new NodeBase<CartStateValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+                target.AddChildNode(new CartStateValueNode(item));
+            return target;
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using AlneDex.Services.Marketplace.Contracts.Catalogs;
+
+namespace AlneDex.Mvc.Marketplace.Catalogs.Models
+{
+    [Serializable]
+    public class OfferTypeValueNodeCollection : PrimitiveValueNodeCollectionBase<OfferTypeValueNode, OfferTypeDataContract?>
+    {
+    }
+}

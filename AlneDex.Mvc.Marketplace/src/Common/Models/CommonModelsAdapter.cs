@@ -1,0 +1,64 @@
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Marketplace.Contracts.Common;
+
+namespace AlneDex.Mvc.Marketplace.Common.Models
+{
+    /// <summary>
+    /// Turns the service's data contracts into the screens' models; a list is added to the given
+    /// node (a new one when null).
+    /// </summary>
+    public static class CommonModelsAdapter
+    {
+        public static MarketplaceContentItemModel Transform(MarketplaceContentItemModel target, MarketplaceContentItemDataContract source)
+        {
+            if (source == null)
+                return target;
+            return target ?? new MarketplaceContentItemModel();
+        }
+
+        public static NodeBase<MarketplaceContentItemModelValueNode> Transform(NodeBase<MarketplaceContentItemModelValueNode> target, CustomListDataContract<MarketplaceContentItemDataContract> source)
+        {
+            target = target ?? new NodeBase<MarketplaceContentItemModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+                target.AddChildNode(new MarketplaceContentItemModelValueNode(Transform(null, item)));
+            return target;
+        }
+
+        public static MarketplaceContentItemSearchQueryResultSetModel Transform(MarketplaceContentItemSearchQueryResultSetModel target, MarketplaceContentItemSearchQueryResultSetDataContract source)
+        {
+            if (source == null)
+                return target;
+            return target ?? new MarketplaceContentItemSearchQueryResultSetModel();
+        }
+
+        public static NodeBase<MarketplaceContentItemSearchQueryResultSetModelValueNode> Transform(NodeBase<MarketplaceContentItemSearchQueryResultSetModelValueNode> target, CustomListDataContract<MarketplaceContentItemSearchQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<MarketplaceContentItemSearchQueryResultSetModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+                target.AddChildNode(new MarketplaceContentItemSearchQueryResultSetModelValueNode(Transform(null, item)));
+            return target;
+        }
+
+        public static MarketplaceContentItemSearchQueryParametersModel Transform(MarketplaceContentItemSearchQueryParametersModel target, MarketplaceContentItemSearchQueryParametersDataContract source)
+        {
+            if (source == null)
+                return target;
+            return target ?? new MarketplaceContentItemSearchQueryParametersModel();
+        }
+
+        public static NodeBase<MarketplaceContentItemSearchQueryParametersModelValueNode> Transform(NodeBase<MarketplaceContentItemSearchQueryParametersModelValueNode> target, CustomListDataContract<MarketplaceContentItemSearchQueryParametersDataContract> source)
+        {
+            target = target ?? new NodeBase<MarketplaceContentItemSearchQueryParametersModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+                target.AddChildNode(new MarketplaceContentItemSearchQueryParametersModelValueNode(Transform(null, item)));
+            return target;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+namespace AlneDex.PaymentGateway.Mvc.Userdata.Models
+{
+    [Serializable]
+    public class MBUserDataModel : MVCModelBase
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using System.Runtime.Serialization;
+
+namespace AlneDex.Services.Marketplace.Contracts.Catalogs
+{
+    [DataContract]
+    public enum CatalogTargetTypeDataContract
+    {
+        [EnumMember]
+        NOT_APPLICABLE,
+        [EnumMember]
+        General
+    }
+}

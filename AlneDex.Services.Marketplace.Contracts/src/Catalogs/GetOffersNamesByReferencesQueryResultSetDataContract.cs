@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace AlneDex.Services.Marketplace.Contracts.Catalogs
+{
+    [DataContract]
+    public class GetOffersNamesByReferencesQueryResultSetDataContract
+    {
+    }
+}

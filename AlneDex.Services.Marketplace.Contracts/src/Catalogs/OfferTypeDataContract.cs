@@ -1,0 +1,10 @@
+using System.Runtime.Serialization;
+
+namespace AlneDex.Services.Marketplace.Contracts.Catalogs
+{
+    [DataContract]
+    public enum OfferTypeDataContract
+    {
+
+    }
+}

@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace AlneDex.Services.Marketplace.Contracts.Common
+{
+    [DataContract]
+    public class MarketplaceContentItemDataContract
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System.Runtime.Serialization;
+
+namespace AlneDex.Services.Marketplace.Contracts.Common
+{
+    [DataContract]
+    public enum MarketplaceContentItemSearchOrderParamDataContract
+    {
+        [EnumMember]
+        BY_CODE_ASC
+    }
+}

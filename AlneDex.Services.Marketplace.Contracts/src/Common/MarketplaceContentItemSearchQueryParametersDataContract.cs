@@ -1,0 +1,11 @@
+using System.Runtime.Serialization;
+
+namespace AlneDex.Services.Marketplace.Contracts.Common
+{
+    [DataContract]
+    public class MarketplaceContentItemSearchQueryParametersDataContract
+    {
+        [DataMember]
+        public MarketplaceContentItemSearchOrderParamDataContract? OrderParam { get; set; }
+    }
+}

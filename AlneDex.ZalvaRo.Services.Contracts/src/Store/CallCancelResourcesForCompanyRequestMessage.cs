@@ -1,0 +1,29 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
+
+namespace AlneDex.ZalvaRo.Services.Contracts.Store
+{
+    [MessageContract]
+    public class CallCancelResourcesForCompanyRequestMessage : RequestMessageDataContract
+    {
+        public CallCancelResourcesForCompanyRequestMessage()
+        {
+        }
+
+        public CallCancelResourcesForCompanyRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public CallCancelResourcesForCompanyRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+
+        [MessageBodyMember]
+        public string CompanyCode { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<ServiceProvisionItemDataContract> ServiceProvisionItems { get; set; }
+    }
+}

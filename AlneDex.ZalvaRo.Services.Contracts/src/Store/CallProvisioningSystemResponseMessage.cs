@@ -1,0 +1,9 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.ZalvaRo.Services.Contracts.Store
+{
+    [MessageContract]
+    public class CallProvisioningSystemResponseMessage : ResponseMessageDataContract
+    {    }
+}
