@@ -1,5 +1,6 @@
 namespace AlneDex.ZalvaRo.Mvc.Store.Controllers
 {
+    using AlneDex.Mvc.Marketplace.Helpers;
     using AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated;
 	using System.Web;
     using System.Web.Mvc;

@@ -8,6 +8,12 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
         [EnumMember]
         NOT_APPLICABLE,
         [EnumMember]
-        General
+        General,
+        [EnumMember]
+        Store,
+        [EnumMember]
+        Contributor,
+        [EnumMember]
+        Donation
     }
 }

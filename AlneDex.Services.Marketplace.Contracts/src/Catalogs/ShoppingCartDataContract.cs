@@ -8,5 +8,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
     {
         [DataMember]
         public CUDListDataContract<ShoppingCartItemDataContract, ShoppingCartItemDataContract> Items { get; set; }
+
+        [DataMember]
+        public long? Id { get; set; }
     }
 }

@@ -417,11 +417,11 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
             string pageId = null;
             if ((this.Model != null))
             {
-                // Only the Store perspective maps to a page id; any other perspective yields null,
+                // Only the store's one perspective (Default) maps to a page id; any other perspective yields null,
                 // while a missing model uses the same id as Store.
                 switch (this.Model.CurrentPerspective)
                 {
-                    case HomePerspectiveEnum.Store: pageId = "24000006"; break;
+                    case HomePerspectiveEnum.Default: pageId = "24000006"; break;
                 }
             }
             else
@@ -439,7 +439,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                 switch (this.Model.CurrentPerspective)
                 {
                     // Unlike the page id, a missing model gives a null package id.
-                    case HomePerspectiveEnum.Store: packageId = "store.24000006"; break;
+                    case HomePerspectiveEnum.Default: packageId = "store.24000006"; break;
                 }
             }
 

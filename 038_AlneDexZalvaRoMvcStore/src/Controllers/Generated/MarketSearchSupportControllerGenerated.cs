@@ -1220,6 +1220,8 @@ if (rtrnmarketRefNameP2Gen.Text is StringFormatValueWrapper)
 			// no credit check and no before or after meta action.
 			return MarketRefSearchResultsGoToPageInternal(startIdx, endIdx, pageNumber);
 		}
+
+        protected abstract ActionResult MarketRefSearchResultsGoToPageInternal(int startIdx, int endIdx, int pageNumber);
 		#endregion
 
         #region MarketRefSearchResultsOrderBy

@@ -24,7 +24,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using General = Fenlalio.CommonLibrary.Services.Contracts.General;
 
 namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 {
@@ -1578,6 +1577,8 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
             // checks and goes straight to the internal handler.
             return OfferRefSearchResultsGoToPageInternal(startIdx, endIdx, pageNumber);
         }
+
+        protected abstract ActionResult OfferRefSearchResultsGoToPageInternal(int startIdx, int endIdx, int pageNumber);
 
         /// <summary>
         /// Performs the OfferRefSearchResultsOrderBy action.

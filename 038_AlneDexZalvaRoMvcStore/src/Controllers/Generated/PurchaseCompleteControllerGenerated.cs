@@ -1456,7 +1456,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated {
         protected virtual string GetIndexHyperLink() {
             StringBuilder result = new StringBuilder();
             result.Append("Store/PurchaseComplete/Index");
-            // Example: with the Main perspective this yields
+            // Example: with the Default perspective this yields
             // "Store/PurchaseComplete/Index?Perspective=Main", since the enum is formatted by its
             // name.
             result.AppendFormat("?{0}={1}", "Perspective", this.Model.CurrentPerspective);
@@ -1477,9 +1477,9 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated {
         protected override string GetPageId() {
             string result = null;
             if(this.Model != null) {
-                // With a model present, a page id is given only for the Main perspective; with no
+                // With a model present, a page id is given only for the Default perspective; with no
                 // model the same id is returned as a default.
-                if((this.Model.CurrentPerspective == PurchaseCompletePerspectiveEnum.Main)) {
+                if((this.Model.CurrentPerspective == PurchaseCompletePerspectiveEnum.Default)) {
                         result = "24000112";
                 }
             }
@@ -1493,7 +1493,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated {
             string result = null;
             // Unlike GetPageId, no package id is returned when the model is null.
             if(((this.Model != null) 
-                        && (this.Model.CurrentPerspective == PurchaseCompletePerspectiveEnum.Main))) {
+                        && (this.Model.CurrentPerspective == PurchaseCompletePerspectiveEnum.Default))) {
                 result = "store.24000112";
             }
             return result;

@@ -1500,9 +1500,9 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
         	string pageId = null;
         	if (this.Model != null)
         	{
-				// With a model, a page id is returned only for the Normal perspective; without a
+				// With a model, a page id is returned only for the Default perspective; without a
 				// model, the same id is returned unconditionally.
-				if (this.Model.CurrentPerspective == AlneDex.ZalvaRo.Mvc.Store.Models.TrainingSessionPurchasePerspectiveEnum.Normal)	
+				if (this.Model.CurrentPerspective == AlneDex.ZalvaRo.Mvc.Store.Models.TrainingSessionPurchasePerspectiveEnum.Default)	
 			    {
 			        pageId = "24000097";
 			    }
@@ -1520,7 +1520,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 			// Unlike GetPageId, this returns null when there is no model.
 			if (this.Model != null)
 			{
-				if (this.Model.CurrentPerspective == AlneDex.ZalvaRo.Mvc.Store.Models.TrainingSessionPurchasePerspectiveEnum.Normal)	
+				if (this.Model.CurrentPerspective == AlneDex.ZalvaRo.Mvc.Store.Models.TrainingSessionPurchasePerspectiveEnum.Default)	
 				{
 				    packageId = "store.24000097";
 				}

@@ -15,7 +15,11 @@ namespace AlneDex.Mvc.Marketplace.Catalogs.Models
         {
             if (source == null)
                 return target;
-            return target ?? new OfferModel();
+            target = target ?? new OfferModel();
+            target.Id.Value = source.Id;
+            target.SerialNumber.Value = source.SerialNumber;
+            target.Name.Value = source.Name;
+            return target;
         }
 
         public static NodeBase<OfferModelValueNode> Transform(NodeBase<OfferModelValueNode> target, CustomListDataContract<OfferDataContract> source)
@@ -32,7 +36,17 @@ namespace AlneDex.Mvc.Marketplace.Catalogs.Models
         {
             if (source == null)
                 return target;
-            return target ?? new ShoppingCartModel();
+            target = target ?? new ShoppingCartModel();
+            target.Id.Value = source.Id;
+            return target;
+        }
+
+        /// <summary>The cart's data contract from the screen's model (null for none).</summary>
+        public static ShoppingCartDataContract Transform(ShoppingCartModel source)
+        {
+            if (source == null)
+                return null;
+            return new ShoppingCartDataContract { Id = source.Id.Value };
         }
 
         public static NodeBase<ShoppingCartModelValueNode> Transform(NodeBase<ShoppingCartModelValueNode> target, CustomListDataContract<ShoppingCartDataContract> source)

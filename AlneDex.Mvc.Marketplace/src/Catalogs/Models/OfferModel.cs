@@ -1,10 +1,21 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 namespace AlneDex.Mvc.Marketplace.Catalogs.Models
 {
     [Serializable]
     public class OfferModel : MVCModelBase
     {
+        public OfferModel()
+        {
+            AddChildNode(Id = new Int64ValueNode());
+            AddChildNode(SerialNumber = new StringValueNode());
+            AddChildNode(Name = new StringValueNode());
+        }
+
+        public virtual Int64ValueNode Id { get; protected set; }
+        public virtual StringValueNode SerialNumber { get; protected set; }
+        public virtual StringValueNode Name { get; protected set; }
     }
 }

@@ -14,7 +14,10 @@ namespace AlneDex.Mvc.Marketplace.References.Models
         {
             if (source == null)
                 return target;
-            return target ?? new MarketRefModel();
+            target = target ?? new MarketRefModel();
+            target.Id.Value = source.Id;
+            target.Name.Value = source.Name;
+            return target;
         }
 
         public static NodeBase<MarketRefModelValueNode> Transform(NodeBase<MarketRefModelValueNode> target, CustomListDataContract<MarketRefDataContract> source)

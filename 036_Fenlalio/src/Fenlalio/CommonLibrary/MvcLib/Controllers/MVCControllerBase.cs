@@ -138,6 +138,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             AddMessageToPanel(MessageType.Error, GetGlobalSentenceValue("Global.Messages.InsufficientCredits", "There are not enough credits to perform this action."));
         }
 
+        /// <summary>Before each action: a screen that requires an administrative mode sets the result (its access error page) when the user is not in it.</summary>
+        protected override void OnAuthorization(AuthorizationContext filterContext)
+        {
+            base.OnAuthorization(filterContext);
+            CheckIfIsRequiredAdministrativeMode(filterContext);
+        }
+
+        /// <summary>No mode is required unless a screen says so.</summary>
+        protected virtual void CheckIfIsRequiredAdministrativeMode(AuthorizationContext filterContext)
+        {
+        }
+
         /// <summary>Keeps the URL of this request as the session's current context (the page to go back to).</summary>
         public virtual void UpdateCurrentContextUrl()
         {
@@ -260,9 +272,24 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             writer.Write("<script>" + (newWindow ? "window.open(" + quoted + ");" : "window.location=" + quoted + ";") + "</script>");
         }
 
-        public void WriteRedirectToAction(TextWriter writer, string areaName, string controllerName, string actionName, ViewElements.Triggers.MVCViewArgumentCollection arguments, bool newWindow)
+        public void WriteRedirectToAction(TextWriter writer, string areaName, string controllerName, string actionName, ViewElements.Triggers.MVCViewArgumentCollection arguments = null, bool newWindow = false)
         {
             WriteRedirectToUrl(writer, Helpers.MVCHelper.CreateUrl(null, areaName, controllerName, actionName, arguments, false, null), true, newWindow, false);
+        }
+
+        /// <summary>Redirects to an action of a screen in the given area.</summary>
+        protected ActionResult RedirectToAction(string areaName, string controllerName, string actionName, ViewElements.Triggers.MVCViewArgumentCollection arguments)
+        {
+            return Redirect(Helpers.MVCHelper.CreateUrl(null, areaName, controllerName, actionName, arguments, false, null));
+        }
+
+        /// <summary>The values of a grid's checked rows, as its selection argument sends them (comma-separated).</summary>
+        public List<string> ParseGridSelection(string selection)
+        {
+            var values = new List<string>();
+            if (!string.IsNullOrEmpty(selection))
+                values.AddRange(selection.Split(',').Select(v => v.Trim()).Where(v => v.Length > 0));
+            return values;
         }
 
         /// <summary>Closes the modal dialog (the window the support screen was opened in).</summary>
@@ -276,6 +303,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         {
             string url = ViewElements.Triggers.MVCViewArgumentValue.Quote(Helpers.MVCHelper.CreateUrl(null, areaName, controllerName, actionName, false));
             return Content("<script>if(window.opener){window.opener.location.href=" + url + ";}window.close();</script>", "text/html");
+        }
+
+        /// <summary>The same, for a screen of this controller's area.</summary>
+        public ActionResult CloseModalAndCallOpenerAction(string controllerName, string actionName)
+        {
+            return CloseModalAndCallOpenerAction(AreaName, controllerName, actionName);
         }
 
         /// <summary>Whether a date box checks the dates entered against the working hours; the screens that do override this.</summary>

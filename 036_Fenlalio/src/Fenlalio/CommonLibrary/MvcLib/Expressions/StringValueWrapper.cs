@@ -5,5 +5,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
         public StringValueWrapper(string value) : base(value)
         {
         }
+
+        public static implicit operator StringValueWrapper(string value)
+        {
+            return new StringValueWrapper(value);
+        }
     }
 }

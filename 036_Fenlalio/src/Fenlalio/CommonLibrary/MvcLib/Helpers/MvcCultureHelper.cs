@@ -6,6 +6,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
     /// <summary>Cultures of the web request.</summary>
     public static class MvcCultureHelper
     {
+        /// <summary>The language of the current UI culture.</summary>
+        public static CultureInfo CurrentLanguage
+        {
+            get { return System.Threading.Thread.CurrentThread.CurrentUICulture; }
+        }
+
         /// <summary>The browser's first accepted language; null when it sends none or an unknown one.</summary>
         public static CultureInfo ResolveBrowserLanguage()
         {

@@ -39,6 +39,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         }
 
         /// <summary>Starts the node with no children.</summary>
+        /// <summary>Whether a child node matches.</summary>
+        public bool Exists(Predicate<T> match)
+        {
+            return ChildNodes.Any(node => match(node));
+        }
+
         public void InitializeChildNodes()
         {
             Clear();

@@ -1,12 +1,27 @@
 using System;
+using System.Collections.Generic;
+using System.Globalization;
 
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
 {
-    /// <summary>
-    /// A node holding a list of value nodes of one kind.
-    /// </summary>
     [Serializable]
     public abstract class PrimitiveValueNodeCollectionBase<TNode, TValue> : ValueNodeBase<NodeBase<TNode>> where TNode : ValueNodeBase<TValue>
     {
+        /// <summary>Replaces the values with the selected ones (a grid's selection), each converted to the value type.</summary>
+        public void SetValueFromSelectionList(IEnumerable<string> selection)
+        {
+            var nodes = new NodeBase<TNode>();
+            Type type = Nullable.GetUnderlyingType(typeof(TValue)) ?? typeof(TValue);
+            if (selection != null)
+            {
+                foreach (string item in selection)
+                {
+                    TNode node = Activator.CreateInstance<TNode>();
+                    node.Value = (TValue)(type.IsEnum ? Enum.Parse(type, item) : Convert.ChangeType(item, type, CultureInfo.InvariantCulture));
+                    nodes.AddChildNode(node);
+                }
+            }
+            Value = nodes;
+        }
     }
 }

@@ -17,6 +17,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public System.Web.UI.WebControls.Unit Width { get; set; }
 
+        public System.Web.UI.WebControls.Unit Height { get; set; }
+
         protected override string TagName
         {
             get { return "td"; }
@@ -28,6 +30,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             if (ColumnSpan != null && ColumnSpan.HasValue)
                 WriteAttribute(writer, "colspan", ColumnSpan.Value);
             WriteAttribute(writer, "width", Width.IsEmpty ? null : Width.ToString());
+            WriteAttribute(writer, "height", Height.IsEmpty ? null : Height.ToString());
         }
     }
 }

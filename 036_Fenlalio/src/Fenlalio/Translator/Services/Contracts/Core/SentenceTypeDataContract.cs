@@ -149,6 +149,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Xml,
         error,
         label,
-        Generic
+        Generic,
+        StoreFront
     }
 }
