@@ -8,14 +8,12 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MsgCenter;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.SecurityTokenService.MvcExt;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using AlneDex.ZalvaRo.Mvc.Store.Models;
 
@@ -419,11 +417,11 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
             string pageId = null;
             if ((this.Model != null))
             {
-                // Only the Store perspective maps to a page id; any other perspective yields null,
+                // Only the store's one perspective (Default) maps to a page id; any other perspective yields null,
                 // while a missing model uses the same id as Store.
                 switch (this.Model.CurrentPerspective)
                 {
-                    case HomePerspectiveEnum.Store: pageId = "24000006"; break;
+                    case HomePerspectiveEnum.Default: pageId = "24000006"; break;
                 }
             }
             else
@@ -441,7 +439,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                 switch (this.Model.CurrentPerspective)
                 {
                     // Unlike the page id, a missing model gives a null package id.
-                    case HomePerspectiveEnum.Store: packageId = "store.24000006"; break;
+                    case HomePerspectiveEnum.Default: packageId = "store.24000006"; break;
                 }
             }
 

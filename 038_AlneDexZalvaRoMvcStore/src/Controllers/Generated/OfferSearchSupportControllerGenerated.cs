@@ -7,56 +7,23 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using AlneDex.Mvc.Marketplace.Catalogs.Models;
 using AlneDex.Mvc.Marketplace.Catalogs.Models.Generated;
-using AlneDex.Mvc.Marketplace.Catalogs.Filters;
-using AlneDex.Mvc.Marketplace.Catalogs.Filters.Generated;
-using AlneDex.Mvc.Marketplace.Catalogs.Models.List;
-using AlneDex.Mvc.Marketplace.Catalogs.Models.List.Generated;
-using AlneDex.Mvc.Marketplace.Catalogs.Constants.Order;
-using AlneDex.ZalvaRo.Mvc.Store.Constants.Names;
-using AlneDex.ZalvaRo.Mvc.Store.Constants.Values;
-using AlneDex.Mvc.Marketplace.Catalogs.Constants.Filter.LinkedEntities;
-using AlneDex.Mvc.Marketplace.Catalogs.Constants.Filter.LinkedEntities.Generated;
-using AlneDex.Mvc.Marketplace.Catalogs.Constants.Filter.Properties;
-using AlneDex.Mvc.Marketplace.Catalogs.Constants.Filter.Properties.Generated;
-using AlneDex.Mvc.Marketplace.Catalogs.Constants.Search;
-using AlneDex.Mvc.Marketplace.Catalogs.Constants.Search.Generated;
-using AlneDex.Mvc.Marketplace.Catalogs.Models.Paging;
-using AlneDex.Mvc.Marketplace.Catalogs.Models.Paging.Generated;
-using AlneDex.Services.Marketplace.Catalogs.Service.Agents;
-using AlneDex.ZalvaRo.Mvc.Store.Constants.Paging;
 using AlneDex.ZalvaRo.Mvc.Store.Models;
-using AlneDex.ZalvaRo.Mvc.Store.Models.Paging;
-using AlneDex.ZalvaRo.Mvc.Store.Models.Navigation;
-using AlneDex.ZalvaRo.Mvc.Store.Models.Options;
-using AlneDex.ZalvaRo.Mvc.Store.Models.Options.Generated;
-using AlneDex.ZalvaRo.Mvc.Store.Resources;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DateTimeExtensions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Paging.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.ServiceActions;
-using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Modal;
-using Fenlalio.CommonLibrary.MvcLib.MvcEntities;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
-using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ServiceActions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Agents;
-using Fenlalio.CommonLibrary.Services.Contracts.General;
-using General = Fenlalio.CommonLibrary.Services.Contracts.General;
 
 namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 {
@@ -1610,6 +1577,8 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
             // checks and goes straight to the internal handler.
             return OfferRefSearchResultsGoToPageInternal(startIdx, endIdx, pageNumber);
         }
+
+        protected abstract ActionResult OfferRefSearchResultsGoToPageInternal(int startIdx, int endIdx, int pageNumber);
 
         /// <summary>
         /// Performs the OfferRefSearchResultsOrderBy action.

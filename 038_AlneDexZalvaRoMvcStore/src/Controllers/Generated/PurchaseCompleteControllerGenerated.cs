@@ -4,7 +4,6 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated {
     using System.Text;
     using System.Web;
     using System.Web.Caching;
-    using System.Web.Helpers;
     using System.Web.Routing;
     using System.Web.Security;
     using System.Web.UI;
@@ -18,37 +17,17 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated {
     using System.Xml.Serialization;
     using System.Xml.Xsl;
     using Fenlalio.CommonLibrary.MvcBase;
-    using Fenlalio.CommonLibrary.MvcBase.Authentication;
-    using Fenlalio.CommonLibrary.MvcBase.ClientModels;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.Common.DataManipulation;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ApplicationFramework.ModelMetaData;
-    using Fenlalio.CommonLibrary.MvcLib.ApplicationFramework.ModelMetaData.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.ApplicationFramework.Validation;
-    using Fenlalio.CommonLibrary.MvcLib.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.Binary;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.Unary;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Mapping;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Utils;
-    using Fenlalio.CommonLibrary.ExtensionMethods.Type;
-    using Fenlalio.CommonLibrary.Common.Context;
-    using Fenlalio.CommonLibrary.Common.Exceptions;
-    using Fenlalio.CommonLibrary.Common.Exceptions.Types;
-    using Fenlalio.CommonLibrary.Common.Exceptions.Types.Generic;
-    using Fenlalio.CommonLibrary.Common.Log;
-    using Fenlalio.CommonLibrary.Common.Log.Services;
     using AlneDex.ZalvaRo.Mvc.Store.Models;
     using AlneDex.ZalvaRo.Services.Contracts.Store;
 
@@ -1477,7 +1456,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated {
         protected virtual string GetIndexHyperLink() {
             StringBuilder result = new StringBuilder();
             result.Append("Store/PurchaseComplete/Index");
-            // Example: with the Main perspective this yields
+            // Example: with the Default perspective this yields
             // "Store/PurchaseComplete/Index?Perspective=Main", since the enum is formatted by its
             // name.
             result.AppendFormat("?{0}={1}", "Perspective", this.Model.CurrentPerspective);
@@ -1498,9 +1477,9 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated {
         protected override string GetPageId() {
             string result = null;
             if(this.Model != null) {
-                // With a model present, a page id is given only for the Main perspective; with no
+                // With a model present, a page id is given only for the Default perspective; with no
                 // model the same id is returned as a default.
-                if((this.Model.CurrentPerspective == PurchaseCompletePerspectiveEnum.Main)) {
+                if((this.Model.CurrentPerspective == PurchaseCompletePerspectiveEnum.Default)) {
                         result = "24000112";
                 }
             }
@@ -1514,7 +1493,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated {
             string result = null;
             // Unlike GetPageId, no package id is returned when the model is null.
             if(((this.Model != null) 
-                        && (this.Model.CurrentPerspective == PurchaseCompletePerspectiveEnum.Main))) {
+                        && (this.Model.CurrentPerspective == PurchaseCompletePerspectiveEnum.Default))) {
                 result = "store.24000112";
             }
             return result;
