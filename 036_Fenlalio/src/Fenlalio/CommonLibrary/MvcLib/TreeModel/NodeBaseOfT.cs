@@ -26,11 +26,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             get { return (T)base.ChildNodes[index]; }
         }
 
-        public bool Exists(Func<T, bool> match)
-        {
-            return ChildNodes.Any(match);
-        }
-
         public void Add(T node)
         {
             AddChildNode(node);
@@ -43,13 +38,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
                     AddChildNode(node);
         }
 
-        /// <summary>Starts the node with no children.</summary>
         /// <summary>Whether a child node matches.</summary>
         public bool Exists(Predicate<T> match)
         {
             return ChildNodes.Any(node => match(node));
         }
 
+        /// <summary>Starts the node with no children.</summary>
         public void InitializeChildNodes()
         {
             Clear();
