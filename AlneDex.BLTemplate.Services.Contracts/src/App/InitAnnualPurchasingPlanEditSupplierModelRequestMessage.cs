@@ -1,0 +1,22 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.App
+{
+    [MessageContract]
+    public class InitAnnualPurchasingPlanEditSupplierModelRequestMessage : RequestMessageDataContract
+    {
+        public InitAnnualPurchasingPlanEditSupplierModelRequestMessage()
+        {
+        }
+
+        public InitAnnualPurchasingPlanEditSupplierModelRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public InitAnnualPurchasingPlanEditSupplierModelRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.App
+{
+    [MessageContract]
+    public class InitAnnualPurchasingPlanEditSupplierModelResponseMessage : ResponseMessageDataContract
+    {
+    }
+}

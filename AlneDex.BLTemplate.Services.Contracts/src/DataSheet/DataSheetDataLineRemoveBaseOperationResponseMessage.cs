@@ -1,0 +1,13 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
+{
+    [MessageContract]
+    public class DataSheetDataLineRemoveBaseOperationResponseMessage : DataSheetDataLineBaseOperationResponseMessage
+    {
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<string> RemovedLines { get; set; }
+    }
+}

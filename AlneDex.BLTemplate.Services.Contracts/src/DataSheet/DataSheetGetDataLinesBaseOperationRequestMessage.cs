@@ -1,0 +1,22 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
+{
+    [MessageContract]
+    public class DataSheetGetDataLinesBaseOperationRequestMessage : RequestMessageDataContract
+    {
+        public DataSheetGetDataLinesBaseOperationRequestMessage()
+        {
+        }
+
+        public DataSheetGetDataLinesBaseOperationRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public DataSheetGetDataLinesBaseOperationRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
+{
+    [MessageContract]
+    public class DataSheetLineAttachDocumentOperationRequestMessage : RequestMessageDataContract
+    {
+        public DataSheetLineAttachDocumentOperationRequestMessage()
+        {
+        }
+
+        public DataSheetLineAttachDocumentOperationRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public DataSheetLineAttachDocumentOperationRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.TenderingSupport.LineCommentRenderSideEnum AttachmentSide { get; set; }
+
+        [MessageBodyMember]
+        public string DocumentGroupUniqueIdentifier { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<long> DocumentsIdsToAttach { get; set; }
+
+        [MessageBodyMember]
+        public long LineId { get; set; }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
+{
+    [MessageContract]
+    public class DataSheetPriceListQuestionAddLineInFormOperationResponseMessage : DataSheetPriceListQuestionComplexLineInFormOperationResponseMessage
+    {
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemLine NewLine { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemLine ParentLineUpdate { get; set; }
+
+        [MessageBodyMember]
+        public string ReferenceIdentifier { get; set; }
+
+        [MessageBodyMember]
+        public string ReferenceParentIdentifier { get; set; }
+    }
+}

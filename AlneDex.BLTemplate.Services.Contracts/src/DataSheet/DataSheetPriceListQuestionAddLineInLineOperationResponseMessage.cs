@@ -1,0 +1,22 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
+{
+    [MessageContract]
+    public class DataSheetPriceListQuestionAddLineInLineOperationResponseMessage : DataSheetPriceListQuestionComplexLineInLineOperationResponseMessage
+    {
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemLine> NewLines { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemLine ParentLineUpdate { get; set; }
+
+        [MessageBodyMember]
+        public string ReferenceIdentifier { get; set; }
+
+        [MessageBodyMember]
+        public string ReferenceParentIdentifier { get; set; }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
+{
+    [MessageContract]
+    public class DataSheetPriceListQuestionAddOfferInLineOperationRequestMessage : RequestMessageDataContract
+    {
+        public DataSheetPriceListQuestionAddOfferInLineOperationRequestMessage()
+        {
+        }
+
+        public DataSheetPriceListQuestionAddOfferInLineOperationRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public DataSheetPriceListQuestionAddOfferInLineOperationRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+    }
+}

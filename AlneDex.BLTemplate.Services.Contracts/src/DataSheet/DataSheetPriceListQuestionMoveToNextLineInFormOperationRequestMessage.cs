@@ -1,0 +1,22 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
+{
+    [MessageContract]
+    public class DataSheetPriceListQuestionMoveToNextLineInFormOperationRequestMessage : RequestMessageDataContract
+    {
+        public DataSheetPriceListQuestionMoveToNextLineInFormOperationRequestMessage()
+        {
+        }
+
+        public DataSheetPriceListQuestionMoveToNextLineInFormOperationRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public DataSheetPriceListQuestionMoveToNextLineInFormOperationRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
+{
+    [MessageContract]
+    public class DataSheetSaveDivisionAsTemplateBaseOperationRequestMessage : DataSheetDataLineBaseOperationRequestMessage
+    {
+        public DataSheetSaveDivisionAsTemplateBaseOperationRequestMessage()
+        {
+        }
+
+        public DataSheetSaveDivisionAsTemplateBaseOperationRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public DataSheetSaveDivisionAsTemplateBaseOperationRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+
+        [MessageBodyMember]
+        public string TemplateName { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.DataSheet.DataSheetTemplateTypeEnum? TemplateType { get; set; }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
+{
+    [MessageContract]
+    public class InitDataSheetDivisionInformationViewModelRequestMessage : RequestMessageDataContract
+    {
+        public InitDataSheetDivisionInformationViewModelRequestMessage()
+        {
+        }
+
+        public InitDataSheetDivisionInformationViewModelRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public InitDataSheetDivisionInformationViewModelRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+    }
+}

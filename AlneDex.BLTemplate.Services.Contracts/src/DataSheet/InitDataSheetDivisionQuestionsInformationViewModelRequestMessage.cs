@@ -1,0 +1,22 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
+{
+    [MessageContract]
+    public class InitDataSheetDivisionQuestionsInformationViewModelRequestMessage : RequestMessageDataContract
+    {
+        public InitDataSheetDivisionQuestionsInformationViewModelRequestMessage()
+        {
+        }
+
+        public InitDataSheetDivisionQuestionsInformationViewModelRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public InitDataSheetDivisionQuestionsInformationViewModelRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+    }
+}

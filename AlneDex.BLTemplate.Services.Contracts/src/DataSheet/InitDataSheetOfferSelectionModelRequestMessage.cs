@@ -1,0 +1,22 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
+{
+    [MessageContract]
+    public class InitDataSheetOfferSelectionModelRequestMessage : RequestMessageDataContract
+    {
+        public InitDataSheetOfferSelectionModelRequestMessage()
+        {
+        }
+
+        public InitDataSheetOfferSelectionModelRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public InitDataSheetOfferSelectionModelRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
+{
+    [MessageContract]
+    public class InitDataSheetTemplateEditModelRequestMessage : RequestMessageDataContract
+    {
+        public InitDataSheetTemplateEditModelRequestMessage()
+        {
+        }
+
+        public InitDataSheetTemplateEditModelRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public InitDataSheetTemplateEditModelRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+    }
+}

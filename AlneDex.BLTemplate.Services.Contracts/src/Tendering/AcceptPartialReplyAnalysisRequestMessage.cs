@@ -1,0 +1,22 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class AcceptPartialReplyAnalysisRequestMessage : RequestMessageDataContract
+    {
+        public AcceptPartialReplyAnalysisRequestMessage()
+        {
+        }
+
+        public AcceptPartialReplyAnalysisRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public AcceptPartialReplyAnalysisRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class AcceptRefusedEnvelopeRequestMessage : RequestMessageDataContract
+    {
+        public AcceptRefusedEnvelopeRequestMessage()
+        {
+        }
+
+        public AcceptRefusedEnvelopeRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public AcceptRefusedEnvelopeRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class AddEvaluationConfigItemResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.Tendering.EvaluationConfigItem CreatedItem { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.Tendering.EvaluationConfig EvaluationConfig { get; set; }
+
+        [MessageBodyMember]
+        public bool Success { get; set; }
+    }
+}

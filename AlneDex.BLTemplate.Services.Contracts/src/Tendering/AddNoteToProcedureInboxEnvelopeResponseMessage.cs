@@ -1,0 +1,16 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class AddNoteToProcedureInboxEnvelopeResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.Tendering.InboxEnvelopeAction AddedAction { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.Tendering.InboxEnvelopeNote AddedNote { get; set; }
+    }
+}

@@ -1,0 +1,43 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class AwardGetBasketItemsRequestMessage : RequestMessageDataContract
+    {
+        public AwardGetBasketItemsRequestMessage()
+        {
+        }
+
+        public AwardGetBasketItemsRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public AwardGetBasketItemsRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+
+        [MessageBodyMember]
+        public string BaseLineIdentifier { get; set; }
+
+        [MessageBodyMember]
+        public long ComparativeAnalysisId { get; set; }
+
+        [MessageBodyMember]
+        public string OwnerCode { get; set; }
+
+        [MessageBodyMember]
+        public long OwnerId { get; set; }
+
+        [MessageBodyMember]
+        public long PageSize { get; set; }
+
+        [MessageBodyMember]
+        public string RequestUniqueIdentifier { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<long> SupplierLines { get; set; }
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class AwardPrintReportResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Entities.Documents.Document Document { get; set; }
+
+        [MessageBodyMember]
+        public string DocumentUri { get; set; }
+
+        [MessageBodyMember]
+        public string ErrorMessage { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.Tendering.Award PrintedAward { get; set; }
+
+        [MessageBodyMember]
+        public bool Sucess { get; set; }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class CancelProcurementContractResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public string ErrorMessage { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.Tendering.ProcurementContract SavedContract { get; set; }
+
+        [MessageBodyMember]
+        public bool Success { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class ChangeAttestationDocumentSubmissionAlsoInPaperResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.Tendering.RequestAttestation RequestAttestationToRefresh { get; set; }
+
+        [MessageBodyMember]
+        public bool Success { get; set; }
+    }
+}

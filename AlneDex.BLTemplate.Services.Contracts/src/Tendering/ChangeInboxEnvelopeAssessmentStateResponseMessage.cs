@@ -1,0 +1,22 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class ChangeInboxEnvelopeAssessmentStateResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public bool CanChangeEnvelopeAssessment { get; set; }
+
+        [MessageBodyMember]
+        public string ErrorMessage { get; set; }
+
+        [MessageBodyMember]
+        public System.Collections.Generic.Dictionary<long, long> OtherEnvelopeIdPhaseIdChanged { get; set; }
+
+        [MessageBodyMember]
+        public bool Success { get; set; }
+    }
+}

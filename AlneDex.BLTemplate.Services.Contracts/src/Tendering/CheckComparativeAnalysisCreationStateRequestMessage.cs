@@ -1,0 +1,22 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class CheckComparativeAnalysisCreationStateRequestMessage : RequestMessageDataContract
+    {
+        public CheckComparativeAnalysisCreationStateRequestMessage()
+        {
+        }
+
+        public CheckComparativeAnalysisCreationStateRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public CheckComparativeAnalysisCreationStateRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+    }
+}

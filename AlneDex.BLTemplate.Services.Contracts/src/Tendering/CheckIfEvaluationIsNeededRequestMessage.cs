@@ -1,0 +1,22 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class CheckIfEvaluationIsNeededRequestMessage : RequestMessageDataContract
+    {
+        public CheckIfEvaluationIsNeededRequestMessage()
+        {
+        }
+
+        public CheckIfEvaluationIsNeededRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public CheckIfEvaluationIsNeededRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class ClearDataSheetSelectionRequestMessage : RequestMessageDataContract
+    {
+        public ClearDataSheetSelectionRequestMessage()
+        {
+        }
+
+        public ClearDataSheetSelectionRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public ClearDataSheetSelectionRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class ComparativeMapAddSelectionItemFullReplyResponseMessage : ComparativeMapBaseBusinessTransactionResponseMessage
+    {
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.Tendering.ComparativeAnalysisItem CreatedFullSelection { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.TenderingSupport.ComparativeMapLine> LinesToRefresh { get; set; }
+    }
+}

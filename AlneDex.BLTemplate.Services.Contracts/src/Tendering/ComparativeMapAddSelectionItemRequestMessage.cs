@@ -1,0 +1,22 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class ComparativeMapAddSelectionItemRequestMessage : RequestMessageDataContract
+    {
+        public ComparativeMapAddSelectionItemRequestMessage()
+        {
+        }
+
+        public ComparativeMapAddSelectionItemRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public ComparativeMapAddSelectionItemRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class ComparativeMapExportResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public bool ErrorsDuringExport { get; set; }
+
+        [MessageBodyMember]
+        public string ExportedFileId { get; set; }
+
+        [MessageBodyMember]
+        public string ExportedFileUri { get; set; }
+    }
+}

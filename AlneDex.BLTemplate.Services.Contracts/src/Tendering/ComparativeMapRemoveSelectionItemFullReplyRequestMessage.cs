@@ -1,0 +1,34 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class ComparativeMapRemoveSelectionItemFullReplyRequestMessage : ComparativeMapBaseBusinessTransactionRequestMessage
+    {
+        public ComparativeMapRemoveSelectionItemFullReplyRequestMessage()
+        {
+        }
+
+        public ComparativeMapRemoveSelectionItemFullReplyRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public ComparativeMapRemoveSelectionItemFullReplyRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+
+        [MessageBodyMember]
+        public bool AcceptComposedResult { get; set; }
+
+        [MessageBodyMember]
+        public string LotIdentifier { get; set; }
+
+        [MessageBodyMember]
+        public string SourceIdentifier { get; set; }
+
+        [MessageBodyMember]
+        public string SupplierCode { get; set; }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class CreateOpportunityDossierResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public bool FromEAuctionProcedure { get; set; }
+
+        [MessageBodyMember]
+        public string OpportunityDossierUniqueidentifier { get; set; }
+
+        [MessageBodyMember]
+        public string PPIUniqueIdentifier { get; set; }
+    }
+}

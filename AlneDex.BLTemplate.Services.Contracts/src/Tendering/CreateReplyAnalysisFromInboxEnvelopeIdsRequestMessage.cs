@@ -1,0 +1,22 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class CreateReplyAnalysisFromInboxEnvelopeIdsRequestMessage : RequestMessageDataContract
+    {
+        public CreateReplyAnalysisFromInboxEnvelopeIdsRequestMessage()
+        {
+        }
+
+        public CreateReplyAnalysisFromInboxEnvelopeIdsRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public CreateReplyAnalysisFromInboxEnvelopeIdsRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+    }
+}

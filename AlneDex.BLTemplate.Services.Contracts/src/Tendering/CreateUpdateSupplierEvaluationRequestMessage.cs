@@ -1,0 +1,34 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class CreateUpdateSupplierEvaluationRequestMessage : RequestMessageDataContract
+    {
+        public CreateUpdateSupplierEvaluationRequestMessage()
+        {
+        }
+
+        public CreateUpdateSupplierEvaluationRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public CreateUpdateSupplierEvaluationRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+
+        [MessageBodyMember]
+        public string DocumentUniqueIdentifier { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.Tendering.SupplierEvaluationLocationEnum Location { get; set; }
+
+        [MessageBodyMember]
+        public string RequestUniqueIdentifier { get; set; }
+
+        [MessageBodyMember]
+        public string SupplierCompanyCode { get; set; }
+    }
+}

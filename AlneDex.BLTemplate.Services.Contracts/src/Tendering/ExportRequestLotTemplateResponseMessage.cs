@@ -1,0 +1,16 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class ExportRequestLotTemplateResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public bool Success { get; set; }
+
+        [MessageBodyMember]
+        public string TemplateFileId { get; set; }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class FinishCreateComparativeAnalysisAsynchronouslyRequestMessage : RequestMessageDataContract
+    {
+        public FinishCreateComparativeAnalysisAsynchronouslyRequestMessage()
+        {
+        }
+
+        public FinishCreateComparativeAnalysisAsynchronouslyRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public FinishCreateComparativeAnalysisAsynchronouslyRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class FinishProcedureAssessmentRequestMessage : RequestMessageDataContract
+    {
+        public FinishProcedureAssessmentRequestMessage()
+        {
+        }
+
+        public FinishProcedureAssessmentRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public FinishProcedureAssessmentRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class GetOfferDetailForExternalIntegrationResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Entities.Common.ExternalIntegrationErrorCodesEnum? ErrorCode { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<string> ErrorMessages { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<string> ErrorMessagesAdditional { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.TenderingSupport.ConnectOfferExternalIntegration Offer { get; set; }
+
+        [MessageBodyMember]
+        public string StackTrace { get; set; }
+
+        [MessageBodyMember]
+        public bool Success { get; set; }
+    }
+}

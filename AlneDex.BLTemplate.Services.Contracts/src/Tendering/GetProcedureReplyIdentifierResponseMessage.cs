@@ -1,0 +1,16 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class GetProcedureReplyIdentifierResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public string CreatedReplyUniqueIdentifier { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.ProcedureProfile.StepMetaData DorviFen { get; set; }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class ImportSelectionFromComparativeMapRequestMessage : RequestMessageDataContract
+    {
+        public ImportSelectionFromComparativeMapRequestMessage()
+        {
+        }
+
+        public ImportSelectionFromComparativeMapRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public ImportSelectionFromComparativeMapRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class InitBuyerDossierWorkAreaModelRequestMessage : RequestMessageDataContract
+    {
+        public InitBuyerDossierWorkAreaModelRequestMessage()
+        {
+        }
+
+        public InitBuyerDossierWorkAreaModelRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public InitBuyerDossierWorkAreaModelRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+
+        [MessageBodyMember]
+        public string ControllerInitActionName { get; set; }
+
+        [MessageBodyMember]
+        public string DocUniqueIdentifier { get; set; }
+
+        [MessageBodyMember]
+        public string DocUniqueIdentifierRequestToCopy { get; set; }
+
+        [MessageBodyMember]
+        public string DocUniqueName { get; set; }
+
+        [MessageBodyMember]
+        public bool? ExternalProposalSubmited { get; set; }
+
+        [MessageBodyMember]
+        public bool? IgnoreMatchingStep { get; set; }
+
+        [MessageBodyMember]
+        public bool? ReplyIsExternalProposal { get; set; }
+    }
+}

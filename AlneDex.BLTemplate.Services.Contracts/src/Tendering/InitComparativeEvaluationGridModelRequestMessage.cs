@@ -1,0 +1,22 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class InitComparativeEvaluationGridModelRequestMessage : RequestMessageDataContract
+    {
+        public InitComparativeEvaluationGridModelRequestMessage()
+        {
+        }
+
+        public InitComparativeEvaluationGridModelRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public InitComparativeEvaluationGridModelRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+    }
+}

@@ -1,0 +1,61 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class InitContractNoticeManagementModelResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public int? CurrentPagingStyle { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn> CustomQueryColumns { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow> CustomQueryResult { get; set; }
+
+        [MessageBodyMember]
+        public bool? CustomSearchMode { get; set; }
+
+        [MessageBodyMember]
+        public bool? DisplayAdvancedParams { get; set; }
+
+        [MessageBodyMember]
+        public int? EndIndex { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Common.Folder> ExtraFolders { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Common.KeyValuePair> MainCategoryAutoCompleteDatasource { get; set; }
+
+        [MessageBodyMember]
+        public string MainCategoryText { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Tendering.ContractIndexedSearchQueryQueryResultSetDataContract> MatchingResult { get; set; }
+
+        [MessageBodyMember]
+        public int? PageNumber { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Tendering.PPCatalogNamesDistinctQueryResultSetDataContract> ProcedureProfiles { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Services.Community.Contracts.Tendering.ContractIndexedSearchQueryQueryParametersDataContract SearchCriteria { get; set; }
+
+        [MessageBodyMember]
+        public bool? SearchExecuted { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Companies.GetCompaniesInSearchViewByCodesQueryResultSetDataContract> SelectedCompanyCodes { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Entities.Common.Folder SelectedFolder { get; set; }
+
+        [MessageBodyMember]
+        public int? StartIndex { get; set; }
+    }
+}

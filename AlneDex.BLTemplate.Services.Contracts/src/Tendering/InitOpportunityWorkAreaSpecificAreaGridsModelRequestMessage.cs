@@ -1,0 +1,37 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class InitOpportunityWorkAreaSpecificAreaGridsModelRequestMessage : RequestMessageDataContract
+    {
+        public InitOpportunityWorkAreaSpecificAreaGridsModelRequestMessage()
+        {
+        }
+
+        public InitOpportunityWorkAreaSpecificAreaGridsModelRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public InitOpportunityWorkAreaSpecificAreaGridsModelRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+
+        [MessageBodyMember]
+        public string ContractNoticeByUniqueIdentifier { get; set; }
+
+        [MessageBodyMember]
+        public string ControllerInitActionName { get; set; }
+
+        [MessageBodyMember]
+        public string DocUniqueIdentifier { get; set; }
+
+        [MessageBodyMember]
+        public long? Id { get; set; }
+
+        [MessageBodyMember]
+        public string OpportunityPPI { get; set; }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class InitProcedureReplyManagementBulkActionModelRequestMessage : RequestMessageDataContract
+    {
+        public InitProcedureReplyManagementBulkActionModelRequestMessage()
+        {
+        }
+
+        public InitProcedureReplyManagementBulkActionModelRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public InitProcedureReplyManagementBulkActionModelRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class InitReplyAnalysisEditModelRequestMessage : RequestMessageDataContract
+    {
+        public InitReplyAnalysisEditModelRequestMessage()
+        {
+        }
+
+        public InitReplyAnalysisEditModelRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public InitReplyAnalysisEditModelRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+
+        [MessageBodyMember]
+        public string ControllerInitActionName { get; set; }
+
+        [MessageBodyMember]
+        public string DocUniqueIdentifier { get; set; }
+
+        [MessageBodyMember]
+        public long? Id { get; set; }
+    }
+}

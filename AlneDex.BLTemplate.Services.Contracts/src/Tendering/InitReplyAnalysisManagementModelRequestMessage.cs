@@ -1,0 +1,37 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class InitReplyAnalysisManagementModelRequestMessage : RequestMessageDataContract
+    {
+        public InitReplyAnalysisManagementModelRequestMessage()
+        {
+        }
+
+        public InitReplyAnalysisManagementModelRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public InitReplyAnalysisManagementModelRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+
+        [MessageBodyMember]
+        public string ControllerInitActionName { get; set; }
+
+        [MessageBodyMember]
+        public string ControllerScreenCode { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Services.Marketplace.Contracts.Tendering.ReplyAnalysisIndexedSearchQueryParametersDataContract InitialSearchParameters { get; set; }
+
+        [MessageBodyMember]
+        public string LoggedUserCode { get; set; }
+
+        [MessageBodyMember]
+        public string PerpectiveName { get; set; }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class InitRequestContractDocumentsModelRequestMessage : RequestMessageDataContract
+    {
+        public InitRequestContractDocumentsModelRequestMessage()
+        {
+        }
+
+        public InitRequestContractDocumentsModelRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public InitRequestContractDocumentsModelRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class InitTenderingManagementModelRequestMessage : RequestMessageDataContract
+    {
+        public InitTenderingManagementModelRequestMessage()
+        {
+        }
+
+        public InitTenderingManagementModelRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public InitTenderingManagementModelRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+    }
+}

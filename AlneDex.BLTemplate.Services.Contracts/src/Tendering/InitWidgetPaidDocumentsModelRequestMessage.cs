@@ -1,0 +1,22 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class InitWidgetPaidDocumentsModelRequestMessage : RequestMessageDataContract
+    {
+        public InitWidgetPaidDocumentsModelRequestMessage()
+        {
+        }
+
+        public InitWidgetPaidDocumentsModelRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public InitWidgetPaidDocumentsModelRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+    }
+}

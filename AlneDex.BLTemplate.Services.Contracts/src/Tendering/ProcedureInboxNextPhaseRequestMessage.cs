@@ -1,0 +1,28 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class ProcedureInboxNextPhaseRequestMessage : RequestMessageDataContract
+    {
+        public ProcedureInboxNextPhaseRequestMessage()
+        {
+        }
+
+        public ProcedureInboxNextPhaseRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public ProcedureInboxNextPhaseRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.Tendering.ProcedureInbox CurrentDocument { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.ProcedureProfile.StepMetaData CurrentStep { get; set; }
+    }
+}

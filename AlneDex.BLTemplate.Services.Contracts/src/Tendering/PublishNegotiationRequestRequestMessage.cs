@@ -1,0 +1,28 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class PublishNegotiationRequestRequestMessage : RequestMessageDataContract
+    {
+        public PublishNegotiationRequestRequestMessage()
+        {
+        }
+
+        public PublishNegotiationRequestRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public PublishNegotiationRequestRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.ProcedureProfile.StepMetaData CurrentStep { get; set; }
+
+        [MessageBodyMember]
+        public string NegotiationRequestUniqueIdentifier { get; set; }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class RemoveNoteFromAwardQualificationItemRequestMessage : RequestMessageDataContract
+    {
+        public RemoveNoteFromAwardQualificationItemRequestMessage()
+        {
+        }
+
+        public RemoveNoteFromAwardQualificationItemRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public RemoveNoteFromAwardQualificationItemRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+    }
+}

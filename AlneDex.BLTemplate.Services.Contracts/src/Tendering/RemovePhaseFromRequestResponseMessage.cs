@@ -1,0 +1,13 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class RemovePhaseFromRequestResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public bool Success { get; set; }
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class RemovePreliminaryReportDocumentsRequestMessage : RequestMessageDataContract
+    {
+        public RemovePreliminaryReportDocumentsRequestMessage()
+        {
+        }
+
+        public RemovePreliminaryReportDocumentsRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public RemovePreliminaryReportDocumentsRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<long> DocumentsToRemove { get; set; }
+
+        [MessageBodyMember]
+        public string PreliminaryReportUniqueIdentifier { get; set; }
+    }
+}

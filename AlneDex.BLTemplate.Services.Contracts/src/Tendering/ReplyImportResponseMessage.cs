@@ -1,0 +1,16 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class ReplyImportResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public bool ImportResult { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.Tendering.ProcedureReply ImportedReply { get; set; }
+    }
+}

@@ -1,0 +1,49 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class SaveProcedureResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public string ErrorMessage { get; set; }
+
+        [MessageBodyMember]
+        public string ErrorMessageCode { get; set; }
+
+        [MessageBodyMember]
+        public bool NeedsRedirectToDorviFen { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.ProcedureProfile.StepMetaData NextDossierStep { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.ProcedureProfile.StepMetaData NextRequestStep { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.Tendering.InvitationConfig RequestInvitationConfig { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.Eauctions.Auction SavedAuction { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.Tendering.ContractDocList SavedContractDocumentList { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.Tendering.BuyerDossier SavedDossier { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.Eauctions.EAuctionRequest SavedEAuctionRequest { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.Tendering.ProcedureRequest SavedRequest { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Tendering.RequestAttestation> SavedRequestAttestationList { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.ProcedureTeams.ProcedureTeam Team { get; set; }
+    }
+}

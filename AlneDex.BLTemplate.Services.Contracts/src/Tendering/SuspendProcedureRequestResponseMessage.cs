@@ -1,0 +1,28 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class SuspendProcedureRequestResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.Tendering.ProcedureRequestStateEnum? BaseState { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.ProcedureProfile.StepMetaData DorviFen { get; set; }
+
+        [MessageBodyMember]
+        public string ErrorMessageCode { get; set; }
+
+        [MessageBodyMember]
+        public string ErrorMessageDefault { get; set; }
+
+        [MessageBodyMember]
+        public bool NeedsRedirectToDorviFen { get; set; }
+
+        [MessageBodyMember]
+        public string StateLabel { get; set; }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class UpdateAmendmentValuesResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.ProcedureProfile.StepMetaData DorviFen { get; set; }
+
+        [MessageBodyMember]
+        public string ErrorMessage { get; set; }
+
+        [MessageBodyMember]
+        public bool NeedsRedirectToDorviFen { get; set; }
+
+        [MessageBodyMember]
+        public bool Success { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class ValidateProcedureRequestQuestionnaireResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<string> ErrorMessages { get; set; }
+
+        [MessageBodyMember]
+        public bool IsValid { get; set; }
+    }
+}

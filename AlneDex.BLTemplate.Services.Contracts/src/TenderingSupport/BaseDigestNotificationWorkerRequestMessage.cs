@@ -1,0 +1,22 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
+{
+    [MessageContract]
+    public class BaseDigestNotificationWorkerRequestMessage : RequestMessageDataContract
+    {
+        public BaseDigestNotificationWorkerRequestMessage()
+        {
+        }
+
+        public BaseDigestNotificationWorkerRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public BaseDigestNotificationWorkerRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+    }
+}

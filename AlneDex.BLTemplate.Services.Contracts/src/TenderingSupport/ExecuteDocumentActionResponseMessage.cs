@@ -1,0 +1,13 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
+{
+    [MessageContract]
+    public class ExecuteDocumentActionResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public string ErrorMessage { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
+{
+    [MessageContract]
+    public class InitBidCodeQuestionSupplierModelResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.TenderingSupport.BidCodeQuestion QuestionInEdition { get; set; }
+
+        [MessageBodyMember]
+        public bool? SaveToViewModel { get; set; }
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
+{
+    [MessageContract]
+    public class InitBidTermQuestionSupplierModelRequestMessage : RequestMessageDataContract
+    {
+        public InitBidTermQuestionSupplierModelRequestMessage()
+        {
+        }
+
+        public InitBidTermQuestionSupplierModelRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public InitBidTermQuestionSupplierModelRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+
+        [MessageBodyMember]
+        public string ControllerInitActionName { get; set; }
+    }
+}

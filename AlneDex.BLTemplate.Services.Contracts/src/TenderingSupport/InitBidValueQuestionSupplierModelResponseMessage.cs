@@ -1,0 +1,19 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
+{
+    [MessageContract]
+    public class InitBidValueQuestionSupplierModelResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public Fenlalio.ReferenceData.Entities.Core.CurrencyRefData CurrentCurrency { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.TenderingSupport.BidValueQuestion QuestionInEdition { get; set; }
+
+        [MessageBodyMember]
+        public bool? SaveToViewModel { get; set; }
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
+{
+    [MessageContract]
+    public class InitMultipleChoiceQuestionSupplierEditModelResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Common.KeyValuePair> DefineValueQualitativeOptions { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.TenderingSupport.MultipleChoiceQuestion MultipleChoiceQuestionInEdition { get; set; }
+
+        [MessageBodyMember]
+        public bool? SaveToViewModel { get; set; }
+
+        [MessageBodyMember]
+        public string SelectedChoiceNameToUploadFile { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<string> SelectedMultipleAnswersList { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Entities.Common.KeyValuePair ValueForEvaluationOptionSelected { get; set; }
+    }
+}

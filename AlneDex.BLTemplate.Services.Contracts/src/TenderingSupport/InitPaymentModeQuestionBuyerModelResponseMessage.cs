@@ -1,0 +1,16 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
+{
+    [MessageContract]
+    public class InitPaymentModeQuestionBuyerModelResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.PaymentModeOptionDataContract> AnswerChoices { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.TenderingSupport.PaymentModeQuestion QuestionInEdition { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
+{
+    [MessageContract]
+    public class InitSingleNumberQuestionSupplierModelResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public bool? SaveToViewModel { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.TenderingSupport.SingleNumberQuestion SingleNumberQuestionInEdition { get; set; }
+    }
+}

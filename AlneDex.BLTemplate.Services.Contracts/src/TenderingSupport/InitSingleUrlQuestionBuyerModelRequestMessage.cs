@@ -1,0 +1,28 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
+{
+    [MessageContract]
+    public class InitSingleUrlQuestionBuyerModelRequestMessage : RequestMessageDataContract
+    {
+        public InitSingleUrlQuestionBuyerModelRequestMessage()
+        {
+        }
+
+        public InitSingleUrlQuestionBuyerModelRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public InitSingleUrlQuestionBuyerModelRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+
+        [MessageBodyMember]
+        public string ControllerInitActionName { get; set; }
+
+        [MessageBodyMember]
+        public string PimId { get; set; }
+    }
+}

@@ -1,0 +1,156 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
+{
+    /// <summary>Calls a business line's TenderingSupport service at the given endpoint (or the configured one).</summary>
+    public class TenderingSupportServiceClient : ServiceClientBase<ITenderingSupportService>, ITenderingSupportService
+    {
+        public TenderingSupportServiceClient()
+        {
+        }
+
+        public TenderingSupportServiceClient(EndpointAddress address) : base(address)
+        {
+        }
+
+        private TResponse Call<TResponse>(string operation, object request, Func<ITenderingSupportService, TResponse> call)
+        {
+            Channel.BeforeRequest(operation, request);
+            try
+            {
+                return call(Channel.Service);
+            }
+            catch (Exception ex)
+            {
+                Channel.OnError(operation, request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest(operation, request);
+            }
+        }
+
+        public GetPriceListIsMandatoryResponseMessage GetPriceListIsMandatory(GetPriceListIsMandatoryRequestMessage request)
+        {
+            return Call("GetPriceListIsMandatory", request, s => s.GetPriceListIsMandatory(request));
+        }
+
+        public BaseDigestNotificationWorkerResponseMessage BaseDigestNotificationWorker(BaseDigestNotificationWorkerRequestMessage request)
+        {
+            return Call("BaseDigestNotificationWorker", request, s => s.BaseDigestNotificationWorker(request));
+        }
+
+        public InitBidTermQuestionSupplierModelResponseMessage InitBidTermQuestionSupplierModel(InitBidTermQuestionSupplierModelRequestMessage request)
+        {
+            return Call("InitBidTermQuestionSupplierModel", request, s => s.InitBidTermQuestionSupplierModel(request));
+        }
+
+        public InitBidValueQuestionSupplierModelResponseMessage InitBidValueQuestionSupplierModel(InitBidValueQuestionSupplierModelRequestMessage request)
+        {
+            return Call("InitBidValueQuestionSupplierModel", request, s => s.InitBidValueQuestionSupplierModel(request));
+        }
+
+        public InitPriceListQuestionBuyerModelResponseMessage InitPriceListQuestionBuyerModel(InitPriceListQuestionBuyerModelRequestMessage request)
+        {
+            return Call("InitPriceListQuestionBuyerModel", request, s => s.InitPriceListQuestionBuyerModel(request));
+        }
+
+        public InitMultipleChoiceQuestionBuyerEditModelResponseMessage InitMultipleChoiceQuestionBuyerEditModel(InitMultipleChoiceQuestionBuyerEditModelRequestMessage request)
+        {
+            return Call("InitMultipleChoiceQuestionBuyerEditModel", request, s => s.InitMultipleChoiceQuestionBuyerEditModel(request));
+        }
+
+        public InitSingleAddressQuestionSupplierModelResponseMessage InitSingleAddressQuestionSupplierModel(InitSingleAddressQuestionSupplierModelRequestMessage request)
+        {
+            return Call("InitSingleAddressQuestionSupplierModel", request, s => s.InitSingleAddressQuestionSupplierModel(request));
+        }
+
+        public InitDeliveryConditionsQuestionBuyerModelResponseMessage InitDeliveryConditionsQuestionBuyerModel(InitDeliveryConditionsQuestionBuyerModelRequestMessage request)
+        {
+            return Call("InitDeliveryConditionsQuestionBuyerModel", request, s => s.InitDeliveryConditionsQuestionBuyerModel(request));
+        }
+
+        public InitSingleDateQuestionBuyerModelResponseMessage InitSingleDateQuestionBuyerModel(InitSingleDateQuestionBuyerModelRequestMessage request)
+        {
+            return Call("InitSingleDateQuestionBuyerModel", request, s => s.InitSingleDateQuestionBuyerModel(request));
+        }
+
+        public InitSingleAttachmentQuestionSupplierModelResponseMessage InitSingleAttachmentQuestionSupplierModel(InitSingleAttachmentQuestionSupplierModelRequestMessage request)
+        {
+            return Call("InitSingleAttachmentQuestionSupplierModel", request, s => s.InitSingleAttachmentQuestionSupplierModel(request));
+        }
+
+        public InitAcknowledgeQuestionBuyerModelResponseMessage InitAcknowledgeQuestionBuyerModel(InitAcknowledgeQuestionBuyerModelRequestMessage request)
+        {
+            return Call("InitAcknowledgeQuestionBuyerModel", request, s => s.InitAcknowledgeQuestionBuyerModel(request));
+        }
+
+        public InitPaymentModeQuestionSupplierModelResponseMessage InitPaymentModeQuestionSupplierModel(InitPaymentModeQuestionSupplierModelRequestMessage request)
+        {
+            return Call("InitPaymentModeQuestionSupplierModel", request, s => s.InitPaymentModeQuestionSupplierModel(request));
+        }
+
+        public CheckIfImportLotsHasEndedResponseMessage CheckIfImportLotsHasEnded(CheckIfImportLotsHasEndedRequestMessage request)
+        {
+            return Call("CheckIfImportLotsHasEnded", request, s => s.CheckIfImportLotsHasEnded(request));
+        }
+
+        public InitSinglePriceQuestionSupplierModelResponseMessage InitSinglePriceQuestionSupplierModel(InitSinglePriceQuestionSupplierModelRequestMessage request)
+        {
+            return Call("InitSinglePriceQuestionSupplierModel", request, s => s.InitSinglePriceQuestionSupplierModel(request));
+        }
+
+        public InitBidderIdentificationQuestionBuyerModelResponseMessage InitBidderIdentificationQuestionBuyerModel(InitBidderIdentificationQuestionBuyerModelRequestMessage request)
+        {
+            return Call("InitBidderIdentificationQuestionBuyerModel", request, s => s.InitBidderIdentificationQuestionBuyerModel(request));
+        }
+
+        public InitBidCodeQuestionBuyerModelResponseMessage InitBidCodeQuestionBuyerModel(InitBidCodeQuestionBuyerModelRequestMessage request)
+        {
+            return Call("InitBidCodeQuestionBuyerModel", request, s => s.InitBidCodeQuestionBuyerModel(request));
+        }
+
+        public InitAcknowledgeQuestionSupplierModelResponseMessage InitAcknowledgeQuestionSupplierModel(InitAcknowledgeQuestionSupplierModelRequestMessage request)
+        {
+            return Call("InitAcknowledgeQuestionSupplierModel", request, s => s.InitAcknowledgeQuestionSupplierModel(request));
+        }
+
+        public InitDeliveryExecutionQuestionBuyerModelResponseMessage InitDeliveryExecutionQuestionBuyerModel(InitDeliveryExecutionQuestionBuyerModelRequestMessage request)
+        {
+            return Call("InitDeliveryExecutionQuestionBuyerModel", request, s => s.InitDeliveryExecutionQuestionBuyerModel(request));
+        }
+
+        public InitDeliveryConditionsQuestionSupplierModelResponseMessage InitDeliveryConditionsQuestionSupplierModel(InitDeliveryConditionsQuestionSupplierModelRequestMessage request)
+        {
+            return Call("InitDeliveryConditionsQuestionSupplierModel", request, s => s.InitDeliveryConditionsQuestionSupplierModel(request));
+        }
+
+        public InitCompanyDataSearchBLViewModelResponseMessage InitCompanyDataSearchBLViewModel(InitCompanyDataSearchBLViewModelRequestMessage request)
+        {
+            return Call("InitCompanyDataSearchBLViewModel", request, s => s.InitCompanyDataSearchBLViewModel(request));
+        }
+
+        public InitSingleEmailQuestionBuyerModelResponseMessage InitSingleEmailQuestionBuyerModel(InitSingleEmailQuestionBuyerModelRequestMessage request)
+        {
+            return Call("InitSingleEmailQuestionBuyerModel", request, s => s.InitSingleEmailQuestionBuyerModel(request));
+        }
+
+        public SetupRequestLotsImportResponseMessage SetupRequestLotsImport(SetupRequestLotsImportRequestMessage request)
+        {
+            return Call("SetupRequestLotsImport", request, s => s.SetupRequestLotsImport(request));
+        }
+
+        public InitComparativeAnalysisConfigEditModelResponseMessage InitComparativeAnalysisConfigEditModel(InitComparativeAnalysisConfigEditModelRequestMessage request)
+        {
+            return Call("InitComparativeAnalysisConfigEditModel", request, s => s.InitComparativeAnalysisConfigEditModel(request));
+        }
+
+        public InitSingleDateQuestionSupplierModelResponseMessage InitSingleDateQuestionSupplierModel(InitSingleDateQuestionSupplierModelRequestMessage request)
+        {
+            return Call("InitSingleDateQuestionSupplierModel", request, s => s.InitSingleDateQuestionSupplierModel(request));
+        }
+    }
+}
