@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.ServiceResults;
 using AlneDex.BLTemplate.Entities;
 
 namespace AlneDex.BLTemplate.Services.Implementation.App

@@ -1,13 +1,10 @@
 #region Using Directives
 
 using AlneDex.BLTemplate.Entities.App.BusinessTransactions;
-using AlneDex.BLTemplate.Entities.App.Models;
 using AlneDex.BLTemplate.Services.Contracts.App;
 using AlneDex.Services.Community.Contracts.App;
-using System.ServiceModel.Web;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Entities.Validation;
 using AlneDex.BLTemplate.Entities.App;
 using AlneDex.BLTemplate.Services.Implementation.App;
 

@@ -1,5 +1,4 @@
 using AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions;
-using AlneDex.BLTemplate.Entities.DataSheet.Entities;
 using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 using System.Linq;
 using Fenlalio.CommonLibrary.SOA;

@@ -5,7 +5,6 @@ namespace AlneDex.BLTemplate.Services.Implementation.DataSheet
     using AlneDex.BLTemplate.Entities.DataSheet;
     using AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.SOA.Common;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Services.Implementation;
     

@@ -4,12 +4,10 @@ namespace AlneDex.BLTemplate.Services.Implementation.DataSheet {
     using System.ServiceModel.Channels;
     using AlneDex.BLTemplate.Services.Contracts.DataSheet;
     using AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions;
-    using Fenlalio.CommonLibrary.DataAccess;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Security.BusinessTransactions;
 
     [ServiceBehavior(ConcurrencyMode=ConcurrencyMode.Multiple, InstanceContextMode=InstanceContextMode.Single)]
     public abstract partial class DataSheetServiceGenerated : ServiceImplementationBase, IDataSheetService {

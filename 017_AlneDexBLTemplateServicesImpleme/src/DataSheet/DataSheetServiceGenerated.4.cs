@@ -17,13 +17,11 @@ namespace AlneDex.BLTemplate.Services.Implementation.DataSheet
     using AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions;
 
     using AlneDex.Services.Marketplace.Contracts.DataSheet;
-    using AlneDex.Services.Marketplace.Contracts.Marketplace;
-    using AlneDex.Services.Marketplace.Entities.Marketplace;
         
 	/// <summary>
 	/// The implementation of the generated part for the service 'DataSheetService'.
     /// </summary>
-    public abstract partial class DataSheetServiceGenerated : ServiceImplementationBase, IDataSheetService
+    public abstract partial class DataSheetServiceGenerated : ServiceImplementationBase, Contracts.DataSheet.IDataSheetService
     {
         #region Service operation DataSheetOutlineSectionAddBaseOperation 
 	

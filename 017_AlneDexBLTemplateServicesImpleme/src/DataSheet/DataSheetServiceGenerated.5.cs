@@ -7,11 +7,8 @@ namespace AlneDex.BLTemplate.Services.Implementation.DataSheet
 
     using Fenlalio.CommonLibrary.BusinessTransactions;
 
-    using Fenlalio.CommonLibrary.Common.GlobalizationUtils;
 
-    using Fenlalio.CommonLibrary.Common.Security;
 
-    using Fenlalio.CommonLibrary.Common.Types;
 
     using Fenlalio.CommonLibrary.Common.Utils;
 

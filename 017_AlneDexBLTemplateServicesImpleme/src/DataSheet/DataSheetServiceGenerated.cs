@@ -6,21 +6,12 @@ using AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions;
 using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 using System.Diagnostics.CodeAnalysis;
 using System.ServiceModel;
-    using Utils = Fenlalio.CommonLibrary.Utils;
-using ComponentModel = Fenlalio.CommonLibrary.ComponentModel;
-using Config = Fenlalio.CommonLibrary.ComponentModel.Config;
-using ConfigHelper = Fenlalio.CommonLibrary.ComponentModel.ConfigHelper;
 using Entities = Fenlalio.CommonLibrary.Entities;
 using Exceptions = Fenlalio.CommonLibrary.Exceptions;
 using BusinessTransactions = Fenlalio.CommonLibrary.BusinessTransactions;
-using Conditions = Fenlalio.CommonLibrary.BusinessTransactions.Conditions;
-using Uow = Fenlalio.CommonLibrary.BusinessTransactions.Uow;
 using Services = Fenlalio.CommonLibrary.Services;
-using ServiceModel = Fenlalio.CommonLibrary.ServiceModel;
 using SOA = Fenlalio.CommonLibrary.SOA;
-using Tasks = Fenlalio.CommonLibrary.Tasks;
 using Serialization = Fenlalio.CommonLibrary.Serialization;
-using CommonTypes = Fenlalio.ReferenceData.Entities.CommonTypes;
 
 
 

@@ -2,13 +2,11 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.XMLProceduresContractBase;
 using AlneDex.BLTemplate.Entities;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions;
 using AlneDex.BLTemplate.Entities.DataSheet;
 using AlneDex.BLTemplate.Services.Contracts.DataSheet;
-using AlneDex.BLTemplate.Entities.DataSheet.DTO;
 using System.ServiceModel;
 
 

@@ -1,4 +1,3 @@
-using AlneDex.BLTemplate.Services.Contracts.Eauctions;
 using Fenlalio.CommonLibrary.Services.Implementation;
 
 namespace AlneDex.BLTemplate.Services.Implementation.Eauctions

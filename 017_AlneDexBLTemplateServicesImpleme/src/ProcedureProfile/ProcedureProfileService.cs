@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.Services.Implementation;
 using AlneDex.BLTemplate.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.BLTemplate.Services.Implementation.Procedure;
 using AlneDex.Entities.Community;
 using AlneDex.Services.Community.Implementation;
 

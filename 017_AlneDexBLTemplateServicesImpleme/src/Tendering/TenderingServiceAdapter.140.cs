@@ -1,13 +1,8 @@
-using AlneDexProposalManager = AlneDex.Services.Marketplace.Contracts.ProposalManagement;
-using SOTenderingBtnTransferDTRO = AlneDex.BLTemplate.Services.Contracts.Tendering.BusinessTransactions.Transfer;
 
-using Transfer_Tendering = AlneDex.BLTemplate.Services.Contracts.Tendering.BusinessTransactions.Transfer;
 using BTE_Tendering = AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities;
 using BTE_Tendering_BusinessTransactions = AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
-using Fenlalio.ReferenceData.Entities.BusinessTransactions;
-using BTE_Tendering_Country = AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Country;
 
 namespace AlneDex.BLTemplate.Services.Implementation.Tendering
 {

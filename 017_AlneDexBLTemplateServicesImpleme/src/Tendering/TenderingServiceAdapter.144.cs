@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.ServiceLocator;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.BLTemplate.Services.Implementation.Tendering

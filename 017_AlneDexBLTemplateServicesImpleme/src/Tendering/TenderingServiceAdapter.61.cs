@@ -9,7 +9,6 @@ using AlneDex.Services.Community.Contracts.Tendering;
 
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 
-using Fenlalio.CommonLibrary.EntitiesBase.General;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.BLTemplate.Services.Implementation.Tendering

@@ -2,28 +2,8 @@ using System;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
-using AlneDex.Entities.Marketplace.Contract;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Manage;
-using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Manage;
-using AlneDex.Entities.Community.Announcements.Base;
 using AlneDex.Entities.Community;
-using AlneDex.Entities.Community.Announcements;
-using AlneDex.Entities.Community.Claim;
-using AlneDex.Services.Community.Contracts.Announcements;
-using AlneDex.Entities.Community.Message;
-using AlneDex.Services.Community.Contracts.Message;
-using Fenlalio.CommonLibrary.EntitiesBase.BaseEntities;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Entities.Community.Oteps;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Common;
-using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Common;
-using AlneDex.BLTemplate.Entities.OpeningSession;
-using AlneDex.Services.Marketplace.Contracts.Award;
-using AlneDex.Services.Marketplace.Contracts.Procurement;
-using AlneDex.BLTemplate.Entities.OpeningSession.BusinessTransactions;
-using AlneDex.Services.Marketplace.Contracts.BusinessInterests;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Tasks;
-using AlneDex.BLTemplate.Entities.Tendering.Tasks;
 
 
 namespace AlneDex.BLTemplate.Services.Implementation.Tendering

@@ -4,13 +4,8 @@ using AlneDex.BLTemplate.Entities;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
 using AlneDex.BLTemplate.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.SecurityManagement;
-using Fenlalio.CommonLibrary.SOA.CommunicationManagement;
-using Fenlalio.CommonLibrary.Services.Implementation.SecurityManagement;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DataAccess;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Common.CrossperformManagement;
 
 namespace AlneDex.BLTemplate.Services.Implementation.Tendering
 {

@@ -1,4 +1,3 @@
-using EntityBase = Fenlalio.CommonLibrary.EntitiesBase.Entity;
 
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;

@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
-using AlneDex.BLTemplate.Entities.Tendering.Policies;
 
 namespace AlneDex.BLTemplate.Services.Implementation.Tendering
 {

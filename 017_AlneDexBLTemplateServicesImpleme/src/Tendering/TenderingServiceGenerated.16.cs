@@ -1,14 +1,9 @@
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
-using AlneDex.BLTemplate.Entities.Tendering.Content;
-using AlneDex.BLTemplate.Entities.Tendering.Ordering;
-using AlneDex.BLTemplate.Entities.Tendering.Results;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Results;
 using AlneDex.BLTemplate.Services.Implementation;
 using Fenlalio.CommonLibrary;
 using System.ServiceModel;
 
 using AlneDex.BLTemplate.Services.Contracts;
-using Fenlalio.CommonLibrary.DataContracts;
 using Fenlalio.CommonLibrary.Common;
 
 using Fenlalio.CommonLibrary.SOA;
@@ -23,7 +18,7 @@ using AlneDex.Services.Marketplace.Contracts.Tendering;
 
 namespace AlneDex.BLTemplate.Services.Implementation.Tendering
 {   
-   public abstract partial class TenderingServiceGenerated : ServiceImplementationBase, ITenderingService
+   public abstract partial class TenderingServiceGenerated : ServiceImplementationBase, Contracts.Tendering.ITenderingService
    {
      
       /// <summary>

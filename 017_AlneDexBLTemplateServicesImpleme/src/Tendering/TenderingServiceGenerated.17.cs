@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 
 using AlneDex.BLTemplate.Entities.Tendering;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
-using AlneDex.BLTemplate.Entities.Tendering.Logic;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 
 namespace AlneDex.BLTemplate.Services.Implementation.Tendering

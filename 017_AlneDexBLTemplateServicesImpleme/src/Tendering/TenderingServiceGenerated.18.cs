@@ -1,15 +1,11 @@
 using AlneDex.BLTemplate.Entities;
-using AlneDex.BLTemplate.Entities.Generated;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Assembling;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.ExceptionHandling;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.ReferenceData.Entities;
 
@@ -18,7 +14,7 @@ namespace AlneDex.BLTemplate.Services.Implementation.Tendering
 	/// <summary>
 	/// Tendering SOA service generated class.
 	/// </summary>
-	public abstract partial class TenderingServiceGenerated : ServiceImplementationBase, ITenderingService
+	public abstract partial class TenderingServiceGenerated : ServiceImplementationBase, Contracts.Tendering.ITenderingService
 	{
 		#region CUDSupplierEvaluationQuest
 		#region proxy class

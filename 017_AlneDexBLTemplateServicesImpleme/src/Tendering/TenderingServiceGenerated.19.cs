@@ -4,19 +4,13 @@ namespace AlneDex.BLTemplate.Services.Implementation.Tendering
     using System.Linq; 
     
 	using System.ServiceModel;
-	using AlneDex.BLTemplate.Entities.Tendering.DataContracts;
 	using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
 	using AlneDex.BLTemplate.Services.Contracts.Tendering;
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.Entities.Exceptions;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
-	using AlneDex.BLTemplate.Services.Contracts.Tendering.EntitiesDataContract;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Services.Contracts.FaultContracts;
 	using Fenlalio.CommonLibrary.SOA;
-	using Fenlalio.CommonLibrary.Entities.Users;
 
-	[ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
     public abstract partial class TenderingServiceGenerated : ServiceImplementationBase, ITenderingService {
 		protected virtual GetInvitationConfigByIdResponseMessage GetInvitationConfigByIdImplementation(GetInvitationConfigByIdRequestMessage request)
 		{

@@ -12,7 +12,6 @@ namespace AlneDex.BLTemplate.Services.Implementation.Tendering
     /// <summary>
     /// Defines the base Tendering Service Implementation class.
     /// </summary>
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
     public abstract partial class TenderingServiceGenerated : ServiceImplementationBase, ITenderingService
     {
         #region InitProcedureRequestCancelationReasonPopupModelImplementation

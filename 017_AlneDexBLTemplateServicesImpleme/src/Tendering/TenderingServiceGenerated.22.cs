@@ -4,19 +4,16 @@ namespace AlneDex.BLTemplate.Services.Implementation.Tendering {
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
     using Fenlalio.CommonLibrary.Common;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
-    using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
     using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
-    using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Generated;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Entities;
-    using AlneDex.Services.Community.Contracts.General;
     using Fenlalio.CommonLibrary.EntitiesBase;
     
     
     /// <summary>
     /// Implementation of the service contract <see cref = "ITenderingService"/>.
     /// </summary>
-    public abstract partial class TenderingServiceGenerated : ServiceImplementationBase, ITenderingService {
+    public abstract partial class TenderingServiceGenerated : ServiceImplementationBase, Contracts.Tendering.ITenderingService {
         
         /// <summary>
         /// This method execute the service action that calls the "RequestAmendmentIndexedSearch" in the "Tendering" service, in order to get the service result.

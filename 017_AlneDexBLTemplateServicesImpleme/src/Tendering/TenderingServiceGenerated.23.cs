@@ -10,8 +10,6 @@ namespace AlneDex.BLTemplate.Services.Implementation.Tendering
     using Fenlalio.CommonLibrary.Common;
 
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Entities.Localization;
-    using Fenlalio.ReferenceData.Entities.Audit;
 
     using System.ServiceModel;
     

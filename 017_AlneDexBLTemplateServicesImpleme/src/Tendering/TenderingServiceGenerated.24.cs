@@ -13,7 +13,6 @@ namespace AlneDex.BLTemplate.Services.Implementation.Tendering
 	/// Generated Class for <c>TenderingServiceGenerated</c>
     /// This class represents the generated service implementation methods.
 	/// </summary>
-	[ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
     public abstract partial class TenderingServiceGenerated : ServiceImplementationBase, ITenderingService
     {
         #region Service Operations

@@ -2,8 +2,6 @@ using System.ServiceModel;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities;
-using XRayEntitiesBase;
-using DataSharingStateData = Fenlalio.CommonLibrary.Entities.EntitiesBase.DataSharingStateData;
 
 using AlneDex.BLTemplate.Entities.Tendering;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;

@@ -9,10 +9,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts;
 namespace AlneDex.BLTemplate.Services.Implementation.Tendering
 {
-[ServiceBehavior(
-        InstanceContextMode = InstanceContextMode.Single
-      , ConcurrencyMode = ConcurrencyMode.Multiple
-    )]
 public abstract partial class TenderingServiceGenerated : Fenlalio.CommonLibrary.SOA.ServiceImplementationBase, AlneDex.BLTemplate.Services.Contracts.Tendering.ITenderingService
 {
             /// <summary>

@@ -5,7 +5,6 @@ namespace AlneDex.BLTemplate.Services.Implementation.Tendering {
     /// <summary>
     /// Represents a service that exposes methods that operates on entities within the Tendering package.
     /// </summary>
-    [System.ServiceModel.ServiceBehaviorAttribute(ConcurrencyMode=System.ServiceModel.ConcurrencyMode.Multiple, InstanceContextMode=System.ServiceModel.InstanceContextMode.Single)]
     public abstract partial class TenderingServiceGenerated : Fenlalio.CommonLibrary.SOA.ServiceImplementationBase, AlneDex.BLTemplate.Services.Contracts.Tendering.ITenderingService {
         
         /// <summary>

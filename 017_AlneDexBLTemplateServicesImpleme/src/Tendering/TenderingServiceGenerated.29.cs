@@ -1,18 +1,14 @@
 using System.ServiceModel;
 using System.Xml.Serialization;
-using whc = Fenlalio.CommonLibrary.Common.WebHostConstants;
-using wc = Fenlalio.CommonLibrary.Common.WebMessageConstants;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.DALFactory;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using AlneDex.BLTemplate.Entities;
 using AlneDex.BLTemplate.Entities.Tendering;
-using AlneDex.BLTemplate.Entities.Tendering.Repositories;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 

@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.SOA;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Models;
 using Fenlalio.CommonLibrary;
 
 namespace AlneDex.BLTemplate.Services.Implementation.Tendering

@@ -8,9 +8,6 @@ using AlneDex.BLTemplate.Services.Contracts.Tendering;
 
 namespace AlneDex.BLTemplate.Services.Implementation.Tendering
 {
-    [ServiceBehavior(
-        InstanceContextMode = InstanceContextMode.Single,
-        ConcurrencyMode = ConcurrencyMode.Multiple)]
     public abstract partial class TenderingServiceGenerated
         : ServiceImplementationBase, ITenderingService
     {

@@ -4,19 +4,15 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.SOA.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
-using AlneDex.BLTemplate.Entities.Tendering.Services;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.BLTemplate.Entities.Tendering.Entities;
 using Fenlalio.ReferenceData.Services.Contracts;
 
 namespace AlneDex.BLTemplate.Services.Implementation.Tendering
 {
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
     public abstract partial class TenderingServiceGenerated : ServiceImplementationBase, ITenderingService
     {
         /// <summary>

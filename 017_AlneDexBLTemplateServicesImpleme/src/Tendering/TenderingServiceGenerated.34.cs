@@ -3,7 +3,6 @@ namespace AlneDex.BLTemplate.Services.Implementation.Tendering
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.DataContracts;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Entities;
 

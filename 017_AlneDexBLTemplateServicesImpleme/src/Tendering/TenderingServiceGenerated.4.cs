@@ -7,15 +7,11 @@ using System.ServiceModel;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
-using AlneDex.Services.Marketplace.Contracts.Configuration.Generated;
-using AlneDex.Enumerates.Tendering;
-using AlneDex.Enumerates.Marketplace;
 using AlneDex.Entities.Marketplace;
 
 namespace AlneDex.BLTemplate.Services.Implementation.Tendering
 {
-    public abstract partial class TenderingServiceGenerated : ServiceImplementationBase, ITenderingService
+    public abstract partial class TenderingServiceGenerated : ServiceImplementationBase, Contracts.Tendering.ITenderingService
     {
 
 		/// <summary>

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Logger;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using System.ServiceModel;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;

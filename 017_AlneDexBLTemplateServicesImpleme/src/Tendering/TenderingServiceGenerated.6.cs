@@ -3,7 +3,6 @@ namespace AlneDex.BLTemplate.Services.Implementation.Tendering
 	using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
 	
 
-	[System.ServiceModel.ServiceBehavior(ConcurrencyMode = System.ServiceModel.ConcurrencyMode.Multiple, InstanceContextMode = System.ServiceModel.InstanceContextMode.Single)]
 	public abstract partial class TenderingServiceGenerated : Fenlalio.CommonLibrary.SOA.ServiceImplementationBase, AlneDex.BLTemplate.Services.Contracts.Tendering.ITenderingService, Fenlalio.CommonLibrary.SOA.IService
 	{
 		/// <uqcId>FNC.BLTEMPLATE.SRV.TENDERING.INITPROCEDUREREPLYSUBMIS</uqcId>

@@ -11,7 +11,6 @@ namespace AlneDex.BLTemplate.Services.Implementation.Tendering
     
 	using AlneDex.BLTemplate.Services.Contracts.Tendering;
     
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
 	public abstract partial class TenderingServiceGenerated : ServiceImplementationBase, ITenderingService
 	{
 		/// <summary>

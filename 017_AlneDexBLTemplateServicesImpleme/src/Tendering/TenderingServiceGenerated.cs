@@ -8,7 +8,6 @@ namespace AlneDex.BLTemplate.Services.Implementation.Tendering
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.SOA;
 
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
     public abstract partial class TenderingServiceGenerated : ServiceImplementationBase, ITenderingService
     {
         /// <summary>

@@ -9,9 +9,7 @@ namespace AlneDex.BLTemplate.Services.Implementation.TenderingSupport
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Services.Implementation;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.BusinessServices;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Search;
     using Fenlalio.CommonLibrary.SOA;
 
 

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.BLTemplate.Services.Contracts.Workflow;
 using AlneDex.BLTemplate.Entities.Workflow.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;

@@ -18,5 +18,23 @@ namespace AlneDex.BLTemplate.Services.Contracts.App
         public InitAnnualPurchasingPlanEditModelRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public bool? ComesFromImport { get; set; }
+
+        [MessageBodyMember]
+        public string ControllerInitActionName { get; set; }
+
+        [MessageBodyMember]
+        public string DocTypeFullName { get; set; }
+
+        [MessageBodyMember]
+        public string DocUniqueName { get; set; }
+
+        [MessageBodyMember]
+        public long? Id { get; set; }
+
+        [MessageBodyMember]
+        public int? ProfileVersion { get; set; }
     }
 }

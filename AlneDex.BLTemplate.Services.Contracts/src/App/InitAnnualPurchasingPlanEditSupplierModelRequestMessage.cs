@@ -18,5 +18,14 @@ namespace AlneDex.BLTemplate.Services.Contracts.App
         public InitAnnualPurchasingPlanEditSupplierModelRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public System.String ControllerInitActionName { get; set; }
+
+        [MessageBodyMember]
+        public System.String DocUniqueIdentifier { get; set; }
+
+        [MessageBodyMember]
+        public System.String HidePreviousVersionsStep { get; set; }
     }
 }

@@ -18,5 +18,8 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public DataSheetGetDataLinesBaseOperationRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord DataLineIds { get; set; }
     }
 }

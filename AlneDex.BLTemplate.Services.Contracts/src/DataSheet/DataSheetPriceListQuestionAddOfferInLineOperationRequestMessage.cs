@@ -18,5 +18,14 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public DataSheetPriceListQuestionAddOfferInLineOperationRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public int? OfferQuantity { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<long> OfferVersionIds { get; set; }
+
+        [MessageBodyMember]
+        public long? PriceListId { get; set; }
     }
 }

@@ -7,5 +7,13 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
     [MessageContract]
     public class DataSheetPriceListQuestionDuplicateLineInFormOperationResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemLine DuplicatedPriceListLine { get; set; }
+
+        [MessageBodyMember]
+        public string ReferenceIdentifier { get; set; }
+
+        [MessageBodyMember]
+        public string ReferenceParentIdentifier { get; set; }
     }
 }

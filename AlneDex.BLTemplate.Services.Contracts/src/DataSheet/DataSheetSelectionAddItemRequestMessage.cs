@@ -18,5 +18,8 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public DataSheetSelectionAddItemRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.DataSheet.DataSheetSelectionItem SelectionItem { get; set; }
     }
 }

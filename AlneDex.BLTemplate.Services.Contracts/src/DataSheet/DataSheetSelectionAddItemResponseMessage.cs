@@ -7,5 +7,10 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
     [MessageContract]
     public class DataSheetSelectionAddItemResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.DataSheet.DataSheetSelectionItem CreatedSelectionItem { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<long> SelectionItemsToRemove { get; set; }
     }
 }

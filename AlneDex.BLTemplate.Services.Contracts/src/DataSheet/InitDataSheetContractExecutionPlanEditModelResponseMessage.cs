@@ -7,5 +7,52 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
     [MessageContract]
     public class InitDataSheetContractExecutionPlanEditModelResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public System.Nullable<System.Int64> BusinessItemLineId { get; set; }
+
+        [MessageBodyMember]
+        public System.String CurrentDocument { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.TenderingSupport.ContractExecutionPlan CurrentPlan { get; set; }
+
+        [MessageBodyMember]
+        public System.Nullable<System.Int64> DataContainerId { get; set; }
+
+        [MessageBodyMember]
+        public System.Nullable<System.Int64> DataSheetId { get; set; }
+
+        [MessageBodyMember]
+        public System.String DataSheetIdentifier { get; set; }
+
+        [MessageBodyMember]
+        public System.String DataSheetModelKey { get; set; }
+
+        [MessageBodyMember]
+        public System.Nullable<AlneDex.Entities.Marketplace.DataSheet.DataSheetTypeEnum> DataSheetType { get; set; }
+
+        [MessageBodyMember]
+        public System.String Description { get; set; }
+
+        [MessageBodyMember]
+        public System.Nullable<AlneDex.Entities.Marketplace.DataSheet.DataSheetDocumentTypeEnum> DocumentType { get; set; }
+
+        [MessageBodyMember]
+        public System.Nullable<System.Boolean> EditVisible { get; set; }
+
+        [MessageBodyMember]
+        public System.Nullable<System.DateTime> ExpectedDeliveryDate { get; set; }
+
+        [MessageBodyMember]
+        public System.Nullable<System.DateTime> RealDeliveryDate { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<System.Int64> RemoveIds { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Marketplace.Contracts.Tendering.GetBusinessItemLinesByProcurementContractIdQueryResultSetDataContract> SelectedBusinessItemLines { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemLine> UpdatedLines { get; set; }
     }
 }

@@ -18,5 +18,11 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public InitDataSheetDivisionInformationViewModelRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public string ControllerInitActionName { get; set; }
+
+        [MessageBodyMember]
+        public long? DataContainerId { get; set; }
     }
 }

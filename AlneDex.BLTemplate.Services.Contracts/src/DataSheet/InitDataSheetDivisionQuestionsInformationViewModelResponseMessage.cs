@@ -7,5 +7,16 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
     [MessageContract]
     public class InitDataSheetDivisionQuestionsInformationViewModelResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public long? DataContainerId { get; set; }
+
+        [MessageBodyMember]
+        public int? QuestionsDivisionSummaryRowSpan { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.DataSheet.DataSheetDivisionQuestionsInformation QuestionsInformation { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.DataSheet.DataSheetSummaryModeEnum? SummaryMode { get; set; }
     }
 }

@@ -18,5 +18,20 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public InitDataSheetEditBiddersMinimumBidModelRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public string ControllerInitActionName { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.DataSheet.DataSheetDocumentTypeEnum? DocumentType { get; set; }
+
+        [MessageBodyMember]
+        public string LineIdentifier { get; set; }
+
+        [MessageBodyMember]
+        public long QuestionId { get; set; }
+
+        [MessageBodyMember]
+        public long SheetOwnerId { get; set; }
     }
 }

@@ -18,5 +18,11 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public InitDataSheetOfferSelectionModelRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public string CompanyCode { get; set; }
+
+        [MessageBodyMember]
+        public string ControllerInitActionName { get; set; }
     }
 }

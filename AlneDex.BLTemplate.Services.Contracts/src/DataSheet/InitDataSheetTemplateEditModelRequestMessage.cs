@@ -18,5 +18,11 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public InitDataSheetTemplateEditModelRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public string ControllerInitActionName { get; set; }
+
+        [MessageBodyMember]
+        public System.Nullable<long> DataSheetTemplateId { get; set; }
     }
 }

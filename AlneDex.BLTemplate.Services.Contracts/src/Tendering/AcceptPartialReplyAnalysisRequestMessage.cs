@@ -18,5 +18,11 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public AcceptPartialReplyAnalysisRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.ProcedureProfile.StepMetaData CurrentStep { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis ReplyAnalysis { get; set; }
     }
 }

@@ -18,5 +18,14 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public AcceptRefusedEnvelopeRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public long? InboxEnvelopeId { get; set; }
+
+        [MessageBodyMember]
+        public string Justification { get; set; }
+
+        [MessageBodyMember]
+        public long? PhaseId { get; set; }
     }
 }

@@ -18,5 +18,29 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public AddBillOfQuantitiesAwardItemsRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public long AwardId { get; set; }
+
+        [MessageBodyMember]
+        public long? BusinessItemLineByOwnerId { get; set; }
+
+        [MessageBodyMember]
+        public long ComparativeAnalysisId { get; set; }
+
+        [MessageBodyMember]
+        public string LotIdentifier { get; set; }
+
+        [MessageBodyMember]
+        public string SourceIdentifier { get; set; }
+
+        [MessageBodyMember]
+        public string SupplierCode { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<long> SupplierLines { get; set; }
+
+        [MessageBodyMember]
+        public System.Collections.Generic.Dictionary<long, string> SupplierValues { get; set; }
     }
 }

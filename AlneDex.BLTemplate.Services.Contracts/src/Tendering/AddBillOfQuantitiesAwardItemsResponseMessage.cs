@@ -7,5 +7,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
     [MessageContract]
     public class AddBillOfQuantitiesAwardItemsResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public bool Success { get; set; }
     }
 }

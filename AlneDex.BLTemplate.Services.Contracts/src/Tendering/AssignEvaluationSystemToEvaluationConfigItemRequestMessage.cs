@@ -18,5 +18,23 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public AssignEvaluationSystemToEvaluationConfigItemRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public bool ChangeWeigthingModelOnly { get; set; }
+
+        [MessageBodyMember]
+        public long EvaluationConfigItemId { get; set; }
+
+        [MessageBodyMember]
+        public string EvaluationSystemUniqueIdentifier { get; set; }
+
+        [MessageBodyMember]
+        public string PPCDefaultLanguage { get; set; }
+
+        [MessageBodyMember]
+        public System.Nullable<long> RequestAmendmentId { get; set; }
+
+        [MessageBodyMember]
+        public string WeightingModelIdentifier { get; set; }
     }
 }

@@ -18,5 +18,14 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public CalculateTotalsForSuppliersForComparativeMapRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public bool CalculateSelectedTotals { get; set; }
+
+        [MessageBodyMember]
+        public long ComparativeAnalysisId { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<long> SupplierByOwnerIds { get; set; }
     }
 }

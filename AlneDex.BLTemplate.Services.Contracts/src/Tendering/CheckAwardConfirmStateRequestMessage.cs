@@ -18,5 +18,8 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public CheckAwardConfirmStateRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public long AwardId { get; set; }
     }
 }

@@ -18,5 +18,8 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public CheckComparativeAnalysisCreationStateRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public long ComparativeAnalysisId { get; set; }
     }
 }

@@ -7,5 +7,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
     [MessageContract]
     public class CheckComparativeAnalysisCreationStateResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public bool ComparativeAnalysisCreationFinished { get; set; }
     }
 }

@@ -18,5 +18,8 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public CheckEnvelopesDecryptionStateRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public long OpeningPhaseId { get; set; }
     }
 }

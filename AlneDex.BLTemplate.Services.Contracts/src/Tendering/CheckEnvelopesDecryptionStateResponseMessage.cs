@@ -7,5 +7,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
     [MessageContract]
     public class CheckEnvelopesDecryptionStateResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public bool DecryptionFinished { get; set; }
     }
 }

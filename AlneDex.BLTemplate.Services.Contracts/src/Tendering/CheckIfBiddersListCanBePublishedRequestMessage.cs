@@ -18,5 +18,14 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public CheckIfBiddersListCanBePublishedRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public System.DateTime EffectiveOpeningDateTime { get; set; }
+
+        [MessageBodyMember]
+        public string PPINumber { get; set; }
+
+        [MessageBodyMember]
+        public long PhaseId { get; set; }
     }
 }

@@ -7,5 +7,10 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
     [MessageContract]
     public class CheckIfBiddersListCanBePublishedResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public bool BiddersListIsPublished { get; set; }
+
+        [MessageBodyMember]
+        public bool BiddersRepliesListIsPublished { get; set; }
     }
 }

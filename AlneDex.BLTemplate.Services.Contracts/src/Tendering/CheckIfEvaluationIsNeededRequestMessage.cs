@@ -18,5 +18,14 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public CheckIfEvaluationIsNeededRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public string DocumentUniqueIdentifier { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.Tendering.SupplierEvaluationLocationEnum Location { get; set; }
+
+        [MessageBodyMember]
+        public string SupplierCompanyCode { get; set; }
     }
 }

@@ -7,5 +7,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
     [MessageContract]
     public class CheckIfEvaluationIsNeededResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public bool SupplierEvaluationIsNeeded { get; set; }
     }
 }

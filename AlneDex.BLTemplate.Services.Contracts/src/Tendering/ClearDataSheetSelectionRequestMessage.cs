@@ -18,5 +18,11 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public ClearDataSheetSelectionRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public System.String LotIdentifier { get; set; }
+
+        [MessageBodyMember]
+        public System.Int64 NegotiationRequestId { get; set; }
     }
 }

@@ -7,5 +7,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
     [MessageContract]
     public class ClearDataSheetSelectionResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<System.Int64> DataSheetSelectionItemsToDelete { get; set; }
     }
 }

@@ -18,5 +18,20 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public ComparativeMapAddSelectionItemRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public bool AcceptComposedResult { get; set; }
+
+        [MessageBodyMember]
+        public long? LineId { get; set; }
+
+        [MessageBodyMember]
+        public string LotIdentifier { get; set; }
+
+        [MessageBodyMember]
+        public string SourceIdentifier { get; set; }
+
+        [MessageBodyMember]
+        public string SupplierCode { get; set; }
     }
 }

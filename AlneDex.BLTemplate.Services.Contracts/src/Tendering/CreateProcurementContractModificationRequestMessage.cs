@@ -18,5 +18,20 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public CreateProcurementContractModificationRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public System.String PPI { get; set; }
+
+        [MessageBodyMember]
+        public System.String ProcurementContractModificationDocUniqueName { get; set; }
+
+        [MessageBodyMember]
+        public System.Nullable<System.Int64> ProcurementContractPdfVersion { get; set; }
+
+        [MessageBodyMember]
+        public System.String ProcurementContractUniqueIdentifier { get; set; }
+
+        [MessageBodyMember]
+        public System.String RequestDocUniqueName { get; set; }
     }
 }

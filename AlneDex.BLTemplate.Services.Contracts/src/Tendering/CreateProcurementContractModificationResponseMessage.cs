@@ -7,5 +7,13 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
     [MessageContract]
     public class CreateProcurementContractModificationResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public System.String CreatedUniqueIdentifier { get; set; }
+
+        [MessageBodyMember]
+        public System.String ErrorMessageCode { get; set; }
+
+        [MessageBodyMember]
+        public System.String ErrorMessageDefault { get; set; }
     }
 }

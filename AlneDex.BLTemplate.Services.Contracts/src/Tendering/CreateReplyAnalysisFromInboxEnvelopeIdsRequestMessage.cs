@@ -18,5 +18,14 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public CreateReplyAnalysisFromInboxEnvelopeIdsRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public System.Nullable<bool> AutomaticallyOpened { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<long> InboxEnvelopes { get; set; }
+
+        [MessageBodyMember]
+        public System.Nullable<bool> IsExternalProposal { get; set; }
     }
 }

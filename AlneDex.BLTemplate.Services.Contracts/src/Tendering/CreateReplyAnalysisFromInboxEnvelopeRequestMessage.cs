@@ -18,5 +18,20 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public CreateReplyAnalysisFromInboxEnvelopeRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public System.Nullable<bool> AutomaticallyOpened { get; set; }
+
+        [MessageBodyMember]
+        public string EAuctionThatCreatedThis { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Tendering.InboxEnvelope> InboxEnvelopes { get; set; }
+
+        [MessageBodyMember]
+        public System.Nullable<bool> IsCounterProposal { get; set; }
+
+        [MessageBodyMember]
+        public System.Nullable<bool> IsExternalProposal { get; set; }
     }
 }

@@ -7,5 +7,10 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
     [MessageContract]
     public class CreateSimpleOpportunityDossierResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public string OpportunityDossierUniqueidentifier { get; set; }
+
+        [MessageBodyMember]
+        public string PPIUniqueIdentifier { get; set; }
     }
 }

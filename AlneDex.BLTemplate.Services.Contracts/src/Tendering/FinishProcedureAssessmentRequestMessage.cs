@@ -18,5 +18,14 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public FinishProcedureAssessmentRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.ProcedureProfile.StepMetaData CurrentStep { get; set; }
+
+        [MessageBodyMember]
+        public long OpeningPhaseID { get; set; }
+
+        [MessageBodyMember]
+        public string ProcedureInboxUID { get; set; }
     }
 }

@@ -18,5 +18,8 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public FinishProcedureRequestRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public string PPI { get; set; }
     }
 }

@@ -7,5 +7,13 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
     [MessageContract]
     public class FinishProcedureRequestResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.ProcedureProfile.StepMetaData DorviFen { get; set; }
+
+        [MessageBodyMember]
+        public string ErrorMessage { get; set; }
+
+        [MessageBodyMember]
+        public bool Success { get; set; }
     }
 }

@@ -8,6 +8,36 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
     public interface ITenderingService : IService
     {
         [OperationContract]
+        ValidateNegotiationReplyQuestionnaireResponseMessage ValidateNegotiationReplyQuestionnaire(ValidateNegotiationReplyQuestionnaireRequestMessage request);
+
+        [OperationContract]
+        UpdateOpportunityDossierEventVersionResponseMessage UpdateOpportunityDossierEventVersion(UpdateOpportunityDossierEventVersionRequestMessage request);
+
+        [OperationContract]
+        CommitRequestChangesResponseMessage CommitRequestChanges(CommitRequestChangesRequestMessage request);
+
+        [OperationContract]
+        InitSPGRIntegrationItemEditModelResponseMessage InitSPGRIntegrationItemEditModel(InitSPGRIntegrationItemEditModelRequestMessage request);
+
+        [OperationContract]
+        InitBuyerDossierEditModelResponseMessage InitBuyerDossierEditModel(InitBuyerDossierEditModelRequestMessage request);
+
+        [OperationContract]
+        SaveComparativeEvaluationResponseMessage SaveComparativeEvaluation(SaveComparativeEvaluationRequestMessage request);
+
+        [OperationContract]
+        ChangeEvaluationConfigDefineTieBreakingRulesResponseMessage ChangeEvaluationConfigDefineTieBreakingRules(ChangeEvaluationConfigDefineTieBreakingRulesRequestMessage request);
+
+        [OperationContract]
+        InitSelectEvaluationSystemModelResponseMessage InitSelectEvaluationSystemModel(InitSelectEvaluationSystemModelRequestMessage request);
+
+        [OperationContract]
+        CreateExternalNegotiationReplyResponseMessage CreateExternalNegotiationReply(CreateExternalNegotiationReplyRequestMessage request);
+
+        [OperationContract]
+        GetLotsQuotationStatusByReplyDataIdResponseMessage GetLotsQuotationStatusByReplyDataId(GetLotsQuotationStatusByReplyDataIdRequestMessage request);
+
+        [OperationContract]
         ValidateToCreateBuyerDossierResponseMessage ValidateToCreateBuyerDossier(ValidateToCreateBuyerDossierRequestMessage request);
 
         [OperationContract]
@@ -422,6 +452,9 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         AwardCancelResponseMessage AwardCancel(AwardCancelRequestMessage request);
 
         [OperationContract]
+        InitMarketplaceModelResponseMessage InitMarketplaceModel(InitMarketplaceModelRequestMessage request);
+
+        [OperationContract]
         CheckReplyPriceListImportStateResponseMessage CheckReplyPriceListImportState(CheckReplyPriceListImportStateRequestMessage request);
 
         [OperationContract]
@@ -761,6 +794,9 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         RepairMainformResponseMessage RepairMainform(RepairMainformRequestMessage request);
 
         [OperationContract]
+        SaveRideInMarketplaceResponseMessage SaveRideInMarketplace(SaveRideInMarketplaceRequestMessage request);
+
+        [OperationContract]
         CancelProcedureRequestAfterPublishResponseMessage CancelProcedureRequestAfterPublish(CancelProcedureRequestAfterPublishRequestMessage request);
 
         [OperationContract]
@@ -1082,6 +1118,9 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         InitBusinessItemLineMapModelResponseMessage InitBusinessItemLineMapModel(InitBusinessItemLineMapModelRequestMessage request);
 
         [OperationContract]
+        AlneDex.Services.Marketplace.Contracts.Tendering.ProcedureReplyIndexedSearchResponseMessage ProcedureReplyIndexedSearch(AlneDex.Services.Marketplace.Contracts.Tendering.ProcedureReplyIndexedSearchRequestMessage request);
+
+        [OperationContract]
         GetTotalContractResponseMessage GetTotalContract(GetTotalContractRequestMessage request);
 
         [OperationContract]
@@ -1094,7 +1133,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         ValidateAwardModificationResponseMessage ValidateAwardModification(ValidateAwardModificationRequestMessage request);
 
         [OperationContract]
-        RidesSearchResponseMessage RidesSearch(RidesSearchRequestMessage request);
+        AlneDex.Services.Community.Contracts.Rides.RidesSearchResponseMessage RidesSearch(AlneDex.Services.Community.Contracts.Rides.RidesSearchRequestMessage request);
 
         [OperationContract]
         ReplyAnalysisChangeDocumentConfidentialityResponseMessage ReplyAnalysisChangeDocumentConfidentiality(ReplyAnalysisChangeDocumentConfidentialityRequestMessage request);

@@ -18,5 +18,11 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public ImportSelectionFromComparativeMapRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public long ComparativeAnalysisId { get; set; }
+
+        [MessageBodyMember]
+        public string LotUniqueIdentifier { get; set; }
     }
 }

@@ -18,5 +18,23 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public InitBuyerDossierEditFirstStepModelRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public string ControllerInitActionName { get; set; }
+
+        [MessageBodyMember]
+        public string DocUniqueIdentifier { get; set; }
+
+        [MessageBodyMember]
+        public string DocUniqueName { get; set; }
+
+        [MessageBodyMember]
+        public string PPI { get; set; }
+
+        [MessageBodyMember]
+        public string ProfileName { get; set; }
+
+        [MessageBodyMember]
+        public int? ProfileVersion { get; set; }
     }
 }

@@ -7,5 +7,145 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
     [MessageContract]
     public class InitBuyerDossierEditFirstStepModelResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Common.LocationDataContract> AdditionalLocationsList { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<string> AdditionalLocationsSelected { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<string> AllowedOperationTypeFilters { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<string> AllowedProcedureStatesList { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<string> AllowedProcedureTypesList { get; set; }
+
+        [MessageBodyMember]
+        public int? BusinessOperationEndIndex { get; set; }
+
+        [MessageBodyMember]
+        public string BusinessOperationName { get; set; }
+
+        [MessageBodyMember]
+        public int? BusinessOperationPageNumber { get; set; }
+
+        [MessageBodyMember]
+        public int? BusinessOperationStartIndex { get; set; }
+
+        [MessageBodyMember]
+        public int? BuyerDossierPageNumber { get; set; }
+
+        [MessageBodyMember]
+        public int? CategorizationCatalogVersion { get; set; }
+
+        [MessageBodyMember]
+        public string CategorizationSystemUniqueName { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<string> CommercialAgreementsSelected { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Companies.GetAllGroupCompaniesQueryResultSetDataContract> CompaniesSearchResults { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Companies.GetAllGroupCompaniesQueryResultSetDataContract> CompanyGroups { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Tendering.ContractPriorityEnum> ContractPriorities { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Tendering.ContractScopeEnum> ContractScopes { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.TypeOfContractItemDataContract> ContractSubTypes { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.TypeOfContractItemDataContract> ContractTypes { get; set; }
+
+        [MessageBodyMember]
+        public string ContractingAuthorityGroupName { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.Tendering.BuyerDossier CurrentDossier { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Services.Community.Contracts.Common.LocationDataContract CurrentLocation { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.ProcedureProfile.StepMetaData CurrentStep { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.ReferenceData.Entities.Core.LanguageRefData DisplayLanguageRefData { get; set; }
+
+        [MessageBodyMember]
+        public string DossierLocationStreetAddress { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Services.Community.Contracts.Common.LocationDataContract DossierMainLocation { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.Tendering.BuyerRelatedDossierSearchQueryParameters DossierSearchCriteria { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Tendering.DurationTypeLovEnum> DurationTypes { get; set; }
+
+        [MessageBodyMember]
+        public string EProcurementProfile { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Operations.OperationDisplayData> FoundBusinessOperations { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Tendering.BuyerRelatedDossierSearchQueryResultSet> FoundDossiers { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Common.LocationDataContract> FoundLocations { get; set; }
+
+        [MessageBodyMember]
+        public bool? HideAnchorBar { get; set; }
+
+        [MessageBodyMember]
+        public bool? HideBudgetInfoRegion { get; set; }
+
+        [MessageBodyMember]
+        public bool? HideEstimatedValue { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.JustificationTypeOfContractItemDataContract> JustificationTypeOfContractList { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.LegalFrameworkItemDataContract> LegalFrameworks { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.Operations.OperationSupportSearchQueryParameters OperationSearchCriteria { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Tendering.ProcedurePurposeEnum> ProcedurePurposes { get; set; }
+
+        [MessageBodyMember]
+        public int? RelatedDossierEndIndex { get; set; }
+
+        [MessageBodyMember]
+        public string RelatedDossierName { get; set; }
+
+        [MessageBodyMember]
+        public int? RelatedDossierStartIndex { get; set; }
+
+        [MessageBodyMember]
+        public string SelectedBudgetChoiceExact { get; set; }
+
+        [MessageBodyMember]
+        public string SelectedBudgetChoiceRange { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.SpecificLegalFrameworkItemDataContract> SpecificLegalFrameworks { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeItemDataContract> SubProcedureTypeList { get; set; }
+
+        [MessageBodyMember]
+        public bool? ViewAddressDetails { get; set; }
     }
 }

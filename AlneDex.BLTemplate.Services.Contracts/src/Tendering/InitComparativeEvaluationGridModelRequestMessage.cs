@@ -18,5 +18,17 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public InitComparativeEvaluationGridModelRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public string ControllerInitActionName { get; set; }
+
+        [MessageBodyMember]
+        public string DocUniqueIdentifier { get; set; }
+
+        [MessageBodyMember]
+        public string EvaluationSheetUniqueIdentifier { get; set; }
+
+        [MessageBodyMember]
+        public string LotUniqueIdentifier { get; set; }
     }
 }

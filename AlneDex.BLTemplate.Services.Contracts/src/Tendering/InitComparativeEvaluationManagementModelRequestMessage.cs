@@ -18,5 +18,20 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public InitComparativeEvaluationManagementModelRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public string ControllerInitActionName { get; set; }
+
+        [MessageBodyMember]
+        public string ControllerScreenCode { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Services.Marketplace.Contracts.Tendering.ComparativeEvaluationIndexedSearchQueryParametersDataContract InitialSearchParameters { get; set; }
+
+        [MessageBodyMember]
+        public string LoggedUserCode { get; set; }
+
+        [MessageBodyMember]
+        public string PerpectiveName { get; set; }
     }
 }

@@ -7,5 +7,43 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
     [MessageContract]
     public class InitComparativeEvaluationManagementModelResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public int? CurrentPagingStyle { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn> CustomQueryColumns { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow> CustomQueryResult { get; set; }
+
+        [MessageBodyMember]
+        public bool? CustomSearchMode { get; set; }
+
+        [MessageBodyMember]
+        public bool? DisplayAdvancedParams { get; set; }
+
+        [MessageBodyMember]
+        public int? EndIndex { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Common.Folder> ExtraFolders { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Marketplace.Contracts.Tendering.ComparativeEvaluationIndexedSearchQueryResultSetDataContract> MatchingResult { get; set; }
+
+        [MessageBodyMember]
+        public int? PageNumber { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Services.Marketplace.Contracts.Tendering.ComparativeEvaluationIndexedSearchQueryParametersDataContract SearchCriteria { get; set; }
+
+        [MessageBodyMember]
+        public bool? SearchExecuted { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Entities.Common.Folder SelectedFolder { get; set; }
+
+        [MessageBodyMember]
+        public int? StartIndex { get; set; }
     }
 }

@@ -18,5 +18,20 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public InitEvaluationSheetManagementModelRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public System.String ControllerInitActionName { get; set; }
+
+        [MessageBodyMember]
+        public System.String ControllerScreenCode { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Services.Marketplace.Contracts.Tendering.EvaluationSheetIndexedSearchQueryParametersDataContract InitialSearchParameters { get; set; }
+
+        [MessageBodyMember]
+        public System.String LoggedUserCode { get; set; }
+
+        [MessageBodyMember]
+        public System.String PerpectiveName { get; set; }
     }
 }

@@ -18,5 +18,17 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public InitPreliminaryReportEditModelRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public System.Nullable<System.Int64> AwardId { get; set; }
+
+        [MessageBodyMember]
+        public string ControllerInitActionName { get; set; }
+
+        [MessageBodyMember]
+        public System.Nullable<System.Int64> DocumentId { get; set; }
+
+        [MessageBodyMember]
+        public System.Nullable<System.Int64> PreliminaryReportTemplateId { get; set; }
     }
 }

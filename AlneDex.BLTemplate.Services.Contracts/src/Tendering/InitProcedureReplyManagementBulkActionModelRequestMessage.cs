@@ -18,5 +18,17 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public InitProcedureReplyManagementBulkActionModelRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public string ControllerInitActionName { get; set; }
+
+        [MessageBodyMember]
+        public string ControllerScreenCode { get; set; }
+
+        [MessageBodyMember]
+        public string LoggedUserCode { get; set; }
+
+        [MessageBodyMember]
+        public string PerpectiveName { get; set; }
     }
 }

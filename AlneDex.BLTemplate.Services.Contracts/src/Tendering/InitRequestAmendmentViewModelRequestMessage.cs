@@ -18,5 +18,17 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public InitRequestAmendmentViewModelRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public bool CommunityFetch { get; set; }
+
+        [MessageBodyMember]
+        public string ControllerInitActionName { get; set; }
+
+        [MessageBodyMember]
+        public string DocUniqueIdentifier { get; set; }
+
+        [MessageBodyMember]
+        public System.Nullable<long> Id { get; set; }
     }
 }

@@ -18,5 +18,14 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public InitRequestContractDocumentsModelRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public string ControllerInitActionName { get; set; }
+
+        [MessageBodyMember]
+        public string ProcedureRequestUID { get; set; }
+
+        [MessageBodyMember]
+        public string RequestAmendmentUID { get; set; }
     }
 }

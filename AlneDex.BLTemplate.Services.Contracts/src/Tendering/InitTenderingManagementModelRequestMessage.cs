@@ -18,5 +18,14 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public InitTenderingManagementModelRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public string ControllerInitActionName { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.Tendering.ProcessInstanceSearchQueryParameters ProcessSearchParameters { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.Tendering.UserTaskSearchQueryParameters TaskSearchParameters { get; set; }
     }
 }

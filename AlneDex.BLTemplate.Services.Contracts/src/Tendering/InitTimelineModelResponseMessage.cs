@@ -7,5 +7,10 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
     [MessageContract]
     public class InitTimelineModelResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Tendering.HolidayGetByCountryDivisionCodesAndYearQueryResultSetDataContract> Holidays { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.CommonBusiness.Entities.Timeline.ProcessTimeline Timeline { get; set; }
     }
 }

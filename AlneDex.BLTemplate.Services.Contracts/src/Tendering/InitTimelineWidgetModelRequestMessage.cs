@@ -18,5 +18,8 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public InitTimelineWidgetModelRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public string ControllerInitActionName { get; set; }
     }
 }

@@ -18,5 +18,14 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public RemoveEvaluationConfigCriterionRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public long EvalutionConfigItemId { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<long> ItemsToRemove { get; set; }
+
+        [MessageBodyMember]
+        public long RequestAmendmentId { get; set; }
     }
 }

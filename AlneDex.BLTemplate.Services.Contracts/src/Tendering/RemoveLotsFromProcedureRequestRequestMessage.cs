@@ -18,5 +18,23 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public RemoveLotsFromProcedureRequestRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public long? DataSheetId { get; set; }
+
+        [MessageBodyMember]
+        public string DataSheetIdentifier { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.DataSheet.DataSheetTypeEnum? DataSheetType { get; set; }
+
+        [MessageBodyMember]
+        public int LotsCount { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Tendering.Lot> LotsToRemove { get; set; }
+
+        [MessageBodyMember]
+        public long ProcedureRequestId { get; set; }
     }
 }

@@ -18,5 +18,11 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public RemoveNoteFromAwardQualificationItemRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public System.Nullable<long> NoteId { get; set; }
+
+        [MessageBodyMember]
+        public System.Nullable<long> QualificationItemID { get; set; }
     }
 }

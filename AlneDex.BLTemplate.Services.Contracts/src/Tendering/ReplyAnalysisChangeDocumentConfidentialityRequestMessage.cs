@@ -18,5 +18,23 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public ReplyAnalysisChangeDocumentConfidentialityRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public long DocumentId { get; set; }
+
+        [MessageBodyMember]
+        public long InboxEnvelopeId { get; set; }
+
+        [MessageBodyMember]
+        public bool IsConfidentialityAcceptedChanged { get; set; }
+
+        [MessageBodyMember]
+        public string PPI { get; set; }
+
+        [MessageBodyMember]
+        public string ProcedureReplyUniqueIdentifier { get; set; }
+
+        [MessageBodyMember]
+        public string ProcedureRequestUniqueIdentifier { get; set; }
     }
 }

@@ -7,5 +7,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
     [MessageContract]
     public class ReplyAnalysisChangeDocumentConfidentialityResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.Tendering.InboxEnvelopeAction AddedAction { get; set; }
     }
 }

@@ -18,5 +18,11 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public SaveCatalogSupplierReplyDataRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.Tendering.CatalogSupplierData CatalogSupplierToUpdate { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutlineContainer ReplyDivisionToUpdate { get; set; }
     }
 }

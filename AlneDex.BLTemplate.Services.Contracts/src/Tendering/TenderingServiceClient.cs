@@ -33,6 +33,56 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
             }
         }
 
+        public ValidateNegotiationReplyQuestionnaireResponseMessage ValidateNegotiationReplyQuestionnaire(ValidateNegotiationReplyQuestionnaireRequestMessage request)
+        {
+            return Call("ValidateNegotiationReplyQuestionnaire", request, s => s.ValidateNegotiationReplyQuestionnaire(request));
+        }
+
+        public UpdateOpportunityDossierEventVersionResponseMessage UpdateOpportunityDossierEventVersion(UpdateOpportunityDossierEventVersionRequestMessage request)
+        {
+            return Call("UpdateOpportunityDossierEventVersion", request, s => s.UpdateOpportunityDossierEventVersion(request));
+        }
+
+        public CommitRequestChangesResponseMessage CommitRequestChanges(CommitRequestChangesRequestMessage request)
+        {
+            return Call("CommitRequestChanges", request, s => s.CommitRequestChanges(request));
+        }
+
+        public InitSPGRIntegrationItemEditModelResponseMessage InitSPGRIntegrationItemEditModel(InitSPGRIntegrationItemEditModelRequestMessage request)
+        {
+            return Call("InitSPGRIntegrationItemEditModel", request, s => s.InitSPGRIntegrationItemEditModel(request));
+        }
+
+        public InitBuyerDossierEditModelResponseMessage InitBuyerDossierEditModel(InitBuyerDossierEditModelRequestMessage request)
+        {
+            return Call("InitBuyerDossierEditModel", request, s => s.InitBuyerDossierEditModel(request));
+        }
+
+        public SaveComparativeEvaluationResponseMessage SaveComparativeEvaluation(SaveComparativeEvaluationRequestMessage request)
+        {
+            return Call("SaveComparativeEvaluation", request, s => s.SaveComparativeEvaluation(request));
+        }
+
+        public ChangeEvaluationConfigDefineTieBreakingRulesResponseMessage ChangeEvaluationConfigDefineTieBreakingRules(ChangeEvaluationConfigDefineTieBreakingRulesRequestMessage request)
+        {
+            return Call("ChangeEvaluationConfigDefineTieBreakingRules", request, s => s.ChangeEvaluationConfigDefineTieBreakingRules(request));
+        }
+
+        public InitSelectEvaluationSystemModelResponseMessage InitSelectEvaluationSystemModel(InitSelectEvaluationSystemModelRequestMessage request)
+        {
+            return Call("InitSelectEvaluationSystemModel", request, s => s.InitSelectEvaluationSystemModel(request));
+        }
+
+        public CreateExternalNegotiationReplyResponseMessage CreateExternalNegotiationReply(CreateExternalNegotiationReplyRequestMessage request)
+        {
+            return Call("CreateExternalNegotiationReply", request, s => s.CreateExternalNegotiationReply(request));
+        }
+
+        public GetLotsQuotationStatusByReplyDataIdResponseMessage GetLotsQuotationStatusByReplyDataId(GetLotsQuotationStatusByReplyDataIdRequestMessage request)
+        {
+            return Call("GetLotsQuotationStatusByReplyDataId", request, s => s.GetLotsQuotationStatusByReplyDataId(request));
+        }
+
         public ValidateToCreateBuyerDossierResponseMessage ValidateToCreateBuyerDossier(ValidateToCreateBuyerDossierRequestMessage request)
         {
             return Call("ValidateToCreateBuyerDossier", request, s => s.ValidateToCreateBuyerDossier(request));
@@ -723,6 +773,11 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
             return Call("AwardCancel", request, s => s.AwardCancel(request));
         }
 
+        public InitMarketplaceModelResponseMessage InitMarketplaceModel(InitMarketplaceModelRequestMessage request)
+        {
+            return Call("InitMarketplaceModel", request, s => s.InitMarketplaceModel(request));
+        }
+
         public CheckReplyPriceListImportStateResponseMessage CheckReplyPriceListImportState(CheckReplyPriceListImportStateRequestMessage request)
         {
             return Call("CheckReplyPriceListImportState", request, s => s.CheckReplyPriceListImportState(request));
@@ -1288,6 +1343,11 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
             return Call("RepairMainform", request, s => s.RepairMainform(request));
         }
 
+        public SaveRideInMarketplaceResponseMessage SaveRideInMarketplace(SaveRideInMarketplaceRequestMessage request)
+        {
+            return Call("SaveRideInMarketplace", request, s => s.SaveRideInMarketplace(request));
+        }
+
         public CancelProcedureRequestAfterPublishResponseMessage CancelProcedureRequestAfterPublish(CancelProcedureRequestAfterPublishRequestMessage request)
         {
             return Call("CancelProcedureRequestAfterPublish", request, s => s.CancelProcedureRequestAfterPublish(request));
@@ -1823,6 +1883,11 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
             return Call("InitBusinessItemLineMapModel", request, s => s.InitBusinessItemLineMapModel(request));
         }
 
+        public AlneDex.Services.Marketplace.Contracts.Tendering.ProcedureReplyIndexedSearchResponseMessage ProcedureReplyIndexedSearch(AlneDex.Services.Marketplace.Contracts.Tendering.ProcedureReplyIndexedSearchRequestMessage request)
+        {
+            return Call("ProcedureReplyIndexedSearch", request, s => s.ProcedureReplyIndexedSearch(request));
+        }
+
         public GetTotalContractResponseMessage GetTotalContract(GetTotalContractRequestMessage request)
         {
             return Call("GetTotalContract", request, s => s.GetTotalContract(request));
@@ -1843,7 +1908,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
             return Call("ValidateAwardModification", request, s => s.ValidateAwardModification(request));
         }
 
-        public RidesSearchResponseMessage RidesSearch(RidesSearchRequestMessage request)
+        public AlneDex.Services.Community.Contracts.Rides.RidesSearchResponseMessage RidesSearch(AlneDex.Services.Community.Contracts.Rides.RidesSearchRequestMessage request)
         {
             return Call("RidesSearch", request, s => s.RidesSearch(request));
         }

@@ -18,5 +18,11 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public UpdateBuyerCatalogRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.Tendering.BuyerCatalog BuyerCatalogToUpdate { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutlineContainer RequestDivisionToUpdate { get; set; }
     }
 }

@@ -7,5 +7,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
     [MessageContract]
     public class UpdateLotAssessmentStateAndAwardQualificationResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public System.Collections.Generic.Dictionary<long, long> OtherEnvelopeIdPhaseIdChanged { get; set; }
     }
 }

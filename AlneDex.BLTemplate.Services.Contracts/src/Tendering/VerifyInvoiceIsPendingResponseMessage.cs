@@ -7,5 +7,10 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
     [MessageContract]
     public class VerifyInvoiceIsPendingResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public string ErrorMessage { get; set; }
+
+        [MessageBodyMember]
+        public bool Success { get; set; }
     }
 }

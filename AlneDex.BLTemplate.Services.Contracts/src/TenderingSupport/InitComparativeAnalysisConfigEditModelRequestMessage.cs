@@ -18,5 +18,11 @@ namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
         public InitComparativeAnalysisConfigEditModelRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public string BuyerCode { get; set; }
+
+        [MessageBodyMember]
+        public string ControllerInitActionName { get; set; }
     }
 }

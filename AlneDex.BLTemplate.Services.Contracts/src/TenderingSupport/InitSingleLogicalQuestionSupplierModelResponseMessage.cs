@@ -8,9 +8,15 @@ namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
     public class InitSingleLogicalQuestionSupplierModelResponseMessage : ResponseMessageDataContract
     {
         [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Common.KeyValuePair> DefineValueQualitativeOptions { get; set; }
+
+        [MessageBodyMember]
         public bool? SaveToViewModel { get; set; }
 
         [MessageBodyMember]
         public AlneDex.Entities.Marketplace.TenderingSupport.SingleLogicalQuestion SingleLogicalQuestionInEdition { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Entities.Common.KeyValuePair ValueForEvaluationOptionSelected { get; set; }
     }
 }

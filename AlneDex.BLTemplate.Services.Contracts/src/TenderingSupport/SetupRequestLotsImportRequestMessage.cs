@@ -18,5 +18,14 @@ namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
         public SetupRequestLotsImportRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public bool CumulativeImport { get; set; }
+
+        [MessageBodyMember]
+        public string FileId { get; set; }
+
+        [MessageBodyMember]
+        public string RequestUniqueIdentifier { get; set; }
     }
 }

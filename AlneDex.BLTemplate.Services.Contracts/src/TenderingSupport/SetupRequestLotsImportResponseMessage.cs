@@ -7,5 +7,10 @@ namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
     [MessageContract]
     public class SetupRequestLotsImportResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public string ErrorMessage { get; set; }
+
+        [MessageBodyMember]
+        public bool Success { get; set; }
     }
 }

@@ -1,0 +1,22 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class CreateProcedureInboxOpeningPhaseRequestMessage : RequestMessageDataContract
+    {
+        public CreateProcedureInboxOpeningPhaseRequestMessage()
+        {
+        }
+
+        public CreateProcedureInboxOpeningPhaseRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public CreateProcedureInboxOpeningPhaseRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class CreateProcedureRequestRequestMessage : RequestMessageDataContract
+    {
+        public CreateProcedureRequestRequestMessage()
+        {
+        }
+
+        public CreateProcedureRequestRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public CreateProcedureRequestRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
+{
+    [MessageContract]
+    public class InitMultipleChoiceQuestionSupplierEditModelRequestMessage : RequestMessageDataContract
+    {
+        public InitMultipleChoiceQuestionSupplierEditModelRequestMessage()
+        {
+        }
+
+        public InitMultipleChoiceQuestionSupplierEditModelRequestMessage(IRequestCaller caller) : base(caller)
+        {
+        }
+
+        public InitMultipleChoiceQuestionSupplierEditModelRequestMessage(RequestMessageInfo info) : base(info)
+        {
+        }
+    }
+}
