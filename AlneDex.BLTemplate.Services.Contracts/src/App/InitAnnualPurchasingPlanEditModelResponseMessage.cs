@@ -35,7 +35,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.App
         public int? AcquisitionsPageNumber { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Marketplace.Contracts.App.AcquisitionsSearchQueryResultSetDataContract> AcquisitionsSearchResult { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Marketplace.Contracts.App.AcquisitionsSearchQueryResultSetDataContract> AcquisitionsSearchResult { get; set; }
 
         [MessageBodyMember]
         public int? AcquisitionsStartIndex { get; set; }
@@ -47,7 +47,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.App
         public int? AdditionalNeedsCurrentCount { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> AllowedOperationTypeFilters { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> AllowedOperationTypeFilters { get; set; }
 
         [MessageBodyMember]
         public string AnnualPurchasingPlanTaskAlertsCallbackAction { get; set; }
@@ -128,10 +128,10 @@ namespace AlneDex.BLTemplate.Services.Contracts.App
         public bool? EnableProcedureType { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> ExcludedAcquisitions { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> ExcludedAcquisitions { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> ExcludedNeeds { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> ExcludedNeeds { get; set; }
 
         [MessageBodyMember]
         public bool? ExecuteAcquisitionsSearch { get; set; }
@@ -230,7 +230,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.App
         public int? NeedsPageNumber { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Marketplace.Contracts.App.NeedsSearchQueryResultSetDataContract> NeedsSearchResult { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Marketplace.Contracts.App.NeedsSearchQueryResultSetDataContract> NeedsSearchResult { get; set; }
 
         [MessageBodyMember]
         public int? NeedsStartIndex { get; set; }
@@ -290,7 +290,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.App
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.ProcedureProfile.ProcedureProfileCatalog> ProcedureProfileCatalogSearchResultList { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> ProcedureSelection { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> ProcedureSelection { get; set; }
 
         [MessageBodyMember]
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.ProcedureProfile.ProcedureProfileCatalog> ProcedureSelectionEntities { get; set; }
@@ -323,7 +323,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.App
         public bool? RelateWithProcedureTypeFromAcquisition { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Marketplace.Contracts.Tendering.GetBuyerDossiersToRelateWithAPPsQueryResultSetDataContract> RelateWithProceduresSearchResult { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Tendering.GetBuyerDossiersToRelateWithAPPsQueryResultSetDataContract> RelateWithProceduresSearchResult { get; set; }
 
         [MessageBodyMember]
         public int? RelateWithProceduresSearchResultTotalRows { get; set; }
@@ -350,7 +350,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.App
         public int? SelectYear { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> SelectedAcquistions { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> SelectedAcquistions { get; set; }
 
         [MessageBodyMember]
         public Fenlalio.ReferenceData.Entities.Core.CategoryRefData SelectedCategoriesAcquisitionDelete { get; set; }
@@ -374,7 +374,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.App
         public string SelectedLocationName { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> SelectedNeeds { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> SelectedNeeds { get; set; }
 
         [MessageBodyMember]
         public AlneDex.Entities.Marketplace.ProcedureProfile.ProcedureProfileCatalog SelectedPPCToDelete { get; set; }
@@ -383,7 +383,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.App
         public string SelectedProvinceName { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> SelectedRelatedProcedures { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> SelectedRelatedProcedures { get; set; }
 
         [MessageBodyMember]
         public bool? ShowRelatedProceduresConfirmDifferentCategoriesMessage { get; set; }
@@ -398,10 +398,10 @@ namespace AlneDex.BLTemplate.Services.Contracts.App
         public bool? ShowTeamAlert { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeItemDataContract> SubProcedureTypeList { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeItemDataContract> SubProcedureTypeList { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeItemDataContract> SubProcedureTypeListFiltered { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeItemDataContract> SubProcedureTypeListFiltered { get; set; }
 
         [MessageBodyMember]
         public bool? TaskOwnersValidation { get; set; }
@@ -416,7 +416,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.App
         public bool? UsingTeams { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<int> YearsList { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<int> YearsList { get; set; }
 
         [MessageBodyMember]
         public bool? hasImportErrors { get; set; }

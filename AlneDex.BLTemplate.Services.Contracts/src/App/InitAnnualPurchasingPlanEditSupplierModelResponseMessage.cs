@@ -14,7 +14,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.App
         public System.String AcquisitionsQuickSearchText { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.App.AcquisitionsSupplierSearchQueryResultSetDataContract> AcquisitionsSearchResult { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.App.AcquisitionsSupplierSearchQueryResultSetDataContract> AcquisitionsSearchResult { get; set; }
 
         [MessageBodyMember]
         public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.ReferenceData.Entities.Core.CategoryRefData> CategoriesAcquisitionFilterList { get; set; }
@@ -32,10 +32,10 @@ namespace AlneDex.BLTemplate.Services.Contracts.App
         public System.String NeedsQuickSearchText { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.App.NeedsSupplierSearchQueryResultSetDataContract> NeedsSearchResult { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.App.NeedsSupplierSearchQueryResultSetDataContract> NeedsSearchResult { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.App.GetSupplierAPPPreviousVersionListQueryResultSetDataContract> PreviousVersionsList { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.App.GetSupplierAPPPreviousVersionListQueryResultSetDataContract> PreviousVersionsList { get; set; }
 
         [MessageBodyMember]
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.ProcedureProfile.ProcedureProfileCatalog> ProcedureProfileCatalogList { get; set; }
@@ -44,7 +44,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.App
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.ProcedureProfile.ProcedureProfileCatalog> ProcedureProfileCatalogSearchResultList { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<System.Int64> ProcedureSelection { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> ProcedureSelection { get; set; }
 
         [MessageBodyMember]
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.ProcedureProfile.ProcedureProfileCatalog> ProcedureSelectionEntities { get; set; }
@@ -65,9 +65,9 @@ namespace AlneDex.BLTemplate.Services.Contracts.App
         public AlneDex.Entities.Marketplace.ProcedureProfile.ProcedureProfileCatalog SelectedPPCToDelete { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeItemDataContract> SubProcedureTypeList { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeItemDataContract> SubProcedureTypeList { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeItemDataContract> SubProcedureTypeListFiltered { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeItemDataContract> SubProcedureTypeListFiltered { get; set; }
     }
 }

@@ -32,7 +32,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.App
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.App.AnnualPurchasingPlan> AnnualPurchasingPlans { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> AnnualPurchasingPlansSelected { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<System.Int64> AnnualPurchasingPlansSelected { get; set; }
 
         [MessageBodyMember]
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.App.AppStateEnum> AppStates { get; set; }
@@ -74,7 +74,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.App
         public string LocationCodeText { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Marketplace.Contracts.App.AnnualPurchasingPlanSearchQueryResultSetDataContract> MatchingResult { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Marketplace.Contracts.App.AnnualPurchasingPlanSearchQueryResultSetDataContract> MatchingResult { get; set; }
 
         [MessageBodyMember]
         public int? PageNumber { get; set; }
@@ -101,6 +101,6 @@ namespace AlneDex.BLTemplate.Services.Contracts.App
         public int? StartIndex { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<int> YearsList { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<System.Int32> YearsList { get; set; }
     }
 }

@@ -71,7 +71,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.App
         public string LocationCodeText { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Marketplace.Contracts.App.AnnualPurchasingPlanSearchQueryResultSetDataContract> MatchingResult { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Marketplace.Contracts.App.AnnualPurchasingPlanSearchQueryResultSetDataContract> MatchingResult { get; set; }
 
         [MessageBodyMember]
         public int? PageNumber { get; set; }
@@ -98,6 +98,6 @@ namespace AlneDex.BLTemplate.Services.Contracts.App
         public int? StartIndex { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<int> YearsList { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<System.Int32> YearsList { get; set; }
     }
 }

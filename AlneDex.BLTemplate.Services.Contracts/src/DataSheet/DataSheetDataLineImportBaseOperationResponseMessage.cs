@@ -11,6 +11,6 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public bool ErrorsDuringImport { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> ImportErrors { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<System.String> ImportErrors { get; set; }
     }
 }

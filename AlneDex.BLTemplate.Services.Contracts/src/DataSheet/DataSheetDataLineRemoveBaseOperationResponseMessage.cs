@@ -8,6 +8,6 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
     public class DataSheetDataLineRemoveBaseOperationResponseMessage : DataSheetDataLineBaseOperationResponseMessage
     {
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> RemovedLines { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<System.String> RemovedLines { get; set; }
     }
 }

@@ -11,6 +11,6 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public AlneDex.Entities.Marketplace.DataSheet.DataSheetDivisionQuestionsInformation QuestionsInformation { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> UpdatedQuestionLots { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> UpdatedQuestionLots { get; set; }
     }
 }

@@ -11,6 +11,6 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemLine NextLineToDisplay { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> RemovedLines { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> RemovedLines { get; set; }
     }
 }

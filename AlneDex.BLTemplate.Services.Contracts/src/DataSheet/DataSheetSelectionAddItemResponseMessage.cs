@@ -11,6 +11,6 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public AlneDex.Entities.Marketplace.DataSheet.DataSheetSelectionItem CreatedSelectionItem { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> SelectionItemsToRemove { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> SelectionItemsToRemove { get; set; }
     }
 }

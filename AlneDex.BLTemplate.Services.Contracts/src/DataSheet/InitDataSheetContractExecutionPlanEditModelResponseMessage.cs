@@ -47,10 +47,10 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public System.Nullable<System.DateTime> RealDeliveryDate { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<System.Int64> RemoveIds { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> RemoveIds { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Marketplace.Contracts.Tendering.GetBusinessItemLinesByProcurementContractIdQueryResultSetDataContract> SelectedBusinessItemLines { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Tendering.GetBusinessItemLinesByProcurementContractIdQueryResultSetDataContract> SelectedBusinessItemLines { get; set; }
 
         [MessageBodyMember]
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemLine> UpdatedLines { get; set; }

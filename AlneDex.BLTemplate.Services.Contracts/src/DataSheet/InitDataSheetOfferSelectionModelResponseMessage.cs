@@ -41,6 +41,6 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Catalogs.PriceList> PriceLists { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> SelectedOffers { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> SelectedOffers { get; set; }
     }
 }

@@ -14,7 +14,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public AlneDex.Entities.Marketplace.Tendering.Lot CreatedLot { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> RemovedQuestions { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> RemovedQuestions { get; set; }
 
         [MessageBodyMember]
         public int RequestVersionNumber { get; set; }

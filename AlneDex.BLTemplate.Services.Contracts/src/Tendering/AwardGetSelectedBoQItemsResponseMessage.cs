@@ -8,6 +8,6 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
     public class AwardGetSelectedBoQItemsResponseMessage : ResponseMessageDataContract
     {
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<int> BoQIDItems { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<int> BoQIDItems { get; set; }
     }
 }

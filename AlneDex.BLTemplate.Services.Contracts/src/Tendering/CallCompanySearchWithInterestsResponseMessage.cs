@@ -8,6 +8,6 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
     public class CallCompanySearchWithInterestsResponseMessage : ResponseMessageDataContract
     {
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Interests.CompanySearchWithInterestsQueryResultSetDataContract> ResultSet { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Interests.CompanySearchWithInterestsQueryResultSetDataContract> ResultSet { get; set; }
     }
 }

@@ -14,7 +14,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public string ErrorMessage { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> ErrorMessageParams { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<System.String> ErrorMessageParams { get; set; }
 
         [MessageBodyMember]
         public bool NeedsRedirectToDorviFen { get; set; }

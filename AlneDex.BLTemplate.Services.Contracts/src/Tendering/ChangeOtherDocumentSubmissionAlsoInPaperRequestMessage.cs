@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.BLTemplate.Services.Contracts.Tendering
 {
     [MessageContract]
-    public class ChangeOtherDocumentSubmissionAlsoInPaperRequestMessage : RequestMessageDataContract
+    public class ChangeOtherDocumentSubmissionAlsoInPaperRequestMessage : Generated.ChangeOtherDocumentSubmissionAlsoInPaperRequestMessageGenerated
     {
         public ChangeOtherDocumentSubmissionAlsoInPaperRequestMessage()
         {

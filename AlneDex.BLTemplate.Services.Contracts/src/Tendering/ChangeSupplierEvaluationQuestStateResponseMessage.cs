@@ -8,7 +8,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
     public class ChangeSupplierEvaluationQuestStateResponseMessage : ResponseMessageDataContract
     {
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> LocationsNamesInError { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> LocationsNamesInError { get; set; }
 
         [MessageBodyMember]
         public bool OperationSuccess { get; set; }

@@ -8,6 +8,6 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
     public class ClearDataSheetSelectionResponseMessage : ResponseMessageDataContract
     {
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<System.Int64> DataSheetSelectionItemsToDelete { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> DataSheetSelectionItemsToDelete { get; set; }
     }
 }

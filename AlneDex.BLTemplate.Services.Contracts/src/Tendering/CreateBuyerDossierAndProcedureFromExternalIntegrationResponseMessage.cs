@@ -11,10 +11,10 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public Fenlalio.CommonLibrary.Entities.Common.ExternalIntegrationErrorCodesEnum? ErrorCode { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> ErrorMessages { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> ErrorMessages { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> ErrorMessagesAdditional { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> ErrorMessagesAdditional { get; set; }
 
         [MessageBodyMember]
         public string PPI { get; set; }

@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.BLTemplate.Services.Contracts.Tendering
 {
     [MessageContract]
-    public class CreateProcedureInboxOpeningPhaseRequestMessage : RequestMessageDataContract
+    public class CreateProcedureInboxOpeningPhaseRequestMessage : Generated.CreateProcedureInboxOpeningPhaseRequestMessageGenerated
     {
         public CreateProcedureInboxOpeningPhaseRequestMessage()
         {

@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.BLTemplate.Services.Contracts.Tendering
 {
     [MessageContract]
-    public class EncryptEnvelopeRequestMessage : RequestMessageDataContract
+    public class EncryptEnvelopeRequestMessage : Generated.EncryptEnvelopeRequestMessageGenerated
     {
         public EncryptEnvelopeRequestMessage()
         {

@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.BLTemplate.Services.Contracts.Tendering
 {
     [MessageContract]
-    public class FinishCreateComparativeAnalysisAsynchronouslyRequestMessage : RequestMessageDataContract
+    public class FinishCreateComparativeAnalysisAsynchronouslyRequestMessage : Generated.FinishCreateComparativeAnalysisAsynchronouslyRequestMessageGenerated
     {
         public FinishCreateComparativeAnalysisAsynchronouslyRequestMessage()
         {

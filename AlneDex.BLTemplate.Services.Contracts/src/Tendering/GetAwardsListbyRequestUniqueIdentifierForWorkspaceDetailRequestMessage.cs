@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.BLTemplate.Services.Contracts.Tendering
 {
     [MessageContract]
-    public class GetAwardsListbyRequestUniqueIdentifierForWorkspaceDetailRequestMessage : RequestMessageDataContract
+    public class GetAwardsListbyRequestUniqueIdentifierForWorkspaceDetailRequestMessage : Generated.GetAwardsListbyRequestUniqueIdentifierForWorkspaceDetailRequestMessageGenerated
     {
         public GetAwardsListbyRequestUniqueIdentifierForWorkspaceDetailRequestMessage()
         {

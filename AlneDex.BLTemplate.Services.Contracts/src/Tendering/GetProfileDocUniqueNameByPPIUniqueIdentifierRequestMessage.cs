@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.BLTemplate.Services.Contracts.Tendering
 {
     [MessageContract]
-    public class GetProfileDocUniqueNameByPPIUniqueIdentifierRequestMessage : RequestMessageDataContract
+    public class GetProfileDocUniqueNameByPPIUniqueIdentifierRequestMessage : Generated.GetProfileDocUniqueNameByPPIUniqueIdentifierRequestMessageGenerated
     {
         public GetProfileDocUniqueNameByPPIUniqueIdentifierRequestMessage()
         {

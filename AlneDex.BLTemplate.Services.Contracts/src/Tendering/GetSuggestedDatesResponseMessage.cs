@@ -11,6 +11,6 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Tendering.RequestDate> CalculatedDates { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> Messages { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> Messages { get; set; }
     }
 }

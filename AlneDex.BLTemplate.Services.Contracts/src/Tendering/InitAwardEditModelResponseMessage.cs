@@ -11,7 +11,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public bool? AcceptComposedResult { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> AddDocumentsFileSelection { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> AddDocumentsFileSelection { get; set; }
 
         [MessageBodyMember]
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Tendering.AwardQualificationItemNonCompliance> AllAwardQualificationItemNonCompliances { get; set; }
@@ -74,7 +74,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public int? AwardAttachmentsEndIndex { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> AwardAttachmentsSelector { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> AwardAttachmentsSelector { get; set; }
 
         [MessageBodyMember]
         public int? AwardAttachmentsStartIndex { get; set; }
@@ -89,7 +89,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public bool AwardCreationTimeWindowExpired { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> AwardLotIdentifiers { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> AwardLotIdentifiers { get; set; }
 
         [MessageBodyMember]
         public string AwardObjectionReplyModalTitle { get; set; }
@@ -197,7 +197,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Tendering.AwardSupplierContractReport> CurrentAwardedSuppliersContracts { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> CurrentBasketItems { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> CurrentBasketItems { get; set; }
 
         [MessageBodyMember]
         public AlneDex.Entities.Marketplace.Tendering.BuyerDossier CurrentBuyerDossier { get; set; }
@@ -230,7 +230,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Documents.Document> CurrentObjectionDecisionDocuments { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> CurrentObjectionDecisionDocumentsSelectedIds { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> CurrentObjectionDecisionDocumentsSelectedIds { get; set; }
 
         [MessageBodyMember]
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Tendering.OpeningDetail> CurrentOpeningDetails { get; set; }
@@ -395,7 +395,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public string LegalFrameworkName { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> ListLotIdentifierCanBeAwarded { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> ListLotIdentifierCanBeAwarded { get; set; }
 
         [MessageBodyMember]
         public int? LoadedAwardAttachmentsPage { get; set; }
@@ -521,7 +521,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Common.KeyValueIntPair> QuestionnaireNumberOfItems { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<int> RankPositions { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<int> RankPositions { get; set; }
 
         [MessageBodyMember]
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Tendering.GetObjectionMessagesByAwardUniqueIdentifierQueryResultSet> ReceivedObjections { get; set; }
@@ -563,31 +563,31 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public long? SelectedAwardQualificationItemId { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> SelectedFRDocumentsIds { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> SelectedFRDocumentsIds { get; set; }
 
         [MessageBodyMember]
         public string SelectedLotIdentifier { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> SelectedLotIdentifiers { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> SelectedLotIdentifiers { get; set; }
 
         [MessageBodyMember]
         public string SelectedLotUniqueIdentifier { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> SelectedPRDocumentsIds { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> SelectedPRDocumentsIds { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> SelectedPartiesForLotteryDesqualification { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> SelectedPartiesForLotteryDesqualification { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> SelectedPartiesForQualification { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> SelectedPartiesForQualification { get; set; }
 
         [MessageBodyMember]
         public string SelectedReplyUniqueIdentifier { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> SelectedSIIFIntegrationItems { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> SelectedSIIFIntegrationItems { get; set; }
 
         [MessageBodyMember]
         public bool? ShowCeilingPrice { get; set; }

@@ -8,7 +8,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
     public class InitAwardManagementBulkActionModelResponseMessage : ResponseMessageDataContract
     {
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> AwardsSelected { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> AwardsSelected { get; set; }
 
         [MessageBodyMember]
         public int? CurrentPagingStyle { get; set; }

@@ -110,7 +110,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public string RequestUniqueIdentifier { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> SelectedBusinessItemLine { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<System.String> SelectedBusinessItemLine { get; set; }
 
         [MessageBodyMember]
         public bool? ShowAnalysisInformation { get; set; }
@@ -134,7 +134,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Tendering.ComparativeAnalysisItem> SuppliersFullSelection { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> SuppliersOnMap { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<System.String> SuppliersOnMap { get; set; }
 
         [MessageBodyMember]
         public short? TotalsDecimalPlaces { get; set; }

@@ -8,7 +8,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
     public class InitBuyerCatalogDocumentsModelResponseMessage : ResponseMessageDataContract
     {
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> AddDocumentsFileSelection { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<System.String> AddDocumentsFileSelection { get; set; }
 
         [MessageBodyMember]
         public string BuyerCatalogUID { get; set; }
@@ -26,6 +26,6 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Documents.Document> DocumentList { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> SelectedDocs { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<System.Int64> SelectedDocs { get; set; }
     }
 }

@@ -8,7 +8,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
     public class InitBuyerCatalogEditModelResponseMessage : ResponseMessageDataContract
     {
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> AllLots { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> AllLots { get; set; }
 
         [MessageBodyMember]
         public string BuyerCatalogUID { get; set; }
@@ -20,7 +20,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Tendering.BuyerCatalogTypeEnum> CatalogTypes { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Categories.GetActiveCategorizationSystemsQueryResultSetDataContract> CategorizationSystemTypes { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Categories.GetActiveCategorizationSystemsQueryResultSetDataContract> CategorizationSystemTypes { get; set; }
 
         [MessageBodyMember]
         public string CategorizationSystemUniqueName { get; set; }
@@ -101,7 +101,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public bool? LotsQuotationVisible { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> LotsSelected { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> LotsSelected { get; set; }
 
         [MessageBodyMember]
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.TenderingSupport.QuestionHelper> QuestionsList { get; set; }
@@ -119,15 +119,15 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Common.KeyValuePair> RequestDivisions { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> SelectedCompaniesToInvite { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> SelectedCompaniesToInvite { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> SelectedContractAuths { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> SelectedContractAuths { get; set; }
 
         [MessageBodyMember]
         public long? SelectedPriceListSupplierId { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> SelectedQualifiedSuppliers { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> SelectedQualifiedSuppliers { get; set; }
     }
 }

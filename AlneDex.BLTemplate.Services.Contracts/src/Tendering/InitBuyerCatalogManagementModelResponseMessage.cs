@@ -53,7 +53,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public string MainCategoryCPVText { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Marketplace.Contracts.Tendering.BuyerCatalogIndexedSearchQueryResultSetDataContract> MatchingResult { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Tendering.BuyerCatalogIndexedSearchQueryResultSetDataContract> MatchingResult { get; set; }
 
         [MessageBodyMember]
         public int? PageNumber { get; set; }

@@ -8,7 +8,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
     public class InitBuyerDossierEditSecondStepModelResponseMessage : ResponseMessageDataContract
     {
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> AllowedCurrencies { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<System.String> AllowedCurrencies { get; set; }
 
         [MessageBodyMember]
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.ProcedureTeams.ProcedureTeam> AvaiableTeams { get; set; }
@@ -26,7 +26,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.References.CompanyRef> Companies { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> CompanyUserCodes { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<System.String> CompanyUserCodes { get; set; }
 
         [MessageBodyMember]
         public AlneDex.Entities.Marketplace.Tendering.BuyerDossier CurrentDossier { get; set; }
@@ -59,7 +59,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Common.KeyValuePair> LanguageOptions { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> LanguageOptionsSelected { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<System.String> LanguageOptionsSelected { get; set; }
 
         [MessageBodyMember]
         public string PerformerComment { get; set; }
@@ -71,7 +71,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public bool? SaveToCompanyDocs { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> SelectedDocs { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<System.Int64> SelectedDocs { get; set; }
 
         [MessageBodyMember]
         public Fenlalio.ReferenceData.Entities.Core.LanguageRefData SelectedLanguageRefData { get; set; }

@@ -26,6 +26,6 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public AlneDex.Entities.Marketplace.Tendering.ProcedureRequest ProcedureRequest { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> SelectedRecipients { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> SelectedRecipients { get; set; }
     }
 }

@@ -14,7 +14,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public long? ActiveRequestErrorsAndOmissionsMessageBoxId { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Common.LocationDataContract> AdditionalLocationsList { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Common.LocationDataContract> AdditionalLocationsList { get; set; }
 
         [MessageBodyMember]
         public bool? AllowAuctionInfo { get; set; }
@@ -80,10 +80,10 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public System.DateTime? ClarificationsDueDate { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Interests.CompanySearchWithInterestsQueryResultSetDataContract> CompaniesExternalProposal { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Interests.CompanySearchWithInterestsQueryResultSetDataContract> CompaniesExternalProposal { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Interests.CompanySearchWithInterestsQueryResultSetDataContract> CompaniesInterestedMessageRecipients { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Interests.CompanySearchWithInterestsQueryResultSetDataContract> CompaniesInterestedMessageRecipients { get; set; }
 
         [MessageBodyMember]
         public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Common.KeyValuePair> CompaniesInterestedMessageRecipientsDocuments { get; set; }
@@ -95,7 +95,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public AlneDex.Services.Community.Contracts.Interests.CompanySearchWithInterestsQueryParametersDataContract CompaniesMessageRecipientsSearchCriteria { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Interests.CompanySearchWithInterestsQueryResultSetDataContract> CompaniesMessageRecipientsSearchResult { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Interests.CompanySearchWithInterestsQueryResultSetDataContract> CompaniesMessageRecipientsSearchResult { get; set; }
 
         [MessageBodyMember]
         public int? CompaniesToInviteEndIndex { get; set; }
@@ -113,7 +113,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public string CompanySearchCategoryTypeCode { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> CompanyUserCodes { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> CompanyUserCodes { get; set; }
 
         [MessageBodyMember]
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Tendering.GetComparativeAnalysisByPPIQueryResultSet> ComparativeAnalysisList { get; set; }
@@ -323,13 +323,13 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public bool SaveBuyerDossierAvailable { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> SelectedCompaniesMessageRecipients { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> SelectedCompaniesMessageRecipients { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> SelectedCompanyExternalProposal { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> SelectedCompanyExternalProposal { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> SelectedDocsIds { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> SelectedDocsIds { get; set; }
 
         [MessageBodyMember]
         public AlneDex.Entities.Marketplace.Tendering.WallFiltersEnum? SelectedFilter { get; set; }

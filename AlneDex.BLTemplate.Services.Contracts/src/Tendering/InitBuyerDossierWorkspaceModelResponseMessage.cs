@@ -20,7 +20,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Tendering.BuyerDossierStateEnum> AllStates { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> AllowedOperationTypeFilters { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<System.String> AllowedOperationTypeFilters { get; set; }
 
         [MessageBodyMember]
         public string BusinessOperationName { get; set; }
@@ -32,7 +32,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public long? BuyerDossierToCopy { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> BuyerDossiersToDelete { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<System.Int64> BuyerDossiersToDelete { get; set; }
 
         [MessageBodyMember]
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.References.UserRef> CreateByUserList { get; set; }

@@ -14,7 +14,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public long? ActiveRequestErrorsAndOmissionsMessageBoxId { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Common.LocationDataContract> AdditionalLocationsList { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Common.LocationDataContract> AdditionalLocationsList { get; set; }
 
         [MessageBodyMember]
         public bool? AllowAuctionInfo { get; set; }
@@ -152,10 +152,10 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public System.DateTime? ClarificationsDueDate { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Interests.CompanySearchWithInterestsQueryResultSetDataContract> CompaniesExternalProposal { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Interests.CompanySearchWithInterestsQueryResultSetDataContract> CompaniesExternalProposal { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Interests.CompanySearchWithInterestsQueryResultSetDataContract> CompaniesInterestedMessageRecipients { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Interests.CompanySearchWithInterestsQueryResultSetDataContract> CompaniesInterestedMessageRecipients { get; set; }
 
         [MessageBodyMember]
         public Fenlalio.ReferenceData.Entities.Core.CategoryRefData CompanySearchCategory { get; set; }
@@ -164,7 +164,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public string CompanySearchCategoryTypeCode { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> CompanyUserCodes { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> CompanyUserCodes { get; set; }
 
         [MessageBodyMember]
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Tendering.GetComparativeAnalysisByRequestUniqueIdentifierForWorkspaceDetailQueryResultSet> ComparativeAnalysisList { get; set; }
@@ -578,13 +578,13 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public string RequestUIdBeingCloned { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> SelectedCompanyExternalProposal { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> SelectedCompanyExternalProposal { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> SelectedDocsIds { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> SelectedDocsIds { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> SelectedNegotiationsForDeletion { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> SelectedNegotiationsForDeletion { get; set; }
 
         [MessageBodyMember]
         public AlneDex.Entities.Marketplace.Tendering.ProcedureRequest SelectedRequest { get; set; }

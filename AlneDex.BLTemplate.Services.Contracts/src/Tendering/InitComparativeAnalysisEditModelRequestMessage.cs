@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.BLTemplate.Services.Contracts.Tendering
 {
     [MessageContract]
-    public class InitComparativeAnalysisEditModelRequestMessage : RequestMessageDataContract
+    public class InitComparativeAnalysisEditModelRequestMessage : Generated.InitComparativeAnalysisEditModelRequestMessageGenerated
     {
         public InitComparativeAnalysisEditModelRequestMessage()
         {

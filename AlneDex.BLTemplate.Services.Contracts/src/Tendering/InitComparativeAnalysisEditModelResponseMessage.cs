@@ -194,10 +194,10 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public string ScreenConfigurationName { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> SelectedAnalysis { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> SelectedAnalysis { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> SelectedBudgetGroup { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> SelectedBudgetGroup { get; set; }
 
         [MessageBodyMember]
         public string SelectedLot { get; set; }

@@ -68,7 +68,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Tendering.AwardItemResultEnum> QualificationItemResults { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<int> RankPositions { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<int> RankPositions { get; set; }
 
         [MessageBodyMember]
         public bool? SelectLotEnabled { get; set; }

@@ -29,7 +29,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Common.Folder> ExtraFolders { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Marketplace.Contracts.Tendering.ComparativeEvaluationIndexedSearchQueryResultSetDataContract> MatchingResult { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Tendering.ComparativeEvaluationIndexedSearchQueryResultSetDataContract> MatchingResult { get; set; }
 
         [MessageBodyMember]
         public int? PageNumber { get; set; }

@@ -29,13 +29,13 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public int? ContractCompanySearchPageNumber { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Interests.CompanySearchWithInterestsQueryResultSetDataContract> ContractCompanySearchResult { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Interests.CompanySearchWithInterestsQueryResultSetDataContract> ContractCompanySearchResult { get; set; }
 
         [MessageBodyMember]
         public int? ContractCompanySearchStartIndex { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> ContractCompanySelection { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> ContractCompanySelection { get; set; }
 
         [MessageBodyMember]
         public string CountryRootCode { get; set; }

@@ -35,13 +35,13 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public string MainCategoryText { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Tendering.ContractIndexedSearchQueryQueryResultSetDataContract> MatchingResult { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Tendering.ContractIndexedSearchQueryQueryResultSetDataContract> MatchingResult { get; set; }
 
         [MessageBodyMember]
         public int? PageNumber { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Tendering.PPCatalogNamesDistinctQueryResultSetDataContract> ProcedureProfiles { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Tendering.PPCatalogNamesDistinctQueryResultSetDataContract> ProcedureProfiles { get; set; }
 
         [MessageBodyMember]
         public AlneDex.Services.Community.Contracts.Tendering.ContractIndexedSearchQueryQueryParametersDataContract SearchCriteria { get; set; }
@@ -50,7 +50,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public bool? SearchExecuted { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Companies.GetCompaniesInSearchViewByCodesQueryResultSetDataContract> SelectedCompanyCodes { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Companies.GetCompaniesInSearchViewByCodesQueryResultSetDataContract> SelectedCompanyCodes { get; set; }
 
         [MessageBodyMember]
         public Fenlalio.CommonLibrary.Entities.Common.Folder SelectedFolder { get; set; }

@@ -68,7 +68,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public string Market { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> MultipleSelectedDocs { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> MultipleSelectedDocs { get; set; }
 
         [MessageBodyMember]
         public string ParentUniqueIdentifier { get; set; }
@@ -95,7 +95,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public string SelectedDocClassificationUI { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> SelectedDocs { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> SelectedDocs { get; set; }
 
         [MessageBodyMember]
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Tendering.DocumentGroupDocument> SelectedDocumentDetails { get; set; }

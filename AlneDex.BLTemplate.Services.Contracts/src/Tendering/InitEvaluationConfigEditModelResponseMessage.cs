@@ -86,13 +86,13 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.TenderingSupport.QuestionHelper> QuestionsList { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> SelectedEvaluationItems { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> SelectedEvaluationItems { get; set; }
 
         [MessageBodyMember]
         public long? SelectedLotId { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> SelectedRules { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> SelectedRules { get; set; }
 
         [MessageBodyMember]
         public AlneDex.Entities.Marketplace.TenderingSupport.TieBreakingRule TieBreakingRuleInEdition { get; set; }

@@ -26,7 +26,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public string CategorizationSystemUniqueName { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Interests.InterestGetByFiltersQueryResultSetDataContract> CompaniesToInviteByCategorySearchResult { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Interests.InterestGetByFiltersQueryResultSetDataContract> CompaniesToInviteByCategorySearchResult { get; set; }
 
         [MessageBodyMember]
         public int? CompaniesToInviteEndIndex { get; set; }
@@ -38,7 +38,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public AlneDex.Services.Community.Contracts.Interests.CompanySearchWithInterestsQueryParametersDataContract CompaniesToInviteSearchCriteria { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Interests.CompanySearchWithInterestsQueryResultSetDataContract> CompaniesToInviteSearchResult { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Interests.CompanySearchWithInterestsQueryResultSetDataContract> CompaniesToInviteSearchResult { get; set; }
 
         [MessageBodyMember]
         public int? CompaniesToInviteStartIndex { get; set; }
@@ -74,7 +74,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Tendering.InvitedParties> InvitedParties { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> InvitedPartiesIdsToRemove { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> InvitedPartiesIdsToRemove { get; set; }
 
         [MessageBodyMember]
         public string LegalFrameworkCountryCode { get; set; }
@@ -86,7 +86,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public string Market { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Common.ContactEmailContactDataContract> NotificationSenderEmails { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Common.ContactEmailContactDataContract> NotificationSenderEmails { get; set; }
 
         [MessageBodyMember]
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Tendering.NotificationSenderTypeEnum> NotificationSenderTypes { get; set; }
@@ -104,7 +104,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public bool? RemoveSuppliersFromList { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> SelectedCompaniesToInvite { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> SelectedCompaniesToInvite { get; set; }
 
         [MessageBodyMember]
         public Fenlalio.CommonLibrary.Entities.Businesscards.CardLocationEnum? SupplierBusinessCardLocation { get; set; }

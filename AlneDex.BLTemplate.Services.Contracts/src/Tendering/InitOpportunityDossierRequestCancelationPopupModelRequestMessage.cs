@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.BLTemplate.Services.Contracts.Tendering
 {
     [MessageContract]
-    public class InitOpportunityDossierRequestCancelationPopupModelRequestMessage : RequestMessageDataContract
+    public class InitOpportunityDossierRequestCancelationPopupModelRequestMessage : Generated.InitOpportunityDossierRequestCancelationPopupModelRequestMessageGenerated
     {
         public InitOpportunityDossierRequestCancelationPopupModelRequestMessage()
         {

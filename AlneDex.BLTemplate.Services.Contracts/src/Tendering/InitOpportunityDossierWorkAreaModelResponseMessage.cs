@@ -77,7 +77,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.References.CompanyRef> Companies { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> CompanyUserCodes { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> CompanyUserCodes { get; set; }
 
         [MessageBodyMember]
         public AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeForOpportunityDossierWorkAreaQueryResultSetDataContract ContractNotice { get; set; }
@@ -203,7 +203,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public string Market { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Tendering.GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifierQueryResultSetDataContract> NegotiationNoticesList { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Tendering.GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifierQueryResultSetDataContract> NegotiationNoticesList { get; set; }
 
         [MessageBodyMember]
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Tendering.NegotiationReplySearchQueryResultSet> NegotiationReplyList { get; set; }
@@ -260,7 +260,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public string SelectedContractNotice { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> SelectedDocsIds { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> SelectedDocsIds { get; set; }
 
         [MessageBodyMember]
         public AlneDex.Entities.Marketplace.Tendering.WallFiltersEnum? SelectedFilter { get; set; }

@@ -20,7 +20,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Tendering.OpportunityDossierStateEnum> AllStates { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> AllowedOperationTypeFilters { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> AllowedOperationTypeFilters { get; set; }
 
         [MessageBodyMember]
         public string BuyerToSearch { get; set; }
@@ -77,7 +77,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public bool? OnlyShowReplyDeadlineInFuture { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> OpportunityDossiersToDecline { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> OpportunityDossiersToDecline { get; set; }
 
         [MessageBodyMember]
         public Fenlalio.CommonLibrary.Entities.Common.OriginMvcEnum? OriginMvc { get; set; }

@@ -8,7 +8,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
     public class InitOpportunityDossierWorkspaceSpecificAreaGridsModelResponseMessage : ResponseMessageDataContract
     {
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> AmendmentReplies { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> AmendmentReplies { get; set; }
 
         [MessageBodyMember]
         public int? AvailablePoints { get; set; }

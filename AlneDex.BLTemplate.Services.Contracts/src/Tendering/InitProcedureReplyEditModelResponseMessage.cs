@@ -14,7 +14,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public bool? AcceptExtraItems { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateAndFamilyByAdministrativeDossierTemplateCountryCodeQueryResultSetDataContract> AllDocuments { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateAndFamilyByAdministrativeDossierTemplateCountryCodeQueryResultSetDataContract> AllDocuments { get; set; }
 
         [MessageBodyMember]
         public string BuyerDossierUniqueIdentifier { get; set; }
@@ -32,7 +32,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public AlneDex.Entities.Marketplace.TenderingSupport.LineCommentRenderSideEnum? CommentRenderSide { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Rides.GetAuthorizedCompaniesByRideUniqueIdentifierQueryResultSetDataContract> CompaniesWithAuthorization { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Rides.GetAuthorizedCompaniesByRideUniqueIdentifierQueryResultSetDataContract> CompaniesWithAuthorization { get; set; }
 
         [MessageBodyMember]
         public bool? ConfidentialityDisclaimerShown { get; set; }
@@ -98,7 +98,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public bool? EnvelopeFinshedEncryption { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Operations.SearchPublicOperationsQueryResultSetDataContract> FoundPublicOperations { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Operations.SearchPublicOperationsQueryResultSetDataContract> FoundPublicOperations { get; set; }
 
         [MessageBodyMember]
         public bool? HasEvaluationModel { get; set; }
@@ -173,7 +173,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.TenderingSupport.QuestionHelper> QuestionsList { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateAndFamilyByAdministrativeDossierTemplateCountryCodeQueryResultSetDataContract> RelatedDocuments { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateAndFamilyByAdministrativeDossierTemplateCountryCodeQueryResultSetDataContract> RelatedDocuments { get; set; }
 
         [MessageBodyMember]
         public string RepAnalToCPUniqueIdentifier { get; set; }
@@ -194,13 +194,13 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public AlneDex.Services.Community.Contracts.Rides.RideDataContract Ride { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Rides.RideAuthorizationTypeDataContract> RideAuthorizationTypes { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Rides.RideAuthorizationTypeDataContract> RideAuthorizationTypes { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Rides.RideRequestsDataContract> RideRequests { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Rides.RideRequestsDataContract> RideRequests { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> SelectedCompanies { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> SelectedCompanies { get; set; }
 
         [MessageBodyMember]
         public bool ShowAdditionalInformation { get; set; }
@@ -242,7 +242,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public string TypeOfOpportunity { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Tendering.GetUnappliedAmendmentNoticesQueryResultSetDataContract> UnappliedAmendments { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Tendering.GetUnappliedAmendmentNoticesQueryResultSetDataContract> UnappliedAmendments { get; set; }
 
         [MessageBodyMember]
         public bool? UseDataSheetSummary { get; set; }

@@ -140,16 +140,16 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Common.KeyValuePair> ReplyDivisions { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> ReplyNotesList { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> ReplyNotesList { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> SelectedAttachments { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> SelectedAttachments { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> SelectedEvaluations { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> SelectedEvaluations { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> SelectedOpenEnvelopes { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> SelectedOpenEnvelopes { get; set; }
 
         [MessageBodyMember]
         public bool ShowAdditionalInformation { get; set; }

@@ -11,7 +11,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public string AdditionalInformation { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateAndFamilyByAdministrativeDossierTemplateCountryCodeQueryResultSetDataContract> AllDocuments { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateAndFamilyByAdministrativeDossierTemplateCountryCodeQueryResultSetDataContract> AllDocuments { get; set; }
 
         [MessageBodyMember]
         public bool? AllSelectedQuestionnaire { get; set; }
@@ -71,7 +71,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public bool? IncludeConfidentialityCell { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> InvalidSignatures { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> InvalidSignatures { get; set; }
 
         [MessageBodyMember]
         public bool? IsContractModification { get; set; }
@@ -134,7 +134,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public bool? QuestionnaireLocked { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateAndFamilyByAdministrativeDossierTemplateCountryCodeQueryResultSetDataContract> RelatedDocuments { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateAndFamilyByAdministrativeDossierTemplateCountryCodeQueryResultSetDataContract> RelatedDocuments { get; set; }
 
         [MessageBodyMember]
         public AlneDex.Entities.Marketplace.Tendering.ReplyStateEnum? ReplyBaseState { get; set; }
@@ -161,10 +161,10 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public bool? SaveToCompanyDocs { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> SelectedDocumentsList { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> SelectedDocumentsList { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> SelectedDocumentsQuestionnaireList { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> SelectedDocumentsQuestionnaireList { get; set; }
 
         [MessageBodyMember]
         public bool ShowAdditionalInformation { get; set; }

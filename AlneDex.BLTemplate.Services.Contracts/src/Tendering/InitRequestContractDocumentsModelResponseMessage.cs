@@ -8,7 +8,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
     public class InitRequestContractDocumentsModelResponseMessage : ResponseMessageDataContract
     {
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> AddDocumentsFileSelection { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> AddDocumentsFileSelection { get; set; }
 
         [MessageBodyMember]
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Office.PDocPrintTemplate> AvailablePrintTemplateForContractDocs { get; set; }
@@ -50,7 +50,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public System.Nullable<bool> SaveToCompanyDocs { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> SelectedDocs { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> SelectedDocs { get; set; }
 
         [MessageBodyMember]
         public System.Nullable<long> SelectedPrintTemplateId { get; set; }

@@ -8,10 +8,10 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
     public class InitRideEditModelResponseMessage : ResponseMessageDataContract
     {
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Rides.RideAuthorizationTypeDataContract> RideAuthorizationTypes { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Rides.RideAuthorizationTypeDataContract> RideAuthorizationTypes { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Rides.RideRequestStatusDataContract> RideRequestStatus { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Rides.RideRequestStatusDataContract> RideRequestStatus { get; set; }
 
         [MessageBodyMember]
         public AlneDex.Services.Community.Contracts.Rides.RideRequestsCUDListDataContract RideRequests { get; set; }
@@ -32,6 +32,6 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public AlneDex.Services.Community.Contracts.Rides.RideDataContract RideToEdit { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> SelectedRideRequests { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> SelectedRideRequests { get; set; }
     }
 }

@@ -11,7 +11,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public bool? AllowOnlyActiveOperations { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> AllowedOperationTypeFilters { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<String> AllowedOperationTypeFilters { get; set; }
 
         [MessageBodyMember]
         public string BuyerDossierModelKey { get; set; }

@@ -23,7 +23,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Tendering.GetAllBuyerCatalogLotsQueryResultSet> Lots { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> LotsSelected { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> LotsSelected { get; set; }
 
         [MessageBodyMember]
         public long? RequestId { get; set; }

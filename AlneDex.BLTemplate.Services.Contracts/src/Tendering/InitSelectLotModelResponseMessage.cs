@@ -26,7 +26,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public string SelectedLotName { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> SelectedLotsUniqueIdentifiers { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> SelectedLotsUniqueIdentifiers { get; set; }
 
         [MessageBodyMember]
         public int? StartIndex { get; set; }

@@ -59,7 +59,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public string RequestUniqueIdentifier { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> SelectedCompaniesMessageRecipients { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<String> SelectedCompaniesMessageRecipients { get; set; }
 
         [MessageBodyMember]
         public string SelectedRecipientGroup { get; set; }
@@ -68,10 +68,10 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public string SelectedRecipientGroupForSearch { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> SelectedRecipientGroupItems { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<String> SelectedRecipientGroupItems { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> SelectedRecipientGroupItemsForSearch { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<String> SelectedRecipientGroupItemsForSearch { get; set; }
 
         [MessageBodyMember]
         public bool SendMessageRecipientsGroupPublic { get; set; }

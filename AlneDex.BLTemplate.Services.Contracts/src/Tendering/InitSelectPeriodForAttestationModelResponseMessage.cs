@@ -11,7 +11,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public string AdhocPeriodList { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> AdhocPeriodRepeater { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> AdhocPeriodRepeater { get; set; }
 
         [MessageBodyMember]
         public string AdministrativeDocumentTemplateCode { get; set; }
@@ -35,7 +35,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Tendering.RequestAttestationPeriod> PeriodList { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> PeriodsToRemove { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> PeriodsToRemove { get; set; }
 
         [MessageBodyMember]
         public long? RequestAttestationId { get; set; }

@@ -50,6 +50,6 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Tendering.SupplierEvaluationLocationEnum> SupplierEvaluationLocations { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> SupplierEvaluationsSelected { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> SupplierEvaluationsSelected { get; set; }
     }
 }

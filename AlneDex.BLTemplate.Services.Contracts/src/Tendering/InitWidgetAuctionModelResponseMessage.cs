@@ -56,7 +56,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public AlneDex.Entities.Marketplace.Tendering.RequestTypeEnum? RequestType { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> SelectedIds { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> SelectedIds { get; set; }
 
         [MessageBodyMember]
         public bool? UserHasCreatePermission { get; set; }

@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.BLTemplate.Services.Contracts.Tendering
 {
     [MessageContract]
-    public class InitWidgetPaidDocumentsModelRequestMessage : RequestMessageDataContract
+    public class InitWidgetPaidDocumentsModelRequestMessage : Generated.InitWidgetPaidDocumentsModelRequestMessageGenerated
     {
         public InitWidgetPaidDocumentsModelRequestMessage()
         {

@@ -113,7 +113,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public System.DateTime? SelectedContractNoticeOpeningRepliesDate { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> SelectedIds { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> SelectedIds { get; set; }
 
         [MessageBodyMember]
         public bool? ShouldShowReplies { get; set; }

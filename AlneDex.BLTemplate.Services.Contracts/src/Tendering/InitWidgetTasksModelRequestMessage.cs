@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.BLTemplate.Services.Contracts.Tendering
 {
     [MessageContract]
-    public class InitWidgetTasksModelRequestMessage : RequestMessageDataContract
+    public class InitWidgetTasksModelRequestMessage : Generated.InitWidgetTasksModelRequestMessageGenerated
     {
         public InitWidgetTasksModelRequestMessage()
         {

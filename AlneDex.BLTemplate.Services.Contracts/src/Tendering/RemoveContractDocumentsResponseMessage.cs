@@ -11,7 +11,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Tendering.ContractDocument> ContractDocumentsToRefresh { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> ContractDocumentsToRemove { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> ContractDocumentsToRemove { get; set; }
 
         [MessageBodyMember]
         public bool Success { get; set; }

@@ -11,7 +11,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public AlneDex.Entities.Marketplace.Tendering.BuyerCatalog BuyerCatalogUpdated { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> RemovedOutlinesIdentifiers { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> RemovedOutlinesIdentifiers { get; set; }
 
         [MessageBodyMember]
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Tendering.CatalogSupplierData> UpdatedCatalogSupplierData { get; set; }

@@ -11,13 +11,13 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.TenderingSupport.QuestionHelper> AddedQuestionsList { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> RemovedLotIdenfitiers { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> RemovedLotIdenfitiers { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> RemovedLotQuestions { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> RemovedLotQuestions { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> RemovedQuestions { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> RemovedQuestions { get; set; }
 
         [MessageBodyMember]
         public AlneDex.Entities.Marketplace.Tendering.ProcedureRequest UpdatedRequest { get; set; }

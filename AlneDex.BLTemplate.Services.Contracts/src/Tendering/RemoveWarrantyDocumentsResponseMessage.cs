@@ -14,6 +14,6 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Tendering.WarrantyDocument> WarrantyDocumentsToRefresh { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> WarrantyDocumentsToRemove { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> WarrantyDocumentsToRemove { get; set; }
     }
 }

@@ -8,7 +8,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
     public class SolvelinBiddersListExportResponseMessage : ResponseMessageDataContract
     {
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> ErrorList { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> ErrorList { get; set; }
 
         [MessageBodyMember]
         public string ExportedFileId { get; set; }

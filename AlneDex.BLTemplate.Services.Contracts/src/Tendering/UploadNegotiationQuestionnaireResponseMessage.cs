@@ -8,7 +8,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
     public class UploadNegotiationQuestionnaireResponseMessage : ResponseMessageDataContract
     {
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> ErrorMessages { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<System.String> ErrorMessages { get; set; }
 
         [MessageBodyMember]
         public int NegotiationReplyDataVersionNumber { get; set; }

@@ -8,7 +8,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
     public class ValidateProcedureRequestEvaluationResponseMessage : ResponseMessageDataContract
     {
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> ErrorMessages { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> ErrorMessages { get; set; }
 
         [MessageBodyMember]
         public bool Success { get; set; }

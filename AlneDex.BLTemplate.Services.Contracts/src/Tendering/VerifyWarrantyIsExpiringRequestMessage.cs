@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.BLTemplate.Services.Contracts.Tendering
 {
     [MessageContract]
-    public class VerifyWarrantyIsExpiringRequestMessage : RequestMessageDataContract
+    public class VerifyWarrantyIsExpiringRequestMessage : Generated.VerifyWarrantyIsExpiringRequestMessageGenerated
     {
         public VerifyWarrantyIsExpiringRequestMessage()
         {

@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
 {
     [MessageContract]
-    public class BaseDigestNotificationWorkerRequestMessage : RequestMessageDataContract
+    public class BaseDigestNotificationWorkerRequestMessage : Generated.BaseDigestNotificationWorkerRequestMessageGenerated
     {
         public BaseDigestNotificationWorkerRequestMessage()
         {

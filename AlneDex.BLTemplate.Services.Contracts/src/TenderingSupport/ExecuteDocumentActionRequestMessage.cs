@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
 {
     [MessageContract]
-    public class ExecuteDocumentActionRequestMessage : RequestMessageDataContract
+    public class ExecuteDocumentActionRequestMessage : Generated.ExecuteDocumentActionRequestMessageGenerated
     {
         public ExecuteDocumentActionRequestMessage()
         {

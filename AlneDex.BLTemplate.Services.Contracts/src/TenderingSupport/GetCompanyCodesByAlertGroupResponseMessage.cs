@@ -8,6 +8,6 @@ namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
     public class GetCompanyCodesByAlertGroupResponseMessage : ResponseMessageDataContract
     {
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> CompanyCodes { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> CompanyCodes { get; set; }
     }
 }

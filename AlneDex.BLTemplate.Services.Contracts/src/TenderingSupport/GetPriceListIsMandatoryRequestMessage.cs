@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
 {
     [MessageContract]
-    public class GetPriceListIsMandatoryRequestMessage : RequestMessageDataContract
+    public class GetPriceListIsMandatoryRequestMessage : Generated.GetPriceListIsMandatoryRequestMessageGenerated
     {
         public GetPriceListIsMandatoryRequestMessage()
         {

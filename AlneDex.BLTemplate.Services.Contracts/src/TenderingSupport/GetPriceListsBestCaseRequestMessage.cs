@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
 {
     [MessageContract]
-    public class GetPriceListsBestCaseRequestMessage : RequestMessageDataContract
+    public class GetPriceListsBestCaseRequestMessage : Generated.GetPriceListsBestCaseRequestMessageGenerated
     {
         public GetPriceListsBestCaseRequestMessage()
         {

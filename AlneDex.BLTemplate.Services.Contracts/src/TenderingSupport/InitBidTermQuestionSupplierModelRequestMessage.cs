@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
 {
     [MessageContract]
-    public class InitBidTermQuestionSupplierModelRequestMessage : RequestMessageDataContract
+    public class InitBidTermQuestionSupplierModelRequestMessage : Generated.InitBidTermQuestionSupplierModelRequestMessageGenerated
     {
         public InitBidTermQuestionSupplierModelRequestMessage()
         {
@@ -18,8 +18,5 @@ namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
         public InitBidTermQuestionSupplierModelRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
-
-        [MessageBodyMember]
-        public string ControllerInitActionName { get; set; }
     }
 }

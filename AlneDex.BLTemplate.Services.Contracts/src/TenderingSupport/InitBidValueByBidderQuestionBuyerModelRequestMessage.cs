@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
 {
     [MessageContract]
-    public class InitBidValueByBidderQuestionBuyerModelRequestMessage : RequestMessageDataContract
+    public class InitBidValueByBidderQuestionBuyerModelRequestMessage : Generated.InitBidValueByBidderQuestionBuyerModelRequestMessageGenerated
     {
         public InitBidValueByBidderQuestionBuyerModelRequestMessage()
         {

@@ -8,13 +8,13 @@ namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
     public class InitCompanySearchViewFullModelResponseMessage : ResponseMessageDataContract
     {
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> CategoriesSelected { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> CategoriesSelected { get; set; }
 
         [MessageBodyMember]
         public AlneDex.Services.Community.Contracts.Interests.CompanySearchWithInterestsQueryParametersDataContract CompaniesSearchCriteria { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Interests.CompanySearchWithInterestsQueryResultSetDataContract> CompaniesSearchResult { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Interests.CompanySearchWithInterestsQueryResultSetDataContract> CompaniesSearchResult { get; set; }
 
         [MessageBodyMember]
         public Fenlalio.ReferenceData.Entities.Core.CategoryRefData CompanySearchCategory { get; set; }
@@ -26,7 +26,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
         public int? PageNumber { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> SelectedCompanies { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> SelectedCompanies { get; set; }
 
         [MessageBodyMember]
         public int? StartIndex { get; set; }

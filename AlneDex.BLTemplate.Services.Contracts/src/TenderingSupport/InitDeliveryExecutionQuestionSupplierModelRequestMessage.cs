@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
 {
     [MessageContract]
-    public class InitDeliveryExecutionQuestionSupplierModelRequestMessage : RequestMessageDataContract
+    public class InitDeliveryExecutionQuestionSupplierModelRequestMessage : Generated.InitDeliveryExecutionQuestionSupplierModelRequestMessageGenerated
     {
         public InitDeliveryExecutionQuestionSupplierModelRequestMessage()
         {
@@ -18,8 +18,5 @@ namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
         public InitDeliveryExecutionQuestionSupplierModelRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
-
-        [MessageBodyMember]
-        public string ControllerInitActionName { get; set; }
     }
 }

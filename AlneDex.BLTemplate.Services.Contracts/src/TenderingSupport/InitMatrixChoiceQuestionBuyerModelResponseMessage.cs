@@ -20,9 +20,9 @@ namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
         public AlneDex.Entities.Marketplace.TenderingSupport.MatrixChoiceQuestion MatrixChoiceQuestionInEdition { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> SelectedChoices { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> SelectedChoices { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> SelectedQuestions { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> SelectedQuestions { get; set; }
     }
 }

@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
 {
     [MessageContract]
-    public class InitMatrixChoiceQuestionSupplierModelRequestMessage : RequestMessageDataContract
+    public class InitMatrixChoiceQuestionSupplierModelRequestMessage : Generated.InitMatrixChoiceQuestionSupplierModelRequestMessageGenerated
     {
         public InitMatrixChoiceQuestionSupplierModelRequestMessage()
         {

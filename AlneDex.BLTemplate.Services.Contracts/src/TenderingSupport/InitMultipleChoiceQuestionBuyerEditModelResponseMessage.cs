@@ -20,7 +20,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
         public int? PageNumber { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> SelectedChoices { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> SelectedChoices { get; set; }
 
         [MessageBodyMember]
         public int? StartIndex { get; set; }

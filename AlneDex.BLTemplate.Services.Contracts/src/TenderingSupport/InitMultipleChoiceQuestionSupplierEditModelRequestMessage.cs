@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
 {
     [MessageContract]
-    public class InitMultipleChoiceQuestionSupplierEditModelRequestMessage : RequestMessageDataContract
+    public class InitMultipleChoiceQuestionSupplierEditModelRequestMessage : Generated.InitMultipleChoiceQuestionSupplierEditModelRequestMessageGenerated
     {
         public InitMultipleChoiceQuestionSupplierEditModelRequestMessage()
         {

@@ -20,7 +20,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
         public string SelectedChoiceNameToUploadFile { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> SelectedMultipleAnswersList { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> SelectedMultipleAnswersList { get; set; }
 
         [MessageBodyMember]
         public Fenlalio.CommonLibrary.Entities.Common.KeyValuePair ValueForEvaluationOptionSelected { get; set; }

@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
 {
     [MessageContract]
-    public class InitPaymentTermQuestionBuyerModelRequestMessage : RequestMessageDataContract
+    public class InitPaymentTermQuestionBuyerModelRequestMessage : Generated.InitPaymentTermQuestionBuyerModelRequestMessageGenerated
     {
         public InitPaymentTermQuestionBuyerModelRequestMessage()
         {

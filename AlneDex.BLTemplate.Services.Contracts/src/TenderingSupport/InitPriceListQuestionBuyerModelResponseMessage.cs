@@ -29,10 +29,10 @@ namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.TenderingSupport.PriceListRequirement> MandatoryRequirements { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> MandatoryRequirementsToRemove { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<Int64> MandatoryRequirementsToRemove { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<int> NumberOfQuestionsLinesOptions { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<Int32> NumberOfQuestionsLinesOptions { get; set; }
 
         [MessageBodyMember]
         public int? NumberQuestionsLines { get; set; }
@@ -44,7 +44,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.TenderingSupport.PriceListRequirement> OptionalRequirements { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> OptionalRequirementsToRemove { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<Int64> OptionalRequirementsToRemove { get; set; }
 
         [MessageBodyMember]
         public AlneDex.Entities.Marketplace.TenderingSupport.PriceListQuestion QuestionInEdition { get; set; }

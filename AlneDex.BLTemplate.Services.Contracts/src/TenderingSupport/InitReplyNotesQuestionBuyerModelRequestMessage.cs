@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
 {
     [MessageContract]
-    public class InitReplyNotesQuestionBuyerModelRequestMessage : RequestMessageDataContract
+    public class InitReplyNotesQuestionBuyerModelRequestMessage : Generated.InitReplyNotesQuestionBuyerModelRequestMessageGenerated
     {
         public InitReplyNotesQuestionBuyerModelRequestMessage()
         {

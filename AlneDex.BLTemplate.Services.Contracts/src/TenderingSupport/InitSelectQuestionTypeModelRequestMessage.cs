@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
 {
     [MessageContract]
-    public class InitSelectQuestionTypeModelRequestMessage : RequestMessageDataContract
+    public class InitSelectQuestionTypeModelRequestMessage : Generated.InitSelectQuestionTypeModelRequestMessageGenerated
     {
         public InitSelectQuestionTypeModelRequestMessage()
         {
@@ -18,8 +18,5 @@ namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
         public InitSelectQuestionTypeModelRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
-
-        [MessageBodyMember]
-        public string ControllerInitActionName { get; set; }
     }
 }

@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
 {
     [MessageContract]
-    public class InitSingleAttachmentQuestionBuyerModelRequestMessage : RequestMessageDataContract
+    public class InitSingleAttachmentQuestionBuyerModelRequestMessage : Generated.InitSingleAttachmentQuestionBuyerModelRequestMessageGenerated
     {
         public InitSingleAttachmentQuestionBuyerModelRequestMessage()
         {
@@ -18,11 +18,5 @@ namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
         public InitSingleAttachmentQuestionBuyerModelRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
-
-        [MessageBodyMember]
-        public string ControllerInitActionName { get; set; }
-
-        [MessageBodyMember]
-        public string PimId { get; set; }
     }
 }

@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
 {
     [MessageContract]
-    public class InitSingleOpenQuestionBuyerModelRequestMessage : RequestMessageDataContract
+    public class InitSingleOpenQuestionBuyerModelRequestMessage : Generated.InitSingleOpenQuestionBuyerModelRequestMessageGenerated
     {
         public InitSingleOpenQuestionBuyerModelRequestMessage()
         {

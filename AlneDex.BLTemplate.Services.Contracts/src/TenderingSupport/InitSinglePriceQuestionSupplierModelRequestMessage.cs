@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
 {
     [MessageContract]
-    public class InitSinglePriceQuestionSupplierModelRequestMessage : RequestMessageDataContract
+    public class InitSinglePriceQuestionSupplierModelRequestMessage : Generated.InitSinglePriceQuestionSupplierModelRequestMessageGenerated
     {
         public InitSinglePriceQuestionSupplierModelRequestMessage()
         {
@@ -18,8 +18,5 @@ namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
         public InitSinglePriceQuestionSupplierModelRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
-
-        [MessageBodyMember]
-        public string ControllerInitActionName { get; set; }
     }
 }

@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
 {
     [MessageContract]
-    public class InitSingleUrlQuestionBuyerModelRequestMessage : RequestMessageDataContract
+    public class InitSingleUrlQuestionBuyerModelRequestMessage : Generated.InitSingleUrlQuestionBuyerModelRequestMessageGenerated
     {
         public InitSingleUrlQuestionBuyerModelRequestMessage()
         {
@@ -18,11 +18,5 @@ namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
         public InitSingleUrlQuestionBuyerModelRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
-
-        [MessageBodyMember]
-        public string ControllerInitActionName { get; set; }
-
-        [MessageBodyMember]
-        public string PimId { get; set; }
     }
 }

@@ -32,7 +32,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Workflow
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.References.CompanyRef> Companies { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> CompanyUserCodes { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> CompanyUserCodes { get; set; }
 
         [MessageBodyMember]
         public AlneDex.Entities.Marketplace.Tendering.IDossier CurrentDossier { get; set; }

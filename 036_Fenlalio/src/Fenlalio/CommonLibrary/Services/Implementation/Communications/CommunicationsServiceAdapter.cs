@@ -223,5 +223,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         {
             return ServiceAdapterBase.TransformEntityListToDataContractList<OutboxItemManagementConsoleDataContract, OutboxItem>(items, i => new OutboxItemManagementConsoleDataContract { Id = i.Id, State = ServiceAdapterBase.TransformEnumByName<OutboxStateDataContract>(i.State), Timestamp = i.Timestamp, CompanyCode = i.CompanyCode, UserCode = i.UserCode, ContentClassName = i.ContentClassName });
         }
+
+        public static PericiodityEnum Transform(PericiodityDataContract value) { return ServiceAdapterBase.TransformEnumByName<PericiodityEnum>(value); }
     }
 }
