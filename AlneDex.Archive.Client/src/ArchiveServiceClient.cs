@@ -25,6 +25,11 @@ namespace AlneDex.Archive.Client
             return Channel.RetrieveReportURLParameters(reportUrl, reportLabel, userCode, companyCode);
         }
 
+        public bool FileExists(string fileId, string keyLocation)
+        {
+            return Channel.FileExists(fileId, keyLocation);
+        }
+
         /// <summary>Opens the channel to the archive's endpoint; throws when it can't be reached.</summary>
         public void Ping()
         {

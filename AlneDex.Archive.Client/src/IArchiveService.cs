@@ -22,5 +22,9 @@ namespace AlneDex.Archive.Client
         /// </summary>
         [OperationContract]
         string RetrieveReportURLParameters(string reportUrl, string reportLabel, string userCode, string companyCode);
+
+        /// <summary>Whether the archive holds the file with that id at that key location.</summary>
+        [OperationContract]
+        bool FileExists(string fileId, string keyLocation);
     }
 }

@@ -9,6 +9,13 @@ namespace AlneDex.Entities.Marketplace.Helpers
         /// <summary>
         /// Key strings follow "Marketplace.Tendering.TenderingMessages." plus the field name.
         /// </summary>
+        public static class AnnualPurchasingPlanMessages
+        {
+            public static string APPRelatedProcedureCannotBeDeleted = "Marketplace.AnnualPurchasingPlan.AnnualPurchasingPlanMessages.APPRelatedProcedureCannotBeDeleted";
+
+            public static string APPRelatedProcedureCannotBeDeleted_DefaultValue = "The annual purchasing plan can not be deleted: a procedure is related to it.";
+        }
+
         public static class TenderingMessages
         {
             public static string ExternalIntegrationSettingsNotFound = "Marketplace.Tendering.TenderingMessages.ExternalIntegrationSettingsNotFound";
@@ -18,6 +25,10 @@ namespace AlneDex.Entities.Marketplace.Helpers
             public static string BusinessItemLineAlternative = "Marketplace.Tendering.TenderingMessages.BusinessItemLineAlternative";
 
             public static string BusinessItemLineAlternative_DefaultValue = "Alternative";
+
+            public static string ArchiveStoringFileGenericError = "Marketplace.Tendering.TenderingMessages.ArchiveStoringFileGenericError";
+
+            public static string ArchiveStoringFileGenericError_DefaultValue = "The file could not be stored in the archive.";
         }
     }
 }

@@ -16,9 +16,15 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
         /// <summary>The document with this unique identifier, or null.</summary>
         public T GetByUniqueIdentifier(string uniqueIdentifier)
         {
+            return GetByUniqueIdentifier(uniqueIdentifier, null, false);
+        }
+
+        /// <summary>The document with this unique identifier, or null; ignoreCaches reads it from the database.</summary>
+        public T GetByUniqueIdentifier(string uniqueIdentifier, bool? getAuditFields, bool ignoreCaches = false)
+        {
             RepositoryParameterCollection parameters = new RepositoryParameterCollection();
             parameters.AddInParameter("UniqueIdentifier", DbType.String, uniqueIdentifier);
-            return GetCustom(parameters, "[dbo].[" + typeof(T).Name + "GetByUniqueIdentifier]", false);
+            return GetCustom(parameters, "[dbo].[" + typeof(T).Name + "GetByUniqueIdentifier]", ignoreCaches);
         }
     }
 }

@@ -20,5 +20,11 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
         {
             return catalogVersion.HasValue ? GetCatalog(catalogName, catalogVersion.Value) : Repository.GetActiveByUniqueName(catalogName);
         }
+
+        /// <summary>The active version's catalog of this profile, or null.</summary>
+        public static ProcedureProfileCatalog GetCatalog(string catalogName)
+        {
+            return GetCatalog(catalogName, (int?)null);
+        }
     }
 }

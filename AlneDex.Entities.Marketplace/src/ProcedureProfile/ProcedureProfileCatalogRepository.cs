@@ -28,5 +28,12 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
             parameters.AddInParameter("UniqueName", DbType.String, uniqueName);
             return GetCustom(parameters, "[dbo].[ProcedureProfileCatalogGetActiveByUniqueName]", false);
         }
-    }
+    
+
+        /// <summary>The active version of each profile's catalog: [dbo].[ProcedureProfileCatalogGetAllActive].</summary>
+        public EntityList<ProcedureProfileCatalog> GetAllActiveProcedureProfileCatalog()
+        {
+            return GetCustomList("[dbo].[ProcedureProfileCatalogGetAllActive]", false);
+        }
+}
 }

@@ -75,5 +75,9 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
 
         private string _UniqueId;
         public virtual string UniqueId { get { return _UniqueId; } set { SetValue(ref _UniqueId, value); } }
-    }
+    
+
+        /// <summary>Whether the instance has its team.</summary>
+        public virtual bool TeamFilled { get { return Team != null; } }
+}
 }

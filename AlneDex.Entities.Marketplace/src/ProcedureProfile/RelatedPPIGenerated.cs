@@ -30,5 +30,7 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
         private string _LastAttachedMessage;
         /// <summary>The last feedback message the supplier attached to the related instance.</summary>
         public virtual string LastAttachedMessage { get { return _LastAttachedMessage; } set { SetValue(ref _LastAttachedMessage, value); } }
+        private string _DossierUniqueIdentifier;
+        public virtual string DossierUniqueIdentifier { get { return _DossierUniqueIdentifier; } set { SetValue(ref _DossierUniqueIdentifier, value); } }
     }
 }

@@ -16,5 +16,7 @@ namespace AlneDex.Entities.Marketplace.References
 
         private string _CountryOriginCode;
         public virtual string CountryOriginCode { get { return _CountryOriginCode; } set { SetValue(ref _CountryOriginCode, value); } }
+        private string _LegalName;
+        public virtual string LegalName { get { return _LegalName; } set { SetValue(ref _LegalName, value); } }
     }
 }

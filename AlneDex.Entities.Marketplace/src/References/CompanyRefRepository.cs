@@ -27,5 +27,22 @@ namespace AlneDex.Entities.Marketplace.References
             parameters.AddInParameter("CompanyCode", DbType.String, companyCode);
             return GetCustom<CompanyRefSettings>(parameters, "[dbo].[CompanyRefGetSettingsByCode]", false);
         }
-    }
+    
+
+        /// <summary>The VAT number of the company with this code ([dbo].[CompanyRefGetVATByCode]), or null.</summary>
+        public GetCompanyVATByCodeQueryResultSet GetCompanyVATByCode(string companyCode)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("CompanyCode", DbType.String, companyCode);
+            return GetCustom<GetCompanyVATByCodeQueryResultSet>(parameters, "[dbo].[CompanyRefGetVATByCode]", false);
+        }
+
+        /// <summary>The companies with these codes: [dbo].[CompanyRefGetByCodes] with @CompanyCodes.</summary>
+        public EntityList<CompanyRef> GetCompanyRefsByCode(System.Collections.Generic.List<string> companyCodes)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("CompanyCodes", DbType.Object, new Fenlalio.CommonLibrary.Collections.StringListDataRecord(companyCodes));
+            return GetCustomList(parameters, "[dbo].[CompanyRefGetByCodes]", false, false);
+        }
+}
 }

@@ -43,5 +43,9 @@ namespace AlneDex.Entities.Marketplace.References
         public virtual string ContractingAuthorityCompanyCode { get { return _ContractingAuthorityCompanyCode; } set { SetValue(ref _ContractingAuthorityCompanyCode, value); } }
         private string _FullLocation;
         public virtual string FullLocation { get { return _FullLocation; } set { SetValue(ref _FullLocation, value); } }
+        private string _ProcedureProfileName;
+        public virtual string ProcedureProfileName { get { return _ProcedureProfileName; } set { SetValue(ref _ProcedureProfileName, value); } }
+        private int _ProcedureProfileVersion;
+        public virtual int ProcedureProfileVersion { get { return _ProcedureProfileVersion; } set { SetValue(ref _ProcedureProfileVersion, value); } }
     }
 }

@@ -94,5 +94,17 @@ namespace AlneDex.Entities.Marketplace.Tendering
             get { return Children(ref _LotAnalysis, () => AlneDex.Entities.Marketplace.Tendering.ComparativeAnalysis.Repository.GetByRelation("AwardLotAnalysis", Id)); }
             set { _LotAnalysis = value; }
         }
-    }
+    
+
+        private EntityList<PartyReference> _Participants;
+        /// <summary>The parties the award is about.</summary>
+        public virtual EntityList<PartyReference> Participants { get { return _Participants ?? (_Participants = new EntityList<PartyReference>()); } set { SetValue(ref _Participants, value); } }
+
+        private EntityList<AwardSupplierReport> _SupplierReports;
+        /// <summary>The award's report per supplier.</summary>
+        public virtual EntityList<AwardSupplierReport> SupplierReports { get { return _SupplierReports ?? (_SupplierReports = new EntityList<AwardSupplierReport>()); } set { SetValue(ref _SupplierReports, value); } }
+        private EntityList<PreliminaryReport> _PreliminaryReports;
+        /// <summary>The preliminary reports of the award, the last one the current.</summary>
+        public virtual EntityList<PreliminaryReport> PreliminaryReports { get { return _PreliminaryReports ?? (_PreliminaryReports = new EntityList<PreliminaryReport>()); } set { SetValue(ref _PreliminaryReports, value); } }
+}
 }

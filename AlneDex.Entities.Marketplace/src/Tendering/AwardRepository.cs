@@ -33,5 +33,14 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("PPI", DbType.String, ppi);
             return GetCustomList<GetAwardsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSet>(parameters, "[dbo].[GetAwardsByRequestUniqueIdentifierForWorkspaceDetail]", false);
         }
-    }
+    
+
+        /// <summary>The awards of one procedure request: [dbo].[AwardGetByRequestUniqueIdentifier] with @RequestUniqueIdentifier.</summary>
+        public EntityList<Award> GetAwardsByRequestUniqueIdentifier(GetAwardsByRequestUniqueIdentifierQueryParameters queryParameters)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("RequestUniqueIdentifier", DbType.String, queryParameters.RequestUniqueIdentifier);
+            return GetCustomList(parameters, "[dbo].[AwardGetByRequestUniqueIdentifier]", false, false);
+        }
+}
 }

@@ -14,5 +14,6 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public AlneDex.Entities.Marketplace.Tendering.AwardTypeEnum? AwardType { get; set; }
         public int NumberOfAttachments { get; set; }
         public long Id { get; set; }
+        public decimal? AwardTotalPrice { get; set; }
     }
 }

@@ -57,5 +57,14 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("Id", DbType.Int64, buyerDossierId);
             return GetCustomList<Fenlalio.CommonLibrary.Entities.Documents.Document>(parameters, "[dbo].[BuyerDossierInternalDocs]", false);
         }
-    }
+    
+
+        /// <summary>Whether the procedure of that dossier runs with its state set by hand: [dbo].[BuyerDossierGetManualStateOverride].</summary>
+        public RetroCompatibilityCheckIFProcedureHasManualStateOverrideQueryResultSet RetroCompatibilityCheckIFProcedureHasManualStateOverride(string buyerDossierUniqueIdentifier)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("UniqueIdentifier", System.Data.DbType.String, buyerDossierUniqueIdentifier);
+            return GetCustom<RetroCompatibilityCheckIFProcedureHasManualStateOverrideQueryResultSet>(parameters, "[dbo].[BuyerDossierGetManualStateOverride]", false) ?? new RetroCompatibilityCheckIFProcedureHasManualStateOverrideQueryResultSet();
+        }
+}
 }

@@ -92,5 +92,18 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private Fenlalio.CommonLibrary.Entities.Common.SubmissionTypeEnum? _SubmissionType;
         public virtual Fenlalio.CommonLibrary.Entities.Common.SubmissionTypeEnum? SubmissionType { get { return _SubmissionType; } set { SetValue(ref _SubmissionType, value); } }
-    }
+        private Party _OriginatorParty;
+        public virtual Party OriginatorParty { get { return _OriginatorParty; } set { SetValue(ref _OriginatorParty, value); } }
+        private long? _WithrawEnvelopeId;
+        public virtual long? WithrawEnvelopeId { get { return _WithrawEnvelopeId; } set { SetValue(ref _WithrawEnvelopeId, value); } }
+    
+
+        private EntityList<InboxEnvelopeAction> _ActionsLog;
+        /// <summary>The actions done to the envelope, oldest first.</summary>
+        public virtual EntityList<InboxEnvelopeAction> ActionsLog
+        {
+            get { return Children(ref _ActionsLog, () => InboxEnvelopeAction.Repository.GetByRelation("InboxEnvelopeActionsLog", Id)); }
+            set { _ActionsLog = value; }
+        }
+}
 }

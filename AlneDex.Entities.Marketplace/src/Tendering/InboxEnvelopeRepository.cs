@@ -27,5 +27,15 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("PhaseId", DbType.Int64, phaseId);
             return GetCustomList(parameters, "[dbo].[InboxEnvelopeGetFailedByPhaseId]", false);
         }
-    }
+    
+
+        /// <summary>The envelopes of one reply of the procedure, for its analysis: [dbo].[InboxEnvelopeGetReplyAnalysisEnvelopes].</summary>
+        public EntityList<InboxEnvelope> GetReplyAnalysisEnvelopes(GetReplyAnalysisEnvelopesQueryParameters queryParameters)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("ReplyUniqueIdentifier", DbType.String, queryParameters.ReplyUniqueIdentifier);
+            parameters.AddInParameter("PPI", DbType.String, queryParameters.PPI);
+            return GetCustomList(parameters, "[dbo].[InboxEnvelopeGetReplyAnalysisEnvelopes]", false, false);
+        }
+}
 }

@@ -45,5 +45,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual bool HasImportedCategories { get { return _HasImportedCategories; } set { SetValue(ref _HasImportedCategories, value); } }
         private bool _NotificationByEmail;
         public virtual bool NotificationByEmail { get { return _NotificationByEmail; } set { SetValue(ref _NotificationByEmail, value); } }
+        private int? _NumberDirectInvitedCompanies;
+        public virtual int? NumberDirectInvitedCompanies { get { return _NumberDirectInvitedCompanies; } set { SetValue(ref _NumberDirectInvitedCompanies, value); } }
     }
 }

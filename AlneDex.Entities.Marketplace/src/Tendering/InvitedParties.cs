@@ -31,5 +31,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
         {
             return Removed == true;
         }
+        private string _RemovedBy;
+        public virtual string RemovedBy { get { return _RemovedBy; } set { SetValue(ref _RemovedBy, value); } }
     }
 }

@@ -70,5 +70,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private bool? _InvitationAccepted;
         /// <summary>Whether the supplier accepted the negotiation invitation; null while undecided.</summary>
         public virtual bool? InvitationAccepted { get { return _InvitationAccepted; } set { SetValue(ref _InvitationAccepted, value); } }
+        private Party _OriginatorParty;
+        public virtual Party OriginatorParty { get { return _OriginatorParty; } set { SetValue(ref _OriginatorParty, value); } }
     }
 }

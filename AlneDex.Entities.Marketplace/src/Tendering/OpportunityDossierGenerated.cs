@@ -38,11 +38,11 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         public virtual string ClassName { get { return GetType().FullName; } }
 
-        private EntityList<ContractNotice> _ContractNotices;
+        private EntityList<AlneDex.Entities.Marketplace.References.ContractNoticeRef> _ContractNotices;
         /// <summary>The contract notices the opportunity follows, in the order they were added.</summary>
-        public virtual EntityList<ContractNotice> ContractNotices
+        public virtual EntityList<AlneDex.Entities.Marketplace.References.ContractNoticeRef> ContractNotices
         {
-            get { return Children(ref _ContractNotices, () => ContractNotice.Repository.GetByRelation("OpportunityDossier", Id)); }
+            get { return Children(ref _ContractNotices, () => AlneDex.Entities.Marketplace.References.ContractNoticeRef.Repository.GetByRelation("OpportunityDossier", Id)); }
             set { _ContractNotices = value; }
         }
 
@@ -104,5 +104,15 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual AlneDex.Entities.Marketplace.Tendering.OpportunitySourceEnum? Source { get { return _Source; } set { SetValue(ref _Source, value); } }
         private DateTime? _TimemarkerControlDate;
         public virtual DateTime? TimemarkerControlDate { get { return _TimemarkerControlDate; } set { SetValue(ref _TimemarkerControlDate, value); } }
+        private string _ContractingEntityCode;
+        public virtual string ContractingEntityCode { get { return _ContractingEntityCode; } set { SetValue(ref _ContractingEntityCode, value); } }
+        private bool _ManualStateOverride;
+        public virtual bool ManualStateOverride { get { return _ManualStateOverride; } set { SetValue(ref _ManualStateOverride, value); } }
+        private long? _OperationId;
+        public virtual long? OperationId { get { return _OperationId; } set { SetValue(ref _OperationId, value); } }
+        private AlneDex.Entities.Marketplace.Operations.Operation _Operation;
+        public virtual AlneDex.Entities.Marketplace.Operations.Operation Operation { get { return _Operation; } set { SetValue(ref _Operation, value); } }
+        private string _MatchInterestIdentifier;
+        public virtual string MatchInterestIdentifier { get { return _MatchInterestIdentifier; } set { SetValue(ref _MatchInterestIdentifier, value); } }
     }
 }

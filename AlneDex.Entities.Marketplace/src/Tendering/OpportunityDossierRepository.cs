@@ -53,5 +53,23 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("CompanyCode", DbType.String, companyCode);
             return GetCustom<HasOpportunityDossierByContractNoticeQueryResultSet>(parameters, "[dbo].[HasOpportunityDossierByContractNotice]", false);
         }
-    }
+    
+
+        /// <summary>The dossier of that company on the buyer's procedure (PPI), or null: [dbo].[OpportunityDossierGetByBuyerPPI].</summary>
+        public OpportunityDossier GetOpportunityDossierByBuyerPPI(string buyerPPI, string companyCode)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("BuyerPPI", DbType.String, buyerPPI);
+            parameters.AddInParameter("CompanyCode", DbType.String, companyCode);
+            return GetCustom(parameters, "[dbo].[OpportunityDossierGetByBuyerPPI]", false);
+        }
+
+        /// <summary>The dossiers of all suppliers on one contract notice: [dbo].[OpportunityDossierGetAllByContractNoticeUniqueIdentifier].</summary>
+        public EntityList<OpportunityDossier> GetAllOpportunityDossierByContractNoticeUniqueidentifier(string contractNoticeUniqueIdentifier)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("ContractNoticeUniqueIdentifier", DbType.String, contractNoticeUniqueIdentifier);
+            return GetCustomList(parameters, "[dbo].[OpportunityDossierGetAllByContractNoticeUniqueIdentifier]", false, false);
+        }
+}
 }

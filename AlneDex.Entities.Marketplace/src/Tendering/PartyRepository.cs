@@ -10,5 +10,15 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public PartyRepository(string databaseName) : base(databaseName)
         {
         }
-    }
+    
+
+        /// <summary>The party of that company in the procedure (PPI), or null: [dbo].[PartyGetByPPIAndCompanyCode].</summary>
+        public Party GetPartyByPPIAndCompanyCode(string ppi, string companyCode)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("PPI", System.Data.DbType.String, ppi);
+            parameters.AddInParameter("CompanyCode", System.Data.DbType.String, companyCode);
+            return GetCustom(parameters, "[dbo].[PartyGetByPPIAndCompanyCode]", false);
+        }
+}
 }

@@ -107,5 +107,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private string _CreatedByUserCode;
         public virtual string CreatedByUserCode { get { return _CreatedByUserCode; } set { SetValue(ref _CreatedByUserCode, value); } }
+        private decimal? _TotalValue;
+        public virtual decimal? TotalValue { get { return _TotalValue; } set { SetValue(ref _TotalValue, value); } }
     }
 }

@@ -372,5 +372,13 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private string _PaymentTerm;
         public virtual string PaymentTerm { get { return _PaymentTerm; } set { SetValue(ref _PaymentTerm, value); } }
+        private string _BuyerName;
+        public virtual string BuyerName { get { return _BuyerName; } set { SetValue(ref _BuyerName, value); } }
+        private short? _ImportRequestLotsStatus;
+        public virtual short? ImportRequestLotsStatus { get { return _ImportRequestLotsStatus; } set { SetValue(ref _ImportRequestLotsStatus, value); } }
+        private DateTime? _DeliveryExecutionEndDate;
+        public virtual DateTime? DeliveryExecutionEndDate { get { return _DeliveryExecutionEndDate; } set { SetValue(ref _DeliveryExecutionEndDate, value); } }
+        private DateTime? _DueDateForReceivingClarifications;
+        public virtual DateTime? DueDateForReceivingClarifications { get { return _DueDateForReceivingClarifications; } set { SetValue(ref _DueDateForReceivingClarifications, value); } }
     }
 }

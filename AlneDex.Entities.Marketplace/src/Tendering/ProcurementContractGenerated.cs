@@ -335,5 +335,11 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual int? Duration { get { return _Duration; } set { SetValue(ref _Duration, value); } }
         private DurationTypeLovEnum? _DurationType;
         public virtual DurationTypeLovEnum? DurationType { get { return _DurationType; } set { SetValue(ref _DurationType, value); } }
+        private decimal? _InitialContractValue;
+        public virtual decimal? InitialContractValue { get { return _InitialContractValue; } set { SetValue(ref _InitialContractValue, value); } }
+        private int? _ContractVersion;
+        public virtual int? ContractVersion { get { return _ContractVersion; } set { SetValue(ref _ContractVersion, value); } }
+        private short _TotalDecimalPlaces;
+        public virtual short TotalDecimalPlaces { get { return _TotalDecimalPlaces; } set { SetValue(ref _TotalDecimalPlaces, value); } }
     }
 }

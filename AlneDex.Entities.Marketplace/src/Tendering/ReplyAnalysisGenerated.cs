@@ -113,5 +113,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual string EAuctionThatCreatedThis { get { return _EAuctionThatCreatedThis; } set { SetValue(ref _EAuctionThatCreatedThis, value); } }
         private string _NegotiationReplyUniqueIdentifier;
         public virtual string NegotiationReplyUniqueIdentifier { get { return _NegotiationReplyUniqueIdentifier; } set { SetValue(ref _NegotiationReplyUniqueIdentifier, value); } }
+        private decimal? _TotalValue;
+        public virtual decimal? TotalValue { get { return _TotalValue; } set { SetValue(ref _TotalValue, value); } }
     }
 }

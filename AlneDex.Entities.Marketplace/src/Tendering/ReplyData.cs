@@ -5,7 +5,7 @@ using System;
 namespace AlneDex.Entities.Marketplace.Tendering
 {
     [Serializable]
-    public class ReplyData : MarketplaceEntity<ReplyData, ReplyDataRepository>
+    public class ReplyData : MarketplaceEntity<ReplyData, ReplyDataRepository>, AlneDex.Entities.Marketplace.DataSheet.IDataSheet
     {
 
         private bool? _QuestionnaireLocked;
@@ -22,5 +22,11 @@ namespace AlneDex.Entities.Marketplace.Tendering
         }
         private bool _HasAmendmentIconography;
         public virtual bool HasAmendmentIconography { get { return _HasAmendmentIconography; } set { SetValue(ref _HasAmendmentIconography, value); } }
+        private string _RequestDataUniqueIdentifier;
+        public virtual string RequestDataUniqueIdentifier { get { return _RequestDataUniqueIdentifier; } set { SetValue(ref _RequestDataUniqueIdentifier, value); } }
+        private int? _TotalQuestions;
+        public virtual int? TotalQuestions { get { return _TotalQuestions; } set { SetValue(ref _TotalQuestions, value); } }
+        private int? _TotalPriceListQuestions;
+        public virtual int? TotalPriceListQuestions { get { return _TotalPriceListQuestions; } set { SetValue(ref _TotalPriceListQuestions, value); } }
     }
 }

@@ -212,12 +212,12 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual bool InvalidateCurrentReplies { get { return _InvalidateCurrentReplies; } set { SetValue(ref _InvalidateCurrentReplies, value); } }
 
         /// <summary>Records the change of one field: its detail is created, or given the new and the old value.</summary>
-        public virtual void CreateOrChangeFieldDetail(RequestAmendmentDetailFieldTypeEnum field, string newValue, string oldValue)
+        public virtual void CreateOrChangeFieldDetail(RequestAmendmentDetailFieldTypeEnum field, string newValue, string oldValue, string key = null, RequestAmendmentDetailChangeTypeEnum changeType = RequestAmendmentDetailChangeTypeEnum.Change)
         {
-            RequestAmendmentDetail detail = Details.Find(item => item.TargetFieldName == field);
+            RequestAmendmentDetail detail = Details.Find(item => item.TargetFieldName == field && item.ExtraInfo == key && (key == null || item.ChangeType == changeType));
             if (detail == null)
             {
-                detail = new RequestAmendmentDetail { TargetFieldName = field, ChangeType = RequestAmendmentDetailChangeTypeEnum.Change };
+                detail = new RequestAmendmentDetail { TargetFieldName = field, ChangeType = changeType, ExtraInfo = key };
                 Details.Add(detail);
             }
             detail.NewValue = newValue;
@@ -225,9 +225,9 @@ namespace AlneDex.Entities.Marketplace.Tendering
         }
 
         /// <summary>Drops the detail of that field (its value is back to the dossier's).</summary>
-        public virtual void RemoveFieldDetail(RequestAmendmentDetailFieldTypeEnum field)
+        public virtual void RemoveFieldDetail(RequestAmendmentDetailFieldTypeEnum field, string key = null, RequestAmendmentDetailChangeTypeEnum? changeType = null)
         {
-            Details.RemoveAll(item => item.TargetFieldName == field);
+            Details.RemoveAll(item => item.TargetFieldName == field && (key == null || item.ExtraInfo == key) && (changeType == null || item.ChangeType == changeType));
         }
 
         private EntityList<AlneDex.Entities.Marketplace.ExternalIntegration.BPINItem> _BPINItems;

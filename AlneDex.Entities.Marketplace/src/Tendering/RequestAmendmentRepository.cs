@@ -41,5 +41,15 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("OrderBy", DbType.String, orderBy);
             return GetCustomList<GetAmendmentsByPPIQueryResultSet>(parameters, "[dbo].[GetAmendmentsByPPI]", false);
         }
-    }
+    
+
+        /// <summary>The amendments of one request in that state: [dbo].[RequestAmendmentGetByRequestUniqueIdentifier].</summary>
+        public EntityList<RequestAmendment> GetRequestAmendmentByRequestUniqueIdentifier(string requestUniqueIdentifier, RequestAmendmentStateEnum state, bool? getAuditFields = null, bool ignoreCaches = false)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("RequestUniqueIdentifier", System.Data.DbType.String, requestUniqueIdentifier);
+            parameters.AddInParameter("State", System.Data.DbType.String, state.ToString());
+            return GetCustomList(parameters, "[dbo].[RequestAmendmentGetByRequestUniqueIdentifier]", ignoreCaches, getAuditFields == true);
+        }
+}
 }

@@ -5,7 +5,7 @@ using System;
 namespace AlneDex.Entities.Marketplace.Tendering
 {
     [Serializable]
-    public class RequestData : MarketplaceEntity<RequestData, RequestDataRepository>
+    public class RequestData : MarketplaceEntity<RequestData, RequestDataRepository>, AlneDex.Entities.Marketplace.DataSheet.IDataSheet
     {
 
         private EntityList<AlneDex.Entities.Marketplace.DataSheet.DataSheetTotalValues> _TotalValues;
@@ -22,5 +22,11 @@ namespace AlneDex.Entities.Marketplace.Tendering
             get { return Children(ref _DataSheetDivisions, () => AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutlineContainer.Repository.GetByRelation("RequestData", Id)); }
             set { _DataSheetDivisions = value; }
         }
+        private string _Description;
+        public virtual string Description { get { return _Description; } set { SetValue(ref _Description, value); } }
+        private int? _TotalQuestions;
+        public virtual int? TotalQuestions { get { return _TotalQuestions; } set { SetValue(ref _TotalQuestions, value); } }
+        private int? _TotalPriceListQuestions;
+        public virtual int? TotalPriceListQuestions { get { return _TotalPriceListQuestions; } set { SetValue(ref _TotalPriceListQuestions, value); } }
     }
 }

@@ -23,5 +23,7 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         }
         private string _Level;
         public virtual string Level { get { return _Level; } set { SetValue(ref _Level, value); } }
+        private decimal? _WeightPercentage;
+        public virtual decimal? WeightPercentage { get { return _WeightPercentage; } set { SetValue(ref _WeightPercentage, value); } }
     }
 }

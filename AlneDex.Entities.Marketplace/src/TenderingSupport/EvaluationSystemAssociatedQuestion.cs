@@ -12,5 +12,7 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         public virtual bool? MandatoryManualIntervention { get { return _MandatoryManualIntervention; } set { SetValue(ref _MandatoryManualIntervention, value); } }
         private bool? _AllowManualIntervention;
         public virtual bool? AllowManualIntervention { get { return _AllowManualIntervention; } set { SetValue(ref _AllowManualIntervention, value); } }
+        private string _QuestionPimId;
+        public virtual string QuestionPimId { get { return _QuestionPimId; } set { SetValue(ref _QuestionPimId, value); } }
     }
 }

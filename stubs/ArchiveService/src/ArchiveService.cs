@@ -17,6 +17,20 @@ namespace ArchiveServices
             throw new NotSupportedException("The archive stand-in keeps one archive; it copies to no other location.");
         }
 
+        /// <summary>Whether the archive keeps the public file of that key (one archive: the key location is not looked at).</summary>
+        public bool FileExists(string fileId, string keyLocation)
+        {
+            try
+            {
+                new ClientArchive().RetrievePublicFilePath(fileId);
+                return true;
+            }
+            catch (AlneDex.Archive.Client.Exceptions.ArchiveClientException)
+            {
+                return false;
+            }
+        }
+
         /// <summary>The file is named after the label, as CSV (what the report server stand-in renders).</summary>
         public string RetrieveReportURLParameters(string reportUrl, string reportLabel, string userCode, string companyCode)
         {

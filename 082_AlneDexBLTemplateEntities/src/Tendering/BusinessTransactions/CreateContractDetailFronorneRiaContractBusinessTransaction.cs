@@ -18,7 +18,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 		/// <summary>
 		/// Gets or sets the procurement contract.
 		/// </summary>
-		public AlneDex.Entities.Marketplace.ContractsManagement.ContractSupplier ProcurementContract
+		public AlneDex.Entities.Marketplace.Tendering.ProcurementContract ProcurementContract
 		{
 			get;	set;		}
 

@@ -427,6 +427,12 @@ namespace Fenlalio.CommonLibrary.Entities
         /// </summary>
         public virtual XmlSerializationConfig GetDefaultXmlSerializationConfiguration()
         {
+            return GetDefaultXmlSerializationConfigurationBase();
+        }
+
+        /// <summary>The configuration above, whatever the entity's class replaces it with.</summary>
+        public XmlSerializationConfig GetDefaultXmlSerializationConfigurationBase()
+        {
             XmlSerializationConfig config = new XmlSerializationConfig();
             AttributeXmlSerializationConfig attribute = new AttributeXmlSerializationConfig();
             config.AddFieldSerialization("Id", attribute);
@@ -456,8 +462,14 @@ namespace Fenlalio.CommonLibrary.Entities
         /// <summary>Writes the entity's XML (default configuration) to the stream as UTF-8, without a byte order mark.</summary>
         public void SerializeToXml(Stream stream)
         {
+            SerializeToXml(stream, null);
+        }
+
+        /// <summary>Writes the entity's XML with that configuration to the stream as UTF-8, without a byte order mark.</summary>
+        public void SerializeToXml(Stream stream, XmlSerializationConfig config)
+        {
             using (XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings { Encoding = new UTF8Encoding(false), CloseOutput = false }))
-                SerializeToXml(writer, null);
+                SerializeToXml(writer, config);
         }
 
         /// <summary>

@@ -182,6 +182,29 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration
             }
         }
 
+        /// <summary>Whether one of the resources grants the advanced contract management feature.</summary>
+        public bool AdvancedContractManagementActive
+        {
+            get { return HasActiveFeature(features => features.AdvancedContractManagement); }
+        }
+
+        /// <summary>Whether one of the resources grants the evaluation model feature.</summary>
+        public bool EvaluationModelIsActive
+        {
+            get { return HasActiveFeature(features => features.EvaluationModel); }
+        }
+
+        private bool HasActiveFeature(System.Func<ResourceFeatures, ResourceFeature> feature)
+        {
+            foreach (Resource resource in _resources)
+            {
+                ResourceFeatures features = resource.ResourceItems == null ? null : resource.ResourceItems.Features;
+                if (features != null && feature(features) != null && feature(features).Active)
+                    return true;
+            }
+            return false;
+        }
+
         /// <summary>
         /// Whether one of the interest or notice mappings gives access to the procedure profile of
         /// this name (or to all of them).

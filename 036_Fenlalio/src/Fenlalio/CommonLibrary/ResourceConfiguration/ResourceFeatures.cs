@@ -22,5 +22,9 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration
 
         /// <summary>The company's procedures are integrated with Fenlalio Connect.</summary>
         public ResourceFeature FenlalioConnect { get; set; }
+
+        public ResourceFeature AdvancedContractManagement { get; set; }
+
+        public ResourceFeature EvaluationModel { get; set; }
     }
 }

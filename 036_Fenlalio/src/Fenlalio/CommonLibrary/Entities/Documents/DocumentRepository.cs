@@ -50,6 +50,14 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
             return GetCustomList(parameters, "[dbo].[DocumentGetByFileRefId]", true);
         }
 
+        /// <summary>The documents with these ids: [dbo].[DocumentGetByIds] with @Ids.</summary>
+        public virtual EntityList<Document> GetDocumentsById(Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord ids)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Ids", DbType.Object, ids);
+            return GetCustomList(parameters, "[dbo].[DocumentGetByIds]", true);
+        }
+
         /// <summary>The documents on the archive file of that hash name (file id).</summary>
         public virtual EntityList<Document> GetDocumentByFileHashName(string fileHashName)
         {

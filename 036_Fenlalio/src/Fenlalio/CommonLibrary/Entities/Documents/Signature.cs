@@ -8,5 +8,16 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
     [Serializable]
     public class Signature : SignatureGenerated
     {
+        /// <summary>A copy of the signature; as new, it gets a fresh id and is stored as another signature.</summary>
+        public Signature Clone(bool markAsNew)
+        {
+            Signature copy = (Signature)CloneMembers();
+            if (markAsNew)
+            {
+                copy.MarkNew(true);
+                copy.Id = GenerateRandomId();
+            }
+            return copy;
+        }
     }
 }

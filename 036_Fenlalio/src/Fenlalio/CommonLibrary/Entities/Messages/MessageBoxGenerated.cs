@@ -57,5 +57,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
             if (DataRecordValues.HasColumn(dr, "DefaultMessageType") && !dr.IsDBNull(dr.GetOrdinal("DefaultMessageType")))
                 _DefaultMessageType = (MessageTypeEnum)GetInt32(dr, "DefaultMessageType");
         }
+        private string _AddressFriendlyname;
+        public virtual string AddressFriendlyname { get { return _AddressFriendlyname; } set { SetValue(ref _AddressFriendlyname, value); } }
     }
 }
