@@ -13,6 +13,8 @@ using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.ExternalIntegration;
 using Fenlalio.CommonLibrary.Entities.Common;
+using ProcurementContract = AlneDex.Entities.Marketplace.Tendering.ProcurementContract;
+using ProcurementContractModification = AlneDex.Entities.Marketplace.Tendering.ProcurementContractModification;
 
 namespace AlneDex.ContractsManagement.Entities.Helpers
 {

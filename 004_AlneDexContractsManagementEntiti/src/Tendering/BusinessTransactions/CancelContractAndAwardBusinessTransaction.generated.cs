@@ -19,6 +19,7 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.SOA;
+using ProcessInfo = Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

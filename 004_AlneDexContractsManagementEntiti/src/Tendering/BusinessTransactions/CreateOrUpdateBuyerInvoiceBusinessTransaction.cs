@@ -10,6 +10,7 @@ using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.Entities.Marketplace.ExternalIntegration;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
+using ProcurementContract = AlneDex.Entities.Marketplace.Tendering.ProcurementContract;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

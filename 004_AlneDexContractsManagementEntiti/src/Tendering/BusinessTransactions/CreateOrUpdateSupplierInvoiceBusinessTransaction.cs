@@ -16,6 +16,7 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Documents;
+using SalesContract = AlneDex.Entities.Marketplace.Tendering.SalesContract;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

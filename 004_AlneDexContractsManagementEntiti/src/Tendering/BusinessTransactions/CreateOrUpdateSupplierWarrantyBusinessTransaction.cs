@@ -23,6 +23,7 @@ using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.CommonBusiness.Entities.Events;
 
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
+using SalesContract = AlneDex.Entities.Marketplace.Tendering.SalesContract;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

@@ -12,6 +12,7 @@ using AlneDex.ProcurementProcedureProfile.MetaModel;
 using Fenlalio.CommonLibrary;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using Fenlalio.CommonLibrary.EntitiesBase;
+using ProcurementContractModification = AlneDex.Entities.Marketplace.Tendering.ProcurementContractModification;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

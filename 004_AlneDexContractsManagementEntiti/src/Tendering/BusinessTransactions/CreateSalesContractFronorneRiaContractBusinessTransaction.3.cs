@@ -25,6 +25,8 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.SOA;
+using ProcurementContract = AlneDex.Entities.Marketplace.Tendering.ProcurementContract;
+using SalesContract = AlneDex.Entities.Marketplace.Tendering.SalesContract;
 using CounterName = Fenlalio.CommonLibrary.Entities.Common.CounterName;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions

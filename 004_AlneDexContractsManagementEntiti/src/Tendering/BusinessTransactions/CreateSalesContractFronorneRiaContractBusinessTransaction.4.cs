@@ -20,6 +20,7 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using AlneDex.CommonBusiness.Entities;
 using System.Transactions;
+using SalesContract = AlneDex.Entities.Marketplace.Tendering.SalesContract;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

@@ -29,6 +29,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.Translator.Services.Contracts.Core;
     using Fenlalio.CommonLibrary.SOA;
+    using ProcurementContract = AlneDex.Entities.Marketplace.Tendering.ProcurementContract;
 
     /// <summary>
     /// Builds the edit model for one contract invoice: resolves or creates the invoice, copies the

@@ -23,6 +23,7 @@ using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.Entities.Marketplace.ExternalIntegration;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.Translator.Services.Contracts.Core;
+using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

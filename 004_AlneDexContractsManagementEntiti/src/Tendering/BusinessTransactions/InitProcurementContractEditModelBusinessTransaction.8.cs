@@ -5,6 +5,7 @@ using System.Linq;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
+using ProcurementContractModification = AlneDex.Entities.Marketplace.Tendering.ProcurementContractModification;
 
 #endregion
 

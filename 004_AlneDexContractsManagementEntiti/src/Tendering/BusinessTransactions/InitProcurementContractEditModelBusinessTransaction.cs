@@ -17,6 +17,9 @@ using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels.Helpers;
 using Fenlalio.CommonLibrary.ResourceConfiguration;
+using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
+using ProcurementContract = AlneDex.Entities.Marketplace.Tendering.ProcurementContract;
+using ProcurementContractModification = AlneDex.Entities.Marketplace.Tendering.ProcurementContractModification;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

@@ -16,6 +16,7 @@ using AlneDex.Entities.Marketplace.Office;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.Entities.Documents;
+using OpportunityDossier = AlneDex.Entities.Marketplace.Tendering.OpportunityDossier;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

@@ -22,6 +22,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
     using AlneDex.ProcurementProcedureProfile.MetaModel;
     using AlneDex.ProcurementProcedureProfile.Engine.Entities;
+    using SalesContract = AlneDex.Entities.Marketplace.Tendering.SalesContract;
 
     public class SaveContractInvoiceBusinessTransaction : SaveContractInvoiceBusinessTransactionGenerated
     {

@@ -22,6 +22,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Entities.Documents;
+	using Award = AlneDex.Entities.Marketplace.Tendering.Award;
 
 	public class SendContractToSupplierBusinessTransaction : SendContractToSupplierBusinessTransactionGenerated
 	{
