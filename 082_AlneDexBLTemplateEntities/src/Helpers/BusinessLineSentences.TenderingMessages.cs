@@ -269,6 +269,10 @@ namespace AlneDex.BLTemplate.Entities.Helpers
             public static string XVergabeError503_DefaultValue = "X vergabe error503";
             public static string XVergabeError512 = "BusinessLine.Tendering.TenderingMessages.XVergabeError512";
             public static string XVergabeError512_DefaultValue = "X vergabe error512";
+            public static string AmendmentsDatesCantBeDefinedInThePast = "BusinessLine.Tendering.TenderingMessages.AmendmentsDatesCantBeDefinedInThePast";
+            public static string AmendmentsDatesCantBeDefinedInThePast_DefaultValue = "Amendments dates cant be defined in the past";
+            public static string CancelProcurementContract = "BusinessLine.Tendering.TenderingMessages.CancelProcurementContract";
+            public static string CancelProcurementContract_DefaultValue = "Cancel procurement contract";
         }
     }
 }

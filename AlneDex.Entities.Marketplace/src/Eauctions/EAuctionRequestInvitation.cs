@@ -1,15 +1,16 @@
 using System;
-using System.Collections.Generic;
+using Fenlalio.CommonLibrary.Entities;
+using AlneDex.Entities.Marketplace.Tendering;
 
 namespace AlneDex.Entities.Marketplace.Eauctions
 {
     /// <summary>
-    /// The invitation of an e-auction: the codes of the invited companies.
+    /// The invitation of an e-auction: the invited companies.
     /// </summary>
     [Serializable]
     public class EAuctionRequestInvitation
     {
-        public List<string> InvitedParties { get; set; }
+        public EntityList<InvitedParties> InvitedParties { get; set; }
 
         public int? NumberInvitedCompanies { get; set; }
 

@@ -24,7 +24,7 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
 
         public string PhaseToProcess { get; set; }
 
-        public DateTime SelectedDateTime { get; set; }
+        public DateTime? SelectedDateTime { get; set; }
 
         public string Market { get; set; }
 

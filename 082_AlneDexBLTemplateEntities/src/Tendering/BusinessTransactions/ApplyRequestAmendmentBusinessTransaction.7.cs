@@ -9,6 +9,7 @@ using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Services.Community.Contracts.Common;
 using static AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
 using AlneDex.CommonBusiness.Services.Contracts;
+using TenderingMessages = AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences.TenderingMessages;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

@@ -22,7 +22,7 @@ namespace Fenlalio.CommonLibrary.Helpers
         }
 
         /// <summary>The hash of the data, as base64.</summary>
-        public static string GenerateHashBase64(byte[] data, HashType type)
+        public static string GenerateHashBase64(byte[] data, HashType type = HashType.SHA256)
         {
             using (HashAlgorithm algorithm = Create(type))
             {
@@ -31,7 +31,7 @@ namespace Fenlalio.CommonLibrary.Helpers
         }
 
         /// <summary>The hash of the text's UTF-8 bytes, as base64.</summary>
-        public static string GenerateHashBase64(string data, HashType type)
+        public static string GenerateHashBase64(string data, HashType type = HashType.SHA256)
         {
             return GenerateHashBase64(Encoding.UTF8.GetBytes(data ?? string.Empty), type);
         }
