@@ -32,11 +32,11 @@ namespace Fenlalio.CommonLibrary.Entities.Common
         }
 
         /// <summary>The lists of values with this name, each with its items.</summary>
-        public virtual CustomList<LovMaster> GetLovMasterByName(string name)
+        public virtual PagedList<LovMaster> GetLovMasterByName(string name)
         {
             RepositoryParameterCollection parameters = new RepositoryParameterCollection();
             parameters.AddInParameter("Name", DbType.String, name);
-            CustomList<LovMaster> result = new CustomList<LovMaster>(GetCustomList(parameters, "[dbo].[LovMasterGetLovMasterByName]", false));
+            PagedList<LovMaster> result = new PagedList<LovMaster>(GetCustomList(parameters, "[dbo].[LovMasterGetLovMasterByName]", false));
             foreach (LovMaster master in result)
             {
                 RepositoryParameterCollection itemParameters = new RepositoryParameterCollection();
