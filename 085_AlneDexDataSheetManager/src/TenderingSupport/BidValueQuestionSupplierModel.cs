@@ -5,27 +5,10 @@
 
 using System;
 using System.Web;
-using AlneDex.Archive.Client.Model.Enums;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.UserHelpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Common.Logging;
-using Fenlalio.CommonLibrary.MvcLib.Services;
-using Fenlalio.Auth.Client.Enum;
-using Fenlalio.Auth.MirroredObjects;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
-using Fenlalio.Translator.Client.Utilities;
-using Fenlalio.Core.MVC.Models;
-using Fenlalio.CommonLibrary.Common.Utilities;
-using Fenlalio.CommonLibrary.Security.Extensions;
-using Fenlalio.CommonLibrary.Services.MirroredObjects;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonBusiness.Mvc.Helpers;
-using Fenlalio.ReferenceData.Client.Models;
-using Fenlalio.CommonBusiness.Mvc.Models;
-using Fenlalio.CommonLibrary.MvcLib.NodeCriteria;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 

@@ -1,12 +1,7 @@
-using AlneDex.BLTemplate.Services.Contracts.Data;
 using AlneDex.DataSheetManager.DataSheet.Controllers.Generated;
 using System.Web.Mvc;
-using AlneDex.DataSheetManager.DataSheet.ViewModels.Grid;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Common;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.Data.Filters;
-using AlneDex.BLTemplate.Services.Contracts.OperationCalls;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers
 {

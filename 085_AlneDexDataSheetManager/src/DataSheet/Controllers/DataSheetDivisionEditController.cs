@@ -1,6 +1,4 @@
-using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 using AlneDex.DataSheetManager.DataSheet.Controllers.Generated;
-using AlneDex.DataSheetManager.DataSheet.Views.DataSheetDivisionEdit;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using System.Web.Mvc;

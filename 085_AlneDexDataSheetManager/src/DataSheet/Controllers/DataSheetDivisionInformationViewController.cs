@@ -11,35 +11,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.DataSheetManager.DataSheet.Controllers.Generated;
-using Fenlalio.ReferenceData.Mvc.Models;
-using Fenlalio.CommonLibrary.Common.Constants.BusinessApp;
-using Fenlalio.CommonLibrary.Common.Constants.Attributes;
-using Fenlalio.CommonLibrary.Common.Constants;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.FileManager;
-using Fenlalio.CommonLibrary.Common.Excel.Constants;
-using Fenlalio.CommonLibrary.Common.Excel.Models;
-using Fenlalio.CommonLibrary.Common.Excel;
-using Fenlalio.CommonLibrary.Common.Email;
-using Fenlalio.CommonLibrary.Common.FileOperations;
-using Fenlalio.CommonLibrary.DocumentsManager.Models.ENums;
-using Fenlalio.CommonLibrary.Common.Xml;
-using Fenlalio.CommonLibrary.Common.Xml.Providers;
-using Fenlalio.CommonLibrary.Common.Xml.Common;
-using Fenlalio.CommonLibrary.Common.Xml.Linq;
-using Fenlalio.CommonLibrary.Common.Xml.Linq.Xml;
-using Fenlalio.CommonLibrary.DocumentGenerator.DOC;
-using Fenlalio.CommonLibrary.DocumentGenerator.DOC.Enums;
-using Fenlalio.CommonLibrary.Common.Nulllogic;
 using System.Web.UI;
-using AlneDex.Mvc.Marketplace.DataSheet.Module;
-using AlneDex.Services.Marketplace.Contracts.DataSheet.Generated;
-using AlneDex.Mvc.Marketplace.Manufacturer.Module.Constants;
-using AlneDex.Mvc.Marketplace.Purchaser.Module.Constants;
-using AlneDex.Services.Community.Contracts.Network;
-using AlneDex.Services.Marketplace.Contracts.Marketplace.Generated;
-using AlneDex.Services.Marketplace.Contracts.Template.Generated;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers
 {

@@ -8,11 +8,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
     using AlneDex.Mvc.Marketplace;
-    using AlneDex.BLTemplate.Services.Contracts.Eauctions;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Common.Validators;
-    using AlneDex.Mvc.Marketplace.Helpers;
-    using AlneDex.Mvc.Marketplace.Eauctions.Models;
     using AlneDex.DataSheetManager.DataSheet.Models;
 
     using AlneDex.DataSheetManager.DataSheet.Controllers.Generated;

@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Services.Contracts;
 
-using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;

@@ -11,27 +11,17 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
     using AlneDex.Archive.Client;
     using AlneDex.DataSheetManager.DataSheet.Models;
     using AlneDex.Mvc.Marketplace.DataSheet.Models;
-    using AlneDex.Mvc.Marketplace.DataSheet.Models.Generated;
-    using AlneDex.Mvc.Marketplace.ReferenceData.Wrappers;
-    using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-    using AlneDex.Services.Marketplace.Contracts.Configuration.ApplicationReferenceData;
     using AlneDex.Services.Marketplace.Contracts.DataSheet;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
-    using Fenlalio.CommonLibrary.Common.ActionResults;
-    using Fenlalio.CommonLibrary.Common.ContextContainers;
-    using Fenlalio.CommonLibrary.DocumentsManager.Converters;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Entities;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTreeViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Generated;
 
     public partial class DataSheetManagerController : Generated.DataSheetManagerControllerGenerated, IMVCViewFlatTreeController, IMVCViewFlatTreeDropEventController, IMVCViewPaginatedFlatTreeController, IMVCViewFlatTreeInfiniteScrollComponent
     {

@@ -4,13 +4,7 @@ using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBa
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using System;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.MessageWriters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.MessageWriters.ValidationCheckers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.Mvc.Marketplace.TenderingSupport.ViewModels.Components.RowConfigurators.Generated;
-using Fenlalio.CommonLibrary.Common.Enums;
-using AlneDex.DataSheetManager.DataSheet.CustomFields;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers
 {

@@ -1,31 +1,18 @@
 #region Using Directives
 
 using System.Web.Mvc;
-using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 using AlneDex.BusinessItemLibrary.MVC.DocumentsMathEngine;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.Mvc.Marketplace.BusinessQualificationTemplate.Models;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
-using AlneDex.Mvc.Marketplace.DataSheet.ViewModels;
 using AlneDex.Mvc.Marketplace.TenderingSupport;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using AlneDex.Mvc.Marketplace.LineStates.Models;
-using AlneDex.Mvc.Marketplace.QuestionStates.Models;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
-using Fenlalio.CommonLibrary.Common.Orders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-using AlneDex.Mvc.Marketplace.DataSheet.ViewModels.ResourceManagement;
-using AlneDex.Mvc.Marketplace.DataSheet.Models.ViewModelXls;
 using System;
-using Fenlalio.CommonLibrary.MvcLib.Scripter.Helpers;
 using Fenlalio.CommonLibrary.Messages;
-using AlneDex.Mvc.Marketplace.Helpers;
-using Fenlalio.CommonLibrary.DocumentsManager.Util;
 using Fenlalio.CommonLibrary.MvcLib.JavaScript.Elements;
-using Fenlalio.CommonLibrary.MvcLib.JavaScript.Functions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;

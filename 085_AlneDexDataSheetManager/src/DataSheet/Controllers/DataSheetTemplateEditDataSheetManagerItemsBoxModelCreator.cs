@@ -14,27 +14,15 @@ using Fenlalio.ReferenceData.Mvc;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
-using AlneDex.Services.Marketplace.Contracts.DataSheetManager;
-using AlneDex.Services.Marketplace.Contracts.DataSheetTemplate;
 using AlneDex.Mvc.Marketplace.DataSheet;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Mvc.Marketplace.Documents;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Models.Common;
-using Fenlalio.CommonLibrary.MvcLib.Forms;
-using Fenlalio.ReferenceData.Services.Contracts.LocalizationData;
-using Fenlalio.CommonLibrary.ArchiveSupport.BusinessItem;
 using AlneDex.CommonBusiness;
-using AlneDex.Mvc.Community.Documents;
-using Fenlalio.CommonLibrary.DocumentsManager.Common;
 using AlneDex.Archive.Client;
-using AlneDex.Services.Community.Contracts.Documents;
-using AlneDex.Services.Community.Contracts.Documents.Contract;
 using AlneDex.Mvc.Community;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 using AlneDex.DataSheetManager.DataSheet.Controllers.Generated;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers

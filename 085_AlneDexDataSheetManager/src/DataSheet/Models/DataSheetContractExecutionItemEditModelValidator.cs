@@ -1,29 +1,9 @@
 namespace AlneDex.DataSheetManager.DataSheet.Models
 {
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Coders;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Coders.Trackers;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Definition;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Validation;
-    using Fenlalio.CommonLibrary.Mvc.Metadata;
-    using Fenlalio.CommonLibrary.Common.TreeModel.Definition;
     using System;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Queries;
-    using Fenlalio.CommonLibrary.Common.TreeModel.Metadata;
     using System.Linq.Expressions;
-    using AlneDex.Mvc.Marketplace.Common.Tendering.Models;
-    using AlneDex.Mvc.Marketplace.Marketplace.Tendering.Models;
-    using AlneDex.BusinessItemLibrary.Mvc.BusinessItem.BusinessItemLine.Models;
-    using AlneDex.BusinessItemLibrary.Mvc.BusinessItem.BusinessItemLine.Models.Generated;
-    using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-    using AlneDex.CommonBusiness.Mvc.CommonBusiness.BusinessEntity.BusinessEntity.Models;
-    using AlneDex.CommonBusiness.Mvc.CommonBusiness.BusinessEntity.BusinessEntity.Models.Generated;
-    using Fenlalio.CommonLibrary.MvcBase.Metadata.Attributes;
-    using Fenlalio.CommonLibrary.MvcBase.Metadata.ModelMetadataProviders;
-    using Fenlalio.CommonLibrary.MvcBase.Metadata;
-    using Fenlalio.CommonLibrary.Mvc.BindingPolicy;
     
     
     /// <summary>

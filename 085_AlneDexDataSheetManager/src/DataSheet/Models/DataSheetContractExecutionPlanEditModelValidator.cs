@@ -1,6 +1,5 @@
 using System;
 using AlneDex.DataSheetManager.DataSheet.Models.Generated;
-using AlneDex.Mvc.Marketplace.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

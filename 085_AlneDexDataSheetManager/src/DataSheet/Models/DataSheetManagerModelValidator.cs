@@ -4,10 +4,8 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.DataSheetManager.DataSheet.Models.Generated;
-using AlneDex.Mvc.Marketplace.PurchaseRequests.Models;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.ReferenceData.Mvc;
-using AlneDex.Mvc.Marketplace.APIMarketplace.Models;
 using Fenlalio.ReferenceData.Mvc;
 
 namespace AlneDex.DataSheetManager.DataSheet.Models

@@ -3,13 +3,6 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
     using System;
     using Historic = System;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Collections.GenericCollection;
-    using Fenlalio.CommonLibrary.Common.Exceptions;
-    using Fenlalio.CommonLibrary.Common.Exceptions.EntityExceptions;
-    using Fenlalio.CommonLibrary.Common.MultiLanguage;
-    using Fenlalio.CommonLibrary.Common.MultiLanguage.Exceptions;
-    using Fenlalio.CommonLibrary.Common.MultiLanguage.ValueObjects;
-    using Fenlalio.CommonLibrary.Common.ValueObjects;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;

@@ -4,12 +4,9 @@ using System.Web;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Mvc.Models;
-using Fenlalio.CommonLibrary.MvcLib.Mvc.ModelValidation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
-using AlneDex.BusinessItemLibrary.Services.Contracts.EntityModels;
 
 namespace AlneDex.DataSheetManager.Tendering.Models
 {

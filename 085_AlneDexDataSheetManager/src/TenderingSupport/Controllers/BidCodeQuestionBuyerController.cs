@@ -1,15 +1,11 @@
 using System.Web.Mvc;
 using AlneDex.Mvc.Marketplace;
-using Fenlalio.CommonLibrary.Mvc;
 using AlneDex.BusinessItemLibrary.MVC;
-using Fenlalio.CommonLibrary.Licensing;
 using Fenlalio.Translator;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Attributes;
 using AlneDex.Mvc.Marketplace.TenderingSupport;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Mvc.ModelService;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using System.Diagnostics.CodeAnalysis;
 using AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated;

@@ -1,9 +1,5 @@
 using AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated;
-using AlneDex.DataSheetManager.TenderingSupport.ViewModels.Main;
-using AlneDex.DataSheetManager.TenderingSupport.Services;
-using Fenlalio.CommonLibrary.Common.Entities;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers
 {

@@ -1,21 +1,9 @@
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Common.AntiXSS;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.UIFramework;
-using Fenlalio.CommonLibrary.MvcLib.UIFramework.Controls;
-using Fenlalio.CommonLibrary.MvcLib.UIFramework.Generator;
-using Fenlalio.CommonLibrary.MvcLib.ViewBag;
-using Fenlalio.CommonLibrary.Services.DataContracts;
 using Fenlalio.Translator;
-using AlneDex.BusinessItemLibrary.MVC.ContextHelpers;
-using AlneDex.BusinessItemLibrary.MVC.Controls;
-using AlneDex.CommonBusiness.Services.DataContracts;
-using AlneDex.DataSheetManager.Mvc.Controllers;
 using AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated;
-using AlneDex.Services.Marketplace.DataContracts;
-using AlneDex.Services.Marketplace.ServiceContracts;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers
 {

@@ -3,16 +3,8 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Models.Web;
-using Fenlalio.CommonLibrary.MvcLib.Models.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.TenderingSupport;
-using AlneDex.DataSheetManager.TenderingSupport.Controllers.Base;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using Fenlalio.CommonLibrary.Controllers;
-using Fenlalio.CommonLibrary.Export.MVC;
-using Fenlalio.CommonLibrary.MvcLib.Export.Builder;
-using Fenlalio.CommonLibrary.MvcLib.Export;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers
 {

@@ -1,15 +1,8 @@
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Dependencies;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Navigation;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.BusinessItemLibrary.MVC.Communication;
-using AlneDex.BusinessItemLibrary.Business.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Client.Community;
-using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.Services.Contracts.Query;
 using System.Web.Mvc;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers

@@ -1,12 +1,8 @@
-using AlneDex.Archive.Models;
 using AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated;
-using AlneDex.DataSheetManager.TenderingSupport.Model;
-using AlneDex.ReferenceData.Models;
 using System.Web.Hosting;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.Translator.Base.Model;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers
 {

@@ -1,6 +1,4 @@
 using AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated;
-using AlneDex.Mvc.Community.Generated.Enums;
-using AlneDex.Mvc.Marketplace.Services;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

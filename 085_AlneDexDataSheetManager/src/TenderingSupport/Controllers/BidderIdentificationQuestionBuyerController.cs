@@ -1,7 +1,6 @@
 using System.Web.Mvc;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Misc;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 

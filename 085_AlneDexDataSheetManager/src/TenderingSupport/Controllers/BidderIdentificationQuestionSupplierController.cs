@@ -1,6 +1,5 @@
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.DataSheetManager.Business.TenderingSupport;
 using AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 

@@ -4,28 +4,18 @@ using System.Dynamic;
 
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Model;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Model;
 using Fenlalio.CommonLibrary.MvcLib;
 
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Model;
 
 using AlneDex.DataSheetManager.TenderingSupport.Models;
-using AlneDex.BusinessItemLibrary.MVC.Controllers;
-using AlneDex.ReferenceData.Mvc.Client.Controllers;
 using AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.BusinessItemLibrary.MVC.Helpers;
 using AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated;
-using AlneDex.BusinessItemLibrary.MVC.Controllers.Generated;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BusinessItemLibrary.Services.Contracts.Model;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.Model;
-using Fenlalio.CommonLibrary.Services.Contracts.CompositeTypes;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers
 {

@@ -1,20 +1,11 @@
 using AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated;
-using AlneDex.Services.Marketplace.Contracts.Buyers.TenderingSupport.Queries;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.TreeController;
-using Fenlalio.CommonLibrary.MvcLib.TreeController.ApplicationServices;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Models.TreeBuilders;
-using Fenlalio.CommonLibrary.MvcLib.ReferenceEquipments.Controllers.Modal;
-using Fenlalio.CommonLibrary.MvcLib.Security.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Utilities;
-using Fenlalio.ReferenceData.Mvc.Controllers.Dynamic;
 using AlneDex.ReferenceData.Mvc.Client;
 using Fenlalio.ReferenceData.Mvc;
-using AlneDex.Business.Community.Controllers.Data;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers
 {

@@ -4,19 +4,12 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers
 	using System.Web;
 	using System.Web.Mvc;
 	
-	using Fenlalio.CommonLibrary.MvcLib.Contracts.Models.DynamicLists;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.Expressions.Collections;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-	using AlneDex.Mvc.Marketplace.TenderingSupport.Controllers.Generated;
-	using AlneDex.CommonBusiness.Mvc.Presentation;
 	using AlneDex.DataSheetManager.TenderingSupport.Models;
 	using AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated;
-	using AlneDex.DataSheetManager.TenderingSupport.Models.Filters;
-	using AlneDex.DataSheetManager.TenderingSupport.Models.Transitions;
-	using AlneDex.DataSheetManager.TenderingSupport.Models.Query;
 	
 	
 	/// <summary>

@@ -8,9 +8,7 @@ using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Community.Contracts;
 
-using VELRIVIA.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using AlneDex.DataSheetManager.TenderingSupport.DocumentsManager.Repository;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Community;
 using AlneDex.BLTemplate.Services.Contracts;

@@ -3,16 +3,9 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers
 	using System.Linq.Expressions;
 	using System.Web;
 	using System.Web.Mvc;
-	using Fenlalio.CommonLibrary.Common.File;
-	using Fenlalio.CommonLibrary.MvcLib.Attributes;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.Util.Web;
 	using AlneDex.Services.Marketplace.Contracts;
-	using AlneDex.Services.Marketplace.Contracts.Util;
-	using Fenlalio.ReferenceData.Mvc.Attributes;
-	using Fenlalio.Translator.Services.Contracts.Util;
 	using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-	using AlneDex.Services.Marketplace.Contracts.Enumerations;
 	using AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated;
 	
 	

@@ -1,15 +1,10 @@
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Common.AlneDexLib.EntityManager;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib;
 using AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated;
-using Fenlalio.CommonLibrary.Common.AlneDexLib;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Structured;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.DataSheetManager.TenderingSupport.ViewModels;
-using AlneDex.BusinessItemLibrary.MVC.Controllers;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers 
 {

@@ -1,6 +1,5 @@
 using System.Web.Mvc;
 using AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated;
-using AlneDex.Mvc.Marketplace.Controllers.TenderingSupport;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 

@@ -1,7 +1,5 @@
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers
 {
-    using AlneDex.Framework;
-    using AlneDex.Mvc.Marketplace.ProcurementContract.Models;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
     using System.Web.Mvc;

@@ -5,9 +5,7 @@ using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.AutoCompleteWidget;
 
 using AlneDex.Services.Marketplace.Contracts;
 
@@ -15,7 +13,6 @@ using AlneDex.Services.Community.Contracts;
 
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 
-using AlneDex.Mvc.Community.Models;
 
 using AlneDex.Mvc.Marketplace;
 
@@ -23,11 +20,8 @@ using AlneDex.Mvc.Community;
 
 using System.Web.Mvc;
 
-using AlneDex.Mvc.Marketplace.Models;
 
-using AlneDex.Mvc.Marketplace.Constants;
 
-using AlneDex.Mvc.Marketplace.Options;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers
 {

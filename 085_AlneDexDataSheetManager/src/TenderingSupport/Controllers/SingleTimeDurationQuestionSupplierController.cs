@@ -1,6 +1,5 @@
 using System.Web.Mvc;
 
-using AlneDex.BusinessItemLibrary.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers {

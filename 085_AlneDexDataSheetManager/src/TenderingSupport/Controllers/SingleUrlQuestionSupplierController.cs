@@ -1,4 +1,3 @@
-using AlneDex.DataSheetManager.TenderingSupport.Constants;
 using AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;

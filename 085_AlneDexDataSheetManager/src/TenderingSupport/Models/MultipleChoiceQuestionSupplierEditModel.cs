@@ -2,11 +2,9 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Models {
     using System;
     using System.ComponentModel.DataAnnotations;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Editor;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.Translator;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using AlneDex.DataSheetManager.TenderingSupport.Models.Generated;
 

@@ -1,5 +1,4 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Constrains;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 

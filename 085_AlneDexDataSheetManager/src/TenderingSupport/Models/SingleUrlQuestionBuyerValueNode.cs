@@ -1,7 +1,5 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Constrains;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Constrains.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

@@ -1,6 +1,4 @@
 using System;
-using AlneDex.Services.Marketplace.TenderingSupport.Contracts.Models;
-using AlneDex.BLTemplate.Services.Contracts.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Models

@@ -4,11 +4,8 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Loggers;
-using Fenlalio.CommonLibrary.DataImplementation;
 using System.Web;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
-using AlneDex.Services.Marketplace.TenderingSupport.Contracts.Models;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Views
 {

@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 using AlneDex.DataSheetManager.TenderingSupport.Views.Generated;
-using AlneDex.DataSheetManager.Marketplace;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Views
 {

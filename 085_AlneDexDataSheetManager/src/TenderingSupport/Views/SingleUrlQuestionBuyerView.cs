@@ -3,10 +3,7 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 using AlneDex.DataSheetManager.TenderingSupport.Views.Generated;
-using AlneDex.DataSheetManager.Marketplace;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.UIElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Table;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Views

@@ -6,22 +6,13 @@ using System.Linq;
 using System.Web.Mvc;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DataEntities;
-using Fenlalio.CommonLibrary.DependencyInjection.Attributes;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Renderers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Transformers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Modules;
-using Fenlalio.CommonLibrary.MvcLib.Wizards.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.UnhandledExceptions;
-using Fenlalio.CommonLibrary.WebSiteEnvironment;
-using Vortal.ReferenceData.DataModels;
 
 #endregion
 

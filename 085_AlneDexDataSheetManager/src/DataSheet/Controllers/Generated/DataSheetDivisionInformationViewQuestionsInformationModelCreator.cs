@@ -7,29 +7,9 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.DataSheetManager.DataSheet.Models;
-using AlneDex.Mvc.Marketplace.DataSheet.Models.Generated;
-using AlneDex.Mvc.Marketplace.DataSheet.Models.Extended;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
-using Fenlalio.CommonLibrary.Common.Constants.BusinessApp;
-using Fenlalio.CommonLibrary.Common.Constants.Attributes;
-using Fenlalio.CommonLibrary.Common.Constants;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.FileManager;
-using Fenlalio.CommonLibrary.Common.Excel.Constants;
-using Fenlalio.CommonLibrary.Common.Excel.Models;
-using Fenlalio.CommonLibrary.Common.Excel;
-using Fenlalio.CommonLibrary.Common.Email;
-using Fenlalio.CommonLibrary.Common.FileOperations;
-using Fenlalio.CommonLibrary.DocumentsManager.Models.ENums;
-using Fenlalio.CommonLibrary.Common.Xml;
-using Fenlalio.CommonLibrary.Common.Xml.Providers;
-using Fenlalio.CommonLibrary.Common.Xml.Common;
-using Fenlalio.CommonLibrary.Common.Xml.Linq;
-using Fenlalio.CommonLibrary.Common.Xml.Linq.Xml;
-using Fenlalio.CommonLibrary.DocumentGenerator.DOC;
-using Fenlalio.CommonLibrary.DocumentGenerator.DOC.Enums;
-using Fenlalio.CommonLibrary.Common.Nulllogic;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 {

@@ -1,6 +1,4 @@
 using AlneDex.DataSheetManager.DataSheet.Models;
-using AlneDex.DataSheetManager.DataSheet.Controllers.Helpers;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Resources;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -8,23 +6,12 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Constants;
-using Fenlalio.CommonLibrary.Streams;
 using Fenlalio.CommonLibrary.MvcLib;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.File;
-using Fenlalio.CommonLibrary.Common.Upload;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults.File;
-using Fenlalio.CommonLibrary.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults.Json;
-using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.Configuration.ListableTypes;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.DataSheetManager.DataSheet.Controllers;
 using System.Web.UI.WebControls;
-using Fenlalio.CommonLibrary.Dynamics;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 {

@@ -8,36 +8,21 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 	using System.Web.UI.WebControls;
 	using AlneDex.CommonBusiness.Services.Contracts;
 	using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-	using AlneDex.BusinessItemLibrary.Services.Contracts;
 	using AlneDex.Services.Marketplace.Contracts;
-	using AlneDex.Services.Contracts;
-	using Fenlalio.CommonLibrary.Archive.Models;
-	using Fenlalio.CommonLibrary.Contracts;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib;
-	using Fenlalio.CommonLibrary.MvcLib.ActionResults.Plugins;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.Extensions;
-	using Fenlalio.CommonLibrary.MvcLib.Filters;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.ReferenceData.Mvc;
 	using Fenlalio.Translator.Services.Contracts;
-	using AlneDex.Mvc.Marketplace.Controllers;
-	using AlneDex.Mvc.Marketplace.CommonElementsCreator;
-	using AlneDex.Mvc.Marketplace.TenderingSupport.Controllers;
 	using AlneDex.CommonBusiness.Mvc;
-	using Fenlalio.ReferenceData.Mvc.Controllers;
 	using AlneDex.ReferenceData.Mvc.Client;
-	using Fenlalio.CommonLibrary.Contracts.Helpers;
-	using Fenlalio.CommonLibrary.Router;
-	using System.Web.UI.UnderscoreTemplates;
 	using Fenlalio.CommonLibrary.DocumentsManager;
 	using AlneDex.DataSheetManager.DataSheet.Models;
-	using AlneDex.DataSheetManager.DataSheet.Models.ViewModels;
 	using AlneDex.DataSheetManager.DataSheet.Controllers;
 	
 	/// <summary>

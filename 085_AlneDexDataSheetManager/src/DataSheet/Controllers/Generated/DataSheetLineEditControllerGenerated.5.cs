@@ -5,25 +5,14 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ToolBars;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.Visualizers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Settings;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
-using Fenlalio.CommonLibrary.TypeConversion;
-using Fenlalio.CommonLibrary.TypeConversion.TypeConverters.FromProtocol;
-using Fenlalio.Translator.Services.Contracts.DataContracts;
-using AlneDex.Mvc.Marketplace.ExternalAdmin.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Models.FromTree;
-using AlneDex.Services.Marketplace.Contracts.Services;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
-using AlneDex.Services.Marketplace.Contracts.Types;
 
 
 

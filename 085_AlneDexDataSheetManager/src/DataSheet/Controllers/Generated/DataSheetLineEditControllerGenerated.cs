@@ -3,34 +3,14 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
     using System;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions;
-    using Fenlalio.CommonLibrary.Mvc.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.ObjectModel.EnumModel;
-    using Fenlalio.CommonLibrary.ObjectModel.Models;
-    using Fenlalio.CommonLibrary.ReferenceData.Models.ReferenceData;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ClientElementIdentification;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Binders;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions.ViewElements;
-    using Fenlalio.CommonLibrary.Mvc.ViewElements.Models;
-    using Fenlalio.CommonLibrary.Mvc.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.BusinessObjects.BusinessObject;
-    using Fenlalio.CommonLibrary.Mvc.ViewElements.SmartParts;
-    using Fenlalio.CommonLibrary.Mvc.ViewElements;
-    using Fenlalio.CommonLibrary.Services.Helpers;
-    using Fenlalio.CommonLibrary.BusinessObjects.BusinessProcess;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.BinaryExpressions;
     using AlneDex.DataSheetManager.DataSheet.Models;
-    using Fenlalio.CommonLibrary.Common.DataTypes;
-    using AlneDex.Security.Application;
-    using AlneDex.Security.Application.Authentication;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 
 

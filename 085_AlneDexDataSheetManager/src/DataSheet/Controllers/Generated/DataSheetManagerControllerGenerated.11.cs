@@ -1,6 +1,3 @@
-using AlneDex.BLTemplate.BusinessLogic.Services.Common;
-using AlneDex.BLTemplate.DataSheet.Utilities;
-using AlneDex.BLTemplate.Services.Contracts.Common;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using System.Linq;
@@ -10,27 +7,9 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Services.Contracts.Business;
-using Fenlalio.CommonLibrary.Services.Contracts.Generic;
-using AlneDex.ReferenceData.Mvc.Client.Utility;
-using Fenlalio.CommonLibrary.MvcLib.ActionLink;
-using Fenlalio.CommonLibrary.MvcLib.Legacy_Components;
-using Fenlalio.CommonLibrary.MvcLib.Ajax;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.HierarchyModel;
-using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.CommonBusiness.Services.Contracts.BusinessItem;
-using AlneDex.CommonBusiness.Services.Contracts.BusinessItem.RequestMessages;
-using AlneDex.CommonBusiness.Services.Contracts.BusinessItem.ResponseMessages;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Generic.ResponseMessages;
-using Fenlalio.CommonLibrary.Services.Contracts.Generic.StatusCodes;
-using AlneDex.CommonBusiness.Services.Contracts.DataSheet;
-using AlneDex.CommonBusiness.Services.Contracts.DataSheet.RequestMessages;
-using AlneDex.CommonBusiness.Services.Contracts.DataSheet.ResponseMessages;
-using Fenlalio.CommonLibrary.Services.Contracts.Generic.Common.Methods;
-using Fenlalio.CommonLibrary.MvcLib.Localization;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 {

@@ -15,9 +15,6 @@ using System.Linq.Expressions;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DocumentsManager.Models;
-using AlneDex.DataSheetManager.DataSheet.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 

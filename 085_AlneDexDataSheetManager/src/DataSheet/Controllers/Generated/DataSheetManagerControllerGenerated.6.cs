@@ -1,10 +1,7 @@
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.BusinessItemLibrary.MVC.LookUpArchive.LookUpModels.LookUp;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using Fenlalio.CommonLibrary.MvcLib.ExtendedContainer.Models;
-using Fenlalio.ReferenceData.Mvc.LookUp.LookUpModels.LookUp;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 {

@@ -1,42 +1,20 @@
 #pragma warning disable 108 // Ignore missing new keyword warning
 #pragma warning disable 114 // Ignore missing new keyword warning
 
-using Fenlalio.CommonLibrary.Common.TypeConverter;
-using Fenlalio.CommonLibrary.Common.DIServices;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 using System.Web;
 using System.IO;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
 using System.Web.Mvc;
 using System.Web.Mvc.Ajax;
 using System.Web.Routing;
 using AlneDex.DataSheetManager.DataSheet;
 using AlneDex.DataSheetManager.DataSheet.Models;
-using AlneDex.DataSheetManager.DataSheet.Models.Datagrids;
-using AlneDex.DataSheetManager.DataSheet.Models.TreeViews;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using AlneDex.DataSheetManager.DataSheet.Models.Search;
 using AlneDex.DataSheetManager.DataSheet.Controllers.Generated;
-using AlneDex.DataSheetManager.DataSheet.Models.Details;
-using AlneDex.DataSheetManager.DataSheet.Models.Documents;
-using AlneDex.DataSheetManager.DataSheet.Models.Create;
-using AlneDex.DataSheetManager.DataSheet.Models.Create.Generated;
-using AlneDex.DataSheetManager.DataSheet.Models.Validation;
-using AlneDex.DataSheetManager.DataSheet.Models.Update;
-using AlneDex.DataSheetManager.DataSheet.Models.Update.Generated;
-using AlneDex.DataSheetManager.DataSheet.Models.Static;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Selectors;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Tuples;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.DataSheetManager.DataSheet.Models.Create.PageElements.HTMLList;
-using AlneDex.DataSheetManager.DataSheet.Models.Create.PageElements.SelectList;
-using AlneDex.DataSheetManager.DataSheet.Controllers.Download;
-using Fenlalio.CommonLibrary.MvcLib.Generators.Client;
-using AlneDex.DataSheetManager.DataSheet.Models.Download;
-using Fenlalio.CommonLibrary.MvcLib.Overrides;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.DataSheetManager.TenderingSupport.Controllers;
 using AlneDex.DataSheetManager.TenderingSupport.Models;

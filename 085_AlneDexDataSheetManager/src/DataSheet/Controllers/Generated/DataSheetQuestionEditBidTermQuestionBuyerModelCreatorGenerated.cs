@@ -4,11 +4,9 @@ using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using System;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Common.Util;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.CustomElements;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated

@@ -5,15 +5,8 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.Collections;
-    using Fenlalio.CommonLibrary.MvcLib.Shared.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Shared.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.AREssentials;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ValidationHandler;
-    using AlneDex.BusinessItemLibrary.MVC.BindingMechanism.ViewElements;
-    using AlneDex.BusinessItemLibrary.MVC.BindingMechanism.ViewElements.AREssentials;
     using AlneDex.DataSheetManager.DataSheet.Models;
     public abstract partial class DataSheetQuestionEditControllerGenerated : DataSheetControllerBase<DataSheetQuestionEditModel>
     {

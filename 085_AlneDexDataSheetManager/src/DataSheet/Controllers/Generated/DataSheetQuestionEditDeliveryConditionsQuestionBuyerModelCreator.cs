@@ -5,12 +5,10 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
     using AlneDex.DataSheetManager.TenderingSupport.Models;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.DependencyInjection;
 
     /// <summary>
     /// Class that creates the Include model DeliveryConditionsQuestionBuyerModel. It can be modified.

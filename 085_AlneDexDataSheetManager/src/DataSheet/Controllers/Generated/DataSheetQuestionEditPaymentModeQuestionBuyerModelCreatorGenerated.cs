@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.MvcLib.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;

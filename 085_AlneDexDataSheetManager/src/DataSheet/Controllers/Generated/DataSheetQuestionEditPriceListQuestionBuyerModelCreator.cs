@@ -12,14 +12,11 @@ using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Archive.Client;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.BusinessItemLibrary.MVC.Models;
-using AlneDex.BusinessItemLibrary.MVC.ViewConfigurations;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Mvc.Marketplace.Workflows;
 
 using AlneDex.DataSheetManager.DataSheet.Controllers;
 using AlneDex.DataSheetManager.DataSheet.Models;
@@ -28,7 +25,6 @@ using AlneDex.Mvc.Marketplace.DataSheet.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 using AlneDex.DataSheetManager.TenderingSupport.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.HttpModules;
 
 
 using AlneDex.DataSheetManager.DataSheet.Controllers.Generated; //generated controller imports

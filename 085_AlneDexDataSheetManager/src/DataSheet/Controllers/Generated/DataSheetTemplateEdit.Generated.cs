@@ -5,45 +5,23 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
     using System.Collections.Generic;
     using System.Web;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.Models;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcLib.Utils;
     using Fenlalio.CommonLibrary.Caching;
-    using Fenlalio.CommonLibrary.Services.Contracts.Core;
-    using Fenlalio.CommonLibrary.MvcLib.Common;
-    using Fenlalio.CommonLibrary.MvcLib.Common.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Common.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.Common.AlertBoxes;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.Common.Helpers;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
-	using Fenlalio.Translator.MvcClient;
 	using Fenlalio.Translator.Services.Contracts.Core;
 	using Fenlalio.Translator.Services.Contracts;
-	using Fenlalio.Translator.Services.Contracts.Requests;
-	using Fenlalio.Translator.Services.Contracts.Responses;
-    using Fenlalio.CommonLibrary.MvcLib.Performer.MarkupValueWrapper;
-    using Fenlalio.CommonLibrary.Common.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.Common.Attributes.Validations;
     using Fenlalio.ReferenceData.Mvc;
-	using Fenlalio.CommonLibrary.Common.CriteriaLib;
-    using Fenlalio.CommonLibrary.Common.CriteriaLib.Criterions.Relational;
-    using Fenlalio.CommonLibrary.Common.CriteriaLib.Criterions.Logical;
-    using Fenlalio.CommonLibrary.Common.CriteriaLib.Criterions.SQL;
-    using Fenlalio.CommonLibrary.CriteriaLib;
     
-	using AlneDex.BusinessItemLibrary.Mvc.Controllers.Base;
 	using AlneDex.DataSheetManager.DataSheet.Models;
 	using AlneDex.Mvc.Marketplace.DataSheet;
 	using AlneDex.Mvc.Marketplace.DataSheet.Models;
-        using AlneDex.Mvc.Community.Filters;
     public abstract partial class DataSheetTemplateEditControllerGenerated : DataSheetControllerBase<AlneDex.DataSheetManager.DataSheet.Models.DataSheetTemplateEditModel>
     {
         #region ElementMethods

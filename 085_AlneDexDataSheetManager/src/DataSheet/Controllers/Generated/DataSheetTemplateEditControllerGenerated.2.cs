@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
-using AlneDex.Mvc.RichText.Expressions;
 using AttributesValueWrapper = Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper;
 using HelpTextValueWrapper = Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper;
 using TitleValueWrapper = Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper;
-using DataContext = AlneDex.DataSheetManager.Generated.DataSheetManagerDataContext;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using AlneDex.DataSheetManager.EntityBase;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -15,7 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using AlneDex.DataSheetManager.DataSheet.Models;
-using AlneDex.Mvc.Marketplace.DataSheet.Models.Generated;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 {

@@ -2,11 +2,8 @@ using System;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Providers.ControllerData;
 using MODEL = AlneDex.DataSheetManager.DataSheet.Models.DataSheetTemplateEditModel; 
 using System.IO;
-using AlneDex.DataSheetManager.Resources;
 using AlneDex.DataSheetManager.DataSheet.Models;
 
 using Fenlalio.CommonLibrary.Common;
@@ -14,22 +11,7 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Providers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Providers.Options;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Server.Logging.ClientModels;
-using Fenlalio.CommonLibrary.Models.Sorting;
-using Fenlalio.CommonLibrary.Models;
-using Fenlalio.CommonLibrary.Models.Searching;
-using Fenlalio.CommonLibrary.Services.Contracts.Trado;
-using Fenlalio.CommonLibrary.Services.Contracts.Resources;
-using Fenlalio.CommonLibrary.Services.Contracts.Resources.Models;
-using Fenlalio.DataStructures.Collections;
-using AlneDex.Mvc.Marketplace.Marketplace.Models;
-using AlneDex.Mvc.Marketplace.Marketplace.Models.Abstract;
-using AlneDex.Mvc.Marketplace.Marketplace.ViewElements.Elements;
-using AlneDex.Services.Marketplace.Contracts.Marketplace.Contracts;
 namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated{
 	public abstract partial class DataSheetTemplateEditControllerGenerated : DataSheetControllerBase<MODEL>{
 		#region Version 1

@@ -5,33 +5,19 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
     using System.Linq;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Resources;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using AlneDex.DataSheetManager.DataSheet.Models;
-    using ReferenceDataSheetTemplateModel = AlneDex.Mvc.Marketplace.DataSheet.Models.DataSheetTemplateModel;
-    using ReferenceDataSheetTemplateModelGenerated = AlneDex.Mvc.Marketplace.DataSheet.Models.Generated.DataSheetTemplateModelGenerated;
-    using ReferenceBusinessItemOutlineContainerModelValueNode = AlneDex.Mvc.Marketplace.TenderingSupport.Models.BusinessItemOutlineContainerModelValueNode;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ModalDialog;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.TablePicker;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.MetaData;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Options;
-    using Fenlalio.CommonLibrary.DocumentsManager.Interface;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Page;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.BootstrapElements;
     using AlneDex.Services.Marketplace.Contracts.DataSheet;
-    using AlneDex.Services.Community.Contracts.Attachments;
 
     public abstract partial class DataSheetTemplateEditControllerGenerated : DataSheetControllerBase<DataSheetTemplateEditModel>
     {

@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System.Web;
 using System.Web.UI;
 using System.Linq.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

@@ -4,24 +4,12 @@ using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Enums;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.SmartWidgets;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
-using Fenlalio.CommonLibrary.ServiceModel.DataObject.Contract.Translation;
-using Fenlalio.CommonLibrary.ServiceModel.Service.Contract.Translation;
-using Fenlalio.ReferenceData.Mvc.DataContracts;
-using Fenlalio.ReferenceData.Mvc.Utils;
-using Fenlalio.ReferenceData.Mvc.ViewElements.Widgets.SmartWidgets;
-using Fenlalio.ReferenceData.ServiceModel.DataObject.V1.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.V1.Contracts;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 { 

@@ -2,26 +2,19 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 {
     //- AlneDex library imports
     using AlneDex.Mvc.Marketplace.DataSheet.Models;
-    using AlneDex.Mvc.Marketplace.DataSheet.Models.Generated;
-    using AlneDex.Mvc.Community.CommonBusiness;
-    using AlneDex.Mvc.Community.CommonBusiness.Models;
-    using AlneDex.Services.CommonBusiness.Contracts;
     //- System imports
     using System.Collections.Generic;
     using System.Web.Mvc;
     //- External library imports
-    using Fenlalio.CommonLibrary.Values;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using DAT = Fenlalio.CommonLibrary.DAT;
 using AlneDex.DataSheetManager.DataSheet.Models;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.Constants;
 
 
     public abstract partial class DataSheetTemplateManagementControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCManagementControllerBase<AlneDex.DataSheetManager.DataSheet.Models.DataSheetTemplateManagementModel>

@@ -1,53 +1,22 @@
 using System.Linq;
 using System.Web;
-using System.Web.Script.Serialization;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewManager;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Requests;
-using Fenlalio.CommonLibrary.Common.Sorting;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.ViewDefintion;
-using Fenlalio.CommonLibrary.MvcLib.ViewDefintion.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ClientActions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ExpressionEvaluable;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Messages;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using AlneDex.DataSheetManager.DataSheet.Views;
 using AlneDex.DataSheetManager.DataSheet.Models;
-using AlneDex.DataSheetManager.DataSheet.ViewModels;
-using Fenlalio.CommonLibrary.MvcBase.Executable;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.MvcResponse;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.RequestPreprocessor;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Predefined;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Executable;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.FilterEdit.RequestPreprocessor;
-using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.Base.Responses;
-using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.Base;
-using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.Base.Sorting;
-using Fenlalio.CommonLibrary.Services.Agents;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.DataSheetManager.DataSheet.Agents;
-using Fenlalio.CommonLibrary.MvcBase.ModelExtensions;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Extensions;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.FilterEdit.Managers;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.PagingPool;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.FilterEdit.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.SortEdit.Controllers;
-using AlneDex.DataSheetManager.ViewDefinitions.Elements;
-using Fenlalio.CommonLibrary.MvcBase.ViewDefinitions.Elements;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 
 

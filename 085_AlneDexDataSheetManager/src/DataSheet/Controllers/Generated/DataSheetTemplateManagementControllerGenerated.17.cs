@@ -5,19 +5,13 @@ using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Handlers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.DataSheetManager.DataSheet.Models.Generated;
-using MVCBase = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCBase;
-using MVCViewElementType = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementType;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Collections.Concurrent;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids.BooleanFilters;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.ViewElements;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 {

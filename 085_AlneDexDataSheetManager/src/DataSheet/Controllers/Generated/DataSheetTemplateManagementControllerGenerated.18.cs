@@ -5,12 +5,9 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 	using System.Web.Mvc;
 	using System.Web.UI;
 	using Fenlalio.CommonLibrary.Attributes;
-	using Fenlalio.CommonLibrary.Model;
-	using Fenlalio.CommonLibrary.Search;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;

@@ -6,21 +6,8 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Services;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.MvcLib.DataContractUtils;
-using Fenlalio.CommonLibrary.MvcLib.Views.PartialViews;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Mvc.Controllers;
-using Fenlalio.CommonLibrary.DataContracts.Core;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Validation.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.Mapping;
-using Fenlalio.CommonLibrary.DataContracts.Aggregations;
-using Fenlalio.CommonLibrary.DataContracts.Filtering;
-using Fenlalio.CommonLibrary.DataContracts.Filtering.IndexedSearch;
-using Fenlalio.CommonLibrary.DataContracts.UX;
-using AlneDex.Mvc.Marketplace.DataSheet.Models.Generated;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated {

@@ -5,20 +5,10 @@ using Fenlalio.Translator.Services;
 using Fenlalio.ReferenceData.Services;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Behaviors;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Clients;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Providers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Core;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
-using Fenlalio.CommonLibrary.Common.DocumentRelated;
-using Fenlalio.CommonLibrary.Common.SecurityRelated;
-using Fenlalio.CommonLibrary.Common.Services;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -26,16 +16,11 @@ using Fenlalio.CommonLibrary.Helpers;
 
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.Mvc.Marketplace.Controllers.Base;
 using AlneDex.Services.Marketplace.Contracts;
-using Fenlalio.CommonLibrary.Common.Config;
 using System.Web.Configuration;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.Common;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
-using AlneDex.Mvc.Marketplace.DataSheet.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 
 
 using AlneDex.DataSheetManager.DataSheet.Models;

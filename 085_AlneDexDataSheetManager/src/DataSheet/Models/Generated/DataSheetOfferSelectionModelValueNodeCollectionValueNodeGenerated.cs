@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.DataSheetManager.DataSheet.Models;
-using AlneDex.BusinessItemLibrary.Models;
 
 namespace AlneDex.DataSheetManager.DataSheet.Models.Generated
 {

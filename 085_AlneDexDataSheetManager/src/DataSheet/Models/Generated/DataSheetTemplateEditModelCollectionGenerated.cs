@@ -1,7 +1,3 @@
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.Logging;
-using Fenlalio.CommonLibrary.Common.Resources;
-using Fenlalio.CommonLibrary.Services.Contracts.BaseClasses;
 
 namespace AlneDex.DataSheetManager.DataSheet.Models.Generated
 {

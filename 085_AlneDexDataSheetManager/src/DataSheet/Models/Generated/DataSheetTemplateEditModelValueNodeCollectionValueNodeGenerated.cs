@@ -1,8 +1,4 @@
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.Logging;
-using Fenlalio.CommonLibrary.Common.Resources;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.BaseClasses;
 
 namespace AlneDex.DataSheetManager.DataSheet.Models.Generated
 {

@@ -6,10 +6,6 @@ namespace AlneDex.DataSheetManager.DataSheet.Models.Generated
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Historic = System;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.MultiLanguage;
-    using Fenlalio.CommonLibrary.Common.MultiLanguage.Exceptions;
-    using Fenlalio.CommonLibrary.Common.MultiLanguage.ValueObjects;
-    using Fenlalio.CommonLibrary.Common.ValueObjects;
     
     /// <summary>
     /// DataSheetTemplateManagementModelValueNode

@@ -1,16 +1,12 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElementsModels;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Helpers;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.QuestionsModel;
-using AlneDex.DataSheetManager.DataSheet.ViewElementsModels;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsEdit.Questions;
-using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsReadOnly.Questions;
 namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetBase { 
     /// <summary>
     /// Only rows whose IsEditable is explicitly true get an edit row creator here. Null and false

@@ -12,16 +12,8 @@ using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.QuestionsHeaderModel;
 using System;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.QuestionsModel;
 using AlneDex.DataSheetManager.DataSheet.Models;
-using Fenlalio.CommonLibrary.Common.Contracts.Structs;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataView;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Console;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.Services.Contracts.Managers.Parameters;
-using Fenlalio.CommonLibrary.Services.Contracts.Tree;
-using AlneDex.ReferenceData.Mvc.Client.TreeModels;
-using AlneDex.Mvc.Marketplace.SourcingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using Fenlalio.Translator.Services.Contracts.Tree;
 using AlneDex.BusinessItemLibrary.MVC;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 

@@ -1,6 +1,5 @@
 using System;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetEAuctionRequest.RowCreatorsBase.Questions;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetEAuctionRequest.RowCreatorsEdit.Sections;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBuyerRequest.RowCreatorsEdit.QuestionsHeaders;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetEAuctionRequest.RowCreatorsEdit.Questions;
@@ -15,7 +14,6 @@ using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.QuestionsModel;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.QuestionsHeaderModel;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.LinesModel;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetEAuctionRequest.RowCreatorsEdit.PriceListQuestionLines;
-using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetEAuctionRequest.RowCreatorsBase.Lines;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 

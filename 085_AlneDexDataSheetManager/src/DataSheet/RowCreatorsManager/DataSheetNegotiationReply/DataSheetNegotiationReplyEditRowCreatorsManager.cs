@@ -1,11 +1,9 @@
-using AlneDex.BusinessItemLibrary.MVC.BusinessItem;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetNegotiationReply.RowCreatorsEdit.TreeHeader;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetSupplierReply;
 using System;
-using Fenlalio.CommonLibrary.Common.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 
 namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetNegotiationReply

@@ -15,9 +15,7 @@ using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.LinesModel;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.OutlinesModel;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.QuestionsHeaderModel;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.QuestionsModel;
-using AlneDex.DataSheetManager.Utils;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using Fenlalio.CommonLibrary.MvcLib.RowCreators;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 

@@ -1,12 +1,8 @@
 using System;
 using System.Web.Mvc;
-using AlneDex.Archive.Client.Web.Controls;
-using AlneDex.CommonBusiness.Mvc.Views;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Models;
 using Fenlalio.CommonLibrary.MvcLib.Views;
-using Fenlalio.CommonLibrary.MvcLib.Views.PageParts;
 
 namespace AlneDex.DataSheetManager.DataSheet.Views.Generated
 {

@@ -4,42 +4,18 @@ using System.Configuration;
 
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DynamicResultSet;
-using Fenlalio.CommonLibrary.Contracts;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Common;
-using Fenlalio.CommonLibrary.MvcLib.Common.ViewTemplates;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Options;
-using Fenlalio.CommonLibrary.MvcLib.Reporting;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataPanel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataPanel.DataTable;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataPanel.Grid;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.poProcessing;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.poProcessing.DataTable;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Styles;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Helpers.File;
-using Vortal.ReferenceData.Mvc.Controllers.Generic;
 
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Generic.DataSheet;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataPanel.DataTable.Layout;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataPanel.DataTable.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataPanel.DataTable.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Generic;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Generic.DataTable;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Generic.Grid;
 
 using AlneDex.DataSheetManager.Tendering.Models;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
-using AlneDex.DataSheetManager.Common.Controllers;
 using AlneDex.DataSheetManager.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;

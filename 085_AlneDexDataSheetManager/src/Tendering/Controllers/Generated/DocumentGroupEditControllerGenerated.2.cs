@@ -1,36 +1,19 @@
-using AlneDex.DataSheetManager.Tendering.EF.Models;
-using AlneDex.DataSheetManager.Tendering.EF.Repositories;
 using AlneDex.DataSheetManager.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models;
 using System.Linq;
-using AlneDex.Services.Marketplace.Contracts.Dto;
-using AlneDex.Services.Marketplace.Contracts.Services;
 using System;
 using System.Web;
 using System.Web.UI.WebControls;
-using Fenlalio.CommonLibrary.IoC;
-using Fenlalio.CommonLibrary.JsonHandling;
-using Fenlalio.CommonLibrary.Models;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Web;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.Translator.Services.Contracts.Services;
-using Fenlalio.CommonLibrary.Common.Expressions;
-using Fenlalio.CommonLibrary.MvcBase.Context;
-using Fenlalio.CommonLibrary.MvcBase.Security;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using System.Json;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.Linq;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Common.Dto;
 
 
 namespace AlneDex.DataSheetManager.Tendering.Controllers.Generated

@@ -6,18 +6,12 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.RequestModels;
-using Fenlalio.CommonLibrary.Services.Contracts.Client.Messaging;
 using AlneDex.DataSheetManager.Tendering.Models;
 using AlneDex.Mvc.Marketplace;
-using Fenlalio.Translator.Services.Contracts.Client;
-using Fenlalio.Translator.Services.Contracts.Client.Models;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using System.Web.Mvc;
 
 namespace AlneDex.DataSheetManager.Tendering.Controllers.Generated

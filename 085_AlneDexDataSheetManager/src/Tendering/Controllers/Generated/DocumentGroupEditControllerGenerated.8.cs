@@ -10,21 +10,11 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Lists;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Dialogs;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Expandable;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Expression;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Popover;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SubItemGrid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Expression.Elements;
 
 using Fenlalio.CommonLibrary.MvcBase.Documents;
-using Fenlalio.CommonLibrary.MvcBase.Documents.ViewElements.Controls;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 
 using AlneDex.DataSheetManager.Tendering.Controllers;

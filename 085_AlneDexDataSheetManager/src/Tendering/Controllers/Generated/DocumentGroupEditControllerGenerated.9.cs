@@ -7,10 +7,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Views;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Triggers.Post;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Triggers.Get;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewModelConfiguration;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -18,15 +15,8 @@ using AlneDex.DataSheetManager.Tendering.Models.Generated;
 using AlneDex.DataSheetManager.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
-using Fenlalio.CommonLibrary.Base;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ExpressionEvaluators;
-using Fenlalio.CommonLibrary.Services.Client;
-using AlneDex.Business.Common.Services.Contracts.Requests.Ordered;
-using AlneDex.Services.Ordered.Contracts;
 using System.Linq.Expressions;
-using AlneDex.Business.Common.Services.Contracts.Models;
-using AlneDex.DataSheetManager.Services.Client.Proxy;
 using Fenlalio.CommonLibrary.Helpers;
 
 namespace AlneDex.DataSheetManager.Tendering.Controllers.Generated

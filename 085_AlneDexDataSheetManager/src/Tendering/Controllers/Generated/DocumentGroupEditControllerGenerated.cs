@@ -7,22 +7,14 @@ namespace AlneDex.DataSheetManager.Tendering.Controllers.Generated
 	using System.ComponentModel.DataAnnotations;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Exceptions;
-	using Fenlalio.CommonLibrary.MvcBase.Services;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.Common;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-	using Fenlalio.CommonLibrary.MvcLib.Model;
-	using Fenlalio.CommonLibrary.MvcLib.Model.DataSources;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.MvcLib.Filters;
 	using Fenlalio.CommonLibrary.Services;
 	using Fenlalio.CommonLibrary.Collections;
 
-	using AlneDex.Archive.Common;
-	using AlneDex.CommonBusiness.Client;
 	using AlneDex.DataSheetManager;
 	using AlneDex.DataSheetManager.Tendering.Models;
 

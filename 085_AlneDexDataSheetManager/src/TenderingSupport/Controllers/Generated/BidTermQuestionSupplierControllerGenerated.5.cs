@@ -3,16 +3,12 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.Mvc.Community.Helpers;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.BusinessItemLibrary.MVC;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Derived.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
-using Fenlalio.CommonLibrary.Common.Services;
-using AlneDex.MVC.BusinessItems.BLTemplate;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated{
     public abstract partial class BidTermQuestionSupplierControllerGenerated : DataSheetControllerBase<AlneDex.DataSheetManager.TenderingSupport.Models.BidTermQuestionSupplierModel> { 

@@ -3,23 +3,14 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.PackageManager.Structure;
-using Fenlalio.CommonLibrary.Entities.Packaging.Structure;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Entities.Datasheets.Structure;
-using Fenlalio.CommonLibrary.Entities.Units.Structure;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Structure;
 
 using AlneDex.DataSheetManager.TenderingSupport.Controllers;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
-using AlneDex.DataSheetManager.TenderingSupport.Common.Model.Controllers;
 
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-using Fenlalio.CommonLibrary.Entities.Datasheets.Approvals.Structure;
-using Fenlalio.CommonLibrary.Entities.Datasheets.Common.Structure;
 
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated

@@ -4,23 +4,10 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
     using System.Collections.Generic;
     
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Components;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Logging;
-    using Fenlalio.CommonLibrary.Objects;
-    using Fenlalio.CommonLibrary.Measures;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcBase;
-    using Fenlalio.CommonLibrary.Localization.Formatters;
-    using Fenlalio.CommonLibrary.Localization.Formatters.NumericFormatters;
-    using Fenlalio.CommonLibrary.DataTypes;
-    using Fenlalio.CommonLibrary.Reflection;
-    using Fenlalio.CommonLibrary.Services.Authentication.Token.Configuration;
-    using Fenlalio.CommonLibrary.Templating;
-    using Fenlalio.CommonLibrary.Templating.Application.Binder;
-    using Fenlalio.CommonLibrary.Templating.Application.ObjectConstructorWrappers;
-    using Fenlalio.CommonLibrary.Templating.Utils;
     
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -28,17 +15,9 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.Columns;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.Components;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panel;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panel.Components;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     
-    using AlneDex.DataSheetManager.TenderingSupport.Components.DataSheets;
     using AlneDex.DataSheetManager.TenderingSupport.Controllers;
-    using AlneDex.DataSheetManager.TenderingSupport.Localization;
     using AlneDex.DataSheetManager.TenderingSupport.Models;
     using AlneDex.DataSheetManager.TenderingSupport.Models.Generated;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;

@@ -1,9 +1,7 @@
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Contexts;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -11,8 +9,6 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Collaborations;
-using Fenlalio.CommonLibrary.WebBrowsers;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Mvc.Community;
 using Fenlalio.CommonLibrary.Helpers;

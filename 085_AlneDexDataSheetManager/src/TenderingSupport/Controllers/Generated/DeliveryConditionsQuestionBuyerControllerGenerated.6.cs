@@ -8,13 +8,10 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
     using AlneDex.Mvc.Community.SupportData.Models;
     using System.Web.UI.WebControls;
-    using AlneDex.Mvc.Community.SupportData.Models.Generated;
     using System;
     using System.Linq;
-    using AlneDex.Mvc.Marketplace.TenderingSupport.Enums;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-    using AlneDex.Mvc.Shared.SupportData.Models;
     
     
     public abstract partial class DeliveryConditionsQuestionBuyerControllerGenerated : DataSheetControllerBase<AlneDex.DataSheetManager.TenderingSupport.Models.DeliveryConditionsQuestionBuyerModel>

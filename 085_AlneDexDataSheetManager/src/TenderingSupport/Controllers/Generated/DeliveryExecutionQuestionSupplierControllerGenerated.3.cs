@@ -1,26 +1,11 @@
 using System.Collections.Generic;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
-using AlneDex.Mvc.Marketplace.TenderingSupport.ControllerModels;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Controllers;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Conversions;
-using Fenlalio.CommonLibrary.MvcLib.Communication;
-using Fenlalio.CommonLibrary.MvcLib.Components.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Components.Validations;
-using Fenlalio.CommonLibrary.MvcLib.ConfigurationManager;
-using Fenlalio.CommonLibrary.MvcLib.ConfigurationManager.ComponentManager;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.RouteManager;
-using Fenlalio.CommonLibrary.MvcLib.ServiceActions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Actions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Collections;
-using Fenlalio.CommonLibrary.MvcLib.WidgetManager;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated {
     

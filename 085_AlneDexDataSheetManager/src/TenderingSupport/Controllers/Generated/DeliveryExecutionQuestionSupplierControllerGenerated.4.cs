@@ -1,16 +1,11 @@
-using AlneDex.Mvc.Marketplace.TenderingSupport.Controllers;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Models.AbstractDictionaries;
-using AlneDex.ReferenceData.Client.Models;
-using Fenlalio.CommonLibrary.Common.Validation;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.HtmlRendering;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

@@ -1,33 +1,16 @@
 using AlneDex.DataSheetManager.TenderingSupport.Models;
-using AlneDex.DataSheetManager.TenderingSupport.Models.Filters;
-using AlneDex.DataSheetManager.TenderingSupport.Services;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DomainEnums;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.JavascriptFunctions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Area21;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.TenderingBase.ViewElements;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.ReferenceData.Mvc.Model.Filters;
-using Fenlalio.ReferenceData.Mvc.Model.Generated;
-using Fenlalio.ReferenceData.Mvc.Model.Generated.Filters;
-using Fenlalio.ReferenceData.Mvc.Model.Items;
-using Fenlalio.ReferenceData.Mvc.Model.Items.Filters;
-using Fenlalio.ReferenceData.Mvc.Model.Reference;
-using Fenlalio.ReferenceData.Mvc.Model.Reference.Filters;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {

@@ -1,6 +1,5 @@
 using System.Web.Mvc;
 using System.Web.UI;
-using AlneDex.BLTemplate.Services.Contracts.TenderingSupport;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -8,14 +7,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.Common.ReferenceCode;
-using Fenlalio.CommonLibrary.MvcBase.ReferenceCode;
-using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
-using Fenlalio.CommonLibrary.MvcLib.Render;
-using Fenlalio.CommonLibrary.SOA.ExtensionMethods;
-using Fenlalio.ReferenceData.Client;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {    

@@ -10,11 +10,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.BusinessItemLibrary.MVC.Models;
 using AlneDex.DataSheetManager.TenderingSupport.Views;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Mvc.Community;
-using AlneDex.Mvc.Marketplace.Models;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated

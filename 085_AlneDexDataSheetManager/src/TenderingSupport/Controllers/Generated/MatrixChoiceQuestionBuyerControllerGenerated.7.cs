@@ -2,21 +2,10 @@ using System.Web.Mvc;
 using System.Collections.Generic;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 using AlneDex.BLTemplate.Services.Contracts;
-using Fenlalio.CommonLibrary.Common.Services.Contracts.Requests;
-using Fenlalio.CommonLibrary.Common.Services.Workflow.Contracts;
-using Fenlalio.CommonLibrary.Expressions.Exceptions;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using CustomObject = Fenlalio.CommonLibrary.Common.Services.Model.Objects.CustomObject;
-using ErrorMessage = Fenlalio.CommonLibrary.Common.Services.Model.Messages.ErrorMessage;
-using InfoMessage = Fenlalio.CommonLibrary.Common.Services.Model.Messages.InfoMessage;
-using LicenceContext = Fenlalio.CommonLibrary.Common.Services.Model.Tracking.LicenceContext;
-using RequestContext = Fenlalio.CommonLibrary.Common.Services.Model.Tracking.RequestContext;
-using Fenlalio.CommonLibrary.MvcLib.Strings;
-using Fenlalio.ReferenceData.Mvc.Client;
-using Fenlalio.ReferenceData.Services.Contracts.Requests;
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {
     /// <summary>

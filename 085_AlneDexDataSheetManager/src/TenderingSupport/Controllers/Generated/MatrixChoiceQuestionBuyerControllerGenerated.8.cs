@@ -15,10 +15,6 @@ using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
-using Fenlalio.CommonLibrary.DocumentsManagement.MVC;
-using Fenlalio.CommonLibrary.Services.Contracts.References;
-using Fenlalio.CommonLibrary.Services.Contracts.References.ServiceContext;
-using Fenlalio.CommonLibrary.Eximp;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {

@@ -8,34 +8,15 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Walker;
-using Fenlalio.CommonLibrary.MvcLib.ServiceConsumer;
-using Fenlalio.CommonLibrary.MvcLib.Validations;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.DataAccess.MVC;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 using AlneDex.DataSheetManager.TenderingSupport.Models.Generated;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
-using AlneDex.BusinessItemLibrary.MVC.Models;
-using AlneDex.CommonBusiness.Mvc.Models;
-using AlneDex.Mvc.Community.Commons.Common.Models;
-using Fenlalio.CommonLibrary.MvcLib.Errors;
-using Fenlalio.CommonLibrary.MvcLib.ClientData;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.View;
-using Fenlalio.CommonLibrary.MvcBase.ErrorHandler;
-using AlneDex.Mvc.Community.Commons.TSupport.Models;
-using AlneDex.Mvc.Community.Commons.Common.Models.Generated;
-using AlneDex.Mvc.Community.Commons.TSupport.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Models.Binders;
 using System.Web.UI.HtmlControls;
-using Fenlalio.CommonLibrary.Json;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.AF;
 using AlneDex.DataSheetManager.TenderingSupport.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.ExpressionsAdapter;
 using System.Linq;
-using AlneDex.DataSheetManager.TenderingSupport.Controllers.FrameWorks;
 
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated

@@ -8,14 +8,8 @@ using AlneDex.DataSheetManager.TenderingSupport.Controllers;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
-using Fenlalio.CommonLibrary.LocalizationHelper;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Services.Contracts.RenderElement.Model;
-using Fenlalio.ReferenceData.Mvc.Models;
-using Fenlalio.ReferenceData.Services.Contracts.Models;
-using Fenlalio.Translator.Services.Contracts.Models.UserPreference;
-using Fenlalio.CommonLibrary.SessionHelpers;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {

@@ -1,7 +1,6 @@
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ControlsDefault;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using System.Web.Mvc;
@@ -9,10 +8,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 	using System;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using System.Collections.Generic;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataElements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataElements.ControlsDefault;
 
-	using AlneDex.DataSheetManager.Models;
 	using AlneDex.DataSheetManager.TenderingSupport.Models;
 
 	public abstract partial class MultipleChoiceQuestionBuyerEditControllerGenerated : DataSheetControllerBase<MultipleChoiceQuestionBuyerEditModel>

@@ -8,7 +8,6 @@ using System.ServiceModel;
 
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Domain.MetaData;
 
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
@@ -17,51 +16,34 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
-using Fenlalio.CommonLibrary.Services.Contracts.MetaData;
-using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
 
 using Fenlalio.ReferenceData.Mvc;
 using AlneDex.ReferenceData.Mvc;
 
-using Fenlalio.ReferenceData.Mvc.TreeModel;
-using AlneDex.ReferenceData.Mvc.Client.TreeModel;
 
 using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Mvc.TreeModel;
-using AlneDex.CommonBusiness.Mvc.CustomModelObjectReferences;
 
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 
 using AlneDex.Mvc.Community;
-using AlneDex.Mvc.Community.Partner;
-using AlneDex.Mvc.Community.Partner.Models;
 
 using AlneDex.DataSheetManager.TenderingSupport.Controllers;
 using AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
-using AlneDex.DataSheetManager.TenderingSupport.ViewModels;
 
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.ReferenceData.Services.Contracts;
 
-using Fenlalio.ReferenceData.Services.Contracts.BidLineAssessment;
-using AlneDex.ReferenceData.Services.Contracts.BidLineAssessment;
 
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.CommunityContractualData.Types;
-using AlneDex.Services.Community.Contracts.EvaluateCompany;
 
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.Translator.Services.Contracts;
 
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.TenderingSupport;
 
-using AlneDex.CommonBusiness.Services.Contracts.Common;
-using AlneDex.CommonBusiness.Services.Contracts.TenderingSupport;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated 
 {

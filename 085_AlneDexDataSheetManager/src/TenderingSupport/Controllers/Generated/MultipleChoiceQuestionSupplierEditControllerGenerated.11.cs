@@ -6,7 +6,6 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcBase;
-    using Fenlalio.CommonLibrary.MvcLib.ActionResults;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -15,9 +14,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Helpers;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Mvc.Community.Attributes;
     using Fenlalio.Translator.Services.Contracts;
-    using Fenlalio.CommonLibrary.Mvc;
     using System.Web.UI.WebControls;
 
 

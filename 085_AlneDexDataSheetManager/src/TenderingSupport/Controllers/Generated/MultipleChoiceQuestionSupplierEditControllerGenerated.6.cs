@@ -6,44 +6,22 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Document;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Mail;
-using Fenlalio.CommonLibrary.Mail.Attachments;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Common.Notifications;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcLib.Base;
-using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controls;
-using Fenlalio.CommonLibrary.MvcLib.Controls.Grid;
-using Fenlalio.CommonLibrary.MvcLib.Controls.Grid.Models;
-using Fenlalio.CommonLibrary.MvcLib.Controls.Grid.Visitors;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Category;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.Setup;
-using Fenlalio.CommonLibrary.MvcLib.Context;
-using Fenlalio.CommonLibrary.MvcLib.Models.Help;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-using Fenlalio.CommonLibrary.IO;
 using Fenlalio.CommonLibrary.MvcLib;
 
 using AlneDex.DataSheetManager.TenderingSupport;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
-using Vortal.ReferenceData.Services.Contracts;
-using Vortal.Translator.Services.Contracts;
 using AlneDex.DataSheetManager.TenderingSupport.Controllers;
-using AlneDex.DataSheetManager.TenderingSupport.LocalizedTextStrings;
-using Fenlalio.CommonLibrary.MvcLib.LocalizedTextStrings;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {

@@ -4,39 +4,23 @@ using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
 
-using Fenlalio.CommonLibrary.ApplicationServices;
-using Fenlalio.CommonLibrary.Architecture;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Enumerations;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Messages.Errors;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.PropertyMapping;
-using Fenlalio.CommonLibrary.MvcLib.Routing;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Validation.ModelValidation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Drags;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Resources;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Serializable;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.ServiceProxy;
-using Fenlalio.CommonLibrary.Services.Contracts.ServiceProxy.Exceptions;
-using Fenlalio.CommonLibrary.DocumentsManager.Common;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.BusinessItemLibrary.Mvc.Controllers;
-using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
-using AlneDex.Services.Marketplace.Contracts.DataContracts;
 
 #endregion
 

@@ -3,35 +3,20 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
     using System.Collections.Generic;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Diagnostics;
-    using Fenlalio.CommonLibrary.Localization;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ServicesInterfaces;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;    
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ServicesInterfaces;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Models;
-    using Fenlalio.CommonLibrary.MvcLib.States;
                 
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Diagnostics;
-    using Fenlalio.CommonLibrary.Localization;
-    using Fenlalio.CommonLibrary.MvcBase.Extensions;    
-    using Fenlalio.CommonLibrary.MvcBase.Services;                 
-    using Fenlalio.CommonLibrary.MvcBase.Services.ViewServices; 
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ProgressElements.Contracts;
-    using Fenlalio.CommonLibrary.MvcLib.Selectors;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;     
     using AlneDex.Services.Marketplace.Contracts;
-    using AlneDex.Services.Marketplace.Contracts.Filters;
-    using AlneDex.Services.Marketplace.Contracts.OutputModels;
-    using AlneDex.Services.Marketplace.Contracts.OutputModels.Filters;
     using AlneDex.Services.Community.Contracts;
     
 

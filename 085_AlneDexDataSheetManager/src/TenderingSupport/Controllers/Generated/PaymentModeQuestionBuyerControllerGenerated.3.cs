@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -17,7 +16,6 @@ using AlneDex.DataSheetManager.TenderingSupport.Models;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using System.Linq.Expressions;
-using Fenlalio.CommonLibrary.MvcBase.Validation;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {

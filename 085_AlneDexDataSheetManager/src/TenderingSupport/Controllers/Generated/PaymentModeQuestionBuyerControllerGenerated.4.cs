@@ -6,21 +6,12 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.Mvc.Marketplace.TenderingSupport.ViewModels.Controllers.Component.Extensions;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.LoadInfo;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using Fenlalio.ReferenceData.Mvc.Client;
 using Fenlalio.CommonLibrary.Collections;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.ExtensionMethods;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.ValueAssigners;
-using Fenlalio.Translator.ExtensionMethods;
-using AlneDex.CommonBusiness.Mvc.ExtensionMethods;
-using AlneDex.Mvc.Community.Controllers.Component.Extensions;
-using AlneDex.Mvc.Community.Utils;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {

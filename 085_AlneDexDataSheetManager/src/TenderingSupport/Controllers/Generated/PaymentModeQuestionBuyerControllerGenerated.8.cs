@@ -8,28 +8,11 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.ExceptionHandling.Assertion;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Library;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.FilterModel;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementProviders;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementProviders.Constants;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementProviders.FilterViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementProviders.FormValues.Filter;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementProviders.Values;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utilities;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonExceptions;
-using Fenlalio.Translator.TranslationSource.Services.Contracts.Dtos;
-using Fenlalio.CommonLibrary.Services.Contracts.Dtos;
-using Fenlalio.CommonLibrary.MvcLib.Metadata;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {

@@ -4,23 +4,14 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
-using Fenlalio.CommonLibrary.MvcLib.ResourceBundles;
-using Fenlalio.CommonLibrary.Common.BaseClasses;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ResourcesUploader.Resources;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
-using AlneDex.BusinessItemLibrary.APIBase.Models.Generated;
-using Fenlalio.CommonLibrary.Common.Swagger;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Common.Enumerations;
 using Fenlalio.CommonLibrary.Common;
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated{
     using AlneDex.DataSheetManager.TenderingSupport.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.PageModels;
-    using Fenlalio.CommonLibrary.MvcLib.Engines;
     public abstract partial class PaymentTermQuestionBuyerControllerGenerated : DataSheetControllerBase<AlneDex.DataSheetManager.TenderingSupport.Models.PaymentTermQuestionBuyerModel>
     {
 		#region Inner Types

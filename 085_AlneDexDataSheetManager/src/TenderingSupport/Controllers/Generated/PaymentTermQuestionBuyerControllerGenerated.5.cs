@@ -3,26 +3,14 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Files;
-using Fenlalio.CommonLibrary.MvcBase.Identity;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Grid;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Services.Clients;
 using Fenlalio.Translator.Services.Contracts;
-using BusinessLineLibrary=AlneDex.BusinessItemLibrary.MVC.Generated;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.WorkingContext;
-using AlneDex.Mvc.Community.Controllers.Generated;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Controllers.Filters;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
-using AlneDex.Mvc.Marketplace.TenderingSupport.ViewModels;
-using AlneDex.Mvc.Marketplace.TenderingSupport.ViewModels.Grid;
-using AlneDex.Mvc.Marketplace.TenderingSupport.ViewModels.Generated;
 
 
 using AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated;

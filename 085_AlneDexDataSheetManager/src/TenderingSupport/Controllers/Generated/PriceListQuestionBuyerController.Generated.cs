@@ -1,10 +1,8 @@
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.CommonBusiness.Mvc.Categories.Controllers;
 using AlneDex.CommonBusiness.Mvc.Categories.Models;
 using AlneDex.CommonBusiness.Services.Contracts.Categories;
-using AlneDex.CommonBusiness.Services.Contracts.PrintFormat;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Extensions;

@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.PageSection;
 using Fenlalio.CommonLibrary.Collections;
 using System;
 using System.Collections.Generic;

@@ -1,7 +1,6 @@
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using AlneDex.BLTemplate.Controllers;
 using AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
@@ -9,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
-using AlneDex.DataSheetManager.TenderingSupport.ViewModels;
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {
     /// <summary>

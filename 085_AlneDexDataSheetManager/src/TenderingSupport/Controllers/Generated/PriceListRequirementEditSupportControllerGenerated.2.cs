@@ -5,25 +5,10 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Services.Contracts.ExternalContracts;
-using DocumentTypeEnum = AlneDex.Archive.Client.DocumentTypeEnum;
-using FileHelper = AlneDex.BLTemplate.Services.Contracts.Helpers.FileHelper;
-using Fenlalio.CommonLibrary.DocumentsManager.Services.Contracts;
-using AlneDex.Services.Marketplace.Contracts.BusinessObjects;
-using AlneDex.Services.Community.Contracts.BusinessObjects;
-using AlneDex.Services.Marketplace.Contracts.BusinessObjects.Enumerators;
-using AlneDex.Services.Community.Contracts.BusinessObjects.Filters;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using AlneDex.Mvc.Marketplace.BuyerSupport.Models;
-using AlneDex.Mvc.Marketplace.SupplierSupport.Models;
-using AlneDex.Mvc.Marketplace.Commons.Models;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Controllers.Generated;
-using AlneDex.Mvc.Community.Models;
-using AlneDex.Mvc.Community.Models.Generated;
 using AlneDex.DataSheetManager.TenderingSupport.Controllers;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 
@@ -34,24 +19,11 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Whitelist;
-using Fenlalio.CommonLibrary.MvcLib.Filtering;
-using Fenlalio.CommonLibrary.Dynamic;
 using System.Web.Mvc.Async;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Validations;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.BusinessObjects.Filtering;
-using Fenlalio.CommonLibrary.Services.Contracts.BusinessObjects;
 using AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.BusinessItemLibrary.MVC.Controllers;
-using EformsCriteria = Fenlalio.CommonLibrary.Services.Contracts.Helpers.EformsCriteria;
-using AlneDex.CommonBusiness.Services.Contracts.Enumerates;
-using Fenlalio.CommonLibrary.Helpers.Emails.Services.BusinessObjects;
-using AlneDex.Services.Marketplace.Contracts.BusinessObjects.Views;
-using Fenlalio.CommonLibrary.Services.Contracts.BusinessObjects.Filtering.Operator;
 
-using FieldCorrespondence = AlneDex.DataSheetManager.TenderingSupport.Controllers.QuestionHelper.FieldCorrespondence;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {

@@ -4,10 +4,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Common.AuxiliarContracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Kendo;
-using Fenlalio.CommonLibrary.Services.Contracts.Telerik.MVC;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {

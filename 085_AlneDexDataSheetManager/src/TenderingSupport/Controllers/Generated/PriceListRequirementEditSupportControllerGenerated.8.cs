@@ -3,65 +3,28 @@ using System.Collections.Generic;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Log;
-using Fenlalio.CommonLibrary.Translator;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.WebCache;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.ReferenceData.Mvc.Providers;
 using Fenlalio.ReferenceData.Services.Contracts;
 
-using AlneDex.BusinessItem.Mvc;
-using AlneDex.BusinessItem.Mvc.Models;
-using AlneDex.Mvc.Community.Controllers;
-using AlneDex.Mvc.Marketplace.Controllers;
-using AlneDex.CommonBusiness.Mvc.Models;
-using AlneDex.BLTemplate.Mvc.Models;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.Services.Archive.Contracts.Providers;
-using AlneDex.Services.Marketplace.Contracts.ReferenceData;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.CommonBusiness.Services.Client;
-using AlneDex.CommonBusiness.Services.Contracts.ConfigurationManager;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 using AlneDex.DataSheetManager.TenderingSupport.Controllers;
 using AlneDex.DataSheetManager.TenderingSupport;
-using AlneDex.DataSheetManager.Services;
-using Fenlalio.CommonLibrary.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.MvcLib.ViewHelpers;
-using Fenlalio.CommonLibrary.MvcLib.Common;
 
-using Fenlalio.CommonLibrary.Services.Contracts.FaceAuthentication;
-using AlneDex.Services.Marketplace.Contracts.Organizations;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
-using Fenlalio.CommonLibrary.Common.DocumentStore.Entities;
-using AlneDex.Services.Mvc.Contracts.Providers;
-using AlneDex.ReferenceData.Mvc.Providers;
-using Fenlalio.ReferenceData.Mvc.Models;
-using Fenlalio.CommonLibrary.Common.Chart;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ViewServices;
-using Fenlalio.CommonLibrary.Common.Forms;
 
-using Fenlalio.CommonLibrary.MvcLib.Binding;
 
-using Fenlalio.CommonLibrary.MvcLib.Filtering;
-using Fenlalio.CommonLibrary.MvcLib.Sorting;
-using Fenlalio.CommonLibrary.MvcLib.Filtering.FilterElements;
-using Fenlalio.CommonLibrary.MvcLib.Filtering.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Palette;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated {
     public abstract partial class PriceListRequirementEditSupportControllerGenerated

@@ -2,32 +2,18 @@ using System.Collections.Generic;
 using System.Web.UI.WebControls;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Models;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ActionFilters.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModelMappers;
-using Fenlalio.CommonLibrary.MvcLib.ModelStates;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.MvcActions;
-using Fenlalio.CommonLibrary.MvcLib.Result;
-using Fenlalio.CommonLibrary.MvcLib.Translations;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.DataSheetManager.TenderingSupport.Controllers;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 using MVCModel = AlneDex.DataSheetManager.TenderingSupport.Models.SingleAddressQuestionSupplierModel;
-using Fenlalio.CommonLibrary.MvcLib.DataSheetManager.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DataSheetManager.ActionFilters;
-using CommonLibrary.Services.Contracts.Models.Generated;
-using CommonLibrary.Services.Contracts.Models;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {

@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
-using AlneDex.DataSheetManager.TenderingSupport.Models.Converters.Generated;
 using AlneDex.DataSheetManager.TenderingSupport.Controllers;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated

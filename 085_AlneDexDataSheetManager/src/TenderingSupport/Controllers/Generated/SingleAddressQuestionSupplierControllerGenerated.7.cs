@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Web.UI.WebControls;
 
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Repetition;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ResponseTypes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -16,10 +14,7 @@ using Fenlalio.CommonLibrary.Common;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using AlneDex.DataSheetManager.TenderingSupport.Models.Generated;
 using ModelsebfdnamespacegeneratebyVortal = AlneDex.DataSheetManager.TenderingSupport.Models.Generated;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Controllers.Generated;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Datepicker;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.AutoComplete;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {

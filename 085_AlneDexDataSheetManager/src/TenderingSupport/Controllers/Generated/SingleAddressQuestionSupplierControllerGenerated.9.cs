@@ -4,19 +4,14 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {
     using System;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ClientScripts;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.NavigationExpression;
     using AlneDex.DataSheetManager.TenderingSupport.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using AlneDex.DataSheetManager.TenderingSupport.Models.Tabs;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menus;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     
 

@@ -6,7 +6,6 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Models.Generated
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.Common.Models.BusinessValidation;
 	using AlneDex.DataSheetManager.TenderingSupport.Models;
 	
     /// <summary>

@@ -5,8 +5,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using AlneDex.DataSheetManager.DataSheet.Interation;
-using AlneDex.Mvc.Marketplace.OpportunityBudget.Models;
 
 namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase
 {

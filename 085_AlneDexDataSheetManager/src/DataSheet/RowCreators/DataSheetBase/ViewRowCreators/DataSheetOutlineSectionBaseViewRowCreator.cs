@@ -1,14 +1,9 @@
 using AlneDex.DataSheetManager.DataSheet.Models;
-using AlneDex.DataSheetManager.DataSheet.Resources;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.Sections;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Helpers;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using System;
 using System.Web;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.ViewRowCreators

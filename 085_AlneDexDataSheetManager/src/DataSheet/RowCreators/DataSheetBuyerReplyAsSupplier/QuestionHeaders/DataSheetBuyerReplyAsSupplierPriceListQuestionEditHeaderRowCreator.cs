@@ -1,7 +1,6 @@
 using AlneDex.DataSheetManager.DataSheet.Controllers.DataSheetSupplierReply.RowCreators.QuestionsHeaders;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using System;
-using Fenlalio.CommonLibrary.MvcLib.Theme;
 
 namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBuyerReplyAsSupplier.QuestionHeaders
 {

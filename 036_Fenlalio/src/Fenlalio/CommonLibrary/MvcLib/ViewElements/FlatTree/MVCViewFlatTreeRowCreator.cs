@@ -29,5 +29,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         public virtual void ConfigureRowPagingData(IMVCViewFlatTreePagingData paginationData)
         {
         }
+
+        /// <summary>Sets how the row shows and behaves (its Data) before its content is added.</summary>
+        public virtual void ConfigureRow(MVCViewFlatTreeRow row)
+        {
+        }
     }
 }

@@ -1,10 +1,6 @@
 namespace AlneDex.BLTemplate.Mvc.DataSheet.Models
 {
     using System;
-    using Fenlalio.CommonLibrary.Common.MultiLanguage;
-    using Fenlalio.CommonLibrary.Common.MultiLanguage.Exceptions;
-    using Fenlalio.CommonLibrary.Common.MultiLanguage.ValueObjects;
-    using Fenlalio.CommonLibrary.Common.ValueObjects;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 

@@ -1,6 +1,5 @@
 using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.BusinessItemLibrary.MVC.MVCViewElements;
-using AlneDex.Mvc.Marketplace.TenderingSupport.ViewElements.Elements;
 using System;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

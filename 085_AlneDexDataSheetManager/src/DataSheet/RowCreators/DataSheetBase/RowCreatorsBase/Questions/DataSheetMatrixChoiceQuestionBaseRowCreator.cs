@@ -5,11 +5,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.NetFramework;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.OutlinesModel;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.Interfaces;
-using AlneDex.DataSheetManager.DataSheet.MVCViews.RfQ;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.QuestionsModel;
 
 

@@ -8,7 +8,6 @@ using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.OutlinesModel;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.Interfaces;
 using Fenlalio.CommonLibrary;
-using AlneDex.DataSheetManager.DataSheet.MVCViews.RfQ;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.QuestionsModel;
 
 

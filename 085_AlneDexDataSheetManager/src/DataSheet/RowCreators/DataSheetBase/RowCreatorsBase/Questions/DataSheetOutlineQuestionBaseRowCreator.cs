@@ -4,20 +4,12 @@ using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBa
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.Interfaces;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.OutlinesModel;
-using AlneDex.Mvc.Marketplace.DataSheet.Helpers;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
-using AlneDex.Services.Contracts.BLTemplateEngine;
-using AlneDex.Services.Contracts.CommonBusiness;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using System.Linq;
-using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
-using AlneDex.Mvc.Marketplace.Helpers;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.TypeHelper.EnumHelper;
-using Fenlalio.CommonLibrary.MvcBase.ServiceAction.Collections;
-using Fenlalio.CommonLibrary.MvcBase.ServiceAction.Containers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -28,12 +20,9 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using System.Web.Mvc;
 using AlneDex.DataSheetManager.DataSheet.Models.Generated;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
-using AlneDex.Mvc.Marketplace.DataSheet.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using Fenlalio.CommonLibrary.ComponentModel;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Export;
 
 namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.Questions
 {

@@ -8,16 +8,12 @@ using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.QuestionsModel;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.Interfaces;
 using AlneDex.DataSheetManager.DataSheet.RowCreators;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase;
-using AlneDex.DataSheetManager.DataSheet.Services.Contracts;
-using Fenlalio.CommonLibrary.Files;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.DataTransferObjects;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 
-using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Data.DateTimeAnswerModelDataTransferObjects;
 
 namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.Questions
 {

@@ -4,26 +4,16 @@ using System;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.Interfaces;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.OutlinesModel;
-using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.QuestionsIncludeModel;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Themes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.Common;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using AlneDex.Mvc.Marketplace.ViewHelpers;
-using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.DataSheetControllers.DataSheetDataLineItemsLIstControllers;
-using AlneDex.DataSheetManager.DataSheet.ViewElements.Elements.DataSheetTenderingQuestionnaireLineItemsList;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MvcModelBinderUtility;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MvcModelBinderUtility.RequiredField;
-using Fenlalio.Translator.Client.Utility;
 #endregion
 
 namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.QuestionsIncludes

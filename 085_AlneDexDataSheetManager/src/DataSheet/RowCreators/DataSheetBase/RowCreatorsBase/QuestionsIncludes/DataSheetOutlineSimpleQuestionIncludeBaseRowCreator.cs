@@ -1,7 +1,6 @@
 #region Namespace
 
 using System;
-using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.QuestionsIncludeModel;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using Fenlalio.CommonLibrary.Common;
 #endregion

@@ -1,28 +1,11 @@
 using System;
 using System.Web.Mvc;
-using AlneDex.DataSheetManager.DataSheet.Models.Main;
 using AlneDex.DataSheetManager;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.DataSheetManager.TenderingSupport.Controllers;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 using AlneDex.DataSheetManager.DataSheet.RowCreators;
-using AlneDex.DataSheetManager.Constants;
-using AlneDex.DataSheetManager.Mvc;
-using AlneDex.DataSheetManager.DataSheet.Models.View;
-using AlneDex.DataSheetManager.TenderingSupport.Controllers.Questions.Texts;
-using AlneDex.DataSheetManager.Enumerations;
 using AlneDex.DataSheetManager.DataSheet.Models;
-using AlneDex.DataSheetManager.DataSheet.Models.Commodities;
-using AlneDex.DataSheetManager.Enumerations.Tendering;
-using AlneDex.DataSheetManager.TenderingSupport.Constants;
-using AlneDex.DataSheetManager.DataSheet.Models.Calculation.Columns;
-using AlneDex.DataSheetManager.DataSheet.Models.Calculation;
-using AlneDex.DataSheetManager.DataSheet.Models.Commodities.Measures;
-using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.DataSheetProduction;
-using AlneDex.DataSheetManager.RowCreator.Constants;
-using AlneDex.DataSheetManager.TenderingSupport.Models.SpendingRows;
-using AlneDex.DataSheetManager.TenderingSupport.Models.Supplier;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Questions.Texts;
 // ReSharper disable RedundantOverridenMember
 // ReSharper disable RedundantNameQualifier
 // ReSharper disable RedundantCast

@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System;
-using Fenlalio.CommonLibrary.Common.Model;
 using Show = Fenlalio.CommonLibrary.MvcLib;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.DataSheetManager.TenderingSupport.Controllers;

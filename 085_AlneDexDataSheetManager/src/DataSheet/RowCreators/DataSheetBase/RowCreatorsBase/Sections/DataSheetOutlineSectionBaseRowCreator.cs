@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
-using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Common.Contants;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.OutlinesModel;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
@@ -12,18 +10,14 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
-using AlneDex.BusinessItemLibrary.MVC.MathWidget.Markup;
 using AlneDex.BusinessItemLibrary.MVC.DocumentsMathEngine;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.OptionsRow;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Common.Entities;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Vortal.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.MathEngine;
 
 namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.Sections

@@ -4,12 +4,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using System.Web;
 
-using Fenlalio.CommonLibrary.MvcLib.Attribute.InputHandler;
-using Fenlalio.CommonLibrary.MvcLib.Attribute.Validator;
-using Fenlalio.CommonLibrary.MvcLib.Controller.ControllerData;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
 
 namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsEdit.PriceListQuestionLines
 {

@@ -1,9 +1,6 @@
-using AlneDex.BusinessItemLibrary.MVC.SingleDataSources;
-using AlneDex.CommonBusiness.Mvc.Helper;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.QuestionsIncludesModelCreators;
 using AlneDex.DataSheetManager.TenderingSupport.Controllers;
-using AlneDex.DataSheetManager.TenderingSupport.ViewModels;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using System;
 using System.Web;

@@ -1,6 +1,4 @@
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsEdit.PriceListQuestionLines;
-using AlneDex.Mvc.Marketplace.Generated;
-using AlneDex.Mvc.Marketplace.Helpers;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.DataSheetManager.DataSheet.Controllers;
-using AlneDex.Mvc.Marketplace.DataSheet.RowCreators.DataSheetBuyerRequest.RowCreatorsBase.TreeHeader;
 
 /// <summary>
 /// RowCreator to be used for Reply Analysis - FlatTree Header - View

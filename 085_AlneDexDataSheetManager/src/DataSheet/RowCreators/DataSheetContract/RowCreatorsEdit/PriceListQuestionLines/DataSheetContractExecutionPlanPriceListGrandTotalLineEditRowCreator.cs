@@ -1,12 +1,8 @@
 using System;
 using System.Web;
 
-using Fenlalio.Common.Request;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Client.Upload;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.ReferenceData.Mvc.Client;
-using Fenlalio.ReferenceData.Services.Contracts.CodeLists;
 
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsEdit.PriceListQuestionLines;
 

@@ -1,6 +1,5 @@
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsEdit.PriceListQuestionLines;
 using System;
-using Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.jQuery.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetContract.RowCreatorsEdit.PriceListQuestionLines
 {

@@ -1,21 +1,16 @@
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsEdit.PriceListQuestionLines;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
-using AlneDex.Services.Marketplace.Contracts.DataSheet.AmendmentsHandler;
 using System;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.JavaScript.Arguments;
 using Fenlalio.CommonLibrary.MvcLib.JavaScript.Elements;
-using Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.jQuery;
-using Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.jQuery.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.Visual.Icons;
-using Fenlalio.ReferenceData.Services.Contracts.ReferenceData.EntityDataConsumerReferenceLoader;
 
 namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetContract.RowCreatorsEdit.PriceListQuestionLines
 {

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.MvcLib.HttpExecutionContext;
 using System;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsEdit.QuestionsHeaders;
@@ -6,12 +5,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using AlneDex.BusinessItemLibrary.MVC;
 using System.Web.UI.WebControls;
-using AlneDex.Services.Community.Contracts.UserManagement;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.TimeFilter;
-using AlneDex.Mvc.Marketplace.Models.Shared.ControlModels.Sorter;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.Mvc.Marketplace.Controllers.Sys;
-using AlneDex.Mvc.Community.Controllers.Members;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 
 namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetContract.RowCreatorsEdit.QuestionsHeaders

@@ -2,16 +2,12 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tree;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsEdit.Questions;
-using AlneDex.BLTemplate.Services.Contracts.DataContracts.BLTemplate.DataSheet;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Linq;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.DataSheetManager.DataSheet.Controllers;
 using AlneDex.DataSheetManager.DataSheet.Models;
-using AlneDex.Mvc.Marketplace.DataSheet.RowCreators.DataSheetNegotiationRequest.RowCreatorsBase.Questions;
 
 namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetNegotiationRequest.RowCreatorsEdit.Questions
 {

@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsEdit.Sections;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
 using AlneDex.DataSheetManager.DataSheet.Models;
-using AlneDex.Mvc.Marketplace.DataSheet.RowCreators.DataSheetNegotiationRequest.RowCreatorsBase.Sections;
 using System;
 using AlneDex.DataSheetManager.DataSheet.Controllers;
 

@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.TreeHeader;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
 using AlneDex.DataSheetManager.DataSheet.Models;
-using AlneDex.Mvc.Marketplace.DataSheet.RowCreators.DataSheetNegotiationRequest.RowCreatorsBase.TreeHeader;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

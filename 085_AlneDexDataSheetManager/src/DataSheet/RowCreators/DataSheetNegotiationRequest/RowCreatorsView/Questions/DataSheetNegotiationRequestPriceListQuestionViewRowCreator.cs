@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsView.Questions;
-using AlneDex.Mvc.Marketplace.Helpers;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.DataSheetManager.DataSheet.Models;
@@ -10,8 +9,6 @@ using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.DataContracts.Attachments;
-using AlneDex.Mvc.Marketplace.DataSheet.RowCreators.DataSheetNegotiationRequest.RowCreatorsBase.Questions;
 
 /// <summary>
 /// RowCreator to be used for Negotiation Request - Price List Question - View

@@ -4,15 +4,11 @@ using AlneDex.DataSheetManager.DataSheet.Models;
 using System;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
-using AlneDex.CommonBusiness.Services.Contracts.DataContracts.Attachments;
 using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.BusinessItemLibrary.MVC.MVCViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.Mvc.Marketplace.Helpers;
-using AlneDex.Mvc.Marketplace.DataSheet.Models.Flat;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using AlneDex.BusinessItemLibrary.MVC.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 /// <summary>

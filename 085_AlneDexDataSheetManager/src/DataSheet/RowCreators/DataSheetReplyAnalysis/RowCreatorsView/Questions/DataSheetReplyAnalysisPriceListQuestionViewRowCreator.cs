@@ -2,28 +2,17 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsView.Questions;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Command;
-using Fenlalio.CommonLibrary.MvcLib.DataTable;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ContainerElements.ContainerHelpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Modal;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
-using AlneDex.Mvc.Marketplace.Helpers;
-using AlneDex.CommonBusiness.Services.Contracts.DataContracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.DataContracts.Attachments;
-using AlneDex.Mvc.Marketplace.DataSheet.RowCreators.DataSheetNegotiationRequest.RowCreatorsBase.Questions;
-using AlneDex.Mvc.Marketplace.DataSheet.RowCreators.DataSheetReplyAnalysis.RowCreatorsBase.Questions;
 
 /// <summary>
 /// RowCreator to be used for Reply Analysis - Price List Question - View

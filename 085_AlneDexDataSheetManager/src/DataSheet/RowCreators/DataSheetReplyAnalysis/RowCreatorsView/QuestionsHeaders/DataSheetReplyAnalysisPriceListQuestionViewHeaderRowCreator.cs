@@ -2,9 +2,7 @@ using System;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsView.QuestionsHeaders;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
-using AlneDex.CommonBusiness.Services.Contracts.DataContracts.Attachments;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.Mvc.Marketplace.DataSheet.RowCreators.DataSheetReplyAnalysis.RowCreatorsBase.QuestionHeaders;
 using AlneDex.DataSheetManager.DataSheet.Models;
 
 /// <summary>

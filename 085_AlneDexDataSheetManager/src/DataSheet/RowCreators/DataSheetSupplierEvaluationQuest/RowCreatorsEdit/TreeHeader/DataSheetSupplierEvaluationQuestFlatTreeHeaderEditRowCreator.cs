@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.DataSheetManager.DataSheet.Controllers;
-using AlneDex.Mvc.Marketplace.DataSheet.RowCreators.DataSheetSupplierEvaluationQuest.RowCreatorsBase.TreeHeader;
 
 /// <summary>
 /// RowCreator to be used for Supplier Evaluation Quest - Edit FlatTree Header

@@ -4,10 +4,6 @@ using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.BusinessItemLibrary.MVC.MVCViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.Mvc.Marketplace.Helpers;
-using AlneDex.Mvc.Marketplace.DataSheet.Models.Flat;
-using AlneDex.BusinessItemLibrary.MVC.ViewElements.Widgets;
-using AlneDex.BusinessItemLibrary.MVC.MVCViewElements.Widgets.BusinessItems;
 
 /// <summary>
 /// RowCreator to be used for PriceList Question - Supplier Reply - PriceList Alternative Item Line - Edit

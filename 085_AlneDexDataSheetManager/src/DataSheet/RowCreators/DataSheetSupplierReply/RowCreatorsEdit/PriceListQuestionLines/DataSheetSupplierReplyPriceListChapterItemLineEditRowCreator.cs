@@ -2,11 +2,7 @@ using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsEd
 using System;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using AlneDex.BusinessItemLibrary.MVC.ViewElements.Widgets;
-using AlneDex.BusinessItemLibrary.MVC.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.Mvc.Marketplace.Helpers;
-using AlneDex.Mvc.Marketplace.DataSheet.Models.Flat;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 /// <summary>
 /// RowCreator to be used for PriceList Question - Supplier Reply - PriceList Chapter Item Line - Edit

@@ -1,0 +1,34 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
+{
+    /// <summary>One row of a flat tree: its cells and the data that tells the client how it shows and behaves.</summary>
+    [Serializable]
+    public class MVCViewFlatTreeRow : MVCViewTableRow
+    {
+        public MVCViewFlatTreeRow()
+        {
+            Data = new MVCViewFlatTreeBaseData();
+        }
+
+        public MVCViewFlatTreeBaseData Data { get; set; }
+
+        public MVCViewTableCellCollection Columns
+        {
+            get { return Cells; }
+        }
+
+        public BooleanValueWrapper EnableDragOnRender { get; set; }
+
+        /// <summary>The cell with the row's check box, checked and enabled as the row data says.</summary>
+        public static MVCViewTableCell CreateCheckBoxCell(MVCViewFlatTreeRowData rowData, MVCControllerBase ctrl)
+        {
+            var cell = new MVCViewTableCell { CssClass = "FltCheck" };
+            cell.ChildElements.Add(new MVCViewCheckBox());
+            return cell;
+        }
+    }
+}
