@@ -5,19 +5,12 @@ using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Chainers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Mvc.Marketplace.DataSheet.RowCreatorsModel.QuestionsModel;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.Interfaces;
-using AlneDex.Mvc.Marketplace.TenderingSupport.RowCreatorsModel.LinesModel;
-using AlneDex.Mvc.Marketplace.TenderingSupport.RowCreatorsModel.OutlinesModel;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Mvc.Marketplace.DataSheet.RowCreatorsModel.LinesModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using AlneDex.Mvc.CommonBusiness.Marketplace.Utils;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers
 {

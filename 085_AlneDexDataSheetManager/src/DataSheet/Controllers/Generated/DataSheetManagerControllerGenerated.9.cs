@@ -4,24 +4,19 @@ using System.Web.Mvc;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 {
-	using Global;
 
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.MvcBase;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
-	using Fenlalio.CommonLibrary.MvcBase.Helpers.UserRoleHelpers;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
-	using Fenlalio.CommonLibrary.MvcLib.JSONModel;
-	using Fenlalio.CommonLibrary.MvcLib.Serializers;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.Validation;
 	
 	using AlneDex.DataSheetManager;
 	using AlneDex.DataSheetManager.DataSheet;
 	using AlneDex.DataSheetManager.DataSheet.Models;
-	using AlneDex.DataSheetManager.DataSheet.Models.Support;
 	
 	using AlneDex.Services.Marketplace.Contracts.DataSheet;
 	using AlneDex.Services.Marketplace.Contracts.TenderingSupport;

@@ -4,22 +4,13 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
     using System.Web;
     using System.Web.Mvc;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-    using Fenlalio.CommonLibrary.Common.Metadata.Services;
-    using Fenlalio.CommonLibrary.Common.Services;
-    using Fenlalio.CommonLibrary.Common.Translator.Services;
-    using Fenlalio.CommonLibrary.Expression;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Linq;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.ValidationHelpers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataExtenders;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Styles;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Styles.ClassRendering;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
     /// <summary>Controller class partially generated (Data Sheet Manager Items Box Controller).</summary>

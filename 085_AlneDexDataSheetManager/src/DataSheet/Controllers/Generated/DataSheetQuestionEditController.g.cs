@@ -5,7 +5,6 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using AlneDex.Mvc.Marketplace.DataSheet.Controllers.Generated;
 
     public abstract partial class DataSheetQuestionEditControllerGenerated : DataSheetControllerBase<AlneDex.DataSheetManager.DataSheet.Models.DataSheetQuestionEditModel>
         {

@@ -5,7 +5,6 @@ using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.DivisionsModel;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.OutlinesModel;
-using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsView.QuestionsIncludes;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsEdit.QuestionsIncludes;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsView.Divisions;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.ViewRowCreators;

@@ -4,19 +4,9 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 
 	using AlneDex.DataSheetManager.TenderingSupport.Models;
 	using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-	using Fenlalio.CommonLibrary.Business;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Common.Model;
-	using Fenlalio.CommonLibrary.DataType;
-	using Fenlalio.CommonLibrary.Expressions;
-	using Fenlalio.CommonLibrary.Filtering;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.Language;
-	using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-	using Fenlalio.CommonLibrary.MvcLib.ActionResults.GenericJsonResult;
-	using Fenlalio.CommonLibrary.MvcLib.AJAX;
-	using Fenlalio.CommonLibrary.MvcLib.AJAX.ChangeFramework;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;

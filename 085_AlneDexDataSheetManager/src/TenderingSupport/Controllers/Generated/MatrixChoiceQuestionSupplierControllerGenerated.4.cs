@@ -1,90 +1,42 @@
 using System;
 using System.Linq;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.MvcLib.Template;
-using Fenlalio.CommonLibrary.MvcLib.Routes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Settings;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.ServicesManager;
-using Fenlalio.CommonLibrary.Common.Shared;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Model;
-using Fenlalio.CommonLibrary.MvcLib.Actions;
-using MvcRoute = Fenlalio.CommonLibrary.MvcLib.Routes.MvcRoute;
-using Fenlalio.CommonLibrary.MvcLib.MasterPages;
-using Fenlalio.CommonLibrary.MvcLib.Responses;
 using ArgumentNullException = System.ArgumentNullException;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using MVCControllerBase = Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase;
 using MVCViewElement = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.WebMethods;
 using System.Web.Routing;
 
-using Fenlalio.CommonLibrary.ServicesManager.Utils;
-using Fenlalio.CommonLibrary.Helpers.HttpRequests;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Enumerations;
-using Fenlalio.CommonLibrary.Common.Contracts;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.Actions.Validations;
-using Fenlalio.CommonLibrary.MvcLib.Actions.Mappings;
-using Fenlalio.CommonLibrary.MvcLib.Actions.SubmitEvents;
 
 
 
 using Security = System.Security;
 
 using System.Diagnostics.CodeAnalysis;
-using BaseSupport.BLTemplate.Models;
-using BaseSupport.CommonBusiness.Models;
-using BaseSupport.Mvc.Reporting.Models;
-using AlneDex.BaseSupport.Cities.Models;
-using AlneDex.BaseSupport.Marketplace.Models;
-using AlneDex.BaseSupport.Workflows.Models;
 
-using AlneDex.BusinessItemLibrary.Common;
 
-using AlneDex.BusinessItemLibrary.Mvc;
 
-using AlneDex.CommonBusiness.Common;
-using AlneDex.CommonBusiness.Common.Enumerations;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Mvc.MasterPages;
-using AlneDex.CommonBusiness.Services.Community.Common.Models;
-using AlneDex.CommonBusiness.Services.Community.Common.UserManagement;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 
-using AlneDex.DataSheetManager.TenderingSupport.Services;
-using AlneDex.DataSheetManager.TenderingSupport.Services.Contracts;
-using AlneDex.Mvc.Archive.Controllers;
-using AlneDex.Mvc.Community.MasterPages;
-using AlneDex.Mvc.Marketplace.BusinessItems.Models;
-using AlneDex.Mvc.Marketplace.Common.Contracts;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Controllers;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 
-using Workflow = AlneDex.Mvc.Marketplace.Workflows.Models.Workflow;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.ReferenceData.Mvc.Client.Common;
-using AlneDex.ReferenceData.Mvc.Common;
-using AlneDex.Services.Community.Common.Models;
-using AlneDex.Services.Community.Common.UserManagement;
-using AlneDex.Services.Marketplace.Common.Contracts;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Actions;
-using Fenlalio.CommonLibrary.MvcLib.Actions.InitialSettlers;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.Corpore;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 

@@ -7,8 +7,6 @@ using System;
 using System.Web.Mvc;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Services.Utils;
-using Fenlalio.CommonLibrary.Common.SortingExtensions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;

@@ -4,33 +4,16 @@ using System.Web.Mvc;
 using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.LookUps;
-using Fenlalio.CommonLibrary.MessageObjects;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewActions;
-using Fenlalio.CommonLibrary.MvcLib.Validations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.CompositeElements.FilterProcessorDesign;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Links;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.ExcelHelpers.Generator;
-using Fenlalio.CommonLibrary.ReportingV3.ReportDesign;
-using Fenlalio.CommonLibrary.ReportingV3.Helpers;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.ReferenceDataService;
-using Fenlalio.Translator.Services.Contracts.LocalizationService;
-using AlneDex.Archive.Client.DocumentsManager;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
-using AlneDex.BLTemplate.Services.Contracts.TenderingSupport;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using Fenlalio.CommonLibrary.MvcBase.MvcLib.ViewElements.CompositeElements.ComplexTable;
-using Fenlalio.CommonLibrary.MvcBase.MvcLib.ViewElements.CompositeElements.TreeStructure;
-using Fenlalio.CommonLibrary.MvcBase.MvcLib.ViewElements.CompositeElements.AccordionElement.Design;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {

@@ -9,8 +9,6 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.KendoUI;
-using Fenlalio.CommonLibrary.MvcLib.BootstrapUI;
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {
     public abstract partial class MultipleChoiceQuestionSupplierEditControllerGenerated : DataSheetControllerBase<AlneDex.DataSheetManager.TenderingSupport.Models.MultipleChoiceQuestionSupplierEditModel>

@@ -5,33 +5,18 @@ using Fenlalio.CommonLibrary.Collections;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.Routing;
-using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Requests;
-using Fenlalio.CommonLibrary.MvcLib.Responses;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
-using Fenlalio.ReferenceData.Enum;
-using Fenlalio.ReferenceData.QueryResponses;
 
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Services.Contracts.Requests;
-using Fenlalio.CommonLibrary.Services.Contracts.Responses;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-using Fenlalio.CommonLibrary.EmailService.Entities;
-using Fenlalio.CommonLibrary.Delegates;
-using Fenlalio.CommonLibrary.ApplicationConfiguration;
-using Fenlalio.CommonLibrary.MvcLib.Responses.PostHandlers;
-using Fenlalio.CommonLibrary.Localization;
-using Fenlalio.CommonLibrary.Services.Contracts.Enums;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Fields.Specialized;
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {
 	public abstract partial class PriceListQuestionBuyerControllerGenerated : DataSheetControllerBase<AlneDex.DataSheetManager.TenderingSupport.Models.PriceListQuestionBuyerModel>

@@ -2,7 +2,6 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Models.Generated {
     using System;
     using System.ComponentModel.DataAnnotations;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Editor;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.Services.Contracts;

@@ -3,15 +3,12 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Models.Generated
     using AlneDex.DataSheetManager.TenderingSupport.Models;
     using System;
     using System.Linq;
-    using Fenlalio.CommonLibrary.Common.Data;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Operations;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-    using AlneDex.Mvc.Marketplace.TenderingSupport.Controllers;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
     /// <summary>

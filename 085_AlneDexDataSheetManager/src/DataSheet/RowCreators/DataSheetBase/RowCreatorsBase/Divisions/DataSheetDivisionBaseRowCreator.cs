@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Utils;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
@@ -10,10 +9,8 @@ using AlneDex.Mvc.Marketplace.DataSheet.Models;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.DivisionsModel;
-using Fenlalio.CommonLibrary.MvcLib.ContextBase;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Enums;
 
 namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.Divisions
 {

@@ -1,0 +1,16 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
+
+namespace AlneDex.Mvc.Marketplace.DataSheet.Models.Generated
+{
+    [Serializable]
+    public abstract class DataSheetDivisionInformationModelGenerated : MVCEntityModelBase, IMVCViewFlatTreeNode
+    {
+        public override object Clone()
+        {
+            return MemberwiseClone();
+        }
+    }
+}
