@@ -3,32 +3,21 @@
 using System;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Actions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.Services.Contracts.Paging;
-using AlneDex.Archive.Client.Services;
 using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 using AlneDex.DataSheetManager.DataSheet.FlatTree;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using Fenlalio.Translator.Services.Contracts;
 
-using AlneDex.BLTemplate.Services.Contracts.DataSheet.PriceListLines;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PaginationElements.Models.Grid;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.Collections.Generic;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.DataLines;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using System.Diagnostics;
-using AlneDex.DataSheetManager.Models.ControllerModels.DataSheetManager;
-using AlneDex.DataSheetManager.Models.APIModels.DataSheetManager;
-using AlneDex.DataSheetManager.Services.APIService.DataSheetManager;
-using AlneDex.DataSheetManager.Services.ClientService.DataSheetManager;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.PriceListQuestionLines;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.CommonBusiness.Mvc.Categories.Models;
-using AlneDex.Mvc.Community.Controllers.Folders.CategoriesSubscription;
-using AlneDex.Mvc.Community.Controllers.Folders.CategoriesSubscription.FlatTree;
 using AlneDex.DataSheetManager.DataSheet.Controllers.Generated;
 using System.Linq;
 #endregion

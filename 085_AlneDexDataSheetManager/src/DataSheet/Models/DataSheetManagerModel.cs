@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.DataSheetManager.DataSheet.Models.Generated;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.Base;
-using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetBuyerRequest;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetSupplierReply;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetNegotiationRequest;

@@ -3,28 +3,13 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
     using AlneDex.BLTemplate.Services.Contracts.DataSheet;
     using AlneDex.DataSheetManager.DataSheet.Controllers;
     using AlneDex.DataSheetManager.DataSheet.Models;
-    using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
     using AlneDex.Services.Marketplace.Contracts.DataSheet;
     using System;
-    using Fenlalio.CommonLibrary.Controls;
-    using Fenlalio.CommonLibrary.Controls.Button;
-    using Fenlalio.CommonLibrary.Controls.Grid;
-    using Fenlalio.CommonLibrary.Controls.Grid.Columns;
-    using Fenlalio.CommonLibrary.Controls.List;
-    using Fenlalio.CommonLibrary.Controls.ListButton;
-    using Fenlalio.CommonLibrary.Controls.TreeView;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Controls;
-    using Fenlalio.CommonLibrary.MvcLib.Controls.Button;
-    using Fenlalio.CommonLibrary.MvcLib.Controls.Grid;
-    using Fenlalio.CommonLibrary.MvcLib.Controls.Grid.Columns;
-    using Fenlalio.CommonLibrary.MvcLib.Controls.ListButton;
-    using Fenlalio.CommonLibrary.MvcLib.Controls.TreeView;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.MvcLib.TreeView;
 
     public abstract partial class DataSheetContractExecutionPlanEditControllerGenerated : DataSheetControllerBase<DataSheetContractExecutionPlanEditModel>
     {

@@ -1,10 +1,8 @@
 namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated {
     using AlneDex.BLTemplate.Services.Contracts.DataSheet;
-    using AlneDex.BLTemplate.Services.Contracts.DataSheet.Generated;
     using AlneDex.CommonBusiness.Mvc;
     using AlneDex.DataSheetManager.DataSheet.Models;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-    using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Enumerations;
     using AlneDex.Services.Marketplace.Contracts.DataSheet;
     using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
     using System;
@@ -12,12 +10,10 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ModelsBinders;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.MessagesContracts;
     
     
     /// <summary>

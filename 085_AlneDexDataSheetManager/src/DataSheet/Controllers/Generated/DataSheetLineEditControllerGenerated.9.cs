@@ -1,5 +1,4 @@
 using System.Web;
-using System.Web.Script.Serialization;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -7,9 +6,6 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-using AlneDex.DataSheetManager.Services.Contracts.DataSheet.Generated;
-using AlneDex.DataSheetManager.Services.Contracts.DataSheet;
-using AlneDex.BLTemplate.Services.Contracts.DataSheet.Generated;
 using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
@@ -69,11 +65,6 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using AlneDex.DataSheetManager.DataSheet.Models.Generated;
 using AlneDex.DataSheetManager.DataSheet.Models;
-using AlneDex.DataSheetManager.DataSheet.Queries;
-using AlneDex.DataSheetManager.DataSheet.Queries.Generated;
-using AlneDex.DataSheetManager.DataSheet.ViewModels;
-using AlneDex.DataSheetManager.DataSheet.Services;
-using AlneDex.DataSheetManager.DataSheet.Services.Generated;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated {
     public abstract partial class DataSheetLineEditControllerGenerated : DataSheetControllerBase<DataSheetManager.DataSheet.Models.DataSheetLineEditModel> {

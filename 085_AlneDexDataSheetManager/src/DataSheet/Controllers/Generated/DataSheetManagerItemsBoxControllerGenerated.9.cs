@@ -1,44 +1,11 @@
 namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 {
     using AlneDex.BLTemplate.Services.Contracts.DataSheet;    
-    using AlneDex.BLTemplate.Services.Contracts.DataSheet.Generated;
-    using AlneDex.BusinessItemLibrary.MVC.Translations;        
-    using AlneDex.CommonBusiness.Mvc.Translations;
-    using AlneDex.CommonBusiness.PDFLine.Models.Generated;
-    using AlneDex.CommonBusiness.PDFLine.Services.Contracts;    
-    using AlneDex.CommonBusiness.PDFLine.Services.Contracts.Generated;
     using AlneDex.DataSheetManager.DataSheet.Models;            
-    using AlneDex.DataSheetManager.DataSheet.Processor;
     using AlneDex.Mvc.Marketplace.TenderingSupport;             
-    using AlneDex.Mvc.Marketplace.TenderingSupport.Managers;    
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;      
-    using AlneDex.Mvc.Marketplace.TenderingSupport.Processor;
-    using AlneDex.Mvc.Marketplace.Translations;                 
-    using AlneDex.Mvc.PIM.Translations;
-    using AlneDex.Mvc.PIM.Validations;                          
-    using AlneDex.Services.Marketplace.Contracts.BusinessItem.Response;                       
     using AlneDex.Services.Marketplace.Contracts.DataSheet;    
-    using AlneDex.Services.Marketplace.Contracts.DataSheet.EAtributesList;
-    using AlneDex.Services.Marketplace.Contracts.DataSheet.Generated;     
-    using AlneDex.Services.Marketplace.Contracts.DataSheet.ItemsRelation; 
-    using AlneDex.Services.Marketplace.Contracts.DataSheet.Response.Generated;  
-    using AlneDex.Services.Marketplace.Contracts.DataSheet.Response;
-    using AlneDex.Services.Marketplace.Contracts.Mdb;              
-    using AlneDex.Services.Marketplace.Contracts.Mdb.Response;     
-    using AlneDex.Services.Marketplace.Contracts.Profile;          
-    using AlneDex.Services.Marketplace.Contracts.Profile.Response; 
-    using AlneDex.Services.Marketplace.Contracts.PurchasingProcess.Response.Generated;
     using AlneDex.Services.Marketplace.Contracts.TenderingSupport; 
-    using AlneDex.Services.Marketplace.Contracts.TenderingSupport.Response; 
-    using AlneDex.Services.Marketplace.MarketplaceExtended.Contracts;
-    using AlneDex.Services.Marketplace.MarketplaceExtended.Contracts.ProcedureProfileData;
-    using AlneDex.Services.Marketplace.MarketplaceExtended.Contracts.Response.Generated;
-    using AlneDex.Services.Marketplace.MarketplaceExtended.Contracts.Response.MarketplaceProfileSpecific;
-    using AlneDex.Services.Marketplace.Translations;
-    using AlneDex.Services.PIM.Contracts.Registry;
-    using AlneDex.Services.PIM.Contracts.Registry.Request;
-    using AlneDex.Services.PIM.Contracts.Registry.Response;
-    using AlneDex.SessionInformation.Services.Contracts;
     using System.Linq.Expressions;
     using System.Web;
     using System.Web.Mvc;
@@ -46,32 +13,14 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Extensions;
-    using Fenlalio.CommonLibrary.Log.Contracts;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Enums;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.Representation.MetaData.Contracts.Mdb;
-    using Fenlalio.CommonLibrary.Representation.MetaData.Contracts.Mdb.Response;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Message.Request.PackageIdentifier;
-    using Fenlalio.CommonLibrary.Services.Contracts.Message.Request.Pagination;
-    using Fenlalio.CommonLibrary.Services.Contracts.Message.Response;
-    using Fenlalio.CommonLibrary.Services.Contracts.Message.Response.PackageHeader;
-    using Fenlalio.CommonLibrary.Services.Contracts.Message.Response.Pagination;
-    using Fenlalio.CommonLibrary.Services.Contracts.Message.Response.PropertyCollection;
-    using Fenlalio.CommonLibrary.Services.Contracts.Message.Response.PropertyValue;
-    using Fenlalio.Crm.Services.Contracts.FormTemplate;
-    using Fenlalio.Crm.Services.Contracts.FormTemplate.Response;
-    using Fenlalio.Logging.Frontend.Mvc;
-    using Fenlalio.ReferenceData.Contracts.Country;       
-    using Fenlalio.ReferenceData.Contracts.Country.Response;
     using Fenlalio.ReferenceData.Mvc;
-    using Fenlalio.Translator.Services.Contracts.Queries;
     
-    using Fenlalio.CommonLibrary.DocumentsManager.File.Contracts.Query;
 
 
     public abstract partial class DataSheetManagerItemsBoxControllerGenerated : DataSheetControllerBase<DataSheetManagerItemsBoxModel>

@@ -2,28 +2,17 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 {
     using System.Web;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.MvcLib.Validations;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Flow;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Serialization;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Serialization.CustomFormatters;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModels;
     using Fenlalio.Translator.Services.Contracts;
-    using Fenlalio.Translator.MvcLib.Utils;
     using Fenlalio.ReferenceData.Services.Contracts;
     using Fenlalio.ReferenceData.Mvc.Core.Models;
     using AlneDex.DataSheetManager.DataSheet.Models;
     using AlneDex.BLTemplate.Services.Contracts.DataSheet;
     using Fenlalio.ReferenceData.Mvc.Core;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.ValidationError;
-    using Fenlalio.CommonLibrary.Common.Retrievers;
     using AlneDex.Services.Marketplace.Contracts.DataSheet;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-    using AlneDex.BLTemplate.Services.Contracts.DataSheet.Generated;
-    using AlneDex.Services.Marketplace.Client;
     
     
     /// <summary>The data sheet question edit controller generated.</summary>

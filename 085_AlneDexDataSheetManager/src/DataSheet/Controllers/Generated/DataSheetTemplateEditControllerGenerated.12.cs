@@ -1,18 +1,12 @@
 using AlneDex.BLTemplate.Services.Contracts.DataSheet;
-using AlneDex.BLTemplate.Services.Contracts.DataSheet.Generated;
-using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.DataSheetManager.DataSheet.Models;
-using AlneDex.DataSheetManager.Web.Controllers._DataSheetControllerBase;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
-using AlneDex.Mvc.Marketplace.StepManager.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
-using AlneDex.Services.Marketplace.Contracts.DataSheetManager;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated

@@ -17,10 +17,8 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.LinesModel;
-using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.Lines;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.LinesHeaderModel;
-using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.LinesHeader;
 
 namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetBase
 {

@@ -1,6 +1,4 @@
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using Fenlalio.CommonLibrary.Common.ExceptionHandling;
-using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.DataSheetManager.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;

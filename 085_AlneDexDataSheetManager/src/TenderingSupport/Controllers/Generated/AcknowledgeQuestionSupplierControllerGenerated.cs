@@ -10,18 +10,12 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Common.Constants;
-	using Fenlalio.CommonLibrary.Resources;
 	using Fenlalio.CommonLibrary.SOA;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MvcLib.ModelToolBox;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.ModelToolBox.Actions;
-	using Fenlalio.CommonLibrary.MvcLib.ModelToolBox.Adapters;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -29,10 +23,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using Fenlalio.ReferenceData.Services.Contracts;
 	
-	using AlneDex.Mvc.Marketplace.Controllers;
-	using AlneDex.Mvc.Community.Controllers;
 	using AlneDex.CommonBusiness.Services.Contracts;
-	using AlneDex.CommonBusiness.Services.Contracts.Generated;
 
 /// <summary>
 /// <para>

@@ -1,7 +1,5 @@
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Services.SOA.Client.Binary;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;

@@ -5,7 +5,6 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
     using AlneDex.BLTemplate.Services.Contracts.TenderingSupport;
     using AlneDex.DataSheetManager.TenderingSupport.Models;
     using AlneDex.Mvc.Community.SupportData.Models;
-    using AlneDex.Mvc.Community.SupportData.Models.Generated;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
     using System;

@@ -10,20 +10,11 @@ using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ObjectModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.NodesCollections;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.LanguageEnabledElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewMap;
-using Fenlalio.CommonLibrary.MvcLib.WorkMode;
-using Fenlalio.ReferenceData.Mvc.Helpers;
-using Fenlalio.ReferenceData.Mvc.Models;
-using Fenlalio.ReferenceData.Mvc.Models.Messages;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Entities;
 using Fenlalio.Translator.Services.Contracts;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated

@@ -10,11 +10,8 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
     using System.Web.UI.WebControls;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Enumerations;
-    using Fenlalio.CommonLibrary.Common.Enumerations.Resources;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcBase.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -22,37 +19,22 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.Resources;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.CommonTemplate;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.Resources;
     using Fenlalio.CommonLibrary.Services;
-    using Fenlalio.CommonLibrary.Services.ContainerControl;
-    using Fenlalio.CommonLibrary.Services.Services;
-    using Fenlalio.CommonLibrary.Services.Security.Channels;
-    using Fenlalio.CommonLibrary.Services.Security.Channels.ChannelServices;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Validations;
-    using Fenlalio.CommonLibrary.Specification;
-    using Fenlalio.CommonLibrary.Specification.Expression.Constants;
     using Fenlalio.ReferenceData;
     using Fenlalio.ReferenceData.Mvc;
     using AlneDex.Mvc.Community;
     using AlneDex.Mvc.Community.SupportData.Models;
-    using AlneDex.Mvc.Community.SupportData.Models.Generated;
     using AlneDex.Mvc.Marketplace;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
-    using Fenlalio.CommonLibrary.Services.Services.Exceptions;
     using AlneDex.Services.Community.Contracts.SupportData;
     using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
-    using AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated;
     using AlneDex.BLTemplate.Services.Contracts.TenderingSupport;
-    using AlneDex.BLTemplate.Services.Contracts.TenderingSupport.Generated;
     using AlneDex.DataSheetManager.TenderingSupport.Models;
-    using Fenlalio.CommonLibrary.Services.Services.ContainerControl;
 
     /// <summary>
     /// Base controller for the supplier payment-term question page. It builds a two-part view: an

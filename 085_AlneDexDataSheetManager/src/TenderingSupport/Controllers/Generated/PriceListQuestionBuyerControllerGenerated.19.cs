@@ -1,23 +1,13 @@
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.AreaConfig;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.Resources;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Models.Versioning;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
-using AlneDex.DataSheetManager.TenderingSupport.Utils;
-using AlneDex.BLTemplate.Services.Contracts.TenderingSupport.Messages;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.TreeUtil;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.CommonBusiness.Services.Contracts.Messages.DataSheetManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Client.Messages.Archive;
-using AlneDex.Archive.Client.Utils;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {

@@ -2,12 +2,7 @@ using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.TenderingSupport;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using Fenlalio.CommonLibrary.SOA.Expressions;
-using AlneDex.Mvc.TenderingSupport.Models;
-using AlneDex.Mvc.TenderingSupport.Proxies;
-using Fenlalio.CommonLibrary.Common.Types;
 using AlneDex.CommonBusiness.Services.Contracts;
-using Fenlalio.CommonLibrary.Common.Constants;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.SOA;
 using System;
@@ -22,7 +17,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated{
 	public abstract class ReplyNotesQuestionSupplierControllerGenerated : DataSheetControllerBase<ReplyNotesQuestionSupplierModel>
 	{

@@ -4,7 +4,6 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Client;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -19,11 +18,8 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common.Extensions;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Listing;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
     using AlneDex.DataSheetManager.TenderingSupport.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Module;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using AlneDex.BLTemplate.Services.Contracts.TenderingSupport;
     

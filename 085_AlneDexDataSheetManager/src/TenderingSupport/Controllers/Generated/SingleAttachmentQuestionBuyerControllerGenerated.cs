@@ -5,46 +5,29 @@ using System.Text;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Generated;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.WebPageActions;
-using Fenlalio.CommonLibrary.MvcLib.WebPageActions.Elements;
 
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 
 using AlneDex.Mvc.Marketplace.TenderingSupport;
-using AlneDex.Mvc.Marketplace.ClassesExtension.Controllers;
-using AlneDex.Services.Marketplace.Contracts.Data.Purchasing;
-using Fenlalio.Translator.Services.Contracts.Collections;
 using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using AlneDex.Archive.Client.Helpers;
 // import custom code:
 // imports/usings;
-using AlneDex.Services.Marketplace.Contracts.Data.Identification;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Adapters;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Adapters.Generated;
 
-using AlneDex.Services.Marketplace.Contracts.Data.Visibility;
 
-using AlneDex.BusinessItemLibrary.Services.Contracts;
 
-using AlneDex.Mvc.Marketplace.Pim6.Models;
 
-using AlneDex.Mvc.Marketplace.Pim6.Models.Adapters;
 
-using Fenlalio.CommonLibrary.Data.Formatters;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.TenderingSupport;
-using AlneDex.BLTemplate.Services.Contracts.TenderingSupport.Generated;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {

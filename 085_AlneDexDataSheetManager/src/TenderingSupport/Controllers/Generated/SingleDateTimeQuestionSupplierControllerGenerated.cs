@@ -8,20 +8,9 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
     using System.Web.Mvc;
     using AlneDex.DataSheetManager.TenderingSupport.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.AlertsManagement.CustomAlerts;
-    using Fenlalio.CommonLibrary.MvcLib.AlertsManagement;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Calendar;
-    using Fenlalio.CommonLibrary.MvcLib.ErrorManagement;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Feedback;
-    using Fenlalio.CommonLibrary.MvcLib.Globalization;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Metrics;
-    using Fenlalio.CommonLibrary.MvcLib.Notifications;
-    using Fenlalio.CommonLibrary.MvcLib.ReferenceData;
-    using Fenlalio.CommonLibrary.MvcLib.ReferenceData.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.Security;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -29,7 +18,6 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.DocumentsMgt.MvcLib.ReferenceData.Elements;
     /// <summary>
     /// Base class for generation of the SingleDateTimeQuestionSupplierController controller.
     /// </summary>

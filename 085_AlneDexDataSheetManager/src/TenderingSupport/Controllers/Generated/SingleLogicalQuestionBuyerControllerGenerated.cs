@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -15,66 +14,38 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TabControl;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Buttons;
-using Fenlalio.CommonLibrary.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Model;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using AlneDex.Mvc.Community.Controllers.Generated;
-using AlneDex.Mvc.Community.ViewElements;
 
 using System.Text;
 
-using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 
-using AlneDex.Services.Community.Entities;
-using AlneDex.Services.Community.References;
-using AlneDex.Mvc.Community.References;
-using AlneDex.Services.Marketplace.Entities.DataSheets.TenderingSupport;
-using AlneDex.Mvc.Marketplace.Entities;
-using AlneDex.Mvc.Marketplace.Entities.Generated;
 
 
-using AlneDex.Mvc.Marketplace.Mappers;
 using AlneDex.DataSheetManager;
-using AlneDex.DataSheetManager.Exceptions;
 
-using Fenlalio.CommonLibrary.Common.PublicDocuments;
 
-using AlneDex.CommonBusiness.Services.Contracts.DocumentsManager;
-using AlneDex.CommonBusiness.Services.Contracts.DocumentsManager.Generated;
-using AlneDex.CommonBusiness.Mvc.Controllers.DocumentsManager;
 
-using Fenlalio.ReferenceData.Mvc.Models;
-using Fenlalio.ReferenceData.Services.Contracts.Generated;
 
 using AlneDex.ReferenceData.Mvc.Client;
 
-using AlneDex.DataSheetManager.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
-using Fenlalio.CommonLibrary.Enumerators;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Generated;
 
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.TenderingSupport;
-using AlneDex.BLTemplate.Services.Contracts.TenderingSupport.Generated;
 
-using AlneDex.Mvc.Marketplace.Controllers.TenderingSupport;
-using AlneDex.Mvc.Marketplace.Controllers.Generated.TenderingSupport;
 
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 using AlneDex.DataSheetManager.TenderingSupport.Controllers;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TabControl.Generated;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {

@@ -6,9 +6,7 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Css;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.JSEngine;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -16,14 +14,10 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using AlneDex.BLTemplate.Services.Contracts.TenderingSupport;
-using AlneDex.BLTemplate.Services.Contracts.TenderingSupport.Data;
-using AlneDex.BLTemplate.Services.Contracts.TenderingSupport.Generated;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
-using Fenlalio.CommonLibrary.MvcLib.Common;
 using AlneDex.Archive.Client;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated

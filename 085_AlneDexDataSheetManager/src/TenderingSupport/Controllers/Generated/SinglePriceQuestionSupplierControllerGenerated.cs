@@ -1,20 +1,15 @@
 using System.Text;
 using System.Web.Routing;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewState;
 using AlneDex.BLTemplate.Services.Contracts.TenderingSupport;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filter;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using Fenlalio.CommonLibrary.MvcLib.Adapters;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 
 using System;

@@ -5,16 +5,12 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
-using Fenlalio.CommonLibrary.MvcLib.Validations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using AlneDex.DataSheetManager.TenderingSupport.ViewData;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -24,11 +20,8 @@ using System.Web.UI;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Logging;
-using Fenlalio.CommonLibrary.SOA.Exceptions;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.BLTemplate.Services.Contracts.TenderingSupport;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Security.DisplayReferences;
 
 #endregion
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated

@@ -11,27 +11,18 @@ using System.Net.Mail;
 
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.CodeActivation;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.MenuAndPermissions;
-using Fenlalio.CommonLibrary.MvcBase.Extensions;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.StateStore;
-using Fenlalio.CommonLibrary.MvcBase.Router;
-using Fenlalio.CommonLibrary.MvcLib.Router;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Validations;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Common.DomainObjects;
-using Fenlalio.CommonLibrary.TranslatorSetup;
 using Fenlalio.CommonLibrary.DocumentsManager;
 
 using Fenlalio.Translator.Services.Contracts;
@@ -40,16 +31,11 @@ using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc;
 
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Mvc.Community.Controllers;
 
 using AlneDex.Services.Marketplace.Contracts;
 
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using AlneDex.Mvc.Marketplace.TenderingSupport.ViewComponents;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Controllers;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Services;
 
-using AlneDex.ReferenceData.Services.Contracts;
 using AlneDex.ReferenceData.Mvc.Client;
 
 using AlneDex.BLTemplate.Services.Contracts.TenderingSupport;

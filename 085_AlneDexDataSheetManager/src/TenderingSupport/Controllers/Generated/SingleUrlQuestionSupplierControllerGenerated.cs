@@ -3,7 +3,6 @@ using System.Text;
 using System.Web.Mvc;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.SOA.ServiceActionLog;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
