@@ -13,7 +13,7 @@ namespace AlneDex.Services.Community.Host.Tests
         /// Runs once for the whole fixture, so every test reads the same result set from a single
         /// call to the host's test endpoint.
         /// </summary>
-        [TestFixtureSetUp]
+        [OneTimeSetUp]
         public void Init()
 		{
             // Replaced by the call's result on the next line whenever the call succeeds.

@@ -35,6 +35,20 @@ namespace AlneDex.Services.Community.Contracts
             public TestsServiceClientGenerated(System.ServiceModel.EndpointAddress address, System.ServiceModel.Channels.Binding binding) : 
                     base(address, binding) {
             }
+
+            public Fenlalio.CommonLibrary.SOA.IntegrationTestResultDataContractCollection IntegrationTest() {
+                Channel.BeforeRequest("IntegrationTest", null);
+                try {
+                    return Channel.Service.IntegrationTest();
+                }
+                catch (System.Exception ex) {
+                    Channel.OnError("IntegrationTest", null, ex);
+                    throw;
+                }
+                finally {
+                    Channel.AfterRequest("IntegrationTest", null);
+                }
+            }
         }
     }    
     namespace Tests {
