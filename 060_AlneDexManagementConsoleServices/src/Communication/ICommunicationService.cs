@@ -61,6 +61,9 @@ namespace AlneDex.ManagementConsole.Services.Contracts.Communication
 		
 		[EnumMember()]
 		VersionDateDESC,
+
+		[EnumMember()]
+		EntryDateTimeDesceding,
 	}
 	
 	/// <summary>
@@ -81,6 +84,9 @@ namespace AlneDex.ManagementConsole.Services.Contracts.Communication
 
 		[EnumMember()]
 		Processing,
+
+		[EnumMember()]
+		NEW,
 	}
 	
 	#endregion

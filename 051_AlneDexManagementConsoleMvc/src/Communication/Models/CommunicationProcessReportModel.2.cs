@@ -12,10 +12,12 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Models
     }
 
     /// <summary>
-    /// Only one view exists, and it is zero.
+    /// The screen's views; Default is zero.
     /// </summary>
     public enum CommunicationProcessReportPerspectiveEnum
     {
-        Default = 0
+        Default = 0,
+        DefaultPerspective = 1,
+        Index = 2
     }
 }

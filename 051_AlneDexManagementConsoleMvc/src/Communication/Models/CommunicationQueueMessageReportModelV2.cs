@@ -12,10 +12,11 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Models
     }
 
     /// <summary>
-    /// Only one view exists, and it is zero.
+    /// The screen's views; Default is zero.
     /// </summary>
     public enum CommunicationQueueMessageReportPerspectiveEnum
     {
-        Default = 0
+        Default = 0,
+        CommunicationQueueMessageReportPerspective = 1
     }
 }

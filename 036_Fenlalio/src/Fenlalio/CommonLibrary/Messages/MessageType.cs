@@ -18,6 +18,7 @@ namespace Fenlalio.CommonLibrary.Messages
         ERR = Error,
         ERROR = Error,
         Blocker = BlockingError,
-        Information = Info
+        Information = Info,
+        INFO = Info
     }
 }

@@ -298,6 +298,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return Content("<script>window.close();</script>", "text/html");
         }
 
+        /// <summary>Closes the screen's window, as CloseModal does.</summary>
+        public ActionResult Close()
+        {
+            return CloseModal();
+        }
+
         /// <summary>Closes the modal dialog and has the screen that opened it run an action.</summary>
         public ActionResult CloseModalAndCallOpenerAction(string areaName, string controllerName, string actionName)
         {

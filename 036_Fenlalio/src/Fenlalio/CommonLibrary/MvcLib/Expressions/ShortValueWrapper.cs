@@ -5,5 +5,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
         public ShortValueWrapper(short value) : base(value)
         {
         }
+
+        /// <summary>A missing value counts as 0.</summary>
+        public ShortValueWrapper(short? value) : base(value.GetValueOrDefault())
+        {
+        }
     }
 }

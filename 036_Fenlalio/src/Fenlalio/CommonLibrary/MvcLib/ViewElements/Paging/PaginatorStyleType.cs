@@ -4,6 +4,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
     public enum PaginatorStyleType
     {
         Infinite = 0,
-        Numeric = 1
+        Numeric = 1,
+        /// <summary>Pages numbered to the last one (numeric).</summary>
+        PagingToEnd = Numeric,
+        /// <summary>More rows on demand, with no last page (infinite).</summary>
+        PagingNoEnd = Infinite
     }
 }
