@@ -15,6 +15,7 @@ namespace AlneDex.Tests
         {
             using (StandInWebHost site = StandInWebHost.Start("005_AlneDexManagementConsoleWeb"))
             {
+                site.SignIn();
                 // Administration1 takes the URL; MVC finds no such controller (part 051 is not built).
                 HttpResponseMessage routed = site.Get("/Administration/NoSuch/List");
                 Assert.AreEqual(HttpStatusCode.NotFound, routed.StatusCode);

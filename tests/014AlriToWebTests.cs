@@ -12,6 +12,7 @@ namespace AlneDex.Tests
         {
             using (StandInWebHost site = StandInWebHost.Start("014_AlneDexAlriToWeb"))
             {
+                site.SignIn();
                 // Home_Default takes the site root; MVC finds no SalesContractIntegration controller (part 084 is not built).
                 HttpResponseMessage home = site.Get("/");
                 Assert.AreEqual(HttpStatusCode.NotFound, home.StatusCode);

@@ -12,6 +12,7 @@ namespace AlneDex.Tests
         {
             using (StandInWebHost site = StandInWebHost.Start("026_AlneDexExternalIntegrationMvc"))
             {
+                site.SignIn();
                 // Tests1 routes to the Tests area's TestController; Ping waits feSleep ms and stays off the back end.
                 HttpResponseMessage ping = site.Get("/Tests/Test/Ping?feSleep=10");
                 Assert.AreEqual(HttpStatusCode.OK, ping.StatusCode);

@@ -1,6 +1,12 @@
+using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
+using System.Net.Http;
+using System.ServiceModel;
+using System.Threading;
 using AlneDex.STS.Security;
+using AlneDex.POT.Services.Contracts.Pot;
 using AlneDex.Services.Community.Contracts.Users;
 using Fenlalio.CommonLibrary.Helpers;
 using Microsoft.Practices.EnterpriseLibrary.Data;
@@ -69,6 +75,54 @@ namespace AlneDex.Tests
                 RepeatedFailedAuthenticationLimitationProcessResponseMessage locked = client.RepeatedFailedAuthenticationLimitationProcess(failure);
                 Assert.IsTrue(locked.IsBlocked.Value);
                 Assert.AreEqual(UserBlockReasonDataContract.NumberOfAttempts, locked.BlockingReason);
+            }
+        }
+
+        /// <summary>
+        /// Issue 21's job: a screen of a web application (063's POT screen) opened with no session
+        /// sends the browser through the STS's issue.aspx to its sign-in page; the user's sign-in
+        /// (community users service on 8081) brings the token back to the application, whose
+        /// session then calls the POT service as that user.
+        /// </summary>
+        [Test]
+        public void AScreenOpenedWithNoSession_SignsInAtTheSTS_AndAnswersAsThatUser()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO `User` (Id, Code, DisplayName) VALUES (9041, 'U041', 'Rosa')"));
+            DbCommand access = database.GetSqlStringCommand("REPLACE INTO UserAccess (Id, Code, UserName, Password, UserId) VALUES (9041, 'UA041', 'rosa041', @Password, 9041)");
+            database.AddInParameter(access, "Password", DbType.Binary, SignatureHelper.PasswordHash("secret"));
+            database.ExecuteNonQuery(access);
+            var service = new WebPOTTests.PotService();
+
+            using (var pot = new ServiceHost(service, new Uri("http://127.0.0.1:8080/POT/PotService.svc")))
+            using (StandInWebHost.Start("033_AlneDexServicesCommunityHost", 8081))
+            using (StandInWebHost.Start("039_AlneDex", 8083))
+            using (StandInWebHost site = StandInWebHost.Start("063_AlneDexWebPOT"))
+            {
+                pot.AddServiceEndpoint(typeof(IPotService), new BasicHttpBinding(), "");
+                // Opened on a thread of its own: Mono's opening leaves an ambient transaction on its thread.
+                var opening = new Thread(pot.Open);
+                opening.Start();
+                opening.Join();
+
+                HttpResponseMessage login = site.Get("/");
+                StringAssert.StartsWith("http://127.0.0.1:8083/LoginModal.aspx?ReturnUrl=%2fUsers%2fissue.aspx%3fwa%3dwsignin1.0%26wtrealm%3dhttp", login.RequestMessage.RequestUri.AbsoluteUri);
+                Dictionary<string, string> form = StandInWebHost.Form(login.Content.ReadAsStringAsync().Result);
+                form["ucLogin$ctl00_content__login_UserName"] = "rosa041";
+                form["ucLogin$ctl00_content__login_Password"] = "secret";
+                foreach (string other in new[] { "", "ucLogin$_btnClientCertificate", "ucLogin$Button1", "ucLogin$Button2" })
+                    form.Remove(other);
+
+                // issue.aspx answers with the form that posts the token to the realm (the application
+                // runs here on a port of its own: the form goes to it).
+                Dictionary<string, string> token = StandInWebHost.Form(site.Post(login.RequestMessage.RequestUri.AbsoluteUri, new FormUrlEncodedContent(form)).Content.ReadAsStringAsync().Result);
+                Assert.AreEqual("http://127.0.0.1:8080/", token[""]);
+                token.Remove("");
+                StringAssert.Contains("POT (Platform Operations Tracker)", site.Post("/", new FormUrlEncodedContent(token)).Content.ReadAsStringAsync().Result);
+
+                var paging = new FormUrlEncodedContent(new Dictionary<string, string> { { "startIdx", "21" }, { "endIdx", "40" }, { "pageNumber", "1" } });
+                site.Post("/Pot/POTManagementV2/ResultsGoToPage", paging);
+                Assert.AreEqual("U041", service.AskedBy);
             }
         }
     }

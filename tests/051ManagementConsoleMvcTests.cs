@@ -12,6 +12,7 @@ namespace AlneDex.Tests
         {
             using (StandInWebHost site = StandInWebHost.Start("005_AlneDexManagementConsoleWeb"))
             {
+                site.SignIn();
                 HttpResponseMessage response = site.Post("/Indexing/IndexingManagement/Index", new StringContent(string.Empty));
                 string html = response.Content.ReadAsStringAsync().Result;
 

@@ -83,6 +83,7 @@ namespace AlneDex.Tests
         {
             using (StandInWebHost site = StandInWebHost.Start("054_AlneDexGuarantingWeb"))
             {
+                site.SignIn();
                 // Contracts1 takes the URL and the session starts; MVC finds no such controller (the Contracts area is not built).
                 HttpResponseMessage routed = site.Get("/Contracts/GuarantingContractManagement/Index");
                 Assert.AreEqual(HttpStatusCode.NotFound, routed.StatusCode);

@@ -20,6 +20,7 @@ namespace AlneDex.Tests
         {
             using (StandInWebHost site = StandInWebHost.Start("063_AlneDexWebPOT"))
             {
+                site.SignIn();
                 // Pot1 takes the URL with its Pot controller default; MVC finds no such controller among 018's.
                 HttpResponseMessage routed = site.Get("/Pot");
                 Assert.AreEqual(HttpStatusCode.NotFound, routed.StatusCode);
@@ -28,13 +29,16 @@ namespace AlneDex.Tests
         }
 
         [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
-        private class PotService : IPotService
+        internal class PotService : IPotService
         {
             public POTSearchV2QueryParametersDataContract Asked;
+
+            public string AskedBy;
 
             public POTDatabaseSearchV2ResponseMessage POTDatabaseSearchV2(POTDatabaseSearchV2RequestMessage request)
             {
                 Asked = request.SearchParameters;
+                AskedBy = request.Info.UserCode;
                 return new POTDatabaseSearchV2ResponseMessage { POTSearchResults = new CustomListDataContract<POTSearchV2ForGridQueryResultSetDataContract>() };
             }
 
@@ -56,6 +60,7 @@ namespace AlneDex.Tests
             using (var pot = new ServiceHost(service, new Uri("http://127.0.0.1:8080/POT/PotService.svc")))
             using (StandInWebHost site = StandInWebHost.Start("063_AlneDexWebPOT"))
             {
+                site.SignIn();
                 pot.AddServiceEndpoint(typeof(IPotService), new BasicHttpBinding(), "");
                 pot.Open();
 

@@ -12,6 +12,7 @@ namespace AlneDex.Tests
         {
             using (StandInWebHost site = StandInWebHost.Start("087_AlneDexDirectoryMvcCompanyProfil"))
             {
+                site.SignIn();
                 // CompanyProfiles1 routes to the area's TestController; Ping waits feSleep ms and stays off the back end.
                 HttpResponseMessage ping = site.Get("/CompanyProfiles/Test/Ping?feSleep=10");
                 Assert.AreEqual(HttpStatusCode.OK, ping.StatusCode);

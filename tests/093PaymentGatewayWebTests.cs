@@ -12,6 +12,7 @@ namespace AlneDex.Tests
         {
             using (StandInWebHost site = StandInWebHost.Start("093_AlneDexPaymentGatewayWeb"))
             {
+                site.SignIn();
                 // Home_Default takes the site root; MVC finds no ConfigurationManagement controller (no part holds AlneDex.PaymentGateway.Mvc.*).
                 HttpResponseMessage home = site.Get("/");
                 Assert.AreEqual(HttpStatusCode.NotFound, home.StatusCode);

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -6,8 +8,11 @@ using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Web;
 using System.Web.Routing;
+using Microsoft.IdentityModel.Claims;
+using Microsoft.IdentityModel.SecurityTokenService;
 using Moq;
 using NUnit.Framework;
 
@@ -20,7 +25,8 @@ namespace AlneDex.Tests
     internal sealed class StandInWebHost : IDisposable
     {
         private readonly Process host;
-        private readonly HttpClient client = new HttpClient { Timeout = TimeSpan.FromSeconds(60) };
+        private readonly CookieContainer cookies = new CookieContainer();
+        private readonly HttpClient client;
         private readonly string site;
 
         private StandInWebHost(string webRootFolder, int port)
@@ -32,6 +38,7 @@ namespace AlneDex.Tests
                 RedirectStandardOutput = true,
             };
             host = Process.Start(start);
+            client = new HttpClient(new HttpClientHandler { CookieContainer = cookies }) { Timeout = TimeSpan.FromSeconds(60) };
             site = "http://127.0.0.1:" + port;
         }
 
@@ -54,14 +61,49 @@ namespace AlneDex.Tests
         /// <summary>The site's address, e.g. http://127.0.0.1:port.</summary>
         public string Url { get { return site; } }
 
+        /// <summary>Gets a path of the site, or a full address, as a browser (its cookies, following redirects).</summary>
         public HttpResponseMessage Get(string path)
         {
-            return client.GetAsync(site + path).Result;
+            return client.GetAsync(new Uri(new Uri(site), path)).Result;
         }
 
         public HttpResponseMessage Post(string path, HttpContent content)
         {
-            return client.PostAsync(site + path, content).Result;
+            return client.PostAsync(new Uri(new Uri(site), path), content).Result;
+        }
+
+        /// <summary>
+        /// Signs the browser in to a web application as the STS (039) does: posts back a sign-in
+        /// token of the user's claims, signed with the TokenSigningKey of tests/App.config (the web
+        /// roots' key), and keeps the cookie the application answers with.
+        /// </summary>
+        public void SignIn(string userCode = "U-WEB", string companyCode = "C-WEB")
+        {
+            const string claim = "http://www.alnedex.com/AlneDex.STS.Claim/";
+            var identity = new ClaimsIdentity(new[] { new Claim(claim + "LoggedInUserCode", userCode), new Claim(claim + "LoggedInUserName", userCode), new Claim(claim + "LoggedInCompanyCode", companyCode) }, "Native");
+            string token = new SecurityTokenService("tests", Convert.FromBase64String(ConfigurationManager.AppSettings["TokenSigningKey"])).Issue(ClaimsPrincipal.CreateFromIdentity(identity), site + "/");
+            var signIn = new Dictionary<string, string> { { "wa", "wsignin1.0" }, { "wresult", token }, { "wctx", "rm=0&id=passive&ru=%2f" } };
+            using (var poster = new HttpClient(new HttpClientHandler { CookieContainer = cookies, AllowAutoRedirect = false }))
+            {
+                HttpResponseMessage answer = poster.PostAsync(site + "/", new FormUrlEncodedContent(signIn)).Result;
+                Assert.AreEqual(HttpStatusCode.Found, answer.StatusCode, answer.Content.ReadAsStringAsync().Result);
+            }
+        }
+
+        /// <summary>
+        /// The named inputs of a page's form and its action (key ""); WebUtility decodes, as
+        /// HttpUtility would turn the tests' configuration over to a web.config.
+        /// </summary>
+        public static Dictionary<string, string> Form(string html)
+        {
+            var fields = new Dictionary<string, string> { { "", WebUtility.HtmlDecode(Regex.Match(html, "<form[^>]* action=([\"'])(.*?)\\1").Groups[2].Value) } };
+            foreach (System.Text.RegularExpressions.Match input in Regex.Matches(html, "<input(?:[^>\"']|\"[^\"]*\"|'[^']*')*>", RegexOptions.IgnoreCase))
+            {
+                string name = Regex.Match(input.Value, "name=([\"'])(.*?)\\1").Groups[2].Value;
+                if (name.Length > 0)
+                    fields[WebUtility.HtmlDecode(name)] = WebUtility.HtmlDecode(Regex.Match(input.Value, "value=([\"'])(.*?)\\1").Groups[2].Value);
+            }
+            return fields;
         }
 
         public void Dispose()

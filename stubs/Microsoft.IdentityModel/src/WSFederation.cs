@@ -29,6 +29,17 @@ namespace Microsoft.IdentityModel.Protocols.WSFederation
 
         public IDictionary<string, string> Parameters { get; private set; }
 
+        /// <summary>The message as a URL: the base address with its parameters as the query.</summary>
+        public string WriteQueryString()
+        {
+            var query = new System.Text.StringBuilder(BaseUri.AbsoluteUri);
+            foreach (var parameter in Parameters)
+            {
+                query.Append(query.Length == BaseUri.AbsoluteUri.Length ? '?' : '&').Append(HttpUtility.UrlEncode(parameter.Key)).Append('=').Append(HttpUtility.UrlEncode(parameter.Value));
+            }
+            return query.ToString();
+        }
+
         public string GetParameter(string name)
         {
             string value;

@@ -1,9 +1,11 @@
 using System;
+using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.Routing;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.STS;
+using Microsoft.IdentityModel.Claims;
 
 namespace Fenlalio.CommonLibrary.MvcBase
 {
@@ -48,15 +50,25 @@ namespace Fenlalio.CommonLibrary.MvcBase
         }
 
         /// <summary>
-        /// Called by ASP.NET when a session starts. Every session starts as the system user of the
-        /// system company, with the caller's address and the session's id; the application then
+        /// Called by ASP.NET when a session starts. A session of a user signed in by the STS takes
+        /// the user and company of its claims; any other starts as the system user of the system
+        /// company; both with the caller's address and the session's id. The application then
         /// takes that context on in OnApplicationSessionStart.
         /// </summary>
         protected void Session_Start(object sender, EventArgs e)
         {
             HttpContext context = HttpContext.Current;
-            var userContext = new UserContext(context.Request.UserHostAddress, context.Session.SessionID, CommonSettings.SystemUserCode, CommonSettings.SystemUserCode, CommonSettings.SystemCompanyCode);
+            var identity = context.User == null ? null : context.User.Identity as IClaimsIdentity;
+            string userCode = Claim(identity, "LoggedInUserCode");
+            var userContext = userCode == null
+                ? new UserContext(context.Request.UserHostAddress, context.Session.SessionID, CommonSettings.SystemUserCode, CommonSettings.SystemUserCode, CommonSettings.SystemCompanyCode)
+                : new UserContext(context.Request.UserHostAddress, context.Session.SessionID, Claim(identity, "LoggedInUserName"), userCode, Claim(identity, "LoggedInCompanyCode") ?? CommonSettings.SystemCompanyCode);
             OnApplicationSessionStart(userContext);
+        }
+
+        private static string Claim(IClaimsIdentity identity, string name)
+        {
+            return identity == null ? null : identity.Claims.Where(c => c.ClaimType == "http://www.alnedex.com/AlneDex.STS.Claim/" + name).Select(c => c.Value).FirstOrDefault();
         }
 
         /// <summary>
