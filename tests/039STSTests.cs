@@ -125,5 +125,19 @@ namespace AlneDex.Tests
                 Assert.AreEqual("U041", service.AskedBy);
             }
         }
+
+        /// <summary>The STS's return-address rule: logoff.aspx goes back only to an address of an accepted domain (AcceptedDomainCommunity, 127.0.0.1).</summary>
+        [Test]
+        public void Logoff_ReturnsToAnAcceptedDomainOnly()
+        {
+            using (StandInWebHost sts = StandInWebHost.Start("039_AlneDex"))
+            {
+                StringAssert.Contains("window.location.href = &#39;http://127.0.0.1:8080/&#39;", sts.Get("/logoff.aspx?ReturnUrl=http%3a%2f%2f127.0.0.1%3a8080%2f").Content.ReadAsStringAsync().Result);
+
+                HttpResponseMessage foreign = sts.Get("/logoff.aspx?ReturnUrl=http%3a%2f%2fother.example%2f");
+                Assert.AreEqual(System.Net.HttpStatusCode.InternalServerError, foreign.StatusCode);
+                StringAssert.Contains("BAD REQUEST", foreign.Content.ReadAsStringAsync().Result);
+            }
+        }
     }
 }

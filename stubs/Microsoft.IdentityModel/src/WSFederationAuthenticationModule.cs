@@ -1,12 +1,13 @@
 // Stand-in for WIF 3.5's relying-party modules (Microsoft.IdentityModel.Web.WSFederationAuthenticationModule
 // with its SessionAuthenticationModule's cookie): a request that authorization refuses goes to the
 // issuer (wsignin1.0 with the realm and the return path in wctx); the issuer's form post (wa, wresult,
-// wctx, unvalidated: the token is XML) is read with the shared key, kept in the FedAuth cookie and the browser goes back to wctx's
-// path; the cookie's claims are each later request's user. Settings: FederationIssuer, FederationRealm,
-// TokenSigningKey (base64, as the STS's).
+// wctx; unvalidated, the token is XML) is read with the shared key, kept in the FedAuth cookie, and
+// the browser goes back to wctx's path; while the token lasts, its claims are each request's user.
+// Settings: FederationIssuer, FederationRealm, TokenSigningKey (base64, as the STS's).
 using System;
 using System.Collections.Specialized;
 using System.Configuration;
+using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
 using System.Web;
@@ -54,7 +55,14 @@ namespace Microsoft.IdentityModel.Web
             if (cookie != null)
             {
                 token = Encoding.UTF8.GetString(Convert.FromBase64String(cookie.Value));
-                application.Context.User = Thread.CurrentPrincipal = ClaimsPrincipal.CreateFromIdentity(TokenReader().ReadToken(token));
+                try
+                {
+                    application.Context.User = Thread.CurrentPrincipal = ClaimsPrincipal.CreateFromIdentity(TokenReader().ReadToken(token));
+                }
+                catch (CryptographicException)
+                {
+                    // An expired sign-in: the request is anonymous, and goes to the issuer again where it must sign in.
+                }
             }
         }
 
