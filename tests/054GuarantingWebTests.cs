@@ -7,6 +7,7 @@ using System.Web.Hosting;
 using System.Web.SessionState;
 using AlneDex.Guaranting.Web;
 using Fenlalio.CommonLibrary.MvcLib.STS;
+using Microsoft.IdentityModel.Claims;
 using NUnit.Framework;
 
 namespace AlneDex.Tests
@@ -35,9 +36,14 @@ namespace AlneDex.Tests
                 get { return AppDomain.CurrentDomain; }
             }
 
-            public string[] StartSession(string sessionId)
+            public string[] StartSession(string sessionId, string signedInUserCode = null)
             {
                 var context = new HttpContext(new SimpleWorkerRequest("", "", TextWriter.Null));
+                if (signedInUserCode != null)
+                {
+                    const string claim = "http://www.alnedex.com/AlneDex.STS.Claim/";
+                    context.User = ClaimsPrincipal.CreateFromIdentity(new ClaimsIdentity(new[] { new Claim(claim + "LoggedInUserCode", signedInUserCode), new Claim(claim + "LoggedInCompanyCode", "C-054") }, "Native"));
+                }
                 SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer(sessionId, new SessionStateItemCollection(), new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
                 HttpContext.Current = context;
 
@@ -49,14 +55,14 @@ namespace AlneDex.Tests
         }
 
         [Test]
-        public void NewSession_KeepsTheSystemUserContextTheBaseBuilds()
+        public void NewSession_KeepsTheSystemUserContextTheBaseBuilds_OrTakesTheUserAndCompanyTheSTSSignedIn()
         {
             // A web root of the test's own: the system user and company in its Web.config, the
             // probe and the application in its bin.
             string webRoot = Path.Combine(Path.GetTempPath(), "alnedex-054-session");
             string bin = Path.Combine(webRoot, "bin");
             System.IO.Directory.CreateDirectory(bin);
-            foreach (Type type in new[] { typeof(SessionProbe), typeof(MvcApplication), typeof(UserContext) })
+            foreach (Type type in new[] { typeof(SessionProbe), typeof(MvcApplication), typeof(UserContext), typeof(ClaimsPrincipal) })
             {
                 File.Copy(type.Assembly.Location, Path.Combine(bin, Path.GetFileName(type.Assembly.Location)), true);
             }
@@ -71,6 +77,7 @@ namespace AlneDex.Tests
                 // OnApplicationSessionStart hands the context to the base, which keeps it as the session's.
                 Assert.IsNotNull(user, "the session has no user context");
                 CollectionAssert.AreEqual(new[] { "s-054", "SYSUSER", "SYSCO", "127.0.0.1" }, user);
+                CollectionAssert.AreEqual(new[] { "s-054b", "U-054", "C-054", "127.0.0.1" }, probe.StartSession("s-054b", "U-054"));
             }
             finally
             {
