@@ -4,8 +4,9 @@ using System.Globalization;
 
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
 {
+    /// <summary>A node holding a list of value nodes; its child nodes are lists of those nodes, as the generated code casts it.</summary>
     [Serializable]
-    public abstract class PrimitiveValueNodeCollectionBase<TNode, TValue> : ValueNodeBase<NodeBase<TNode>> where TNode : ValueNodeBase<TValue>
+    public abstract class PrimitiveValueNodeCollectionBase<TNode, TValue> : ValueNodeBase<NodeBase<TNode>, NodeBase<TNode>> where TNode : ValueNodeBase<TValue>
     {
         /// <summary>Replaces the values with the selected ones (a grid's selection), each converted to the value type.</summary>
         public void SetValueFromSelectionList(IEnumerable<string> selection)
