@@ -16,11 +16,12 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
 	}
 	
 	/// <summary>
-	/// Only Default exists, so this preview has a single page state.
+	/// The preview's page states: Default and Quick.
 	/// </summary>
 	public enum SeeHowYouCanGetADorveDorQuickPreviewPerspectiveEnum
 	{
 		Default,
+		Quick,
 		
 	}
 }

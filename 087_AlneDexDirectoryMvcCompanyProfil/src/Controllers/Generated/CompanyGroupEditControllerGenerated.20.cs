@@ -3,6 +3,7 @@ using System.Web;
 using System.Web.Mvc;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Collections;

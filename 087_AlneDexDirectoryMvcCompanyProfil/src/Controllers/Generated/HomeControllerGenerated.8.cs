@@ -11,6 +11,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using AlneDex.Mvc.Community.Directory.Models;
+using AlneDex.Mvc.Community.Directory.Models.Generated;
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
   public abstract partial class HomeControllerGenerated : DirectoryControllerBase<HomeModel>

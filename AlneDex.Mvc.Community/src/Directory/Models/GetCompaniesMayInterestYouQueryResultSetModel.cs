@@ -1,17 +1,10 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using AlneDex.Mvc.Community.Directory.Models.Generated;
 
 namespace AlneDex.Mvc.Community.Directory.Models
 {
     [Serializable]
-    public class GetCompaniesMayInterestYouQueryResultSetModel : MVCModelBase
+    public class GetCompaniesMayInterestYouQueryResultSetModel : GetCompaniesMayInterestYouQueryResultSetModelGenerated
     {
-        public GetCompaniesMayInterestYouQueryResultSetModel()
-        {
-            AddChildNode(CompanyCode = new StringValueNode());
-        }
-
-        public virtual StringValueNode CompanyCode { get; protected set; }
     }
 }

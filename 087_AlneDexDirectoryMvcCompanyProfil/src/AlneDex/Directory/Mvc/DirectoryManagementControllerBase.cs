@@ -3,6 +3,7 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
+using AlneDex.ReferenceData.Entities.Client.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;

@@ -10,6 +10,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
     {
         protected BusinessIndicatorsIndexedSearchQueryParametersModelGenerated()
         {
+            AddChildNode(AllWords2Search = new StringValueNode());
             AddChildNode(AwardDateFrom = new DateTimeValueNode());
             AddChildNode(AwardDateTo = new DateTimeValueNode());
             AddChildNode(BuyerName = new StringValueNode());
@@ -23,6 +24,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
             AddChildNode(StartIdx = new Int64ValueNode());
         }
 
+        public virtual StringValueNode AllWords2Search { get; protected set; }
         public virtual DateTimeValueNode AwardDateFrom { get; protected set; }
         public virtual DateTimeValueNode AwardDateTo { get; protected set; }
         public virtual StringValueNode BuyerName { get; protected set; }

@@ -422,5 +422,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             MVCViewElement element;
             return id != null && viewElementInstances.TryGetValue(id, out element) ? element as T : null;
         }
+
+        /// <summary>The URL of a screen's action: a screen code ends with its area and controller (Application.Area.Controller).</summary>
+        public string GetScreenLink(string screenCode, string actionName)
+        {
+            string[] parts = screenCode.Split('.');
+            string path = "~/" + (parts.Length >= 3 ? parts[parts.Length - 2] + "/" + parts[parts.Length - 1] + "/" : string.Empty) + actionName;
+            return Url != null ? Url.Content(path) : path.Substring(1);
+        }
     }
 }

@@ -3,7 +3,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
     /// <summary>
     /// A value that a view element shows, worked out when the element renders.
     /// </summary>
-    public interface IValueWrapper
+    public interface IValueWrapper : ViewElements.Triggers.IMVCViewArgumentValue
     {
         bool HasValue { get; }
 

@@ -31,6 +31,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             get { return childNodes.Count; }
         }
 
+        public INode GetChildNodeAt(int index)
+        {
+            return childNodes[index];
+        }
+
         public IEnumerable<NodeBase> GetChildNodes()
         {
             return childNodes.OfType<NodeBase>();

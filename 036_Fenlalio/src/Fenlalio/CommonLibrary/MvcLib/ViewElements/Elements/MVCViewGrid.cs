@@ -55,6 +55,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             writer.Write("<table");
             WriteAttribute(writer, "class", TableCssClass);
+            WriteAttribute(writer, "width", Width.IsEmpty ? null : Width.ToString());
             writer.Write("><thead><tr>");
             if (IsSelectable)
                 writer.Write("<th></th>");
@@ -68,5 +69,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             if (ChangePagingStyleButton != null)
                 ChangePagingStyleButton.Render(writer);
         }
+
+        public System.Web.UI.WebControls.Unit Width { get; set; }
     }
 }

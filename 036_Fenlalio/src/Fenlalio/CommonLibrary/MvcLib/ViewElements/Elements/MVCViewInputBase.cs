@@ -45,5 +45,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             WriteAttribute(writer, "value", CurrentValue);
             writer.Write(" />");
         }
+
+        /// <summary>The hint the field shows while empty.</summary>
+        public IValueWrapper<string> PlaceHolder { get; set; }
+
+        protected override void WriteAttributes(TextWriter writer)
+        {
+            base.WriteAttributes(writer);
+            WriteAttribute(writer, "placeholder", TextOf(PlaceHolder));
+        }
     }
 }

@@ -3,9 +3,9 @@ using System.IO;
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
     /// <summary>
-    /// A label: its text, else the value of its node; for the element of AssociatedElementId.
+    /// A label (a span written as a label tag): its text, else the value of its node; for the element of AssociatedElementId.
     /// </summary>
-    public class MVCViewLabel : MVCViewElement
+    public class MVCViewLabel : MVCViewSpan
     {
         public MVCViewLabel()
         {

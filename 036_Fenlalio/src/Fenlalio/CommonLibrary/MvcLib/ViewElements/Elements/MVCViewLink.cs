@@ -32,9 +32,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             if (OpenInNewWindow != null && OpenInNewWindow.HasValue && OpenInNewWindow.Value)
                 WriteAttribute(writer, "target", "_blank");
             base.WriteAttributes(writer);
+            WriteAttribute(writer, "style", Width.IsEmpty ? null : "display:inline-block;width:" + Width);
         }
 
         /// <summary>A disabled link shows its content and goes nowhere.</summary>
         public bool IsEnabled { get; set; } = true;
+
+        public System.Web.UI.WebControls.Unit Width { get; set; }
     }
 }

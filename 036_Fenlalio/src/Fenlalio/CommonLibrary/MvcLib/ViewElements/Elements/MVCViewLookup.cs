@@ -56,11 +56,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             base.WriteAttributes(writer);
             WriteAttribute(writer, "data-bind", BindTrigger != null ? BindTrigger.ToScript() : null);
+            WriteAttribute(writer, "data-onselect", OnSelectTriggers.ToScript());
         }
 
         protected override void RenderContent(TextWriter writer)
         {
             RenderAll(writer, new MVCViewElement[] { HiddenField, TextField, DisplayButton ? OpenViewButton : null, AutoComplete });
         }
+
+        /// <summary>Run when a value is chosen.</summary>
+        public MVCViewElementTriggerCollection OnSelectTriggers { get; } = new MVCViewElementTriggerCollection();
     }
 }

@@ -61,6 +61,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             base.WriteAttributes(writer);
             if (!IsTrue(AutoOpen))
                 WriteAttribute(writer, "style", "display:none");
+            WriteAttribute(writer, "data-appendtobody", IsTrue(AppendToBody) ? "true" : null);
         }
 
         protected override void RenderContent(TextWriter writer)
@@ -80,5 +81,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             return value != null && value.HasValue && value.Value == true;
         }
+
+        /// <summary>The dialog is moved to the page's body when opened.</summary>
+        public IValueWrapper<bool?> AppendToBody { get; set; }
     }
 }

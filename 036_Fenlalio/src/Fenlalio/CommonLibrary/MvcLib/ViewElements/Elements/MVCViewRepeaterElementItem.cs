@@ -13,6 +13,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             Elements = new MVCViewElementCollection();
         }
 
+        /// <summary>An item for the given node of the repeated list.</summary>
+        public MVCViewRepeaterElementItem(MVCViewRepeaterElement repeaterElement, TreeModel.INode node) : this(repeaterElement)
+        {
+            Node = node;
+        }
+
+        public TreeModel.INode Node { get; private set; }
+
         public MVCViewElementCollection Elements { get; private set; }
 
         public override void Render(TextWriter writer)

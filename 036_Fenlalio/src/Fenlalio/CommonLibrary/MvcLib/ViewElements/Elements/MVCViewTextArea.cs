@@ -21,5 +21,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             WriteAttributes(writer);
             writer.Write(">" + HttpUtility.HtmlEncode(CurrentValue) + "</textarea>");
         }
+
+        public Expressions.IValueWrapper<short> Cols { get; set; }
+
+        public Expressions.IValueWrapper<short> Rows { get; set; }
+
+        public System.Web.UI.WebControls.Unit Height { get; set; }
+
+        protected override void WriteAttributes(TextWriter writer)
+        {
+            base.WriteAttributes(writer);
+            WriteAttribute(writer, "cols", Cols != null && Cols.HasValue ? (object)Cols.Value : null);
+            WriteAttribute(writer, "rows", Rows != null && Rows.HasValue ? (object)Rows.Value : null);
+            WriteAttribute(writer, "style", Height.IsEmpty ? null : "height:" + Height);
+        }
     }
 }

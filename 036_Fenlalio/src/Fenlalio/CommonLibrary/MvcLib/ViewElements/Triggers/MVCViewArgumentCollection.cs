@@ -13,6 +13,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         {
         }
 
+        public MVCViewArgumentCollection(params MVCViewArgument[] arguments) : base(arguments)
+        {
+        }
+
         /// <summary>A client script expression of the query string of the arguments.</summary>
         public void Add(string name, object value)
         {

@@ -5,7 +5,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
     /// <summary>
     /// The value of an action argument, worked out in the browser.
     /// </summary>
-    public abstract class MVCViewArgumentValue
+    public abstract class MVCViewArgumentValue : IMVCViewArgumentValue
     {
         public bool AddEncodeUri { get; set; }
 

@@ -26,7 +26,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
                     + (CallBackArguments != null && CallBackArguments.Count > 0 ? "+" + CallBackArguments.ToQueryScript() : "") + ")";
             string features = (PopupWidth > 0 ? "width=" + PopupWidth + "," : "") + (PopupHeight > 0 ? "height=" + PopupHeight + "," : "")
                 + "scrollbars=" + (ShowScrollBars ? "yes" : "no") + ",resizable=" + (PopupResizable ? "yes" : "no");
-            return "window.open(" + url + ",'_blank','" + features + "'); return false;";
+            return "window.open(" + url + "," + MVCViewArgumentValue.Quote(string.IsNullOrEmpty(PopupWindowName) ? "_blank" : PopupWindowName) + ",'" + features + "'); return false;";
         }
+
+        /// <summary>The window the page opens in (a new one each time when not set).</summary>
+        public string PopupWindowName { get; set; }
     }
 }
