@@ -16,16 +16,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public System.Web.UI.WebControls.Unit Width { get; set; }
 
-        /// <summary>The visible lines of text.</summary>
-        public IValueWrapper<short> Rows { get; set; }
-
-        protected override void WriteAttributes(TextWriter writer)
-        {
-            base.WriteAttributes(writer);
-            WriteAttribute(writer, "rows", Rows == null ? null : (object)Rows.Value);
-            WriteAttribute(writer, "style", Width.IsEmpty ? null : "width:" + Width);
-        }
-
         public override void Render(TextWriter writer)
         {
             if (!Visible)
@@ -33,6 +23,20 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             writer.Write("<textarea");
             WriteAttributes(writer);
             writer.Write(">" + HttpUtility.HtmlEncode(CurrentValue) + "</textarea>");
+        }
+
+        public Expressions.IValueWrapper<short> Cols { get; set; }
+
+        public Expressions.IValueWrapper<short> Rows { get; set; }
+
+        public System.Web.UI.WebControls.Unit Height { get; set; }
+
+        protected override void WriteAttributes(TextWriter writer)
+        {
+            base.WriteAttributes(writer);
+            WriteAttribute(writer, "cols", Cols != null && Cols.HasValue ? (object)Cols.Value : null);
+            WriteAttribute(writer, "rows", Rows != null && Rows.HasValue ? (object)Rows.Value : null);
+            WriteAttribute(writer, "style", (Width.IsEmpty ? "" : "width:" + Width + ";") + (Height.IsEmpty ? "" : "height:" + Height));
         }
     }
 }
