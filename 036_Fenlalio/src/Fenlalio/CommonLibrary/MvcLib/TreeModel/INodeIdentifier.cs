@@ -10,6 +10,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
     {
         IValueWrapper<string> Label { get; set; }
 
-        IValueWrapper<string> SentenceCode { get; set; }
+        StringValueWrapper SentenceCode { get; set; }
     }
 }

@@ -17,6 +17,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         /// <summary>The label of the element the node is edited in, as validation messages name it.</summary>
         public Expressions.IValueWrapper<string> Label { get; set; }
 
-        public Expressions.IValueWrapper<string> SentenceCode { get; set; }
+        public Expressions.StringValueWrapper SentenceCode { get; set; }
     }
 }

@@ -16,7 +16,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<string> Legend { get; set; }
 
-        public IValueWrapper<string> SentenceCode { get; set; }
+        public StringValueWrapper SentenceCode { get; set; }
 
         protected override string TagName
         {
