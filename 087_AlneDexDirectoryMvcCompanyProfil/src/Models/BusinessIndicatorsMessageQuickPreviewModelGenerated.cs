@@ -16,11 +16,12 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
 	}
 	
 	/// <summary>
-	/// Only Default exists, so this preview has a single page state.
+	/// The page states: Default and Perspective1.
 	/// </summary>
 	public enum BusinessIndicatorsMessageQuickPreviewPerspectiveEnum
 	{
 		Default,
+		Perspective1,
 		
 	}
 }

@@ -40,11 +40,12 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
 	}
 	
 	/// <summary>
-	/// Only Default is defined for the editing page itself.
+	/// The editing page's states: Default and Partner.
 	/// </summary>
 	public enum DynamicEditCompanyProfilePerspectiveEnum
 	{
 		Default,
+		Partner,
 		
 	}
 }

@@ -16,11 +16,12 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
 	}
 	
 	/// <summary>
-	/// Only Default exists, so there is a single page state.
+	/// The page states: Default and CompanyProfile.
 	/// </summary>
 	public enum HomePerspectiveEnum
 	{
 		Default,
+		CompanyProfile,
 		
 	}
 }

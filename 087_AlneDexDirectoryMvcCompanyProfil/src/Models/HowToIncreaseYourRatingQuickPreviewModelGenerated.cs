@@ -16,11 +16,12 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
 	}
 	
 	/// <summary>
-	/// Only Default exists for this preview.
+	/// The page states: Default and Index.
 	/// </summary>
 	public enum HowToIncreaseYourRatingQuickPreviewPerspectiveEnum
 	{
 		Default,
+		Index,
 		
 	}
 }

@@ -16,11 +16,12 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
 	}
 	
 	/// <summary>
-	/// The invitation screen has a single perspective.
+	/// The page states: Default and InviteCompany.
 	/// </summary>
 	public enum InviteCompanyPerspectiveEnum
 	{
 		Default,
+		InviteCompany,
 		
 	}
 }

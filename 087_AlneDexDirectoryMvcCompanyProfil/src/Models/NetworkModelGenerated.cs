@@ -16,11 +16,12 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
 	}
 	
 	/// <summary>
-	/// Only Default exists, so the screen has a single page state.
+	/// The page states: Default and Normal.
 	/// </summary>
 	public enum NetworkPerspectiveEnum
 	{
 		Default,
+		Normal,
 		
 	}
 }

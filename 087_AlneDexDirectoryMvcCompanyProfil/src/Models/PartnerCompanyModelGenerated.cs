@@ -15,11 +15,12 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
 	}
 	
 	/// <summary>
-	/// Only Default exists, so there is a single page state.
+	/// The page states: Default and Contacts.
 	/// </summary>
 	public enum PartnerCompanyPerspectiveEnum
 	{
 		Default,
+		Contacts,
 		
 	}
 }

@@ -16,11 +16,12 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
 	}
 	
 	/// <summary>
-	/// Only Default exists, so there is a single page state.
+	/// The page states: Default and Company.
 	/// </summary>
 	public enum RecommendPerspectiveEnum
 	{
 		Default,
+		Company,
 		
 	}
 }

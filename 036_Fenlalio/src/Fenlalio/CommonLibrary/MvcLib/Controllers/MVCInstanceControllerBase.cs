@@ -1,3 +1,5 @@
+using System.Web.Mvc;
+
 namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 {
     /// <summary>
@@ -6,5 +8,20 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
     public abstract class MVCInstanceControllerBase : MVCControllerBase
     {
         public abstract object UntypedModel { get; }
+
+        /// <summary>Closes the modal dialog and has the page that opened it load the callback URL it gave (the model's, else the request's CallBackUrl).</summary>
+        public ActionResult CloseModalAndCallOpenerCallBackAction()
+        {
+            var model = UntypedModel as Models.MVCInstanceModelBase;
+            string url = model != null && model.CallBackUrl != null && model.CallBackUrl.HasValue ? model.CallBackUrl.Value : Request != null ? Request["CallBackUrl"] : null;
+            string call = string.IsNullOrEmpty(url) ? string.Empty : "if(window.opener){window.opener.location.href=" + ViewElements.Triggers.MVCViewArgumentValue.Quote(url) + ";}";
+            return Content("<script>" + call + "window.close();</script>", "text/html");
+        }
+
+        /// <summary>The same for a page opened as a pop-up window.</summary>
+        public ActionResult CloseAndCallOpenerCallBackAction()
+        {
+            return CloseModalAndCallOpenerCallBackAction();
+        }
     }
 }

@@ -34,5 +34,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         public virtual void FillRequiredModelAttributes()
         {
         }
+
+        /// <summary>The URL the page that opened this one asks to be called when this one closes.</summary>
+        public UrlValueWrapper CallBackUrl { get; set; }
     }
 }
