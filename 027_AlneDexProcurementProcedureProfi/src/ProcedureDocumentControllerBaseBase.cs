@@ -12,6 +12,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
     using global::Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using global::Fenlalio.CommonLibrary.MvcBase.Documents.Models;
     using global::Fenlalio.CommonLibrary.MvcBase.Helpers;
+    using CommonLibrarySentences = global::Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
     using global::Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
     using global::Fenlalio.CommonLibrary.MvcLib.Controllers;
     using global::Fenlalio.CommonLibrary.MvcLib.Expressions;

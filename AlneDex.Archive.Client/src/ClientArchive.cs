@@ -35,6 +35,28 @@ namespace AlneDex.Archive.Client
 
         #region Public files
 
+        /// <summary>Keeps the bytes as a file (a public file, see StorePublicFileFromByteArr) and returns its id.</summary>
+        public string StoreFileFromByteArr(string fileName, byte[] data)
+        {
+            return StorePublicFileFromByteArr(fileName, data);
+        }
+
+        /// <summary>The hex SHA-256 of the bytes: the key the archive keeps that content under.</summary>
+        public static string ComputeHash(byte[] data)
+        {
+            return Hash(data);
+        }
+
+        /// <summary>The hash of a stored file's content, in the algorithm asked for (hex).</summary>
+        public string GetFileHash(string fileId, AlneDex.Services.Archive.SignatureHelperHashType hashType)
+        {
+            byte[] data = RetrievePublicFileData(fileId);
+            using (HashAlgorithm algorithm = hashType == AlneDex.Services.Archive.SignatureHelperHashType.Sha1 ? SHA1.Create() : hashType == AlneDex.Services.Archive.SignatureHelperHashType.MD5 ? MD5.Create() : (HashAlgorithm)SHA256.Create())
+            {
+                return string.Concat(algorithm.ComputeHash(data).Select(b => b.ToString("x2")));
+            }
+        }
+
         /// <summary>
         /// Keeps the bytes as a public file and returns its key (the hex SHA-256 of the content):
         /// the same content always gets the same key.

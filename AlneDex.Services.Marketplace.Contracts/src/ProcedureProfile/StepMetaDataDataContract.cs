@@ -33,6 +33,9 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
         public string DocUniqueName { get; set; }
 
         [DataMember]
+        public string StepUniqueName { get; set; }
+
+        [DataMember]
         public StepSideDataContract? StepSide { get; set; }
 
         [DataMember]

@@ -9,5 +9,7 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams
     [ServiceContract]
     public interface IProcedureTeamsService : IService
     {
+        [OperationContract]
+        GetUsersAndGroupsPermissionFromTeamResponseMessage GetUsersAndGroupsPermissionFromTeam(GetUsersAndGroupsPermissionFromTeamRequestMessage request);
     }
 }

@@ -10,5 +10,23 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams
         public ProcedureTeamsServiceClient()
         {
         }
+
+        public GetUsersAndGroupsPermissionFromTeamResponseMessage GetUsersAndGroupsPermissionFromTeam(GetUsersAndGroupsPermissionFromTeamRequestMessage request)
+        {
+            Channel.BeforeRequest("GetUsersAndGroupsPermissionFromTeam", request);
+            try
+            {
+                return Channel.Service.GetUsersAndGroupsPermissionFromTeam(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("GetUsersAndGroupsPermissionFromTeam", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("GetUsersAndGroupsPermissionFromTeam", request);
+            }
+        }
     }
 }

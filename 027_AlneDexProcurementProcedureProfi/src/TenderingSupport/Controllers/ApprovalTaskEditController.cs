@@ -29,6 +29,8 @@ using AlneDex.Mvc.Marketplace.Workflow.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
+using CommonLibrarySentences = Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
+using DocHelper = Fenlalio.CommonLibrary.MvcBase.Helpers.DocHelper;
 using Fenlalio.CommonLibrary.MvcBase.Documents;
 using Fenlalio.CommonLibrary.NotificationEngine.Client;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;

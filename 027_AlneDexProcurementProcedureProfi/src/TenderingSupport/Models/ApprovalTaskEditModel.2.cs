@@ -12,6 +12,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Models
  
     	public enum ApprovalTaskEditPerspectiveEnum {
              Default=0,
+             Main=1,
 
 		}
     

@@ -38,10 +38,11 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Models
         /// </summary>
         public void LoadModel(MVCViewInclude<ApprovalTaskEditController, ApprovalTaskEditModel, T> includeElement)
         {
+               var parentController = (ProcedureDocumentControllerBaseBase<T>)includeElement.Controller;
                // A key saved earlier lets the include reuse the approval model already stored,
                // instead of creating a new one.
-               if(includeElement.Controller.TaskApprovalModelKey.HasValue)  {
-                   includeElement.ModelKey.Value = includeElement.Controller.TaskApprovalModelKey.Value;
+               if(parentController.TaskApprovalModelKey.HasValue)  {
+                   includeElement.ModelKey.Value = parentController.TaskApprovalModelKey.Value;
                 }
                 
                 includeElement.IncludedController =new ApprovalTaskEditController();
@@ -53,9 +54,9 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Models
                     includeElement.IncludedController.AvoidInitializingElements = true;
                     // Needs CurrentDocument on the parent controller to be loaded; a null document
                     // throws here.
-                    includeElement.IncludedController.DocumentId = includeElement.Controller.CurrentDocument.UniqueIdentifier.Value;
-                    includeElement.IncludedController.ProcessCode = includeElement.Controller.CurrentDocument.PPI.Value;
-                    includeElement.IncludedController.DocUniqueName = includeElement.Controller.CurrentDocument.ProfileDocUniqueName.Value;                                        
+                    includeElement.IncludedController.DocumentId = parentController.CurrentDocument.UniqueIdentifier.Value;
+                    includeElement.IncludedController.ProcessCode = parentController.CurrentDocument.PPI.Value;
+                    includeElement.IncludedController.DocUniqueName = parentController.CurrentDocument.ProfileDocUniqueName.Value;                                        
                     includeElement.IncludedController.Index();
                     
                     ParentModel.AddChildModel(includeElement.IncludedController.Model);
@@ -64,7 +65,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Models
                     includeElement.IncludedController.Model.ViewElementsPrefix.Value = "IncTaskApproval_";
                     // Saves the new model key on the parent so later requests go through the reuse
                     // branch above.
-                    includeElement.Controller.TaskApprovalModelKey.Value = includeElement.IncludedController.Model.ModelKey.Value;
+                    parentController.TaskApprovalModelKey.Value = includeElement.IncludedController.Model.ModelKey.Value;
                     includeElement.IncludedController.OnAfterModelBinds();                    
                     includeElement.IncludedController.OnBeforeInitializeElements();
                     includeElement.IncludedController.InitializeElements();
@@ -74,8 +75,8 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Models
 
                 // Runs on every load so the included model always points at the parent's current
                 // document and step.
-                includeElement.IncludedController.Model.CurrentDocument.Value = includeElement.Controller.CurrentDocument;                
-                includeElement.IncludedController.Model.CurrentStep.Value = includeElement.Controller.CurrentStep;
+                includeElement.IncludedController.Model.CurrentDocument.Value = parentController.CurrentDocument;                
+                includeElement.IncludedController.Model.CurrentStep.Value = parentController.CurrentStep;
                 includeElement.IncludedController.Model.DocumentModelKey.Value = ParentModel.ModelKey.Value;
                 // The value is "assembly full name;type full name", with a semicolon between the
                 // two.

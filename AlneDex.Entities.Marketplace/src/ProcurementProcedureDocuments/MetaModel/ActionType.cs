@@ -10,5 +10,8 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         public string Name { get; set; }
 
         public List<DocumentModeType> SecurityRequirements { get; set; }
+
+        /// <summary>The ids of the page elements that run the action.</summary>
+        public List<string> ExecElementIds { get; set; }
     }
 }

@@ -11,5 +11,10 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         public string InitAction { get; set; }
 
         public bool IsDefault { get; set; }
+
+        /// <summary>The area (package) the controller is in.</summary>
+        public string Package { get; set; }
+
+        public ReleaseEnum Release { get; set; }
     }
 }

@@ -12,5 +12,17 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         public bool Sortable { get; set; }
 
         public DefaultVisibilityTypeEnum DefaultVisibility { get; set; }
+
+        /// <summary>The controller (MVC) that renders the region.</summary>
+        public string MvcName { get; set; }
+
+        /// <summary>The id of the page element that shows the region.</summary>
+        public string ElementId { get; set; }
+
+        /// <summary>The region's name qualified by its document's unique name ("Document.Region"), as steps name it.</summary>
+        public string GetStrongName(string docUniqueName)
+        {
+            return docUniqueName + "." + Name;
+        }
     }
 }

@@ -30,6 +30,7 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             target.DocState.Value = source.DocState;
             target.DocTypeName.Value = source.DocTypeName;
             target.DocUniqueName.Value = source.DocUniqueName;
+            target.StepUniqueName.Value = source.StepUniqueName;
             target.StepSide.Value = source.StepSide;
             target.DocMvcRootName.Value = source.DocMvcRootName;
             target.DocMvcRootInitAction.Value = source.DocMvcRootInitAction;

@@ -17,6 +17,8 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             AddChildNode(ExecutedByJob);
             Validations = new StepMetaDataValidationModelValueNodeCollectionValueNode();
             AddChildNode(Validations);
+            WorkflowHook = new StepMetaDataWorkflowHookModelValueNode();
+            AddChildNode(WorkflowHook);
         }
 
         public virtual StringValueNode Name { get; protected set; }
@@ -26,5 +28,7 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
         public virtual BooleanValueNode ExecutedByJob { get; protected set; }
 
         public virtual StepMetaDataValidationModelValueNodeCollectionValueNode Validations { get; protected set; }
+
+        public virtual StepMetaDataWorkflowHookModelValueNode WorkflowHook { get; protected set; }
     }
 }

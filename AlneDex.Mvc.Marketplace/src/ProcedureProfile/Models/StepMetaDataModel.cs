@@ -45,6 +45,8 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             AddChildNode(Regions);
             Properties = new StepMetaDataRegionPropertyModelValueNodeCollectionValueNode();
             AddChildNode(Properties);
+            StepUniqueName = new StringValueNode();
+            AddChildNode(StepUniqueName);
         }
 
         public virtual StringValueNode PPI { get; protected set; }
@@ -86,5 +88,7 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
         {
             return Actions.Value.First(a => a.Value.Name.Value == actionName.ToString()).Value;
         }
+
+        public virtual StringValueNode StepUniqueName { get; protected set; }
     }
 }

@@ -9,6 +9,14 @@ namespace AlneDex.Mvc.Marketplace.ProcedureTeams.Models
     {
         public ProcedureTeamModel()
         {
+            ApprovalWorkflowHooks = new ApprovalWorkflowHookModelValueNodeCollectionValueNode();
+            AddChildNode(ApprovalWorkflowHooks);
+            ProcedureDocuments = new ProcedureTeamDocumentModelValueNodeCollectionValueNode();
+            AddChildNode(ProcedureDocuments);
         }
+
+        public virtual ApprovalWorkflowHookModelValueNodeCollectionValueNode ApprovalWorkflowHooks { get; protected set; }
+
+        public virtual ProcedureTeamDocumentModelValueNodeCollectionValueNode ProcedureDocuments { get; protected set; }
     }
 }

@@ -4,21 +4,13 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Contro
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Models;
     using AlneDex.Mvc.Marketplace;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Html;
     using Fenlalio.CommonLibrary.MvcLib.Views;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Controls;
-    using Fenlalio.CommonLibrary.MvcLib.Responses;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.Mvc.Marketplace.Tendering.Views;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.Enums.Generated;
     using AlneDex.Services.Marketplace.Contracts.Workflow;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Types;
     using AlneDex.Mvc.Marketplace.Workflow.Models;
-    using AlneDex.Mvc.Marketplace.Workflow.Models.Generated;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
     using Fenlalio.CommonLibrary.MvcLib.STS;
     

@@ -64,7 +64,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Contro
     				Controller = this,
     				Id = "divApprovedMessage",
     				CssClass = "ApprovalMessageGreen",
-    				IsVisible = new DelegateValueWrapper<bool?>(() => Model.IsApproved.KeyValue == true),
+    				IsVisible = new DelegateValueWrapper<bool?>(() => Model.IsApproved.Value == true),
     				ParentElement = _fdsApprovalAreaFielSet2
     			};
     			_divApprovedMessage.ChildElements = new MVCViewElementCollection<MVCViewElement>();
@@ -119,7 +119,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Contro
     				Controller = this,
     				Id = "divRejectedMessage",
     				CssClass = "ApprovalMessageRed",
-    				IsVisible = new DelegateValueWrapper<bool?>(() => Model.IsApproved.KeyValue == false),
+    				IsVisible = new DelegateValueWrapper<bool?>(() => Model.IsApproved.Value == false),
     				ParentElement = _fdsApprovalAreaFielSet2
     			};
     			_divRejectedMessage.ChildElements = new MVCViewElementCollection<MVCViewElement>();

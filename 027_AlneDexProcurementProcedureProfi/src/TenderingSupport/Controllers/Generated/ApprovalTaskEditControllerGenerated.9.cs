@@ -89,7 +89,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Contro
 		UseAjax = true,
 		BlockForm= true,
 		Method= HttpVerbs.Get,
-		Arguments= new MVCViewArgumentCollection(new[] { new MVCViewArgument { Name = "mode", Value = new StringValueWrapper("Hide")}, new MVCViewArgument { Name = "uId", Value = approvedTasksGridItem.Value.Id}, new MVCViewArgument { Name = "instanceUId", Value = item.WorkflowInstance.Value.Id} })
+		Arguments= new MVCViewArgumentCollection(new[] { new MVCViewArgument { Name = "mode", Value = new StringValueWrapper("Hide")}, new MVCViewArgument { Name = "uId", Value = approvedTasksGridItem.Value.Id}, new MVCViewArgument { Name = "instanceUId", Value = item.Value.WorkflowInstance.Value.Id} })
 	}				
 );
             // Applies the service configuration for the "ApprovalTaskEdit.ViewComment" action to
@@ -134,7 +134,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Contro
                 HelpText = fdsApprovedCommentsFieldSetSvw, 
                 Title = fdsApprovedCommentsFieldSetSvw, 
                 Legend = fdsApprovedCommentsFieldSetSvw, 
-                SentenceCode = "Marketplace.TenderingSupport.ApprovalTaskEdit.fdsApprovedCommentsFieldSet@.ScreenElementHelpText"
+                SentenceCode = new StringValueWrapper("Marketplace.TenderingSupport.ApprovalTaskEdit.fdsApprovedCommentsFieldSet@.ScreenElementHelpText")
             };
             ((MVCViewCompositeElement<MVCViewElement>)fieldSet).ChildElements = new MVCViewElementCollection<MVCViewElement>();
 
@@ -218,7 +218,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Contro
                 HelpText = fdsApprovalCommentFieldSetSvw, 
                 Title = fdsApprovalCommentFieldSetSvw, 
                 Legend = fdsApprovalCommentFieldSetSvw, 
-                SentenceCode = "Marketplace.TenderingSupport.ApprovalTaskEdit.fdsApprovalCommentFieldSet@.ScreenElementHelpText"
+                SentenceCode = new StringValueWrapper("Marketplace.TenderingSupport.ApprovalTaskEdit.fdsApprovalCommentFieldSet@.ScreenElementHelpText")
             };
             ((MVCViewCompositeElement<MVCViewElement>)fieldSet).ChildElements = new MVCViewElementCollection<MVCViewElement>();
 
@@ -227,6 +227,12 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Contro
             var comments1Gen = this.InitializeComments1GenElement(fieldSet, item, rowIdxWorkflowInstances);
             fieldSet.ChildElements.Add((MVCViewElement)comments1Gen);
             return fieldSet;
+        }
+
+        /// <summary>The approval comment shows while there is a task to approve.</summary>
+        protected virtual bool? IsApprovalCommentFieldSetVisible()
+        {
+            return Model.ApprovalTask.HasValue;
         }
 
         #endregion

@@ -550,7 +550,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Contro
                          // Visibility is a delegate read from the model each time it is evaluated,
                          // not a value fixed here, so it follows IsWaitingApproval at render time;
                          // m has to be set before the div is evaluated.
-                         this._divWaitingApprovalMessage = new MVCViewDiv(null) { Controller = this, Id = "divWaitingApprovalMessage", CssClass = "ApprovalMessageYellow", IsVisible = new DelegateValueWrapper<bool?>(delegate() { return m.IsWaitingApproval; }), ParentElement = this._fdsApprovalAreaFielSet2 };
+                         this._divWaitingApprovalMessage = new MVCViewDiv(null) { Controller = this, Id = "divWaitingApprovalMessage", CssClass = "ApprovalMessageYellow", IsVisible = new DelegateValueWrapper<bool?>(delegate() { return Model.IsWaitingApproval; }), ParentElement = this._fdsApprovalAreaFielSet2 };
 
                          this._divWaitingApprovalMessage.ChildElements = new MVCViewElementCollection<MVCViewElement>();
  

@@ -21,6 +21,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
     {
         private readonly List<MVCViewMessage> messages = new List<MVCViewMessage>();
 
+        /// <summary>The panel showing the page's messages.</summary>
+        protected readonly ViewElements.Elements.MVCViewMessagesPanel _messagesPanel;
+
+        protected MVCControllerBase()
+        {
+            _messagesPanel = new ViewElements.Elements.MVCViewMessagesPanel { Controller = this, Id = "messagesPanel" };
+        }
+
         private List<string> includedScreenCodes;
 
         public virtual string ReleaseName
@@ -266,7 +274,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
                 instruction.Render(writer);
         }
 
-        public void WriteRedirectToUrl(TextWriter writer, string url, bool ajax, bool newWindow, bool blockForm)
+        public void WriteRedirectToUrl(TextWriter writer, string url, bool ajax, bool newWindow = false, bool blockForm = false)
         {
             string quoted = ViewElements.Triggers.MVCViewArgumentValue.Quote(url);
             writer.Write("<script>" + (newWindow ? "window.open(" + quoted + ");" : "window.location=" + quoted + ";") + "</script>");
@@ -421,6 +429,26 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         {
             MVCViewElement element;
             return id != null && viewElementInstances.TryGetValue(id, out element) ? element as T : null;
+        }
+
+        /// <summary>Makes the procedure (PPI) the buyer-side process of the requests this page sends.</summary>
+        protected void FillCurrentProcessCodeBuyerSide(string processCode)
+        {
+            CurrentUserContext.ProcessInfo.ProcessCodeBuyerSide = processCode;
+        }
+
+        /// <summary>Makes the procedure (PPI) the supplier-side process of the requests this page sends.</summary>
+        protected void FillCurrentProcessCodeSupplierSide(string processCode)
+        {
+            CurrentUserContext.ProcessInfo.ProcessCodeSupplierSide = processCode;
+        }
+
+        /// <summary>Writes a message panel with one message straight into the response (for Ajax answers).</summary>
+        public void RenderMessageToPanel(MessageType messageType, string text)
+        {
+            AddMessageToPanel(messageType, text);
+            using (var writer = CreateHtmlTextWriter())
+                _messagesPanel.Render(writer);
         }
     }
 }

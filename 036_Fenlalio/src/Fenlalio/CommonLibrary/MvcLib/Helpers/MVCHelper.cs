@@ -47,7 +47,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         /// The URL of an action with the parameters as its arguments (their values URL-encoded with
         /// encodeValues); with absoluteUrl it starts with the scheme and host of the request.
         /// </summary>
-        public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, bool addModelKey, bool encodeValues, IDictionary<string, object> parameters, bool absoluteUrl)
+        public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, bool addModelKey, bool encodeValues, IDictionary<string, object> parameters, bool absoluteUrl = false)
         {
             string url = CreateUrl(modelKey, areaName, controllerName, actionName, addModelKey);
             if (parameters != null && parameters.Count > 0)
@@ -64,6 +64,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
                 return string.Empty;
             int index = url.IndexOf('?');
             return index < 0 ? string.Empty : url.Substring(index + 1);
+        }
+
+        /// <summary>The URL of an action with the parameters as its (encoded) arguments, without the model key.</summary>
+        public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, IDictionary<string, object> parameters)
+        {
+            return CreateUrl(modelKey, areaName, controllerName, actionName, false, true, parameters);
+        }
+
+        /// <summary>As CreateUrl with parameters, under a release's route segment ahead of the area.</summary>
+        public static string CreateUrl(string modelKey, string release, string areaName, string controllerName, string actionName, IDictionary<string, object> parameters)
+        {
+            return CreateUrl(modelKey, release + "/" + areaName, controllerName, actionName, parameters);
         }
     }
 }

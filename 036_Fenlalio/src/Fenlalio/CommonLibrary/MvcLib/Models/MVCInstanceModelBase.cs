@@ -25,7 +25,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
 
         public IValueWrapper<string> PreviousContextLabel { get; set; }
 
-        public string PreviousContextUrl { get; set; }
+        public IValueWrapper<string> PreviousContextUrl { get; set; }
 
         /// <summary>The URL of the page, for the pages opened from it to link back.</summary>
         public IValueWrapper<string> CurrentUrl { get; set; }
@@ -33,6 +33,27 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         /// <summary>Sets which of the model's nodes are required (IsRequiredAttribute).</summary>
         public virtual void FillRequiredModelAttributes()
         {
+        }
+
+        [NonSerialized]
+        private System.Collections.Generic.List<ViewElements.MVCViewMessage> messages;
+
+        /// <summary>The model of the page that includes this one (see AddChildModel).</summary>
+        public MVCInstanceModelBase ParentModel { get; set; }
+
+        /// <summary>The prefix of an included page's element names, keeping them apart from the including page's.</summary>
+        public TreeModel.ValueNodes.StringValueNode ViewElementsPrefix { get; } = new TreeModel.ValueNodes.StringValueNode();
+
+        /// <summary>The messages the page's panel shows for this model.</summary>
+        public System.Collections.Generic.List<ViewElements.MVCViewMessage> Messages
+        {
+            get { return messages ?? (messages = new System.Collections.Generic.List<ViewElements.MVCViewMessage>()); }
+        }
+
+        /// <summary>Makes this model the parent of an included page's model.</summary>
+        public void AddChildModel(MVCInstanceModelBase model)
+        {
+            model.ParentModel = this;
         }
     }
 }

@@ -63,10 +63,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
             get { return new SessionInfo { ResponsibleUser = UserCode, LoggedCompanyCode = CurrentCompanyCode, SessionId = SessionId }; }
         }
 
+        /// <summary>The process the session's page works on (its process codes go with the service requests).</summary>
         public BusinessTransactions.ProcessInfo ProcessInfo
         {
-            get { return new BusinessTransactions.ProcessInfo(); }
+            get { return processInfo ?? (processInfo = new BusinessTransactions.ProcessInfo()); }
         }
+
+        private BusinessTransactions.ProcessInfo processInfo;
 
         /// <summary>
         /// The context of the current web session; outside a web request, the process's own.
@@ -100,5 +103,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
         public bool InAnAdministratorMode { get; set; }
 
         public Services.Contracts.Common.AdministrativeModesDataContract AdministratorMode { get; set; }
+
+        /// <summary>The user's name as shown on pages and printed documents.</summary>
+        public string DisplayName { get; set; }
+
+        /// <summary>The id of the user's account in the application.</summary>
+        public long CurrentAppUserId { get; set; }
     }
 }

@@ -64,5 +64,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         {
             return GetEnumerator();
         }
+
+        /// <summary>Takes a child node out of the list.</summary>
+        public void RemoveChildNode(T node)
+        {
+            base.ChildNodes.Remove(node);
+        }
     }
 }

@@ -1,6 +1,29 @@
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.Translator.Services.Contracts.Core;
+
 namespace Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences
 {
+    /// <summary>The framework's common messages, translated (Global.Messages.*), in English when no translation exists.</summary>
     public static class CommonMessages
     {
+        private static TranslatorValueWrapper Message(string code, string defaultText)
+        {
+            return new TranslatorValueWrapper { ScreenCode = "Global.Messages." + code, ScopeCode = SentenceTypeDataContract.Message, DefaultValue = new StringValueWrapper(defaultText) };
+        }
+
+        public static TranslatorValueWrapper ErrorPageErrorCodeAuthError
+        {
+            get { return Message("ErrorPageErrorCodeAuthError", "You are not authorized to perform this action."); }
+        }
+
+        public static TranslatorValueWrapper ErrorPageErrorCodeGeneral
+        {
+            get { return Message("ErrorPageErrorCodeGeneral", "An error occurred."); }
+        }
+
+        public static TranslatorValueWrapper SimpleSearchMinCharacters
+        {
+            get { return Message("SimpleSearchMinCharacters", "Please enter at least 3 characters."); }
+        }
     }
 }

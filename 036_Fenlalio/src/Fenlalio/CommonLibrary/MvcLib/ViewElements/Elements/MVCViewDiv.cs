@@ -22,5 +22,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             get { return "div"; }
         }
+
+        public System.Web.UI.WebControls.Unit? Height { get; set; }
     }
 }

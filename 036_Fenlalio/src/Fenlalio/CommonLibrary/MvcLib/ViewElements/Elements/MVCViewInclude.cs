@@ -19,6 +19,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IMVCIncludeModelCreator<TController, TModel, TParentModel> ModelCreator { get; set; }
 
+        /// <summary>The key of an included screen's model kept earlier, for the include to take up again.</summary>
+        public TreeModel.ValueNodes.StringValueNode ModelKey { get; } = new TreeModel.ValueNodes.StringValueNode();
+
         /// <summary>The id of the included screen's element that is shown here.</summary>
         public string RenderElementId { get; set; }
 

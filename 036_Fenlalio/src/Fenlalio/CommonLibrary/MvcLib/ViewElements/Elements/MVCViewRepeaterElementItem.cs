@@ -13,6 +13,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             Elements = new MVCViewElementCollection();
         }
 
+        /// <summary>An item of the repeater for one row of its model (may be null).</summary>
+        public MVCViewRepeaterElementItem(MVCViewRepeaterElement repeaterElement, object item) : this(repeaterElement)
+        {
+            Item = item;
+        }
+
+        public object Item { get; private set; }
+
         public MVCViewElementCollection Elements { get; private set; }
 
         public override void Render(TextWriter writer)

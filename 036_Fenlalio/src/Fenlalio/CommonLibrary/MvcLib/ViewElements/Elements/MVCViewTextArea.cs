@@ -19,7 +19,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 return;
             writer.Write("<textarea");
             WriteAttributes(writer);
+            if (MaxLength.HasValue)
+                writer.Write(" maxlength=\"" + MaxLength.Value + "\"");
+            if (Rows != null)
+                writer.Write(" rows=\"" + Rows.Value + "\"");
+            if (Width.HasValue)
+                writer.Write(" style=\"width:" + Width.Value + "\"");
             writer.Write(">" + HttpUtility.HtmlEncode(CurrentValue) + "</textarea>");
         }
+
+        public int? MaxLength { get; set; }
+
+        public Expressions.IValueWrapper<short> Rows { get; set; }
+
+        public System.Web.UI.WebControls.Unit? Width { get; set; }
     }
 }

@@ -24,5 +24,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
             string text = value == null ? string.Empty : value.ToString();
             return AvoidEncode ? text : MVCViewArgumentValue.Quote(text);
         }
+
+        /// <summary>The model node the argument's value comes from.</summary>
+        public object ModelValue { get; set; }
     }
 }

@@ -9,6 +9,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         {
         }
 
+        public MVCViewArgumentCollection(params MVCViewArgument[] arguments) : base(arguments)
+        {
+        }
+
         public MVCViewArgumentCollection(IEnumerable<MVCViewArgument> arguments) : base(arguments)
         {
         }

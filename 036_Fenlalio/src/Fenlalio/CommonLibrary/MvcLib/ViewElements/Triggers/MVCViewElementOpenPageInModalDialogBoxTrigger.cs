@@ -3,7 +3,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
     /// <summary>
     /// Opens an action's page in a dialog window of the given size.
     /// </summary>
-    public class MVCViewElementOpenPageInModalDialogBoxTrigger : MVCViewElementCallActionTrigger
+    public class MVCViewElementOpenPageInModalDialogBoxTrigger : MVCViewElementOpenModalDialogCallActionBaseTrigger
     {
         public string ModalDialogId { get; set; }
 

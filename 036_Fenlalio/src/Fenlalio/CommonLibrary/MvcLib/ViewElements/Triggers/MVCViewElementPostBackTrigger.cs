@@ -10,8 +10,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
         public override string ToScript()
         {
+            if (CommandArguments != null)
+                (Arguments ?? (Arguments = new MVCViewArgumentCollection())).Add("commandArgument", CommandArguments);
             Method = BypassFormSubmit ? System.Web.Mvc.HttpVerbs.Get : System.Web.Mvc.HttpVerbs.Post;
             return base.ToScript();
         }
+
+        /// <summary>The command the action receives with the post (its commandArgument argument).</summary>
+        public Expressions.IValueWrapper<string> CommandArguments { get; set; }
     }
 }

@@ -7,11 +7,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
     public class MVCViewElementRedirectToRefererTrigger : MVCViewElementRedirectToActionTrigger
     {
         /// <summary>Read when the script is written, so it gives the page the screen was opened from at that time.</summary>
-        public System.Func<string> Referer { get; set; }
+        public System.Func<Expressions.IValueWrapper<string>> Referer { get; set; }
 
         public override string ToScript()
         {
-            string referer = Referer == null ? null : Referer();
+            var refererValue = Referer == null ? null : Referer();
+            string referer = refererValue == null ? null : refererValue.Value;
             if (!string.IsNullOrEmpty(referer))
                 return "window.location.href=" + MVCViewArgumentValue.Quote(referer) + "; return false;";
             if (!string.IsNullOrEmpty(ActionName ?? FallBackAction))

@@ -21,5 +21,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         protected virtual void RenderInternal(MVCViewElement elem, HtmlTextWriter writer, string eventName)
         {
         }
+
+        /// <summary>Whether Render puts the script in a script element.</summary>
+        public bool WrapWithScriptTags { get; set; }
+
+        /// <summary>Writes the trigger's script (for the element's event) into the page.</summary>
+        public void Render(MVCViewElement elem, HtmlTextWriter writer, string eventName)
+        {
+            string script = ToScript();
+            writer.Write(WrapWithScriptTags ? "<script>" + script + "</script>" : script);
+        }
     }
 }

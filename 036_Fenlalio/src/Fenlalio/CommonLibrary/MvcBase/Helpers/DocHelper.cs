@@ -1,0 +1,46 @@
+using System.Linq;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
+using Fenlalio.CommonLibrary.MvcLib.STS;
+using Fenlalio.CommonLibrary.Services.Contracts.Documents;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Helpers
+{
+    /// <summary>
+    /// The pages' document helpers: a new document's model, and its record kept by the documents service.
+    /// </summary>
+    public static class DocHelper
+    {
+        /// <summary>A new document of a stored file, added by the user with that code (kept as its AdditionalInformation).</summary>
+        public static DocumentModel CreateDocument(string name, string description, long appUserId, string userCode, string hash, string signedHash, long size, string storageType, int version)
+        {
+            var document = new DocumentModel();
+            document.Name.Value = name;
+            document.Description.Value = description;
+            document.AdditionalInformation.Value = userCode;
+            document.Size.Value = size;
+            document.File.Value.Name.Value = name;
+            document.File.Value.Hash.Value = hash;
+            return document;
+        }
+
+        /// <summary>Records the document of a stored file with its owners; the document gets the record's id.</summary>
+        public static DocumentModel PersistDocument(DocumentModel document, CustomList<OwnerModel> owners)
+        {
+            using (var client = new DocumentsServiceClient())
+            {
+                var request = new CreateTempDocumentRequestMessage(UserContext.CurrentUserContext)
+                {
+                    FileName = document.Name.Value,
+                    FileId = document.FileId.Value,
+                    FileSize = document.Size.Value ?? 0,
+                    Owners = new CustomListDataContract<OwnerDataContract>((owners ?? new CustomList<OwnerModel>()).Select(o => new OwnerDataContract { Code = o.Code.Value, OwnerType = o.OwnerType.Value }))
+                };
+                document.Id.Value = client.CreateTempDocument(request).DocumentID;
+            }
+            return document;
+        }
+    }
+}

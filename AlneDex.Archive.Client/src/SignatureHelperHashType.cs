@@ -1,0 +1,10 @@
+namespace AlneDex.Services.Archive
+{
+    /// <summary>The hash algorithms the archive reports a stored file's hash in.</summary>
+    public enum SignatureHelperHashType
+    {
+        Sha1,
+        Sha256,
+        MD5
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+namespace AlneDex.Mvc.Marketplace.ProcedureTeams.Models
+{
+    [Serializable]
+    public class ApprovalWorkflowHookModelValueNodeCollectionValueNode : MVCModelValueNodeCollectionBase<ApprovalWorkflowHookModelValueNode, ApprovalWorkflowHookModel>
+    {
+    }
+}

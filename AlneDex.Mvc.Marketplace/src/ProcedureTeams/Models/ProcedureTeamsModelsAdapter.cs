@@ -1,0 +1,24 @@
+using System.Linq;
+using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Mvc.Marketplace.ProcedureTeams.Models
+{
+    /// <summary>Procedure team models to and from their data contracts.</summary>
+    public static class ProcedureTeamsModelsAdapter
+    {
+        public static CustomListDataContract<ProcedureTeamMemberDataContract> Transform(NodeBase<ProcedureTeamMemberModelValueNode> members)
+        {
+            return new CustomListDataContract<ProcedureTeamMemberDataContract>((members ?? new NodeBase<ProcedureTeamMemberModelValueNode>())
+                .Where(m => m.HasValue)
+                .Select(m => new ProcedureTeamMemberDataContract
+                {
+                    MemberCode = m.Value.MemberCode.Value,
+                    MemberType = m.Value.MemberType.Value,
+                    MemberLabel = m.Value.MemberLabel.Value,
+                    PermissionLevel = m.Value.PermissionLevel.Value
+                }));
+        }
+    }
+}
