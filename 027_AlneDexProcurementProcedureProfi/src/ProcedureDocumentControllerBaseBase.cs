@@ -1,7 +1,6 @@
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
 {
     using global::AlneDex.Archive.Client;
-    using global::AlneDex.BLTemplate.Services.Contracts.Users;
     using global::AlneDex.Mvc.Marketplace;
     using global::AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
     using global::AlneDex.Mvc.Marketplace.Tendering.Models;
@@ -13,7 +12,6 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
     using global::Fenlalio.CommonLibrary.MvcBase.Documents.Models;
     using global::Fenlalio.CommonLibrary.MvcBase.Helpers;
     using CommonLibrarySentences = global::Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
-    using global::Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
     using global::Fenlalio.CommonLibrary.MvcLib.Controllers;
     using global::Fenlalio.CommonLibrary.MvcLib.Expressions;
     using global::Fenlalio.CommonLibrary.MvcLib.Helpers;
@@ -23,7 +21,6 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Wrappers;
     using global::Fenlalio.CommonLibrary.Services.Contracts.Documents;
     using global::Fenlalio.Translator.Services.Contracts;
     using System;

@@ -5,6 +5,7 @@ namespace AlneDex.Services.Archive
     {
         Sha1,
         Sha256,
-        MD5
+        MD5,
+        SHA512
     }
 }

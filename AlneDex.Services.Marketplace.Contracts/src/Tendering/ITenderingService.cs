@@ -13,5 +13,11 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [OperationContract]
         GetAwardsDocumentListResponseMessage GetAwardsDocumentList(GetAwardsDocumentListRequestMessage request);
+
+        [OperationContract]
+        UserTaskChangePerformerCommentsResponseMessage UserTaskChangePerformerComments(UserTaskChangePerformerCommentsRequestMessage request);
+
+        [OperationContract]
+        UserTaskIsCanceledAndDiscardedResponseMessage UserTaskIsCanceledAndDiscarded(UserTaskIsCanceledAndDiscardedRequestMessage request);
     }
 }

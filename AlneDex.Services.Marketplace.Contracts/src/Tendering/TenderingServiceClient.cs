@@ -51,5 +51,41 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
                 Channel.AfterRequest("GetAwardsDocumentList", request);
             }
         }
+
+        public UserTaskChangePerformerCommentsResponseMessage UserTaskChangePerformerComments(UserTaskChangePerformerCommentsRequestMessage request)
+        {
+            Channel.BeforeRequest("UserTaskChangePerformerComments", request);
+            try
+            {
+                return Channel.Service.UserTaskChangePerformerComments(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("UserTaskChangePerformerComments", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("UserTaskChangePerformerComments", request);
+            }
+        }
+
+        public UserTaskIsCanceledAndDiscardedResponseMessage UserTaskIsCanceledAndDiscarded(UserTaskIsCanceledAndDiscardedRequestMessage request)
+        {
+            Channel.BeforeRequest("UserTaskIsCanceledAndDiscarded", request);
+            try
+            {
+                return Channel.Service.UserTaskIsCanceledAndDiscarded(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("UserTaskIsCanceledAndDiscarded", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("UserTaskIsCanceledAndDiscarded", request);
+            }
+        }
     }
 }

@@ -32,5 +32,8 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
 
         [OperationContract]
         InitApprovalTaskEditModelResponseMessage InitApprovalTaskEditModel(InitApprovalTaskEditModelRequestMessage request);
+
+        [OperationContract]
+        CreateWorkflowDocumentsResponseMessage CreateWorkflowDocuments(CreateWorkflowDocumentsRequestMessage request);
     }
 }

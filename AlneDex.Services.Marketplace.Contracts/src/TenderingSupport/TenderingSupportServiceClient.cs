@@ -150,5 +150,23 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
                 Channel.AfterRequest("InitApprovalTaskEditModel", request);
             }
         }
+
+        public CreateWorkflowDocumentsResponseMessage CreateWorkflowDocuments(CreateWorkflowDocumentsRequestMessage request)
+        {
+            Channel.BeforeRequest("CreateWorkflowDocuments", request);
+            try
+            {
+                return Channel.Service.CreateWorkflowDocuments(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("CreateWorkflowDocuments", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("CreateWorkflowDocuments", request);
+            }
+        }
     }
 }

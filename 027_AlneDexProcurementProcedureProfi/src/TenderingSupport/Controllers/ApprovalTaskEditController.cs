@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Common.Utils;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Common;
@@ -32,16 +31,10 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using CommonLibrarySentences = Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
 using DocHelper = Fenlalio.CommonLibrary.MvcBase.Helpers.DocHelper;
 using Fenlalio.CommonLibrary.MvcBase.Documents;
-using Fenlalio.CommonLibrary.NotificationEngine.Client;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.Association;
-using Fenlalio.CommonLibrary.MvcBase.CommonLists.Helpers.LiteLists;
 using AlneDex.BLTemplate.Services.Contracts.WorkflowSupport;
-using AlneDex.Services.Marketplace.Contracts.TenderingSupport.TenderingSupportMethods;
-using Fenlalio.CommonLibrary.MvcBase.Security;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.DocumentsManager.Converters;
-using Fenlalio.CommonLibrary.DALManager.Managers;
 using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.Translator.Services.Contracts.Core;
@@ -275,7 +268,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Contro
             MessageType messageType = default(MessageType);
             string message = null;
 
-            if (DocHelper.DocumentAvailableWithMessage(DownloadDocumentDocumentId, null, out messageType, out message, false, false))
+            if (DocHelper.DocumentAvailableWithMessage(DownloadDocumentDocumentId, null, out messageType, out message))
             {
                 using (HtmlTextWriter writer = CreateHtmlTextWriter())
                 {
@@ -830,7 +823,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Contro
                 owner1.OwnerType.Value = "PPI";
                 owners.Add(owner1);
 
-            doc = DocHelper.PersistDocument(doc, owners, true, null, true, null, null);
+            doc = DocHelper.PersistDocument(doc, owners);
             return doc.Id.Value.Value;
         }
 

@@ -19,6 +19,29 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             return target;
         }
 
+        /// <summary>The step of a service's answer (its entity): the step's names, document and MVC, without its lists.</summary>
+        public static StepMetaDataModel Transform(StepMetaDataModel target, AlneDex.Entities.Marketplace.ProcedureProfile.StepMetaData source)
+        {
+            target = target ?? new StepMetaDataModel();
+            target.PPI.Value = source.PPI;
+            target.ProfileName.Value = source.ProfileName;
+            target.ProfileVersion.Value = source.ProfileVersion;
+            target.DocumentsCatalogVersion.Value = source.DocumentsCatalogVersion;
+            target.DocModeName.Value = source.DocModeName;
+            target.DocState.Value = source.DocState;
+            target.DocTypeName.Value = source.DocTypeName;
+            target.DocUniqueName.Value = source.DocUniqueName;
+            target.StepUniqueName.Value = source.StepUniqueName;
+            StepSideDataContract stepSide;
+            if (source.StepSide.HasValue && System.Enum.TryParse(source.StepSide.Value.ToString(), out stepSide))
+                target.StepSide.Value = stepSide;
+            target.DocMvcRootName.Value = source.DocMvcRootName;
+            target.DocMvcRootInitAction.Value = source.DocMvcRootInitAction;
+            target.ExecutedActionName.Value = source.ExecutedActionName;
+            target.ExecutedOptionName.Value = source.ExecutedOptionName;
+            return target;
+        }
+
         public static StepMetaDataModel Transform(StepMetaDataModel target, StepMetaDataDataContract source)
         {
             target = target ?? new StepMetaDataModel();

@@ -37,6 +37,10 @@ namespace AlneDex.Mvc.Marketplace.Workflow.Models
             AddChildNode(IsActive);
             PerformerCommentView = new StringValueNode();
             AddChildNode(PerformerCommentView);
+            PPIId = new Int64ValueNode();
+            AddChildNode(PPIId);
+            PPIUId = new StringValueNode();
+            AddChildNode(PPIUId);
         }
 
         public virtual StringValueNode Name { get; protected set; }
@@ -64,5 +68,9 @@ namespace AlneDex.Mvc.Marketplace.Workflow.Models
         public virtual BooleanValueNode IsActive { get; protected set; }
 
         public virtual StringValueNode PerformerCommentView { get; protected set; }
+
+        public virtual Int64ValueNode PPIId { get; protected set; }
+
+        public virtual StringValueNode PPIUId { get; protected set; }
     }
 }

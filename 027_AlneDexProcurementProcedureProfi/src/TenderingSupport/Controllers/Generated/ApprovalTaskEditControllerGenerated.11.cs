@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.Collections;
 using System.Web;
 using System.Web.Mvc;
 using AlneDex.Mvc.Marketplace;
-using Fenlalio.CommonLibrary.MvcLib.Response;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

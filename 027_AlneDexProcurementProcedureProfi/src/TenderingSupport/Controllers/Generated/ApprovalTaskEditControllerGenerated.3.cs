@@ -3,19 +3,11 @@ using System.Collections.Generic;
 
 using System.Web.Mvc;
 
-using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.Objects;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Context;
-using Fenlalio.CommonLibrary.Common.MetaModel;
-using Fenlalio.CommonLibrary.Common.Profile;
 using Fenlalio.CommonLibrary.Helpers;
 
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Controls;
-using Fenlalio.CommonLibrary.MvcBase.Services;
-using Fenlalio.CommonLibrary.MvcLib.Reporting;
 using Fenlalio.CommonLibrary.Services;
 
 using Fenlalio.CommonLibrary.Exceptions;
@@ -27,9 +19,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Common.Documents;
-using Fenlalio.CommonLibrary.MvcLib.DocumentsManager;
-using Fenlalio.Translator.Services.Client;
 
 using Fenlalio.CommonLibrary.Collections;
 
@@ -38,7 +27,6 @@ using AlneDex.Mvc.Marketplace;
 using AlneDex.BLTemplate.Services.Contracts;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Services;
 
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Controllers.Generated
 {

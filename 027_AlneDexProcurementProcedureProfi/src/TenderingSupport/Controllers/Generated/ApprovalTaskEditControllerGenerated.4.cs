@@ -8,13 +8,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.ProcurementProcedureProfile.Engine.MvcLib.Helpers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.MvcHelpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.ProcurementProcedureProfile.Contracts.MetaModel;
-using AlneDex.ProcurementProcedureProfile.Services.Contracts;
-using AlneDex.ProcurementProcedureProfile.DataBinding;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.Translator.Services.Contracts;
@@ -22,14 +17,9 @@ using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Utility;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.Workflow.Models;
-using AlneDex.Mvc.Marketplace.Workflow.Models.Generated;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using AlneDex.Common.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.ExternalContentServices.Contracts;
-using Fenlalio.CommonLibrary.Common.QueryExpressions;
 
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Controllers.Generated
 {

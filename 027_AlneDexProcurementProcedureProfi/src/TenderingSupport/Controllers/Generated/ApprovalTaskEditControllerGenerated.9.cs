@@ -4,29 +4,22 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Models.Generics;
 using System.Web.Mvc;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.MvcLib.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Controllers.Generated
 {
     using AlneDex.Mvc.Marketplace;
-    using AlneDex.ProcurementProcedureProfile.Mvc.Models;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Models;
     using System;
     using System.ServiceModel;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Common;
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.MvcLib.FileManager;
     using Fenlalio.CommonLibrary.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Vortal.Translator.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Common;
-    using AlneDex.Mvc.Marketplace.Configuration;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using AlneDex.Archive.Client;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;

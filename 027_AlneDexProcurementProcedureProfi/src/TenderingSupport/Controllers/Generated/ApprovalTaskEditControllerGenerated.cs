@@ -8,21 +8,16 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.WFHelpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.Binder;
-using Fenlalio.CommonLibrary.MvcLib.Classes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Interfaces;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.Archive.Client;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Models;
 
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Services.Marketplace.Contracts.Commons.DTO;
 
 
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Controllers.Generated

@@ -7,7 +7,6 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Contro
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.Common.Expressions;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Controllers;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
     using AlneDex.Mvc.Marketplace.Workflow.Models;

@@ -1,5 +1,6 @@
 using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcLib.STS;
@@ -41,6 +42,27 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
                 document.Id.Value = client.CreateTempDocument(request).DocumentID;
             }
             return document;
+        }
+
+        /// <summary>
+        /// Whether the document can be downloaded; when not, the message type and text say why. Only
+        /// a document that has an id (a stored one) is available.
+        /// </summary>
+        public static bool DocumentAvailableWithMessage(long? documentId, string fileId, out MessageType messageType, out string message)
+        {
+            messageType = MessageType.Information;
+            message = null;
+            if (documentId.HasValue)
+                return true;
+            messageType = MessageType.Error;
+            message = "The document is not available.";
+            return false;
+        }
+
+        /// <summary>The name shown for a document's owner: the owner's code.</summary>
+        public static string GetOwner(string ownerType, string ownerCode)
+        {
+            return ownerCode;
         }
     }
 }

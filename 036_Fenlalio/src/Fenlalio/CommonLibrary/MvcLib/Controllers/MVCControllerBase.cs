@@ -52,6 +52,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         public virtual Expressions.IValueWrapper<string> ModelKey
         {
             get { return null; }
+            set { }
         }
 
         public virtual string ViewName
@@ -449,6 +450,21 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             AddMessageToPanel(messageType, text);
             using (var writer = CreateHtmlTextWriter())
                 _messagesPanel.Render(writer);
+        }
+
+        /// <summary>True for a screen shown inside another one (an include).</summary>
+        public bool IsIncludedController { get; set; }
+
+        /// <summary>The model kept under that key (an included or pop-up screen's model), null when none is.</summary>
+        protected T GetModelInstance<T>(string modelKey) where T : class
+        {
+            return string.IsNullOrEmpty(modelKey) || Session == null ? null : Session["Model:" + modelKey] as T;
+        }
+
+        /// <summary>Where the screen's sentences are translated from: its screen code.</summary>
+        public virtual string GetTranslationResourcePath()
+        {
+            return ScreenCode;
         }
     }
 }

@@ -25,9 +25,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             get { return "Model:" + AreaName + "/" + ControllerName; }
         }
 
+        /// <summary>The model's key; setting it takes up the model kept under that key (an included screen's earlier model), when there is one.</summary>
         public override Expressions.IValueWrapper<string> ModelKey
         {
             get { return Model.ModelKey; }
+            set
+            {
+                var stored = value != null && value.HasValue && Session != null ? Session["Model:" + value.Value] as T : null;
+                if (stored != null)
+                    model = stored;
+            }
         }
 
         public override object UntypedModel
@@ -59,7 +66,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             {
                 model = value;
                 if (ModelStorageEnabled && Session != null)
+                {
                     Session[ModelStorageKey] = value;
+                    if (value != null && value.ModelKey != null)
+                        Session["Model:" + value.ModelKey.Value] = value;
+                }
             }
         }
 

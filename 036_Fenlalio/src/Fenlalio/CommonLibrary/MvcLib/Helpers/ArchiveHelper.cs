@@ -6,7 +6,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
     public static class ArchiveHelper
     {
         /// <summary>The URL that answers the archived document's file (as an attachment unless inline).</summary>
-        public static string GetRetrieveFileURL(long documentId, bool inline, bool thumbnail)
+        public static string GetRetrieveFileURL(long documentId, bool inline = false, bool thumbnail = false)
         {
             return MVCHelper.CreateUrl(null, "Documents", "Archive", "RetrieveFile", false) + "?documentId=" + documentId + (inline ? "&inline=true" : string.Empty) + (thumbnail ? "&thumbnail=true" : string.Empty);
         }

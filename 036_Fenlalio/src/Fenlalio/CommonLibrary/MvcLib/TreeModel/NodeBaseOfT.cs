@@ -70,5 +70,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         {
             base.ChildNodes.Remove(node);
         }
+
+        /// <summary>Puts a child node at that position of the list.</summary>
+        public void InsertChildNode(int index, T node)
+        {
+            AddChildNode(node);
+            base.ChildNodes.Remove(node);
+            base.ChildNodes.Insert(index, node);
+        }
     }
 }

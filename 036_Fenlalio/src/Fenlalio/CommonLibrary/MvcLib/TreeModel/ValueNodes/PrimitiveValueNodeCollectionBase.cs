@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
 {
@@ -23,6 +24,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
                 }
             }
             Value = nodes;
+        }
+
+        /// <summary>Whether one of the nodes holds that value.</summary>
+        public bool Contains(TValue value)
+        {
+            return Value != null && Value.Any(node => Equals(node.Value, value));
         }
     }
 }

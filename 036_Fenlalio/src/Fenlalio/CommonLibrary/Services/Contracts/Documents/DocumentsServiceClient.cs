@@ -24,5 +24,23 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
                 Channel.AfterRequest("CreateTempDocument", request);
             }
         }
+
+        public DeleteDocumentsResponseMessage DeleteDocuments(DeleteDocumentsRequestMessage request)
+        {
+            Channel.BeforeRequest("DeleteDocuments", request);
+            try
+            {
+                return Channel.Service.DeleteDocuments(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("DeleteDocuments", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("DeleteDocuments", request);
+            }
+        }
     }
 }

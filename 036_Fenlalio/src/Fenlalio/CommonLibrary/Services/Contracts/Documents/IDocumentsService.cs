@@ -10,5 +10,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
     {
         [OperationContract]
         CreateTempDocumentResponseMessage CreateTempDocument(CreateTempDocumentRequestMessage request);
+
+        [OperationContract]
+        DeleteDocumentsResponseMessage DeleteDocuments(DeleteDocumentsRequestMessage request);
     }
 }

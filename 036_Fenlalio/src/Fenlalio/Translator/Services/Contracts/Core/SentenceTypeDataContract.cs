@@ -150,6 +150,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         error,
         label,
         Generic,
-        StoreFront
+        StoreFront,
+        Sentence
     }
 }
