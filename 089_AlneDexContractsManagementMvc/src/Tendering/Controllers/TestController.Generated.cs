@@ -1,13 +1,9 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers {
     using System;
     using System.Web.Mvc;
-    using System.ComponentModel.Composition;
-    using System.ComponentModel.Composition.Hosting;
     using Fenlalio.CommonLibrary.AOP;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Diagnostics;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using AlneDex.ContractsManagement.Services.Contracts.Tendering;
 
     /// <summary>
