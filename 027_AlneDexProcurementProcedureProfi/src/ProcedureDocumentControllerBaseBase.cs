@@ -1,7 +1,6 @@
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
 {
     using global::AlneDex.Archive.Client;
-    using global::AlneDex.BLTemplate.Services.Contracts.Users;
     using global::AlneDex.Mvc.Marketplace;
     using global::AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
     using global::AlneDex.Mvc.Marketplace.Tendering.Models;
@@ -12,7 +11,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
     using global::Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using global::Fenlalio.CommonLibrary.MvcBase.Documents.Models;
     using global::Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using global::Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
+    using CommonLibrarySentences = global::Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
     using global::Fenlalio.CommonLibrary.MvcLib.Controllers;
     using global::Fenlalio.CommonLibrary.MvcLib.Expressions;
     using global::Fenlalio.CommonLibrary.MvcLib.Helpers;
@@ -22,7 +21,6 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Wrappers;
     using global::Fenlalio.CommonLibrary.Services.Contracts.Documents;
     using global::Fenlalio.Translator.Services.Contracts;
     using System;

@@ -1,11 +1,4 @@
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Mvc.Marketplace.Authentication;
-using AlneDex.Mvc.Marketplace.Controllers;
-using AlneDex.Mvc.Marketplace.Controls.Models;
-using AlneDex.Mvc.Marketplace.Controls.ViewElements.Widgets;
-using AlneDex.Mvc.Marketplace.Mvc;
-using AlneDex.Mvc.Marketplace.ViewElements.Elements;
-using AlneDex.Mvc.Marketplace.ViewElements.Widgets;
 using AlneDex.Mvc.Marketplace.Workflow;
 using AlneDex.Mvc.Marketplace.Workflow.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Models;
@@ -16,38 +9,16 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Enumerables;
-using Fenlalio.CommonLibrary.IO;
-using Fenlalio.CommonLibrary.Localization;
-using Fenlalio.CommonLibrary.MetaModel;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Core;
-using Fenlalio.CommonLibrary.Services.Helpers;
-using Fenlalio.CommonLibrary.Sorter;
-using Fenlalio.CommonLibrary.ViewElements;
-using Fenlalio.CommonLibrary.ViewElements.Elements;
-using Fenlalio.CommonLibrary.ViewValidation;
-using Fenlalio.CommonLibrary.Mvc;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcLib.AuthenticationAuthorization;
-using Fenlalio.CommonLibrary.MvcLib.AuthenticationAuthorization.MembershipManagement.MembershipManagementCore;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ErrorHandling;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Services.Core;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Constants;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewValidation;
-using Fenlalio.CommonLibrary.MvcLib.TenderingSupport;
-using AlneDex.Mvc.Marketplace.Constants;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Controllers.Generated
 {
@@ -64,7 +35,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Contro
     				Controller = this,
     				Id = "divApprovedMessage",
     				CssClass = "ApprovalMessageGreen",
-    				IsVisible = new DelegateValueWrapper<bool?>(() => Model.IsApproved.KeyValue == true),
+    				IsVisible = new DelegateValueWrapper<bool?>(() => Model.IsApproved.Value == true),
     				ParentElement = _fdsApprovalAreaFielSet2
     			};
     			_divApprovedMessage.ChildElements = new MVCViewElementCollection<MVCViewElement>();
@@ -119,7 +90,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Contro
     				Controller = this,
     				Id = "divRejectedMessage",
     				CssClass = "ApprovalMessageRed",
-    				IsVisible = new DelegateValueWrapper<bool?>(() => Model.IsApproved.KeyValue == false),
+    				IsVisible = new DelegateValueWrapper<bool?>(() => Model.IsApproved.Value == false),
     				ParentElement = _fdsApprovalAreaFielSet2
     			};
     			_divRejectedMessage.ChildElements = new MVCViewElementCollection<MVCViewElement>();

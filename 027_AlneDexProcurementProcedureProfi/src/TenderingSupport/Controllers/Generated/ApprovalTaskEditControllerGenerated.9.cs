@@ -4,29 +4,22 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Models.Generics;
 using System.Web.Mvc;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.MvcLib.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Controllers.Generated
 {
     using AlneDex.Mvc.Marketplace;
-    using AlneDex.ProcurementProcedureProfile.Mvc.Models;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Models;
     using System;
     using System.ServiceModel;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Common;
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.MvcLib.FileManager;
     using Fenlalio.CommonLibrary.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Vortal.Translator.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Common;
-    using AlneDex.Mvc.Marketplace.Configuration;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using AlneDex.Archive.Client;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -89,7 +82,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Contro
 		UseAjax = true,
 		BlockForm= true,
 		Method= HttpVerbs.Get,
-		Arguments= new MVCViewArgumentCollection(new[] { new MVCViewArgument { Name = "mode", Value = new StringValueWrapper("Hide")}, new MVCViewArgument { Name = "uId", Value = approvedTasksGridItem.Value.Id}, new MVCViewArgument { Name = "instanceUId", Value = item.WorkflowInstance.Value.Id} })
+		Arguments= new MVCViewArgumentCollection(new[] { new MVCViewArgument { Name = "mode", Value = new StringValueWrapper("Hide")}, new MVCViewArgument { Name = "uId", Value = approvedTasksGridItem.Value.Id}, new MVCViewArgument { Name = "instanceUId", Value = item.Value.WorkflowInstance.Value.Id} })
 	}				
 );
             // Applies the service configuration for the "ApprovalTaskEdit.ViewComment" action to
@@ -134,7 +127,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Contro
                 HelpText = fdsApprovedCommentsFieldSetSvw, 
                 Title = fdsApprovedCommentsFieldSetSvw, 
                 Legend = fdsApprovedCommentsFieldSetSvw, 
-                SentenceCode = "Marketplace.TenderingSupport.ApprovalTaskEdit.fdsApprovedCommentsFieldSet@.ScreenElementHelpText"
+                SentenceCode = new StringValueWrapper("Marketplace.TenderingSupport.ApprovalTaskEdit.fdsApprovedCommentsFieldSet@.ScreenElementHelpText")
             };
             ((MVCViewCompositeElement<MVCViewElement>)fieldSet).ChildElements = new MVCViewElementCollection<MVCViewElement>();
 
@@ -218,7 +211,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Contro
                 HelpText = fdsApprovalCommentFieldSetSvw, 
                 Title = fdsApprovalCommentFieldSetSvw, 
                 Legend = fdsApprovalCommentFieldSetSvw, 
-                SentenceCode = "Marketplace.TenderingSupport.ApprovalTaskEdit.fdsApprovalCommentFieldSet@.ScreenElementHelpText"
+                SentenceCode = new StringValueWrapper("Marketplace.TenderingSupport.ApprovalTaskEdit.fdsApprovalCommentFieldSet@.ScreenElementHelpText")
             };
             ((MVCViewCompositeElement<MVCViewElement>)fieldSet).ChildElements = new MVCViewElementCollection<MVCViewElement>();
 
@@ -227,6 +220,12 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Contro
             var comments1Gen = this.InitializeComments1GenElement(fieldSet, item, rowIdxWorkflowInstances);
             fieldSet.ChildElements.Add((MVCViewElement)comments1Gen);
             return fieldSet;
+        }
+
+        /// <summary>The approval comment shows while there is a task to approve.</summary>
+        protected virtual bool? IsApprovalCommentFieldSetVisible()
+        {
+            return Model.ApprovalTask.HasValue;
         }
 
         #endregion

@@ -8,21 +8,16 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.WFHelpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.Binder;
-using Fenlalio.CommonLibrary.MvcLib.Classes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Interfaces;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.Archive.Client;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Models;
 
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Services.Marketplace.Contracts.Commons.DTO;
 
 
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Controllers.Generated
@@ -550,7 +545,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Contro
                          // Visibility is a delegate read from the model each time it is evaluated,
                          // not a value fixed here, so it follows IsWaitingApproval at render time;
                          // m has to be set before the div is evaluated.
-                         this._divWaitingApprovalMessage = new MVCViewDiv(null) { Controller = this, Id = "divWaitingApprovalMessage", CssClass = "ApprovalMessageYellow", IsVisible = new DelegateValueWrapper<bool?>(delegate() { return m.IsWaitingApproval; }), ParentElement = this._fdsApprovalAreaFielSet2 };
+                         this._divWaitingApprovalMessage = new MVCViewDiv(null) { Controller = this, Id = "divWaitingApprovalMessage", CssClass = "ApprovalMessageYellow", IsVisible = new DelegateValueWrapper<bool?>(delegate() { return Model.IsWaitingApproval; }), ParentElement = this._fdsApprovalAreaFielSet2 };
 
                          this._divWaitingApprovalMessage.ChildElements = new MVCViewElementCollection<MVCViewElement>();
  

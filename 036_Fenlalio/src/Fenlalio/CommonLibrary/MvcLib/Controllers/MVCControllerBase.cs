@@ -21,6 +21,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
     {
         private readonly List<MVCViewMessage> messages = new List<MVCViewMessage>();
 
+        /// <summary>The panel showing the page's messages.</summary>
+        protected readonly ViewElements.Elements.MVCViewMessagesPanel _messagesPanel;
+
+        protected MVCControllerBase()
+        {
+            _messagesPanel = new ViewElements.Elements.MVCViewMessagesPanel { Controller = this, Id = "messagesPanel" };
+        }
+
         private List<string> includedScreenCodes;
 
         public virtual string ReleaseName
@@ -44,6 +52,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         public virtual Expressions.IValueWrapper<string> ModelKey
         {
             get { return null; }
+            set { }
         }
 
         public virtual string ViewName
@@ -266,7 +275,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
                 instruction.Render(writer);
         }
 
-        public void WriteRedirectToUrl(TextWriter writer, string url, bool ajax, bool newWindow, bool blockForm)
+        public void WriteRedirectToUrl(TextWriter writer, string url, bool ajax, bool newWindow = false, bool blockForm = false)
         {
             string quoted = ViewElements.Triggers.MVCViewArgumentValue.Quote(url);
             writer.Write("<script>" + (newWindow ? "window.open(" + quoted + ");" : "window.location=" + quoted + ";") + "</script>");
@@ -435,6 +444,41 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             string[] parts = screenCode.Split('.');
             string path = "~/" + (parts.Length >= 3 ? parts[parts.Length - 2] + "/" + parts[parts.Length - 1] + "/" : string.Empty) + actionName;
             return Url != null ? Url.Content(path) : path.Substring(1);
+        }
+
+        /// <summary>Makes the procedure (PPI) the buyer-side process of the requests this page sends.</summary>
+        protected void FillCurrentProcessCodeBuyerSide(string processCode)
+        {
+            CurrentUserContext.ProcessInfo.ProcessCodeBuyerSide = processCode;
+        }
+
+        /// <summary>Makes the procedure (PPI) the supplier-side process of the requests this page sends.</summary>
+        protected void FillCurrentProcessCodeSupplierSide(string processCode)
+        {
+            CurrentUserContext.ProcessInfo.ProcessCodeSupplierSide = processCode;
+        }
+
+        /// <summary>Writes a message panel with one message straight into the response (for Ajax answers).</summary>
+        public void RenderMessageToPanel(MessageType messageType, string text)
+        {
+            AddMessageToPanel(messageType, text);
+            using (var writer = CreateHtmlTextWriter())
+                _messagesPanel.Render(writer);
+        }
+
+        /// <summary>True for a screen shown inside another one (an include).</summary>
+        public bool IsIncludedController { get; set; }
+
+        /// <summary>The model kept under that key (an included or pop-up screen's model), null when none is.</summary>
+        protected T GetModelInstance<T>(string modelKey) where T : class
+        {
+            return string.IsNullOrEmpty(modelKey) || Session == null ? null : Session["Model:" + modelKey] as T;
+        }
+
+        /// <summary>Where the screen's sentences are translated from: its screen code.</summary>
+        public virtual string GetTranslationResourcePath()
+        {
+            return ScreenCode;
         }
     }
 }

@@ -64,5 +64,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         {
             return GetEnumerator();
         }
+
+        /// <summary>Takes a child node out of the list.</summary>
+        public void RemoveChildNode(T node)
+        {
+            base.ChildNodes.Remove(node);
+        }
+
+        /// <summary>Puts a child node at that position of the list.</summary>
+        public void InsertChildNode(int index, T node)
+        {
+            AddChildNode(node);
+            base.ChildNodes.Remove(node);
+            base.ChildNodes.Insert(index, node);
+        }
     }
 }

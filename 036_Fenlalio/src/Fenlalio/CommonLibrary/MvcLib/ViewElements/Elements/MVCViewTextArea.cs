@@ -35,8 +35,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             base.WriteAttributes(writer);
             WriteAttribute(writer, "cols", Cols != null && Cols.HasValue ? (object)Cols.Value : null);
+            WriteAttribute(writer, "maxlength", MaxLength);
             WriteAttribute(writer, "rows", Rows != null && Rows.HasValue ? (object)Rows.Value : null);
             WriteAttribute(writer, "style", (Width.IsEmpty ? "" : "width:" + Width + ";") + (Height.IsEmpty ? "" : "height:" + Height));
         }
+
+        public int? MaxLength { get; set; }
     }
 }

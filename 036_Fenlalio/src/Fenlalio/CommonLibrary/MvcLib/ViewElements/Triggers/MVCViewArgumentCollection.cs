@@ -9,11 +9,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         {
         }
 
-        public MVCViewArgumentCollection(IEnumerable<MVCViewArgument> arguments) : base(arguments)
+        public MVCViewArgumentCollection(params MVCViewArgument[] arguments) : base(arguments)
         {
         }
 
-        public MVCViewArgumentCollection(params MVCViewArgument[] arguments) : base(arguments)
+        public MVCViewArgumentCollection(IEnumerable<MVCViewArgument> arguments) : base(arguments)
         {
         }
 
