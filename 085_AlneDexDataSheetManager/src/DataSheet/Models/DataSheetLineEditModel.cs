@@ -7,8 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using Fenlalio.ReferenceData.Client.Models;
-using AlneDex.Mvc.Marketplace.Helpers;
 using AlneDex.BusinessItemLibrary.MVC;
 
 namespace AlneDex.DataSheetManager.DataSheet.Models

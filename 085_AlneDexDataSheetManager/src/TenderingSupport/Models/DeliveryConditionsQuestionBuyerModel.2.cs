@@ -12,7 +12,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Models
     /// question node and the answer-choice collection.
     /// </summary>
     [Serializable]
-    public class DeliveryConditionsQuestionBuyerModel : DeliveryConditionsQuestionBuyerModelGenerated
+    public partial class DeliveryConditionsQuestionBuyerModel : DeliveryConditionsQuestionBuyerModelGenerated
     {
         public DeliveryConditionsQuestionBuyerModel(DeliveryConditionsQuestionBuyerInitActionEnum? initAction, DeliveryConditionsQuestionBuyerPerspectiveEnum? initPerspective)
             : base(initAction, initPerspective)

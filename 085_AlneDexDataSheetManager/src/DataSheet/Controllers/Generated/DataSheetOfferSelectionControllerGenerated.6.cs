@@ -8,107 +8,38 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.IO;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.StateManagers;
-using Fenlalio.CommonLibrary.Services.Contracts.Bags;
-using Fenlalio.CommonLibrary.Services.Contracts.Mapping.Arguments;
-using Fenlalio.CommonLibrary.MvcLib.Application.StateManagers;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
-using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.Web.Controllers.Bases;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Services.ClientContracts;
-using Fenlalio.CommonLibrary.MvcBase.Messages;
-using Fenlalio.CommonLibrary.MvcBase.Filters.Attributes;
-using Fenlalio.CommonLibrary.MvcBase.Search;
 using Fenlalio.CommonLibrary.MvcBase;
 
-using Fenlalio.CommonLibrary.MvcLib.Filters.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Search;
 
-using Fenlalio.CommonLibrary.Common.Annotations.Permissions;
 
 //--->Update Area
-using AlneDex.DataSheetManager.Models.Sections;
 using AlneDex.DataSheetManager.DataSheet.Models;
 //<---Update Area
 
 //--->Update SubAreas
-using Fenlalio.CommonLibrary.ContentManagement.Helpers;
 
-using AlneDex.CommonBusiness.SymbologyDefinitions.Models;
-using AlneDex.CommonBusiness.Persons.Models;
-using AlneDex.CommonBusiness.ChangeLog.Models;
-using AlneDex.CommonBusiness.Languages.Models;
-using AlneDex.CommonBusiness.NormalizedReferenceData.Models;
-using AlneDex.CommonBusiness.Messages.Models;
-using AlneDex.CommonBusiness.Close.Models;
-using AlneDex.CommonBusiness.Forecast.Models;
-using AlneDex.CommonBusiness.ChartsOfAccounts.Models;
-using AlneDex.CommonBusiness.Attachments.Models;
-using AlneDex.CommonBusiness.Connections.Models;
-using AlneDex.CommonBusiness.CommunicationTemplate.Models;
-using Fenlalio.ReferenceData.Models.ReferenceTypes;
-using AlneDex.CommonBusiness.UnitOfMeasures.Models;
-using AlneDex.CommonBusiness.Documents.Models;
 
 //--->Log area
 //--->Log subareas
-using AlneDex.CommonBusiness.SymbologyDefinitions.Models.Log;
-using AlneDex.CommonBusiness.Persons.Models.Log;
-using AlneDex.CommonBusiness.ChangeLog.Models.Log;
-using AlneDex.CommonBusiness.Languages.Models.Log;
-using AlneDex.CommonBusiness.NormalizedReferenceData.Models.Log;
-using AlneDex.CommonBusiness.Messages.Models.Log;
-using AlneDex.CommonBusiness.Close.Models.Log;
-using AlneDex.CommonBusiness.Forecast.Models.Log;
-using AlneDex.CommonBusiness.ChartsOfAccounts.Models.Log;
-using AlneDex.CommonBusiness.Attachments.Models.Log;
-using AlneDex.CommonBusiness.Connections.Models.Log;
-using AlneDex.CommonBusiness.CommunicationTemplate.Models.Log;
-using Fenlalio.ReferenceData.Models.ReferenceTypes.Log;
-using AlneDex.CommonBusiness.UnitOfMeasures.Models.Log;
-using AlneDex.CommonBusiness.Documents.Models.Log;
 
 //--->Update Service Contracts
-using AlneDex.Mvc.Marketplace.BusinessItems.ClientServices;
-using AlneDex.Mvc.Marketplace.BusinessItemsStatuses.ClientServices;
-using AlneDex.Mvc.Marketplace.Products.ClientServices;
-using AlneDex.Mvc.Marketplace.Proposals.ClientServices;
-using AlneDex.Mvc.Marketplace.Offers.ClientServices;
-using AlneDex.Mvc.Marketplace.Catalogs.ClientServices;
-using AlneDex.Mvc.Marketplace.AssortPropertyDefinitions.ClientServices;
-using AlneDex.Mvc.Marketplace.BLLinks.ClientServices;
-using AlneDex.Services.Marketplace.Offers;
-using AlneDex.Services.Marketplace.BusinessItems;
-using AlneDex.Services.Marketplace.AssortPropertyDefinitions;
-using AlneDex.Services.Marketplace.Catalogs;
 
 //--->Update Services
-using AlneDex.Services.Marketplace.Products;
-using AlneDex.Services.Marketplace.Proposals;
-using AlneDex.Services.Marketplace.Proposals.ModelBuilders;
-using AlneDex.Services.Marketplace.BLLinks.ModelBuilders;
-using Fenlalio.CommonLibrary.Services.ModelBuilders.References;
 
 //--->Update Resources
 using AlneDex.DataSheetManager.DataSheet;
 
 //--->Validator Booter
-using AlneDex.DataSheetManager.DataSheet.Models.Validators;
-using AlneDex.DataSheetManager.DataSheet.Validators;
 
 
 //--->Update ViewModel Namespaces
-using AlneDex.Mvc.Marketplace.DataSheet.ViewModels.DataSheetOfferSelectionGrid;
-using AlneDex.Mvc.Marketplace.DataSheet.ViewModels.DataSheetOfferFilterGrid;
 using AlneDex.Mvc.Marketplace.Catalogs.Models;
-using AlneDex.Mvc.Marketplace.Catalogs.ViewModels;
-using AlneDex.Mvc.Marketplace.DataSheet.ViewModels;
 
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated

@@ -8,7 +8,7 @@ namespace AlneDex.DataSheetManager.Tendering.Controllers.Generated
     /// <summary>
     /// Controller class for datasheet.
     /// </summary>
-    public abstract partial class DocumentGroupEditControllerGenerated : AlneDex.DataSheetManager.Tendering.Controllers.DataSheetControllerBase<AlneDex.DataSheetManager.Tendering.Models.DocumentGroupEditModel>
+    public abstract partial class DocumentGroupEditControllerGenerated : AlneDex.DataSheetManager.DataSheetControllerBase<AlneDex.DataSheetManager.Tendering.Models.DocumentGroupEditModel>
     {
         
         private const string AREA_NAME = "Tendering";

@@ -7,16 +7,11 @@ using System.Web.Routing;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ArgumentsLazyLoading;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModelState;
-using Fenlalio.CommonLibrary.MvcLib.ModelState.ObjectValues;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModelHelpers;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
@@ -28,7 +23,7 @@ namespace AlneDex.DataSheetManager.Tendering.Controllers.Generated
 /// <summary>
 /// Auto-generated controller class. Please do not change.
 /// </summary>
-public abstract partial class DocumentGroupEditControllerGenerated : DataSheetManager.Tendering.Controllers.DataSheetControllerBase<DocumentGroupEditModel>
+public abstract partial class DocumentGroupEditControllerGenerated : AlneDex.DataSheetManager.DataSheetControllerBase<DocumentGroupEditModel>
 {
 	[HttpGet]
 	public ActionResult OnGroupDocUploaded(string popupModelKey)

@@ -4,37 +4,24 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Log;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.View;
-using Fenlalio.CommonLibrary.Security.Helpers;
-using Fenlalio.CommonLibrary.Security.Services;
-using Fenlalio.CommonLibrary.Security.Services.Types;
 using AlneDex.DataSheetManager.Tendering.Models;
 using AlneDex.DataSheetManager.Tendering.Models.Generated;
 using System.Web.Mvc;
-using AlneDex.CommonBusiness.Mvc.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Models.DataTransfer.Responses;
-using Fenlalio.CommonLibrary.MvcLib.Models.Generated;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.Types;
-using Vortal.ReferenceData.Client.ReferenceTypes;
-using AlneDex.CommonBusiness.API.Communities;
 using AlneDex.Mvc.Community;
-using AlneDex.Archive.Client.ArchiveTypes;
 using AlneDex.Archive.Client;
 
 namespace AlneDex.DataSheetManager.Tendering.Controllers.Generated
 {
-    public abstract partial class DocumentGroupEditControllerGenerated : AlneDex.DataSheetManager.Tendering.Controllers.DataSheetControllerBase<DocumentGroupEditModel>
+    public abstract partial class DocumentGroupEditControllerGenerated : AlneDex.DataSheetManager.DataSheetControllerBase<DocumentGroupEditModel>
     {
         
         /// <summary>

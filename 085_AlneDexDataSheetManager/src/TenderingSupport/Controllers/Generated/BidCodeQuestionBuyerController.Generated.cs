@@ -11,14 +11,12 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.PreRenderActions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Helpers;
     using System.Collections.Generic;
     using System.Linq;
     using AlneDex.DataSheetManager.TenderingSupport.Controllers;
     using AlneDex.DataSheetManager.TenderingSupport.Models;
-    using AlneDex.DataSheetManager.TenderingSupport.TenderingSupportMetaModel;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.MvcLib;
@@ -29,7 +27,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
     using AlneDex.BLTemplate.Services.Contracts.TenderingSupport;
     
     
-    public abstract class BidCodeQuestionBuyerControllerGenerated : DataSheetManager.TenderingSupport.Controllers.DataSheetControllerBase<DataSheetManager.TenderingSupport.Models.BidCodeQuestionBuyerModel>
+    public abstract class BidCodeQuestionBuyerControllerGenerated : AlneDex.DataSheetManager.DataSheetControllerBase<DataSheetManager.TenderingSupport.Models.BidCodeQuestionBuyerModel>
     {
         
         private const string AREA_NAME = "TenderingSupport";

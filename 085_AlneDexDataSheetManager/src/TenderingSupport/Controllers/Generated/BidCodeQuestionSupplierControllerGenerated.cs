@@ -5,37 +5,15 @@ using System.Text;
 using System.Web.Mvc;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Actions;
-using Fenlalio.CommonLibrary.MvcLib.ClientContext;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModelProperties;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Util;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Composite;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Composite.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Composite.Panel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Formatters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.Mvc.Community.Common.Util;
-using AlneDex.Mvc.Marketplace.Community.Controllers;
-using AlneDex.Mvc.Marketplace.Common.Helpers;
-using AlneDex.Archive.Client.Archive;
 using System.Web.UI;
-using AlneDex.Mvc.Community.LeadPage.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Composite.Tree;
-using Fenlalio.CommonLibrary.MvcBase.Converters;
-using AlneDex.Services.Community.Contracts.ConfigurationData;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Composite.LayoutGrid;
-using AlneDex.Services.Community.Contracts.Community;
-using AlneDex.Services.Community.Contracts.LeadPage;
-using AlneDex.ReferenceData.Mvc.Client.ReferenceData.Generated;
-using AlneDex.Mvc.Marketplace.Common.Converters;
 using AlneDex.Mvc.Marketplace.Common.Models;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
@@ -46,7 +24,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
     /// It exposes Create, Update and View GET actions that share one pipeline: build the model,
     /// check credits, run the meta-actions, load from the tendering service and render.
     /// </summary>
-    public abstract class BidCodeQuestionSupplierControllerGenerated : AlneDex.DataSheetManager.TenderingSupport.Controllers.DataSheetControllerBase<AlneDex.DataSheetManager.TenderingSupport.Models.BidCodeQuestionSupplierModel>
+    public abstract class BidCodeQuestionSupplierControllerGenerated : AlneDex.DataSheetManager.DataSheetControllerBase<AlneDex.DataSheetManager.TenderingSupport.Models.BidCodeQuestionSupplierModel>
     {
 
         private const string AREA_NAME = "TenderingSupport";

@@ -15,10 +15,8 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.UIFramework;
 using System.Web.SessionState;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -29,7 +27,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
     /// <summary>
     /// Generic controller for data sheet BidValueByBidderQuestionSupplier.
     /// </summary>
-    public abstract class BidValueByBidderQuestionSupplierControllerGenerated : AlneDex.DataSheetManager.TenderingSupport.Controllers.DataSheetControllerBase<AlneDex.DataSheetManager.TenderingSupport.Models.BidValueByBidderQuestionSupplierModel>
+    public abstract class BidValueByBidderQuestionSupplierControllerGenerated : AlneDex.DataSheetManager.DataSheetControllerBase<AlneDex.DataSheetManager.TenderingSupport.Models.BidValueByBidderQuestionSupplierModel>
     {
         #region Constants
         private const string AREA_NAME = "TenderingSupport";

@@ -3,28 +3,18 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
     using System;
     using System.Collections.Generic;
 
-    using Fenlalio.CommonLibrary.DataTypes;
-    using Fenlalio.CommonLibrary.Enumerables;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElementsBase;
-    using Fenlalio.CommonLibrary.Utils;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Contexts;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.UrlGeneration;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ContainerTrees;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
-    using AlneDex.DataSheetManager.TenderingSupport.Codes;
     using AlneDex.DataSheetManager.TenderingSupport.Models;
-    using AlneDex.Services.Community.SupportData.Contracts;
     using AlneDex.Mvc.Community.SupportData.Models;
     using AlneDex.Mvc.Marketplace.TenderingSupport;
-    using AlneDex.Services.Marketplace.TenderingSupport.Contracts;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 
     using System.Web;
@@ -33,7 +23,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
     /// <summary>
     /// The base context controller for the DeliveryConditionsQuestionBuyerController and Delivery Conditions Question page
     /// </summary>
-    public abstract partial class DeliveryConditionsQuestionBuyerControllerGenerated : global::AlneDex.DataSheetManager.TenderingSupport.Controllers.DataSheetControllerBase<AlneDex.DataSheetManager.TenderingSupport.Models.DeliveryConditionsQuestionBuyerModel>
+    public abstract partial class DeliveryConditionsQuestionBuyerControllerGenerated : global::AlneDex.DataSheetManager.DataSheetControllerBase<AlneDex.DataSheetManager.TenderingSupport.Models.DeliveryConditionsQuestionBuyerModel>
     {
         /// <summary>
         /// Instantiates a ChoiceLabelP2GenChoiceLabelElement element defined in the base controller

@@ -1,48 +1,24 @@
 #pragma warning disable
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.CommonTypes;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Enumerators;
-using Fenlalio.CommonLibrary.Services.Contracts.ServiceTypes;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Attributes.ControllerActionAttributes;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DataSheets;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events.EventArgModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MultiLingualControls;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Popups;
 
 
-using Fenlalio.CommonLibrary.Objects;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Translator;
-using Fenlalio.CommonLibrary.Authorization;
-using Fenlalio.CommonLibrary.TreeModel;
 using Fenlalio.CommonLibrary.Helpers;
 
 
 
-using BusinessLine.TenderingSupport.DeliveryExecutionQuestionSupplierModelNamespaceResolver;
-using BusinessLine.TenderingSupport.DeliveryExecutionQuestionSupplierModelNamespaceResolver.Generated;
 
 
-using AlneDex.DataSheetManager.Enumerators;
-using AlneDex.DataSheetManager.Objects;
-using AlneDex.DataSheet.Interface.Objects;
-using AlneDex.DataSheetManager.DataSheetLib.Editing.DataSheets.Objects.BusinessLineModels.TenderingSupport;
-using AlneDex.DataSheetManager.DataSheetLib.Editing.DataSheets.Objects.BusinessLineModels.MainConfiguration;
-using AlneDex.DataSheetManager.DataSheetLib.Editing.DataSheets.Objects.BusinessLineModels.ExchangeConfiguration;
-using AlneDex.DataSheet.Interface.Objects.GeneratedEnumerators;
-using AlneDex.DataSheet.Interface.Objects.EnumeratorsLocal;
-using AlneDex.BLTemplate.Services.Contracts.StaticModels;
 
 
 using AlneDex.DataSheetManager.TenderingSupport.Models;
@@ -50,7 +26,7 @@ using DataSheetManagerModel = AlneDex.DataSheetManager.TenderingSupport.Models;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {
-    public abstract partial class DeliveryExecutionQuestionSupplierControllerGenerated: AlneDex.DataSheetManager.Controllers.DataSheetControllerBase<DataSheetManagerModel.DeliveryExecutionQuestionSupplierModel>
+    public abstract partial class DeliveryExecutionQuestionSupplierControllerGenerated: AlneDex.DataSheetManager.DataSheetControllerBase<DataSheetManagerModel.DeliveryExecutionQuestionSupplierModel>
     {
         #region View Elements
 

@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.BasicElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using BLModels = AlneDex.BLTemplate.Services.Contracts.Models;
 using ViewModels = AlneDex.Mvc.Marketplace.TenderingSupport.Models;
@@ -14,7 +13,7 @@ using Fenlalio.CommonLibrary.Helpers;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {
-public abstract partial class MatrixChoiceQuestionSupplierControllerGenerated : AlneDex.DataSheetManager.TenderingSupport.Controllers.DataSheetControllerBase<AlneDex.DataSheetManager.TenderingSupport.Models.MatrixChoiceQuestionSupplierModel>
+public abstract partial class MatrixChoiceQuestionSupplierControllerGenerated : AlneDex.DataSheetManager.DataSheetControllerBase<AlneDex.DataSheetManager.TenderingSupport.Models.MatrixChoiceQuestionSupplierModel>
 {
 
 #region Initializers

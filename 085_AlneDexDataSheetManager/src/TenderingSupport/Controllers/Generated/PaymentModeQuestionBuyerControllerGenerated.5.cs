@@ -6,7 +6,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 
-    public abstract partial class PaymentModeQuestionBuyerControllerGenerated : AlneDex.DataSheetManager.TenderingSupport.Controllers.DataSheetControllerBase<AlneDex.DataSheetManager.TenderingSupport.Models.PaymentModeQuestionBuyerModel>
+    public abstract partial class PaymentModeQuestionBuyerControllerGenerated : AlneDex.DataSheetManager.DataSheetControllerBase<AlneDex.DataSheetManager.TenderingSupport.Models.PaymentModeQuestionBuyerModel>
     {
         public virtual void InitializeSelectAnyOtherThanDefaultP2GenElement()
         {

@@ -2,32 +2,20 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Core;
-    using Fenlalio.CommonLibrary.Core.Services;
-    using Fenlalio.CommonLibrary.Core.Settings;
-    using Fenlalio.CommonLibrary.Core.Translating;
-    using Fenlalio.CommonLibrary.Core.ViewModels;
-    using Fenlalio.CommonLibrary.Domain;
-    using Fenlalio.CommonLibrary.Domain.AppData;
-    using Fenlalio.CommonLibrary.Domain.Users;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Logging;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
-    using Fenlalio.CommonLibrary.MvcLib.Js;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using AlneDex.Services.Marketplace;
     using AlneDex.Services.Marketplace.Contracts;
     using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ClientResourceManager;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     
     
-    public abstract partial class PriceListQuestionBuyerControllerGenerated : AlneDex.DataSheetManager.TenderingSupport.Controllers.DataSheetControllerBase<AlneDex.DataSheetManager.TenderingSupport.Models.PriceListQuestionBuyerModel>
+    public abstract partial class PriceListQuestionBuyerControllerGenerated : AlneDex.DataSheetManager.DataSheetControllerBase<AlneDex.DataSheetManager.TenderingSupport.Models.PriceListQuestionBuyerModel>
     {
         
         /// <summary>

@@ -7,7 +7,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 	/// <summary>
 	/// A MVC controller that inherits the CAF DataSheetControllerBase class in generated "PriceListQuestionBuyerController" class.
 	/// </summary>
-	public abstract partial class PriceListQuestionBuyerControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.DataSheetControllerBase<AlneDex.DataSheetManager.TenderingSupport.Models.PriceListQuestionBuyerModel>
+	public abstract partial class PriceListQuestionBuyerControllerGenerated : AlneDex.DataSheetManager.DataSheetControllerBase<AlneDex.DataSheetManager.TenderingSupport.Models.PriceListQuestionBuyerModel>
 	{
 			/// <summary>
 			/// Builds the repeater that renders one requirement's options as a comma-separated list

@@ -7,25 +7,17 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.Expressions;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.CompositeValueTypes;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.CompositeValueTypes.StandardRows;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.CompositeValueTypes.StandardRows.Generated;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.SearchResult;
-    using Fenlalio.CommonLibrary.MvcLib.ViewUniqueIdentifiers;
     using Fenlalio.ReferenceData.Services.Contracts;
-    using Fenlalio.ReferenceData.Services.Contracts.DataContracts;
     using Fenlalio.Translator.Services.Contracts;
     
     
-    public abstract partial class PriceListQuestionBuyerControllerGenerated : AlneDex.DataSheetManager.TenderingSupport.Controllers.DataSheetControllerBase<AlneDex.DataSheetManager.TenderingSupport.Models.PriceListQuestionBuyerModel>
+    public abstract partial class PriceListQuestionBuyerControllerGenerated : AlneDex.DataSheetManager.DataSheetControllerBase<AlneDex.DataSheetManager.TenderingSupport.Models.PriceListQuestionBuyerModel>
     {
         
         /// <summary>

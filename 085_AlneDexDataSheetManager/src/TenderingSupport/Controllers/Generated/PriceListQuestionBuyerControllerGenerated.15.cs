@@ -12,15 +12,13 @@ using System.Web;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Repeater;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {
     public abstract partial class PriceListQuestionBuyerControllerGenerated : 
-        AlneDex.DataSheetManager.TenderingSupport.Controllers.DataSheetControllerBase<AlneDex.DataSheetManager.TenderingSupport.Models.PriceListQuestionBuyerModel>
+        AlneDex.DataSheetManager.DataSheetControllerBase<AlneDex.DataSheetManager.TenderingSupport.Models.PriceListQuestionBuyerModel>
     {
         /// <summary>
         /// Builds the repeater that lists one requirement's allowed options inside the restriction

@@ -2,9 +2,6 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {
     using System.Collections.Generic;
     using Models;
-    using AlneDex.BusinessItemLibrary.Presentation.Mvc.Helpers;
-    using AlneDex.BusinessItemLibrary.Presentation.Mvc.Models.Inputs;
-    using AlneDex.Mvc.Marketplace.TenderingSupport.Controllers.Generated;
     using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -17,7 +14,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
     /// <summary>
     /// Controller PriceListRequirementEditSupportControllerGenerated
     /// </summary>
-    public abstract partial class PriceListRequirementEditSupportControllerGenerated : AlneDex.DataSheetManager.TenderingSupport.Controllers.DataSheetSupportControllerBase<AlneDex.DataSheetManager.TenderingSupport.Models.PriceListQuestionBuyerModel>
+    public abstract partial class PriceListRequirementEditSupportControllerGenerated : AlneDex.DataSheetManager.DataSheetSupportControllerBase<AlneDex.DataSheetManager.TenderingSupport.Models.PriceListQuestionBuyerModel>
     {
         
         protected MVCViewTable _tblRequirementsTable;

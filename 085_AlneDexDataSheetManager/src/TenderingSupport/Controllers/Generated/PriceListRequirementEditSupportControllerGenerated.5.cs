@@ -3,37 +3,16 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Security.Filter;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Security.ApplicationAccessPoint;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.PagingDataGrid;
-using Fenlalio.CommonLibrary.ViewElements;
-using Fenlalio.CommonLibrary.ViewElements.Attributes;
-using Fenlalio.CommonLibrary.ViewElements.Elements;
-using Fenlalio.CommonLibrary.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.ViewElements.Triggers.Attributes;
-using Fenlalio.CommonLibrary.ViewElements.Xml;
-using Fenlalio.CommonLibrary.ViewElements.PagingDataGrid;
-using Fenlalio.CommonLibrary.Translator;
-using Fenlalio.CommonLibrary.DataAccessLayer;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.SecureDataExchange;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.ConfigurationManager.Languages;
-using Fenlalio.CommonLibrary.Expressions;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Mvc.Marketplace.Controllers.PagingDataProvider;
-using AlneDex.Mvc.Marketplace.Models;
-using AlneDex.Mvc.Marketplace.Service;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Service;
 using FenlalioCommon = Fenlalio.CommonLibrary;
 using CommonData = Fenlalio.CommonLibrary.MvcLib;
 using CommonDataIV = Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.ReferenceData.Services;
-using Fenlalio.ReferenceData.Mvc.ReferenceData.Controllers.PagingDataProvider;
 using AlneDex.Archive.Client;
 
 
@@ -56,7 +35,7 @@ using AlneDex.DataSheetManager.TenderingSupport.Controllers;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {
-    public abstract partial class PriceListRequirementEditSupportControllerGenerated : AlneDex.DataSheetManager.TenderingSupport.Controllers.DataSheetSupportControllerBase<AlneDex.DataSheetManager.TenderingSupport.Models.PriceListQuestionBuyerModel>
+    public abstract partial class PriceListRequirementEditSupportControllerGenerated : AlneDex.DataSheetManager.DataSheetSupportControllerBase<AlneDex.DataSheetManager.TenderingSupport.Models.PriceListQuestionBuyerModel>
     {
 		public virtual void InitializeHasRestrictionsElement()
 		{

@@ -5,14 +5,11 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.AtomicElements.Formatting;
-using Fenlalio.CommonLibrary.Services.Messages;
-using Fenlalio.CommonLibrary.Services.Messages.Contracts;
 using Fenlalio.CommonLibrary.Common;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {
-    public abstract partial class PriceListRequirementEditSupportControllerGenerated : AlneDex.DataSheetManager.TenderingSupport.Controllers.DataSheetSupportControllerBase<AlneDex.DataSheetManager.TenderingSupport.Models.PriceListQuestionBuyerModel>
+    public abstract partial class PriceListRequirementEditSupportControllerGenerated : AlneDex.DataSheetManager.DataSheetSupportControllerBase<AlneDex.DataSheetManager.TenderingSupport.Models.PriceListQuestionBuyerModel>
     {
         private const string AREA_NAME = "TenderingSupport";
         private const string CONTROLLER_NAME = "PriceListRequirementEditSupport";

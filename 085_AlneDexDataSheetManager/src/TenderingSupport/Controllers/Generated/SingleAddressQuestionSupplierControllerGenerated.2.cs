@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.OperatorTrees;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 using Fenlalio.CommonLibrary.Helpers;
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
@@ -14,7 +13,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 	/// <summary>
 	/// class that holds the controller generated for the view. Each mvcbuilder element is declare with a method that creates that element with its configuration to be rendered by the PageRenderer
 	/// </summary>
-	public abstract partial class SingleAddressQuestionSupplierControllerGenerated : AlneDex.DataSheetManager.TenderingSupport.DataSheetControllerBase<AlneDex.DataSheetManager.TenderingSupport.Models.SingleAddressQuestionSupplierModel>
+	public abstract partial class SingleAddressQuestionSupplierControllerGenerated : AlneDex.DataSheetManager.DataSheetControllerBase<AlneDex.DataSheetManager.TenderingSupport.Models.SingleAddressQuestionSupplierModel>
 	{
 		/// <summary>
 		/// Initialization for SubMenu Menu 1 at 1

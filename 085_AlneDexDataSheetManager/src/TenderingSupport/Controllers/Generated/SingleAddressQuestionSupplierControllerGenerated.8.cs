@@ -9,12 +9,9 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Services.Extensions;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcLib.Handlers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -28,7 +25,7 @@ using AlneDex.DataSheetManager.TenderingSupport.Models;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {
-public abstract partial class SingleAddressQuestionSupplierControllerGenerated : AlneDex.DataSheetManager.TenderingSupport.Controllers.DataSheetControllerBase<AlneDex.DataSheetManager.TenderingSupport.Models.SingleAddressQuestionSupplierModel>
+public abstract partial class SingleAddressQuestionSupplierControllerGenerated : AlneDex.DataSheetManager.DataSheetControllerBase<AlneDex.DataSheetManager.TenderingSupport.Models.SingleAddressQuestionSupplierModel>
 {
  
 #region Public Virtual Methods

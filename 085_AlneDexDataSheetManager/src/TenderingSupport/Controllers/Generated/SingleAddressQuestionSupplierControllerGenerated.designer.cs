@@ -11,7 +11,7 @@ using System.Web.UI.WebControls;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated 
 {
-	public abstract partial class SingleAddressQuestionSupplierControllerGenerated : AlneDex.Mvc.BusinessItemLibrary.Controllers.DataSheetControllerBase<AlneDex.DataSheetManager.TenderingSupport.Models.SingleAddressQuestionSupplierModel>
+	public abstract partial class SingleAddressQuestionSupplierControllerGenerated : AlneDex.DataSheetManager.DataSheetControllerBase<AlneDex.DataSheetManager.TenderingSupport.Models.SingleAddressQuestionSupplierModel>
 	{
         
 		public virtual void InitializeCountrySubentityAnswerFieldElement()

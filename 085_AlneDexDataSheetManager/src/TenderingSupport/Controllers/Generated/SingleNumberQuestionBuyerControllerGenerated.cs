@@ -5,7 +5,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 	/// <summary>
 	/// Group SingleNumberQuestionBuyerController generated controller code.
 	/// </summary>
-	public abstract class SingleNumberQuestionBuyerControllerGenerated : global::AlneDex.Mvc.Controllers.DataSheetManager.DataSheetControllerBase<global::AlneDex.DataSheetManager.TenderingSupport.Models.SingleNumberQuestionBuyerModel>
+	public abstract class SingleNumberQuestionBuyerControllerGenerated : global::AlneDex.DataSheetManager.DataSheetControllerBase<global::AlneDex.DataSheetManager.TenderingSupport.Models.SingleNumberQuestionBuyerModel>
 	{
 		#region Fields
 

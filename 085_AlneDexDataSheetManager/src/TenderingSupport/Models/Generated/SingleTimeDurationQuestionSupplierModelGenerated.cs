@@ -5,14 +5,10 @@ using System.Xml.Serialization;
 using System.Linq.Expressions;
 using System.Security;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Common.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.Common.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using AlneDex.ReferenceData.Mvc.Client.Lov.ValueNodes;
-using AppCoreEntities = Fenlalio.CommonLibrary.MvcLib.CoreEntities;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Models.Generated
 {

@@ -2,10 +2,6 @@ namespace AlneDex.BLTemplate.Mvc.DataSheet.Models.Generated
 {
     using System;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.MultiLanguage;
-    using Fenlalio.CommonLibrary.Common.MultiLanguage.Exceptions;
-    using Fenlalio.CommonLibrary.Common.MultiLanguage.ValueObjects;
-    using Fenlalio.CommonLibrary.Common.ValueObjects;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Historic = System;
     
