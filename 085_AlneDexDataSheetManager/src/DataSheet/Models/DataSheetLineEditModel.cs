@@ -7,6 +7,7 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
+using AlneDex.DataSheetManager.DataSheet.Models.Generated;
 using AlneDex.BusinessItemLibrary.MVC;
 
 namespace AlneDex.DataSheetManager.DataSheet.Models

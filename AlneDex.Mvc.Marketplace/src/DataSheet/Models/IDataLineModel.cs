@@ -3,7 +3,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 namespace AlneDex.Mvc.Marketplace.DataSheet.Models
 {
     /// <summary>A line of a data sheet (an outline or an item line): its id, lot, budget group and amendment state.</summary>
-    public interface IDataLineModel
+    public interface IDataLineModel : Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.IMVCViewFlatTreeNode
     {
         Int64ValueNode Id { get; }
 

@@ -15,6 +15,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Models.Generated
     using Fenlalio.CommonLibrary.Services.Contracts;
 
     
+    using AlneDex.Mvc.Marketplace.Eauctions.Models;
     /// <summary>
     /// This class contains all the views generated.
     /// Protected modifier is used to guarantee the model object is only created per tree model view.

@@ -34,5 +34,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         public virtual void ConfigureRow(MVCViewFlatTreeRow row)
         {
         }
+
+        /// <summary>Releases what the row's item (Tag) holds once the row is built; nothing here.</summary>
+        public virtual void DisposeRowData()
+        {
+        }
     }
 }

@@ -5,6 +5,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
     using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel;
     using AlneDex.Mvc.Marketplace.DataSheet.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
+    using AlneDex.Mvc.Marketplace.OpportunityBudget.Models;
     using AlneDex.Services.Marketplace.Contracts.DataSheet;
     using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
     using System;

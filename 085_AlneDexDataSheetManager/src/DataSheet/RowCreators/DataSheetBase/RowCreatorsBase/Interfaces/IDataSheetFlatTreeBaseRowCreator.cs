@@ -2,8 +2,6 @@ using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using System;
-using Fenlalio.CommonLibrary.Common.Utils.Attribute;
-using Fenlalio.CommonLibrary.Common.Utils.Behavior;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

@@ -3,10 +3,9 @@
 namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.QuestionsIncludesModelCreators
 {
     using System.Web.Mvc;
-    using AlneDex.DataSheetManager.DataSheet.Controllers;
     using AlneDex.DataSheetManager.DataSheet.Models;
-    using AlneDex.DataSheetManager.TenderingSupport.Controllers;
     using AlneDex.DataSheetManager.TenderingSupport.Models;
+    using AlneDex.DataSheetManager.TenderingSupport.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;

@@ -1,5 +1,4 @@
 using System;
-using AlneDex.DataSheetManager.DataSheet.Controllers;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsEdit.Sections;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;

@@ -1,4 +1,3 @@
-using AlneDex.DataSheetManager.DataSheet.Controllers;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsEdit.PriceListQuestionLines;
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;

@@ -1,4 +1,3 @@
-using AlneDex.DataSheetManager.DataSheet.Controllers;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 

@@ -1,4 +1,3 @@
-using AlneDex.DataSheetManager.DataSheet.Controllers;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsEdit.Sections;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using System.Collections.Generic;

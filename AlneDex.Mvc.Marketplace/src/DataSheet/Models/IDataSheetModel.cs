@@ -1,0 +1,14 @@
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+namespace AlneDex.Mvc.Marketplace.DataSheet.Models
+{
+    /// <summary>The data sheet a screen shows (of any type): its id, unique identifier and whether amendments are marked on it.</summary>
+    public interface IDataSheetModel
+    {
+        Int64ValueNode Id { get; }
+
+        StringValueNode UniqueIdentifier { get; }
+
+        BooleanValueNode HasAmendmentIconography { get; }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+namespace AlneDex.Mvc.Marketplace.Tendering.Models
+{
+    /// <summary>A lot of a procedure (its identifier and number), as the data sheet's lot column lists it.</summary>
+    [Serializable]
+    public class LotModel : MVCModelBase
+    {
+        public LotModel()
+        {
+            Identifier = new StringValueNode();
+            AddChildNode(Identifier);
+            LotNumber = new Int32ValueNode();
+            AddChildNode(LotNumber);
+        }
+
+        public virtual StringValueNode Identifier { get; protected set; }
+
+        public virtual Int32ValueNode LotNumber { get; protected set; }
+    }
+}

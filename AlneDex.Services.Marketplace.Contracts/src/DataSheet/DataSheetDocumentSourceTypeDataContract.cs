@@ -1,0 +1,24 @@
+using System.Runtime.Serialization;
+
+namespace AlneDex.Services.Marketplace.Contracts.DataSheet
+{
+    /// <summary>Where a data sheet's document comes from.</summary>
+    [DataContract]
+    public enum DataSheetDocumentSourceTypeDataContract
+    {
+        [EnumMember]
+        ConnectAlnedexPortugal,
+
+        [EnumMember]
+        None,
+
+        [EnumMember]
+        FileFromRequest,
+
+        [EnumMember]
+        Local,
+
+        [EnumMember]
+        External
+    }
+}
