@@ -27,6 +27,10 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
 
         public BooleanValueNode IsExtra { get; set; }
 
+        public Int32ValueNode DefaultValue { get; set; }
+
+        public BooleanValueNode DefineDefaultValue { get; set; }
+
         public override object Clone()
         {
             return MemberwiseClone();

@@ -8,6 +8,8 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
     [Serializable]
     public abstract class MatrixChoiceQuestionLineModelGenerated : MVCEntityModelBase, IMVCViewFlatTreeNode
     {
+        public StringValueNode Label { get; set; }
+
         public override object Clone()
         {
             return MemberwiseClone();

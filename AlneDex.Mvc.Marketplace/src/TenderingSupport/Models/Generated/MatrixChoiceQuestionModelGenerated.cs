@@ -27,6 +27,12 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
 
         public BooleanValueNode IsExtra { get; set; }
 
+        public BooleanValueNode AcceptMultipleAnswers { get; set; }
+
+        public MatrixChoiceQuestionLineModelValueNodeCollectionValueNode Choices { get; set; }
+
+        public MatrixChoiceQuestionLineModelValueNodeCollectionValueNode Questions { get; set; }
+
         public override object Clone()
         {
             return MemberwiseClone();

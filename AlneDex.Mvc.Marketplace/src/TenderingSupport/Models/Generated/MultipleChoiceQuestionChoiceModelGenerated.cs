@@ -8,6 +8,8 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
     [Serializable]
     public abstract class MultipleChoiceQuestionChoiceModelGenerated : MVCEntityModelBase, IMVCViewFlatTreeNode
     {
+        public StringValueNode Description { get; set; }
+
         public override object Clone()
         {
             return MemberwiseClone();

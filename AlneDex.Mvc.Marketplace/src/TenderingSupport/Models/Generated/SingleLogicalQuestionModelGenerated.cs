@@ -27,6 +27,10 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
 
         public BooleanValueNode IsExtra { get; set; }
 
+        public BooleanValueNode IsMandatory { get; set; }
+
+        public BooleanValueNode Answer { get; set; }
+
         public override object Clone()
         {
             return MemberwiseClone();

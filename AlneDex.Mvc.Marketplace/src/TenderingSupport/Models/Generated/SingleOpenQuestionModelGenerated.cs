@@ -27,6 +27,14 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
 
         public BooleanValueNode IsExtra { get; set; }
 
+        public BooleanValueNode IsMandatory { get; set; }
+
+        public StringValueNode Answer { get; set; }
+
+        public BooleanValueNode SingleLineAnswer { get; set; }
+
+        public Int32ValueNode AnswerMaxLength { get; set; }
+
         public override object Clone()
         {
             return MemberwiseClone();
