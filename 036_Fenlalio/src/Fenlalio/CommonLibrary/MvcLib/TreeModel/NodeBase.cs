@@ -9,7 +9,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
     /// it was marked so or one of its children is.
     /// </summary>
     [Serializable]
-    public abstract class NodeBase : INode
+    public abstract class NodeBase : INode, INodeModifiable
     {
         private readonly List<INode> childNodes = new List<INode>();
 
