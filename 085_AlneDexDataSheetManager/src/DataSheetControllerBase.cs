@@ -6,12 +6,14 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.BLTemplate.Mvc.DataSheet.Models;
+using AlneDex.DataSheetManager.DataSheet.Controllers;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.CommonBusiness.Services.Contracts.Categories;
 using AlneDex.CommonBusiness.Mvc.Categories.Models;
+using Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.Lookup;
 
 namespace AlneDex.DataSheetManager
 {

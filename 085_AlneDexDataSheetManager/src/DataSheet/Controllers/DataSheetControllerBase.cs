@@ -1,8 +1,10 @@
+using AlneDex.Mvc.Common.Controllers;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.ReferenceData.Mvc.Client;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers
 {

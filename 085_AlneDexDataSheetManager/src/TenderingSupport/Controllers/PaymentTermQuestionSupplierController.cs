@@ -3,6 +3,7 @@ using System.Linq;
 using AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 using AlneDex.Mvc.Community.SupportData.Models;
+using AlneDex.Mvc.Marketplace.TenderingSupport.Controllers;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using AlneDex.Services.Community.Contracts.SupportData;
 

@@ -1,6 +1,8 @@
 using System;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.Common.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.Common.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;

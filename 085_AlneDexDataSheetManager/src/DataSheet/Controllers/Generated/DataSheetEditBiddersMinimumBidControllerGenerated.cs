@@ -21,6 +21,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Services.Contracts.Businesscards;
+    using AlneDex.Mvc.Marketplace.Eauctions.Models;
     using Fenlalio.CommonLibrary.Collections;
 
 

@@ -1,5 +1,6 @@
 namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 {
+    using AlneDex.Mvc.Marketplace.Eauctions.Models;
 using AlneDex.DataSheetManager.DataSheet.Models;
     
     /// <summary>

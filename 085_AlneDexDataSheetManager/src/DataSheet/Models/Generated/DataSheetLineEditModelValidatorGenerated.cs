@@ -7,6 +7,7 @@
 using System;
 using System.Linq;
 
+using Fenlalio.CommonLibrary.MvcLib.FormValidation;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 

@@ -2,6 +2,7 @@ using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
+using AlneDex.DataSheetManager.DataSheet.Controllers.DataSheetBuyerReplyAsSupplier.RowCreators;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.OutlinesModel;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBuyerReplyAsSupplier.PriceListQuestionLines;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.LinesModel;

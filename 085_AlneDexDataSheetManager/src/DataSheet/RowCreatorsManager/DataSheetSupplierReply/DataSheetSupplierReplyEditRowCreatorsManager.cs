@@ -1,6 +1,8 @@
 using System;
 using System.Web;
 using System.Web.UI;
+using AlneDex.DataSheetManager.DataSheet.Controllers.DataSheetSupplierReply.RowCreators;
+using AlneDex.DataSheetManager.DataSheet.Controllers.DataSheetSupplierReply.RowCreators.QuestionsHeaders;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsEdit.PriceListQuestionLines;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetSupplierReply.RowCreatorsEdit;

@@ -1,6 +1,7 @@
 using System;
 using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.BusinessItemLibrary.MVC.MVCViewElements;
+using AlneDex.DataSheetManager.DataSheet.Controllers;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;

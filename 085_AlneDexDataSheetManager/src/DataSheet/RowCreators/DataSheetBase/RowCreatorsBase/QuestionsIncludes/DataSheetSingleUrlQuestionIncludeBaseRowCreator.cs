@@ -1,3 +1,4 @@
+using AlneDex.DataSheetManager.TenderingSupport.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

@@ -2,6 +2,7 @@
 
 using System;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using AlneDex.DataSheetManager.TenderingSupport.Controllers;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;

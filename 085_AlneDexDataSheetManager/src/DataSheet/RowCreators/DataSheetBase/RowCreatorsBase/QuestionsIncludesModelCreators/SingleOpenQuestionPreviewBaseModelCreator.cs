@@ -2,6 +2,7 @@ using System;
 using System.Web.Mvc;
 using AlneDex.DataSheetManager;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
+using AlneDex.DataSheetManager.TenderingSupport.Controllers;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 using AlneDex.DataSheetManager.DataSheet.RowCreators;
 using AlneDex.DataSheetManager.DataSheet.Models;

@@ -1,3 +1,4 @@
+using AlneDex.DataSheetManager.DataSheet.Controllers;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 

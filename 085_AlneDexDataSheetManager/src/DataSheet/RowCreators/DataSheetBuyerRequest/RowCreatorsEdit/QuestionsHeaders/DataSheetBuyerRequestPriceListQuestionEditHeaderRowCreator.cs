@@ -1,3 +1,4 @@
+using AlneDex.DataSheetManager.DataSheet.Controllers;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsEdit.QuestionsHeaders;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;

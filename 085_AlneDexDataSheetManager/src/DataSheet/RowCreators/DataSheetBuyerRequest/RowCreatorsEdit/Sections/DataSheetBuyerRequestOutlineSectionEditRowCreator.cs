@@ -1,3 +1,4 @@
+using AlneDex.DataSheetManager.DataSheet.Controllers;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsEdit.Sections;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using System.Collections.Generic;

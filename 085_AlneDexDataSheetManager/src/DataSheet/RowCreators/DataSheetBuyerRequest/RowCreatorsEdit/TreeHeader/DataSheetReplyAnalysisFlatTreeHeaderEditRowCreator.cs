@@ -6,6 +6,7 @@ using AlneDex.DataSheetManager.DataSheet.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts;
+using AlneDex.DataSheetManager.DataSheet.Controllers;
 
 /// <summary>
 /// RowCreator to be used for Reply Analysis - FlatTree Header - Edit

@@ -6,6 +6,7 @@ using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsEd
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using System;
+using AlneDex.DataSheetManager.DataSheet.Controllers;
 
 /// <summary>
 /// RowCreator to be used for Negotiation Request - Outline Section - Edit

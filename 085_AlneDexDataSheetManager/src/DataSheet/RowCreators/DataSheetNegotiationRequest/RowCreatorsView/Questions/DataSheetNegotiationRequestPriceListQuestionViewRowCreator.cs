@@ -4,6 +4,7 @@ using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsVi
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.DataSheetManager.DataSheet.Models;
+using AlneDex.DataSheetManager.DataSheet.Controllers;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services.Contracts;

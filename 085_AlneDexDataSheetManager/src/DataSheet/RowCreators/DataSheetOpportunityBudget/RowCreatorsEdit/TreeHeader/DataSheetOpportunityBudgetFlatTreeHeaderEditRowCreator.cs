@@ -7,6 +7,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Services.Contracts;
+using AlneDex.DataSheetManager.DataSheet.Controllers;
 
 /// <summary>
 /// RowCreator to be used for Opportunity Budget - FlatTree Header - Edit

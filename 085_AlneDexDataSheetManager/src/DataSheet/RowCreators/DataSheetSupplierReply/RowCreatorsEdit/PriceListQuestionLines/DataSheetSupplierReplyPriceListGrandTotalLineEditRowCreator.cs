@@ -8,6 +8,7 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
+using AlneDex.DataSheetManager.DataSheet.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 /// <summary>
