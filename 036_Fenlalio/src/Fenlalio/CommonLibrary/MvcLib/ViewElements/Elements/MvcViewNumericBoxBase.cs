@@ -28,9 +28,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<bool?> FixedDecimalDigits { get; set; }
 
-        public IValueWrapper<int> MinValue { get; set; }
+        public DecimalValueWrapper MinValue { get; set; }
 
-        public IValueWrapper<int> MaxValue { get; set; }
+        public DecimalValueWrapper MaxValue { get; set; }
 
         public IValueWrapper<bool?> Positive { get; set; }
 
@@ -44,8 +44,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             WriteAttribute(writer, "data-parentheses", Flag(WrapValueWithParentesis));
             WriteAttribute(writer, "data-decimals", DecimalDigits != null && DecimalDigits.HasValue ? DecimalDigits.Value : null);
             WriteAttribute(writer, "data-fixeddecimals", Flag(FixedDecimalDigits));
-            WriteAttribute(writer, "data-min", MinValue != null && MinValue.HasValue ? (object)MinValue.Value : null);
-            WriteAttribute(writer, "data-max", MaxValue != null && MaxValue.HasValue ? (object)MaxValue.Value : null);
+            WriteAttribute(writer, "data-min", MinValue == null ? null : MinValue.Value);
+            WriteAttribute(writer, "data-max", MaxValue == null ? null : MaxValue.Value);
             WriteAttribute(writer, "data-positive", Flag(Positive));
             WriteAttribute(writer, "data-notnegative", Flag(NotNegative));
         }
