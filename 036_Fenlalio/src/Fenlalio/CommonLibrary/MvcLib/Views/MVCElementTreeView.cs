@@ -21,8 +21,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Views
             writer.Write("<!DOCTYPE html><html><head><meta charset=\"utf-8\" /><title>" + HttpUtility.HtmlEncode(title) + "</title></head><body>");
             var controller = viewContext.Controller as Controllers.MVCControllerBase;
             if (controller != null)
-                foreach (MVCViewMessage message in controller.Messages)
-                    writer.Write("<div class=\"Message" + message.MessageType + "\">" + HttpUtility.HtmlEncode(message.Text) + "</div>");
+                new ViewElements.Elements.MVCViewMessagesPanel { Controller = controller, Id = "messagesPanel" }.Render(writer);
             foreach (MVCViewElement element in viewContext.ViewData.Values.OfType<MVCViewElement>().Where(e => e.ParentElement == null).Distinct().ToList())
                 element.Render(writer);
             writer.Write("</body></html>");

@@ -13,14 +13,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             Elements = new MVCViewElementCollection();
         }
 
-        /// <summary>An item for the given node of the repeated list.</summary>
-        public MVCViewRepeaterElementItem(MVCViewRepeaterElement repeaterElement, TreeModel.INode node) : this(repeaterElement)
-        {
-            Node = node;
-        }
-
-        public TreeModel.INode Node { get; private set; }
-
         /// <summary>An item of the repeater for one row of its model (may be null).</summary>
         public MVCViewRepeaterElementItem(MVCViewRepeaterElement repeaterElement, object item) : this(repeaterElement)
         {
