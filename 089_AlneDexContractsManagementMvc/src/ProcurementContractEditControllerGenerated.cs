@@ -7,12 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;namespace AlneDex.ContractsManag
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
         #region ComplianceGoodsQualityRow
-        protected MVCViewTable _tblFinancialSettingsWarrantiesTable;
-        protected MVCViewTableRow _trComplianceGoodsQualityRow;
-        protected MVCViewTableCell _tdComplianceGoodsQualityLabelCell;
-        protected MVCViewCheckBox _chkComplianceGoodsQualityCB;
-        protected MVCViewTableCell _tdComplianceGoodsQualityFieldCell;
-		protected MVCViewTableCell _trComplianceGoodsQualityRowTdCell3;
         public virtual void InitializeComplianceGoodsQualityRowElement()
         {
             // Lazy, one-time build: repeated calls reuse the existing row and never register it

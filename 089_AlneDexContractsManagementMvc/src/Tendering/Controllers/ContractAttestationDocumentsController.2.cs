@@ -18,7 +18,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     /// Screen controller for a contract's attestation documents. It builds the required and other
     /// document lists from the model and applies pending amendment details to them.
     /// </summary>
-    public class ContractAttestationDocumentsController : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated.ContractAttestationDocumentsControllerGenerated
+    public partial class ContractAttestationDocumentsController : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated.ContractAttestationDocumentsControllerGenerated
     {
         /// <summary>
         /// Runs once per model. IsInitialized guards the whole build, so later calls only reach the

@@ -12,7 +12,7 @@ using Fenlalio.CommonLibrary.Helpers;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
-    public class ContractAttestationDocumentsController : ContractAttestationDocumentsControllerGenerated
+    public partial class ContractAttestationDocumentsController : ContractAttestationDocumentsControllerGenerated
     {
         /// <summary>
         /// This method updates the ContractAttestationDocuments grid element: OtherDocumentsList

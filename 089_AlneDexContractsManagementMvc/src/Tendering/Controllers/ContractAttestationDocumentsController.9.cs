@@ -140,7 +140,7 @@ using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers 
 {
-	public class ContractAttestationDocumentsController : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated.ContractAttestationDocumentsControllerGenerated
+	public partial class ContractAttestationDocumentsController : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated.ContractAttestationDocumentsControllerGenerated
 	{
 		/// <summary>
 		/// Toggles the clicked document template, plus any templates named by the current step's

@@ -34,11 +34,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
     public partial class ContractInvoiceEditController : Generated.ContractInvoiceEditControllerGenerated
     {
-        /// <summary>
-        /// The current step lives in the model, so it is kept in the page state rather than in the
-        /// controller instance.
-        /// </summary>
-        public override StepMetaDataModel CurrentStep { get { return Model.CurrentStep.Value; } set { Model.CurrentStep.Value = value; } }
         public override IProcedureDocumentModel CurrentDocument { get { return this.Model.CurrentInvoice.Value; } }
 
         protected override MVCViewCompositeElement<MVCViewElement> ApprovalArea { get { return _divApprovalArea; } }

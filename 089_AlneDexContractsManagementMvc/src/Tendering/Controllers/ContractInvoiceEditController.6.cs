@@ -27,7 +27,7 @@ using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
-    public class ContractInvoiceEditController : ContractInvoiceEditControllerGenerated
+    public partial class ContractInvoiceEditController : ContractInvoiceEditControllerGenerated
     {
 
         /// <summary>

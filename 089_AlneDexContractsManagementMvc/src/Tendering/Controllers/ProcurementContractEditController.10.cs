@@ -16,7 +16,7 @@ using System.Web.Mvc;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
-	public class ProcurementContractEditController : ProcurementContractEditControllerGenerated
+	public partial class ProcurementContractEditController : ProcurementContractEditControllerGenerated
 	{
 		public void RenderContractVersionsStepElement()
 		{

@@ -60,7 +60,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     /// recalculates the values that depend on it, re-renders those table rows and then updates the
     /// project code row's visibility.
     /// </summary>
-    public class ProcurementContractEditController : Generated.ProcurementContractEditControllerGenerated
+    public partial class ProcurementContractEditController : Generated.ProcurementContractEditControllerGenerated
     {
         /// <summary>
         /// Handles a GPUC entry. It feeds GPP, GSP and the overall sum.

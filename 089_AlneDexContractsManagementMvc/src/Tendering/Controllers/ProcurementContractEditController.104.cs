@@ -7,7 +7,7 @@ using Fenlalio.CommonLibrary.Common.Exceptions;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
-    public class ProcurementContractEditController : ProcurementContractEditControllerGenerated
+    public partial class ProcurementContractEditController : ProcurementContractEditControllerGenerated
     {
         protected override ActionResult BudgetOriginGPFICheckChangedInternal()
         {

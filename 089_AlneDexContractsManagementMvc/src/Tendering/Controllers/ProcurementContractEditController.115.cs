@@ -21,7 +21,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.CommandRequest;
-namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers { public class ProcurementContractEditController : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated.ProcurementContractEditControllerGenerated {
+namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers { public partial class ProcurementContractEditController : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated.ProcurementContractEditControllerGenerated {
 ///<summary>
 /// Generated base method implementation.
 ///</summary>

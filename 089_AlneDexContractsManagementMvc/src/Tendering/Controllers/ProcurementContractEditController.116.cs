@@ -29,7 +29,7 @@ using Fenlalio.ReferenceData.Services.Contracts;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
-    public class ProcurementContractEditController : ProcurementContractEditControllerGenerated
+    public partial class ProcurementContractEditController : ProcurementContractEditControllerGenerated
     {
         #region AmortizationPlan
 

@@ -32,7 +32,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 	/// All changes to the class will remain after the code generation
 	/// </para>
 	/// </summary>
-	public class ProcurementContractEditController : ProcurementContractEditControllerGenerated
+	public partial class ProcurementContractEditController : ProcurementContractEditControllerGenerated
 	{
 		/// <summary>
 		/// Returns true while the plan percentages are still below their required total of 100, and

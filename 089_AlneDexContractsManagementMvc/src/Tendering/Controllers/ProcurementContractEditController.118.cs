@@ -20,7 +20,7 @@ using AlneDex.BLTemplate.Mvc.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
-    public class ProcurementContractEditController : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated.ProcurementContractEditControllerGenerated
+    public partial class ProcurementContractEditController : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated.ProcurementContractEditControllerGenerated
     { 
         /// <summary>
         /// Builds the edit link for one payment row and may disable it when that payment's invoice

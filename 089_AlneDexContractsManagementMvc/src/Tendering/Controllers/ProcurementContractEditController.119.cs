@@ -15,7 +15,7 @@ using System;
 using System.Linq;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers {
-    public class ProcurementContractEditController : ProcurementContractEditControllerGenerated {
+    public partial class ProcurementContractEditController : ProcurementContractEditControllerGenerated {
         /// <summary>
         /// Fills each instalment's expected value before the paginator is set up, so the grid is
         /// bound to computed amounts, not stored ones.

@@ -30,7 +30,7 @@ using Config = Fenlalio.CommonLibrary.MvcBase.Configuration.Config;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
-    public class ProcurementContractEditController : Generated.ProcurementContractEditControllerGenerated
+    public partial class ProcurementContractEditController : Generated.ProcurementContractEditControllerGenerated
     {
         public override MVCViewSpan InitializeIssuerIndependetFundSpanElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement parent, SupplierWarrantiesModelValueNode item, int rowIdxSupplierWarrantiesList)
         {

@@ -76,7 +76,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     /// <summary>
     /// Represents a controller that is used to edit a procurement contract
     /// </summary>
-    public class ProcurementContractEditController : ProcurementContractEditControllerGenerated
+    public partial class ProcurementContractEditController : ProcurementContractEditControllerGenerated
     {
 
         #region Overrides

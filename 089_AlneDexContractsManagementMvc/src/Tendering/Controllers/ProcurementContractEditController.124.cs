@@ -11,7 +11,7 @@ using System.Web.Mvc;
 using System.Web.UI;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers {
-    public class ProcurementContractEditController : ProcurementContractEditControllerGenerated {
+    public partial class ProcurementContractEditController : ProcurementContractEditControllerGenerated {
         protected override ActionResult ChangeVisibilityBPINCodeRowInternal() {
             if (!string.IsNullOrEmpty(ChangeVisibilityBPINCodeRowExpenseTypeSelected)) {
                 ExpenseTypeEnumDataContract expenseType;

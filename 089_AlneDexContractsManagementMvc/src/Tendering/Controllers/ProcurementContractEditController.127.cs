@@ -17,7 +17,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     /// Edit actions for a contract's BPIN entries; each action writes a single grid row to the
     /// response itself.
     /// </summary>
-    public class ProcurementContractEditController : ProcurementContractEditControllerGenerated
+    public partial class ProcurementContractEditController : ProcurementContractEditControllerGenerated
     {
         protected override ActionResult AddContractBPINInternal()
         {

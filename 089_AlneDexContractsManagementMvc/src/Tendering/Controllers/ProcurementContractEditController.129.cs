@@ -71,7 +71,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementsDemo;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
-    public class ProcurementContractEditController : ProcurementContractEditControllerGenerated
+    public partial class ProcurementContractEditController : ProcurementContractEditControllerGenerated
     {
         /// <summary>
         /// Gate run before a contract modification is concluded or published. Returns true when the

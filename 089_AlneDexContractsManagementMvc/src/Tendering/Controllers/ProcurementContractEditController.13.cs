@@ -83,7 +83,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     using Fenlalio.Translator.Services.Contracts.Core;
     using Fenlalio.Translator.Services.Contracts.Sentences;
 
-    public class ProcurementContractEditController
+    public partial class ProcurementContractEditController
         : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated.ProcurementContractEditControllerGenerated
     {
         public void InitializeAttestationDocumentsElementStep()

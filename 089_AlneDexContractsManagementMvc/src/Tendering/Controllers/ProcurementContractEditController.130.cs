@@ -18,7 +18,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
-    public class ProcurementContractEditController : ProcurementContractEditControllerGenerated
+    public partial class ProcurementContractEditController : ProcurementContractEditControllerGenerated
     {
         /// <summary>
         /// An invoice is active only when its base state is set and is not Cancelled,

@@ -45,9 +45,8 @@ using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
-	public class ProcurementContractEditController : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated.ProcurementContractEditControllerGenerated
+	public partial class ProcurementContractEditController : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated.ProcurementContractEditControllerGenerated
 	{
-		public override AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataModel CurrentStep { get; set; }
 
 		#region [ Submit Contract Modification ] 
 

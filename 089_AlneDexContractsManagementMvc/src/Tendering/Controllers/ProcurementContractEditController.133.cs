@@ -90,7 +90,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
     public partial class ProcurementContractEditController : Generated.ProcurementContractEditControllerGenerated
     {
-        public override AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataModel CurrentStep { get; set; }
 
         private void RearrangeOrderWarranties()
         {

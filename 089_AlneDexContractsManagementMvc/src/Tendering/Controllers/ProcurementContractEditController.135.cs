@@ -139,7 +139,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     /// Edit controller for a procurement contract; the save logic copies the screen model into
     /// CurrentContract before sending it to the tendering service.
     /// </summary>
-    public class ProcurementContractEditController : ProcurementContractEditControllerGenerated
+    public partial class ProcurementContractEditController : ProcurementContractEditControllerGenerated
     {
         /// <summary>
         /// Returns false when the service reports an error or the questionnaire cannot be archived,

@@ -18,7 +18,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
     public partial class ProcurementContractEditController : ProcurementContractEditControllerGenerated
     {
-        public override StepMetaDataModel CurrentStep { get; set; }
 
         /// <summary>
         /// Sets the editable flags of the budget, budget commitment and contract document sections

@@ -40,7 +40,7 @@ using AlneDex.Archive.Client.Exceptions;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
-    public class ProcurementContractEditController : ProcurementContractEditControllerGenerated
+    public partial class ProcurementContractEditController : ProcurementContractEditControllerGenerated
     {
         #region Sent Notifications Methods
 

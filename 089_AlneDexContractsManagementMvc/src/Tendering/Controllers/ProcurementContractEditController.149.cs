@@ -56,7 +56,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     /// upload and removal through the tendering service and then refresh the warranty documents
     /// grid.
     /// </summary>
-    public class ProcurementContractEditController : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated.ProcurementContractEditControllerGenerated
+    public partial class ProcurementContractEditController : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated.ProcurementContractEditControllerGenerated
     {
         /// <summary>
         /// Called after the upload popup closes. The popup model is either a DocumentUploaderModel

@@ -14,7 +14,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
-    public class ProcurementContractEditController : Generated.ProcurementContractEditControllerGenerated
+    public partial class ProcurementContractEditController : Generated.ProcurementContractEditControllerGenerated
     {
         public void InitializeContractExecutionStepElementStep()
         {

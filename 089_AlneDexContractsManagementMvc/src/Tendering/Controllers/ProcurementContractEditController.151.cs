@@ -40,7 +40,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     /// Partial controller for editing a procurement contract; the actions below fill its model and
     /// write HTML or script to the response, so each returns an EmptyResult.
     /// </summary>
-    public class ProcurementContractEditController : ProcurementContractEditControllerGenerated
+    public partial class ProcurementContractEditController : ProcurementContractEditControllerGenerated
     {
         /// <summary>
         /// Opens the total-value confirmation dialog. The total is fetched from the tendering

@@ -129,12 +129,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
         /// PaymentPlanValue throws rather than reading as zero.
         /// </summary>
         private static decimal GetPaymentPlanValue(AmortizationPlanModelValueNode p) => p.Value.PaymentPlanValue.Value.Value;
-        /// <summary>
-        /// Shared by every request and every controller instance because it is static; Dictionary
-        /// is not thread-safe, so concurrent writes from parallel requests need outside locking.
-        /// Entries are never removed here, so keys stay until the application domain recycles.
-        /// </summary>
-        public static System.Collections.Generic.Dictionary<string, bool> StepStatus = new Dictionary<string, bool>();
 
         #region Lists
         /// <summary>

@@ -6,7 +6,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using MVCViewElementNodeIdentifier = Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier;
 
-    public class ProcurementContractEditController : ProcurementContractEditControllerGenerated
+    public partial class ProcurementContractEditController : ProcurementContractEditControllerGenerated
     {
 
         /// <summary>

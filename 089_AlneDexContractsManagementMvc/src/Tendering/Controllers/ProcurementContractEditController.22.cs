@@ -16,11 +16,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     /// <summary>
     /// Hand-written overrides of the generated edit controller for the procurement contract screen.
     /// </summary>
-    public class ProcurementContractEditController : ProcurementContractEditControllerGenerated
+    public partial class ProcurementContractEditController : ProcurementContractEditControllerGenerated
     {
         #region To Edit
 
-        protected MVCViewLookup lkpResponsibleForPaymentAuthorization;
 
         /// <summary>
         /// Initializes the value of <seealso cref="ResponsiblesForPaymentAuthorization"/>.

@@ -21,9 +21,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     using AlneDex.ContractsManagement.Mvc.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Factories;
 
-	public class ProcurementContractEditController : ProcurementContractEditControllerGenerated
+	public partial class ProcurementContractEditController : ProcurementContractEditControllerGenerated
 	{
-        public override AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataModel CurrentStep { get; set; }
 
         /// <summary>
         /// Copies each part of the response into the page model only when that part is present;

@@ -47,7 +47,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     /// Builds the edit/view page model for a procurement contract or one of its amendments, using
     /// the generated base controller's model and step metadata.
     /// </summary>
-    public class ProcurementContractEditController : Generated.ProcurementContractEditControllerGenerated
+    public partial class ProcurementContractEditController : Generated.ProcurementContractEditControllerGenerated
     {
 
         /// <summary>

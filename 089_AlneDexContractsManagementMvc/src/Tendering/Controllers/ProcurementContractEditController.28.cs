@@ -16,7 +16,7 @@ using Fenlalio.CommonLibrary.Messages;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
-    public class ProcurementContractEditController : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated.ProcurementContractEditControllerGenerated
+    public partial class ProcurementContractEditController : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated.ProcurementContractEditControllerGenerated
     {
         /// <summary>
         /// Opens the confirm-update-and-notify dialog, unless a modification is ongoing or the

@@ -7,7 +7,7 @@ using AlneDex.Services.Community.Contracts.Users;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
-    public class ProcurementContractEditController : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated.ProcurementContractEditControllerGenerated
+    public partial class ProcurementContractEditController : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated.ProcurementContractEditControllerGenerated
     {
         /// <summary>
         /// Runs after the user confirms a change to the expenditure approver, the supervisor or a

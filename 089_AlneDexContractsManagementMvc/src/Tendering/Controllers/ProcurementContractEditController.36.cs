@@ -20,7 +20,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     /// modification is approved or finished, and adds uploaded files to the contract's attachment
     /// list.
     /// </summary>
-    public class ProcurementContractEditController :
+    public partial class ProcurementContractEditController :
         ProcurementContractEditControllerGenerated
     {
            

@@ -36,7 +36,7 @@ using Fenlalio.CommonLibrary.Translator.MVC;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
 
-    public class ProcurementContractEditController : Generated.ProcurementContractEditControllerGenerated
+    public partial class ProcurementContractEditController : Generated.ProcurementContractEditControllerGenerated
     {
         /// <summary>
         /// Removes the selected contract attachments. Selected ids not found among the contract's

@@ -41,7 +41,7 @@ using Fenlalio.CommonLibrary.MvcLib.WebAPI.Constructors.RequestConstructors.Page
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
-    public class ProcurementContractEditController : ProcurementContractEditControllerGenerated
+    public partial class ProcurementContractEditController : ProcurementContractEditControllerGenerated
     {
         public override void InitializeElements()
         {

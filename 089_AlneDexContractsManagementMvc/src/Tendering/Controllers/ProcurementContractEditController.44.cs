@@ -19,7 +19,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers {
     /// Controller for ProcurementContractEditController_ <br/>
     /// </summary>
     /// <remarks>This class is developed by us, regeneration will not override amendments done here</remarks>
-    public class ProcurementContractEditController : Generated.ProcurementContractEditControllerGenerated {
+    public partial class ProcurementContractEditController : Generated.ProcurementContractEditControllerGenerated {
 
         /// <summary>
         /// Method that renders the GridControl or updates the content - When the Amortization Plan is altered, save it to Invoice values

@@ -30,18 +30,11 @@ using AlneDex.ProcurementProcedureDocuments.MetaModel.Modules;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
-	public class ProcurementContractEditController : ProcurementContractEditControllerGenerated
+	public partial class ProcurementContractEditController : ProcurementContractEditControllerGenerated
 	{
 		#region CustomCode
 
-		public bool avoidRenderPlaceHolders;
-		public static Dictionary<String, Boolean> StepStatus;
-		public static Dictionary<String, Boolean> GetStepStatus
-		{
-			get { return StepStatus; }
-		}
 
-		public override StepMetaDataModel CurrentStep { get; set; }
 
 		/// <summary>
 		/// Applies the contract-state start step once. The value is cleared at the end, so later

@@ -7,7 +7,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
-    public class ProcurementContractEditController : ProcurementContractEditControllerGenerated
+    public partial class ProcurementContractEditController : ProcurementContractEditControllerGenerated
     {
         protected override void AddValidationNodesForChangeDocStateContract()
         {

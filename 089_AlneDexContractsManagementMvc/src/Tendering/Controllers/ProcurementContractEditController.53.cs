@@ -48,11 +48,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
 	public partial class ProcurementContractEditController : ProcurementContractEditControllerGenerated
 	{
-		public override StepMetaDataModel CurrentStep
-		{
-			get;
-			set;
-		}
 
 		/// <summary>
 		/// Stores the posted value on the modification, then renders only the signature row so the

@@ -21,7 +21,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     /// Screen-specific overrides of the generated contract edit controller. Each action writes its
     /// HTML or script through CreateHtmlTextWriter and returns an EmptyResult.
     /// </summary>
-    public class ProcurementContractEditController : ProcurementContractEditControllerGenerated
+    public partial class ProcurementContractEditController : ProcurementContractEditControllerGenerated
     {
         /// <summary>
         /// Records the modification order, saves the modification, then opens a modification round

@@ -10,7 +10,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
-    public class ProcurementContractEditController : ProcurementContractEditControllerGenerated
+    public partial class ProcurementContractEditController : ProcurementContractEditControllerGenerated
     {
         /// <summary>
         /// Keeps the add-value link enabled only when no modification type is set yet, or the type

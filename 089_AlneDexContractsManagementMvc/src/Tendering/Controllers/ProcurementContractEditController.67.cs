@@ -24,7 +24,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     /// </para>
     /// </summary>
     /// <seealso cref="T:AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated.ProcurementContractEditControllerGenerated" />
-    public class ProcurementContractEditController : ProcurementContractEditControllerGenerated
+    public partial class ProcurementContractEditController : ProcurementContractEditControllerGenerated
     {
         /// <see cref="ProcurementContractEditControllerGenerated.InitializeTerminateContractLinkElement"/>
         public override void InitializeTerminateContractLinkElement()

@@ -1,14 +1,7 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
-    public class ProcurementContractEditController: AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated.ProcurementContractEditControllerGenerated
+    public partial class ProcurementContractEditController: AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated.ProcurementContractEditControllerGenerated
     {
-        /// <summary>
-        /// Get to the current step
-        /// </summary>
-        public override AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataModel CurrentStep
-        {
-            get;set;
-        }
 
         /// <summary>
         /// Initialize Non Compliance Link Element

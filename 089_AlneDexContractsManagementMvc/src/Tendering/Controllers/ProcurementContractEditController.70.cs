@@ -13,7 +13,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     /// Edit-screen controller that layers modification-specific wiring for the duration fields on
     /// top of the generated initialization.
     /// </summary>
-    public class ProcurementContractEditController : ProcurementContractEditControllerGenerated
+    public partial class ProcurementContractEditController : ProcurementContractEditControllerGenerated
     {
         /// <summary>
         /// The base initialization runs first, so everything below overrides the generated bindings

@@ -16,7 +16,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 	/// and environmental obligation elements are rebound to the current modification and locked by
 	/// its state and type.
 	/// </summary>
-	public class ProcurementContractEditController : ProcurementContractEditControllerGenerated
+	public partial class ProcurementContractEditController : ProcurementContractEditControllerGenerated
 	{
 		/// <summary>
 		/// Ovrriden method so the MVCViewElement object for the value view represented by liquidation radio button group.

@@ -81,7 +81,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     /// Class for content controller of General information for procurement contract.
     /// </para>
     /// </summary>
-    public class ProcurementContractEditController : ProcurementContractEditControllerGenerated
+    public partial class ProcurementContractEditController : ProcurementContractEditControllerGenerated
     {
         /// <summary>
         /// Actions during initialization of post consumption obligation value element

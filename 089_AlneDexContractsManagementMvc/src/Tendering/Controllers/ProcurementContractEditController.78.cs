@@ -8,7 +8,7 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
-    public class ProcurementContractEditController : ProcurementContractEditControllerGenerated
+    public partial class ProcurementContractEditController : ProcurementContractEditControllerGenerated
     {
         /// <summary>
         /// This applies only to the modification perspective; any other perspective keeps the base

@@ -212,7 +212,7 @@ using System.Web.UI.WebControls;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
-    public class ProcurementContractEditController : Generated.ProcurementContractEditControllerGenerated
+    public partial class ProcurementContractEditController : Generated.ProcurementContractEditControllerGenerated
     {
         /// <summary>
         /// Fetches budget data from the national financial system for the one selected item, saves

@@ -15,7 +15,7 @@ using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
-    public class ProcurementContractEditController : ProcurementContractEditControllerGenerated
+    public partial class ProcurementContractEditController : ProcurementContractEditControllerGenerated
     {
         protected override ActionResult OnSIIFIntegrationItemAddedInternal()
         {

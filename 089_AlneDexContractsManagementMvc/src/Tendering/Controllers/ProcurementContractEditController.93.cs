@@ -12,13 +12,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.Messages;
     
-    public class ProcurementContractEditController : ProcurementContractEditControllerGenerated
+    public partial class ProcurementContractEditController : ProcurementContractEditControllerGenerated
     {
-        /// <summary>
-        /// Set elsewhere when the contract state changes; it changes which messages validation
-        /// shows.
-        /// </summary>
-        bool contractChangedState = false;
 
         public override MVCViewCheckBox InitializeSIIFCommitmentIntegrationCheckboxElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement commitmentSelectionColColumn, AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFCommitmentIntegrationItemModelValueNode item, int rowIdxBudgetCommitmentSettingsGrid)
         {

@@ -13,7 +13,7 @@ using AlneDex.BLTemplate.Mvc.Helpers;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
-    public class ProcurementContractEditController : ProcurementContractEditControllerGenerated
+    public partial class ProcurementContractEditController : ProcurementContractEditControllerGenerated
     {
         protected override ActionResult GetSIIFCommitmentIntegrationInformationInternal(FormCollection frmData)
         {

@@ -89,7 +89,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers {
     /// Server-side handlers for edits to the contract's budget-origin amounts. Each one writes the
     /// rows it changes straight out through an HtmlTextWriter instead of returning a view.
     /// </summary>
-    public class ProcurementContractEditController : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated.ProcurementContractEditControllerGenerated {
+    public partial class ProcurementContractEditController : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated.ProcurementContractEditControllerGenerated {
         
         /// <summary>
         /// Applies an edited national budget amount. The update runs when the contract has no

@@ -15,7 +15,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     /// <summary>
     /// Class that deals with requests for procurement contract edit
     /// </summary>
-    public class ProcurementContractEditController : ProcurementContractEditControllerGenerated
+    public partial class ProcurementContractEditController : ProcurementContractEditControllerGenerated
     {
         protected override ActionResult UpdateBudgetOriginGPPValueTotalInternal()
         {

@@ -14,7 +14,7 @@ using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
-    public class ProcurementContractModificationViewController : ProcurementContractModificationViewControllerGenerated
+    public partial class ProcurementContractModificationViewController : ProcurementContractModificationViewControllerGenerated
     {
         /// <summary>
         /// Replaces newValue with readable text for list-type fields only. newValue is left

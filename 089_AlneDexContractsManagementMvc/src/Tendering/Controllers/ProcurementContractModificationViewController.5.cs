@@ -49,7 +49,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Core.Locks.Write;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
-    public class ProcurementContractModificationViewController : ProcurementContractModificationViewControllerGenerated
+    public partial class ProcurementContractModificationViewController : ProcurementContractModificationViewControllerGenerated
     {
         /// <summary>
         /// Builds the readable sentence for one changed item-line field: field label, item code,

@@ -9,14 +9,8 @@ using Fenlalio.CommonLibrary.Messages;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
-    public class SalesContractEditController : SalesContractEditControllerGenerated
+    public partial class SalesContractEditController : SalesContractEditControllerGenerated
     {
-        /// <summary>
-        /// True when the contract's procedure differs from the current document's procedure; such a
-        /// contract is shown on the standalone contract page instead of here.
-        /// </summary>
-        private bool RedirectToStandaloneSalesContract =>
-            Model.CurrentContract.Value.ProcedureId != Model.CurrentDocument.Value.ProcedureId;
 
         protected override ActionResult UpdateInternal()
         {

@@ -135,7 +135,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers {
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 
     public partial class SalesContractEditController : SalesContractEditControllerGenerated {
-		public override StepMetaDataModel CurrentStep { get; set; } 
 
 
 		#region  OnContractExecutionDocumentUploadedInternal

@@ -18,7 +18,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     /// <summary>
     /// Controller of the salesContractEdit view
     /// </summary>
-    public class SalesContractEditController : SalesContractEditControllerGenerated
+    public partial class SalesContractEditController : SalesContractEditControllerGenerated
     {
         #region Method Implementation
 

@@ -17,7 +17,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
-    public class SalesContractEditController : Generated.SalesContractEditControllerGenerated
+    public partial class SalesContractEditController : Generated.SalesContractEditControllerGenerated
     {
         protected override ActionResult OnBPINInformationConsultedInternal()
         {

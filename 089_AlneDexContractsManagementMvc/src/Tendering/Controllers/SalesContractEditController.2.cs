@@ -56,25 +56,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 	public partial class SalesContractEditController : Generated.SalesContractEditControllerGenerated
     {
         public bool avoidRenderPlaceHolders = false;
-        /// <summary>
-        /// Gets the current step's value.
-        /// </summary>
-        /// <value>
-        /// The current step.
-        /// </value>
-        public override StepMetaDataModel CurrentStep
-        {
-            // Reads from and writes to the model's step node, so the current step travels with the
-            // model.
-            get
-            {
-                return this.Model.CurrentStep.Value;
-            }
-            set
-            {
-                this.Model.CurrentStep.Value = value;
-            }
-        }
 
         /// <summary>
         /// StepStatus is static, so every controller instance shares one map. It is created on

@@ -9,9 +9,8 @@ using System.Web.Mvc;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
-    public class SalesContractEditController : SalesContractEditControllerGenerated
+    public partial class SalesContractEditController : SalesContractEditControllerGenerated
     {
-        public override StepMetaDataModel CurrentStep { get; set; }
 
         protected override ActionResult ChangeDocStateInternal(FormCollection frmData)
         {

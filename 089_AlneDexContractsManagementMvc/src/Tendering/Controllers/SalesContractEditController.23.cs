@@ -48,9 +48,8 @@ using RE = Fenlalio.CommonLibrary.Services.Contracts.Repository.Expressions;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
-	public class SalesContractEditController : SalesContractEditControllerGenerated
+	public partial class SalesContractEditController : SalesContractEditControllerGenerated
 	{
-		public override StepMetaDataModel CurrentStep { get; set; }
 
 		/// <summary>
 		/// Saves the contract and, when redirect is true, records a rejection and queues a redirect

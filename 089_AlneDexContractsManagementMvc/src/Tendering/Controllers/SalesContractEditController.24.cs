@@ -17,7 +17,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 	{
 		#region Properties
 
-		public override StepMetaDataModel CurrentStep { get; set; }
 
 		#endregion Properties
 

@@ -18,8 +18,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 
     public partial class SalesContractEditController : Generated.SalesContractEditControllerGenerated
     {
-        public bool avoidRenderPlaceHolders = false;
-        public override StepMetaDataModel CurrentStep { get; set; }
         public void FillModelCurrentStep(string currentStep)
         {
             using (var tran = new InitSalesContractEditModelBusinessTransaction(CreateApplicationInfo(), CreateSessionInfo(), CreateProcessInfo()))
@@ -62,47 +60,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             InitializeSelectedStep();
         }
 
-        public static Dictionary<string, bool> GetStepStatus
-        {
-            get
-            {
-                Dictionary<string, bool> result;
-                // The integrator service may supply the whole step-status map; when it answers,
-                // its dictionary is used as is and the defaults below are skipped.
-                if (Fenlalio.CommonLibrary.MvcLib.IntegratorProvider.Instance.TryCallService<Dictionary<string, bool>>("SUXIP$AlneDex.ContractsManagement.Mvc.Tendering.SalesContractEditController.stepStatus", out result))
-                    return result;
-
-                // Without that service every call builds a fresh dictionary with all steps false,
-                // so a flag set through this property is not kept between calls.
-                return new Dictionary<string, bool>
-                    {
-                        { "stpSalesContractEditProperties", false },
-                        { "stpSubmissions", false },
-                        { "stpCatalogueItemSubmissions", false },
-                        { "stpCatalogueItems", false },
-                        { "stpContractExecutionPlanItems", false },
-                        { "stpContractExecutionPlan", false },
-                        { "stpSalesContractPublication", false },
-                        { "stpScorings", false },
-                        { "stpGroednessCheckForProposals", false },
-                        { "stpMeP", false },
-                        { "stpContractPropose", false },
-                        { "stpContractPerform", false },
-                        { "stpContractSignature", false },
-                        { "stpContractReleaseMemo", false },
-                        { "stpContractAnnouncePublication", false },
-                        { "stpUnderModification", false },
-                        { "stpContractTermination", false },
-                        { "stpContractConclusion", false },
-                        { "stpContractProceeding", false },
-                        { "stpContractCancel", false },
-                        { "stpAwardsPublications", false },
-                        { "stpContractLegalInstruments", false },
-                        { "stpContractFinalization", false },
-                        { "stpContractAmendmentManagement", false },
-                    };
-            }
-        }
 
         /// <summary>
         /// Refreshes both data sheets on every call so their row models are current, even when

@@ -16,7 +16,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
-    public class SalesContractEditController : SalesContractEditControllerGenerated
+    public partial class SalesContractEditController : SalesContractEditControllerGenerated
     {
         public override MVCViewImage InitializeMultiplePurposesImageWithTooltipElement(MVCViewElement purposeColColumn, SupplierWarrantiesModelValueNode item, int rowIdxSupplierWarrantiesList)
         {

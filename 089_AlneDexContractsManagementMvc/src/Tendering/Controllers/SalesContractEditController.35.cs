@@ -15,7 +15,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
-    public class SalesContractEditController : SalesContractEditControllerGenerated
+    public partial class SalesContractEditController : SalesContractEditControllerGenerated
     {
         protected override ActionResult EditSupplierWarrantyInternal() 
         {

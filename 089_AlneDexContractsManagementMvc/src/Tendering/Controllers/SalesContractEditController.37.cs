@@ -53,7 +53,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 
     using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 
-    public class SalesContractEditController : SalesContractEditControllerGenerated
+    public partial class SalesContractEditController : SalesContractEditControllerGenerated
     {
         protected override ActionResult SendWarrantyInternal()
         {

@@ -51,7 +51,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     /// <summary>
     /// Controller containing actions to provide the required logic for interactions over the "SalesContractEdit" serverside page.
     /// </summary>
-    public class SalesContractEditController : SalesContractEditControllerGenerated
+    public partial class SalesContractEditController : SalesContractEditControllerGenerated
     {
 
         /// <inheritdoc/>

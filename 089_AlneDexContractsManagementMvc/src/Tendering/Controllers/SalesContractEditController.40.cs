@@ -22,14 +22,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 	/// <summary>
 	/// Edit sales contract controller.
 	/// </summary>
-	public class
+	public partial class
 		SalesContractEditController : SalesContractEditControllerGenerated
 	{
-		/// <summary>
-		/// Gets or sets the current step.
-		/// </summary>
-		/// <value>The current step.</value>
-		public override StepMetaDataModel CurrentStep { get; set; }
 
 		/// <summary>
 		/// Called when [apply modification confirmed internal].

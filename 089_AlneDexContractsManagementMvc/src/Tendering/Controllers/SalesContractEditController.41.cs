@@ -53,7 +53,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     /// replace nodes of this.Model, so they assume the model has already been bound for the current
     /// request.
     /// </summary>
-    public class SalesContractEditController : SalesContractEditControllerGenerated
+    public partial class SalesContractEditController : SalesContractEditControllerGenerated
     {
         #region AdvancedContractManagement Implementation
 

@@ -52,7 +52,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
     public partial class SalesContractEditController : SalesContractEditControllerGenerated
     {
-        public override AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataModel CurrentStep { get; set; }
 
         /// <summary>
         /// Inicialização do elemento ContractVersionsStep

@@ -15,7 +15,7 @@ using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
-    public class SalesContractModificationApplySupportController : SalesContractModificationApplySupportControllerGenerated
+    public partial class SalesContractModificationApplySupportController : SalesContractModificationApplySupportControllerGenerated
     {
 
         /// <summary>

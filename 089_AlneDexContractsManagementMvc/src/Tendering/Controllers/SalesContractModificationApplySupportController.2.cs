@@ -54,7 +54,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 	/// Partial controller over a generated base; the overrides here supply the action bodies the
 	/// generated controller calls.
 	/// </summary>
-	public class SalesContractModificationApplySupportController : Generated.SalesContractModificationApplySupportControllerGenerated
+	public partial class SalesContractModificationApplySupportController : Generated.SalesContractModificationApplySupportControllerGenerated
 	{
 		#region Method Overrides
 

@@ -18,7 +18,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     /// Supplier-side handlers for a sales contract modification apply screen: document upload and
     /// selection, document descriptions, bank information checks and the bank fieldset.
     /// </summary>
-    public class SalesContractModificationApplySupportController : Generated.SalesContractModificationApplySupportControllerGenerated
+    public partial class SalesContractModificationApplySupportController : Generated.SalesContractModificationApplySupportControllerGenerated
     {
         /// <summary>
         /// OnContractModificationDocumentUploaded property for AsyncDocumentUploader component

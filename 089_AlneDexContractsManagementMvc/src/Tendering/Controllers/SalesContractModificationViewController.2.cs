@@ -4,7 +4,7 @@ using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
-    public class SalesContractModificationViewController : Generated.SalesContractModificationViewControllerGenerated
+    public partial class SalesContractModificationViewController : Generated.SalesContractModificationViewControllerGenerated
     {
         /// <summary>
         /// Resolves the stored reference of a removed field into display text; newValue comes back

@@ -23,7 +23,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 
     #endregion
 
-    public class SalesContractModificationViewController : Generated.SalesContractModificationViewControllerGenerated
+    public partial class SalesContractModificationViewController : Generated.SalesContractModificationViewControllerGenerated
     {
         public override MVCViewSpan InitializeChangedFieldDocumentConfidentialityFieldElement(MVCViewElement parent, ProcurementContractModificationDetailModelValueNode item, int rowIdxModificationDetail)
         {

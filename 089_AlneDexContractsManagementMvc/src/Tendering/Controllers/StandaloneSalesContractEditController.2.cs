@@ -23,7 +23,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     /// Partial-postback controller for a standalone sales contract; each action renders its HTML
     /// fragment straight to the response and returns an EmptyResult.
     /// </summary>
-    public class StandaloneSalesContractEditController : StandaloneSalesContractEditControllerGenerated
+    public partial class StandaloneSalesContractEditController : StandaloneSalesContractEditControllerGenerated
     {
 
         #region Handle Actions

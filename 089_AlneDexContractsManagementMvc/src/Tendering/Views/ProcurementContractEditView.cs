@@ -17,7 +17,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Views
     /// ProcurementContractEditViewGenerated. An InitControls override should call the base version
     /// first.
     /// </summary>
-    public class ProcurementContractEditView : ProcurementContractEditViewGenerated
+    public partial class ProcurementContractEditView : ProcurementContractEditViewGenerated
     {
     }
 }

@@ -13,17 +13,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Views.Generated
 {
     public abstract partial class ProcurementContractEditViewGenerated : Fenlalio.CommonLibrary.MvcLib.Views.MVCCommonViewPage<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
-        /// <summary>
-        /// Every field below is bound once at init from ViewData. Any key the controller does not
-        /// supply leaves its field null, so the markup must tolerate a missing dialog or area.
-        /// </summary>
-        protected MVCViewDiv _divApprovalArea;
-        protected MVCViewLabel _lblStepManager;
-        /// <summary>
-        /// The step manager and its label are bound as separate elements under their own keys.
-        /// </summary>
-        protected MVCViewStepManager _stpmStepManager;
-        protected MVCViewForm _frmMainForm;
         protected MVCViewTable _tblContractForm;
         /// <summary>
         /// Each modal dialog is a separate ViewData entry. Adding a dialog needs a field here, a

@@ -91,24 +91,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {
     public abstract partial class FinancialDocumentEditControllerGenerated : ContractsManagementControllerBase<FinancialDocumentEditModel> 
     {  
-        protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1TblContentTrMainTdCell1;
-        protected MVCViewTableRow _fdsFinancialDossierInformationP2GenTblFinancialDossierInformationTableTrRow3;
-        protected MVCViewTableCell _fdsFinancialDossierInformationP2GenTblFinancialDossierInformationTableTrRow3TdCell3;
         
-        /// <summary>
-        /// Each of these fields stays null until its Initialize method runs. Those methods build an
-        /// element only once, so calling them again reuses the first instance and never rebuilds
-        /// its children.
-        /// </summary>
-        protected MVCViewFieldSet _fdsFinancialInformationP2Gen;
-        protected MVCViewTable _fdsFinancialInformationP2GenTblFinancialInformationTable;
-        protected MVCViewTableRow _fdsFinancialInformationP2GenTblFinancialInformationTableTrRow1;
-        protected MVCViewTableCell _fdsFinancialInformationP2GenTblFinancialInformationTableTrRow1TdCell1;
-        protected MVCViewLabel _lblDocumentTypeGen;
-        protected MVCViewTableCell _fdsFinancialInformationP2GenTblFinancialInformationTableTrRow1TdCell2;
-        protected MVCViewSelect _selFinancialDocumentTypeP2Gen;
-        protected MVCViewTableCell _fdsFinancialInformationP2GenTblFinancialInformationTableTrRow1TdCell3;
-        protected MVCViewTableRow _fdsFinancialInformationP2GenTblFinancialInformationTableTrRow3;
         
         
         

@@ -73,33 +73,6 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     {
         #region Fields
     
-        /// <summary>
-        /// Parent of the fieldset. It is not assigned in this file, so it must be set before
-        /// InitializeDocumentInformationP2GenElement runs, or the fieldset's ParentElement will be
-        /// null.
-        /// </summary>
-        protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1TblContentTrMainTdCell1;
-        protected MVCViewFieldSet _fdsDocumentInformationP2Gen;
-        protected MVCViewTable _fdsDocumentInformationP2GenTblDocumentInformationTable;
-        protected MVCViewTableRow _fdsDocumentInformationP2GenTblDocumentInformationTableTrRow1;
-        protected MVCViewTableCell _fdsDocumentInformationP2GenTblDocumentInformationTableTrRow1TdCell1;
-        /// <summary>
-        /// Like every element field here, this is built at most once per controller instance and
-        /// reused on later calls.
-        /// </summary>
-        protected MVCViewLabel _lblReferenceGen;
-        protected MVCViewTableCell _fdsDocumentInformationP2GenTblDocumentInformationTableTrRow1TdCell2;
-        protected MVCViewTextBox _txtFinancialDocumentReferenceGen;
-        protected MVCViewTableCell _fdsDocumentInformationP2GenTblDocumentInformationTableTrRow1TdCell3;
-        protected MVCViewTableRow _fdsDocumentInformationP2GenTblDocumentInformationTableTrRow2;
-        protected MVCViewTableCell _fdsDocumentInformationP2GenTblDocumentInformationTableTrRow2TdCell1;
-        protected MVCViewTableCell _fdsDocumentInformationP2GenTblDocumentInformationTableTrRow2TdCell2;
-        protected MVCViewTableCell _fdsDocumentInformationP2GenTblDocumentInformationTableTrRow2TdCell3;
-        protected MVCViewTableRow _fdsDocumentInformationP2GenTblDocumentInformationTableTrRow3;
-        protected MVCViewTableRow _fdsDocumentInformationP2GenTblDocumentInformationTableTrRow4;
-        protected MVCViewTableRow _fdsDocumentInformationP2GenTblDocumentInformationTableTrRow5;
-        protected MVCViewTableRow _fdsDocumentInformationP2GenTblDocumentInformationTableTrRow6;
-        protected MVCViewTableRow _fdsDocumentInformationP2GenTblDocumentInformationTableTrRow7;
     
 
         #endregion Fields

@@ -24,28 +24,12 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 	public abstract partial class FinancialDocumentEditControllerGenerated : ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDocumentEditModel>
 	{
 		#region Constants
-		private const string AREA_NAME = "Financial";
 		#endregion
 
-		public override string AreaName => "Financial";
 
-		public override string ControllerName => "FinancialDocumentEdit";
 
 		#region Fields
 
-		protected MVCViewTable _fdsDocumentInformationP2GenTblDocumentInformationTable;
-		protected MVCViewTableRow _fdsDocumentInformationP2GenTblDocumentInformationTableTrRow4;
-		protected MVCViewTableRow _fdsDocumentInformationP2GenTblDocumentInformationTableTrRow4TdCell2TblPaymentPeriodInDaysTableTrRow1;
-		protected MVCViewTableCell _fdsDocumentInformationP2GenTblDocumentInformationTableTrRow4TdCell2TblPaymentPeriodInDaysTableTrRow1TdCell1;
-		protected MvcViewNumericBox _nbxPaymentPeriodInDays;
-		protected MVCViewTableCell _fdsDocumentInformationP2GenTblDocumentInformationTableTrRow4TdCell2TblPaymentPeriodInDaysTableTrRow1TdCell2;
-		protected MVCViewSpan _spnDaysGen;
-		protected MVCViewTableCell _fdsDocumentInformationP2GenTblDocumentInformationTableTrRow4TdCell3;
-		protected MVCViewTableRow _fdsDocumentInformationP2GenTblDocumentInformationTableTrRow5;
-		protected MVCViewTableCell _fdsDocumentInformationP2GenTblDocumentInformationTableTrRow5TdCell1;
-		protected MVCViewLabel _lblPaymentValueGen;
-		protected MVCViewTableCell _fdsDocumentInformationP2GenTblDocumentInformationTableTrRow5TdCell2;
-		protected MVCViewTableCell _fdsDocumentInformationP2GenTblDocumentInformationTableTrRow5TdCell3;
 		#endregion
 
 		#region Element Instantiation Methods

@@ -11,31 +11,16 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     /// </summary>
     public abstract partial class FinancialDocumentEditControllerGenerated : AlneDex.ContractsManagement.Mvc.Base.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDocumentEditModel>
     {
-    	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsDocumentInformationP2GenTblDocumentInformationTable;
 		
-    	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsDocumentInformationP2GenTblDocumentInformationTableTrRow5;
 		
-    	/// <summary>
-    	/// The currency selector sits in a cell of a nested payment value table within row 5, so it
-    	/// has a different parent from the row 6 cells.
-    	/// </summary>
-    	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsDocumentInformationP2GenTblDocumentInformationTableTrRow5TdCell2TblPaymentValueTableTrRow1TdCell2;
 		
-    	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selAmountCurrency;
 		
-    	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsDocumentInformationP2GenTblDocumentInformationTableTrRow5TdCell3;
 		
-    	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsDocumentInformationP2GenTblDocumentInformationTableTrRow6;
 		
-    	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsDocumentInformationP2GenTblDocumentInformationTableTrRow6TdCell1;
 		
-    	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblPaymentDateGen;
 		
-    	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsDocumentInformationP2GenTblDocumentInformationTableTrRow6TdCell2;
 		
-    	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox _dtmbPaymentDeadline;
 		
-    	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsDocumentInformationP2GenTblDocumentInformationTableTrRow6TdCell3;
     	
         /// <summary>
         ///     Initializes the AmountCurrency element.

@@ -30,28 +30,19 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 { 
     public abstract partial class FinancialDocumentEditControllerGenerated : ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDocumentEditModel>
     { 
-         private const string AREA_NAME = "Financial"; 
         
          
-        protected MVCViewToolBarWidget<ToolBarEnum> _frmMainFormTblMainTableTrRow3TdCell1TbToolBarPlaceholder; 
       
          
-        protected MVCViewButton _frmMainFormTblMainTableTrRow3TdCell1TbToolBarPlaceholderBtnTopConfirmButton; 
       
          
-        protected MVCViewButton _frmMainFormTblMainTableTrRow3TdCell1TbToolBarPlaceholderBtnTopRejectButton; 
       
          
-        protected MVCViewButton _frmMainFormTblMainTableTrRow3TdCell1TbToolBarPlaceholderBtnTopUpdateButton; 
       
          
-        protected MVCViewButton _frmMainFormTblMainTableTrRow3TdCell1TbToolBarPlaceholderBtnClosePopUp; 
       
          
-        protected MVCViewLink _frmMainFormTblMainTableTrRow3TdCell1TbToolBarPlaceholderLnkBack; 
       
-        public override string AreaName { get { return "Financial"; } } 
-        public override string ControllerName { get { return "FinancialDocumentEdit"; } } 
        
          
         public virtual void InitializeMainFormMainTableRow3Cell1ToolBarPlaceholderTopConfirmButtonElement()

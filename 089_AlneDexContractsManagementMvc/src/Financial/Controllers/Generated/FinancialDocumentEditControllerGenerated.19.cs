@@ -29,28 +29,8 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     /// It is meant to be inherited inside the super class. Not useful if instantiated directly.
     /// </summary>
     
-    public abstract class FinancialDocumentEditControllerGenerated: ContractsManagementControllerBase<FinancialDocumentEditModel>
+    public abstract partial class FinancialDocumentEditControllerGenerated: ContractsManagementControllerBase<FinancialDocumentEditModel>
     {
-        public override string ViewName { 
-            get {
-                   return "~/Areas/Financial/Views/Financial/FinancialDocumentEdit.cshtml"; 
-                }
-        }
-        public override string ScreenCode { 
-            get {
-                   return "ContractsManagement.Financial.FinancialDocumentEdit"; 
-                }
-        }
-        private FinancialDocumentEditPerspectiveEnum? _currentPerspective = null;
-        private FinancialDocumentEditInitActionEnum? _currentInitAction = null;
-        private bool? _createEnteredAsBuyer = null;
-        private bool? _createEnteredAsSupplier = null;
-        private long? _updateId = null;
-        private bool? _updateEnteredAsBuyer = null;
-        private bool? _updateEnteredAsSupplier = null;
-        private long? _viewId = null;
-        private bool? _viewEnteredAsBuyer = null;
-        private bool? _viewEnteredAsSupplier = null;
     
         
 #region ServerActions

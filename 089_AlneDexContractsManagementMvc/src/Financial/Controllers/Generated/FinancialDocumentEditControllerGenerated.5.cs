@@ -56,7 +56,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 	/// <summary>
 	/// Auto-generated base class for FinancialDocumentEditController
 	/// </summary>
-    public abstract class FinancialDocumentEditControllerGenerated : ContractsManagementControllerBase<FinancialDocumentEditModel>
+    public abstract partial class FinancialDocumentEditControllerGenerated : ContractsManagementControllerBase<FinancialDocumentEditModel>
 	{
 		#region Constructor
 
@@ -69,58 +69,17 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 		
 		#region Constants
 
-		private const string AREA_NAME = @"Financial";
 
 		#endregion
 
 		#region Protected Elements
 
-		/// <summary>
-		/// Auto-generated element _trAssociatedFinancialDossierRowTdCell2 definition
-		/// </summary>
-        protected MVCViewTableCell _trAssociatedFinancialDossierRowTdCell2;
-		/// <summary>
-		/// Auto-generated element _lkpFinancialDossier definition
-		/// </summary>
-        protected MVCViewLookup _lkpFinancialDossier;
-		/// <summary>
-		/// Auto-generated element _hdnFinancialDossierHidden definition
-		/// </summary>
-        protected MVCViewHidden _hdnFinancialDossierHidden;
-		/// <summary>
-		/// Auto-generated element _txtFinancialDossierText definition
-		/// </summary>
-        protected MVCViewTextBox _txtFinancialDossierText;
-		/// <summary>
-		/// Auto-generated element _btnFinancialDossierButton definition
-		/// </summary>
-        protected MVCViewButton _btnFinancialDossierButton;
 		
 		#endregion
 		
 		#region Properties
 
-        /// <summary>
-		/// Gets the name of the area.
-		/// </summary>
-		/// <value>
-		/// The name of the area.
-		/// </value>
-		public override string AreaName
-		{
-			get { return AREA_NAME; }
-		}
 
-		/// <summary>
-		/// Gets the name of the controller.
-		/// </summary>
-		/// <value>
-		/// The name of the controller.
-		/// </value>
-		public override string ControllerName
-		{
-			get { return "FinancialDocumentEdit"; }
-		}
 
 		#endregion
 		

@@ -77,27 +77,11 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 	{
         #region Elements
 
-        //Table Controls
-        protected MVCViewTable _fdsFinancialDossierInformationP2GenTblFinancialDossierInformationTable;
         
-        //Table Row Controls
-        protected MVCViewTableRow _trAssociatedFinancialDossierRow;
-        protected MVCViewTableRow _fdsFinancialDossierInformationP2GenTblFinancialDossierInformationTableTrRow2;
         
-        //Table Cell Controls
-        protected MVCViewTableCell _trAssociatedFinancialDossierRowTdCell3;
-        protected MVCViewTableCell _fdsFinancialDossierInformationP2GenTblFinancialDossierInformationTableTrRow2TdCell1;
-        protected MVCViewTableCell _fdsFinancialDossierInformationP2GenTblFinancialDossierInformationTableTrRow2TdCell2;
-        protected MVCViewTableCell _fdsFinancialDossierInformationP2GenTblFinancialDossierInformationTableTrRow2TdCell3;
 
-        //Label Controls
-        protected MVCViewLabel _lblBuyerGen;
         
-        //Span Controls
-        protected MVCViewSpan _spnBuyer;
 
-        //Lookup Controls
-        protected MVCViewLookup _lkpBuyerCompany;
         
 
 

@@ -24,7 +24,7 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {
-	public abstract class FinancialDocumentManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<FinancialDocumentManagementBulkActionModel>
+	public abstract partial class FinancialDocumentManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<FinancialDocumentManagementBulkActionModel>
 	{
 		/// <summary>
 		/// Builds the read-only currency cell for one result row; rowIdxResultList makes the id and

@@ -114,14 +114,9 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     /// Generated base for the financial document bulk action page. It builds the view elements of
     /// that page against FinancialDocumentManagementBulkActionModel.
     /// </summary>
-    public abstract class FinancialDocumentManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<FinancialDocumentManagementBulkActionModel>
+    public abstract partial class FinancialDocumentManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<FinancialDocumentManagementBulkActionModel>
     {
 
-        /// <summary>
-        /// Area used when building URLs. It must match the area where the FinancialDocumentEdit
-        /// controller is registered, or the generated links will not resolve.
-        /// </summary>
-        private const string AREA_NAME = "Financial";
 
         /// <summary>
         /// Builds the "Detail" link for one row of the result list grid. The link opens the edit

@@ -58,13 +58,8 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     /// Controller generated class for: FinancialDocumentManagementBulkActionController
     /// Base class for main action controller associated to Main Action screen: FinancialDocumentManagementBulkAction.
     /// </summary>
-    public abstract class FinancialDocumentManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<FinancialDocumentManagementBulkActionModel>
+    public abstract partial class FinancialDocumentManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<FinancialDocumentManagementBulkActionModel>
     {
-       /// <summary>
-       /// Element: AmountMin.
-       /// This attribute is persisted through postbacks in the following ViewData entry: 'nbxAmountMin' 
-       /// </summary>
-        protected MvcViewNumericBox _nbxAmountMin;
         
         public virtual void InitializeAmountMinElement()
         {
@@ -125,11 +120,6 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 ViewData["nbxAmountMin"] = _nbxAmountMin;
             }
         }
-        /// <summary>
-       /// Element: AmountMax.
-       /// This attribute is persisted through postbacks in the following ViewData entry: 'nbxAmountMax' 
-       /// </summary>
-        protected MvcViewNumericBox _nbxAmountMax;
         
         /// <summary>
         /// This mirrors InitializeAmountMinElement and is bound to SearchCriteria.Value.AmountMax,

@@ -13,57 +13,17 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     /// <summary>
     /// Generated Controller version of FinancialDocumentManagementBulkActionController
     /// </summary>
-    public abstract class FinancialDocumentManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<FinancialDocumentManagementBulkActionModel>
+    public abstract partial class FinancialDocumentManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<FinancialDocumentManagementBulkActionModel>
     {
-        /// <summary>
-        /// Shared by the AreaName property and the click trigger's AreaName, so both always point
-        /// at the same area.
-        /// </summary>
-        private const string AREA_NAME = "Financial" ;
 
         #region Constructors
         #endregion
         #region Area
 
-	    public override string AreaName
-	    {
-		    get
-            {
 
-                return AREA_NAME;
-		    }
-	    }
-
-  	    public override string ControllerName
-	    {
-    		get 
-            {
-
-                // The click trigger repeats this name as a literal, so the two must be changed
-                // together.
-                return "FinancialDocumentManagementBulkAction";
-            }
-	    }
 
 	    #endregion
         #region Elements
-        /// <summary>
-        /// The search inputs are assigned outside this method. The click trigger refers to them
-        /// only through deferred lambdas.
-        /// </summary>
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-        protected MVCViewTextBox _txtName;
-        protected MVCViewDateTimeBox _dtmbIssueDateFrom;
-        protected MVCViewDateTimeBox _dtmbIssueDateTo;
-        protected MVCViewTextBox _txtSupplier;
-        protected MvcViewNumericBox _nbxAmountMin;
-        protected MvcViewNumericBox _nbxAmountMax;
-        protected MVCViewSelect _selType;
-        protected MVCViewTextBox _txtFinancialDossierUniqueReference;
-        protected MVCViewSelect _selState;
-        protected MVCViewDateTimeBox _dtmbVersionDateFrom;
-        protected MVCViewDateTimeBox _dtmbVersionDateTo;
-        protected MVCViewButton _btnSearchButton;
     	#endregion
         #region Methods
 

@@ -58,10 +58,6 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 
     public abstract partial class FinancialDocumentManagementControllerGenerated : ContractsManagementManagementControllerBase<FinancialDocumentManagementModel>
     {
-        /// <summary>
-        /// This area name is used to route the detail link to the FinancialDocumentEdit view.
-        /// </summary>
-        private const string AREA_NAME = "Financial";
         public virtual MVCViewSpan InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListFinancialDossierUniqueReferenceColMatchingResultFinancialDossierUniqueReferenceElement(MVCViewElement financialDossierUniqueReferenceColColumn, FinancialDocumentSearchQueryResultSetModelValueNode item, int rowIdxResultList)
         {
             var financialDossierUniqueReferenceElement = new MVCViewSpan();

@@ -42,13 +42,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     public abstract partial class FinancialDocumentManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.Financial.Controllers.ContractsManagementManagementControllerBase<FinancialDocumentManagementModel>
     {
 
-        /// <summary>
-        /// Stays null until its Initialize method runs, and that method treats non-null as already
-        /// built.
-        /// </summary>
-        protected MvcViewNumericBox _nbxAmountMin;
 
-        protected MvcViewNumericBox _nbxAmountMax;
 
         #region nbxAmountMin
 

@@ -53,29 +53,10 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 	/// Builds the search screen's version date range boxes and its search button. Each element is
 	/// created once per controller instance and published to ViewData under its own Id.
 	/// </summary>
-	public abstract class FinancialDocumentManagementControllerGenerated : ContractsManagementManagementControllerBase<FinancialDocumentManagementModel>
+	public abstract partial class FinancialDocumentManagementControllerGenerated : ContractsManagementManagementControllerBase<FinancialDocumentManagementModel>
 	{
-		protected MVCViewTextBox _txtAllWords2Search;
-		protected MVCViewDateTimeBox _dtmbVersionDateFrom;
-		protected MVCViewDateTimeBox _dtmbVersionDateTo;
-		protected MVCViewButton _btnGoButton;
-		private const string AREA_NAME = "Financial";
 
-		public override string AreaName
-		{
-			get
-			{
-				return this.GetAreaName();
-			}
-		}
 
-		public override string ControllerName
-		{
-			get
-			{
-				return this.GetControllerName();
-			}
-		}
 
 		public virtual void InitializeVersionDateFromElement()
 		{

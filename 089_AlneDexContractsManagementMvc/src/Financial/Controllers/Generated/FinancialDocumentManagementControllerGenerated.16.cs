@@ -36,38 +36,10 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 	/// Base for the financial document management screen controller; it holds the advanced search
 	/// inputs and builds the search button that posts them back.
 	/// </summary>
-	public abstract class FinancialDocumentManagementControllerGenerated : ContractsManagementManagementControllerBase<FinancialDocumentManagementModel>
+	public abstract partial class FinancialDocumentManagementControllerGenerated : ContractsManagementManagementControllerBase<FinancialDocumentManagementModel>
 	{
-		/// <summary>
-		/// Used both by AreaName and by the search trigger, so the button always targets this
-		/// controller's own area.
-		/// </summary>
-		private const String AREA_NAME = "Financial";
-		protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-		protected MVCViewTextBox _txtName;
-		protected MVCViewDateTimeBox _dtmbIssueDateFrom;
-		protected MVCViewDateTimeBox _dtmbIssueDateTo;
-		protected MVCViewTextBox _txtSupplier;
-		protected MvcViewNumericBox _nbxAmountMin;
-		protected MvcViewNumericBox _nbxAmountMax;
-		protected MVCViewSelect _selType;
-		protected MVCViewTextBox _txtFinancialDossierUniqueReference;
-		protected MVCViewSelect _selState;
-		protected MVCViewDateTimeBox _dtmbVersionDateFrom;
-		protected MVCViewDateTimeBox _dtmbVersionDateTo;
-		protected MVCViewButton _btnSearchButton;
 
-		public override string AreaName
-		{
-			get { return AREA_NAME; }
-		}
 
-		public override string ControllerName
-		{
-			// Also written out literally in the search trigger and in the service action key
-			// below; a rename must change all three.
-			get { return "FinancialDocumentManagement"; }
-		}
 
 
 

@@ -39,42 +39,19 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
         #region ControllerCustomization
         #region Constants
 
-        /// <summary>
-        /// Exposed through AreaName and used as the routing area for this screen.
-        /// </summary>
-        private const string AREA_NAME = "Financial";
 
 
         #endregion
 
         #region Elements
 
-        protected MVCViewForm _frmMainForm;
-        protected MVCViewTable _tblMainTable;
-
-        protected MVCViewTableRow _tblMainTableTrRowTop;
-
-        protected MVCViewTableCell _tblMainTableTrRowTopTdCell1;
-        protected MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowTopTdCell1TbPerpectiveFolders;
-
-        protected MVCViewTableRow _tblMainTableTrRowMiddle;
 
 
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-        protected MVCViewTextBox _txtName;
-        protected MVCViewDateTimeBox _dtmbIssueDateFrom;
-        protected MVCViewDateTimeBox _dtmbIssueDateTo;
-        protected MVCViewTextBox _txtSupplier;
-        protected MvcViewNumericBox _nbxAmountMin;
-        protected MvcViewNumericBox _nbxAmountMax;
-        protected MVCViewSelect _selType;
-        protected MVCViewTextBox _txtFinancialDossierUniqueReference;
-        protected MVCViewSelect _selState;
-        protected MVCViewDateTimeBox _dtmbVersionDateFrom;
-        protected MVCViewDateTimeBox _dtmbVersionDateTo;
 
 
-        protected MVCViewTableRow _tblMainTableTrRowBottom;
+
+
+
 
 
 
@@ -96,17 +73,10 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 
         public override string ControllerName => "FinancialDocumentManagement";
 
-        public override string ViewName => "FinancialDocumentManagement";
 
-        public override string ScreenCode => "ContractsManagement.Financial.FinancialDocumentManagement";
         #endregion
 
         #region Model
-        /// <summary>
-        /// Model storage is off; the search values passed between requests are the ones listed in
-        /// GetAllMvcViewArguments.
-        /// </summary>
-        public override bool ModelStorageEnabled => false;
         #endregion
 
         #region MvcArguments
@@ -143,35 +113,26 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			});
         }
 
-        /// <summary>
-        /// The properties below are plain holders with no validation, so null and empty values pass
-        /// straight through.
-        /// </summary>
-        private string _saveSearchAjaxPopupModelKey;
         public string SaveSearchAjaxPopupModelKey
         {
             get { return _saveSearchAjaxPopupModelKey; }
             set { _saveSearchAjaxPopupModelKey = value; }
         }
-        private string _folderFolderName;
         public string FolderFolderName
         {
             get { return _folderFolderName; }
             set { _folderFolderName = value; }
         }
-        private string _folderFolderCode;
         public string FolderFolderCode
         {
             get { return _folderFolderCode; }
             set { _folderFolderCode = value; }
         }
-        private string _deleteFolderFolderName;
         public string DeleteFolderFolderName
         {
             get { return _deleteFolderFolderName; }
             set { _deleteFolderFolderName = value; }
         }
-        private string _deleteFolderFolderCode;
         public string DeleteFolderFolderCode
         {
             get { return _deleteFolderFolderCode; }
@@ -254,7 +215,6 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             }
         }
 
-        private List<string> availableScreenCodes = null;
 
         /// <summary>
         /// The list is cached on first call. It must name the same screen codes that the breadcrumb

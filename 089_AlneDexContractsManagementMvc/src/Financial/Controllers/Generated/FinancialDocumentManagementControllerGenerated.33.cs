@@ -40,7 +40,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 	/// Template Id:&nbsp; 20000220
 	/// </remarks>
 	/// </summary>
-	public abstract class FinancialDocumentManagementControllerGenerated : ContractsManagementManagementControllerBase<FinancialDocumentManagementModel>
+	public abstract partial class FinancialDocumentManagementControllerGenerated : ContractsManagementManagementControllerBase<FinancialDocumentManagementModel>
 	{
 		/// <summary>
 		/// Gets the link that will be used as page_link

@@ -34,51 +34,6 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 	[LocalizationArea("ContractsManagement")]
 	public abstract partial class FinancialDocumentManagementControllerGenerated: ContractsManagementManagementControllerBase<FinancialDocumentManagementModel>
 	{
-		/// <summary>
-		/// These fields carry each action's bound arguments until the Process...BoundArguments
-		/// callback copies them into the model. They are valid only within the current request.
-		/// </summary>
-		private FinancialDocumentManagementPerspectiveEnum? _currentPerspective;
-		private string _saveSearchAjaxAllWords2Search;
-		private int? _saveSearchAjaxPageNumber;
-		private long? _saveSearchAjaxStartIdx;
-		private long? _saveSearchAjaxEndIdx;
-		private int? _saveSearchAjaxCurrentPagingStyle;
-		private bool? _saveSearchAjaxDisplayAdvancedParams;
-		private FinancialDocumentSearchOrderParamDataContract? _saveSearchAjaxOrderParam;
-		private bool? _saveSearchAjaxSearchExecuted;
-		private string _saveSearchAjaxName;
-		private DateTime? _saveSearchAjaxIssueDateFrom;
-		private DateTime? _saveSearchAjaxIssueDateTo;
-		private string _saveSearchAjaxSupplier;
-		private decimal? _saveSearchAjaxAmountMin;
-		private decimal? _saveSearchAjaxAmountMax;
-		private FinancialDocumentTypeDataContract? _saveSearchAjaxType;
-		private string _saveSearchAjaxFinancialDossierUniqueReference;
-		private FinancialDocumentStateDataContract? _saveSearchAjaxState;
-		private DateTime? _saveSearchAjaxVersionDateFrom;
-		private DateTime? _saveSearchAjaxVersionDateTo;
-		private string _quickSearchAjaxAllWords2Search;
-		private bool? _quickSearchAjaxDisplayAdvancedParams;
-		private string _advancedSearchAjaxAllWords2Search;
-		private int? _advancedSearchAjaxPageNumber;
-		private long? _advancedSearchAjaxStartIdx;
-		private long? _advancedSearchAjaxEndIdx;
-		private int? _advancedSearchAjaxCurrentPagingStyle;
-		private bool? _advancedSearchAjaxDisplayAdvancedParams;
-		private FinancialDocumentSearchOrderParamDataContract? _advancedSearchAjaxOrderParam;
-		private bool? _advancedSearchAjaxSearchExecuted;
-		private string _advancedSearchAjaxName;
-		private DateTime? _advancedSearchAjaxIssueDateFrom;
-		private DateTime? _advancedSearchAjaxIssueDateTo;
-		private string _advancedSearchAjaxSupplier;
-		private decimal? _advancedSearchAjaxAmountMin;
-		private decimal? _advancedSearchAjaxAmountMax;
-		private FinancialDocumentTypeDataContract? _advancedSearchAjaxType;
-		private string _advancedSearchAjaxFinancialDossierUniqueReference;
-		private FinancialDocumentStateDataContract? _advancedSearchAjaxState;
-		private DateTime? _advancedSearchAjaxVersionDateFrom;
-		private DateTime? _advancedSearchAjaxVersionDateTo;
 
 		public override string ViewName
 		{

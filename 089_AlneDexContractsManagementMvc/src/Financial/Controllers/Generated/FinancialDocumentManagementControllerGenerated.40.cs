@@ -18,18 +18,8 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 	/// <summary>
 	/// The FinancialDocumentManagement generated controller.
 	/// </summary>
-	public abstract class FinancialDocumentManagementControllerGenerated : ContractsManagementManagementControllerBase<FinancialDocumentManagementModel>
+	public abstract partial class FinancialDocumentManagementControllerGenerated : ContractsManagementManagementControllerBase<FinancialDocumentManagementModel>
 	{
-        /// <summary>
-        /// The MVC Model storage state.
-        /// </summary>
-        public override bool ModelStorageEnabled
-        {
-            get
-            {
-                return true;
-            }
-        }
 
         #region Advanced search parameters
         /// <summary>

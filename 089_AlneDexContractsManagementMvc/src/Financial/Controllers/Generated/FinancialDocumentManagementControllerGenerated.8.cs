@@ -45,50 +45,14 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
     /// </summary>
     public abstract partial class FinancialDocumentManagementControllerGenerated : ContractsManagementManagementControllerBase<FinancialDocumentManagementModel> {
         
-        /// <summary>
-        /// Element &quot;trRow1&quot; for table &quot;tblGuarantingBalanceTable&quot; is defined on the &quot;fdsGuarantingBalance&quot; Fieldset at the middle of    the main table.
-        /// </summary>
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCellFdsGuarantingBalanceTblGuarantingBalanceTableTrRow1;
         
-        /// <summary>
-        /// Element &quot;tdCell3&quot; for table &quot;tblGuarantingBalanceTable&quot; is defined on the &quot;fdsGuarantingBalance&quot; Fieldset at the middle of    the main table.
-        /// </summary>
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCellFdsGuarantingBalanceTblGuarantingBalanceTableTrRow1TdCell3;
         
-        /// <summary>
-        /// Element &quot;tblExtraConsumedAmountTable&quot; for table &quot;tblGuarantingBalanceTable&quot; is defined on the &quot;fdsGuarantingBalance&quot; Fieldset at     the middle of the main table.
-        /// </summary>
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCellFdsGuarantingBalanceTblGuarantingBalanceTableTrRow1TdCell3TblExtraConsumedAmountTable;
         
-        /// <summary>
-        /// Element &quot;tblExtraConsumedAmountTableTrRow1&quot; for table &quot;tblGuarantingBalanceTable&quot; is defined on the &quot;fdsGuarantingBalance&quot; Fieldset at     the middle of the main table.
-        /// </summary>
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCellFdsGuarantingBalanceTblGuarantingBalanceTableTrRow1TdCell3TblExtraConsumedAmountTableTrRow1;
         
-        /// <summary>
-        /// Element &quot;tblExtraConsumedAmountTableTrRow1TdCell1&quot; for table &quot;tblExtraConsumedAmountTable&quot; is defined on the &quot;fdsGuarantingBalance&quot;     Fieldset at the middle of the main table.
-        /// </summary>
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCellFdsGuarantingBalanceTblGuarantingBalanceTableTrRow1TdCell3TblExtraConsumedAmountTableTrRow1TdCell1;
         
-        /// <summary>
-        /// Element &quot;spnExtraConsumed&quot; for table &quot;tblExtraConsumedAmountTable&quot; is defined on the &quot;fdsGuarantingBalance&quot; Fieldset at the middle     of the main table.
-        /// </summary>
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCellFdsGuarantingBalanceTblGuarantingBalanceTableTrRow1TdCell3TblExtraConsumedAmountTableTrRow1TdCell1SpnExtraConsumed;
         
-        /// <summary>
-        /// Element &quot;tblExtraConsumedAmountTableTrRow1TdCell2&quot; for table &quot;tblExtraConsumedAmountTable&quot; is defined on the &quot;fdsGuarantingBalance&quot;     Fieldset at the middle of the main table.
-        /// </summary>
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCellFdsGuarantingBalanceTblGuarantingBalanceTableTrRow1TdCell3TblExtraConsumedAmountTableTrRow1TdCell2;
         
-        /// <summary>
-        /// Element &quot;cbxExtraConsumed&quot; for table &quot;tblExtraConsumedAmountTable&quot; is defined on the &quot;fdsGuarantingBalance&quot; Fieldset at the middle of    the main table.
-        /// </summary>
-        protected MvcViewCurrencyBox _tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCellFdsGuarantingBalanceTblGuarantingBalanceTableTrRow1TdCell3TblExtraConsumedAmountTableTrRow1TdCell2CbxExtraConsumed;
         
-        /// <summary>
-        /// Element &quot;tblExtraConsumedAmountTableTrRow1TdCell3&quot; for table &quot;tblExtraConsumedAmountTable&quot; is defined on the &quot;fdsGuarantingBalance&quot;     Fieldset at the middle of the main table.
-        /// </summary>
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCellFdsGuarantingBalanceTblGuarantingBalanceTableTrRow1TdCell3TblExtraConsumedAmountTableTrRow1TdCell3;
         
         /// <summary>
         /// Initialize &quot;Cell3&quot; for &quot;Row1&quot; of table &quot;tblGuarantingBalanceTable&quot; is defined on the &quot;fdsGuarantingBalance&quot; Fieldset at the    middle of the main table.

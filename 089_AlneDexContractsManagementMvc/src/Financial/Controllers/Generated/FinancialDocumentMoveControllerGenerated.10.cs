@@ -40,24 +40,10 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     /// after-action meta action, and record credit use only when the action reports success.
     /// Subclasses override the Internal and Process methods rather than the public actions.
     /// </summary>
-    public abstract class FinancialDocumentMoveControllerGenerated : ContractsManagementControllerBase<FinancialDocumentMoveModel>
+    public abstract partial class FinancialDocumentMoveControllerGenerated : ContractsManagementControllerBase<FinancialDocumentMoveModel>
     {
-        private FinancialDocumentMovePerspectiveEnum? _currentPerspective;
-        private bool? _indexEnteredAsBuyer;
-        private bool? _indexEnteredAsSupplier;
-        private bool? _changedMoveModeRemoveMode;
-        private string _getFinancialDossiersInputText;
-        private string _selectedFinancialDossierPopUpModelKey;
 
-        public override string ViewName
-        {
-            get { return "FinancialDocumentMove"; }
-        }
 
-        public override string ScreenCode
-        {
-            get { return "ContractsManagement102.23000090"; }
-        }
 
         protected override void InitializeModelAttributes()
         {

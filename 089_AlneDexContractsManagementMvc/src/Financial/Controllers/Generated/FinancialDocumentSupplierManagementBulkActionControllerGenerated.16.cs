@@ -42,7 +42,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
     /// any single cell of a results-grid row. Each builder creates one read-only cell and links it
     /// to its data node.
     /// </summary>
-    public abstract class FinancialDocumentSupplierManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDocumentSupplierManagementBulkActionModel> {
+    public abstract partial class FinancialDocumentSupplierManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDocumentSupplierManagementBulkActionModel> {
         public virtual MvcViewCurrencyBox InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListAmountColMatchingResultAmountElement(MVCViewElement amountColColumn, AlneDex.Mvc.Marketplace.Tendering.Models.FinancialDocumentSearchQueryResultSetModelValueNode item, int rowIdxResultList) {
             // One empty wrapper serves as both help text and title, so both always show the same
             // text.

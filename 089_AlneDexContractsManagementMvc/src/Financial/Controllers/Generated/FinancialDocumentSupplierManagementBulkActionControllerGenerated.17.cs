@@ -37,14 +37,10 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     ///<summary>
     /// AlneDex.ContractsManagement.Mvc Area - FinancialDocumentSupplierManagementBulkActionController
     /// <summary>
-    public abstract class FinancialDocumentSupplierManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<FinancialDocumentSupplierManagementBulkActionModel>
+    public abstract partial class FinancialDocumentSupplierManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<FinancialDocumentSupplierManagementBulkActionModel>
     {
 
         #region Constants
-        /// <summary>
-        /// Used both in the link key and as the area of the generated URL.
-        /// </summary>
-        private const string AREA_NAME = "Financial";
         #endregion
 
         /// <summary>

@@ -49,7 +49,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     //-------FinancialDocumentSupplierManagementBulkActionControllerGenerated-------
     //----------------------------------------------
 
-    public abstract class FinancialDocumentSupplierManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase
+    public abstract partial class FinancialDocumentSupplierManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase
         <FinancialDocumentSupplierManagementBulkActionModel>
     {
 

@@ -75,25 +75,6 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {
 	public abstract partial class FinancialDocumentSupplierManagementBulkActionControllerGenerated: ContractsManagementManagementControllerBase<FinancialDocumentSupplierManagementBulkActionModel>
 	{
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1;
-		protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
-		protected MVCViewTextBox _txtAllWords2Search;
-		protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-		protected MVCViewTextBox _txtName;
-		protected MVCViewDateTimeBox _dtmbIssueDateFrom;
-		protected MVCViewDateTimeBox _dtmbIssueDateTo;
-		protected MVCViewTextBox _txtBuyer;
-		protected MvcViewNumericBox _nbxAmountMin;
-		protected MvcViewNumericBox _nbxAmountMax;
-		protected MVCViewSelect _selType;
-		protected MVCViewTextBox _txtFinancialDossierUniqueReference;
-		protected MVCViewSelect _selState;
-		protected MVCViewDateTimeBox _dtmbVersionDateFrom;
-		protected MVCViewDateTimeBox _dtmbVersionDateTo;
-		protected MVCViewButton _btnGoButton;
-		protected MVCViewButton _btnSearchButton;
-		protected MVCViewLink _lnkCollapseFields;
-		protected MVCViewLink _lnkAdvancedSearch;
 		/// <summary>
 		/// Builds the search panel once and caches it in the field; later calls do nothing while
 		/// the field is non-null. Simple search uses the all-words box and Go button, and advanced

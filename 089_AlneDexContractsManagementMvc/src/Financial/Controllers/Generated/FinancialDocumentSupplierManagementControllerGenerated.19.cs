@@ -90,15 +90,12 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     /// Generated controller base for supplier financial documents; this part builds the grid that
     /// shows custom query results.
     /// </summary>
-    public abstract class FinancialDocumentSupplierManagementControllerGenerated : ContractsManagementManagementControllerBase<FinancialDocumentSupplierManagementModel>
+    public abstract partial class FinancialDocumentSupplierManagementControllerGenerated : ContractsManagementManagementControllerBase<FinancialDocumentSupplierManagementModel>
 	{
-		const string AREA_NAME = "Financial";
 
 		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
 		protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
 		protected MVCViewLink _grdCustomQueryResultGridLnkLinkChangePagingStyle;
-        public override string AreaName => "Financial";
-        public override string ControllerName => "FinancialDocumentSupplierManagement";
         /// <summary>
         /// Builds the grid only on the first call; later calls return at once because the field is
         /// already set.

@@ -42,7 +42,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     /// and the page and help-package identifiers that the base controller asks for, all derived
     /// from the current model.
     /// </summary>
-    public abstract class FinancialDocumentSupplierManagementControllerGenerated : ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDocumentSupplierManagementModel>
+    public abstract partial class FinancialDocumentSupplierManagementControllerGenerated : ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDocumentSupplierManagementModel>
     {
         /// <summary>
         /// Rebuilds the relative Index URL from the model so the list can be reopened with the same

@@ -19,7 +19,6 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {
 	public abstract partial class FinancialDocumentSupplierManagementControllerGenerated : ContractsManagementManagementControllerBase<FinancialDocumentSupplierManagementModel>
 	{
-		public override string ScreenCode { get { return "FD_LOCX"; } }
 
 		/// <summary>
 		/// Fills the conroller FinancialDocumentSupplierManagementModel with values based on the response from the Init service logic.

@@ -8,7 +8,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 	/// Base for the supplier-side financial document screen, declaring one view element per search
 	/// filter; the concrete controller derives from it and supplies the state naming.
 	/// </summary>
-	public abstract class FinancialDocumentSupplierManagementControllerGenerated : ContractsManagementManagementControllerBase<FinancialDocumentSupplierManagementModel>
+	public abstract partial class FinancialDocumentSupplierManagementControllerGenerated : ContractsManagementManagementControllerBase<FinancialDocumentSupplierManagementModel>
 	{
 		protected MVCViewTextBox _txtAllWords2SearchAdvanced;
 

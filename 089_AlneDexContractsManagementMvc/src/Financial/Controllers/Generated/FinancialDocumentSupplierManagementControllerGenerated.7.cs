@@ -34,29 +34,9 @@ using System.Web.Mvc;
     /// </summary>
     public abstract partial class FinancialDocumentSupplierManagementControllerGenerated : ContractsManagementManagementControllerBase<FinancialDocumentSupplierManagementModel>
     {
-        /// <summary>
-        /// The name of the area to which this controller belongs.
-        /// </summary>
-        private const string AREA_NAME = "Financial";
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtAllWords2Search;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox _dtmbVersionDateFrom;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox _dtmbVersionDateTo;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnGoButton;
-        /// <summary>
-        /// Gets the name of the MVC area to which this controller's actions belong.
-        /// </summary>
-        public override string AreaName
-        { 
-            get { return AREA_NAME; }
-        }
 
-        /// <summary>
-        /// Gets the name of the MVC controller.
-        /// </summary>
-        public override string ControllerName
-        { 
-            get { return @"FinancialDocumentSupplierManagement"; }
-        }
 
         /// <summary>
         /// Initializes the  dtmbVersionDateFrom node.

@@ -29,33 +29,13 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     /// FinancialDocumentSupplierManagementControllerGenerated is the base generated class for the controller! This class has all methods (for each action execution) overridable. 
     /// 
     /// </summary>
-    public abstract class FinancialDocumentSupplierManagementControllerGenerated : ContractsManagementManagementControllerBase<FinancialDocumentSupplierManagementModel>
+    public abstract partial class FinancialDocumentSupplierManagementControllerGenerated : ContractsManagementManagementControllerBase<FinancialDocumentSupplierManagementModel>
     {
         private const string AREA_NAME = "Financial";
 
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-        protected MVCViewTextBox _txtName;
-        protected MVCViewDateTimeBox _dtmbIssueDateFrom;
-        protected MVCViewDateTimeBox _dtmbIssueDateTo;
-        protected MVCViewTextBox _txtBuyer;
-        protected MvcViewNumericBox _nbxAmountMin;
-        protected MvcViewNumericBox _nbxAmountMax;
-        protected MVCViewSelect _selType;
-        protected MVCViewTextBox _txtFinancialDossierUniqueReference;
-        protected MVCViewSelect _selState;
-        protected MVCViewDateTimeBox _dtmbVersionDateFrom;
-        protected MVCViewDateTimeBox _dtmbVersionDateTo;
         protected MVCViewButton _btnSearchButton;
 
-        public override string AreaName
-        {
-            get { return AREA_NAME; }
-        }
 
-        public override string ControllerName
-        {
-            get { return "FinancialDocumentSupplierManagement"; }
-        }
 
         #region Methods
         /// <summary>

@@ -64,29 +64,17 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
         //TR
         protected MVCViewTableRow _tblMainTableTrRowMiddle;
 
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
 
-        protected MVCViewTextBox _txtName;
 
-        protected MVCViewDateTimeBox _dtmbIssueDateFrom;
 
-        protected MVCViewDateTimeBox _dtmbIssueDateTo;
 
-        protected MVCViewTextBox _txtBuyer;
 
-        protected MvcViewNumericBox _nbxAmountMin;
 
-        protected MvcViewNumericBox _nbxAmountMax;
 
-        protected MVCViewSelect _selType;
 
-        protected MVCViewTextBox _txtFinancialDossierUniqueReference;
 
-        protected MVCViewSelect _selState;
 
-        protected MVCViewDateTimeBox _dtmbVersionDateFrom;
 
-        protected MVCViewDateTimeBox _dtmbVersionDateTo;
         //TR
         protected MVCViewTableRow _tblMainTableTrRowBottom;
  

@@ -42,53 +42,6 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
         #region UI Element Declarations
 
 
-        //UI UiElement-s - The general rule for an UiElement is that all the UiElements are generated in the initialized method
-    
-        /// <summary>
-        /// Represents the UiElement: ValueAddedTaxGen
-        /// Title: Value Added Tax
-        /// </summary>
-        protected MVCViewLabel _lblValueAddedTaxGen;
-        /// <summary>
-        /// Represents the UiElement: GuarantingConditions - P2 - CondTable
-        /// </summary>
-        protected MVCViewTableRow _fdsGuarantingConditionsP2GenTblConditionsTableTrRow1TdCell1TblConditionsTable1TrRow4;
-        /// <summary>
-        /// Represents the UiElement: GuarantingConditions - P2 - CondTable
-        /// </summary>
-        protected MVCViewTableCell _fdsGuarantingConditionsP2GenTblConditionsTableTrRow1TdCell1TblConditionsTable1TrRow4TdCell1;
-        /// <summary>
-        /// Represents the UiElement: GuarantingConditions - P2 - CondTable
-        /// </summary>
-        protected MVCViewTableCell _fdsGuarantingConditionsP2GenTblConditionsTableTrRow1TdCell1TblConditionsTable1TrRow4TdCell2;
-        /// <summary>
-        /// Represents the UiElement: GuarantingConditions - P2 - CondTable
-        /// </summary>
-        protected MVCViewTable _fdsGuarantingConditionsP2GenTblConditionsTableTrRow1TdCell1TblConditionsTable1TrRow4TdCell2TblTable1;
-        /// <summary>
-        /// Represents the UiElement: GuarantingConditions - P2 - CondTable
-        /// </summary>
-        protected MVCViewTableRow _fdsGuarantingConditionsP2GenTblConditionsTableTrRow1TdCell1TblConditionsTable1TrRow4TdCell2TblTable1TrRow1;
-        /// <summary>
-        /// Represents the UiElement: GuarantingConditions - P2 - CondTable
-        /// </summary>
-        protected MVCViewTableCell _fdsGuarantingConditionsP2GenTblConditionsTableTrRow1TdCell1TblConditionsTable1TrRow4TdCell2TblTable1TrRow1TdCell1;
-        /// <summary>
-        /// Represents the UiElement: ValueAddedTax1Gen
-        /// </summary>
-        protected MVCViewTextBox _txtValueAddedTax1Gen;
-        /// <summary>
-        /// Represents the UiElement: GuarantingConditions - P2 - CondTable
-        /// </summary>
-        protected MVCViewTableCell _fdsGuarantingConditionsP2GenTblConditionsTableTrRow1TdCell1TblConditionsTable1TrRow4TdCell2TblTable1TrRow1TdCell2;
-        /// <summary>
-        /// Represents the UiElement: GuarantingConditions - P2 - CondTable
-        /// </summary>
-        protected MVCViewSpan _fdsGuarantingConditionsP2GenTblConditionsTableTrRow1TdCell1TblConditionsTable1TrRow4TdCell2TblTable1TrRow1TdCell2SpnValueAddedTaxPercent;
-        /// <summary>
-        /// Represents the UiElement: GuarantingConditions - P2 - CondTable
-        /// </summary>
-        protected MVCViewTableCell _fdsGuarantingConditionsP2GenTblConditionsTableTrRow1TdCell1TblConditionsTable1TrRow4TdCell3;
 
         
 

@@ -33,21 +33,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             get { return "ContractsManagement"; }
         }
 
-        /// <summary>
-        /// The AreaName of the controller.
-        /// </summary>
-        public override string AreaName
-        {
-            get { return AREA_NAME; }
-        }
 
-        /// <summary>
-        /// The ControllerName of the controller.
-        /// </summary>
-        public override string ControllerName
-        {
-            get { return "FinancialDossierDisplay"; }
-        }
 
         /// <summary>
         /// The ViewName of the controller.

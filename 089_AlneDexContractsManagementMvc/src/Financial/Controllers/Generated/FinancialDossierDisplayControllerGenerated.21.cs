@@ -53,58 +53,6 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     /// </remarks>
     public abstract partial class FinancialDossierDisplayControllerGenerated : ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDossierDisplayModel>
     {
-		/// <summary>
-        /// Gets the view element 'fdsGuarantingConditionsP2Gen_tblConditionsTable_trRow2_tdCell1_tblGuarantingConditionsTable'
-        /// </summary>
-        protected MVCViewTable _fdsGuarantingConditionsP2GenTblConditionsTableTrRow2TdCell1TblGuarantingConditionsTable;
-		/// <summary>
-        /// Gets the view element 'fdsGuarantingConditionsP2Gen_tblConditionsTable_trRow2_tdCell1_tblGuarantingConditionsTable_trRow2'
-        /// </summary>
-        protected MVCViewTableRow _fdsGuarantingConditionsP2GenTblConditionsTableTrRow2TdCell1TblGuarantingConditionsTableTrRow2;
-		/// <summary>
-        /// Gets the view element 'fdsGuarantingConditionsP2Gen_tblConditionsTable_trRow2_tdCell1_tblGuarantingConditionsTable_trRow2_tdCell1'
-        /// </summary>
-        protected MVCViewTableCell _fdsGuarantingConditionsP2GenTblConditionsTableTrRow2TdCell1TblGuarantingConditionsTableTrRow2TdCell1;
-		/// <summary>
-        /// Gets the view element 'lblGuaranteedComissionGen'
-        /// </summary>
-        protected MVCViewLabel _lblGuaranteedComissionGen;
-		/// <summary>
-        /// Gets the view element 'fdsGuarantingConditionsP2Gen_tblConditionsTable_trRow2_tdCell1_tblGuarantingConditionsTable_trRow2_tdCell2'
-        /// </summary>
-        protected MVCViewTableCell _fdsGuarantingConditionsP2GenTblConditionsTableTrRow2TdCell1TblGuarantingConditionsTableTrRow2TdCell2;
-		/// <summary>
-        /// Gets the view element 'fdsGuarantingConditionsP2Gen_tblConditionsTable_trRow2_tdCell1_tblGuarantingConditionsTable_trRow2_tdCell2_spnGuaranteedComission'
-        /// </summary>
-        protected MVCViewSpan _fdsGuarantingConditionsP2GenTblConditionsTableTrRow2TdCell1TblGuarantingConditionsTableTrRow2TdCell2SpnGuaranteedComission;
-		/// <summary>
-        /// Gets the view element 'fdsGuarantingConditionsP2Gen_tblConditionsTable_trRow2_tdCell1_tblGuarantingConditionsTable_trRow2_tdCell3'
-        /// </summary>
-        protected MVCViewTableCell _fdsGuarantingConditionsP2GenTblConditionsTableTrRow2TdCell1TblGuarantingConditionsTableTrRow2TdCell3;
-		/// <summary>
-        /// Gets the view element 'fdsGuarantingConditionsP2Gen_tblConditionsTable_trRow2_tdCell1_tblGuarantingConditionsTable_trRow3'
-        /// </summary>
-        protected MVCViewTableRow _fdsGuarantingConditionsP2GenTblConditionsTableTrRow2TdCell1TblGuarantingConditionsTableTrRow3;
-		/// <summary>
-        /// Gets the view element 'fdsGuarantingConditionsP2Gen_tblConditionsTable_trRow2_tdCell1_tblGuarantingConditionsTable_trRow3_tdCell1'
-        /// </summary>
-        protected MVCViewTableCell _fdsGuarantingConditionsP2GenTblConditionsTableTrRow2TdCell1TblGuarantingConditionsTableTrRow3TdCell1;
-		/// <summary>
-        /// Gets the view element 'lblSpreadGen'
-        /// </summary>
-        protected MVCViewLabel _lblSpreadGen;
-		/// <summary>
-        /// Gets the view element 'fdsGuarantingConditionsP2Gen_tblConditionsTable_trRow2_tdCell1_tblGuarantingConditionsTable_trRow3_tdCell2'
-        /// </summary>
-        protected MVCViewTableCell _fdsGuarantingConditionsP2GenTblConditionsTableTrRow2TdCell1TblGuarantingConditionsTableTrRow3TdCell2;
-		/// <summary>
-        /// Gets the view element 'fdsGuarantingConditionsP2Gen_tblConditionsTable_trRow2_tdCell1_tblGuarantingConditionsTable_trRow3_tdCell2_spnSpread'
-        /// </summary>
-        protected MVCViewSpan _fdsGuarantingConditionsP2GenTblConditionsTableTrRow2TdCell1TblGuarantingConditionsTableTrRow3TdCell2SpnSpread;
-		/// <summary>
-        /// Gets the view element 'fdsGuarantingConditionsP2Gen_tblConditionsTable_trRow2_tdCell1_tblGuarantingConditionsTable_trRow3_tdCell3'
-        /// </summary>
-        protected MVCViewTableCell _fdsGuarantingConditionsP2GenTblConditionsTableTrRow2TdCell1TblGuarantingConditionsTableTrRow3TdCell3;
         /// <summary>
         /// Initializes the view element 'GuaranteedComissionGen'
         /// </summary>

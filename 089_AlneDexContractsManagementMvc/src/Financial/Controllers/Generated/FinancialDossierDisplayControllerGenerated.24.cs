@@ -40,50 +40,14 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     /// </summary>
     public abstract partial class FinancialDossierDisplayControllerGenerated : ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDossierDisplayModel>
     {
-        /// <summary>
-        /// Represents property for fdsGuarantingBalanceP2GenTblGuarantingBalanceTableTrRow1 element.
-        /// </summary>
-        protected MVCViewTableRow _fdsGuarantingBalanceP2GenTblGuarantingBalanceTableTrRow1;
 
-        /// <summary>
-        /// Represents property for fdsGuarantingBalanceP2GenTblGuarantingBalanceTableTrRow1TdCell1TblReservedPlafondTableTrRow1 element.
-        /// </summary>
-        protected MVCViewTableRow _fdsGuarantingBalanceP2GenTblGuarantingBalanceTableTrRow1TdCell1TblReservedPlafondTableTrRow1;
 
-        /// <summary>
-        /// Represents property for fdsGuarantingBalanceP2GenTblGuarantingBalanceTableTrRow1TdCell1TblReservedPlafondTableTrRow1TdCell2 element.
-        /// </summary>
-        protected MVCViewTableCell _fdsGuarantingBalanceP2GenTblGuarantingBalanceTableTrRow1TdCell1TblReservedPlafondTableTrRow1TdCell2;
 
-        /// <summary>
-        /// Represents property for cbxReservedPlafond1Gen element.
-        /// </summary>
-        protected MvcViewCurrencyBox _cbxReservedPlafond1Gen;
 
-        /// <summary>
-        /// Represents property for fdsGuarantingBalanceP2GenTblGuarantingBalanceTableTrRow1TdCell1TblReservedPlafondTableTrRow1TdCell3 element.
-        /// </summary>
-        protected MVCViewTableCell _fdsGuarantingBalanceP2GenTblGuarantingBalanceTableTrRow1TdCell1TblReservedPlafondTableTrRow1TdCell3;
 
-        /// <summary>
-        /// Represents property for fdsGuarantingBalanceP2GenTblGuarantingBalanceTableTrRow1TdCell1TblReservedPlafondTableTrRow1TdCell3SpnCurrency element.
-        /// </summary>
-        protected MVCViewSpan _fdsGuarantingBalanceP2GenTblGuarantingBalanceTableTrRow1TdCell1TblReservedPlafondTableTrRow1TdCell3SpnCurrency;
 
-        /// <summary>
-        /// Represents property for fdsGuarantingBalanceP2GenTblGuarantingBalanceTableTrRow1TdCell2 element.
-        /// </summary>
-        protected MVCViewTableCell _fdsGuarantingBalanceP2GenTblGuarantingBalanceTableTrRow1TdCell2;
 
-        /// <summary>
-        /// Represents property for fdsGuarantingBalanceP2GenTblGuarantingBalanceTableTrRow1TdCell2TblExtraConsumedAmountTable element.
-        /// </summary>
-        protected MVCViewTable _fdsGuarantingBalanceP2GenTblGuarantingBalanceTableTrRow1TdCell2TblExtraConsumedAmountTable;
 
-        /// <summary>
-        /// Represents property for fdsGuarantingBalanceP2GenTblGuarantingBalanceTableTrRow1TdCell2TblExtraConsumedAmountTableTrRow1 element.
-        /// </summary>
-        protected MVCViewTableRow _fdsGuarantingBalanceP2GenTblGuarantingBalanceTableTrRow1TdCell2TblExtraConsumedAmountTableTrRow1;
 
         /// <summary>
         /// Initializes reservedPlafond1Gen controller element of the FinancialDossierDisplay controller.

@@ -47,11 +47,6 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     ///</summary>
     public abstract partial class FinancialDossierDisplayControllerGenerated : ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDossierDisplayModel>
     {
-		// Table Fields
-		protected MVCViewTable                                                    _fdsFinancialDocumentsP2GenTblFinancialDocumentsTable;
-		protected MVCViewTableRow                                                 _fdsFinancialDocumentsP2GenTblFinancialDocumentsTableTrRow1;
-		protected MVCViewTableCell                                                _fdsFinancialDocumentsP2GenTblFinancialDocumentsTableTrRow1TdCell1;
-		protected MVCViewGrid                                                     _grdFinancialDocumentsListP2Gen;
 
 
         //TagName: FinancialDocumentsP2Gen

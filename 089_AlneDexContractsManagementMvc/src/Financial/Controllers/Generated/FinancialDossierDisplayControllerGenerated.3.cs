@@ -33,31 +33,18 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 	{
 		#region Properties
 
-		protected MVCViewTable _frmMainFormTblMainTable;
 
-		protected MVCViewToolBarWidget<FinancialDossierDisplayControllerGenerated.ToolBarEnum> _frmMainFormTblMainTableTrRow1TdCell1TbToolBar;
 
-		protected MVCViewButton _btnDorviFenGen;
 
-		protected MVCViewButton _frmMainFormTblMainTableTrRow1TdCell1TbToolBarBtnClosePopUp;
 
-		protected MVCViewLink _frmMainFormTblMainTableTrRow1TdCell1TbToolBarLnkBack;
 
-		protected MVCViewTableRow _frmMainFormTblMainTableTrRow2;
 
-		protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1;
 
-		protected MVCViewTable _frmMainFormTblMainTableTrRow2TdCell1TblContent;
 
-		protected MVCViewTableRow _frmMainFormTblMainTableTrRow2TdCell1TblContentTrRow1;
 
-		protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1TblContentTrRow1TdCell1;
 
-		protected MVCViewSpan _spnFinancialDossierGen;
 
-		protected MVCViewTableRow _frmMainFormTblMainTableTrRow2TdCell1TblContentTrMain;
 
-		protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1TblContentTrMainTdCell1;
 
 		public override string AreaName
 		{

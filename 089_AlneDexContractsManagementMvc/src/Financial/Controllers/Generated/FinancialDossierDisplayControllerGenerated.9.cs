@@ -21,17 +21,6 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     public abstract partial class FinancialDossierDisplayControllerGenerated : AlneDex.ContractsManagement.Mvc.Financial.Controllers.ContractsManagementControllerBase<FinancialDossierDisplayModel>
     {
         #region Elements
-    	protected MVCViewTable _fdsContractIdentificationP2GenTblContractIdentificationTable;
-    	protected MVCViewTableRow _fdsContractIdentificationP2GenTblContractIdentificationTableTrRow2;
-    	protected MVCViewTableCell _fdsContractIdentificationP2GenTblContractIdentificationTableTrRow2TdCell2;
-    	protected MVCViewDateBox _dtbDateP3Gen;
-    	protected MVCViewTableCell _fdsContractIdentificationP2GenTblContractIdentificationTableTrRow2TdCell3;
-    	protected MVCViewTableRow _fdsContractIdentificationP2GenTblContractIdentificationTableTrRow3;
-    	protected MVCViewTableCell _fdsContractIdentificationP2GenTblContractIdentificationTableTrRow3TdCell1;
-    	protected MVCViewLabel _lblContractReferenceGen;
-    	protected MVCViewTableCell _fdsContractIdentificationP2GenTblContractIdentificationTableTrRow3TdCell2;
-    	protected MVCViewSpan _fdsContractIdentificationP2GenTblContractIdentificationTableTrRow3TdCell2SpnContractReference;
-    	protected MVCViewTableCell _fdsContractIdentificationP2GenTblContractIdentificationTableTrRow3TdCell3;
         #endregion
     
         /// <summary>

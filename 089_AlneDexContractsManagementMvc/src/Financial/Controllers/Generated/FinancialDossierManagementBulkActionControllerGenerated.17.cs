@@ -54,7 +54,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
     /// <summary>
     /// Generated class for the generated Controller class some methods that can be overwritten by inheritors - FinancialDossierManagementBulkActionController.
     /// </summary>
-    public abstract class FinancialDossierManagementBulkActionControllerGenerated : cm_mvc.ContractsManagementManagementControllerBase<FinancialDossierManagementBulkActionModel> {
+    public abstract partial class FinancialDossierManagementBulkActionControllerGenerated : cm_mvc.ContractsManagementManagementControllerBase<FinancialDossierManagementBulkActionModel> {
         
         /// <summary>
         /// Builds the span for the unique identifier column of one result row. Text is null when

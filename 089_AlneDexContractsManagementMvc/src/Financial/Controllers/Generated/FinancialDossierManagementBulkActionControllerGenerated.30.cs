@@ -21,7 +21,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
     /// Base for the bulk-action controller on financial dossiers. It builds links that bring the
     /// current list state (view, paging, ordering and filters) into the follow-up action.
     /// </summary>
-    public abstract class FinancialDossierManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<FinancialDossierManagementBulkActionModel> {
+    public abstract partial class FinancialDossierManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<FinancialDossierManagementBulkActionModel> {
         
         /// <summary>
         /// Returns the relative link to the cancel action. It carries the perspective plus every

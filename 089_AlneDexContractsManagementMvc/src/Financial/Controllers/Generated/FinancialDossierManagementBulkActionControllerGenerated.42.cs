@@ -44,7 +44,7 @@ using Fenlalio.CommonLibrary.MvcLib.Routes.Standard;
 /* Generated */
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {
-    public abstract class FinancialDossierManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<FinancialDossierManagementBulkActionModel>
+    public abstract partial class FinancialDossierManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<FinancialDossierManagementBulkActionModel>
     {
 		/// <summary>
 		/// Fills both out parameters: the ids ticked in FinancialDossiersSelected, in selection
@@ -75,23 +75,5 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 				remainingResults.RemoveChildNode(Model.MatchingResult.Value.FirstOrDefault(entity => entity.FinancialDossierId == Model.FinancialDossiersSelected.Value[i].Value.Value));
 			}
 		}
-		/// <summary>
-		/// Filter inputs for the search whose matches fill MatchingResult.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtAllWords2Search;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtAllWords2SearchAdvanced;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtUniqueIdentifier;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtBuyer;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtSupplier;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtProcurementContractUniqueIdentifier;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox _nbxPaymentValueMin;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox _nbxPaymentValueMax;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox _nbxPaidValueMin;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox _nbxPaidValueMax;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox _nbxReservedPlafondAmountMin;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox _nbxReservedPlafondAmountMax;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox _nbxUsedPlafondMin;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox _nbxUsedPlafondMax;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selState;
     }
 }

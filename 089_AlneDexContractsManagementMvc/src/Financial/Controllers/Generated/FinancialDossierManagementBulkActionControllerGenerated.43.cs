@@ -29,35 +29,20 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {
     public abstract partial class FinancialDossierManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<FinancialDossierManagementBulkActionModel>
     {
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced = new MVCViewTextBox();
 
-        protected MVCViewTextBox _txtUniqueIdentifier = new MVCViewTextBox();
 
-        protected MVCViewTextBox _txtBuyer = new MVCViewTextBox();
 
-        protected MVCViewTextBox _txtSupplier = new MVCViewTextBox();
 
-        protected MVCViewTextBox _txtProcurementContractUniqueIdentifier = new MVCViewTextBox();
 
-        protected MvcViewNumericBox _nbxPaymentValueMin = new MvcViewNumericBox();
 
-        protected MvcViewNumericBox _nbxPaymentValueMax = new MvcViewNumericBox();
 
-        protected MvcViewNumericBox _nbxPaidValueMin = new MvcViewNumericBox();
 
-        protected MvcViewNumericBox _nbxPaidValueMax = new MvcViewNumericBox();
 
-        protected MvcViewNumericBox _nbxReservedPlafondAmountMin = new MvcViewNumericBox();
 
-        protected MvcViewNumericBox _nbxReservedPlafondAmountMax = new MvcViewNumericBox();
 
-        protected MvcViewNumericBox _nbxUsedPlafondMin = new MvcViewNumericBox();
 
-        protected MvcViewNumericBox _nbxUsedPlafondMax = new MvcViewNumericBox();
 
-        protected MVCViewSelect _selState = new MVCViewSelect();
 
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList = new MVCViewGrid();
 
         /// <summary>
         /// Builds one result-grid row for a dossier: a selection checkbox with a hidden id, eight

@@ -24,16 +24,10 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     /// <summary>
     /// Controller Class, generated from FinancialDossierManagementBulkAction form class in Fenlalio.MetaModel.
     /// </summary>
-    public abstract class FinancialDossierManagementBulkActionControllerGenerated:  ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDossierManagementBulkActionModel>
+    public abstract partial class FinancialDossierManagementBulkActionControllerGenerated:  ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDossierManagementBulkActionModel>
     {   
 
 #region Element Declarations
-    /// <summary>
-    /// Lower and upper bound boxes for the reserved ceiling amount search; each is built once by
-    /// its Initialize method and stays null until then.
-    /// </summary>
-    protected MvcViewNumericBox _nbxReservedPlafondAmountMin;
-    protected MvcViewNumericBox _nbxReservedPlafondAmountMax;
 #endregion Element Declarations
 
 #region Elements Initialization

@@ -51,11 +51,9 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 	/// <summary>
 	/// MVC Controller - FinancialDossierManagementBulkAction
 	/// </summary>
-	public abstract class FinancialDossierManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<FinancialDossierManagementBulkActionModel>
+	public abstract partial class FinancialDossierManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<FinancialDossierManagementBulkActionModel>
 	{
-		protected MvcViewNumericBox _nbxUsedPlafondMin;
 
-		protected MvcViewNumericBox _nbxUsedPlafondMax;
 
 		/// <summary>
 		/// Create and initialize MvcViewNumericBox - UsedPlafondMin

@@ -58,10 +58,9 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     /// <summary>
     /// Base class for the controller for the element: FinancialDossierManagement
     /// </summary>
-    public abstract class FinancialDossierManagementControllerGenerated: ContractsManagementManagementControllerBase<FinancialDossierManagementModel>
+    public abstract partial class FinancialDossierManagementControllerGenerated: ContractsManagementManagementControllerBase<FinancialDossierManagementModel>
     {
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox _nbxUsedPlafondMin;
         
         /// <summary>
         /// Builds the lower-bound box for used plafond once per controller instance and publishes
@@ -128,7 +127,6 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             }
         }
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox _nbxUsedPlafondMax;
         
         /// <summary>
         /// Builds the upper-bound box the same way as InitializeUsedPlafondMinElement, under the

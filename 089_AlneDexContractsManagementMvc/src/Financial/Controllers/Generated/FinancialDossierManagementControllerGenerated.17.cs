@@ -40,35 +40,20 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     /// Abstract base for the financial dossier management screen, bound to
     /// FinancialDossierManagementModel.
     /// </summary>
-    public abstract class FinancialDossierManagementControllerGenerated : ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDossierManagementModel>
+    public abstract partial class FinancialDossierManagementControllerGenerated : ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDossierManagementModel>
     {
         #region Static constants
-    /// <summary>
-    /// Used both as AreaName and as the area of the search trigger.
-    /// </summary>
-    private const string AREA_NAME = "Financial";
         #endregion
 
         #region Element declaration
 
         #region ModelView elements
-        protected MVCViewTextBox _txtAllWords2Search;
-        protected MVCViewSelect _selState;
-        protected MVCViewButton _btnGoButton;
         #endregion
 
         #endregion
 
         #region Properties
-        public override string AreaName
-        {
-            get { return AREA_NAME; }
-        }
         
-        public override string ControllerName
-        {
-            get { return "FinancialDossierManagement"; }
-        }
 
 
         #endregion

@@ -51,54 +51,6 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 	{
         #region Declarations
 
-		/// <summary>
-		/// Represents MVCViewTable with system name - tblForm and Id - tblMainTable_trRowMiddle_tdCell1_tblForm.
-		/// </summary>
-		protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-		/// <summary>
-		/// Represents MVCViewLink with system name - lnkCollapseFields and Id - lnkCollapseFields.
-		/// </summary>
-		protected MVCViewLink _lnkCollapseFields;
-		/// <summary>
-		/// Represents MVCViewLink with system name - lnkAdvancedSearch and Id - lnkAdvancedSearch.
-		/// </summary>
-		protected MVCViewLink _lnkAdvancedSearch;
-		/// <summary>
-		/// Represents MVCViewTableRow with system name - trFormSeparator1 and Id - tblMainTable_trRowMiddle_tdCell1_tblForm_trFormSeparator1.
-		/// </summary>
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1;
-		/// <summary>
-		/// Represents MVCViewTableCell with system name - trFormSeparator1TdCell1 and Id - tblMainTable_trRowMiddle_tdCell1_tblForm_trFormSeparator1_tdCell1.
-		/// </summary>
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1TdCell1;
-		/// <summary>
-		/// Represents MVCViewTableRow with system name - trTitleRow and Id - tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow.
-		/// </summary>
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRow;
-		/// <summary>
-		/// Represents MVCViewTableCell with system name - trTitleRowTdCell1 and Id - tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1.
-		/// </summary>
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
-		/// <summary>
-		/// Represents MVCViewSpan with system name - trTitleRowTdCell1SpnQuickSearchTitle and Id - tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnQuickSearchTitle.
-		/// </summary>
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
-		/// <summary>
-		/// Represents MVCViewSpan with system name - trTitleRowTdCell1SpnAdvancedSearchTitle and Id - tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnAdvancedSearchTitle.
-		/// </summary>
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-		/// <summary>
-		/// Represents MVCViewSpan with system name - trTitleRowTdCell1SpnFilteringOver and Id - tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnFilteringOver.
-		/// </summary>
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
-		/// <summary>
-		/// Represents MVCViewSpan with system name - trTitleRowTdCell1SpnGridTitle and Id - tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnGridTitle.
-		/// </summary>
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
-		/// <summary>
-		/// Represents MVCViewSpan with system name - trTitleRowTdCell1SpnGridTitleEnd and Id - tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnGridTitleEnd.
-		/// </summary>
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
 
 		#endregion
 

@@ -28,7 +28,7 @@ using Fenlalio.CommonLibrary.Services.Implementation.EntityHistory;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {
-    public abstract class FinancialDossierManagementControllerGenerated : ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDossierManagementModel>
+    public abstract partial class FinancialDossierManagementControllerGenerated : ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDossierManagementModel>
     {
         /// <summary>
         /// Builds the Index link from the current perspective, paging, sort order and filters. Only

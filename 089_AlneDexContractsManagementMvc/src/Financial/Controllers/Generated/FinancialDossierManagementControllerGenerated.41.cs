@@ -54,23 +54,10 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     /// Holds the request parameters and the DeleteFolder action for the financial dossier screen;
     /// the action reads its inputs from the properties below, not from method arguments.
     /// </summary>
-    public abstract class FinancialDossierManagementControllerGenerated : ContractsManagementManagementControllerBase<FinancialDossierManagementModel>
+    public abstract partial class FinancialDossierManagementControllerGenerated : ContractsManagementManagementControllerBase<FinancialDossierManagementModel>
     {
-        protected MVCViewLinkBoxWidget _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders;
 
         #region Parameters Simple
-        /// <summary>
-        /// Represents the folderName that will be changed to a new current folder.
-        /// </summary>
-        public string FolderFolderName { get; set; }
-        /// <summary>
-        /// Represents the folderName that will be deleted.
-        /// </summary>
-        public string DeleteFolderFolderName { get; set; }
-        /// <summary>
-        /// Represents the folderCode that will be deleted.
-        /// </summary>
-        public string DeleteFolderFolderCode { get; set; }
 
         #endregion
 

@@ -32,12 +32,8 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     /// creates its element only once per controller instance and publishes it in ViewData under the
     /// same key as the element's Name.
     /// </summary>
-    public abstract class FinancialDossierSupplierManagementControllerGenerated : ContractsManagementManagementControllerBase<FinancialDossierSupplierManagementModel>
+    public abstract partial class FinancialDossierSupplierManagementControllerGenerated : ContractsManagementManagementControllerBase<FinancialDossierSupplierManagementModel>
     {
-        protected MVCViewTextBox _txtUniqueIdentifier;
-        protected MVCViewTextBox _txtBuyer;
-        protected MVCViewTextBox _txtProcurementContractUniqueIdentifier;
-        protected MvcViewNumericBox _nbxPaymentValueMin;
 
         /// <summary>
         /// Only the first call does anything. Later calls keep the element built from the model

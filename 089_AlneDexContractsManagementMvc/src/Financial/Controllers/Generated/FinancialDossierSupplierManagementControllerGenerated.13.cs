@@ -31,7 +31,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     /// This was generated. Editing this file could result in undefined behaviour.
     /// </summary> 
 
-    public abstract class FinancialDossierSupplierManagementControllerGenerated : ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDossierSupplierManagementModel>
+    public abstract partial class FinancialDossierSupplierManagementControllerGenerated : ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDossierSupplierManagementModel>
     {
     
     

@@ -15,84 +15,11 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     /// <summary>
     /// Base class for the Views engenering code, which helper methods are dedicated to access the view parts of the FinancialDossierSupplierManagement
     /// </summary>
-    public abstract class FinancialDossierSupplierManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.Financial.Controllers.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDossierSupplierManagementModel>
+    public abstract partial class FinancialDossierSupplierManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.Financial.Controllers.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDossierSupplierManagementModel>
     {
         
-        /// <summary>
-        /// The Area Name which refers to the menu where this controller is inserted.
-        /// </summary>
-        private const string AREA_NAME = "Financial";
-        /// <summary>
-        /// Holds the value for the field Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewElement Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFormElement.txtAllWords2SearchAdvanced
-        /// </summary>
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-        /// <summary>
-        /// Holds the value for the field Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewElement Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFormElement.txtUniqueIdentifier
-        /// </summary>
-        protected MVCViewTextBox _txtUniqueIdentifier;
-        /// <summary>
-        /// Holds the value for the field Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewElement Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFormElement.txtBuyer
-        /// </summary>
-        protected MVCViewTextBox _txtBuyer;
-        /// <summary>
-        /// Holds the value for the field Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewElement Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFormElement.txtProcurementContractUniqueIdentifier
-        /// </summary>
-        protected MVCViewTextBox _txtProcurementContractUniqueIdentifier;
-        /// <summary>
-        /// Holds the value for the field Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewElement Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFormElement.nbxPaymentValueMin
-        /// </summary>
-        protected MvcViewNumericBox _nbxPaymentValueMin;
-        /// <summary>
-        /// Holds the value for the field Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewElement Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFormElement.nbxPaymentValueMax
-        /// </summary>
-        protected MvcViewNumericBox _nbxPaymentValueMax;
-        /// <summary>
-        /// Holds the value for the field Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewElement Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFormElement.nbxPaidValueMin
-        /// </summary>
-        protected MvcViewNumericBox _nbxPaidValueMin;
-        /// <summary>
-        /// Holds the value for the field Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewElement Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFormElement.nbxPaidValueMax
-        /// </summary>
-        protected MvcViewNumericBox _nbxPaidValueMax;
-        /// <summary>
-        /// Holds the value for the field Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewElement Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFormElement.selState
-        /// </summary>
-        protected MVCViewSelect _selState;
-        /// <summary>
-        /// Holds the value for the field Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewElement Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFormElement.tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList
-        /// </summary>
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-        /// <summary>
-        /// Holds the value for the field Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewElement Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFormElement.tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_lnkLinkChangePagingStyle
-        /// </summary>
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
         
-        /// <summary>
-        /// Gets the AreaName for the current MVC application this  method is executed in.
-        /// </summary>
-        /// <returns>
-        /// The Area Name as string
-        /// </returns>
-        public override string AreaName {
-            get {
-                // This literal repeats AREA_NAME. The detail URL and the paging trigger use the
-                // constant rather than this property, so both must be changed together.
-                return "Financial";
-            }
-        }
         
-        /// <summary>
-        /// Gets the Controller Name for the current MVC application this  method is executed in.
-        /// </summary>
-        /// <returns>
-        /// The Controller Name as string
-        /// </returns>
-        public override string ControllerName {
-            get {
-                // The paging trigger repeats this name as a literal, so a rename must update both.
-                return "FinancialDossierSupplierManagement";
-            }
-        }
         
         /// <summary>
         /// Initializes the values for the detailColLinkElement control.

@@ -162,79 +162,14 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
     public abstract partial class FinancialDossierSupplierManagementControllerGenerated : ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDossierSupplierManagementModel> {
         #region  Bound Action Parameters
 
-        /// <summary>
-        /// The action overloads overwrite this field and read it back within the same request; it
-        /// is not shared between requests.
-        /// </summary>
-        private AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDossierSupplierManagementPerspectiveEnum? _currentPerspective;
 	
-    	/// <summary>
-    	/// These fields hold the ChangePagingStyle arguments until
-    	/// ProcessChangePagingStyleBoundArguments copies them into the Model. They must stay
-    	/// one-to-one with the Model properties set there.
-    	/// </summary>
-    	private string _changePagingStyleAllWords2Search;
-    	private Nullable<int> _changePagingStylePageNumber;
-    	private Nullable<long> _changePagingStyleStartIdx;
-    	private Nullable<long> _changePagingStyleEndIdx;
-    	private Nullable<int> _changePagingStyleCurrentPagingStyle;
-    	private Nullable<bool> _changePagingStyleDisplayAdvancedParams;
-    	private Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.FinancialDossierSearchOrderParamDataContract> _changePagingStyleOrderParam;
-    	private Nullable<bool> _changePagingStyleSearchExecuted;
-    	private string _changePagingStyleUniqueIdentifier;
-    	private string _changePagingStyleBuyer;
-    	private string _changePagingStyleProcurementContractUniqueIdentifier;
-    	private Nullable<decimal> _changePagingStylePaymentValueMin;
-    	private Nullable<decimal> _changePagingStylePaymentValueMax;
-    	private Nullable<decimal> _changePagingStylePaidValueMin;
-    	private Nullable<decimal> _changePagingStylePaidValueMax;
-    	private Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract> _changePagingStyleState;
     	
-    	/// <summary>
-    	/// These fields hold the ResultListGoToPage arguments between binding and
-    	/// ProcessResultListGoToPageBoundArguments. The four decimal fields are null whenever the
-    	/// request text did not parse.
-    	/// </summary>
-    	private string _resultListGoToPageAllWords2Search;
-    	private Nullable<int> _resultListGoToPagePageNumber;
-    	private Nullable<long> _resultListGoToPageStartIdx;
-    	private Nullable<long> _resultListGoToPageEndIdx;
-    	private Nullable<int> _resultListGoToPageCurrentPagingStyle;
-    	private Nullable<bool> _resultListGoToPageDisplayAdvancedParams;
-    	private Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.FinancialDossierSearchOrderParamDataContract> _resultListGoToPageOrderParam;
-    	private Nullable<bool> _resultListGoToPageSearchExecuted;
-    	private string _resultListGoToPageUniqueIdentifier;
-    	private string _resultListGoToPageBuyer;
-    	private string _resultListGoToPageProcurementContractUniqueIdentifier;
-    	private Nullable<decimal> _resultListGoToPagePaymentValueMin;
-    	private Nullable<decimal> _resultListGoToPagePaymentValueMax;
-    	private Nullable<decimal> _resultListGoToPagePaidValueMin;
-    	private Nullable<decimal> _resultListGoToPagePaidValueMax;
-    	private Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract> _resultListGoToPageState;
         #endregion
         
         #region Controller Setup
 
-        /// <summary>
-        /// This view is rendered whenever a non-AJAX request fails the credit or meta-action check.
-        /// </summary>
-        public override string ViewName {
-            get { return "Financial/Views/FinancialDossierSupplierManagement/Index.cshtml"; }
-        }
 
-        /// <summary>
-        /// This code is both the key for the screen label lookup and the prefix of the recorded
-        /// credit key, so renaming it changes both.
-        /// </summary>
-        public override string ScreenCode {
-            get { return "FinancialDossierSupplierManagement"; }
-        }
 
-        /// <summary>
-        /// Keeping this true makes the bound actions apply arguments to the stored Model and skip
-        /// the lazy InitializeModel path.
-        /// </summary>
-        public override bool ModelStorageEnabled { get { return true; } }
 
         #endregion
 

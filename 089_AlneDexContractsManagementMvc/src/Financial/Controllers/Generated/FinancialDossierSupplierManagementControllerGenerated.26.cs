@@ -321,38 +321,13 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     /// This is the generated base for the supplier financial dossier management screen. It handles
     /// deleting saved search folders and loading a folder's stored criteria into the search form.
     /// </summary>
-    public abstract class FinancialDossierSupplierManagementControllerGenerated : ContractsManagementManagementControllerBase<FinancialDossierSupplierManagementModel>
+    public abstract partial class FinancialDossierSupplierManagementControllerGenerated : ContractsManagementManagementControllerBase<FinancialDossierSupplierManagementModel>
     {
         #region Private members
-        /// <summary>
-        /// This widget renders the folder box. It is the part of the page that DeleteFolderInternal
-        /// redraws after a folder has been removed.
-        /// </summary>
-        protected MVCViewLinkBoxWidget _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders;
         #endregion
 
         #region Public Properties
-        /// <summary>
-        /// Returning true here makes SetSelectedFolderAdvancedSearchParameters always start from
-        /// fresh search criteria.
-        /// </summary>
-        public override Boolean ModelStorageEnabled
-        {
-            get { return true; }
-        }
 
-        /// <summary>
-        /// File name provided when user selects a shared thumbnail
-        /// </summary>
-        public String FolderFolderName { get; set; }
-        /// <summary>
-        /// Removed in the page: Thumbnail Text
-        /// </summary>
-        public String DeleteFolderFolderName { get; set; }
-        /// <summary>
-        /// Removed in the page: Thumbnail's unique code
-        /// </summary>
-        public String DeleteFolderFolderCode { get; set; }
         /// <summary>
         /// Deletes a previously created thumbnail
         /// </summary>

@@ -22,15 +22,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 	public abstract partial class FinancialDossierSupplierManagementControllerGenerated : ContractsManagementManagementControllerBase<FinancialDossierSupplierManagementModel>
 	{
 		
-		/// <summary>
-		/// ContractsManagement.Financial.FinancialDossierSupplierManagement.nbxPaymentValueMax
-		/// </summary>
-		protected MvcViewNumericBox _nbxPaymentValueMax;
 		
-		/// <summary>
-		/// ContractsManagement.Financial.FinancialDossierSupplierManagement.nbxPaidValueMin
-		/// </summary>
-		protected MvcViewNumericBox _nbxPaidValueMin;
 		
 		#region InitializeElement Functions
 		

@@ -50,10 +50,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	public abstract partial class SalesContractManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractManagementBulkActionModel>
 	{
 		#region Property Fields
-		protected MVCViewDateTimeBox _dtmbEndDateTo;
-		protected MVCViewTextBox _txtBillingAccountName;
-		protected MVCViewSelect _selPaymentConditions;
-		protected MVCViewTextBox _txtValueFrom;
 		#endregion
 
 		#region Action Tree InitializeEndDateToElement

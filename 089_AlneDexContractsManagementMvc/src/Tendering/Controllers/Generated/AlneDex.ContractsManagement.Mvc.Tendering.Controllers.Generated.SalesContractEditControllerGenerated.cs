@@ -155,9 +155,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     /// </summary>
     public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel> {
         
-        private const string AREA_NAME = "Tendering";
         
-        protected MVCViewStep _stpContractConditionsStep;
         
         protected MVCViewBreakline _stpContractConditionsStepBrkContractAttachmentsBreak;
         
@@ -169,9 +167,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
         
         protected MVCViewTableCell _fdsContractMainLocationPCTblContractDetailsTrRowAddressDetailsTdCell1;
         
-        protected MVCViewDiv _divSameAddressOfOperationDetailsPC;
         
-        protected MVCViewTable _tblSameAddressOfOperationDetailsTablePC;
         
         public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel InitializeDescriptionColP2GenDescriptionElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement descriptionColColumn, Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode item, int rowIdxContractAttachments) {
             MVCViewLabel result = new MVCViewLabel();

@@ -57,38 +57,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// Initialize method creates its element once and caches it in a field, so repeated calls
     /// return without rebuilding or re-adding children.
     /// </summary>
-    public abstract class AssociateProcurementContractControllerGenerated : ContractsManagementControllerBase<AssociateProcurementContractModel>
+    public abstract partial class AssociateProcurementContractControllerGenerated : ContractsManagementControllerBase<AssociateProcurementContractModel>
     {
-        /// <summary>
-        /// Shared by AreaName and the paging postback trigger, so both always point at the same
-        /// area.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
 
         #region ""
-		protected MVCViewTable _tblRenderElementTrRow1TdCell1TblMainTableTrCentralRowTdCell1TblTableResults;
-		protected MVCViewTableRow _tblRenderElementTrRow1TdCell1TblMainTableTrCentralRowTdCell1TblTableResultsTrGridTitleRow;
-		protected MVCViewTableCell _tblRenderElementTrRow1TdCell1TblMainTableTrCentralRowTdCell1TblTableResultsTrGridTitleRowTdCell1;
-		protected MVCViewSpan _spnResultsGen;
-		protected MVCViewTableRow _tblRenderElementTrRow1TdCell1TblMainTableTrCentralRowTdCell1TblTableResultsTrGridRow;
-		protected MVCViewTableCell _tblRenderElementTrRow1TdCell1TblMainTableTrCentralRowTdCell1TblTableResultsTrGridRowTdCell1;
-		protected MVCViewGrid _grdAssociatedProcurementContracts;
 
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
 
-        public override string ControllerName
-        {
-            get
-            {
-                return "AssociateProcurementContract";
-            }
-        }
         #endregion
 
         /// <summary>

@@ -6,11 +6,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ContractAttestationDocumentsControllerGenerated : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ContractAttestationDocumentsModel>
 	{
-		/// <summary>
-		/// Holds the family select element. GetDocumentsTemplateFamilySelect returns this field as
-		/// it stands, so it must be assigned before that call.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selDocumentsTemplateFamily;
 		
 		/// <summary>
 		/// Override to add data to the request that initialises the model. The base version adds

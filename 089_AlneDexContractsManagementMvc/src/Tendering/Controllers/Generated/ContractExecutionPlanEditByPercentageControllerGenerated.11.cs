@@ -8,20 +8,8 @@ using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-    public abstract class ContractExecutionPlanEditByPercentageControllerGenerated : ContractsManagementControllerBase<ContractExecutionPlanEditByPercentageModel>
+    public abstract partial class ContractExecutionPlanEditByPercentageControllerGenerated : ContractsManagementControllerBase<ContractExecutionPlanEditByPercentageModel>
     {
-        /// <summary>
-        /// These fields hold the arguments of each init action until the start-up request is
-        /// filled. A field stays null when its action did not run.
-        /// </summary>
-        private long? _confirmPlanId = null;
-        private string _confirmPlanIdentifier = null;
-        private long? _viewPlanId = null;
-        private string _viewPlanIdentifier = null;
-        private bool? _viewFromSalesContract = null;
-        private long? _editPlanId = null;
-        private string _editPlanIdentifier = null;
-        private string _updatePlanIdentifier = null;
         /// <summary>
         /// Each init action copies only its own captured fields into the request. Update sends no
         /// PlanId, and only View sends FromSalesContract. The checks are separate ifs on one enum

@@ -19,27 +19,16 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ContractExecutionPlanEditByPercentageControllerGenerated : ContractsManagementControllerBase<ContractExecutionPlanEditByPercentageModel>
     {
         
-        protected MVCViewTable _fdsCreatePlanFieldsetTblSectionTable;
         
-        protected MVCViewTableRow _fdsCreatePlanFieldsetTblSectionTableTrRowRealExecutionDate;
         
-        protected MVCViewTableCell _fdsCreatePlanFieldsetTblSectionTableTrRowRealExecutionDateTdCell2;
         
-        protected MVCViewDateTimeBox _dtmbRealDeliveryDateValue;
         
-        protected MVCViewTableCell _fdsCreatePlanFieldsetTblSectionTableTrRowRealExecutionDateTdCell3;
         
-        protected MVCViewTableRow _fdsCreatePlanFieldsetTblSectionTableTrRowExpectedPercentageOfExecution;
         
-        protected MVCViewTableCell _fdsCreatePlanFieldsetTblSectionTableTrRowExpectedPercentageOfExecutionTdCell1;
         
-        protected MVCViewLabel _lblExpectedExecutionLabel;
         
-        protected MVCViewTableCell _fdsCreatePlanFieldsetTblSectionTableTrRowExpectedPercentageOfExecutionTdCell2;
         
-        protected MvcViewNumericBox _nbxExpectedExecutionValue;
         
-        protected MVCViewTableCell _fdsCreatePlanFieldsetTblSectionTableTrRowExpectedPercentageOfExecutionTdCell3;
         
         /// <summary>
         /// Builds the real delivery date box once; later calls return without change while the

@@ -27,37 +27,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// This controller generated class is an holder for the ContractExecutionPlanEditByPercentageController(Controller Implementation 
     /// Class).
     /// </summary>
-    public abstract class ContractExecutionPlanEditByPercentageControllerGenerated : ContractsManagementControllerBase<ContractExecutionPlanEditByPercentageModel>
+    public abstract partial class ContractExecutionPlanEditByPercentageControllerGenerated : ContractsManagementControllerBase<ContractExecutionPlanEditByPercentageModel>
     {
         #region Private Attributes
 
-        //--------------------------------------------------
-		// Mvc Flow Control attributes to invoke correct MVC Init Actions with correct parameters.
-		//-------------------------------------------------- 
-        private ContractExecutionPlanEditByPercentagePerspectiveEnum? _currentPerspective; 
-        private ContractExecutionPlanEditByPercentageInitActionEnum? _currentInitAction;
         
-       	//-------------------------------------------------- 
-		// Parameter Attributes
-		//--------------------------------------------------
-		private String _createContractModelKey;
-		private String _createContractUniqueIdentitifier;
-		private String _createSupplierCompanyCode;
-		private String _receiveAddHocContractModelKey;
-		private String _receiveAddHocContractUniqueIdentitifier;
-		private Int64? _confirmPlanId;
-		private String _confirmPlanIdentifier;
-		private String _confirmContractModelKey;
-		private String _confirmContractUniqueIdentitifier;
-		private Int64? _viewPlanId;
-		private String _viewPlanIdentifier;
-		private String _viewContractModelKey;
-		private String _viewContractUniqueIdentitifier;
-		private Boolean? _viewFromSalesContract;
-		private Int64? _editPlanId;
-		private String _editPlanIdentifier;
-		private String _editContractModelKey;
-		private String _editContractUniqueIdentitifier;
 		
 	    #endregion
 
@@ -73,21 +47,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         #region Protected Methods
         #region Main Attributes
         
-        public override string ViewName
-        {
-            // Every action and every fallback path renders this single view name.
-            get { return "ContractsManagement.Tendering.ContractExecutionPlanEditByPercentage.ContractExecutionPlanEditByPercentage"; }
-        }
         
-        /// <summary>
-        /// Screen code for look-up of settings like permissions and credit profiles.
-        /// </summary>
-        public override string ScreenCode
-        {
-            // This code is the prefix of every credit key charged by the actions in this class, so
-            // changing it moves all usage records.
-            get { return GetScreenCode("AlneDex.ContractsManagement.Mvc.Tendering.Controllers.ContractExecutionPlanEditByPercentageController"); }
-        }				
 		#endregion Main Attributes
 
         /// <summary>

@@ -67,9 +67,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ContractExecutionPlanEditControllerGenerated : ContractsManagementControllerBase<ContractExecutionPlanEditModel>
 	{
-		protected MVCViewTableCell _fdsCreatePlanFieldsetTblSectionTableTrRow3TdCell1;
 
-		protected MVCViewGrid _grdPlannedItemReception;
 
 		#region "grdPlannedItemReception"
 		/// <summary>

@@ -42,65 +42,17 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ContractInvoiceEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ContractInvoiceEditModel>
 	{
-		/// <summary>
-		/// fdsBuyerInformationFieldset_tblGenericContractInformation
-		/// </summary>
-		protected MVCViewTable _fdsBuyerInformationFieldsetTblGenericContractInformation;
 		
-		/// <summary>
-		/// fdsBuyerInformationFieldset_tblGenericContractInformation_trApprovalInformationRow
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsBuyerInformationFieldsetTblGenericContractInformationTrApprovalInformationRow;
 		
-		/// <summary>
-		/// fdsBuyerInformationFieldset_tblGenericContractInformation_trApprovalInformationRow_tdCell2
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsBuyerInformationFieldsetTblGenericContractInformationTrApprovalInformationRowTdCell2;
 		
-		/// <summary>
-		/// txtApprovalInformationUser
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtApprovalInformationUser;
 		
-		/// <summary>
-		/// fdsBuyerInformationFieldset_tblGenericContractInformation_trApprovalInformationRow_tdCell2_litSpacer
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLiteral _fdsBuyerInformationFieldsetTblGenericContractInformationTrApprovalInformationRowTdCell2LitSpacer;
 		
-		/// <summary>
-		/// dtmbApprovalInformationDate
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox _dtmbApprovalInformationDate;
 		
-		/// <summary>
-		/// fdsBuyerInformationFieldset_tblGenericContractInformation_trApprovalInformationRow_tdValidation
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsBuyerInformationFieldsetTblGenericContractInformationTrApprovalInformationRowTdValidation;
 		
-		/// <summary>
-		/// fdsBuyerInformationFieldset_tblGenericContractInformation_trRejectionReasonRow
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsBuyerInformationFieldsetTblGenericContractInformationTrRejectionReasonRow;
 		
-		/// <summary>
-		/// fdsBuyerInformationFieldset_tblGenericContractInformation_trRejectionReasonRow_tdCell1
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsBuyerInformationFieldsetTblGenericContractInformationTrRejectionReasonRowTdCell1;
 		
-		/// <summary>
-		/// spnRejectionReasonLabel
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnRejectionReasonLabel;
 		
-		/// <summary>
-		/// fdsBuyerInformationFieldset_tblGenericContractInformation_trRejectionReasonRow_tdCell2
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsBuyerInformationFieldsetTblGenericContractInformationTrRejectionReasonRowTdCell2;
 		
-		/// <summary>
-		/// fdsBuyerInformationFieldset_tblGenericContractInformation_trRejectionReasonRow_tdValidation
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsBuyerInformationFieldsetTblGenericContractInformationTrRejectionReasonRowTdValidation;
 
 
 		/// <inheritdoc/>

@@ -19,17 +19,6 @@ using Fenlalio.ReferenceData.Mvc;
 /// </summary>
 public abstract partial class ContractInvoiceEditControllerGenerated : ProcedureDocumentControllerBase<ContractInvoiceEditModel>
 {    
-    protected MVCViewTable _fdsSupplierInformationFieldsetTblGenericContractInformation;
-    protected MVCViewTableCell _fdsSupplierInformationFieldsetTblGenericContractInformationTrExpectedTotalValueRowTdCell2;
-    protected MvcViewCurrencyBox _cbxExpectedTotalValueBox;
-    protected MVCViewTableRow _fdsSupplierInformationFieldsetTblGenericContractInformationTrNetValueRow;
-    protected MVCViewTableCell _fdsSupplierInformationFieldsetTblGenericContractInformationTrNetValueRowTdCell1;
-    protected MVCViewSpan _spnNetValueLabel;
-    protected MVCViewTableCell _fdsSupplierInformationFieldsetTblGenericContractInformationTrNetValueRowTdCell2;
-    protected MvcViewCurrencyBox _cbxNetValueBox;
-    protected MVCViewSpan _spnNetValueEmpty;
-    protected MVCViewSpan _spnNetValueDescriptionLabel;
-    protected MVCViewTableCell _fdsSupplierInformationFieldsetTblGenericContractInformationTrNetValueRowTdValidation;
 
     /// <summary>
     /// Initializes the ExpectedTotalValueBox element.

@@ -113,18 +113,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	{
 		#region Properties
 
-		protected MVCViewTable _fdsSupplierInformationFieldsetTblGenericContractInformation = null;
-		protected MVCViewTableRow _fdsSupplierInformationFieldsetTblGenericContractInformationTrNetValueRow = null;
-		protected MVCViewTableCell _fdsSupplierInformationFieldsetTblGenericContractInformationTrNetValueRowTdCell2 = null;
-		protected MvcViewCurrencyBox _cbxNetValueBox = null;
-		protected MVCViewSpan _spnNetValueEmpty = null;
-		protected MVCViewSpan _spnNetValueDescriptionLabel = null;
-		protected MVCViewTableCell _fdsSupplierInformationFieldsetTblGenericContractInformationTrNetValueRowTdValidation = null;
-		protected MVCViewTableRow _fdsSupplierInformationFieldsetTblGenericContractInformationTrTotalValueRow = null;
-		protected MVCViewTableCell _fdsSupplierInformationFieldsetTblGenericContractInformationTrTotalValueRowTdCell1 = null;
-		protected MVCViewSpan _spnTotalValueLabel = null;
-		protected MVCViewTableCell _fdsSupplierInformationFieldsetTblGenericContractInformationTrTotalValueRowTdCell2 = null;
-		protected MVCViewTableCell _fdsSupplierInformationFieldsetTblGenericContractInformationTrTotalValueRowTdValidation = null;
 
 		#endregion
 

@@ -50,18 +50,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		
 		
 		
-		//FD_SupplierInformationFieldset
-		protected MVCViewTable _fdsSupplierInformationFieldsetTblGenericContractInformation;
-		protected MVCViewTableRow _fdsSupplierInformationFieldsetTblGenericContractInformationTrTotalValueRow;
-		protected MVCViewTableCell _fdsSupplierInformationFieldsetTblGenericContractInformationTrTotalValueRowTdCell2;
-		protected MvcViewCurrencyBox _cbxTotalValueBox;
-		protected MVCViewSpan _spnTotalValueEmpty;
-		protected MVCViewTableCell _fdsSupplierInformationFieldsetTblGenericContractInformationTrTotalValueRowTdValidation;
-		protected MVCViewTableRow _fdsSupplierInformationFieldsetTblGenericContractInformationTrNotesRow;
-		protected MVCViewTableCell _fdsSupplierInformationFieldsetTblGenericContractInformationTrNotesRowTdCell1;
-		protected MVCViewSpan _spnNotesLabel;
-		protected MVCViewTableCell _fdsSupplierInformationFieldsetTblGenericContractInformationTrNotesRowTdCell2;
-		protected MVCViewTableCell _fdsSupplierInformationFieldsetTblGenericContractInformationTrNotesRowTdValidation;
 		
 		
 		

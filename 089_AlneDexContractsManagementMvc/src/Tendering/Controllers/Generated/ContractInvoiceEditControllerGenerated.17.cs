@@ -18,29 +18,17 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     ///</summary>
     public abstract partial class ContractInvoiceEditControllerGenerated : ProcedureDocumentControllerBase<ContractInvoiceEditModel>
     {
-        protected MVCViewTable _fdsSupplierInformationFieldsetTblGenericContractInformation;
 
-            protected MVCViewTableRow _fdsSupplierInformationFieldsetTblGenericContractInformationTrNotesRow;
 
-                protected MVCViewTableCell _fdsSupplierInformationFieldsetTblGenericContractInformationTrNotesRowTdCell2;
 
-                        protected MVCViewTextArea _txaNotesValue;
 
-                        protected MVCViewSpan _spnNotesEmpty;
 
-                protected MVCViewTableCell _fdsSupplierInformationFieldsetTblGenericContractInformationTrNotesRowTdValidation;
 
-            protected MVCViewTableRow _fdsSupplierInformationFieldsetTblGenericContractInformationTrOriginalDateRow;
 
-                protected MVCViewTableCell _fdsSupplierInformationFieldsetTblGenericContractInformationTrOriginalDateRowTdCell1;
 
-                        protected MVCViewSpan _spnOriginalDateLabel;
 
-                protected MVCViewTableCell _fdsSupplierInformationFieldsetTblGenericContractInformationTrOriginalDateRowTdCell2;
 
-                        protected MVCViewDateTimeBox _dtmbOriginalDateValue;
 
-                protected MVCViewTableCell _fdsSupplierInformationFieldsetTblGenericContractInformationTrOriginalDateRowTdValidation;
 
 
                 public virtual void InitializeSupplierInformationFieldsetGenericContractInformationNotesRowCell2Element()

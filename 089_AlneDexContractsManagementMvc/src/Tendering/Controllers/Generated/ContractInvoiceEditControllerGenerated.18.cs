@@ -27,24 +27,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 { 
     public abstract partial class ContractInvoiceEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ContractInvoiceEditModel>
 	{
-		/// <summary>
-		/// Contract information
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsSupplierInformationFieldsetTblGenericContractInformation;
-		/// <summary>
-		/// Original delivery date
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsSupplierInformationFieldsetTblGenericContractInformationTrOriginalDateRow;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsSupplierInformationFieldsetTblGenericContractInformationTrOriginalDateRowTdCell2;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox _dtmbOriginalDateValue;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsSupplierInformationFieldsetTblGenericContractInformationTrOriginalDateRowTdValidation;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsSupplierInformationFieldsetTblGenericContractInformationTrCaseNumberRow;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsSupplierInformationFieldsetTblGenericContractInformationTrCaseNumberRowTdCell1;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnCaseNumberLabel;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsSupplierInformationFieldsetTblGenericContractInformationTrCaseNumberRowTdCell2;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtCaseNumberValue;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnCaseNumberEmpty;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsSupplierInformationFieldsetTblGenericContractInformationTrCaseNumberRowTdValidation;
 		
 		/// <summary>
 		/// This method initializes the OriginalDateValue element

@@ -106,11 +106,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         ///</summary>
         public override string ScreenCode => "ContractsManagement.Tendering.ContractInvoiceEdit";
 
-        /// <summary>
-        /// Query string parameters below are bound per request; null means the parameter was absent
-        /// or could not be parsed into the nullable type.
-        /// </summary>
-        private string _onBudgetItemupdatedBudgetId;
         ///<summary>
         ///Returns the query string parameter "budgetId".
         ///</summary>
@@ -119,7 +114,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			set{ _onBudgetItemupdatedBudgetId = value;}
 			get { return _onBudgetItemupdatedBudgetId; }
 		}
-        private string _supplierOnCLickCUFEConsultButtonSupplierCUFECodeValue;
         ///<summary>
         ///Returns the query string parameter "cUFECode" used in action '/SupplierOnCLickCUFEConsultButton'.
         ///</summary>
@@ -128,7 +122,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			set{ _supplierOnCLickCUFEConsultButtonSupplierCUFECodeValue = value;}
 			get { return _supplierOnCLickCUFEConsultButtonSupplierCUFECodeValue; }
 		}
-        private long? _downloadFileFileId;
         ///<summary>
         ///Returns the query string parameter "fileId" used in action '/DownloadFile'.
         ///</summary>
@@ -137,11 +130,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			set{ _downloadFileFileId = value;}
 			get { return _downloadFileFileId; }
 		}
-        /// <summary>
-        /// The Supplier and Buyer upload actions each have their own popupModelKey property even
-        /// though the query string name is the same.
-        /// </summary>
-        private string _onBuyerDocumentUploadedPopupModelKey;
         ///<summary>
         ///Returns the query string parameter "popupModelKey" used in action '/OnBuyerDocumentUploaded'.
         ///</summary>
@@ -150,7 +138,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			set{ _onBuyerDocumentUploadedPopupModelKey = value;}
 			get { return _onBuyerDocumentUploadedPopupModelKey; }
 		}
-        private string _onSupplierDocumentUploadedPopupModelKey;
         ///<summary>
         ///Returns the query string parameter "popupModelKey" used in action '/OnSupplierDocumentUploaded'.
         ///</summary>
@@ -159,7 +146,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			set{ _onSupplierDocumentUploadedPopupModelKey = value;}
 			get { return _onSupplierDocumentUploadedPopupModelKey; }
 		}
-        private long? _onDocumentSelectedFileId;
         ///<summary>
         ///Returns the query string parameter "fileId" used in action '/OnDocumentSelected'.
         ///</summary>
@@ -168,7 +154,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			set{ _onDocumentSelectedFileId = value;}
 			get { return _onDocumentSelectedFileId; }
 		}
-        private long? _validateSpreadsheetItemUI;
         ///<summary>
         ///Returns the query string parameter "itemUI" used in action '/ValidateSpreadsheetItem'.
         ///</summary>
@@ -177,7 +162,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			set{ _validateSpreadsheetItemUI = value;}
 			get { return _validateSpreadsheetItemUI; }
 		}
-        private long? _manualValidationItemId;
         ///<summary>
         ///Returns the query string parameter "itemId" used in action '/ManualValidation'.
         ///</summary>
@@ -186,10 +170,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			set{ _manualValidationItemId = value;}
 			get { return _manualValidationItemId; }
 		}
-        /// <summary>
-        /// Nullable bool: null is distinct from false and means the parameter was not supplied.
-        /// </summary>
-        private bool? _manualValidationIsValidate;
         ///<summary>
         ///Returns the query string parameter "isValidate" used in action '/ManualValidation'.
         ///</summary>
@@ -198,7 +178,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			set{ _manualValidationIsValidate = value;}
 			get { return _manualValidationIsValidate; }
 		}
-        private long? _updateSelectedSpreadsheetItemsItemUI;
         ///<summary>
         ///Returns the query string parameter "itemUI" used in action '/UpdateSelectedSpreadsheetItems'.
         ///</summary>
@@ -207,7 +186,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			set{ _updateSelectedSpreadsheetItemsItemUI = value;}
 			get { return _updateSelectedSpreadsheetItemsItemUI; }
 		}
-        private bool? _updateSelectedSpreadsheetItemsValue;
         ///<summary>
         ///Returns the query string parameter "value" used in action '/UpdateSelectedSpreadsheetItems'.
         ///</summary>
@@ -216,7 +194,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			set{ _updateSelectedSpreadsheetItemsValue = value;}
 			get { return _updateSelectedSpreadsheetItemsValue; }
 		}
-        private long? _changedSpreadsheetCodeItemUI;
         ///<summary>
         ///Returns the query string parameter "itemUI" used in action '/ChangedSpreadsheetCode'.
         ///</summary>
@@ -225,7 +202,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			set{ _changedSpreadsheetCodeItemUI = value;}
 			get { return _changedSpreadsheetCodeItemUI; }
 		}
-        private string _changedSpreadsheetCodeValue;
         ///<summary>
         ///Returns the query string parameter "value" used in action '/ChangedSpreadsheetCode'.
         ///</summary>
@@ -234,7 +210,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			set{ _changedSpreadsheetCodeValue = value;}
 			get { return _changedSpreadsheetCodeValue; }
 		}
-        private long? _changedPaymentDeadlineItemUI;
         ///<summary>
         ///Returns the query string parameter "itemUI" used in action '/ChangedPaymentDeadline'.
         ///</summary>
@@ -243,7 +218,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			set{ _changedPaymentDeadlineItemUI = value;}
 			get { return _changedPaymentDeadlineItemUI; }
 		}
-        private string _changedPaymentDeadlineValue;
         ///<summary>
         ///Returns the query string parameter "value" used in action '/ChangedPaymentDeadline'.
         ///</summary>

@@ -9,18 +9,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	/// </summary>
 	public abstract partial class ContractInvoiceEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ContractInvoiceEditModel>
 	{
-		private const string AREA_NAME = "Tendering";
 		
 		
-		/// <summary>
-		///
-		/// </summary>
-		public override string AreaName { get => "Tendering"; }
 		
-		/// <summary>
-		///
-		/// </summary>
-		public override string ControllerName { get => "ContractInvoiceEdit"; }
 		
 		#region Element References
 		/// <summary>
@@ -29,14 +20,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		/// MVCViewChildTemplate - ContractsManagement.Tendering.ContractInvoiceEdit.trSupplierAttachmentsRow@.tdCell1.ChildTemplates.SupplierAttachmentsChildTemplate
 		/// </summary>
 		#line hidden
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trSupplierAttachmentsRowTdCell1;
 		/// <summary>
 		/// [ELEMENT(AUTO)]
 		/// MVCViewGrid - _grdSupplierAttachments MVCViewGrid
 		/// MVCViewChildTemplate - ContractsManagement.Tendering.ContractInvoiceEdit.trSupplierAttachmentsRow@.tdCell1.ChildTemplates.SupplierAttachmentsChildTemplate.grdSupplierAttachments
 		/// </summary>
 		#line hidden
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _grdSupplierAttachments;
 		#endregion
 		
 		#region Element Initialization

@@ -30,18 +30,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
     public abstract partial class ContractInvoiceEditControllerGenerated : ProcedureDocumentControllerBase<ContractInvoiceEditModel>
     {
-        private const string AREA_NAME = "Tendering";
         
         #region Elements
 
-        protected MVCViewTableCell _trSpreadsheetsTableRowTdCell1;
-        protected MVCViewDiv _divSpreadsheetGridActions;
-        protected MVCViewButton _btnDeleteSpreadsheetButton;
-        protected MVCViewButton _btnAddSpreadsheetButton;
-        protected MVCViewTable _trSpreadsheetsTableRowTdCell1TblContractInvoiceValidationTable;
-        protected MVCViewTableRow _trSpreadsheetsTableRowTdCell1TblContractInvoiceValidationTableTrContractInvoiceValidationRow;
-        protected MVCViewTableRow _trSpreadsheetsTableRowTdCell1TblContractInvoiceValidationTableTrCheckSpreadsheetDataBeforeApprovalWarningRow;
-        protected MVCViewTableRow _trSpreadsheetsTableRowTdCell1TblContractInvoiceValidationTableTrValidateToBringDataFromSICOPIWarningRow;
 
         #region Element Initializers
 
@@ -411,28 +402,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
         #endregion
         
-        /// <summary>
-        /// Must stay equal to AREA_NAME, because the triggers route with that constant while the
-        /// base class uses this property.
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                return "Tendering";
-            }
-        }
         
-        /// <summary>
-        /// Must match the ControllerName literal used in every trigger in this class.
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                return "ContractInvoiceEdit";
-            }
-        }
         
     }
 }

@@ -47,50 +47,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     /// </summary>
     public abstract partial class ContractInvoiceEditControllerGenerated : ProcedureDocumentControllerBase<ContractInvoiceEditModel> {
         
-        /// <summary>
-        /// If you are overriding this methods, please consider changing this class. We may add more methods to this class.
-        /// </summary>
-        protected MVCViewTableRow _trSupplierCUFESubRow1;
         
-        /// <summary>
-        /// If you are overriding this methods, please consider changing this class. We may add more methods to this class.
-        /// </summary>
-        protected MVCViewTableCell _trSupplierCUFESubRow1TdCell1;
         
-        /// <summary>
-        /// If you are overriding this methods, please consider changing this class. We may add more methods to this class.
-        /// </summary>
-        protected MVCViewTextBox _txtSupplierCUFECodeValue;
         
-        /// <summary>
-        /// If you are overriding this methods, please consider changing this class. We may add more methods to this class.
-        /// </summary>
-        protected MVCViewTableCell _trSupplierCUFESubRow1TdCell2;
         
-        /// <summary>
-        /// If you are overriding this methods, please consider changing this class. We may add more methods to this class.
-        /// </summary>
-        protected MVCViewTable _trSupplierCUFESubRow1TdCell2TblSupplierCUFEButtonsTable;
         
-        /// <summary>
-        /// If you are overriding this methods, please consider changing this class. We may add more methods to this class.
-        /// </summary>
-        protected MVCViewTableRow _trSupplierCUFEButtonsRow1;
         
-        /// <summary>
-        /// If you are overriding this methods, please consider changing this class. We may add more methods to this class.
-        /// </summary>
-        protected MVCViewTableCell _trSupplierCUFEButtonsRow1TdCell1;
         
-        /// <summary>
-        /// If you are overriding this methods, please consider changing this class. We may add more methods to this class.
-        /// </summary>
-        protected MVCViewButton _btnSupplierCUFEConsultButton;
         
-        /// <summary>
-        /// If you are overriding this methods, please consider changing this class. We may add more methods to this class.
-        /// </summary>
-        protected MVCViewTableCell _trSupplierCUFEButtonsRow1TdCell2;
         
         /// <summary>
         /// Initializes elements as necessary for further customization.

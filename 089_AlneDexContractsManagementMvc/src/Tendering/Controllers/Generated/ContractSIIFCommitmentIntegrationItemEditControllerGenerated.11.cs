@@ -4,18 +4,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ContractSIIFCommitmentIntegrationItemEditControllerGenerated : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ContractSIIFCommitmentIntegrationItemEditModel>
 	{
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsSIIFCommitmentIntegrationItemTblSIIFCommitmentIntegrationItemTable;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trRelatedSPGRBudgetUsedValueRow;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trRelatedSPGRBudgetUsedValueRowTdCell2;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewCurrencyBox _cbxRelatedSPGRBudgetUsedValueValue;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trRelatedSPGRBudgetUsedValueRowTdCell3;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trValueToReleaseRow;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trValueToReleaseRowTdCell1;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblValueToReleaseLabel;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trValueToReleaseRowTdCell2;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewCurrencyBox _cbxValueToReleaseBox;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trValueToReleaseRowTdCell3;
 		
 		/// <summary>
 		/// Builds the read-only currency box for the budget value already used; the null check

@@ -74,18 +74,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
         
         #region Fields
     
-        protected MVCViewTable _fdsSIIFCommitmentIntegrationItemTblSIIFCommitmentIntegrationItemTable;
-        protected MVCViewTableRow _trSIIFCommitmentIntegrationItemBalanceRow;
-        protected MVCViewTableCell _trSIIFCommitmentIntegrationItemBalanceRowTdCell2;
-        protected MvcViewCurrencyBox _cbxSIIFCommitmentIntegrationItemBalanceTextbox;
-        protected MVCViewTableCell _trSIIFCommitmentIntegrationItemBalanceRowTdCell4;
-        protected MVCViewTableCell _trSIIFCommitmentIntegrationItemBalanceRowTdCell3;
-        protected MVCViewTableRow _trRelatedContractRow;
-        protected MVCViewTableCell _trRelatedContractRowTdCell1;
-        protected MVCViewLabel _lblRelatedContractLabel;
-        protected MVCViewTableCell _trRelatedContractRowTdCell2;
-        protected MVCViewTextBox _txtRelatedContractValue;
-        protected MVCViewTableCell _trRelatedContractRowTdCell3;
 
         #endregion Fields
 

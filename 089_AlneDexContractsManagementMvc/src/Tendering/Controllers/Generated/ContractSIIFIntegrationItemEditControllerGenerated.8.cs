@@ -66,12 +66,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated{
 /// Page controller for editing one external-integration item of a contract; the generic argument
 /// fixes the page model type this base class works with.
 /// </summary>
-public  abstract  class ContractSIIFIntegrationItemEditControllerGenerated: ContractsManagementControllerBase<ContractSIIFIntegrationItemEditModel>{
-/// <summary>
-/// Holds the item-type radio group; it is returned as-is by GetOptionsToSelectRadioButtonGroup, so
-/// it must be assigned before that method is called, otherwise the caller receives null.
-/// </summary>
-protected MVCViewRadioButtonGroup _rdbgOptionsToSelectRadioButton;
+public  abstract  partial class ContractSIIFIntegrationItemEditControllerGenerated: ContractsManagementControllerBase<ContractSIIFIntegrationItemEditModel>{
 #region Model Filler
 /// <summary>
 /// Copies each field that the init response actually carries into the model. A null or absent field

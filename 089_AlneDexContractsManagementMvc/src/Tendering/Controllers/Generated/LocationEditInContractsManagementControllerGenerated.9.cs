@@ -70,38 +70,18 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     /// </summary>
     public abstract partial class LocationEditInContractsManagementControllerGenerated : ContractsManagementControllerBase<LocationEditInContractsManagementModel> {
         
-        /// <summary>
-        /// Root table of the form; the bottom row reads this field as its parent when it is built,
-        /// so it must be set first.
-        /// </summary>
-        protected MVCViewTable _frmMainTblContainerTable;
         
-        protected MVCViewTableRow _tblContentTableTrGeoLocationHeaders;
         
-        protected MVCViewTableRow _tblContentTableTrGeoLocationHeadersTdCell2TblGeoLocationTableTrRow3;
         
-        protected MVCViewTableCell _tblContentTableTrGeoLocationHeadersTdCell2TblGeoLocationTableTrRow3TdCell2;
         
-        /// <summary>
-        /// Longitude degrees box, created once by its initializer and then reused.
-        /// </summary>
-        protected MVCViewTextBox _txtLongitudeDegressGen;
         
-        protected MVCViewTableCell _tblContentTableTrGeoLocationHeadersTdCell2TblGeoLocationTableTrRow3TdCell3;
         
-        protected MVCViewTextBox _txtLongitudeMinutesGen;
         
-        protected MVCViewTableCell _tblContentTableTrGeoLocationHeadersTdCell2TblGeoLocationTableTrRow3TdCell4;
         
-        protected MVCViewTextBox _txtLongitudeSecondsGen;
         
-        protected MVCViewTableCell _tblContentTableTrGeoLocationHeadersTdCell3;
         
-        protected MVCViewTableRow _frmMainTblContainerTableTrBottomRow;
         
-        protected MVCViewTableCell _frmMainTblContainerTableTrBottomRowTdCell1;
         
-        protected MVCViewToolBarWidget<ToolBarEnum> _tbToolBarPlaceHolder;
         
         /// <summary>
         /// Builds the degrees text box once; later calls return without change because the field is

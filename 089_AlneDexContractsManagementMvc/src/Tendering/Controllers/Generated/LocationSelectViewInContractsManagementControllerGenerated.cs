@@ -344,28 +344,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		#endregion
 
 		#region Declared Elements
-		/// <summary>
-		/// Each element field stays null until its Initialize method runs. After that, the null
-		/// checks make that method do nothing.
-		/// </summary>
-		protected MVCViewToolBarWidget<ToolBarEnum> _tbToolBar;
-		protected MVCViewButton _tbToolBarBtnClosePopUp;
-		protected MVCViewTable _frmMainFormTblContainerTable;
-		protected MVCViewTableRow _frmMainFormTblContainerTableTrTitleRow;
-		protected MVCViewTableCell _frmMainFormTblContainerTableTrTitleRowTdCell1;
-		protected MVCViewPageTitle _spnPageTitle;
-		protected MVCViewTableRow _frmMainFormTblContainerTableTrSearchRow;
-		protected MVCViewTableCell _frmMainFormTblContainerTableTrSearchRowTdCell1;
-		protected MVCViewFieldSet _fdsSearchRegionP2Gen;
-		protected MVCViewTable _fdsSearchRegionP2GenTblSearchTable;
-		protected MVCViewTableRow _fdsSearchRegionP2GenTblSearchTableTrRow1;
-		protected MVCViewTableCell _fdsSearchRegionP2GenTblSearchTableTrRow1TdCell1;
-		protected MVCViewLabel _lblStreetAddressGen;
-		protected MVCViewTableCell _fdsSearchRegionP2GenTblSearchTableTrRow1TdCell2;
-		protected MVCViewTextBox _txtAddressSearchText;
-		protected MVCViewTableCell _fdsSearchRegionP2GenTblSearchTableTrRow1TdCell3;
-		protected MVCViewTableRow _fdsSearchRegionP2GenTblSearchTableTrRow2;
-		protected MVCViewTableRow _fdsSearchRegionP2GenTblSearchTableTrRow4;
 		#endregion
 	}
 }

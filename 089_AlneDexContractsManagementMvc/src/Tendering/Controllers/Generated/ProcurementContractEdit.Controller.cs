@@ -57,14 +57,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<Models.ProcurementContractEditModel>
     {
-		protected MVCViewModalDialog _mdboxRemoveAssociatedContractValidationDialog;
-		protected MVCViewTable _mdboxRemoveAssociatedContractValidationDialogTblmodalContentTable;
-		protected MVCViewTableRow _mdboxRemoveAssociatedContractValidationDialogTblmodalContentTableTrrow1;
 		protected MVCViewTableCell _mdboxRemoveAssociatedContractValidationDialogTblmodalContentTableTrrow1Tdcell1;
 		protected MVCViewDiv _mdboxRemoveAssociatedContractValidationDialogTblmodalContentTableTrrow1Tdcell1DivWarning1;
 		protected MVCViewSpan _spnRemoveAssociatedContractSpan;
-		protected MVCViewButton _btnRemoveAssociatedContractCancelDialogModal;
-		protected MVCViewButton _btnRemoveAssociatedContractConfirmDialogModal;
 		protected MVCViewModalDialog _mdboxAssociatedContractWarningDialog;
 		protected MVCViewTable _mdboxAssociatedContractWarningDialogTblmodalContentTable;
 		protected MVCViewTableRow _mdboxAssociatedContractWarningDialogTblmodalContentTableTrrow1;

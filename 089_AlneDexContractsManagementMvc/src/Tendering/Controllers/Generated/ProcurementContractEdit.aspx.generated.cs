@@ -32,15 +32,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
         #region Private Fields and Constants
-        private const string AREA_NAME = "Tendering";
         #endregion
         
         #region View Element Fields
 
-        /// <summary>
-        /// A view element for the <see cref="TableRow"/> tag, represented by <c>trComplianceWorksValueRow</c> Html helper.
-        /// </summary>
-        protected MVCViewTableRow _trComplianceWorksValueRow; 
         /// <summary>
         /// A view element for the <see cref="HtmlGenericControl"/> tag, represented by <c>tdComplianceWorksValueFieldCell</c> Html helper.
         /// </summary>
@@ -50,25 +45,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// </summary>
         protected MVCViewTextBox _txtComplianceWorksValueCurrencyP3Gen; 
         /// <summary>
-        /// A view element for the <see cref="HtmlGenericControl"/> tag, represented by <c>tdComplianceWorksEndDateLabelCell</c> Html helper.
-        /// </summary>
-        protected MVCViewTableCell _tdComplianceWorksEndDateLabelCell; 
-        /// <summary>
         /// A view element for generating a Html SPAN control component.
         /// </summary>
         protected MVCViewLabel _lblComplianceWorksEndDateLabel; 
         /// <summary>
-        /// A view element for the <see cref="HtmlGenericControl"/> tag, represented by <c>tdComplianceWorksEndDateFieldCell</c> Html helper.
-        /// </summary>
-        protected MVCViewTableCell _tdComplianceWorksEndDateFieldCell; 
-        /// <summary>
         /// A view element for generating a Html dhtmlxCalendar textbox.
         /// </summary>
         protected MVCViewDateTimeBox _dtmbComplianceWorksEndDateBox; 
-        /// <summary>
-        /// A view element for the <see cref="HtmlGenericControl"/> tag, represented by <c>trComplianceWorksValueRow_tdCell3</c> Html helper.
-        /// </summary>
-        protected MVCViewTableCell _trComplianceWorksValueRowTdCell3; 
         #endregion
 
          #region View Element Initializers

@@ -17,10 +17,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
         #region Empty ViewElements
-        protected MVCViewTableRow _trComplianceGoodsValueRow;
-        protected MVCViewDiv _tdComplianceGoodsValueRBCellDivComplianceGoodsValueRBDiv;
-        protected MVCViewRadioButton _tdComplianceGoodsValueRBCellDivComplianceGoodsValueRBDivRdbComplianceGoodsValueRB;
-        protected MVCViewTableCell _tdComplianceGoodsValueFieldCell;
         protected MVCViewTable _tdComplianceGoodsValueFieldCellTblComplianceGoodsValueTable;
         protected MVCViewTableRow _tdComplianceGoodsValueFieldCellTblComplianceGoodsValueTableTrRow1;
         protected MVCViewTableCell _tdComplianceGoodsValueFieldCellTblComplianceGoodsValueTableTrRow1TdCell1;

@@ -71,7 +71,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
-        private const string AREA_NAME = "Tendering";
         
         /// <summary>
         /// Initializes the MVCViewLabel element bound to the member IssuerBankLabel - lblIssuerBankLabel.<br />

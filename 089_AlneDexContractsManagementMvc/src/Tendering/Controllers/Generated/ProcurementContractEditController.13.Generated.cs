@@ -6,15 +6,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     /// </summary>
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel> {
         
-        /// <summary>
-        /// FieldSet that acts as container for HTML table holding number of instances of procurement contract and toolbars for each.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet _fdsAdditionalLocationPC;
         
-        /// <summary>
-        /// HTML table that contains group of procurement contracts (2 per row maximum due to required width of procurement contract toolbar).
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsAdditionalLocationPCTblAdditionalLocationsTable;
         
         /// <summary>
         /// Holds instances of procurement contracts for row one in additional locations table.

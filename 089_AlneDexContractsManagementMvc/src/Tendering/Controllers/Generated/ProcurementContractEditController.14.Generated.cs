@@ -46,25 +46,10 @@ using AlneDex.Mvc.Community.Models.Generated;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     // generated code
-    public abstract class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
+    public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
-        private const string AREA_NAME = "Tendering";
 
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
 
-        public override string ControllerName
-        {
-            get
-            {
-                return "ProcurementContractEdit";
-            }
-        }
 
         /// <summary>
         /// Builds the modification number cell for one grid row; the row index suffix keeps element

@@ -3,29 +3,17 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel> {
         
-        private const string AREA_NAME = "Tendering";
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsBudgetSettingsTblBugetSettingsTable;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trFrameworkAgreementPointsRow;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblFrameworkAgreementPointsLabel;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trFrameworkAgreementPointsRowTdCell2;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selFrameworkAgreementPointsSelect;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trFrameworkAgreementPointsRowTdCell3;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trFrameworkAgreementPillarsRow;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trFrameworkAgreementPillarsRowTdCell1;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblFrameworkAgreementPillarsLabel;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trFrameworkAgreementPillarsRowTdCell2;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trFrameworkAgreementPillarsRowTdCell3;
         
         /// <summary>
         /// Lazily builds the field cell of the points row and its select; repeated calls do nothing

@@ -30,7 +30,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region constants
 
-        private const string AREA_NAME = "Tendering";
 
         #endregion
 
@@ -40,9 +39,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         protected MVCViewTableCell _trBudgetOriginPFHRowTdCell1;
         protected MVCViewLabel _lblBudgetOriginPFHLabel;
         protected MVCViewTableCell _trBudgetOriginPFHRowTdCell2;
-        protected MVCViewRadioButtonGroup _rdbgBudgetOriginPFHCheckValueP2Gen;
-        protected MVCViewTableCell _trBudgetOriginPFHRowTdCell3;
-        protected MvcViewCurrencyBox _cbxBudgetOriginPFHValue;
 
         #endregion
 

@@ -10,23 +10,18 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
 
-        protected MVCViewTable _fdsBudgetSettingsTblBugetSettingsTable;
 
         protected MVCViewDiv _divSPGRIntegrationActionsDiv;
 
         protected MVCViewButton _btnSPGRIntegrationButton;
 
-        protected MVCViewTableRow _trCompanyRegisteredInSIIFRow;
 
         protected MVCViewTableCell _trCompanyRegisteredInSIIFRowTdCell1;
 
         protected MVCViewLabel _lblCompanyRegisteredInSIIFLabel;
 
-        protected MVCViewTableCell _trCompanyRegisteredInSIIFRowTdCell2;
 
-        protected MVCViewRadioButtonGroup _rdbgCompanyRegisteredInSIIFValue;
 
-        protected MVCViewTableCell _trCompanyRegisteredInSIIFRowTdCell3;
 
         /// <summary>
         /// Initializes the element: SPGRIntegrationButton

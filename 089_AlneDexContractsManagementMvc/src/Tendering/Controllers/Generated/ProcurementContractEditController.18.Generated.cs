@@ -29,8 +29,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
-        protected MVCViewTableCell _trGridRowTdCell1;
-        protected MVCViewGrid _grdCDPVigenciasFuturasGrid;
 
         /// <summary>
         /// Initializes the CDPVigenciasFuturasGrid element.

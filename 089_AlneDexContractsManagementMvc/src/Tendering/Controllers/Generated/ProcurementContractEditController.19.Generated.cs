@@ -29,13 +29,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
         #region Instance Variables for Elements
-        protected MVCViewTable _fdsBudgetSettingsTblSIIFIntegrationTable;
-        protected MVCViewTableRow _trVigenciaFuturaBalanceRow;
         protected MVCViewTableCell _trVigenciaFuturaBalanceRowTdCell2;
         protected MvcViewCurrencyBox _cbxVigenciaFuturaBalanceTextbox;
         protected MVCViewSpan _spnVigenciaBalanceCurrencySpan;
         protected MVCViewTableCell _trVigenciaFuturaBalanceRowTdCell3;
-        protected MVCViewTableRow _trTotalBalanceRow;
         protected MVCViewTableCell _trTotalBalanceRowTdCell1;
         protected MVCViewLabel _lblTotalBalanceLabel;
         protected MVCViewTableCell _trTotalBalanceRowTdCell2;

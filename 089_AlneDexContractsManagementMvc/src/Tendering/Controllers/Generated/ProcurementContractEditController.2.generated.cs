@@ -26,10 +26,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region Element declaration
 		
-        /// <summary>
-        /// <para type="description">Table representing generated control: fdsOptions_p2_gen_tblOptions</para>
-        /// </summary>
-        protected MVCViewTable _fdsOptionsP2GenTblOptionsTable;
 			
         /// <summary>
         /// <para type="description">TableCell representing generated control: trRowContractExtensionMainGen_tdCell1</para>
@@ -56,10 +52,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// </summary>
         protected MVCViewHidden _hdnContractExtensionProperty;
 			
-        /// <summary>
-        /// <para type="description">TableRow representing generated control: trRowTerminateContractMainGen</para>
-        /// </summary>
-        protected MVCViewTableRow _trRowTerminateContractMainGen;
 			
         /// <summary>
         /// <para type="description">TableCell representing generated control: trRowTerminateContractMainGen_tdCell1</para>

@@ -51,9 +51,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
-        protected MVCViewTable _fdsPaymentsBalanceFieldsetTblPaymentsBalanceTable;
 
-        protected MVCViewTableRow _trPendingExecutionRow;
 
         protected MVCViewTableCell _tdPendingExecutionLabelCell;
 
@@ -63,11 +61,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
         protected MvcViewCurrencyBox _cbxPendingExecutionValueField;
 
-        protected MVCViewTableCell _tdPendingExecutionContractPercentageFieldCell;
 
-        protected MVCViewTableCell _trPendingExecutionRowTdCell4;
 
-        protected MVCViewTableCell _trPendingExecutionRowTdCell5;
 
         /// <summary>
         /// Instance the PendingExecutionRow element and its child elements.

@@ -13,7 +13,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
   public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
   {
-    private const string AREA_NAME = "Tendering";
     protected MVCViewModalDialog _mdboxInvoicesWarningDialog;
     protected MVCViewTableCell _mdboxInvoicesWarningDialogTblmodalContentTableTrrow1Tdcell1;
     protected MVCViewDiv _mdboxInvoicesWarningDialogTblmodalContentTableTrrow1Tdcell1DivWarning1;

@@ -28,25 +28,15 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated : 
         AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
-        /// <summary>
-        /// Routes the link's action trigger to the Tendering area. The controller name
-        /// "ProcurementContractEdit" is paired with it in the trigger.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _trRowTerminateContractMainGenTdCell1TbltblTerminateContract;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trRowTerminateContractMainGenTdCell1TbltblTerminateContractTrRowTerminateContractTdCell1;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _lnkTerminateContractLink;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trRowTerminateContractMainGenTdCell1TbltblTerminateContractTrRow2;
 
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trRowTerminateContractMainGenTdCell1TbltblTerminateContractTrRow2TdCell1;
 
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnRow2DescTerminateContract;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trRowTerminateContractMainGenTdCell1TbltblTerminateContractTrRowTerminateContractMsg;
 
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trRowTerminateContractMainGenTdCell1TbltblTerminateContractTrRowTerminateContractMsgTdCellTerminateContractMsg;
 

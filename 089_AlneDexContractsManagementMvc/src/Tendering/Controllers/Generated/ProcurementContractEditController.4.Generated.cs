@@ -67,36 +67,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
-        const string AREA_NAME = "Tendering";
-        protected MVCViewTable _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTable;
-        protected MVCViewTableRow _trRenewableContractRow;
         protected MVCViewTableCell _trRenewableContractRowTdRenewableContractCell;
         protected MVCViewRadioButtonGroup _rdbgRenewableContract;
         protected MVCViewTableCell _trRenewableContractRowTdValidation;
-        protected MVCViewTableRow _trContractRenewalDateRow;
         protected MVCViewTableCell _trContractRenewalDateRowTdContractRenewalDateLabelCell;
         protected MVCViewSpan _spnDueDateForRenewingContractGen;
         protected MVCViewTableCell _trContractRenewalDateRowTdContractRenewalDateCell;
         protected MVCViewDateTimeBox _dtmbContractRenewalDateGen;
         protected MVCViewTableCell _trContractRenewalDateRowTdValidation;
-        /// <summary>
-        /// Gets controller area; to be overriden as virtual, is overriden in ProcurementContractEditController part class.
-        /// </summary>
-        public override string AreaName
-        {
-            // The area is supplied by the concrete controller part. Reading this base property
-            // always throws.
-            get { throw new MVCErrorControllerException("This is used only in generated code; implement variable in the part controller."); }
-        }
-        /// <summary>
-        /// Gets controller name; to be overriden as virtual, is overriden in ProcurementContractEditController part class.
-        /// </summary>
-        public override string ControllerName
-        {
-            // The controller name is supplied by the concrete controller part. Reading this base
-            // property always throws.
-            get { throw new MVCErrorControllerException("This is used only in generated code; implement variable in the part controller."); }
-        }
     }
     /// <summary>
     /// Generated code section - control initialization and control tree initialization.

@@ -42,15 +42,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
 	{
 	    #region Static data
-		private const string AREA_NAME = "Tendering";
-             public override string AreaName
-             {
-                 get
-                 {
-                     return AREA_NAME;
-                 }
-             }
-             public override string ControllerName => "ProcurementContractEdit";
 		#endregion
 		#region Elements declarations
 //<notgenerated action="add" destination="elements-declarations">

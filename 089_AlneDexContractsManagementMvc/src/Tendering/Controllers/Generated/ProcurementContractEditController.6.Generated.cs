@@ -34,16 +34,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region Fields
 
-        protected MVCViewTable _tblFinancialSettingsWarrantiesTable;
-        protected MVCViewTableRow _trComplianceInvestPercentageRow;
         protected MVCViewTableCell _trComplianceInvestPercentageRowTdEmptyCell1;
         protected MVCViewTableCell _tdComplianceInvestPercentageLabelCell;
         protected MVCViewDiv _tdComplianceInvestPercentageLabelCellDivComplianceInvestPercentageRBDiv;
         protected MVCViewRadioButton _tdComplianceInvestPercentageLabelCellDivComplianceInvestPercentageRBDivRdbComplianceInvestPercentageRB;
         protected MVCViewTableCell _tdComplianceInvestPercentageFieldCell;
         protected MVCViewTableCell _tdComplianceInvestStartDateLabelCell;
-        protected MVCViewTableCell _tdComplianceInvestStartDateFieldCell;
-        protected MVCViewTableCell _trComplianceInvestPercentageRowTdCell3;
 
         #endregion
 

@@ -22,11 +22,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		#endregion
 
 		#region Protected fields
-		protected MVCViewTableRow _trComplianceWorksPercentageRow;
-		protected MVCViewTableCell _tdComplianceWorksPercentageFieldCell;
 		protected MvcViewNumericBox _nbxComplianceWorksPercentageField;
-		protected MVCViewTableCell _tdComplianceWorksStartDateLabelCell;
-		protected MVCViewLabel _lblComplianceWorksStartDateLabel;
 		#endregion
 
 		#region Methods

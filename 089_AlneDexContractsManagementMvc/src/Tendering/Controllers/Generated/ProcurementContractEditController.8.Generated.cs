@@ -14,15 +14,10 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 	 public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>{
-		protected MVCViewTableRow _trComplianceWorksValueRow;
-		protected MVCViewDiv _tdComplianceWorksValueRBCellDivComplianceWorksValueRBDiv;
-		protected MVCViewRadioButton _tdComplianceWorksValueRBCellDivComplianceWorksValueRBDivRdbComplianceWorksValueRB;
-		protected MVCViewTableCell _tdComplianceWorksValueFieldCell;
 		protected MVCViewTable _tdComplianceWorksValueFieldCellTblComplianceWorksValueTable;
 		protected MVCViewTableRow _tdComplianceWorksValueFieldCellTblComplianceWorksValueTableTrRow1;
 		protected MVCViewTableCell _tdComplianceWorksValueFieldCellTblComplianceWorksValueTableTrRow1TdCell1;
 		protected MvcViewNumericBox _nbxComplianceWorksValueField;
-		protected MVCViewTableCell _tdComplianceWorksValueFieldCellTblComplianceWorksValueTableTrRow1TdCell2;
 		/// <summary>
 		/// Builds the warranty-value radio button once per controller instance. Later calls return
 		/// without doing anything because the field is no longer null. The parent div field is read

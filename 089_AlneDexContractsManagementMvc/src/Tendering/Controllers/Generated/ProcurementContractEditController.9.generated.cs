@@ -11,16 +11,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         #region Fields
         
         #region View element instances
-        /// <summary>
-        /// These fields are filled lazily by the Initialize methods and stay null until those run.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trComplianceServicePercentageRow;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _tdComplianceServicePercentageRBCellDivComplianceServicePercentageRBDiv;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButton _tdComplianceServicePercentageRBCellDivComplianceServicePercentageRBDivRdbComplianceServicePercentageRB;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceServicePercentageFieldCell;
 
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox _nbxComplianceServicePercentageField;
 
@@ -29,23 +22,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         
         #region Constants and read-only properties
         
-        public override string AreaName
-        {
-            get
-            {
-                return "ContractsManagement";
-            }
-        }
         
-        public override string ControllerName
-        {
-            get
-            {
-                // Together with AreaName this forms the route used by the postback triggers. The
-                // same name prefixes the radio button's element key.
-                return "Tendering.ProcurementContractEdit";
-            }
-        }
         #endregion // Constants and read-only properties
         
         #region ViewElement Initializations

@@ -54,7 +54,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsOptionsP2GenTblOptionsTable = null;
 
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trRowModifyContractGeneralMainGenTdCell1 = null;
 
@@ -146,7 +145,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             }
         }
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trRowModificationContractAddValueMainGen = null;
 
         public virtual void InitializeRowModificationContractAddValueMainGenElement()
         {
@@ -186,7 +184,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             }
         }
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trRowModificationContractAddValueMainGenTdCell1 = null;
 
         public virtual void InitializeRowModificationContractAddValueMainGenCell1Element()
         {
@@ -269,7 +266,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trRowModificationContractAddValueMainGenTdCell1TbltblModificationContractAddValueTrRowModifyContractAddValueMsg = null;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewHidden _hdnAddValueModificationProperty = null;
 
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trRowModificationContractAddValueMainGenTdCell1TbltblModificationContractAddValueTrRowModificationContractAddValueTdCell1 = null;
 

@@ -21,18 +21,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
         
-        /// <summary>
-        /// Area used to route the click trigger to the Tendering ProcurementContractEdit
-        /// controller.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
         
         #region Properties
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsOptionsP2GenTblOptionsTable;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trRowModificationContractAddValueMainGenTdCell1;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewHidden _hdnAddValueModificationProperty;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trRowModificationContractReduceValueMainGen;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trRowModificationContractReduceValueMainGenTdCell1;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _trRowModificationContractReduceValueMainGenTdCell1TbltblModificationContractReduceValue;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trRowModificationContractReduceValueMainGenTdCell1TbltblModificationContractReduceValueTrRowModificationContractReduceValue;

@@ -25,7 +25,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
-        protected MVCViewTable _tblFinancialSettingsWarrantiesTable;
         protected MVCViewTableRow _trComplianceServicePercentageRow;
         protected MVCViewLabel _lblComplianceServiceStartDateLabel;
         protected MVCViewTableCell _tdComplianceServiceStartDateFieldCell;

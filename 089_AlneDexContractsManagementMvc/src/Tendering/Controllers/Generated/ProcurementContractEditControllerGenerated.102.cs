@@ -61,14 +61,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		/// The row that parents both cells of the compliance service value table.
 		/// </summary>
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tdComplianceServiceValueFieldCellTblComplianceServiceValueTableTrRow1; //Row
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceServiceValueFieldCellTblComplianceServiceValueTableTrRow1TdCell1;
-		/// <summary>
-		/// The currency input; its parent is the first cell, and the currency label sits in the
-		/// second.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox _nbxComplianceServiceValueField;
-					protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceServiceValueFieldCellTblComplianceServiceValueTableTrRow1TdCell2;
-			protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtComplianceServiceValueCurrencyP3Gen;
 		
 		/// <summary>
 		/// Builds the compliance service value input once; later calls find the field set and do

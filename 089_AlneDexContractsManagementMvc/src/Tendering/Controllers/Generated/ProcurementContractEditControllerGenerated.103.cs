@@ -69,27 +69,22 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region Areas and Controller identifiers
         
-        private const string AREA_NAME = "Tendering";
         
         #endregion
         
         #region Element declaration
         
-        protected MVCViewTableRow _trComplianceServiceValueRow;
         
         protected MVCViewTableCell _tdComplianceServiceValueFieldCellTblComplianceServiceValueTableTrRow1TdCell2;
         
         protected MVCViewTextBox _txtComplianceServiceValueCurrencyP3Gen;
         
-        protected MVCViewTableCell _tdComplianceServiceEndDateLabelCell;
         
         protected MVCViewLabel _lblComplianceServiceEndDateLabel;
         
-        protected MVCViewTableCell _tdComplianceServiceEndDateFieldCell;
         
         protected MVCViewDateTimeBox _dtmbComplianceServiceEndDateBox;
         
-        protected MVCViewTableCell _trComplianceServiceValueRowTdCell3;
         
         #endregion
         

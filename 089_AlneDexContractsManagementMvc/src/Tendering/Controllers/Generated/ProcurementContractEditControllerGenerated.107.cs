@@ -62,7 +62,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	{
 		#region Struct: ViewInstances
 
-		protected MVCViewTable _tblFinancialSettingsWarrantiesTable;
 		protected MVCViewTableRow _trComplianceGoodsPercentageRow;
 		protected MVCViewLabel _lblComplianceGoodsStartDateLabel;
 		protected MVCViewTableCell _tdComplianceGoodsStartDateFieldCell;

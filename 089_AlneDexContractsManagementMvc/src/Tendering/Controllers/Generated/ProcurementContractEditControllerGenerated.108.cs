@@ -81,15 +81,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         
         // The complete set of input elements and tables within this view
         #region View tables and input elements
-        // Model Tables
-        protected MVCViewTable _tblFinancialSettingsWarrantiesTable;
-        // Rows
-        protected MVCViewTableRow _trComplianceOtherRow;
-        // Cells
-        protected MVCViewTableCell _tdComplianceOtherLabelCell;
-        protected MVCViewCheckBox _chkComplianceOtherCB;
-        protected MVCViewTableCell _tdComplianceOtherLabelCell2;
-        protected MVCViewTableCell _tdComplianceOtherFieldCell;
         protected MVCViewTableCell _tdComplianceOtherFieldCell2;
         protected MVCViewTableCell _trComplianceOtherRowTdCell3;
         #endregion

@@ -7,27 +7,19 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     /// Defines core methods and properties for ProcurementContractEditController.
     /// </summary>
     public abstract partial class ProcurementContractEditControllerGenerated : global::AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<global::AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel> {
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsOptionsP2GenTblOptionsTable;
         
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trRowModificationContractReduceValueMainGenTdCell1;
         
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _trRowModificationContractReduceValueMainGenTdCell1TbltblModificationContractReduceValue;
         
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trRowModificationContractReduceValueMainGenTdCell1TbltblModificationContractReduceValueTrRow2;
         
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trRowModificationContractReduceValueMainGenTdCell1TbltblModificationContractReduceValueTrRow2TdCell1;
         
         protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnRow5Desc;
         
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trRowModificationContractReduceValueMainGenTdCell1TbltblModificationContractReduceValueTrRowModifyContractReduceValueMsg;
         
         protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trRowModificationContractReduceValueMainGenTdCell1TbltblModificationContractReduceValueTrRowModifyContractReduceValueMsgTdCellModifyContractReduceValueMsg;
         
         protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblRowModifyContractReduceValueMsg;
         
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewHidden _hdnReduceValueModificationProperty;
         
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trRowContractCessionMain;
         
         protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trRowContractCessionMainTdCell1;
         

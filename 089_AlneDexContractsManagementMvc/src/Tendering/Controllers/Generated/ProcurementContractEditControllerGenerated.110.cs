@@ -10,37 +10,17 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 	/// <summary>
 	/// Web controller for the 'ContractsManagement.Tendering.ProcurementContractEdit' object.
 	/// </summary>
-	public abstract class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel> {
+	public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel> {
 
-		/// <summary>
-		/// The view element for 'trComplianceOtherRow'.
-		/// </summary>
-		protected MVCViewTableRow _trComplianceOtherRow;
 
-		/// <summary>
-		/// The view element for 'tdComplianceOtherFieldCell'.
-		/// </summary>
-		protected MVCViewTableCell _tdComplianceOtherFieldCell;
 
-		/// <summary>
-		/// The view element for 'txtComplianceOtherDescriptionField'.
-		/// </summary>
-		protected MVCViewTextBox _txtComplianceOtherDescriptionField;
 
-		/// <summary>
-		/// The view element for 'tdComplianceOtherFieldCell2'.
-		/// </summary>
-		protected MVCViewTableCell _tdComplianceOtherFieldCell2;
 
 		/// <summary>
 		/// The view element for 'lblComplianceOtherDescriptionField2'.
 		/// </summary>
 		protected MVCViewLabel _lblComplianceOtherDescriptionField2;
 
-		/// <summary>
-		/// The view element for 'trComplianceOtherRow_tdCell3'.
-		/// </summary>
-		protected MVCViewTableCell _trComplianceOtherRowTdCell3;
 
 		/// <summary>
 		/// Initialize the 'txtComplianceOtherDescriptionField' view element.

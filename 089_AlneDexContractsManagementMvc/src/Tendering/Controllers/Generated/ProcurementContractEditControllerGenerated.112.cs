@@ -50,9 +50,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         #region fields
         #region ComplianceOtherPercentageRB
         #region fields
-        protected MVCViewTableRow _trComplianceOtherPercentageRow;
-        protected MVCViewDiv _tdComplianceOtherPercentageRBCellDivComplianceOtherPercentageRBDiv;
-        protected MVCViewRadioButton _tdComplianceOtherPercentageRBCellDivComplianceOtherPercentageRBDivRdbComplianceOtherPercentageRB;
         #endregion
 
         #region initialize part
@@ -139,7 +136,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         #endregion
         #region ComplianceOtherPercentageField
         #region fields
-        protected MVCViewTableCell _tdComplianceOtherPercentageFieldCell;
         protected MvcViewNumericBox _nbxComplianceOtherPercentageField;
         #endregion
 
@@ -171,15 +167,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         #endregion
 
         #region properties
-        /// <summary>
-        /// Gets the current area name.
-        /// </summary>
-        public override string AreaName => "ContractsManagement.Tendering";
 
-        /// <summary>
-        /// Gets the current controller name.
-        /// </summary>
-        public override string ControllerName => "ProcurementContractEdit";
         #endregion
     }
 }

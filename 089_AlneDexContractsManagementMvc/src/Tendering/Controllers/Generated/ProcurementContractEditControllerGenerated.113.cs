@@ -12,10 +12,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region VIEW ELEMENTs
 
-        //<summary>
-        // ViewElement: (TableElement) _tblFinancialSettingsWarrantiesTable; ID=tblFinancialSettingsWarranties; viewId=ContractsManagement.Tendering.ProcurementContractEdit
-        //</summary>
-        protected MVCViewTable _tblFinancialSettingsWarrantiesTable;
 
         //<summary>
         // ViewElement: (TableRowElement) _trComplianceOtherPercentageRow; ID=trComplianceOtherPercentageRow; viewId=ContractsManagement.Tendering.ProcurementContractEdit

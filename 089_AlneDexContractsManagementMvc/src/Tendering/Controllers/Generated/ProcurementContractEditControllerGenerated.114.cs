@@ -26,7 +26,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     		
 			#region Visual Element Properties
 			
-    		 	protected MVCViewTable _tblFinancialSettingsWarrantiesTable;
     		 	protected MVCViewTableRow _trCivilLiabilityRow;
     		 	protected MVCViewTableCell _tdCivilLiabilityLabelCell;
     		 	protected MVCViewLabel _lblCivilLiabilityLabel;

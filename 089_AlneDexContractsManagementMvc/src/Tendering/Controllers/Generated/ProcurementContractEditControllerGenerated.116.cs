@@ -39,25 +39,16 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Controller for ProcurementContractEdit view.
     /// </summary>
-    public abstract class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
+    public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
         #region Private elements
 
-        /// <summary>
-        /// These elements stay null until their Initialize methods run, and those methods test for
-        /// null to create each one only once.
-        /// </summary>
-        protected MVCViewTableRow _trCivilLiabilityMinWagesRow;
 
-        protected MVCViewTableCell _tdCivilLiabilityMinWagesRBCell;
 
-        protected MVCViewRadioButton _tdCivilLiabilityMinWagesRBCellRdbCivilLiabilityMinWagesRB;
 
-        protected MVCViewTableCell _tdCivilLiabilityMinWagesFieldCell;
 
         protected MvcViewNumericBox _nbxCivilLiabilityMinWagesField;
 
-        protected MVCViewTableCell _trCivilLiabilityMinWagesRowTdCell3;
 
         #endregion Private elements
 

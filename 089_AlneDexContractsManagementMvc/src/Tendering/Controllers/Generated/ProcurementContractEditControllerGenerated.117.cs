@@ -11,9 +11,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ProcurementContractEditControllerGenerated : BaseControllers::ProcedureDocumentControllerBase<Models.ProcurementContractEditModel>
 	{
-		protected MVCViewTable _tblFinancialSettingsWarrantiesTable;
 		
-		protected MVCViewTableRow _trWarranitesDeliveryDatesRow;
 		
 		protected MVCViewTableCell _tdDueDateToDeliverWarrantiesCell;
 		
@@ -23,13 +21,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		
 		protected MVCViewDateTimeBox _dtmbDueDateToDeliverWarrantiesBox;
 		
-		protected MVCViewTableCell _tdWarrantiesDeliveryDateLabelCell;
 		
-		protected MVCViewLabel _lblWarrantiesDeliveryDateLabel;
 		
-		protected MVCViewTableCell _tdWarrantiesDeliveryDateFieldCell;
 		
-		protected MVCViewTableCell _trWarranitesDeliveryDatesRowTdCell3;
 
 
 		public virtual void InitializeWarranitesDeliveryDatesRowElement()

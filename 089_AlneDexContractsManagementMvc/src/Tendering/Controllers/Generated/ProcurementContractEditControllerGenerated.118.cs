@@ -43,16 +43,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region Properties
 
-        protected MVCViewFieldSet _fdsFinancialSettingsWarranties;
         protected MVCViewTableRow _trWarranitesDeliveryDatesRow;
         protected MVCViewTableCell _tdWarrantiesDeliveryDateLabelCell;
         protected MVCViewLabel _lblWarrantiesDeliveryDateLabel;
         protected MVCViewTableCell _tdWarrantiesDeliveryDateFieldCell;
         protected MVCViewDateTimeBox _dtmbWarrantiesDeliveryDateBox;
         protected MVCViewTableCell _trWarranitesDeliveryDatesRowTdCell3;
-        protected MVCViewLabel _lblWarrantyDocsGridTitleLabel;
-        protected MVCViewDiv _divWarrantyDocumentsDiv;
-        protected MVCViewGrid _grdWarrantyDocumentsGrid;
         protected MVCViewDiv _divWarrantyDocumentsDivDivButtons;
 
         #endregion

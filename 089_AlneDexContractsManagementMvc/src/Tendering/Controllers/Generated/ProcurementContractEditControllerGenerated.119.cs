@@ -41,15 +41,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
         
-        /// <summary>
-        /// Reference to MVCViewDiv instance - divWarrantyDocuments
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divWarrantyDocumentsDiv;
         
-        /// <summary>
-        /// Reference to MVCViewGrid instance - grdWarrantyDocumentsGrid
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _grdWarrantyDocumentsGrid;
         
         /// <summary>
         /// Method used to initialize which element should be used

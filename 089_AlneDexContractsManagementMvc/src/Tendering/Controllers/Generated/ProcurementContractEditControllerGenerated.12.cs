@@ -62,14 +62,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region Constants
         
-        private const string AREA_NAME = "Tendering";
         
         #endregion
 
         #region ViewElement Instances
         
-        protected MVCViewTableCell _trRowContractCessionMainTdCell1;
-        protected MVCViewTable _trRowContractCessionMainTdCell1TbltblModificationCession;
         protected MVCViewTableRow _trRowContractCessionMainTdCell1TbltblModificationCessionTrRowContractCession;
         protected MVCViewTableCell _trRowContractCessionMainTdCell1TbltblModificationCessionTrRowContractCessionTdCell1;
         protected MVCViewLink _lnkContractCessionLink;

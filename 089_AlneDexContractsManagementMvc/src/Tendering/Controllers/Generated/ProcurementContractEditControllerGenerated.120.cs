@@ -6,25 +6,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     /// <summary>
     /// ProcurementContractEditController base class.
     /// </summary>
-    public abstract class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel> {
+    public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel> {
         
-        /// <summary>
-        /// Used by the triggers and callback URLs below. It must stay equal to the AreaName
-        /// property, or those calls would route to a different area than the page.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
         
-        public override string AreaName {
-            get {
-                return "Tendering";
-            }
-        }
         
-        public override string ControllerName {
-            get {
-                return "ProcurementContractEdit";
-            }
-        }
         
         /// <summary>
         /// Initialize elements that constitute WarrantyDocument.DocumentDescription [Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan] cell value in WarrantyDocuments [Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid] grid;<br/>

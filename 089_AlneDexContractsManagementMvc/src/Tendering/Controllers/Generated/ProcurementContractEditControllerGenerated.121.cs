@@ -22,25 +22,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<global::AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
         
-        /// <summary>
-        /// The name of the area to which this controller belongs.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
         
-        /// <summary>
-        /// The private field to store the element for <see cref="FinancialSettingsWarrantiesElement"/>
-        /// </summary>
-        protected MVCViewFieldSet _fdsFinancialSettingsWarranties;
         
-        /// <summary>
-        /// The private field to store the element for <see cref="WarrantyDocumentsDivElement"/>
-        /// </summary>
-        protected MVCViewDiv _divWarrantyDocumentsDiv;
         
-        /// <summary>
-        /// The private field to store the element for <see cref="WarrantyDocumentsDivButtonsElement"/>
-        /// </summary>
-        protected MVCViewDiv _divWarrantyDocumentsDivDivButtons;
         
         /// <summary>
         /// The private field to store the element for <see cref="AddWarrantyDocumentsGenElement"/>
@@ -57,15 +41,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// </summary>
         protected MVCViewButton _btnUploadWarrantyDocumentGen;
         
-        /// <summary>
-        /// The private field to store the element for <see cref="FinancialSettingsWarrantiesSupplierWarrantiesListBreakElement"/>
-        /// </summary>
-        protected MVCViewBreakline _fdsFinancialSettingsWarrantiesBrkSupplierWarrantiesListBreak;
         
-        /// <summary>
-        /// The private field to store the element for <see cref="SupplierWarrantiesLabelElement"/>
-        /// </summary>
-        protected MVCViewLabel _lblSupplierWarrantiesLabel;
         
         /// <summary>
         /// Initializes the element for <see cref="WarrantyDocumentsDivButtonsElement"/>

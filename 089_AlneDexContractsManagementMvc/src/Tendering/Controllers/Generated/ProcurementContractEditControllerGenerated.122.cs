@@ -20,9 +20,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	/// </summary>
 	public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
 	{		
-		protected MVCViewFieldSet _fdsFinancialSettingsWarranties;
 		
-		protected MVCViewDiv _divSupplierWarrantiesListDiv;
 		
 		protected MVCViewTable _tblSupplierWarrantiesListTable;
 		

@@ -2,13 +2,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 
 	public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel> {
 
-		private const string AREA_NAME = "Tendering";
 
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet _fdsFinancialSettingsWarranties;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divWarrantiesActionsDiv;
 
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnAddSupplierWarranty;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnWarrantiesRemoveButton;
 		
 		/// <summary>
 		/// Builds the per-row edit link. The row index goes into the Id, so every row in the

@@ -17,7 +17,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
         #region Private Constants
 
-        private const string AREA_NAME = "Tendering";
 
         #endregion Private Constants
 

@@ -28,24 +28,15 @@ using IProcurementContractEditModelGenerated=AlneDex.ContractsManagement.Mvc.Ten
 using IValidationMessageProvider=Fenlalio.CommonLibrary.MvcLib.Services.Configurations.IValidationMessageProvider;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-    public abstract class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
+    public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsFinancialSettingsAdvancedPaymentsTblFinancialSettingsAdvancedPaymentsTable;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trDefinePaymentPlanRow;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdDefinePaymentPlanLabelCell;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblDefinePaymentPlanLabel;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdDefinePaymentPlanFieldCell;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup _rdbgDefinePaymentPlanField;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trDefinePaymentPlanRowTdCell3;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trAdvancePaymentsRow;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdAdvancePaymentsLabelCell;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblAdvancePaymentsLabel;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdAdvancePaymentsFieldCell;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trAdvancePaymentsRowTdCell3;
 
-        public override System.String AreaName { get {return  "ContractsManagement"; }}
 
-        public override System.String ControllerName { get {return  "ProcurementContractEdit"; }}
 
         /// <summary>
         /// Every Initialize method checks its field for null first, so calling it more than once

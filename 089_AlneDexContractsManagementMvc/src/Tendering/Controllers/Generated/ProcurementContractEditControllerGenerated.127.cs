@@ -18,13 +18,10 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 	public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel> {
 
-		protected MVCViewTable _fdsFinancialSettingsAdvancedPaymentsTblFinancialSettingsAdvancedPaymentsTable;
-		protected MVCViewTableRow _trAdvancePayIndependentPropertyRow;
 		protected MVCViewLabel _lblAdvancePayIndependentPropertyLabel;
 		protected MVCViewTableCell _tdAdvancePayIndependentPropertyFieldCell;
 		protected MVCViewRadioButtonGroup _rdbgAdvancePayIndependentPropertyField;
 		protected MVCViewTableCell _trAdvancePayIndependentPropertyRowTdCell3;
-		protected MVCViewTableRow _trAdvancePayBankAccountRow;
 		protected MVCViewTableCell _tdAdvancePayBankAccountLabelCell;
 		protected MVCViewLabel _lblAdvancePayBankAccountLabel;
 		protected MVCViewTableCell _tdAdvancePayBankAccountFieldCell;

@@ -16,13 +16,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
 	{
 	
-		protected MVCViewTable _fdsFinancialSettingsAdvancedPaymentsTblFinancialSettingsAdvancedPaymentsTable;
-		protected MVCViewTableRow _trAdvancePayBankAccountRow;
-		protected MVCViewLabel _lblAdvancePayBankAccountLabel;
-		protected MVCViewTableCell _tdAdvancePayBankAccountFieldCell;
-		protected MVCViewRadioButtonGroup _rdbgAdvancePayBankAccountField;
-		protected MVCViewTableCell _trAdvancePayBankAccountRowTdCell3;
-		protected MVCViewTableRow _trAdvancePayOtherRow;
 		protected MVCViewTableCell _tdAdvancePayOtherLabelCell;
 		protected MVCViewCheckBox _chkAdvancePayOtherCB;
 		protected MVCViewSpan _spnAdvancePayOtherSpan;

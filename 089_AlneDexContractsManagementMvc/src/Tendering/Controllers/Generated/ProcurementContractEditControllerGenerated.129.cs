@@ -32,13 +32,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
-		protected MVCViewTableRow _trAdvancePayOtherRow;
-		protected MVCViewTableCell _tdAdvancePayOtherLabelCell;
-		protected MVCViewCheckBox _chkAdvancePayOtherCB;
-		protected MVCViewSpan _spnAdvancePayOtherSpan;
-		protected MVCViewTableCell _tdAdvancePayOtherFieldCell;
 		protected MVCViewTextBox _txtAdvancePayOtherDescriptionField;
-		protected MVCViewTableCell _trAdvancePayOtherRowTdCell3;
 
 		public virtual void InitializeAdvancePayOtherCBElement()
 		{

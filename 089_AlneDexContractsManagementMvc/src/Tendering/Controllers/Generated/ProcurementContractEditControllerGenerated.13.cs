@@ -38,40 +38,20 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region Constants
                 
-        /// <summary>
-        /// Area used when routing this view's actions, such as opening the supplier profile.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
 
         #endregion 
         
         #region Fields
         
         
-        /// <summary>
-        /// Table to layout the Modification.
-        /// </summary>
-        protected MVCViewTable _trRowContractCessionMainTdCell1TbltblModificationCession;
         
-        /// <summary>
-        /// Table row containing the Modification Cession Msg.
-        /// </summary>
-        protected MVCViewTableRow _trRowContractCessionMainTdCell1TbltblModificationCessionTrRowContractCessionValueMsg;
         
-        /// <summary>
-        /// Table cell containing the Modification Cession Msg.
-        /// </summary>
-        protected MVCViewTableCell _trRowContractCessionMainTdCell1TbltblModificationCessionTrRowContractCessionValueMsgTdCellContractCessionMsg;
         
         /// <summary>
         /// Label with the Modification Cession label.
         /// </summary>
         protected MVCViewLabel _lblRowContractCessionMsg;
         
-        /// <summary>
-        /// Table row containing the Current Supplier Modification Cession row.
-        /// </summary>
-        protected MVCViewTableRow _trRowContractCessionMainTdCell1TbltblModificationCessionTrRowContractCessionCurrentSupplier;
         
         /// <summary>
         /// Table cell containing the Current Supplier Modification Cession row.
@@ -88,10 +68,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// </summary>
         protected MVCViewLink _lnkCurrentSupplierValue;
         
-        /// <summary>
-        /// Table row containing the New Supplier Modification Cession row.
-        /// </summary>
-        protected MVCViewTableRow _trRowContractCessionMainTdCell1TbltblModificationCessionTrRowContractCessionNewSupplier;
         
         /// <summary>
         /// Table cell containing the New Supplier Modification Cession row.

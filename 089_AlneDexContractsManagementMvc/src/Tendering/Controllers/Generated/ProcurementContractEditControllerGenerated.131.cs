@@ -6,7 +6,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
-        private const string AREA_NAME = "Tendering";
         
         public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewCheckBox InitializeAmortizationSelectionCheckboxElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement amortizationSelectionColColumn, AlneDex.Mvc.Marketplace.Tendering.Models.AmortizationPlanModelValueNode item, int rowIdxAmortizantionPlanGrid)
         {

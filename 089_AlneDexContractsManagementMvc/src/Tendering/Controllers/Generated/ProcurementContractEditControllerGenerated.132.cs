@@ -40,14 +40,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region Fields
 
-        private const string AREA_NAME = "Tendering";
 
         protected MVCViewTableCell _trAmortizationPlanRowTdAmortizationPlanCell2;
         protected MVCViewDiv _divAmortizanPlanTotal;
         protected MVCViewSpan _spnAmortizanPlanTotalSpan;
-        protected MVCViewDiv _divAmortizanPlanActions;
-        protected MVCViewButton _btnAmortizationPlanRemove;
-        protected MVCViewButton _btnAmortizationPlanAdd;
         #endregion // Fields
 
 

@@ -17,7 +17,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region Constants
 
-        private const string AREA_NAME = "Tendering";
 		
         #endregion
 
@@ -25,9 +24,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
         #region Elements Properties
 
-        protected MVCViewStep _stpContractConditionsStep;
 
-        protected MVCViewTableRow _trAmortizationPlanRow;
 
         protected MVCViewDiv _divAmortizanPlanActions;
 

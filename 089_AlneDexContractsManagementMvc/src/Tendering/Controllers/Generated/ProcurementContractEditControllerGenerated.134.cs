@@ -54,8 +54,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region ViewElements fields
 
-        // Guaranting Conditions
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewStep _stpContractConditionsStep;
 
         /// <summary>
         /// Controls element fsGuarantingConditions

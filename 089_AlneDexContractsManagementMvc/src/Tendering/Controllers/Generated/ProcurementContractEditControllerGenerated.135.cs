@@ -60,9 +60,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	public abstract partial class ProcurementContractEditControllerGenerated
 		: AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
 	{
-		protected MVCViewTable _fdsGuarantingConditionsTblConditionsTable1;
 
-		protected MVCViewTableRow _fdsGuarantingConditionsTblConditionsTable1TrRow3;
 
 		protected MVCViewTableCell _fdsGuarantingConditionsTblConditionsTable1TrRow3TdCell1;
 	
@@ -74,7 +72,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
 		protected MVCViewTableCell _fdsGuarantingConditionsTblConditionsTable1TrRow3TdCell3;
 
-		protected MVCViewTableRow _fdsGuarantingConditionsTblConditionsTable1TrRow4;
 
 		protected MVCViewTableCell _fdsGuarantingConditionsTblConditionsTable1TrRow4TdCell1;
 	

@@ -56,14 +56,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	/// </summary>
 	public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
 	{
-		protected MVCViewTableRow _fdsGuarantingConditionsTblConditionsTable1TrRow4;
-		protected MVCViewTableCell _fdsGuarantingConditionsTblConditionsTable1TrRow4TdCell1;
-		protected MVCViewLabel _lblValueAddedTaxGen;
-		protected MVCViewTableCell _fdsGuarantingConditionsTblConditionsTable1TrRow4TdCell2;
 		protected MVCViewTable _fdsGuarantingConditionsTblConditionsTable1TrRow4TdCell2TblTable1;
 		protected MVCViewTableRow _fdsGuarantingConditionsTblConditionsTable1TrRow4TdCell2TblTable1TrRow1;
 		protected MVCViewTableCell _fdsGuarantingConditionsTblConditionsTable1TrRow4TdCell2TblTable1TrRow1TdCell1;
-		protected MvcViewNumericBox _nbxValueAddedTax;
 		protected MVCViewTableCell _fdsGuarantingConditionsTblConditionsTable1TrRow4TdCell2TblTable1TrRow1TdCell2;
 		
 		/// <summary>

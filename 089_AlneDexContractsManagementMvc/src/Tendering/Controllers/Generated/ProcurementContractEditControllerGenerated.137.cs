@@ -52,25 +52,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// The base class for all Controllers that will require manual implementation.
     /// This code is generated once, and is never overwriten. All further changes must be made manually.
     /// </summary>
-    public abstract class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
+    public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
         
-        /// <summary>
-        /// The AreaName of this Controller, also part of the url that identifies this controller
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
         
         #region ViewElement Fields
         
-        /// <summary>
-        /// Reference to ViewElement "selPaymentTerm"
-        /// </summary>
-        protected  MVCViewSelect _selPaymentTerm ;
         
-        /// <summary>
-        /// Reference to ViewElement "nbxValueAddedTax"
-        /// </summary>
-        protected  MvcViewNumericBox _nbxValueAddedTax ;
         
         /// <summary>
         /// Reference to ViewElement "fdsGuarantingConditions_tblConditionsTable1_trRow6_tdCell2_tblTable1"
@@ -87,10 +75,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// </summary>
         protected  MVCViewTableCell _fdsGuarantingConditionsTblConditionsTable1TrRow6TdCell2TblTable1TrRow1TdCell1 ;
         
-        /// <summary>
-        /// Reference to ViewElement "nbxReservePlafondModifier"
-        /// </summary>
-        protected  MvcViewNumericBox _nbxReservePlafondModifier ;
         
         /// <summary>
         /// Reference to ViewElement "fdsGuarantingConditions_tblConditionsTable1_trRow6_tdCell2_tblTable1_trRow1_tdCell2"
@@ -106,34 +90,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         
         #region Properties
         
-        /// <summary>
-        /// The AreaName of this Controller, also part of the url that identifies this controller
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                 // The area name is part of this controller's URL. It must stay equal to the
-                 // AreaName used by triggers such as the one in
-                 // InitializeReservePlafondModifierElement.
-                 return AREA_NAME ;
-            }
-        }
         
-        /// <summary>
-        /// Gets the name of this controller used in the controller path (does not include area name)
-        /// </summary>
-        /// <value>The name of the controller.</value>
-        public override string ControllerName
-        {
-            get
-            {
-                 // The controller name excludes the area. It must match the ControllerName strings
-                 // used in the change trigger and in the service-action key
-                 // "ProcurementContractEdit.ChangedReservePlafondModifier".
-                 return "ProcurementContractEdit" ; 
-            }
-        }
         
         #endregion
     

@@ -18,10 +18,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
         #region Declaration
-        protected MVCViewTable _fdsGuarantingConditionsTblConditionsTable1;
-        protected MVCViewTableRow _fdsGuarantingConditionsTblConditionsTable1TrRow6;
         protected MVCViewTableCell _fdsGuarantingConditionsTblConditionsTable1TrRow6TdCell3;
-        protected MVCViewTableRow _fdsGuarantingConditionsTblConditionsTable1TrRow7;
         protected MVCViewTableCell _fdsGuarantingConditionsTblConditionsTable1TrRow7TdCell1;
         protected MVCViewLabel _lblGuarantingReservedValueGen;
         protected MVCViewTableCell _fdsGuarantingConditionsTblConditionsTable1TrRow7TdCell2;

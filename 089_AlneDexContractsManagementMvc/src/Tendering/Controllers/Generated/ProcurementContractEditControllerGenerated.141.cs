@@ -46,10 +46,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
         #region Attributes_
 
         
-        /// <summary>
-        /// The <see cref="MVCViewStep" /> _stpContractConditionsStep;
-        /// </summary>
-        protected MVCViewStep _stpContractConditionsStep;
         
         /// <summary>
         /// The <see cref="MVCViewFieldSet" /> _fdsAdditionalConditionsSection;
@@ -76,15 +72,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
         /// </summary>
         protected MVCViewTableCell _fdsSpecificationsSectionP2GenTblContractClausesTableTrContractClausesRowTdContractClausesLabelCell;
         
-        /// <summary>
-        /// The <see cref="MVCViewDiv" /> _fdsSpecificationsSectionP2GenTblContractClausesTableTrContractClausesRowTdContractClausesLabelCellDivDynamicViewContractsConatainer;
-        /// </summary>
-        protected MVCViewDiv _fdsSpecificationsSectionP2GenTblContractClausesTableTrContractClausesRowTdContractClausesLabelCellDivDynamicViewContractsConatainer;
         
-        /// <summary>
-        /// The <see cref="MVCViewDiv" /> _dnvCurrentContract2;
-        /// </summary>
-        protected MVCViewDiv _dnvCurrentContract2;
         
         #endregion
         #region Element Initalization

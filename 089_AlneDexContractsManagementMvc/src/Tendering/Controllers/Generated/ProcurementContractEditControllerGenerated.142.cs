@@ -30,17 +30,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated: ProcedureDocumentControllerBase<global::AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
         /// <summary>
-        /// View Element Step in view at node ProcurementContractEdit/viewContents/ProcurementContractEditStep'.
-        /// </summary>
-        protected MVCViewStep _stpContractConditionsStep;
-        /// <summary>
         /// View Element Div in view at node ProcurementContractEdit/viewContents/ProcurementContractEditStep/fdsSpecificationsSection/tblContractClausesTable/trContractClausesRow/tdContractClausesLabelCell/divDynamicViewContractsConatainer'.
         /// </summary>
         protected MVCViewDiv _fdsSpecificationsSectionP2GenTblContractClausesTableTrContractClausesRowTdContractClausesLabelCellDivDynamicViewContractsConatainer;
-        /// <summary>
-        /// View Element Div in view at node ProcurementContractEdit/viewContents/ProcurementContractEditStep/fdsSpecificationsSection/tblContractClausesTable/trContractClausesRow/tdContractClausesLabelCell/divDynamicViewContractsConatainer/CurrentContract2'.
-        /// </summary>
-        protected MVCViewDiv _dnvCurrentContract2;
         /// <summary>
         /// View Element Breakline in view at node ProcurementContractEdit/viewContents/ProcurementContractEditStep/stpContractConditionsStep/brkAdditionalConditionsBreak'.
         /// </summary>
@@ -49,30 +41,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// View Element FieldSet in view at node ProcurementContractEdit/viewContents/ProcurementContractEditStep/fdsCommentsFdsGen'.
         /// </summary>
         protected MVCViewFieldSet _fdsCommentsFdsGen;
-        /// <summary>
-        /// View Element Table in view at node ProcurementContractEdit/viewContents/ProcurementContractEditStep/fdsCommentsFdsGen/tblTableCommentsGen'.
-        /// </summary>
-        protected MVCViewTable _tblTableCommentsGen;
-        /// <summary>
-        /// View Element TableRow in view at node ProcurementContractEdit/viewContents/ProcurementContractEditStep/fdsCommentsFdsGen/tblTableCommentsGen/trContractUniqueidentifierInformation'.
-        /// </summary>
-        protected MVCViewTableRow _tblTableCommentsGenTrContractUniqueidentifierInformation;
-        /// <summary>
-        /// View Element TableCell in view at node ProcurementContractEdit/viewContents/ProcurementContractEditStep/fdsCommentsFdsGen/tblTableCommentsGen/trContractUniqueidentifierInformation/tdCellContractInfo'.
-        /// </summary>
-        protected MVCViewTableCell _tblTableCommentsGenTrContractUniqueidentifierInformationTdCellContractInfo;
-        /// <summary>
-        /// View Element Label in view at node ProcurementContractEdit/viewContents/ProcurementContractEditStep/fdsCommentsFdsGen/tblTableCommentsGen/trContractUniqueidentifierInformation/tdCellContractInfo/lblContractUniqueIdlblGen'.
-        /// </summary>
-        protected MVCViewLabel _lblContractUniqueIdlblGen;
-        /// <summary>
-        /// View Element TableCell in view at node ProcurementContractEdit/viewContents/ProcurementContractEditStep/fdsCommentsFdsGen/tblTableCommentsGen/trContractUniqueidentifierInformation/tdContractUniqueId'.
-        /// </summary>
-        protected MVCViewTableCell _tblTableCommentsGenTrContractUniqueidentifierInformationTdContractUniqueId;
-        /// <summary>
-        /// View Element TableRow in view at node ProcurementContractEdit/viewContents/ProcurementContractEditStep/fdsCommentsFdsGen/tblTableCommentsGen/trSupplierInformationRowGen'.
-        /// </summary>
-        protected MVCViewTableRow _trSupplierInformationRowGen;
         /// <summary>
         /// View Element TableRow in view at node ProcurementContractEdit/viewContents/ProcurementContractEditStep/fdsCommentsFdsGen/tblTableCommentsGen/trRowOwnerInfo'.
         /// </summary>

@@ -28,11 +28,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
-        /// <summary>
-        /// Shared by AreaName and by the postback trigger on the unique identifier label, so both
-        /// always name the same area.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
         
 
 
@@ -53,8 +48,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         #endregion
 
         
-        public override string AreaName { get { return AREA_NAME; } }
-        public override string ControllerName { get { return "ProcurementContractEdit"; } }
         
         
         #region InitializeComponent

@@ -70,9 +70,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		
 		#region Properties
 		
-		private const string AREA_NAME = "Tendering";
 
-		protected MVCViewStep _stpContractConditionsStep;
 		protected MVCViewTableCell _tdCommentValueCell;
 		protected MVCViewTextArea _txaCommentValueTxtaGen;
 		protected MVCViewBreakline _stpContractConditionsStepBrkContractCommentsBreak;

@@ -34,7 +34,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region Fields
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewStep _stpContractConditionsStep;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewBreakline _stpContractConditionsStepBrkContractAttachmentsBreak;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet _fdsContractLocationsPC;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsContractLocationsPCTblContractDetails;

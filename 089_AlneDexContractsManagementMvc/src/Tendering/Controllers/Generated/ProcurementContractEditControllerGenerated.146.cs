@@ -82,21 +82,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
         
-        /// <summary>
-        /// The area name that represents the CONTRACTING entity.
-        /// </summary>
-        private const String AREA_NAME = "Tendering";
 
-		/// <summary>
-		/// 'Table Cell' HTML Element.
-		/// </summary>
-		protected MVCViewTableCell _tblSameAddressOfOperationDetailsTablePCTrRow2TdCell2;
 		
 		
-		/// <summary>
-		/// 'DossierLocationPC' - 'The main site or location of works, place of delivery or performance.' Element.
-		/// </summary>
-		protected MVCViewLookup _lkpDossierLocationPC;
 		/// <summary>
 		/// 'DossierLocationPCHidden' - 'The main site or location of works, place of delivery or performance.' - 'Hidden' Element.
 		/// </summary>
@@ -114,30 +102,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
 		#region "CLASS PROPERTIES PER AREA"
 
-		/// <summary>
-		/// Returns the area name of this controller.
-		/// </summary>
-		public override String AreaName 
-		{
-			get {
-				return AREA_NAME;
-			}
-		}
 		#endregion
 		
 		#region "CLASS PROPERTIES PER CONTROLLER NAME"
 
-		/// <summary>
-		/// Returns the controller name of this controller.
-		/// </summary>
-		public override String ControllerName 
-		{
-			get {
-				// Must match the ControllerName strings used in the triggers and the callback URL,
-				// which repeat this literal rather than reading this property.
-				return "ProcurementContractEdit";			
-			}
-		}
 		#endregion
 		
 		#region "INITIALIZE ELEMENT METHODS"

@@ -23,16 +23,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     #region ProcurementContractEditController
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
-        protected MVCViewTable _tblSameAddressOfOperationDetailsTablePC;
-        protected MVCViewTableRow _tblSameAddressOfOperationDetailsTablePCTrRow2;
-        protected MVCViewTableCell _tblSameAddressOfOperationDetailsTablePCTrRow2TdCell3;
-        protected MVCViewTableRow _tblSameAddressOfOperationDetailsTablePCTrRow3;
         protected MVCViewTableCell _tblSameAddressOfOperationDetailsTablePCTrRow3TdCell1;
-        protected MVCViewInclude<LocationEditInContractsManagementController, AlneDex.ContractsManagement.Mvc.Tendering.Models.LocationEditInContractsManagementModel, AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel> _tblSameAddressOfOperationDetailsTablePCTrRow3TdCell1IncDossierLocationDetails;
-        protected MVCViewTableRow _tblSameAddressOfOperationDetailsTablePCTrRow4;
         protected MVCViewTableCell _tblSameAddressOfOperationDetailsTablePCTrRow4TdCell1;
         protected MVCViewTableCell _tblSameAddressOfOperationDetailsTablePCTrRow4TdCell2;
-        protected MVCViewTableRow _tblSameAddressOfOperationDetailsTablePCTrRow5;
         protected MVCViewTableCell _tblSameAddressOfOperationDetailsTablePCTrRow5TdCell1;
         protected MVCViewFieldSet _fdsAdditionalLocationPC;
         protected MVCViewTable _fdsAdditionalLocationPCTblAdditionalLocationsTable;

@@ -26,8 +26,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
 
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _grdAttestationDocumentsHistoryGrid; 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdHistoryGridCell;
 
         public virtual void InitializeAttestationDocumentsHistoryGridElement()
         {

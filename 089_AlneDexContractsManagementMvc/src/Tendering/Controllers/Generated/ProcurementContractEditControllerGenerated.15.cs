@@ -24,8 +24,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
 
-        private const string AREA_NAME = "Tendering";
-        protected MVCViewTableCell _trRowContractExtensionMainGenTdCell1;
         protected MVCViewTable _trRowContractExtensionMainGenTdCell1TbltblModificationContractExtension;
         protected MVCViewTableRow _trRowContractExtensionMainGenTdCell1TbltblModificationContractExtensionTrRowContractExtension;
         protected MVCViewTableCell _trRowContractExtensionMainGenTdCell1TbltblModificationContractExtensionTrRowContractExtensionTdCell1;
@@ -33,8 +31,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         protected MVCViewTableRow _trRowContractExtensionMainGenTdCell1TbltblModificationContractExtensionTrRow2;
         protected MVCViewTableCell _trRowContractExtensionMainGenTdCell1TbltblModificationContractExtensionTrRow2TdCell1;
         protected MVCViewSpan _spnRow2DescModificationContractExtension;
-        protected MVCViewTableRow _trRowContractExtensionMainGenTdCell1TbltblModificationContractExtensionTrRowContractExtensionValueMsg;
-        protected MVCViewTableCell _trRowContractExtensionMainGenTdCell1TbltblModificationContractExtensionTrRowContractExtensionValueMsgTdCellContractExtensionMsg;
 
         /// <summary>
         /// Initializes the RowContractExtensionMainGenCell1tblModificationContractExtension element.

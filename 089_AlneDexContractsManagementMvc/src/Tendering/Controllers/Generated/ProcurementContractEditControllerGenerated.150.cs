@@ -1,6 +1,5 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel> {
-        private const string AREA_NAME = "Tendering";
         
         /// <summary>
         /// Builds the per-row link that downloads the document directly. It is the counterpart of

@@ -37,12 +37,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
-        /// <summary>
-        /// Area of this controller. It goes into the OnDocumentUpdated callback URL, so it must
-        /// match the area that hosts ProcurementContractEdit, or the dialog's callback will not
-        /// reach this page.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
 
         ///<summary>
         ///Initializes the page element "spnMissingDocumentNameMsgGen".

@@ -22,12 +22,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	{
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewStep _stpAttestationDocuments;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet _fdsDocumentsDeadLineFieldSet;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsDocumentsDeadLineFieldSetTblDocumentsDeadline;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsDocumentsDeadLineFieldSetTblDocumentsDeadlineTrDocumentsDeadlineRow;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsDocumentsDeadLineFieldSetTblDocumentsDeadlineTrDocumentsDeadlineRowTdDocumentsDeadlineCell1;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblDocumentsDeadlineLabel;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsDocumentsDeadLineFieldSetTblDocumentsDeadlineTrDocumentsDeadlineRowTdDocumentsDeadlineCell2;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsDocumentsDeadLineFieldSetTblDocumentsDeadlineTrDocumentsDeliveryRow;
 		/// <summary>
 		/// Builds the Yes/No span for one row of the document history grid. The row index is folded
 		/// into the element id, so each row gets a distinct id such as

@@ -24,7 +24,6 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 /// </summary>
 public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
 {
-    private const string AREA_NAME = "Tendering";
 
     #region Fields.
 

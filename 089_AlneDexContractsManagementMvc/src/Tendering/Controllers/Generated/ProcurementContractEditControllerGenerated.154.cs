@@ -41,12 +41,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		#region Strings
 		#endregion
 
-		// The name constant for the area
-		private const string AREA_NAME= "Tendering";
 		protected MVCViewTable _tblContractDocumentTable;
 		protected MVCViewTableRow _tblContractDocumentTableTrContractDocumentRow;
 		protected MVCViewTableCell _tblContractDocumentTableTrContractDocumentRowTdContractDocumentCell;
-		protected MVCViewGrid _grdContractDocument;
 		#endregion
 
 		#region Element Creation

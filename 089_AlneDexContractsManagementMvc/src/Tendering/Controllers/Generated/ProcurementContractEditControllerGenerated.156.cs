@@ -45,12 +45,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	/// </summary>
 	public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
 	{
-		private const string AREA_NAME = "Tendering";
         
-		/// <summary>
-		/// Represents the control for the ProcurementContractModel's ExpenditureApproverName field.
-		/// </summary>
-		protected MVCViewLookup _lkpExpenditureApprover;
         
 		/// <summary>
 		/// Represents the element that holds the hidden value of the lookup.
@@ -67,10 +62,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		/// </summary>
 		protected MVCViewButton _btnExpenditureApproverButton;
         
-		/// <summary>
-		/// Represents the dependent control DIV's.
-		/// </summary>
-		protected MVCViewTableCell _trExpenditureApproverRowTdCell2;
         
 		/// <summary>
 		/// Initializes the lookup view element for the expenditure approver.

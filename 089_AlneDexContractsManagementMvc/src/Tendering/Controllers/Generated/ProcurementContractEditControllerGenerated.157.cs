@@ -17,47 +17,26 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
 	{
-		private const string AREA_NAME = "Tendering";
 		
-		/// <summary>
-		/// This field has the identity of the element of the view with the name ExpenditureApproverRow
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trExpenditureApproverRow;
 		
-		/// <summary>
-		/// This field has the identity of the element of the view with the name ExpenditureApproverRow_tdCell3
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trExpenditureApproverRowTdCell3;
 		
 		/// <summary>
 		/// This field has the identity of the element of the view with the name ExpenditureApproverTypeOfDocumentLabel
 		/// </summary>
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblExpenditureApproverTypeOfDocumentLabel;
 		
-		/// <summary>
-		/// This field has the identity of the element of the view with the name ExpenditureApproverRow_tdCell4
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trExpenditureApproverRowTdCell4;
 		
 		/// <summary>
 		/// This field has the identity of the element of the view with the name ExpenditureApproverTypeOfDocumentTextBox
 		/// </summary>
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtExpenditureApproverTypeOfDocumentTextBox;
 		
-		/// <summary>
-		/// This field has the identity of the element of the view with the name ExpenditureApproverRow_tdCell5
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trExpenditureApproverRowTdCell5;
 		
 		/// <summary>
 		/// This field has the identity of the element of the view with the name ExpenditureApproverDocumentNumberLabel
 		/// </summary>
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblExpenditureApproverDocumentNumberLabel;
 		
-		/// <summary>
-		/// This field has the identity of the element of the view with the name ExpenditureApproverRow_tdCell6
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trExpenditureApproverRowTdCell6;
 		
 		/// <summary>
 		/// This field has the identity of the element of the view with the name ExpenditureApproverDocumentNumberTextBox

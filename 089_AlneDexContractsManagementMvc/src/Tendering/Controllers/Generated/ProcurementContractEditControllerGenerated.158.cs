@@ -21,46 +21,25 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Enumerations = Fenlalio.CommonLibrary.Common.Enumerations;
 	
-	public abstract class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel> 
+	public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel> 
 	{
-		private const string AREA_NAME = "Tendering";
 		
 		
-		protected MVCViewTableRow _trExpenditureApproverRow;
 		
 		
-		protected MVCViewTableCell _trExpenditureApproverRowTdCell6;
 		
 		
-		protected MVCViewTextBox _txtExpenditureApproverDocumentNumberTextBox;
 		
 		
-		protected MVCViewTableCell _trExpenditureApproverRowTdCell7;
 		
 		
 		protected MVCViewLink _lnkExpenditureApproverUpdateAndNotifyLink;
 		
 		
-		protected MVCViewTableCell _trExpenditureApproverRowTdCell8;
 		
 		
-		// Override abstract properties from sub classes
-		public override string AreaName
-		{
-			get
-			{
-				return "Tendering";
-			}
-		}
 		
 		
-		public override string ControllerName
-		{
-			get
-			{
-				return "ProcurementContractEdit";
-			}
-		}
 		
 		
 		#region ExpenditureApproverDocumentNumberTextBox element

@@ -66,8 +66,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	{
 		#region Elements
 
-		protected MVCViewTable _tblFollowUpResponsabilitiesTable;
-		protected MVCViewTableRow _trSupervisorRow;
 		protected MVCViewTableCell _trSupervisorRowTdCell1;
 		protected MVCViewLabel _lblSupervisorLabel;
 		protected MVCViewTableCell _trSupervisorRowTdCell2;

@@ -54,15 +54,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
 		#region Constants
 
-		private const string AREA_NAME = "Tendering";
 
 		#endregion
 
 		#region UI elements
 
-		protected MVCViewTableCell _trSupervisorRowTdCell2;
 
-		protected MVCViewLookup _lkpSupervisor;
 		protected MVCViewHidden _hdnSupervisorHidden;
 		protected MVCViewTextBox _txtSupervisorText;
 		protected MVCViewButton _btnSupervisorButton;

@@ -59,42 +59,22 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ProcurementContractEditControllerGenerated: AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
-        /// <summary>
-        /// Short name for the area
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
     
         #region ViewElement instance and class fields
     
-        /// <summary>
-        /// The element instance for TrSupervisorRow
-        /// </summary>
-        protected MVCViewTableRow _trSupervisorRow;
     
         /// <summary>
         /// The element instance for TxtSupervisorDocumentNumberTextBox
         /// </summary>
         protected MVCViewTextBox _txtSupervisorDocumentNumberTextBox;
     
-        /// <summary>
-        /// The element instance for TrSupervisorRowTdCell6
-        /// </summary>
-        protected MVCViewTableCell _trSupervisorRowTdCell6;
     
-        /// <summary>
-        /// The element instance for TrSupervisorRowTdCell7
-        /// </summary>
-        protected MVCViewTableCell _trSupervisorRowTdCell7;
     
         /// <summary>
         /// The element instance for LnkSupervisorUpdateAndNotifyLink
         /// </summary>
         protected MVCViewLink _lnkSupervisorUpdateAndNotifyLink;
     
-        /// <summary>
-        /// The element instance for TrSupervisorRowTdCell8
-        /// </summary>
-        protected MVCViewTableCell _trSupervisorRowTdCell8;
     
         #endregion ViewElement instance and class fields
     

@@ -102,7 +102,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region Protected fields
 
-		protected MVCViewStep _stpBudgetInformationStep;
 
 		protected MVCViewFieldSet _fdsResponsiblesForPaymentAuthorization;
 

@@ -22,11 +22,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated: ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
         #region Class variables
-        /// <summary>
-        /// Area passed to the member-selection dialog trigger, so the dialog controller is resolved
-        /// inside this area.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
         #endregion
         #region Implemented abstract class members
         #region ResponsibleForPaymentAuthorizationHidden Initialization Methods

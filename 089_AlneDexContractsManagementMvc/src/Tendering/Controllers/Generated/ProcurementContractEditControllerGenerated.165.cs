@@ -21,11 +21,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
 	{
 
-	    protected MVCViewStep _stpBudgetInformationStep;
 	    protected MVCViewBreakline _stpBudgetInformationStepBrkBudgetSettingsBreak1;
-	    protected MVCViewFieldSet _fdsBudgetSettings;
-	    protected MVCViewTable _fdsBudgetSettingsTblBugetSettingsTable;
-	    protected MVCViewTable _fdsBudgetSettingsTblSIIFIntegrationTable;
         /// <summary>
         /// Builds the read-only user name cell for one history row; the row index makes the id
         /// unique across rows, e.g. row 2 gives spnAssignationHistoryUserName_2.

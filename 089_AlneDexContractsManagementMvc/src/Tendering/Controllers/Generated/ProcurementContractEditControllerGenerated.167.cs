@@ -34,41 +34,15 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated
         : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
-        /// <summary>
-        /// This must equal the AreaName value, because triggers use this constant while routing
-        /// uses the property.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
-        public override string AreaName
-        {
-            get {
-                return "Tendering";
-            }
-        }
         
-        public override string ControllerName
-        {
-            get {
-                return "ProcurementContractEdit";
-            }
-        }
-        protected MVCViewTable _fdsBudgetSettingsTblBugetSettingsTable;
 
-        protected MVCViewTableRow _trFrameworkAgreementRow;
 
-        protected MVCViewLabel _lblFrameworkAgreementLabel;
 
-        protected MVCViewTableCell _trFrameworkAgreementRowTdCell2;
 
-        protected MVCViewDiv _divFrameworkAgreementRBDiv;
 
-        protected MVCViewRadioButtonGroup _rdbgFrameworkAgreementValue;
 
-        protected MVCViewSpan _spnInfoHelpTextSpan;
 
-        protected MVCViewTableCell _trFrameworkAgreementRowTdCell3;
 
-        protected MVCViewTableRow _trFrameworkAgreementPointsRow;
 
         protected MVCViewTableCell _trFrameworkAgreementPointsRowTdCell1;
 

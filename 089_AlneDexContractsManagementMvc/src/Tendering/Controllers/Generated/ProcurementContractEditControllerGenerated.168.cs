@@ -40,14 +40,11 @@ using Newtonsoft.Json;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<ProcurementContractEditModel> {    	
-		protected MVCViewTable _fdsBudgetSettingsTblBugetSettingsTable;
-		protected MVCViewTableRow _trFrameworkAgreementPillarsRow;
         protected MVCViewTableCell _trFrameworkAgreementPillarsRowTdCell1;
         protected MVCViewLabel _lblFrameworkAgreementPillarsLabel;
         protected MVCViewTableCell _trFrameworkAgreementPillarsRowTdCell2;
         protected MVCViewSelect _selFrameworkAgreementPillarsSelect;
         protected MVCViewTableCell _trFrameworkAgreementPillarsRowTdCell3;
-        protected MVCViewTableRow _trExpenseTypeRow;
         protected MVCViewTableCell _trExpenseTypeRowTdCell1;
         protected MVCViewLabel _lblExpenseTypeLabel;
         protected MVCViewTableCell _trExpenseTypeRowTdCell2;

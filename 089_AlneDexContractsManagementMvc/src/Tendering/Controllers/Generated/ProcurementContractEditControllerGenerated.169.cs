@@ -35,31 +35,17 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
         
-        /// <summary>
-        /// Used as the routing area for the change trigger.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
 
 
-        protected MVCViewTable _fdsBudgetSettingsTblBugetSettingsTable;
 
-        protected MVCViewTableRow _trExpenseTypeRow;
 
-        protected MVCViewTableCell _trExpenseTypeRowTdCell2;
 
-        protected MVCViewSelect _selExpenseTypeSelect;
 
-        protected MVCViewTableCell _trExpenseTypeRowTdCell3;
 
-        protected MVCViewTableRow _trBudgetOriginRow;
 
-        protected MVCViewTableCell _trBudgetOriginRowTdCell1;
 
-        protected MVCViewLabel _lblBudgetOriginLabel;
 
-        protected MVCViewTableCell _trBudgetOriginRowTdCell2;
 
-        protected MVCViewTableCell _trBudgetOriginRowTdCell3;
 
         public virtual void InitializeExpenseTypeRowCell2Element() 
         {

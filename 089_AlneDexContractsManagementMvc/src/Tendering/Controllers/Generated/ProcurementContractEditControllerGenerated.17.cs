@@ -34,7 +34,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsOptionsP2GenTblOptionsTable;
         
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trRowExpireContractMainGenTdCell1;
         
@@ -48,9 +47,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewHidden _hdnContractExpirationProperty;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trRowCloseContractMainGen;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trRowCloseContractMainGenTdCell1;
         
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _trRowCloseContractMainGenTdCell1TbltblCloseContract;
         
@@ -62,7 +59,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trRowCloseContractMainGenTdCell1TbltblCloseContractTrRowCloseContractMsg;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewHidden _hdnCloseContractProperty;
         
         public virtual void InitializeRowExpireContractMainGenCell1tblExpireContractRowExpireContractMsgElement()
         {

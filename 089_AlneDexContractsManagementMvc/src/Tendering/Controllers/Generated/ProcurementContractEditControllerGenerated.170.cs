@@ -46,9 +46,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
         
-        protected MVCViewTable _fdsBudgetSettingsTblBugetSettingsTable;
         
-        protected MVCViewTableRow _trBudgetOriginRow;
         
         protected MVCViewTableCell _trBudgetOriginRowTdCell1;
         
@@ -60,7 +58,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         
         protected MVCViewTableCell _trBudgetOriginRowTdCell3;
         
-        protected MVCViewTableRow _trBudgetOriginFieldsRow;
         
         protected MVCViewTableCell _trBudgetOriginFieldsRowTdCell1;
         

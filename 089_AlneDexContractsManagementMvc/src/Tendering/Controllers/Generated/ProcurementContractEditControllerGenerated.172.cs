@@ -36,7 +36,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         
         protected MVCViewTableCell _trBudgetOriginGNBRowTdCell2;
         
-        protected MVCViewRadioButtonGroup _rdbgBudgetOriginGNBCheckValueP2Gen;
         
         protected MVCViewTableCell _trBudgetOriginGNBRowTdCell3;
 

@@ -36,17 +36,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
         
-        private const string AREA_NAME = "Tendering";
 
-        protected MVCViewTableRow _trBudgetOriginGNBRow;
 
-        protected MVCViewTableCell _trBudgetOriginGNBRowTdCell2;
 
-        protected MVCViewRadioButtonGroup _rdbgBudgetOriginGNBCheckValueP2Gen;
 
-        protected MVCViewTableCell _trBudgetOriginGNBRowTdCell3;
 
-        protected MvcViewCurrencyBox _cbxBudgetOriginGNBValue;
 
         public virtual void InitializeBudgetOriginGNBCheckValueP2GenElement()
         {

@@ -31,10 +31,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel> 
 	{
-		private const string AREA_NAME = "Tendering";
-		protected MVCViewTable _tblBudgetOriginTable;
-		protected MVCViewTableCell _trBudgetOriginGNBRowTdCell3;
-		protected MvcViewCurrencyBox _cbxBudgetOriginGNBValue;
 		protected MVCViewTableRow _trBudgetOriginGSPRow;
 		protected MVCViewTableCell _trBudgetOriginGSPRowTdCell1;
 		protected MVCViewLabel _lblBudgetOriginGSPLabel;

@@ -22,10 +22,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region - Constants -
 
-        /// <summary>
-        /// This is the area used to route the click trigger's server call.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
 
         #endregion       
 
@@ -33,34 +29,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
         #region Properties
 
-        /// <summary>
-        /// Instatiates the local variable _trBudgetOriginGSPRow (normal element). By convention a lower case letter was added at the begining of te element name
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trBudgetOriginGSPRow;
-        /// <summary>
-        /// Instatiates the local variable _trBudgetOriginGSPRowTdCell1 (normal element). By convention a lower case letter was added at the begining of te element name
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginGSPRowTdCell1;
-        /// <summary>
-        /// Instatiates the local variable _lblBudgetOriginGSPLabel (normal element). By convention a lower case letter was added at the begining of te element name
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblBudgetOriginGSPLabel;
-        /// <summary>
-        /// Instatiates the local variable _trBudgetOriginGSPRowTdCell2 (normal element). By convention a lower case letter was added at the begining of te element name
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginGSPRowTdCell2;
-        /// <summary>
-        /// Instatiates the local variable _rdbgBudgetOriginGSPCheckValueP2Gen (normal element). By convention a lower case letter was added at the begining of te element name
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup _rdbgBudgetOriginGSPCheckValueP2Gen;
-        /// <summary>
-        /// Instatiates the local variable _trBudgetOriginGSPRowTdCell3 (normal element). By convention a lower case letter was added at the begining of te element name
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginGSPRowTdCell3;
-        /// <summary>
-        /// Instatiates the local variable _cbxBudgetOriginGSPValue (normal element). By convention a lower case letter was added at the begining of te element name
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewCurrencyBox _cbxBudgetOriginGSPValue;
 
         #endregion
 

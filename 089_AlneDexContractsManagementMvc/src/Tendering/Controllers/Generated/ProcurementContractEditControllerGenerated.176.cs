@@ -36,11 +36,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	/// </summary>
 	public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
 	{
-		private const string AREA_NAME = "Tendering";
 
-		protected MVCViewTable _tblBudgetOriginTable;
-		protected MVCViewTableCell _trBudgetOriginGSPRowTdCell3;
-		protected MvcViewCurrencyBox _cbxBudgetOriginGSPValue;
 		protected MVCViewTableRow _trBudgetOriginPFERow;
 		protected MVCViewTableCell _trBudgetOriginPFERowTdCell1;
 		protected MVCViewLabel _lblBudgetOriginPFELabel;

@@ -77,20 +77,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region Constants
 
-        private const string AREA_NAME = "Tendering";
 
         #endregion
 
         #region Fields
 
-        protected MVCViewTable _tblBudgetOriginTable;
-        protected MVCViewTableCell _trBudgetOriginPFERowTdCell3;
-        protected MvcViewCurrencyBox _cbxBudgetOriginPFEValue;
-        protected MVCViewTableRow _trBudgetOriginPFHRow;
-        protected MVCViewTableCell _trBudgetOriginPFHRowTdCell1;
-        protected MVCViewLabel _lblBudgetOriginPFHLabel;
-        protected MVCViewTableCell _trBudgetOriginPFHRowTdCell2;
-        protected MVCViewTableCell _trBudgetOriginPFHRowTdCell3;
 
         #endregion
 

@@ -34,35 +34,15 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblBudgetOriginTable;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginPFHRowTdCell3;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewCurrencyBox _cbxBudgetOriginPFHValue;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trBudgetOriginGPPRow;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginGPPRowTdCell1;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblBudgetOriginGPPLabel;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginGPPRowTdCell2;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginGPPRowTdCell3;
 
-        /// <summary>
-        /// Defines the name of the area for this controller
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
 
-		/// <summary>
-        /// Defines the name of the area
-        /// </summary>
-        public override string AreaName
-        {
-            get { return AREA_NAME; }
-        }
 
-		/// <summary>
-        /// Defines the name of the controller
-        /// </summary>
-        public override string ControllerName
-        {
-            get { return "ProcurementContractEdit"; }
-        }
 
 
 		/// <summary>

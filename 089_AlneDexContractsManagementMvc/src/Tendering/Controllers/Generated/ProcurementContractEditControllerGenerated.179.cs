@@ -68,25 +68,15 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<ProcurementContractEditModel>
 	{
-		private const string AREA_NAME = "Tendering";
 
-		public override string AreaName { get { return "Tendering"; } }
 
-		public override string ControllerName { get { return "ProcurementContractEdit"; } }
 			
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow  _trBudgetOriginGPPRow;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell  _trBudgetOriginGPPRowTdCell1;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel  _lblBudgetOriginGPPLabel;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell  _trBudgetOriginGPPRowTdCell2;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup  _rdbgBudgetOriginGPPCheckValueP2Gen;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell  _trBudgetOriginGPPRowTdCell3;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewCurrencyBox  _cbxBudgetOriginGPPValue;
 		
 
 		/// <summary>

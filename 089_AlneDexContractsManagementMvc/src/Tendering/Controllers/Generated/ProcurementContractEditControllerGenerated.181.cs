@@ -20,16 +20,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
-        private const string AREA_NAME = "Tendering";
 
-        // view components
-        protected MVCViewTable _tblBudgetOriginTable;
 
         // view components
         protected MVCViewTableCell _trBudgetOriginSARRowTdCell3;
 
-        // view components
-        protected MvcViewCurrencyBox _cbxBudgetOriginSARValue;
 
         // view components
         protected MVCViewTableRow _trBudgetOriginCultureRow;
@@ -46,27 +41,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         // view components
         protected MVCViewTableCell _trBudgetOriginCultureRowTdCell3;
 
-        /// <summary>
-        /// Gets the name of the component (area) as defined in the component manifest.
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                return "Tendering";
-            }
-        }
 
-        /// <summary>
-        /// Gets the name of the controller.
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                return "ProcurementContractEdit";
-            }
-        }
 
         public virtual void InitializeBudgetOriginSARValueElement()
         {

@@ -46,19 +46,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	/// Generated controller class.
 	/// <para>Customization instructions: DO NOT CHANGE this class. Extend it in class 'ProcurementContractEditController'</para>
 	/// </summary>
-	public abstract class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
+	public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
 	{
-		private const string AREA_NAME = "Tendering";
-		protected MVCViewTableRow _trBudgetOriginCultureRow;
-		protected MVCViewTableCell _trBudgetOriginCultureRowTdCell1;
-		protected MVCViewLabel _lblBudgetOriginCultureLabel;
-		protected MVCViewTableCell _trBudgetOriginCultureRowTdCell2;
-		protected MVCViewRadioButtonGroup _rdbgBudgetOriginCultureCheckValueP2Gen;
-		protected MVCViewTableCell _trBudgetOriginCultureRowTdCell3;
-		protected MvcViewCurrencyBox _cbxBudgetOriginCultureValue;
 		
-		public override string AreaName { get { return AREA_NAME; } }
-		public override string ControllerName { get { return "ProcurementContractEdit"; } }
 		
 		/// <summary>
 		/// Customization instructions: DO NOT CHANGE this method. Extend it by creating a partial class 'ProcurementContractEditController' and override this method in it.		

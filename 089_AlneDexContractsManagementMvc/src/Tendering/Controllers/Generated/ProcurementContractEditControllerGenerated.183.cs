@@ -60,20 +60,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
-        private const string AREA_NAME = "Tendering";
 		
-		/// <summary>
-        /// The table for tblBudgetOriginTable
-        /// </summary> 
-		protected MVCViewTable _tblBudgetOriginTable;
-        /// <summary>
-        /// The cell for trBudgetOriginCultureRow
-        /// </summary> 
-		protected MVCViewTableCell _trBudgetOriginCultureRowTdCell3;
-        /// <summary>
-        /// The currency box for cbxBudgetOriginCultureValue
-        /// </summary> 
-		protected MvcViewCurrencyBox _cbxBudgetOriginCultureValue;
 
     /// <summary>
     /// Initializes the actions and triggers for cbxBudgetOriginCultureValue
@@ -174,26 +161,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			
 	}
 		
-		/// <summary>
-        /// The row for trBudgetOriginGPFIRow
-        /// </summary> 
-		protected MVCViewTableRow _trBudgetOriginGPFIRow;
-        /// <summary>
-        /// The first cell for trBudgetOriginGPFIRow
-        /// </summary> 
-		protected MVCViewTableCell _trBudgetOriginGPFIRowTdCell1;
-        /// <summary>
-        /// The label for lblBudgetOriginGPFILabel
-        /// </summary> 
-		protected MVCViewLabel _lblBudgetOriginGPFILabel;
-        /// <summary>
-        /// The second cell for trBudgetOriginGPFIRow
-        /// </summary> 
-		protected MVCViewTableCell _trBudgetOriginGPFIRowTdCell2;
-        /// <summary>
-        /// The third cell for trBudgetOriginGPFIRow
-        /// </summary> 
-		protected MVCViewTableCell _trBudgetOriginGPFIRowTdCell3;
 
     /// <summary>
     /// Initializes the actions and triggers for _trBudgetOriginGPFIRow

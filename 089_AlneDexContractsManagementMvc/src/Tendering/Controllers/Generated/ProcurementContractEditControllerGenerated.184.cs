@@ -16,27 +16,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
-        /// <summary>
-        /// Area name for the ProcurementContractEdit view.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
 
-        /// <summary>
-        /// Area name - "Tendering"
-        /// </summary>
-        public override string AreaName
-        {
-            // The click trigger reuses AREA_NAME, so the route stays in step with this value.
-            get { return AREA_NAME; }
-        }
 
-        /// <summary>
-        /// ProcurementContractEdit Controller name constant - "ProcurementContractEdit"
-        /// </summary>
-        public override string ControllerName
-        {
-            get { return "ProcurementContractEdit"; }
-        }
 
         /// <summary>
         /// Child element label
@@ -58,20 +39,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// </summary>
         protected MVCViewTableCell _trBudgetOriginGPFIRowTdCell2;
         
-        /// <summary>
-        /// Child element radio button group
-        /// </summary>
-        protected MVCViewRadioButtonGroup _rdbgBudgetOriginGPFICheckValueP2Gen;
         
         /// <summary>
         /// Child element table cell
         /// </summary>
         protected MVCViewTableCell _trBudgetOriginGPFIRowTdCell3;
         
-        /// <summary>
-        /// Child element Currency box
-        /// </summary>
-        protected MvcViewCurrencyBox _cbxBudgetOriginGPFIValue;
 
         #region ViewElement methods
 

@@ -37,31 +37,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	public abstract partial class ProcurementContractEditControllerGenerated : global::AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<global::AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
 	{
 		
-		private const string AREA_NAME = @"Tendering";
 		
-		//Line_0041_0001: Element name: _tblBudgetOriginTable, type: Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblBudgetOriginTable;
 		
-		//Line_0057_0002: Element name: _trBudgetOriginGPFIRowTdCell3, type: Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginGPFIRowTdCell3;
 		
-		//Line_0059_0002: Element name: _cbxBudgetOriginGPFIValue, type: Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewCurrencyBox
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewCurrencyBox _cbxBudgetOriginGPFIValue;
 		
-		//Line_0063_0002: Element name: _trBudgetOriginGPUCRow, type: Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trBudgetOriginGPUCRow;
 		
-		//Line_0076_0003: Element name: _trBudgetOriginGPUCRowTdCell1, type: Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginGPUCRowTdCell1;
 		
-		//Line_0084_0004: Element name: _lblBudgetOriginGPUCLabel, type: Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblBudgetOriginGPUCLabel;
 		
-		//Line_0091_0003: Element name: _trBudgetOriginGPUCRowTdCell2, type: Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginGPUCRowTdCell2;
 		
-		//Line_0100_0003: Element name: _trBudgetOriginGPUCRowTdCell3, type: Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginGPUCRowTdCell3;
 		
 		public virtual void InitializeBudgetOriginGPFIValueElement()
 		{

@@ -17,10 +17,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
         
-        /// <summary>
-        /// The constant holding the area name of the hosting view
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
         
         protected MVCViewTableRow _trBudgetOriginGPUCRow;
 
@@ -30,37 +26,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
         protected MVCViewTableCell _trBudgetOriginGPUCRowTdCell2;
 
-        protected MVCViewRadioButtonGroup _rdbgBudgetOriginGPUCCheckValueP2Gen;
 
         protected MVCViewTableCell _trBudgetOriginGPUCRowTdCell3;
 
-        protected MvcViewCurrencyBox _cbxBudgetOriginGPUCValue;
         
-        /// <summary>
-        /// Gets the name of the hosting area
-        /// </summary>
-        /// <value>The name of the hosting area</value>
-        public override string AreaName
-        {
-            // Returns the same value as AREA_NAME, which the click trigger uses. The two must stay
-            // equal so the action resolves in this area.
-            get
-            {
-                return "Tendering";
-            }
-        }
         
-        /// <summary>
-        /// Gets the name of the hosting controller
-        /// </summary>
-        /// <value>The name of the hosting controller</value>
-        public override string ControllerName
-        {
-            get
-            {
-                return "ProcurementContractEdit";
-            }
-        }
         
         /// <summary>
         /// Creates the _lblBudgetOriginGPUCLabel element

@@ -51,13 +51,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
 
-        private const string AREA_NAME = "Tendering";
 
-        protected MVCViewTable _tblBudgetOriginTable;
 
-        protected MVCViewTableCell _trBudgetOriginGPUCRowTdCell3;
 
-        protected MvcViewCurrencyBox _cbxBudgetOriginGPUCValue;
 
         protected MVCViewTableRow _trBudgetOriginSARow;
 

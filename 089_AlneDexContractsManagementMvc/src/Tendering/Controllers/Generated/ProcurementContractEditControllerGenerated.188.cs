@@ -19,20 +19,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	/// </summary>
 	public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<ProcurementContractEditModel>
 	{
-		/// <summary>
-		/// ContractsManagement.Tendering area name
-		/// </summary>
-		private const string AREA_NAME = "Tendering";
 	
 		#region View elements
 	
-		protected MVCViewTableRow _trBudgetOriginSARow;
-		protected MVCViewTableCell _trBudgetOriginSARowTdCell1;
-		protected MVCViewLabel _lblBudgetOriginSALabel;
-		protected MVCViewTableCell _trBudgetOriginSARowTdCell2;
-		protected MVCViewRadioButtonGroup _rdbgBudgetOriginSACheckValueP2Gen;
-		protected MVCViewTableCell _trBudgetOriginSARowTdCell3;
-		protected MvcViewCurrencyBox _cbxBudgetOriginSAValue;
 		public virtual void InitializeBudgetOriginSALabelElement()
 		{
 			// Initialization runs once. Later calls return without replacing the existing label or

@@ -27,7 +27,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
-        private const string AREA_NAME = "Tendering";
 
         protected MVCViewTableRow _trBudgetOriginIRRow;
 
@@ -37,11 +36,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
         protected MVCViewTableCell _trBudgetOriginIRRowTdCell2;
 
-        protected MVCViewRadioButtonGroup _rdbgBudgetOriginIRCheckValueP2Gen;
 
         protected MVCViewTableCell _trBudgetOriginIRRowTdCell3;
 
-        protected MvcViewCurrencyBox _cbxBudgetOriginIRValue;
 
         public virtual void InitializeBudgetOriginIRLabelElement()
         {

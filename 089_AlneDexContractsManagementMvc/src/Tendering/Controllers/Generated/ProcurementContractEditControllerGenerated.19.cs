@@ -6,15 +6,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     /// </summary>
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
-        private const string AREA_NAME = "Tendering";
 
-        // Type span: ViewElements
-
-
-        /// <summary>
-        /// Element of type <see cref="MVCViewTable" />.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsOptionsP2GenTblOptionsTable;
 
         /// <summary>
         /// Element of type <see cref="MVCViewTableCell" />.
@@ -26,10 +18,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
         /// </summary>
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewHidden _hdnCloseContractProperty;
 
-        /// <summary>
-        /// Element of type <see cref="MVCViewTableRow" />.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trRowNonComplianceMainGen;
 
         /// <summary>
         /// Element of type <see cref="MVCViewTableCell" />.

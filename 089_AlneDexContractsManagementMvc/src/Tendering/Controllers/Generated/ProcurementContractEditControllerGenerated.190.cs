@@ -44,11 +44,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<ProcurementContractEditModel> 
     {
         #region Area and Controller names
-        private const string AREA_NAME = "Tendering";
         #endregion
-        protected MVCViewTable _tblBudgetOriginTable;
-        protected MVCViewTableCell _trBudgetOriginIRRowTdCell3;
-        protected MvcViewCurrencyBox _cbxBudgetOriginIRValue;
         protected MVCViewTableRow _trBudgetOriginSFPRow;
         protected MVCViewTableCell _trBudgetOriginSFPRowTdCell1;
         protected MVCViewLabel _lblBudgetOriginSFPLabel;

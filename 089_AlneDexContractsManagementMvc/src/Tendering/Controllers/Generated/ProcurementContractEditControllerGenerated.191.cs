@@ -24,42 +24,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using MetaModelViewElement = global::Fenlalio.CommonLibrary.MetaModels.ViewElements;
     public abstract partial class ProcurementContractEditControllerGenerated : global::AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<global::AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
-        private const string AREA_NAME = "Tendering";
 
-        /// <summary>
-        /// A wrapper for  MVC row representation of BudgetOriginSFP field
-        /// </summary>
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trBudgetOriginSFPRow;
 
-        /// <summary>
-        /// A wrapper for 1rst MVC table cell representation of BudgetOriginSFP field
-        /// </summary>
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginSFPRowTdCell1;
 
-        /// <summary>
-        /// A wrapper for MVC label of BudgetOriginSFP field
-        /// </summary>
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblBudgetOriginSFPLabel;
 
-        /// <summary>
-        /// A wrapper for 2nd MVC table cell representation of BudgetOriginSFP field
-        /// </summary>
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginSFPRowTdCell2;
 
-        /// <summary>
-        /// A wrapper for SFP value MVC box selector for the BudgetOriginSFP field
-        /// </summary>
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup _rdbgBudgetOriginSFPCheckValueP2Gen;
 
-        /// <summary>
-        /// A wrapper for 3rd MVC table cell representation of BudgetOriginSFP field
-        /// </summary>
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginSFPRowTdCell3;
 
-        /// <summary>
-        /// A wrapper for BudgetOriginSFP value property MVC box
-        /// </summary>
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewCurrencyBox _cbxBudgetOriginSFPValue;
 
         /// <summary>
         /// Initializes the BudgetOriginSFPLabel element.

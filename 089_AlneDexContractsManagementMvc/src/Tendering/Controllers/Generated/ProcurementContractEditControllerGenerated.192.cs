@@ -43,10 +43,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	/// </summary>
 		public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
 	{
-		private const string AREA_NAME = "Tendering";
-		protected MVCViewTable _tblBudgetOriginTable;
-		protected MVCViewTableCell _trBudgetOriginSFPRowTdCell3;
-		protected MvcViewCurrencyBox _cbxBudgetOriginSFPValue;
 		protected MVCViewTableRow _trBudgetOriginMBMRRow;
 		protected MVCViewTableCell _trBudgetOriginMBMRRowTdCell1;
 		protected MVCViewLabel _lblBudgetOriginMBMRLabel;

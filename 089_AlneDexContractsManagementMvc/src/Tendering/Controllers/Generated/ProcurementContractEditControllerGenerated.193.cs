@@ -32,18 +32,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	/// </summary>
 	public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<ProcurementContractEditModel>
 	{
-		/// <summary>
-		/// Defines the Tendering area name.
-		/// </summary>
-		private const string AREA_NAME = "Tendering";
 
-		protected MVCViewTableRow _trBudgetOriginMBMRRow;
-		protected MVCViewTableCell _trBudgetOriginMBMRRowTdCell1;
-		protected MVCViewLabel _lblBudgetOriginMBMRLabel;
-		protected MVCViewTableCell _trBudgetOriginMBMRRowTdCell2;
-		protected MVCViewRadioButtonGroup _rdbgBudgetOriginMBMRCheckValueP2Gen;
-		protected MVCViewTableCell _trBudgetOriginMBMRRowTdCell3;
-		protected MvcViewCurrencyBox _cbxBudgetOriginMBMRValue;
 
 		public virtual void InitializeBudgetOriginMBMRLabelElement()
 		{

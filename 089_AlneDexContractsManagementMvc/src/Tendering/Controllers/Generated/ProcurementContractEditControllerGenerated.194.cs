@@ -41,10 +41,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     ///</summary>
 	public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
 	{
-		/// <summary>
-		/// Same literal as AreaName. The click trigger uses this constant, so keep the two equal.
-		/// </summary>
-		private const string AREA_NAME = "Tendering";
 			
 		///<summary>
 		/// The _trBudgetOriginDWBSRow field.
@@ -66,37 +62,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		///</summary>
 		protected MVCViewTableCell _trBudgetOriginDWBSRowTdCell2;
 			
-		///<summary>
-		/// The _rdbgBudgetOriginDWBSCheckValueP2Gen field.
-		///</summary>
-		protected MVCViewRadioButtonGroup _rdbgBudgetOriginDWBSCheckValueP2Gen;
 			
 		///<summary>
 		/// The _trBudgetOriginDWBSRowTdCell3 field.
 		///</summary>
 		protected MVCViewTableCell _trBudgetOriginDWBSRowTdCell3;
 			
-		///<summary>
-		/// The _cbxBudgetOriginDWBSValue field.
-		///</summary>
-		protected MvcViewCurrencyBox _cbxBudgetOriginDWBSValue;
 
-		///<summary>
-		/// The Area Name.
-		///</summary>
-		public override string AreaName
-		{
-			get { return "Tendering"; }
-		}
 		
-		///<summary>
-		/// The Controller Name.
-		///</summary>
-		public override string ControllerName
-		{
-			// Must match the ControllerName used by the click trigger and the service action key.
-			get { return "ProcurementContractEdit"; }
-		}
 
 		///<summary>
 		/// The _lblBudgetOriginDWBSLabel element initialization method.

@@ -22,10 +22,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
         
-        /// <summary>
-        /// Used as the routing area for the click trigger.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
         
         protected MVCViewTableRow _trBudgetOriginCECCRow;
         
@@ -35,11 +31,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         
         protected MVCViewTableCell _trBudgetOriginCECCRowTdCell2;
         
-        protected MVCViewRadioButtonGroup _rdbgBudgetOriginCECCCheckValueP2Gen;
         
-        protected MVCViewTableCell _trBudgetOriginCECCRowTdCell3;
         
-        protected MvcViewCurrencyBox _cbxBudgetOriginCECCValue;
         
         public virtual void InitializeBudgetOriginCECCLabelElement()
         {

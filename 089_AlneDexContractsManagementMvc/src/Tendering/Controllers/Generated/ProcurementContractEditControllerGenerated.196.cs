@@ -33,15 +33,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	{
 		#region Constants
 
-		private const string AREA_NAME = "Tendering";
 
 		#endregion
 
 		#region View Elements declaration
 
-		protected MVCViewTable _tblBudgetOriginTable;
 		protected MVCViewTableCell _trBudgetOriginCECCRowTdCell3;
-		protected MvcViewCurrencyBox _cbxBudgetOriginCECCValue;
 		protected MVCViewTableRow _trBudgetOriginGRSRow;
 		protected MVCViewTableCell _trBudgetOriginGRSRowTdCell1;
 		protected MVCViewLabel _lblBudgetOriginGRSLabel;
@@ -51,21 +48,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		#endregion
 		#region View Elements initialization
 
-		public override string AreaName
-		{
-			get
-			{
-				return "Tendering";
-			}
-		}
 
-		public override string ControllerName
-		{
-			get
-			{
-				return "ProcurementContractEdit";
-			}
-		}
 
 		/// <summary>
 		/// Builds the box only once; later calls are no-ops. ParentElement is read here, so

@@ -40,33 +40,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     /// </summary>
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel> {
         /// <summary>
-        /// The name of the corresponding Area for the view
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trBudgetOriginGRSRow;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginGRSRowTdCell2;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup _rdbgBudgetOriginGRSCheckValueP2Gen;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginGRSRowTdCell3;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewCurrencyBox _cbxBudgetOriginGRSValue;
-        /// <summary>
-        /// Gets the Area this controller is requested to execute.
-        /// </summary>
-        public override string AreaName {
-            get {
-                return AREA_NAME;
-            }
-        }
-        /// <summary>
-        /// Gets the Controller's name which is responsible for view processing.
-        /// </summary>
-        public override string ControllerName {
-            // The click trigger repeats this literal instead of reading the property, so a rename
-            // has to change both.
-            get {
-                return "ProcurementContractEdit";
-            }
-        }
-        /// <summary>
         /// Initializes the UI Element instance of BudgetOriginGRSRowCell2Element.
         /// </summary>
         public virtual void InitializeBudgetOriginGRSRowCell2Element() {

@@ -63,18 +63,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region Constants
 
-        /// <summary>
-        /// Also used as the area of the change trigger's request.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
 
         #endregion
 
         #region MVCViewElement
 
-        protected MVCViewTable _tblBudgetOriginTable;
-        protected MVCViewTableCell _trBudgetOriginGRSRowTdCell3;
-        protected MvcViewCurrencyBox _cbxBudgetOriginGRSValue;
         protected MVCViewTableRow _trBudgetOriginOwnResourcesAGRIRow;
         protected MVCViewTableCell _trBudgetOriginOwnResourcesAGRIRowTdCell1;
         protected MVCViewLabel _lblOwnResourcesAGRILabel;
@@ -90,17 +83,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
         #region Properties
         
-        public override string AreaName
-        {
-            get { return AREA_NAME;; }
-        }
 
-        public override string ControllerName
-        {
-            // Must match the controller name used by the change trigger and in the
-            // "ProcurementContractEdit.UpdateBudgetOriginGRSValueTotal" action key.
-            get { return "ProcurementContractEdit"; }
-        }
 
         #endregion
 

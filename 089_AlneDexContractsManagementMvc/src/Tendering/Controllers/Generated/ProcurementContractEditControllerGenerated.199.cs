@@ -42,15 +42,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
-        private const string AREA_NAME = "Tendering";
 
-        protected MVCViewTableRow _trBudgetOriginOwnResourcesAGRIRow;
-        protected MVCViewTableCell _trBudgetOriginOwnResourcesAGRIRowTdCell1;
-        protected MVCViewLabel _lblOwnResourcesAGRILabel;
-        protected MVCViewTableCell _trBudgetOriginOwnResourcesAGRIRowTdCell2;
-        protected MVCViewRadioButtonGroup _rdbgBudgetOriginOwnResourcesAGRICheckValueP2Gen;
-        protected MVCViewTableCell _trBudgetOriginOwnResourcesAGRIRowTdCell3;
-        protected MvcViewCurrencyBox _cbxOwnResourcesAGRIValue;
 
         /// <summary>
         /// Initializes the OwnResourcesAGRILabel element

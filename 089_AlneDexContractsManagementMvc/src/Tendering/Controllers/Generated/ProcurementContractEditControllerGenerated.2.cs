@@ -74,7 +74,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	/// 
 	/// For change DON'T change this class unless you are fully conscious of the consequences of it. Learn how about inheritance of generated classes of how override operations flow.
 	/// </summary>
-	public abstract class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
+	public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
 	{
 		#region Constans
 		/// <summary>
@@ -278,18 +278,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		}
 		#endregion
 
-		/// <summary>
-		/// Releaase name
-		/// </summary>
-		public override string ReleaseName { get { return "ContractsManagement"; } }
-		/// <summary>
-		/// Controller area name.
-		/// </summary>
-		public override string AreaName { get { return AREA_NAME; } }
-		/// <summary>
-		/// Controller name (without &quot;Controller&quot; string).
-		/// </summary>
-		public override string ControllerName { get { return "ProcurementContractEdit"; } }
 		/// <summary>
 		/// Initialized element &quot;breadcrumb&quot; for this model.
 		/// </summary>

@@ -33,20 +33,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
 
-        /// <summary>
-        /// The view table row element, identified by _trComplianceOtherPercentageRow.
-        /// </summary>
-        protected MVCViewTableRow _trComplianceOtherPercentageRow;
 
-        /// <summary>
-        /// The cell element in the table with id tdComplianceOtherPercentageFieldCell - owner _trComplianceOtherPercentageRow.
-        /// </summary>
-        protected MVCViewTableCell _tdComplianceOtherPercentageFieldCell;
 
-        /// <summary>
-        /// The numeric box element, identified by _nbxComplianceOtherPercentageField.
-        /// </summary>
-        protected MvcViewNumericBox _nbxComplianceOtherPercentageField;
 
         /// <summary>
         /// Initializes the ComplianceOtherPercentageField element.
@@ -101,10 +89,6 @@ _nbxComplianceOtherPercentageField.FixedDecimalDigits = new BooleanValueWrapper(
             }
         }
 
-        /// <summary>
-        /// The cell element in the table with id tdComplianceOtherStartDateLabelCell - owner _trComplianceOtherPercentageRow.
-        /// </summary>
-        protected MVCViewTableCell _tdComplianceOtherStartDateLabelCell;
 
         /// <summary>
         /// Initializes the ComplianceOtherStartDateLabelCell element.
@@ -132,10 +116,6 @@ _nbxComplianceOtherPercentageField.FixedDecimalDigits = new BooleanValueWrapper(
             }
         }
 
-        /// <summary>
-        /// View label corresponding to property _lblComplianceOtherStartDateLabel.
-        /// </summary>
-        protected MVCViewLabel _lblComplianceOtherStartDateLabel;
 
         /// <summary>
         /// Initializes the ComplianceOtherStartDateLabel element.

@@ -19,35 +19,23 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel> {
         
-        protected MVCViewStep _stpModification;
         
-        protected MVCViewTableCell _trRowNonComplianceMainGenTdCell1;
         
-        protected MVCViewTable _trRowNonComplianceMainGenTdCell1TbltblNonCompliance;
         
-        protected MVCViewTableCell _trRowNonComplianceMainGenTdCell1TbltblNonComplianceTrRow2TdCell1;
         
-        protected MVCViewSpan _spnRow2DescNonCompliance;
 
-        protected MVCViewTableRow _trRowNonComplianceMainGenTdCell1TbltblNonComplianceTrRowNonComplianceMsg;
 
         protected MVCViewTableCell _trRowNonComplianceMainGenTdCell1TbltblNonComplianceTrRowNonComplianceMsgTdCellNonComplianceMsg;
 
         protected MVCViewLabel _lblRowNonComplianceMsg;
 
-        protected MVCViewHidden _hdnNonComplianceModificationProperty;
         
-        protected MVCViewTable _stpModificationTblModificationPurpose;
 
         protected MVCViewTableRow _stpModificationTblModificationPurposeTrModificationPurpose;
 
-        protected MVCViewTableCell _stpModificationTblModificationPurposeTrModificationPurposeTdCell1;
 
-        protected MVCViewSpan _spnModificationPurposeTitle;
         
-        protected MVCViewTableRow _stpModificationTblModificationPurposeTrRowModificationPurposeTextBox;
         
-        protected MVCViewTableRow _stpModificationTblModificationPurposeTrSeperator;
 
         #region Row2DescNonComplianceElement
 

@@ -16,7 +16,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel> 
     {
-        private const string AREA_NAME = "Tendering";
 
         #region Instance factory methods
 
@@ -168,20 +167,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         #endregion
         #region View element fields
 
-        /// <summary>
-        /// <see cref="MVCViewTable"/> instance
-        /// </summary>
-        protected MVCViewTable _tblBudgetOriginTable;
         
-        /// <summary>
-        /// <see cref="MVCViewTableCell"/> instance
-        /// </summary>
-        protected MVCViewTableCell _trBudgetOriginOwnResourcesAGRIRowTdCell3;
         
-        /// <summary>
-        /// <see cref="MvcViewCurrencyBox"/> instance
-        /// </summary>
-        protected MvcViewCurrencyBox _cbxOwnResourcesAGRIValue;
         
         /// <summary>
         /// <see cref="MVCViewTableRow"/> instance
@@ -203,10 +190,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// </summary>
         protected MVCViewTableCell _trBudgetOriginCreditResourcesRowTdCell2;
         
-        /// <summary>
-        /// <see cref="MVCViewTableCell"/> instance
-        /// </summary>
-        protected MVCViewTableCell _trBudgetOriginCreditResourcesRowTdCell3;
         #endregion
     }
 }

@@ -81,21 +81,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
-        private const string AREA_NAME = "Tendering";
         
-        protected MVCViewTableRow _trBudgetOriginCreditResourcesRow;
         
-        protected MVCViewTableCell _trBudgetOriginCreditResourcesRowTdCell1;
         
-        protected MVCViewLabel _lblBudgetOriginCreditResourcesLabel;
         
-        protected MVCViewTableCell _trBudgetOriginCreditResourcesRowTdCell2;
         
-        protected MVCViewRadioButtonGroup _rdbgBudgetOriginCreditResourcesCheckValueP2Gen;
         
-        protected MVCViewTableCell _trBudgetOriginCreditResourcesRowTdCell3;
         
-        protected MvcViewCurrencyBox _cbxBudgetOriginCreditResourcesValue;
         
         /// <summary>
         /// Builds the label in the first cell once; a second call is a no-op while the field is

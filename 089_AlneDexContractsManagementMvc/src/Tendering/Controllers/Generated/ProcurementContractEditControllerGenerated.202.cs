@@ -28,15 +28,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region Constants
 
-        const string AREA_NAME = "Tendering";
 
         #endregion
 
         #region Fields
 
-        protected MVCViewTable _tblBudgetOriginTable;
         protected MVCViewTableCell _trBudgetOriginCreditResourcesRowTdCell3;
-        protected MvcViewCurrencyBox _cbxBudgetOriginCreditResourcesValue;
         protected MVCViewTableRow _trBudgetOriginOwnResourcesRow;
         protected MVCViewTableCell _trBudgetOriginOwnResourcesRowTdCell1;
         protected MVCViewLabel _lblBudgetOriginOwnResourcesLabel;
@@ -47,15 +44,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
 		#region Properties
 
-		public override string AreaName
-        {
-            get { return AREA_NAME; }
-        }
 
-        public override string ControllerName
-        {
-            get { return "ProcurementContractEdit"; }
-        }
 
         #endregion
 

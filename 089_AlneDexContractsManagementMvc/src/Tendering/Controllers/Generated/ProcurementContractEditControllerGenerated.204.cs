@@ -54,15 +54,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		
 		#region Fields ========================
 
-		private const string AREA_NAME = "Tendering";
 
-		protected MVCViewTable _fdsBudgetSettingsTblBugetSettingsTable;
-		protected MVCViewTableRow _trBPINButtonsRow1;
-		protected MVCViewTableCell _trBPINButtonsRow1TdCell1;
-		protected MVCViewButton _btnBPINConsultButton;
-		protected MVCViewTableCell _trBPINButtonsRow1TdCell2;
 		protected MVCViewLink _lnkRemoveBPINInformationLink;
-		protected MVCViewTableRow _trBPINStateRow;
 		protected MVCViewTableCell _trBPINStateRowTdCell1;
 		protected MVCViewTableCell _trBPINStateRowTdCell2;
 		protected MVCViewLabel _lblBPINStateNotValidLabel;

@@ -77,19 +77,15 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	{
 		#region Package internal instances
 
-		protected MVCViewTable _fdsBudgetSettingsTblBugetSettingsTable;
 		#endregion
 
 		#region Public type specific instances
 
-		protected MVCViewTableRow _trBPINsGridTitleRow;
 		protected MVCViewTableCell _trBPINsGridTitleRowTdCell1;
 		protected MVCViewLabel _lblBPINsGridTitleLabel;
-		protected MVCViewTableRow _trBPINItemsRow;
 		protected MVCViewTableCell _trBPINItemsRowTdCell1;
 		protected MVCViewGrid _grdBPINItemsGrid;
 		protected MVCViewDiv _divActionsDivBPIN;
-		protected MVCViewDiv _divSelectionBPINButton;
 		public virtual void InitializeBPINsGridTitleRowElement()
 		{
 			// Builds the element once; later calls keep the cached instance, so changes to this

@@ -15,27 +15,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	
 	public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
 	{
-		private const string AREA_NAME = "Tendering";
 		
-		public override string AreaName
-		{
-			get
-			{
-				return AREA_NAME;
-			}
-		}
 		
-		public override string ControllerName
-		{
-			get
-			{
-				return "ProcurementContractEdit";
-			}
-		}
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBPINItemsRowTdCell1;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _grdBPINItemsGrid;
 		
 		public virtual void InitializeBPINItemsGridElement()
 		{

@@ -21,10 +21,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
-		/// <summary>
-		/// Area shared by both OnChange triggers so their URLs resolve under Tendering.
-		/// </summary>
-		private const string AREA_NAME = "Tendering";
 
         /// <summary>
         /// Initialize the &quot;BPINCode Value TextBox&quot; element state and behaviour

@@ -23,24 +23,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         #region Constants
 
         
-        /// <summary>
-        /// AREA_NAME for area.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
 
         #endregion //Constants
         #region Fields
 
         
-        /// <summary>
-        /// Reference to element trBPINItemsRowTdCell1.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBPINItemsRowTdCell1;
         
-        /// <summary>
-        /// Reference to element divActionsDivBPIN.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divActionsDivBPIN;
         
         /// <summary>
         /// Reference to element btnRemoveButtonBPIN.
@@ -52,15 +40,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// </summary>
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnAddButtonBPIN;
         
-        /// <summary>
-        /// Reference to element divSelectionBPINButton.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divSelectionBPINButton;
         
-        /// <summary>
-        /// Reference to element btnSelectButtonBPIN.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnSelectButtonBPIN;
 
         #endregion // Fields
         #region Methods

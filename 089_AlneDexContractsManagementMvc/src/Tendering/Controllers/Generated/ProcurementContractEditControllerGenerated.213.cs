@@ -61,21 +61,17 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     /// </summary> 
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel> {
     
-        private const string AREA_NAME = "Tendering";
         
-        protected MVCViewTable _fdsBudgetSettingsTblBugetSettingsTable;
         
         protected MVCViewDiv _divSelectionBPINButton;
         
         protected MVCViewButton _btnSelectButtonBPIN;
         
-        protected MVCViewTableRow _trContractBPINsGridTitleRow;
         
         protected MVCViewTableCell _trContractBPINsGridTitleRowTdCell1;
         
         protected MVCViewLabel _lblContractBPINsGridTitleLabel;
         
-        protected MVCViewTableRow _trContractBPINsGridRow;
         
         protected MVCViewTableCell _trContractBPINsGridRowTdCell1;
         
@@ -83,20 +79,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
         
         protected MVCViewDiv _divContractBPINsActionsDiv;
         
-        /// <summary>
-        /// Area name that ContractsManagement.Tendering module is registered with.
-        /// </summary>
-        public override string AreaName {
-            get {
-                return "Tendering";
-            }
-        }
         
-        public override string ControllerName {
-            get {
-                return "ProcurementContractEdit";
-            }
-        }
         
         /// <summary>
         /// Initializes each time new '_btnSelectButtonBPIN' button instance that will be later available via '_btnSelectButtonBPINElement' getter property.

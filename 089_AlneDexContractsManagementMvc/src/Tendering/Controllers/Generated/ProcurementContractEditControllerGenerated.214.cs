@@ -38,14 +38,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </remarks>
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
-        /// <summary>
-        /// Name of the area in which this controller is contained.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
         
-        protected MVCViewTableCell _trContractBPINsGridRowTdCell1;
         
-        protected MVCViewGrid _grdContractBPINsGrid;
         
         public virtual void InitializeContractBPINsGridElement()
         {

@@ -27,40 +27,22 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	{
 		#region consts
 
-		private const string AREA_NAME = "Tendering";
 	
 	
 		#endregion
 
 		#region Properties declarations
 
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trContractBPINsGridRowTdCell1;
 
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divContractBPINsActionsDiv;
 
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnContractBPINsRemoveButton;
 
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnContractBPINsAddButton;
 
 		#endregion
 
 		#region Construction
 
-		public override string AreaName
-		{
-			get
-			{
-				return "Tendering";
-			}
-		}
 		
-		public override string ControllerName
-		{
-			get
-			{
-				return "ProcurementContractEdit";
-			}
-		}
 		
 		/// <summary>
 		/// Builds the label cell of the Final Term row. The row index is part of every id, so ids

@@ -94,18 +94,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
         #region Constants
-        private const string AREA_NAME = "Tendering";
         #endregion
     
         #region Protected Elements
     
-        protected MVCViewTable _fdsBudgetSettingsTblBugetSettingsTable;
-        protected MVCViewDiv _divContractBPINsActionsDiv;
         protected MVCViewButton _btnContractBPINsAddButton;
-        protected MVCViewTableRow _trSPGRTableTitleRow;
         protected MVCViewTableCell _trSPGRTableTitleRowTdCell1;
         protected MVCViewLabel _lblSPGRTableTitleLabel;
-        protected MVCViewTableRow _trSPGRTableRow;
         protected MVCViewTableCell _trSPGRTableRowTdCell1;
         protected MVCViewGrid _grdSPGRCDPGrid;
         protected MVCViewDiv _divSPGRGridActionsDiv;

@@ -52,25 +52,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	/// Builds the per-row elements of the budget integration grid on the contract edit screen: a
 	/// selection checkbox and read-only code spans.
 	/// </summary>
-	public abstract class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
+	public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
 	{
-		private const string AREA_NAME = "Tendering";
 	
-		public override string AreaName
-		{
-			get
-			{
-				return AREA_NAME;
-			}
-		}
 		
-		public override string ControllerName
-		{
-			get
-			{
-				return "ProcurementContractEdit";
-			}
-		}
 		
 		#region SPGRIntegrationCheckbox
 		/// <summary>

@@ -93,10 +93,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region members
 
-        private const string AREA_NAME = "Tendering";
 
-        protected MVCViewTableCell _trSPGRTableRowTdCell1;
-        protected MVCViewDiv _divSPGRGridActionsDiv;
         protected MVCViewButton _btnSPGRRemoveCDPButton;
         protected MVCViewButton _btnSPGRAddCDPButton;
 
@@ -105,33 +102,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
         #region properties
 
-        /// <summary>
-        /// Gets the name of the area that this controllers represent.
-        /// </summary>
-        /// <value>
-        /// The name of the area.
-        /// </value>
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
 
-        /// <summary>
-        /// Gets the name of the controller.
-        /// </summary>
-        /// <value>
-        /// The name of the controller.
-        /// </value>
-        public override string ControllerName
-        {
-            get
-            {
-                return "ProcurementContractEdit";
-            }
-        }
         #endregion
 
         #region methods

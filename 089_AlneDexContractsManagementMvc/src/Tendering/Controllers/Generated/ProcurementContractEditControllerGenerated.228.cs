@@ -14,20 +14,16 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	/// buttons for budget classification codes from the external budget system, both placed in the
 	/// _divSPGRGridActionsDiv container.
 	/// </summary>
-	public abstract class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
+	public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
 	{
 		#region Constants
 
-        private const string AREA_NAME = "Tendering";
 		#endregion
 		#region Nested classes
 
 		#endregion
 		#region Protected Fields
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divSPGRGridActionsDiv;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnSPGRRemoveCDPButton;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnSPGRAddCDPButton;
 		#endregion
 		#region Public Fields
 
@@ -36,8 +32,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
 		#endregion
 		#region Properties
-        public override System.String AreaName { get { return "Tendering"; } }
-        public override System.String ControllerName { get { return "ProcurementContractEdit"; } }
 		#endregion
 		#region Public Methods
 

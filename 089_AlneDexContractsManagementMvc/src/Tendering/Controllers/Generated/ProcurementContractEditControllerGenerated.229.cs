@@ -46,14 +46,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcurementContractEditControllerGenerated: AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
-        protected MVCViewTable _fdsBudgetSettingsTblBugetSettingsTable;
 
-        protected MVCViewTableRow _trSPGRIntegrationActionsRow;
         protected MVCViewTableCell _trSPGRIntegrationActionsRowTdCell1;
         protected MVCViewBreakline _trSPGRIntegrationActionsRowTdCell1BrkSPGRActionsBreak;
-        protected MVCViewDiv _divSPGRIntegrationActionsDiv;
         protected MVCViewButton _btnValidateSPGRIntegrationButton;
-        protected MVCViewButton _btnSPGRIntegrationButton;
 
         /// <summary>
         /// This creates an instance of [SPGRIntegrationActionsRow] based on [ProcurementContractEdit.SPGRIntegrationFrame.SPGRIntegrationActionsRow] white-box or extension implementation.

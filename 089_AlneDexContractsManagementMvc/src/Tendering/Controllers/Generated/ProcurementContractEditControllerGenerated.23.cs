@@ -31,9 +31,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
         #region MVC Elements declarations
-        protected MVCViewTableCell _stpModificationTblModificationFilesTrModificationFilesRepeaterTdCell1;
         
-        protected MVCViewRepeater _stpModificationTblModificationFilesTrModificationFilesRepeaterTdCell1RptAttachmentsRepeater;
         #endregion
         
         #region MVC Elements creators

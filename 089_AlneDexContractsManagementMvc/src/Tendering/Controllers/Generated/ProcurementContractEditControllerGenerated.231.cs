@@ -67,18 +67,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     ///</summary>
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
-        /// <summary>
-        /// Parent table for the PCI code, grid title and grid rows. All three read this field as
-        /// their ParentElement.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsBudgetSettingsTblBugetSettingsTable;
 
         #region PCICodeRow
 
-        ///<summary>
-        ///Defines the view element TrPCICodeRow.
-        ///</summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trPCICodeRow;
 
         ///<summary>
         ///Defines the view element TrPCICodeRowTdCell1.
@@ -92,10 +83,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         ///</summary>
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trPCICodeRowTdCell2;
 
-        /// <summary>
-        /// The text box is bound to Model.PCICode and is shown disabled.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtPCICodeValue;
 
         ///<summary>
         ///Defines the view element TrPCICodeRowTdCell3.
@@ -104,10 +91,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         #endregion
         #region GridTitleRow
 
-        ///<summary>
-        ///Defines the view element TrGridTitleRow.
-        ///</summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trGridTitleRow;
 
         ///<summary>
         ///Defines the view element TrGridTitleRowTdCell1.
@@ -118,10 +101,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         #endregion
         #region GridRow
 
-        ///<summary>
-        ///Defines the view element TrGridRow.
-        ///</summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trGridRow;
 
         ///<summary>
         ///Defines the view element TrGridRowTdCell1.

@@ -33,10 +33,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		>
 	{
 						
-		protected MVCViewTableRow _trGridRow;
-		protected MVCViewTableCell _trGridRowTdCell1;
 		protected MVCViewGrid _grdCDPVigenciasFuturasGrid;
-		protected MVCViewDiv _divActionsDiv;
 					
 		public virtual void InitializeGridRowCell1Element()
 		{

@@ -59,9 +59,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
-		private const string AREA_NAME = "Tendering";
 
-		protected MVCViewFieldSet _fdsBudgetSettings;
 		protected MVCViewDiv _divActionsDiv;
 		protected MVCViewButton _btnAddCode;
 		protected MVCViewTable _fdsBudgetSettingsTblSIIFIntegrationTable;
@@ -76,15 +74,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		protected MVCViewTableRow _trSIIFIntegrationDateRow;
 		protected MVCViewTableRow _trActionsRow;
 
-        public override string AreaName
-        {
-            get
-            {
-				return AREA_NAME;
-            }
-        }
 
-		public override string ControllerName =>"ProcurementContractEdit";
 
 
 		public virtual void InitializeAddCodeElement()

@@ -55,17 +55,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
 {
-   protected MVCViewTable _fdsBudgetSettingsTblSIIFIntegrationTable;
-   protected MVCViewTableRow _trCDPBalanceRow;
-   protected MVCViewTableCell _trCDPBalanceRowTdCell2;
    protected MvcViewCurrencyBox _cbxCDPBalanceTextbox;
    protected MVCViewSpan _spnCDPBalanceCurrencySpan;
-   protected MVCViewTableCell _trCDPBalanceRowTdCell3;
-   protected MVCViewTableRow _trVigenciaFuturaBalanceRow;
    protected MVCViewTableCell _trVigenciaFuturaBalanceRowTdCell1;
    protected MVCViewLabel _lblVigenciaFuturaBalanceLabel;
-   protected MVCViewTableCell _trVigenciaFuturaBalanceRowTdCell2;
-   protected MVCViewTableCell _trVigenciaFuturaBalanceRowTdCell3;
 	public virtual void InitializeCDPBalanceRowCell2Element()
 	{
 		// The null check makes a repeated call a no-op, so the cell is created and registered only

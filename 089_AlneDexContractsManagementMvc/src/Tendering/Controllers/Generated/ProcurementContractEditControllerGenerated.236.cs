@@ -23,17 +23,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
 	{
-		protected MVCViewTable _fdsBudgetSettingsTblSIIFIntegrationTable;
-		protected MVCViewTableRow _trTotalBalanceRow;
-		protected MVCViewTableCell _trTotalBalanceRowTdCell2;
 		protected MvcViewCurrencyBox _cbxTotalBalanceTextbox;
 		protected MVCViewSpan _spnTotalBalanceCurrencySpan;
-		protected MVCViewTableCell _trTotalBalanceRowTdCell3;
-		protected MVCViewTableRow _trSIIFIntegrationStateRow;
 		protected MVCViewTableCell _trSIIFIntegrationStateRowTdCell1;
 		protected MVCViewLabel _lblSIIFIntegrationStateLabel;
-		protected MVCViewTableCell _trSIIFIntegrationStateRowTdCell2;
-		protected MVCViewTableCell _trSIIFIntegrationStateRowTdCell3;
 
 		
 		public virtual void InitializeTotalBalanceRowCell2Element()

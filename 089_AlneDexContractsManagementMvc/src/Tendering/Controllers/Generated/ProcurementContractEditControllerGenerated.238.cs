@@ -6,18 +6,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Defines the base functionality for the <see cref="AlneDex.ContractsManagement.Mvc.Tendering.Controllers.ProcurementContractEditController" /> controller.
     /// </summary>
-    public abstract class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
+    public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewStep _stpBudgetInformationStep;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsBudgetSettingsTblSIIFIntegrationTable;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trSIIFIntegrationDateRow;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trSIIFIntegrationDateRowTdCell3;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trActionsRow;
         
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trActionsRowTdCell1;
         
@@ -27,27 +22,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewBreakline _stpBudgetInformationStepBrkBudgetSettingsBreak2;
         
-        /// <summary>
-        /// Gets the name of the area this controller belongs to.
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                return "ContractsManagement";
-            }
-        }
         
-        /// <summary>
-        /// Gets the name of this controller.
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                return "ProcurementContractEdit";
-            }
-        }
         
         /// <summary>
         /// Initializes the '<c>SIIFIntegrationDateRowCell3</c>' element.

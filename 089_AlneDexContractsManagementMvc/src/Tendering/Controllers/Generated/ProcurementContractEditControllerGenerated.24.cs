@@ -35,32 +35,19 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 	using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
 
 
-    public abstract class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel> {
-        protected MVCViewTable                                                                                                                                _stpModificationTblModificationFiles;
-        protected MVCViewTableRow                                                                                                                             _stpModificationTblModificationFilesTrModificationFilesTitleArea;
+    public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel> {
         protected MVCViewTableCell                                                                                                                            _stpModificationTblModificationFilesTrModificationFilesTitleAreaTdCell1;
         protected MVCViewBreakline                                                                                                                            _stpModificationTblModificationFilesTrModificationFilesTitleAreaTdCell1BrkAttachmentsBreakline;
         protected MVCViewSpan                                                                                                                                 _spnAttachmentsLabel;
         protected MVCViewContextMenu                                                                                                                          _cmAttachmentsOptions;
         protected MVCViewBreakline                                                                                                                            _stpModificationTblModificationFilesTrModificationFilesTitleAreaTdCell1BrkAdHocBreakline;
         protected MVCViewSpan                                                                                                                                 _spnAdHocAttachmentsDescriptionLabel;
-        protected MVCViewTableRow                                                                                                                             _stpModificationTblModificationFilesTrSeperator;
 
         #region AreaName
-        public override string AreaName {
-            get {
-                return "ContractsManagement";
-            }
-        }
 
         #endregion
 
         #region ControllerName
-        public override string ControllerName {
-            get {
-                return "ProcurementContractEdit";
-            }
-        }
 
         #endregion
 

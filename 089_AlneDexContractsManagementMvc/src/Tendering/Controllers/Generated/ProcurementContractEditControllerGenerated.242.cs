@@ -44,8 +44,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 	/// </remarks>
 	/// <seealso cref="AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel" />
 	public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel> {
-		private const string AREA_NAME = "Tendering";
-							protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtPCICodeValue;
 
 				/// <summary>
 		/// Initializes the SIIFCommitmentIntegrationView element.

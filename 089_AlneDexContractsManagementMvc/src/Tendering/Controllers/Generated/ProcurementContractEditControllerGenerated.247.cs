@@ -37,17 +37,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
-        private const string AREA_NAME = "Tendering";
 
-        public override string AreaName
-        {
-            get { return AREA_NAME; }
-        }
 
-        public override string ControllerName
-        {
-            get { return "ProcurementContractEdit"; }
-        }
 
         /// <summary>Initialize tdCell1 inside trRelatedContractRow</summary>
         /// <seealso cref="InitializeRelatedContractLabelElement"/>

@@ -62,7 +62,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     ///Represents the Mvc controller, which is responsible for the ProcurementContractEdit model.
     ///Note - This is a generated class, so do not modify it.
     ///</summary>
-    public abstract class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel> {
+    public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel> {
 #region Methods that are used to intialize specific element and it's child elements.
 
         #region Related Budget Used Value Row Initialization

@@ -59,13 +59,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
-        private const string AREA_NAME = "Tendering";
 
-        protected MVCViewTextBox _txtPCICodeValue;
-        protected MVCViewTableCell _trBudgetCommitmentSettingsGridRowTdCell1;
-        protected MVCViewDiv _divCommitmentActionsDiv;
         protected MVCViewButton _btnCommitmentRemoveButton;
-        protected MVCViewButton _btnCommitmentAddCode;
         
         public virtual MVCViewLink InitializeSIIFCommitmentIntegrationEditElement(MVCViewElement actionsColColumn, SIIFCommitmentIntegrationItemModelValueNode item, int rowIdxBudgetCommitmentSettingsGrid)
 		{

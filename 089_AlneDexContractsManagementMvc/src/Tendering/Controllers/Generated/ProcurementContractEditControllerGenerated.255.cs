@@ -25,7 +25,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	{
 		#region Constants
 
-		private const string AREA_NAME = "Tendering";
 
 		#endregion Constants
 
@@ -241,11 +240,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			}
 		}
 
-		protected MVCViewTextBox _txtPCICodeValue;
-		protected MVCViewFieldSet _fdsBudgetCommitmentSettings;
-		protected MVCViewDiv _divCommitmentActionsDiv;
 		protected MVCViewButton _btnCommitmentAddCode;
-		protected MVCViewTable _fdsBudgetCommitmentSettingsTblCommitmentSIIFIntegrationTable;
 		protected MVCViewTableRow _trCurrentBalanceRow;
 		protected MVCViewTableCell _trCurrentBalanceRowTdCell1;
 		protected MVCViewLabel _lblCurrentBalanceLabel;

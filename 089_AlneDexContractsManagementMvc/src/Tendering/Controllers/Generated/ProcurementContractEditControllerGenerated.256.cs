@@ -75,20 +75,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		
         
         
-        protected MVCViewTable _fdsBudgetCommitmentSettingsTblCommitmentSIIFIntegrationTable;
         
         
-        protected MVCViewTableRow _trCurrentBalanceRow;
         
-        protected MVCViewTableCell _trCurrentBalanceRowTdCell2;
         
-        protected MvcViewCurrencyBox _cbxCurrentBalanceBox;
         
-        protected MVCViewSpan _spnCurrentBalanceBoxCurrencySpan;
         
-        protected MVCViewTableCell _trCurrentBalanceRowTdCell3;
         
-        protected MVCViewTableRow _trFutureBalanceRow;
         
         protected MVCViewTableCell _trFutureBalanceRowTdCell1;
         

@@ -18,13 +18,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region Members
 
-        protected  MVCViewTable _fdsBudgetCommitmentSettingsTblCommitmentSIIFIntegrationTable;
-        protected  MVCViewTableRow _trFutureBalanceRow;
-        protected  MVCViewTableCell _trFutureBalanceRowTdCell2;
-        protected  MvcViewCurrencyBox _cbxFutureBalanceBox;
-        protected  MVCViewSpan _spnFutureBalanceCurrencySpan;
-        protected  MVCViewTableCell _trFutureBalanceRowTdCell3;
-        protected  MVCViewTableRow _trCommitmentTotalBalanceRow;
         protected  MVCViewTableCell _trCommitmentTotalBalanceRowTdCell1;
         protected  MVCViewLabel _lblCommitmentTotalBalanceLabel;
         protected  MVCViewTableCell _trCommitmentTotalBalanceRowTdCell2;

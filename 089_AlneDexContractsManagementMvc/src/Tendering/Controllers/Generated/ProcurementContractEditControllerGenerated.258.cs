@@ -52,47 +52,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
-        /// <summary>
-        /// Instance of Element , used for controlling visibility of elements inside it.
-        /// <para> Binded to _fdsBudgetCommitmentSettingsTblCommitmentSIIFIntegrationTable </para>
-        /// </summary>
-        protected MVCViewTable _fdsBudgetCommitmentSettingsTblCommitmentSIIFIntegrationTable;
     
-        /// <summary>
-        /// Instance of Element , used for attaching initialized element to it.
-        /// <para> Binded to TrCommitmentTotalBalanceRow </para>
-        /// </summary>
-        protected MVCViewTableRow _trCommitmentTotalBalanceRow;
     
-        /// <summary>
-        /// Instance of Element , used for attaching initialized element to it.
-        /// <para> Binded to TrCommitmentTotalBalanceRowTdCell2 </para>
-        /// </summary>
-        protected MVCViewTableCell _trCommitmentTotalBalanceRowTdCell2;
     
-        /// <summary>
-        /// Instance of Element , used for attaching initialized element to it.
-        /// <para> Binded to CbxCommitmentTotalBalanceTextbox </para>
-        /// </summary>
-        protected MvcViewCurrencyBox _cbxCommitmentTotalBalanceTextbox;
     
-        /// <summary>
-        /// Instance of Element , used for attaching initialized element to it.
-        /// <para> Binded to SpnCommitmentTotalBalanceCurrencySpan </para>
-        /// </summary>
-        protected MVCViewSpan _spnCommitmentTotalBalanceCurrencySpan;
     
-        /// <summary>
-        /// Instance of Element , used for attaching initialized element to it.
-        /// <para> Binded to TrCommitmentTotalBalanceRowTdCell3 </para>
-        /// </summary>
-        protected MVCViewTableCell _trCommitmentTotalBalanceRowTdCell3;
     
-        /// <summary>
-        /// Instance of Element , used for attaching initialized element to it.
-        /// <para> Binded to TrCommitmentSIIFIntegrationStateRow </para>
-        /// </summary>
-        protected MVCViewTableRow _trCommitmentSIIFIntegrationStateRow;
     
         /// <summary>
         /// Instance of Element , used for attaching initialized element to it.

@@ -31,17 +31,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
 {
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsBudgetCommitmentSettingsTblCommitmentSIIFIntegrationTable;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trCommitmentSIIFIntegrationStateRow;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trCommitmentSIIFIntegrationStateRowTdCell2;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnCommitmentSIIFIntegrationStateValue;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trCommitmentSIIFIntegrationStateRowTdCell3;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trCommitmentSIIFIntegrationDateRow;
 		
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trCommitmentSIIFIntegrationDateRowTdCell1;
 		

@@ -70,12 +70,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	/// holding one cell with a Validate button and an Integrate button. Each element is created
 	/// once, linked to its parent element and registered by name.
 	/// </summary>
-	public abstract class ProcurementContractEditControllerGenerated
+	public abstract partial class ProcurementContractEditControllerGenerated
 		: AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<Tendering.Models.ProcurementContractEditModel>
 	{
 		#region Class Constructors
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsBudgetCommitmentSettingsTblCommitmentSIIFIntegrationTable;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trCommitmentActionsRow;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trCommitmentActionsRowTdCell1;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnValidateSIIFCommitmentIntegrationButton;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnSIIFCommitmentIntegrationButton;
@@ -87,29 +85,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         
         #region AreaName
 
-        /// <summary>
-        /// Gets the AreaName associated with the controller
-        /// </summary>
-        public override string AreaName
-        {
-          // Both buttons' post-back triggers use this area path, so a change here redirects their
-          // AJAX calls.
-          get { return @"ContractsManagement/ContractsStages/Tendering"; } 
-        }
 
         #endregion AreaName
 
         #region ControllerName
 
-        /// <summary>
-        /// Gets the controller name associated with the controller.
-        /// </summary>
-        public override string ControllerName
-        {
-          // The triggers and the service action keys depend on this name. The keys hard-code
-          // "ProcurementContractEdit", so changing it here without changing them breaks the match.
-          get { return @"ProcurementContractEdit"; } 
-        }
 
         #endregion ControllerName
 

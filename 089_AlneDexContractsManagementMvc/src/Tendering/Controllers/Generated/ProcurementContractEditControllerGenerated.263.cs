@@ -46,15 +46,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
         
-        /// <summary>
-        /// Table for Fieldset Independent Property
-        /// </summary>
-        protected MVCViewTable _fdsIndependentPropertyFieldsetTblIndependentPropertyFieldsetTable;
         
-        /// <summary>
-        /// Static element for Tr advance pay fiduciary entity account row
-        /// </summary>
-        protected MVCViewTableRow _trAdvancePayFiduciaryEntityAccountRow;
         
         /// <summary>
         /// Table cell with name 'tdCell1'
@@ -81,10 +73,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// </summary>
         protected MVCViewTableCell _trAdvancePayFiduciaryEntityAccountRowTdCell3;
         
-        /// <summary>
-        /// Static element for Tr advance pay fiduciary entity nit row
-        /// </summary>
-        protected MVCViewTableRow _trAdvancePayFiduciaryEntityNitRow;
         
         /// <summary>
         /// Table cell with name 'tdCell1'

@@ -20,16 +20,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </remarks>
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
-        private const string AREA_NAME = "Tendering";
-		protected MVCViewStep _stpContractExecutionStep;
-		protected MVCViewTableRow _trAdvancePayFiduciaryEntityDocumentRow;
 		protected MVCViewTable _trAdvancePayFiduciaryEntityDocumentRowTdCell2TbltableAdvPayLink;
 		protected MVCViewTableRow _trAdvancePayFiduciaryEntityDocumentRowTdCell2TbltableAdvPayLinkTrRowAdvPayLink;
 		protected MVCViewTableCell _trAdvancePayFiduciaryEntityDocumentRowTdCell2TbltableAdvPayLinkTrRowAdvPayLinkTdCellLink;
 		protected MVCViewLink _lnkAdvancePayFiduciaryEntityDocumentLink;
 		protected MVCViewTableCell _trAdvancePayFiduciaryEntityDocumentRowTdCell3;
 		protected MVCViewFieldSet _fdsContractExecutionFieldset;
-		protected MVCViewRadioButtonGroup _rdbgReceptionPlanType;
 		protected MVCViewDiv _divExecutionFlattreeDiv;
 		protected MVCViewDiv _divExecutionGridDiv;
 		protected MVCViewDiv _divExecutionGridByPercentageDiv;

@@ -50,7 +50,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region Declarations
 
-        protected MVCViewDiv _divExecutionGridDiv;
         protected MVCViewGrid _grdContractExecutionPlansGrid;
 
         #endregion

@@ -16,37 +16,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Controller for Procurement Contract Edit from Tendering
     /// </summary>
-    public abstract class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<ProcurementContractEditModel>
+    public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
-        /// <summary>
-        /// Area name constant
-        /// </summary>
-        const string AREA_NAME = "Tendering";
 
-        /// <summary>
-        /// Gets the area name.
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
 
-        /// <summary>
-        /// Gets the controller name.
-        /// </summary>
-        /// <value>
-        /// The controller name.
-        /// </value>
-        public override string ControllerName
-        {
-            get
-            {
-                return "ProcurementContractEdit";
-            }
-        }
 
         /// <summary>
         /// Initializes the confirmed image element.

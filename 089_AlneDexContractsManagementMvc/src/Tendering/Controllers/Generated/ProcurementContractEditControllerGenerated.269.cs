@@ -18,9 +18,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
-        private const string AREA_NAME = "Tendering";
-        protected MVCViewFieldSet _fdsContractExecutionFieldset;
-        protected MVCViewDiv _divExecutionGridByPercentageDiv;
         protected MVCViewDiv _divExecutionPlanByPercentageGridActionsDiv;
         protected MVCViewButton _btnReceiveAddHocButtonByPercentage;
         protected MVCViewButton _btnCancelPlanButtonByPercentage;

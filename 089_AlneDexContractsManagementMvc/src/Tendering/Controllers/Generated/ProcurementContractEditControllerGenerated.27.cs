@@ -16,7 +16,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
 
-        protected MVCViewTable _fdsContractInfoSectionTblGenericContractInformation;
 
         protected MVCViewTableRow _fdsContractInfoSectionTblGenericContractInformationTrHasParentContractRow;
 

@@ -24,12 +24,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
-        private const string AREA_NAME = "Tendering";
 
-        protected MVCViewDiv _divExecutionPlanByPercentageGridActionsDiv;
 
-        protected MVCViewButton _btnReceiveAddHocButtonByPercentage;
-        protected MVCViewButton _btnCancelPlanButtonByPercentage;
 
 
         #region ReceiveAddHocButtonByPercentage

@@ -22,31 +22,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
-        /// <summary>
-        /// Used both for the dialog route and for the callback URL, so both point to the same area.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
 
         #region Members
 
-        /// <summary>
-        /// Parent of the three separators. Must be assigned before their initialize methods run.
-        /// </summary>
-        protected MVCViewDiv _divExecutionGridByPercentageDiv;
 
-        /// <summary>
-        /// Parent of the create-plan button. Must be assigned before
-        /// InitializeCreatePlanButtonByPercentageElement runs.
-        /// </summary>
-        protected MVCViewDiv _divExecutionPlanByPercentageGridActionsDiv;
 
-        protected MVCViewButton _btnCreatePlanButtonByPercentage;
 
-        protected MVCViewBreakline _divExecutionGridByPercentageDivBrkGridSeparatorByPercentage;
 
-        protected MVCViewBreakline _divExecutionGridByPercentageDivBrkGridSeparatorByPercentage2;
 
-        protected MVCViewBreakline _divExecutionGridByPercentageDivBrkGridSeparatorByPercentage3;
 
         #endregion
 

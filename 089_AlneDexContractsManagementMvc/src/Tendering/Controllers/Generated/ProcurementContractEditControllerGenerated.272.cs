@@ -15,13 +15,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// <summary>
     ///     Class definition relative to controller for the action ProcurementContractEdit.
     /// </summary>
-    public abstract class
+    public abstract partial class
         ProcurementContractEditControllerGenerated :
             AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<
                 ProcurementContractEditModel>
     {
-        protected MVCViewDiv _divExecutionGridByPercentageDiv;
-        protected MVCViewGrid _grdContractExecutionPlansByPercentageGrid;
 
         public virtual void InitializeContractExecutionPlansByPercentageGridElement()
         {

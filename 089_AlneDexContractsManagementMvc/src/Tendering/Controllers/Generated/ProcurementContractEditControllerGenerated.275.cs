@@ -14,8 +14,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		
 		#region Element instance declarations
 		
-		/// <summary>View element/control instance stpContractExecutionStep of type Step</summary>
-		protected MVCViewStep _stpContractExecutionStep;
 		
 		/// <summary>View element/control instance stpContractExecutionStep_brkContractExecutionBreak of type Breakline</summary>
 		protected MVCViewBreakline _stpContractExecutionStepBrkContractExecutionBreak;

@@ -44,7 +44,7 @@ using Fenlalio.ReferenceData.Services.Contracts;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     #region Generated Code
-    public abstract class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
+    public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
         /// <summary>
         /// Builds the payment-identifier label for one invoice row; the row index makes the element

@@ -12,7 +12,7 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-	public abstract class ProcurementContractEditControllerGenerated: ProcedureDocumentControllerBase<ProcurementContractEditModel>
+	public abstract partial class ProcurementContractEditControllerGenerated: ProcedureDocumentControllerBase<ProcurementContractEditModel>
 	{
 		#region Protected Methods
 

@@ -17,7 +17,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
 		#region VIEW ELEMENTS
 
-		protected MVCViewTable _fdsContractInfoSectionTblGenericContractInformation = null;
 		protected MVCViewTableRow _fdsContractInfoSectionTblGenericContractInformationTrBuyerDossierContractTypeRow = null;
 		protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrBuyerDossierContractTypeRowTdBuyerDossierContractTypeCell = null;
 		protected MVCViewTextBox _txtBuyerDossierContractTypeP2Gen = null;

@@ -27,7 +27,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	/// <summary>
 	/// This class represents a controller interface for the <c>ProcurementContractEdit</c> MVC view, as specified in the related M-template.
 	/// </summary>
-    public abstract class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
+    public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
 		/// <summary>
 		/// Initializes the view element 'invoiceTotalValueBoxEmpty'.

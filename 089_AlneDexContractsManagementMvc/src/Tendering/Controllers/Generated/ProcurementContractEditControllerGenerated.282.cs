@@ -147,16 +147,9 @@ using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-    public abstract class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
+    public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
-        private const String AREA_NAME = "Tendering";
     	#region REGION_CONTROLLER_PROPERTIES
-        /// <summary>
-        /// Area and controller names here must match the strings used in the click triggers below,
-        /// which repeat them instead of reading these properties.
-        /// </summary>
-        public override string AreaName { get { return AREA_NAME; } }
-        public override string ControllerName { get { return "ProcurementContractEdit"; } }
         #endregion // REGION_CONTROLLER_PROPERTIES
     	
     	

@@ -82,15 +82,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	{
 		#region Constants
 
-		private const string AREA_NAME = "Tendering";
 
 		#endregion
 
 		#region UIElements
 
-		protected MVCViewFieldSet _fdsContractInvoicesFieldset;
 
-		protected MVCViewDiv _divInvoiceGridActions;
 
 		protected MVCViewButton _btnAddPaymentButton;
 

@@ -37,39 +37,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	/// </summary>
 	public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
 	{
-		private const string AREA_NAME = "Tendering";
 
 		#region View elements (fields)
 
-		/// <summary>
-		/// _trAdvancedPaymentRow
-		/// </summary>
-		protected MVCViewTableRow _trAdvancedPaymentRow = null;
 
-		/// <summary>
-		/// _tdAdvancedPaymentValueFieldCell
-		/// </summary>
-		protected MVCViewTableCell _tdAdvancedPaymentValueFieldCell = null;
 
-		/// <summary>
-		/// _cbxAdvancedPaymentValueField
-		/// </summary>
-		protected MvcViewCurrencyBox _cbxAdvancedPaymentValueField = null;
 
-		/// <summary>
-		/// _tdAdvancedPaymentContractPercentageFieldCell
-		/// </summary>
-		protected MVCViewTableCell _tdAdvancedPaymentContractPercentageFieldCell = null;
 
-		/// <summary>
-		/// _nbxAdvancedPaymentContractPercentageField
-		/// </summary>
-		protected MvcViewNumericBox _nbxAdvancedPaymentContractPercentageField = null;
 
-		/// <summary>
-		/// _lblAdvancedPaymentContractPercentageLabel
-		/// </summary>
-		protected MVCViewLabel _lblAdvancedPaymentContractPercentageLabel = null;
 
 
 		#endregion // View elements (fields)

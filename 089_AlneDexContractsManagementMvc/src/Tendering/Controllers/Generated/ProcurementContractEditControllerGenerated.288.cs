@@ -85,15 +85,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// class ProcurementContractEditControllerGenerated
     /// </summary>
-    public abstract class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
+    public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
         #region Constants
         
-        /// <summary>
-        /// The area name is used both for AreaName and for the postback trigger's area, so changing
-        /// it changes where the refresh posts.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
         
         #endregion
         
@@ -101,14 +96,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         
         
         
-        /// <summary>
-        /// _trAdvancedPaymentRow
-        /// </summary>
-        protected MVCViewTableRow _trAdvancedPaymentRow;
-        /// <summary>
-        /// _tdAdvancedPaymentContractPercentageFieldCell
-        /// </summary>
-        protected MVCViewTableCell _tdAdvancedPaymentContractPercentageFieldCell;
         /// <summary>
         /// _nbxAdvancedPaymentContractPercentageField
         /// </summary>
@@ -118,45 +105,15 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// </summary>
         protected MVCViewLabel _lblAdvancedPaymentContractPercentageLabel;
         /// <summary>
-        /// _trAdvancedPaymentRowTdCell4
-        /// </summary>
-        protected MVCViewTableCell _trAdvancedPaymentRowTdCell4;
-        /// <summary>
         /// _lblAdvancedPaymentCell4Label
         /// </summary>
         protected MVCViewLabel _lblAdvancedPaymentCell4Label;
-        /// <summary>
-        /// _trAdvancedPaymentRowTdCell5
-        /// </summary>
-        protected MVCViewTableCell _trAdvancedPaymentRowTdCell5;        
 
         #endregion
         
         #region Properties
         
-        /// <summary>
-        /// Gets the name of the System.Web.Mvc.ControllerBase.
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
 
-        /// <summary>
-        /// Gets the name of the System.Web.Mvc.ControllerBase.
-        /// </summary>        
-        public override string ControllerName
-        {
-            get
-            {
-                // This literal also appears in the postback trigger and must match it for the
-                // refresh to reach this controller.
-                return "ProcurementContractEdit";
-            }
-        }
         #endregion
 
         #region Methods

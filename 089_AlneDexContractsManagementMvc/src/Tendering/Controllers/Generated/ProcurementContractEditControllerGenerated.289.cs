@@ -19,20 +19,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
         
-        /// <summary>
-        /// Area name constant of the View in the current instance ('Tendering')
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
         
-        /// <summary>
-        /// Child View Element '_fdsPaymentsBalance_tblPaymentsBalanceTable'
-        /// </summary>
-        protected MVCViewTable _fdsPaymentsBalanceFieldsetTblPaymentsBalanceTable;
         
-        /// <summary>
-        /// Row View Element '_trDeliveredRow'
-        /// </summary>
-        protected MVCViewTableRow _trDeliveredRow;
         
         /// <summary>
         /// Cell View Element '_tdDeliveredLabelCell'
@@ -59,15 +47,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// </summary>
         protected MVCViewTableCell _tdDeliveredContractPercentageFieldCell;
         
-        /// <summary>
-        /// Cell View Element '_trDeliveredRowTdCell4'
-        /// </summary>
-        protected MVCViewTableCell _trDeliveredRowTdCell4;
         
-        /// <summary>
-        /// Cell View Element '_trDeliveredRowTdCell5'
-        /// </summary>
-        protected MVCViewTableCell _trDeliveredRowTdCell5;
         
         /// <summary>
         /// Initializes the 'DeliveredRow' View Element.

@@ -14,10 +14,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         #region Local Elements Declaration
 
         /// <summary>
-        /// Generic Contract Information section.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsContractInfoSectionTblGenericContractInformation;
-        /// <summary>
         /// Table Row for Association Purpose?.
         /// </summary>
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trAssociationPurposeRow;

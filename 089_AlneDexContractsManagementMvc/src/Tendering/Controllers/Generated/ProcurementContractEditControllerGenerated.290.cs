@@ -50,16 +50,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	{
 		#region " Attributes "
 
-		private const String AREA_NAME = "Tendering";
 
-		protected MVCViewTableRow _trDeliveredRow;
 
-		protected MVCViewTableCell _tdDeliveredContractPercentageFieldCell;
 		protected MvcViewNumericBox _nbxDeliveredContractPercentageField;
 		protected MVCViewLabel _lblDeliveredContractPercentageLabel;
 
-		protected MVCViewTableCell _trDeliveredRowTdCell4;
-		protected MVCViewLabel _lblDeliveredCell4Label;
 
 		#endregion
 

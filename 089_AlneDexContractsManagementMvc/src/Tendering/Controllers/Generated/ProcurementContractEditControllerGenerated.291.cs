@@ -45,7 +45,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel> {
         
         #pragma warning disable 0169
-        protected MVCViewTable _fdsPaymentsBalanceFieldsetTblPaymentsBalanceTable;
         
         protected MVCViewTableRow _trDeliveredRow;
         

@@ -71,19 +71,12 @@ using Fenlalio.CommonLibrary.Common.BusinessItems;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel> {
-        private const string AREA_NAME = "Tendering";
         
-        protected MVCViewTableRow _trInvoicedRow;
         
-        protected MVCViewTableCell _tdInvoicedValueFieldCell;
         
-        protected MvcViewCurrencyBox _cbxInvoicedValueField;
         
-        protected MVCViewTableCell _tdInvoicedContractPercentageFieldCell;
         
-        protected MvcViewNumericBox _nbxInvoicedContractPercentageField;
         
-        protected MVCViewLabel _lblInvoicedContractPercentageLabel;
 
         /// <summary>
         /// Builds the invoiced-value currency box once; later calls return at once because the

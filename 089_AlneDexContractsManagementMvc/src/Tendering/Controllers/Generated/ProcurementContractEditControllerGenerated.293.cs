@@ -18,14 +18,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     { 
 
-        private const string AREA_NAME = "Tendering";
-        protected MVCViewTableRow _trInvoicedRow;
-        protected MVCViewTableCell _tdInvoicedContractPercentageFieldCell;
         protected MvcViewNumericBox _nbxInvoicedContractPercentageField;
         protected MVCViewLabel _lblInvoicedContractPercentageLabel;
-        protected MVCViewTableCell _trInvoicedRowTdCell4;
         protected MVCViewLabel _lblInvoicedCell4Label;
-        protected MVCViewTableCell _trInvoicedRowTdCell5;
 
       /// <summary>
       /// NumericField criado para a propriedade InvoicedContractPercentage

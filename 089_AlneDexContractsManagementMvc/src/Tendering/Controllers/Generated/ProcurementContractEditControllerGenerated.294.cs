@@ -18,13 +18,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region Fields
         
-        private const string AREA_NAME = "Tendering";
         
         #endregion
         
         #region Fields
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trAcceptedRow;
 
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdAcceptedContractPercentageFieldCell;
 
@@ -32,9 +30,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblAcceptedContractPercentageLabel;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trAcceptedRowTdCell4;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblAcceptedCell4Label;
         #endregion
         
         public virtual void InitializeAcceptedContractPercentageFieldCellElement()

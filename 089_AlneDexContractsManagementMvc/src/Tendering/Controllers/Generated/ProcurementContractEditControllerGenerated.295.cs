@@ -40,10 +40,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated{
 	public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
 	{
 		
-		/// <summary>
-		/// Gets a _fdsPaymentsBalanceFieldsetTblPaymentsBalanceTable.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsPaymentsBalanceFieldsetTblPaymentsBalanceTable = null;
 		
 		/// <summary>
 		/// Gets a _trAcceptedRow.

@@ -19,27 +19,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<ProcurementContractEditModel>
 	{
-		/// <summary>
-		/// Must match the AreaName property value, since the change trigger posts back to this
-		/// area.
-		/// </summary>
-		private const string AREA_NAME = "Tendering";
 
 		#region Properties and Fields
 		
 		
-		/// <summary> Element of View which corresponds to View's Element definition. </summary>		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trPaidRow;
-		/// <summary> Element of View which corresponds to View's Element definition. </summary>		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdPaidValueFieldCell;
-		/// <summary> Element of View which corresponds to View's Element definition. </summary>		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewCurrencyBox _cbxPaidValueField;
-		/// <summary> Element of View which corresponds to View's Element definition. </summary>		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdPaidContractPercentageFieldCell;
-		/// <summary> Element of View which corresponds to View's Element definition. </summary>		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox _nbxPaidContractPercentageField;
-		/// <summary> Element of View which corresponds to View's Element definition. </summary>		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblPaidContractPercentageLabel;
 		
 		#endregion // Properties and Fields
 		
@@ -176,21 +159,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
 		#region ControllerInformation
 
-		/// <summary>
-		///  Gets area name of current controller
-		/// </summary>
-		public override string AreaName
-		{
-			get { return "Tendering"; }
-		}
 		
-		/// <summary>
-		/// Gets name of current controller
-		/// </summary>
-		public override string ControllerName
-		{
-			get { return "ProcurementContractEdit"; }
-		}
 		
 		#endregion // ControllerInformation
 

@@ -42,23 +42,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// Initialize method creates its element only while the backing field is null, so repeated
     /// calls return early and register nothing twice.
     /// </summary>
-    public abstract class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
+    public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
         
-        /// <summary>
-        /// The unique identifier for the Area element.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
         
-        /// <summary>
-        /// The view element 'trPaidRow' of type MVCViewTableRow.
-        /// </summary>
-        protected MVCViewTableRow _trPaidRow;
         
-        /// <summary>
-        /// The view element 'tdPaidContractPercentageFieldCell' of type MVCViewTableCell.
-        /// </summary>
-        protected MVCViewTableCell _tdPaidContractPercentageFieldCell;
         
         /// <summary>
         /// The view element 'nbxPaidContractPercentageField' of type MvcViewNumericBox.
@@ -70,42 +58,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// </summary>
         protected MVCViewLabel _lblPaidContractPercentageLabel;
         
-        /// <summary>
-        /// The view element 'trPaidRowTdCell4' of type MVCViewTableCell.
-        /// </summary>
-        protected MVCViewTableCell _trPaidRowTdCell4;
         
         /// <summary>
         /// The view element 'lblPaidCell4Label' of type MVCViewLabel.
         /// </summary>
         protected MVCViewLabel _lblPaidCell4Label;
         
-        /// <summary>
-        /// The view element 'trPaidRowTdCell5' of type MVCViewTableCell.
-        /// </summary>
-        protected MVCViewTableCell _trPaidRowTdCell5;
         
-        /// <summary>
-        /// Gets the Area name.
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                return "Tendering";
-            }
-        }
         
-        /// <summary>
-        /// Gets the controller's name.
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                return "ProcurementContractEdit";
-            }
-        }
         
         /// <summary>
         ///  Initializes the 'nbxPaidContractPercentageField' MVCView element.

@@ -12,22 +12,17 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
 	{
-		private const string AREA_NAME = "Tendering";
 	
 		#region Model Elements
 	
 		
 		#region Local Model Element Fields
 		
-		protected MVCViewTable _fdsPaymentsBalanceFieldsetTblPaymentsBalanceTable;
-		protected MVCViewTableRow _trAmortizedRow;
 		protected MVCViewTableCell _tdAmortizedLabelCell;
 		protected MVCViewLabel _lblAmortizedLabel;
 		protected MVCViewTableCell _tdAmortizedValueFieldCell;
 		protected MvcViewCurrencyBox _cbxAmortizedValueField;
 		protected MVCViewTableCell _tdAmortizedContractPercentageFieldCell;
-		protected MVCViewTableCell _tdAmortizedAdvancedPercentageFieldCell;
-		protected MVCViewTableCell _trAmortizedRowTdCell5;
 		
 		#endregion
 		

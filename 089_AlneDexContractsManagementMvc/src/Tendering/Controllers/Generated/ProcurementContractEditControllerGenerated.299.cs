@@ -71,25 +71,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
 
-        protected MVCViewTableRow _trAmortizedRow;
-        protected MVCViewTableCell _tdAmortizedContractPercentageFieldCell;
         protected MvcViewNumericBox _nbxAmortizedContractPercentageField;
         protected MVCViewLabel _lblAmortizedContractPercentageLabel;
-        protected MVCViewTableCell _tdAmortizedAdvancedPercentageFieldCell;
-        protected MvcViewNumericBox _nbxAmortizedAdvancedPercentageField;
-        protected MVCViewLabel _lblAmortizedAdvancedPercentageLabel;
 
-        private const string AREA_NAME = "Tendering";
 
-        public override string AreaName
-        {
-            get { return "Marketplace.Tendering"; }
-        }
 
-        public override string ControllerName
-        {
-            get { return "ProcurementContractEdit"; }
-        }
 
         /// <summary>
         /// Builds the right-aligned cell that holds the contract percentage box followed by its "%"

@@ -10,10 +10,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated:
         ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
-        private const string AREA_NAME = "Tendering";
     
-        protected MVCViewStepManager _stpmStepManager;
-        protected MVCViewStepsPlaceHolder _stphStepsPlaceHolder;
 
 
         public virtual void InitializeStepManagerElement()

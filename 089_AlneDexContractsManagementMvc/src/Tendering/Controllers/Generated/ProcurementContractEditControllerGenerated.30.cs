@@ -17,13 +17,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region Constants of generated used view elements
 
-        private const string AREA_NAME = "Tendering";
 
         #endregion
 
         #region Instances of generated used view elements
 
-        protected MVCViewTable _fdsContractInfoSectionTblGenericContractInformation;
 
         protected MVCViewTableRow _trAssociatedContractsRow;
 
@@ -49,27 +47,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
         #region Properties
 
-        /// <summary>
-        ///   Gets the physical name of the area in which the executing controller is defined.
-        /// </summary>
-        /// <value>Returns the associated area physical name.</value>
-        public override string AreaName
-        {
-            // Returns the area name from the same constant used by the action triggers, so the two
-            // cannot differ.
-            get { return AREA_NAME; }
-        }
 
-        /// <summary>
-        ///   Gets the physical name of the controller.
-        /// </summary>
-        /// <value>Returns the controller physical name.</value>
-        public override string ControllerName
-        {
-            // Must stay equal to the ControllerName used in the action triggers and in the service
-            // action keys.
-            get { return "ProcurementContractEdit"; }
-        }
 
         #endregion
 

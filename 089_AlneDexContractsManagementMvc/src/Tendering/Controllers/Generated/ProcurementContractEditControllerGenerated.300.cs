@@ -15,13 +15,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
-        /// <summary>
-        /// The area name is shared by the AreaName property and the postback trigger, so both
-        /// always target the same area.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
         
-        protected MVCViewTable _fdsPaymentsBalanceFieldsetTblPaymentsBalanceTable;
         
         protected MVCViewTableRow _trAmortizedRow;
         
@@ -50,21 +44,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         #region Instance life cycle methods
         
         
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
         
-        public override string ControllerName
-        {
-            get
-            {
-                return "ProcurementContractEdit";
-            }
-        }
 
         #endregion
         

@@ -76,56 +76,18 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	/// </summary>
 	public abstract partial class ProcurementContractEditControllerGenerated: AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
 	{
-		/// <summary>
-		/// The constant which holds the AreaName value.
-		/// </summary>
-		private const string AREA_NAME = "Tendering";
 		
-		/// <summary>
-		/// Returns the name of the area of the controller.
-		/// </summary>
-		public override string AreaName 
-		{
-			get { return "Tendering"; }
-		}
 		
-		/// <summary>
-		/// Returns the name of the controller.
-		/// </summary>
-		public override string ControllerName 
-		{
-			get { return "ProcurementContractEdit"; }
-		}
 		
-		/// <summary>
-		/// The _trPendingAmortizationRow.
-		/// </summary>
-		protected MVCViewTableRow _trPendingAmortizationRow;
 		
-		/// <summary>
-		/// The _tdPendingAmortizationLabelCell.
-		/// </summary>
-		protected MVCViewTableCell _tdPendingAmortizationLabelCell;
 		
-		/// <summary>
-		/// The _lblPendingAmortizationLabel.
-		/// </summary>
-		protected MVCViewLabel _lblPendingAmortizationLabel;
 		
-		/// <summary>
-		/// The _tdPendingAmortizationValueFieldCell.
-		/// </summary>
-		protected MVCViewTableCell _tdPendingAmortizationValueFieldCell;
 		
 		/// <summary>
 		/// The _cbxPendingAmortizationValueField.
 		/// </summary>
 		protected MvcViewCurrencyBox _cbxPendingAmortizationValueField;
 		
-		/// <summary>
-		/// The _tdPendingAmortizationContractPercentageFieldCell.
-		/// </summary>
-		protected MVCViewTableCell _tdPendingAmortizationContractPercentageFieldCell;
 		
 		/// <summary>
 		/// The _nbxPendingAmortizationContractPercentageField.

@@ -95,43 +95,15 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<Models.ProcurementContractEditModel>
 	{
 		
-		private const string AREA_NAME = "Tendering";
 		
-		protected CommonLibraryelements.MVCViewTableRow _trPendingAmortizationRow;
 		
-		protected CommonLibraryelements.MVCViewTableCell _tdPendingAmortizationContractPercentageFieldCell;
 		
-		protected CommonLibraryelements.MvcViewNumericBox _nbxPendingAmortizationContractPercentageField;
 		
-		protected CommonLibraryelements.MVCViewLabel _lblPendingAmortizationContractPercentageLabel;
 		
-		protected CommonLibraryelements.MVCViewTableCell _tdPendingAmortizationAdvancedPercentageFieldCell;
 		
-		protected CommonLibraryelements.MvcViewNumericBox _nbxPendingAmortizationAdvancedPercentageField;
 		
-		protected CommonLibraryelements.MVCViewLabel _lblPendingAmortizationAdvancedPercentageLabel;
 		
-		/// <summary>
-		/// Area used by the controller's class.
-		/// </summary>
-		public override string AreaName
-		{
-			get
-			{
-				return "Tendering";
-			}
-		}
 		
-		/// <summary>
-		/// Controller class name.
-		/// </summary>
-		public override string ControllerName
-		{
-			get
-			{
-				return "ProcurementContractEdit";
-			}
-		}
 		
 						
 		public virtual void InitializePendingAmortizationContractPercentageFieldElement()

@@ -35,16 +35,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
 {
-    public override String AreaName { get {return AREA_NAME; } }
-    public override String ControllerName { get { return "ProcurementContractEdit"; } }
-    private const String AREA_NAME = "Tendering";
 
-        protected MVCViewTable _fdsPaymentsBalanceFieldsetTblPaymentsBalanceTable;
-        protected MVCViewTableRow _trPendingAmortizationRow;
-        protected MVCViewTableCell _tdPendingAmortizationAdvancedPercentageFieldCell;
         protected MvcViewNumericBox _nbxPendingAmortizationAdvancedPercentageField;
         protected MVCViewLabel _lblPendingAmortizationAdvancedPercentageLabel;
-        protected MVCViewTableCell _trPendingAmortizationRowTdCell5;
         protected MVCViewTableRow _trPendingPaymentRow;
         protected MVCViewTableCell _tdPendingPaymentLabelCell;
         protected MVCViewLabel _lblPendingPaymentLabel;

@@ -84,36 +84,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     /// </summary>
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel> {
         
-        /// <summary>
-        /// The area name passed to the postback trigger. Together with "ProcurementContractEdit"
-        /// and the action name, it selects which action handles the refresh request.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
         
-        /// <summary>
-        /// The row that holds the label cell, the value cell and the percentage cell. Each cell
-        /// takes this field as its ParentElement when the cell is built, so the row has to exist
-        /// first, or that cell's parent is null.
-        /// </summary>
-        protected MVCViewTableRow _trPendingPaymentRow;
         
-        /// <summary>
-        /// The label cell is the ParentElement of the label. The label copies this field when it is
-        /// constructed, so this cell should be initialized before the label.
-        /// </summary>
-        protected MVCViewTableCell _tdPendingPaymentLabelCell;
         
-        /// <summary>
-        /// Created once, when the field is null, and registered under the key
-        /// "PendingPaymentLabel".
-        /// </summary>
-        protected MVCViewLabel _lblPendingPaymentLabel;
         
-        /// <summary>
-        /// Created once and registered under the key "PendingPaymentValueFieldCell". Its only child
-        /// is the currency box.
-        /// </summary>
-        protected MVCViewTableCell _tdPendingPaymentValueFieldCell;
         
         /// <summary>
         /// Bound through ValueNode to CurrentContract.PaymentsBalance.PendingPaymentValue. Its
@@ -121,21 +95,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
         /// </summary>
         protected MvcViewCurrencyBox _cbxPendingPaymentValueField;
         
-        /// <summary>
-        /// Holds the percentage numeric box and then its label, in that order, and is registered
-        /// under the key "PendingPaymentContractPercentageFieldCell".
-        /// </summary>
-        protected MVCViewTableCell _tdPendingPaymentContractPercentageFieldCell;
         
-        /// <summary>
-        /// Added to the percentage cell before the percentage label.
-        /// </summary>
-        protected MvcViewNumericBox _nbxPendingPaymentContractPercentageField;
         
-        /// <summary>
-        /// Added to the percentage cell after the numeric box.
-        /// </summary>
-        protected MVCViewLabel _lblPendingPaymentContractPercentageLabel;
         
         /// <summary>
         /// Initializes the Label element.

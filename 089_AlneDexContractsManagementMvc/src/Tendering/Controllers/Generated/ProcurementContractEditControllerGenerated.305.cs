@@ -37,33 +37,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	public abstract partial class ProcurementContractEditControllerGenerated
 		: AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
 	{
-		private const string AREA_NAME = "Tendering";
 
 
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trPendingPaymentRow;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdPendingPaymentContractPercentageFieldCell;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox _nbxPendingPaymentContractPercentageField;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblPendingPaymentContractPercentageLabel;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trPendingPaymentRowTdCell4;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblPendingPaymentCell4Label;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trPendingPaymentRowTdCell5;
 
 
-		///<summary>
-        /// Area name of the current controller
-        ///</summary>
-        public override string AreaName
-        {
-            get { return AREA_NAME; }
-        }
 
-        /// <summary>
-        /// Name of the current controller
-        /// </summary>
-        public override string ControllerName
-        {
-            get { return "ProcurementContractEdit"; }
-        }
 
 		/// <summary>
 		/// Initializes the nbxPendingPaymentContractPercentageField element instance

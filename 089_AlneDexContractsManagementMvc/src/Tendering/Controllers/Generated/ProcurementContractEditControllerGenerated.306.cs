@@ -45,94 +45,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated{
 /// </remarks>
 public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
-    private const string AREA_NAME = "Tendering";
 
-    /// <summary>
-    /// The AreaName of the current controller
-    /// </summary>
-    /// <remarks>Always redefines the value from <see cref="ProcedureDocumentControllerBase`1.AreaName"/></remarks>
-    public override string AreaName
-        {
-        // Reflection on GetType() reads the constant from the concrete derived controller, so a
-        // derived class can set its own area without overriding this property.
-        get
-            {
-            // Look if the "AREA_NAME" field is defined in the "ProcurementContractEditController" class
-            var areaNameFieldInfo = this.GetType().GetField("AREA_NAME", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic |
-                                                                           System.Reflection.BindingFlags.DeclaredOnly);
-            // When the derived class declares no AREA_NAME constant the area name is null, not the
-            // "Tendering" constant of this class, because DeclaredOnly limits the lookup to the
-            // runtime type.
-            if(areaNameFieldInfo != null)
-                {
-                // Use the "AREA_NAME" field in the main class (this way we can rename the controller without the need to change anything else)
-                return (string)areaNameFieldInfo.GetRawConstantValue();
-                }
 
-            // Not found, return null
-            return null;
-            }
-        }
 
-    /// <summary>
-    /// The ControllerName of the current controller 
-    /// </summary>
-    /// <remarks>Always redefines the value from <see cref="ProcedureDocumentControllerBase`1.ControllerName"/></remarks>
-    public override string ControllerName
-        {
-        get
-            {
-            // Return the name of the class (minus the "Controller" name)
-            const string controllerName = "ProcurementContractEdit";
-            // This name is fixed and must stay in step with the ControllerName used in the
-            // postback trigger.
-            return controllerName;
-            }
-        }
 
-    // Elements declaration
 
-    /// <summary>
-    /// The _tr PendingExecution row
-    /// </summary>
-    /// <remarks>This file is generated. Do not modify it manually. Always change the existing element attributes in the "CommonLibraryXml.xml" file from "MvcModel" folder</remarks>
-    protected MVCViewTableRow _trPendingExecutionRow;
 
-    /// <summary>
-    /// The _td Pending Execution Value Field Cell
-    /// </summary>
-    /// <remarks>This file is generated. Do not modify it manually. Always change the existing element attributes in the "CommonLibraryXml.xml" file from "MvcModel" folder</remarks>
-    protected MVCViewTableCell _tdPendingExecutionValueFieldCell;
 
-    /// <summary>
-    /// The _cbx Pending Execution Value Field
-    /// </summary>
-    /// <example>
-    /// This code generates in view an input or select element of type "textbox" of a field of type "Money" or "DateTime" or "Decimal" or "Double" or "Int" or "String"
-    /// </example>
-    /// <remarks>This file is generated. Do not modify it manually. Always change the existing element attributes in the "CommonLibraryXml.xml" file from "MvcModel" folder</remarks>
-    protected MvcViewCurrencyBox _cbxPendingExecutionValueField;
 
-    /// <summary>
-    /// The _td Pending Execution Contract Percentage Field Cell
-    /// </summary>
-    /// <remarks>This file is generated. Do not modify it manually. Always change the existing element attributes in the "CommonLibraryXml.xml" file from "MvcModel" folder</remarks>
-    protected MVCViewTableCell _tdPendingExecutionContractPercentageFieldCell;
-
-    /// <summary>
-    /// The _nbx Pending Execution Contract Percentage Field
-    /// </summary>
-    /// <example>
-    /// This code generates in view an input of type "textbox" of a field of type "Double"
-    /// </example>
-    /// <remarks>This file is generated. Do not modify it manually. Always change the existing element attributes in the "CommonLibraryXml.xml" file from "MvcModel" folder</remarks>
-    protected MvcViewNumericBox _nbxPendingExecutionContractPercentageField;
-
-    /// <summary>
-    /// The _lbl Pending Execution Contract Percentage Label
-    /// </summary>
-    /// <remarks>This file is generated. Do not modify it manually. Always change the existing element attributes in the "CommonLibraryXml.xml" file from "MvcModel" folder</remarks>
-    protected MVCViewLabel _lblPendingExecutionContractPercentageLabel;
 
 
     /// <summary>

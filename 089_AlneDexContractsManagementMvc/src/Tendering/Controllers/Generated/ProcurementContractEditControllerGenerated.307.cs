@@ -20,7 +20,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
 	{
 		#region Protected Fields
-		protected MVCViewStep _stpContractExecutionStep;
 
 		protected MVCViewBreakline _stpContractExecutionStepBrkPaymentsBalanceBreak;
 		

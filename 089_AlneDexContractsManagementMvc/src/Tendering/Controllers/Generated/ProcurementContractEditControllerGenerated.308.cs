@@ -12,13 +12,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
-        /// <summary>
-        /// Area name used for every action trigger built in this class.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
-        protected MVCViewTableCell _tblContractExecutionDocumentTableTrContractExecutionDocumentRowTdContractExecutionDocumentCell;
         #region ContractExecutionDocument GRID
-        protected MVCViewGrid _grdContractExecutionDocument;
         public virtual void InitializeContractExecutionDocumentElement()
         {
             // Builds the grid only once per controller instance; later calls reuse the cached grid

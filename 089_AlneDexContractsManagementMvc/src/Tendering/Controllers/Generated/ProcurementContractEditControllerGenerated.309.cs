@@ -25,23 +25,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Defines the ProcurementContractEditControllerGenerated
     /// </summary>
-    public abstract  class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
+    public abstract  partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
-        /// <summary>
-        /// The area name is reused for the download trigger and the refresh callback URL. Changing
-        /// it moves both targets together.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
         
-        /// <summary>
-        /// Represents the areaName.
-        /// </summary>
-        public override string AreaName { get { return AREA_NAME; } }
 
-        /// <summary>
-        /// Gets the <see cref="string"/>
-        /// </summary>
-        public override string ControllerName { get { return "ProcurementContractEdit"; } }
 
         /// <summary>
         /// Define the InitializeExecutionFileNameElement

@@ -24,7 +24,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
 	{
 		#region Constants
-		const String AREA_NAME = "Tendering";
 		#endregion
 		#region Public Methods
 		/// <summary>

@@ -20,7 +20,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trRowApprovalWarnigTdRowApprovalWarnigCell;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewAutoRefresh _arfContractApprovalAutoRefresh;
         
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divWarnigApprovalPanel;
         

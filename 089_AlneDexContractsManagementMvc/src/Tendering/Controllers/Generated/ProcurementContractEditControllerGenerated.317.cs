@@ -231,27 +231,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		
 		#region Properties
 
-		/// <summary>
-		/// Gets the name of the area.
-		/// </summary>
-		/// <value>
-		/// The name of the area.
-		/// </value>
-		public override string AreaName
-		{
-			get {return "ContractsManagement";}
-		}
 
-		/// <summary>
-		/// Gets the name of the controller.
-		/// </summary>
-		/// <value>
-		/// The name of the controller.
-		/// </value>
-		public override string ControllerName
-		{
-			get { return "ProcurementContractEdit"; }
-		}
 
 		#endregion
 

@@ -67,7 +67,6 @@ using AlneDex.ContractsManagement.Mvc.Tendering.Constants;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel> {
-        protected MVCViewToolBarWidget<ContractToolbarEnum> _tbToolBarPlaceHolder;
         protected MVCViewButton _tbToolBarPlaceHolderBtnStartExecution;
         protected MVCViewButton _tbToolBarPlaceHolderBtnEditModification;
         protected MVCViewButton _tbToolBarPlaceHolderBtnRejectModification;

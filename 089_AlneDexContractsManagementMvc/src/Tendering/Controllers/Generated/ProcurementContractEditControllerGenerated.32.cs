@@ -58,42 +58,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Defines the ProcurementContractEditControllerGenerated controller implementation.
     /// </summary>
-    public abstract class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
+    public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
-        /// <summary>
-        /// This area name is also used by the trigger routes, so it has to match the area that
-        /// hosts the ProcurementContractEdit actions.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
-        /// <summary>
-        /// Overrides the area name.
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
-        /// <summary>
-        /// Overrides the controller name this controller represents.
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                // Used as the controller segment for this form's routes; the triggers repeat it as
-                // a literal, so a rename has to change both.
-                return "ProcurementContractEdit";
-            }
-        }
-        protected MVCViewTable _fdsContractInfoSectionTblGenericContractInformation;
-        protected MVCViewTableRow _fdsContractInfoSectionTblGenericContractInformationTrLegalNatureRow;
-        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrLegalNatureRowTdLegalNatureLabelCell;
-        protected MVCViewSpan _spnLegallyBindingGen;
-        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrLegalNatureRowTdLegalNatureCell;
-        protected MVCViewRadioButtonGroup _rdbgLegalNature;
-        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrLegalNatureRowTdValidation;
         protected MVCViewTableRow _fdsContractInfoSectionTblGenericContractInformationTrDeferredSendRow;
         protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrDeferredSendRowTdDeferredSendLabelCell;
         protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrDeferredSendRowTdDeferredSendCell;

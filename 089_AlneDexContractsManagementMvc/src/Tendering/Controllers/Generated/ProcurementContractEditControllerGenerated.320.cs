@@ -22,11 +22,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </remarks>
     public abstract partial class ProcurementContractEditControllerGenerated: ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
-        //Generated constant (name of the area)
-        /// <summary>
-        /// The name of the Area to be redirected - Only if necessary
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
 
         ///<summary>
         ///Modal Dialog.
@@ -77,27 +72,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// </summary>
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnRemoveAssociatedContractConfirmDialogModal;
 
-        /// <summary>
-        /// The marketplace area name, provided by the Assembly Attribute
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                return "/ContractsManagement.Tendering";
-            }
-        }
 
-        /// <summary>
-        /// The Controller name, provided by the Assembly Attribute
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                return "ProcurementContractEdit";
-            }
-        }
 
         /// <summary>
         /// Builds the content table of the amortization plan removal dialog, including its single

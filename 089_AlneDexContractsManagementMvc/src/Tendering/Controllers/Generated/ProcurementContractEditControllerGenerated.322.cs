@@ -36,12 +36,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		protected MVCViewSpan _spnSIIFCodeRegistrationWarningSpan;
 		protected MVCViewButton _btnSIIFCodeRegistrationWarningCloseDialogModal;
 		protected MVCViewButton _btnConfirmSIIFCodeRegistrationWarningButton;
-		protected MVCViewModalDialog _mdboxCancelContractAndAwardDialog;
 		protected MVCViewTable _mdboxCancelContractAndAwardDialogTblmodalContentTable;
 		protected MVCViewTableRow _mdboxCancelContractAndAwardDialogTblmodalContentTableTrrow1;
-		protected MVCViewTableCell _mdboxCancelContractAndAwardDialogTblmodalContentTableTrrow1Tdcell1;
-		protected MVCViewDiv _divCancelContractAndAwardDIV;
-		protected MVCViewDiv _divCancelContractAndAwardButtons;
 		
 		/// <summary>
 	    /// InitializeSIIFCodeRegistrationWarningDialogmodalContentTablerow1cell1Warning1Element, Method

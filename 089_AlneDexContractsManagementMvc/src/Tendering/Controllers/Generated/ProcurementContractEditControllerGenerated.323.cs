@@ -58,12 +58,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// <summary>
         /// Underlying MVCViewTextArea txaCancelContractReasons.  </summary>
         protected MVCViewTextArea _txaCancelContractReasons;
-        /// <summary>
-        /// Underlying MVCViewTableCell cancelTextAreaTable_tr1_tdCell3.  </summary>
-        protected MVCViewTableCell _tblcancelTextAreaTableTrRow1TdCell3;
-        /// <summary>
-        /// Underlying MVCViewSpan spanRedYear.  </summary>
-        protected MVCViewSpan _spnspanRedYear;
         [System.Diagnostics.DebuggerStepThrough]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Alnedex Javascript generator", "1.0.0.0")]
         /// <summary>

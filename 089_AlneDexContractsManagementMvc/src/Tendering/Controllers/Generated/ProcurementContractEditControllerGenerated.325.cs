@@ -19,14 +19,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region In Body Elements
 
-                protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _mdboxContractTotalValueValidationDialogTblmodalContentTableTrrow1Tdcell1;
-                protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _mdboxContractTotalValueValidationDialogTblmodalContentTableTrrow1Tdcell1DivWarning1;
                 protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnContractTotalValueValidationDialogSpan;
                 protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewBreakline _mdboxContractTotalValueValidationDialogTblmodalContentTableTrrow1Tdcell1DivWarning1BrkBreaklineTotalValueExtended;
                 protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnBeforeConfirmTotalValueExtendedMessage;
-                protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _mdboxContractTotalValueValidationDialogTblmodalContentTableTrrow1Tdcell1DivWarning2;
                 protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnContractTotalValueValidationSpan;
-                protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divAgreeTerms;
                 protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewCheckBox _chkCheckBoxAgreeTerms;
                 protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnSpanAgreeTerms;
             #endregion

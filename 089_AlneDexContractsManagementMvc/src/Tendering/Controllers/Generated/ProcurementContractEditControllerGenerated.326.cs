@@ -97,22 +97,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
-        /// <summary>
-        /// Fields stay null until their Initialize method runs. Each Initialize method builds its
-        /// element only while the field is null, so setting a field back to null is the only way to
-        /// get a rebuild.
-        /// </summary>
-        protected MVCViewModalDialog _mdboxContractTotalValueValidationDialog;
-        protected MVCViewButton _btnContractTotalValueValidationCancelDialogModal;
-        protected MVCViewButton _btnContractTotalValueValidationConfirmDialogModal;
-        protected MVCViewModalDialog _mdboxValidForConclusionConfirmationDialog;
         protected MVCViewTable _mdboxValidForConclusionConfirmationDialogTblmodalContentTable;
         protected MVCViewTableRow _mdboxValidForConclusionConfirmationDialogTblmodalContentTableTrrow1;
-        protected MVCViewTableCell _mdboxValidForConclusionConfirmationDialogTblmodalContentTableTrrow1Tdcell1;
-        protected MVCViewDiv _mdboxValidForConclusionConfirmationDialogTblmodalContentTableTrrow1Tdcell1DivWarning1;
-        protected MVCViewDiv _mdboxValidForConclusionConfirmationDialogTblmodalContentTableTrrow1Tdcell1DivWarning2;
-        protected MVCViewButton _btnValidForConclusionConfirmationCancelButton;
-        protected MVCViewButton _btnValidForConclusionConfirmationConfirmButton;
 
         
         #region Dialog and its children initialization methods

@@ -3,7 +3,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System;
 
     
-    public abstract class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
+    public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
         
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewModalDialog _mdboxValidForConclusionConfirmationDialog;
@@ -22,25 +22,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnValidForConclusionConfirmationConfirmButton;
         
-        /// <summary>
-        /// The area and controller names feed the confirm button's postback target, so changing
-        /// them redirects that request.
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                return "ContractsManagement";
-            }
-        }
         
-        public override string ControllerName
-        {
-            get
-            {
-                return "ProcurementContractEdit";
-            }
-        }
         
         /// <summary>
         /// Creates the first warning area, which hosts the repeater of confirmation messages; the

@@ -63,31 +63,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<Tendering.Models.ProcurementContractEditModel> 
 	{
 		#region ViewElement - field
-        /// <summary>
-        /// ModalDialog named '_mdboxConfirmUpdateAndNotify' responsible for rendering and executing the MVCViewModalDialog: mdboxConfirmUpdateAndNotifyModal
-        /// </summary>
-		protected MVCViewModalDialog _mdboxConfirmUpdateAndNotifyModal;
-		/// <summary>
-		/// Div named '_mdboxConfirmUpdateAndNotifyModalTblmodalContentTableTrrow1Tdcell1DivWarning1' responsible for rendering and executing the MVCViewDiv: mdboxConfirmUpdateAndNotifyModalTblmodalContentTableTrrow1Tdcell1DivWarning1
-		/// </summary>
-		protected MVCViewDiv _mdboxConfirmUpdateAndNotifyModalTblmodalContentTableTrrow1Tdcell1DivWarning1;
 		
-		/// <summary>
-		/// Span named '_spnMessageFollowUpSpan' responsible for rendering and executing the MVCViewSpan: spnMessageFollowUpSpan
-		/// </summary>
-		protected MVCViewSpan _spnMessageFollowUpSpan;
-		/// <summary>
-		/// Span named '_spnMessageResponsibleForPaymentAuthorizationSpan' responsible for rendering and executing the MVCViewSpan: spnMessageResponsibleForPaymentAuthorizationSpan
-		/// </summary>
-		protected MVCViewSpan _spnMessageResponsibleForPaymentAuthorizationSpan;
-		/// <summary>
-		/// Button named '_btnConfirmUpdateAndNotifyCancelButton' responsible for rendering and executing the MVCViewButton: btnConfirmUpdateAndNotifyCancelButton
-		/// </summary>
-		protected MVCViewButton _btnConfirmUpdateAndNotifyCancelButton;
-		/// <summary>
-		/// Button named '_btnConfirmUpdateAndNotifyConfirmButton' responsible for rendering and executing the MVCViewButton: btnConfirmUpdateAndNotifyConfirmButton
-		/// </summary>
-		protected MVCViewButton _btnConfirmUpdateAndNotifyConfirmButton;
 		#endregion
 		
 		#region ViewElement - Initialize - MessageFollowUpSpan

@@ -34,14 +34,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
 	{
-	    private const string AREA_NAME = "Tendering";
 		//HTML Elements
         protected MVCViewTable _tblContractOptionsTable;
         protected MVCViewTableRow _trLiquidationRow;
         protected MVCViewTableCell _trLiquidationRowTdCell1;
         protected MVCViewLabel _lblLiquidationLabel;
         protected MVCViewTableCell _trLiquidationRowTdCell2;
-        protected MVCViewRadioButtonGroup _rdbgLiquidationValue;
         protected MVCViewTableCell _trLiquidationRowTdCell3;
         protected MVCViewTableRow _trLiquidationStartDateRow;
         protected MVCViewTableCell _trLiquidationStartDateRowTdCell1;

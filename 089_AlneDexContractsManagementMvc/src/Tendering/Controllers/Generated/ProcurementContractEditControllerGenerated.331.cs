@@ -59,13 +59,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region (Element) Members
 
-        protected MVCViewStepManager _stpmStepManager;
 
-        protected MVCViewStepsPlaceHolder _stphStepsPlaceHolder;
 
-        private string _stepManagerGoToStepViewModelsDataJSONStringBusinessItemValues;
 
-        private string _stepManagerGoToStepViewModelsDataJSONStringPricelistLineValues;
 
         #endregion (Element) Members
 

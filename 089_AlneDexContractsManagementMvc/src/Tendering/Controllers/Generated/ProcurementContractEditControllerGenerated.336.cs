@@ -9,33 +9,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Edit Contract Controller
     /// </summary>
-    public abstract class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
+    public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
         #region Public Properties
 
-        /// <summary>
-        /// Gets the name of the view.
-        /// </summary>
-        /// <value>The name of the view.</value>
-        public override string ViewName
-        {
-            get
-            {
-                return "~/Tendering/Views/ProcurementContractEdit/ProcurementContractEdit.cshtml";
-            }
-        }
         #endregion
 
         #region Screen Code
 
-        /// <summary>
-        /// Gets the screen code.
-        /// </summary>
-        /// <value>The screen code.</value>
-        public override string ScreenCode
-        {
-            get { return "ProcurementContractEdit"; }
-        }
 
         #endregion
         

@@ -3,11 +3,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel> {
         
-        public override string ViewName {
-            get {
-                return "ProcurementContractEdit";
-            }
-        }
         
         protected virtual System.Web.Mvc.ActionResult SendContractInternal(System.Web.Mvc.FormCollection frmData) {
             this.InitializeElements();

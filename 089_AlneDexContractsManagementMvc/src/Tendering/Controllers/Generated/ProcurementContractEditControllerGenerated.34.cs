@@ -28,19 +28,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
-        const string AREA_NAME = @"Tendering";
 
-        protected MVCViewTable _tblContractOptionsTable;
         protected MVCViewTableRow _trLiquidationMinuteRow;
         protected MVCViewTableCell _trLiquidationMinuteRowTdCell2;
         protected MVCViewLink _lnkLiquidationMinuteLink;
         protected MVCViewTableCell _trLiquidationMinuteRowTdCell3;
-        protected MVCViewTableRow _trEnvironmentObligationRow;
         protected MVCViewTableCell _trEnvironmentObligationRowTdCell1;
-        protected MVCViewLabel _lblEnvironmentObligationLabel;
-        protected MVCViewTableCell _trEnvironmentObligationRowTdCell2;
-        protected MVCViewRadioButtonGroup _rdbgEnvironmentObligationValue;
-        protected MVCViewTableCell _trEnvironmentObligationRowTdCell3;
 
         public virtual void InitializeLiquidationMinuteLinkElement()
         {

@@ -92,28 +92,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
 
 		#region Main
-        /// <summary>
-        /// Every action and every fallback redraw renders this view.
-        /// </summary>
-        public override string ViewName 
-        { 
-            get
-            {
-                return "ProcurementContractEdit";
-            }
-        }
         
-        /// <summary>
-        /// The credit charge keys are built from this code, so changing it changes which credit
-        /// entries are charged.
-        /// </summary>
-        public override string ScreenCode 
-        { 
-            get
-            {
-                return Fenlalio.CommonLibrary.Common.Constants.AdministrationScreenCode;
-            }
-        }
 		#endregion
 		
 		#region CustomActionMethods

@@ -49,7 +49,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Controller class for ProcurementContractEdit.
     /// </summary>
-    public abstract class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
+    public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
         [AlneDex.ContractsManagement.Mvc.Models.CustomAttributes.ProcurementContractEditStartExecutionAuthorization]
         public System.Web.Mvc.ActionResult StartExecution(System.Web.Mvc.FormCollection frmData)

@@ -4,8 +4,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    public abstract class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>    {
-        public override string ViewName { get { return "~/Views/ProcurementContractEdit.cshtml"; } }
+    public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>    {
         /// <summary>
         /// Reloads the elements before rendering so the edit view is rebuilt after a modification
         /// finishes; the posted form data is not read here.

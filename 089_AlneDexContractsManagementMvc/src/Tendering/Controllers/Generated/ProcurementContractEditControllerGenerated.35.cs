@@ -32,12 +32,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
         
-        /// <summary>
-        /// Name of the MVC Area
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblContractOptionsTable;
         
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trEnvironmentObligationRow;
         
@@ -45,7 +40,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trEnvironmentObligationRowTdCell2;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup _rdbgEnvironmentObligationValue;
         
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trEnvironmentObligationRowTdCell3;
         

@@ -29,9 +29,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	/// </summary>
 	public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
 	{
-		private ProcurementContractEditPerspectiveEnum? _currentPerspective = null;
 		
-		private ProcurementContractEditInitActionEnum? _currentInitAction = null;
 		
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _dnvCurrentContract2;
 		
@@ -39,9 +37,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		
 		private string _updateDocUniqueIdentifier;
 		
-		private string _updateAwardUniqueIdentifier;
 		
-		private string _updateBuyerDossierUniqueIdentifier;
 		
 		protected virtual System.Web.Mvc.ActionResult ContractTotalValueValidationConfirmInternal(FormCollection frmData)
 		{

@@ -40,7 +40,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
         #region variable declaration
-        private ProcurementContractEditPerspectiveEnum? _currentPerspective;
         
         // -------------------- MVC Action Update bound parameters - start
         private System.String _updateAwardUniqueIdentifier;

@@ -110,21 +110,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		/// </summary>
 		private String _onContractAttachmentAddedPopupModelKey;
 
-		/// <summary>
-		/// Returns the code of the view that this instance represents.
-		/// <para>
-		/// Corresponds to the <c>code</c> attribute in the <c>views.xml</c> file.
-		/// </para>
-		/// </summary>
-		public override string ViewName{get { return "ProcurementContractEdit"; } }
 
-		/// <summary>
-		/// Returns the screen code of the screen manager that this view belongs to.
-		/// <para>
-		/// Corresponds to the <c>screenManagerCode</c> attribute in the <c>views.xml</c> file.
-		/// </para>
-		/// </summary>
-		public override string ScreenCode{get { return "ContractsManagement"; } }
 
 		/// <summary>
 		/// Event handler that corresponds to the <c>OnUserAdded</c> action.

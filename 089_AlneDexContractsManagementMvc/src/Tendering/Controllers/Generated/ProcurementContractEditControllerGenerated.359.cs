@@ -64,22 +64,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		private Nullable<long> _onNonComplianceAddedNonCompliance;
 		
 
-		/// <summary>
-		/// Every action that re-renders uses this view path, so changing it retargets all of them
-		/// together.
-		/// </summary>
-		public override string ViewName
-		{
-			get { return "Tendering/ProcurementContractEdit"; }
-		}
 		
-		/// <summary>
-		/// This prefixes every credit charge key in this controller.
-		/// </summary>
-		public override string ScreenCode
-		{
-			get { return "PCM011"; }
-		}		
 		        /// <summary>
 		        /// This replaces the additional-locations selection with the rows parsed from the
 		        /// grid's selection string. It is a full overwrite, not a merge.

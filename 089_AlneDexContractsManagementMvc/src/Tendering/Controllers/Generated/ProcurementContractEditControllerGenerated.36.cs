@@ -182,15 +182,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region FIELDS
 
-        /// <summary>
-        /// Defines the AREA_NAME
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
 
-        /// <summary>
-        /// Defines the _tblContractOptionsTable
-        /// </summary>
-        protected MVCViewTable _tblContractOptionsTable;
 
         /// <summary>
         /// Defines the _trEnvironmentalSustainabilityRow
@@ -212,10 +204,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// </summary>
         protected MVCViewLabel _lblAcquireEnvironmentalRequirementsLabel;
 
-        /// <summary>
-        /// Defines the _rdbgEnvironmentalSustainabilityValue
-        /// </summary>
-        protected MVCViewRadioButtonGroup _rdbgEnvironmentalSustainabilityValue;
 
         /// <summary>
         /// Defines the _rdbgAcquireEnvironmentalRequirementsValue

@@ -46,7 +46,7 @@ using AlneDex.Services.Community.Contracts.DataStates.Buyer;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-    public abstract class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
+    public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
         /// <summary>
         /// Each action copies its query arguments into these fields before anything else runs. The
@@ -67,22 +67,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         string _onPlanInPlanViewChangedPopupModelKey;
         string _onProcurementContractModificationAddedPopupModelKey;
 
-        /// <summary>
-        /// Every View call in this controller renders this path, including the failure redisplays.
-        /// </summary>
-        public override string ViewName
-        {
-            get { return "ProcurementContractEdit/ProcurementContractEdit"; }
-        }
 
-        /// <summary>
-        /// This code prefixes every credit charge key on the screen. Changing it changes which
-        /// credit entries are charged.
-        /// </summary>
-        public override string ScreenCode
-        {
-            get { return "ScreenCMP03052"; }
-        }
 
 		/// <summary>
 		/// All actions accept GET only, so every argument arrives in the query string.

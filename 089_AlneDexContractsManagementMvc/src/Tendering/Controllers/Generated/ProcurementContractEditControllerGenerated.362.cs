@@ -35,30 +35,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
         #endregion
         #region Generated Properties
-        /// <summary>
-        /// Every action and every fallback path renders this same view, so renaming it moves all of
-        /// them at once.
-        /// </summary>
-        public override string ViewName
-        {
-            get
-            {
-                return "AlneDex_ContractsManagement/AlneDex_ContractsManagement_Tendering/ProcurementContractEdit";
-            }
-        }
         
-        /// <summary>
-        /// This value starts the key used when credits are charged. For example,
-        /// OnPlanByPercentageAdded is charged as
-        /// "AlneDex_ContractsManagement_Tendering.ProcurementContractEdit.ProcurementContractEdit.OnPlanByPercentageAdded".
-        /// </summary>
-        public override string ScreenCode
-        {
-            get
-            {
-                return "AlneDex_ContractsManagement_Tendering.ProcurementContractEdit";
-            }
-        }
         #endregion
         
         #region Generated Actions

@@ -32,9 +32,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		private System.Nullable<decimal> _updateBudgetOriginOwnResourcesAGRIValueTotalOwnResourcesAGRIValue;
 		private System.Nullable<decimal> _updateBudgetOriginCreditResourcesValueTotalBudgetOriginCreditResourcesValue;
 		private System.Nullable<decimal> _updateBudgetOriginOwnResourcesValueTotalBudgetOriginOwnResourcesValue;
-		private System.Nullable<decimal> _updateBudgetOriginPFEValueTotalBudgetOriginPFEValue;
-		private System.Nullable<decimal> _updateBudgetOriginPFHValueTotalBudgetOriginPFHValue;
-		private System.Nullable<decimal> _updateBudgetOriginGPPValueTotalBudgetOriginGPPValue;
 
 		#region Common actions
 

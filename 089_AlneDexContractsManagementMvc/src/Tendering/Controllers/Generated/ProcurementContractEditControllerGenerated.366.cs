@@ -35,20 +35,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
     
-    	/// <summary>
-    	/// Holds the amount parsed by UpdateBudgetOriginSARValueTotal for the current request only.
-    	/// It is null when the posted text was missing or could not be parsed. The fields below
-    	/// follow the same rule for their own funding sources.
-    	/// </summary>
-    	private decimal? _updateBudgetOriginSARValueTotalBudgetOriginSARValue;
-    	private decimal? _updateBudgetOriginCultureValueTotalBudgetOriginCultureValue;
-    	private decimal? _updateBudgetOriginGPFIValueTotalBudgetOriginGPFIValue;
-    	private decimal? _updateBudgetOriginGPUCValueTotalBudgetOriginGPUCValue;
-    	private decimal? _updateBudgetOriginSAValueTotalBudgetOriginSAValue;
-    	private decimal? _updateBudgetOriginIRValueTotalBudgetOriginIRValue;
-    	private decimal? _updateBudgetOriginSFPValueTotalBudgetOriginSFPValue;
-    	private decimal? _updateBudgetOriginMBMRValueTotalBudgetOriginMBMRValue;
-    	private decimal? _updateBudgetOriginDWBSValueTotalBudgetOriginDWBSValue;
     	
     	#region ......................................................... Override properties/methods ......................
     	

@@ -89,52 +89,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 		protected MVCViewAutoRefresh _arfContractApprovalAutoRefresh;
 		
 		
-		/// <summary>
-		/// Parsed argument of UpdateBudgetOriginCECCValueTotal, set on every call and null when the
-		/// text is not a number.
-		/// </summary>
-		private decimal? _updateBudgetOriginCECCValueTotalBudgetOriginCECCValue;
 		
-		/// <summary>
-		/// Popup model key received by OnWarrantyDocumentAdded, stored as given, including null.
-		/// </summary>
-		private string _onWarrantyDocumentAddedPopupModelKey;
 		
-		/// <summary>
-		/// Popup model key received by OnWarrantyDocumentsUploaded, stored as given, including
-		/// null.
-		/// </summary>
-		private string _onWarrantyDocumentsUploadedPopupModelKey;
 		
-		/// <summary>
-		/// Item id passed to UpdateSelectedBPINItems. It stays null when the query string omits it.
-		/// </summary>
-		private long? _updateSelectedBPINItemsItemId;
 		
-		/// <summary>
-		/// Selection flag passed to UpdateSelectedBPINItems. It stays null when omitted, which is
-		/// distinct from false.
-		/// </summary>
-		private bool? _updateSelectedBPINItemsValue;
 		
-		/// <summary>
-		/// View rendered by every action in this controller, both on success and when the page is
-		/// redrawn after a refusal.
-		/// </summary>
-		public override string ViewName {
-			get {
-				return "ProcurementContractEdit.mvc";
-			}
-		}
 		
-		/// <summary>
-		/// Prefix for the credit keys recorded after a successful action.
-		/// </summary>
-		public override string ScreenCode {
-			get {
-				return "PGCC";
-			}
-		}
 		
 		[AcceptVerbs(HttpVerbs.Get)]
 		public ActionResult UpdateBudgetOriginCECCValueTotal(string budgetOriginCECCValue) {

@@ -96,45 +96,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region Bound arguments
 
-        /// <summary>
-        /// Stores serialized state of the 'itemId' argument for the action UpdateBPINCodeModel.
-        /// </summary>
-        private System.Nullable<long> _updateBPINCodeModelItemId;
 
-        /// <summary>
-        /// Stores serialized state of the 'value' argument for the action UpdateBPINCodeModel.
-        /// </summary>
-        private string _updateBPINCodeModelValue;
 
-        /// <summary>
-        /// Stores serialized state of the 'itemId' argument for the action UpdateBPINYearModel.
-        /// </summary>
-        private System.Nullable<long> _updateBPINYearModelItemId;
 
-        /// <summary>
-        /// Stores serialized state of the 'value' argument for the action UpdateBPINYearModel.
-        /// </summary>
-        private string _updateBPINYearModelValue;
 
-        /// <summary>
-        /// Stores serialized state of the 'itemId' argument for the action UpdateContractBPINCodeModel.
-        /// </summary>
-        private System.Nullable<long> _updateContractBPINCodeModelItemId;
 
-        /// <summary>
-        /// Stores serialized state of the 'value' argument for the action UpdateContractBPINCodeModel.
-        /// </summary>
-        private string _updateContractBPINCodeModelValue;
 
-        /// <summary>
-        /// Stores serialized state of the 'itemId' argument for the action UpdateContractBPINYearModel.
-        /// </summary>
-        private System.Nullable<long> _updateContractBPINYearModelItemId;
 
-        /// <summary>
-        /// Stores serialized state of the 'value' argument for the action UpdateContractBPINYearModel.
-        /// </summary>
-        private string _updateContractBPINYearModelValue;
 
         /// <summary>
         /// Stores serialized state of the 'BudgetOriginGNBCheckValue' argument for the action BudgetOriginGNBCheckChanged.

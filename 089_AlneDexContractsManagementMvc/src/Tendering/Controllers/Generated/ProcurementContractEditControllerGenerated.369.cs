@@ -738,7 +738,5 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             return View(ViewName, this.Model);
         }
 
-        //private variables used to store the arguments of the BudgetOriginMBMRCheckChanged action
-        private System.Nullable<bool> _budgetOriginMBMRCheckChangedBudgetOriginMBMRCheckValue;
     }
 }

@@ -35,13 +35,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
-        private const String AREA_NAME = "Tendering";
 
-        protected MVCViewTable _tblContractOptionsTable;
         protected MVCViewTableRow _trReversionRow;
         protected MVCViewLabel _lblReversionLabel;
         protected MVCViewTableCell _trReversionRowTdCell2;
-        protected MVCViewRadioButtonGroup _rdbgReversionValue;
         protected MVCViewTableCell _trReversionRowTdCell3;
         protected MVCViewTableRow _trReversionStartDateRow;
         protected MVCViewTableCell _trReversionStartDateRowTdCell1;

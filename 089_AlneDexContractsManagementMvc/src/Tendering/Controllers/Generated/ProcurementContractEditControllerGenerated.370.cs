@@ -553,10 +553,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 		} 
 
 	 
-		/// <summary>
-		/// Contains the arguments bound to RemoveModificationDocument event
-		/// </summary>
-		private Nullable<long> _removeModificationDocumentDocId = null; 
 		
 		/// <summary>
 		/// Action that is triggered on the event RemoveModificationDocument

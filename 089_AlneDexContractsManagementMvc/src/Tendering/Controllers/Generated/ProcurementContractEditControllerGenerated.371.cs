@@ -21,26 +21,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated : ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel> 
 
         {
-        /// <summary>
-        /// Holds the perspective posted with a paging request, used only when the model is rebuilt
-        /// in that request.
-        /// </summary>
-        private AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditPerspectiveEnum? _currentPerspective;
-        /// <summary>
-        /// Holds the init action posted with a paging request, used only when the model is rebuilt
-        /// in that request.
-        /// </summary>
-        private AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditInitActionEnum? _currentInitAction;
-        /// <summary>
-        /// Identifies this screen; the page title lookup uses it as the key.
-        /// </summary>
-        public override string ScreenCode
-        {
-            get
-            {
-                return "10-1-iqz";
-            }
-        }
 /// <summary>
 /// Sorting is a GET and carries no perspective, so it depends on the model already being present or
 /// stored.

@@ -19,16 +19,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
    public abstract partial class ProcurementContractEditControllerGenerated: AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<ProcurementContractEditModel>
    {  
-		/// <summary>
-		/// Mode-specific start-up values, one group per init action; only the group matching
-		/// Model.InitAction is copied into the request, the others are ignored.
-		/// </summary>
-		private string _updateDocUniqueIdentifier; 
-		private string _viewDocUniqueIdentifier; 
-		private long? _viewId; 
-		private string _modificationModificationUniqueIdentifier; 
-		private string _modificationDocUniqueIdentifier; 
-		private string _modificationDocUniqueName; 
 	
 		/// <summary>
 		/// Copies only the fields of the current mode; if InitAction matches none of the three, req

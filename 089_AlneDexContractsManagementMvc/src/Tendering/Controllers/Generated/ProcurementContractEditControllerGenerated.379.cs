@@ -37,7 +37,7 @@ using AlneDex.ReferenceData.Mvc.Client;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-    public abstract class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
+    public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
 	{
 //--default
 		private bool IsEnableedProcurementContractModification()

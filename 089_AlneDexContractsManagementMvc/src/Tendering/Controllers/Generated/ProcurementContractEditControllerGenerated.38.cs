@@ -68,15 +68,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	{
 		
 		
-		private const string AREA_NAME = "Tendering";
 		
-		protected MVCViewTable _tblExternalIntegrationTable;
 		
 		protected MVCViewTableRow _tblExternalIntegrationTableTrExternalIntegrationRow;
 		
 		protected MVCViewTableCell _tblExternalIntegrationTableTrExternalIntegrationRowTdCell2;
 		
-		protected MVCViewRadioButtonGroup _rdbgAwardNoticeExtIntegrationRB;
 		
 		protected MVCViewTableCell _tblExternalIntegrationTableTrExternalIntegrationRowTdCell3;
 		
@@ -88,7 +85,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		
 		protected MVCViewTableCell _tblExternalIntegrationTableTrExternalNationalPublicationRowTdCell2;
 		
-		protected MVCViewRadioButtonGroup _rdbgExternalNationalPublicationRB;
 		
 		protected MVCViewTableCell _tblExternalIntegrationTableTrExternalNationalPublicationRowTdCell3;
 		

@@ -39,7 +39,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region Fields
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup _rdbgFrameworkAgreementValue;
         #region GetSetMethods
         private System.Boolean? CanEditSIIFIntegration()
         {

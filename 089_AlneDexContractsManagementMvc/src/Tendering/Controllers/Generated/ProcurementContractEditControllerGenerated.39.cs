@@ -46,20 +46,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
-        private const string AREA_NAME = "Tendering";
-        //Visual references definitions
-
-        protected MVCViewTable _tblExternalIntegrationTable;
-        protected MVCViewTableRow _tblExternalIntegrationTableTrExternalNationalPublicationRow;
-        protected MVCViewTableCell _tblExternalIntegrationTableTrExternalNationalPublicationRowTdCell2;
-        protected MVCViewRadioButtonGroup _rdbgExternalNationalPublicationRB;
-        protected MVCViewTableCell _tblExternalIntegrationTableTrExternalNationalPublicationRowTdCell3;
-        protected MVCViewTableRow _tblExternalIntegrationTableTrExternalInternationalIntegrationRow;
         protected MVCViewTableCell _tblExternalIntegrationTableTrExternalInternationalIntegrationRowTdCell1;
         protected MVCViewLabel _lblExternalInternationalIntegrationLabel;
-        protected MVCViewTableCell _tblExternalIntegrationTableTrExternalInternationalIntegrationRowTdCell2;
-        protected MVCViewRadioButtonGroup _rdbgAwardNoticeExtInternationalIntegrationRB;
-        protected MVCViewTableCell _tblExternalIntegrationTableTrExternalInternationalIntegrationRowTdCell3;
 
 
 

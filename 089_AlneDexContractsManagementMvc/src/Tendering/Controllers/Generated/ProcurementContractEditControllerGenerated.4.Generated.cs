@@ -17,10 +17,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
 		#region Properties
 
-		/// <summary>
-		/// Area used to route the AJAX trigger to this controller.
-		/// </summary>
-		private const string AREA_NAME = "Tendering";
 
 		#endregion Properties
 
@@ -30,26 +26,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
 		#region ViewElements Properties
 
-		/// <summary>Stores the ViewElement: tr</summary>
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trBudgetOriginPFERow;
 
-		/// <summary>Stores the ViewElement: tdCell1</summary>
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginPFERowTdCell1;
 
-		/// <summary>Stores the ViewElement: lblBudgetOriginPFELabel</summary>
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblBudgetOriginPFELabel;
 
-		/// <summary>Stores the ViewElement: tdCell2</summary>
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginPFERowTdCell2;
 
-		/// <summary>Stores the ViewElement: rdbgBudgetOriginPFECheckValueP2Gen</summary>
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup _rdbgBudgetOriginPFECheckValueP2Gen;
 
-		/// <summary>Stores the ViewElement: tdCell3</summary>
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginPFERowTdCell3;
 
-		/// <summary>Stores the ViewElement: cbxBudgetOriginPFEValue</summary>
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewCurrencyBox _cbxBudgetOriginPFEValue;
 
 		#endregion ViewElements Properties
 

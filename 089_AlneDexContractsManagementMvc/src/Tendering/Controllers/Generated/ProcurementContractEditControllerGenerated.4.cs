@@ -36,10 +36,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         #region Properties
         #region StepModification Step Properties
         /// <summary>
-        /// Step element of view element Modification.
-        /// </summary>
-        protected MVCViewStep _stpModification;
-        /// <summary>
         /// Hidden element of view element Modification_hdnHiddenShowModificationEditModalForContractExpiration.
         /// </summary>
         protected MVCViewHidden _stpModificationHdnHiddenShowModificationEditModalForContractExpiration;
@@ -69,15 +65,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         protected MVCViewHidden _stpModificationHdnHiddenShowModalForConclusionErrors;
         #endregion StepModification Step Properties
         #region FieldSetOptionsP2Gen Field set Properties
-        /// <summary>
-        /// Field set element of view element OptionsP2Gen.
-        /// </summary>
-        protected MVCViewFieldSet _fdsOptionsP2Gen;
         #region Elements of FieldSetOptionsP2Gen field set Properties
-        /// <summary>
-        /// Composite element of view element OptionsP2Gen_tblOptionsTable.
-        /// </summary>
-        protected MVCViewTable _fdsOptionsP2GenTblOptionsTable;
         #endregion Elements of FieldSetOptionsP2Gen field set Properties
         #endregion FieldSetOptionsP2Gen Field set Properties
         #endregion Properties

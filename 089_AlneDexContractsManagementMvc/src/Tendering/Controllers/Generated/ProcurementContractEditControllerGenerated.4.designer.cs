@@ -37,15 +37,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
-        private const string AREA_NAME = "Tendering";
-        protected MVCViewTable _tblBudgetOriginTable;
-        protected MVCViewTableCell _trBudgetOriginSARowTdCell3;
-        protected MvcViewCurrencyBox _cbxBudgetOriginSAValue;
-        protected MVCViewTableRow _trBudgetOriginIRRow;
-        protected MVCViewTableCell _trBudgetOriginIRRowTdCell1;
-        protected MVCViewLabel _lblBudgetOriginIRLabel;
-        protected MVCViewTableCell _trBudgetOriginIRRowTdCell2;
-        protected MVCViewTableCell _trBudgetOriginIRRowTdCell3;
         
         public virtual void InitializeBudgetOriginSAValueElement()
         {

@@ -57,10 +57,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
         /// <summary>
-        /// Represents the constant for the area name
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
-        /// <summary>
         /// Represents the view element: MVCViewTable
         /// </summary>
         protected MVCViewTable _tblExternalIntegrationTable;
@@ -72,10 +68,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// Represents the view element: MVCViewTableCell
         /// </summary>
         protected MVCViewTableCell _tblExternalIntegrationTableTrExternalFormalizationIntegrationRowTdCell2;
-        /// <summary>
-        /// Represents the view element: MVCViewRadioButtonGroup
-        /// </summary>
-        protected MVCViewRadioButtonGroup _rdbgExternalFormalizationIntegrationRB;
         /// <summary>
         /// Represents the view element: MVCViewTableCell
         /// </summary>
@@ -97,33 +89,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// </summary>
         protected MVCViewTableCell _tblExternalIntegrationTableTrExternalFormalizationNationalPublicationRowTdCell2;
         /// <summary>
-        /// Represents the view element: MVCViewRadioButtonGroup
-        /// </summary>
-        protected MVCViewRadioButtonGroup _rdbgExternalFormalizationNationalPublicationRB;
-        /// <summary>
         /// Represents the view element: MVCViewTableCell
         /// </summary>
         protected MVCViewTableCell _tblExternalIntegrationTableTrExternalFormalizationNationalPublicationRowTdCell3;
-        /// <summary>
-        /// Required method, do not remove
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                return "Tendering";
-            }
-        }
-        /// <summary>
-        /// Required method, do not remove
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                return "ProcurementContractEdit";
-            }
-        }
         /// <summary>
         /// Initializes the MVCViewRadioButtonGroup, ExternalFormalizationIntegrationRB element.
         /// </summary>

@@ -14,29 +14,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
-        private const string AREA_NAME = "Tendering";
 
-		protected MVCViewTable _tblExternalIntegrationTable;
-        protected MVCViewTableRow _tblExternalIntegrationTableTrExternalFormalizationNationalPublicationRow;
-        protected MVCViewTableCell _tblExternalIntegrationTableTrExternalFormalizationNationalPublicationRowTdCell2;
-        protected MVCViewRadioButtonGroup _rdbgExternalFormalizationNationalPublicationRB;
-        protected MVCViewTableCell _tblExternalIntegrationTableTrExternalFormalizationNationalPublicationRowTdCell3;
         protected MVCViewTableRow _tblExternalIntegrationTableTrExternalFormalizationJOUEIntegrationRow;
         protected MVCViewTableCell _tblExternalIntegrationTableTrExternalFormalizationJOUEIntegrationRowTdCell1;
         protected MVCViewLabel _lblExternalFormalizationJOUEIntegrationLabel;
         protected MVCViewTableCell _tblExternalIntegrationTableTrExternalFormalizationJOUEIntegrationRowTdCell2;
-        protected MVCViewRadioButtonGroup _rdbgExternalFormalizationJOUEIntegrationRB;
         protected MVCViewTableCell _tblExternalIntegrationTableTrExternalFormalizationJOUEIntegrationRowTdCell3;
 
-        public override string AreaName
-        {
-            get { return AREA_NAME; }
-        }
 
-        public override string ControllerName
-        {
-            get { return "ProcurementContractEdit"; }
-        }
 
         #region Initialization
 

@@ -12,7 +12,7 @@ using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-	public abstract class ProcurementContractEditControllerGenerated
+	public abstract partial class ProcurementContractEditControllerGenerated
 		:AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
 	{
     #region MVCFieldSet Properties

@@ -44,7 +44,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// The class <c>ProcurementContractEditControllerGenerated</c>
     /// </summary>
-    public abstract class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>    {
+    public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>    {
         // Label:: 
         public virtual MVCViewLabel InitializeSupplierNameLabelElement(MVCViewElement supplierNameColColumn, ContractSupplierBankInformationModelValueNode item, int rowIdxAwardedSupplierBankInformationGrid)
         {

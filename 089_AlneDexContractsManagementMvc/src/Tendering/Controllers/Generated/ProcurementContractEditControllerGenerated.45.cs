@@ -13,29 +13,21 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// This class builds the approval panel elements lazily, each in a protected field. Derived
     /// controllers can override any Initialize method to change one element.
     /// </summary>
-    public abstract class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
+    public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
         #region ViewElement Fields
 
-        protected MVCViewTable _fdsApprovalIntervenientsSectionTblApprovalIntervenientsTable = null;
 
-        protected MVCViewTableRow _fdsApprovalIntervenientsSectionTblApprovalIntervenientsTableTrApprovalBySupplierContentRowTdApprovalBySupplierContentCellTblApprovalBySupplierContentCellTableTrRow1 = null;
 
-        protected MVCViewTableCell _fdsApprovalIntervenientsSectionTblApprovalIntervenientsTableTrApprovalBySupplierContentRowTdApprovalBySupplierContentCellTblApprovalBySupplierContentCellTableTrRow1TdSupplierNameCell = null;
 
-        protected MVCViewLabel _lblSupplierName = null;
 
-        protected MVCViewTableCell _fdsApprovalIntervenientsSectionTblApprovalIntervenientsTableTrApprovalBySupplierContentRowTdApprovalBySupplierContentCellTblApprovalBySupplierContentCellTableTrRow1TdSupplierDateLabelCell = null;
 
         protected MVCViewLabel _lblSupplierDateLabel = null;
 
-        protected MVCViewTableCell _fdsApprovalIntervenientsSectionTblApprovalIntervenientsTableTrApprovalBySupplierContentRowTdApprovalBySupplierContentCellTblApprovalBySupplierContentCellTableTrRow1TdSupplierApprovalCell = null;
 
         protected MVCViewDateTimeBox _dtmbSupplierApprovalDateTimeBox = null;
 
-        protected MVCViewTableRow _fdsApprovalIntervenientsSectionTblApprovalIntervenientsTableTrApprovalByBuyerHeaderRow = null;
 
-        protected MVCViewTableCell _fdsApprovalIntervenientsSectionTblApprovalIntervenientsTableTrApprovalByBuyerHeaderRowTdApprovalByBuyerHeaderCell = null;
 
         #endregion ViewElement Fields
 

@@ -20,20 +20,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// </summary>
         protected MVCViewFieldSet _fdsApprovalIntervenientsSection;
         
-        /// <summary>
-        /// Instance of Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell representing the fdsApprovalIntervenientsSection_tblApprovalIntervenientsTable_trApprovalByBuyerContentRow_tdApprovalByBuyerContentCell_tblApprovalByBuyerContentCell_table_trRow1_tdBuyerApprovalCell element
-        /// </summary>
-        protected MVCViewTableCell _fdsApprovalIntervenientsSectionTblApprovalIntervenientsTableTrApprovalByBuyerContentRowTdApprovalByBuyerContentCellTblApprovalByBuyerContentCellTableTrRow1TdBuyerApprovalCell;
         
         /// <summary>
         /// Instance of Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox representing the dtmbBuyerApprovalDateTimeBox element
         /// </summary>
         protected MVCViewDateTimeBox _dtmbBuyerApprovalDateTimeBox;
         
-        /// <summary>
-        /// Instance of Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable representing the fdsApprovalIntervenientsSection_tblPrintContractsTable element
-        /// </summary>
-        protected MVCViewTable _fdsApprovalIntervenientsSectionTblPrintContractsTable;
         
         /// <summary>
         /// Instance of Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow representing the fdsApprovalIntervenientsSection_tblPrintContractsTable_trContractConfirmedLinkRow element
@@ -50,20 +42,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// </summary>
         protected MVCViewLabel _lblContractConfirmedLabel;
         
-        /// <summary>
-        /// Instance of Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell representing the fdsApprovalIntervenientsSection_tblPrintContractsTable_trContractConfirmedLinkRow_tdContractConfirmedLinkCell element
-        /// </summary>
-        protected MVCViewTableCell _fdsApprovalIntervenientsSectionTblPrintContractsTableTrContractConfirmedLinkRowTdContractConfirmedLinkCell;
         
-        /// <summary>
-        /// Instance of Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink representing the lnkContractConfirmedLink element
-        /// </summary>
-        protected MVCViewLink _lnkContractConfirmedLink;
         
-        /// <summary>
-        /// Instance of Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow representing the fdsApprovalIntervenientsSection_tblPrintContractsTable_trContractInExecutionLinkRow element
-        /// </summary>
-        protected MVCViewTableRow _fdsApprovalIntervenientsSectionTblPrintContractsTableTrContractInExecutionLinkRow;
         
         /// <summary>
         /// Initializes the dtmbBuyerApprovalDateTimeBox element

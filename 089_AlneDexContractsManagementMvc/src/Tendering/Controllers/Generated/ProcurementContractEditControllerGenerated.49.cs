@@ -16,10 +16,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
         /// <summary>
-        /// AREA_NAME.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
-        /// <summary>
         /// _stpGeneralInfoStep.
         /// </summary>
         protected MVCViewStep _stpGeneralInfoStep;
@@ -55,14 +51,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// _lnkContractInExecutionLink.
         /// </summary>
         protected MVCViewLink _lnkContractInExecutionLink;
-        /// <summary>
-        /// _stpGeneralInfoStepDivObjectInfoSectionArea.
-        /// </summary>
-        protected MVCViewDiv _stpGeneralInfoStepDivObjectInfoSectionArea;
-        /// <summary>
-        /// _fdsObjectInfoSectionP2Gen.
-        /// </summary>
-        protected MVCViewFieldSet _fdsObjectInfoSectionP2Gen;
         /// <summary>
         /// _stpGeneralInfoStepDivObjectInfoSectionAreaBrkObjectInfoBreak.
         /// </summary>

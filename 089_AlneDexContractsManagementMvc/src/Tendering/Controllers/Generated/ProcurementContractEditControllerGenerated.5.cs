@@ -28,7 +28,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region  Private Fields
 
-        private const string AREA_NAME = "Tendering";
         /// <summary>
         /// Type is FenlalioMVCViewFieldset
         /// </summary>

@@ -41,13 +41,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
 	{
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsObjectInfoSectionP2GenTblObjectInfoTable;
 
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsObjectInfoSectionP2GenTblObjectInfoTableTrReplyReferenceRow;
 
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsObjectInfoSectionP2GenTblObjectInfoTableTrReplyReferenceRowTdCell2;
 
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewAutoRefresh _arfReplyReferenceAutoRefresh;
 
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage _imgloadingImg;
 
@@ -55,7 +52,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsObjectInfoSectionP2GenTblObjectInfoTableTrReplyReferenceRowTdCell3;
 
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsObjectInfoSectionP2GenTblObjectInfoTableTrContractValueRow;
 
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsObjectInfoSectionP2GenTblObjectInfoTableTrContractValueRowTdCell1;
 

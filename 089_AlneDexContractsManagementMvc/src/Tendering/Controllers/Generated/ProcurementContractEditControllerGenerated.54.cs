@@ -66,31 +66,22 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
 
-        protected MVCViewStep _stpContractConditionsStep;
 
         protected MVCViewFieldSet _fdsDocumentsTypeClass;
 
-        protected MVCViewTable _fdsDocumentsTypeClassTblDocumentsTypeClassTable;
 
-        protected MVCViewTableRow _trHasDocumentsTypeClassRow;
 
         protected MVCViewTableCell _trHasDocumentsTypeClassRowTdHasDocumentsTypeClassLabelCell;
 
         protected MVCViewLabel _lblHasDocumentsTypeClassLabel;
 
-        protected MVCViewTableCell _tdHasDocumentsTypeClassFieldCell;
 
-        protected MVCViewDiv _divHasDocumentsTypeClassFieldCellDiv;
 
         protected MVCViewSpan _spnHasDocumentsTypeClassFieldTrue;
 
-        protected MVCViewSpan _spnHasDocumentsTypeClassFieldFalse;
 
-        protected MVCViewSpan _spnDocumentTypeClassHelpTextSpan;
 
-        protected MVCViewTableCell _trHasDocumentsTypeClassRowTdCell3;
 
-        protected MVCViewTableRow _trDocumentsTypeClassRow;
         
         public virtual void InitializeDocumentsTypeClassElement()
         {

@@ -68,7 +68,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         protected MVCViewTableCell _tdDocumentsTypeClassFieldCell;
         protected MVCViewSpan _spnDocumentsTypeClassField;
         protected MVCViewTableCell _trDocumentsTypeClassRowTdCell3;
-        protected MVCViewStep _stpContractConditionsStep;
         protected MVCViewTable _fdsDocumentsTypeClassTblDocumentsTypeClassTable;
         protected MVCViewBreakline _stpContractConditionsStepBrkDocumentsTypeClassBreak;
         protected MVCViewSpan _spnHasDocumentsTypeClassFieldFalse;

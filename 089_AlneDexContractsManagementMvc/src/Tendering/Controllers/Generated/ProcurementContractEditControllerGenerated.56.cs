@@ -38,7 +38,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewStep _stpContractConditionsStep;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet _fdsComplyWithMinimalPurchase;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsComplyWithMinimalPurchaseTblComplyWithMinimalPurchaseTable;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trComplyWithMinimalPurchaseRow;
@@ -46,7 +45,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblComplyWithMinimalPurchaseLabel;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplyWithMinimalPurchaseFieldCell;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divComplyWithMinimalPurchaseRBDiv;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup _rdbgComplyWithMinimalPurchaseValue;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnComplyWithMinimalPurchaseInfoHelpTextSpan;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trComplyWithMinimalPurchaseRowTdCell3;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trHasItemsNotRelatedRow;

@@ -23,32 +23,16 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Contract management procurement contract edit controller base class =&gt; Base class for controller manage the edition of procurement contracts.
     /// </summary>
-    public abstract class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
+    public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
-        /// <summary>
-        /// The area name.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
 
-        /// <summary>
-        /// The '_stpContractConditionsStep' element.
-        /// </summary>
-        protected MVCViewStep _stpContractConditionsStep;
 
-        /// <summary>
-        /// The '_trHasItemsNotRelatedRow' element.
-        /// </summary>
-        protected MVCViewTableRow _trHasItemsNotRelatedRow;
 
         /// <summary>
         /// The '_tdHasItemsNotRelatedFieldCell' element.
         /// </summary>
         protected MVCViewTableCell _tdHasItemsNotRelatedFieldCell;
 
-        /// <summary>
-        /// The '_rdbgHasItemsNotRelatedValue' element.
-        /// </summary>
-        protected MVCViewRadioButtonGroup _rdbgHasItemsNotRelatedValue;
 
         /// <summary>
         /// The '_trHasItemsNotRelatedRowTdCell3' element.
@@ -70,40 +54,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// </summary>
         protected MVCViewTable _fdsSentenceT302TblSentenceT302Table;
 
-        /// <summary>
-        /// The '_trProcessAssociatedWithSentenceT302TableRow' element.
-        /// </summary>
-        protected MVCViewTableRow _trProcessAssociatedWithSentenceT302TableRow;
 
 
 
-        /// <summary>
-        /// Gets the controller's area name.
-        /// </summary>
-        public override string AreaName
-        {
-            // This must match AREA_NAME, which the element triggers use to route their calls back
-            // to this controller. Change both together.
-            get
-            {
-                // return the  area name
-                return "Tendering";
-            }
-        }
 
-        /// <summary>
-        /// Gets the controller's name.
-        /// </summary>
-        public override string ControllerName
-        {
-            // The triggers in this class hard-code "ProcurementContractEdit" as the controller
-            // name, so renaming it here also requires updating them.
-            get
-            {
-                // return the controller name
-                return "ProcurementContractEdit";
-            }
-        }
 
         /// <summary>
         /// Initializes the helper method for the element (instantiation and default configuration) for HasItemsNotRelatedFieldCell (Identifier - ContractsManagement.Tendering.ProcurementContractEdit.trHasItemsNotRelatedRow_tdCell2)

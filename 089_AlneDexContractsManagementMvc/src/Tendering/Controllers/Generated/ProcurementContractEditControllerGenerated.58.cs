@@ -23,17 +23,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
 
-//Element declarations
-        
-        protected MVCViewTable _fdsSentenceT302TblSentenceT302Table;
-        protected MVCViewTableRow _trProcessAssociatedWithSentenceT302TableRow;
         protected MVCViewTableCell _trProcessAssociatedWithSentenceT302TableRowTdCell1;
-        protected MVCViewLabel _lblProcessAssociatedWithSentenceT302TableRowLabel;
-        protected MVCViewTableCell _trProcessAssociatedWithSentenceT302TableRowTdCell2;
-        protected MVCViewDiv _divProcessAssociatedWithSentenceT302RBDiv;
-        protected MVCViewRadioButtonGroup _rdbgProcessAssociatedWithSentenceT302Value;
-        protected MVCViewSpan _spnProcessAssociatedWithSentenceT302InfoHelpTextSpan;
-        protected MVCViewTableCell _trProcessAssociatedWithSentenceT302TableRowTdCell3;
         
 
 //Initializer methods

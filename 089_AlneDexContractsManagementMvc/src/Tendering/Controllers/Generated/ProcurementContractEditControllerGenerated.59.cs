@@ -21,37 +21,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	/// </summary>
 	public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
 	{
-		/// <summary>
-		/// Used by the triggers below and equal to the value returned by AreaName. Both must change
-		/// together.
-		/// </summary>
-		private const string AREA_NAME = "Tendering";
 	
 		#region Properties
 	
-		/// <summary>
-		/// Area Name of this controller to be used when defining actions (on button clicks, event onChange in form fields, ...)
-		/// </summary>
-		public override string AreaName
-		{ 
-			get{ return "Tendering"; }
-		}
 	
-		/// <summary>
-		/// Controller Name of this controller to be used when defining actions (on button clicks, event onChange in form fields, ...)
-		/// </summary>
-		public override string ControllerName
-		{ 
-			get{ return "ProcurementContractEdit"; }
-		}
 		#endregion Properties
 	
 		#region Controller Fields
 		
-		/// <summary>
-		/// _stpContractConditionsStep field
-		/// </summary>
-		protected MVCViewStep _stpContractConditionsStep;
 	
 		/// <summary>
 		/// _trProcessAssociatedWithSentenceT302TableRow field
@@ -75,11 +52,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		/// </summary>
 		protected MVCViewDiv _divProcessAssociatedWithSentenceT302RBDiv;
 	
-		/// <summary>
-		/// Yes/No radio button group bound to the processAssociatedWithSentenceT302 field of the current contract.
-		/// _rdbgProcessAssociatedWithSentenceT302Value field
-		/// </summary>
-		protected MVCViewRadioButtonGroup _rdbgProcessAssociatedWithSentenceT302Value;
 	
 		/// <summary>
 		/// Help text span of the processAssociatedWithSentenceT302 field.
@@ -97,15 +69,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		/// </summary>
 		protected MVCViewBreakline _stpContractConditionsStepBrkSentenceT302Break;
 	
-		/// <summary>
-		/// _fdsFinancialAndDeliveryConditionsP2Gen field
-		/// </summary>
-		protected MVCViewFieldSet _fdsFinancialAndDeliveryConditionsP2Gen;
 	
-		/// <summary>
-		/// _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTable field
-		/// </summary>
-		protected MVCViewTable _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTable;
 		#endregion Controller Fields
 	
 		#region Functions

@@ -9,19 +9,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
 	{
-		// Field declarations
-		protected MVCViewTable _fdsOptionsP2GenTblOptionsTable;
-		protected MVCViewTableCell _trRowSuspendContractMainGenTdCell1;
-		protected MVCViewTable _trRowSuspendContractMainGenTdCell1TbltblSuspendContract;
-		protected MVCViewTableRow _trRowSuspendContractMainGenTdCell1TbltblSuspendContractTrRow2;
 		protected MVCViewTableCell _trRowSuspendContractMainGenTdCell1TbltblSuspendContractTrRow2TdCell1;
 		protected MVCViewSpan _spnRow2DescSuspendContract;
-		protected MVCViewTableRow _trRowSuspendContractMainGenTdCell1TbltblSuspendContractTrRowSuspendContractMsg;
 		protected MVCViewTableCell _trRowSuspendContractMainGenTdCell1TbltblSuspendContractTrRowSuspendContractMsgTdCell1SuspendContractMsg;
 		protected MVCViewLabel _lblRowSuspendContractMsg;
-		protected MVCViewHidden _hdnSuspendContractProperty;
-		protected MVCViewTableRow _trRowReactivateContractMainGen;
-		protected MVCViewTableCell _trRowReactivateContractMainGenTdCell1;
 		
 		public virtual void InitializeRowSuspendContractMainGenCell1tblSuspendContractRow2Element()
 		{

@@ -68,10 +68,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		/// </summary>
 		protected MVCViewFieldSet _fdsFinancialAndDeliveryConditionsP2Gen;
 		/// <summary>
-		/// Defines the Table Element's Instance for FinancialAndDeliveryConditionsTable
-		/// </summary>
-		protected MVCViewTable _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTable;
-		/// <summary>
 		/// Defines the TableRow Element's Instance for DeliveryOptionsRow
 		/// </summary>
 		protected MVCViewTableRow _trDeliveryOptionsRow;
@@ -127,10 +123,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		/// Defines the TableRow Element's Instance for RowRenewableContract
 		/// </summary>
 		protected MVCViewTableRow _trRowRenewableContract;
-		/// <summary>
-		/// Defines the TableRow Element's Instance for DueDateRenewingContract
-		/// </summary>
-		protected MVCViewTableRow _trDueDateRenewingContract;
 
         /// <summary>
         /// Initializes the view elements for the FinancialAndDeliveryConditionsP2Gen_FinancialAndDeliveryConditionsTable element if not initialized already

@@ -76,35 +76,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
 	{
 	
-		/// <summary>
-		/// MVC view element variable for the 'ProcurementContractEdit.fdsFinancialAndDeliveryConditionsP2Gen.tblFinancialAndDeliveryConditionsTable' element
-		/// </summary>
-		protected MVCViewTable _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTable;
 		
-		/// <summary>
-		/// MVC view element variable for the 'ProcurementContractEdit.fdsFinancialAndDeliveryConditionsP2Gen.tblFinancialAndDeliveryConditionsTable.trDeliveryOptionsRow' element
-		/// </summary>
-		protected MVCViewTableRow _trDeliveryOptionsRow;
 		
-		/// <summary>
-		/// MVC view element variable for the 'ProcurementContractEdit.fdsFinancialAndDeliveryConditionsP2Gen.tblFinancialAndDeliveryConditionsTable.trDeliveryOptionsRow.TdDeliveryOptionsCell' element
-		/// </summary>
-		protected MVCViewTableCell _trDeliveryOptionsRowTdDeliveryOptionsCell;
 		
-		/// <summary>
-		/// MVC view element variable for the 'ProcurementContractEdit.selIncoterm' element
-		/// </summary>
-		protected MVCViewSelect _selIncoterm;
 		
-		/// <summary>
-		/// MVC view element variable for the 'ProcurementContractEdit.fdsFinancialAndDeliveryConditionsP2Gen.tblFinancialAndDeliveryConditionsTable.trDeliveryOptionsRow.TdValidation' element
-		/// </summary>
-		protected MVCViewTableCell _trDeliveryOptionsRowTdValidation;
 		
-		/// <summary>
-		/// MVC view element variable for the 'ProcurementContractEdit.fdsFinancialAndDeliveryConditionsP2Gen.tblFinancialAndDeliveryConditionsTable.trDeliverStartDateRow' element
-		/// </summary>
-		protected MVCViewTableRow _trDeliverStartDateRow;
 		
 		/// <summary>
 		/// MVC view element variable for the 'ProcurementContractEdit.fdsFinancialAndDeliveryConditionsP2Gen.tblFinancialAndDeliveryConditionsTable.trDeliverStartDateRow.TdDeliverStartDateLabelCell' element

@@ -26,22 +26,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
-        /// <summary>
-        /// Area under which this controller's actions are routed; the triggers repeat the same name
-        /// as a literal.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
 
-        /// <summary>
-        /// Represents a <see cref="MVCViewTable"/> view element of the ProcurementContractEdit view.
-        /// </summary>
-        /// <remarks>To customize, simply override the initialization method or its modifying properties and methods.</remarks>
-        protected MVCViewTable _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTable;
-        /// <summary>
-        /// Represents a <see cref="MVCViewTableRow"/> view element of the ProcurementContractEdit view.
-        /// </summary>
-        /// <remarks>To customize, simply override the initialization method or its modifying properties and methods.</remarks>
-        protected MVCViewTableRow _trBreakableContractRow;
         /// <summary>
         /// Represents a <see cref="MVCViewTableCell"/> view element of the ProcurementContractEdit view.
         /// </summary>
@@ -57,11 +42,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// </summary>
         /// <remarks>To customize, simply override the initialization method or its modifying properties and methods.</remarks>
         protected MVCViewTableCell _trBreakableContractRowTdValidation;
-        /// <summary>
-        /// Represents a <see cref="MVCViewTableRow"/> view element of the ProcurementContractEdit view.
-        /// </summary>
-        /// <remarks>To customize, simply override the initialization method or its modifying properties and methods.</remarks>
-        protected MVCViewTableRow _trContractBreakingDateRow;
         /// <summary>
         /// Represents a <see cref="MVCViewTableCell"/> view element of the ProcurementContractEdit view.
         /// </summary>

@@ -34,7 +34,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
-        protected MVCViewStep _stpContractConditionsStep;
         protected MVCViewTable _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTable;
         protected MVCViewTableRow _trDueDateRenewingContract;
         protected MVCViewTableCell _trDueDateRenewingContractTdCell1;

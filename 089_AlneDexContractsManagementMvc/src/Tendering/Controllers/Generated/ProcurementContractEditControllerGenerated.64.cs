@@ -62,7 +62,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
         #region Views
 
-        protected MVCViewStep _stpContractConditionsStep;
         #endregion // Views
 
 
@@ -197,25 +196,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         protected MVCViewDiv _divWarrantyDocumentsDiv;
         protected MVCViewLabel _lblSupplierWarrantiesLabel;
         protected MVCViewDiv _divSupplierWarrantiesListDiv;
-        protected MVCViewDiv _divWarrantiesActionsDiv;
         #endregion // GenericElements
         #endregion // Elements
 
-        public override string AreaName
-        {
-            get
-            {
-                return "Tendering";
-            }
-        }
 
-        public override string ControllerName
-        {
-            get
-            {
-                return "ProcurementContractEdit";
-            }
-        }
         /// <summary>
         /// Runs once per controller instance; later calls return without effect while the field is
         /// non-null. ParentElement is read at construction time, so the label cell must be

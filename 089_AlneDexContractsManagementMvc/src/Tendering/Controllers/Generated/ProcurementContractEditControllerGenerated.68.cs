@@ -26,10 +26,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 
         #region MVC ViewElements: fields
         /// <summary>
-        /// MVCViewTable for for financial settings margins and warranty information for each row the safe amoutn by lot for Edit
-        /// </summary>
-        protected MVCViewTable _tblFinancialSettingsWarrantiesTable;
-        /// <summary>
         /// MVCViewTableRow for for seriousness row for Edit
         /// </summary>
         protected MVCViewTableRow _trSeriousnessRow;

@@ -35,17 +35,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
         
-        /// <summary>
-        /// Default name for the area.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
         
         #region View element declarations
         
-        /// <summary>
-        /// Table row containing view elements.
-        /// </summary>
-        protected MVCViewTableRow _trRowReactivateContractMainGen;
         
         /// <summary>
         /// Table cell containing view elements.

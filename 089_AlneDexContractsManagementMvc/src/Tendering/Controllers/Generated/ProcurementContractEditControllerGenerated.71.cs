@@ -19,7 +19,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
 	{
-		protected MVCViewTable _tblFinancialSettingsWarrantiesTable;
 		protected MVCViewTableRow _trComplianceRow;
 		protected MVCViewTableCell _tdComplianceLabelCell;
 		protected MVCViewLabel _lblComplianceLabel;

@@ -111,12 +111,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         #region Promoted elements
 
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblFinancialSettingsWarrantiesTable = null;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trComplianceInvestmentRow = null;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceInvestmentLabelCell = null;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewCheckBox _chkComplianceInvestmentCB = null;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceInvestmentFieldCell = null;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trComplianceInvestmentRowTdCell3 = null;
 
 
         #endregion Promoted elements

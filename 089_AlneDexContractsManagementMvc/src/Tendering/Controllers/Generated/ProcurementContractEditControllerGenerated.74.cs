@@ -54,10 +54,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
     
-        /// <summary>
-        /// The four column financial settings table displaying the warranties of the procurement contract
-        /// </summary>
-        protected MVCViewTable _tblFinancialSettingsWarrantiesTable;
     
         /// <summary>
         /// Table row that displays the compliance box percentage detailed warranty

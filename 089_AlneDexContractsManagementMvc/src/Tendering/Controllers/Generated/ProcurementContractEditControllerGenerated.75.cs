@@ -54,10 +54,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
 	public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
 	{
-		protected MVCViewTableRow _trComplianceInvestValueRow;
-		protected MVCViewDiv _tdComplianceInvestValueRBCellDivComplianceInvestValueRBDiv;
-		protected MVCViewRadioButton _tdComplianceInvestValueRBCellDivComplianceInvestValueRBDivRdbComplianceInvestValueRB;
-		protected MVCViewTableCell _tdComplianceInvestValueFieldCell;
 		protected MVCViewTable _tdComplianceInvestValueFieldCellTblComplianceInvestValueTable;
 		protected MVCViewTableRow _tdComplianceInvestValueFieldCellTblComplianceInvestValueTableTrRow1;
 		protected MVCViewTableCell _tdComplianceInvestValueFieldCellTblComplianceInvestValueTableTrRow1TdCell1;

@@ -40,24 +40,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
 
         #region Fields declaration
-        protected MVCViewTable _tblFinancialSettingsWarrantiesTable;
 
-        /// <summary>
-        ///  Row for the following fields: compliance repayment
-        /// </summary>
-        protected MVCViewTableRow _trComplianceRepaymentRow;
 
-        /// <summary>
-        ///  Label table cell
-        /// </summary>
-        protected MVCViewTableCell _tdComplianceRepaymentLabelCell;
-        protected MVCViewCheckBox _chkComplianceRepaymentCB;
 
-        /// <summary>
-        ///  Field table cell
-        /// </summary>
-        protected MVCViewTableCell _tdComplianceRepaymentFieldCell;
-        protected MVCViewTableCell _trComplianceRepaymentRowTdCell3;
         #endregion
 
         #region Row construction

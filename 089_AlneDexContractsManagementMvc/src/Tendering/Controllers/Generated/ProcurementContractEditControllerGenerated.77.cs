@@ -74,27 +74,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         protected MVCViewLabel _lblComplianceRepaymentLabel;
         protected MVCViewTableCell _trComplianceRepaymentRowTdCell3;
 
-        /// <summary>
-        /// AreaName
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                return "ContractsManagement";
-            }
-        }
 
-        /// <summary>
-        /// ControllerName
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                return "ProcurementContractEdit";
-            }
-        }
 
         /// <summary>
         /// InitializeComplianceRepaymentCBElement

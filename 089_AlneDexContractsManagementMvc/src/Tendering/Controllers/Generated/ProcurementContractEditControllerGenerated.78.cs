@@ -3,9 +3,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
 	public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
 	{
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblFinancialSettingsWarrantiesTable;
 
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trComplianceRepayPercentageRow;
 
 			protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trComplianceRepayPercentageRowTdEmptyCell1;
 
@@ -19,9 +17,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
 			protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceRepayStartDateLabelCell;
 
-			protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceRepayStartDateFieldCell;
 
-			protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trComplianceRepayPercentageRowTdCell3;
 
 		/// <summary>
 		/// Builds the compliance repayment row once, with its cells in the order they are added

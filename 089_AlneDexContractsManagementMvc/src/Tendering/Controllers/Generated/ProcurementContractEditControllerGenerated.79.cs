@@ -169,18 +169,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
         #region ViewElements declarations
 
-        /// <summary>
-        /// Row that parents the percentage field cell; it must already be built when
-        /// InitializeComplianceRepayPercentageFieldCellElement runs, because that method copies it
-        /// as ParentElement at construction time.
-        /// </summary>
-        protected MVCViewTableRow _trComplianceRepayPercentageRow;
 
-        protected MVCViewDiv _tdComplianceRepayPercentageRBCellDivComplianceRepayPercentageRBDiv;
 
-        protected MVCViewRadioButton _tdComplianceRepayPercentageRBCellDivComplianceRepayPercentageRBDivRdbComplianceRepayPercentageRB;
 
-        protected MVCViewTableCell _tdComplianceRepayPercentageFieldCell;
 
         protected MvcViewNumericBox _nbxComplianceRepayPercentageField;
 

@@ -64,7 +64,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel> {
         
-        private const string AREA_NAME = "Tendering";
 
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _trRowModifyContractGeneralMainGenTdCell1TbltblModifyContractGeneral;
 
@@ -82,9 +81,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trRowModifyContractGeneralMainGenTdCell1TbltblModifyContractGeneralTrRowModifyContractGeneralMsg;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trRowModifyContractGeneralMainGenTdCell1TbltblModifyContractGeneralTrRowModifyContractGeneralMsgTdCellModifyContractGeneralMsg;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblRowModifyContractGeneralMsg;
 
         
         /// <summary>

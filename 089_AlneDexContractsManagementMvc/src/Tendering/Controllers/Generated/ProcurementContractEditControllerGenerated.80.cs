@@ -93,7 +93,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<global::AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
 		
-        protected MVCViewTable _tblFinancialSettingsWarrantiesTable;
 
         protected MVCViewTableRow _trComplianceRepayPercentageRow;
 

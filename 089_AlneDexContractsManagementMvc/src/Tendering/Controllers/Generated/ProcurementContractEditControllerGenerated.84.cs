@@ -15,10 +15,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
         
-        /// <summary>
-        /// The pointer for FinancialSettingsWarrantiesTable table element.
-        /// </summary>
-        protected MVCViewTable _tblFinancialSettingsWarrantiesTable;
 
         /// <summary>
         /// The pointer for trComplianceContractPercentageRow element.

@@ -42,10 +42,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	{
 		#region Visual element definitions
 
-    		protected MVCViewTableRow _trComplianceContractPercentageRow;
-    		protected MVCViewDiv _tdComplianceContractPercentageLabelCellDivComplianceContractPercentageRBDiv;
-    		protected MVCViewRadioButton _tdComplianceContractPercentageLabelCellDivComplianceContractPercentageRBDivRdbComplianceContractPercentageRB;
-    		protected MVCViewTableCell _tdComplianceContractPercentageFieldCell;
     		protected MvcViewNumericBox _nbxComplianceContractPercentageField;
 
 		#endregion

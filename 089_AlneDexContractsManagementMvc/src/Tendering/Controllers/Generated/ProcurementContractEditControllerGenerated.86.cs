@@ -28,17 +28,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
         
-        protected MVCViewTable _tblFinancialSettingsWarrantiesTable;
         
-        protected MVCViewTableRow _trComplianceWagesRow;
         
-        protected MVCViewTableCell _tdComplianceWagesLabelCell;
         
-        protected MVCViewCheckBox _chkComplianceWagesCB;
         
-        protected MVCViewTableCell _tdComplianceWagesFieldCell;
         
-        protected MVCViewTableCell _trComplianceWagesRowTdCell3;
         
         public virtual void InitializeComplianceWagesRowElement()
         {

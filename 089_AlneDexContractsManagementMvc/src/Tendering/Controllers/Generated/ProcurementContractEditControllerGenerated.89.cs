@@ -20,7 +20,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<Models.ProcurementContractEditModel>
     {
         #region Local properties
-        protected MVCViewTable _tblFinancialSettingsWarrantiesTable;
         protected MVCViewTableRow _trComplianceWagesPercentageRow;
         protected MVCViewLabel _lblComplianceWagesStartDateLabel;
         protected MVCViewTableCell _tdComplianceWagesStartDateFieldCell;

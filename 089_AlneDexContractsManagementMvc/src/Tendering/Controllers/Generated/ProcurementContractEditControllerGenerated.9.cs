@@ -15,37 +15,15 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	/// <summary>
 	/// Class that describes the ProcurementContractEdit ViewController.
 	/// </summary>
-	public abstract class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
+	public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
 	{
-		/// <summary>
-		/// Used by AreaName; the click trigger below repeats the literal "Tendering", so both must
-		/// change together.
-		/// </summary>
-		private const string AREA_NAME = "Tendering";
 
-		protected MVCViewTable _trRowModificationContractAddValueMainGenTdCell1TbltblModificationContractAddValue;
-		protected MVCViewTableCell _trRowModificationContractAddValueMainGenTdCell1TbltblModificationContractAddValueTrRowModificationContractAddValueTdCell1;
-		protected MVCViewLink _lnkModificationContractAddValueLink;
-		protected MVCViewTableRow _trRowModificationContractAddValueMainGenTdCell1TbltblModificationContractAddValueTrRow2;
 		protected MVCViewTableCell _trRowModificationContractAddValueMainGenTdCell1TbltblModificationContractAddValueTrRow2TdCell1;
 		protected MVCViewSpan _spnRow2DescModificationContractAddValue;
-		protected MVCViewTableRow _trRowModificationContractAddValueMainGenTdCell1TbltblModificationContractAddValueTrRowModifyContractAddValueMsg;
 		protected MVCViewTableCell _trRowModificationContractAddValueMainGenTdCell1TbltblModificationContractAddValueTrRowModifyContractAddValueMsgTdCellModifyContractAddValueMsg;
 		protected MVCViewLabel _lblRowModifyContractAddValueMsg;
 
-		/// <inheritdoc/>
-		public override string AreaName
-		{
-			get { return AREA_NAME; }
-		}
 
-		/// <inheritdoc/>
-		public override string ControllerName
-		{
-			// Also repeated as a literal in the click trigger and the service action key; keep
-			// them the same.
-			get { return "ProcurementContractEdit"; }
-		}
 
 		/// <summary>
 		/// Initializes LinkElement _lnkModificationContractAddValueLink if not already initialized.

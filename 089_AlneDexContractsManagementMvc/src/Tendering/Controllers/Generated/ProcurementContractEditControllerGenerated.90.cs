@@ -29,13 +29,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     /// </summary>
     public abstract partial class ProcurementContractEditControllerGenerated : global::AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<global::AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel> {
         
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trComplianceWagesValueRow;
         
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _tdComplianceWagesValueRBCellDivComplianceWagesValueRBDiv;
         
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButton _tdComplianceWagesValueRBCellDivComplianceWagesValueRBDivRdbComplianceWagesValueRB;
         
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceWagesValueFieldCell;
         
         protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tdComplianceWagesValueFieldCellTblComplianceWagesValueTable;
         
@@ -47,23 +43,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
         
         protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceWagesValueFieldCellTblComplianceWagesValueTableTrRow1TdCell2;
 
-        /// <summary>
-        /// Gets the area name of the current controller
-        /// </summary>
-        public override string AreaName {
-            get {
-                return "ContractsManagement.Tendering";
-            }
-        }
         
-        /// <summary>
-        /// Gets the name of the current controller.
-        /// </summary>
-        public override string ControllerName {
-            get {
-                return "ProcurementContractEdit";
-            }
-        }
 
         
         /// <summary>

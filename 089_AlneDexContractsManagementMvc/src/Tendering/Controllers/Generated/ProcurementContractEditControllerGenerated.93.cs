@@ -22,9 +22,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		
 		#region Properties
 		
-		protected MVCViewTable _tblFinancialSettingsWarrantiesTable;
 		
-		protected MVCViewTableRow _trComplianceWorksPercentageRow;
 		
 		protected MVCViewTableCell _trComplianceWorksPercentageRowTdEmptyCell1;
 		
@@ -38,9 +36,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		
 		protected MVCViewTableCell _tdComplianceWorksStartDateLabelCell;
 		
-		protected MVCViewTableCell _tdComplianceWorksStartDateFieldCell;
 		
-		protected MVCViewTableCell _trComplianceWorksPercentageRowTdCell3;
 		
 		#endregion
 		#region Override Methods

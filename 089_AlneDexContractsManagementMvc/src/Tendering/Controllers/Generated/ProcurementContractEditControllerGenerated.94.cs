@@ -78,11 +78,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
-        protected MVCViewTableRow _trComplianceWorksPercentageRow;
-        protected MVCViewDiv _tdComplianceWorksPercentageRBCellDivComplianceWorksPercentageRBDiv;
-        protected MVCViewRadioButton _tdComplianceWorksPercentageRBCellDivComplianceWorksPercentageRBDivRdbComplianceWorksPercentageRB;
-        protected MVCViewTableCell _tdComplianceWorksPercentageFieldCell;
-        protected MvcViewNumericBox _nbxComplianceWorksPercentageField;
         /// <summary>
         /// Builds the radio button once per controller instance; later calls return without change
         /// because of the null check, so it must run after the parent div field is set or

@@ -35,11 +35,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
-        protected MVCViewTableRow _tdComplianceWorksValueFieldCellTblComplianceWorksValueTableTrRow1;
-        protected MVCViewTableCell _tdComplianceWorksValueFieldCellTblComplianceWorksValueTableTrRow1TdCell1;
-        protected MvcViewNumericBox _nbxComplianceWorksValueField;
-        protected MVCViewTableCell _tdComplianceWorksValueFieldCellTblComplianceWorksValueTableTrRow1TdCell2;
-        protected MVCViewTextBox _txtComplianceWorksValueCurrencyP3Gen;
 
         /// <summary>
         /// Creates the numeric box for the compliance works guarantee amount and registers it under

@@ -46,35 +46,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </remarks>
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {                
-        /// <summary>
-        /// MVC View Reference field for control <see cref="FinancialSettingsWarrantiesTable"/>.
-        /// </summary>                
-        protected MVCViewTable _tblFinancialSettingsWarrantiesTable = null;
 
-        /// <summary>
-        /// MVC View Reference field for control <see cref="ComplianceServiceQualityRow"/>.
-        /// </summary>                
-        protected MVCViewTableRow _trComplianceServiceQualityRow = null;
 
-        /// <summary>
-        /// MVC View Reference field for control <see cref="ComplianceServiceQualityLabelCell"/>.
-        /// </summary>                
-        protected MVCViewTableCell _tdComplianceServiceQualityLabelCell = null;
 
-        /// <summary>
-        /// MVC View Reference field for control <see cref="ComplianceServiceQualityCB"/>.
-        /// </summary>                
-        protected MVCViewCheckBox _chkComplianceServiceQualityCB = null;
 
-        /// <summary>
-        /// MVC View Reference field for control <see cref="ComplianceServiceQualityFieldCell"/>.
-        /// </summary>                
-        protected MVCViewTableCell _tdComplianceServiceQualityFieldCell = null;
 
-        /// <summary>
-        /// MVC View Reference field for control <see cref="ComplianceServiceQualityRowCell3"/>.
-        /// </summary>                
-        protected MVCViewTableCell _trComplianceServiceQualityRowTdCell3 = null;
 
         /// <summary>
         /// Initializes the element on the ProcurementContractEdit view. 

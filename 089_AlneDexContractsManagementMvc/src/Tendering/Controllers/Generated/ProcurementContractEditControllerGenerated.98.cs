@@ -19,7 +19,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System.Collections.Generic;
     using System.Web.Mvc;
 
-    public abstract class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
+    public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
         /// <summary>
         /// These elements stay null until their Initialize method runs. ParentElement is read when
@@ -32,21 +32,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         protected MVCViewLabel _lblComplianceServiceQualityLabel = null;
         protected MVCViewTableCell _trComplianceServiceQualityRowTdCell3 = null;
 
-        public override string AreaName
-        {
-            get
-            {
-                return "ContractsManagement.Tendering";
-            }
-        }
 
-        public override string ControllerName
-        {
-            get
-            {
-                return "ProcurementContractEdit";
-            }
-        }
         /// <summary>
         /// Lazily builds the checkbox once per controller instance. Later calls return without
         /// changes while the field is set.

@@ -69,11 +69,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	{
 		#region FieldDeclarations
 		
-		protected MVCViewTable _fdsContractInfoSectionTblGenericContractInformation;
 		
-		protected MVCViewTableRow _fdsContractInfoSectionTblGenericContractInformationTrParentContractLookupRow;
 		
-		protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrParentContractLookupRowTdCell3;
 		
 		protected MVCViewTableRow _fdsContractInfoSectionTblGenericContractInformationTrParentContractRow;
 		

@@ -17,14 +17,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
-        private const string AREA_NAME = "Tendering";
         #region Elements
         #region tblBudgetOriginTable
-        protected MVCViewTable _tblBudgetOriginTable;
         #endregion
         #region BudgetOriginDWBSValue
-        protected MVCViewTableCell _trBudgetOriginDWBSRowTdCell3;
-        protected MvcViewCurrencyBox _cbxBudgetOriginDWBSValue;
 
         public virtual void InitializeBudgetOriginDWBSValueElement()
         {
@@ -100,11 +96,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         }
         #endregion
         #region BudgetOriginCECCRow
-        protected MVCViewTableRow _trBudgetOriginCECCRow;
-        protected MVCViewTableCell _trBudgetOriginCECCRowTdCell1;
-        protected MVCViewLabel _lblBudgetOriginCECCLabel;
-        protected MVCViewTableCell _trBudgetOriginCECCRowTdCell2;
-        protected MVCViewTableCell _trBudgetOriginCECCRowTdCell3;
 
         public virtual void InitializeBudgetOriginCECCRowElement()
         {

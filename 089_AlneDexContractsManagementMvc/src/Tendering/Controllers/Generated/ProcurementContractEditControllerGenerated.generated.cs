@@ -6,46 +6,22 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region Area name
 
-        /// <summary>
-        /// Every trigger built in this class uses this area name to form its action route.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
 
         #endregion
 
         #region Variables declarations
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblExternalIntegrationTable;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblExternalIntegrationTableTrExternalInternationalIntegrationRow;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblExternalIntegrationTableTrExternalInternationalIntegrationRowTdCell2;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup _rdbgAwardNoticeExtInternationalIntegrationRB;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblExternalIntegrationTableTrExternalInternationalIntegrationRowTdCell3;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblExternalIntegrationTableTrExternalFormalizationIntegrationRow;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblExternalIntegrationTableTrExternalFormalizationIntegrationRowTdCell1;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblExternalFormalizationIntegrationLabel;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblExternalIntegrationTableTrExternalFormalizationIntegrationRowTdCell2;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup _rdbgExternalFormalizationIntegrationRB;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblExternalIntegrationTableTrExternalFormalizationIntegrationRowTdCell3;
 
         #endregion
 
         #region Properties
 
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
 
-        public override string ControllerName
-        {
-            get
-            {
-                return "ProcurementContractEdit";
-            }
-        }
 
         #endregion
 

@@ -58,7 +58,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	{
 		#region View Element Property Declarations
 		
-		protected MVCViewStep _stpBudgetInformationStep;
 		protected MVCViewFieldSet _fdsFollowUpResponsabilities;
 		protected MVCViewTable _tblFollowUpResponsabilitiesTable;
 		protected MVCViewTableRow _trExpenditureApproverRow;

@@ -105,14 +105,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Defines a base controller class of the ProcurementContractManagementBulkAction screen.
     /// </summary>
-    public abstract class ProcurementContractManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<ProcurementContractManagementBulkActionModel>
+    public abstract partial class ProcurementContractManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<ProcurementContractManagementBulkActionModel>
     {      
         
 
-		/// <summary>
-        /// The element representing the BuyerDossierReference textbox.
-		/// </summary>
-        protected MVCViewTextBox _txtBuyerDossierReference;
         
         /// <summary>
         /// Initializes the BuyerDossierReference element
@@ -176,10 +172,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		}
 
      
-		/// <summary>
-        /// The element representing the ValueFrom textbox.
-		/// </summary>
-        protected MVCViewTextBox _txtValueFrom;
         
         /// <summary>
         /// Initializes the ValueFrom element
@@ -237,10 +229,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		}
 
      
-		/// <summary>
-        /// The element representing the ValueTo textbox.
-		/// </summary>
-        protected MVCViewTextBox _txtValueTo;
         
         /// <summary>
         /// Initializes the ValueTo element
@@ -296,10 +284,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		}
 
      
-		/// <summary>
-        /// The element representing the Type select.
-		/// </summary>
-        protected MVCViewSelect _selType;
         
         /// <summary>
         /// Initializes the Type element

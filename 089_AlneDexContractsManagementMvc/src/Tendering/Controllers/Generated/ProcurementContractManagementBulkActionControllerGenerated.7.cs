@@ -14,43 +14,21 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// Abstract base for the bulk-action screen: builds the search button and the
     /// back-to-simple-search link lazily and publishes each through ViewData under its element id.
     /// </summary>
-    public abstract class ProcurementContractManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<ProcurementContractManagementBulkActionModel>
+    public abstract partial class ProcurementContractManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<ProcurementContractManagementBulkActionModel>
     {
-        /// <summary>
-        /// Shared by AreaName and the search trigger, so the button always posts to the same area
-        /// the controller reports.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
 
-        /// <summary>
-        /// These filter fields are read through lambdas in the search trigger, so they may still be
-        /// null when the button is built and only need to exist when the trigger reads them.
-        /// </summary>
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
 
-        protected MVCViewTextBox _txtReference;
 
-        protected MVCViewTextBox _txtSupplierName;
 
-        protected MVCViewTextBox _txtOperationName;
 
-        protected MVCViewTextBox _txtBuyerDossierReference;
 
-        protected MVCViewTextBox _txtValueFrom;
 
-        protected MVCViewTextBox _txtValueTo;
 
-        protected MVCViewSelect _selType;
 
-        protected MVCViewSelect _selBaseState;
 
-        protected MVCViewButton _btnSearchButton;
 
-        protected MVCViewLink _lnkCollapseFields;
 
-        public override string AreaName { get { return AREA_NAME; } }
 
-        public override string ControllerName { get { return "ProcurementContractManagementBulkAction"; } }
 
         /// <summary>
         /// Idempotent: the null check means repeated calls keep the first button and its single

@@ -35,14 +35,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// Grid cell builders for the procurement contract search results: the contract state, the
     /// integration state and the create order link for each row.
     /// </summary>
-    public abstract class ProcurementContractManagementControllerGenerated : ContractsManagementManagementControllerBase<ProcurementContractManagementModel>
+    public abstract partial class ProcurementContractManagementControllerGenerated : ContractsManagementManagementControllerBase<ProcurementContractManagementModel>
     {
-        private const string AREA_NAME = "Tendering";
 
         #region Public
 
-        public override string AreaName { get { return "Tendering"; } }
-        public override string ControllerName { get { return "ProcurementContractManagement"; } }
         public virtual MVCViewSpan InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListContractStateColMatchingResultStateElement(MVCViewElement contractStateColColumn, AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractSearchQueryResultSetModelValueNode item, Int32 rowIdxResultList)
         {
             // The row index suffix keeps the Id unique for each grid row. Example: row 3 ends in

@@ -51,46 +51,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// Base class for all generated classes by controller ProcurementContractManagement. The generate process will search for methods inside this class that are decorated with
     /// an handler method and will override method call in th specialized class ProcurementContractManagement
     /// </summary>
-    public abstract class ProcurementContractManagementControllerGenerated : ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractManagementModel>
+    public abstract partial class ProcurementContractManagementControllerGenerated : ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractManagementModel>
     {
-        /// <summary>
-        /// Shared by AreaName and the link trigger, so both always target the same area.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
 
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-        protected MVCViewTextBox _txtReference;
-        protected MVCViewTextBox _txtSupplierName;
-        protected MVCViewTextBox _txtOperationName;
-        protected MVCViewTextBox _txtBuyerDossierReference;
-        protected MVCViewTextBox _txtValueFrom;
-        protected MVCViewTextBox _txtValueTo;
-        protected MVCViewSelect _selType;
-        protected MVCViewSelect _selBaseState;
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
 
-        /// <summary>
-        /// Gets the area name of this controller. 
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
 
-        /// <summary>
-        /// Gets the name of this controller
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                return "ProcurementContractManagement";
-            }
-        }
         /// <summary>
         /// InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListLinkChangePagingStyleElement
         /// </summary>

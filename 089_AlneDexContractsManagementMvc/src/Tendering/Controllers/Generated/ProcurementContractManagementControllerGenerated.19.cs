@@ -25,11 +25,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	{
 		#region fields
 
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
-		protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
-		protected MVCViewLink _grdCustomQueryResultGridLnkLinkChangePagingStyle;
 
-		private const string AREA_NAME = "Tendering";
 
 		#endregion
 
@@ -37,21 +33,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
 		#region element properties
 
-		public override string AreaName
-		{
-			get
-			{
-				return "Tendering";
-			}
-		}
 			
-		public override string ControllerName
-		{
-			get
-			{
-				return "ProcurementContractManagement";
-			}
-		}			
 
 		#endregion
 

@@ -29,16 +29,8 @@ using AlneDex.Services.Marketplace.Contracts.Tendering;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-    public abstract class ProcurementContractManagementControllerGenerated : ContractsManagementManagementControllerBase<ProcurementContractManagementModel>
+    public abstract partial class ProcurementContractManagementControllerGenerated : ContractsManagementManagementControllerBase<ProcurementContractManagementModel>
     {
-        /// <summary>
-        /// Screen code sent to the service as ControllerScreenCode; it must stay in step with what
-        /// the service expects for this screen.
-        /// </summary>
-        public override string ScreenCode
-        {
-            get { return "ProcurContractMngSearch"; }
-        }
 
         /// <summary>
         /// Each model property is overwritten only when the reply carries a value; for list
@@ -208,7 +200,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
         #region View Elements
 
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
 
         #endregion
     }

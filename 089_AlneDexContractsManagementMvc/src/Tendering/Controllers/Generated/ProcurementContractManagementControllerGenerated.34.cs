@@ -48,34 +48,19 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		#region MVC View Elements
     
     
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
 
-        protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
 
-        protected MVCViewTextBox _txtAllWords2Search;
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
 
-        protected MVCViewTextBox _txtReference;
 
-        protected MVCViewTextBox _txtSupplierName;
 
-        protected MVCViewTextBox _txtOperationName;
 
-        protected MVCViewTextBox _txtBuyerDossierReference;
 
-        protected MVCViewTextBox _txtValueFrom;
 
-        protected MVCViewTextBox _txtValueTo;
 
-        protected MVCViewSelect _selType;
 
-        protected MVCViewSelect _selBaseState;
 
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
 
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
 
-        protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
         #endregion
             
         #region Public Methods

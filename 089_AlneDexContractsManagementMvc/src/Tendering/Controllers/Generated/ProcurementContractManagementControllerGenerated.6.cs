@@ -42,32 +42,16 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 	/// <summary>
 	/// MVC controller for View "ContractsManagement.Tendering.ProcurementContractManagement".
 	/// </summary>
-	public abstract class ProcurementContractManagementControllerGenerated : ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractManagementModel> {
+	public abstract partial class ProcurementContractManagementControllerGenerated : ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractManagementModel> {
 		#region Element Fields
 
 		
-		/// <summary>
-		/// Gets the "ContractsManagement.Tendering.ProcurementContractManagement.txtBuyerDossierReference" element.
-		/// </summary>
-		protected MVCViewTextBox _txtBuyerDossierReference;
 		
 		
-		/// <summary>
-		/// Gets the "ContractsManagement.Tendering.ProcurementContractManagement.txtValueFrom" element.
-		/// </summary>
-		protected MVCViewTextBox _txtValueFrom;
 		
 		
-		/// <summary>
-		/// Gets the "ContractsManagement.Tendering.ProcurementContractManagement.txtValueTo" element.
-		/// </summary>
-		protected MVCViewTextBox _txtValueTo;
 
 		
-		/// <summary>
-		/// Gets the "ContractsManagement.Tendering.ProcurementContractManagement.selType" element.
-		/// </summary>
-		protected MVCViewSelect _selType;
 		#endregion
 
 		#region Element Initializations

@@ -23,25 +23,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	{
 		
         
-		    protected MVCViewTable _tblContractModificationTable;
 		
         
-            protected MVCViewTableRow _trPostConsumptionObligationRowP2Gen;
         
-            protected MVCViewTableCell _trPostConsumptionObligationRowP2GenTdCell2;
-            protected MVCViewRadioButtonGroup _rdbgPostConsumptionObligationValueP2Gen;
         
-            protected MVCViewTableCell _trPostConsumptionObligationRowP2GenTdCell3;
         
-            protected MVCViewTableRow _trPostConsumptionObligationStartDateRowP2Gen;
         
-            protected MVCViewTableCell _trPostConsumptionObligationStartDateRowP2GenTdCell1;
-            protected MVCViewLabel _lblPostConsumptionObligationStartDateLabelP2Gen;
         
-            protected MVCViewTableCell _trPostConsumptionObligationStartDateRowP2GenTdCell2;
-            protected MVCViewDateTimeBox _dtmbPostConsumptionObligationStartDateValueP2Gen;
         
-            protected MVCViewTableCell _trPostConsumptionObligationStartDateRowP2GenTdCell3;
         
 		
 		

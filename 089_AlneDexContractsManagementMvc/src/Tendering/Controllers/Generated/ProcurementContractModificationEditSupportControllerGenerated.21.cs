@@ -26,7 +26,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// where a field has no value yet, so anything already bound from the request or set earlier is
     /// left as it is.
     /// </summary>
-    public abstract class ProcurementContractModificationEditSupportControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
+    public abstract partial class ProcurementContractModificationEditSupportControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
         /// <summary>
         /// Each block fills a field only when HasValue is false. Running the method a second time

@@ -25,25 +25,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Views;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-    public abstract class ProcurementContractModificationEditSupportControllerGenerated : ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
+    public abstract partial class ProcurementContractModificationEditSupportControllerGenerated : ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
-        /// <summary>
-        /// The table is not created in this part; rows built here take it as their parent, so it
-        /// should be set before any row initializer runs or the row gets a null parent.
-        /// </summary>
-        protected MVCViewTable _tblContractModificationTable;
-        protected MVCViewTableRow _trContractEndDateRowP2Gen;
-        protected MVCViewTableCell _trContractEndDateRowP2GenTdCell3;
-        protected MVCViewTableRow _trContractSaleDateRowP2Gen;
-        protected MVCViewTableCell _trContractSaleDateRowP2GenTdCell1;
-        protected MVCViewLabel _lblContractSaleDateLabelP2Gen;
-        protected MVCViewTableCell _trContractSaleDateRowP2GenTdCell2;
-        protected MVCViewDateTimeBox _dtmbContractSaleDateValueP2Gen;
-        protected MVCViewTableCell _trContractSaleDateRowP2GenTdCell3;
-        protected MVCViewTableRow _trLiquidationRowP2Gen;
-        protected MVCViewTableCell _trLiquidationRowP2GenTdCell1;
-        protected MVCViewTableCell _trLiquidationRowP2GenTdCell2;
-        protected MVCViewTableCell _trLiquidationRowP2GenTdCell3;
 
         public virtual void InitializeContractEndDateRowP2GenCell3Element()
         {

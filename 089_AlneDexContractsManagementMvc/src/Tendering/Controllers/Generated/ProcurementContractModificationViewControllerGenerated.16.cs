@@ -53,17 +53,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         
         #region Fields
         
-        protected MVCViewFieldSet _fdsBuyerModificationDetailFieldset;
         
-        protected MVCViewTable _fdsBuyerModificationDetailFieldsetTblRejectedSupplierLogsTable;
         
-        protected MVCViewTableRow _trRejectedSupplierLogsRow;
         
-        protected MVCViewTableCell _trRejectedSupplierLogsRowTdCell1;
         
-        protected MVCViewLabel _lblRejectedSupplierLogLabel;
         
-        protected MVCViewTableCell _trRejectedSupplierLogsRowTdCell2;
         
         #endregion
 

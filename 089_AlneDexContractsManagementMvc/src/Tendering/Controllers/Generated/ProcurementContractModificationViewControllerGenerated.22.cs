@@ -23,11 +23,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	public abstract partial class ProcurementContractModificationViewControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractModificationViewModel>
 	{
 		#region Members 
-		protected MVCViewFieldSet _fdsSupplierModificationDetailFieldset;
-		protected MVCViewSpan _spnNoSupplierChanges;
-		protected MVCViewTable _fdsSupplierModificationDetailFieldsetTblRejectedBuyerLogsTable;
-		protected MVCViewTableRow _trRejectedBuyerLogsRow;
-		protected MVCViewTableRow _trRejectedBuyerLogReasonRow;
 		#endregion 
 
 		#region Generated Methods

@@ -17,35 +17,20 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
     public abstract partial class ProcurementContractModificationViewControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractModificationViewModel>
     {
-        protected MVCViewTable _tblMainTable;
 
-        protected MVCViewTableRow _trCancelReasonRow;
 
-        protected MVCViewTableCell _trCancelReasonRowTdCell3;
 
-        protected MVCViewTableRow _trTypeRow;
 
-        protected MVCViewTableCell _trTypeRowTdCell1;
 
-        protected MVCViewLabel _lblTypeLabel;
 
-        protected MVCViewTableCell _trTypeRowTdCell2;
 
-        protected MVCViewSpan _spnTypeValue;
 
-        protected MVCViewTableCell _trTypeRowTdCell3;
 
-        protected MVCViewTableRow _trSupplierAcknowledgeRow;
 
-        protected MVCViewTableCell _trSupplierAcknowledgeRowTdCell1;
 
-        protected MVCViewLabel _lblSupplierAcknowledgeLabel;
 
-        protected MVCViewTableCell _trSupplierAcknowledgeRowTdCell2;
 
-        protected MVCViewCheckBox _chkSupplierAcknowledgeValue;
 
-        protected MVCViewTableCell _trSupplierAcknowledgeRowTdCell3;
 
         public virtual void InitializeCancelReasonRowCell3Element()
         {

@@ -10,47 +10,23 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractModificationViewControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractModificationViewModel>
     {
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm _frmMainForm;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet _fdsModificationDetailFieldset;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet _fdsBuyerModificationDetailFieldset;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnContractChangeStateFor;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewBreakline _brkContractChangeStateForBreak;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewBreakline _brkContractChangeStateForBreak1;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsBuyerModificationDetailFieldsetTblTableChanges;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsBuyerModificationDetailFieldsetTblRejectedSupplierLogsTable;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsBuyerModificationDetailFieldsetTblAcknowledgedSupplierLogsTable;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet _fdsSupplierModificationDetailFieldset;
         
 		#region <Area>
 
-        public override string AreaName
-        {
-            get
-            {
-                return "ContractsManagement.Tendering";
-            }
-        }
 
 		#endregion
 		
 		#region <Controller>
 
-        public override string ControllerName
-        {
-            get
-            {
-                return "ProcurementContractModificationView";
-            }
-        }
 		
 		#endregion
 		

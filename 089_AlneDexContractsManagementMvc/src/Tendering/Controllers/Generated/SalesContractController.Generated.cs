@@ -34,13 +34,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region ViewElements
         #region Fields
-        protected MVCViewTable _fdsBudgetCommitmentSettingsTblCommitmentSIIFIntegrationTable;
-        protected MVCViewTableRow _trCommitmentTotalBalanceRow;
-        protected MVCViewTableCell _trCommitmentTotalBalanceRowTdCell2;
-        protected MvcViewCurrencyBox _cbxCommitmentTotalBalanceTextbox;
-        protected MVCViewSpan _spnCommitmentTotalBalanceCurrencySpan;
-        protected MVCViewTableCell _trCommitmentTotalBalanceRowTdCell3;
-        protected MVCViewTableRow _trCommitmentSIIFIntegrationStateRow;
         protected MVCViewTableCell _trCommitmentSIIFIntegrationStateRowTdCell1;
         protected MVCViewLabel _lblCommitmentSIIFIntegrationStateLabel;
         protected MVCViewTableCell _trCommitmentSIIFIntegrationStateRowTdCell2;

@@ -37,7 +37,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        protected MVCViewTable _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable;
         protected MVCViewTableRow _trComplianceWagesValueRow;
         protected MVCViewTableCell _tdComplianceWagesEndDateLabelCell;
         protected MVCViewLabel _lblComplianceWagesEndDateLabel;

@@ -99,11 +99,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {	
 	public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
 	{
-		protected MVCViewTableRow _trComplianceWagesPercentageRow;
-		protected MVCViewTableCell _tdComplianceWagesPercentageRBCell;
 		protected MVCViewDiv _tdComplianceWagesPercentageRBCellDivComplianceWagesPercentageRBDiv;
 		protected MVCViewRadioButton _tdComplianceWagesPercentageRBCellDivComplianceWagesPercentageRBDivRdbComplianceWagesPercentageRB;
-		protected MVCViewTableCell _tdComplianceWagesPercentageFieldCell;
 		protected MvcViewNumericBox _nbxComplianceWagesPercentageField;
 
 

@@ -42,22 +42,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	/// <summary>
 	/// Class holding all Elements specific to the SalesContractEditController.
 	/// </summary>
-	public abstract class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
+	public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
 	{
-		///<summary>Gets instance of element: trComplianceWorksPercentageRow. Returns null if not found.</summary>
-		protected MVCViewTableRow _trComplianceWorksPercentageRow;
 
-		///<summary>Gets instance of element: tdComplianceWorksPercentageFieldCell. Returns null if not found.</summary>
-		protected MVCViewTableCell _tdComplianceWorksPercentageFieldCell;
 
-		///<summary>Gets instance of element: nbxComplianceWorksPercentageField. Returns null if not found.</summary>
-		protected MvcViewNumericBox _nbxComplianceWorksPercentageField;
 
 		///<summary>Gets instance of element: tdComplianceWorksStartDateLabelCell. Returns null if not found.</summary>
 		protected MVCViewTableCell _tdComplianceWorksStartDateLabelCell;
 
-		///<summary>Gets instance of element: lblComplianceWorksStartDateLabel. Returns null if not found.</summary>
-		protected MVCViewLabel _lblComplianceWorksStartDateLabel;
 
 		/// <summary>
 		/// Creates an instance of ViewElement: nbxComplianceWorksPercentageField.

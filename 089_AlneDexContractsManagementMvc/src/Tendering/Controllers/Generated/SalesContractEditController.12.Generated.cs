@@ -46,15 +46,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
 	{
-		protected MVCViewTable _fdsGuarantingConditionsTblConditionsTable1;
 
-		protected MVCViewTableRow _fdsGuarantingConditionsTblConditionsTable1TrRow3;
 
-		protected MVCViewTableCell _fdsGuarantingConditionsTblConditionsTable1TrRow3TdCell2;
 
-		protected MvcViewCurrencyBox _cbxContractValue3Gen;
 
-		protected MVCViewTableCell _fdsGuarantingConditionsTblConditionsTable1TrRow3TdCell3;
 
 		protected MVCViewTableRow _fdsGuarantingConditionsTblConditionsTable1TrRow4;
 

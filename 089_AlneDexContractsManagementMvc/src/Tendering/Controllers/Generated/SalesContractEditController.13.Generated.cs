@@ -28,10 +28,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
     {
-        /// <summary>
-        /// This variable represents the whole instance of the current Screen element.
-        /// </summary>
-        protected MVCViewStep _stpContractConditionsStep;
 
         /// <summary>
         /// This variable represents the whole instance of the fdsAdditionalConditionsSection element.

@@ -50,7 +50,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
 	{		
-		protected MVCViewStep _stpContractConditionsStep;
 		protected MVCViewDiv _divSameAddressOfOperationDetailsPC;
 		protected MVCViewTable _tblSameAddressOfOperationDetailsTablePC;
 		protected MVCViewTableRow _trMainContractLocationRow;
@@ -61,7 +60,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		protected MVCViewTableCell _trMainContractLocationRowTdCell3;
 		protected MVCViewTableRow _trMainContractLocationDetailsRow;
 		protected MVCViewTableCell _trMainContractLocationDetailsRowTdCell1;
-		protected MVCViewInclude<LocationEditInContractsManagementController, LocationEditInContractsManagementModel, SalesContractEditModel> _trMainContractLocationDetailsRowTdCell1IncDossierLocationDetails;
 		protected MVCViewFieldSet _fdsAdditionalLocationPC;
 		protected MVCViewTable _fdsAdditionalLocationPCTblAdditionalLocationsTable;
 		protected MVCViewTableRow _fdsAdditionalLocationPCTblAdditionalLocationsTableTrRow1;

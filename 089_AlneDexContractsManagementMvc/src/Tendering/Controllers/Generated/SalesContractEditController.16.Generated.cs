@@ -33,11 +33,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
     {
-        protected MVCViewTableRow _trBudgetOriginGSPRow;
-        protected MVCViewTableCell _trBudgetOriginGSPRowTdCell2;
         protected MVCViewRadioButtonGroup _rdbgBudgetOriginGSPCheckValue;
-        protected MVCViewTableCell _trBudgetOriginGSPRowTdCell3;
-        protected MvcViewCurrencyBox _cbxBudgetOriginGSPValue;
 
         public virtual void InitializeBudgetOriginGSPRowCell2Element()
         {

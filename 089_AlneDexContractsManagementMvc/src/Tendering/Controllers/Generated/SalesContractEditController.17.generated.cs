@@ -17,25 +17,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         
         
-        /// <summary>
-        /// Stores the area name for the AreaName property
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
 
-        /// <summary>
-        /// Stores a direct reference to the view element for <c>Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable</c> with id <c>tblBudgetOriginTable</c>
-        /// </summary>
-        protected MVCViewTable _tblBudgetOriginTable;
         
         /// <summary>
         /// Stores a direct reference to the view element for <c>Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell</c> with id <c>trBudgetOriginMBMRRow_tdCell3</c>
         /// </summary>
         protected MVCViewTableCell _trBudgetOriginMBMRRowTdCell3;
         
-        /// <summary>
-        /// Stores a direct reference to the view element for <c>Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewCurrencyBox</c> with id <c>cbxBudgetOriginMBMRValue</c>
-        /// </summary>
-        protected MvcViewCurrencyBox _cbxBudgetOriginMBMRValue;
         
         /// <summary>
         /// Stores a direct reference to the view element for <c>Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow</c> with id <c>trBudgetOriginDWBSRow</c>
@@ -62,29 +50,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// </summary>
         protected MVCViewTableCell _trBudgetOriginDWBSRowTdCell3;
         
-        /// <summary>
-        /// The controller's area name
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
         
-        /// <summary>
-        /// The controller's name
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                // Triggers in this class repeat this name as a literal, so a rename must change
-                // them too.
-                return "SalesContractEdit";
-            }
-        }
         /// <summary>
         /// Builds the currency box once; the null guard makes later calls no-ops, so settings
         /// applied after the first call are kept.

@@ -58,8 +58,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
     {
         #region Controls
-        protected MVCViewTableCell _trBudgetCommitmentSettingsGridRowTdCell1;
-protected MVCViewGrid _grdBudgetCommitmentSettingsGrid;
         #endregion
         #region ViewElement Methods
         

@@ -43,7 +43,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
     {
         
-        protected MVCViewTable _tblContractOptionsTable;
         
         protected MVCViewTableRow _trEnvironmentObligationReasonRow;
         

@@ -26,43 +26,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        /// <summary>
-        /// Name of the Marketplace Area
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
 
-        /// <summary>
-        /// fdsContractInvoices element
-        /// </summary>
-        protected MVCViewFieldSet _fdsContractInvoicesFieldset;
 
-        /// <summary>
-        /// divInvoiceGridActions element
-        /// </summary>
-        protected MVCViewDiv _divInvoiceGridActions;
 
-        /// <summary>
-        /// btnCreateInvoice element
-        /// </summary>
-        protected MVCViewButton _btnCreateInvoiceButton;
 
         #region Properties
 
-        /// <summary>
-        /// Overridden Area AreaName
-        /// </summary>
-        public override string AreaName
-        {
-            get { return AREA_NAME; }
-        }
 
-        /// <summary>
-        /// Overridden Area ControllerName
-        /// </summary>
-        public override string ControllerName
-        {
-            get { return "SalesContractEdit"; }
-        }
 
         #endregion
 

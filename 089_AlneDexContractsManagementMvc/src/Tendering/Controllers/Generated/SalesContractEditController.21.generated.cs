@@ -22,11 +22,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        private string _onFiduciaryEntityChangedValue;
 
-        private string _confirmContractRejectionCloseDialogModalActionTextAreaJustification;
 
-        private string _openModalDialogBPINConsultBPINItemUI;
 
         [SalesContractEditChangeDocStateAuthorization()]
         public System.Web.Mvc.ActionResult ChangeDocState(System.Web.Mvc.FormCollection frmData)

@@ -33,7 +33,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
 {
-    protected MVCViewTable _tblContractOptionsTable;
     
     protected MVCViewTableRow _trBidEvaluationCriteriaAssociatedRow;
     
@@ -43,17 +42,13 @@ public abstract partial class SalesContractEditControllerGenerated : AlneDex.Pro
     
     protected MVCViewTableCell _trBidEvaluationCriteriaAssociatedRowTdCell3;
     
-    protected MVCViewTableRow _trContractualObligationsAssociatedRow;
     
     protected MVCViewTableCell _trContractualObligationsAssociatedRowTdCell1;
     
     protected MVCViewLabel _lblContractualObligationsAssociatedLabel;
     
-    protected MVCViewTableCell _trContractualObligationsAssociatedRowTdCell2;
     
-    protected MVCViewRadioButtonGroup _rdbgContractualObligationsAssociatedValue;
     
-    protected MVCViewTableCell _trContractualObligationsAssociatedRowTdCell3;
     
     
         public virtual void InitializeBidEvaluationCriteriaAssociatedValueElement()

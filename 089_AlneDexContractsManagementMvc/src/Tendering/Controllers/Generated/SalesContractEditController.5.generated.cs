@@ -32,21 +32,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	/// </summary>
 	public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
 	{
-		/// <summary>
-		/// The area name is passed to the click trigger, so the DownloadFile call is routed within
-		/// the Tendering area.
-		/// </summary>
-		private const string AREA_NAME = "Tendering";
-		protected MVCViewTable _fdsApprovalIntervenientsSectionTblPrintContractsTable;
 		protected MVCViewTableRow _fdsApprovalIntervenientsSectionTblPrintContractsTableTrContractConfirmedLinkRow;
 		protected MVCViewTableCell _fdsApprovalIntervenientsSectionTblPrintContractsTableTrContractConfirmedLinkRowTdContractConfirmedLabelCell;
 		protected MVCViewLabel _lblContractConfirmedLabel;
 		protected MVCViewTableCell _fdsApprovalIntervenientsSectionTblPrintContractsTableTrContractConfirmedLinkRowTdContractConfirmedLinkCell;
 		protected MVCViewLink _lnkContractConfirmedLink;
-		protected MVCViewTableRow _fdsApprovalIntervenientsSectionTblPrintContractsTableTrContractInExecutionLinkRow;
 		protected MVCViewTableCell _fdsApprovalIntervenientsSectionTblPrintContractsTableTrContractInExecutionLinkRowTdContractInExecutionLabelCell;
 		protected MVCViewLabel _lblContractInExecutionLabel;
-		protected MVCViewTableCell _fdsApprovalIntervenientsSectionTblPrintContractsTableTrContractInExecutionLinkRowTdContractInExecutionLinkCell;
 
 		#region MVC ViewElements
 

@@ -51,11 +51,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	{
 		#region Variable declarations
 
-		/// <summary>
-		/// Variable represents the Table instance holding the data related with the TableLayout (JQuery) represented in the design by the elementary process P2GenTblFinancialSettings. 
-		/// <para>It is located in section additional_conditions of the Controller (in the ContractUI component).</para>
-		/// </summary>
-		protected MVCViewTable _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable;
 
 		/// <summary>
 		/// TableRow instance that represents the data in row 'Seriousness' of the design, or any of the rows inheriting from it.

@@ -21,11 +21,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// Controller registered for the view: SalesContractEdit.
     /// The responsibility for this controller is to handle the user interactions with the SalesContractEdit view
     /// </summary>
-    public abstract class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
+    public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
         #region Protected Fields
 
-        protected MVCViewTableRow _trComplianceRepayPercentageRow;
 
         protected MVCViewTableCell _tdComplianceRepayPercentageFieldCell;
 
@@ -33,7 +32,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
         protected MVCViewTableCell _tdComplianceRepayStartDateLabelCell;
 
-        protected MVCViewLabel _lblComplianceRepayStartDateLabel;
         #endregion
 
         #region Initialization methods

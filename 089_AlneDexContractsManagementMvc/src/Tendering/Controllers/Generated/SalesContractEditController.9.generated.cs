@@ -45,12 +45,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
     public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
     {
-        protected MVCViewTable _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable;
-        protected MVCViewTableRow _trComplianceContractPercentageRow;
         protected MVCViewLabel _lblComplianceContractStartDateLabel;
-        protected MVCViewTableCell _tdComplianceContractStartDateFieldCell;
         protected MVCViewDateTimeBox _dtmbComplianceContractStartDateBox;
-        protected MVCViewTableCell _trComplianceContractPercentageRowTdCell3;
         protected MVCViewTableRow _trComplianceContractValueRow;
         protected MVCViewTableCell _trComplianceContractValueRowTdEmptyCell1;
         protected MVCViewTableCell _tdComplianceContractValueRBCell;

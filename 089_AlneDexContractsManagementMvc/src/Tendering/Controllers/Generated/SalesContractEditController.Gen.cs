@@ -9,35 +9,18 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
         // Element fields
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm _frmMainForm;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblContractForm;
 
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblContractFormTrCanceledWarningRow;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblContractFormTrCanceledWarningRowTdCanceledWarningCell;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divCanceledWarningDiv;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblTableCanceledWarning;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblTableCanceledWarningTrRow1;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblTableCanceledWarningTrRow1TdWarningCell;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage _imgWaningP2Gen;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblTableCanceledWarningTrRow1TdCell1;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblContractFormTrRow1;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblContractFormTrRow2;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblContractFormTrRow4;
 
         #region Public Properties
 
-        /// <summary>
-        /// This area name is the one this controller is routed and registered under. It differs
-        /// from the "Directory" area used for the review dialog.
-        /// </summary>
-        public override string AreaName
-        {
-            get { return "ContractsManagement"; }
-        }
 
-        public override string ControllerName
-        {
-            get { return "SalesContractEdit"; }
-        }
 
         #endregion Public Properties
 

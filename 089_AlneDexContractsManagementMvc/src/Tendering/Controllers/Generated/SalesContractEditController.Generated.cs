@@ -33,12 +33,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region Control Declarations
 
-        protected MVCViewTable _fdsContractInfoSectionTblGenericContractInformation;
-        protected MVCViewTableRow _fdsContractInfoSectionTblGenericContractInformationTrContractUniqueIdentifierRow;
-        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractUniqueIdentifierRowTdContractUniqueIdentifierCell;
-        protected MVCViewSpan _spnContractUniqueIdentifier;
-        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractUniqueIdentifierRowTdValidation;
-        protected MVCViewTableRow _fdsContractInfoSectionTblGenericContractInformationTrContractReferenceRow;
         protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractReferenceRowTdContractReferenceLabelCell;
         protected MVCViewSpan _spnContractReferenceGen;
         protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractReferenceRowTdContractReferenceCell;

@@ -34,18 +34,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	
 	public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
 	{
-		/// <summary>
-		/// These fields start null. Each one is filled by its matching initializer, and the null
-		/// check there prevents it from being replaced.
-		/// </summary>
-		protected MVCViewTable _fdsContractInfoSectionTblGenericContractInformation;
-		protected MVCViewTableRow _fdsContractInfoSectionTblGenericContractInformationTrContractVersionRow;
 		protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractVersionRowTdContractVersionLabelCell;
 		protected MVCViewSpan _spnContractVersionGen;
 		protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractVersionRowTdContractVersionCell;
 		protected MVCViewSpan _spnContractVersion;
 		protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractVersionRowTdValidation;
-		protected MVCViewTableRow _fdsContractInfoSectionTblGenericContractInformationTrContractDescriptionRow;
 		protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractDescriptionRowTdContractDescriptionLabelCell;
 		protected MVCViewSpan _spnContractDescriptionGen;
 		protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractDescriptionRowTdContractDescriptionCell;

@@ -20,11 +20,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	{ 
 		#region Element declarations
 		
-// -----------------------------------------------------------------------
-		protected MVCViewTable _fdsContractInfoSectionTblGenericContractInformation;
-		protected MVCViewTableRow _fdsContractInfoSectionTblGenericContractInformationTrContractEndDateRow;
-		protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractEndDateRowTdContractEndDateLabelCell;
-		protected MVCViewSpan _spnContractEnd;
 		protected MVCViewTableCell _trRowDurationTdCell3;
 		#endregion
 
@@ -77,7 +72,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
 		#region ContractInfoSectionGenericContractInformationContractEndDateRowContractEndDateCell Element
 
-		protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractEndDateRowTdContractEndDateCell;
 		
 		/// <summary>
 		/// Initializes the <see cref="_fdsContractInfoSectionTblGenericContractInformationTrContractEndDateRowTdContractEndDateCell"/> instance.
@@ -167,7 +161,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
 		#region ContractInfoSectionGenericContractInformationContractEndDateRowValidation Element
 
-		protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractEndDateRowTdValidation;
 		
 		/// <summary>
 		/// Initializes the <see cref="_fdsContractInfoSectionTblGenericContractInformationTrContractEndDateRowTdValidation"/> instance.
@@ -200,7 +193,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		
 		#region RowDuration Element
 
-		protected MVCViewTableRow _trRowDuration;
 
 		/// <summary>
 		/// Initializes the <see cref="_trRowDuration"/> instance.

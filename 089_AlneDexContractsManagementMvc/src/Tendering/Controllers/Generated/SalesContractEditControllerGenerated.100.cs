@@ -26,11 +26,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        protected MVCViewTableRow _trComplianceWorksValueRow;
-        protected MVCViewTableCell _tdComplianceWorksValueRBCell;
         protected MVCViewDiv _tdComplianceWorksValueRBCellDivComplianceWorksValueRBDiv;
         protected MVCViewRadioButton _tdComplianceWorksValueRBCellDivComplianceWorksValueRBDivRdbComplianceWorksValueRB;
-        protected MVCViewTableCell _tdComplianceWorksValueFieldCell;
         protected MVCViewTable _tdComplianceWorksValueFieldCellTblComplianceWorksValueTable;
         protected MVCViewTableRow _tdComplianceWorksValueFieldCellTblComplianceWorksValueTableTrRow1;
         protected MVCViewTableCell _tdComplianceWorksValueFieldCellTblComplianceWorksValueTableTrRow1TdCell1;

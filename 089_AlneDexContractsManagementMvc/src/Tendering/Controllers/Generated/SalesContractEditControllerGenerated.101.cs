@@ -36,14 +36,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        protected MVCViewTableRow _trComplianceWorksValueRow;
-        protected MVCViewTableRow _tdComplianceWorksValueFieldCellTblComplianceWorksValueTableTrRow1;
-        protected MVCViewTableCell _tdComplianceWorksValueFieldCellTblComplianceWorksValueTableTrRow1TdCell1;
-        protected MvcViewNumericBox _nbxComplianceWorksValueField;
-        protected MVCViewTableCell _tdComplianceWorksValueFieldCellTblComplianceWorksValueTableTrRow1TdCell2;
         protected MVCViewTextBox _txtComplianceWorksValueCurrencyP3Gen;
-        protected MVCViewTableCell _tdComplianceWorksEndDateLabelCell;
-        protected MVCViewLabel _lblComplianceWorksEndDateLabel;
 
         /// <summary>
         /// Builds the read-only compliance works value box once per controller; later calls return

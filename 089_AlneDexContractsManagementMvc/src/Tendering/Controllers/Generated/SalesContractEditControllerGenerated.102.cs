@@ -9,8 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        protected MVCViewTable _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable;
-        protected MVCViewTableRow _trComplianceWorksValueRow;
         
         
         #region Row 'trComplianceWorksValueRow'
@@ -18,7 +16,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
         #region 'lblComplianceWorksEndDateLabel' LABEL element 
 
 		#pragma warning disable 1591
-		protected MVCViewTableCell _tdComplianceWorksEndDateLabelCell;
 		#pragma warning restore 1591
 		
 		#pragma warning disable 1591
@@ -69,7 +66,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 		#region Field cell 'tdComplianceWorksEndDateFieldCell'
         #region 'dtmbComplianceWorksEndDateBox' DATEBOX element 
 		#pragma warning disable 1591
-		protected MVCViewTableCell _tdComplianceWorksEndDateFieldCell;
 		#pragma warning restore 1591
 		
 		public virtual void InitializeComplianceWorksEndDateFieldCellElement()
@@ -139,7 +135,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
             }
         }
 		#pragma warning disable 1591
-		protected MVCViewTableCell _trComplianceWorksValueRowTdCell3;
 		#pragma warning restore 1591
 		
 		/// <summary>

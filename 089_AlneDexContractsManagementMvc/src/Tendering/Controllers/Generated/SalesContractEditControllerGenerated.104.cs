@@ -33,7 +33,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        protected MVCViewTableRow _trComplianceServicePercentageRow = null;
         protected MVCViewTableCell _tdComplianceServicePercentageRBCell = null;
         public virtual void InitializeComplianceServicePercentageRBCellElement()
         {

@@ -34,17 +34,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	/// Abstract base for the sales contract edit screen. Each Initialize method builds its element
 	/// at most once, stores it in a field and registers it by name with AddViewElementInstance.
 	/// </summary>
-	public abstract class SalesContractEditControllerGenerated: ProcedureDocumentControllerBase<SalesContractEditModel>
+	public abstract partial class SalesContractEditControllerGenerated: ProcedureDocumentControllerBase<SalesContractEditModel>
 	{
-		protected MVCViewTableRow _trComplianceServicePercentageRow;
 		
-		protected MVCViewTableCell _tdComplianceServicePercentageFieldCell;
 		
-		protected MvcViewNumericBox _nbxComplianceServicePercentageField;
 		
 		protected MVCViewTableCell _tdComplianceServiceStartDateLabelCell;
 		
-		protected MVCViewLabel _lblComplianceServiceStartDateLabel;
 		
 		public virtual void InitializeComplianceServicePercentageFieldElement()
 		{

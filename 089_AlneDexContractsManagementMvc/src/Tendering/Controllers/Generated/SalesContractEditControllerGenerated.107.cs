@@ -42,11 +42,8 @@ using Fenlalio.CommonLibrary.Utilities.NullableComparison;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 	#region  Class SalesContractEditControllerGenerated 
 	public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel> {
-		protected MVCViewTableRow _trComplianceServiceValueRow;
-		protected MVCViewTableCell _tdComplianceServiceValueRBCell;
 		protected MVCViewDiv _tdComplianceServiceValueRBCellDivComplianceServiceValueRBDiv;
 		protected MVCViewRadioButton _tdComplianceServiceValueRBCellDivComplianceServiceValueRBDivRdbComplianceServiceValueRB;
-		protected MVCViewTableCell _tdComplianceServiceValueFieldCell;
 		protected MVCViewTable _tdComplianceServiceValueFieldCellTblComplianceServiceValueTable;
 		protected MVCViewTableRow _tdComplianceServiceValueFieldCellTblComplianceServiceValueTableTrRow1;
 		protected MVCViewTableCell _tdComplianceServiceValueFieldCellTblComplianceServiceValueTableTrRow1TdCell1;

@@ -14,14 +14,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region Sub Elements
 
-        protected MVCViewTableRow _trComplianceServiceValueRow;
-        protected MVCViewTableRow _tdComplianceServiceValueFieldCellTblComplianceServiceValueTableTrRow1;
-        protected MVCViewTableCell _tdComplianceServiceValueFieldCellTblComplianceServiceValueTableTrRow1TdCell1;
-        protected MvcViewNumericBox _nbxComplianceServiceValueField;
-        protected MVCViewTableCell _tdComplianceServiceValueFieldCellTblComplianceServiceValueTableTrRow1TdCell2;
         protected MVCViewTextBox _txtComplianceServiceValueCurrencyP3Gen;
-        protected MVCViewTableCell _tdComplianceServiceEndDateLabelCell;
-        protected MVCViewLabel _lblComplianceServiceEndDateLabel;
 
         /// <summary>
         /// Builds the read-only compliance service value box once; later calls return early because

@@ -19,13 +19,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        protected MVCViewTable _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable = null;
-		protected MVCViewTableRow _trComplianceServiceValueRow = null;
-		protected MVCViewTableCell _tdComplianceServiceEndDateLabelCell = null;
 		protected MVCViewLabel _lblComplianceServiceEndDateLabel = null;
-		protected MVCViewTableCell _tdComplianceServiceEndDateFieldCell = null;
 		protected MVCViewDateTimeBox _dtmbComplianceServiceEndDateBox = null;
-		protected MVCViewTableCell _trComplianceServiceValueRowTdCell3 = null;
 		protected MVCViewTableRow _trComplianceGoodsQualityRow = null;
 		protected MVCViewTableCell _tdComplianceGoodsQualityLabelCell = null;
 		protected MVCViewCheckBox _chkComplianceGoodsQualityCB = null;

@@ -86,22 +86,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
 {
-    // Table elements 
-    protected MVCViewTable _fdsContractInfoSectionTblGenericContractInformation;
-    protected MVCViewTableRow _trRowDuration;
-    protected MVCViewTableCell _trRowDurationTdCell2;
-    protected MVCViewTableCell _trRowDurationTdCell3;
-    protected MVCViewTableRow _fdsContractInfoSectionTblGenericContractInformationTrExtendedDaysRow;
     protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrExtendedDaysRowTdExtendedDaysLabelCell;
     protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrExtendedDaysRowTdExtendedDaysCell;
     protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrExtendedDaysRowTdValidation;
 
-    //Input elements
-    protected MvcViewNumericBox _nbxDurationGen;
-    protected MVCViewSelect _selDurationTypeP2Gen;
 
-    //Normal elements
-    protected MVCViewLabel _lblExpectedDurationOfContractGen;
     protected MVCViewSpan _spnExtendedDaysGen;
 
     public virtual void InitializeDurationGenElement()

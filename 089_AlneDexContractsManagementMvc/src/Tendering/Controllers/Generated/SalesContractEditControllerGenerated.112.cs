@@ -23,7 +23,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
         #region Fields
 
         
-        protected MVCViewTable _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable;
 
         
         protected MVCViewTableRow _trComplianceGoodsPercentageRow;

@@ -47,11 +47,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
 	{
-		protected MVCViewTableRow _trComplianceGoodsValueRow;
-		protected MVCViewTableCell _tdComplianceGoodsValueRBCell;
 		protected MVCViewDiv _tdComplianceGoodsValueRBCellDivComplianceGoodsValueRBDiv;
 		protected MVCViewRadioButton _tdComplianceGoodsValueRBCellDivComplianceGoodsValueRBDivRdbComplianceGoodsValueRB;
-		protected MVCViewTableCell _tdComplianceGoodsValueFieldCell;
 		protected MVCViewTable _tdComplianceGoodsValueFieldCellTblComplianceGoodsValueTable;
 		protected MVCViewTableRow _tdComplianceGoodsValueFieldCellTblComplianceGoodsValueTableTrRow1;
 		protected MVCViewTableCell _tdComplianceGoodsValueFieldCellTblComplianceGoodsValueTableTrRow1TdCell1;

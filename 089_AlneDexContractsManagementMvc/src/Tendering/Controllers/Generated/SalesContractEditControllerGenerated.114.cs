@@ -34,19 +34,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     
     public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel> {
         
-        protected MVCViewTableRow _trComplianceGoodsValueRow;
         
-        protected MVCViewTableRow _tdComplianceGoodsValueFieldCellTblComplianceGoodsValueTableTrRow1;
         
-        protected MVCViewTableCell _tdComplianceGoodsValueFieldCellTblComplianceGoodsValueTableTrRow1TdCell1;
         
-        protected MvcViewNumericBox _nbxComplianceGoodsValueField;
         
-        protected MVCViewTableCell _tdComplianceGoodsValueFieldCellTblComplianceGoodsValueTableTrRow1TdCell2;
         
         protected MVCViewTextBox _txtComplianceGoodsValueCurrencyP3Gen;
         
-        protected MVCViewTableCell _tdComplianceGoodsEndDateLabelCell;
         
         protected MVCViewLabel _lblComplianceGoodsEndDateLabel;
 

@@ -37,15 +37,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        protected MVCViewTableRow _trComplianceOtherPercentageRow;
-        protected MVCViewTableCell _tdComplianceOtherPercentageFieldCell;
 
         protected MvcViewNumericBox _nbxComplianceOtherPercentageField;
 
 
-        protected MVCViewTableCell _tdComplianceOtherStartDateLabelCell;
 
-        protected MVCViewLabel _lblComplianceOtherStartDateLabel;
 
 
 

@@ -23,14 +23,10 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-    public abstract class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
+    public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        protected MVCViewTableRow _trComplianceOtherPercentageRow;
-        protected MVCViewTableCell _tdComplianceOtherStartDateLabelCell;
         protected MVCViewLabel _lblComplianceOtherStartDateLabel;
-        protected MVCViewTableCell _tdComplianceOtherStartDateFieldCell;
         protected MVCViewDateTimeBox _dtmbComplianceOtherStartDateBox;
-        protected MVCViewTableCell _trComplianceOtherPercentageRowTdCell3;
         /// <summary>
         /// Creates the label once per controller instance. ParentElement is read from
         /// _tdComplianceOtherStartDateLabelCell at this moment, so that cell must exist first or

@@ -73,18 +73,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
 		#region _trComplianceOtherValueRow
 
-        protected MVCViewTableRow _trComplianceOtherValueRow;
 
 		#endregion // _trComplianceOtherValueRow
 
 		#region _tdComplianceOtherValueFieldCell
 
-        protected MVCViewTableCell _tdComplianceOtherValueFieldCell;
         protected MVCViewTable _tdComplianceOtherValueFieldCellTblComplianceOtherValueTable;
-        protected MVCViewTableRow _tdComplianceOtherValueFieldCellTblComplianceOtherValueTableTrRow1;
-        protected MVCViewTableCell _tdComplianceOtherValueFieldCellTblComplianceOtherValueTableTrRow1TdCell1;
-        protected MvcViewNumericBox _nbxComplianceOtherValueField;
-        protected MVCViewTableCell _tdComplianceOtherValueFieldCellTblComplianceOtherValueTableTrRow1TdCell2;
 
 		///<summary> 
 		///	This part of the generated code will create a new MVCViewTableCell instance and make sure all variations in the element hierarcy causes this element to be renewed.

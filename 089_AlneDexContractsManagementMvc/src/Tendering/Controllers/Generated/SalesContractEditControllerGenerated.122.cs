@@ -18,13 +18,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
   public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
   {
-    protected MVCViewTableRow _trComplianceOtherValueRow;
     protected MVCViewTableRow _tdComplianceOtherValueFieldCellTblComplianceOtherValueTableTrRow1;
     protected MVCViewTableCell _tdComplianceOtherValueFieldCellTblComplianceOtherValueTableTrRow1TdCell1;
     protected MvcViewNumericBox _nbxComplianceOtherValueField;
     protected MVCViewTableCell _tdComplianceOtherValueFieldCellTblComplianceOtherValueTableTrRow1TdCell2;
     protected MVCViewTextBox _txtComplianceOtherValueCurrencyP3Gen;
-    protected MVCViewTableCell _tdComplianceOtherEndDateLabelCell;
     protected MVCViewLabel _lblComplianceOtherEndDateLabel;
 
     public virtual void InitializeComplianceOtherValueFieldElement()

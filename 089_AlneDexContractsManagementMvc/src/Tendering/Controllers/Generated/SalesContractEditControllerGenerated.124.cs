@@ -58,7 +58,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	
 	public abstract partial class SalesContractEditControllerGenerated : global::AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<global::AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
 	{
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable;
 	
 		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trCivilLiabilityRow;
 	

@@ -55,11 +55,7 @@ using AlneDex.BLTemplate.Mvc;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 	public abstract partial class SalesContractEditControllerGenerated: AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel> {
 
-		protected MVCViewTable _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable;
-		protected MVCViewTableRow _trCivilLiabilityValueRow;
-		protected MVCViewTableCell _tdCivilLiabilityValueCurrencyCell;
 		protected MVCViewTextBox _txtCivilLiabilityValueCurrency;
-		protected MVCViewTableCell _trCivilLiabilityValueRowTdCell3;
 		protected MVCViewTableRow _trCivilLiabilityPercentageRow;
 		protected MVCViewTableCell _trCivilLiabilityPercentageRowTdEmptyCell1;
 		protected MVCViewTableCell _tdCivilLiabilityPercentageRBCell;

@@ -41,10 +41,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	{
 		#region Form Elements Defined Variables
 
-		protected MVCViewTableRow _trCivilLiabilityPercentageRow;
-		protected MVCViewTableCell _tdCivilLiabilityPercentageRBCell;
-		protected MVCViewRadioButton _tdCivilLiabilityPercentageRBCellRdbCivilLiabilityPercentageRB;
-		protected MVCViewTableCell _tdCivilLiabilityPercentageFieldCell;
 		protected MvcViewNumericBox _nbxCivilLiabilityPercentageField;
 
 		#endregion

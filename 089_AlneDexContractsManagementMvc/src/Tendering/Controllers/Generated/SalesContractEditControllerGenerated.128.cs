@@ -49,13 +49,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		ProcedureDocumentControllerBase< global::AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel >
 	{
 
-		protected MVCViewTableRow _trCivilLiabilityPercentageRow ;
 
-			protected MVCViewTableCell _tdCivilLiabilityPercentageFieldCell ;
 
-				protected MvcViewNumericBox _nbxCivilLiabilityPercentageField ;
 
-			protected MVCViewTableCell _trCivilLiabilityPercentageRowTdCell3 ;
 
 
 

@@ -36,11 +36,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         
         #region CivilLiabilityMinWagesRow
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trCivilLiabilityMinWagesRow;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trCivilLiabilityMinWagesRowTdCell3;
 
         public virtual void InitializeCivilLiabilityMinWagesRowElement()
         {
@@ -161,9 +158,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             }
         }
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdCivilLiabilityMinWagesFieldCell;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox _nbxCivilLiabilityMinWagesField;
 
         public virtual void InitializeCivilLiabilityMinWagesFieldCellElement()
         {

@@ -66,16 +66,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        protected MVCViewTable _fdsContractInfoSectionTblGenericContractInformation;
-        protected MVCViewTableRow _trContractSaleDateRowGen;
         protected MVCViewTableCell _trContractSaleDateRowGenTdValidation;
-        protected MVCViewTableRow _fdsContractInfoSectionTblGenericContractInformationTrLegalNatureRow;
         protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrLegalNatureRowTdLegalNatureLabelCell;
         protected MVCViewSpan _spnLegallyBindingGen;
         protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrLegalNatureRowTdLegalNatureCell;
         protected MVCViewRadioButtonGroup _rdbgLegalNature;
         protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrLegalNatureRowTdValidation;
-        protected MVCViewTableRow _fdsContractInfoSectionTblGenericContractInformationTrContractStateRow;
         protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractStateRowTdContractStateLabelCell;
         protected MVCViewSpan _spnContractStateGen;
         protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractStateRowTdContractStateCell;

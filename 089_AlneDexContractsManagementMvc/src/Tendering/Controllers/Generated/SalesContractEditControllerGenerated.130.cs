@@ -37,10 +37,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	/// </summary>
     public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
 	{
-		/// <summary>
-		/// Gets view element typed object <see cref="_fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable" />.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable;
     
 		/// <summary>
 		/// Gets view element typed object <see cref="_trCivilLiabilityMinWagesRow" />.

@@ -15,21 +15,15 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
         
-        protected MVCViewTableRow _trWarranitesDeliveryDatesRow;
         
-        protected MVCViewTableCell _tdDueDateToDeliverWarrantiesCell;
         
-        protected MVCViewLabel _lblDueDateToDeliverWarrantiesLabel;
         
-        protected MVCViewTableCell _tdDueDateToDeliverWarrantiesFieldCell;
         
         protected MVCViewDateTimeBox _dtmbDueDateToDeliverWarrantiesBox;
         
-        protected MVCViewTableCell _tdWarrantiesDeliveryDateLabelCell;
         
         protected MVCViewLabel _lblWarrantiesDeliveryDateLabel;
         
-        protected MVCViewTableCell _tdWarrantiesDeliveryDateFieldCell;
         
         protected MVCViewDateTimeBox _dtmbWarrantiesDeliveryDateBox;
         

@@ -66,14 +66,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	/// </summary>
 	public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<SalesContractEditModel>
 	{
-		protected MVCViewFieldSet _fdsWarrantiesSectionP2Gen;
-		protected MVCViewTableRow _trWarranitesDeliveryDatesRow;
-		protected MVCViewLabel _lblWarrantiesDeliveryDateLabel;
-		protected MVCViewTableCell _tdWarrantiesDeliveryDateFieldCell;
-		protected MVCViewDateTimeBox _dtmbWarrantiesDeliveryDateBox;
-		protected MVCViewTableCell _trWarranitesDeliveryDatesRowTdCell3;
-		protected MVCViewLabel _lblWarrantyDocsGridTitleLabel;
-		protected MVCViewDiv _divWarrantyDocumentsDiv;
 		protected MVCViewGrid _grdWarrantyDocumentsGrid;	
 	
 		/// <summary>

@@ -71,9 +71,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
     {
         
-        protected MVCViewDiv _divWarrantyDocumentsDiv;
         
-        protected MVCViewGrid _grdWarrantyDocumentsGrid;
         
         public virtual void InitializeWarrantyDocumentsGridElement()
         {

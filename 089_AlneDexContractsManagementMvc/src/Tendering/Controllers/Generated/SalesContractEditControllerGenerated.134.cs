@@ -49,39 +49,18 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class SalesContractEditControllerGenerated :  AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-		private const string AREA_NAME = "Tendering";
 	
 	
 		#region Private Variables
-	    	/// <summary>
-	    	/// Instance of MVCViewElement ViewElements.SalesContractEditControllerGenerated.fdsWarrantiesSectionP2Gen
-	    	/// </summary>
-	    	protected MVCViewFieldSet _fdsWarrantiesSectionP2Gen;
 	    	
-	    	/// <summary>
-	    	/// Instance of MVCViewElement ViewElements.SalesContractEditControllerGenerated.fdsWarrantiesSectionP2GenBrkSupplierWarrantiesListBreak
-	    	/// </summary>
-	    	protected MVCViewBreakline _fdsWarrantiesSectionP2GenBrkSupplierWarrantiesListBreak;
 	    	
-	    	/// <summary>
-	    	/// Instance of MVCViewElement ViewElements.SalesContractEditControllerGenerated.divSupplierWarrantiesGridWarning
-	    	/// </summary>
-	    	protected MVCViewDiv _divSupplierWarrantiesGridWarning;
 	    	
 	    	/// <summary>
 	    	/// Instance of MVCViewElement ViewElements.SalesContractEditControllerGenerated.imgMessageImage
 	    	/// </summary>
 	    	protected MVCViewImage _imgMessageImage;
 	    	
-	    	/// <summary>
-	    	/// Instance of MVCViewElement ViewElements.SalesContractEditControllerGenerated.spnSupplierWarrantiesGridWarningSpn
-	    	/// </summary>
-	    	protected MVCViewSpan _spnSupplierWarrantiesGridWarningSpn;
 	    	
-	    	/// <summary>
-	    	/// Instance of MVCViewElement ViewElements.SalesContractEditControllerGenerated.spnSupplierWarrantiesGridWarningCancelSpn
-	    	/// </summary>
-	    	protected MVCViewSpan _spnSupplierWarrantiesGridWarningCancelSpn;
 		#endregion
 		#region ViewElements
 		public virtual MVCViewLink InitializeWarrantyDocumentDownloadElement(MVCViewElement downloadColColumn, AlneDex.Mvc.Marketplace.Tendering.Models.WarrantyDocumentModelValueNode item, int rowIdxWarrantyDocumentsGrid)

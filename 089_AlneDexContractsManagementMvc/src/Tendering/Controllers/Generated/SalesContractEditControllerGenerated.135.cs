@@ -22,12 +22,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class SalesContractEditControllerGenerated: AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel> 
     {
-        protected MVCViewFieldSet _fdsWarrantiesSectionP2Gen;
-		protected MVCViewDiv _divSupplierWarrantiesGridWarning;
 		protected MVCViewSpan _spnSupplierWarrantiesGridWarningSpn;
 		protected MVCViewSpan _spnSupplierWarrantiesGridWarningCancelSpn;
-		protected MVCViewLabel _lblSupplierWarrantiesLabel;
-		protected MVCViewDiv _divSupplierWarrantiesListDiv;
 		protected MVCViewTable _tblSupplierWarrantiesListTable;
 		protected MVCViewTableRow _tblSupplierWarrantiesListTableTrRow1;
 		protected MVCViewTableCell _tblSupplierWarrantiesListTableTrRow1TdCell1;

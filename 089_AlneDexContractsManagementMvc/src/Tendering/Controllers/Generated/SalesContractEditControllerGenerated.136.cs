@@ -79,7 +79,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
   public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
   {
-    private const string AREA_NAME = "Tendering";
     //ContractsManagement.Tendering.SalesContractEdit.chkWarrantiesCheckbox@
     public virtual MVCViewCheckBox InitializeWarrantiesCheckboxElement(MVCViewElement checkboxColColumn, SupplierWarrantiesModelValueNode item, int rowIdxSupplierWarrantiesList)
     {

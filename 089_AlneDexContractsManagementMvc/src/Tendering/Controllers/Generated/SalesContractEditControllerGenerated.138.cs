@@ -35,7 +35,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
 	{
-		private const string AREA_NAME = "Tendering";
 
 		/// <summary>
 		/// Element ids carry the row index as a suffix, so every row's controls stay unique on the

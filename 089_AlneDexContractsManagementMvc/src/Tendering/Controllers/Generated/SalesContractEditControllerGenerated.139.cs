@@ -122,7 +122,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
      {
     
-        private const string AREA_NAME = "Tendering";
 
         
 	/// <summary>

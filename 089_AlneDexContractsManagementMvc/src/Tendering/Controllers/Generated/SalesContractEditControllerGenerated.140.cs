@@ -69,30 +69,18 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {        
         #region Constants
 
-        private const string AREA_NAME = "Tendering";
 
         #endregion
         
         #region Properties
         
-        protected MVCViewFieldSet _fdsWarrantiesSectionP2Gen;
-protected MVCViewDiv _divActionsDiv;
 protected MVCViewButton _btnAddSupplierWarranty;
-protected MVCViewButton _btnRemoveButton;
         
         #endregion
         
         #region Properties
         
-        public override string AreaName
-        {
-            get { return "Tendering";}
-        }
 
-        public override string ControllerName
-        {
-            get { return "SalesContractEdit";}
-        }                
 
         #endregion
 

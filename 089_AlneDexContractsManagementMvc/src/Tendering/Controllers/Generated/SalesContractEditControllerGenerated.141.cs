@@ -43,8 +43,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	/// </summary>
 	public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
 	{	
-		private const string AREA_NAME = "Tendering";	
-		protected MVCViewStep _stpContractConditionsStep;
 		protected MVCViewDiv _divActionsDiv;
 		protected MVCViewButton _btnRemoveButton;
 		protected MVCViewBreakline _stpContractConditionsStepBrkFinancialSettingsWarrantiesBreak;

@@ -34,16 +34,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
 
-        // ======= Declaration section =======
-
-        // Controller tags
-        protected MVCViewTable _fdsFinancialSettingsAdvancedPaymentsTblFinancialSettingsAdvancedPaymentsTable;
-        protected MVCViewTableRow _trDefinePaymentPlanRow;
-        protected MVCViewLabel _lblDefinePaymentPlanLabel;
-        protected MVCViewTableCell _tdDefinePaymentPlanFieldCell;
         protected MVCViewRadioButtonGroup _rdbgDefinePaymentPlanField;
-        protected MVCViewTableCell _trDefinePaymentPlanRowTdCell3;
-        protected MVCViewTableRow _trAdvancePaymentsRow;
         protected MVCViewTableCell _tdAdvancePaymentsLabelCell;
         protected MVCViewLabel _lblAdvancePaymentsLabel;
         protected MVCViewTableCell _tdAdvancePaymentsFieldCell;

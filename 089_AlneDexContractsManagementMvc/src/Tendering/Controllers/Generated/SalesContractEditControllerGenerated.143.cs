@@ -18,17 +18,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
 	{
     #region Variables
-    protected MVCViewTable _fdsFinancialSettingsAdvancedPaymentsTblFinancialSettingsAdvancedPaymentsTable = null;
-    protected MVCViewTableRow _trAdvancePaymentsPercentageRow = null;
     protected MVCViewLabel _lblAdvancePaymentsPercentageLabel = null;
     protected MVCViewTableCell _tdAdvancePaymentsPercentageFieldCell = null;
     protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox _nbxAdvancePaymentsPercentageField = null;
     protected MVCViewTableCell _trAdvancePaymentsPercentageRowTdCell3 = null;
-    protected MVCViewTableRow _trAdvancePaymentsValueRow = null;
-    protected MVCViewTableCell _tdAdvancePaymentsValueLabelCell = null;
-    protected MVCViewLabel _lblAdvancePaymentsValueLabel = null;
-    protected MVCViewTableCell _tdAdvancePaymentsValueFieldCell = null;
-    protected MVCViewTableCell _trAdvancePaymentsValueRowTdCell3 = null;
     #endregion Variables
 
     #region Initizalization

@@ -47,14 +47,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	
 	public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
 	{
-		protected MVCViewTable _fdsFinancialSettingsAdvancedPaymentsTblFinancialSettingsAdvancedPaymentsTable;
-		protected MVCViewTableRow _trAdvancePaymentsValueRow;
 		protected MVCViewTableCell _tdAdvancePaymentsValueLabelCell;
 		protected MVCViewLabel _lblAdvancePaymentsValueLabel;
 		protected MVCViewTableCell _tdAdvancePaymentsValueFieldCell;
 		protected MvcViewCurrencyBox _cbxAdvancePaymentsValueField;
 		protected MVCViewTableCell _trAdvancePaymentsValueRowTdCell3;
-		protected MVCViewTableRow _trAdvancePayIndependentPropertyRow;
 		protected MVCViewTableCell _tdAdvancePayIndependentPropertyLabelCell;
 		protected MVCViewLabel _lblAdvancePayIndependentPropertyLabel;
 		protected MVCViewTableCell _tdAdvancePayIndependentPropertyFieldCell;

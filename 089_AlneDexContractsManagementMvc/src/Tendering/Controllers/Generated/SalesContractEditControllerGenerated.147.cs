@@ -51,35 +51,30 @@ using Fenlalio.Translator.Mvc.Translations;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-	public abstract class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<SalesContractEditModel>
+	public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<SalesContractEditModel>
     {
         #region _trAdvancePayOtherRow
 
-		protected MVCViewTableRow _trAdvancePayOtherRow;
 		
 		#endregion
 
         #region _tdAdvancePayOtherLabelCell
 
-		protected MVCViewTableCell _tdAdvancePayOtherLabelCell;
 		
 		#endregion
 
         #region _chkAdvancePayOtherCB
 
-		protected MVCViewCheckBox _chkAdvancePayOtherCB;
 		
 		#endregion
 
         #region _spnAdvancePayOtherSpan
 
-		protected MVCViewSpan _spnAdvancePayOtherSpan;
 		
 		#endregion
 
         #region _tdAdvancePayOtherFieldCell
 
-		protected MVCViewTableCell _tdAdvancePayOtherFieldCell;
 		
 		#endregion
 
@@ -91,7 +86,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
         #region _trAdvancePayOtherRowTdCell3
 
-		protected MVCViewTableCell _trAdvancePayOtherRowTdCell3;
 		
 		#endregion
 

@@ -27,11 +27,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class SalesContractEditControllerGenerated : ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
     {
-        /// <summary>
-        /// This is the area used to build the upload callback URL, so the callback always goes back
-        /// into the Tendering area.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
   
 
 
@@ -77,13 +72,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
 
 
-            protected MVCViewTableCell _trAdvancePayOtherDocumentRowTdCell2TbltableAdvPayOtherLinkTrtableAdvPayOtherLinkRowTdCellRemoveOtherDoc;
 
         
 
 
 
-            protected MVCViewImage _imgremoveOtherDocumentImage;
 
         
 

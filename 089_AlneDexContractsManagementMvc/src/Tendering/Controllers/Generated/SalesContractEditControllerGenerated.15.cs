@@ -128,7 +128,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 /// </summary>
 public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
 {
-  protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblContractOptionsTable;
 
     protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trLiquidationRow;
     

@@ -84,11 +84,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
       public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>  
       {
-            private const string AREA_NAME = "Tendering";
 
-            protected MVCViewTable _fdsFinancialSettingsAdvancedPaymentsTblFinancialSettingsAdvancedPaymentsTable;
 
-            protected MVCViewTableRow _trAdvancePayOtherDocumentRow;
 
             protected MVCViewTableCell _trAdvancePayOtherDocumentRowTdCell2TbltableAdvPayOtherLinkTrtableAdvPayOtherLinkRowTdCellRemoveOtherDoc;
 
@@ -147,19 +144,15 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
             protected MVCViewTableCell _trAdvancePayOtherDocumentRowTdCell3;
 
-            protected MVCViewTableRow _trAmortizationPlanRow;
 
             protected MVCViewTableCell _trAmortizationPlanRowTdAmortizationPlanCell1;
 
             protected MVCViewSpan _spnAmortizationPlanSpan;
 
-            protected MVCViewTableCell _trAmortizationPlanRowTdAmortizationPlanCell2;
 
             protected MVCViewGrid _grdAmortizantionPlanGrid;
 
-            protected MVCViewDiv _divAmortizanPlanTotal;
 
-            protected MVCViewTableCell _trAmortizationPlanRowTdAmortizationPlanCell3;
 
             /// <summary>
             /// The validation cell of the document row has no child elements here and carries only

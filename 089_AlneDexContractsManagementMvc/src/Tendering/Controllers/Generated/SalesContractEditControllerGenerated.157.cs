@@ -41,35 +41,22 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        /// <summary>
-        /// Each of these fields stays null until its Initialize method builds it. After that, the
-        /// guard in that method keeps the same instance for the life of the controller.
-        /// </summary>
-        protected MVCViewTable _fdsGuarantingConditionsTblConditionsTable1;
 
-        protected MVCViewTableRow _fdsGuarantingConditionsTblConditionsTable1TrRow4;
 
-        protected MVCViewTableRow _fdsGuarantingConditionsTblConditionsTable1TrRow4TdCell2TblTable1TrRow1;
 
-        protected MVCViewTableCell _fdsGuarantingConditionsTblConditionsTable1TrRow4TdCell2TblTable1TrRow1TdCell1;
 
         protected MvcViewNumericBox _nbxValueAddedTax;
 
-        protected MVCViewTableCell _fdsGuarantingConditionsTblConditionsTable1TrRow4TdCell2TblTable1TrRow1TdCell2;
 
         protected MVCViewSpan _fdsGuarantingConditionsTblConditionsTable1TrRow4TdCell2TblTable1TrRow1TdCell2SpnValueAddedTaxPercent;
 
-        protected MVCViewTableCell _fdsGuarantingConditionsTblConditionsTable1TrRow4TdCell3;
 
-        protected MVCViewTableRow _fdsGuarantingConditionsTblConditionsTable1TrRow5;
 
         protected MVCViewTableCell _fdsGuarantingConditionsTblConditionsTable1TrRow5TdCell1;
 
         protected MVCViewLabel _lblPaymentValueGen;
 
-        protected MVCViewTableCell _fdsGuarantingConditionsTblConditionsTable1TrRow5TdCell2;
 
-        protected MVCViewTableCell _fdsGuarantingConditionsTblConditionsTable1TrRow5TdCell3;
 
         public virtual void InitializeGuarantingConditionsConditionsTable1Row4Cell2Table1Row1Cell1Element()
         {

@@ -39,22 +39,15 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// confirmation label. Each element is created once, kept in a field and registered with the
     /// controller under a fixed key.
     /// </summary>
-    public abstract class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
+    public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
         
-        protected MVCViewTable _fdsGuarantingConditionsTblConditionsTable1;
         
-        protected MVCViewTableRow _fdsGuarantingConditionsTblConditionsTable1TrRow7;
         
-        protected MVCViewTableRow _fdsGuarantingConditionsTblConditionsTable1TrRow7TdCell2TblTable1TrRow1;
         
-        protected MVCViewTableCell _fdsGuarantingConditionsTblConditionsTable1TrRow7TdCell2TblTable1TrRow1TdCell1;
         
-        protected MvcViewCurrencyBox _cbxGuarantingReservedValue;
         
-        protected MVCViewTableCell _fdsGuarantingConditionsTblConditionsTable1TrRow7TdCell2TblTable1TrRow1TdCell2;
         
-        protected MVCViewTableCell _fdsGuarantingConditionsTblConditionsTable1TrRow7TdCell3;
         
         protected MVCViewTableRow _fdsGuarantingConditionsTblConditionsTable1TrRow8;
         

@@ -24,13 +24,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 /// Builds the liquidation start and end date elements of the sales contract edit view. Each element
 /// is created lazily, tied to its parent and registered by name with AddViewElementInstance.
 /// </summary>
-public abstract class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>      
+public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>      
 {
-    protected MVCViewTable _tblContractOptionsTable;
-    protected MVCViewTableRow _trLiquidationStartDateRow;
-    protected MVCViewTableCell _trLiquidationStartDateRowTdCell2;
     protected MVCViewDateTimeBox _dtmbLiquidationStartDateValue;
-    protected MVCViewTableCell _trLiquidationStartDateRowTdCell3;
     protected MVCViewTableRow _trLiquidationEndDateRow;
     protected MVCViewTableCell _trLiquidationEndDateRowTdCell1;
     protected MVCViewLabel _lblLiquidationEndDateLabel;

@@ -26,10 +26,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated{
 	/// </summary>
 	public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
 	{
-		/// <summary>
-		/// Protected element Row 9 of  Conditions table 1
-		/// </summary>
-		protected  MVCViewTableRow _fdsGuarantingConditionsTblConditionsTable1TrRow9;
 
 		/// <summary>
 		/// Protected element Cell 1 of  row 9 of conditions table 1
@@ -66,15 +62,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated{
 		/// </summary>
 		protected MvcViewNumericBox _nbxManagementCommissionField;
 
-		/// <summary>
-		/// Protected element Cell 2 of Table row element of Table element of  Cell 2 of row 9
-		/// </summary>
-		protected  MVCViewTableCell _fdsGuarantingConditionsTblConditionsTable1TrRow9TdCell2TblTable1TrRow1TdCell2;
 
-		/// <summary>
-		/// Protected element Span element for Cell 2 of Table row element of Table element of  Cell 2 of row 9
-		/// </summary>
-		protected  MVCViewSpan _fdsGuarantingConditionsTblConditionsTable1TrRow9TdCell2TblTable1TrRow1TdCell2SpnManagementComissionPercent;
 
 		/// <summary>
 		/// Method that initializes protected element Managment Commission, if it has not been initialized already

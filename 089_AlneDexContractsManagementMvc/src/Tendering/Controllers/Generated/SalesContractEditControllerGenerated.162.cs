@@ -133,7 +133,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts.Data;
 
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel> {
-        protected MVCViewTable _fdsGuarantingConditionsTblConditionsTable1;
         protected MVCViewTableRow _fdsGuarantingConditionsTblConditionsTable1TrRow9;
         protected MVCViewTableCell _fdsGuarantingConditionsTblConditionsTable1TrRow9TdCell2TblTable1TrRow1TdCell2;
         protected MVCViewSpan _fdsGuarantingConditionsTblConditionsTable1TrRow9TdCell2TblTable1TrRow1TdCell2SpnManagementComissionPercent;

@@ -23,12 +23,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     /// <summary>
     /// Represents the abstract generated base class for <see cref="AlneDex.ContractsManagement.Mvc.Tendering.Controllers.SalesContractEditController"/> 
     /// </summary>
-    public abstract class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel> {
-        /// <summary>
-        /// Step that owns the guaranting-conditions break line; it is set as that element's parent,
-        /// so it should be assigned before the break line is initialized.
-        /// </summary>
-        protected MVCViewStep _stpContractConditionsStep;
+    public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel> {
         
         protected MVCViewTableRow _fdsGuarantingConditionsTblConditionsTable1TrRow11;
         

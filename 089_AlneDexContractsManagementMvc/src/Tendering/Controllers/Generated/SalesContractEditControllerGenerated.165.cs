@@ -42,16 +42,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     public abstract partial class SalesContractEditControllerGenerated:AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel> {
         
         #region Protected Fields
-        protected MVCViewStep _stpContractConditionsStep;        
-        protected MVCViewTableRow _trCommentRowGen;        
-        protected MVCViewTableCell _tdCommentValueCell;        
         protected MVCViewTextArea _txaCommentValueTxtaGen;        
         protected MVCViewBreakline _stpContractConditionsStepBrkCommentsBreak;        
         protected MVCViewFieldSet _fdsContractAttachmentsSection;        
         protected MVCViewTable _fdsContractAttachmentsSectionTblContractAttachmentsTable;        
         protected MVCViewTableRow _fdsContractAttachmentsSectionTblContractAttachmentsTableTrContractAttachmentsListRow;        
         protected MVCViewTableCell _fdsContractAttachmentsSectionTblContractAttachmentsTableTrContractAttachmentsListRowTdContractAttachmentsListCell;        
-        protected MVCViewGrid _grdContractAttachments;        
         #endregion                        
             
         /// <summary>

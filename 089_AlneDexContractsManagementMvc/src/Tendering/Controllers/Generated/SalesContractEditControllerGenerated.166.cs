@@ -16,10 +16,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// single cell holds a grid bound to Model.AdditionalLocationsList, with a numbering, an
     /// address and a location column per entry.
     /// </summary>
-    public abstract class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
+    public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
 	{
-		protected MVCViewTable _fdsAdditionalLocationPCTblAdditionalLocationsTable;
-		protected MVCViewTableRow _fdsAdditionalLocationPCTblAdditionalLocationsTableTrRow1;
 		protected MVCViewTableCell _fdsAdditionalLocationPCTblAdditionalLocationsTableTrRow1TdCell1;
 		protected MVCViewGrid _grdAdditionalLocationsGridPC;
 

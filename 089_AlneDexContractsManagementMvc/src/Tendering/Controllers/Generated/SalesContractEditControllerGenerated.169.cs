@@ -35,32 +35,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// row in the attestation document history grid, and the grid supplies the cell, the row's item
     /// and the row index.
     /// </summary>
-    public abstract class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
+    public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
     {
         #region Properties
 
-        /// <summary>
-        /// Non localizable content
-        /// </summary>
-				private const string AREA_NAME = "Tendering";
 
-				/// <summary>
-        /// Returns the name of the area for the MVC Controller to which the MVC View on which the current element is will be associated. 
-        /// </summary>
-        public override string AreaName
-        {
-            // The same constant is passed to the related-documents dialog trigger, so the support
-            // controller is resolved in this area too.
-            get { return AREA_NAME; }
-        }
 
-        /// <summary>
-        /// Returns the name of the Controller associated to the current MVC Controller. 
-        /// </summary>
-        public override string ControllerName
-        {
-            get { return "SalesContractEdit"; }
-        }
 
         #endregion
 

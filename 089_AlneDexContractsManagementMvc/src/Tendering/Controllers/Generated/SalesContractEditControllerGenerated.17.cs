@@ -36,9 +36,7 @@ using  AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
 
-        private const string AREA_NAME = "Tendering";
         #region Field definitions
-        protected MVCViewTable _tblContractOptionsTable = null;
 
         protected MVCViewTableRow _trLiquidationMinuteRow = null;
 

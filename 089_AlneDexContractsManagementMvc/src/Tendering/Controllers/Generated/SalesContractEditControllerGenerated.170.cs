@@ -38,7 +38,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
         
-        private const string AREA_NAME = "Tendering";
 		
 		/// <summary>
         /// Initializes the view link for data element (<see cref="SalesContractEdit.DocumentsControl_AttestationDocumentsHistory_DocumentNameCol_lnkDownloadDocument"> DocumentsControl_AttestationDocumentsHistory_DocumentNameCol_lnkDownloadDocument </see>)

@@ -28,7 +28,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class SalesContractEditControllerGenerated: ProcedureDocumentControllerBase<SalesContractEditModel>
     {
         
-        private const string AREA_NAME = "Tendering";
         
         public virtual MVCViewLink InitializeViewAttachmentDetailLinkP3GenElement(MVCViewElement documentDetailColColumn, AlneDex.Mvc.Marketplace.Tendering.Models.AttestationDocumentHistoryItemModelValueNode item, int rowIdxAttestationDocumentsHistoryGrid)
         {

@@ -57,22 +57,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         
         #region Controller screen
 
-        public override string ScreenCode
-        {
-            get { return "ContractsManagement.Tendering.SalesContractEdit"; }
-        }
 
         #endregion
         #region ViewElement declarations
 
-        protected MVCViewStep _stpAttestationDocuments;
         protected MVCViewDiv _stpAttestationDocumentsDivDocumentsDeadlineDiv;
-        protected MVCViewTable _stpAttestationDocumentsDivDocumentsDeadlineDivTblDocumentsDeadline;
-        protected MVCViewTableRow _stpAttestationDocumentsDivDocumentsDeadlineDivTblDocumentsDeadlineTrDocumentsDeadlineRow;
-        protected MVCViewTableCell _stpAttestationDocumentsDivDocumentsDeadlineDivTblDocumentsDeadlineTrDocumentsDeadlineRowTdDocumentsDeadlineCell1;
-        protected MVCViewLabel _lblDocumentsDeadlineLabel;
-        protected MVCViewTableCell _stpAttestationDocumentsDivDocumentsDeadlineDivTblDocumentsDeadlineTrDocumentsDeadlineRowTdDocumentsDeadlineCell2;
-        protected MVCViewTableRow _stpAttestationDocumentsDivDocumentsDeadlineDivTblDocumentsDeadlineTrDocumentsDeliveryRow;
         #endregion
         #region CreateViewElementInstances therefor and for all child elements
 

@@ -48,15 +48,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         ///</summary>
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblDocumentsDeliveryLabel;
         
-        ///<summary>
-        ///Gets the _stpAttestationDocumentsDivDocumentsDeadlineDivTblDocumentsDeadlineTrDocumentsDeliveryRowTdDocumentsDeliveryCell2 element of this controller.
-        ///</summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _stpAttestationDocumentsDivDocumentsDeadlineDivTblDocumentsDeadlineTrDocumentsDeliveryRowTdDocumentsDeliveryCell2;
         
-        ///<summary>
-        ///Gets the _dtmbDocumentsDeliveryDate element of this controller.
-        ///</summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox _dtmbDocumentsDeliveryDate;
         
         /// <summary>
         /// Builds the deadline label once and registers it as "DocumentsDeadlineLabel". A second

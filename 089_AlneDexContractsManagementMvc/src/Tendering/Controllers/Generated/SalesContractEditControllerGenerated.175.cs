@@ -66,7 +66,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
 public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel> {
         
-        protected MVCViewStepManager _stpmStepManager;
         
         protected MVCViewStep _stpAttestationDocuments;
         
@@ -86,25 +85,9 @@ public abstract partial class SalesContractEditControllerGenerated : ProcedureDo
         
         protected MVCViewBreakline _stpContractDocumentStepBrkContractTemplateBreak;
 
-        protected MVCViewStepsPlaceHolder _stphStepsPlaceHolder;
 
-        public override string AreaName {
-            get {
-                return "ContractsManagement";
-            }
-        }
         
-        public override string ControllerName {
-            get {
-                return "SalesContractEdit";
-            }
-        }
         
-        public override string ScreenCode {
-            get {
-                return "ContractsManagement.Tendering.SalesContractEdit";
-            }
-        }
         
         
         public virtual void InitializeDocumentsDeliveryDateElement() {

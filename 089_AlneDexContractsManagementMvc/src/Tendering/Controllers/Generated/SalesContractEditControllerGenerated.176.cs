@@ -13,12 +13,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<Models.SalesContractEditModel>
     {
-        private const string AREA_NAME = "Tendering";
 
         #region Define elements
         #region Define Element Properties
-        protected MVCViewFieldSet _fdsContractTemplateSectionP2Gen;
-        protected MVCViewGrid _grdContractDocument;
         #endregion
 
         public virtual void InitializeContractDocumentElement()

@@ -23,25 +23,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
 	{
-        /// <summary>
-        /// AREA_NAME is used for the triggers and the callback URL, while AreaName returns its own
-        /// literal. Keep the two equal.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
-        public override string AreaName
-        {
-            get
-            {
-                return "Tendering";
-            }
-        }
-        public override string ControllerName
-        {
-            get
-            {
-                return "SalesContractEdit";
-            }
-        }
         public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink InitializeDownloadDocumentElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement fileNameColColumn, Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode item, int rowIdxContractDocument)
         {
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink lnkDownloadDocument = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink((string)null);

@@ -155,39 +155,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	/// <summary>
 	/// Class SalesContractEditControllerGenerated.
 	/// </summary>
-    public abstract class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<SalesContractEditModel>
+    public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        /// <summary>
-        /// The Area name as defined in the API Models.
-        /// </summary>
-		private const string AREA_NAME = "Tendering";
 
-        /// <summary>
-        /// Gets the Area name.
-        /// </summary>
-        /// <value>The Area name as defined in the API Models.</value>
-        public override string AreaName
-        {
-            // Returns the same constant that the callback URLs use, so both always refer to the
-            // same area.
-            get
-            {
-                return AREA_NAME;
-            }
-        }
 
-        /// <summary>
-        /// Gets the controller name in the MVC platform.
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                // Must match the controller name used in the callback URLs, which repeat it as a
-                // literal.
-                return "SalesContractEdit";
-            }
-        }
         /// <summary>
         /// Initializes the Signature element.
         /// </summary>

@@ -16,12 +16,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        private const string AREA_NAME = "Tendering";
-        protected MVCViewFieldSet _fdsContractTemplateSectionP2Gen;
-        protected MVCViewDiv _divContractDocumentActions;
         protected MVCViewButton _btnRemoveContractDocument;
         protected MVCViewButton _btnAddContractDocument;
-        protected MVCViewTable _fdsContractTemplateSectionP2GenTblDocumentsSignedTable;
         protected MVCViewTableRow _fdsContractTemplateSectionP2GenTblDocumentsSignedTableTrDocumentsSignedRow;
         protected MVCViewTableCell _fdsContractTemplateSectionP2GenTblDocumentsSignedTableTrDocumentsSignedRowTdDocumentsSignedCell1;
         protected MVCViewLabel _lblDocumentsSignedLabel;
@@ -29,8 +25,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         protected MVCViewTableCell _fdsContractTemplateSectionP2GenTblDocumentsSignedTableTrDocumentsSignedRowTdDocumentsSignedCell3;
         protected MVCViewTableRow _fdsContractTemplateSectionP2GenTblDocumentsSignedTableTrContractSignatureRow;
 
-        public override string AreaName { get { return AREA_NAME; } }
-        public override string ControllerName { get { return "SalesContractEdit"; } }
 
         /// <summary>
         /// Initializes <see cref="_divContractDocumentActions"/> element of type <see cref="MVCViewDiv"/>.

@@ -13,15 +13,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel> {
         
         #region Engine generated properties
-        protected MVCViewTable _tblContractOptionsTable;
-        protected MVCViewTableRow _trEnvironmentObligationRow;
-        protected MVCViewTableCell _trEnvironmentObligationRowTdCell2;
         
         protected MVCViewRadioButtonGroup _rdbgEnvironmentObligationValue;
         
-        protected MVCViewTableCell _trEnvironmentObligationRowTdCell3;
         
-        protected MVCViewTableRow _trEnvironmentObligationStartDateRow;
         protected MVCViewTableCell _trEnvironmentObligationStartDateRowTdCell1;
         
         protected MVCViewLabel _lblEnvironmentObligationStartDateLabel;
@@ -30,7 +25,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
         
         protected MVCViewDateTimeBox _dtmbEnvironmentObligationStartDateValue;
         
-        protected MVCViewTableCell _trEnvironmentObligationStartDateRowTdCell3;
         #endregion
         
         /// <summary>

@@ -292,16 +292,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         #endregion // Public Methods
         #region Protected Members
 
-        /// <summary>
-        /// These fields hold each built element; null means it has not been built yet, which the
-        /// initializers use as their guard.
-        /// </summary>
-        protected MVCViewTable _fdsContractTemplateSectionP2GenTblDocumentsSignedTable;
-        protected MVCViewTableRow _fdsContractTemplateSectionP2GenTblDocumentsSignedTableTrDocumentsSignedRow;
-        protected MVCViewTableCell _fdsContractTemplateSectionP2GenTblDocumentsSignedTableTrDocumentsSignedRowTdDocumentsSignedCell2;
         protected MVCViewRadioButtonGroup _fdsContractTemplateSectionP2GenTblDocumentsSignedTableTrDocumentsSignedRowTdDocumentsSignedCell2RdbgDocumentsSignedByBuyerAndSupplier;
-        protected MVCViewTableCell _fdsContractTemplateSectionP2GenTblDocumentsSignedTableTrDocumentsSignedRowTdDocumentsSignedCell3;
-        protected MVCViewTableRow _fdsContractTemplateSectionP2GenTblDocumentsSignedTableTrContractSignatureRow;
         protected MVCViewTableCell _fdsContractTemplateSectionP2GenTblDocumentsSignedTableTrContractSignatureRowTdContractSignatureCell1;
         protected MVCViewLabel _lblContractSignatureDateLabel;
         protected MVCViewTableCell _fdsContractTemplateSectionP2GenTblDocumentsSignedTableTrContractSignatureRowTdContractSignatureCell2;

@@ -25,12 +25,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	///</summary>
     public abstract partial class SalesContractEditControllerGenerated: ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        protected MVCViewStep _stpContractDocumentStep;
-        protected MVCViewTableRow _fdsContractTemplateSectionP2GenTblDocumentsSignedTableTrContractSignatureRow;
-        protected MVCViewTableCell _fdsContractTemplateSectionP2GenTblDocumentsSignedTableTrContractSignatureRowTdContractSignatureCell2;
-        protected MVCViewDateTimeBox _dtmbContractSignatureDate;
-        protected MVCViewTableCell _fdsContractTemplateSectionP2GenTblDocumentsSignedTableTrContractSignatureRowTdContractSignatureCell3;
-        protected MVCViewBreakline _stpContractDocumentStepBrkContractTemplateBreak;
 		
 		///<summary>
 		///<para>Initializes the ContractSignatureDate element declared in the view file.</para>

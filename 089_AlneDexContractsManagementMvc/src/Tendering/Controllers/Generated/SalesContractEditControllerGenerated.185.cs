@@ -41,7 +41,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
     {
-        protected MVCViewTableRow _trSupervisorRow;
         protected MVCViewTableCell _trSupervisorRowTdCell1;
         protected MVCViewLabel _lblSupervisorLabel;
         protected MVCViewTableCell _trSupervisorRowTdCell2;

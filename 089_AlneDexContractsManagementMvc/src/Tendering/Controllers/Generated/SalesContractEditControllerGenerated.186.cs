@@ -37,10 +37,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        protected MVCViewStep _stpBudgetInformationStep;
-        protected MVCViewTableRow _trSupervisorRow;
-        protected MVCViewTableCell _trSupervisorRowTdCell5;
-        protected MVCViewLabel _lblSupervisorDocumentNumberLabel;
         protected MVCViewTableCell _trSupervisorRowTdCell6;
         protected MVCViewTextBox _txtSupervisorDocumentNumberTextBox;
         protected MVCViewTableCell _trSupervisorRowTdCell7;

@@ -81,7 +81,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
 	{
 
-		protected MVCViewStep _stpBudgetInformationStep;
 
 		/// <summary>
 		/// Both fields stay null until InitializeAssignationHistoryElement runs, and that method

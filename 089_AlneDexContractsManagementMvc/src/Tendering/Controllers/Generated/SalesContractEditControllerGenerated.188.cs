@@ -96,8 +96,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         #region Nodes Initialization
 
         #region AssignationHistory
-        protected MVCViewFieldSet _fdsAssignationHistory;
-        protected MVCViewGrid _grdAssignationHistoryGrid;
 
         public virtual void InitializeAssignationHistoryGridElement()
         {

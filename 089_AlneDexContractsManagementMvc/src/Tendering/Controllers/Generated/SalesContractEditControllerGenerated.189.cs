@@ -51,11 +51,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
 	{
-        protected MVCViewStep _stpBudgetInformationStep;
         protected MVCViewBreakline _stpBudgetInformationStepBrkBudgetSettingsBreak1;
-        protected MVCViewFieldSet _fdsBudgetSettings;
-        protected MVCViewTable _fdsBudgetSettingsTblBugetSettingsTable;
-        protected MVCViewTable _fdsBudgetSettingsTblSIIFIntegrationTable;
 
         #region InitializeAssignationHistoryUserNameElement
         /// <summary>

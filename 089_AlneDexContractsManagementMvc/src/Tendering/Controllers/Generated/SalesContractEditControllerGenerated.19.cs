@@ -26,10 +26,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<Models.SalesContractEditModel>
 	{
 
-        /// <summary>
-        /// Declaration of the ContractOptionsTable view element
-        /// </summary>
-		protected MVCViewTable _tblContractOptionsTable;
 
         
         /// <summary>
@@ -86,31 +82,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		protected MVCViewTableCell _trEnvironmentObligationEndDateRowTdCell3;
 
 
-        /// <summary>
-        /// Declaration of the Table Row for EnvironmentObligationReasonRow.
-        ///             This member is initialized by the InitializeEnvironmentObligationReasonRowElement method
-        /// </summary>
-		protected MVCViewTableRow _trEnvironmentObligationReasonRow;
 
         
-        /// <summary>
-        /// Declaration of the Table Cell 1 for EnvironmentObligationReasonRow.
-        ///             This member is initialized by the InitializeEnvironmentObligationReasonRowCell1Element method
-        /// </summary>
-		protected MVCViewTableCell _trEnvironmentObligationReasonRowTdCell1;
 
         
-        /// <summary>
-        /// Declaration of the Table Cell 2 for EnvironmentObligationReasonRow.
-        ///             This member is initialized by the InitializeEnvironmentObligationReasonRowCell2Element method
-        /// </summary>
-		protected MVCViewTableCell _trEnvironmentObligationReasonRowTdCell2;
 
         
-        /// <summary>
-        /// Declaration of the Table Cell for the Element EnvironmentObligationReasonValue
-        /// </summary>
-		protected MVCViewTableCell _trEnvironmentObligationReasonRowTdValidation;
 
 
 

@@ -24,10 +24,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region Element Variables Declarations
         /// <summary>
-        /// Represents Element FdsBudgetSettingsTbl_BugetSettingsTable (BugetSettingsTable) Element located in Controller View (DivId FdsBudgetSettingsTbl_BugetSettingsTable)
-        /// </summary>		
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsBudgetSettingsTblBugetSettingsTable;
-        /// <summary>
         /// Represents Element trFrameworkAgreementRow (trFrameworkAgreementRow) Element located in Controller View (DivId FdsBudgetSettingsTbl_BugetSettingsTable)
         /// </summary>		
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trFrameworkAgreementRow;

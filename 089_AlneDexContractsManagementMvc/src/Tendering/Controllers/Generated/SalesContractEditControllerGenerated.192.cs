@@ -87,17 +87,12 @@ using Fenlalio.CommonLibrary.Helpers;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel> {
     
-        protected MVCViewTable _fdsBudgetSettingsTblBugetSettingsTable;
         protected MVCViewTableRow _trFrameworkAgreementPillarsRow;
         protected MVCViewTableCell _trFrameworkAgreementPillarsRowTdCell1;
         protected MVCViewLabel _lblFrameworkAgreementPillarsLabel;
         protected MVCViewTableCell _trFrameworkAgreementPillarsRowTdCell2;
         protected MVCViewSelect _selFrameworkAgreementPillarsSelect;
         protected MVCViewTableCell _trFrameworkAgreementPillarsRowTdCell3;
-        protected MVCViewTableRow _trExpenseTypeRow;
-        protected MVCViewTableCell _trExpenseTypeRowTdCell1;
-        protected MVCViewTableCell _trExpenseTypeRowTdCell2;
-        protected MVCViewTableCell _trExpenseTypeRowTdCell3;
         public virtual void InitializeFrameworkAgreementPillarsRowElement() {
             if(_trFrameworkAgreementPillarsRow == null) {
                 // Created only once; later calls return without change. The parent table field is

@@ -29,11 +29,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
         
-        /// <summary>
-        /// All element fields stay null until their Initialize method runs. A null field marks an
-        /// element as not yet built.
-        /// </summary>
-        protected MVCViewTable _fdsBudgetSettingsTblBugetSettingsTable;
         
         protected MVCViewTableRow _trExpenseTypeRow;
         

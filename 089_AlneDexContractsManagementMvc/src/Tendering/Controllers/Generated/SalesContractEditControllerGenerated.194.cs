@@ -20,20 +20,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        /// <summary>
-        /// These elements stay null until their Initialize method runs. Each method creates its
-        /// element once and reuses it on later calls.
-        /// </summary>
-        protected MVCViewTable _fdsBudgetSettingsTblBugetSettingsTable;
-        protected MVCViewTableRow _trBudgetOriginRow;
-        protected MVCViewTableCell _trBudgetOriginRowTdCell2;
         protected MVCViewSelect _selBudgetOriginSelect;
-        protected MVCViewTableCell _trBudgetOriginRowTdCell3;
-        protected MVCViewTableRow _trBudgetOriginFieldsRow;
         protected MVCViewTableCell _trBudgetOriginFieldsRowTdCell1;
         protected MVCViewLabel _lblBudgetOriginTitleLabel;
         protected MVCViewTableCell _trBudgetOriginFieldsRowTdCell2;
-        protected MVCViewTableCell _trBudgetOriginFieldsRowTdCell3;
     
         public virtual void InitializeBudgetOriginRowCell2Element()
         {

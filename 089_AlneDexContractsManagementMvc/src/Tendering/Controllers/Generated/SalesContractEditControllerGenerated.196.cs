@@ -72,7 +72,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		protected MVCViewTableCell _trBudgetOriginGNBRowTdCell2;
 		protected MVCViewRadioButtonGroup _rdbgBudgetOriginGNBCheckValue;
 		protected MVCViewTableCell _trBudgetOriginGNBRowTdCell3;
-		protected MvcViewCurrencyBox _cbxBudgetOriginGNBValue;
 
 		///<summary>
 		///Initializes the "BudgetOriginValueLabel" label.

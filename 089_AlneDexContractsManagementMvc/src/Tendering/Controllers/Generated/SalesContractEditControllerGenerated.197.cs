@@ -87,13 +87,9 @@ using AlneDex.ProcurementProcedureProfile.DocumentDataSheetModels;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel> {
         
-        private const string AREA_NAME = "Tendering";
         
-        protected MVCViewTable _tblBudgetOriginTable;
         
-        protected MVCViewTableCell _trBudgetOriginGNBRowTdCell3;
         
-        protected MvcViewCurrencyBox _cbxBudgetOriginGNBValue;
         
         protected MVCViewTableRow _trBudgetOriginGSPRow;
         

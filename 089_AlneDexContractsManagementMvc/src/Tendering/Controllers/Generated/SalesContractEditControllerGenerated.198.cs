@@ -36,46 +36,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
 	{
-		private const string AREA_NAME = "Tendering";
 				#region Control declarations
-		///<summary>
-		/// Element declaration: BudgetOriginGSPValue
-		/// Reference element declaration: cbxBudgetOriginGSPValue
-		/// </summary>
-		protected MvcViewCurrencyBox _cbxBudgetOriginGSPValue;
 		
-		/// <summary>
-		/// Description of the element tblBudgetOriginTable. 
-		/// </summary>
-		protected MVCViewTable _tblBudgetOriginTable;
-		/// <summary>
-		/// Description of the element trBudgetOriginGSPRowTdCell3. 
-		/// </summary>
-		protected MVCViewTableCell _trBudgetOriginGSPRowTdCell3;
 		
-		///<summary>
-		/// Element declaration: BudgetOriginPFERow
-		/// Render type: <tr> table row
-		/// Reference element declaration: trBudgetOriginPFERow
-		/// </summary>
-		protected MVCViewTableRow _trBudgetOriginPFERow;
-		///<summary>
-		/// Element declaration: BudgetOriginPFERowCell1
-		/// Reference element declaration: trBudgetOriginPFERowTdCell1
-		/// </summary>
-		protected MVCViewTableCell _trBudgetOriginPFERowTdCell1;
-		/// <summary>
-		/// Description of the element lblBudgetOriginPFELabel. 
-		/// </summary>
-		protected MVCViewLabel _lblBudgetOriginPFELabel;
-		/// <summary>
-		/// Description of the element trBudgetOriginPFERowTdCell2. 
-		/// </summary>
-		protected MVCViewTableCell _trBudgetOriginPFERowTdCell2;
-		/// <summary>
-		/// Description of the element trBudgetOriginPFERowTdCell3. 
-		/// </summary>
-		protected MVCViewTableCell _trBudgetOriginPFERowTdCell3;
 		
 		#endregion
 		public virtual void InitializeBudgetOriginGSPValueElement()

@@ -39,21 +39,16 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        private const string AREA_NAME = "Tendering";
 
 		
-protected MVCViewTable _tblBudgetOriginTable;
 protected MVCViewTableCell _trBudgetOriginPFERowTdCell3;
-protected MvcViewCurrencyBox _cbxBudgetOriginPFEValue;
 protected MVCViewTableRow _trBudgetOriginPFHRow;
 protected MVCViewTableCell _trBudgetOriginPFHRowTdCell1;
 protected MVCViewLabel _lblBudgetOriginPFHLabel;
 protected MVCViewTableCell _trBudgetOriginPFHRowTdCell2;
 protected MVCViewTableCell _trBudgetOriginPFHRowTdCell3;
 
-public override string AreaName => AREA_NAME;
 
-        public override string ControllerName => "SalesContractEdit" ;
 
 		
 

@@ -67,12 +67,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
   public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
   {
-          protected MVCViewStepManager _stpmStepManager;
           protected MVCViewStep _stpUnderModification;
-          protected MVCViewFieldSet _fdsUnappliedModificationsFieldset;
           protected MVCViewGrid _grdUnappliedModificationGrid;
-          protected MVCViewDiv _divUnappliedModificationActionsDiv;
-          protected MVCViewStepsPlaceHolder _stphStepsPlaceHolder;
           
           public virtual void InitializeUnderModificationElement()
           {

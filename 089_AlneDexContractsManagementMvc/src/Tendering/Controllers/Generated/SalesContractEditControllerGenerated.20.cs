@@ -30,26 +30,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class SalesContractEditControllerGenerated : global::AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<global::AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
     {
         /// <summary>
-        /// tblContractOptionsTable MVCViewTable element with Id 'tblContractOptionsTable'
-        /// </summary>
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblContractOptionsTable;
-        /// <summary>
-        /// trEnvironmentalSustainabilityRow MVCViewTableRow element with Id 'trEnvironmentalSustainabilityRow'
-        /// </summary>
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trEnvironmentalSustainabilityRow;
-        /// <summary>
-        /// trEnvironmentalSustainabilityRow_tdCell2 MVCViewTableCell element with Id 'trEnvironmentalSustainabilityRow_tdCell2'
-        /// </summary>
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trEnvironmentalSustainabilityRowTdCell2;
-        /// <summary>
-        /// rdbgEnvironmentalSustainabilityValue MVCViewRadioButtonGroup element with Id 'rdbgEnvironmentalSustainabilityValue'
-        /// </summary>
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup _rdbgEnvironmentalSustainabilityValue;
-        /// <summary>
-        /// trEnvironmentalSustainabilityRow_tdCell3 MVCViewTableCell element with Id 'trEnvironmentalSustainabilityRow_tdCell3'
-        /// </summary>
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trEnvironmentalSustainabilityRowTdCell3;
-        /// <summary>
         /// trAcquireEnvironmentalRequirementsRow MVCViewTableRow element with Id 'trAcquireEnvironmentalRequirementsRow'
         /// </summary>
         protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trAcquireEnvironmentalRequirementsRow;

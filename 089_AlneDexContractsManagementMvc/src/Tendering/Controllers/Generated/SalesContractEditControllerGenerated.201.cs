@@ -17,20 +17,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
 		#region Constants
 
-		/// <summary>
-		/// This is the area used to route the change action.
-		/// </summary>
-		private const string AREA_NAME = "Tendering";
 
 		#endregion
 
 		#region Fields
 
-		protected MVCViewTable _tblBudgetOriginTable;
 
-		protected MVCViewTableCell _trBudgetOriginPFHRowTdCell3;
 
-		protected MvcViewCurrencyBox _cbxBudgetOriginPFHValue;
 
 		protected MVCViewTableRow _trBudgetOriginGPPRow;
 

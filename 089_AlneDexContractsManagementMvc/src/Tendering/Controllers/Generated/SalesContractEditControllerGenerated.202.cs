@@ -35,35 +35,17 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region View Elements
 		#region BudgetOriginGPPRow
-		protected MVCViewTableRow _trBudgetOriginGPPRow;
 		#endregion
 		#region BudgetOriginGPPRowCell2
-		protected MVCViewTableCell _trBudgetOriginGPPRowTdCell2;
 		protected MVCViewRadioButtonGroup _rdbgBudgetOriginGPPCheckValue;
 		#endregion
 		#region BudgetOriginGPPRowCell3
-		protected MVCViewTableCell _trBudgetOriginGPPRowTdCell3;
-		protected MvcViewCurrencyBox _cbxBudgetOriginGPPValue;
 		#endregion
 		
         #endregion
 
         #region Properties
-		public override string AreaName
-		{
-			get 
-			{  
-				return "ContractsManagement";
-			}
-		}
        
-		public override string ControllerName 
-		{
-			get
-			{
-				return "Tendering.SalesContractEdit";
-			}
-		}
         #endregion
 
         #region Methods

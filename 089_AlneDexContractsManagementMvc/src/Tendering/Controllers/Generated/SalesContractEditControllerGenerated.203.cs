@@ -20,10 +20,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        private const string AREA_NAME = "Tendering";
-        protected MVCViewTable _tblBudgetOriginTable;
-        protected MVCViewTableCell _trBudgetOriginGPPRowTdCell3;
-        protected MvcViewCurrencyBox _cbxBudgetOriginGPPValue;
         protected MVCViewTableRow _trBudgetOriginSARRow;
         protected MVCViewTableCell _trBudgetOriginSARRowTdCell1;
         protected MVCViewLabel _lblBudgetOriginSARLabel;

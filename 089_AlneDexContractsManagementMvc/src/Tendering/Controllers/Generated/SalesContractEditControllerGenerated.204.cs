@@ -99,19 +99,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	public abstract partial class SalesContractEditControllerGenerated: ProcedureDocumentControllerBase<SalesContractEditModel>
 	{
 		
-		protected MVCViewTableRow _trBudgetOriginSARRow;
 		
-		protected MVCViewTableCell _trBudgetOriginSARRowTdCell1;
 		
-		protected MVCViewLabel _lblBudgetOriginSARLabel;
 		
-		protected MVCViewTableCell _trBudgetOriginSARRowTdCell2;
 		
 		protected MVCViewRadioButtonGroup _rdbgBudgetOriginSARCheckValue;
 		
-		protected MVCViewTableCell _trBudgetOriginSARRowTdCell3;
 		
-		protected MvcViewCurrencyBox _cbxBudgetOriginSARValue;
 		
 		/// <summary>
 		/// The null check makes this safe to call more than once. Only the first call builds and

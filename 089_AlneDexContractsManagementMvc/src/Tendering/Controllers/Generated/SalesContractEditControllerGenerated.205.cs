@@ -43,19 +43,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// <seealso cref="AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase{AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel}" />
     public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        /// <summary>
-        /// The area name
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
         #pragma warning disable 1591
-        protected MVCViewTable _tblBudgetOriginTable;
-        protected MVCViewTableCell _trBudgetOriginSARRowTdCell3;
-        protected MvcViewCurrencyBox _cbxBudgetOriginSARValue;
-        protected MVCViewTableRow _trBudgetOriginCultureRow;
-        protected MVCViewTableCell _trBudgetOriginCultureRowTdCell1;
-        protected MVCViewLabel _lblBudgetOriginCultureLabel;
-        protected MVCViewTableCell _trBudgetOriginCultureRowTdCell2;
-        protected MVCViewTableCell _trBudgetOriginCultureRowTdCell3;
         #pragma warning restore 1591
         
         /// <summary>

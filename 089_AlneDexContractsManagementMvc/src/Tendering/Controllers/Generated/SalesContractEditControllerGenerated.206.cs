@@ -55,26 +55,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	    protected MVCViewTableCell _trBudgetOriginCultureRowTdCell2;
 	    protected MVCViewRadioButtonGroup _rdbgBudgetOriginCultureCheckValue;
 	    protected MVCViewTableCell _trBudgetOriginCultureRowTdCell3;
-	    /// <summary>
-	    /// The amount cell's own child; the Cell3 initializer creates it through
-	    /// InitializeBudgetOriginCultureValueElement before adding it, so it must not be read
-	    /// before that call.
-	    /// </summary>
-	    protected MvcViewCurrencyBox _cbxBudgetOriginCultureValue;
 	#endregion
 
 	#region MVC Infrastructure
 		
 
-		public override string AreaName 
-		{ 
-			get { return "ContractsManagement"; } 
-		}	
 
-		public override string ControllerName 
-		{ 
-			get { return "SalesContractEdit"; } 
-		}	
 
 
 	#endregion

@@ -30,10 +30,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
     {
-        private const string AREA_NAME = "Tendering";
-		protected MVCViewTable _tblBudgetOriginTable;
-		protected MVCViewTableCell _trBudgetOriginCultureRowTdCell3;
-		protected MvcViewCurrencyBox _cbxBudgetOriginCultureValue;
 		protected MVCViewTableRow _trBudgetOriginGPFIRow;
 		protected MVCViewTableCell _trBudgetOriginGPFIRowTdCell1;
 		protected MVCViewLabel _lblBudgetOriginGPFILabel;

@@ -15,33 +15,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
     {
         /// <summary>
-        /// BudgetOriginGPFIRowElement 
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trBudgetOriginGPFIRow;
-        /// <summary>
-        /// BudgetOriginGPFIRowCell1Element 
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginGPFIRowTdCell1;
-        /// <summary>
-        /// BudgetOriginGPFILabel 
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblBudgetOriginGPFILabel;
-        /// <summary>
-        /// BudgetOriginGPFIRowCell2Element 
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginGPFIRowTdCell2;
-        /// <summary>
         /// BudgetOriginGPFICheckValue 
         /// </summary>
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup _rdbgBudgetOriginGPFICheckValue;
-        /// <summary>
-        /// BudgetOriginGPFIRowCell3Element 
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginGPFIRowTdCell3;
-        /// <summary>
-        /// BudgetOriginGPFIValue 
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewCurrencyBox _cbxBudgetOriginGPFIValue;
         
         /// <summary>
         /// InitializeBudgetOriginGPFILabel

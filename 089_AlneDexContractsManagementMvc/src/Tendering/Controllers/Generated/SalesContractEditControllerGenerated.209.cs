@@ -77,23 +77,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
         
-        private const string AREA_NAME = "Tendering";
 
-        protected MVCViewTable _tblBudgetOriginTable;
 
-		protected MVCViewTableCell _trBudgetOriginGPFIRowTdCell3;
 
-		protected MvcViewCurrencyBox _cbxBudgetOriginGPFIValue;
 
-		protected MVCViewTableRow _trBudgetOriginGPUCRow;
 
-		protected MVCViewTableCell _trBudgetOriginGPUCRowTdCell1;
 
-		protected MVCViewLabel _lblBudgetOriginGPUCLabel;
 
-		protected MVCViewTableCell _trBudgetOriginGPUCRowTdCell2;
 
-		protected MVCViewTableCell _trBudgetOriginGPUCRowTdCell3;
 
 		public virtual void InitializeBudgetOriginGPFIValueElement()
 		{

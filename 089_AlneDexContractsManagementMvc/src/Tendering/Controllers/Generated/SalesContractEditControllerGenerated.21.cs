@@ -10,17 +10,8 @@ using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel> {
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblContractOptionsTable;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trAcquireEnvironmentalRequirementsRow;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trAcquireEnvironmentalRequirementsRowTdCell2;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup _rdbgAcquireEnvironmentalRequirementsValue;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trAcquireEnvironmentalRequirementsRowTdCell3;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trBidEvaluationCriteriaAssociatedRow;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBidEvaluationCriteriaAssociatedRowTdCell1;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblBidEvaluationCriteriaAssociatedLabel;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBidEvaluationCriteriaAssociatedRowTdCell2;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup _rdbgBidEvaluationCriteriaAssociatedValue;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBidEvaluationCriteriaAssociatedRowTdCell3;
         #region AcquireEnvironmentalRequirementsValue
         public virtual void InitializeAcquireEnvironmentalRequirementsValueElement() {
             // The null check makes repeated calls reuse one instance, so the element is registered

@@ -65,28 +65,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblBudgetOriginGPUCLabel;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginGPUCRowTdCell2;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup _rdbgBudgetOriginGPUCCheckValue;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginGPUCRowTdCell3;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewCurrencyBox _cbxBudgetOriginGPUCValue;
 
-        /// <summary>
-        /// The postback trigger takes its area and controller from these properties, so renaming
-        /// them moves where the radio group posts.
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                return @"ContractsManagement";
-            }
-        }
 
-        public override string ControllerName
-        {
-            get
-            {
-                return @"Tendering.SalesContractEdit";
-            }
-        }
 		
 		public virtual void InitializeBudgetOriginGPUCLabelElement()
 		{

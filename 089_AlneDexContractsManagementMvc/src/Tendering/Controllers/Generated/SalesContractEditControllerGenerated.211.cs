@@ -71,13 +71,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     /// </summary>
     public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel> {
         
-        private const string AREA_NAME = "Tendering";
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblBudgetOriginTable;
         
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginGPUCRowTdCell3;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewCurrencyBox _cbxBudgetOriginGPUCValue;
         
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trBudgetOriginSARow;
         
@@ -89,26 +86,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
         
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginSARowTdCell3;
         
-        /// <summary>
-        /// Name of area which contains the controller
-        /// </summary>
-        public override string AreaName {
-            get {
-                // This constant also feeds the trigger's AreaName, so the area has a single
-                // source.
-                return AREA_NAME;
-            }
-        }
         
-        /// <summary>
-        /// Unique name of controller (generated is only short name of model type, should be changed to something shorter).
-        /// Generator: ElementInstance-ControllerName
-        /// </summary>
-        public override string ControllerName {
-            get {
-                return "SalesContractEdit";
-            }
-        }
         
         /// <summary>
         /// Initializes BudgetOriginGPUCValue view element

@@ -85,23 +85,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
 	{
-		/// <summary>
-		/// These fields stay null until their Initialize methods run. Each element links to its
-		/// parent through these fields, so the order of initialization decides the parent links.
-		/// </summary>
-		protected MVCViewTableRow _trBudgetOriginSARow;
 
-		protected MVCViewTableCell _trBudgetOriginSARowTdCell1;
 
-		protected MVCViewLabel _lblBudgetOriginSALabel;
 
-		protected MVCViewTableCell _trBudgetOriginSARowTdCell2;
 
 		protected MVCViewRadioButtonGroup _rdbgBudgetOriginSACheckValue;
 
-		protected MVCViewTableCell _trBudgetOriginSARowTdCell3;
 
-		protected MvcViewCurrencyBox _cbxBudgetOriginSAValue;
 
 		public virtual void InitializeBudgetOriginSALabelElement()
 		{

@@ -25,10 +25,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        private const string AREA_NAME = "Tendering";
-       	protected MVCViewTable _tblBudgetOriginTable;
-		protected MVCViewTableCell _trBudgetOriginSARowTdCell3;
-		protected MvcViewCurrencyBox _cbxBudgetOriginSAValue;
 		protected MVCViewTableRow _trBudgetOriginIRRow;
 		protected MVCViewTableCell _trBudgetOriginIRRowTdCell1;
 		protected MVCViewLabel _lblBudgetOriginIRLabel;

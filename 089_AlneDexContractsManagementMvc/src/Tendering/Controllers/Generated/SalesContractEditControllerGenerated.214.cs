@@ -22,13 +22,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
     {
-        protected MVCViewTableRow _trBudgetOriginIRRow;
-        protected MVCViewTableCell _trBudgetOriginIRRowTdCell1;
-        protected MVCViewLabel _lblBudgetOriginIRLabel;
-        protected MVCViewTableCell _trBudgetOriginIRRowTdCell2;
         protected MVCViewRadioButtonGroup _rdbgBudgetOriginIRCheckValue;
-        protected MVCViewTableCell _trBudgetOriginIRRowTdCell3;
-        protected MvcViewCurrencyBox _cbxBudgetOriginIRValue;
 
         #region Initializers
 

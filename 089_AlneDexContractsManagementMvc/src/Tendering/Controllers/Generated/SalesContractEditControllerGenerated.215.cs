@@ -31,16 +31,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
     {
-        private const string AREA_NAME = "Tendering";
 
-        protected MVCViewTable _tblBudgetOriginTable;
-        protected MVCViewTableCell _trBudgetOriginIRRowTdCell3;
-        protected MvcViewCurrencyBox _cbxBudgetOriginIRValue;
         protected MVCViewTableRow _trBudgetOriginSFPRow;
         protected MVCViewTableCell _trBudgetOriginSFPRowTdCell1;
         protected MVCViewLabel _lblBudgetOriginSFPLabel;
         protected MVCViewTableCell _trBudgetOriginSFPRowTdCell2;
-        protected MVCViewTableCell _trBudgetOriginSFPRowTdCell3;
 
 
         

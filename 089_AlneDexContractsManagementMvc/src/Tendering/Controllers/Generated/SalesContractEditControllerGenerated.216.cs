@@ -28,18 +28,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 /// </summary>
 public abstract partial class  SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<SalesContractEditModel> 
 {
-	/// <summary>
-/// 	The view element BudgetOriginSFPRow
-/// </summary>
-protected MVCViewTableRow _trBudgetOriginSFPRow;
-	/// <summary>
-/// 	The view element BudgetOriginSFPRowTdCell1
-/// </summary>
-protected MVCViewTableCell _trBudgetOriginSFPRowTdCell1;
-/// <summary>
-/// 	The view element BudgetOriginSFPLabel
-/// </summary>
-protected MVCViewLabel _lblBudgetOriginSFPLabel;
 
 public virtual void InitializeBudgetOriginSFPLabelElement()
 {
@@ -87,10 +75,6 @@ public virtual void InitializeBudgetOriginSFPLabelElement()
 		AddViewElementInstance("BudgetOriginSFPLabel", _lblBudgetOriginSFPLabel);
 	}
 }
-/// <summary>
-/// 	The view element BudgetOriginSFPRowTdCell2
-/// </summary>
-protected MVCViewTableCell _trBudgetOriginSFPRowTdCell2;
 
 public virtual void InitializeBudgetOriginSFPRowCell2Element()
 {
@@ -185,10 +169,6 @@ public virtual void InitializeBudgetOriginSFPCheckValueElement()
 		AddViewElementInstance("BudgetOriginSFPCheckValue", _rdbgBudgetOriginSFPCheckValue);
 	}
 }
-/// <summary>
-/// 	The view element BudgetOriginSFPRowTdCell3
-/// </summary>
-protected MVCViewTableCell _trBudgetOriginSFPRowTdCell3;
 
 public virtual void InitializeBudgetOriginSFPRowCell3Element()
 {
@@ -211,9 +191,5 @@ public virtual void InitializeBudgetOriginSFPRowCell3Element()
 		AddViewElementInstance("BudgetOriginSFPRowCell3", _trBudgetOriginSFPRowTdCell3);
 	}
 }
-/// <summary>
-/// 	The view element BudgetOriginSFPValue
-/// </summary>
-protected MvcViewCurrencyBox _cbxBudgetOriginSFPValue;
 	}
 }

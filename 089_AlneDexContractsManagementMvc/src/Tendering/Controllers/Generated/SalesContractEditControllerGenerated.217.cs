@@ -37,25 +37,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        const string AREA_NAME = "Tendering";
         
-        public override string AreaName {
-            get {
-                return base.AreaName;
-            }
-        }
         
-        public override string ControllerName {
-            get {
-                return "SalesContractEdit";
-            }
-        }
         
-        protected MVCViewTable _tblBudgetOriginTable;
         
         protected MVCViewTableCell _trBudgetOriginSFPRowTdCell3;
         
-        protected MvcViewCurrencyBox _cbxBudgetOriginSFPValue;
         
         public virtual void InitializeBudgetOriginSFPValueElement() {
             // The box is built once per controller instance. Later calls return without changes.
@@ -194,6 +181,5 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         
         protected MVCViewLabel _lblBudgetOriginMBMRLabel;
         
-        protected MVCViewTableCell _trBudgetOriginMBMRRowTdCell3;
     }
 }

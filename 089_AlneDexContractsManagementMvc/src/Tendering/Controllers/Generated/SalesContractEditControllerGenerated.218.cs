@@ -38,25 +38,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
    /// </summary>
    public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
    {
-      /// <summary>
-      /// The view element that represents the tr as the surrounding tag to the view element 'BudgetOriginMBMRRow_tdCell1'.
-      /// </summary>
-      protected MVCViewTableRow _trBudgetOriginMBMRRow; 
 
-      /// <summary>
-      /// The view element that represents the td as the surrounding tag to the view element '"BudgetOriginMBMRRow"'.
-      /// </summary>
-      protected MVCViewTableCell _trBudgetOriginMBMRRowTdCell1;
 
-      /// <summary>
-      /// The view element that represents the Municipalities - Banks Magdalena River - MBMR value
-      /// </summary>
-      protected MVCViewLabel _lblBudgetOriginMBMRLabel;
 
-      /// <summary>
-      /// The view element that represents the td as the surrounding tag to the view element '"BudgetOriginMBMRRow"'.
-      /// </summary>
-      protected MVCViewTableCell _trBudgetOriginMBMRRowTdCell2;
 
       /// <summary>
       /// The view element that represents the tr as the surrounding tag to the view element 'BudgetOriginMBMRRow_tdCell2'.
@@ -66,15 +50,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
       /// </remarks>
       protected MVCViewRadioButtonGroup _rdbgBudgetOriginMBMRCheckValue;
 
-      /// <summary>
-      /// The view element that represents the td as the surrounding tag to the view element '"BudgetOriginMBMRRow"'.
-      /// </summary>
-      protected MVCViewTableCell _trBudgetOriginMBMRRowTdCell3;
 
-      /// <summary>
-      /// The view element that provides a MVC mechanism to represent a cbx that accepts currency values.
-      /// </summary>
-      protected MvcViewCurrencyBox _cbxBudgetOriginMBMRValue;
 
       /// <summary>
       /// Initializes a new <c>MVCViewLabel</c> instance at the surrounding td "BudgetOriginMBMRRow_tdCell1".

@@ -29,34 +29,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
     {
         /// <summary>
-        /// this represents the tr element (BudgetOriginDWBSRow) 
-        /// Area:ContractsManagement
-        /// Controller:SalesContractEditController
-        /// Task:SalesContractEdit
-        /// </summary>
-        protected MVCViewTableRow _trBudgetOriginDWBSRow;
-        /// <summary>
-        /// this represents the td element (BudgetOriginDWBSRow_tdCell1) 
-        /// Area:ContractsManagement
-        /// Controller:SalesContractEditController
-        /// Task:SalesContractEdit
-        /// </summary>
-        protected MVCViewTableCell _trBudgetOriginDWBSRowTdCell1;
-        /// <summary>
-        /// this represents the SPAN element (lblBudgetOriginDWBSLabel) 
-        /// Area:ContractsManagement
-        /// Controller:SalesContractEditController
-        /// Task:SalesContractEdit
-        /// </summary>
-        protected MVCViewLabel _lblBudgetOriginDWBSLabel;
-        /// <summary>
-        /// this represents the td element (BudgetOriginDWBSRow_tdCell2) 
-        /// Area:ContractsManagement
-        /// Controller:SalesContractEditController
-        /// Task:SalesContractEdit
-        /// </summary>
-        protected MVCViewTableCell _trBudgetOriginDWBSRowTdCell2;
-        /// <summary>
         /// this represents the RADIOBUTTONGROUP element (BudgetOriginDWBSCheckValue) 
         /// full xpath='/task:children/content:areaContainer[postFormState[@id='SalesContractEdit']]/content:divElement/data:groupContainer[@enableGroupOnSection='false' and @styleClass='topSection']/data:editContainer[@requiredCanEdit='true' and @enableGrouping='false']/surface:radioButtonGroup[@action='BudgetOriginDWBSCheckChanged']'
         /// Area:ContractsManagement
@@ -64,20 +36,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// Task:SalesContractEdit
         /// </summary>
         protected MVCViewRadioButtonGroup _rdbgBudgetOriginDWBSCheckValue;
-        /// <summary>
-        /// this represents the td element (BudgetOriginDWBSRow_tdCell3) 
-        /// Area:ContractsManagement
-        /// Controller:SalesContractEditController
-        /// Task:SalesContractEdit
-        /// </summary>
-        protected MVCViewTableCell _trBudgetOriginDWBSRowTdCell3;
-        /// <summary>
-        /// this represents the view element (BudgetOriginDWBSValue) 
-        /// Area:ContractsManagement
-        /// Controller:SalesContractEditController
-        /// Task:SalesContractEdit
-        /// </summary>
-        protected MvcViewCurrencyBox _cbxBudgetOriginDWBSValue;
 
         /// <summary>
         /// this method verifies the existence of the viewElement (lblBudgetOriginDWBSLabel) for root container (tr) 

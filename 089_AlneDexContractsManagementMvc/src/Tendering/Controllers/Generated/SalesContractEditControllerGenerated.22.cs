@@ -23,17 +23,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        protected MVCViewTable _tblContractOptionsTable;
         protected MVCViewTableRow _trContractualObligationsAssociatedRow;
         protected MVCViewTableCell _trContractualObligationsAssociatedRowTdCell2;
         protected MVCViewRadioButtonGroup _rdbgContractualObligationsAssociatedValue;
         protected MVCViewTableCell _trContractualObligationsAssociatedRowTdCell3;
-        protected MVCViewTableRow _trEcoLabelingUsedRow;
         protected MVCViewTableCell _trEcoLabelingUsedRowTdCell1;
         protected MVCViewLabel _lblEcoLabelingUsedLabel;
         protected MVCViewTableCell _trEcoLabelingUsedRowTdCell2;
         protected MVCViewRadioButtonGroup _rdbgEcoLabelingUsedValue;
-        protected MVCViewTableCell _trEcoLabelingUsedRowTdCell3;
 
         public virtual void InitializeContractualObligationsAssociatedValueElement()
         {

@@ -34,50 +34,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
         
-        /// <summary>
-        /// Area used to route the AJAX total update.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
         
-        /// <summary>
-        /// <copyAccessibilityFrom>_tblBudgetOriginTable</copyAccessibilityFrom>
-        /// </summary>
-        protected MVCViewTable _tblBudgetOriginTable;
         
-        /// <summary>
-        /// <copyAccessibilityFrom>_trBudgetOriginDWBSRowTdCell3</copyAccessibilityFrom>
-        /// </summary>
-        protected MVCViewTableCell _trBudgetOriginDWBSRowTdCell3;
         
-        /// <summary>
-        /// <copyAccessibilityFrom>_cbxBudgetOriginDWBSValue</copyAccessibilityFrom>
-        /// </summary>
-        protected MvcViewCurrencyBox _cbxBudgetOriginDWBSValue;
         
-        /// <summary>
-        /// <copyAccessibilityFrom>_trBudgetOriginCECCRow</copyAccessibilityFrom>
-        /// </summary>
-        protected MVCViewTableRow _trBudgetOriginCECCRow;
         
-        /// <summary>
-        /// <copyAccessibilityFrom>_trBudgetOriginCECCRowTdCell1</copyAccessibilityFrom>
-        /// </summary>
-        protected MVCViewTableCell _trBudgetOriginCECCRowTdCell1;
         
-        /// <summary>
-        /// <copyAccessibilityFrom>_lblBudgetOriginCECCLabel</copyAccessibilityFrom>
-        /// </summary>
-        protected MVCViewLabel _lblBudgetOriginCECCLabel;
         
-        /// <summary>
-        /// <copyAccessibilityFrom>_trBudgetOriginCECCRowTdCell2</copyAccessibilityFrom>
-        /// </summary>
-        protected MVCViewTableCell _trBudgetOriginCECCRowTdCell2;
         
-        /// <summary>
-        /// <copyAccessibilityFrom>_trBudgetOriginCECCRowTdCell3</copyAccessibilityFrom>
-        /// </summary>
-        protected MVCViewTableCell _trBudgetOriginCECCRowTdCell3;
         
         public virtual void InitializeBudgetOriginDWBSValueElement()
         {

@@ -24,7 +24,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// A controller which handles the client requests and responses for views defined by model SalesContractEditModel.
     /// </summary>
-    public abstract class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
+    public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
     {
         /// <summary>
         /// A view element instance which corresponds to the HTML
@@ -56,36 +56,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// element with id "trBudgetOriginCECCRow_tdCell3".
         /// </summary>
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginCECCRowTdCell3;
-        /// <summary>
-        /// A view element instance which corresponds to the HTML
-        /// element with id "cbxBudgetOriginCECCValue".
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewCurrencyBox _cbxBudgetOriginCECCValue;
 
 
-        /// <summary>
-        /// Gets the area name for this <see cref="MVCControllerBase`1"/>.
-        /// It is used by to provide unique HTML identifiers for
-        /// view elements that are contained in this controller.
-        /// </summary>
-        public override string AreaName
-        {
-            // This string is part of every generated HTML id and of the postback route, so
-            // changing it breaks both.
-            get { return "ContractsManagement"; }
-        }
 
-        /// <summary>
-        /// Gets the controller name for this <see cref="MVCControllerBase`1"/>.
-        /// It is used by to provide unique HTML identifiers for
-        /// view elements that are contained in this controller.
-        /// </summary>
-        public override string ControllerName
-        {
-            // This name is used in postback routing and in the resource keys below, such as
-            // ContractsManagement.Tendering.SalesContractEdit.*.
-            get { return "SalesContractEdit"; }
-        }
 
 
         /// <summary>

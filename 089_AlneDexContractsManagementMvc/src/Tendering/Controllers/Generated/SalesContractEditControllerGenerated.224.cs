@@ -30,11 +30,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region Controller and View configurations
 
-        private const string AREA_NAME = "Tendering";
 
-        protected VMLBL.MVCViewTable _tblBudgetOriginTable;
-        protected VMLBL.MVCViewTableCell _trBudgetOriginGRSRowTdCell3;
-        protected VMLBL.MvcViewCurrencyBox _cbxBudgetOriginGRSValue;
         protected VMLBL.MVCViewTableRow _trBudgetOriginOwnResourcesAGRIRow;
         protected VMLBL.MVCViewTableCell _trBudgetOriginOwnResourcesAGRIRowTdCell1;
         protected VMLBL.MVCViewLabel _lblOwnResourcesAGRILabel;

@@ -59,17 +59,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
     {
-        /// <summary>
-        /// Instance of the view element _trBudgetOriginOwnResourcesAGRIRow.
-        /// Identifier for this element is 'trBudgetOriginOwnResourcesAGRIRow'.
-        /// </summary>
-        protected MVCViewTableRow _trBudgetOriginOwnResourcesAGRIRow;
         
-        /// <summary>
-        /// Instance of the view element _trBudgetOriginOwnResourcesAGRIRowTdCell2.
-        /// Identifier for this element is 'trBudgetOriginOwnResourcesAGRIRow_tdCell2'.
-        /// </summary>
-        protected MVCViewTableCell _trBudgetOriginOwnResourcesAGRIRowTdCell2;
         
         /// <summary>
         /// Instance of the view element _rdbgBudgetOriginOwnResourcesAGRICheckValue.
@@ -77,17 +67,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// </summary>
         protected MVCViewRadioButtonGroup _rdbgBudgetOriginOwnResourcesAGRICheckValue;
         
-        /// <summary>
-        /// Instance of the view element _trBudgetOriginOwnResourcesAGRIRowTdCell3.
-        /// Identifier for this element is 'trBudgetOriginOwnResourcesAGRIRow_tdCell3'.
-        /// </summary>
-        protected MVCViewTableCell _trBudgetOriginOwnResourcesAGRIRowTdCell3;
         
-        /// <summary>
-        /// Instance of the view element _cbxOwnResourcesAGRIValue.
-        /// Identifier for this element is 'cbxOwnResourcesAGRIValue'.
-        /// </summary>
-        protected MvcViewCurrencyBox _cbxOwnResourcesAGRIValue;
         
         /// <summary>
         /// Initializes the view element 'BudgetOriginOwnResourcesAGRIRowCell2'.

@@ -11,13 +11,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<Models.SalesContractEditModel>
 	{
-		private const string AREA_NAME = "Tendering";
 
 		#region View Element fields
 		
-		protected MVCViewTable _tblBudgetOriginTable;
-		protected MVCViewTableCell _trBudgetOriginOwnResourcesAGRIRowTdCell3;
-		protected MvcViewCurrencyBox _cbxOwnResourcesAGRIValue;
 		protected MVCViewTableRow _trBudgetOriginCreditResourcesRow;
 		protected MVCViewTableCell _trBudgetOriginCreditResourcesRowTdCell1;
 		protected MVCViewLabel _lblBudgetOriginCreditResourcesLabel;

@@ -29,15 +29,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
         
-        protected MVCViewTableRow _trBudgetOriginCreditResourcesRow;
         
-        protected MVCViewTableCell _trBudgetOriginCreditResourcesRowTdCell2;
         
         protected MVCViewRadioButtonGroup _rdbgBudgetOriginCreditResourcesCheckValue;
         
-        protected MVCViewTableCell _trBudgetOriginCreditResourcesRowTdCell3;
         
-        protected MvcViewCurrencyBox _cbxBudgetOriginCreditResourcesValue;
         
         public virtual void InitializeBudgetOriginCreditResourcesRowCell2Element()
         {

@@ -73,17 +73,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
 	{
 		
-		// Area containing current MVC controller
-		private const string AREA_NAME = "Tendering";
 		
-		// Table that holds the budget origin rows.
-		protected MVCViewTable _tblBudgetOriginTable;
 		
-		// Description: Table cell with the value field for the Credit Resources budget origin.
-		protected MVCViewTableCell _trBudgetOriginCreditResourcesRowTdCell3;
 		
-		// The Credit Resources budget origin numeric input field
-		protected MvcViewCurrencyBox _cbxBudgetOriginCreditResourcesValue;
 		
 		// Description: Table row that contains the own resources label and values
 		protected MVCViewTableRow _trBudgetOriginOwnResourcesRow;
@@ -97,8 +89,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		// Description: Second cell of the own resources row.
 		protected MVCViewTableCell _trBudgetOriginOwnResourcesRowTdCell2;
 		
-		// Description: Third cell of the own resources row.
-		protected MVCViewTableCell _trBudgetOriginOwnResourcesRowTdCell3;
 		
 		// Description: The Credit Resources budget origin numeric input field 
 		public virtual void InitializeBudgetOriginCreditResourcesValueElement()

@@ -65,11 +65,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region View elements declaration
 
-        protected MVCViewTableRow _trBudgetOriginOwnResourcesRow;
-        protected MVCViewTableCell _trBudgetOriginOwnResourcesRowTdCell2;
         protected MVCViewRadioButtonGroup _rdbgBudgetOriginOwnResourcesCheckValue;
-        protected MVCViewTableCell _trBudgetOriginOwnResourcesRowTdCell3;
-        protected MvcViewCurrencyBox _cbxBudgetOriginOwnResourcesValue;
 
         #endregion View elements declaration
 

@@ -14,16 +14,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
 	{
-		private const string AREA_NAME = "Tendering";
 
-		protected MVCViewTable _tblBudgetOriginTable;
 		protected MVCViewTableCell _trBudgetOriginOwnResourcesRowTdCell3;
-		protected MvcViewCurrencyBox _cbxBudgetOriginOwnResourcesValue;
 		protected MVCViewTableRow _trBudgetOriginTotalRow;
 		protected MVCViewTableCell _trBudgetOriginTotalRowTdCell1;
 		protected MVCViewLabel _lblBudgetOriginTotalLabel;
-		protected MVCViewTableCell _trBudgetOriginTotalRowTdCell2;
-		protected MvcViewCurrencyBox _cbxBudgetOriginTotalValue;
 
 		public virtual void InitializeBudgetOriginOwnResourcesValueElement()
 		{

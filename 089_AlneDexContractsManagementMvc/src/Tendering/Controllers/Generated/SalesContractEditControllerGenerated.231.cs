@@ -36,7 +36,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         global::AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
     {
 
-        protected MVCViewTable _fdsBudgetSettingsTblBugetSettingsTable;
 
         protected MVCViewTableRow _trBudgetOriginFieldsRow;
         protected MVCViewTableCell _trBudgetOriginTotalRowTdCell2;

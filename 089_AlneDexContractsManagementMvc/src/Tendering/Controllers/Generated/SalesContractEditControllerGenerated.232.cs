@@ -22,9 +22,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        protected MVCViewTableCell _trBPINItemsRowTdCell1;
         
-        protected MVCViewGrid _grdBPINItemsGrid;
         
         /// <summary>
         /// Builds the grid only once. Later calls find the field set and return without change, so

@@ -12,28 +12,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
   public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<Mvc.Tendering.Models.SalesContractEditModel>
   {
-    protected MVCViewTable _fdsBudgetSettingsTblBugetSettingsTable;
     protected MVCViewTableRow _trBPINTableTitleRow;
     protected MVCViewTableCell _trBPINTableTitleRowTdCellTableTitle;
     protected MVCViewLabel _lblBPINTableTitleLabel;
     protected MVCViewTableRow _trBPINTable;
     protected MVCViewTableCell _trBPINTableTdCellTable;
     
-    public override string AreaName
-    {
-      get
-      {
-        return "ContractsManagement";
-      }
-    }
     
-    public override string ControllerName
-    {
-      get
-      {
-        return "Tendering.SalesContractEdit";
-      }
-    }
     
     /// <summary>
     /// Builds the red "Not validated" label for one BPIN row. A new instance is made on every call,

@@ -19,8 +19,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        protected MVCViewTableRow _trBPINTable;
-        protected MVCViewTableCell _trBPINTableTdCellTable;
         protected MVCViewGrid _grdBPINTableGrid;
 
         /// <summary>

@@ -22,15 +22,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region ViewElements
         
-        /// <summary>
-        /// The fdsBudgetSettingsTblBugetSettingsTable view element
-        /// </summary>
-        protected MVCViewTable _fdsBudgetSettingsTblBugetSettingsTable;
         
-        /// <summary>
-        /// The trBPINCodeRow view element
-        /// </summary>
-        protected MVCViewTableRow _trBPINCodeRow;
         
         /// <summary>
         /// The trBPINCodeRow_tdCell1 view element
@@ -42,15 +34,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// </summary>
         protected MVCViewLabel _lblBPINCodeLabel;
 
-        /// <summary>
-        /// The trBPINCodeRow_tdCell2 view element
-        /// </summary>
-        protected MVCViewTableCell _trBPINCodeRowTdCell2;
 
-        /// <summary>
-        /// The trBPINCodeRow_tdCell3 view element
-        /// </summary>
-        protected MVCViewTableCell _trBPINCodeRowTdCell3;
 
         #endregion
 

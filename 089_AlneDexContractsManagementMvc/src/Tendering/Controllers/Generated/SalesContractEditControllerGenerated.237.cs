@@ -22,22 +22,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
 	{
 		/// <summary>
-		/// The fds budget settings tbl buget settings table element.
-		/// </summary>
-		protected MVCViewTable _fdsBudgetSettingsTblBugetSettingsTable;
-		/// <summary>
-		/// The tr b pin code row element.
-		/// </summary>
-		protected MVCViewTableRow _trBPINCodeRow;
-		/// <summary>
-		/// The tr b pin sub row1 element.
-		/// </summary>
-		protected MVCViewTableRow _trBPINSubRow1;
-		/// <summary>
-		/// The tr b pin sub row1 td cell5 element.
-		/// </summary>
-		protected MVCViewTableCell _trBPINSubRow1TdCell5;
-		/// <summary>
 		/// The btn b pin consult button element.
 		/// </summary>
 		protected MVCViewButton _btnBPINConsultButton;

@@ -29,19 +29,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
         
-        protected MVCViewTable _tblContractOptionsTable;
         
-        protected MVCViewTableRow _trPostConsumptionObligationStartDateRow;
         
-        protected MVCViewTableCell _trPostConsumptionObligationStartDateRowTdCell1;
         
-        protected MVCViewLabel _lblPostConsumptionObligationStartDateLabel;
         
-        protected MVCViewTableCell _trPostConsumptionObligationStartDateRowTdCell2;
         
         protected MVCViewDateTimeBox _dtmbPostConsumptionObligationStartDateValue;
         
-        protected MVCViewTableCell _trPostConsumptionObligationStartDateRowTdCell3;
         
         protected MVCViewTableRow _trPostConsumptionObligationEndDateRow;
         

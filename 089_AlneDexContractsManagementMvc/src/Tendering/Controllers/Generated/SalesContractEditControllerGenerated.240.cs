@@ -35,7 +35,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// derived controller can override the whole construction.
     /// </summary>
     [ExcludeFromCodeCoverage]
-	public abstract class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
+	public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
         #region Public methods
         /// <summary>

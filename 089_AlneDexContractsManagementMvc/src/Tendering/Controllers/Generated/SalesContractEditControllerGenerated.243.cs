@@ -53,11 +53,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region View elements declaration
 
-        protected MVCViewTable _fdsBudgetSettingsTblBugetSettingsTable;
-        protected MVCViewTableCell _trGridTitleRowTdCell1;
-        /// <summary>Represents the child element of the control _trGridTitleRowTdCell1.
-        /// </summary>
-        protected MVCViewLabel _lblGridTitleLabel;
         /// <summary>Represents the child element of the control _fdsBudgetSettingsTblBugetSettingsTable.
         /// </summary>
         protected MVCViewTableRow _trGridRow;

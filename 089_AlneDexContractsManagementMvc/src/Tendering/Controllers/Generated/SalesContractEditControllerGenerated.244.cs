@@ -19,8 +19,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<CurrentModel>
     {
-        protected MVCViewTableCell _trGridRowTdCell1;
-        protected MVCViewGrid _grdCDPVigenciasFuturasGrid;
         /// <summary>
         /// Builds the grid once per controller instance; later calls return early because the field
         /// is already set, so changes to columns or row layout only take effect on a fresh

@@ -36,7 +36,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	///<summary>
 	/// Class <c>SalesContractEditControllerGenerated</c> base controller class where Model is SalesContractEditModel.
 	/// </summary>
-	public abstract class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
+	public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
 	{
 
 		/// <summary>

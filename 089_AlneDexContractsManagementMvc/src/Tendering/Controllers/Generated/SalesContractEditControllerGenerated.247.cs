@@ -74,7 +74,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		/// </summary>
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet _fdsBudgetSettings;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsBudgetSettingsTblSIIFIntegrationTable;
 		
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trCDPBalanceRow;
 		
@@ -96,7 +95,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trSIIFIntegrationStateRow;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trSIIFIntegrationDateRow;
 		
         /// <summary>
         /// Inits BudgetSettingsSIIFIntegrationTable element.

@@ -46,11 +46,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
 	{
-		protected MVCViewTable _tblContractOptionsTable;
-		protected MVCViewTableRow _trPostConsumptionObligationEndDateRow;
-		protected MVCViewTableCell _trPostConsumptionObligationEndDateRowTdCell2;
-		protected MVCViewDateTimeBox _dtmbPostConsumptionObligationEndDateValue;
-		protected MVCViewTableCell _trPostConsumptionObligationEndDateRowTdCell3;
 		protected MVCViewTableRow _trPostConsumptionObligationReasonRow;
 		protected MVCViewTableCell _trPostConsumptionObligationReasonRowTdCell1;
 		protected MVCViewSpan _spnPostConsumptionObligationReasonLabel;

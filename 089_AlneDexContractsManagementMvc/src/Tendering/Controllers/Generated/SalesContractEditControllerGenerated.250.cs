@@ -76,35 +76,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region Fields
 
-        /// <summary>
-        /// Internal storage for an the element with id 'fdsBudgetSettingsTblSIIF_IntegrationTable'
-        /// </summary>
-        protected	MVCViewTable						_fdsBudgetSettingsTblSIIFIntegrationTable;
 
-        /// <summary>
-        /// Internal storage for an the element with id 'trTotalBalanceRow'
-        /// </summary>
-        protected	MVCViewTableRow						_trTotalBalanceRow;
 
-        /// <summary>
-        /// Internal storage for an the element with id 'trTotalBalanceRow_tdCell2'
-        /// </summary>
-        protected	MVCViewTableCell					_trTotalBalanceRowTdCell2;
 
-        /// <summary>
-        /// Internal storage for an the element with id 'spnTotalBalanceCurrencySpan'
-        /// </summary>
-        protected	MVCViewSpan							_spnTotalBalanceCurrencySpan;
 
-        /// <summary>
-        /// Internal storage for an the element with id 'trTotalBalanceRow_tdCell3'
-        /// </summary>
-        protected	MVCViewTableCell					_trTotalBalanceRowTdCell3;
 
-        /// <summary>
-        /// Internal storage for an the element with id 'trSIIFIntegrationStateRow'
-        /// </summary>
-        protected	MVCViewTableRow						_trSIIFIntegrationStateRow;
 
         /// <summary>
         /// Internal storage for an the element with id 'trSIIFIntegrationStateRow_tdCell1'

@@ -183,7 +183,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
          #region Private Methods
 
-		protected MVCViewStep _stpBudgetInformationStep;
 		protected MVCViewTable _fdsBudgetSettingsTblSIIFIntegrationTable;
 		protected MVCViewTableRow _trSIIFIntegrationDateRow;
 		protected MVCViewTableCell _trSIIFIntegrationDateRowTdCell1;

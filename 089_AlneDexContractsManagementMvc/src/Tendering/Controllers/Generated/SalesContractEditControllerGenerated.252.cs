@@ -19,11 +19,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
   /// Base generated SalesContract element control
   /// </summary>
   public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel> {
-    /// <summary>
-    /// Set before this cell's initializer runs, or the cell gets a null ParentElement.
-    /// </summary>
-    protected MVCViewTableRow _trBudgetCommitmentSettingsGridRow;
-    protected MVCViewTableCell _trBudgetCommitmentSettingsGridRowTdCell1;
     protected MVCViewGrid _grdBudgetCommitmentSettingsGrid;
     #region Virtual Visual Elements Intializers
     /// <summary>

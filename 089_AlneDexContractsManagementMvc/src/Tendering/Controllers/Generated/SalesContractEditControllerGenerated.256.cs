@@ -35,10 +35,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
   public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
   {
-    private const string AREA_NAME = "Tendering";
-    protected MVCViewTextBox                                  _txtPCICodeValue;
-    protected MVCViewFieldSet                                 _fdsBudgetCommitmentSettings;
-    protected MVCViewTable                                    _fdsBudgetCommitmentSettingsTblCommitmentSIIFIntegrationTable;
     protected MVCViewTableRow                                 _trCurrentBalanceRow;
     protected MVCViewTableCell                                _trCurrentBalanceRowTdCell1;
     protected MVCViewLabel                                    _lblCurrentBalanceLabel;
@@ -51,8 +47,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     protected MVCViewTableRow                                 _trCommitmentSIIFIntegrationStateRow;
     protected MVCViewTableRow                                 _trCommitmentSIIFIntegrationDateRow;
 
-    public override string AreaName { get { return AREA_NAME; } }
-    public override string ControllerName { get { return "SalesContractEdit"; } }
       /// <summary>
       /// Builds the per-row "View" link for one commitment integration item. The row index goes
       /// into the element id, so each grid row gets a distinct link id; two rows with the same

@@ -36,16 +36,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-                    protected MVCViewTable _fdsBudgetCommitmentSettingsTblCommitmentSIIFIntegrationTable;
     
             
-            protected MVCViewTableRow _trCurrentBalanceRow;
     
             
-            protected MVCViewTableCell _trCurrentBalanceRowTdCell2;
     
             
-        protected MvcViewCurrencyBox _cbxCurrentBalanceBox;
         
         /// <summary>
         /// Builds the current committed-funds balance box once per controller; later calls return
@@ -111,7 +107,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             }
         }
     
-        protected MVCViewSpan _spnCurrentBalanceBoxCurrencySpan;
         
         /// <summary>
         /// Builds the currency suffix shown next to the current balance box, once per controller.
@@ -175,7 +170,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             }
         }
     
-        protected MVCViewTableCell _trCurrentBalanceRowTdCell3;
         
         /// <summary>
         /// Creates the trailing validation cell of the current balance row, attached to that row as
@@ -202,7 +196,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             }
         }
     
-        protected MVCViewTableRow _trFutureBalanceRow;
         
         /// <summary>
         /// Builds the future balance row and its three cells in label, field, validation order;

@@ -21,30 +21,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     /// </summary>
     public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel> {
         /// <summary>
-        /// Gets or sets the _fdsBudgetCommitmentSettingsTblCommitmentSIIFIntegrationTable element
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsBudgetCommitmentSettingsTblCommitmentSIIFIntegrationTable;
-        /// <summary>
-        /// Gets or sets the _trCommitmentSIIFIntegrationStateRow element
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trCommitmentSIIFIntegrationStateRow;
-        /// <summary>
-        /// Gets or sets the _trCommitmentSIIFIntegrationStateRowTdCell2 element
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trCommitmentSIIFIntegrationStateRowTdCell2;
-        /// <summary>
-        /// Gets or sets the _spnCommitmentSIIFIntegrationStateValue element
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnCommitmentSIIFIntegrationStateValue;
-        /// <summary>
-        /// Gets or sets the _trCommitmentSIIFIntegrationStateRowTdCell3 element
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trCommitmentSIIFIntegrationStateRowTdCell3;
-        /// <summary>
-        /// Gets or sets the _trCommitmentSIIFIntegrationDateRow element
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trCommitmentSIIFIntegrationDateRow;
-        /// <summary>
         /// Gets or sets the _trCommitmentSIIFIntegrationDateRowTdCell1 element
         /// </summary>
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trCommitmentSIIFIntegrationDateRowTdCell1;

@@ -28,7 +28,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class SalesContractEditControllerGenerated : ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<Models.SalesContractEditModel>
     {
-		protected MVCViewTable _tblContractOptionsTable;
 		protected MVCViewTableRow _trReversionRow;
 		protected MVCViewTableCell _trReversionRowTdCell1;
 		protected MVCViewLabel _lblReversionLabel;

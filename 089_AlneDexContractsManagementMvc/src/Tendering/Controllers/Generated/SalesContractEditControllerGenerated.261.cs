@@ -24,12 +24,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
 
         #region Properties / Attributes
-        /// <summary>
-        /// 1_0- Step
-        /// </summary>
-        protected MVCViewStep _stpContractExecutionStep;
         protected MVCViewFieldSet _fdsIndependentPropertyFieldset;
-        protected MVCViewTable _fdsIndependentPropertyFieldsetTblIndependentPropertyFieldsetTable;
         protected MVCViewTableRow _trAdvancePayFiduciaryEntities;
         protected MVCViewTableCell _trAdvancePayFiduciaryEntitiesTdCell1;
         protected MVCViewLabel _lblFiduciaryEntityLabel;
@@ -39,8 +34,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         protected MVCViewTableRow _trAdvancePayFiduciaryEntityAccountRow;
         protected MVCViewTableRow _trAdvancePayFiduciaryEntityNitRow;
         protected MVCViewTableRow _trAdvancePayAddFiduciaryEntityDocumentRow;
-        protected MVCViewTableRow _trAdvancePayFiduciaryEntityDocumentRow;
-        protected MVCViewTableRow _trAdvancePayFiduciaryEntityUpdateAndNotifyRow;
 
         #endregion
         #region "Initializing Elements"

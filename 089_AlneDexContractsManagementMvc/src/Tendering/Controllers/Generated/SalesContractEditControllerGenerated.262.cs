@@ -26,21 +26,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-    public abstract class SalesContractEditControllerGenerated: ProcedureDocumentControllerBase<SalesContractEditModel>
+    public abstract partial class SalesContractEditControllerGenerated: ProcedureDocumentControllerBase<SalesContractEditModel>
     {   
-        protected MVCViewTable _fdsIndependentPropertyFieldsetTblIndependentPropertyFieldsetTable;
-        protected MVCViewTableRow _trAdvancePayFiduciaryEntities;
-        protected MVCViewTableCell _trAdvancePayFiduciaryEntitiesTdCell2;
-        protected MVCViewSelect _selFiduciaryEntityValue;
-        protected MVCViewTableCell _trAdvancePayFiduciaryEntitiesTdCell3;
-        protected MVCViewTableRow _trAdvancePayFiduciaryEntityAccountRow;
         protected MVCViewTableCell _trAdvancePayFiduciaryEntityAccountRowTdCell1;
         protected MVCViewLabel _lblAdvancePayFiduciaryEntityAccountLabel;
-        protected MVCViewTableCell _trAdvancePayFiduciaryEntityAccountRowTdCell2;
-        protected MVCViewTableCell _trAdvancePayFiduciaryEntityAccountRowTdCell3;
         
-        public override string AreaName { get { return "ContractsManagement"; } }
-        public override string ControllerName { get { return "Tendering/SalesContractEdit"; } }
 
         public virtual void InitializeFiduciaryEntityValueElement()
         {

@@ -13,21 +13,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>    
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        /// <summary>
-        /// View Element (instance) with id 'tblIndependentPropertyFieldsetTable' type 'Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable'
-        /// </summary>
-        /// <remarks>
-        /// manual modifications will be lost at next code generation
-        /// </remarks>
-		protected MVCViewTable _fdsIndependentPropertyFieldsetTblIndependentPropertyFieldsetTable;
 		
-                /// <summary>
-        /// View Element (instance) with id 'trAdvancePayFiduciaryEntityAccountRow' type 'Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow'
-        /// </summary>
-        /// <remarks>
-        /// manual modifications will be lost at next code generation
-        /// </remarks>
-		protected MVCViewTableRow _trAdvancePayFiduciaryEntityAccountRow;
 		
                 /// <summary>
         /// View Element (instance) with id 'trAdvancePayFiduciaryEntityAccountRow_tdCell2' type 'Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell'
@@ -157,13 +143,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         }
         }
 		
-                /// <summary>
-        /// View Element (instance) with id 'trAdvancePayFiduciaryEntityNitRow' type 'Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow'
-        /// </summary>
-        /// <remarks>
-        /// manual modifications will be lost at next code generation
-        /// </remarks>
-		protected MVCViewTableRow _trAdvancePayFiduciaryEntityNitRow;
 		
         ///<summary>
         /// Initializes 'trAdvancePayFiduciaryEntityNitRow' view element (instance) of type 'Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow' 

@@ -36,12 +36,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region Member Variables
 
-        protected MVCViewTable _fdsIndependentPropertyFieldsetTblIndependentPropertyFieldsetTable;
-        protected MVCViewTableRow _trAdvancePayFiduciaryEntityNitRow;
-        protected MVCViewTableCell _trAdvancePayFiduciaryEntityNitRowTdCell2;
-        protected MVCViewTextBox _txtAdvancePayFiduciaryEntityNitValue;
-        protected MVCViewTableCell _trAdvancePayFiduciaryEntityNitRowTdCell3;
-        protected MVCViewTableRow _trAdvancePayAddFiduciaryEntityDocumentRow;
         protected MVCViewTableCell _trAdvancePayAddFiduciaryEntityDocumentRowTdCell1;
         protected MVCViewTableCell _trAdvancePayAddFiduciaryEntityDocumentRowTdCell2;
         protected MVCViewLink _lnkAdvancePayAddFiduciaryEntityDocumentLink;
@@ -51,11 +45,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
         #region Properties
 
-        /// <summary>
-        /// Area used to build the upload callback URL; it must match the area this controller is
-        /// routed under.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
 
         public virtual void InitializeAdvancePayFiduciaryEntityNitValueElement()
         {     

@@ -108,11 +108,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
         
-        /// <summary>
-        /// This area name is used by every call-action trigger in this controller. It must match
-        /// the area that hosts SalesContractEdit.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
         
         protected MVCViewStep _stpContractExecutionStep;
         

@@ -18,11 +18,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        protected MVCViewFieldSet _fdsContractExecutionFieldset;
-        protected MVCViewRadioButtonGroup _rdbgReceptionPlanType;
-        protected MVCViewDiv _divExecutionFlattreeDiv;
-        protected MVCViewInclude<DataSheetManagerController, DataSheetManagerModel, SalesContractEditModel> _incContractExecutionPlan;
-        protected MVCViewDiv _divExecutionGridByPercentageDiv;
         protected MVCViewGrid _grdContractExecutionPlansByPercentageGrid;
 
         /// <summary>

@@ -32,17 +32,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// Shared base for the sales contract edit controller. It builds the percentage-based execution
     /// plan grid, whose rows are bound to Model.ContractExecutionPlansByPercentage.
     /// </summary>
-    public abstract class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
+    public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
         
-        /// <summary>
-        /// This is the parent container of the percentage grid. It must be assigned before
-        /// InitializeContractExecutionPlansByPercentageGridElement runs, because the grid copies
-        /// this reference once when it is created.
-        /// </summary>
-        protected MVCViewDiv _divExecutionGridByPercentageDiv;
         
-        protected MVCViewGrid _grdContractExecutionPlansByPercentageGrid;
         
         /// <summary>
         /// Builds the grid only once per controller instance, so calling it again keeps the first

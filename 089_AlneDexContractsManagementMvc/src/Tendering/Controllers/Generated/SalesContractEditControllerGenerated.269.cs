@@ -13,7 +13,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// Represents an abstract controller, that provides an easy way to initialize all elements of the sales contract edit view.
     /// As this is an abstract controller, it also provides a space to override this content, and made new initializations available for inherited controller.
     /// </summary>
-    public abstract class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
+    public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
         /// <summary>
         /// Initializes the expected percentage numeric box of a contract execution plan row.

@@ -37,11 +37,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        protected MVCViewTable _tblContractOptionsTable;
-        protected MVCViewTableRow _trReversionStartDateRow;
-        protected MVCViewTableCell _trReversionStartDateRowTdCell2;
-        protected MVCViewDateTimeBox _dtmbReversionStartDateValue;
-        protected MVCViewTableCell _trReversionStartDateRowTdCell3;
         protected MVCViewTableRow _trReversionEndDateRow;
         protected MVCViewTableCell _trReversionEndDateRowTdCell1;
         protected MVCViewLabel _lblReversionEndDateLabel;

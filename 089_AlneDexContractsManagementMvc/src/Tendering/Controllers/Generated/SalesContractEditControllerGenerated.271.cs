@@ -47,9 +47,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	/// </summary>
 	public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
 	{
-		private const string AREA_NAME = "Tendering";
 		
-		protected MVCViewStep _stpContractExecutionStep;
 		protected MVCViewBreakline _stpContractExecutionStepBrkContractExecutionBreak;
 		
 		protected MVCViewFieldSet _fdsContractInvoicesFieldset;

@@ -34,33 +34,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
 		
 		/// <summary>
-		/// Represents an element that acts as a panel or section container related to possible registration of contract.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblInvoicesTable;
-		/// <summary>
-		/// Represents an element that acts as a panel or section container related to possible registration of contract.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblInvoicesTableTrRowRegistration;
-		/// <summary>
-		/// Represents an element that acts as a panel or section container related to possible registration of contract.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblInvoicesTableTrRowRegistrationTdCell1;
-		/// <summary>
-		/// Represents the textual label for the input that allows user to say whether current procurement item is subject to Registration Procedure.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblRegistrationNeddedLabel;
-		/// <summary>
-		/// Represents an element that acts as a panel or section container related to possible registration of contract.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblInvoicesTableTrRowRegistrationTdCell2;
-		/// <summary>
 		/// Represents the input field that allows user to say whether current procurement item is subject to Registration Procedure.
 		/// </summary>
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup _rdbgRegistrationNeddedField;
-		/// <summary>
-		/// Represents an element that acts as a panel or section container related to possible registration of contract.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblInvoicesTableTrRow1;
 		/// <summary>
 		/// Represents an element that acts as a panel or section container related to possible registration of contract.
 		/// </summary>

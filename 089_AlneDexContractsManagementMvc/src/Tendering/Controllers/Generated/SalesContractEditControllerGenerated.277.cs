@@ -51,23 +51,14 @@ using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-    public  abstract class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
+    public  abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
         
-		private const string AREA_NAME = "Tendering";
 		
 		
 		#region Controller settings 
 		
-		public override string AreaName
-		{
-			get { return "Tendering"; }
-		}
 		
-		public override string ControllerName
-		{
-			get { return "SalesContractEdit"; }
-		}
 		
 		#endregion
 

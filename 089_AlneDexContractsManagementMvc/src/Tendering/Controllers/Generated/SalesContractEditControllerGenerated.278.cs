@@ -37,29 +37,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.ServiceBase;
     using Fenlalio.CommonLibrary.DocumentsManager;
 
-    public abstract class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
+    public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        /// <summary>
-        /// The detail dialog, callback URL and delete trigger all use this constant, and it must
-        /// equal the AreaName value.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
 
-        public override string AreaName 
-        {
-            get
-            {
-                return "Tendering";
-            }
-        }
 
-        public override string ControllerName 
-        {
-            get
-            {
-                return "SalesContractEdit";
-            }
-        }
 
         /// <summary>
         /// Builds the per-row link that opens an invoice in a modal dialog. It is visible only for

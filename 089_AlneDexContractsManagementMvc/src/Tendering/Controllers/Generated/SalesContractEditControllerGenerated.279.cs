@@ -32,21 +32,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// <summary> 
     /// Controller  generated for SalesContractEdit
     /// </summary>
-    public abstract class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
+    public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
     {
         #region Controller area and name
 
-        /// <summary>
-        /// The same area name is used for this controller and for both the dialog and callback URLs
-        /// below.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
 
-        /// <inheritdoc />
-		public override string AreaName => AREA_NAME;
 
-        /// <inheritdoc />
-        public override string ControllerName => "SalesContractEdit";
 
         #endregion
 

@@ -17,11 +17,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// Generated base for the sales contract edit controller. Each Initialize method builds one
     /// view element once, caching it in its field, and registers it by name.
     /// </summary>
-    public abstract class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
+    public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        protected MVCViewStep _stpGeneralInfoStep;
         
-        protected MVCViewTable _tblContractOptionsTable;
         
         protected MVCViewTableRow _trReversionReasonRow;
         

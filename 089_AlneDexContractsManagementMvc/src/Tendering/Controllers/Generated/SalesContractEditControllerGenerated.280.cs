@@ -13,7 +13,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     /// Base for the sales contract edit screen, built on ProcedureDocumentControllerBase with
     /// SalesContractEditModel as its model.
     /// </summary>
-    public abstract class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel> {
+    public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel> {
 
         
         public virtual MVCViewBreakline InitializeInvoiceActionsColInvoiceActionsBreak3Element(MVCViewElement invoiceActionsColColumn, ContractInvoiceModelValueNode item, int rowIdxContractInvoiceGrid) {

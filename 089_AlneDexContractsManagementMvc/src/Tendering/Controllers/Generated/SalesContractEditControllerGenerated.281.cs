@@ -18,17 +18,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class SalesContractEditControllerGenerated :  ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        private const string AREA_NAME = "Tendering";
 
-        /// <summary>
-        /// The 'ContractExecutionStep' element.
-        /// </summary>
-        protected MVCViewStep _stpContractExecutionStep;
 
-        /// <summary>
-        /// The 'divInvoiceGridActions' element.
-        /// </summary>
-        protected MVCViewDiv _divInvoiceGridActions;
 
         /// <summary>
         /// The 'btnCreateInvoiceButton' element.

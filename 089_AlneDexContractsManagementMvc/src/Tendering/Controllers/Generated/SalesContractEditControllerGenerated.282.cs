@@ -20,23 +20,15 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        public override string AreaName { get { return AREA_NAME; } }
 
-        public override string ControllerName => "SalesContractEdit";
 
-        private const string AREA_NAME = "Tendering";
        
-        protected MVCViewTable _tblContractExecutionDocumentTable;
 
-        protected MVCViewTableRow _tblContractExecutionDocumentTableTrExecutionDocButtonRow;
 
         protected MVCViewTableCell _tblContractExecutionDocumentTableTrExecutionDocButtonRowTdExecutionDocButtonCell;
 
-        protected MVCViewDiv _divExecutionDocButton;
 
-        protected MVCViewButton _btnRemoveContractExecutionDocumentItems;
 
-        protected MVCViewButton _btnUploadContractExecutionDocument;
 
         /// <summary>
         /// Builds one download link per execution document row; rowIdxContractExecutionDocument

@@ -115,8 +115,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	/// </summary>
 	public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
 	{
-		private const string AREA_NAME = "Tendering";
-		protected MVCViewStepManager _stpmStepManager;
 		protected MVCViewDiv _divExecutionDocButton;
 		protected MVCViewButton _btnRemoveContractExecutionDocumentItems;
 		protected MVCViewButton _btnUploadContractExecutionDocument;
@@ -124,11 +122,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		protected MVCViewFieldSet _fdsContractVersionsFieldset;
 		protected MVCViewGrid _grdContractVersionsGrid;
 		protected MVCViewBreakline _stpContractVersionsStepBrkContractVersionsBreak;
-		protected MVCViewStepsPlaceHolder _stphStepsPlaceHolder;
 
-		public override string AreaName { get { return AREA_NAME; } }
 
-		public override string ControllerName { get { return "SalesContractEdit"; } }
 
 		public virtual void InitializeRemoveContractExecutionDocumentItemsElement()
 		{

@@ -54,10 +54,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
     #region ViewElements
         #region Fieldsets
-            	protected MVCViewFieldSet _fdsContractVersionsFieldset;
         #endregion // Fieldsets
         #region Grids
-            	protected MVCViewGrid _grdContractVersionsGrid;
         #endregion // Grids
     #endregion // ViewElements
 

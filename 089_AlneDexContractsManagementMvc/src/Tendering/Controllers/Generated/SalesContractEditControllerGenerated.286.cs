@@ -41,10 +41,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	/// </summary>
 	public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
 	{
-		/// <summary>
-		/// Name of the area contains MVC page.
-		/// </summary>
-		private const string AREA_NAME = "Tendering";
 
         /// <summary>
         /// Initializes the SalesContractModificationModel.ModificationVersion value visual element.

@@ -29,16 +29,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
 	{
 
-		private const String AREA_NAME = "Tendering";
 
 		#region Declare
 
-		protected MVCViewStepManager _stpmStepManager;
 
 
-		protected MVCViewStep _stpContractVersionsStep;
 
-		protected MVCViewBreakline _stpContractVersionsStepBrkContractVersionsBreak;
 
 
 		protected MVCViewStep _stpAddNonCompliancesStep;
@@ -47,7 +43,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
 		protected MVCViewGrid _grdNonCompliancesGrid;
 
-		protected MVCViewStepsPlaceHolder _stphStepsPlaceHolder;
 		#endregion
 
 		#region Initialize Element Methods

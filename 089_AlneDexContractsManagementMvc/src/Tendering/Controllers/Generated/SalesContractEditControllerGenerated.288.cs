@@ -26,9 +26,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
     {
         
-        protected MVCViewFieldSet _fdsAddNonCompliancesFieldset;
         
-        protected MVCViewGrid _grdNonCompliancesGrid;
         
         /// <summary>
         /// Initializes the NonCompliancesGrid Grid

@@ -41,18 +41,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     /// </summary>
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel> {
         
-        protected MVCViewStep _stpGeneralInfoStep;
         
-        /// <summary>
-        /// Element 'trManagingAuthorityBusinessCardRow' (type=Tr) protected/private member variable.
-        /// </summary>
-        protected MVCViewTableRow _fdsManagingAuthoritySectionTblManagingAuthorityTableTrManagingAuthorityBusinessCardRow;
         
         #region ManagingAuthoritySectionManagingAuthorityTableManagingAuthorityBusinessCardRowManagingAuthorityBusinessCardCellElement
-        /// <summary>
-        /// Element 'tdManagingAuthorityBusinessCardCell' (type=Td) protected/private member variable.
-        /// </summary>
-        protected MVCViewTableCell _fdsManagingAuthoritySectionTblManagingAuthorityTableTrManagingAuthorityBusinessCardRowTdManagingAuthorityBusinessCardCell;
 		
         /// <summary>
         /// Initialize Element 'tdManagingAuthorityBusinessCardCell'.

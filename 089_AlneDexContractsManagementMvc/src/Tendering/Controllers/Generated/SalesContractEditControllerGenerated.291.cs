@@ -70,12 +70,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
     {
-        private const string AREA_NAME = @"Tendering";
 
-        /// <summary>
-        /// ViewElement holding the value for _stpmStepManager
-        /// </summary>
-        protected MVCViewStepManager _stpmStepManager;
 
         /// <summary>
         /// ViewElement holding the value for _tblContractForm

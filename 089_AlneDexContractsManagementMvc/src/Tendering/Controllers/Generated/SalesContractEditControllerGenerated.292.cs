@@ -32,11 +32,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        protected MVCViewToolBarWidget<ContractToolbarEnum> _tbContractToolbar;
-		protected MVCViewButton _btnBuyerEvaluation;
-		protected MVCViewButton _btnRejectContractGen;
-		protected MVCViewButton _btnAcceptContractGen;
-		protected MVCViewButton _btnSendToBuyerContractGen;
 
 
 		public virtual void InitializeBuyerEvaluationElement()

@@ -18,19 +18,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
 	{
 		#region Common
-		/// <summary>
-		/// The area name is shared by AreaName and by the Cancel redirect, so both resolve within
-		/// the same area.
-		/// </summary>
-		private const string AREA_NAME = "Tendering";
 		
-		public override string AreaName { 
-			get { return AREA_NAME; } 
-		}
 		
-		public override string ControllerName { 
-			get { return "SalesContractEdit"; } 
-		}
 		#endregion
 
 		#region DorviFenButton
@@ -401,11 +390,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		}
 		#endregion
 		
-		protected MVCViewTable _tblContractForm;		
-		protected MVCViewToolBarWidget<ContractToolbarEnum> _tbContractToolbar;		
-		protected MVCViewButton _btnDorviFenButton;		
-		protected MVCViewButton _tbContractToolbarBtnClosePopUp;		
-		protected MVCViewButton _tbContractToolbarBtnBack;		
 		protected MVCViewTableRow _tblContractFormTrRow2;		
 		protected MVCViewTableCell _tblContractFormTrRow2TdCell1;		
 		protected MVCViewTable _tblContractFormTrRow2TdCell1TblContent;		

@@ -30,14 +30,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        private const string AREA_NAME = "Tendering";
 
-        protected MVCViewStepManager _stpmStepManager = null;
-        protected MVCViewTable _tblContractForm = null;
-        protected MVCViewToolBarWidget<ContractToolbarEnum> _tbContractToolbar = null;
-        protected MVCViewTableCell _tblContractFormTrRow2TdCell1TblContentTrMainTdCell1 = null;
-        protected MVCViewStepsPlaceHolder _stphStepsPlaceHolder = null;
-        protected MVCViewTableRow _tblContractFormTrRow4 = null;
         protected MVCViewTableCell _tblContractFormTrRow4TdCell1 = null;
         protected MVCViewToolBarWidget<ContractToolbarEnum> _tbToolBarPlaceHolder = null;
         protected MVCViewButton _tbToolBarPlaceHolderBtnPreviousStepButton = null;

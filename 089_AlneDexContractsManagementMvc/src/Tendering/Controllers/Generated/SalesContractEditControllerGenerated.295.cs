@@ -42,61 +42,18 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<SalesContractEditModel>
     {
         #region Constants
-        /// <summary>
-        /// Area shared by every postback trigger through AreaName and by the Cancel redirect, which
-        /// targets the SalesContractManagement controller in this same area.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
         #endregion
 
         #region Properties   
       
-        /// <summary>
-        /// Placeholder for ToolBar
-        /// </summary>
-        protected MVCViewToolBarWidget<ContractToolbarEnum> _tbToolBarPlaceHolder;
 
-        /// <summary>
-        /// Button for RejectContractAction
-        /// </summary>
-        protected MVCViewButton _tbToolBarPlaceHolderBtnRejectContract;
 
-        /// <summary>
-        /// Button for AcceptContractAction
-        /// </summary>
-        protected MVCViewButton _tbToolBarPlaceHolderBtnAcceptContract;
 
-        /// <summary>
-        /// Button for SendToBuyerContractAction
-        /// </summary>
-        protected MVCViewButton _tbToolBarPlaceHolderBtnSendToBuyerContract;
 
-        /// <summary>
-        /// Button for Next Step
-        /// </summary>
-        protected MVCViewButton _tbToolBarPlaceHolderBtnDorviFenButton;
 
-        /// <summary>
-        /// Button for Close PopUp
-        /// </summary>
-        protected MVCViewButton _tbToolBarPlaceHolderBtnClosePopUp;
 
-        /// <summary>
-        /// Button for Go to List
-        /// </summary>
-        protected MVCViewButton _tbToolBarPlaceHolderBtnBack;
        
-        /// <summary>
-        ///Name of Area
-        ///</summary>
-        ///
-        public override string AreaName { get { return AREA_NAME; } }
 
-        /// <summary>
-        ///Name of Controller
-        ///</summary>
-        ///
-        public override string ControllerName { get { return ((string)"SalesContractEdit"); } }
         #endregion
 
         #region Methods

@@ -41,7 +41,6 @@ using System.Web.Mvc.Filters;
     
     public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
         {
-		private const string AREA_NAME = "Tendering";
 		#region Local Members
 		protected MVCViewModalDialog _mdboxBPINConsultModal;
 		protected MVCViewContentZone _mdboxBPINConsultModalCtzBPINConsultMVC;

@@ -182,15 +182,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 
         #region Elements
         
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewModalDialog _mdboxConfirmUpdateAndNotifyModal;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _mdboxConfirmUpdateAndNotifyModalTblmodalContentTableTrrow1Tdcell1DivWarning1;
         
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnMessageSpan;
 
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnConfirmUpdateAndNotifyCancelButton;
 
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnConfirmUpdateAndNotifyConfirmButton;
 
         #endregion
 

@@ -46,7 +46,7 @@ using AlneDex.CommonBusiness.Services.Contracts.EA.FTA;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-	public abstract class SalesContractEditControllerGenerated: ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
+	public abstract partial class SalesContractEditControllerGenerated: ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
 	{
 	
 		/// <summary>

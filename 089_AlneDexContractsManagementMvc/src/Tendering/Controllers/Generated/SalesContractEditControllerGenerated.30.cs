@@ -8,9 +8,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     
     public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<SalesContractEditModel> {
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsContractApprovalSectionTblBuyerContractApprovalTableTrbRow2Tdbrow2cell1;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeater _fdsContractApprovalSectionTblBuyerContractApprovalTableTrbRow2Tdbrow2cell1RptbuyerUsers;
         
         public virtual void InitializeContractApprovalSectionBuyerContractApprovalTablebRow2brow2cell1buyerUsersElement() {
             // The creator stays null until the repeater is first built. Each call that finds the

@@ -19,13 +19,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        /// <summary>
-        /// Created by InitializeStepManagerElement; the step actions dereference it after that
-        /// call, so it is null until then.
-        /// </summary>
-        protected MVCViewStepManager _stpmStepManager = null;
 
-        protected MVCViewStepsPlaceHolder _stphStepsPlaceHolder = null;
 
         /// <summary>
         /// Fills in only values that are still unset, so anything already present on the model is

@@ -71,49 +71,16 @@ using AlneDex.Services.Marketplace.Contracts.Basic;
 using AlneDex.ProcurementProcedureDocuments.Contracts.Model.Draft;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-    public abstract class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
+    public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
     {
-        private SalesContractEditPerspectiveEnum? _currentPerspective = null;
 
-        private SalesContractEditInitActionEnum? _currentInitAction = null;
         private string _updateDocUniqueIdentifier = null;
 
         private string _viewDocUniqueIdentifier = null;
         private long? _viewId = null;
 
-        private long? _downloadFinalDocumentDocumentId = null;
 
-        private string _onContractDocumentSignedPopupModelKey = null;
 
-		/// <summary>
-		/// gets the file name of the cshtml file which contains the view of the html
-		/// <para>The file name without extension</para>
-		/// </summary>
-		public override string ViewName
-		{
-			get
-			{
-				return new Fenlalio.CommonLibrary.MvcLib.ViewName(
-					"SalesContractEdit", 
-					"MainForm"
-				) {
-                    ModuleName = "Tendering",
-                    NamespacePackage = "Tendering.Controllers.Generated",
-                    NewAreaName = "ContractsManagement",
-                    AreaName = "Tendering"
-				};
-			}
-		}
-        /// <summary>
-		/// Screen code for the screen
-		/// </summary>
-		public override string ScreenCode
-		{
-			get
-			{
-				return "contractsmanagement.23000951";
-			}
-		}
 
 		/// <summary>
 		/// Handles the confirmation of the update-and-notify dialog. Form values are merged into

@@ -18,14 +18,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// and records credit use only if the action succeeded. Derived controllers change behaviour by
     /// overriding the Internal and Process methods, not the public actions.
     /// </summary>
-    public abstract class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
+    public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
 
-        /// <summary>
-        /// Holds the argument of the latest OnContractExecutionDocumentUploaded call so that
-        /// overrides of the Process and Internal methods can read it during the same request.
-        /// </summary>
-        private System.String _onContractExecutionDocumentUploadedPopupModelKey;
 
         //
         // OnContractExecutionDocumentUploaded
@@ -129,23 +124,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             // no op. every node has popupModelKey bound from post
         }
 
-        /// <summary>
-        /// This name is used for every View call in this controller, including the re-render after
-        /// a refusal.
-        /// </summary>
-        public override string ViewName
-        {
-            get { return "SalesContractEdit"; }
-        }
 
-        /// <summary>
-        /// ScreenCode is the prefix of every credit key recorded here. Changing it changes the keys
-        /// that CreditManagementHelper receives, but not the keys used for the credit checks.
-        /// </summary>
-        public override string ScreenCode
-        {
-            get { return "SalesContractEdit"; }
-        }
 
         //
         // DownloadClausesDocument
@@ -208,13 +187,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             return View(ViewName, Model);
         }
 
-        private System.String _onEnvelopeChangeReplyEnvelopeModelKey;
 
-        /// <summary>
-        /// This is null when mainDocumentType is missing from the request or cannot be bound to
-        /// PlaceDocTypeDataContract.
-        /// </summary>
-        private System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.PlaceDocTypeDataContract> _onEnvelopeChangeMainDocumentType;
 
         //
         // OnEnvelopeChange
@@ -292,11 +265,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             // no op. every node has mainDocumentType bound from post
         }
     
-        /// <summary>
-        /// This is null when no id is supplied or it cannot be parsed as a 64-bit integer. The
-        /// stored value is passed on as it is.
-        /// </summary>
-        private System.Nullable<System.Int64> _downloadContractAttachmentId;
 
         //
         // DownloadContractAttachment
@@ -370,7 +338,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             // no op. every node has id bound from post
         }
     
-        private System.String _onBankInformationAddedPopupModelKey;
 
         //
         // OnBankInformationAdded
@@ -496,13 +463,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             return View(ViewName, Model);
         }
 
-        /// <summary>
-        /// Together with the value field, this carries one selection change. Either can be null if
-        /// it is missing from the query string.
-        /// </summary>
-        private System.Nullable<System.Int64> _updateSelectedContractExecutionDocumentsItemId;
 
-        private System.Nullable<System.Boolean> _updateSelectedContractExecutionDocumentsValue;
 
         //
         // UpdateSelectedContractExecutionDocuments
@@ -636,10 +597,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             return View(ViewName, Model);
         }
 
-        /// <summary>
-        /// This is null when invoiceId is missing or cannot be parsed.
-        /// </summary>
-        private System.Nullable<System.Int64> _deleteInvoiceInvoiceId;
 
         //
         // DeleteInvoice
@@ -712,10 +669,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             // no op. every node has invoiceId bound from post
         }
 
-        /// <summary>
-        /// This is null when invoiceId is missing or cannot be parsed.
-        /// </summary>
-        private System.Nullable<System.Int64> _editInvoiceInvoiceId;
 
         //
         // EditInvoice
@@ -785,7 +738,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             // no op. every node has invoiceId bound from post
         }
 
-        private System.String _contractInvoiceUpdatedPopupModelKey;
 
         //
         // ContractInvoiceUpdated
@@ -856,10 +808,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             // no op. every node has popupModelKey bound from post
         }
 
-        /// <summary>
-        /// This is null when invoiceId is missing or cannot be parsed.
-        /// </summary>
-        private System.Nullable<System.Int64> _sendInvoiceInvoiceId;
 
         //
         // SendInvoice

@@ -88,12 +88,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region OnAdvancedPaymentDocumentUploaded action
 
-        /// <summary>
-        /// Holds the popupModelKey bound for this request so the overridable processing hook and
-        /// the Internal method can read it without parameters. It is set on every call, including
-        /// when model storage is off, and is not cleared afterwards.
-        /// </summary>
-        private string _onAdvancedPaymentDocumentUploadedPopupModelKey;
 
         /// <summary>
         /// Handles SalesContractEdit.OnAdvancedPaymentDocumentUploaded and attempts to process it
@@ -214,11 +208,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
         #region DownloadFile action
 
-        /// <summary>
-        /// Holds the requested fileId. A nullable value is accepted, so a request without fileId
-        /// still binds and leaves this null.
-        /// </summary>
-        private long? _downloadFileFileId;
 
         /// <summary>
         /// Handles SalesContractEdit.DownloadFile and attempts to process it
@@ -305,11 +294,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
         #region RemoveDocument action
 
-        /// <summary>
-        /// Holds the fileId of the document to remove. It may be null when the request does not
-        /// supply one.
-        /// </summary>
-        private long? _removeDocumentFileId;
 
         /// <summary>
         /// Handles SalesContractEdit.RemoveDocument and attempts to process it
@@ -394,11 +378,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
         #region RemoveOtherDocument action
 
-        /// <summary>
-        /// Holds the fileId for the other document removal. It is nullable, like the other file id
-        /// fields.
-        /// </summary>
-        private long? _removeOtherDocumentFileId;
 
         /// <summary>
         /// Handles SalesContractEdit.RemoveOtherDocument and attempts to process it
@@ -548,10 +527,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
         #region OnContractDocumentUploaded action
 
-        /// <summary>
-        /// Holds the popupModelKey passed back after a contract document upload.
-        /// </summary>
-        private string _onContractDocumentUploadedPopupModelKey;
 
         /// <summary>
         /// Handles SalesContractEdit.OnContractDocumentUploaded and attempts to process it
@@ -633,10 +608,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
         #region UpdateContractDocumentSelection action
 
-        /// <summary>
-        /// Holds the fileId whose selection is updated. It is null when the request omits it.
-        /// </summary>
-        private long? _updateContractDocumentSelectionFileId;
 
         /// <summary>
         /// Handles SalesContractEdit.UpdateContractDocumentSelection and attempts to process it
@@ -787,11 +758,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
         #region EditSupplierWarranty action
 
-        /// <summary>
-        /// Holds the warranty identifier string as bound. An empty or missing value is not rejected
-        /// here.
-        /// </summary>
-        private string _editSupplierWarrantyWarrantyUniqueIdentifier;
 
         /// <summary>
         /// Handles SalesContractEdit.EditSupplierWarranty and attempts to process it
@@ -875,10 +841,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
         #region OnCancelWarrantyConfirmed action
 
-        /// <summary>
-        /// Holds the popupModelKey returned by the cancel confirmation.
-        /// </summary>
-        private string _onCancelWarrantyConfirmedPopupModelKey;
 
         /// <summary>
         /// Handles SalesContractEdit.OnCancelWarrantyConfirmed and attempts to process it
@@ -961,10 +923,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
         #region SupplierWarrantyUpdated action
 
-        /// <summary>
-        /// Holds the popupModelKey returned after a warranty update.
-        /// </summary>
-        private string _supplierWarrantyUpdatedPopupModelKey;
 
         /// <summary>
         /// Handles SalesContractEdit.SupplierWarrantyUpdated and attempts to process it
@@ -1046,10 +1004,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
         #region SendWarranty action
 
-        /// <summary>
-        /// Holds the identifier of the warranty to send, as bound from the request.
-        /// </summary>
-        private string _sendWarrantyWarrantyIdentifier;
 
         /// <summary>
         /// Handles SalesContractEdit.SendWarranty and attempts to process it

@@ -74,45 +74,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     /// </summary>
     public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
     {
-        /// <summary>
-        ///  Field hosting argument for action OnProofOfDepositDocumentUploaded
-        /// </summary>
-        private string _onProofOfDepositDocumentUploadedPopupModelKey;
         
-        /// <summary>
-        ///  Field hosting argument for action UpdateSelectedWarrantiesListToDelete
-        /// </summary>
-        private string _updateSelectedWarrantiesListToDeleteIdentifierToAdd;
         
-        /// <summary>
-        ///  Field hosting argument for action ChangeSupplierBankAccountGridInformation
-        /// </summary>
-        private bool? _changeSupplierBankAccountGridInformationValue;
         
-        /// <summary>
-        ///  Field hosting argument for action DownloadDocument
-        /// </summary>
-        private System.Int64? _downloadDocumentDocumentId;
         
-        /// <summary>
-        ///  Field hosting argument for action DownloadLiquidationMinute
-        /// </summary>
-        private System.Int64? _downloadLiquidationMinuteFileId;
         
-        /// <summary>
-        ///  Field hosting argument for action DownloadVersionDocument
-        /// </summary>
-        private System.Int64? _downloadVersionDocumentFileId;
         
-        /// <summary>
-        ///  Field hosting argument for action OnFiduciaryDocumentAdded
-        /// </summary>
-        private string _onFiduciaryDocumentAddedPopupModelKey;
         
-        /// <summary>
-        ///  Field hosting argument for action OnBPINInformationConsulted
-        /// </summary>
-        private bool? _onBPINInformationConsultedBpinValidated;
         
         /// <summary>
         ///  Remove Proof Of Deposit Document~Remove Proof Of Deposit Document Remove Proof Of Deposit Document~Remove Proof Of Deposit Document

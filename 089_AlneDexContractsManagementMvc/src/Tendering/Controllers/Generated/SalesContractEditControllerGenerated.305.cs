@@ -72,7 +72,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        private Decimal? _updateBudgetOriginSARValueTotalBudgetOriginSARValue;
 
         /// <summary>
         /// Each posted budget-origin action follows the same order: parse the argument, store it in
@@ -185,10 +184,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         {
         }
 
-        /// <summary>
-        /// Null when the last posted value failed to parse. See the SAR action for the parse rules.
-        /// </summary>
-        private Decimal? _updateBudgetOriginCultureValueTotalBudgetOriginCultureValue;
 
         /// <summary>
         /// Same sequence and rules as the SAR action: parse, store, check credits, run the
@@ -273,10 +268,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         {
         }
 
-        /// <summary>
-        /// Null when the last posted value failed to parse.
-        /// </summary>
-        private Decimal? _updateBudgetOriginGPFIValueTotalBudgetOriginGPFIValue;
 
         /// <summary>
         /// Same flow as the SAR action; only the action names and the key differ.
@@ -359,10 +350,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         {
         }
 
-        /// <summary>
-        /// Null when the last posted value failed to parse.
-        /// </summary>
-        private Decimal? _updateBudgetOriginGPUCValueTotalBudgetOriginGPUCValue;
 
         /// <summary>
         /// Same flow as the SAR action; only the action names and the key differ.
@@ -445,10 +432,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         {
         }
 
-        /// <summary>
-        /// Null when the last posted value failed to parse.
-        /// </summary>
-        private Decimal? _updateBudgetOriginSAValueTotalBudgetOriginSAValue;
 
         /// <summary>
         /// Same flow as the SAR action; only the action names and the key differ.
@@ -531,10 +514,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         {
         }
 
-        /// <summary>
-        /// Null when the last posted value failed to parse.
-        /// </summary>
-        private Decimal? _updateBudgetOriginIRValueTotalBudgetOriginIRValue;
 
         /// <summary>
         /// Same flow as the SAR action; only the action names and the key differ.
@@ -617,10 +596,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         {
         }
 
-        /// <summary>
-        /// Null when the last posted value failed to parse.
-        /// </summary>
-        private Decimal? _updateBudgetOriginSFPValueTotalBudgetOriginSFPValue;
 
         /// <summary>
         /// Same flow as the SAR action; only the action names and the key differ.
@@ -703,10 +678,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         {
         }
 
-        /// <summary>
-        /// Null when the last posted value failed to parse.
-        /// </summary>
-        private Decimal? _updateBudgetOriginMBMRValueTotalBudgetOriginMBMRValue;
 
         /// <summary>
         /// Same flow as the SAR action; only the action names and the key differ.
@@ -789,10 +760,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         {
         }
 
-        /// <summary>
-        /// Null when the last posted value failed to parse.
-        /// </summary>
-        private Decimal? _updateBudgetOriginDWBSValueTotalBudgetOriginDWBSValue;
 
         /// <summary>
         /// Same flow as the SAR action; only the action names and the key differ.

@@ -27,8 +27,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         
         private System.Nullable<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditInitActionEnum> _currentInitAction;
         
-        // Model bound MetaArguments variables
-        private System.Nullable<decimal> _updateBudgetOriginCECCValueTotalBudgetOriginCECCValue;
         
 		[AcceptVerbs(HttpVerbs.Get)]
         public ActionResult UpdateBudgetOriginCECCValueTotal(

@@ -29,17 +29,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        /// <summary>
-        /// Read when InitAction is Update.
-        /// </summary>
-        private string _updateDocUniqueIdentifier;
 
-        /// <summary>
-        /// Read when InitAction is View, together with _viewId.
-        /// </summary>
-        private string _viewDocUniqueIdentifier;
 
-        private long? _viewId;
         /// <summary>
         /// Copies the per-action values into the request only for Update or View; for any other
         /// InitAction the request is left unchanged. Virtual so a derived controller can fill more

@@ -151,13 +151,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     /// </summary>
     public abstract partial class SalesContractEditControllerGenerated :    ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        protected MVCViewFieldSet _fdsContractApprovalSection;
         
             
-        //
-        // - Table: tblSupplierContractApprovalTable
-        //
-        protected MVCViewTable _fdsContractApprovalSectionTblSupplierContractApprovalTable;
         
         //
         // - Table Row: trsRow1

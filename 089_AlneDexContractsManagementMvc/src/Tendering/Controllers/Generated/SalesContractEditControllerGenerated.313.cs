@@ -47,11 +47,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel> {
 
-        /// <summary>
-        /// The dropdown returned as the fiduciary entity view for the advance payment on the
-        /// financial settings card.
-        /// </summary>
-        protected MVCViewSelect _selFiduciaryEntityValue;
 
         /// <summary>
         /// The radio menu is shown only when the contract is in none of the excluded base states

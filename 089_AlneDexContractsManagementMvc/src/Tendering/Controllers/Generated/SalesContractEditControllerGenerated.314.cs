@@ -18,7 +18,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	/// <seealso cref="AlneDex.ContractsManagement.Mvc.Tendering.Controllers.SalesContractEditController"/>
 	public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
 	{
-		protected MVCViewStepManager _stpmStepManager;
 		/// <summary>
 		/// Enabled only when registration is not needed and the supplier registers invoices, and
 		/// the contract has reached acceptance or a later execution or payment state. Each null

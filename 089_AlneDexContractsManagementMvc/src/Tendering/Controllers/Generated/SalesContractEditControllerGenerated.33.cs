@@ -25,7 +25,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
 	{
-		protected MVCViewStep _stpGeneralInfoStep;
 		protected MVCViewBreakline _stpGeneralInfoStepBrkContractApprovalBreak;
 		protected MVCViewFieldSet _fdsAwardedSupplierBankInformationSection;
 		protected MVCViewDiv _divDivMissingInformation;
@@ -33,7 +32,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		protected MVCViewLiteral _divDivMissingInformationLitSpacer2;
 		protected MVCViewLabel _lblMissingInformationText;
 		protected MVCViewBreakline _fdsAwardedSupplierBankInformationSectionBrkdivSeparator;
-		protected MVCViewRadioButtonGroup _rdbgGroupedCompanyRadio;
 		protected MVCViewBreakline _fdsAwardedSupplierBankInformationSectionBrkGroupSeparator;
 		protected MVCViewGrid _grdAwardedSupplierBankInformationGrid;
 

@@ -24,15 +24,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
 	#region Constants
 
-		private const string AREA_NAME = "Tendering";
 
 			#endregion
 
 	#region Fields
 						
-						protected MVCViewFieldSet _fdsAwardedSupplierBankInformationSection ;
-			protected MVCViewRadioButtonGroup _rdbgGroupedCompanyRadio;
-			protected MVCViewBreakline _fdsAwardedSupplierBankInformationSectionBrkGroupSeparator;
 			#endregion
 
 	#region Public

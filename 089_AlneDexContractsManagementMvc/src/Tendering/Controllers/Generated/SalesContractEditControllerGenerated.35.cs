@@ -98,8 +98,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         
         #region ViewElements references
 
-        protected MVCViewFieldSet _fdsAwardedSupplierBankInformationSection;
-        protected MVCViewGrid _grdAwardedSupplierBankInformationGrid;
 
         #endregion
 

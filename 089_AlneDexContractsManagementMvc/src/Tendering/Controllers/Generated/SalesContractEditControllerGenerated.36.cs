@@ -60,33 +60,15 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// <remarks>
     /// Do not modify this file.
     /// </remarks>
-    public abstract class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
+    public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
         #region Constants
         
-        /// <summary>
-        /// The name of the area in which the controller is defined.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
         
         #endregion
         #region Properties
         
-        /// <summary>
-        /// Gets the name of the area in whitch the controller is defined.
-        /// </summary>
-        public override string AreaName
-        {
-            get { return AREA_NAME; }
-        }
         
-        /// <summary>
-        /// Gets the name of the controller, as it is defined in the system.
-        /// </summary>
-        public override string ControllerName
-        {
-            get { return "SalesContractEdit"; }
-        }
         #endregion
         
         #region Methods

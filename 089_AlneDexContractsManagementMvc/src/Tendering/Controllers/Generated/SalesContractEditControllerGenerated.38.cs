@@ -21,18 +21,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel> {
         
         #pragma warning disable 649
-        /// <summary>
-        /// These fields are each filled once by their Initialize method. A child reads its parent's
-        /// field as ParentElement, so the parent row or table must be built first. Otherwise the
-        /// child is linked to null.
-        /// </summary>
-        protected MVCViewTable _fdsApprovalIntervenientsSectionTblApprovalIntervenientsTable;
         protected MVCViewTableRow _fdsApprovalIntervenientsSectionTblApprovalIntervenientsTableTrApprovalBySupplierContentRowTdApprovalBySupplierContentCellTblApprovalBySupplierContentCellTableTrRow1;
         protected MVCViewTableCell _fdsApprovalIntervenientsSectionTblApprovalIntervenientsTableTrApprovalBySupplierContentRowTdApprovalBySupplierContentCellTblApprovalBySupplierContentCellTableTrRow1TdSupplierDateLabelCell;
         protected MVCViewLabel _lblSupplierDateLabel;
         protected MVCViewTableCell _fdsApprovalIntervenientsSectionTblApprovalIntervenientsTableTrApprovalBySupplierContentRowTdApprovalBySupplierContentCellTblApprovalBySupplierContentCellTableTrRow1TdSupplierApprovalCell;
         protected MVCViewDateTimeBox _dtmbSupplierApprovalDateTimeBox;
-        protected MVCViewTableRow _fdsApprovalIntervenientsSectionTblApprovalIntervenientsTableTrApprovalByBuyerHeaderRow;
         protected MVCViewTableCell _fdsApprovalIntervenientsSectionTblApprovalIntervenientsTableTrApprovalByBuyerHeaderRowTdApprovalByBuyerHeaderCell;
         protected MVCViewLabel _lblApprovalByBuyerHeaderLabel;
         #pragma warning restore 649

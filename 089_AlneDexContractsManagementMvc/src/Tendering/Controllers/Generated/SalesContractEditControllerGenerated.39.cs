@@ -38,14 +38,6 @@ using CommonConstants = Fenlalio.CommonLibrary.Constants;
         public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<SalesContractEditModel>
         {
             #region Declare Static ViewElements Variable
-            /// <summary>
-            /// Each field holds one element of the buyer approval block. Its name spells out the
-            /// full nesting path from the section table down to the element. Every field stays null
-            /// until its initializer runs, and the initializers use that null as the "not built
-            /// yet" marker.
-            /// </summary>
-            protected MVCViewTable _fdsApprovalIntervenientsSectionTblApprovalIntervenientsTable;
-            protected MVCViewTableRow _fdsApprovalIntervenientsSectionTblApprovalIntervenientsTableTrApprovalByBuyerContentRow;
             protected MVCViewTableCell _fdsApprovalIntervenientsSectionTblApprovalIntervenientsTableTrApprovalByBuyerContentRowTdApprovalByBuyerContentCell;
             protected MVCViewTable _fdsApprovalIntervenientsSectionTblApprovalIntervenientsTableTrApprovalByBuyerContentRowTdApprovalByBuyerContentCellTblApprovalByBuyerContentCellTable;
             protected MVCViewTableRow _fdsApprovalIntervenientsSectionTblApprovalIntervenientsTableTrApprovalByBuyerContentRowTdApprovalByBuyerContentCellTblApprovalByBuyerContentCellTableTrRow1;

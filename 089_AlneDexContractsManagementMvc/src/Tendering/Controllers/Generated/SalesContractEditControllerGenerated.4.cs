@@ -41,12 +41,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Class that represents the generated base Controller for the SalesContractEditController
     /// </summary>
-    public abstract class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
+    public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
     {
-        /// <summary>
-        /// Constant that represents the AreaName
-        /// </summary>
-        private const System.String AREA_NAME = "Tendering";
 
         /// <summary>
         /// The <see cref="MVCViewFieldSet"/> element instance with the element id 'fdsUnappliedModifications' declared in
@@ -78,27 +74,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// </summary>
         protected MVCViewButton _btnCancelModification;
 
-        /// <summary>
-        /// Gets the AreaName
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
 
-        /// <summary>
-        /// Gets the ControllerName
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                return "SalesContractEdit";
-            }
-        }
 
         /// <summary>
         /// A auto generated method that initializes a <see cref="MVCViewLink" /> element with the element id 'lnkUnappliedModificationDetailLink'

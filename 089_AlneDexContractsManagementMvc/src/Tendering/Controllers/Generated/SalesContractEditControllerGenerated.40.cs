@@ -24,17 +24,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region View Elements
 
-        protected MVCViewFieldSet _fdsApprovalIntervenientsSection;
-        protected MVCViewTableRow _fdsApprovalIntervenientsSectionTblApprovalIntervenientsTableTrApprovalByBuyerContentRowTdApprovalByBuyerContentCellTblApprovalByBuyerContentCellTableTrRow1;
-        protected MVCViewTableCell _fdsApprovalIntervenientsSectionTblApprovalIntervenientsTableTrApprovalByBuyerContentRowTdApprovalByBuyerContentCellTblApprovalByBuyerContentCellTableTrRow1TdBuyerNameCell;
-        protected MVCViewLabel _lblBuyerName;
-        protected MVCViewTableCell _fdsApprovalIntervenientsSectionTblApprovalIntervenientsTableTrApprovalByBuyerContentRowTdApprovalByBuyerContentCellTblApprovalByBuyerContentCellTableTrRow1TdBuyerDateLabelCell;
         protected MVCViewLabel _lblBuyerDateLabel;
-        protected MVCViewTableCell _fdsApprovalIntervenientsSectionTblApprovalIntervenientsTableTrApprovalByBuyerContentRowTdApprovalByBuyerContentCellTblApprovalByBuyerContentCellTableTrRow1TdBuyerApprovalCell;
         protected MVCViewDateTimeBox _dtmbBuyerApprovalDateTimeBox;
-        protected MVCViewTable _fdsApprovalIntervenientsSectionTblPrintContractsTable;
-        protected MVCViewTableRow _fdsApprovalIntervenientsSectionTblPrintContractsTableTrContractConfirmedLinkRow;
-        protected MVCViewTableRow _fdsApprovalIntervenientsSectionTblPrintContractsTableTrContractInExecutionLinkRow;
 
         #endregion
 

@@ -48,11 +48,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     ///</summary>
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
     {
-        private const string AREA_NAME = "Tendering";
 
         #region Protected_Fields
 
-        protected MVCViewStep _stpGeneralInfoStep;
         protected MVCViewTableRow _fdsApprovalIntervenientsSectionTblPrintContractsTableTrContractInExecutionLinkRow;
         protected MVCViewTableCell _fdsApprovalIntervenientsSectionTblPrintContractsTableTrContractInExecutionLinkRowTdContractInExecutionLinkCell;
         protected MVCViewLink _lnkContractInExecutionLink;

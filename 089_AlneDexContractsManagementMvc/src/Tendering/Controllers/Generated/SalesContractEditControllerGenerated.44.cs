@@ -28,19 +28,15 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	/// This is the abstract base for the sales contract edit controller. It creates each view
 	/// element lazily and registers it by name through AddViewElementInstance.
 	/// </summary>
-	public abstract class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
+	public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
 	{
 		
-		protected MVCViewTable _fdsObjectInfoSectionP2GenTblObjectInfoTable;
-		protected MVCViewTableRow _fdsObjectInfoSectionP2GenTblObjectInfoTableTrBuyerDossierNameRow;
 		protected MVCViewTableCell _fdsObjectInfoSectionP2GenTblObjectInfoTableTrBuyerDossierNameRowTdCell3;
-		protected MVCViewTableRow _fdsObjectInfoSectionP2GenTblObjectInfoTableTrReplyRefRow;
 		protected MVCViewTableCell _fdsObjectInfoSectionP2GenTblObjectInfoTableTrReplyRefRowTdCell1;
 		protected MVCViewLabel _lblReplyReferenceGen;
 		protected MVCViewTableCell _fdsObjectInfoSectionP2GenTblObjectInfoTableTrReplyRefRowTdCell2;
 		protected MVCViewSpan _spnReplyUniqueIdentifierGen;
 		protected MVCViewTableCell _fdsObjectInfoSectionP2GenTblObjectInfoTableTrReplyRefRowTdCell3;
-		protected MVCViewTableRow _fdsObjectInfoSectionP2GenTblObjectInfoTableTrContractValueRow;
 		protected MVCViewTableCell _fdsObjectInfoSectionP2GenTblObjectInfoTableTrContractValueRowTdCell1;
 		protected MVCViewLabel _lblContractValueGen;
 		protected MVCViewTableCell _fdsObjectInfoSectionP2GenTblObjectInfoTableTrContractValueRowTdCell2;

@@ -53,26 +53,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region Variable Declarations
 
-        /// <summary>
-        /// The UI tree element corresponding to the ContractConditionsStep section.
-        /// </summary>
-        protected MVCViewStep _stpContractConditionsStep;
 
         /// <summary>
         /// The UI tree element corresponding to the DocumentsTypeClass section.
         /// </summary>
         protected MVCViewFieldSet _fdsDocumentsTypeClass;
 
-        /// <summary>
-        /// The UI tree element corresponding to the DocumentsTypeClass section.
-        /// .
-        /// </summary>
-        protected MVCViewTable _fdsDocumentsTypeClassTblDocumentsTypeClassTable;
 
-        /// <summary>
-        /// The UI tree element corresponding to the HasDocumentsTypeClassRow section.
-        /// </summary>
-        protected MVCViewTableRow _trHasDocumentsTypeClassRow;
 
         /// <summary>
         /// The UI tree element corresponding to the HasDocumentsTypeClassRow section.
@@ -86,10 +73,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// </summary>
         protected MVCViewLabel _lblHasDocumentsTypeClassLabel;
 
-        /// <summary>
-        /// The UI tree element corresponding to the HasDocumentsTypeClassFieldCell section.
-        /// </summary>
-        protected MVCViewTableCell _tdHasDocumentsTypeClassFieldCell;
 
         /// <summary>
         /// The UI tree element corresponding to the HasDocumentsTypeClassFieldTrue section.
@@ -101,22 +84,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// </summary>
         protected MVCViewSpan _spnHasDocumentsTypeClassFieldFalse;
 
-        /// <summary>
-        /// The UI tree element corresponding to the DocumentTypeClassHelpTextSpan section.
-        /// </summary>
-        protected MVCViewSpan _spnDocumentTypeClassHelpTextSpan;
 
-        /// <summary>
-        /// The UI tree element corresponding to the HasDocumentsTypeClassRow section.
-        /// tdCell3
-        /// .
-        /// </summary>
-        protected MVCViewTableCell _trHasDocumentsTypeClassRowTdCell3;
 
-        /// <summary>
-        /// The UI tree element corresponding to the DocumentsTypeClassRow section.
-        /// </summary>
-        protected MVCViewTableRow _trDocumentsTypeClassRow;
 
         #endregion
 

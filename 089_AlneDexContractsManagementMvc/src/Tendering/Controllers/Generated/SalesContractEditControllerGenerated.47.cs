@@ -10,7 +10,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        protected MVCViewStep _stpContractConditionsStep;
         protected MVCViewTable _fdsDocumentsTypeClassTblDocumentsTypeClassTable;
         protected MVCViewTableRow _trHasDocumentsTypeClassRow;
         protected MVCViewTableCell _tdHasDocumentsTypeClassFieldCell;

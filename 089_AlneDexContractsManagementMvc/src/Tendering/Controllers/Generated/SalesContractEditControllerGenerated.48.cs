@@ -57,29 +57,22 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
     {
 
-	    protected MVCViewFieldSet _fdsComplyWithMinimalPurchase;
 
 
 
-	    protected MVCViewTable _fdsComplyWithMinimalPurchaseTblComplyWithMinimalPurchaseTable;
 
-	    protected MVCViewTableRow _trComplyWithMinimalPurchaseRow;
 
 	    protected MVCViewTableCell _trComplyWithMinimalPurchaseRowTdComplyWithMinimalPurchaseLabelCell;
 
 	    protected MVCViewLabel _lblComplyWithMinimalPurchaseLabel;
 
-	    protected MVCViewTableCell _tdComplyWithMinimalPurchaseFieldCell;
 
 	    protected MVCViewSpan _spnComplyWithMinimalPurchaseFieldTrue;
 
 	    protected MVCViewSpan _spnComplyWithMinimalPurchaseFieldFalse;
 
-	    protected MVCViewSpan _spnComplyWithMinimalPurchaseHelpTextSpan;
 
-	    protected MVCViewTableCell _trComplyWithMinimalPurchaseRowTdCell3;
 
-	    protected MVCViewTableRow _trHasItemsNotRelatedRow;
 
 
 

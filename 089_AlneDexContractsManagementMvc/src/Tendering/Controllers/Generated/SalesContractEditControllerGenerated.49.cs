@@ -35,10 +35,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
         /// <summary>
-        /// HTML Table: tblComplyWithMinimalPurchase
-        /// </summary>
-        protected MVCViewTable _fdsComplyWithMinimalPurchaseTblComplyWithMinimalPurchaseTable;
-        /// <summary>
         /// HTML Row for the ViewComplyWithMinimalPurchaseGrid element
         /// </summary>
         protected MVCViewTableRow _trComplyWithMinimalPurchaseRow;

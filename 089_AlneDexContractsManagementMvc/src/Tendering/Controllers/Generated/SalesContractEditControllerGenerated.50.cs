@@ -33,7 +33,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	{		
 		#region Initializers
 		
-		protected MVCViewStep _stpContractConditionsStep;
 		
 		protected MVCViewBreakline _stpContractConditionsStepBrkComplyWithMinimalPurchaseClassBreak;
 		
@@ -41,21 +40,17 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		
 		protected MVCViewTable _fdsSentenceT302TblSentenceT302Table;
 		
-		protected MVCViewTableRow _trProcessAssociatedWithSentenceT302TableRow;
 		
 		protected MVCViewTableCell _trProcessAssociatedWithSentenceT302TableRowTdCell1;
 		
 		protected MVCViewLabel _lblProcessAssociatedWithSentenceT302TableRowLabel;
 		
-		protected MVCViewTableCell _trProcessAssociatedWithSentenceT302TableRowTdCell2;
 		
 		protected MVCViewDiv _divProcessAssociatedWithSentenceT302RBDiv;
 		
 		protected MVCViewRadioButtonGroup _rdbgProcessAssociatedWithSentenceT302Value;
 		
-		protected MVCViewSpan _spnProcessAssociatedWithSentenceT302InfoHelpTextSpan;
 		
-		protected MVCViewTableCell _trProcessAssociatedWithSentenceT302TableRowTdCell3;
 
 		public virtual void InitializeContractConditionsStepComplyWithMinimalPurchaseClassBreakElement()
 		{

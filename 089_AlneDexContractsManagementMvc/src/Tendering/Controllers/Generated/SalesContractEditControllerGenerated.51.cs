@@ -62,10 +62,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel> 
 	{
-		protected MVCViewTable _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTable;
-		protected MVCViewTableRow _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTableTrDeliveryOptionsRow;
 		
-		protected MVCViewTableCell _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTableTrDeliveryOptionsRowTdDeliveryOptionsCell;
 		public virtual void InitializeFinancialAndDeliveryConditionsP2GenFinancialAndDeliveryConditionsTableDeliveryOptionsRowDeliveryOptionsCellElement()
 		{
 			// Lazy, one-time construction. Repeated calls reuse the same cell, so it is registered
@@ -117,7 +114,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			}
 		}
 		
-		protected MVCViewTableCell _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTableTrDeliveryOptionsRowTdValidation;
 		public virtual void InitializeFinancialAndDeliveryConditionsP2GenFinancialAndDeliveryConditionsTableDeliveryOptionsRowValidationElement()
 		{
 			if (this._fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTableTrDeliveryOptionsRowTdValidation == null)
@@ -129,7 +125,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			}
 		}
 		
-		protected MVCViewTableRow _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTableTrDeliverStartDateRow;
 		public virtual void InitializeFinancialAndDeliveryConditionsP2GenFinancialAndDeliveryConditionsTableDeliverStartDateRowElement()
 		{
 			if (this._fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTableTrDeliverStartDateRow == null)

@@ -35,18 +35,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     ///</summary>
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel> {
         
-        /// <summary>
-        /// These fields are protected and the initializers virtual, so a derived controller can
-        /// build or replace any element. A field that is already set before its initializer runs is
-        /// kept as is.
-        /// </summary>
-        protected MVCViewTable _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTable;
         
-        protected MVCViewTableRow _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTableTrDeliverEndDateRow;
         
         protected MVCViewTableCell _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTableTrDeliverEndDateRowTdValidation;
         
-        protected MVCViewTableRow _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTableTrRenewableContractRow;
         
         protected MVCViewTableCell _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTableTrRenewableContractRowTdRenewableContractLabelCell;
         
@@ -58,7 +50,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
         
         protected MVCViewTableCell _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTableTrRenewableContractRowTdValidation;
         
-        protected MVCViewTableRow _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTableTrContractRenewalDateRow;
         
         protected MVCViewTableCell _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTableTrContractRenewalDateRowTdContractRenewalDateLabelCell;
         

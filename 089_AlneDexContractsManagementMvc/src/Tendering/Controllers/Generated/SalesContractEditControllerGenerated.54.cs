@@ -34,24 +34,18 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region FINANCIAL AND DELIVERY CONDITIONS
 
-        protected MVCViewTable _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTable;
         
         #region ContractRenewalDateRow
-        protected MVCViewTableRow _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTableTrContractRenewalDateRow;
 
-        protected MVCViewTableCell _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTableTrContractRenewalDateRowTdContractRenewalDateLabelCell;
 
         protected MVCViewSpan _spnDueDateForRenewingContractGen;
 
-        protected MVCViewTableCell _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTableTrContractRenewalDateRowTdContractRenewalDateCell;
 
         protected MVCViewDateTimeBox _dtmbContractRenewalDateGen;
 
-        protected MVCViewTableCell _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTableTrContractRenewalDateRowTdValidation;
         #endregion
         
         #region BreakableContractRow
-        protected MVCViewTableRow _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTableTrBreakableContractRow;
 
         protected MVCViewTableCell _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTableTrBreakableContractRowTdBreakableContractLabelCell;
 

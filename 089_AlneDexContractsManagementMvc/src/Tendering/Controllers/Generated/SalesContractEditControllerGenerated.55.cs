@@ -66,12 +66,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
      */
     public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<SalesContractEditModel> 
     {
-        protected  MVCViewTable _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTable;
         
-        protected  MVCViewTableRow _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTableTrBreakableContractRow;
         
         #region Financial And Delivery Conditions P2Gen_FinancialAndDeliveryConditionsTable_BreakableContractRow_BreakableContractCellElement generated initializer
-        protected MVCViewTableCell _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTableTrBreakableContractRowTdBreakableContractCell;
         public virtual void InitializeFinancialAndDeliveryConditionsP2GenFinancialAndDeliveryConditionsTableBreakableContractRowBreakableContractCellElement()
         {
             // Every initializer in this file is guarded by a null check on its field, so repeated
@@ -165,7 +162,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         #endregion // Breakable Contract generated initializer
 
         #region Financial And Delivery Conditions P2Gen_FinancialAndDeliveryConditionsTable_BreakableContractRow_Validation generated initializer
-        protected MVCViewTableCell _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTableTrBreakableContractRowTdValidation;
         /// <summary>
         /// The validation cell has no child elements. Its "Validation" CSS class marks it as the
         /// slot that holds messages for the breakable-contract field.
@@ -191,7 +187,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         }
         #endregion // Financial And Delivery Conditions P2Gen_FinancialAndDeliveryConditionsTable_BreakableContractRow_Validation generated initializer 
 
-        protected  MVCViewTableRow _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTableTrContractBreakingDateRow;
         
         #region Financial And Delivery Conditions P2Gen_FinancialAndDeliveryConditionsTable_ContractBreakingDateRow generated initializer
         

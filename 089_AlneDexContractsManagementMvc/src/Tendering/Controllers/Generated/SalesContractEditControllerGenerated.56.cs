@@ -62,21 +62,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
     {
         #region Generated Properties
-        /// <summary>
-        /// These fields stay null until the matching Initialize method runs. Those methods rely on
-        /// null to mean "not yet built".
-        /// </summary>
-        protected MVCViewTable _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTable;
-        protected MVCViewTableRow _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTableTrContractBreakingDateRow;
-        protected MVCViewTableCell _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTableTrContractBreakingDateRowTdContractBreakingDateCell;
-        protected MVCViewDateTimeBox _dtmbContractBreakingDateGen;
-        protected MVCViewTableCell _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTableTrContractBreakingDateRowTdValidation;
-        protected MVCViewTableRow _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTableTrMainAddressRow;
         protected MVCViewTableCell _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTableTrMainAddressRowTdMainAddressLabelCell;
         protected MVCViewLabel _lblMainSiteOrLocationOfWorksPlaceGen;
         protected MVCViewTableCell _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTableTrMainAddressRowTdMainAddressCell;
         protected MVCViewTextArea _txaMainAddressGen;
-        protected MVCViewTableCell _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTableTrMainAddressRowTdCell3;
         #endregion
         #region Generated Methods
         

@@ -12,8 +12,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
     {
-        protected MVCViewStep _stpContractConditionsStep;
-        protected MVCViewTableRow _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTableTrMainAddressRow;
         protected MVCViewTableCell _fdsFinancialAndDeliveryConditionsP2GenTblFinancialAndDeliveryConditionsTableTrMainAddressRowTdCell3;
         protected MVCViewBreakline _stpContractConditionsStepBrkFinancialAndDeliveryConditionsBreak;
         protected MVCViewFieldSet _fdsFinancialSettingsProofs;
@@ -22,7 +20,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         protected MVCViewTableCell _trRowProofOfDepositContractTdCell1;
         protected MVCViewLabel _lblProofOfDepositContractLabel;
         protected MVCViewTableCell _trRowProofOfDepositContractTdCell2;
-        protected MVCViewRadioButtonGroup _rdbgProofOfDepositContractRadio;
         protected MVCViewTableCell _trRowProofOfDepositContractTdProofOfDepositContractCell3;
         protected MVCViewTableRow _trRowProofOfDepositDocuments;
         protected MVCViewTableRow _trRowProofOfDepositDocumentsActions;

@@ -36,64 +36,15 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	{
 		#region Constants
 		
-		private const string AREA_NAME = "Tendering";
 		#endregion
 
-		/// <summary>
-		/// The area name
-		///</summary>
-		public override string AreaName 
-		{ 
-			get 
-			{ 
-				return AREA_NAME;
-			} 
-		}
 
 		
-		/// <summary>
-		/// The controller name
-		///</summary>
-		public override string ControllerName 
-		{ 
-			get 
-			{ 
-				return "SalesContractEdit";
-			} 
-		}
 
-		/// <summary>
-		/// Instance of the element "fds_financial_settings_proofs_tblFinancialSettingsProofsTable".
-		///</summary>
-		protected MVCViewTable _fdsFinancialSettingsProofsTblFinancialSettingsProofsTable;
-		/// <summary>
-		/// Instance of the element "trRowProofOfDepositContract".
-		///</summary>
-		protected MVCViewTableRow _trRowProofOfDepositContract;
-		/// <summary>
-		/// Instance of the element "trRowProofOfDepositContract_tdCell2".
-		///</summary>
-		protected MVCViewTableCell _trRowProofOfDepositContractTdCell2;
-		/// <summary>
-		/// Instance of the element "rdbgProofOfDepositContractRadio".
-		///</summary>
-		protected MVCViewRadioButtonGroup _rdbgProofOfDepositContractRadio;
-		/// <summary>
-		/// Instance of the element "trRowProofOfDepositContract_tdProofOfDepositContractCell3".
-		///</summary>
-		protected MVCViewTableCell _trRowProofOfDepositContractTdProofOfDepositContractCell3;
-		/// <summary>
-		/// Instance of the element "trRowProofOfDepositDocuments".
-		///</summary>
-		protected MVCViewTableRow _trRowProofOfDepositDocuments;
 		/// <summary>
 		/// Instance of the element "trRowProofOfDepositDocuments_tdCell1".
 		///</summary>
 		protected MVCViewTableCell _trRowProofOfDepositDocumentsTdCell1;
-		/// <summary>
-		/// Instance of the element "grdProofOfDepositDocumentsGrid".
-		///</summary>
-		protected MVCViewGrid _grdProofOfDepositDocumentsGrid;
 
 
 		public virtual void InitializeProofOfDepositContractRadioElement()

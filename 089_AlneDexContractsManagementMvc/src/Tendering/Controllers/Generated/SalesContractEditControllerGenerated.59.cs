@@ -65,25 +65,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>  {
         
         #region ComponentDefinitions
-        /// <summary>
-        /// The same area name is reused by the download trigger's AreaName, so both point to the
-        /// Tendering area.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
-        
-        /// <summary>
-        /// TR cell where Proof of Deposit Documents grid will be rendered
-        /// </summary>
-        protected MVCViewTableCell _trRowProofOfDepositDocumentsTdCell1;
-        
-        /// <summary>
-        /// Proof of Deposit Documents grid
-        /// </summary>
-        protected MVCViewGrid _grdProofOfDepositDocumentsGrid;
         
         
-        public override string AreaName => AREA_NAME;
-        public override string ControllerName => VortalControllerNames.SalesContractEdit;
+        
+        
     
         /// <summary>
         /// Initializes the Proof of Deposit Documents grid

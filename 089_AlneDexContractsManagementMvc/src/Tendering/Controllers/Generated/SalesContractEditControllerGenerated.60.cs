@@ -14,10 +14,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class SalesContractEditControllerGenerated: AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
 	{
-		protected MVCViewTable _fdsFinancialSettingsProofsTblFinancialSettingsProofsTable;
-		protected MVCViewTableRow _trRowProofOfDepositDocumentsActions;
-		protected MVCViewTableCell _trRowProofOfDepositDocumentsActionsTdCell1;
-		protected MVCViewDiv _divDivProofOfDepositDocumentsActions;
 		
 		/// <summary>
 		/// Builds one currency box per proof-of-deposit grid row; the row index makes Id and Name

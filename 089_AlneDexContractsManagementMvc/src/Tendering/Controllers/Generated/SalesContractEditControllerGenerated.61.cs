@@ -38,39 +38,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Tendering/SalesContractEditController generated base class
     /// </summary>
-    public abstract class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
+    public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
     {
-        private const string AREA_NAME = "Tendering";
 
         
-        /// <summary>
-        /// Area name override
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                return "Tendering";
-            }
-        }
         
-        /// <summary>
-        ///  Controller name override
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                return "SalesContractEdit";
-            }
-        }
         
         #region View elements instances
         
-        /// <summary>
-        ///  stpContractConditionsStep view element instance
-        /// </summary>
-        protected MVCViewStep _stpContractConditionsStep;
         
         /// <summary>
         /// trRowProofOfDepositDocumentsActionsTdCell1 view element instance

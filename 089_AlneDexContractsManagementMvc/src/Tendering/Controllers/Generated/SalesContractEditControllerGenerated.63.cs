@@ -19,32 +19,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup _rdbgInvoicesRegisteredBySupplierField;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trInvoicesRegisteredBySupplierRowTdCell3;
         
-        /// <summary>
-        /// Gets the Areaname of the controller
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                // The postback trigger's route uses this area name. The sentence codes are literal
-                // strings, so they do not follow a change made here.
-                return "ContractsManagement.Tendering";
-            }
-        }
         
-        /// <summary>
-        /// Gets the controllername of the controller
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                // The postback trigger's route uses this controller name, and it is also the
-                // prefix of the service action key. The literal sentence codes keep the old name
-                // if this one changes.
-                return "SalesContractEdit";
-            }
-        }
         
         /// <summary>
         /// Initializes the element being mapped to view _rdbgWarrantiesManagedbySupplierField

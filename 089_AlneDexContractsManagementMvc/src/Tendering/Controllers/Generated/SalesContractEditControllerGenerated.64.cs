@@ -56,35 +56,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
 		#region ViewElement and Variable declaration
 
-		/// <summary>
-		/// The Step Element: Contract Conditions
-		/// </summary>
-		protected MVCViewStep _stpContractConditionsStep;
 		
-		/// <summary>
-		/// The TableRow Representative Element: InvoicesRegisteredBySupplierRow
-		/// </summary>
-		protected MVCViewTableRow _trInvoicesRegisteredBySupplierRow;
 		
-		/// <summary>
-		/// The Label Element: InvoicesRegisteredBySupplierLabel
-		/// </summary>
-		protected MVCViewLabel _lblInvoicesRegisteredBySupplierLabel;
 		
-		/// <summary>
-		/// The TableCell Element: InvoicesRegisteredBySupplierFieldCell
-		/// </summary>
-		protected MVCViewTableCell _tdInvoicesRegisteredBySupplierFieldCell;
 		
-		/// <summary>
-		/// The RadioButtonGroup Element: InvoicesRegisteredBySupplierField
-		/// </summary>
-		protected MVCViewRadioButtonGroup _rdbgInvoicesRegisteredBySupplierField;
 		
-		/// <summary>
-		/// The TableCell Element: InvoicesRegisteredBySupplierRowCell3
-		/// </summary>
-		protected MVCViewTableCell _trInvoicesRegisteredBySupplierRowTdCell3;
 		
 		/// <summary>
 		/// The Breakline Element: ContractConditionsStepFinancialSettingsGeneralBreak
@@ -131,10 +107,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		/// </summary>
 		protected MVCViewDiv _divSupplierWarrantiesListDiv;
 		
-		/// <summary>
-		/// The Div Element: ActionsDiv
-		/// </summary>
-		protected MVCViewDiv _divActionsDiv;
 		#endregion
 		#region Element Management
 		#region InvoicesRegisteredBySupplierFieldRadioButtonGroup

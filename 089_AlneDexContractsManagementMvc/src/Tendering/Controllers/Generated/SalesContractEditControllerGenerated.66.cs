@@ -37,7 +37,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
   /// </summary>
   public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
   {
-    protected MVCViewTable _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable;
     protected MVCViewTableRow _trWarrantiesRow;
     protected MVCViewLabel _lblWarrantiesLabel;
     protected MVCViewTableCell _tdWarrantiesFieldCell;

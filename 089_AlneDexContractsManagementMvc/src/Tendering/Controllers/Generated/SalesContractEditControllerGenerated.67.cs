@@ -29,18 +29,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class SalesContractEditControllerGenerated : global::AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<global::AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
     {
         #region MVC View Element Fields
-        protected MVCViewTable _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable;
-        protected MVCViewTableRow _trWarrantiesByLotsGroupsStagesRow;
-        protected MVCViewLabel _lblWarrantiesByLotsGroupsStagesLabel;
-        protected MVCViewTableCell _tdWarrantiesByLotsGroupsStagesFieldCell;
-        protected MVCViewRadioButtonGroup _rdbgWarrantiesByLotsGroupsStagesField;
-        protected MVCViewTableCell _trWarrantiesByLotsGroupsStagesRowTdCell3;
-        protected MVCViewTableRow _trSeriousnessRow;
         protected MVCViewTableCell _tdSeriousnessLabelCell;
-        protected MVCViewLabel _lblSeriousnessLabel;
-        protected MVCViewTableCell _tdSeriousnessFieldCell;
-        protected MVCViewRadioButtonGroup _rdbgSeriousnessField;
-        protected MVCViewTableCell _trSeriousnessRowTdCell3;
         #endregion
         
         #region MVC View Elements Intitialization

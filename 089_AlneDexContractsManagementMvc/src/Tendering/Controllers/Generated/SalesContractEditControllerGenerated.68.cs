@@ -24,12 +24,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
       /// <summary>
       /// Generated base class for MVC controller SalesContractEditController.
       /// </summary>
-      public abstract class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
+      public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-		protected MVCViewTableRow _trSeriousnessPercentageRow;
-		protected MVCViewDiv _tdSeriousnessPercentageRBCellDivSeriousnessPercentageRBDiv;
-		protected MVCViewRadioButton _tdSeriousnessPercentageRBCellDivSeriousnessPercentageRBDivRdbSeriousnessPercentageRB;
-		protected MVCViewTableCell _tdSeriousnessPercentageFieldCell;
 		protected MvcViewNumericBox _nbxSeriousnessPercentageField;
 		public virtual void InitializeSeriousnessPercentageRBCellSeriousnessPercentageRBDivSeriousnessPercentageRBElement()
 		{

@@ -26,16 +26,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	/// </summary>
 	public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
 	{
-		/// <summary>
-		/// Fields hold the lazily built view elements of the contract-info section; each stays null
-		/// until its Initialize method runs, and is never rebuilt after that.
-		/// </summary>
-		protected MVCViewTable _fdsContractInfoSectionTblGenericContractInformation;
-		protected MVCViewTableRow _fdsContractInfoSectionTblGenericContractInformationTrContractDescriptionRow;
-		protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractDescriptionRowTdContractDescriptionCell;
 		protected MVCViewTextArea _txaContractDescription1Gen;
-		protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractDescriptionRowTdValidation;
-		protected MVCViewTableRow _fdsContractInfoSectionTblGenericContractInformationTrContractTypeRow;
 		protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractTypeRowTdContractTypeLabelCell;
 		protected MVCViewSpan _spnTypeOfContractGen;
 		protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractTypeRowTdContractTypeCell;

@@ -41,10 +41,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
     {
-        /// <summary>
-        /// _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable
-        /// </summary>
-        protected MVCViewTable _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable;
         protected MVCViewTableRow _trSeriousnessMinWagesRow;
         protected MVCViewTableCell _trSeriousnessMinWagesRowTdEmptyCell1;
 

@@ -14,10 +14,6 @@ public abstract partial class SalesContractEditControllerGenerated : ProcedureDo
 {
 #region View Elements
 
-	protected MVCViewTable _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable;
-	protected MVCViewTableRow _trSeriousnessMinWagesRow;
-	protected MVCViewTableCell _tdSeriousnessMinWagesFieldCell;
-	protected MvcViewNumericBox _nbxSeriousnessMinWagesField;
 	
 	///<summary>
 	/// SeriousnessMinWages</summary>
@@ -80,7 +76,6 @@ public abstract partial class SalesContractEditControllerGenerated : ProcedureDo
 		}
 	}
 	
-	protected MVCViewTableCell _trSeriousnessMinWagesRowTdCell3;
 	
 	///<summary>
 	/// trSeriousnessMinWagesRow_tdCell3</summary>
@@ -100,10 +95,6 @@ public abstract partial class SalesContractEditControllerGenerated : ProcedureDo
 		}
 	}
 	
-	protected MVCViewTableRow _trSeriousnessValueRow;
-	protected MVCViewTableCell _trSeriousnessValueRowTdEmptyCell1;
-	protected MVCViewTableCell _tdSeriousnessValueRBCell;
-	protected MVCViewTableCell _tdSeriousnessValueFieldCell;
 	protected MVCViewTableCell _trSeriousnessValueRowTdCell3;
 	
 	///<summary>

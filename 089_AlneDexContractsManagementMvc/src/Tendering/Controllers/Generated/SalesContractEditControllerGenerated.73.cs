@@ -21,13 +21,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
     {
-        protected MVCViewTableRow _trSeriousnessValueRow;
-        protected MVCViewTableRow _tdSeriousnessValueFieldCellTblSeriousnessValueTableTrRow1;
-        protected MVCViewTableCell _tdSeriousnessValueFieldCellTblSeriousnessValueTableTrRow1TdCell1;
-        protected MvcViewNumericBox _nbxSeriousnessValueField;
-        protected MVCViewTableCell _tdSeriousnessValueFieldCellTblSeriousnessValueTableTrRow1TdCell2;
         protected MVCViewTextBox _txtSeriousnessValueCurrencyP3Gen;
-        protected MVCViewTableCell _trSeriousnessValueRowTdCell3;
 
         /// <summary>
         /// Initializes 'SeriousnessValueField' element of type 'ViewMvcNumericBox'.

@@ -60,7 +60,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
 	{
 
-        protected MVCViewTable _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable;
 
         protected MVCViewTableRow _trComplianceInvestmentRow;
 

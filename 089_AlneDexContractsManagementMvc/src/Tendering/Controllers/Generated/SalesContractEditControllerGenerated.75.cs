@@ -39,7 +39,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        protected MVCViewTable _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable;
         protected MVCViewTableRow _trComplianceInvestPercentageRow;
         protected MVCViewTableCell _trComplianceInvestPercentageRowTdEmptyCell1;
         protected MVCViewTableCell _tdComplianceInvestPercentageRBCell;

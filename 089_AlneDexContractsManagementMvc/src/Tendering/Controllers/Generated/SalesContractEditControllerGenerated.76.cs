@@ -54,11 +54,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region Protected Fields
 
-        protected MVCViewTableRow _trComplianceInvestPercentageRow;
-        protected MVCViewTableCell _tdComplianceInvestPercentageFieldCell;
         protected MvcViewNumericBox _nbxComplianceInvestPercentageField;
-        protected MVCViewTableCell _tdComplianceInvestStartDateLabelCell;
-        protected MVCViewLabel _lblComplianceInvestStartDateLabel;
         
         #endregion
 

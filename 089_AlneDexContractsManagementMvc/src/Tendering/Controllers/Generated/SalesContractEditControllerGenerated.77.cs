@@ -71,35 +71,19 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		#region View Content
 
         #region Main View
-        /// <summary>
-        ///   <para>Visual element _trComplianceInvestPercentageRow.</para>
-        /// </summary>
-        protected MVCViewTableRow _trComplianceInvestPercentageRow;
 
-        /// <summary>
-        ///   <para>Visual element _tdComplianceInvestStartDateLabelCell.</para>
-        /// </summary>
-        protected MVCViewTableCell _tdComplianceInvestStartDateLabelCell;
 
         /// <summary>
         ///   <para>Visual element _lblComplianceInvestStartDateLabel.</para>
         /// </summary>
         protected MVCViewLabel _lblComplianceInvestStartDateLabel;
 
-        /// <summary>
-        ///   <para>Visual element _tdComplianceInvestStartDateFieldCell.</para>
-        /// </summary>
-        protected MVCViewTableCell _tdComplianceInvestStartDateFieldCell;
 
         /// <summary>
         ///   <para>Visual element _dtmbComplianceInvestStartDateBox.</para>
         /// </summary>
         protected MVCViewDateTimeBox _dtmbComplianceInvestStartDateBox;
 
-        /// <summary>
-        ///   <para>Visual element _trComplianceInvestPercentageRowTdCell3.</para>
-        /// </summary>
-        protected MVCViewTableCell _trComplianceInvestPercentageRowTdCell3;
 
 		#endregion
         #region View Initializer

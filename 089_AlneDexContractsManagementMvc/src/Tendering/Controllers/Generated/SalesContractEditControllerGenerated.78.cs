@@ -41,16 +41,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
 		#region Fields declaration
 
-         protected MVCViewTable _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable;
-         protected MVCViewTableRow _trComplianceInvestValueRow;
          protected MVCViewTableCell _trComplianceInvestValueRowTdEmptyCell1;
          protected MVCViewTableCell _tdComplianceInvestValueRBCell;
          protected MVCViewDiv _tdComplianceInvestValueRBCellDivComplianceInvestValueRBDiv;
          protected MVCViewRadioButton _tdComplianceInvestValueRBCellDivComplianceInvestValueRBDivRdbComplianceInvestValueRB;
          protected MVCViewTableCell _tdComplianceInvestValueFieldCell;
-         protected MVCViewTableCell _tdComplianceInvestEndDateLabelCell;
-         protected MVCViewTableCell _tdComplianceInvestEndDateFieldCell;
-         protected MVCViewTableCell _trComplianceInvestValueRowTdCell3;
 
 		#endregion
 

@@ -55,17 +55,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region " MVC view elements "
         
-        protected MVCViewTable _fdsContractInfoSectionTblGenericContractInformation;
         
-        protected MVCViewTableRow _fdsContractInfoSectionTblGenericContractInformationTrContractTypeRow;
         
-        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractTypeRowTdContractTypeCell;
         
-        protected MVCViewSelect _selContractTypeP2Gen;
         
-        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractTypeRowTdValidation;
         
-        protected MVCViewTableRow _fdsContractInfoSectionTblGenericContractInformationTrBuyerDOssierTypeOfContractRow;
         
         protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrBuyerDOssierTypeOfContractRowTdCell1;
         
@@ -75,7 +69,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         
         protected MVCViewTextBox _txtBuyerDOssierTypeOfContractTextTop;
         
-        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrBuyerDOssierTypeOfContractRowTdCell3;
 
         #endregion
         #region " MVCViewElements - initializations "

@@ -45,10 +45,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	using TreeMVC=Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	
 	
-	public abstract class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
+	public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
 	{
 		
-		protected MVCViewTableRow _trComplianceInvestValueRow;
 		
 		protected MVCViewTableRow _tdComplianceInvestValueFieldCellTblComplianceInvestValueTableTrRow1;
 		
@@ -60,9 +59,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		
 		protected MVCViewTextBox _txtComplianceInvestValueCurrencyP3Gen;
 		
-		protected MVCViewTableCell _tdComplianceInvestEndDateLabelCell;
 		
-		protected MVCViewLabel _lblComplianceInvestEndDateLabel;
 		
 		/// <summary>
 		/// Builds the read-only compliance investment amount box once; later calls do nothing

@@ -85,9 +85,8 @@ using AlneDex.Mvc.Community.Controllers.Contributions.Generated;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-	public abstract class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel> 
+	public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel> 
 	{
-		protected MVCViewTable _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable;
 		
 		protected MVCViewTableRow _trComplianceInvestValueRow;
 		protected MVCViewTableCell _tdComplianceInvestEndDateLabelCell;

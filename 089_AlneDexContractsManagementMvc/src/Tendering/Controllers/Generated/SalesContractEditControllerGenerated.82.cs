@@ -58,7 +58,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
 {
-	protected MVCViewTable _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable = null;
 	
 	protected MVCViewTableRow _trComplianceRepayPercentageRow = null;
 	

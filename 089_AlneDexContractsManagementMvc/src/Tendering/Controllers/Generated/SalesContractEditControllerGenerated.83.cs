@@ -23,14 +23,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class SalesContractEditControllerGenerated :
         ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
     {
-        protected MVCViewTableRow _trComplianceRepayValueRow;
-        protected MVCViewTableCell _tdComplianceRepayValueRBCell;
         protected MVCViewDiv _tdComplianceRepayValueRBCellDivComplianceRepayValueRBDiv;
 
         protected MVCViewRadioButton
             _tdComplianceRepayValueRBCellDivComplianceRepayValueRBDivRdbComplianceRepayValueRB;
 
-        protected MVCViewTableCell _tdComplianceRepayValueFieldCell;
         protected MVCViewTable _tdComplianceRepayValueFieldCellTblComplianceRepayValueTable;
         protected MVCViewTableRow _tdComplianceRepayValueFieldCellTblComplianceRepayValueTableTrRow1;
 

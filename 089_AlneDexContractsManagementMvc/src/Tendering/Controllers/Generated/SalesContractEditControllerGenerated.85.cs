@@ -174,20 +174,10 @@ using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-  public abstract class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<SalesContractEditModel>
+  public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<SalesContractEditModel>
   {
-    protected MVCViewTable _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable;
-    protected MVCViewTableRow _trComplianceRepayValueRow;
-    protected MVCViewTableCell _tdComplianceRepayEndDateLabelCell;
     protected MVCViewLabel _lblComplianceRepayEndDateLabel;
-    protected MVCViewTableCell _tdComplianceRepayEndDateFieldCell;
     protected MVCViewDateTimeBox _dtmbComplianceRepayEndDateBox;
-    protected MVCViewTableCell _trComplianceRepayValueRowTdCell3;
-    protected MVCViewTableRow _trComplianceContractRow;
-    protected MVCViewTableCell _tdComplianceContractLabelCell;
-    protected MVCViewCheckBox _chkComplianceContractCB;
-    protected MVCViewTableCell _tdComplianceContractFieldCell;
-    protected MVCViewTableCell _trComplianceContractRowTdCell3;
 
     public virtual void InitializeComplianceRepayEndDateLabelElement()
     {

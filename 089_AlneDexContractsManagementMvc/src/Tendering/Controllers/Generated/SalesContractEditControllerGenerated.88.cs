@@ -25,18 +25,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     
     
-    public abstract class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
+    public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
         
-        protected MVCViewTableRow _trComplianceContractPercentageRow;
         
-        protected MVCViewTableCell _tdComplianceContractPercentageFieldCell;
         
-        protected MvcViewNumericBox _nbxComplianceContractPercentageField;
         
-        protected MVCViewTableCell _tdComplianceContractStartDateLabelCell;
         
-        protected MVCViewLabel _lblComplianceContractStartDateLabel;
         
         public virtual void InitializeComplianceContractPercentageFieldElement()
         {

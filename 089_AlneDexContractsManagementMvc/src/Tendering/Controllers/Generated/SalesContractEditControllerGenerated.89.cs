@@ -19,19 +19,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
     {
-        /// <summary>
-        /// Row that both cells of this part attach to as ParentElement; it must be assigned before
-        /// either cell initializer runs, or the cells are parented to null.
-        /// </summary>
-        protected MVCViewTableRow _trComplianceContractValueRow;
 
-        protected MVCViewTableCell _tdComplianceContractValueRBCell;
 
         protected MVCViewDiv _tdComplianceContractValueRBCellDivComplianceContractValueRBDiv;
 
         protected MVCViewRadioButton _tdComplianceContractValueRBCellDivComplianceContractValueRBDivRdbComplianceContractValueRB;
 
-        protected MVCViewTableCell _tdComplianceContractValueFieldCell;
 
         protected MVCViewTable _tdComplianceContractValueFieldCellTblComplianceContractValueTable;
 

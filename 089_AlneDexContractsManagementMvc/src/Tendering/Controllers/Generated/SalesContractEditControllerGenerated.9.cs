@@ -13,17 +13,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel> {
-        /// <summary>
-        /// Fields hold the lazily built elements of the generic contract information table; each is
-        /// created once by its Initialize method and then reused.
-        /// </summary>
-        protected MVCViewTable _fdsContractInfoSectionTblGenericContractInformation;
 
-        protected MVCViewTableRow _fdsContractInfoSectionTblGenericContractInformationTrBuyerDOssierTypeOfContractRow;
 
         protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrBuyerDOssierTypeOfContractRowTdCell3;
 
-        protected MVCViewTableRow _fdsContractInfoSectionTblGenericContractInformationTrContractStartDateRow;
 
         protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractStartDateRowTdContractStartDateLabelCell;
 
@@ -35,7 +28,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 
         protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractStartDateRowTdValidation;
 
-        protected MVCViewTableRow _fdsContractInfoSectionTblGenericContractInformationTrContractEndDateRow;
 
         protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractEndDateRowTdContractEndDateLabelCell;
 

@@ -50,45 +50,17 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     /// </summary>
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel> {
         
-        /// <summary>
-        /// The _trComplianceContractValueRow.
-        /// </summary>
-        protected MVCViewTableRow _trComplianceContractValueRow;
         
-        /// <summary>
-        /// The _tdComplianceContractValueFieldCell_tblComplianceContractValueTable_trRow1.
-        /// </summary>
-        protected MVCViewTableRow _tdComplianceContractValueFieldCellTblComplianceContractValueTableTrRow1;
         
-        /// <summary>
-        /// The _tdComplianceContractValueFieldCell_tblComplianceContractValueTable_trRow1_tdCell1.
-        /// </summary>
-        protected MVCViewTableCell _tdComplianceContractValueFieldCellTblComplianceContractValueTableTrRow1TdCell1;
         
-        /// <summary>
-        /// The _nbxComplianceContractValueField.
-        /// </summary>
-        protected MvcViewNumericBox _nbxComplianceContractValueField;
         
-        /// <summary>
-        /// The _tdComplianceContractValueFieldCell_tblComplianceContractValueTable_trRow1_tdCell2.
-        /// </summary>
-        protected MVCViewTableCell _tdComplianceContractValueFieldCellTblComplianceContractValueTableTrRow1TdCell2;
         
         /// <summary>
         /// The _txtComplianceContractValueCurrencyP3Gen.
         /// </summary>
         protected MVCViewTextBox _txtComplianceContractValueCurrencyP3Gen;
 
-        /// <summary>
-        /// The _tdComplianceContractEndDateLabelCell.
-        /// </summary>
-        protected MVCViewTableCell _tdComplianceContractEndDateLabelCell;
         
-        /// <summary>
-        /// The _lblComplianceContractEndDateLabel.
-        /// </summary>
-        protected MVCViewLabel _lblComplianceContractEndDateLabel;
         
         /// <summary>
         /// Initializes the nbxComplianceContractValueField element.

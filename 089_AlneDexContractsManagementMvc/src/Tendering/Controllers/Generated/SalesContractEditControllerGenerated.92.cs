@@ -13,7 +13,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        protected MVCViewTable _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable;
         protected MVCViewTableRow _trComplianceWagesRow;
         protected MVCViewTableCell _tdComplianceWagesLabelCell;
         protected MVCViewCheckBox _chkComplianceWagesCB;

@@ -56,15 +56,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region Declaration
 
-        protected MVCViewTableRow _trComplianceWagesPercentageRow;
 
-        protected MVCViewTableCell _tdComplianceWagesPercentageFieldCell;
 
-        protected MvcViewNumericBox _nbxComplianceWagesPercentageField;
 
-        protected MVCViewTableCell _tdComplianceWagesStartDateLabelCell;
 
-        protected MVCViewLabel _lblComplianceWagesStartDateLabel;
 
         #endregion
 

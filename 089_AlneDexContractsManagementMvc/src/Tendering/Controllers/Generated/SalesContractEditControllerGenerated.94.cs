@@ -47,42 +47,19 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region Instance container
         /// <summary>
-        /// View element: fdsWarrantiesSection_p2_genTbl_FinancialSettings_Warranties_table
-        /// </summary>
-        protected MVCViewTable _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable;
-        /// <summary>
-        /// View element: trComplianceWagesPercentageRow
-        /// </summary>
-        protected MVCViewTableRow _trComplianceWagesPercentageRow;
-        /// <summary>
         /// View element: lblComplianceWagesStartDateLabel
         /// </summary>
         protected MVCViewLabel _lblComplianceWagesStartDateLabel;
         /// <summary>
-        /// View element: tdComplianceWagesStartDateFieldCell
-        /// </summary>
-        protected MVCViewTableCell _tdComplianceWagesStartDateFieldCell;
-        /// <summary>
         /// View element: dtmbComplianceWagesStartDateBox
         /// </summary>
         protected MVCViewDateTimeBox _dtmbComplianceWagesStartDateBox;
-        /// <summary>
-        /// View element: trComplianceWagesPercentageRow_tdCell3
-        /// </summary>
-        protected MVCViewTableCell _trComplianceWagesPercentageRowTdCell3;
-        /// <summary>
-        /// View element: trComplianceWagesValueRow
-        /// </summary>
-        protected MVCViewTableRow _trComplianceWagesValueRow;
         /// <summary>
         /// View element: trComplianceWagesValueRow_tdEmptyCell1
         /// </summary>
         protected MVCViewTableCell _trComplianceWagesValueRowTdEmptyCell1;
         protected MVCViewTableCell _tdComplianceWagesValueRBCell;
         protected MVCViewTableCell _tdComplianceWagesValueFieldCell;
-        protected MVCViewTableCell _tdComplianceWagesEndDateLabelCell;
-        protected MVCViewTableCell _tdComplianceWagesEndDateFieldCell;
-        protected MVCViewTableCell _trComplianceWagesValueRowTdCell3;
         #endregion
         #region Instance initialization
         /// <summary>

@@ -19,15 +19,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
         #region Private Fields
 
-        protected MVCViewTableRow _trComplianceWagesValueRow;
 
-        protected MVCViewTableCell _tdComplianceWagesValueRBCell;
 
         protected MVCViewDiv _tdComplianceWagesValueRBCellDivComplianceWagesValueRBDiv;
 
         protected MVCViewRadioButton _tdComplianceWagesValueRBCellDivComplianceWagesValueRBDivRdbComplianceWagesValueRB;
 
-        protected MVCViewTableCell _tdComplianceWagesValueFieldCell;
 
         protected MVCViewTable _tdComplianceWagesValueFieldCellTblComplianceWagesValueTable;
 

@@ -53,18 +53,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
         #region Fields
 
-        protected MVCViewTableRow _trComplianceWagesValueRow;
-        /// <summary>
-        /// Only the row itself and the two cells are kept as fields; the row holds the numeric box
-        /// in cell 1 and the currency text in cell 2.
-        /// </summary>
-        protected MVCViewTableRow _tdComplianceWagesValueFieldCellTblComplianceWagesValueTableTrRow1;
-        protected MVCViewTableCell _tdComplianceWagesValueFieldCellTblComplianceWagesValueTableTrRow1TdCell1;
-        protected MvcViewNumericBox _nbxComplianceWagesValueField;
-        protected MVCViewTableCell _tdComplianceWagesValueFieldCellTblComplianceWagesValueTableTrRow1TdCell2;
         protected MVCViewTextBox _txtComplianceWagesValueCurrencyP3Gen;
-        protected MVCViewTableCell _tdComplianceWagesEndDateLabelCell;
-        protected MVCViewLabel _lblComplianceWagesEndDateLabel;
 
         #endregion
 

@@ -18,10 +18,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class SalesContractEditControllerGenerated :
         AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<SalesContractEditModel>
     {
-        /// <summary>
-        /// Child element of type MVCViewTableRow. 
-        /// </summary>
-        protected MVCViewTableRow _trComplianceWorksPercentageRow;
 
         /// <summary>
         /// Child element of type MVCViewTableCell. 

@@ -18,7 +18,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel> 
     {
          
-		protected MVCViewTable _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable;
 		protected MVCViewTableRow _trComplianceWorksPercentageRow;
 		protected MVCViewLabel _lblComplianceWorksStartDateLabel;
 		protected MVCViewTableCell _tdComplianceWorksStartDateFieldCell;

@@ -45,21 +45,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
     {
-        /// <summary>
-        /// The area name is used by the link's click trigger to build the DownloadFile route.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsIndependentPropertyFieldsetTblIndependentPropertyFieldsetTable;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trAdvancePayFiduciaryEntityDocumentRow;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trAdvancePayFiduciaryEntityDocumentRowTdCell1;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trAdvancePayFiduciaryEntityDocumentRowTdCell2;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _trAdvancePayFiduciaryEntityDocumentRowTdCell2TbltableAdvPayLink;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trAdvancePayFiduciaryEntityDocumentRowTdCell2TbltableAdvPayLinkTrRowAdvPayLink;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trAdvancePayFiduciaryEntityDocumentRowTdCell2TbltableAdvPayLinkTrRowAdvPayLinkTdCellLink;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _lnkAdvancePayFiduciaryEntityDocumentLink;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trAdvancePayFiduciaryEntityDocumentRowTdCell2TbltableAdvPayLinkTrRowAdvPayLinkTdCellRemove;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage _imgremoveDocumentImage;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trAdvancePayFiduciaryEntityDocumentRowTdCell3;
         
         /// <summary>
         /// Builds the advance-payment document row and its whole subtree. Every Initialize method

@@ -74,33 +74,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
         /// </summary>
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup _rdbgBudgetOriginPFECheckValue; 
 		
-		/// <summary>
-        /// Class <see cref="Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell" /> bound to '#trBudgetOriginPFERow_tdCell3'
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginPFERowTdCell3; 
 		
-		/// <summary>
-        /// Class <see cref="Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewCurrencyBox" /> bound to '#cbxBudgetOriginPFEValue'
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewCurrencyBox _cbxBudgetOriginPFEValue; 
 		
-		/// <summary>
-		/// The click trigger reads this area so its postback targets this controller's area.
-		/// </summary>
-		public override string AreaName {
-			get {
-				return "ContractsManagement";
-			}
-		}
 		
-		/// <summary>
-		/// The click trigger reads this name, so a subclass override also redirects the postback.
-		/// </summary>
-		public override string ControllerName {
-			get {
-				return "SalesContractEdit";
-			}
-		}
 		
 		/// <summary>
         /// Create an instance of <see cref="Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel" /> and initialize its configuration

@@ -45,36 +45,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	/// </summary>
 	public abstract partial class SalesContractManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<SalesContractManagementBulkActionModel>
 	{
-		private const string AREA_NAME = "Tendering";
-		/// <summary>Protected variable for the control'/markup's element.</summary>
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1;
-		/// <summary>Protected variable for the control'/markup's element.</summary>
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtons;
-		/// <summary>Protected variable for the control'/markup's element.</summary>
-		protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkResetSearch;
-		/// <summary>Protected variable for the control'/markup's element.</summary>
-		protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch;
-		/// <summary>
-		/// Area name
-		/// </summary>
-		public override String AreaName
-		{
-			get
-			{
-				return AREA_NAME;
-			}
-		}
 
-		/// <summary>
-		/// Controller name
-		/// </summary>
-		public override String ControllerName
-		{
-			get
-			{
-				return "SalesContractManagementBulkAction";
-			}
-		}
 
 		public virtual void InitializeMainTableRowMiddleCell1FormSearchFriendlyTextCell1FriendlySearchTableRow1ButtonsElement()
 		{

@@ -113,29 +113,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             }
         }
 
-        /// <summary>
-        /// Gets the name of the current View Name.
-        /// </summary>
-        /// <value>The name of the view.</value>
-        public override string ViewName
-        {
-            get
-            {
-                return "SalesContractManagementBulkAction";
-            }
-        }
 
-        /// <summary>
-        /// Gets the name of the screen code of this controller. The screencode is used to load labels (translate words) from the base of data.
-        /// </summary>
-        /// <value>The name of the view screen code.</value>
-        public override string ScreenCode
-        {
-            get
-            {
-                return "ContractsManagement.Tendering.SalesContractManagementBulkAction";
-            }
-        }
 
         #endregion
 

@@ -34,42 +34,15 @@ using AlneDex.Mvc.Bulk.ViewModels;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-	public abstract class SalesContractManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<SalesContractManagementBulkActionModel>
+	public abstract partial class SalesContractManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<SalesContractManagementBulkActionModel>
 	{
 		#region Private members
 		
-		private SalesContractManagementBulkActionPerspectiveEnum? _currentPerspective;
 		
 		#endregion
 		
 		#region Cancel screen binded arguments
 		
-		/// <summary>
-		/// Hold the Cancel request arguments between binding and ProcessCancelBoundArguments; they
-		/// are overwritten on every call.
-		/// </summary>
-		private string _cancelAllWords2Search;
-		private int? _cancelPageNumber;
-		private long? _cancelStartIdx;
-		private long? _cancelEndIdx;
-		private int? _cancelCurrentPagingStyle;
-		private bool? _cancelDisplayAdvancedParams;
-		private SalesContractSearchOrderParamDataContract? _cancelOrderParam;
-		private bool? _cancelSearchExecuted;
-		private string _cancelReference;
-		private string _cancelBuyerAccountName;
-		private string _cancelOperationName;
-		private DateTime? _cancelStartDateFrom;
-		private DateTime? _cancelStartDateTo;
-		private DateTime? _cancelEndDateFrom;
-		private DateTime? _cancelEndDateTo;
-		private string _cancelBillingAccountName;
-		private PaymentConditionsDataContract? _cancelPaymentConditions;
-		private int? _cancelValueFrom;
-		private int? _cancelValueTo;
-		private SalesContractTypeDataContract? _cancelType;
-		private string _cancelState;
-		private string _cancelOpportunityDossierUniqueIdentifier;
 		
 		#endregion
 		

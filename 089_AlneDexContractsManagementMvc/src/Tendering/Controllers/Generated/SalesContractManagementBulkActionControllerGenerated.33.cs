@@ -36,52 +36,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		
 		#region Fields
 			
-		private AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractManagementBulkActionPerspectiveEnum? _currentPerspective;
-		private string _markasPaidAllWords2Search;
-		private int? _markasPaidPageNumber;
-		private long? _markasPaidStartIdx;
-		private long? _markasPaidEndIdx;
-		private int? _markasPaidCurrentPagingStyle;
-		private bool? _markasPaidDisplayAdvancedParams;
-		private AlneDex.Services.Marketplace.Contracts.Tendering.SalesContractSearchOrderParamDataContract? _markasPaidOrderParam;
-		private bool? _markasPaidSearchExecuted;
-		private string _markasPaidReference;
-		private string _markasPaidBuyerAccountName;
-		private string _markasPaidOperationName;
-		private DateTime? _markasPaidStartDateFrom;
-		private DateTime? _markasPaidStartDateTo;
-		private DateTime? _markasPaidEndDateFrom;
-		private DateTime? _markasPaidEndDateTo;
-		private string _markasPaidBillingAccountName;
-		private AlneDex.Services.Marketplace.Contracts.Tendering.PaymentConditionsDataContract? _markasPaidPaymentConditions;
-		private int? _markasPaidValueFrom;
-		private int? _markasPaidValueTo;
-		private AlneDex.Services.Marketplace.Contracts.Tendering.SalesContractTypeDataContract? _markasPaidType;
-		private string _markasPaidState;
-		private string _markasPaidOpportunityDossierUniqueIdentifier;
 		#endregion
 		
 		#region Public Properties 
 		
-		/// <summary>
-		/// Gets the controller view name.
-		/// </summary>
-		/// <returns>The name of the view</returns>				
-		public override string ViewName   
-		{
-			// The view name and screen code hold the same string; the screen code also feeds the
-			// credit key in MarkasPaid.
-			get { return "ContractsManagement.Tendering.SalesContractManagementBulkAction"; }
-		}
 		
-		/// <summary>
-		/// Gets the controller screen code.
-		/// </summary>
-		/// <returns>The screen code</returns>				
-		public override string ScreenCode   
-		{
-			get { return "ContractsManagement.Tendering.SalesContractManagementBulkAction"; }
-		}
 		#endregion
 
 

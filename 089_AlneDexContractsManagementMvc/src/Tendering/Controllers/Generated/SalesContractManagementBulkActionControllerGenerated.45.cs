@@ -71,26 +71,10 @@ using AlneDex.Services.Marketplace.Contracts;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-    public abstract class SalesContractManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<SalesContractManagementBulkActionModel>
+    public abstract partial class SalesContractManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<SalesContractManagementBulkActionModel>
 	{
 	    #region UI Elements
 
-	    protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-	    protected MVCViewTextBox _txtReference;
-	    protected MVCViewTextBox _txtBuyerAccountName;
-	    protected MVCViewTextBox _txtOperationName;
-	    protected MVCViewDateTimeBox _dtmbStartDateFrom;
-	    protected MVCViewDateTimeBox _dtmbStartDateTo;
-	    protected MVCViewDateTimeBox _dtmbEndDateFrom;
-	    protected MVCViewDateTimeBox _dtmbEndDateTo;
-	    protected MVCViewTextBox _txtBillingAccountName;
-	    protected MVCViewSelect _selPaymentConditions;
-	    protected MVCViewTextBox _txtValueFrom;
-	    protected MVCViewTextBox _txtValueTo;
-	    protected MVCViewSelect _selType;
-	    protected MVCViewTextBox _txtState;
-	    protected MVCViewHidden _hdnOpportunityDossierUniqueIdentifier;
-	    protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
 	    /// <summary> 
 		/// Initializes the row
 		/// </summary>

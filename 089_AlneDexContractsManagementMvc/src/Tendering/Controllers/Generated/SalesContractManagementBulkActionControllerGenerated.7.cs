@@ -38,10 +38,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		
 		#region Elements
 		
-		protected MVCViewTextBox _txtValueTo;
-		protected MVCViewSelect _selType;
-		protected MVCViewTextBox _txtState;
-		protected MVCViewHidden _hdnOpportunityDossierUniqueIdentifier;
 
 		
 		

@@ -43,51 +43,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     /// Codegen: # generateElementMethods = true: #
     /// </remarks>
     /// </summary>
-    public abstract class SalesContractManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<SalesContractManagementBulkActionModel> {
+    public abstract partial class SalesContractManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<SalesContractManagementBulkActionModel> {
         #region Constants
-        /// <summary>
-        /// The area name is used both for the AreaName override and for the click trigger. Keeping
-        /// one constant means the button always posts to the area this controller reports.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
         #endregion Constants
         #region Attributes
-        //Codegen -> userMethodsBeforeAttributes: begin
-        //Codegen -> userMethodsBeforeAttributes: end
-        /// <summary>
-        /// Codegen: # schemaId = 'domain-service-method' #
-        /// Codegen: # entityType = 'SalesContractManagementBulkAction' #
-        /// </summary>
-        protected MVCViewTextBox _txtAllWords2Search;
-        /// <summary>
-        /// Codegen: # schemaId = 'domain-service-method' #
-        /// Codegen: # entityType = 'SalesContractManagementBulkAction' #
-        /// </summary>
-        protected MVCViewButton _btnGoButton;
         //Codegen -> userMethodsAttributes: begin
         //Codegen -> userMethodsAttributes: end
         #endregion Attributes
         #region Properties
-        /// <summary>
-        /// Codegen: # schemaId = 'mvc-controller-override' # {
-        /// Codegen: # methodName = 'AreaName' #
-        /// </summary>
-        public override string AreaName {
-            // The base controller reads this when it builds routes. It has to match AREA_NAME so
-            // that the trigger and the controller point at the same area.
-            get { return AREA_NAME; }
-        }
-        /// <summary>
-        /// Codegen: # schemaId = 'mvc-controller-override' # {
-        /// Codegen: # methodName = 'ControllerName' #
-        /// </summary>
-        public override string ControllerName {
-            // This literal is written out again in the click trigger and in the service action key
-            // "SalesContractManagementBulkAction.QuickSearchAjax". If it is renamed here, both of
-            // those must be renamed too, or the button will post to a different controller and be
-            // checked against a different key.
-            get { return "SalesContractManagementBulkAction"; }
-        }
         #endregion Properties
         #region Action Results
         //Codegen -> userMethodsProperties: begin

@@ -21,7 +21,7 @@ using AlneDex.ContractsManagement.Services.Contracts;
 //ControllerRegionStart
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-	public abstract class SalesContractManagementControllerGenerated : ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractManagementModel>
+	public abstract partial class SalesContractManagementControllerGenerated : ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractManagementModel>
 	{
 		//Initialize methods BEGIN
 

@@ -71,10 +71,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	public abstract partial class SalesContractManagementControllerGenerated : ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractManagementModel>
 	{
 		#region Constants
-		/// <summary>
-		///Generated constants
-		/// </summary>
-		private const string AREA_NAME = "Tendering";
 		#endregion
 
 

@@ -51,7 +51,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	/// Base class for the sales contract management controller; FillModel copies an
 	/// InitSalesContractManagementModelResponseMessage into the page model held in this.Model.
 	/// </summary>
-	public abstract class SalesContractManagementControllerGenerated : ContractsManagementManagementControllerBase<SalesContractManagementModel>
+	public abstract partial class SalesContractManagementControllerGenerated : ContractsManagementManagementControllerBase<SalesContractManagementModel>
 	{
 		/// <summary>
 		/// Each field is copied only when the response carries it: a null scalar, or a null or

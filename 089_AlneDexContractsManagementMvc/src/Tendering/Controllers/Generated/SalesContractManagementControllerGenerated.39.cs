@@ -36,27 +36,12 @@ using System.Web.Routing;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-    public abstract class SalesContractManagementControllerGenerated : ContractsManagementManagementControllerBase <SalesContractManagementModel>
+    public abstract partial class SalesContractManagementControllerGenerated : ContractsManagementManagementControllerBase <SalesContractManagementModel>
     {
         #region ViewElementFields
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-        protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
         #endregion
 
         #region Properties
-        public override string ScreenCode
-        {
-            get
-            {
-                return "ContractsManagement::SalesContractManagement";
-            }
-        }
 
         #endregion
 

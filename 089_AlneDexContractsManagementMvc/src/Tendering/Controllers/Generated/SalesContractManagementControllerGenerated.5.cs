@@ -54,7 +54,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class SalesContractManagementControllerGenerated : ContractsManagementManagementControllerBase<SalesContractManagementModel>
     {
-        protected MVCViewTextBox _txtAllWords2Search;
         /// <summary>
         /// Builds the simple keyword box, its label, and their link to the search criteria.
         /// Model.SearchCriteria.Value must be set before this call and must be castable to
@@ -93,7 +92,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 this._txtAllWords2Search.OnKeyPress.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementFormEnterKeyPressedTrigger(this.GetId("btnGoButton")));
             }
         }
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
         /// <summary>
         /// Builds the advanced-search keyword box. It takes the same 80-character limit and caption
         /// as the simple box, but it has its own Id, label Id and ViewData key, so both boxes can
@@ -119,7 +117,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 this.ViewData["txtAllWords2SearchAdvanced"] = _txtAllWords2SearchAdvanced;
             }
         }
-        protected MVCViewTextBox _txtReference;
         /// <summary>
         /// Builds the contract reference box. Model.SearchCriteria.Value must be a
         /// SalesContractSearchQueryParametersModelGenerated, unlike the keyword boxes, which only
@@ -141,7 +138,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 this.ViewData["txtReference"] = _txtReference;
             }
         }
-        protected MVCViewTextBox _txtBuyerAccountName;
         /// <summary>
         /// Builds the contracting company box, which is bound to BuyerAccountName. It has the same
         /// cast requirement and 100-character limit as the reference box.
@@ -162,7 +158,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 this.ViewData["txtBuyerAccountName"] = _txtBuyerAccountName;
             }
         }
-        protected MVCViewTextBox _txtOperationName;
         /// <summary>
         /// Builds the business operation box, which is bound to OperationName. It has the same cast
         /// requirement and 100-character limit as the reference box.

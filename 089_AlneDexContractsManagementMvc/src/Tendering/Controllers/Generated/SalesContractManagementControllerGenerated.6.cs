@@ -24,24 +24,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	/// <summary>
 	/// Base controller class for SalesContractManagement controller, which manipulates the user interfaces related to managing an existing Sales Contract.
 	/// </summary>
-	public abstract class SalesContractManagementControllerGenerated : ContractsManagementManagementControllerBase<SalesContractManagementModel>
+	public abstract partial class SalesContractManagementControllerGenerated : ContractsManagementManagementControllerBase<SalesContractManagementModel>
 	{
 		#region Protected fields
 		
-		/// <summary>
-		/// Each filter element starts null and is built at most once per controller instance by its
-		/// Initialize method; the null check there makes repeated calls return early without
-		/// rebuilding or re-registering the element.
-		/// </summary>
-		protected MVCViewDateTimeBox _dtmbStartDateFrom;
 		
-		protected MVCViewDateTimeBox _dtmbStartDateTo;
 		
-		protected MVCViewDateTimeBox _dtmbEndDateFrom;
 		
-		protected MVCViewDateTimeBox _dtmbEndDateTo;
 		
-		protected MVCViewTextBox _txtBillingAccountName;
 		#endregion
 		
 		#region Methods

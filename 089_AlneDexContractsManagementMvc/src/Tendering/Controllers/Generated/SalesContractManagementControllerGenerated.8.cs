@@ -19,22 +19,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Generated contract for SalesContractManagementController
     /// </summary>
-    public abstract class SalesContractManagementControllerGenerated : ContractsManagementManagementControllerBase<SalesContractManagementModel>
+    public abstract partial class SalesContractManagementControllerGenerated : ContractsManagementManagementControllerBase<SalesContractManagementModel>
     {
-        private const string AREA_NAME = "Tendering";
 
-        protected MVCViewTextBox _txtAllWords2Search;
-        protected MVCViewSelect _selType;
-        protected MVCViewTextBox _txtState;
-        protected MVCViewHidden _hdnOpportunityDossierUniqueIdentifier;
-        protected MVCViewButton _btnGoButton;
 
-        /// <summary>
-        /// AreaName and ControllerName must match AREA_NAME and the controller name used by the
-        /// search trigger, or the AJAX call targets another route.
-        /// </summary>
-        public override string AreaName { get { return "Tendering"; } }
-        public override string ControllerName { get { return "SalesContractManagement"; } }
 
         public virtual void InitializeTypeElement()
         {

@@ -38,47 +38,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class SalesContractModificationApplySupportControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<SalesContractEditModel>
 	{
-                /// <summary>
-        /// The controller area's name.
-        /// </summary>
-        /// <value>The area's name.</value>
-        public override String AreaName { get { return AREA_NAME; } }
         
-        /// <summary>
-        /// The controller's name.
-        /// </summary>
-        /// <value>The controller's name.</value>
-        public override String ControllerName { get { return CONTROLLER_NAME; } }
 		
-		/// <summary>
-		/// The name of the area used by the controller.
-		/// </summary>
-		private  const String AREA_NAME = "Tendering";
 
-		/// <summary>
-		/// The name of the controller.
-		/// </summary>
-		private  const String CONTROLLER_NAME = "SalesContractModificationApplySupport";
 
-        /// <summary>
-        /// The generated variable member for the view element _fdsFinancialSettingsProofsFieldsetRegionP2GenTblFinancialSettingsProofsTable.
-        /// </summary>
-        protected MVCViewTable _fdsFinancialSettingsProofsFieldsetRegionP2GenTblFinancialSettingsProofsTable;
 
-        /// <summary>
-        /// The generated variable member for the view element _trRowProofOfDepositDocuments.
-        /// </summary>
-        protected MVCViewTableRow _trRowProofOfDepositDocuments;
 
-        /// <summary>
-        /// The generated variable member for the view element _trRowProofOfDepositDocumentsTdCell1.
-        /// </summary>
-        protected MVCViewTableCell _trRowProofOfDepositDocumentsTdCell1;
 
-        /// <summary>
-        /// The generated variable member for the view element _grdProofOfDepositDocumentsModificationGrid.
-        /// </summary>
-        protected MVCViewGrid _grdProofOfDepositDocumentsModificationGrid;
         
         /// <summary>
         /// The base method to construct the view element _trRowProofOfDepositDocuments.

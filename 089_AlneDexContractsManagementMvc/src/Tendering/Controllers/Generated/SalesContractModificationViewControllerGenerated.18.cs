@@ -95,15 +95,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
 	public abstract partial class SalesContractModificationViewControllerGenerated : ContractsManagementControllerBase<SalesContractModificationViewModel>
 	{
-        protected MVCViewFieldSet _fdsSupplierModificationDetailFieldset;
 
-        protected MVCViewSpan _spnNoSupplierChanges;
 
-        protected MVCViewTable _fdsSupplierModificationDetailFieldsetTblRejectedBuyerLogsTable;
-        protected MVCViewTableRow _trRejectedBuyerLogsRow;
-        protected MVCViewTableCell _trRejectedBuyerLogsRowTdCell1;
-        protected MVCViewTableCell _trRejectedBuyerLogsRowTdCell2;
-        protected MVCViewTableRow _trRejectedBuyerLogReasonRow;
 
         /// <summary>
         /// Builds the first cell of a removed-document row, which holds only the removal icon. The

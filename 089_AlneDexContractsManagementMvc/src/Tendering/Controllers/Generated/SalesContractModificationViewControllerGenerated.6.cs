@@ -118,60 +118,16 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
         
         #region View elements Declarations
         
-        /// <summary>
-        /// tblModificationFiles1
-        /// </summary>
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsModificationFieldSetTblModificationFiles;
         
-        /// <summary>
-        /// tblModificationFiles_trRowHeader1
-        /// </summary>
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsModificationFieldSetTblModificationFilesTrRowHeader;
         
-        /// <summary>
-        /// tblModificationFiles_trRowHeader_tdCell11
-        /// </summary>
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsModificationFieldSetTblModificationFilesTrRowHeaderTdCell1;
         
-        /// <summary>
-        /// spnDocumentQ1
-        /// </summary>
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnDocumentQ;
         
-        /// <summary>
-        /// tblModificationFiles_trRowHeader_tdCell21
-        /// </summary>
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsModificationFieldSetTblModificationFilesTrRowHeaderTdCell2;
         
-        /// <summary>
-        /// spnDocumentNameGen1
-        /// </summary>
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnDocumentNameGen;
         
-        /// <summary>
-        /// tblModificationFiles_trRowHeader_tdCell31
-        /// </summary>
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsModificationFieldSetTblModificationFilesTrRowHeaderTdCell3;
         
-        /// <summary>
-        /// spnDocumentDetail1
-        /// </summary>
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnDocumentDetail;
         
-        /// <summary>
-        /// tblModificationFiles_trModificationFilesRepeater
-        /// </summary>
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsModificationFieldSetTblModificationFilesTrModificationFilesRepeater;
         
-        /// <summary>
-        /// tblModificationFiles_trModificationFilesRepeater_tdCell1
-        /// </summary>
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsModificationFieldSetTblModificationFilesTrModificationFilesRepeaterTdCell1;
         
-        /// <summary>
-        /// rptAttachmentsRepeater
-        /// </summary>
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeater _fdsModificationFieldSetTblModificationFilesTrModificationFilesRepeaterTdCell1RptAttachmentsRepeater;
         #endregion
         
         #region View elements Initialize

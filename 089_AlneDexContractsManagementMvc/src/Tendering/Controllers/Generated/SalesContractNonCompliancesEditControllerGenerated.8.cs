@@ -32,31 +32,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
     public abstract partial class SalesContractNonCompliancesEditControllerGenerated : ContractsManagementControllerBase<SalesContractNonCompliancesEditModel>
     {
-        private const string AREA_NAME = "Tendering";
-        protected MVCViewForm _frmMainForm;
-        protected MVCViewFieldSet _fdsDocumentsFieldSet;
-        protected MVCViewDiv _divGridActions;
-        protected MVCViewButton _btnUploadDocument;
-        protected MVCViewButton _btnRemoveDocument;
-        protected MVCViewDiv _divActionsDiv;
-        protected MVCViewButton _btnCancelGen;
-        protected MVCViewButton _btnConfirmGen;
         #region Area and Controller names
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
 
-        public override string ControllerName
-        {
-            get
-            {
-                return "SalesContractNonCompliancesEdit";
-            }
-        }
         #endregion
 
         #region Work on View Initializations

@@ -321,9 +321,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
 		#region Action Create
 
-		protected string _createContractUniqueIdentifier;
-		protected string _createContractModificationUniqueIdentifier;
-		protected string _createCurrencyCode;
 
 
 		/// <summary>
@@ -484,11 +481,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
 		#region Action Update
 
-		/// <summary>
-		/// Kept in a field for UpdateInternal and overrides; ProcessUpdateBoundArguments does not
-		/// copy it into the model.
-		/// </summary>
-		protected long? _updateId;
 
 
 		[AcceptVerbs(HttpVerbs.Get)]
@@ -594,7 +586,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
 		#region Action View
 
-		protected long? _viewId;
 
 
 		/// <summary>
@@ -846,8 +837,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
 		#region Action OnDocumentUploaded
 
-		protected string _onDocumentUploadedPopupModelKey;
-		protected long? _onDocumentUploadedDocId;
 
 
 		/// <summary>

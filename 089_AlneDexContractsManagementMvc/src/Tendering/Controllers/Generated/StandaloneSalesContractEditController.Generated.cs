@@ -22,44 +22,20 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region Constants - [Private]
 
-        /// <summary>
-        /// This must match the AreaName property. The triggers use this constant to route their
-        /// ajax calls.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
         #endregion
 
         #region Element Objects - [Protected]
 
-        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrRelatedOpportunityRowTdRelatedOpportunityCell;
 
-        protected MVCViewLookup _lkpRelatedOpportunity;
 
-        protected MVCViewHidden _hdnRelatedOpportunityHidden;
 
-        protected MVCViewTextBox _txtRelatedOpportunityText;
 
-        protected MVCViewButton _btnRelatedOpportunityButton;
 
         #endregion
 
         #region Properties
 
-        /// <summary>
-        /// Gets the area name.
-        /// </summary>
-        public override string AreaName
-        {
-            get { return "Tendering"; }
-        }
 
-        /// <summary>
-        /// Gets the name of the controller.
-        /// </summary>
-        public override string ControllerName
-        {
-            get { return "StandaloneSalesContractEdit"; }
-        }
         #endregion
 
         #region Initialize elements

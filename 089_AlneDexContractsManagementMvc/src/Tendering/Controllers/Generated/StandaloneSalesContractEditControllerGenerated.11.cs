@@ -18,21 +18,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class StandaloneSalesContractEditControllerGenerated : ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.StandaloneSalesContractEditModel>
     {
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewStep _stpGeneralInfoStep;
-				protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsContractInfoSectionTblGenericContractInformation;
-				protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsContractInfoSectionTblGenericContractInformationTrContractEndDateRow;
-				protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractEndDateRowTdContractEndDateLabelCell;
-				protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnContractEndGen;
-				protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractEndDateRowTdContractEndDateCell;
-				protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox _dtmbContractStartDate1Gen;
-				protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractEndDateRowTdValidation;
-				protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsContractInfoSectionTblGenericContractInformationTrContractStateRow;
-				protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractStateRowTdContractStateLabelCell;
-				protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnContractStateGen;
-				protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractStateRowTdContractStateCell;
-				protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnContractState;
-				protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractStateRowTdValidation;
-				protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewBreakline _stpGeneralInfoStepBrkContractInfoBreak;
         /// <summary>
 		/// Initializes the MVCViewSpan object with Context Path: StandaloneSalesContractEdit.fdsSpecificSection.fdsContractInfoSection.tblGenericContractInformation.trContractEndDateRow.tdContractEndDateLabelCell.spnContractEndGen
 		/// </summary>

@@ -43,15 +43,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class StandaloneSalesContractEditControllerGenerated : ContractsManagementControllerBase<StandaloneSalesContractEditModel>
     {
-        /// <summary>
-        /// The field contains the declaration of the element that defines the step general info step.
-        /// </summary>
-        protected MVCViewStep _stpGeneralInfoStep;
 
-        /// <summary>
-        /// The field contains the declaration of the element that defines the break line general info step contract changes break.
-        /// </summary>
-        protected MVCViewBreakline _stpGeneralInfoStepBrkContractChangesBreak;
 
         /// <summary>
         /// The method initializes the instance of <see cref="MVCViewBreakline"/> field <see cref="_stpGeneralInfoStepBrkContractChangesBreak"/> 
@@ -80,45 +72,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             }
         } // method InitializeGeneralInfoStepContractChangesBreakElement
 
-        /// <summary>
-        /// The field contains the declaration of the element that defines the fieldset contracting company section.
-        /// </summary>
-        protected MVCViewFieldSet _fdsContractingCompanySection;
 
-        /// <summary>
-        /// The field contains the declaration of the element that defines the table contracting company table.
-        /// </summary>
-        protected MVCViewTable _tblContractingCompanyTable;
 
-        /// <summary>
-        /// The field contains the declaration of the element that defines the row tblContractingCompanyTable trContractingCompanyBusinessCardRow.
-        /// </summary>
-        protected MVCViewTableRow _tblContractingCompanyTableTrContractingCompanyBusinessCardRow;
 
-        /// <summary>
-        /// The field contains the declaration of the element that defines the cell tblContractingCompanyTable trContractingCompanyBusinessCardRow tdContractingCompanyBusinessCardCell.
-        /// </summary>
-        protected MVCViewTableCell _tblContractingCompanyTableTrContractingCompanyBusinessCardRowTdContractingCompanyBusinessCardCell;
 
-        /// <summary>
-        /// The field contains the declaration of the element that defines the content zone tblContractingCompanyTable trContractingCompanyBusinessCardRow tdContractingCompanyBusinessCardCell ctzContractingCompanyBusinessCard.
-        /// </summary>
-        protected MVCViewContentZone _tblContractingCompanyTableTrContractingCompanyBusinessCardRowTdContractingCompanyBusinessCardCellCtzContractingCompanyBusinessCard;
 
-        /// <summary>
-        /// The field contains the declaration of the element that defines the row tblContractingCompanyTable trContractingCompanyBreakRow.
-        /// </summary>
-        protected MVCViewTableRow _tblContractingCompanyTableTrContractingCompanyBreakRow;
 
-        /// <summary>
-        /// The field contains the declaration of the element that defines the row tblContractingCompanyTable trContractingCompanyVIPClientRow.
-        /// </summary>
-        protected MVCViewTableRow _tblContractingCompanyTableTrContractingCompanyVIPClientRow;
 
-        /// <summary>
-        /// The field contains the declaration of the element that defines the div fieldset contracting company section div select contracting company area.
-        /// </summary>
-        protected MVCViewDiv _fdsContractingCompanySectionDivSelectContractingCompanyArea;
 
         /// <summary>
         /// The method creates an instance of <see cref="MVCViewSpan"/> 

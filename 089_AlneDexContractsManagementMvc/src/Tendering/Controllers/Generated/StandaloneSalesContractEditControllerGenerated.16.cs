@@ -26,21 +26,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     
     public abstract partial class StandaloneSalesContractEditControllerGenerated : ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.StandaloneSalesContractEditModel>
     {
-        protected MVCViewFieldSet _fdsContractApprovalSection;
         
-        protected MVCViewTable _fdsContractApprovalSectionTblBuyerContractApprovalTable;
         
-        protected MVCViewTableRow _fdsContractApprovalSectionTblBuyerContractApprovalTableTrRow1;
         
-        protected MVCViewTableCell _fdsContractApprovalSectionTblBuyerContractApprovalTableTrRow1Tdrow1cell1;
         
-        protected MVCViewSpan _spnba1;
         
-        protected MVCViewTableRow _fdsContractApprovalSectionTblBuyerContractApprovalTableTrbRow2;
         
-        protected MVCViewTableCell _fdsContractApprovalSectionTblBuyerContractApprovalTableTrbRow2Tdbrow2cell1;
         
-        protected MVCViewRepeater _fdsContractApprovalSectionTblBuyerContractApprovalTableTrbRow2Tdbrow2cell1RptbuyerUsers;
         
         public virtual void InitializeContractApprovalSectionBuyerContractApprovalTableElement()
         {

@@ -40,25 +40,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public  abstract partial class StandaloneSalesContractEditControllerGenerated : ContractsManagementControllerBase<Models.StandaloneSalesContractEditModel>
     {
          
-        /// <summary>
-        /// Name of the Area this UI Model belongs to
-        /// </summary>
-        private const string AREA_NAME  = "Tendering";
         #region Controller Initialization implementation
 
-        /// <summary>
-        /// Area and controller names are also used to route the checkbox trigger, so changing them
-        /// breaks the AJAX call.
-        /// </summary>
-        public override string AreaName
-        {
-            get { return AREA_NAME; }
-        }
 
-        public override string ControllerName
-        {
-            get { return "StandaloneSalesContractEdit"; }
-        }
          
         #endregion
 
@@ -304,34 +288,22 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
         #region Container elements
 
-		protected MVCViewFieldSet _fdsAdditionalLocationsSection;
 		
-		protected MVCViewTableRow _fdsAdditionalLocationsSectionTblDefineMainContractLocationTableTrRow0;
 		
-		protected MVCViewTableCell _fdsAdditionalLocationsSectionTblDefineMainContractLocationTableTrRow0TdCell1;
 		
-		protected MVCViewTableCell _fdsAdditionalLocationsSectionTblDefineMainContractLocationTableTrRow0TdCell2;
 		
-		protected MVCViewTableCell _fdsAdditionalLocationsSectionTblDefineMainContractLocationTableTrRow0TdCell3;
 		
-		protected MVCViewTable _tblAdditionalLocationsSectionTable;
 
-		protected MVCViewTableRow _tblAdditionalLocationsSectionTableTrAdditionalLocationsListRow;
 		
-		protected MVCViewTableCell _tblAdditionalLocationsSectionTableTrAdditionalLocationsListRowTdAdditionalLocationsListCell;
 		
-		protected MVCViewTableRow _tblAdditionalLocationsSectionTableTrAdditionalLocationsActionsRow;
 
 
         #endregion
 
         #region Child elements
 
-		protected MVCViewLabel _lblAditionalLocationsCheckLabel;
 		
-		protected MVCViewCheckBox _chkAditionalLocationsCheck;
 		
-		protected MVCViewGrid _grdAdditionalLocations;
 
 
         #endregion

@@ -43,28 +43,11 @@ using Fenlalio.CommonLibrary.Services;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-	public abstract class StandaloneSalesContractEditControllerGenerated : ContractsManagementControllerBase<StandaloneSalesContractEditModel>
+	public abstract partial class StandaloneSalesContractEditControllerGenerated : ContractsManagementControllerBase<StandaloneSalesContractEditModel>
 	{
 		#region View element fields
 		
-		/// <summary>
-		/// Fields stay null until their Initialize method runs. Each method checks for null first,
-		/// so calling it again keeps the existing element.
-		/// </summary>
-		protected MVCViewTable _fdsPaymentConditionsSectionP2GenTblPaymentConditionsTable;
 		
-		protected MVCViewTableRow _fdsPaymentConditionsSectionP2GenTblPaymentConditionsTableTrRenewableContractRow;
-		protected MVCViewTableCell _fdsPaymentConditionsSectionP2GenTblPaymentConditionsTableTrRenewableContractRowTdRenewableContractLabelCell;
-		protected MVCViewSpan _spnRenewableContractGen;
-		protected MVCViewTableCell _fdsPaymentConditionsSectionP2GenTblPaymentConditionsTableTrRenewableContractRowTdRenewableContractCell;
-		protected MVCViewRadioButtonGroup _rdbgRenewableContract;
-		protected MVCViewTableCell _fdsPaymentConditionsSectionP2GenTblPaymentConditionsTableTrRenewableContractRowTdValidation;
-		protected MVCViewTableRow _fdsPaymentConditionsSectionP2GenTblPaymentConditionsTableTrContractRenewalDateRow;
-		protected MVCViewTableCell _fdsPaymentConditionsSectionP2GenTblPaymentConditionsTableTrContractRenewalDateRowTdContractRenewalDateLabelCell;
-		protected MVCViewSpan _spnDueDateForRenewingContractGen;
-		protected MVCViewTableCell _fdsPaymentConditionsSectionP2GenTblPaymentConditionsTableTrContractRenewalDateRowTdContractRenewalDateCell;
-		protected MVCViewDateTimeBox _dtmbContractRenewalDateGen;
-		protected MVCViewTableCell _fdsPaymentConditionsSectionP2GenTblPaymentConditionsTableTrContractRenewalDateRowTdValidation;
 		#endregion
 		
 		#region View element creation methods

@@ -70,37 +70,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// one view element once, then leaves it alone, so a derived controller can assign a field
     /// first, or override the method, to replace that element.
     /// </summary>
-    public abstract class StandaloneSalesContractEditControllerGenerated : ContractsManagementControllerBase<StandaloneSalesContractEditModel>
+    public abstract partial class StandaloneSalesContractEditControllerGenerated : ContractsManagementControllerBase<StandaloneSalesContractEditModel>
     {
-        /// <summary>
-        /// The area name is shared by the AreaName property and the AJAX trigger on the payment
-        /// conditions radio group, so the server call always goes to the same area this screen is
-        /// served from.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
     
-        protected MVCViewFieldSet _fdsPaymentConditionsSectionP2Gen;
-        protected MVCViewTableRow _fdsPaymentConditionsSectionP2GenTblPaymentConditionsTableTrPaymentConditionsRow;
-        protected MVCViewTableCell _fdsPaymentConditionsSectionP2GenTblPaymentConditionsTableTrPaymentConditionsRowTdPaymentConditionsCell;
-        protected MVCViewRadioButtonGroup _rdbgPaymentConditions;
-        protected MVCViewTableCell _fdsPaymentConditionsSectionP2GenTblPaymentConditionsTableTrPaymentConditionsRowTdValidation;
-        protected MVCViewBreakline _fdsPaymentConditionsSectionP2GenBrkPaymentConditionsBreak;
         
-        protected MVCViewFieldSet _fdsBillingInformationSection;
-        protected MVCViewTable _fdsBillingInformationSectionTblBillingInformationTable;
-        protected MVCViewTableRow _fdsBillingInformationSectionTblBillingInformationTableTrBillingStartDateRow;
-        protected MVCViewTableRow _fdsBillingInformationSectionTblBillingInformationTableTrBillingEndDateRow;
-        protected MVCViewTableRow _fdsBillingInformationSectionTblBillingInformationTableTrBillingClientRow;
-        protected MVCViewTableRow _fdsBillingInformationSectionTblBillingInformationTableTrBillingAddressRow;
-        protected MVCViewTableRow _trBillingAddressTextRow;
-        protected MVCViewTableRow _fdsBillingInformationSectionTblBillingInformationTableTrPaymentMethodRow;
-        protected MVCViewTableRow _fdsBillingInformationSectionTblBillingInformationTableTrPaymentPeriodicityRow;
-        protected MVCViewTableRow _fdsBillingInformationSectionTblBillingInformationTableTrPaymentTermRow;
-        protected MVCViewTableRow _fdsBillingInformationSectionTblBillingInformationTableTrSDDMethodPropertiesAreaRow;
 
-        public override string AreaName { get;  } = AREA_NAME;
 
-        public override string ControllerName { get;  } = "StandaloneSalesContractEdit";
         
         #region StandaloneSalesContractEdit.PaymentConditions
         

@@ -28,86 +28,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Base class for the <see cref="StandaloneSalesContractEditController">StandaloneSalesContractEditController</see> controller.
     /// </summary>
-    public abstract class StandaloneSalesContractEditControllerGenerated : ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.StandaloneSalesContractEditModel>
+    public abstract partial class StandaloneSalesContractEditControllerGenerated : ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.StandaloneSalesContractEditModel>
     {
 
-        /// <summary>
-        /// The AREA_NAME constant.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
 
-        /// <summary>
-        /// The elements for <see cref="_fdsBillingInformationSectionTblBillingInformationTable">this.fdsBillingInformationSection_tblBillingInformationTable</see>
-        /// </summary>
-        protected MVCViewTable _fdsBillingInformationSectionTblBillingInformationTable;
-        /// <summary>
-        /// The elements for <see cref="_fdsBillingInformationSectionTblBillingInformationTableTrPaymentMethodRow">this.fdsBillingInformationSection_tblBillingInformationTable_trPaymentMethodRow</see>
-        /// </summary>
-        protected MVCViewTableRow _fdsBillingInformationSectionTblBillingInformationTableTrPaymentMethodRow;
-        /// <summary>
-        /// The elements for <see cref="_fdsBillingInformationSectionTblBillingInformationTableTrPaymentMethodRowTdPaymentMethodLabelCell">this.fdsBillingInformationSection_tblBillingInformationTable_trPaymentMethodRow_tdPaymentMethodLabelCell</see>
-        /// </summary>
-        protected MVCViewTableCell _fdsBillingInformationSectionTblBillingInformationTableTrPaymentMethodRowTdPaymentMethodLabelCell;
-        /// <summary>
-        /// The elements for <see cref="_spnPaymentMethodGen">this.spnPaymentMethodGen</see>
-        /// </summary>
-        protected MVCViewSpan _spnPaymentMethodGen;
-        /// <summary>
-        /// The elements for <see cref="_fdsBillingInformationSectionTblBillingInformationTableTrPaymentMethodRowTdPaymentMethodCell">this.fdsBillingInformationSection_tblBillingInformationTable_trPaymentMethodRow_tdPaymentMethodCell</see>
-        /// </summary>
-        protected MVCViewTableCell _fdsBillingInformationSectionTblBillingInformationTableTrPaymentMethodRowTdPaymentMethodCell;
-        /// <summary>
-        /// The elements for <see cref="_selPayOverTimePaymentMethod">this.selPayOverTimePaymentMethod</see>
-        /// </summary>
-        protected MVCViewSelect _selPayOverTimePaymentMethod;
-        /// <summary>
-        /// The elements for <see cref="_fdsBillingInformationSectionTblBillingInformationTableTrPaymentMethodRowTdValidation">this.fdsBillingInformationSection_tblBillingInformationTable_trPaymentMethodRow_tdValidation</see>
-        /// </summary>
-        protected MVCViewTableCell _fdsBillingInformationSectionTblBillingInformationTableTrPaymentMethodRowTdValidation;
-        /// <summary>
-        /// The elements for <see cref="_fdsBillingInformationSectionTblBillingInformationTableTrPaymentPeriodicityRow">this.fdsBillingInformationSection_tblBillingInformationTable_trPaymentPeriodicityRow</see>
-        /// </summary>
-        protected MVCViewTableRow _fdsBillingInformationSectionTblBillingInformationTableTrPaymentPeriodicityRow;
-        /// <summary>
-        /// The elements for <see cref="_fdsBillingInformationSectionTblBillingInformationTableTrPaymentPeriodicityRowTdPaymentPeriodicityLabelCell">this.fdsBillingInformationSection_tblBillingInformationTable_trPaymentPeriodicityRow_tdPaymentPeriodicityLabelCell</see>
-        /// </summary>
-        protected MVCViewTableCell _fdsBillingInformationSectionTblBillingInformationTableTrPaymentPeriodicityRowTdPaymentPeriodicityLabelCell;
-        /// <summary>
-        /// The elements for <see cref="_fdsBillingInformationSectionTblBillingInformationTableTrPaymentPeriodicityRowTdPaymentPeriodicityCell">this.fdsBillingInformationSection_tblBillingInformationTable_trPaymentPeriodicityRow_tdPaymentPeriodicityCell</see>
-        /// </summary>
-        protected MVCViewTableCell _fdsBillingInformationSectionTblBillingInformationTableTrPaymentPeriodicityRowTdPaymentPeriodicityCell;
-        /// <summary>
-        /// The elements for <see cref="_fdsBillingInformationSectionTblBillingInformationTableTrPaymentPeriodicityRowTdValidation">this.fdsBillingInformationSection_tblBillingInformationTable_trPaymentPeriodicityRow_tdValidation</see>
-        /// </summary>
-        protected MVCViewTableCell _fdsBillingInformationSectionTblBillingInformationTableTrPaymentPeriodicityRowTdValidation;
 
-        /// <summary>
-        /// Gets the name of the area containing the "StandaloneSalesContractEdit" controller.
-        /// </summary>
-        /// <value>"Tendering"</value>
-        public override string AreaName
-        {
-            // This must match AREA_NAME. The change trigger uses the constant, while routing uses
-            // this property.
-            get
-            {
-                return "Tendering";
-            }
-        }
 
-        /// <summary>
-        /// Gets the name of the controller this class was generated for.
-        /// </summary>
-        /// <value>"StandaloneSalesContractEdit"</value>
-        public override string ControllerName
-        {
-            // The change trigger and the service-action key both repeat this name as a literal.
-            // Renaming the controller means updating all three places.
-            get
-            {
-                return "StandaloneSalesContractEdit";
-            }
-        }
 
         /// <summary>
         /// Initializes the "tblBillingInformationTablePaymentMethodRow" element.

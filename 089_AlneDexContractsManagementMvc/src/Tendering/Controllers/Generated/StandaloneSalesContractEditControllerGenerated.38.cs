@@ -30,65 +30,17 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class StandaloneSalesContractEditControllerGenerated : ContractsManagementControllerBase<StandaloneSalesContractEditModel>
     {
         #region Fields
-        /// <summary>
-        /// MVCViewTable
-        /// </summary>
-        protected MVCViewTable _fdsBillingInformationSectionTblBillingInformationTable;
         
-        /// <summary>
-        /// MVCViewTableRow
-        /// </summary>
-        protected MVCViewTableRow _fdsBillingInformationSectionTblBillingInformationTableTrPaymentPeriodicityRow;
         
-        /// <summary>
-        /// MVCViewTableCell
-        /// </summary>
-        protected MVCViewTableCell _fdsBillingInformationSectionTblBillingInformationTableTrPaymentPeriodicityRowTdPaymentPeriodicityLabelCell;
         
-        /// <summary>
-        /// MVCViewSpan
-        /// </summary>
-        protected MVCViewSpan _spnPaymentPeriodicityGen;
         
-        /// <summary>
-        /// MVCViewTableCell
-        /// </summary>
-        protected MVCViewTableCell _fdsBillingInformationSectionTblBillingInformationTableTrPaymentPeriodicityRowTdPaymentPeriodicityCell;
         
-        /// <summary>
-        /// MVCViewSelect
-        /// </summary>
-        protected MVCViewSelect _selPaymentPeriodicity;
         
-        /// <summary>
-        /// MVCViewTableCell
-        /// </summary>
-        protected MVCViewTableCell _fdsBillingInformationSectionTblBillingInformationTableTrPaymentPeriodicityRowTdValidation;
         
-        /// <summary>
-        /// MVCViewTableRow
-        /// </summary>
-        protected MVCViewTableRow _fdsBillingInformationSectionTblBillingInformationTableTrPaymentTermRow;
         
-        /// <summary>
-        /// MVCViewTableCell
-        /// </summary>
-        protected MVCViewTableCell _fdsBillingInformationSectionTblBillingInformationTableTrPaymentTermRowTdPaymentTermLabelCell;
         
-        /// <summary>
-        /// MVCViewSpan
-        /// </summary>
-        protected MVCViewSpan _spnPaymentTermGen;
         
-        /// <summary>
-        /// MVCViewTableCell
-        /// </summary>
-        protected MVCViewTableCell _fdsBillingInformationSectionTblBillingInformationTableTrPaymentTermRowTdPaymentTermCell;
         
-        /// <summary>
-        /// MVCViewTableCell
-        /// </summary>
-        protected MVCViewTableCell _fdsBillingInformationSectionTblBillingInformationTableTrPaymentTermRowTdValidation;
         #endregion
         
         #region UI elements set-up

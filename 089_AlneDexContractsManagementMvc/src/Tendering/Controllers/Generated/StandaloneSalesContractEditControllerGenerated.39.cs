@@ -28,31 +28,16 @@ namespace  AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		#region View Elements Declaration
 		
 
-		protected MVCViewTable _fdsBillingInformationSectionTblBillingInformationTable;
-		protected MVCViewTableRow _fdsBillingInformationSectionTblBillingInformationTableTrPaymentTermRow;
-		protected MVCViewTableCell _fdsBillingInformationSectionTblBillingInformationTableTrPaymentTermRowTdPaymentTermCell;
 		
-		protected MVCViewSelect _selPaymentTerm;
 		
-		protected MVCViewTableCell _fdsBillingInformationSectionTblBillingInformationTableTrPaymentTermRowTdValidation;
-		protected MVCViewTableRow _fdsBillingInformationSectionTblBillingInformationTableTrSDDMethodPropertiesAreaRow;
-		protected MVCViewTableCell _fdsBillingInformationSectionTblBillingInformationTableTrSDDMethodPropertiesAreaRowTdSDDMethodPropertiesAreaCell;
 		
-		protected MVCViewDiv _divSDDMethodPropertiesArea;
-		protected MVCViewTable _divSDDMethodPropertiesAreaTblSDDMethodPropertiesSectionTable;
-		protected MVCViewTableRow _divSDDMethodPropertiesAreaTblSDDMethodPropertiesSectionTableTrRow0;
-		protected MVCViewTableCell _divSDDMethodPropertiesAreaTblSDDMethodPropertiesSectionTableTrRow0TdCell1;
 		
 
 		
-		protected MVCViewTableCell _divSDDMethodPropertiesAreaTblSDDMethodPropertiesSectionTableTrRow0TdCell2;
 		
 
 		
-		protected MVCViewTableCell _divSDDMethodPropertiesAreaTblSDDMethodPropertiesSectionTableTrRow0TdCell3;
 		
-		protected MVCViewTableRow _divSDDMethodPropertiesAreaTblSDDMethodPropertiesSectionTableTrRow1;
-		protected MVCViewTableRow _divSDDMethodPropertiesAreaTblSDDMethodPropertiesSectionTableTrRow2;
 		
 
 		#endregion

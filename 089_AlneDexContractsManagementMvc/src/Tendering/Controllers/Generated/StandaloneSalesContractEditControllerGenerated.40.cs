@@ -15,19 +15,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	
 	public abstract partial class StandaloneSalesContractEditControllerGenerated: AlneDex.ContractsManagement.Mvc.Tendering.Controllers.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.StandaloneSalesContractEditModel>
 	{
-		protected MVCViewTable _divSDDMethodPropertiesAreaTblSDDMethodPropertiesSectionTable;
-		protected MVCViewTableRow _divSDDMethodPropertiesAreaTblSDDMethodPropertiesSectionTableTrRow0;
-		protected MVCViewTableCell _divSDDMethodPropertiesAreaTblSDDMethodPropertiesSectionTableTrRow0TdCell1;
-		protected MVCViewLabel _lblBankNameLabel;
-		protected MVCViewTableCell _divSDDMethodPropertiesAreaTblSDDMethodPropertiesSectionTableTrRow0TdCell2;
-		protected MVCViewTextBox _txtBankName;
-		protected MVCViewTableCell _divSDDMethodPropertiesAreaTblSDDMethodPropertiesSectionTableTrRow0TdCell3;
-		protected MVCViewTableRow _divSDDMethodPropertiesAreaTblSDDMethodPropertiesSectionTableTrRow1;
-		protected MVCViewTableCell _divSDDMethodPropertiesAreaTblSDDMethodPropertiesSectionTableTrRow1TdCell1;
-		protected MVCViewLabel _lblAccountNumberLabel;
-		protected MVCViewTableCell _divSDDMethodPropertiesAreaTblSDDMethodPropertiesSectionTableTrRow1TdCell2;
-		protected MVCViewTextBox _txtAccountNumber;
-		protected MVCViewTableCell _divSDDMethodPropertiesAreaTblSDDMethodPropertiesSectionTableTrRow1TdCell3;
 		public virtual void InitializeSDDMethodPropertiesAreaSDDMethodPropertiesSectionTableRow0Cell1Element()
 		{
 			// Each Initialize method builds its element once; later calls return without touching

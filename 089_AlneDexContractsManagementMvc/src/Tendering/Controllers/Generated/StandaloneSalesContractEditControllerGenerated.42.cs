@@ -38,38 +38,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class StandaloneSalesContractEditControllerGenerated : ContractsManagementControllerBase<StandaloneSalesContractEditModel>
     {
-        /// <summary>
-        /// Used by the download trigger, while AreaName returns its own literal. Both must stay
-        /// "Tendering" together.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
         
-        /// <summary>
-        /// Parent of the attachments table. It is read when the table is built, so it must already
-        /// be set then, or the table gets a null parent.
-        /// </summary>
-        protected MVCViewFieldSet _fdsContractAttachmentsSection;
         
-        protected MVCViewTable _fdsContractAttachmentsSectionTblContractAttachmentsTable;
-        protected MVCViewTableRow _fdsContractAttachmentsSectionTblContractAttachmentsTableTrContractAttachmentsListRow;
-        protected MVCViewTableCell _fdsContractAttachmentsSectionTblContractAttachmentsTableTrContractAttachmentsListRowTdContractAttachmentsListCell;
         
-        protected MVCViewGrid _grdContractAttachments;
         
-        protected MVCViewTableRow _fdsContractAttachmentsSectionTblContractAttachmentsTableTrContractAttachmentsActionsRow;
         
         #region Overridden properties from MVCControllerBase<StandaloneSalesContractEditModel>
-        public override string AreaName
-        {
-            get { return "Tendering"; }
-        }
         
-        public override string ControllerName
-        {
-            // The same controller name is repeated as a literal in the download trigger and in its
-            // service-action key. All three must change together.
-            get { return "StandaloneSalesContractEdit"; }
-        }
         #endregion Overridden properties from MVCControllerBase<StandaloneSalesContractEditModel>
         
         /// <summary>

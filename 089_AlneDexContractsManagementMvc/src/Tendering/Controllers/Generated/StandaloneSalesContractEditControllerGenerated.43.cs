@@ -51,42 +51,20 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewModels;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-    public abstract class StandaloneSalesContractEditControllerGenerated : ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.StandaloneSalesContractEditModel>
+    public abstract partial class StandaloneSalesContractEditControllerGenerated : ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.StandaloneSalesContractEditModel>
     {
         
-        private const string AREA_NAME = "Tendering";
-
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
 
 
-        public override string ControllerName
-        {
-            get
-            {
-                return "StandaloneSalesContractEdit";
-            }
-        }
 
 
-        protected MVCViewTable _fdsContractAttachmentsSectionTblContractAttachmentsTable;
+
         
-        protected MVCViewTableRow _fdsContractAttachmentsSectionTblContractAttachmentsTableTrContractAttachmentsActionsRow;
         
-        protected MVCViewTableCell _fdsContractAttachmentsSectionTblContractAttachmentsTableTrContractAttachmentsActionsRowTdContractAttachmentsActionsCell;
         
-        protected MVCViewDiv _divAttachmentsActions;
         
-        protected MVCViewButton _btnAddGen;
         
-        protected MVCViewButton _btnRemoveGen;
         
-        protected MVCViewButton _btnUploadDocumentGen;
         
         public virtual void InitializeContractAttachmentsSectionContractAttachmentsTableContractAttachmentsActionsRowElement()
         {

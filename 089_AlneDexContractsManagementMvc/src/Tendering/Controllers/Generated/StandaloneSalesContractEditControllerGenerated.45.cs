@@ -26,36 +26,17 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Contexts;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-    public abstract class StandaloneSalesContractEditControllerGenerated : ContractsManagement.Mvc.Controllers.ContractsManagementControllerBase<StandaloneSalesContractEditModel>
+    public abstract partial class StandaloneSalesContractEditControllerGenerated : ContractsManagement.Mvc.Controllers.ContractsManagementControllerBase<StandaloneSalesContractEditModel>
 
     {
-        private const string AREA_NAME = "Tendering";
         #region ViewElement declarations
 
-        // VIEW ELEMENTS
-        protected MVCViewTableCell _tblContractDocumentTableTrContractDocumentRowTdContractDocumentCell;
         
-        // CONTROLS
-        protected MVCViewGrid _grdContractDocument;
 
         #endregion ViewElement declarations
 
-        public override string AreaName
-        {
-            get
-            {
-                return "Tendering";
-            }
-        }
 
 
-        public override string ControllerName
-        {
-            get
-            {
-                return "StandaloneSalesContractEdit";
-            }
-        }
         /// <summary>
         /// Creates the final-documents grid only once; later calls leave the existing grid
         /// untouched because of the null check.

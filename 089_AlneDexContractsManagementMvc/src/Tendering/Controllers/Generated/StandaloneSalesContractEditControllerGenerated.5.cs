@@ -51,35 +51,18 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		
 			#region SalesContractBaseEditGen ViewElement's
 		
-		/// <summary>
-		/// Element ids are composed of the section, table, row and cell names joined by
-		/// underscores. Client-side code and styles that select by id depend on this exact form.
-		/// </summary>
-		protected MVCViewTable _fdsContractInfoSectionTblGenericContractInformation;
 		
-		protected MVCViewTableRow _fdsContractInfoSectionTblGenericContractInformationTrContractUniqueIdentifierRow;
 		
-		protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractUniqueIdentifierRowTdContractUniqueIdentifierLabelCell;
 		
-		protected MVCViewSpan _spnContractUniqueIdentifierGen;
 		
-		protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractUniqueIdentifierRowTdContractUniqueIdentifierCell;
 		
-		protected MVCViewSpan _spnContractUniqueIdentifier;
 		
-		protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractUniqueIdentifierRowTdValidation;
 		
-		protected MVCViewTableRow _fdsContractInfoSectionTblGenericContractInformationTrContractReferenceRow;
 		
-		protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractReferenceRowTdContractReferenceLabelCell;
 		
-		protected MVCViewSpan _spnContractReferenceGen;
 		
-		protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractReferenceRowTdContractReferenceCell;
 		
-		protected MVCViewTextBox _txtContractReference1Gen;
 		
-		protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractReferenceRowTdValidation;
 			#endregion
 		#endregion
 					

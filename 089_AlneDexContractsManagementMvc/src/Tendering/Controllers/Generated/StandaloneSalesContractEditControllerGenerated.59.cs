@@ -61,79 +61,18 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// <para>Generated base class for view controller.</para>
     /// <para>Use <see cref="StandaloneSalesContractEditController">StandaloneSalesContractEditController </see> instead.</para>
 	/// </summary>
-    public abstract class StandaloneSalesContractEditControllerGenerated : ContractsManagementControllerBase<StandaloneSalesContractEditModel>
+    public abstract partial class StandaloneSalesContractEditControllerGenerated : ContractsManagementControllerBase<StandaloneSalesContractEditModel>
     {
-        /// <summary>
-        /// <para>"chkHasDeliveryLocation"</para>
-        /// <para>Name: hasDeliveryLocation, Type: VIEW_ELEMENT, FullName: Has.Delivery.Location</para>
-        /// </summary>		
-        protected MVCViewCheckBox _chkHasDeliveryLocation;
 
-        /// <summary>
-        /// <para>"chkMainContractLocationCheck"</para>
-        /// <para>Name: mainContractLocationCheck, Type: VIEW_ELEMENT, FullName: Main.Contract.Location.Check</para>
-        /// </summary>		
-        protected MVCViewCheckBox _chkMainContractLocationCheck;
 
-        /// <summary>
-        /// <para>"divContractMainLocationDetailsArea_incContractMainLocationDetails"</para>
-        /// <para>Name: ContractMainLocationDetails, Type: CONTROLLER, FullName: Contract.Main.Location.Details</para>
-        /// </summary>		
-        protected MVCViewInclude<LocationEditInMarketplaceController, LocationEditInMarketplaceModel, StandaloneSalesContractEditModel> _divContractMainLocationDetailsAreaIncContractMainLocationDetails;
 
-        /// <summary>
-        /// <para>"chkAditionalLocationsCheck"</para>
-        /// <para>Name: aditionalLocationsCheck, Type: VIEW_ELEMENT, FullName: Aditional.Locations.Check</para>
-        /// </summary>		
-        protected MVCViewCheckBox _chkAditionalLocationsCheck;
 
-        /// <summary>
-        /// <para>"grdAdditionalLocations"</para>
-        /// <para>Name: AdditionalLocations, Type: GRID, FullName: Additional.Locations</para>
-        /// </summary>		
-        protected MVCViewGrid _grdAdditionalLocations;
 
-        /// <summary>
-        /// <para>"rdbgPaymentConditions"</para>
-        /// <para>Name: paymentConditions, Type: VIEW_ELEMENT, FullName: Payment.Conditions</para>
-        /// </summary>		
-        protected MVCViewRadioButtonGroup _rdbgPaymentConditions;
 
-        /// <summary>
-        /// <para>"rdbgBillingAddressOptions"</para>
-        /// <para>Name: billingAddressOptions, Type: VIEW_ELEMENT, FullName: Billing.Address.Options</para>
-        /// </summary>		
-        protected MVCViewRadioButtonGroup _rdbgBillingAddressOptions;
 
-        /// <summary>
-        /// <para>"selPayOverTimePaymentMethod"</para>
-        /// <para>Name: paymentMethod, Type: VIEW_ELEMENT, FullName: Payment.Method</para>
-        /// </summary>		
-        protected MVCViewSelect _selPayOverTimePaymentMethod;
 
-        /// <summary>
-        /// <para>"incCatalogueItems"</para>
-        /// <para>Name: CatalogueItems, Type: CONTROLLER, FullName: Catalogue.Items</para>
-        /// </summary>		
-        protected MVCViewInclude<DataSheetManagerController, DataSheetManagerModel, StandaloneSalesContractEditModel> _incCatalogueItems;
 		
-        /// <summary>
-        /// Field for initialization action create mode
-        /// </summary>
-        private bool? _createFromOpportunityDossier;
         
-        /// <summary>
-        /// Field for initialization action create mode
-        /// </summary>
-        private string _createDossierUniqueIdentifier;
-        /// <summary>
-        /// Field for initialization action update mode
-        /// </summary>
-        private string _updateDocUniqueIdentifier;
-        /// <summary>
-        /// Field for initialization action view mode
-        /// </summary>
-        private string _viewDocUniqueIdentifier;
         /// <summary>
         /// Append mode specific values to datamember of fetchmessage.
         /// </summary>

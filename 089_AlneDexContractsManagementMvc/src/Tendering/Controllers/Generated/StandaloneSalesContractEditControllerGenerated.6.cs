@@ -41,50 +41,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	public abstract partial class StandaloneSalesContractEditControllerGenerated : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.StandaloneSalesContractEditModel>
 	{		
 		#region Views and view elements
-		/// <summary>
-		/// Reference element for view element GenericContractInformationTable
-		/// </summary>
-		protected MVCViewTable _fdsContractInfoSectionTblGenericContractInformation;
-		/// <summary>
-		/// Reference element for view element ContractReferenceRow
-		/// </summary>
-		protected MVCViewTableRow _fdsContractInfoSectionTblGenericContractInformationTrContractReferenceRow;
-		/// <summary>
-		/// Reference element for view element ContractReferenceCell
-		/// </summary>
-		protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractReferenceRowTdContractReferenceCell;
-		/// <summary>
-		/// Reference element for view element txtContractReference1Gen
-		/// </summary>
-		protected MVCViewTextBox _txtContractReference1Gen;
-		/// <summary>
-		/// Reference element for view element Validation
-		/// </summary>
-		protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractReferenceRowTdValidation;
-		/// <summary>
-		/// Reference element for view element RelatedOpportunityRow
-		/// </summary>
-		protected MVCViewTableRow _fdsContractInfoSectionTblGenericContractInformationTrRelatedOpportunityRow;
-		/// <summary>
-		/// Reference element for view element RelatedOpportunityLabelCell
-		/// </summary>
-		protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrRelatedOpportunityRowTdRelatedOpportunityLabelCell;
-		/// <summary>
-		/// Reference element for view element spnRelatedOpportunityGen
-		/// </summary>
-		protected MVCViewSpan _spnRelatedOpportunityGen;
-		/// <summary>
-		/// Reference element for view element RelatedOpportunityCell
-		/// </summary>
-		protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrRelatedOpportunityRowTdRelatedOpportunityCell;
-		/// <summary>
-		/// Reference element for view element lkpRelatedOpportunity
-		/// </summary>
-		protected MVCViewLookup _lkpRelatedOpportunity;
-		/// <summary>
-		/// Reference element for view element Validation
-		/// </summary>
-		protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrRelatedOpportunityRowTdValidation;
 		#endregion
 
 		#region Element initializers declaration

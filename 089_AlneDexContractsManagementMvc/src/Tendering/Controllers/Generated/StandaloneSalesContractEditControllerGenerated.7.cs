@@ -49,88 +49,19 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class StandaloneSalesContractEditControllerGenerated : ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.StandaloneSalesContractEditModel>
     {
         
-        /// <summary>
-        /// This shares its value with the AreaName override below. The modal trigger repeats the
-        /// same area as a literal, so renaming the area means updating both.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
         
-        /// <summary>
-        /// ID=fdsContractInfoSection_tblGenericContractInformation
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsContractInfoSectionTblGenericContractInformation;
         
-        /// <summary>
-        /// ID=fdsContractInfoSection_tblGenericContractInformation_trRelatedOpportunityRow
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsContractInfoSectionTblGenericContractInformationTrRelatedOpportunityRow;
         
-        /// <summary>
-        /// ID=lkpRelatedOpportunity
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLookup _lkpRelatedOpportunity;
         
-        /// <summary>
-        /// ID=btnRelatedOpportunityButton
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnRelatedOpportunityButton;
         
-        /// <summary>
-        /// ID=fdsContractInfoSection_tblGenericContractInformation_trRelatedOpportunityRow_tdValidation
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrRelatedOpportunityRowTdValidation;
         
-        /// <summary>
-        /// ID=fdsContractInfoSection_tblGenericContractInformation_trRelatedProposalRow
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsContractInfoSectionTblGenericContractInformationTrRelatedProposalRow;
         
-        /// <summary>
-        /// ID=fdsContractInfoSection_tblGenericContractInformation_trRelatedProposalRow_tdRelatedOpportunityLabelCell
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrRelatedProposalRowTdRelatedOpportunityLabelCell;
         
-        /// <summary>
-        /// ID=spnRelatedProposalGen
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnRelatedProposalGen;
         
-        /// <summary>
-        /// ID=fdsContractInfoSection_tblGenericContractInformation_trRelatedProposalRow_tdRelatedProposalCell
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrRelatedProposalRowTdRelatedProposalCell;
         
-        /// <summary>
-        /// ID=lkpRelatedProposal
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLookup _lkpRelatedProposal;
         
-        /// <summary>
-        /// ID=fdsContractInfoSection_tblGenericContractInformation_trRelatedProposalRow_tdValidation
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrRelatedProposalRowTdValidation;
         
-        /// <summary>
-        /// The name of the controllers area.
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
         
-        /// <summary>
-        /// The name of the controller.
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                return "StandaloneSalesContractEdit";
-            }
-        }
         
         /// <summary>
         /// ID=btnRelatedOpportunityButton

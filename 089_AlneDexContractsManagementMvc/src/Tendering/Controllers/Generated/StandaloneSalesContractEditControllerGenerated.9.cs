@@ -37,26 +37,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         #region Element Initialization
 
 
-        protected MVCViewTable _fdsContractInfoSectionTblGenericContractInformation;
-        protected MVCViewTableRow _fdsContractInfoSectionTblGenericContractInformationTrContractTypeRow;
 
-        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractTypeRowTdContractTypeLabelCell;
-        protected MVCViewSpan _spnTypeOfContractGen;
 
-        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractTypeRowTdContractTypeCell;
-        protected MVCViewSelect _selContractTypeP2Gen;
 
-        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractTypeRowTdValidation;
 
-        protected MVCViewTableRow _fdsContractInfoSectionTblGenericContractInformationTrLegalNatureRow;
 
-        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrLegalNatureRowTdLegalNatureLabelCell;
-        protected MVCViewSpan _spnLegallyBindingGen;
 
-        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrLegalNatureRowTdLegalNatureCell;
-        protected MVCViewRadioButtonGroup _rdbgLegalNature;
 
-        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrLegalNatureRowTdValidation;
 
 
         /// <summary>

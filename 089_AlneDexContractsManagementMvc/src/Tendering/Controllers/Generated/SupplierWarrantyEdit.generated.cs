@@ -65,19 +65,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region "Fields"
 
-        protected MVCViewTable _fdsGeneralInformationFieldsetTblGenericContractInformation;
-        protected MVCViewTableRow _fdsGeneralInformationFieldsetTblGenericContractInformationTrInsuranceBeneficiaryRow;
-        protected MVCViewTableCell _fdsGeneralInformationFieldsetTblGenericContractInformationTrInsuranceBeneficiaryRowTdCell2;
-        protected MVCViewTextBox _txtInsuranceBeneficiaryValue;
-        protected MVCViewSpan _spnspanRequiredInsuranceBeneficiary;
-        protected MVCViewTableCell _fdsGeneralInformationFieldsetTblGenericContractInformationTrInsuranceBeneficiaryRowTdValidation;
-        protected MVCViewTableRow _fdsGeneralInformationFieldsetTblGenericContractInformationTrTrustCompanyRow;
-        protected MVCViewTableCell _fdsGeneralInformationFieldsetTblGenericContractInformationTrTrustCompanyRowTdCell1;
-        protected MVCViewSpan _spnTrustCompanyLabel;
-        protected MVCViewTableCell _fdsGeneralInformationFieldsetTblGenericContractInformationTrTrustCompanyRowTdCell2;
-        protected MVCViewSelect _selTrustCompany;
-        protected MVCViewSpan _spnspanRequiredTrustCompany;
-        protected MVCViewTableCell _fdsGeneralInformationFieldsetTblGenericContractInformationTrTrustCompanyRowTdValidation;
 
         #endregion
 

@@ -32,31 +32,18 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     
     public abstract partial class SupplierWarrantyEditControllerGenerated : ProcedureDocumentControllerBase<SupplierWarrantyEditModel>
     {
-        protected MVCViewTable _fdsGeneralInformationFieldsetTblGenericContractInformation;
 
-        protected MVCViewTableRow _fdsGeneralInformationFieldsetTblGenericContractInformationTrInsurancePolicyNumberRow;
 
-        protected MVCViewTableCell _fdsGeneralInformationFieldsetTblGenericContractInformationTrInsurancePolicyNumberRowTdCell2;
 
-        protected MVCViewTextBox _txtInsurancePolicyNumberValue;
 
-        protected MVCViewSpan _spnspanRequiredPolicyNumber;
 
-        protected MVCViewTableCell _fdsGeneralInformationFieldsetTblGenericContractInformationTrInsurancePolicyNumberRowTdValidation;
 
-        protected MVCViewTableRow _fdsGeneralInformationFieldsetTblGenericContractInformationTrInsuredCompanyRow;
 
-        protected MVCViewTableCell _fdsGeneralInformationFieldsetTblGenericContractInformationTrInsuredCompanyRowTdCell1;
 
-        protected MVCViewSpan _spnInsuredCompanyLabel;
 
-        protected MVCViewTableCell _fdsGeneralInformationFieldsetTblGenericContractInformationTrInsuredCompanyRowTdCell2;
 
-        protected MVCViewTextBox _txtInsuredCompanyValue;
 
-        protected MVCViewSpan _spnspanRequiredInsuredCompany;
 
-        protected MVCViewTableCell _fdsGeneralInformationFieldsetTblGenericContractInformationTrInsuredCompanyRowTdValidation;
 
         public virtual void InitializeInsurancePolicyNumberValueElement()
         {

@@ -135,70 +135,18 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class SupplierWarrantyEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SupplierWarrantyEditModel>
     {
-        /// <summary>
-        /// Cached version of <see cref="MVCViewTable"/> control, identified by "fdsGeneralInformationFieldset_tblGenericContractInformation".
-        /// </summary>
-        protected MVCViewTable _fdsGeneralInformationFieldsetTblGenericContractInformation;
 
-        /// <summary>
-        /// Cached version of <see cref="MVCViewTableRow"/> control, identified by "fdsGeneralInformationFieldset_tblGenericContractInformation_trEntityRow".
-        /// </summary>
-        protected MVCViewTableRow _fdsGeneralInformationFieldsetTblGenericContractInformationTrEntityRow;
 
-        /// <summary>
-        /// Cached version of <see cref="MVCViewTableCell"/> control, identified by "fdsGeneralInformationFieldset_tblGenericContractInformation_trEntityRow_tdCell2".
-        /// </summary>
-        protected MVCViewTableCell _fdsGeneralInformationFieldsetTblGenericContractInformationTrEntityRowTdCell2;
 
-        /// <summary>
-        /// Cached version of <see cref="MVCViewTextBox"/> control, identified by "txtEntityValue".
-        /// </summary>
-        protected MVCViewTextBox _txtEntityValue;
 
-        /// <summary>
-        /// Cached version of <see cref="MVCViewSpan"/> control, identified by "spnspanRequiredEntity".
-        /// </summary>
-        protected MVCViewSpan _spnspanRequiredEntity;
 
-        /// <summary>
-        /// Cached version of <see cref="MVCViewTableCell"/> control, identified by "fdsGeneralInformationFieldset_tblGenericContractInformation_trEntityRow_tdValidation".
-        /// </summary>
-        protected MVCViewTableCell _fdsGeneralInformationFieldsetTblGenericContractInformationTrEntityRowTdValidation;
 
-        /// <summary>
-        /// Cached version of <see cref="MVCViewTableRow"/> control, identified by "fdsGeneralInformationFieldset_tblGenericContractInformation_trBankWarrantyRow".
-        /// </summary>
-        protected MVCViewTableRow _fdsGeneralInformationFieldsetTblGenericContractInformationTrBankWarrantyRow;
 
-        /// <summary>
-        /// Cached version of <see cref="MVCViewTableCell"/> control, identified by "fdsGeneralInformationFieldset_tblGenericContractInformation_trBankWarrantyRow_tdCell1".
-        /// </summary>
-        protected MVCViewTableCell _fdsGeneralInformationFieldsetTblGenericContractInformationTrBankWarrantyRowTdCell1;
 
-        /// <summary>
-        /// Cached version of <see cref="MVCViewSpan"/> control, identified by "spnBankWarrantyLabel".
-        /// </summary>
-        protected MVCViewSpan _spnBankWarrantyLabel;
 
-        /// <summary>
-        /// Cached version of <see cref="MVCViewTableCell"/> control, identified by "fdsGeneralInformationFieldset_tblGenericContractInformation_trBankWarrantyRow_tdCell2".
-        /// </summary>
-        protected MVCViewTableCell _fdsGeneralInformationFieldsetTblGenericContractInformationTrBankWarrantyRowTdCell2;
 
-        /// <summary>
-        /// Cached version of <see cref="MVCViewTextBox"/> control, identified by "txtBankWarrantyValue".
-        /// </summary>
-        protected MVCViewTextBox _txtBankWarrantyValue;
 
-        /// <summary>
-        /// Cached version of <see cref="MVCViewSpan"/> control, identified by "spnspanRequiredBankWarranty".
-        /// </summary>
-        protected MVCViewSpan _spnspanRequiredBankWarranty;
 
-        /// <summary>
-        /// Cached version of <see cref="MVCViewTableCell"/> control, identified by "fdsGeneralInformationFieldset_tblGenericContractInformation_trBankWarrantyRow_tdValidation".
-        /// </summary>
-        protected MVCViewTableCell _fdsGeneralInformationFieldsetTblGenericContractInformationTrBankWarrantyRowTdValidation;
 
         /// <summary>
         /// Invokes InitializeElements logic.

@@ -17,58 +17,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
   
   public abstract partial class SupplierWarrantyEditControllerGenerated : global::AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<global::AlneDex.ContractsManagement.Mvc.Tendering.Models.SupplierWarrantyEditModel>
   {
-    /// <summary>
-    /// Table TblGenericContractInformation of SupplierWarrantyEdit form.
-    /// </summary>
-    protected MVCViewTable _fdsGeneralInformationFieldsetTblGenericContractInformation;
-    /// <summary>
-    /// Row BankWarrantyRow of SupplierWarrantyEdit form.
-    /// </summary>
-    protected MVCViewTableRow _fdsGeneralInformationFieldsetTblGenericContractInformationTrBankWarrantyRow;
-    /// <summary>
-    /// Cell Cell2 of SupplierWarrantyEdit form.
-    /// </summary>
-    protected MVCViewTableCell _fdsGeneralInformationFieldsetTblGenericContractInformationTrBankWarrantyRowTdCell2;
-    /// <summary>
-    /// Text box TxtBankWarrantyValue of SupplierWarrantyEdit form.
-    /// </summary>
-    protected MVCViewTextBox _txtBankWarrantyValue;
-    /// <summary>
-    /// Span spanRequiredBankWarranty of SupplierWarrantyEdit form.
-    /// </summary>
-    protected MVCViewSpan _spnspanRequiredBankWarranty;
-    /// <summary>
-    /// Cell Validation of SupplierWarrantyEdit form.
-    /// </summary>
-    protected MVCViewTableCell _fdsGeneralInformationFieldsetTblGenericContractInformationTrBankWarrantyRowTdValidation;
-    /// <summary>
-    /// Row WarrantySubTypeRow of SupplierWarrantyEdit form.
-    /// </summary>
-    protected MVCViewTableRow _fdsGeneralInformationFieldsetTblGenericContractInformationTrWarrantySubTypeRow;
-    /// <summary>
-    /// Cell Cell1 of SupplierWarrantyEdit form.
-    /// </summary>
-    protected MVCViewTableCell _fdsGeneralInformationFieldsetTblGenericContractInformationTrWarrantySubTypeRowTdCell1;
-    /// <summary>
-    /// Span WarrantySubTypeLabel of SupplierWarrantyEdit form.
-    /// </summary>
-    protected MVCViewSpan _spnWarrantySubTypeLabel;
-    /// <summary>
-    /// Cell Cell2 of SupplierWarrantyEdit form.
-    /// </summary>
-    protected MVCViewTableCell _fdsGeneralInformationFieldsetTblGenericContractInformationTrWarrantySubTypeRowTdCell2;
-    /// <summary>
-    /// Select SelWarrantySubTypeValue of SupplierWarrantyEdit form.
-    /// </summary>
-    protected MVCViewSelect _selWarrantySubTypeValue;
-    /// <summary>
-    /// Span spanRequiredBWarrantySubType of SupplierWarrantyEdit form.
-    /// </summary>
-    protected MVCViewSpan _spnspanRequiredBWarrantySubType;
-    /// <summary>
-    /// Cell Validation of SupplierWarrantyEdit form.
-    /// </summary>
-    protected MVCViewTableCell _fdsGeneralInformationFieldsetTblGenericContractInformationTrWarrantySubTypeRowTdValidation;
     
     /// <summary>
     /// Initialized the text box <see cref="SupplierWarrantyEditControllerGenerated._txtBankWarrantyValue">TxtBankWarrantyValue</see> element.

@@ -26,12 +26,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class SupplierWarrantyEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SupplierWarrantyEditModel>
 	{
-		protected MVCViewFieldSet _fdsGeneralInformationFieldset;
-		protected MVCViewTableRow _fdsGeneralInformationFieldsetTblGenericContractInformationTrCertificateNumberRow;
-		protected MVCViewTableCell _fdsGeneralInformationFieldsetTblGenericContractInformationTrCertificateNumberRowTdCell2;
-		protected MVCViewTextBox _txtCertificateNumberValue;
-		protected MVCViewTableCell _fdsGeneralInformationFieldsetTblGenericContractInformationTrCertificateNumberRowTdValidation;
-		protected MVCViewGrid _grdPurposesGrid;
 
 		/// <summary>
 		/// Creation of view element txtCertificateNumberValue

@@ -43,33 +43,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// Initialize method takes the parent column, the row's document node and the zero-based row
     /// index.
     /// </summary>
-    public abstract class SupplierWarrantyEditControllerGenerated:ProcedureDocumentControllerBase<SupplierWarrantyEditModel>
+    public abstract partial class SupplierWarrantyEditControllerGenerated:ProcedureDocumentControllerBase<SupplierWarrantyEditModel>
     {
-        private const string AREA_NAME = "Tendering";
 
 
         #region Properties
-        /// <summary>
-        /// Gets the area name.
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                return "Tendering";
-            }
-        }
 
-        /// <summary>
-        /// Gets the name of the controller in Model View Controller.
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                return "SupplierWarrantyEdit";
-            }
-        }
         #endregion
 
 

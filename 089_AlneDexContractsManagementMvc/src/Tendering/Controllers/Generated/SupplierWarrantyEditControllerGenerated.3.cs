@@ -24,36 +24,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         #region ViewElements instances
         
-        protected MVCViewTable _fdsApprovalWithoutWorkflowFieldsetTblApprovalWithoutWorkflowTable;
-		protected MVCViewTableCell _fdsApprovalWithoutWorkflowFieldsetTblApprovalWithoutWorkflowTableTrApprovalInformationRowTdCell2;
-		protected MVCViewTextBox _txtApprovalInformation;
-		protected MVCViewTableRow _fdsApprovalWithoutWorkflowFieldsetTblApprovalWithoutWorkflowTableTrApproveRow;
-		protected MVCViewTableCell _fdsApprovalWithoutWorkflowFieldsetTblApprovalWithoutWorkflowTableTrApproveRowTdCell1;
-		protected MVCViewTableCell _fdsApprovalWithoutWorkflowFieldsetTblApprovalWithoutWorkflowTableTrApproveRowTdCell2;
-		protected MVCViewRadioButtonGroup _rdbgApproveRadioButton;
-		protected MVCViewTableRow _fdsApprovalWithoutWorkflowFieldsetTblApprovalWithoutWorkflowTableTrReasonRow;
-		protected MVCViewTableCell _fdsApprovalWithoutWorkflowFieldsetTblApprovalWithoutWorkflowTableTrReasonRowTdCell1;
-		protected MVCViewSpan _spnReasonLabel;
-		protected MVCViewTableCell _fdsApprovalWithoutWorkflowFieldsetTblApprovalWithoutWorkflowTableTrReasonRowTdCell2;
-		protected MVCViewTableCell _fdsApprovalWithoutWorkflowFieldsetTblApprovalWithoutWorkflowTableTrReasonRowTdValidation;
 		#endregion
     	#region Controller methods
 		
-        public override string AreaName
-		{
-			get
-			{
-				return "ContractsManagement";
-			}
-		}
 		
-        public override string ControllerName
-		{
-			get
-			{
-				return "SupplierWarrantyEdit";
-			}
-		}
 		
 		public virtual void InitializeApprovalInformationElement()
 		{

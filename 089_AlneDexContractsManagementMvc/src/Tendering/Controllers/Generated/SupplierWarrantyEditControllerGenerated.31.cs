@@ -34,55 +34,20 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// then runs the before hook, the action body and the after hook, and charges credits only when
     /// the action reports success.
     /// </summary>
-    public abstract class SupplierWarrantyEditControllerGenerated : ProcedureDocumentControllerBase<SupplierWarrantyEditModel>
+    public abstract partial class SupplierWarrantyEditControllerGenerated : ProcedureDocumentControllerBase<SupplierWarrantyEditModel>
     {
         #region Initialization
 
         #region Fields
 
-        private SupplierWarrantyEditPerspectiveEnum? _currentPerspective;
-        private SupplierWarrantyEditInitActionEnum? _currentInitAction;
-        private string _updateDocUniqueIdentifier;
-        private string _updateContractUniqueIdentifier;
-        private Nullable<bool> _updateIsBuyerSide;
-        private Nullable<bool> _updateIsSeriousnessOfTheOffer;
-        private string _updateCurrencyCode;
-        private Nullable<short> _updateTotalDecimalPlaces;
-        private Nullable<bool> _updateIsInViewMode;
-        private string _viewDocUniqueIdentifier;
-        private string _viewContractUniqueIdentifier;
-        private Nullable<bool> _viewIsBuyerSide;
-        private Nullable<bool> _viewIsSeriousnessOfTheOffer;
-        private string _viewCurrencyCode;
-        private Nullable<short> _viewTotalDecimalPlaces;
-        private Nullable<bool> _viewManagedByBuyer;
-        private string _createDocUniqueIdentifier;
-        private string _createContractUniqueIdentifier;
-        private Nullable<bool> _createIsBuyerSide;
-        private Nullable<bool> _createIsSeriousnessOfTheOffer;
-        private string _createCurrencyCode;
-        private Nullable<short> _createTotalDecimalPlaces;
         #endregion Fields
 
         #region Properties
 
         #region ViewName
-        /// <summary>
-        /// The view path is used for every render on this screen, including the re-renders after a
-        /// failure.
-        /// </summary>
-        public override string ViewName {
-            get { return "Tendering/Views/SupplierWarrantyEdit"; }
-        }
         #endregion ViewName
 
         #region ScreenCode
-        /// <summary>
-        /// The screen code is the prefix of each credit key charged by the actions.
-        /// </summary>
-        public override string ScreenCode {
-            get { return "ContractsManagement.SupplierWarrantyEdit"; }
-        }
         #endregion ScreenCode
 
         #endregion Properties

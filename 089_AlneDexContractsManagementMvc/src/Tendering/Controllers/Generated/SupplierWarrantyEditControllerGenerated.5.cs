@@ -13,16 +13,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class SupplierWarrantyEditControllerGenerated : ProcedureDocumentControllerBase<SupplierWarrantyEditModel>
     {
-        protected MVCViewTable _fdsGeneralInformationFieldsetTblGenericContractInformation;
-        protected MVCViewTableRow _fdsGeneralInformationFieldsetTblGenericContractInformationTrWarrantyIdRow;
-        protected MVCViewTableCell _fdsGeneralInformationFieldsetTblGenericContractInformationTrWarrantyIdRowTdCell1;
-        protected MVCViewSpan _spnWarrantyIdLabel;
-        protected MVCViewTableCell _fdsGeneralInformationFieldsetTblGenericContractInformationTrWarrantyIdRowTdCell2;
-        protected MVCViewSpan _spnWarrantyIdValueSupplierSide;
-        protected MVCViewSpan _spnWarrantyIdValueBuyerSide;
-        protected MVCViewTableRow _fdsGeneralInformationFieldsetTblGenericContractInformationTrWarrantyReferenceRow;
-        protected MVCViewTableCell _fdsGeneralInformationFieldsetTblGenericContractInformationTrWarrantyReferenceRowTdCell1;
-        protected MVCViewTableCell _fdsGeneralInformationFieldsetTblGenericContractInformationTrWarrantyReferenceRowTdCell2;
         public virtual void InitializeGeneralInformationFieldsetGenericContractInformationWarrantyIdRowElement()
         {
             // Every initializer is guarded by a null check, so repeated calls reuse the existing

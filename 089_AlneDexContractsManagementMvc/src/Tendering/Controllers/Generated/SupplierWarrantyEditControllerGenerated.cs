@@ -12,7 +12,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Description of SupplierWarrantyEditControllerGenerated.
     /// </summary>
-    public abstract class SupplierWarrantyEditControllerGenerated : ProcedureDocumentControllerBase<Models.SupplierWarrantyEditModel>
+    public abstract partial class SupplierWarrantyEditControllerGenerated : ProcedureDocumentControllerBase<Models.SupplierWarrantyEditModel>
     {
         #region Constants
         

@@ -51,30 +51,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	
     public abstract partial class ProcurementContractManagementBulkActionControllerGenerated: AlneDex.ContractsManagement.Mvc.Controllers.ContractsManagementManagementControllerBase<Models.ProcurementContractManagementBulkActionModel>
     {
-        /// <summary>
-        /// Shared by AreaName and the click trigger, so both always point at the same area.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
         
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtons;
         
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkResetSearch;
         
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
         
-        public override string ControllerName
-        {
-            get
-            {
-                return "ProcurementContractManagementBulkAction";
-            }
-        }
         
         public virtual void InitializeMainTableRowMiddleCell1FormSearchFriendlyTextCell1FriendlySearchTableRow1ButtonsResetSearchElement()
         {

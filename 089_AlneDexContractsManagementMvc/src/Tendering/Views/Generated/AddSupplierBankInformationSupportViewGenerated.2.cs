@@ -15,7 +15,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Views.Generated
     /// Base for the add-supplier-bank-information dialog on purchase contracts. Unlike most dialogs
     /// here, it holds a fieldset rather than a table next to the form.
     /// </summary>
-    public abstract class AddSupplierBankInformationSupportViewGenerated : MVCCommonViewPage<ProcurementContractEditModel>
+    public abstract partial class AddSupplierBankInformationSupportViewGenerated : MVCCommonViewPage<ProcurementContractEditModel>
     {
         protected MVCViewForm _frmMainForm;
         protected MVCViewFieldSet _fdsAddSupplierBankInformationFieldset;

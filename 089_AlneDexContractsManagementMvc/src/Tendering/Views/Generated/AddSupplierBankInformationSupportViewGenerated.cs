@@ -6,11 +6,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Views.Generated
 {
     public abstract partial class AddSupplierBankInformationSupportViewGenerated : Fenlalio.CommonLibrary.MvcLib.Views.MVCCommonViewPage<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
-        /// <summary>
-        /// The form holds one field set bound under "fdsAddSupplierBankInformationFieldset".
-        /// </summary>
-        protected MVCViewForm _frmMainForm;
-        protected MVCViewFieldSet _fdsAddSupplierBankInformationFieldset;
 
         /// <summary>
         /// Base initialization runs before the fields are read.

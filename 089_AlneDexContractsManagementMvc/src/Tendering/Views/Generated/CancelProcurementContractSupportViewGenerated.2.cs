@@ -15,7 +15,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Views.Generated
     /// Base for the purchase contract cancellation dialog, typed to ProcurementContractEditModel
     /// like the other purchase contract dialogs.
     /// </summary>
-    public abstract class CancelProcurementContractSupportViewGenerated : MVCCommonViewPage<ProcurementContractEditModel>
+    public abstract partial class CancelProcurementContractSupportViewGenerated : MVCCommonViewPage<ProcurementContractEditModel>
     {
         protected MVCViewForm _frmMainForm;
         protected MVCViewTable _frmMainFormTblModalContentTable;

@@ -6,10 +6,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Views.Generated
 {
     public abstract partial class CancelProcurementContractSupportViewGenerated : Fenlalio.CommonLibrary.MvcLib.Views.MVCCommonViewPage<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
-        /// <summary>
-        /// The table field is named for rendering but is read from the "tblContainer" key.
-        /// </summary>
-        protected MVCViewForm _frmMainForm;
         protected MVCViewTable _tblRenderElement;
 
         /// <summary>

@@ -15,7 +15,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Views.Generated
     /// Base for confirming a warranty cancellation, typed to ProcurementContractEditModel.
     /// CancelWarrantySupportViewGenerated is the similar page typed to SalesContractEditModel.
     /// </summary>
-    public abstract class ConfirmCancelWarrantySupportViewGenerated : MVCCommonViewPage<ProcurementContractEditModel>
+    public abstract partial class ConfirmCancelWarrantySupportViewGenerated : MVCCommonViewPage<ProcurementContractEditModel>
     {
         protected MVCViewForm _frmMainForm;
         protected MVCViewTable _frmMainFormTblModalContentTable;

@@ -6,11 +6,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Views.Generated
 {
     public abstract partial class ConfirmCancelWarrantySupportViewGenerated : Fenlalio.CommonLibrary.MvcLib.Views.MVCCommonViewPage<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
-        /// <summary>
-        /// The table key keeps the lowercase "tblmodalContentTable" spelling. The lookup is
-        /// case-sensitive only if the dictionary's comparer is.
-        /// </summary>
-        protected MVCViewForm _frmMainForm;
         protected MVCViewTable _frmMainFormTblmodalContentTable;
 
         /// <summary>

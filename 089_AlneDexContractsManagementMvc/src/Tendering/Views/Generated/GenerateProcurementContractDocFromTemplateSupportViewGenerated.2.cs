@@ -15,7 +15,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Views.Generated
     /// Base for the dialog that generates a contract document from a template. It reads only the
     /// form and its main content table from ViewData.
     /// </summary>
-    public abstract class GenerateProcurementContractDocFromTemplateSupportViewGenerated : MVCCommonViewPage<ProcurementContractEditModel>
+    public abstract partial class GenerateProcurementContractDocFromTemplateSupportViewGenerated : MVCCommonViewPage<ProcurementContractEditModel>
     {
         protected MVCViewForm _frmMainForm;
         protected MVCViewTable _frmMainFormTblMainContent;

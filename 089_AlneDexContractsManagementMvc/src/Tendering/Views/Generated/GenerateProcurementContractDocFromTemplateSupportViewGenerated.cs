@@ -6,10 +6,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Views.Generated
 {
     public abstract partial class GenerateProcurementContractDocFromTemplateSupportViewGenerated : Fenlalio.CommonLibrary.MvcLib.Views.MVCCommonViewPage<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
-        /// <summary>
-        /// Both elements come from ViewData by key and are null if the controller omits them.
-        /// </summary>
-        protected MVCViewForm _frmMainForm;
         protected MVCViewTable _frmMainFormTblContainerTable;
 
         /// <summary>

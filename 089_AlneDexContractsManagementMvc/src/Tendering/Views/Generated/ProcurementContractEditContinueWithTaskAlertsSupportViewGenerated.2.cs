@@ -15,7 +15,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Views.Generated
     /// Base for the task-alerts dialog of the purchase contract edit flow. The modification and
     /// sales flows each have their own class with the same key.
     /// </summary>
-    public abstract class ProcurementContractEditContinueWithTaskAlertsSupportViewGenerated : MVCCommonViewPage<ProcurementContractEditModel>
+    public abstract partial class ProcurementContractEditContinueWithTaskAlertsSupportViewGenerated : MVCCommonViewPage<ProcurementContractEditModel>
     {
         protected MVCViewForm _frmMainForm;
         protected MVCViewTable _frmMainFormTblMainContent;

@@ -6,11 +6,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Views.Generated
 {
     public abstract partial class ProcurementContractEditContinueWithTaskAlertsSupportViewGenerated : Fenlalio.CommonLibrary.MvcLib.Views.MVCCommonViewPage<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
-        /// <summary>
-        /// Same layout as the continue-with-warning view, including the "tblMainContent" key.
-        /// </summary>
-        protected MVCViewForm _frmMainForm;
-        protected MVCViewTable _frmMainFormTblMainContent;
 
         /// <summary>
         /// Base initialization runs first, then the fields are bound.

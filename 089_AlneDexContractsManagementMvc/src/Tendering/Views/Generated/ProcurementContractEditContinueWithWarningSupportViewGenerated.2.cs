@@ -15,7 +15,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Views.Generated
     /// Base for the continue-with-warning dialog of the purchase contract edit flow. It is bound to
     /// the same edit model as the main page.
     /// </summary>
-    public abstract class ProcurementContractEditContinueWithWarningSupportViewGenerated : MVCCommonViewPage<ProcurementContractEditModel>
+    public abstract partial class ProcurementContractEditContinueWithWarningSupportViewGenerated : MVCCommonViewPage<ProcurementContractEditModel>
     {
         protected MVCViewForm _frmMainForm;
         protected MVCViewTable _frmMainFormTblMainContent;

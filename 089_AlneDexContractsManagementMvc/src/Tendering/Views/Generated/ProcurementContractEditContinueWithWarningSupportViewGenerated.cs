@@ -6,12 +6,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Views.Generated
 {
     public abstract partial class ProcurementContractEditContinueWithWarningSupportViewGenerated : Fenlalio.CommonLibrary.MvcLib.Views.MVCCommonViewPage<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
-        /// <summary>
-        /// Bound with the shared contract edit model. The content table is stored under
-        /// "tblMainContent".
-        /// </summary>
-        protected MVCViewForm _frmMainForm;
-        protected MVCViewTable _frmMainFormTblMainContent;
 
         /// <summary>
         /// Base initialization runs before the fields are read from ViewData.

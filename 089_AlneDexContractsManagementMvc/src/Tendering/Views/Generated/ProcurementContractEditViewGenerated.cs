@@ -16,7 +16,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Views.Generated
     /// Base for the main purchase contract edit page. Each protected field is a view element that
     /// the controller must place in ViewData under the key read in InitControls.
     /// </summary>
-    public abstract class ProcurementContractEditViewGenerated : MVCCommonViewPage<ProcurementContractEditModel>
+    public abstract partial class ProcurementContractEditViewGenerated : MVCCommonViewPage<ProcurementContractEditModel>
     {
         protected MVCViewLabel _lblStepManager;
         protected MVCViewStepManager _stpmStepManager;

@@ -15,9 +15,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Views.Generated
     /// Same two fields and keys as the cancellation-reason dialog; the two classes differ only in
     /// name.
     /// </summary>
-    public abstract class ProcurementContractModificationCancellationAfterSendReasonSupportViewGenerated : MVCCommonViewPage<ProcurementContractEditModel>
+    public abstract partial class ProcurementContractModificationCancellationAfterSendReasonSupportViewGenerated : MVCCommonViewPage<ProcurementContractEditModel>
     {
-        protected MVCViewForm _frmMainForm;
         protected MVCViewTable _frmMainFormTblModalContent;
 
         protected override void OnInit(EventArgs e)

@@ -15,9 +15,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Views.Generated
     /// Base for the modification cancellation-reason dialog. Its table key, "tblModalContent", is
     /// shared with the after-send and rejection dialogs.
     /// </summary>
-    public abstract class ProcurementContractModificationCancellationReasonSupportViewGenerated : MVCCommonViewPage<ProcurementContractEditModel>
+    public abstract partial class ProcurementContractModificationCancellationReasonSupportViewGenerated : MVCCommonViewPage<ProcurementContractEditModel>
     {
-        protected MVCViewForm _frmMainForm;
         protected MVCViewTable _frmMainFormTblModalContent;
 
         protected override void OnInit(EventArgs e)

@@ -14,7 +14,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Views.Generated
     /// <summary>
     /// Base for the dialog that confirms which type of modification to create.
     /// </summary>
-    public abstract class ProcurementContractModificationConfirmCreateTypeSupportViewGenerated : MVCCommonViewPage<ProcurementContractEditModel>
+    public abstract partial class ProcurementContractModificationConfirmCreateTypeSupportViewGenerated : MVCCommonViewPage<ProcurementContractEditModel>
     {
         protected MVCViewForm _frmMainForm;
         protected MVCViewTable _fdsContractType;

@@ -16,9 +16,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Views.Generated
     /// Base for the contract modification edit dialog. It uses ProcurementContractEditModel,
     /// whereas the modification view pages use ProcurementContractModificationViewModel.
     /// </summary>
-    public abstract class ProcurementContractModificationEditSupportViewGenerated : MVCCommonViewPage<ProcurementContractEditModel>
+    public abstract partial class ProcurementContractModificationEditSupportViewGenerated : MVCCommonViewPage<ProcurementContractEditModel>
     {
-        protected MVCViewForm _frmMainForm;
         protected MVCViewTable _frmMainFormTblMainContent;
 
         protected override void OnInit(EventArgs e)

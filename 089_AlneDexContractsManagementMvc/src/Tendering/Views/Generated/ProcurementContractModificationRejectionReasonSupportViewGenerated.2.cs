@@ -15,9 +15,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Views.Generated
     /// Base for the modification rejection-reason dialog. It reads the same "frmMainForm" and
     /// "tblModalContent" keys as the two cancellation dialogs.
     /// </summary>
-    public abstract class ProcurementContractModificationRejectionReasonSupportViewGenerated : MVCCommonViewPage<ProcurementContractEditModel>
+    public abstract partial class ProcurementContractModificationRejectionReasonSupportViewGenerated : MVCCommonViewPage<ProcurementContractEditModel>
     {
-        protected MVCViewForm _frmMainForm;
         protected MVCViewTable _frmMainFormTblModalContent;
 
         protected override void OnInit(EventArgs e)

@@ -16,7 +16,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Views.Generated
     /// Contract selection dialog base. It shares ProcurementContractEditModel with the edit page,
     /// so the controller passes that model here.
     /// </summary>
-    public abstract class SelectContractsSupportViewGenerated : MVCCommonViewPage<ProcurementContractEditModel>
+    public abstract partial class SelectContractsSupportViewGenerated : MVCCommonViewPage<ProcurementContractEditModel>
     {
         protected MVCViewForm _frmMainForm;
         protected MVCViewTable _frmMainFormTblContainerTable;

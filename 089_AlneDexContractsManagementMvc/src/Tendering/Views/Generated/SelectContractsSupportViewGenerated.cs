@@ -6,11 +6,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Views.Generated
 {
     public abstract partial class SelectContractsSupportViewGenerated : Fenlalio.CommonLibrary.MvcLib.Views.MVCCommonViewPage<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
-        /// <summary>
-        /// The model type is the shared contract edit model, not one specific to this support view.
-        /// </summary>
-        protected MVCViewForm _frmMainForm;
-        protected MVCViewTable _frmMainFormTblContainerTable;
 
         /// <summary>
         /// Base initialization runs first, then the fields are bound.
