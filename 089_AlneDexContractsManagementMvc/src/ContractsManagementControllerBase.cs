@@ -25,7 +25,7 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
-using Fenlalio.CommonLibrary.Services.Contracts.Archive;
+using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.Services.Contracts.Logging;

@@ -2,29 +2,16 @@ using System;
 using System.Web.Mvc;
 using System.Web.UI;
 using AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated;
-using Fenlalio.CommonLibrary.Reporting;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Common;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Financial;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ContractsManagement.Services.Contracts.Financial;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Tendering.ProcurementProcedure;
-using AlneDex.ContractsManagement.Services.Contracts.GuarantingDocuments;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DynamicDataSources;
-using Fenlalio.CommonLibrary.MvcLib.Flow;
-using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewEngines;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Search;
-using Fenlalio.CommonLibrary.System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.ReferenceData.Mvc.Models;
+using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers {
 	/// <summary>
 	/// Modal picker listing active dossiers with a buyer guarantee contract, hiding suspended and

@@ -25,5 +25,35 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
                 target.Add(new UserTaskModelValueNode(Transform(null, item)));
             return target;
         }
+
+        public static FinancialDossierSearchQueryResultSetModel Transform(FinancialDossierSearchQueryResultSetModel target, FinancialDossierSearchQueryResultSetDataContract source)
+        {
+            target = target ?? new FinancialDossierSearchQueryResultSetModel();
+            target.Id.Value = source.Id;
+            target.UniqueIdentifier.Value = source.UniqueIdentifier;
+            target.AwardUniqueIdentifier.Value = source.AwardUniqueIdentifier;
+            target.ProcurementContractUniqueIdentifier.Value = source.ProcurementContractUniqueIdentifier;
+            target.Supplier.Value = source.Supplier;
+            target.Buyer.Value = source.Buyer;
+            target.ReservedPlafondAmount.Value = source.ReservedPlafondAmount;
+            target.UsedPlafond.Value = source.UsedPlafond;
+            target.FinancialDossierState.Value = source.FinancialDossierState;
+            target.PaidValue.Value = source.PaidValue;
+            target.PaymentValue.Value = source.PaymentValue;
+            target.VersionDate.Value = source.VersionDate;
+            target.ContractValueCurrencyCode.Value = source.ContractValueCurrencyCode;
+            target.SuppliersCanSubmitInvoices.Value = source.SuppliersCanSubmitInvoices;
+            return target;
+        }
+
+        /// <summary>The rows of a financial dossier search; the service answers no list (null) when it found none.</summary>
+        public static NodeBase<FinancialDossierSearchQueryResultSetModelValueNode> Transform(NodeBase<FinancialDossierSearchQueryResultSetModelValueNode> target, CustomListDataContract<FinancialDossierSearchQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<FinancialDossierSearchQueryResultSetModelValueNode>();
+            if (source != null)
+                foreach (var item in source)
+                    target.Add(new FinancialDossierSearchQueryResultSetModelValueNode(Transform(null, item)));
+            return target;
+        }
     }
 }

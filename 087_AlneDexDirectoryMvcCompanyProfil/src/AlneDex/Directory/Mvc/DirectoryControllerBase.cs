@@ -371,7 +371,7 @@ namespace AlneDex.Directory.Mvc
             try
             {
                 writer.WriteLine("<td id=CommonBusiness.ICategoriesService>CommonBusiness.ICategoriesService</td>");
-                using (var service = new CategoriesServiceClient())
+                using (var service = new AlneDex.CommonBusiness.Services.Contracts.Categories.CategoriesServiceClient())
                 {
                     service.Ping();
                 }

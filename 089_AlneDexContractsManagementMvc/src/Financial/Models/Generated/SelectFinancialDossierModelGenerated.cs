@@ -4,7 +4,6 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Models.Generated {
 	using System.Web;
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.MvcLib.Mvc;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;

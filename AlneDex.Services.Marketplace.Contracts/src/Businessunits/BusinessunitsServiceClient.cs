@@ -1,0 +1,20 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.Businessunits
+{
+    /// <summary>
+    /// Calls the marketplace business units service at the given endpoint (or the configured one).
+    /// </summary>
+    public class BusinessunitsServiceClient : ServiceClientBase<IBusinessunitsService>, IBusinessunitsService
+    {
+        public BusinessunitsServiceClient()
+        {
+        }
+
+        public BusinessunitsServiceClient(EndpointAddress address)
+            : base(address)
+        {
+        }
+    }
+}

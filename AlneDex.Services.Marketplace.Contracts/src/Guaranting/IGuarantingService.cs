@@ -1,0 +1,13 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.Guaranting
+{
+    /// <summary>
+    /// The service contract of the marketplace guaranting service: only what its callers use (the integration test page pings it).
+    /// </summary>
+    [ServiceContract]
+    public interface IGuarantingService : IService
+    {
+    }
+}
