@@ -1,7 +1,4 @@
-using Fenlalio.CommonLibrary.Common.Translation;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.DocumentsManager.Workspaces;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.ReferenceData.Services.Contracts;
@@ -11,22 +8,15 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.AOP;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ProcedureProfile;
-using Fenlalio.CommonLibrary.Types;
 using AlneDex.ContractsManagement.Services.Contracts.ProcedureProfile;
 using Fenlalio.CommonLibrary.Threading;
 using AlneDex.Entities.Community;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.ContractsManagement.Mvc.ProcedureProfile.Models.ProcedureBaseData;
-using AlneDex.ContractsManagement.Entities.ProcedureProfile;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.DispatcherManagement;
-using AlneDex.CommonBusiness.Services.Contracts.DispatcherManagement.DataContracts;
 using Fenlalio.ReferenceData.Entities;
 
-using AlneDex.ContractsManagement.Mvc.ProcedureProfile.Models.ProcedureBaseData.ProcedureTeam.ProcedureCommittee;
 
 
 namespace AlneDex.ContractsManagement.Mvc.ProcedureProfile.Controllers
