@@ -21,33 +21,6 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     #endregion
      public abstract partial class FinancialDocumentManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<FinancialDocumentManagementBulkActionModel>
     {
-		/// <summary>
-		/// Copies the arguments captured for the result-list go-to-page action onto the model's
-		/// paging and search criteria fields, one field each. Every criterion is overwritten,
-		/// including nulls, so a page change replaces the whole stored search.
-		/// </summary>
-		protected virtual void ProcessResultListGoToPageBoundArguments()
-		{
-            Model.SearchCriteria.Value.AllWords2Search.Value = _resultListGoToPageAllWords2Search;
-            Model.PageNumber.Value = _resultListGoToPagePageNumber;
-            Model.SearchCriteria.Value.StartIdx.Value = _resultListGoToPageStartIdx;
-            Model.SearchCriteria.Value.EndIdx.Value = _resultListGoToPageEndIdx;
-            Model.CurrentPagingStyle.Value = _resultListGoToPageCurrentPagingStyle;
-            Model.DisplayAdvancedParams.Value = _resultListGoToPageDisplayAdvancedParams;
-            Model.SearchCriteria.Value.OrderParam.Value = _resultListGoToPageOrderParam;
-            Model.SearchExecuted.Value = _resultListGoToPageSearchExecuted;
-            Model.SearchCriteria.Value.Name.Value = _resultListGoToPageName;
-            Model.SearchCriteria.Value.IssueDateFrom.Value = _resultListGoToPageIssueDateFrom;
-            Model.SearchCriteria.Value.IssueDateTo.Value = _resultListGoToPageIssueDateTo;
-            Model.SearchCriteria.Value.Supplier.Value = _resultListGoToPageSupplier;
-            Model.SearchCriteria.Value.AmountMin.Value = _resultListGoToPageAmountMin;
-            Model.SearchCriteria.Value.AmountMax.Value = _resultListGoToPageAmountMax;
-            Model.SearchCriteria.Value.Type.Value = _resultListGoToPageType;
-            Model.SearchCriteria.Value.FinancialDossierUniqueReference.Value = _resultListGoToPageFinancialDossierUniqueReference;
-            Model.SearchCriteria.Value.State.Value = _resultListGoToPageState;
-            Model.SearchCriteria.Value.VersionDateFrom.Value = _resultListGoToPageVersionDateFrom;
-            Model.SearchCriteria.Value.VersionDateTo.Value = _resultListGoToPageVersionDateTo;
-		}
         [AcceptVerbs(HttpVerbs.Get | HttpVerbs.Post)]
         public ActionResult ResetSearchAjax(FinancialDocumentManagementBulkActionPerspectiveEnum? perspective, FinancialDocumentManagementBulkActionInitActionEnum? currentInitAction)
         {

@@ -107,13 +107,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			return row;
 		}
 		
-		private static bool FalseCondition1() {
-			return false;
-		}
 		
-		private static bool FalseCondition2() {
-			return false;
-		}
 		
 		private Fenlalio.CommonLibrary.MvcLib.TreeModel.INode GetUserActionsAvailableNode1() {
 			return this.Model.UserActionsAvailable;
@@ -221,9 +215,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 						&& (object.Equals(this.Model.CurrentContract.Value.BaseState.Value, Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Signed) == false)));
 		}
 		
-		private static bool FalseCondition3() {
-			return false;
-		}
 		
 		private Fenlalio.CommonLibrary.MvcLib.TreeModel.INode GetDossierMainLocationIdNode() {
 			return this.Model.DossierMainLocation.Value.Id;

@@ -406,29 +406,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             get { return Model.CurrentContract.Value.BaseState.Value; }
         }
 
-        /// <summary>
-        /// Always returns false. Any rule combined with it through &amp;&amp; is constant false,
-        /// and through || it has no effect.
-        /// </summary>
-        private static bool FalseCondition1()
-        {
-            return false;
-        }
 
-        private static bool FalseCondition2()
-        {
-            return false;
-        }
 
-        private static bool FalseCondition3()
-        {
-            return false;
-        }
 
-        private static bool FalseCondition4()
-        {
-            return false;
-        }
 
         /// <summary>
         /// Returns bool? but only ever false, never null, so callers testing for null never take
@@ -439,25 +419,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             return false;
         }
 
-        private static bool FalseCondition5()
-        {
-            return false;
-        }
 
-        private static bool FalseCondition6()
-        {
-            return false;
-        }
 
         private static bool? NullableFalseCondition2()
         {
             return false;
         }
 
-        private static bool FalseCondition7()
-        {
-            return false;
-        }
 
         /// <summary>
         /// Decides whether invoice registration is shown. The result is always true or false, never
@@ -526,15 +494,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             return CurrentContractState != FinishedState;
         }
 
-        private static bool FalseCondition8()
-        {
-            return false;
-        }
 
-        private static bool FalseCondition9()
-        {
-            return false;
-        }
 
         /// <summary>
         /// Same rule as CanEditContractExecutionDetails; both delegate so the two permissions
