@@ -7,7 +7,6 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Models.Generated {
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 	using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-	using Fenlalio.CommonLibrary.MvcLib.Mvc;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;

@@ -1,0 +1,17 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+namespace AlneDex.Mvc.Marketplace.Tendering.Models
+{
+    [Serializable]
+    public class FinancialDocumentSearchQueryResultSetModelValueNode : MVCModelValueNodeBase<FinancialDocumentSearchQueryResultSetModel>
+    {
+        public FinancialDocumentSearchQueryResultSetModelValueNode()
+        {
+        }
+
+        public FinancialDocumentSearchQueryResultSetModelValueNode(FinancialDocumentSearchQueryResultSetModel value) : base(value)
+        {
+        }
+    }
+}
