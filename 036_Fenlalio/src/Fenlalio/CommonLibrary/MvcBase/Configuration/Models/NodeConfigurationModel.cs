@@ -1,4 +1,5 @@
 using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcBase.Configuration.Models.Generated;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Configuration.Models
@@ -9,5 +10,18 @@ namespace Fenlalio.CommonLibrary.MvcBase.Configuration.Models
     [Serializable]
     public class NodeConfigurationModel : NodeConfigurationModelGenerated
     {
+        /// <summary>
+        /// A copy of the node with its values; with markAsNew the copy takes a new (negative) id of
+        /// its own, so it stands for another entry.
+        /// </summary>
+        public virtual NodeConfigurationModel Clone(bool markAsNew)
+        {
+            var clone = new NodeConfigurationModel();
+            clone.Id.Value = markAsNew ? MVCEntityModelBase.GenerateRandomId().Value : Id.Value;
+            clone.Name.Value = Name.Value;
+            clone.NodeUniqueId.Value = NodeUniqueId.Value;
+            clone.CommonServiceBaseURL.Value = CommonServiceBaseURL.Value;
+            return clone;
+        }
     }
 }

@@ -26,5 +26,16 @@ namespace Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models
         public virtual DateTimeValueNode LastLogDateTime { get; protected set; }
 
         public virtual JobEventValueNode LastLogEvent { get; protected set; }
+
+        /// <summary>A copy of the report's values (a report has no id of its own, so markAsNew changes nothing).</summary>
+        public virtual JobReportModel Clone(bool markAsNew)
+        {
+            var clone = new JobReportModel();
+            clone.JobName.Value = JobName.Value;
+            clone.LastLogMessage.Value = LastLogMessage.Value;
+            clone.LastLogDateTime.Value = LastLogDateTime.Value;
+            clone.LastLogEvent.Value = LastLogEvent.Value;
+            return clone;
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Entities.Communications;
 
 namespace Fenlalio.CommonLibrary.Services.Contracts.Communications
 {
@@ -11,5 +12,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Communications
 
         [DataMember]
         public long? EndIdx { get; set; }
+
+        /// <summary>Only the items in this state (the dashboard's outbox state filter); null for all.</summary>
+        [DataMember]
+        public OutboxStateEnum? State { get; set; }
     }
 }

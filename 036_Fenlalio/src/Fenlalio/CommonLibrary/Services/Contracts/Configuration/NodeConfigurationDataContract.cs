@@ -11,6 +11,14 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Configuration
     [Serializable]
     public class NodeConfigurationDataContract
     {
+        /// <summary>The node's configuration id (the dashboard asks its information by it).</summary>
+        [DataMember]
+        public long Id { get; set; }
+
+        /// <summary>The node's name, as the dashboard shows it.</summary>
+        [DataMember]
+        public string Name { get; set; }
+
         [DataMember]
         public string NodeUniqueId { get; set; }
 

@@ -119,7 +119,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
             return new OutboxItemDashboardSearchQueryParametersDataContract
             {
                 StartIdx = parameters.StartIdx,
-                EndIdx = parameters.EndIdx
+                EndIdx = parameters.EndIdx,
+                State = parameters.State
             };
         }
 
@@ -182,7 +183,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
 
         public static OutboxItemDashboardSearchQueryParameters Transform(OutboxItemDashboardSearchQueryParametersDataContract parameters)
         {
-            return parameters == null ? null : new OutboxItemDashboardSearchQueryParameters { StartIdx = parameters.StartIdx, EndIdx = parameters.EndIdx };
+            return parameters == null ? null : new OutboxItemDashboardSearchQueryParameters { StartIdx = parameters.StartIdx, EndIdx = parameters.EndIdx, State = parameters.State };
         }
 
         public static InboxItemDataContract Transform(InboxItem item)

@@ -15,12 +15,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Configuration
     {
         public static NodeConfigurationDataContract Transform(NodeConfiguration ent)
         {
-            return ent == null ? null : new NodeConfigurationDataContract { NodeUniqueId = ent.NodeUniqueId, NodeType = Transform(ent.NodeType) };
+            return ent == null ? null : new NodeConfigurationDataContract { Id = ent.Id, Name = ent.Name, NodeUniqueId = ent.NodeUniqueId, NodeType = Transform(ent.NodeType) };
         }
 
         public static NodeConfiguration Transform(NodeConfigurationDataContract dc)
         {
-            return dc == null ? null : new NodeConfiguration { NodeUniqueId = dc.NodeUniqueId, NodeType = Transform(dc.NodeType) };
+            return dc == null ? null : new NodeConfiguration { Id = dc.Id, Name = dc.Name, NodeUniqueId = dc.NodeUniqueId, NodeType = Transform(dc.NodeType) };
         }
 
         public static NodeConfiguration Transform(NodeConfigurationCommonDataDataContract dc)
