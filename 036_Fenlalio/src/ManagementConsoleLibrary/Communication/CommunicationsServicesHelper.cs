@@ -50,6 +50,26 @@ namespace ManagementConsoleLibrary.Communication
             }
         }
 
+        /// <summary>The node's inbox items the search finds.</summary>
+        public static CustomList<InboxItem> InboxItemSearch(NodeConfiguration node, InboxItemSearchQueryParametersDataContract queryParameters)
+        {
+            using (var client = CreateClient(node))
+            {
+                var request = new InboxItemSearchRequestMessage(BusinessTransaction.CurrentContext) { QueryParameters = queryParameters };
+                return client.InboxItemSearch(request).QueryResult;
+            }
+        }
+
+        /// <summary>The node's outbox items the search finds.</summary>
+        public static CustomList<OutboxItem> OutboxItemSearch(NodeConfiguration node, OutboxItemSearchQueryParametersDataContract queryParameters)
+        {
+            using (var client = CreateClient(node))
+            {
+                var request = new OutboxItemSearchRequestMessage(BusinessTransaction.CurrentContext) { QueryParameters = queryParameters };
+                return client.OutboxItemSearch(request).QueryResult;
+            }
+        }
+
         private static CommunicationsServiceClient CreateClient(NodeConfiguration node)
         {
             return new CommunicationsServiceClient(new EndpointAddress(node.CommonServiceBaseURL + CommunicationsService));

@@ -549,7 +549,7 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
             // keeps its defaults.
             if(!AvoidCallingInitTransaction)
             {
-                InitCommunicationProcessReportModelResponseMessage resp = null;
+                AlneDex.ManagementConsole.Services.Contracts.Communication.InitCommunicationProcessReportModelResponseMessage resp = null;
 
                 // The client is disposed before FillModel runs, so the response must not depend on
                 // an open channel.

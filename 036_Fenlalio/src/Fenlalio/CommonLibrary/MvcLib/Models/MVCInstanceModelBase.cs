@@ -21,6 +21,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
 
         public IValueWrapper<string> CurrentPageName { get; set; }
 
+        /// <summary>The data of the request the page is answering (its URI's parameters).</summary>
+        public MVCModelRequestData RequestData
+        {
+            get { return requestData ?? (requestData = new MVCModelRequestData()); }
+        }
+
+        private MVCModelRequestData requestData;
+
         public ValueWrapper<bool?> DisplayViewAsPopup { get; set; }
 
         public IValueWrapper<string> PreviousContextLabel { get; set; }

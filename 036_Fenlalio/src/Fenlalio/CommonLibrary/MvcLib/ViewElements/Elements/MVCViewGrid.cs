@@ -26,6 +26,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public bool IsSelectable { get; set; }
 
+        /// <summary>The label that names the grid, as a form field's label names its field.</summary>
+        public MVCViewLabel AssociatedLabel { get; set; }
+
         public bool IsMultiSelection { get; set; }
 
         public bool DisplayOrderBy { get; set; }

@@ -1,3 +1,5 @@
+using System.Linq;
+using System.Web;
 using System.Web.Mvc;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
@@ -36,6 +38,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
         public MVCViewArgumentCollection Arguments { get; set; }
 
+        /// <summary>
+        /// More values for the action's URL (name to value), worked out when the trigger renders;
+        /// they follow the arguments in its query.
+        /// </summary>
+        public Expressions.IValueWrapper<Collections.CustomDictionary<string, object>> AdditionalRouteValues { get; set; }
+
         public string Url
         {
             get { return "/" + (string.IsNullOrEmpty(AreaName) ? string.Empty : AreaName + "/") + ControllerName + "/" + ActionName; }
@@ -44,6 +52,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         public override string ToScript()
         {
             string url = MVCViewArgumentValue.Quote(Url) + "+" + (Arguments ?? new MVCViewArgumentCollection()).ToQueryScript();
+            if (AdditionalRouteValues != null && AdditionalRouteValues.HasValue && AdditionalRouteValues.Value.Count > 0)
+            {
+                string query = string.Join("&", AdditionalRouteValues.Value.Select(v => HttpUtility.UrlEncode(v.Key) + "=" + HttpUtility.UrlEncode(v.Value == null ? string.Empty : v.Value.ToString())));
+                url += "+((" + url + ").indexOf('?')<0?'?':'&')+" + MVCViewArgumentValue.Quote(query);
+            }
             if (Method == HttpVerbs.Get)
                 return "window.location.href=" + url + "; return false;";
             return "var f=this.form||document.forms[0]; if(f){f.action=" + url + "; f.method='post'; f.submit();} return false;";
