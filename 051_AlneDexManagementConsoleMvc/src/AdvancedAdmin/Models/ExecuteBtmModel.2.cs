@@ -8,7 +8,8 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models
     /// </summary>
     public enum ExecuteBtmPerspectiveEnum
     {
-        Default = 0
+        Default = 0,
+        P1 = Default
     }
 
     /// <summary>

@@ -13,6 +13,8 @@ namespace Fenlalio.CommonLibrary.Messages
         BlockingError = 4,
         Requirement = 5,
         CustomError = 6,
+        /// <summary>An action went through (the panel shows it as such).</summary>
+        Success = 7,
         // Other spellings the callers use.
         ErrorMessage = Error,
         ERR = Error,

@@ -245,6 +245,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         {
         }
 
+        /// <summary>
+        /// The service transactions an action of the screen runs, as GetServiceActionConfiguration
+        /// takes them: the action's key ("Controller.Action"), as the screens name them there.
+        /// </summary>
+        public IEnumerable<string> GetServiceActionTransactions(string serviceAction)
+        {
+            return new[] { serviceAction };
+        }
+
         /// <summary>The screen's label of a screen code in the user's language, else the default.</summary>
         public string GetScreenLabelSentenceValue(string screenCode, string defaultValue)
         {

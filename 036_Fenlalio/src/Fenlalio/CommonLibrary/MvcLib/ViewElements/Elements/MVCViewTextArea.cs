@@ -41,5 +41,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         }
 
         public int? MaxLength { get; set; }
+
+        /// <summary>
+        /// The area's value is HTML (such as a message's content): it is shown as text in the
+        /// area and posted back as it is.
+        /// </summary>
+        public bool AllowHtmlContent { get; set; }
     }
 }
