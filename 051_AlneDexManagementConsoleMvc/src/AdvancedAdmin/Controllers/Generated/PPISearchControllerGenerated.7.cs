@@ -27,7 +27,6 @@ using AlneDex.PaymentGateway.Services.Contracts;
 using AlneDex.PTExternalIntegration.Services.Contracts;
 using AlneDex.Community.TSA.Client;
 using AlneDex.ManagementConsole.Services.Contracts;
-using AlneDex.PTExternalIntegration.Mvc;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
 #endregion //using
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
