@@ -42,3 +42,18 @@ CREATE TABLE ReplyEnvelopeItemDoc (
   Id BIGINT AUTO_INCREMENT PRIMARY KEY,
   CipheredFileId VARCHAR(256)
 );
+
+-- The values of the business item lines (price list lines), one per property type, as the data
+-- sheet transactions of 082 read and write them.
+CREATE TABLE BusinessItemLineValue (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 1,
+  PropertyType INT,
+  `Key` VARCHAR(256),
+  Value TEXT,
+  NumericValue DECIMAL(28,8),
+  InitialNumericValue DECIMAL(28,8),
+  IsHighlighted BIT,
+  ValidationState INT,
+  BusinessItemLineValuesId BIGINT
+);

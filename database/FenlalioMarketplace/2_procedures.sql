@@ -38,4 +38,10 @@ CREATE PROCEDURE ReplyEnvelopeItemDocSearchForMigration(StartIdx BIGINT, EndIdx 
   SELECT * FROM (SELECT r.*, ROW_NUMBER() OVER (ORDER BY r.Id) AS RowNumber, COUNT(*) OVER () >= EndIdx AS HasMoreEntities FROM ReplyEnvelopeItemDoc r) page
   WHERE RowNumber >= StartIdx AND RowNumber < EndIdx ORDER BY RowNumber;;
 
+-- The values of one business item line (its id as @Id).
+CREATE PROCEDURE BusinessItemLineValueByBusinessItemLineValues(Id BIGINT)
+  SELECT v.Id, v.VersionNumber, v.PropertyType, v.`Key`, v.Value, v.NumericValue, v.InitialNumericValue,
+    v.IsHighlighted, v.ValidationState, v.BusinessItemLineValuesId
+  FROM BusinessItemLineValue v WHERE v.BusinessItemLineValuesId = Id ORDER BY v.Id;;
+
 DELIMITER ;

@@ -6,12 +6,12 @@ namespace AlneDex.Entities.Marketplace.DataSheet
     /// One selected data sheet element; an OUTLINE item names its outline by id.
     /// </summary>
     [Serializable]
-    public class DataSheetSelectionItem
+    public class DataSheetSelectionItem : MarketplaceEntity<DataSheetSelectionItem, DataSheetSelectionItemRepository>
     {
-        public SelectionTypeEnum Type { get; set; }
+        private SelectionTypeEnum _Type;
+        public virtual SelectionTypeEnum Type { get { return _Type; } set { SetValue(ref _Type, value); } }
 
-        public long? OutlineId { get; set; }
-
-        public long Id { get; set; }
+        private long? _OutlineId;
+        public virtual long? OutlineId { get { return _OutlineId; } set { SetValue(ref _OutlineId, value); } }
     }
 }

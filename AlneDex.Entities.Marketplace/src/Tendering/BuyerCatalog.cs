@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using AlneDex.Entities.Marketplace.TenderingSupport;
+using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Marketplace.Tendering
 {
@@ -8,5 +11,63 @@ namespace AlneDex.Entities.Marketplace.Tendering
     [Serializable]
     public class BuyerCatalog : BuyerCatalogGenerated
     {
+        /// <summary>The suppliers' lines (of their catalog data's price lists) that copy a buyer's line, by the line's identifier.</summary>
+        private static List<BusinessItemLine> SupplierLinesOf(string identifier, EntityList<ReplyData> supplierCatalogDatas)
+        {
+            List<BusinessItemLine> lines = new List<BusinessItemLine>();
+            foreach (ReplyData data in supplierCatalogDatas)
+                foreach (BusinessItemOutlineContainer division in data.DataSheetDivisions)
+                    foreach (BusinessItemOutline outline in division.Outlines)
+                        if (outline.BusinessItem != null)
+                            lines.AddRange(outline.BusinessItem.Lines.FindAll(l => l.Identifier == identifier));
+            return lines;
+        }
+
+        /// <summary>
+        /// Gives the suppliers' copies of the buyer's changed lines the buyer's line data
+        /// (category, codes, lot, type, cancellation) and saves them.
+        /// </summary>
+        public static void UpdateSupplierLinesAccordingToBuyer(EntityList<BusinessItemLine> buyerLines, EntityList<ReplyData> supplierCatalogDatas)
+        {
+            EntityList<BusinessItemLine> changed = new EntityList<BusinessItemLine>();
+            foreach (BusinessItemLine buyerLine in buyerLines)
+            {
+                foreach (BusinessItemLine supplierLine in SupplierLinesOf(buyerLine.Identifier, supplierCatalogDatas))
+                {
+                    supplierLine.CategoryCode = buyerLine.CategoryCode;
+                    supplierLine.ItemCode = buyerLine.ItemCode;
+                    supplierLine.ItemReference = buyerLine.ItemReference;
+                    supplierLine.LotCode = buyerLine.LotCode;
+                    supplierLine.ItemType = buyerLine.ItemType;
+                    supplierLine.Canceled = buyerLine.Canceled;
+                    changed.Add(supplierLine);
+                }
+            }
+            if (changed.Count > 0)
+                BusinessItemLine.Repository.Save(changed);
+        }
+
+        /// <summary>Gives the suppliers' copies of the buyer's changed line values (same line, same key) the buyer's value and saves them.</summary>
+        public static void UpdateSupplierLineValuesAccordingToBuyer(EntityList<BusinessItemLineValue> buyerValues, EntityList<ReplyData> supplierCatalogDatas)
+        {
+            EntityList<BusinessItemLineValue> changed = new EntityList<BusinessItemLineValue>();
+            foreach (BusinessItemLineValue buyerValue in buyerValues)
+            {
+                BusinessItemLine buyerLine = buyerValue.BusinessItemLineValues;
+                if (buyerLine == null)
+                    continue;
+                foreach (BusinessItemLine supplierLine in SupplierLinesOf(buyerLine.Identifier, supplierCatalogDatas))
+                {
+                    BusinessItemLineValue supplierValue = supplierLine.Values.Find(v => v.Key == buyerValue.Key && v.PropertyType == buyerValue.PropertyType);
+                    if (supplierValue == null)
+                        continue;
+                    supplierValue.Value = buyerValue.Value;
+                    supplierValue.NumericValue = buyerValue.NumericValue;
+                    changed.Add(supplierValue);
+                }
+            }
+            if (changed.Count > 0)
+                BusinessItemLineValue.Repository.Save(changed);
+        }
     }
 }

@@ -5,7 +5,7 @@ using System;
 namespace AlneDex.Entities.Marketplace.Tendering
 {
     [Serializable]
-    public class ContractData : MarketplaceEntity<ContractData, ContractDataRepository>
+    public class ContractData : MarketplaceEntity<ContractData, ContractDataRepository>, AlneDex.Entities.Marketplace.DataSheet.IDataSheet
     {
 
         private string _UniqueIdentifier;
@@ -17,5 +17,14 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private EntityList<AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutlineContainer> _DataSheetDivisions;
         public virtual EntityList<AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutlineContainer> DataSheetDivisions { get { return _DataSheetDivisions; } set { SetValue(ref _DataSheetDivisions, value); } }
+
+        private string _Description;
+        public virtual string Description { get { return _Description; } set { SetValue(ref _Description, value); } }
+
+        private int? _TotalQuestions;
+        public virtual int? TotalQuestions { get { return _TotalQuestions; } set { SetValue(ref _TotalQuestions, value); } }
+
+        private int? _TotalPriceListQuestions;
+        public virtual int? TotalPriceListQuestions { get { return _TotalPriceListQuestions; } set { SetValue(ref _TotalPriceListQuestions, value); } }
     }
 }

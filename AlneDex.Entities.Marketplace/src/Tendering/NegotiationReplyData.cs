@@ -5,7 +5,7 @@ using System;
 namespace AlneDex.Entities.Marketplace.Tendering
 {
     [Serializable]
-    public class NegotiationReplyData : MarketplaceEntity<NegotiationReplyData, NegotiationReplyDataRepository>
+    public class NegotiationReplyData : MarketplaceEntity<NegotiationReplyData, NegotiationReplyDataRepository>, AlneDex.Entities.Marketplace.DataSheet.IDataSheet
     {
 
         private bool _QuestionnaireLocked;
@@ -20,5 +20,11 @@ namespace AlneDex.Entities.Marketplace.Tendering
             get { return Children(ref _DataSheetDivisions, () => AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutlineContainer.Repository.GetByRelation("NegotiationReplyData", Id)); }
             set { _DataSheetDivisions = value; }
         }
+
+        private int? _TotalQuestions;
+        public virtual int? TotalQuestions { get { return _TotalQuestions; } set { SetValue(ref _TotalQuestions, value); } }
+
+        private int? _TotalPriceListQuestions;
+        public virtual int? TotalPriceListQuestions { get { return _TotalPriceListQuestions; } set { SetValue(ref _TotalPriceListQuestions, value); } }
     }
 }

@@ -5,7 +5,7 @@ using System;
 namespace AlneDex.Entities.Marketplace.Tendering
 {
     [Serializable]
-    public class NegotiationRequestData : MarketplaceEntity<NegotiationRequestData, NegotiationRequestDataRepository>
+    public class NegotiationRequestData : MarketplaceEntity<NegotiationRequestData, NegotiationRequestDataRepository>, AlneDex.Entities.Marketplace.DataSheet.IDataSheet
     {
 
         private long? _DataSheetSelectionId;
@@ -31,5 +31,14 @@ namespace AlneDex.Entities.Marketplace.Tendering
             get { return Children(ref _DataSheetDivisions, () => AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutlineContainer.Repository.GetByRelation("NegotiationRequestData", Id)); }
             set { _DataSheetDivisions = value; }
         }
+
+        private string _Description;
+        public virtual string Description { get { return _Description; } set { SetValue(ref _Description, value); } }
+
+        private int? _TotalQuestions;
+        public virtual int? TotalQuestions { get { return _TotalQuestions; } set { SetValue(ref _TotalQuestions, value); } }
+
+        private int? _TotalPriceListQuestions;
+        public virtual int? TotalPriceListQuestions { get { return _TotalPriceListQuestions; } set { SetValue(ref _TotalPriceListQuestions, value); } }
     }
 }

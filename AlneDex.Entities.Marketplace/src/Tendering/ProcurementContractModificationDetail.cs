@@ -69,12 +69,51 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual string ExtraInfo { get { return _ExtraInfo; } set { SetValue(ref _ExtraInfo, value); } }
         private string _AuxiliaryText;
         public virtual string AuxiliaryText { get { return _AuxiliaryText; } set { SetValue(ref _AuxiliaryText, value); } }
-        private long _Id;
-        public virtual long Id { get { return _Id; } set { SetValue(ref _Id, value); } }
         private AlneDex.Entities.Marketplace.Tendering.ProcurementContractModificationDetailChangeTypeEnum? _ChangeType;
         public virtual AlneDex.Entities.Marketplace.Tendering.ProcurementContractModificationDetailChangeTypeEnum? ChangeType { get { return _ChangeType; } set { SetValue(ref _ChangeType, value); } }
         private long? _ModificationRoundId;
         /// <summary>The id of the modification round the detail was made in.</summary>
         public virtual long? ModificationRoundId { get { return _ModificationRoundId; } set { SetValue(ref _ModificationRoundId, value); } }
+
+        /// <summary>The id of the modification the detail belongs to.</summary>
+        private long? _ProcurementContractModificationDetailsId;
+        public virtual long? ProcurementContractModificationDetailsId { get { return _ProcurementContractModificationDetailsId; } set { SetValue(ref _ProcurementContractModificationDetailsId, value); } }
+
+        private string _BusinessItemDescription;
+        /// <summary>The changed line as the buyer reads it ("code - description").</summary>
+        public virtual string BusinessItemDescription { get { return _BusinessItemDescription; } set { SetValue(ref _BusinessItemDescription, value); } }
+
+        private string _BusinessItemChangedColumnName;
+        /// <summary>The key of the line value that changed.</summary>
+        public virtual string BusinessItemChangedColumnName { get { return _BusinessItemChangedColumnName; } set { SetValue(ref _BusinessItemChangedColumnName, value); } }
+
+        /// <summary>A new detail of the modification for a question (outline) change; it joins the modification's details.</summary>
+        public static ProcurementContractModificationDetail Factory(AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutline outline, ProcurementContractModificationDetailChangeTypeEnum changeType, ProcurementContractModification modification)
+        {
+            ProcurementContractModificationDetail detail = new ProcurementContractModificationDetail { ChangeType = changeType, ProcurementContractModificationDetailsId = modification.Id };
+            detail.UpdateOutlineQuestionDetail(outline);
+            modification.Details.Add(detail);
+            return detail;
+        }
+
+        /// <summary>A new detail of the modification for a change of a price list line; it joins the modification's details.</summary>
+        public static ProcurementContractModificationDetail Factory(AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemLine line, ProcurementContractModificationDetailChangeTypeEnum changeType, ProcurementContractModification modification)
+        {
+            ProcurementContractModificationDetail detail = new ProcurementContractModificationDetail { ChangeType = changeType, TargetLineId = line.Identifier, TargetPIMId = line.PimId, ProcurementContractModificationDetailsId = modification.Id };
+            modification.Details.Add(detail);
+            return detail;
+        }
+
+        /// <summary>Points the detail at the outline's question and takes its current content as the new value.</summary>
+        public void UpdateOutlineQuestionDetail(AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutline outline)
+        {
+            TargetOutlineId = outline.Identifier;
+            if (outline.Question != null)
+            {
+                TargetPIMId = outline.Question.PimId;
+                QuestionType = outline.Question.QuestionType.HasValue ? outline.Question.QuestionType.Value.ToString() : null;
+                NewValue = outline.Question.Content;
+            }
+        }
     }
 }

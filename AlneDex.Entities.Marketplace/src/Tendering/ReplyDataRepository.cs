@@ -1,3 +1,4 @@
+using System.Data;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Marketplace.Tendering
@@ -7,6 +8,14 @@ namespace AlneDex.Entities.Marketplace.Tendering
     {
         public ReplyDataRepository(string databaseName) : base(databaseName)
         {
+        }
+
+        /// <summary>The suppliers' catalog data made from a buyer catalog ([dbo].[GetSupplierOutlineContainerByBuyerCatalogId] with @BuyerCatalogId).</summary>
+        public virtual EntityList<ReplyData> GetSupplierOutlineContainerByBuyerCatalogId(long buyerCatalogId)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("BuyerCatalogId", DbType.Int64, buyerCatalogId);
+            return GetCustomList(parameters, "[dbo].[GetSupplierOutlineContainerByBuyerCatalogId]", false);
         }
     }
 }

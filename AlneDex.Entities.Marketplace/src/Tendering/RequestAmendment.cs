@@ -16,5 +16,17 @@ namespace AlneDex.Entities.Marketplace.Tendering
         {
             return Repository.GetOpeningEnvelopeIndex(ppi, requestUniqueIdentifier);
         }
+
+        /// <summary>The amendment's detail of that change type for the outline's question (none for its lines), or null.</summary>
+        public RequestAmendmentDetail this[AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutline outline, RequestAmendmentDetailChangeTypeEnum changeType]
+        {
+            get { return Details.Find(d => d.ChangeType == changeType && d.TargetOutlineId == outline.Identifier && string.IsNullOrEmpty(d.TargetLineId)); }
+        }
+
+        /// <summary>The amendment's detail of that change type for the price list line, or null.</summary>
+        public RequestAmendmentDetail this[AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemLine line, RequestAmendmentDetailChangeTypeEnum changeType]
+        {
+            get { return Details.Find(d => d.ChangeType == changeType && d.TargetLineId == line.Identifier); }
+        }
     }
 }

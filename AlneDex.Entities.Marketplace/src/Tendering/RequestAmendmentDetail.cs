@@ -105,5 +105,33 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual string TargetWarrantyDocument { get { return _TargetWarrantyDocument; } set { SetValue(ref _TargetWarrantyDocument, value); } }
         private AlneDex.Entities.Marketplace.Tendering.AttestationDocumentTypeEnum? _AttestationType;
         public virtual AlneDex.Entities.Marketplace.Tendering.AttestationDocumentTypeEnum? AttestationType { get { return _AttestationType; } set { SetValue(ref _AttestationType, value); } }
+
+        /// <summary>A new detail of the amendment for a question (outline) change; it joins the amendment's details.</summary>
+        public static RequestAmendmentDetail Factory(AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutline outline, RequestAmendmentDetailChangeTypeEnum changeType, RequestAmendment amendment)
+        {
+            RequestAmendmentDetail detail = new RequestAmendmentDetail { ChangeType = changeType, RequestAmendmentDetailsId = amendment.Id };
+            detail.UpdateOutlineQuestionDetail(outline);
+            amendment.Details.Add(detail);
+            return detail;
+        }
+
+        /// <summary>A new detail of the amendment for a change of a price list line; it joins the amendment's details.</summary>
+        public static RequestAmendmentDetail Factory(AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemLine line, RequestAmendmentDetailChangeTypeEnum changeType, RequestAmendment amendment)
+        {
+            RequestAmendmentDetail detail = new RequestAmendmentDetail { ChangeType = changeType, TargetLineId = line.Identifier, TargetPIMId = line.PimId, RequestAmendmentDetailsId = amendment.Id };
+            amendment.Details.Add(detail);
+            return detail;
+        }
+
+        /// <summary>Points the detail at the outline's question and takes its current content as the new value.</summary>
+        public void UpdateOutlineQuestionDetail(AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutline outline)
+        {
+            TargetOutlineId = outline.Identifier;
+            if (outline.Question != null)
+            {
+                TargetPIMId = outline.Question.PimId;
+                NewValue = outline.Question.Content;
+            }
+        }
     }
 }

@@ -14,5 +14,23 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
             BusinessItemPimTypeEnum type;
             return Enum.TryParse(Name, out type) ? type : (BusinessItemPimTypeEnum?)null;
         }
+
+        /// <summary>The property item of that name (e.g. "ValidationState"), or null.</summary>
+        public BusinessItem this[string propertyName]
+        {
+            get { return Properties.Find(p => p.Name == propertyName); }
+        }
+
+        /// <summary>The question the item stores, without the supplier's answers.</summary>
+        public IQuestion ConvertToQuestionBuyerSide()
+        {
+            return QuestionConverter.FromBusinessItem(this, QuestionConverter.QuestionClassOf(this), false);
+        }
+
+        /// <summary>The question the item stores, with the supplier's answers.</summary>
+        public IQuestion ConvertToQuestionSupplierSide()
+        {
+            return QuestionConverter.FromBusinessItem(this, QuestionConverter.QuestionClassOf(this), true);
+        }
     }
 }

@@ -49,5 +49,26 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         {
             return !string.IsNullOrEmpty(SiblingLine);
         }
+
+        /// <summary>The messages of the last validation (empty when valid).</summary>
+        public string ValidationMessages { get; set; }
+
+        /// <summary>Whether the last validation changed the line's state.</summary>
+        public bool HasValidationChanges { get; private set; }
+
+        /// <summary>
+        /// Sets the line's state from its values: valid when none of them is invalid and, for a
+        /// main, alternative or separate line, when it has a category code.
+        /// </summary>
+        public void Validate(PriceListQuestion priceList, AlneDex.Entities.Marketplace.DataSheet.DataSheetDocumentTypeEnum documentType)
+        {
+            QuestionStateEnum? oldState = ValidationState;
+            bool valuesValid = Values.All(v => v.ValidationState != QuestionStateEnum.StateInvalid);
+            bool needsCategory = ItemType == ItemLineTypeEnum.MainLine || ItemType == ItemLineTypeEnum.Alternative || ItemType == ItemLineTypeEnum.SeparateLine;
+            bool valid = valuesValid && (!needsCategory || !string.IsNullOrEmpty(CategoryCode));
+            ValidationState = valid ? QuestionStateEnum.StateValid : QuestionStateEnum.StateInvalid;
+            ValidationMessages = valid ? null : !valuesValid ? "The line has values that are not valid." : "The line has no category.";
+            HasValidationChanges = oldState != ValidationState;
+        }
     }
 }

@@ -1,3 +1,6 @@
+using System.Data;
+using AlneDex.Entities.Marketplace.DataSheet;
+using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Marketplace.TenderingSupport
@@ -9,6 +12,25 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
     {
         public BusinessItemLineRepository(string databaseName) : base(databaseName)
         {
+        }
+
+        /// <summary>
+        /// The lines with those ids together with their main lines and the main lines' alternatives
+        /// ([dbo].[GetAlternativesBulk] with @Ids).
+        /// </summary>
+        public virtual GetAlternativesBulkQueryResultSetRepositoryParameters GetAlternativesBulk(EntityIdListDataRecord ids)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Ids", DbType.Object, GetDbValue(ids));
+            GetAlternativesBulkQueryResultSetRepositoryParameters result = new GetAlternativesBulkQueryResultSetRepositoryParameters();
+            result.AddRange(GetCustomList<GetAlternativesBulkQueryResultSet>(parameters, "[dbo].[GetAlternativesBulk]", false));
+            return result;
+        }
+
+        /// <summary>The lines whose ids the parameters list ([dbo].[BusinessItemLineGetByIds]).</summary>
+        public virtual EntityList<BusinessItemLine> GetBusinessItemLinesByIds(GetBusinessItemLinesByIdsQueryParameters parameters, bool ignoreCaches)
+        {
+            return GetByIds(parameters.Ids);
         }
     }
 }

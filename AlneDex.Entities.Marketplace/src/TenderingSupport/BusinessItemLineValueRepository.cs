@@ -1,3 +1,4 @@
+using System.Data;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Marketplace.TenderingSupport
@@ -9,6 +10,14 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
     {
         public BusinessItemLineValueRepository(string databaseName) : base(databaseName)
         {
+        }
+
+        /// <summary>The values of one line ([dbo].[BusinessItemLineValueByBusinessItemLineValues] with the line's @Id).</summary>
+        public virtual EntityList<BusinessItemLineValue> ByBusinessItemLineValues(long businessItemLineId, bool ignoreCaches, bool withAuditFields)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Id", DbType.Int64, businessItemLineId);
+            return GetCustomList(parameters, "[dbo].[BusinessItemLineValueByBusinessItemLineValues]", ignoreCaches, withAuditFields);
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using System;
 using System.Collections.Generic;
 using AlneDex.Entities.Marketplace.DataSheet;
@@ -43,6 +44,12 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         /// <summary>Puts back what HideBuyerSpecificValuesFromPriceListQuestions set aside.</summary>
         public void RestoreBuyerSpecificValuesFromPriceListQuestions()
         {
+        }
+
+        /// <summary>The division's outlines (all levels, as one flat list) whose question is of that type.</summary>
+        public List<BusinessItemOutline> GetOutlinesByQuestionTypeNoHierarchy(BusinessItemPimTypeEnum questionType)
+        {
+            return Outlines.Where(o => (o.BusinessItem != null ? o.BusinessItem.GetQuestionType() : o.GetQuestionType()) == questionType).ToList();
         }
     }
 }

@@ -18,5 +18,11 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         bool? IsMandatory { get; set; }
 
         bool? RequiresEvidence { get; set; }
+
+        /// <summary>The messages of the last validation (empty when valid).</summary>
+        string ValidationMessages { get; set; }
+
+        /// <summary>The description of the evidence the supplier has to give.</summary>
+        string EvidenceDescription { get; set; }
     }
 }

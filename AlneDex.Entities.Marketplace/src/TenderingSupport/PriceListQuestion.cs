@@ -6,8 +6,65 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
 {
     /// <summary>A price list business item seen as a question: its lines, linked as a data line container, and its total line.</summary>
     [Serializable]
-    public class PriceListQuestion : IQuestion, IDataLineContainer<BusinessItemLine>
+    public class PriceListQuestion : IQuestion, IDataLineContainer<BusinessItemLine>, IDataSheetValidatableItem, IReplyTotalValueComponent
     {
+        /// <summary>Recalculates stored price lists (their lines' and total line's values).</summary>
+        public static PriceListQuestionRepository Repository = new PriceListQuestionRepository(System.Configuration.ConfigurationManager.AppSettings["MarketplaceDataBaseName"]);
+
+        public static readonly IPriceListQuestionRepository BuyerRepository = new PriceListQuestionConverter(false);
+
+        public static readonly IPriceListQuestionRepository SupplierRepository = new PriceListQuestionConverter(true);
+
+        public string ValidationMessages { get; set; }
+
+        public string EvidenceDescription { get; set; }
+
+        /// <summary>How many of the list's lines are valid.</summary>
+        public int NumberOfValidLines { get; set; }
+
+        /// <summary>Whether the last UpdateState or Validate changed the list's validation state.</summary>
+        public bool HasValidationChanges { get; private set; }
+
+        /// <summary>The reply's price total of the list (its total line's ReplyPriceTotal).</summary>
+        public decimal? GetQuestionTotalValue()
+        {
+            BusinessItemLineValue total = TotalLine == null ? null : TotalLine.GetValue(BusinessItemLineValuePropertyTypeEnum.ReplyPriceTotal);
+            return total == null ? null : total.NumericValue;
+        }
+
+        /// <summary>The requirement the list sets for a line value key, or null.</summary>
+        public PriceListRequirement GetRequirement(string key)
+        {
+            return Requirements == null ? null : Requirements.Find(r => r.Identifier == key);
+        }
+
+        /// <summary>
+        /// Counts a line whose state went from oldLineState to the line's state (valid lines up or
+        /// down) and sets the list's state: valid when every line is valid.
+        /// </summary>
+        public void UpdateState(BusinessItemLine line, DataSheetDocumentTypeEnum documentType, QuestionStateEnum? oldLineState)
+        {
+            bool wasValid = oldLineState == QuestionStateEnum.StateValid;
+            bool isValid = line.ValidationState == QuestionStateEnum.StateValid;
+            if (wasValid && !isValid) NumberOfValidLines--;
+            else if (!wasValid && isValid) NumberOfValidLines++;
+            SetState(NumberOfValidLines >= NumberOfLines ? QuestionStateEnum.StateValid : QuestionStateEnum.StateInvalid);
+        }
+
+        /// <summary>A list is valid when every line is valid, or when it has no lines and is not mandatory.</summary>
+        public void Validate(DataSheetDocumentTypeEnum documentType)
+        {
+            bool valid = NumberOfLines > 0 ? NumberOfValidLines >= NumberOfLines : IsMandatory != true;
+            SetState(valid ? QuestionStateEnum.StateValid : QuestionStateEnum.StateInvalid);
+        }
+
+        private void SetState(QuestionStateEnum state)
+        {
+            HasValidationChanges = ValidationState != state;
+            ValidationState = state;
+            ValidationMessages = state == QuestionStateEnum.StateValid ? null : "The price list has lines that are not valid.";
+        }
+
         public long Id { get; set; }
 
         public string Identifier { get; set; }

@@ -10,6 +10,7 @@ using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.Eauctions;
+using AlneDex.Entities.Marketplace.OpportunityBudget;
 using System.Transactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Collections;

@@ -1,0 +1,20 @@
+using AlneDex.Entities.Marketplace.TenderingSupport;
+
+namespace AlneDex.Entities.Marketplace.Helpers
+{
+    /// <summary>Writes questions back to the business items that store them (see QuestionConverter).</summary>
+    public static class PimHelper
+    {
+        /// <summary>The question's business item as the buyer writes it (the answers stay as stored).</summary>
+        public static BusinessItem ConvertFromQuestionBuyerSide(IQuestion question)
+        {
+            return QuestionConverter.ToBusinessItem(question, false);
+        }
+
+        /// <summary>The question's business item as the supplier writes it, answers included.</summary>
+        public static BusinessItem ConvertFromQuestionSupplierSide(IQuestion question)
+        {
+            return QuestionConverter.ToBusinessItem(question, true);
+        }
+    }
+}
