@@ -8,6 +8,8 @@ namespace AlneDex.Entities.Marketplace.DataSheet
         CanImportPriceLists,
         PriceList,
         Supplier,
-        TenderingInterfaceMode
+        TenderingInterfaceMode,
+        BuyerSide,
+        SupplierSide
     }
 }

@@ -8,11 +8,27 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
     [Serializable]
     public class BusinessItem : BusinessItemGenerated
     {
-        /// <summary>The question type of the item: its name is the name of its PIM type.</summary>
+        /// <summary>
+        /// The question type of the item: its name is the name of its PIM type. An item without
+        /// one names its question class in SimpleValue: a price list, bid value or bid value by
+        /// bidder question is of that SyP_ type, any other question is Simple.
+        /// </summary>
         public BusinessItemPimTypeEnum? GetQuestionType()
         {
             BusinessItemPimTypeEnum type;
-            return Enum.TryParse(Name, out type) ? type : (BusinessItemPimTypeEnum?)null;
+            if (Enum.TryParse(Name, out type))
+                return type;
+            if (string.IsNullOrEmpty(Name) && QuestionConverter.QuestionClassNamed(SimpleValue) != null)
+            {
+                switch (SimpleValue)
+                {
+                    case "PriceListQuestion": return BusinessItemPimTypeEnum.SyP_PriceList;
+                    case "BidValueQuestion": return BusinessItemPimTypeEnum.SyP_BidValue;
+                    case "BidValueByBidderQuestion": return BusinessItemPimTypeEnum.SyP_BidValueByBidder;
+                    default: return BusinessItemPimTypeEnum.Simple;
+                }
+            }
+            return null;
         }
 
         /// <summary>The property item of that name (e.g. "ValidationState"), or null.</summary>

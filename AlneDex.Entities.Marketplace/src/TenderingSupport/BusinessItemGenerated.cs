@@ -63,7 +63,19 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
             set { _BusinessItemLineByOwnerQuestionItems = value; BusinessItemLineByOwnerQuestionItemsId = value == null ? (long?)null : value.Id; }
         }
 
-        /// <summary>The line that holds the item's totals (a price list's total line).</summary>
-        public virtual BusinessItemLine TotalLine { get { return Lines.Find(l => l.ItemType == ItemLineTypeEnum.TotalLine); } }
+        /// <summary>The line that holds the item's totals (a price list's total line); a line set here becomes the item's total line in its lines.</summary>
+        public virtual BusinessItemLine TotalLine
+        {
+            get { return Lines.Find(l => l.ItemType == ItemLineTypeEnum.TotalLine); }
+            set
+            {
+                Lines.RemoveAll(l => l.ItemType == ItemLineTypeEnum.TotalLine);
+                if (value != null)
+                {
+                    value.ItemType = ItemLineTypeEnum.TotalLine;
+                    Lines.Add(value);
+                }
+            }
+        }
     }
 }

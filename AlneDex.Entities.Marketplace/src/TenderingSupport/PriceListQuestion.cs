@@ -6,11 +6,8 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
 {
     /// <summary>A price list business item seen as a question: its lines, linked as a data line container, and its total line.</summary>
     [Serializable]
-    public class PriceListQuestion : IQuestion, IDataLineContainer<BusinessItemLine>, IDataSheetValidatableItem, IReplyTotalValueComponent
+    public class PriceListQuestion : PriceListQuestionGenerated, IQuestion, IDataLineContainer<BusinessItemLine>, IDataSheetValidatableItem, IReplyTotalValueComponent
     {
-        /// <summary>Recalculates stored price lists (their lines' and total line's values).</summary>
-        public static PriceListQuestionRepository Repository = new PriceListQuestionRepository(System.Configuration.ConfigurationManager.AppSettings["MarketplaceDataBaseName"]);
-
         public static readonly IPriceListQuestionRepository BuyerRepository = new PriceListQuestionConverter(false);
 
         public static readonly IPriceListQuestionRepository SupplierRepository = new PriceListQuestionConverter(true);

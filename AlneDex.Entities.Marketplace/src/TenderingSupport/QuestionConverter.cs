@@ -108,10 +108,10 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
             }
         }
 
-        /// <summary>The question class a business item stores: the class named after the item (SyP_X is XQuestion).</summary>
-        public static Type QuestionClassOf(BusinessItem item)
+        /// <summary>The question class of that name (X or XQuestion; SyP_X is XQuestion), or null.</summary>
+        public static Type QuestionClassNamed(string name)
         {
-            string name = item.Name ?? string.Empty;
+            if (string.IsNullOrEmpty(name)) return null;
             if (name.StartsWith("SyP_", StringComparison.Ordinal)) name = name.Substring(4);
             foreach (string candidate in new[] { name, name + "Question" })
             {
@@ -119,7 +119,16 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
                 if (type != null && typeof(IQuestion).IsAssignableFrom(type) && !type.IsAbstract)
                     return type;
             }
-            throw new NotSupportedException("No question class stores the business item type " + item.Name);
+            return null;
+        }
+
+        /// <summary>The question class a business item stores: the class named after the item, or, for an item without a name, the class its SimpleValue names.</summary>
+        public static Type QuestionClassOf(BusinessItem item)
+        {
+            Type type = QuestionClassNamed(string.IsNullOrEmpty(item.Name) ? item.SimpleValue : item.Name);
+            if (type == null)
+                throw new NotSupportedException("No question class stores the business item type " + (item.Name ?? item.SimpleValue));
+            return type;
         }
 
         /// <summary>The question the item stores, as the buyer or the supplier sees it.</summary>

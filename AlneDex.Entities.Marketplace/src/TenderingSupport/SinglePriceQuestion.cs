@@ -2,13 +2,23 @@ using System;
 
 namespace AlneDex.Entities.Marketplace.TenderingSupport
 {
+    /// <summary>A question answered with one price.</summary>
     [Serializable]
-    public class SinglePriceQuestion
+    public class SinglePriceQuestion : QuestionBase
     {
+        public static readonly QuestionRepository<SinglePriceQuestion> BuyerRepository = new QuestionRepository<SinglePriceQuestion>(false);
 
-        public string PimId { get; set; }
+        public static readonly QuestionRepository<SinglePriceQuestion> SupplierRepository = new QuestionRepository<SinglePriceQuestion>(true);
+
         public string Name { get; set; }
+
         public string Identifier { get; set; }
-        public long Id { get; set; }
+
+        public decimal? Answer { get; set; }
+
+        protected override bool IsAnswered()
+        {
+            return Answer.HasValue;
+        }
     }
 }

@@ -37,13 +37,13 @@ namespace AlneDex.BLTemplate.Entities.Tests.DataSheet.BusinessTransactions.Base
         }
 
         // called before the first testcase
-        [TestFixtureSetUp]
+        [OneTimeSetUp]
         public void FixtureSetUp()
         {
         }
 
         // called after the last test case
-        [TestFixtureTearDown]
+        [OneTimeTearDown]
         public void FixtureTearDown()
         {
         }
