@@ -9,7 +9,7 @@ namespace AlneDex.Entities.Marketplace.DataSheet
     /// A selection of data sheet items (lots, items) of a procedure.
     /// </summary>
     [Serializable]
-    public class DataSheetSelection : MarketplaceEntity<DataSheetSelection, DataSheetSelectionRepository>
+    public class DataSheetSelection : DataSheetSelectionGenerated
     {
         public List<DataSheetSelectionItem> Items { get; set; }
     }

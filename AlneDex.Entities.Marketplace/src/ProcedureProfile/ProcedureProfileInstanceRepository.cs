@@ -14,7 +14,7 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
         }
 
         /// <summary>The instance with this unique identifier (its PPI), or null.</summary>
-        public ProcedureProfileInstance GetProcedureProfileInstanceByUniqueIdentifier(string uniqueIdentifier)
+        public virtual ProcedureProfileInstance GetProcedureProfileInstanceByUniqueIdentifier(string uniqueIdentifier)
         {
             return GetByUniqueIdentifier(uniqueIdentifier);
         }

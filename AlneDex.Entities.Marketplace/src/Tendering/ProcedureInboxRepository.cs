@@ -18,7 +18,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
         }
 
         /// <summary>The inbox of one procedure profile instance, or null: [dbo].[ProcedureInboxGetByPPI] with @PPI.</summary>
-        public ProcedureInbox GetProcedureInboxByPPI(string ppi)
+        public virtual ProcedureInbox GetProcedureInboxByPPI(string ppi)
         {
             Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection parameters = new Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection();
             parameters.AddInParameter("PPI", System.Data.DbType.String, ppi);

@@ -28,9 +28,23 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         }
 
         /// <summary>The lines whose ids the parameters list ([dbo].[BusinessItemLineGetByIds]).</summary>
-        public virtual EntityList<BusinessItemLine> GetBusinessItemLinesByIds(GetBusinessItemLinesByIdsQueryParameters parameters, bool ignoreCaches)
+        public virtual EntityList<BusinessItemLine> GetBusinessItemLinesByIds(GetBusinessItemLinesByIdsQueryParameters parameters, bool ignoreCaches = false)
         {
             return GetByIds(parameters.Ids);
+        }
+
+        /// <summary>
+        /// The lines of a business item under a base line (its root lines when none is named), in
+        /// their chain order, rows StartIdx to EndIdx ([dbo].[GetOrderedLinesByBusinessItemId]).
+        /// </summary>
+        public virtual EntityList<BusinessItemLine> GetOrderedLinesByBusinessItemId(GetOrderedLinesByBusinessItemIdQueryParameters parameters)
+        {
+            RepositoryParameterCollection procedureParameters = new RepositoryParameterCollection();
+            procedureParameters.AddInParameter("BusinessItemId", DbType.Int64, parameters.BusinessItemId);
+            procedureParameters.AddInParameter("BaseLineIdentifier", DbType.String, GetDbValue(parameters.BaseLineIdentifier));
+            procedureParameters.AddInParameter("StartIdx", DbType.Int32, parameters.StartIdx);
+            procedureParameters.AddInParameter("EndIdx", DbType.Int32, parameters.EndIdx);
+            return GetCustomList(procedureParameters, "[dbo].[GetOrderedLinesByBusinessItemId]", false);
         }
     }
 }

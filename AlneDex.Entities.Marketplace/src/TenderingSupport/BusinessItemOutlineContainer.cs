@@ -51,5 +51,11 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         {
             return Outlines.Where(o => (o.BusinessItem != null ? o.BusinessItem.GetQuestionType() : o.GetQuestionType()) == questionType).ToList();
         }
+
+        /// <summary>
+        /// How operations find the container's lines (see LinesFindMode). The container loads all
+        /// its lines with it (DataLines), so every mode finds them there.
+        /// </summary>
+        public LinesFindMode FindLinesMode { get; set; }
     }
 }

@@ -1,3 +1,4 @@
+using System.Data;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Marketplace.TenderingSupport
@@ -9,6 +10,26 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
     {
         public BusinessItemOutlineRepository(string databaseName) : base(databaseName)
         {
+        }
+
+        /// <summary>The outlines whose ids the parameters list ([dbo].[BusinessItemOutlineGetByIds]).</summary>
+        public virtual EntityList<BusinessItemOutline> GetBusinessItemOutlinesByIds(GetBusinessItemOutlinesByIdsQueryParameters parameters)
+        {
+            return GetByIds(parameters.Ids);
+        }
+
+        /// <summary>
+        /// The outlines of a division under a base outline (its root outlines when none is named),
+        /// in their chain order, rows StartIdx to EndIdx ([dbo].[GetOrderedLinesByBusinessItemOutlineContainerId]).
+        /// </summary>
+        public virtual EntityList<BusinessItemOutline> GetOrderedLinesByBusinessItemOutlineContainerId(GetOrderedLinesByBusinessItemOutlineContainerIdQueryParameters parameters)
+        {
+            RepositoryParameterCollection procedureParameters = new RepositoryParameterCollection();
+            procedureParameters.AddInParameter("BusinessItemOutlineContainerId", DbType.Int64, parameters.BusinessItemOutlineContainerId);
+            procedureParameters.AddInParameter("BaseLineIdentifier", DbType.String, GetDbValue(parameters.BaseLineIdentifier));
+            procedureParameters.AddInParameter("StartIdx", DbType.Int32, parameters.StartIdx);
+            procedureParameters.AddInParameter("EndIdx", DbType.Int32, parameters.EndIdx);
+            return GetCustomList(procedureParameters, "[dbo].[GetOrderedLinesByBusinessItemOutlineContainerId]", false);
         }
     }
 }

@@ -106,5 +106,11 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
 
         public AlneDex.Entities.Marketplace.TenderingSupport.PriceListQuestionTypeEnum? ListType { get; set; }
         public EntityList<AlneDex.Entities.Marketplace.TenderingSupport.PriceListRequirement> Requirements { get; set; }
+
+        /// <summary>
+        /// How operations find the container's lines (see LinesFindMode). The container loads all
+        /// its lines with it (DataLines), so every mode finds them there.
+        /// </summary>
+        public LinesFindMode FindLinesMode { get; set; }
     }
 }

@@ -7,14 +7,14 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Contexts;
 using Moq;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
-using Fenlalio.CommonLibrary.Contracts.Services;
 
 namespace AlneDex.BLTemplate.Entities.Tests.Tendering.BusinessTransactions
 {
+    using ProcedureInbox = AlneDex.Entities.Marketplace.Tendering.ProcedureInbox;
+    using ProcedureProfile = AlneDex.ProcurementProcedureProfile.MetaModel.ProcedureProfile;
     [TestFixture]
     public partial class ValidatePhaseToOpenBusinessTransactionTests
     {
