@@ -1,3 +1,4 @@
+using System.Linq;
 using System;
 using System.Collections.Generic;
 using AlneDex.Entities.Marketplace.DataSheet;
@@ -44,5 +45,17 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         public void RestoreBuyerSpecificValuesFromPriceListQuestions()
         {
         }
+
+        /// <summary>The division's outlines (all levels, as one flat list) whose question is of that type.</summary>
+        public List<BusinessItemOutline> GetOutlinesByQuestionTypeNoHierarchy(BusinessItemPimTypeEnum questionType)
+        {
+            return Outlines.Where(o => (o.BusinessItem != null ? o.BusinessItem.GetQuestionType() : o.GetQuestionType()) == questionType).ToList();
+        }
+
+        /// <summary>
+        /// How operations find the container's lines (see LinesFindMode). The container loads all
+        /// its lines with it (DataLines), so every mode finds them there.
+        /// </summary>
+        public LinesFindMode FindLinesMode { get; set; }
     }
 }
