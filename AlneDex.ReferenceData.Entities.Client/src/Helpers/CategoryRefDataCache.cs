@@ -74,6 +74,22 @@ namespace AlneDex.ReferenceData.Entities.Client.Helpers
             return result;
         }
 
+        /// <summary>
+        /// The categories of that version of the catalogue (norm) whose code starts with text or
+        /// whose description, in any language, holds it; at most maxResults of them.
+        /// </summary>
+        public List<CategoryRefData> SearchCatalogVersion(string text, string norm, string version, int maxResults)
+        {
+            if (string.IsNullOrWhiteSpace(text))
+            {
+                return new List<CategoryRefData>();
+            }
+            string term = text.Trim();
+            return Items.Where(x => string.Equals(x.Norm, norm, StringComparison.OrdinalIgnoreCase)
+                && string.Equals(x.Version, version, StringComparison.OrdinalIgnoreCase)
+                && Matches(x, term)).Take(maxResults).ToList();
+        }
+
         private static bool Matches(CategoryRefData category, string term)
         {
             if (category.Code != null && category.Code.StartsWith(term, StringComparison.OrdinalIgnoreCase))

@@ -1,3 +1,7 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using AlneDex.CommonBusiness.Services.Contracts.Categories;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
@@ -16,12 +20,31 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
         public CategoryRefDataModel Get(string code, string version, string norm)
         {
             CategoryRefData category = EntitiesCache.Instance.Get(code, version, norm);
-            if (category == null)
-                return null;
+            return category == null ? null : ToModel(category);
+        }
+
+        /// <summary>
+        /// The categories of that version of the catalogue (norm) whose code starts with the text or
+        /// whose description, in any language, holds it; at most maxResults of them. The reference
+        /// data carries no marks of the categorization rules, so every rule searches the whole
+        /// catalogue.
+        /// </summary>
+        public static IEnumerable<CategoryRefDataModel> SearchCategory(string text, string norm, CategorizationRulesDataContract rules, string version, int maxResults)
+        {
+            return EntitiesCache.Instance.SearchCatalogVersion(text, norm, version, maxResults).Select(ToModel).ToList();
+        }
+
+        private static CategoryRefDataModel ToModel(CategoryRefData category)
+        {
             var model = new CategoryRefDataModel();
             model.Code.Value = category.Code;
             UserContext user = UserContext.CurrentUserContext;
-            model.Description.Value = category.Description == null ? null : category.Description.GetValueFromCulture(user == null ? null : user.CultureCode);
+            if (category.Description != null)
+            {
+                model.Description.Value = category.Description.GetValueFromCulture(user == null ? null : user.CultureCode);
+                foreach (var text in category.Description.Values)
+                    model.Description.Texts.AddValue(text.Key, text.Value);
+            }
             return model;
         }
     }

@@ -1,13 +1,6 @@
 using AlneDex.BLTemplate.Mvc.DataSheet.Models;
-using AlneDex.BLTemplate.Services.Contracts.Generated;
-using AlneDex.BLTemplate.Services.Contracts.ProductCatalog.Generated;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
-using AlneDex.Services.Marketplace.Contracts.DataSheet.Generated;
-using AlneDex.Services.Marketplace.Contracts.NegotiationSupport.Generated;
-using AlneDex.Services.Marketplace.Contracts.ProductCatalog.Generated;
-using AlneDex.Services.Marketplace.Contracts.QualificationSupport.Generated;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
-using AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -475,6 +475,51 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return string.IsNullOrEmpty(modelKey) || Session == null ? null : Session["Model:" + modelKey] as T;
         }
 
+        private readonly List<JavaScript.Elements.MVCViewJavaScriptItem> javaScriptActionItems = new List<JavaScript.Elements.MVCViewJavaScriptItem>();
+
+        /// <summary>The client script this request asks the page to run, in the order it was added.</summary>
+        public IList<JavaScript.Elements.MVCViewJavaScriptItem> JavaScriptActionItems
+        {
+            get { return javaScriptActionItems; }
+        }
+
+        /// <summary>Queues a script for the page; the queued scripts are written after the action's result.</summary>
+        public void AddJavaScriptActionItem(JavaScript.Elements.MVCViewJavaScriptItem item)
+        {
+            if (item != null)
+                javaScriptActionItems.Add(item);
+        }
+
+        /// <summary>Writes the queued scripts, as one script block, after the result.</summary>
+        protected override void OnResultExecuted(ResultExecutedContext filterContext)
+        {
+            base.OnResultExecuted(filterContext);
+            if (javaScriptActionItems.Count > 0 && Response != null)
+            {
+                Response.Write("<script>" + string.Concat(javaScriptActionItems.Select(i => i.ToScript())) + "</script>");
+                javaScriptActionItems.Clear();
+            }
+        }
+
+        /// <summary>The view models the page posted back as a JSON array (see MVCViewModelBase); null for no text.</summary>
+        protected Collections.CustomList<TViewModel> GetViewModels<TViewModel>(string json) where TViewModel : Models.MVCViewModelBase
+        {
+            if (string.IsNullOrEmpty(json))
+                return null;
+            var items = new System.Web.Script.Serialization.JavaScriptSerializer { MaxJsonLength = int.MaxValue }.Deserialize<List<TViewModel>>(json);
+            var result = new Collections.CustomList<TViewModel>();
+            if (items != null)
+                foreach (TViewModel item in items)
+                    result.Add(item);
+            return result;
+        }
+
+        /// <summary>Stops a request that changes what the user may not change (403).</summary>
+        protected virtual void HandleAuthorizationFailed()
+        {
+            throw new System.Web.HttpException(403, "The user is not allowed to perform this change.");
+        }
+
         /// <summary>Where the screen's sentences are translated from: its screen code.</summary>
         public virtual string GetTranslationResourcePath()
         {

@@ -53,6 +53,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
             get { return messages ?? (messages = new System.Collections.Generic.List<ViewElements.MVCViewMessage>()); }
         }
 
+        private System.Collections.Generic.Dictionary<string, bool> mvvmChangePermissions;
+
+        /// <summary>
+        /// Which of the values the page posts back in its view models (GetViewModels) the user may
+        /// change, by "view model key|value key"; a key not listed may not be changed.
+        /// </summary>
+        public System.Collections.Generic.Dictionary<string, bool> MVVMChangePermissions
+        {
+            get { return mvvmChangePermissions ?? (mvvmChangePermissions = new System.Collections.Generic.Dictionary<string, bool>()); }
+        }
+
         /// <summary>Makes this model the parent of an included page's model.</summary>
         public void AddChildModel(MVCInstanceModelBase model)
         {

@@ -14,12 +14,12 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
         {
             Code = new StringValueNode();
             AddChildNode(Code);
-            Description = new StringValueNode();
+            Description = new MultiLanguageStringValueNode();
             AddChildNode(Description);
         }
 
         public StringValueNode Code { get; private set; }
 
-        public StringValueNode Description { get; private set; }
+        public MultiLanguageStringValueNode Description { get; private set; }
     }
 }
