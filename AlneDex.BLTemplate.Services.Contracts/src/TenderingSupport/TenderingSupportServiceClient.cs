@@ -152,5 +152,116 @@ namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
         {
             return Call("InitSingleDateQuestionSupplierModel", request, s => s.InitSingleDateQuestionSupplierModel(request));
         }
+    
+
+        public InitBidCodeQuestionSupplierModelResponseMessage InitBidCodeQuestionSupplierModel(InitBidCodeQuestionSupplierModelRequestMessage request)
+        {
+            return Call("InitBidCodeQuestionSupplierModel", request, s => s.InitBidCodeQuestionSupplierModel(request));
+        }
+
+        public InitBidTermQuestionBuyerModelResponseMessage InitBidTermQuestionBuyerModel(InitBidTermQuestionBuyerModelRequestMessage request)
+        {
+            return Call("InitBidTermQuestionBuyerModel", request, s => s.InitBidTermQuestionBuyerModel(request));
+        }
+
+        public InitBidValueByBidderQuestionBuyerModelResponseMessage InitBidValueByBidderQuestionBuyerModel(InitBidValueByBidderQuestionBuyerModelRequestMessage request)
+        {
+            return Call("InitBidValueByBidderQuestionBuyerModel", request, s => s.InitBidValueByBidderQuestionBuyerModel(request));
+        }
+
+        public InitBidValueQuestionBuyerModelResponseMessage InitBidValueQuestionBuyerModel(InitBidValueQuestionBuyerModelRequestMessage request)
+        {
+            return Call("InitBidValueQuestionBuyerModel", request, s => s.InitBidValueQuestionBuyerModel(request));
+        }
+
+        public InitBidderIdentificationQuestionSupplierModelResponseMessage InitBidderIdentificationQuestionSupplierModel(InitBidderIdentificationQuestionSupplierModelRequestMessage request)
+        {
+            return Call("InitBidderIdentificationQuestionSupplierModel", request, s => s.InitBidderIdentificationQuestionSupplierModel(request));
+        }
+
+        public InitPaymentTermQuestionSupplierModelResponseMessage InitPaymentTermQuestionSupplierModel(InitPaymentTermQuestionSupplierModelRequestMessage request)
+        {
+            return Call("InitPaymentTermQuestionSupplierModel", request, s => s.InitPaymentTermQuestionSupplierModel(request));
+        }
+
+        public InitReplyNotesQuestionSupplierModelResponseMessage InitReplyNotesQuestionSupplierModel(InitReplyNotesQuestionSupplierModelRequestMessage request)
+        {
+            return Call("InitReplyNotesQuestionSupplierModel", request, s => s.InitReplyNotesQuestionSupplierModel(request));
+        }
+
+        public InitSelectQuestionTypeModelResponseMessage InitSelectQuestionTypeModel(InitSelectQuestionTypeModelRequestMessage request)
+        {
+            return Call("InitSelectQuestionTypeModel", request, s => s.InitSelectQuestionTypeModel(request));
+        }
+
+        public InitSingleAddressQuestionBuyerModelResponseMessage InitSingleAddressQuestionBuyerModel(InitSingleAddressQuestionBuyerModelRequestMessage request)
+        {
+            return Call("InitSingleAddressQuestionBuyerModel", request, s => s.InitSingleAddressQuestionBuyerModel(request));
+        }
+
+        public InitSingleAttachmentQuestionBuyerModelResponseMessage InitSingleAttachmentQuestionBuyerModel(InitSingleAttachmentQuestionBuyerModelRequestMessage request)
+        {
+            return Call("InitSingleAttachmentQuestionBuyerModel", request, s => s.InitSingleAttachmentQuestionBuyerModel(request));
+        }
+
+        public InitSingleDateTimeQuestionSupplierModelResponseMessage InitSingleDateTimeQuestionSupplierModel(InitSingleDateTimeQuestionSupplierModelRequestMessage request)
+        {
+            return Call("InitSingleDateTimeQuestionSupplierModel", request, s => s.InitSingleDateTimeQuestionSupplierModel(request));
+        }
+
+        public InitSingleEmailQuestionSupplierModelResponseMessage InitSingleEmailQuestionSupplierModel(InitSingleEmailQuestionSupplierModelRequestMessage request)
+        {
+            return Call("InitSingleEmailQuestionSupplierModel", request, s => s.InitSingleEmailQuestionSupplierModel(request));
+        }
+
+        public InitSingleLogicalQuestionBuyerModelResponseMessage InitSingleLogicalQuestionBuyerModel(InitSingleLogicalQuestionBuyerModelRequestMessage request)
+        {
+            return Call("InitSingleLogicalQuestionBuyerModel", request, s => s.InitSingleLogicalQuestionBuyerModel(request));
+        }
+
+        public InitSingleLogicalQuestionSupplierModelResponseMessage InitSingleLogicalQuestionSupplierModel(InitSingleLogicalQuestionSupplierModelRequestMessage request)
+        {
+            return Call("InitSingleLogicalQuestionSupplierModel", request, s => s.InitSingleLogicalQuestionSupplierModel(request));
+        }
+
+        public InitSingleNumberQuestionBuyerModelResponseMessage InitSingleNumberQuestionBuyerModel(InitSingleNumberQuestionBuyerModelRequestMessage request)
+        {
+            return Call("InitSingleNumberQuestionBuyerModel", request, s => s.InitSingleNumberQuestionBuyerModel(request));
+        }
+
+        public InitSingleNumberQuestionSupplierModelResponseMessage InitSingleNumberQuestionSupplierModel(InitSingleNumberQuestionSupplierModelRequestMessage request)
+        {
+            return Call("InitSingleNumberQuestionSupplierModel", request, s => s.InitSingleNumberQuestionSupplierModel(request));
+        }
+
+        public InitSingleOpenQuestionBuyerModelResponseMessage InitSingleOpenQuestionBuyerModel(InitSingleOpenQuestionBuyerModelRequestMessage request)
+        {
+            return Call("InitSingleOpenQuestionBuyerModel", request, s => s.InitSingleOpenQuestionBuyerModel(request));
+        }
+
+        public InitSingleOpenQuestionSupplierModelResponseMessage InitSingleOpenQuestionSupplierModel(InitSingleOpenQuestionSupplierModelRequestMessage request)
+        {
+            return Call("InitSingleOpenQuestionSupplierModel", request, s => s.InitSingleOpenQuestionSupplierModel(request));
+        }
+
+        public InitSinglePriceQuestionBuyerModelResponseMessage InitSinglePriceQuestionBuyerModel(InitSinglePriceQuestionBuyerModelRequestMessage request)
+        {
+            return Call("InitSinglePriceQuestionBuyerModel", request, s => s.InitSinglePriceQuestionBuyerModel(request));
+        }
+
+        public InitSingleTimeDurationQuestionBuyerModelResponseMessage InitSingleTimeDurationQuestionBuyerModel(InitSingleTimeDurationQuestionBuyerModelRequestMessage request)
+        {
+            return Call("InitSingleTimeDurationQuestionBuyerModel", request, s => s.InitSingleTimeDurationQuestionBuyerModel(request));
+        }
+
+        public InitSingleUrlQuestionBuyerModelResponseMessage InitSingleUrlQuestionBuyerModel(InitSingleUrlQuestionBuyerModelRequestMessage request)
+        {
+            return Call("InitSingleUrlQuestionBuyerModel", request, s => s.InitSingleUrlQuestionBuyerModel(request));
+        }
+
+        public InitSingleUrlQuestionSupplierModelResponseMessage InitSingleUrlQuestionSupplierModel(InitSingleUrlQuestionSupplierModelRequestMessage request)
+        {
+            return Call("InitSingleUrlQuestionSupplierModel", request, s => s.InitSingleUrlQuestionSupplierModel(request));
+        }
     }
 }

@@ -32,6 +32,15 @@ namespace Fenlalio.CommonLibrary.Collections
         /// <summary>Set on a page of a longer result when more items follow.</summary>
         public bool HasMoreEntities { get; set; }
 
+        /// <summary>Adds the item unless the list holds it already; true when it was added.</summary>
+        public bool AddIfNew(T item)
+        {
+            if (Contains(item))
+                return false;
+            Add(item);
+            return true;
+        }
+
         [field: NonSerialized]
         public event CustomListEventHandler<T> AddedItem;
 

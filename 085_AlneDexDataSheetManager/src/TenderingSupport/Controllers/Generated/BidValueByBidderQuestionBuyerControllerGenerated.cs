@@ -13,35 +13,20 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Render;
-using Fenlalio.CommonLibrary.MvcBase.Tools.DocGen;
-using Fenlalio.CommonLibrary.Common.Crypto;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Archive.Client.Contracts.Adapter;
-using Fenlalio.CommonLibrary.Common.Configuration;
 /*NASPECT START*/
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.ReferenceData.Services.Contracts.Store;
-using Archive.Client.Building.Adapter;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Actions;
 using ContractModel = AlneDex.BLTemplate.Services.Contracts.TenderingSupport;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.DataSheetManager.TenderingSupport.AppCode;
-using AlneDex.ReferenceData.Mvc.Client.Adapter;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.CommonLibrary.Common.Identity;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Agnostic;
-using Fenlalio.CommonLibrary.ValidationFramework.Attributes;
 /*NASPECT END*/
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {

@@ -27,6 +27,18 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
 
         public BooleanValueNode IsExtra { get; set; }
 
+        public BooleanValueNode IsEditable { get; set; } = new BooleanValueNode();
+
+        public Int64ValueNode AnswerBusinessItemId { get; set; } = new Int64ValueNode();
+
+        public BooleanValueNode IsMandatory { get; set; } = new BooleanValueNode();
+
+        public BooleanValueNode AnswerMustBeTrue { get; set; } = new BooleanValueNode();
+
+        public BooleanValueNode WarningIfAnswerIsNotTrue { get; set; } = new BooleanValueNode();
+
+        public BooleanValueNode Answer { get; set; } = new BooleanValueNode();
+
         public override object Clone()
         {
             return MemberwiseClone();

@@ -31,6 +31,18 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
 
         public BooleanValueNode DefineDefaultValue { get; set; }
 
+        public BooleanValueNode IsEditable { get; set; } = new BooleanValueNode();
+
+        public Int64ValueNode AnswerBusinessItemId { get; set; } = new Int64ValueNode();
+
+        public BooleanValueNode IsMandatory { get; set; } = new BooleanValueNode();
+
+        public BooleanValueNode CanAddNotesWhenReplying { get; set; } = new BooleanValueNode();
+
+        public StringValueNode NotesWhenAsking { get; set; } = new StringValueNode();
+
+        public BooleanValueNode AllowSupplierEdit { get; set; } = new BooleanValueNode();
+
         public override object Clone()
         {
             return MemberwiseClone();

@@ -27,6 +27,16 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
 
         public BooleanValueNode IsExtra { get; set; }
 
+        public BooleanValueNode IsEditable { get; set; } = new BooleanValueNode();
+
+        public Int64ValueNode AnswerBusinessItemId { get; set; } = new Int64ValueNode();
+
+        public BooleanValueNode IsMandatory { get; set; } = new BooleanValueNode();
+
+        public Int32ValueNode NumberOfDecimalPlaces { get; set; } = new Int32ValueNode();
+
+        public DecimalValueNode Answer { get; set; } = new DecimalValueNode();
+
         public override object Clone()
         {
             return MemberwiseClone();

@@ -10,6 +10,11 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
     {
         public StringValueNode Description { get; set; }
 
+        public StringValueNode Name { get; set; } = new StringValueNode();
+
+        /// <summary>The place among its question's items, from 1.</summary>
+        public Int32ValueNode OrderNumber { get; set; } = new Int32ValueNode();
+
         public override object Clone()
         {
             return MemberwiseClone();

@@ -27,6 +27,24 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
 
         public BooleanValueNode IsExtra { get; set; }
 
+        public BooleanValueNode IsEditable { get; set; } = new BooleanValueNode();
+
+        public Int64ValueNode AnswerBusinessItemId { get; set; } = new Int64ValueNode();
+
+        public BooleanValueNode IsMandatory { get; set; } = new BooleanValueNode();
+
+        public StringValueNode NotesWhenReplying { get; set; } = new StringValueNode();
+
+        public StringValueNode Answer { get; set; } = new StringValueNode();
+
+        public StringValueNode SupportDataUniqueIdentifier { get; set; } = new StringValueNode();
+
+        public StringValueNodeCollection HiddenValues { get; set; } = new StringValueNodeCollection();
+
+        public BooleanValueNode DefineDefaultValue { get; set; } = new BooleanValueNode();
+
+        public StringValueNode DefaultValue { get; set; } = new StringValueNode();
+
         public override object Clone()
         {
             return MemberwiseClone();

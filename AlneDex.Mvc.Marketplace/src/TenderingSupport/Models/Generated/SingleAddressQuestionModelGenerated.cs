@@ -31,6 +31,14 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
 
         public StringValueNode AddressStreetNameAnswer { get; set; }
 
+        public BooleanValueNode IsEditable { get; set; } = new BooleanValueNode();
+
+        public Int64ValueNode AnswerBusinessItemId { get; set; } = new Int64ValueNode();
+
+        public StringValueNode AddressCountrySubentityAnswer { get; set; } = new StringValueNode();
+
+        public Int64ValueNode AddressCountrySubentityAnswerBusinessItemId { get; set; } = new Int64ValueNode();
+
         public override object Clone()
         {
             return MemberwiseClone();

@@ -31,6 +31,12 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
 
         public DateTimeValueNode DateAnswer { get; set; }
 
+        public BooleanValueNode IsEditable { get; set; } = new BooleanValueNode();
+
+        public Int64ValueNode AnswerBusinessItemId { get; set; } = new Int64ValueNode();
+
+        public Int64ValueNode DateAnswerBusinessItemId { get; set; } = new Int64ValueNode();
+
         public override object Clone()
         {
             return MemberwiseClone();

@@ -31,6 +31,12 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
 
         public DecimalValueNode Answer { get; set; }
 
+        public BooleanValueNode IsEditable { get; set; } = new BooleanValueNode();
+
+        public Int64ValueNode AnswerBusinessItemId { get; set; } = new Int64ValueNode();
+
+        public BooleanValueNode IsFromEAuction { get; set; } = new BooleanValueNode();
+
         public override object Clone()
         {
             return MemberwiseClone();

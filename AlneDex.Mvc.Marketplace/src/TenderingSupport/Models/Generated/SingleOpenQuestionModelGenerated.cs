@@ -35,6 +35,10 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
 
         public Int32ValueNode AnswerMaxLength { get; set; }
 
+        public BooleanValueNode IsEditable { get; set; } = new BooleanValueNode();
+
+        public Int64ValueNode AnswerBusinessItemId { get; set; } = new Int64ValueNode();
+
         public override object Clone()
         {
             return MemberwiseClone();

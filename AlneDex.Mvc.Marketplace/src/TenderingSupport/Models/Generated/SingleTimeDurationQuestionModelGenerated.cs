@@ -31,6 +31,14 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
 
         public DecimalValueNode AnswerNumOfUnits { get; set; }
 
+        public BooleanValueNode IsEditable { get; set; } = new BooleanValueNode();
+
+        public Int64ValueNode AnswerBusinessItemId { get; set; } = new Int64ValueNode();
+
+        public Int64ValueNode AnswerNumOfUnitsBusinessItemId { get; set; } = new Int64ValueNode();
+
+        public Int64ValueNode AnswerTimeUnitBusinessItemId { get; set; } = new Int64ValueNode();
+
         public override object Clone()
         {
             return MemberwiseClone();

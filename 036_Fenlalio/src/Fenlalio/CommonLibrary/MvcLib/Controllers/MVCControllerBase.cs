@@ -29,7 +29,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             _messagesPanel = new ViewElements.Elements.MVCViewMessagesPanel { Controller = this, Id = "messagesPanel" };
         }
 
-        private List<string> includedScreenCodes;
+        private Collections.CustomList<string> includedScreenCodes;
 
         public virtual string ReleaseName
         {
@@ -66,9 +66,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         }
 
         /// <summary>The screen codes whose sentences the page uses besides its own.</summary>
-        public List<string> IncludedScreenCodes
+        public Collections.CustomList<string> IncludedScreenCodes
         {
-            get { return includedScreenCodes ?? (includedScreenCodes = new List<string> { ScreenCode }); }
+            get { return includedScreenCodes ?? (includedScreenCodes = new Collections.CustomList<string> { ScreenCode }); }
         }
 
         /// <summary>The controller whose page includes this one; null for a page of its own.</summary>

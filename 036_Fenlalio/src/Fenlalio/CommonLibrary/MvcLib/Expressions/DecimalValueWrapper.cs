@@ -22,6 +22,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
             return value == null ? null : new DecimalValueWrapper(value.Value);
         }
 
+        public static implicit operator DecimalValueWrapper(ShortValueWrapper value)
+        {
+            return value == null ? null : new DecimalValueWrapper(value.Value);
+        }
+
         public static implicit operator DecimalValueWrapper(DecimalValueNode value)
         {
             return value == null ? null : new DecimalValueWrapper(value.Value);

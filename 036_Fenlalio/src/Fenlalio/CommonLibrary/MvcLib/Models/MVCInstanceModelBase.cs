@@ -64,6 +64,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
             get { return mvvmChangePermissions ?? (mvvmChangePermissions = new System.Collections.Generic.Dictionary<string, bool>()); }
         }
 
+        /// <summary>Adds the messages of a node's failed check to the page's messages.</summary>
+        public void AddValidationMessages(System.Collections.Generic.IEnumerable<ViewElements.MVCViewMessage> validationMessages)
+        {
+            if (validationMessages != null)
+                Messages.AddRange(validationMessages);
+        }
+
         /// <summary>Makes this model the parent of an included page's model.</summary>
         public void AddChildModel(MVCInstanceModelBase model)
         {

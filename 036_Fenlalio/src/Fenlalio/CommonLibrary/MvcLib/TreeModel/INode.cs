@@ -14,5 +14,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         ValueNodes.DecimalValueNode MaxValue { get; set; }
 
         ValueNodes.DecimalValueNode MinValue { get; set; }
+
+        /// <summary>Checks the node; false when it is wrong.</summary>
+        bool Validate();
+
+        /// <summary>What the last check found wrong; null when it found nothing to say.</summary>
+        System.Collections.Generic.List<ViewElements.MVCViewMessage> ValidationMessages { get; }
     }
 }

@@ -90,9 +90,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             childNodes.Add(node);
         }
 
+        /// <summary>Runs the node's validator and keeps its answer as the node's own IsValid.</summary>
         public virtual bool Validate()
         {
-            return Validator == null || Validator.Validate(this);
+            bool valid = Validator == null || Validator.Validate(this);
+            isValid = valid;
+            return valid;
         }
+
+        /// <summary>What the last check found wrong (its validator adds them); null when it found nothing to say.</summary>
+        public List<ViewElements.MVCViewMessage> ValidationMessages { get; set; }
     }
 }

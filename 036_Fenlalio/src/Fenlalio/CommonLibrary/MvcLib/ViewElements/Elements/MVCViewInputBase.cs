@@ -49,10 +49,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         /// <summary>The hint the field shows while empty.</summary>
         public IValueWrapper<string> PlaceHolder { get; set; }
 
+        /// <summary>The kind of text the field takes, for the page's input checks (written as data-format); none by default.</summary>
+        public MVCViewDataFormatEnum? DataFormat { get; set; }
+
         protected override void WriteAttributes(TextWriter writer)
         {
             base.WriteAttributes(writer);
             WriteAttribute(writer, "placeholder", TextOf(PlaceHolder));
+            WriteAttribute(writer, "data-format", DataFormat.HasValue ? DataFormat.Value.ToString() : null);
         }
     }
 }

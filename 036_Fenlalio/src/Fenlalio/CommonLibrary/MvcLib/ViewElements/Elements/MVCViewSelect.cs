@@ -24,12 +24,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         /// <summary>The text of a first, empty option (no choice made); none when null.</summary>
         public string DefaultFirstOptionText { get; set; }
 
+        /// <summary>The list's width; the page's style decides when empty.</summary>
+        public System.Web.UI.WebControls.Unit Width { get; set; }
+
         public override void Render(TextWriter writer)
         {
             if (!Visible)
                 return;
             writer.Write("<select");
             WriteAttributes(writer);
+            WriteAttribute(writer, "style", Width.IsEmpty ? null : "width:" + Width);
             writer.Write(">");
             if (DefaultFirstOptionText != null)
                 writer.Write("<option value=\"\">" + System.Web.HttpUtility.HtmlEncode(DefaultFirstOptionText) + "</option>");

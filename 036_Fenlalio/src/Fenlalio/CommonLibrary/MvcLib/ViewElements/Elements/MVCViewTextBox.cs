@@ -16,6 +16,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public int MaxLength { get; set; }
 
+        /// <summary>The box's width; the page's style decides when empty.</summary>
+        public System.Web.UI.WebControls.Unit Width { get; set; }
+
         public RenderValueMode ValueMode { get; set; }
 
         public override void Render(TextWriter writer)
@@ -46,6 +49,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             base.WriteAttributes(writer);
             WriteAttribute(writer, "maxlength", MaxLength > 0 ? (object)MaxLength : null);
+            WriteAttribute(writer, "style", Width.IsEmpty ? null : "width:" + Width);
         }
     }
 }

@@ -6,6 +6,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     public enum NumberDataMask
     {
         Double1,
-        Price
+        Price,
+        Numeric
     }
 }

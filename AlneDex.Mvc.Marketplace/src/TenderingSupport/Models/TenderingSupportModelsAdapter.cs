@@ -1,0 +1,154 @@
+using System;
+using System.Collections;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
+{
+    /// <summary>
+    /// Fills the tendering support screens' models from what the services answer (entities, data
+    /// contracts and lists of them): each value node of the model takes the value of the source's
+    /// member of the same name; a node holding a model, or a list of them, is filled the same way.
+    /// Members the source lacks leave the model's nodes as they are.
+    /// </summary>
+    public static class TenderingSupportModelsAdapter
+    {
+        private const int MaxDepth = 8;
+
+        /// <summary>
+        /// The model (a new one when null) filled from the source; a null source leaves the model as it is.
+        /// </summary>
+        public static TModel Transform<TModel>(TModel model, object source) where TModel : class, INode
+        {
+            return (TModel)Fill(typeof(TModel), model, source, 0);
+        }
+
+        private static object Fill(Type modelType, object model, object source, int depth)
+        {
+            if (source == null || depth > MaxDepth)
+                return model;
+            if (model == null)
+            {
+                if (modelType.IsAbstract || modelType.IsInterface)
+                    return null;
+                model = Activator.CreateInstance(modelType, true);
+            }
+            Type itemType = CollectionItemType(model.GetType());
+            var items = source as IEnumerable;
+            if (itemType != null && items != null && !(source is string))
+            {
+                FillCollection((NodeBase)model, itemType, items, depth);
+                return model;
+            }
+            foreach (PropertyInfo property in model.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+            {
+                if (!typeof(INode).IsAssignableFrom(property.PropertyType) || property.GetIndexParameters().Length > 0)
+                    continue;
+                PropertyInfo sourceProperty = source.GetType().GetProperty(property.Name, BindingFlags.Public | BindingFlags.Instance);
+                if (sourceProperty == null || !sourceProperty.CanRead || sourceProperty.GetIndexParameters().Length > 0)
+                    continue;
+                object sourceValue = sourceProperty.GetValue(source, null);
+                object node = property.GetValue(model, null);
+                if (node == null)
+                {
+                    if (sourceValue == null || !property.CanWrite || property.PropertyType.IsAbstract || property.PropertyType.IsInterface)
+                        continue;
+                    node = Activator.CreateInstance(property.PropertyType, true);
+                    property.SetValue(model, node, null);
+                    ((NodeBase)model).AddChildNode((INode)node);
+                }
+                FillNode(node, sourceValue, depth);
+            }
+            return model;
+        }
+
+        /// <summary>Sets a value node's value, converted to its type; a node holding a model or a list is filled.</summary>
+        private static void FillNode(object node, object sourceValue, int depth)
+        {
+            PropertyInfo valueProperty = node.GetType().GetProperty("Value", BindingFlags.Public | BindingFlags.Instance);
+            if (valueProperty == null || !valueProperty.CanWrite)
+            {
+                if (CollectionItemType(node.GetType()) != null)
+                    Fill(node.GetType(), node, sourceValue, depth + 1);
+                return;
+            }
+            Type valueType = valueProperty.PropertyType;
+            if (typeof(INode).IsAssignableFrom(valueType))
+            {
+                object current = valueProperty.GetValue(node, null);
+                valueProperty.SetValue(node, sourceValue == null ? null : Fill(valueType, current, sourceValue, depth + 1), null);
+                return;
+            }
+            object converted;
+            if (TryConvert(sourceValue, valueType, out converted))
+                valueProperty.SetValue(node, converted, null);
+        }
+
+        private static void FillCollection(NodeBase collection, Type itemType, IEnumerable items, int depth)
+        {
+            collection.ChildNodes.Clear();
+            foreach (object item in items)
+            {
+                if (item == null)
+                    continue;
+                object node = Activator.CreateInstance(itemType, true);
+                PropertyInfo valueProperty = itemType.GetProperty("Value", BindingFlags.Public | BindingFlags.Instance);
+                if (valueProperty != null && valueProperty.CanWrite)
+                    FillNode(node, item, depth);
+                else
+                    node = Fill(itemType, node, item, depth + 1);
+                collection.AddChildNode((INode)node);
+            }
+        }
+
+        /// <summary>The item type of a node whose children are of one type (NodeBase of T); null for other nodes.</summary>
+        private static Type CollectionItemType(Type type)
+        {
+            for (Type t = type; t != null && t != typeof(object); t = t.BaseType)
+            {
+                if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(NodeBase<>))
+                {
+                    Type itemType = t.GetGenericArguments()[0];
+                    // A value node's own child-node type says nothing of what it holds.
+                    return type.GetProperty("Value") != null || itemType == typeof(INode) ? null : itemType;
+                }
+            }
+            return null;
+        }
+
+        private static bool TryConvert(object value, Type targetType, out object converted)
+        {
+            converted = null;
+            Type type = Nullable.GetUnderlyingType(targetType) ?? targetType;
+            if (value == null)
+                return !targetType.IsValueType || Nullable.GetUnderlyingType(targetType) != null;
+            if (targetType.IsInstanceOfType(value))
+            {
+                converted = value;
+                return true;
+            }
+            try
+            {
+                if (type.IsEnum)
+                {
+                    string name = value.ToString();
+                    if (!Enum.GetNames(type).Contains(name))
+                        return false;
+                    converted = Enum.Parse(type, name);
+                    return true;
+                }
+                if (value is IConvertible && (type.IsPrimitive || type == typeof(string) || type == typeof(decimal) || type == typeof(DateTime)))
+                {
+                    converted = Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
+                    return true;
+                }
+            }
+            catch (Exception ex) when (ex is InvalidCastException || ex is FormatException || ex is OverflowException)
+            {
+            }
+            return false;
+        }
+    }
+}
