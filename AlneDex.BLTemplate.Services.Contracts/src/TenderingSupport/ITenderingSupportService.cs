@@ -78,7 +78,6 @@ namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
 
         [OperationContract]
         InitSingleDateQuestionSupplierModelResponseMessage InitSingleDateQuestionSupplierModel(InitSingleDateQuestionSupplierModelRequestMessage request);
-    
 
         [OperationContract]
         InitBidCodeQuestionSupplierModelResponseMessage InitBidCodeQuestionSupplierModel(InitBidCodeQuestionSupplierModelRequestMessage request);
@@ -145,5 +144,8 @@ namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
 
         [OperationContract]
         InitSingleUrlQuestionSupplierModelResponseMessage InitSingleUrlQuestionSupplierModel(InitSingleUrlQuestionSupplierModelRequestMessage request);
+
+        [OperationContract]
+        InitReplyNotesQuestionBuyerModelResponseMessage InitReplyNotesQuestionBuyerModel(InitReplyNotesQuestionBuyerModelRequestMessage request);
     }
 }

@@ -152,7 +152,6 @@ namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
         {
             return Call("InitSingleDateQuestionSupplierModel", request, s => s.InitSingleDateQuestionSupplierModel(request));
         }
-    
 
         public InitBidCodeQuestionSupplierModelResponseMessage InitBidCodeQuestionSupplierModel(InitBidCodeQuestionSupplierModelRequestMessage request)
         {
@@ -262,6 +261,11 @@ namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
         public InitSingleUrlQuestionSupplierModelResponseMessage InitSingleUrlQuestionSupplierModel(InitSingleUrlQuestionSupplierModelRequestMessage request)
         {
             return Call("InitSingleUrlQuestionSupplierModel", request, s => s.InitSingleUrlQuestionSupplierModel(request));
+        }
+
+        public InitReplyNotesQuestionBuyerModelResponseMessage InitReplyNotesQuestionBuyerModel(InitReplyNotesQuestionBuyerModelRequestMessage request)
+        {
+            return Call("InitReplyNotesQuestionBuyerModel", request, s => s.InitReplyNotesQuestionBuyerModel(request));
         }
     }
 }

@@ -621,7 +621,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated {
                 this._nbxContent1Gen.HelpText = toolTip;
                 this._nbxContent1Gen.Title = toolTip;
                 // Integer mask: a count of decimal places cannot be fractional.
-                this._nbxContent1Gen.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.Integer;
+                this._nbxContent1Gen.MaskType = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.Integer;
                 this._nbxContent1Gen.Value = this.Model.QuestionInEdition.Value.NumberOfDecimalPlaces;
                 // The minimum is copied only when the model field defines one; with no model
                 // minimum the box gets none from here.

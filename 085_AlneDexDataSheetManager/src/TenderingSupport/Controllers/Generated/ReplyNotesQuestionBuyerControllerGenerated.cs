@@ -4,24 +4,11 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewDataSet;
-using Fenlalio.CommonLibrary.MvcLib.Modelators;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panels;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabs;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wizards;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wizards.Forms;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Lists;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Carousels;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Dialogs;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
@@ -30,61 +17,18 @@ using AlneDex.ReferenceData.Mvc.Client;
 using Fenlalio.ReferenceData.Mvc;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using AlneDex.BLTemplate.Services.Contracts.TenderingSupport;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Requests;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.Dtos;
-using Fenlalio.CommonLibrary.Authorization.RoleBase;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Files;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Exceptions.Authentication;
-using Fenlalio.CommonLibrary.Exceptions.Controller;
-using Fenlalio.CommonLibrary.Exceptions.Message;
-using Fenlalio.CommonLibrary.Exceptions.Cryptography;
-using Fenlalio.CommonLibrary.Exceptions.Data;
-using Fenlalio.CommonLibrary.Exceptions.File;
-using Fenlalio.CommonLibrary.Exceptions.FileStorage;
-using Fenlalio.CommonLibrary.Exceptions.Network;
-using Fenlalio.CommonLibrary.Exceptions.Path;
-using Fenlalio.CommonLibrary.Exceptions.Plugin;
-using Fenlalio.CommonLibrary.Exceptions.Registration;
-using Fenlalio.CommonLibrary.Exceptions.Service;
-using Fenlalio.CommonLibrary.Exceptions.Thread;
-using Fenlalio.CommonLibrary.Exceptions.Upload;
-using Fenlalio.CommonLibrary.Exceptions.Xml;
-using Fenlalio.CommonLibrary.Exceptions.Others;
-using Fenlalio.CommonLibrary.Exceptions.Validation;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Queue;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Serialization.Xml;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Requests;
-using Fenlalio.CommonLibrary.Services.Contracts.Results;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Security.Crypto;
-using Fenlalio.CommonLibrary.Security.Crypto.Signature;
-using Fenlalio.CommonLibrary.Security.Crypto.Signature.Pin;
-using Fenlalio.CommonLibrary.Security.Crypto.X509;
-using Fenlalio.CommonLibrary.Security.UserManagement;
-using Fenlalio.CommonLibrary.Storage;
-using Fenlalio.CommonLibrary.Storage.ObjectStorage;
-using Fenlalio.CommonLibrary.Notifications;
-using Fenlalio.CommonLibrary.Security.Crypto.X509.Upload;
-using Fenlalio.CommonLibrary.Workflow;
-using Fenlalio.CommonLibrary.Controller.Lists;
-using Fenlalio.CommonLibrary.JsonRpcGateway.Controller;
 using System.Text;
-using Fenlalio.CommonLibrary.MvcLib.Extensions.Session;
 using System.IO;
-using Fenlalio.CommonLibrary.MvcBase.Services.Credits;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.ViewModel;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
@@ -1053,7 +997,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 };
 				// A mask of None means the length is edited as a bare number, without grouping or
 				// decimal formatting.
-				_nbxQuestionAnswerMaxLengthGen.MaskType=Fenlalio.CommonLibrary.Common.NumberDataMask.None;
+				_nbxQuestionAnswerMaxLengthGen.MaskType=Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.None;
 				_nbxQuestionAnswerMaxLengthGen.Value = Model.QuestionInEdition.Value.AnswerMaxLength;
 				// Bounds are copied only when the model supplies them; otherwise the numeric box
 				// keeps its own defaults and the length is not limited here.
@@ -1764,7 +1708,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 InitReplyNotesQuestionBuyerModelResponseMessage resp = null;
                 // The client is disposed before FillModel runs, so the response is fully read
                 // before the model is touched.
-                using(var svcClient = new TenderingSupportServiceClient())
+                using(var svcClient = new AlneDex.BLTemplate.Services.Contracts.TenderingSupport.TenderingSupportServiceClient())
                 {
                     InitReplyNotesQuestionBuyerModelRequestMessage req = new InitReplyNotesQuestionBuyerModelRequestMessage(CurrentUserContext);
                     FillInitModelRequestMessage(req);

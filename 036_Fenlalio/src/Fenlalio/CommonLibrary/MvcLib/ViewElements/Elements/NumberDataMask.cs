@@ -7,6 +7,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     {
         Double1,
         Price,
-        Numeric
+        Numeric,
+        Integer,
+        Float,
+        None
     }
 }
