@@ -92,7 +92,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated {
 	/// <summary>
 	/// Provides generated action logic for DeliveryExecutionQuestionSupplier screen controller class
 	/// </summary>
-	public abstract class DeliveryExecutionQuestionSupplierControllerGenerated : DataSheetControllerBase<DeliveryExecutionQuestionSupplierModel> {
+	public abstract partial class DeliveryExecutionQuestionSupplierControllerGenerated : DataSheetControllerBase<DeliveryExecutionQuestionSupplierModel> {
 		
 		private DeliveryExecutionQuestionSupplierPerspectiveEnum? _currentPerspective;
 		

@@ -22,7 +22,7 @@ using Fenlalio.CommonLibrary.Security;
 using Fenlalio.ReferenceData.Services.Contracts;
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {        
-    public abstract class MultipleChoiceQuestionSupplierEditControllerGenerated : DataSheetControllerBase<AlneDex.DataSheetManager.TenderingSupport.Models.MultipleChoiceQuestionSupplierEditModel>
+    public abstract partial class MultipleChoiceQuestionSupplierEditControllerGenerated : DataSheetControllerBase<AlneDex.DataSheetManager.TenderingSupport.Models.MultipleChoiceQuestionSupplierEditModel>
     {
           protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblQuestionInnerContainerTrRowChoicesTdCell1;
         

@@ -31,7 +31,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 	/// views one answer. Create, Update and View share a single Razor view, and they differ in init
 	/// action, perspective and credit code.
 	/// </summary>
-	public abstract class SingleAddressQuestionSupplierControllerGenerated : DataSheetControllerBase<SingleAddressQuestionSupplierModel>
+	public abstract partial class SingleAddressQuestionSupplierControllerGenerated : DataSheetControllerBase<SingleAddressQuestionSupplierModel>
 	{
 		/// <summary>
 		/// Null unless a subclass sets it. When null, each action falls back to the perspective

@@ -14,5 +14,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             get { return "span"; }
         }
+
+        /// <summary>The span's width; the page's style decides when empty.</summary>
+        public System.Web.UI.WebControls.Unit Width { get; set; }
+
+        protected override void WriteAttributes(System.IO.TextWriter writer)
+        {
+            base.WriteAttributes(writer);
+            WriteAttribute(writer, "style", Width.IsEmpty ? null : "width:" + Width);
+        }
     }
 }

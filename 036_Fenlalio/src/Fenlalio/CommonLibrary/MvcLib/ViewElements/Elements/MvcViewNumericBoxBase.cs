@@ -36,6 +36,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<bool?> NotNegative { get; set; }
 
+        /// <summary>Whether the box takes numbers below zero.</summary>
+        public IValueWrapper<bool?> AllowNegativeValues { get; set; }
+
         protected override void WriteAttributes(TextWriter writer)
         {
             base.WriteAttributes(writer);
@@ -48,6 +51,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             WriteAttribute(writer, "data-max", MaxValue == null ? null : MaxValue.Value);
             WriteAttribute(writer, "data-positive", Flag(Positive));
             WriteAttribute(writer, "data-notnegative", Flag(NotNegative));
+            WriteAttribute(writer, "data-allownegative", Flag(AllowNegativeValues));
         }
 
         private static string Flag(IValueWrapper<bool?> value)
