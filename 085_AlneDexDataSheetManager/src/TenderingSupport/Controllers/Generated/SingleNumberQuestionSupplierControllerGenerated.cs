@@ -1028,7 +1028,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                     HelpText = valueWhenNullWrapper,
                     Title = valueWhenNullWrapper
                 };
-                _nbxSingleNumberQuestionAnswer.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.Float;
+                _nbxSingleNumberQuestionAnswer.MaskType = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.Float;
                 // This reads SingleNumberQuestionInEdition.Value without a HasValue check.
                 // InitializeModelAttributes always sets that value, so this step relies on the
                 // model having been created through one of the init actions.
