@@ -6,6 +6,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     public enum NumberDataMask
     {
         Double1,
-        Price
+        Price,
+        Numeric,
+        Integer,
+        Float,
+        None
     }
 }
