@@ -23,5 +23,19 @@ namespace AlneDex.Tests
                 StringAssert.Contains("/Indexing/IndexingManagement/ChangeDatabase", html);
             }
         }
+
+        [Test]
+        public void JobsScreen_ReachesItsControllerThroughTheConsoleHost_WithTheUnpaidCreditsMessage()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("005_AlneDexManagementConsoleWeb"))
+            {
+                site.SignIn();
+                HttpResponseMessage response = site.Get("/Jobs/JobManagement/Index");
+                string html = response.Content.ReadAsStringAsync().Result;
+
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode);
+                StringAssert.Contains("There are not enough credits to perform this action.", html);
+            }
+        }
     }
 }

@@ -68,12 +68,12 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers
                     Id = "tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_lnkBack",
                     CssClass = "LinkBack",
                     ParentElement = _tblMainTableTrRowTopTdCell1TbPerpectiveFolders,
-                    HelpText = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper()
+                    HelpText = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper()
                     {
                         ScreenCode = "ManagementConsole.Jobs.JobManagement.nullBrowser"
                         , ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.HelpText
                     },
-                    Title = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper()
+                    Title = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper()
                     {
                         ScreenCode = "ManagementConsole.Jobs.JobManagement.nullBrowser"
                         , ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Title
@@ -85,7 +85,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers
                             {
                                 Values = new Fenlalio.CommonLibrary.Collections.CustomList<IValueWrapper<string>>(new IValueWrapper<string>[]
                                 { 
-                            new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper()
+                            new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper()
                             { 
                                 // With a previous context label the text reads as the translated
                                 // "Back to " followed by that label, otherwise just "Back".
@@ -99,7 +99,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers
                             {
                                 Values = new Fenlalio.CommonLibrary.Collections.CustomList<IValueWrapper<string>>(new IValueWrapper<string>[]
                                 { 
-                            new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper()
+                            new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper()
                             { 
                                 ScreenCode = "ManagementConsole.Jobs.JobManagement.nullBrowser"
                                 , ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label

@@ -21,6 +21,7 @@ namespace Fenlalio.CommonLibrary.Messages
         ERROR = Error,
         Blocker = BlockingError,
         Information = Info,
-        INFO = Info
+        INFO = Info,
+        SUCCESS = Success
     }
 }

@@ -182,7 +182,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
                 switch (Model.InitAction)
                 {
                 #region Index
-                case DataSetInitActionsEnum.Index:
+                case JobManagementInitActionEnum.Index:
                     hyperLink = GetIndexHyperLink();
                     break;
                 #endregion

@@ -1,5 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
+using System.Web.Mvc;
 
 namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 {

@@ -134,7 +134,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
                     // box.
                     txtAllWords2Search.MaxLength = new Nullable<int>(80);
                     __Controller._txtAllWords2Search = txtAllWords2Search;
-                    MVCViewTreeNodeIdentifier ____node = null;
+                    MVCViewElementNodeIdentifier ____node = null;
                     // The node identifier wraps the model node and is written back onto it as
                     // NodeId. This links the model value to the element named below.
                     ____node = new MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.AllWords2Search);
@@ -186,7 +186,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
                     txtAllWords2SearchAdvanced.Value = (Model.SearchCriteria.Value.AllWords2Search);
                     txtAllWords2SearchAdvanced.MaxLength = new Nullable<int>(80);
                     __Controller._txtAllWords2SearchAdvanced = txtAllWords2SearchAdvanced;
-                    MVCViewTreeNodeIdentifier ____node = null;
+                    MVCViewElementNodeIdentifier ____node = null;
                     ____node = new MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.AllWords2Search);
                     ((MVCViewElementNodeIdentifier)____node).Name = "txtAllWords2SearchAdvanced";
                     (Model.SearchCriteria.Value.AllWords2Search).NodeId = ____node;
@@ -228,7 +228,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
                     // 80-character all-words boxes.
                     txtJobName.MaxLength = new Nullable<int>(100);
                     __Controller._txtJobName = txtJobName;
-                    MVCViewTreeNodeIdentifier ____node = null;
+                    MVCViewElementNodeIdentifier ____node = null;
                     ____node = new MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.JobName);
                     ((MVCViewElementNodeIdentifier)____node).Name = "txtJobName";
                     (Model.SearchCriteria.Value.JobName).NodeId = ____node;

@@ -53,7 +53,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 			{
 				// The same wrapper serves as help text, title and label, so all three show the
 				// same localized text.
-				var helpTextValueWrapper = new StringValueWrapper(helpText:"Search");
+				var helpTextValueWrapper = new StringValueWrapper("Search");
 				_btnGoButton = new MVCViewButton(localizationKey:@"ManagementConsole.Jobs.JobManagement.btnGoButton", controller:this)
 				{
 					Id = "btnGoButton",
@@ -84,7 +84,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 				// so the server can tell this request from an advanced one.
 				_btnGoButton.OnClick.Add(new MVCViewElementCallActionTrigger()
 				{ 
-				AreaName = AREA_NAME, ControllerName = @"JobManagement", ActionName = nameof(MVCManagementServices.JobManagement.QuickSearchAjax),
+				AreaName = AREA_NAME, ControllerName = @"JobManagement", ActionName = nameof(JobManagementControllerGenerated.QuickSearchAjax),
 				UseAjax = true, 
 				BlockForm = true, 
 				Method = HttpVerbs.Get, 
@@ -115,7 +115,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 		{
 			if (_btnSearchButton == null)
 			{
-				var helpTextValueWrapper = new StringValueWrapper(helpText:"Go");
+				var helpTextValueWrapper = new StringValueWrapper("Go");
 				_btnSearchButton = new MVCViewButton(localizationKey:@"ManagementConsole.Jobs.JobManagement.btnSearchButton", controller:this)
 				{
 					Id = "btnSearchButton",
@@ -141,7 +141,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 				// Advanced search carries the paging, sort and filter state.
 				_btnSearchButton.OnClick.Add(new MVCViewElementCallActionTrigger()
 				{ 
-				AreaName = AREA_NAME, ControllerName = @"JobManagement", ActionName = nameof(MVCManagementServices.JobManagement.AdvancedSearchAjax),
+				AreaName = AREA_NAME, ControllerName = @"JobManagement", ActionName = nameof(JobManagementControllerGenerated.AdvancedSearchAjax),
 				UseAjax = true, 
 				BlockForm = true, 
 				Method = HttpVerbs.Get, 

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -159,11 +160,23 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         {
         }
 
+        /// <summary>The order a grid's order-by link asks for (the member's name, any case).</summary>
+        protected T GetSortOrder<T>(string sort) where T : struct
+        {
+            return (T)Enum.Parse(typeof(T), sort, true);
+        }
+
         /// <summary>Keeps the URL of this request as the session's current context (the page to go back to).</summary>
         public virtual void UpdateCurrentContextUrl()
         {
             if (Session != null && Request != null)
                 Session["CurrentContextUrl"] = Request.RawUrl;
+        }
+
+        /// <summary>The session's current context URL, as UpdateCurrentContextUrl last kept it.</summary>
+        public Expressions.IValueWrapper<string> CurrentContextUrl
+        {
+            get { return new Expressions.StringValueWrapper(Session == null ? null : Session["CurrentContextUrl"] as string); }
         }
 
         /// <summary>The screen codes the bread crumb may show.</summary>
@@ -275,6 +288,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         public void WriteRow(TextWriter writer, MVCViewElement row)
         {
             row.Render(writer);
+        }
+
+        /// <summary>Writes a rebuilt table cell back to the page.</summary>
+        public void WriteCell(TextWriter writer, MVCViewElement cell)
+        {
+            cell.Render(writer);
         }
 
         /// <summary>Writes the instructions an element carries along with its new markup.</summary>

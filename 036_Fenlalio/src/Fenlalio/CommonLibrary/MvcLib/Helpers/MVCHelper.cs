@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 namespace Fenlalio.CommonLibrary.MvcLib.Helpers
 {
@@ -57,13 +59,26 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return url;
         }
 
-        /// <summary>The query string of a URL, without the "?"; empty when it has none.</summary>
-        public static string GetUrlArguments(string url)
+        /// <summary>
+        /// The arguments of a URL's query string, in order: each name with its decoded value as a
+        /// string wrapper; an empty list when the URL has none.
+        /// </summary>
+        public static List<MVCViewArgument> GetUrlArguments(this string url)
         {
-            if (string.IsNullOrEmpty(url))
-                return string.Empty;
-            int index = url.IndexOf('?');
-            return index < 0 ? string.Empty : url.Substring(index + 1);
+            var arguments = new List<MVCViewArgument>();
+            int index = string.IsNullOrEmpty(url) ? -1 : url.IndexOf('?');
+            if (index < 0)
+                return arguments;
+            foreach (string pair in url.Substring(index + 1).Split('&'))
+            {
+                if (pair.Length == 0)
+                    continue;
+                int equals = pair.IndexOf('=');
+                string name = HttpUtility.UrlDecode(equals < 0 ? pair : pair.Substring(0, equals));
+                string value = equals < 0 ? string.Empty : HttpUtility.UrlDecode(pair.Substring(equals + 1));
+                arguments.Add(new MVCViewArgument { Name = name, Value = new StringValueWrapper(value) });
+            }
+            return arguments;
         }
 
         /// <summary>The URL of an action with the parameters as its (encoded) arguments, without the model key.</summary>

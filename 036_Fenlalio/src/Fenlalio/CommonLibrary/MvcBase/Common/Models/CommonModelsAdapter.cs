@@ -22,5 +22,50 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             }
             return target;
         }
+
+        /// <summary>A folder as the screen's model (the given one, a new one when null).</summary>
+        public static FolderModel Transform(FolderModel target, FolderDataContract source)
+        {
+            target = target ?? new FolderModel();
+            target.Id.Value = source.Id;
+            target.FolderCode.Value = source.FolderCode;
+            target.Name.Value = source.Name;
+            target.Label.Value = source.Label;
+            target.FolderType.Value = source.FolderType;
+            if (source.Arguments != null && source.Arguments.NewEntities != null)
+            {
+                target.Arguments.Value = new NodeBase<FolderArgumentModelValueNode>();
+                foreach (FolderArgumentCreateDataContract item in source.Arguments.NewEntities)
+                {
+                    var argument = new FolderArgumentModel();
+                    argument.Name.Value = item.Name;
+                    argument.Value.Value = item.Value;
+                    target.Arguments.Value.AddChildNode(new FolderArgumentModelValueNode(argument));
+                }
+            }
+            return target;
+        }
+
+        public static NodeBase<FolderModelValueNode> Transform(NodeBase<FolderModelValueNode> target, CustomListDataContract<FolderDataContract> source)
+        {
+            target = target ?? new NodeBase<FolderModelValueNode>();
+            foreach (FolderDataContract item in source)
+                target.AddChildNode(new FolderModelValueNode(Transform((FolderModel)null, item)));
+            return target;
+        }
+
+        /// <summary>A folder's arguments as the list of new arguments its link carries.</summary>
+        public static FolderArgumentCUDListDataContract TransformToCUDList(this NodeBase<FolderArgumentModelValueNode> arguments)
+        {
+            var list = new FolderArgumentCUDListDataContract();
+            foreach (FolderArgumentModelValueNode argument in arguments)
+                list.NewEntities.Add(new FolderArgumentCreateDataContract { Name = argument.Value.Name.Value, Value = argument.Value.Value.Value });
+            return list;
+        }
+
+        public static FolderArgumentCUDListDataContract TransformToCUDList(FolderArgumentModelValueNodeCollectionValueNode arguments)
+        {
+            return TransformToCUDList(arguments.Value);
+        }
     }
 }

@@ -8,6 +8,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        public MVCViewButton(string localizationKey, Controllers.MVCControllerBase controller) : this(localizationKey)
+        {
+            Controller = controller;
+        }
+
         public MVCViewButton(string locKey) : base(locKey)
         {
         }

@@ -14,7 +14,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
-        public int MaxLength { get; set; }
+        public int? MaxLength { get; set; }
 
         public RenderValueMode ValueMode { get; set; }
 

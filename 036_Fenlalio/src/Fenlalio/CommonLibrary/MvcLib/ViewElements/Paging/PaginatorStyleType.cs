@@ -8,6 +8,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         /// <summary>Pages numbered to the last one (numeric).</summary>
         PagingToEnd = Numeric,
         /// <summary>More rows on demand, with no last page (infinite).</summary>
-        PagingNoEnd = Infinite
+        PagingNoEnd = Infinite,
+        // Other spellings the screens' pieces use: rows on demand (Simple, RowSetBased) or
+        // numbered pages (Advanced, Templated, IndexBased).
+        Simple = Infinite,
+        RowSetBased = Infinite,
+        Advanced = Numeric,
+        Templated = Numeric,
+        IndexBased = Numeric
     }
 }

@@ -38,6 +38,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
         public MVCViewArgumentCollection Arguments { get; set; }
 
+        /// <summary>Whether the call carries the screen's current perspective.</summary>
+        public bool UsePerspective { get; set; }
+
+        /// <summary>Whether the arguments are fixed when the element is built rather than read when the call is made.</summary>
+        public bool StaticParameters { get; set; }
+
+        /// <summary>The client function called when an Ajax call returns (none when empty).</summary>
+        public string CallbackFunction { get; set; }
+
         /// <summary>
         /// More values for the action's URL (name to value), worked out when the trigger renders;
         /// they follow the arguments in its query.

@@ -4,6 +4,7 @@ using System.IO;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
 {
@@ -24,7 +25,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
 
         public string SelectedFolderName { get; set; }
 
-        public string SelectedFolderArguments { get; set; }
+        public List<MVCViewArgument> SelectedFolderArguments { get; set; }
 
         public string DefaultSelectedFolderName { get; set; }
 

@@ -1,8 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
 {
@@ -30,6 +34,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
 
         public string ReleaseName { get; set; }
 
+        /// <summary>The screen's own folders (perspectives), rendered as links to its Folder action.</summary>
+        public List<FolderDataContract> Folders { get; } = new List<FolderDataContract>();
+
+        /// <summary>The name of the folder shown as selected; DefaultSelectedFolderName when null.</summary>
+        public string SelectedFolderName { get; set; }
+
+        public string DefaultSelectedFolderName { get; set; }
+
+        /// <summary>The arguments of the page's current URL.</summary>
+        public List<MVCViewArgument> SelectedFolderArguments { get; set; }
+
         /// <summary>The text of a folder, from its name and label.</summary>
         public Func<string, string, IValueWrapper<string>> TranslatedTextFunction { get; set; }
 
@@ -44,6 +59,27 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
             folders.Add(new MVCViewLink { Id = Id + "_" + folderCode, Text = TranslatedTextFunction != null ? TranslatedTextFunction(folderCode, name) : new StringValueWrapper(name) });
         }
 
+        /// <summary>
+        /// The link of a folder: its label (translated by its sentence code through
+        /// TranslatedTextFunction) to the controller's Folder action with the folder's name, code
+        /// and arguments; the selected folder's link has the "Selected" class.
+        /// </summary>
+        private MVCViewLink CreateFolderLink(FolderDataContract folder)
+        {
+            var parameters = new Dictionary<string, object> { { "folderName", folder.Name }, { "folderCode", folder.FolderCode } };
+            if (folder.Arguments != null && folder.Arguments.NewEntities != null)
+                foreach (FolderArgumentCreateDataContract argument in folder.Arguments.NewEntities)
+                    parameters[argument.Name] = argument.Value;
+            string modelKey = Controller != null && Controller.ModelKey != null ? Controller.ModelKey.Value : null;
+            return new MVCViewLink
+            {
+                Id = Id + "_" + folder.Name,
+                CssClass = folder.Name == (SelectedFolderName ?? DefaultSelectedFolderName) ? "Selected" : null,
+                Text = TranslatedTextFunction != null ? TranslatedTextFunction(folder.Name, folder.Label) : new StringValueWrapper(folder.Label ?? folder.Name),
+                Href = Controller == null ? null : new StringValueWrapper(MVCHelper.CreateUrl(modelKey, Controller.AreaName, Controller.ControllerName, "Folder", modelKey != null, true, parameters))
+            };
+        }
+
         protected override string TagName
         {
             get { return "div"; }
@@ -53,6 +89,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         {
             writer.Write("<span class=\"ToolBarLeft\">");
             RenderAll(writer, LeftElements);
+            RenderAll(writer, Folders.Select(CreateFolderLink));
             RenderAll(writer, folders);
             writer.Write("</span><span class=\"ToolBarRight\">");
             RenderAll(writer, RightElements);

@@ -19,5 +19,16 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
 
         [DataMember]
         public string Label { get; set; }
+
+        [DataMember]
+        public FolderTypeDataContract? FolderType { get; set; }
+
+        /// <summary>The key of the label's translation.</summary>
+        [DataMember]
+        public string SentenceCode { get; set; }
+
+        /// <summary>The arguments the folder's link carries.</summary>
+        [DataMember]
+        public FolderArgumentCUDListDataContract Arguments { get; set; }
     }
 }

@@ -13,5 +13,11 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring
 
         [OperationContract]
         JobReportSearchQueryResponseMessage JobReportSearchQuery(JobReportSearchQueryRequestMessage request);
+
+        [OperationContract]
+        JobReportSearch4MVCMANResponseMessage JobReportSearch4MVCMAN(JobReportSearch4MVCMANRequestMessage request);
+
+        [OperationContract]
+        JobReportGetByIdResponseMessage JobReportGetById(JobReportGetByIdRequestMessage request);
     }
 }

@@ -62,5 +62,43 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring
                 Channel.AfterRequest(operationName, request);
             }
         }
+
+        public virtual JobReportSearch4MVCMANResponseMessage JobReportSearch4MVCMAN(JobReportSearch4MVCMANRequestMessage request)
+        {
+            const string operationName = "Selfmonitoring.JobReportSearch4MVCMAN";
+            try
+            {
+                Channel.BeforeRequest(operationName, request);
+                return Channel.Service.JobReportSearch4MVCMAN(request);
+            }
+            catch (Exception ex)
+            {
+                Channel.OnError(operationName, request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest(operationName, request);
+            }
+        }
+
+        public virtual JobReportGetByIdResponseMessage JobReportGetById(JobReportGetByIdRequestMessage request)
+        {
+            const string operationName = "Selfmonitoring.JobReportGetById";
+            try
+            {
+                Channel.BeforeRequest(operationName, request);
+                return Channel.Service.JobReportGetById(request);
+            }
+            catch (Exception ex)
+            {
+                Channel.OnError(operationName, request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest(operationName, request);
+            }
+        }
     }
 }

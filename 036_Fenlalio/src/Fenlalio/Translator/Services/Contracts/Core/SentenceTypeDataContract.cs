@@ -151,6 +151,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         label,
         Generic,
         StoreFront,
-        Sentence
+        Sentence,
+        HelpText
     }
 }

@@ -1,0 +1,18 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
+{
+    [Serializable]
+    public class FolderTypeValueNode : EnumValueNodeBase<FolderTypeDataContract>
+    {
+        public FolderTypeValueNode()
+        {
+        }
+
+        public FolderTypeValueNode(FolderTypeDataContract value) : base(value)
+        {
+        }
+    }
+}

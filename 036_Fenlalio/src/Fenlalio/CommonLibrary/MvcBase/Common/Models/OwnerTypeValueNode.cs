@@ -1,0 +1,18 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
+{
+    [Serializable]
+    public class OwnerTypeValueNode : EnumValueNodeBase<OwnerTypeDataContract>
+    {
+        public OwnerTypeValueNode()
+        {
+        }
+
+        public OwnerTypeValueNode(OwnerTypeDataContract value) : base(value)
+        {
+        }
+    }
+}

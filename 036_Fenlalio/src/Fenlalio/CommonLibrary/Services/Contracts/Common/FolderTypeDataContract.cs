@@ -1,0 +1,30 @@
+using System.Runtime.Serialization;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Common
+{
+    /// <summary>
+    /// The kind of a folder of a management screen: the screen's own folders (Standard, System,
+    /// Predefined, Application), saved searches (Search, SearchFolder) and query builder folders
+    /// (Custom). CUSTOM is the same value as Custom.
+    /// </summary>
+    [DataContract]
+    public enum FolderTypeDataContract
+    {
+        [EnumMember]
+        Standard,
+        [EnumMember]
+        System,
+        [EnumMember]
+        Predefined,
+        [EnumMember]
+        Application,
+        [EnumMember]
+        Search,
+        [EnumMember]
+        SearchFolder,
+        [EnumMember]
+        Custom,
+        SYSTEM = System,
+        CUSTOM = Custom,
+    }
+}

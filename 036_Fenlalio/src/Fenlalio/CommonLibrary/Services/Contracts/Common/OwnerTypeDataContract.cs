@@ -1,0 +1,28 @@
+using System.Runtime.Serialization;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Common
+{
+    /// <summary>
+    /// Who owns a folder of a management screen: the system (the screen's own folders), a user or a
+    /// company (saved searches), an API client or a browser. The screens spell some names in capitals
+    /// (SYSTEM, USER): those are the same values.
+    /// </summary>
+    [DataContract]
+    public enum OwnerTypeDataContract
+    {
+        [EnumMember]
+        System,
+        [EnumMember]
+        User,
+        [EnumMember]
+        Company,
+        [EnumMember]
+        Organization,
+        [EnumMember]
+        API,
+        [EnumMember]
+        Browser,
+        SYSTEM = System,
+        USER = User,
+    }
+}
