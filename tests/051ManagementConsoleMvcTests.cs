@@ -33,8 +33,11 @@ namespace AlneDex.Tests
                 HttpResponseMessage response = site.Get("/Jobs/JobManagement/Index");
                 string html = response.Content.ReadAsStringAsync().Result;
 
-                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode);
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, html);
                 StringAssert.Contains("There are not enough credits to perform this action.", html);
+                // The perspective folders of the tool bar link to the screen's Folder action.
+                StringAssert.Contains(">Last Modified<", html);
+                StringAssert.Contains("/Jobs/JobManagement/Folder?", html);
             }
         }
     }
