@@ -37,19 +37,19 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
                     case "LatestSubmittedProposal":
                         switch (Model.MessageItem.Value)
                         {
-                            case LatestTimePeriodDataContract.NotAvailable:
+                            case LatestTimePeriodDataContract.ND:
                                 messageSentence = "the information about this entity is not available";
                                 break;
-                            case LatestTimePeriodDataContract.RecentMonth:
+                            case LatestTimePeriodDataContract.L1:
                                 messageSentence = "the entity submitted its most recent proposal in the last month";
                                 break;
-                            case LatestTimePeriodDataContract.RecentQuarter:
+                            case LatestTimePeriodDataContract.L3:
                                 messageSentence = "the entity submitted its most recent proposal in the last 3 months";
                                 break;
-                            case LatestTimePeriodDataContract.RecentHalf:
+                            case LatestTimePeriodDataContract.L6:
                                 messageSentence = "the entity submitted submitted its most recent proposal in the last 6 months";
                                 break;
-                            case LatestTimePeriodDataContract.RecentYear:
+                            case LatestTimePeriodDataContract.L12:
                                 messageSentence = "the entity submitted submitted its most recent proposal in the last 12 months";
                                 break;
                         }
@@ -59,19 +59,19 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
                     case "LatestAward":
                         switch (Model.MessageItem.Value)
                         {
-                            case LatestTimePeriodDataContract.NotAvailable:
+                            case LatestTimePeriodDataContract.ND:
                                 messageSentence = "the information about this entity is not available";
                                 break;
-                            case LatestTimePeriodDataContract.RecentMonth:
+                            case LatestTimePeriodDataContract.L1:
                                 messageSentence = "the entity had its most recent award in the last month";
                                 break;
-                            case LatestTimePeriodDataContract.RecentQuarter:
+                            case LatestTimePeriodDataContract.L3:
                                 messageSentence = "the entity had its most recent award in the last 3 months";
                                 break;
-                            case LatestTimePeriodDataContract.RecentHalf:
+                            case LatestTimePeriodDataContract.L6:
                                 messageSentence = "the entity had its most recent award in the last 6 months";
                                 break;
-                            case LatestTimePeriodDataContract.RecentYear:
+                            case LatestTimePeriodDataContract.L12:
                                 messageSentence = "the entity had its most recent award in the last 12 months";
                                 break;
                         }

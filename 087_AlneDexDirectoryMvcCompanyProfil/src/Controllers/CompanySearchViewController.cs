@@ -2,6 +2,7 @@ using AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Services.Contracts.CompanyProfiles;
 using AlneDex.Services.Community.Contracts.Companies;
+using AlneDex.Mvc.Community.Companies.Models;
 using System;
 using System.Linq;
 using System.Web.Mvc;

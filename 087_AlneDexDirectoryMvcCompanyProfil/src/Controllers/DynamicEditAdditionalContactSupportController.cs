@@ -1,3 +1,6 @@
+using AlneDex.Mvc.Community.Common.Models;
+using AlneDex.Mvc.Community.Common.Models.Generated;
+using AlneDex.Mvc.Community.Companies.Models;
 using System;
 using System.Collections.Generic;
 using System.Linq;

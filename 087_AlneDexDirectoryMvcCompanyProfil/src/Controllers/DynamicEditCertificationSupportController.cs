@@ -4,8 +4,10 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using AlneDex.Mvc.Community.Directory.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Archive.Client;
+using AlneDex.Mvc.Community.Directory.Models.Generated;
 using System.Web.Routing;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated;
 using Fenlalio.CommonLibrary.Services.Contracts;
@@ -17,6 +19,8 @@ using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
+using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
+using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 {

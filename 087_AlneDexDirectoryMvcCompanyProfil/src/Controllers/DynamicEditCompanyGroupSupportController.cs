@@ -1,3 +1,4 @@
+using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;

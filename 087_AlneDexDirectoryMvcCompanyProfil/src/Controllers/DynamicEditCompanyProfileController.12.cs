@@ -11,7 +11,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 
+using AlneDex.Mvc.Community.Companies.Models;
+using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.Users;
 using AlneDex.Directory.Services.Contracts.CompanyProfiles;

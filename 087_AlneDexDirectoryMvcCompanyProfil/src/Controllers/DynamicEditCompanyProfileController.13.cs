@@ -7,6 +7,8 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Companies;
 using System.Threading;
 using AlneDex.Directory.Mvc.Helpers;
+using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
+using AlneDex.Mvc.Community.Companies.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.Helpers;

@@ -1,6 +1,8 @@
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 {
     using AlneDex.Directory.Mvc.Helpers;
+    using AlneDex.Mvc.Community.Companies.Models;
+    using AlneDex.Mvc.Community.Companies.Models.Generated;
     using AlneDex.Services.Community.Contracts.Companies;
     using System.Linq;
     using System.Web;

@@ -1,5 +1,7 @@
 using System.Web;
 using System.Web.Mvc;
+using AlneDex.Mvc.Community.Common.Models;
+using AlneDex.Mvc.Community.Companies.Models;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

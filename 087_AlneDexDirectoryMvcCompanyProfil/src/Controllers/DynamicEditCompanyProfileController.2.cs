@@ -5,7 +5,10 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
     using System.Web;
     using System.Web.Mvc;
     using Services.Contracts.CompanyProfiles;
+    using Fenlalio.ReferenceData.Mvc.Core;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using AlneDex.Mvc.Community.Companies.Models;
+    using AlneDex.Mvc.Community.Common.Models;
     using Fenlalio.CommonLibrary.MvcLib;
 
     /// <summary>

@@ -4,6 +4,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
     using System.Linq;
     using System.Web.Mvc;
     using System.Web.UI;
+    using AlneDex.CommonBusiness.Mvc.Categories.Models;
     using AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
     using AlneDex.Mvc.Community.Companies.Models;

@@ -3,6 +3,8 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 	using AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated;
 	using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 	using AlneDex.Directory.Mvc.Helpers;
+	using AlneDex.Mvc.Community.Companies.Models;
+	using AlneDex.ReferenceData.Mvc.Client.Helpers;
 	using System;
 	using System.IO;
 	using System.Linq;

@@ -2,6 +2,8 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 {
     using System;
 	using System.Linq;
+    using AlneDex.Mvc.Community.Companies.Models;
+    using AlneDex.Mvc.Community.Users.Models;
     using AlneDex.Services.Community.Contracts.Companies;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;

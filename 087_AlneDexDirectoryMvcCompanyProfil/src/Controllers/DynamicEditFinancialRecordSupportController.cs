@@ -3,8 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
+using AlneDex.Mvc.Community.Companies.Models;
+using AlneDex.Mvc.Community.Companies.Models.Generated;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Common.Extensions;
+using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 {

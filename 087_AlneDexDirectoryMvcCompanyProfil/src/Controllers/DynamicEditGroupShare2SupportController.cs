@@ -1,6 +1,8 @@
 using System;
 using System.Web.Mvc;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated;
+using AlneDex.Mvc.Community.Companies.Models;
+using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Services.Community.Contracts.Directory;
 using System.IO;
 using AlneDex.Directory.Mvc.Helpers;

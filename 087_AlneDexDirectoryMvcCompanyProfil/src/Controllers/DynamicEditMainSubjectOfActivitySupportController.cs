@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web.Mvc;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated;
+using AlneDex.Mvc.Community.Companies.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers

@@ -7,6 +7,8 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.Directory.Mvc.Helpers;
+using AlneDex.Mvc.Community.Directory.Models;
+using AlneDex.Mvc.Community.Directory.Models.Generated;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using System.Web;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated;

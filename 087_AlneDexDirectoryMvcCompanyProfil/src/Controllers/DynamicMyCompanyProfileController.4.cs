@@ -1,5 +1,6 @@
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated;
 using AlneDex.Directory.Mvc.CompanyProfiles.Views;
+using AlneDex.Mvc.Community.Directory.Models;
 using AlneDex.Services.Community.Contracts.Directory;
 using AlneDex.Directory.Mvc.Helpers;
 using System;
@@ -14,6 +15,8 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Runtime.ExceptionServices;
+using AlneDex.Mvc.Community.Directory;
+using AlneDex.Mvc.Community.Directory.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers

@@ -2,14 +2,17 @@ using System;
 using System.Configuration;
 using System.Linq;
 using System.Web.Mvc;
+using AlneDex.Mvc.Community.Directory.Models;
 using AlneDex.Services.Community.Contracts.Directory;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
+using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 

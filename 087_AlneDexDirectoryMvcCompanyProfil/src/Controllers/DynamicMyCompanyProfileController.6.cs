@@ -3,6 +3,7 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using AlneDex.Mvc.Community.Directory.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using System.Configuration;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;

@@ -4,6 +4,7 @@ using Fenlalio.CommonLibrary.MvcLib;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated;
 using System.ServiceModel;
 using AlneDex.Directory.Services.Contracts.CompanyProfiles;
+using AlneDex.Mvc.Community.Companies.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Services.Community.Contracts.Directory;

@@ -5,10 +5,17 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using AlneDex.Mvc.Community.Common;
+using AlneDex.Mvc.Community.Common.Models;
+using AlneDex.Mvc.Community.Companies;
 using AlneDex.Services.Community.Contracts.Companies;
+using AlneDex.Mvc.Community.Companies.Models;
+using AlneDex.Mvc.Community.Directory.Models;
+using AlneDex.ReferenceData.Mvc.Client.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.ReferenceData.Services.Contracts;
+using AlneDex.Mvc.Community.Directory.Models.Generated;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 {

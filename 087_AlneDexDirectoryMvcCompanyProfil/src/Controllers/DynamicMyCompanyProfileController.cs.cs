@@ -1,6 +1,7 @@
 using AlneDex.Archive.Client;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated;
 using AlneDex.Directory.Mvc.Helpers;
+using AlneDex.Mvc.Community.Directory.Models;
 using AlneDex.Services.Community.Contracts.Directory;
 using AlneDex.Services.Community.Contracts.Tendering;
 using System;

@@ -7,6 +7,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+	using AlneDex.Mvc.Community.Directory.Models;
 	using AlneDex.Services.Community.Contracts.Directory;
 	
 	

@@ -3,14 +3,20 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers {
     using System.Web.Mvc;
     using System.Web.UI;
     using HtmlAgilityPack;
+    using AlneDex.CommonBusiness.Mvc.Categories;
+    using AlneDex.CommonBusiness.Mvc.Categories.Models;
+    using AlneDex.CommonBusiness.Mvc.Events.Models;
     using AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
     using AlneDex.Directory.Mvc.Helpers;
+    using AlneDex.ReferenceData.Mvc.Client;
+    using AlneDex.ReferenceData.Mvc.Client.Helpers;
     using AlneDex.Services.Community.Contracts.Directory;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
     using Fenlalio.CommonLibrary.SOA;
 
     public class HomeController : HomeControllerGenerated {

@@ -7,6 +7,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
     using AlneDex.Directory.Mvc;
     using AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
+    using AlneDex.Mvc.Community.Companies.Models;
+    using AlneDex.Mvc.Community.Directory.Models;
+    using AlneDex.Mvc.Community.Users.Models;
     using AlneDex.Services.Community.Contracts.Companies;
     using AlneDex.Services.Community.Contracts.Directory;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;

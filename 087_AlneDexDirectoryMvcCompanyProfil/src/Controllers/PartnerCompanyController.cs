@@ -10,6 +10,7 @@ using AlneDex.Directory.Mvc.Helpers;
 using AlneDex.Services.Community.Contracts.Directory;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts.Companies;
+using AlneDex.Mvc.Community.Companies.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Messages;

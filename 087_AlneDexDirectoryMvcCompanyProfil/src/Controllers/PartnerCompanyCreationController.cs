@@ -4,6 +4,8 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
+using AlneDex.Mvc.Community.Companies.Models;
+using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Services.Community.Contracts.Companies;
 
 using Fenlalio.CommonLibrary.Common;

@@ -5,6 +5,7 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using AlneDex.CommonBusiness.Services.Contracts.Common;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.ReferenceData.Mvc.Core.Models;

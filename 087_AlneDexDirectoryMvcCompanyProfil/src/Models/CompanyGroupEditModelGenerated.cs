@@ -4,6 +4,8 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+    using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
     
 	/// <summary>
 	/// The two init actions are matched by Create and Update perspectives of the same name.

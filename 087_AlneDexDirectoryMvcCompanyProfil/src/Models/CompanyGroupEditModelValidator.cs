@@ -1,10 +1,14 @@
 #region Usings
 
 using System;
+using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using AlneDex.CommonBusiness.Services.Contracts.Common;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.ReferenceData.Mvc.Core.Models;
 using AlneDex.Directory.Mvc.Helpers;
 
 #endregion

@@ -2,12 +2,16 @@
 
 using System;
 using System.Xml.Serialization;
+using AlneDex.CommonBusiness.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
+using AlneDex.Mvc.Community.Companies.Models;
+using AlneDex.ReferenceData.Mvc.Client.Helpers;
 using AlneDex.Directory.Mvc.Helpers;
 
 #endregion

@@ -5,6 +5,8 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+    using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
     
 	/// <summary>
 	/// The init action chooses single or multiple company selection.

@@ -3,10 +3,13 @@
 using System;
 using System.Data.SqlTypes;
 using System.Runtime.CompilerServices;
+using AlneDex.CommonBusiness.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
+using AlneDex.ReferenceData.Mvc.Client.Helpers;
 
 #endregion
 

@@ -2,6 +2,8 @@ using System;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.SupportData;
+using Fenlalio.ReferenceData.Mvc.Core.Models;
+using AlneDex.ReferenceData.Mvc.Client.Helpers;
 using AlneDex.Services.Community.Contracts.SupportData.Generated;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Models

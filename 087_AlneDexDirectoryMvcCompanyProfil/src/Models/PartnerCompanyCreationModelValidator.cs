@@ -8,6 +8,7 @@ using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
 {
+	using AlneDex.Mvc.Community.Companies.Models;
 
 	/// <summary>
 	/// Adds no rules of its own; all behaviour comes from the generated base validator.

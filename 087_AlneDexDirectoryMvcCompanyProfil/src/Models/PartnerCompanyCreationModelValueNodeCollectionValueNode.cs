@@ -7,6 +7,7 @@ using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
 {
+	using AlneDex.Mvc.Community.Companies.Models;
 
 	/// <summary>
 	/// ValueNode represents a collection of partner company creation context models

@@ -3,6 +3,7 @@ using System.Text.RegularExpressions;
 using Fenlalio.CommonLibrary.Helpers;
 
 using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Models

@@ -4,6 +4,8 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel; 
     using Fenlalio.CommonLibrary.MvcLib.Models; 
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes; 
+    using AlneDex.Mvc.Community.Common.Models; 
+    using AlneDex.Mvc.Community.Companies.Models;
     /// <summary>
     /// RecommendModel.
     /// </summary>    

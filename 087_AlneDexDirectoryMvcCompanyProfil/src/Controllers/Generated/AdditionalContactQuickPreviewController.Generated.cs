@@ -1,3 +1,7 @@
+using AlneDex.Mvc.Community;
+using AlneDex.Mvc.Community.Common;
+using AlneDex.Mvc.Community.Common.Models;
+using AlneDex.Mvc.Community.Common.Models.Generated;
 using System;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using System.Collections.Generic;
@@ -20,9 +24,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Services.Contracts.CompanyProfiles;
+using AlneDex.ReferenceData.Mvc.Client.Helpers;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

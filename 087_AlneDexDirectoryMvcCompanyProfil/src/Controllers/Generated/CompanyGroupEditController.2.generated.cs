@@ -7,6 +7,12 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+using Fenlalio.ReferenceData.Mvc.Core.Models;
+using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
+using AlneDex.Mvc.Community.Companies.Models;
+using AlneDex.Mvc.Community.Companies.Models.Generated;
+using AlneDex.Mvc.Community.Common.Models;
+using AlneDex.Mvc.Community.Common.Models.Generated;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated

@@ -12,6 +12,7 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 
+using Fenlalio.ReferenceData.Mvc;
 
 using Fenlalio.CommonLibrary.Helpers;
 

@@ -20,6 +20,8 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.ReferenceData.Mvc.Core.Models;
+using AlneDex.Mvc.Community.Companies.Models.Generated;
 
         public abstract partial class CompanyGroupEditControllerGenerated : DirectoryControllerBase<CompanyGroupEditModel>
         {

@@ -17,9 +17,15 @@ using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Services.Community.Contracts.Companies;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
+using Fenlalio.ReferenceData.Mvc;
+using AlneDex.Mvc.Community;
 using AlneDex.Services.Community.Contracts;
+using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Archive.Client;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
+using AlneDex.Mvc.Community.Companies.Models;
+using AlneDex.Mvc.Community.Common.Models.Generated;
+using AlneDex.Mvc.Community.Companies.Models.Generated;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
 using AlneDex.Directory.Mvc.Helpers;
 

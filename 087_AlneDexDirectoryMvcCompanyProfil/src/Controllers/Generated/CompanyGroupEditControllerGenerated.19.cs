@@ -8,9 +8,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using Fenlalio.CommonLibrary.Common;
+using AlneDex.CommonBusiness.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
+using AlneDex.Mvc.Community.Companies.Models;
+using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.CommonBusiness.Services.Contracts;
 using Fenlalio.CommonLibrary.Serialization;
 

@@ -16,6 +16,7 @@ using AlneDex.Archive.Client;
 using AlneDex.Directory.Services.Contracts;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
+using AlneDex.ReferenceData.Mvc.Client;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

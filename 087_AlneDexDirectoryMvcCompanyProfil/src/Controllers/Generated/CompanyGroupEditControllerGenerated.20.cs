@@ -8,7 +8,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using AlneDex.Mvc.Community;
+using AlneDex.Mvc.Community.Companies.Models;
+using AlneDex.Mvc.Community.Common.Models;
 using HtmlAgilityPack;
+using AlneDex.Mvc.Community.Common;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -7,10 +7,13 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
     using System.Web.UI.WebControls;
     using System.Web.Mvc.Ajax;
     using AlneDex.Directory.Mvc.CompanyProfiles.Views;
+    using AlneDex.Mvc.Community.Common.Models.Generated;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using AlneDex.Mvc.Community.Common.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
     using AlneDex.Directory.Mvc.CompanyProfiles.Views.Generated;
+    using AlneDex.Mvc.Community.Companies.Models.Generated;
     using System.Web.Mvc.Html;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
     

@@ -18,6 +18,11 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.Services.Contracts;
+	using Fenlalio.ReferenceData.Mvc.Core.Models;
+    using AlneDex.Mvc.Community.Companies.Models;
+    using AlneDex.Mvc.Community.Companies.Models.Generated;
+	using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
+	using AlneDex.ReferenceData.Mvc.Client.Helpers;
 
     
     

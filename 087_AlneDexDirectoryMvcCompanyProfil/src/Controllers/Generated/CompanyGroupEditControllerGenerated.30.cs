@@ -12,6 +12,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using AlneDex.Services.Community.Contracts;
     using System.IO;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
+    using AlneDex.Mvc.Community;
     using Fenlalio.CommonLibrary.MvcBase;
     public abstract partial class CompanyGroupEditControllerGenerated : DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.CompanyGroupEditModel>
     {

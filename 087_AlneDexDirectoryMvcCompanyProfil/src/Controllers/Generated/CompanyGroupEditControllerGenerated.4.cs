@@ -19,6 +19,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
 	using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 	using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
+	using AlneDex.Mvc.Community;
+	using AlneDex.Mvc.Community.Companies;
+	using AlneDex.Mvc.Community.Companies.Models;
 	
 	
 	public abstract partial class CompanyGroupEditControllerGenerated : AlneDex.Directory.Mvc.DirectoryControllerBase<AlneDex.Directory.Mvc.CompanyProfiles.Models.CompanyGroupEditModel>

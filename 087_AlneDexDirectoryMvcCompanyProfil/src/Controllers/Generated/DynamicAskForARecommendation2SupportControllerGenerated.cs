@@ -1,9 +1,13 @@
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
+using AlneDex.Mvc.Community.Companies.Models;
+using AlneDex.Mvc.Community.Directory.Models;
+using AlneDex.Mvc.Community.Users.Models;
 using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

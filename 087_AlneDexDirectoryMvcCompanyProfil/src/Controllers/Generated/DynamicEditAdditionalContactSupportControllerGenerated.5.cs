@@ -17,7 +17,9 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.Security.Claims;
 using System.Security.Principal;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
 

@@ -10,6 +10,13 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
+    using AlneDex.Mvc.Community.Users.Models;
+    using AlneDex.Mvc.Community.Directory.Models;
+    using AlneDex.Mvc.Community.Companies.Models;
+    using AlneDex.Mvc.Community.Companies.Models.Generated;
+    using AlneDex.Mvc.Community.Directory.Models.Generated;
+    using AlneDex.Mvc.Community.Users.Models.Generated;
+    using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Collections;

@@ -3,6 +3,7 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Services.Community.Contracts.Companies;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated

@@ -14,6 +14,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.Translator.Services.Contracts;
+    using AlneDex.CommonBusiness.Services.Contracts.Common;
     using Fenlalio.ReferenceData.Mvc;
     using Fenlalio.ReferenceData.Services.Contracts;
     using AlneDex.Mvc.Community.Companies.Models;

@@ -12,11 +12,18 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
+	using AlneDex.Mvc.Community.Common.Models;
 	using AlneDex.Services.Community.Contracts;
 	using AlneDex.CommonBusiness.Services.Contracts;
 	using Fenlalio.Translator.Services.Contracts;
 	using Fenlalio.ReferenceData.Services.Contracts;
 	using AlneDex.Directory.Mvc;
+	using AlneDex.Mvc.Community.Companies;
+	using AlneDex.Mvc.Community.Companies.Models;
+	using AlneDex.Mvc.Community.Companies.Models.Generated;
+	using AlneDex.CommonBusiness.Mvc;
+	using AlneDex.Mvc.Community.Common;
+	using AlneDex.Mvc.Community.Common.Models.Generated;
 	using AlneDex.Directory.Services.Contracts;
 	using AlneDex.Directory.Services.Contracts;
 	using System.Web.Routing;

@@ -8,7 +8,10 @@ using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Directory.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
+using AlneDex.CommonBusiness.Mvc;
+using AlneDex.Mvc.Community;
 using Fenlalio.ReferenceData.Services.Contracts;
+using Fenlalio.ReferenceData.Mvc;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -9,11 +9,19 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
+    using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
+    using Fenlalio.ReferenceData.Mvc.Core.Models;
+    using Fenlalio.ReferenceData.Mvc.Core;
     using Fenlalio.Translator.Services.Contracts;
     using AlneDex.Directory.Services.Contracts.CompanyProfiles;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
+    using AlneDex.Mvc.Community.Users.Models;
 
     
+    using AlneDex.Mvc.Community.Companies.Models;
+    using AlneDex.Mvc.Community.SupportData.Models;
+    using AlneDex.Mvc.Community.Administration.Models;
+    using AlneDex.Mvc.Community.Directory.Models;
     
     
     public abstract partial class DynamicEditCompanyProfileControllerGenerated : DirectoryControllerBase<DynamicEditCompanyProfileModel>

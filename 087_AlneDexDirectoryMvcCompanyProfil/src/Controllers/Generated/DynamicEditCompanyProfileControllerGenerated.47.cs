@@ -8,6 +8,7 @@ using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.JavaScript;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Mvc.Community.Companies.Models;

@@ -23,6 +23,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using AlneDex.Directory.Services.Contracts;
     using AlneDex.Mvc.Community.Companies.Models;
     using AlneDex.Mvc.Community.Users.Models.Generated;
+    using Fenlalio.CommonLibrary.MvcLib.JavaScript;
     using AlneDex.Mvc.Community.Companies.Models.Generated;
     
     

@@ -20,6 +20,7 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using System.Net.Mail;
 using System.Net.NetworkInformation;
+using AlneDex.CommonBusiness.Services.Contracts.Common;
 using HtmlAgilityPack;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;

@@ -16,6 +16,7 @@ using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Services.Contracts;
 using AlneDex.Services.Community.Contracts.Common;
 using System.Web.Mvc;
+using AlneDex.CommonBusiness.Services.Contracts.Common;
 using AlneDex.Mvc.Community.Companies.Models;
 using System.Web;
 using AlneDex.Mvc.Community.Companies.Models.Generated;

@@ -21,6 +21,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services;
+using Fenlalio.CommonLibrary.Threading;
 using AlneDex.Directory.Mvc;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated

@@ -6,6 +6,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.Web.Mvc;
 using System;
+using AlneDex.CommonBusiness.Mvc;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
     public abstract partial class DynamicEditFinancialRecordSupportControllerGenerated : DirectorySupportControllerBase<DynamicEditCompanyProfileModel> 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Views;
+using AlneDex.Mvc.Community.Companies.Models;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.Translator.Services.Contracts;
@@ -11,10 +12,13 @@ using Fenlalio.CommonLibrary.Helpers;
 using System.IO;
 
 
+using Fenlalio.ReferenceData.Mvc;
+using AlneDex.Mvc.Community.Companies;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.ReferenceData.Mvc.Core.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 
 

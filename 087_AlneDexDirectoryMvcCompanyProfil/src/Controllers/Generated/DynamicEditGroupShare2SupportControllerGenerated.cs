@@ -21,6 +21,10 @@ using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
+using AlneDex.Mvc.Community;
+using AlneDex.Mvc.Community.Directory.Models;
+using AlneDex.Mvc.Community.Users.Models;
+using AlneDex.Mvc.Community.Companies.Models;
 using System.Web.Mvc;
 using System.Web.Mvc.Ajax;
 

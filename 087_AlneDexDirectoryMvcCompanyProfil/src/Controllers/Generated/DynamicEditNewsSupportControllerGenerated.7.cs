@@ -8,6 +8,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using AlneDex.CommonBusiness.Services.Contracts.Common;
 using AlneDex.Directory.Mvc;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Mvc.Community;

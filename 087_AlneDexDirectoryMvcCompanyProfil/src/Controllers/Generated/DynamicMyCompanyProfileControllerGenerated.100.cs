@@ -16,9 +16,11 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using AlneDex.ReferenceData.Mvc.Client;
 using Fenlalio.ReferenceData;
 using System.Web;
 using System.Web.Mvc;
+using AlneDex.Mvc.Community.Directory.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 

@@ -14,6 +14,7 @@ using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc;
 using AlneDex.CommonBusiness.Services.Contracts;
+using AlneDex.CommonBusiness.Services.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

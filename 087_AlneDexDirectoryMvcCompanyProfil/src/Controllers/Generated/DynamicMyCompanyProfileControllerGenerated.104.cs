@@ -13,6 +13,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Web.Mvc;
+using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated

@@ -12,6 +12,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
     using Fenlalio.Translator.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using AlneDex.Directory.Services.Contracts.CompanyProfiles;
+    using AlneDex.CommonBusiness.Services.Contracts.Common;
     
     
     /// <summary>

@@ -14,6 +14,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
+using AlneDex.Mvc.Community.Directory;
+using AlneDex.Mvc.Community.Directory.Models;
+using AlneDex.Mvc.Community.Directory.Models.Generated;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -10,6 +10,7 @@ using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using AlneDex.Mvc.Community.Companies.Models;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -17,10 +17,12 @@ using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Services.Community.Contracts.Directory;
 using Fenlalio.ReferenceData.Services.Contracts;
 
+using AlneDex.Mvc.Community.Directory.Models;
 using AlneDex.Directory;
 
 using AlneDex.Directory.Mvc.CompanyProfiles;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
+using AlneDex.Mvc.Community.Directory.Models.Generated;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -1,5 +1,6 @@
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Services.Contracts;
+using AlneDex.ReferenceData.Mvc.Client;
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
@@ -10,6 +11,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
+using AlneDex.Mvc.Community.Directory.Models.Generated;
+using AlneDex.Mvc.Community.Directory.Models;
+using Fenlalio.ReferenceData.Mvc;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Directory;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 
 using AlneDex.CommonBusiness.Services.Contracts;
 
+using AlneDex.CommonBusiness.Mvc;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;

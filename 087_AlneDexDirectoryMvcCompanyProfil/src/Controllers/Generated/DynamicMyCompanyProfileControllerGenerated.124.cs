@@ -9,6 +9,8 @@ using AlneDex.Services.Community.Contracts;
 
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 
+using AlneDex.Mvc.Community;
+using Fenlalio.ReferenceData.Mvc;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;

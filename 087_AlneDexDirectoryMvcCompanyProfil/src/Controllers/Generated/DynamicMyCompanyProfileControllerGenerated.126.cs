@@ -12,6 +12,7 @@ using AlneDex.Directory.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib;
+using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -11,11 +11,13 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 
+using AlneDex.CommonBusiness.Mvc;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -2,7 +2,14 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using AlneDex.Directory.Services.Contracts.CompanyProfiles;
+    using AlneDex.Mvc.Community.Directory.Models;
+    using AlneDex.Mvc.Community.Common.Models;
+    using AlneDex.Mvc.Community.Companies.Models;
+    using AlneDex.Mvc.Community.Users.Models;
+    using AlneDex.Mvc.Community.SupportData.Models;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+    using AlneDex.Mvc.Community.Tendering.Models;
+    using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
     

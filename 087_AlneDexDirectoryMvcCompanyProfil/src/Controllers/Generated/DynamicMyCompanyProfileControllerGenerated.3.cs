@@ -4,11 +4,15 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.MvcLib.STS;
     using System;
+    using AlneDex.Mvc.Community;
+    using AlneDex.Mvc.Community.Companies.Models.Generated;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
+    using AlneDex.Mvc.Community.Companies.Models;
     using AlneDex.Services.Community.Contracts.Companies;
     using AlneDex.Directory.Mvc.CompanyProfiles.Views.Generated;
     using Fenlalio.CommonLibrary.Collections;
     using AlneDex.CommonBusiness.Services.Contracts;
+    using AlneDex.Mvc.Community.Companies;
     using Fenlalio.CommonLibrary.MvcLib;
     
     

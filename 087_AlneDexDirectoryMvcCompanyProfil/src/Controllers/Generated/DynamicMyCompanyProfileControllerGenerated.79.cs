@@ -10,6 +10,7 @@ using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using System.Web.Mvc;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
 using AlneDex.Directory.Mvc.Helpers;
+using AlneDex.Mvc.Community.Companies.Models;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;

@@ -55,6 +55,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 	
 	
+	using AlneDex.CommonBusiness.Mvc;
 	
 	
 	
@@ -66,6 +67,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	
 	
 	
+	using AlneDex.CommonBusiness.Services.Contracts.Common;
 	
 	
 	
@@ -125,6 +127,7 @@ using HtmlAgilityPack;
 	
 	
 	
+	using AlneDex.ReferenceData.Mvc.Client;
 	
 	
 	

@@ -10,7 +10,10 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.ReferenceData.Mvc.Core.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
+using AlneDex.Mvc.Community.Companies.Models;
+using AlneDex.Mvc.Community.Companies.Models.Generated;
 
 
 

@@ -22,6 +22,7 @@ using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Mvc.Community.Directory.Models;
 using AlneDex.Mvc.Community.Directory.Models.Generated;
 using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Threading;
 using Fenlalio.ReferenceData.Mvc;
 using AlneDex.Archive.Client;
 

@@ -10,6 +10,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+using Fenlalio.ReferenceData.Mvc;
 using AlneDex.Directory.Services.Contracts.CompanyProfiles;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 

@@ -23,6 +23,7 @@ using Fenlalio.ReferenceData.Entities;
 using AlneDex.Archive.Client;
 using System.Security.Cryptography;
 using AlneDex.Services.Community.Contracts;
+using AlneDex.Mvc.Community;
 
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;

@@ -7,6 +7,8 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.STS;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
+    using AlneDex.Mvc.Community.Directory.Models.Generated;
+    using AlneDex.Mvc.Community.Directory.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     
     

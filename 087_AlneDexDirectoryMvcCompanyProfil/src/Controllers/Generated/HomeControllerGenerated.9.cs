@@ -18,6 +18,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;  
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;  
 
+using AlneDex.Mvc.Community.Directory.Models.Generated;  
+using AlneDex.Mvc.Community.Directory.Models;  
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
     public abstract partial class HomeControllerGenerated : DirectoryControllerBase<HomeModel>

@@ -20,6 +20,7 @@ using AlneDex.Services.Community.Contracts;
 using AlneDex.Mvc.Community;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
+using AlneDex.CommonBusiness.Services.Contracts.Common;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
     /// <summary>

@@ -12,6 +12,7 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;

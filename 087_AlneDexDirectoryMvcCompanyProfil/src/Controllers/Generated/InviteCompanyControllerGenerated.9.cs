@@ -8,6 +8,8 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
     using AlneDex.Directory.Services.Contracts.CompanyProfiles;
+    using AlneDex.Mvc.Community.Companies.Models;
+    using AlneDex.Mvc.Community.Users.Models;
     
     
     public abstract partial class InviteCompanyControllerGenerated : DirectoryControllerBase<InviteCompanyModel>

@@ -14,6 +14,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
+using AlneDex.ReferenceData.Mvc.Client;
 using Fenlalio.Translator.Services.Contracts;
 using System.Web.UI.WebControls;
 using WebUnit = System.Web.UI.WebControls;

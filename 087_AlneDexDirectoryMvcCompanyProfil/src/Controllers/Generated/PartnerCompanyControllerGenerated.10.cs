@@ -10,6 +10,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using AlneDex.Directory.Services.Contracts;
+using AlneDex.Mvc.Community.Companies.Models;
+using AlneDex.Mvc.Community.Companies.Models.Generated;
+using AlneDex.Mvc.Community.Common.Models;
+using AlneDex.Mvc.Community.Common.Models.Generated;
+using AlneDex.Mvc.Community;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;

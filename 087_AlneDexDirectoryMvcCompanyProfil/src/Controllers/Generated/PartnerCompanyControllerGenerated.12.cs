@@ -7,9 +7,12 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
+using AlneDex.Mvc.Community.Companies.Models.Generated;
+using AlneDex.Mvc.Community.Common.Models.Generated;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.Common;
+using AlneDex.Mvc.Community.Common.Models;
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
     /// <summary>

@@ -5,8 +5,11 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.Collections;
+    using AlneDex.Mvc.Community.Common.Models;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
+    using AlneDex.Mvc.Community.Common.Models.Generated;
+    using AlneDex.Mvc.Community.Companies.Models.Generated;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using System.Collections.Generic;
     

@@ -13,6 +13,7 @@ using Fenlalio.CommonLibrary.Collections;
 
 
 
+using AlneDex.Mvc.Community;
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
 	public abstract partial class PartnerCompanyControllerGenerated : DirectoryControllerBase<PartnerCompanyModel>

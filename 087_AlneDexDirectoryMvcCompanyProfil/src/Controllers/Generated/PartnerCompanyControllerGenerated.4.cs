@@ -14,7 +14,11 @@ using AlneDex.Directory.Services.Contracts;
 using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Archive.Client;
+using AlneDex.Mvc.Community;
+using AlneDex.Mvc.Community.Companies.Models;
+using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Services.Contracts;
+using AlneDex.CommonBusiness.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated

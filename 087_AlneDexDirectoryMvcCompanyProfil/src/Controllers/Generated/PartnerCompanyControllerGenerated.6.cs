@@ -25,7 +25,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     
     
     using AlneDex.Directory.Mvc;
+    using AlneDex.CommonBusiness.Mvc;
     using AlneDex.Directory.Mvc.CompanyProfiles.Models;
+    using AlneDex.Mvc.Community;
 
 
     

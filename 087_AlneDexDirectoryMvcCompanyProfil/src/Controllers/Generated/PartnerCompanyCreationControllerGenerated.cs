@@ -23,12 +23,14 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Helpers;
+    using AlneDex.ReferenceData.Mvc.Client.Helpers;
     
 
     using AlneDex.Directory.Services.Contracts.CompanyProfiles;
     using AlneDex.Services.Community.Contracts.Companies;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.Translator.Services.Contracts;
+    using AlneDex.Mvc.Community.Companies.Models;
     
     #pragma warning disable 1591
     

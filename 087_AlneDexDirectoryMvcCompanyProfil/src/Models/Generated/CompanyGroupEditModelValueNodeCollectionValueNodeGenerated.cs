@@ -2,6 +2,7 @@
 
 using System;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
+using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 
 #endregion

@@ -2,6 +2,7 @@
 
 using System;
 using System.Xml.Serialization;
+using AlneDex.CommonBusiness.Services.Contracts.Common;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;

@@ -4,6 +4,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
+    using Fenlalio.CommonLibrary.MvcLib.JavaScript;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;

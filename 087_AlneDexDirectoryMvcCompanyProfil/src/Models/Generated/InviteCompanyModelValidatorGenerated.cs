@@ -2,6 +2,7 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.SupportData;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;

@@ -5,6 +5,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
+using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Directory.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 

@@ -20,6 +20,8 @@ namespace AlneDex.Mvc.Community.Companies.Models
                 var company = new CompanySearchQueryQueryResultSetModel();
                 company.CompanyCode.Value = item.CompanyCode;
                 company.Name.Value = item.Name;
+                company.CompanyId.Value = item.CompanyId;
+                company.VAT.Value = item.VAT;
                 target.AddChildNode(new CompanySearchQueryQueryResultSetModelValueNode(company));
             }
             return target;

@@ -1,6 +1,7 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using AlneDex.Mvc.Community.Companies.Models.Generated;
 
 namespace AlneDex.Mvc.Community.Companies.Models
 {
@@ -8,7 +9,7 @@ namespace AlneDex.Mvc.Community.Companies.Models
     /// One company found by the companies search.
     /// </summary>
     [Serializable]
-    public class CompanySearchQueryQueryResultSetModel : MVCModelBase
+    public class CompanySearchQueryQueryResultSetModel : CompanySearchQueryQueryResultSetModelGenerated
     {
         public CompanySearchQueryQueryResultSetModel()
         {

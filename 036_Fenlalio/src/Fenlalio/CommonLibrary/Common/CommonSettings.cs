@@ -118,6 +118,12 @@ namespace Fenlalio.CommonLibrary.Common
             }
         }
 
+        /// <summary>appSetting "DefaultGridDatasourceSize": how many rows a list's search brings at a time (throws when absent).</summary>
+        public static int DefaultGridDatasourceSize
+        {
+            get { return int.Parse(ConfigurationManager.AppSettings["DefaultGridDatasourceSize"]); }
+        }
+
         /// <summary>appSetting "DefaultMarketPlaceName": the marketplace configuration new companies get.</summary>
         public static string DefaultMarketPlaceName
         {

@@ -326,6 +326,23 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return CloseModalAndCallOpenerAction(AreaName, controllerName, actionName);
         }
 
+        /// <summary>
+        /// Closes the modal dialog and has the screen that opened it (the model of modelKey) run an action with the
+        /// given route values; the script is written to the response. contextNamingSupportRequired adds the opener's
+        /// model key to the action's URL.
+        /// </summary>
+        public void CloseModalAndCallOpenerAction(string areaName, string controllerName, string actionName, string modelKey, IDictionary<string, object> routeValues, bool contextNamingSupportRequired)
+        {
+            string url = ViewElements.Triggers.MVCViewArgumentValue.Quote(Helpers.MVCHelper.CreateUrl(modelKey, areaName, controllerName, actionName, contextNamingSupportRequired, true, routeValues));
+            Response.Write("<script>if(window.opener){window.opener.location.href=" + url + ";}window.close();</script>");
+        }
+
+        /// <summary>Closes the screen's window and has the screen that opened it run an action, as CloseModalAndCallOpenerAction.</summary>
+        public ActionResult CloseAndCallOpenerAction(string areaName, string controllerName, string actionName)
+        {
+            return CloseModalAndCallOpenerAction(areaName, controllerName, actionName);
+        }
+
         /// <summary>Whether a date box checks the dates entered against the working hours; the screens that do override this.</summary>
         protected virtual bool ValidateWorkingHours(MVCViewElement element, string key)
         {

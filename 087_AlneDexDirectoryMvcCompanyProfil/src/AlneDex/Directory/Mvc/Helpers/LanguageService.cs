@@ -2,6 +2,7 @@ using System;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Translator.Services.Contracts.Core;
+using AlneDex.ReferenceData.Mvc.Client.Helpers;
 namespace AlneDex.Directory.Mvc.Helpers
 {
     public class LanguageService : ILanguageService

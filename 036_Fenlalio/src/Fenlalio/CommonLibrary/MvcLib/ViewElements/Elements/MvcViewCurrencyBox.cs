@@ -15,5 +15,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         /// <summary>The currency of the amount.</summary>
         public Expressions.IValueWrapper<string> CurrencyCode { get; set; }
+
+        /// <summary>Whether amounts below zero may be entered (a loss, negative equity).</summary>
+        public Expressions.IValueWrapper<bool?> AllowNegativeValues { get; set; }
+
+        protected override void WriteAttributes(System.IO.TextWriter writer)
+        {
+            base.WriteAttributes(writer);
+            WriteAttribute(writer, "data-allownegative", AllowNegativeValues != null && AllowNegativeValues.Value == true ? "true" : null);
+        }
     }
 }

@@ -1,4 +1,10 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
 {
@@ -15,9 +21,31 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         /// <summary>Elements shown at the right of the folders (e.g. a page's tool bar buttons).</summary>
         public MVCViewElementCollection RightElements { get; set; }
 
+        /// <summary>The folders (tabs) of the widget, in the order they show.</summary>
+        public List<FolderDataContract> Folders { get; } = new List<FolderDataContract>();
+
+        public string ReleaseName { get; set; }
+
+        /// <summary>The text of a folder from its name and label; the label when not set.</summary>
+        public Func<string, string, IValueWrapper<string>> TranslatedTextFunction { get; set; }
+
+        /// <summary>The name of the folder shown as selected.</summary>
+        public string DefaultSelectedFolderName { get; set; }
+
+        /// <summary>How many folders show; those after it are left out (0: all).</summary>
+        public int MaxFolderCount { get; set; }
+
         protected override void RenderContent(System.IO.TextWriter writer)
         {
             base.RenderContent(writer);
+            IEnumerable<FolderDataContract> shown = MaxFolderCount > 0 ? Folders.Take(MaxFolderCount) : Folders;
+            foreach (FolderDataContract folder in shown)
+                new MVCViewLink
+                {
+                    Id = Id + "_" + folder.Name,
+                    CssClass = folder.Name == DefaultSelectedFolderName ? "Selected" : null,
+                    Text = TranslatedTextFunction != null ? TranslatedTextFunction(folder.Name, folder.Label) : new StringValueWrapper(folder.Label)
+                }.Render(writer);
             if (RightElements != null)
                 foreach (MVCViewElement element in RightElements)
                     element.Render(writer);

@@ -19,5 +19,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
 
         [DataMember]
         public string Label { get; set; }
+
+        /// <summary>The translator's key of the folder's label.</summary>
+        [DataMember]
+        public string SentenceCode { get; set; }
     }
 }

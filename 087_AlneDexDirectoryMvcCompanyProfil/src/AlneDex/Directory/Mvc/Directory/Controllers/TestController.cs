@@ -3,6 +3,7 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Threading;
 using Fenlalio.CommonLibrary.AOP;
 namespace AlneDex.Directory.Mvc.Directory.Controllers
 {

@@ -4,6 +4,8 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.MvcBase.Administration.Controllers;
+using Fenlalio.CommonLibrary.MvcBase.Administration.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -16,11 +18,14 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Logging;
 using System.IO;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using AlneDex.CommonBusiness.Services.Contracts.Common;
 using AlneDex.Directory.Services.Contracts.Operations;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Directory.Mvc.Operations.Models;
 using AlneDex.Directory.Mvc.Operations.Controllers.Generated;
 using AlneDex.Directory.Services.Contracts;
+using AlneDex.Mvc.Community.Operations.Models;
+using AlneDex.Mvc.Community.Operations.Models.Generated;
 
 namespace AlneDex.Directory.Mvc.Operations.Controllers
 {

@@ -5,6 +5,7 @@ namespace AlneDex.Directory.Mvc.Tests.Controllers
     using Fenlalio.CommonLibrary.AOP;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Threading;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;

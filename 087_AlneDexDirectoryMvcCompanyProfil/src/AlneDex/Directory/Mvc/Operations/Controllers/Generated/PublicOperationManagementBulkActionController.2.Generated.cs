@@ -5,6 +5,7 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.Directory.Mvc.Operations.Models;
+using AlneDex.Mvc.Community.Operations.Models;
 using AlneDex.Services.Community.Contracts.Operations;
 
 namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated

@@ -14,6 +14,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.Services.Community.Contracts.Operations;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Directory.Mvc.Operations.Models;
+using AlneDex.Mvc.Community.Operations.Models;
 
 namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
 {

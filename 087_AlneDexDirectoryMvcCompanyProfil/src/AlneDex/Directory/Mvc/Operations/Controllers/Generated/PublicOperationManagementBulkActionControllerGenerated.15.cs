@@ -5,6 +5,8 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated {
     using System.Web.Mvc;
     using System.Web.UI;
     using AlneDex.Directory.Mvc.Operations.Models;
+    using AlneDex.Mvc.Community.Operations.Models;
+    using AlneDex.Mvc.Community.Operations.Models.Generated;
     using AlneDex.Services.Community.Contracts.Operations;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Helpers;
@@ -12,6 +14,7 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.Translator.Services.Contracts;
     using Fenlalio.ReferenceData.Services.Contracts;
     using AlneDex.CommonBusiness.Services.Contracts;

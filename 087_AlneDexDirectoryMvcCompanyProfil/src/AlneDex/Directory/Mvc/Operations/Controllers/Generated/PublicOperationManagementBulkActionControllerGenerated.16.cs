@@ -14,6 +14,7 @@ using AlneDex.Services.Community.Contracts.Companies;
 using System.Web.Mvc;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Common;
+using AlneDex.Mvc.Community.Operations.Models;
 using AlneDex.Directory.Mvc.Operations.Models;
 using Dynamic = System.Object;
 

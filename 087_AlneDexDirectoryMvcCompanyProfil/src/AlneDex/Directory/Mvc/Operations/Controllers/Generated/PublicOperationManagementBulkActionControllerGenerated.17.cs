@@ -27,10 +27,13 @@ using AlneDex.Services.Community.Contracts.Operations;
 using AlneDex.Directory.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.Messages;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
+using AlneDex.Mvc.Community;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Archive.Client;
 using HtmlAgilityPack;
+using AlneDex.Mvc.Community.Operations.Models;
 
 namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
 {

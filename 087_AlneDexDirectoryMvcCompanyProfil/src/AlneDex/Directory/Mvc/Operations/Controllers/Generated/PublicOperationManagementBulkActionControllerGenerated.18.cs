@@ -9,12 +9,15 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.Translator.Services.Contracts;
     using AlneDex.Archive.Client;
+    using AlneDex.CommonBusiness.Mvc;
     using AlneDex.Directory.Mvc.Operations.Controllers;
     using AlneDex.Directory.Mvc.Operations.Models;
     using AlneDex.Directory.Services.Contracts.Operations;
+    using AlneDex.ReferenceData.Mvc.Client;
     using AlneDex.Services.Community.Contracts;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder;
+    using AlneDex.Mvc.Community.Operations.Models;
     
     public abstract partial class PublicOperationManagementBulkActionControllerGenerated : DirectoryManagementControllerBase<AlneDex.Directory.Mvc.Operations.Models.PublicOperationManagementBulkActionModel>
     {

@@ -3,6 +3,7 @@ using System.Web.UI;
 using System.Configuration;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
+using AlneDex.Mvc.Community.Operations.Models;
 using AlneDex.Directory.Services.Contracts.Operations;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

@@ -6,11 +6,13 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.Translator.Services.Contracts;
+using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Directory.Mvc;
 using Fenlalio.ReferenceData.Services.Contracts;
 using System.Web.Mvc;
 using AlneDex.Directory.Mvc.Operations.Models;
 using AlneDex.Directory.Mvc.Operations.Controllers;
+using AlneDex.Mvc.Community.Common;
 
 namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
 {

@@ -16,12 +16,16 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 using Fenlalio.ReferenceData.Services.Contracts;
+using AlneDex.ReferenceData.Mvc;
 using AlneDex.CommonBusiness.Services.Contracts;
+using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Directory.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 
 using AlneDex.Directory.Mvc.Operations;
 using AlneDex.Directory.Mvc.Operations.Models;
+using AlneDex.Mvc.Community.Operations.Models;
+using AlneDex.Mvc.Community.Operations.Models.Generated;
 
 namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
 {

@@ -12,6 +12,7 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+    using AlneDex.Mvc.Community.Operations.Models.Generated;
     using AlneDex.Directory.Mvc.Operations.Models;
 
     /// <summary>

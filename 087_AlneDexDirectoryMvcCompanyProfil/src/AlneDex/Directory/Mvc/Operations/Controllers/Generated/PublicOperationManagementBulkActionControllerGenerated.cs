@@ -5,6 +5,7 @@ using System.Web.Mvc;
 using System.IO;
 
 using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Threading;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;

@@ -1,6 +1,7 @@
 namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
 {
     using AlneDex.Directory.Mvc.Operations.Models;
+    using AlneDex.Mvc.Community.Operations.Models;
     using System;
     using System.Collections.Generic;
     using System.Linq;

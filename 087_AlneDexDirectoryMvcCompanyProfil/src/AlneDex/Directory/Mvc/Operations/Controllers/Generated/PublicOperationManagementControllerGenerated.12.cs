@@ -20,6 +20,7 @@ using Fenlalio.CommonLibrary.Enums;
 using System.IO;
 using AlneDex.Directory.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
+using AlneDex.CommonBusiness.Mvc;
 
 
 namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated

@@ -7,9 +7,11 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated {
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
+    using AlneDex.CommonBusiness.Mvc;
 
     using AlneDex.Directory.Mvc.Operations.Models;
     
+    using AlneDex.Mvc.Community.Operations.Models;
     using AlneDex.Services.Community.Contracts.Operations;
     
     

@@ -6,6 +6,7 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Services.Community.Contracts.Operations;
 using AlneDex.Services.Community.Contracts;
+using AlneDex.Mvc.Community.Operations.Models;
 
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.Services.Community.Contracts.Companies;

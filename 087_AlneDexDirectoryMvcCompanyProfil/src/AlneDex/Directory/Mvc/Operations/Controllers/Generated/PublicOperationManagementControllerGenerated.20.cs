@@ -6,6 +6,7 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Directory.Services.Contracts.Operations;
 using Fenlalio.CommonLibrary.Common;
+using AlneDex.Mvc.Community.Operations.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Services.Community.Contracts.Operations;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;

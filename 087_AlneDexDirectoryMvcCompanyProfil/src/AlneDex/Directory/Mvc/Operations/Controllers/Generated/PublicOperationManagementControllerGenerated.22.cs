@@ -13,6 +13,7 @@ using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 
+using AlneDex.Mvc.Community.Operations.Models;
 using AlneDex.Services.Community.Contracts.Operations;
 using AlneDex.Directory.Services.Contracts.Operations;
 using AlneDex.Directory.Mvc.Operations.Models;

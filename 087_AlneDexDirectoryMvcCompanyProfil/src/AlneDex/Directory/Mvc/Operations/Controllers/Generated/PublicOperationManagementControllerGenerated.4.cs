@@ -13,6 +13,7 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using AlneDex.Directory.Mvc.Operations;
     using AlneDex.Directory.Mvc.Operations.Models;
+    using AlneDex.Mvc.Community.Operations.Models;
 						using Fenlalio.CommonLibrary.MvcLib.Expressions;
 			using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 		using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;

@@ -14,6 +14,7 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
+    using AlneDex.Mvc.Community.Operations.Models.Generated;
 
     public abstract partial class PublicOperationManagementControllerGenerated : AlneDex.Directory.Mvc.DirectoryManagementControllerBase<AlneDex.Directory.Mvc.Operations.Models.PublicOperationManagementModel>
     {

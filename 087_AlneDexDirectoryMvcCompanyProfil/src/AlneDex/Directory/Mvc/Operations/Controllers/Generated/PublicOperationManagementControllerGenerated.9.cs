@@ -17,9 +17,11 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using AlneDex.Services.Community.Contracts.Operations;
+    using AlneDex.Mvc.Community.Operations.Models;
     using AlneDex;
     using AlneDex.Directory.Mvc.Operations.Models.Generated;
     using AlneDex.Directory.Mvc.Operations.Controllers;
+    using AlneDex.Mvc.Community.Operations.Models.Generated;
 
 
     public abstract partial class PublicOperationManagementControllerGenerated : DirectoryManagementControllerBase<PublicOperationManagementModel>
