@@ -63,6 +63,26 @@ namespace AlneDex.Tests
             {
                 throw new NotSupportedException();
             }
+
+            public InitPETManagementModelResponseMessage InitPETManagementModel(InitPETManagementModelRequestMessage request)
+            {
+                throw new NotSupportedException();
+            }
+
+            public PETDatabaseSearchResponseMessage PETDatabaseSearch(PETDatabaseSearchRequestMessage request)
+            {
+                throw new NotSupportedException();
+            }
+
+            public InitPETDisplayModelResponseMessage InitPETDisplayModel(InitPETDisplayModelRequestMessage request)
+            {
+                throw new NotSupportedException();
+            }
+
+            public ExportPETSearchResponseMessage ExportPETSearch(ExportPETSearchRequestMessage request)
+            {
+                throw new NotSupportedException();
+            }
         }
 
         private static bool Store(QueueReaderLogService job, CustomList<BTLog> logs)

@@ -51,6 +51,14 @@ namespace AlneDex.Tests
             public InitPOTDisplayModelResponseMessage InitPOTDisplayModel(InitPOTDisplayModelRequestMessage request) { throw new NotSupportedException(); }
 
             public POTExportSearchV2ResponseMessage POTExportSearchV2(POTExportSearchV2RequestMessage request) { throw new NotSupportedException(); }
+
+            public InitPETManagementModelResponseMessage InitPETManagementModel(InitPETManagementModelRequestMessage request) { throw new NotSupportedException(); }
+
+            public PETDatabaseSearchResponseMessage PETDatabaseSearch(PETDatabaseSearchRequestMessage request) { throw new NotSupportedException(); }
+
+            public InitPETDisplayModelResponseMessage InitPETDisplayModel(InitPETDisplayModelRequestMessage request) { throw new NotSupportedException(); }
+
+            public ExportPETSearchResponseMessage ExportPETSearch(ExportPETSearchRequestMessage request) { throw new NotSupportedException(); }
         }
 
         [Test]
@@ -75,6 +83,24 @@ namespace AlneDex.Tests
                 StringAssert.Contains("id=\"grdResults\"", grid.Content.ReadAsStringAsync().Result);
                 Assert.AreEqual(21, service.Asked.StartIdx);
                 Assert.AreEqual(40, service.Asked.EndIdx);
+            }
+        }
+
+        [Test]
+        public void PETManagement_AnswersThroughItsController_WithTheCreditsMessageWhileTheCreditsAreUnpaid()
+        {
+            var service = new PotService();
+            using (var pot = new ServiceHost(service, new Uri("http://127.0.0.1:8080/POT/PotService.svc")))
+            using (StandInWebHost site = StandInWebHost.Start("063_AlneDexWebPOT"))
+            {
+                site.SignIn();
+                pot.AddServiceEndpoint(typeof(IPotService), new BasicHttpBinding(), "");
+                pot.Open();
+
+                HttpResponseMessage page = site.Get("/Pot/PETManagement/Index");
+
+                Assert.AreEqual(HttpStatusCode.OK, page.StatusCode);
+                StringAssert.Contains("There are not enough credits to perform this action.", page.Content.ReadAsStringAsync().Result);
             }
         }
 

@@ -224,6 +224,16 @@ namespace AlneDex.Archive.Client
             return System.IO.File.ReadAllBytes(file);
         }
 
+        /// <summary>
+        /// Whether a temporary file of that id is kept for that user and company.
+        /// </summary>
+        public bool TempFileExists(string id, string userCode, string companyCode)
+        {
+            string ownerFile = Path.Combine(rootPath, "temp", SafeName(id ?? string.Empty), OwnerFileName);
+            return !string.IsNullOrEmpty(id) && System.IO.File.Exists(ownerFile)
+                && System.IO.File.ReadAllText(ownerFile) == OwnerLine(userCode, companyCode);
+        }
+
         #endregion
 
         #region PDF signatures

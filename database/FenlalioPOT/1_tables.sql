@@ -22,7 +22,8 @@ CREATE TABLE BTLog (
 );
 
 -- The platform external items (outcomes of mails and integrations) that PersistPETList records; State
--- is the IntegrationStateDataContract name.
+-- is the IntegrationStateDataContract name; EventDate is the time it was recorded (the PET screens
+-- search by it).
 CREATE TABLE PlatformExternalItem (
   Id BIGINT AUTO_INCREMENT PRIMARY KEY,
   IntegrationName VARCHAR(256),
@@ -34,5 +35,6 @@ CREATE TABLE PlatformExternalItem (
   CompanyCode VARCHAR(64),
   InternalData LONGTEXT,
   State VARCHAR(64),
-  ErrorMessage TEXT
+  ErrorMessage TEXT,
+  EventDate DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP
 );

@@ -32,4 +32,23 @@ CREATE PROCEDURE PlatformExternalItemInsert(IntegrationName VARCHAR(256), Operat
   INSERT INTO PlatformExternalItem (IntegrationName, OperationUniqueName, `From`, `To`, InternalIdentifier, UserCode, CompanyCode, InternalData, State, ErrorMessage)
   VALUES (IntegrationName, OperationUniqueName, `From`, `To`, InternalIdentifier, UserCode, CompanyCode, InternalData, State, ErrorMessage);;
 
+-- Rows StartIdx to EndIdx of the platform external items recorded between StartDate and EndDate
+-- that match the other criteria (a null criterion matches all), newest first; TotalRows counts all
+-- that match. EventType is the item's integration name, Result its state.
+CREATE PROCEDURE PlatformExternalItemSearch(StartDate DATETIME, EndDate DATETIME, UniqueIdentifier VARCHAR(256), InternalId VARCHAR(256), EventType VARCHAR(256), Origin VARCHAR(256), Destination TEXT, UserCode VARCHAR(64), CompanyCode VARCHAR(64), Result VARCHAR(64), StartIdx BIGINT, EndIdx BIGINT)
+  SELECT * FROM (
+    SELECT p.Id, p.IntegrationName, p.OperationUniqueName, p.`From`, p.`To`, p.InternalIdentifier, p.UserCode, p.CompanyCode,
+      p.State, p.EventDate, COUNT(*) OVER () AS TotalRows, ROW_NUMBER() OVER (ORDER BY p.EventDate DESC, p.Id DESC) AS RowNumber
+    FROM PlatformExternalItem p
+    WHERE (StartDate IS NULL OR p.EventDate >= StartDate) AND (EndDate IS NULL OR p.EventDate <= EndDate)
+      AND (UniqueIdentifier IS NULL OR p.OperationUniqueName = UniqueIdentifier) AND (InternalId IS NULL OR p.InternalIdentifier = InternalId)
+      AND (EventType IS NULL OR p.IntegrationName = EventType) AND (Origin IS NULL OR p.`From` = Origin)
+      AND (Destination IS NULL OR p.`To` = Destination) AND (UserCode IS NULL OR p.UserCode = UserCode)
+      AND (CompanyCode IS NULL OR p.CompanyCode = CompanyCode) AND (Result IS NULL OR p.State = Result)) page
+  WHERE RowNumber BETWEEN StartIdx AND EndIdx ORDER BY RowNumber;;
+
+-- One platform external item by its id.
+CREATE PROCEDURE PlatformExternalItemGet(Id BIGINT)
+  SELECT * FROM PlatformExternalItem p WHERE p.Id = Id;;
+
 DELIMITER ;

@@ -5,7 +5,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers
     using System.Text;
     using System.Web;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.Translator.Services.Contracts.Core;

@@ -7,7 +7,6 @@ using System.Web.Mvc;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Communications.Models;
-using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -16,7 +15,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Translator.Services.Contracts.Core;
-using AlneDex.POT.Mvc.Helpers.POTSentences;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using static AlneDex.POT.Mvc.Helpers.POTSentences;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
 using AlneDex.POT.Mvc.Pot.Controllers.Generated;
 using AlneDex.Mvc.Community.Users.Models;
@@ -274,7 +274,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers
         {
             base.InitializeResultTypesElement();
 
-            TranslatorValueWrapper anyValue = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+            TranslatorValueWrapper anyValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
             {
                 ScreenCode = "POT.Pot.POTMessages.RESULTTYPE_ANY",
                 ScopeCode = SentenceTypeDataContract.Title,

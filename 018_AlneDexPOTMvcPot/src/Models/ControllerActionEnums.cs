@@ -12,7 +12,8 @@ namespace AlneDex.POT.Mvc.Pot.Models
 	public enum PETDisplayPerspectiveEnum
 	{
 		Default,
-		Index
+		Index,
+		PETDisplay
 	}
 	#endregion //PETDisplayPerspectiveEnum
 

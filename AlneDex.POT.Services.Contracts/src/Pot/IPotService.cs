@@ -26,5 +26,17 @@ namespace AlneDex.POT.Services.Contracts.Pot
 
         [OperationContract]
         POTExportSearchV2ResponseMessage POTExportSearchV2(POTExportSearchV2RequestMessage request);
+
+        [OperationContract]
+        InitPETManagementModelResponseMessage InitPETManagementModel(InitPETManagementModelRequestMessage request);
+
+        [OperationContract]
+        PETDatabaseSearchResponseMessage PETDatabaseSearch(PETDatabaseSearchRequestMessage request);
+
+        [OperationContract]
+        InitPETDisplayModelResponseMessage InitPETDisplayModel(InitPETDisplayModelRequestMessage request);
+
+        [OperationContract]
+        ExportPETSearchResponseMessage ExportPETSearch(ExportPETSearchRequestMessage request);
     }
 }

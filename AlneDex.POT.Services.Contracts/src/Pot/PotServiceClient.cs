@@ -124,5 +124,77 @@ namespace AlneDex.POT.Services.Contracts.Pot
                 Channel.AfterRequest("POTExportSearchV2", request);
             }
         }
+
+        public InitPETManagementModelResponseMessage InitPETManagementModel(InitPETManagementModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitPETManagementModel", request);
+            try
+            {
+                return Channel.Service.InitPETManagementModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitPETManagementModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitPETManagementModel", request);
+            }
+        }
+
+        public PETDatabaseSearchResponseMessage PETDatabaseSearch(PETDatabaseSearchRequestMessage request)
+        {
+            Channel.BeforeRequest("PETDatabaseSearch", request);
+            try
+            {
+                return Channel.Service.PETDatabaseSearch(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("PETDatabaseSearch", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("PETDatabaseSearch", request);
+            }
+        }
+
+        public InitPETDisplayModelResponseMessage InitPETDisplayModel(InitPETDisplayModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitPETDisplayModel", request);
+            try
+            {
+                return Channel.Service.InitPETDisplayModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitPETDisplayModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitPETDisplayModel", request);
+            }
+        }
+
+        public ExportPETSearchResponseMessage ExportPETSearch(ExportPETSearchRequestMessage request)
+        {
+            Channel.BeforeRequest("ExportPETSearch", request);
+            try
+            {
+                return Channel.Service.ExportPETSearch(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("ExportPETSearch", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("ExportPETSearch", request);
+            }
+        }
     }
 }

@@ -6,6 +6,7 @@ using System.Linq;
 using AlneDex.POT.Services.Contracts.Pot;
 using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.Communications;
 using Fenlalio.CommonLibrary.Services.Contracts.Logging;
 using Fenlalio.CommonLibrary.SOA;
 
@@ -165,7 +166,108 @@ namespace AlneDex.POT.Services.Implementation.Pot
             return response;
         }
 
+        public InitPETManagementModelResponseMessage InitPETManagementModel(InitPETManagementModelRequestMessage request)
+        {
+            return Execute(request, InitPETManagementModelImplementation);
+        }
+
+        /// <summary>The logging database to search, and the result and event types to choose from.</summary>
+        protected virtual InitPETManagementModelResponseMessage InitPETManagementModelImplementation(InitPETManagementModelRequestMessage request)
+        {
+            return new InitPETManagementModelResponseMessage
+            {
+                Databases = new CustomListDataContract<string>(new[] { DatabaseName }),
+                DatabaseSelected = DatabaseName,
+                ResultTypes = new CustomListDataContract<BTResultDataContract>(Enum.GetValues(typeof(BTResultDataContract)).Cast<BTResultDataContract>()),
+                EventTypes = new CustomListDataContract<PETEventTypeDataContract>(Enum.GetValues(typeof(PETEventTypeDataContract)).Cast<PETEventTypeDataContract>())
+            };
+        }
+
+        public PETDatabaseSearchResponseMessage PETDatabaseSearch(PETDatabaseSearchRequestMessage request)
+        {
+            return Execute(request, PETDatabaseSearchImplementation);
+        }
+
+        /// <summary>
+        /// Rows StartIdx to EndIdx (1-based; all when not given) of the platform external items that
+        /// match; HasMoreEntities when more match.
+        /// </summary>
+        protected virtual PETDatabaseSearchResponseMessage PETDatabaseSearchImplementation(PETDatabaseSearchRequestMessage request)
+        {
+            PETSearchQueryParametersDataContract p = request.SearchParameters;
+            long total = 0;
+            var rows = new ProcedureDatabase(request.DatabaseName).ExecuteList("PlatformExternalItemSearch", new Dictionary<string, object>
+            {
+                { "StartDate", p.StartDate }, { "EndDate", p.EndDate },
+                { "UniqueIdentifier", Criterion(p.UniqueIdentifier) }, { "InternalId", Criterion(p.InternalId) },
+                { "EventType", p.EventType == null ? null : p.EventType.ToString() },
+                { "Origin", Criterion(p.Origin) }, { "Destination", Criterion(p.Destination) },
+                { "UserCode", Criterion(p.UserCode) }, { "CompanyCode", Criterion(p.CompanyCode) },
+                { "Result", p.ResultType == null ? null : p.ResultType.ToString() },
+                { "StartIdx", p.StartIdx ?? 1 }, { "EndIdx", p.EndIdx ?? int.MaxValue }
+            },
+            record =>
+            {
+                total = Convert.ToInt64(record["TotalRows"]);
+                return new PETSearchQueryResultSetDataContract
+                {
+                    ItemId = Convert.ToInt64(record["Id"]),
+                    IsPlatformExternalItem = true,
+                    UniqueIdentifier = record["OperationUniqueName"] as string,
+                    InternalId = record["InternalIdentifier"] as string,
+                    EventType = record["IntegrationName"] as string,
+                    EventDate = record["EventDate"] as DateTime?,
+                    Origin = record["From"] as string,
+                    Destination = record["To"] as string,
+                    UserCode = record["UserCode"] as string,
+                    UserName = record["UserCode"] as string,
+                    CompanyCode = record["CompanyCode"] as string,
+                    CompanyName = record["CompanyCode"] as string,
+                    ResultType = record["State"] as string
+                };
+            });
+            var results = new CustomListDataContract<PETSearchQueryResultSetDataContract>(rows);
+            results.HasMoreEntities = total > (p.EndIdx ?? int.MaxValue);
+            return new PETDatabaseSearchResponseMessage { PETSearchResults = results };
+        }
+
+        public InitPETDisplayModelResponseMessage InitPETDisplayModel(InitPETDisplayModelRequestMessage request)
+        {
+            return Execute(request, InitPETDisplayModelImplementation);
+        }
+
+        /// <summary>The stored platform external item of that id, with its data and error.</summary>
+        protected virtual InitPETDisplayModelResponseMessage InitPETDisplayModelImplementation(InitPETDisplayModelRequestMessage request)
+        {
+            var response = new InitPETDisplayModelResponseMessage();
+            new ProcedureDatabase(request.DatabaseName).ExecuteList("PlatformExternalItemGet", new Dictionary<string, object> { { "Id", request.PETId } }, record =>
+            {
+                PETEventTypeDataContract eventType;
+                return response.PET = new PETFullDetailQueryResultSetDataContract
+                {
+                    UniqueIdentifier = record["OperationUniqueName"] as string,
+                    InternalId = record["InternalIdentifier"] as string,
+                    EventType = Enum.TryParse(record["IntegrationName"] as string, out eventType) ? eventType : (PETEventTypeDataContract?)null,
+                    EventDate = record["EventDate"] as DateTime?,
+                    Origin = record["From"] as string,
+                    Destination = record["To"] as string,
+                    UserName = record["UserCode"] as string,
+                    CompanyName = record["CompanyCode"] as string,
+                    ResultType = record["State"] as string,
+                    ErrorMessage = record["ErrorMessage"] as string,
+                    Content = record["InternalData"] as string
+                };
+            });
+            return response;
+        }
+
         public POTExportSearchV2ResponseMessage POTExportSearchV2(POTExportSearchV2RequestMessage request)
+        {
+            throw new NotImplementedException();
+        }
+
+        /// <summary>Left unwritten like POTExportSearchV2: the export's file store (the documents service's file ids) is not written.</summary>
+        public ExportPETSearchResponseMessage ExportPETSearch(ExportPETSearchRequestMessage request)
         {
             throw new NotImplementedException();
         }

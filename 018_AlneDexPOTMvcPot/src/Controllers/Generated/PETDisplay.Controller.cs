@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Extensions;
-using CommonLibraryFlowControl = Fenlalio.CommonLibrary.Common.Generated.FlowControl;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Communications.Models;
 using AlneDex.POT.Mvc.Pot.Controllers;
@@ -13,7 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using System.Collections.Generic;
 using System.Web.Mvc;
-using ActionResultDescriptorNamespace = Fenlalio.CommonLibrary.MvcLib.ActionResultModel.Generated.ActionResultDescriptorNamespaceGenerated;
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated{
 	/// <summary>
 	/// A the controller for 'PETDisplay' screen.

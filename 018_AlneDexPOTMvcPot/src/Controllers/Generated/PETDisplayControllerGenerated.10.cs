@@ -6,7 +6,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated {
     /// <summary>
     /// Generated abstract MVC Controller (POT.Pot.PETDisplay)
     /// </summary>
-    public abstract partial class PETDisplayControllerGenerated : AlneDex.POT.Mvc.Pot.Controllers.POTControllerBase<AlneDex.POT.Mvc.Pot.Models.PETDisplayModel> {
+    public abstract partial class PETDisplayControllerGenerated : AlneDex.POT.Mvc.POTControllerBase<AlneDex.POT.Mvc.Pot.Models.PETDisplayModel> {
         
         /// <summary>
         /// Initializes the UserElement element

@@ -26,80 +26,20 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
     {
         #region Elements
 
-        /// <summary>
-        /// ExternalSectionFieldSet element.
-        /// </summary>
-        protected MVCViewFieldSet _frmMainFormTblMainTableTrRow3TdCell1FdsExternalSectionFieldSet;
 
-        /// <summary>
-        /// ExternalSectionTable element.
-        /// </summary>
-        protected MVCViewTable _frmMainFormTblMainTableTrRow3TdCell1FdsExternalSectionFieldSetTblExternalSectionTable;
 
-        /// <summary>
-        /// ExternalSectionTableRow0 element.
-        /// </summary>
-        protected MVCViewTableRow _frmMainFormTblMainTableTrRow3TdCell1FdsExternalSectionFieldSetTblExternalSectionTableTrRow0;
 
-        /// <summary>
-        /// TrRow0Cell1 element.
-        /// </summary>
-        protected MVCViewTableCell _frmMainFormTblMainTableTrRow3TdCell1FdsExternalSectionFieldSetTblExternalSectionTableTrRow0TdCell1;
 
-        /// <summary>
-        /// IntIdLabel element.
-        /// </summary>
-        protected MVCViewLabel _lblIntIdLabel;
 
-        /// <summary>
-        /// TrRow0Cell2 element.
-        /// </summary>
-        protected MVCViewTableCell _frmMainFormTblMainTableTrRow3TdCell1FdsExternalSectionFieldSetTblExternalSectionTableTrRow0TdCell2;
 
-        /// <summary>
-        /// IntId element.
-        /// </summary>
-        protected MVCViewTextBox _txtIntId;
 
-        /// <summary>
-        /// TrRow0Cell3 element.
-        /// </summary>
-        protected MVCViewTableCell _frmMainFormTblMainTableTrRow3TdCell1FdsExternalSectionFieldSetTblExternalSectionTableTrRow0TdCell3;
 
-        /// <summary>
-        /// ExternalSectionTableRow1 element.
-        /// </summary>
-        protected MVCViewTableRow _frmMainFormTblMainTableTrRow3TdCell1FdsExternalSectionFieldSetTblExternalSectionTableTrRow1;
 
-        /// <summary>
-        /// TrRow1Cell1 element.
-        /// </summary>
-        protected MVCViewTableCell _frmMainFormTblMainTableTrRow3TdCell1FdsExternalSectionFieldSetTblExternalSectionTableTrRow1TdCell1;
 
-        /// <summary>
-        /// TrRow1Cell2 element.
-        /// </summary>
-        protected MVCViewTableCell _frmMainFormTblMainTableTrRow3TdCell1FdsExternalSectionFieldSetTblExternalSectionTableTrRow1TdCell2;
 
-        /// <summary>
-        /// TrRow1Cell3 element.
-        /// </summary>
-        protected MVCViewTableCell _frmMainFormTblMainTableTrRow3TdCell1FdsExternalSectionFieldSetTblExternalSectionTableTrRow1TdCell3;
 
-        /// <summary>
-        /// ExternalSectionTableRow2 element.
-        /// </summary>
-        protected MVCViewTableRow _frmMainFormTblMainTableTrRow3TdCell1FdsExternalSectionFieldSetTblExternalSectionTableTrRow2;
 
-        /// <summary>
-        /// ExternalSectionTableRow3 element.
-        /// </summary>
-        protected MVCViewTableRow _frmMainFormTblMainTableTrRow3TdCell1FdsExternalSectionFieldSetTblExternalSectionTableTrRow3;
 
-        /// <summary>
-        /// ExternalSectionTableRow4 element.
-        /// </summary>
-        protected MVCViewTableRow _frmMainFormTblMainTableTrRow3TdCell1FdsExternalSectionFieldSetTblExternalSectionTableTrRow4;
         #endregion
 
 

@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Collections;
-using Obj = Fenlalio.CommonLibrary.MvcLib.Expressions.LazyValueWrapper<string>;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Helpers;
 using Aspose.Cells;

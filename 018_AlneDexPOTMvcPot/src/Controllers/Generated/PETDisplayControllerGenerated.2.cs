@@ -17,38 +17,20 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
     /// </summary>
     public abstract partial class PETDisplayControllerGenerated : POTControllerBase<PETDisplayModel>
     {
-        protected MVCViewTable _frmMainFormTblMainTable;
 
-        protected MVCViewTableRow _frmMainFormTblMainTableTrRow1;
 
-        protected MVCViewTableCell _frmMainFormTblMainTableTrRow1TdCell1;
 
-        protected MVCViewToolBarWidget<ToolBarEnum> _frmMainFormTblMainTableTrRow1TdCell1TbToolBar;
 
-        protected MVCViewButton _frmMainFormTblMainTableTrRow1TdCell1TbToolBarBtnClosePopUp;
 
-        protected MVCViewLink _frmMainFormTblMainTableTrRow1TdCell1TbToolBarLnkBack;
 
-        protected MVCViewTableRow _frmMainFormTblMainTableTrRow2;
 
-        protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdC1;
 
-        protected MVCViewPageTitle _spnLogDetailP2Gen;
 
-        protected MVCViewTableRow _frmMainFormTblMainTableTrRow3;
 
-        protected MVCViewTableCell _frmMainFormTblMainTableTrRow3TdCell1;
 
-        protected MVCViewFieldSet _frmMainFormTblMainTableTrRow3TdCell1FdsLogInfoSectionFieldSet;
 
-        protected MVCViewFieldSet _frmMainFormTblMainTableTrRow3TdCell1FdsContextSectionFieldSet;
 
-        protected MVCViewFieldSet _frmMainFormTblMainTableTrRow3TdCell1FdsExternalSectionFieldSet;
 
-        /// <summary>
-        /// Matches the "POT." prefix of the resource keys and the ReleaseName given to the toolbar.
-        /// </summary>
-        public override string ReleaseName { get { return "POT"; } }
 
         #region Initializers
 

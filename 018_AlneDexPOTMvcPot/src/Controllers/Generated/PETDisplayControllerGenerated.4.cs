@@ -12,11 +12,7 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using Aspose.Cells;
-using RequestDataAggregator = AlneDex.POT.Services.Contracts.RequestAggregator;
-using ServiceResponse = AlneDex.POT.Services.Contracts.ServiceResponse;
 using Fenlalio.CommonLibrary.MvcBase.Communications.Models;
-using ResultSetData = Fenlalio.CommonLibrary.MvcBase.Communications.Models.ResultSetData;
-using ResultSetDataRow = Fenlalio.CommonLibrary.MvcBase.Communications.Models.ResultSetDataRow;
 using Fenlalio.CommonLibrary.Collections;
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 {

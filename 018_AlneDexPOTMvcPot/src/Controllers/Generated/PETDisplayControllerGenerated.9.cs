@@ -62,7 +62,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 				// label on the screen makes the same call.
 				base.IncludedScreenCodes.AddIfNew(@"POT.Pot.PETDisplay");
 				// label lblCompanyLabel
-				this._lblCompanyLabel = new MVCViewLabel(sentenceCode: @"POT.Pot.PETDisplay.txtCompany");
+				this._lblCompanyLabel = new MVCViewLabel(@"POT.Pot.PETDisplay.txtCompany");
 				// Set common properties
 				_lblCompanyLabel.Controller = this;
 				_lblCompanyLabel.Id = @"lblCompanyLabel";
@@ -130,7 +130,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 			// text, here an empty one.
 			var _valueWrapper = new StringValueWrapper(@"");
 				// input txtCompany
-				this._txtCompany = new MVCViewTextBox(sentenceCode: @"POT.Pot.PETDisplay.txtCompany"); // MVCViewTextBox
+				this._txtCompany = new MVCViewTextBox(@"POT.Pot.PETDisplay.txtCompany"); // MVCViewTextBox
 				// Set common properties
 				_txtCompany.Controller = this;
 				_txtCompany.Id = @"txtCompany";
@@ -252,7 +252,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 				// again adds no duplicate.
 				base.IncludedScreenCodes.AddIfNew(@"POT.Pot.PETDisplay");
 				// label lblUserLabel
-				this._lblUserLabel = new MVCViewLabel(sentenceCode: @"POT.Pot.PETDisplay.txtUser");
+				this._lblUserLabel = new MVCViewLabel(@"POT.Pot.PETDisplay.txtUser");
 				// Set common properties
 				_lblUserLabel.Controller = this;
 				_lblUserLabel.Id = @"lblUserLabel";

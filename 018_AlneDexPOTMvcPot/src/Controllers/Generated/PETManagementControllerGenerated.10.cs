@@ -9,6 +9,7 @@ using System.Web.Security;
 using AlneDex.POT.Mvc;
 using AlneDex.POT.Mvc.Pot.Models;
 using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -16,8 +17,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Communications.Models;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using RD = Fenlalio.CommonLibrary.Mvc.Messages.ReferenceData;
-using AD = Fenlalio.CommonLibrary.Mvc.Messages.Ad;
 using AlneDex.POT.Services.Contracts;
 using AlneDex.Mvc.Community.Users.Models;
 

@@ -14,7 +14,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
     using AlneDex.Mvc.Community.Users.Models;
     
     
-    public abstract partial class PETManagementControllerGenerated : POT.Mvc.Pot.Controllers.POTControllerBase<POT.Mvc.Pot.Models.PETManagementModel>
+    public abstract partial class PETManagementControllerGenerated : POT.Mvc.POTControllerBase<POT.Mvc.Pot.Models.PETManagementModel>
     {
         /// <summary>
         /// Builds the company lookup and its hidden code field, text box, dialog button and

@@ -35,7 +35,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated {
                 // initialized before this method runs. Otherwise the button keeps a null parent.
                 // HelpText, Title and Text all share one wrapper instance.
                 MVCViewButton btnReset_POT_Pot_PETManagement_btnReset_HelpText_318edbb4d9 = new MVCViewButton(
-					referenceId:"POT.Pot.PETManagement.btnReset") {
+					"POT.Pot.PETManagement.btnReset") {
 					Controller = this,
 					Id = "btnReset",
 					ParentElement = this._frmMainFormTblMainTableTrRowButtonsTdCellButtonDivButtons,
@@ -86,7 +86,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated {
                 // Localization translation reference for fields: HelpText, Title, Text
                 StringValueWrapper btnExportLink_POT_Pot_PETManagement_btnExportLink_Text_318edbb4d9 = new StringValueWrapper("Export Search");
                 MVCViewButton btnExportLink_POT_Pot_PETManagement_btnExportLink_HelpText_318edbb4d9 = new MVCViewButton(
-					referenceId:"POT.Pot.PETManagement.btnExportLink") {
+					"POT.Pot.PETManagement.btnExportLink") {
 					Controller = this,
 					Id = "btnExportLink",
 					ParentElement = this._frmMainFormTblMainTableTrRowButtonsTdCellButtonDivButtons,
@@ -134,7 +134,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated {
                 // Localization translation reference for fields: HelpText, Title, Text
                 StringValueWrapper btnSearch_POT_Pot_PETManagement_btnSearch_Text_318edbb4d9 = new StringValueWrapper("Search");
                 MVCViewButton btnSearch_POT_Pot_PETManagement_btnSearch_HelpText_318edbb4d9 = new MVCViewButton(
-					referenceId:"POT.Pot.PETManagement.btnSearch") {
+					"POT.Pot.PETManagement.btnSearch") {
 					Controller = this,
 					Id = "btnSearch",
 					ParentElement = this._frmMainFormTblMainTableTrRowButtonsTdCellButtonDivButtons,
@@ -181,7 +181,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated {
                 // A null referenceId means this layout row has no localization reference, unlike
                 // the buttons.
                 MVCViewTableRow _frmMainFormTblMainTableTrRowResults_local = new MVCViewTableRow(
-					referenceId:null) {
+					null) {
 					Controller = this,
 					Id = "frmMainForm_tblMainTable_trRowResults",
 					ParentElement = this._frmMainFormTblMainTable
@@ -209,7 +209,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated {
                 // The column span of 3 lets the results cell stretch across the three-column main
                 // table.
                 MVCViewTableCell _frmMainFormTblMainTableTrRowResultsTdCellResults_local = new MVCViewTableCell(
-					referenceId:null) {
+					null) {
 					Controller = this,
 					Id = "frmMainForm_tblMainTable_trRowResults_tdCellResults",
 					ParentElement = this._frmMainFormTblMainTableTrRowResults,
@@ -237,7 +237,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated {
                 // The table row, cell and div ids follow the parent path, so they are unique
                 // within the form and can be targeted by scripts.
                 MVCViewDiv _frmMainFormTblMainTableTrRowResultsTdCellResultsDivGridDiv_local = new MVCViewDiv(
-					referenceId:null) {
+					null) {
 					Controller = this,
 					Id = "frmMainForm_tblMainTable_trRowResults_tdCellResults_divGridDiv",
 					ParentElement = this._frmMainFormTblMainTableTrRowResultsTdCellResults

@@ -10,25 +10,16 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
-	public abstract partial class PETManagementControllerGenerated : AlneDex.POT.Mvc.Pot.Controllers.POTControllerBase<PETManagementModel>
+	public abstract partial class PETManagementControllerGenerated : AlneDex.POT.Mvc.POTControllerBase<PETManagementModel>
 	{
 		#region - Fields -
 
 		#region - Areas -
 
-		/// <summary>
-		/// This value must match AreaName. The paging triggers use this constant while routing uses
-		/// the property.
-		/// </summary>
-		private const string AREA_NAME = "Pot";
 
 		#endregion // Areas;
 
-        // Main Form div:
-        protected MVCViewDiv _frmMainFormTblMainTableTrRowResultsTdCellResultsDivGridDiv;
 
-		// Grids:
-		protected MVCViewGrid _grdResults;
 
 		#endregion // Fields;
 
@@ -36,21 +27,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 
 		#region - General -
 
-        /// <summary>
-        /// This must match the area the paging triggers post to.
-        /// </summary>
-        public override string AreaName
-        {
-            get { return "Pot"; }
-        }
 
-        /// <summary>
-        /// This must match the ControllerName set on the paging triggers.
-        /// </summary>
-        public override string ControllerName
-        {
-            get { return "PETManagement"; }
-        }
 
 
 		#endregion // General;

@@ -205,5 +205,10 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 			
 						return companyname;
 		}
+		
+		protected virtual IValueWrapper<String> HandleEventDateFullAsString(object arg0)
+		{
+			return null;
 		}
+	}
 }

@@ -605,5 +605,11 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
         
         #endregion
 
-    }
+    
+        protected virtual ActionResult ResultsGoToPageInternal(int startIdx, int endIdx, int pageNumber)
+        {
+            return new EmptyResult();
+        }
+
+}
 }

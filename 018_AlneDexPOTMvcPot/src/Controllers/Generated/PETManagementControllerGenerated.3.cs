@@ -11,9 +11,6 @@ using System;
 using System.Collections.Generic;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using PropertyExtensions = Fenlalio.CommonLibrary.Helpers.PropertyExtensions;
-using PropertyInfo = Fenlalio.CommonLibrary.Helpers.PropertyInfo;
-using ValueHelper = Fenlalio.CommonLibrary.MvcLib.ResultClasses.ValueHelper;
 using NodeBase = Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase;
 using ViewElementBase = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement;
 using ViewElementCollectionBase = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection;

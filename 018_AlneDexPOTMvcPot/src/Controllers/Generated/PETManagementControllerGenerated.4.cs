@@ -8,10 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.POT.Mvc.Pot.Controllers;
-using TranslatorService = Vortal.Translator.Services.Contracts;
-using PagingService = Fenlalio.CommonLibrary.Services.Contracts.Paging;
-using DataCaching = Fenlalio.CommonLibrary.Services.Contracts.DataCaching;
-using ArchiveService = AlneDex.Services.Archive.Contracts;
 
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 {

@@ -24,23 +24,6 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
     public abstract partial class PETManagementControllerGenerated : POTControllerBase<PETManagementModel>
     {
         #region Variables
-        protected MVCViewTableCell _frmMainFormTblMainTableTrRowOptionalParamsTdCell1;
-        protected MVCViewFieldSet _fdsOptionalCriteria;
-        protected MVCViewTable _fdsOptionalCriteriaTblTableOptionalCriteria;
-        protected MVCViewTableRow _fdsOptionalCriteriaTblTableOptionalCriteriaTrRowUniqueIdentifier;
-        protected MVCViewTableCell _fdsOptionalCriteriaTblTableOptionalCriteriaTrRowUniqueIdentifierTdCell1;
-        protected MVCViewLabel _lblUniqueIdentifierLabel;
-        protected MVCViewTableCell _fdsOptionalCriteriaTblTableOptionalCriteriaTrRowUniqueIdentifierTdCell2;
-        protected MVCViewTextBox _txtUniqueIdentifier;
-        protected MVCViewTableCell _fdsOptionalCriteriaTblTableOptionalCriteriaTrRowUniqueIdentifierTdCell3;
-        protected MVCViewTableRow _fdsOptionalCriteriaTblTableOptionalCriteriaTrRowExternalId;
-        protected MVCViewTableRow _fdsOptionalCriteriaTblTableOptionalCriteriaTrRowInternalId;
-        protected MVCViewTableRow _fdsOptionalCriteriaTblTableOptionalCriteriaTrRowEventType;
-        protected MVCViewTableRow _fdsOptionalCriteriaTblTableOptionalCriteriaTrRowOrigin;
-        protected MVCViewTableRow _fdsOptionalCriteriaTblTableOptionalCriteriaTrRowDestination;
-        protected MVCViewTableRow _fdsOptionalCriteriaTblTableOptionalCriteriaTrRowUser;
-        protected MVCViewTableRow _trRowCompany;
-        protected MVCViewTableRow _fdsOptionalCriteriaTblTableOptionalCriteriaTrRowResultTypes;
         #endregion
 
         /// <summary>

@@ -3,38 +3,18 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated {
     
     public abstract partial class PETManagementControllerGenerated : POTControllerBase<AlneDex.POT.Mvc.Pot.Models.PETManagementModel> {
         
-        /// <summary>
-        /// Parent table for both rows. Each row reads this field when it is built but never creates
-        /// it.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsOptionalCriteriaTblTableOptionalCriteria;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsOptionalCriteriaTblTableOptionalCriteriaTrRowExternalId;
         
-        /// <summary>
-        /// Cells 1, 2 and 3 of each row are the label, input and validation columns.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsOptionalCriteriaTblTableOptionalCriteriaTrRowExternalIdTdCell1;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblExternalIdLabel;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsOptionalCriteriaTblTableOptionalCriteriaTrRowExternalIdTdCell2;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtExternalId;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsOptionalCriteriaTblTableOptionalCriteriaTrRowExternalIdTdCell3;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsOptionalCriteriaTblTableOptionalCriteriaTrRowInternalId;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsOptionalCriteriaTblTableOptionalCriteriaTrRowInternalIdTdCell1;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblInternalIdLabel;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsOptionalCriteriaTblTableOptionalCriteriaTrRowInternalIdTdCell2;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtInternalId;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsOptionalCriteriaTblTableOptionalCriteriaTrRowInternalIdTdCell3;
         
         /// <summary>
         /// Builds the ExternalId row once. The null check makes repeated calls a no-op, and because
@@ -192,7 +172,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated {
                     // the pairing.
                     Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier __nodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.ExternalId);
                     __nodeIdentifier.Name = "txtExternalId";
-                    this.Model.SearchCriteria.Value.ExternalId.NodeId = ((Fenlalio.CommonLibrary.MvcLib.TreeModel.INodeIdentifier)(__nodeIdentifier));
+                    this.Model.SearchCriteria.Value.ExternalId.NodeId = ((Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeIdentifier)(__nodeIdentifier));
                 }
             }
         }

@@ -26,22 +26,6 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 	{
 		#region Fields
 
-		/// <summary>
-		/// Element fields stay null until their Initialize method runs; every Initialize method
-		/// checks its field for null, so each element is built at most once per controller
-		/// instance.
-		/// </summary>
-		protected MVCViewTable _fdsOptionalCriteriaTblTableOptionalCriteria;
-		protected MVCViewTableRow _fdsOptionalCriteriaTblTableOptionalCriteriaTrRowInternalId;
-		protected MVCViewTableCell _fdsOptionalCriteriaTblTableOptionalCriteriaTrRowInternalIdTdCell2;
-		protected MVCViewTextBox _txtInternalId;
-		protected MVCViewTableCell _fdsOptionalCriteriaTblTableOptionalCriteriaTrRowInternalIdTdCell3;
-		protected MVCViewTableRow _fdsOptionalCriteriaTblTableOptionalCriteriaTrRowEventType;
-		protected MVCViewTableCell _fdsOptionalCriteriaTblTableOptionalCriteriaTrRowEventTypeTdCell1;
-		protected MVCViewLabel _lblEventTypeLabel;
-		protected MVCViewTableCell _fdsOptionalCriteriaTblTableOptionalCriteriaTrRowEventTypeTdCell2;
-		protected MVCViewSelect _selEventType;
-		protected MVCViewTableCell _fdsOptionalCriteriaTblTableOptionalCriteriaTrRowEventTypeTdCell3;
 
 
 		#endregion

@@ -23,82 +23,31 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 	{
 		#region Private basic Fields
 
-		/// <summary>
-		/// Used both by AreaName and by the lookup's bind trigger. Changing it moves the lookup
-		/// request to another area.
-		/// </summary>
-		private const string AREA_NAME = "Pot";
 
 		#endregion
 		
 		
 		#region Protected/Public Fields
 
-		/// <summary>MVCViewTable fdsOptionalCriteria_tblTableOptionalCriteria</summary>
-		protected MVCViewTable _fdsOptionalCriteriaTblTableOptionalCriteria;
 
-		/// <summary>MVCViewTableRow fdsOptionalCriteria_tblTableOptionalCriteria_trRowDestination</summary>
-		protected MVCViewTableRow _fdsOptionalCriteriaTblTableOptionalCriteriaTrRowDestination;
 
-		/// <summary>MVCViewTableCell fdsOptionalCriteria_tblTableOptionalCriteria_trRowDestination_tdCell2</summary>
-		protected MVCViewTableCell _fdsOptionalCriteriaTblTableOptionalCriteriaTrRowDestinationTdCell2;
 
-		/// <summary>MVCViewTextBox txtDestination</summary>
-		protected MVCViewTextBox _txtDestination;
 
-		/// <summary>MVCViewTableCell fdsOptionalCriteria_tblTableOptionalCriteria_trRowDestination_tdCell3</summary>
-		protected MVCViewTableCell _fdsOptionalCriteriaTblTableOptionalCriteriaTrRowDestinationTdCell3;
 
-		/// <summary>MVCViewTableRow fdsOptionalCriteria_tblTableOptionalCriteria_trRowUser</summary>
-		protected MVCViewTableRow _fdsOptionalCriteriaTblTableOptionalCriteriaTrRowUser;
 
-		/// <summary>MVCViewTableCell fdsOptionalCriteria_tblTableOptionalCriteria_trRowUser_tdCell1</summary>
-		protected MVCViewTableCell _fdsOptionalCriteriaTblTableOptionalCriteriaTrRowUserTdCell1;
 
-		/// <summary>MVCViewLabel lblUserLabel</summary>
-		protected MVCViewLabel _lblUserLabel;
 
-		/// <summary>MVCViewTableCell fdsOptionalCriteria_tblTableOptionalCriteria_trRowUser_tdCell2</summary>
-		protected MVCViewTableCell _fdsOptionalCriteriaTblTableOptionalCriteriaTrRowUserTdCell2;
 
-		/// <summary>MVCViewLookupMVCViewLookup lkpUserLookup</summary>
-		protected MVCViewLookup _lkpUserLookup;
 
-		/// <summary>MVCViewHidden hdnUserLookupHiddenMVCViewHidden</summary>
-		protected MVCViewHidden _hdnUserLookupHidden;
 
-		/// <summary>MVCViewTextBox txtUserLookupTextMVCViewTextBox</summary>
-		protected MVCViewTextBox _txtUserLookupText;
 
-		/// <summary>MVCViewButton btnUserLookupButton</summary>
-		protected MVCViewButton _btnUserLookupButton;
 
-		/// <summary>MVCViewTableCell fdsOptionalCriteria_tblTableOptionalCriteria_trRowUser_tdCell3</summary>
-		protected MVCViewTableCell _fdsOptionalCriteriaTblTableOptionalCriteriaTrRowUserTdCell3;
 
 		#endregion
 		
 		#region Protected/Public Properties
 
-		/// <summary>Gets the area name of </summary>
-		public override string AreaName
-		{
-			get 
-			{ 
-				return AREA_NAME; 
-			}
-		}
 
-		/// <summary>Gets the controller name of </summary>
-		public override string ControllerName
-		{
-			get 
-			{ 
-				// Must match the ControllerName in the lookup's bind trigger, which names
-				// "PETManagement" literally.
-				return "PETManagement"; 
-			}
-		}
 
 		#endregion
 		

@@ -748,7 +748,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 					currentPaginator.PostBackTrigger.ActionName = "FoundCompaniesGoToPage";
 					currentPaginator.PostBackTrigger.ControllerName = CONTROLLER_NAME;
 					_grdFoundCompanies.Paginators.Add(currentPaginator);
-					_grdFoundCompanies.ActivePaginator = currentPaginator as IMVCViewPaginator;
+					_grdFoundCompanies.ActivePaginator = currentPaginator as MVCViewPaginatorGridBase;
 				}
 				// Rows point back to this Id through HeaderId, so the two must stay in step.
 				MVCViewGridHeaderColumn column0 = new MVCViewGridHeaderColumn(@"POT.Pot.PETSelectCompanies.tdNameCol@")
@@ -1223,5 +1223,15 @@ return selectControl;
 
 		#endregion
 
-	}
+	
+        protected virtual System.Web.Mvc.ActionResult FoundCompaniesGoToPageInternal(int startIdx, int endIdx, int pageNumber)
+        {
+            return new System.Web.Mvc.EmptyResult();
+        }
+
+        protected virtual System.Web.Mvc.ActionResult FoundCompaniesOrderByInternal(string columnId, string sort)
+        {
+            return new System.Web.Mvc.EmptyResult();
+        }
+    }
 }

@@ -463,11 +463,11 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                 this._fdsSearchRegionP2GenTblSearchTableTrRow2TdCell2.ParentElement = this._fdsSearchRegionP2GenTblSearchTableTrRow2;
                 // The button cell spans all three columns of the row above: label, field and
                 // validation.
-                this._fdsSearchRegionP2GenTblSearchTableTrRow2TdCell2.ColumnSpan = (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<int?>)new IntValueWrapper(3);
+                this._fdsSearchRegionP2GenTblSearchTableTrRow2TdCell2.ColumnSpan = new IntValueWrapper(3);
                 this._fdsSearchRegionP2GenTblSearchTableTrRow2TdCell2.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 this.InitializeSearchRegionP2GenSearchTableRow2Cell2ButtonsElement();
                 this._fdsSearchRegionP2GenTblSearchTableTrRow2TdCell2.ChildElements.Add(this._fdsSearchRegionP2GenTblSearchTableTrRow2TdCell2DivButtons);
-                this._fdsSearchRegionP2GenTblSearchTableTrRow2TdCell2.ColumnSpan = (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<int?>)new IntValueWrapper(3);
+                this._fdsSearchRegionP2GenTblSearchTableTrRow2TdCell2.ColumnSpan = new IntValueWrapper(3);
             }
         }
         
@@ -1253,6 +1253,16 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
             {
                 return true;
             }
+        }
+    
+        protected virtual System.Web.Mvc.ActionResult FoundUsersGoToPageInternal(int startIdx, int endIdx, int pageNumber)
+        {
+            return new System.Web.Mvc.EmptyResult();
+        }
+
+        protected virtual System.Web.Mvc.ActionResult FoundUsersOrderByInternal(string columnId, string sort)
+        {
+            return new System.Web.Mvc.EmptyResult();
         }
     }
 }

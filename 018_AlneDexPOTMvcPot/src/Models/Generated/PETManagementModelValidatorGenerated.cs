@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.Exceptions;
 
 namespace AlneDex.POT.Mvc.Pot.Models.Generated

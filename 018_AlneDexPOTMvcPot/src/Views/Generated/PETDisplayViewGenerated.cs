@@ -21,8 +21,6 @@ using AlneDex.POT.Mvc.Pot.Views;
 
 
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Mvc.Marketplace.Quanotec.Models;
-using AlneDex.Mvc.Community.Quanotec.Models;
 
 
 

@@ -284,6 +284,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
                 instruction.Render(writer);
         }
 
+        /// <summary>As above; the two further flags (off at their one caller) add no instructions of their own.</summary>
+        public void WriteElementChangeInstructions(TextWriter writer, MVCViewElement element, bool includeChildren, bool validate, bool flag1, bool flag2)
+        {
+            WriteElementChangeInstructions(writer, element, includeChildren, validate);
+        }
+
         public void WriteRedirectToUrl(TextWriter writer, string url, bool ajax, bool newWindow = false, bool blockForm = false)
         {
             string quoted = ViewElements.Triggers.MVCViewArgumentValue.Quote(url);
@@ -471,6 +477,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         public void RenderMessageToPanel(MessageType messageType, string text)
         {
             AddMessageToPanel(messageType, text);
+            using (var writer = CreateHtmlTextWriter())
+                _messagesPanel.Render(writer);
+        }
+
+        /// <summary>Writes the message panel (the validation errors added so far) straight into the response.</summary>
+        public void RenderValidationSummary()
+        {
             using (var writer = CreateHtmlTextWriter())
                 _messagesPanel.Render(writer);
         }

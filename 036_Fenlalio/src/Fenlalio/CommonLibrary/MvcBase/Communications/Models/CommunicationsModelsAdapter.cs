@@ -153,5 +153,97 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
                     result.ExistingEntities.Add(new OutboxItemDataContract { Id = node.Value.Id.Value.GetValueOrDefault(), State = node.Value.State.Value.GetValueOrDefault(), Timestamp = node.Value.Timestamp.Value.GetValueOrDefault(), CompanyCode = node.Value.CompanyCode.Value, ContentClassName = node.Value.ContentClassName.Value, ContentData = node.Value.ContentData.Value });
             return result;
         }
+
+        public static NodeBase<PETEventTypeValueNode> Transform(NodeBase<PETEventTypeValueNode> target, CustomListDataContract<PETEventTypeDataContract> source)
+        {
+            target = target ?? new NodeBase<PETEventTypeValueNode>();
+            if (source != null)
+                foreach (var item in source)
+                    target.AddChildNode(new PETEventTypeValueNode(item));
+            return target;
+        }
+
+        public static NodeBase<PETSearchQueryResultSetModelValueNode> Transform(NodeBase<PETSearchQueryResultSetModelValueNode> target, CustomListDataContract<PETSearchQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<PETSearchQueryResultSetModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+            {
+                var row = new PETSearchQueryResultSetModel();
+                row.ItemId.Value = item.ItemId;
+                row.IsPlatformExternalItem.Value = item.IsPlatformExternalItem;
+                row.UniqueIdentifier.Value = item.UniqueIdentifier;
+                row.ExternalId.Value = item.ExternalId;
+                row.InternalId.Value = item.InternalId;
+                row.EventType.Value = item.EventType;
+                row.EventDate.Value = item.EventDate;
+                row.Origin.Value = item.Origin;
+                row.Destination.Value = item.Destination;
+                row.UserCode.Value = item.UserCode;
+                row.UserName.Value = item.UserName;
+                row.CompanyCode.Value = item.CompanyCode;
+                row.CompanyName.Value = item.CompanyName;
+                row.ResultType.Value = item.ResultType;
+                target.AddChildNode(new PETSearchQueryResultSetModelValueNode(row));
+            }
+            target.HasMoreChildNodes = source.HasMoreEntities;
+            return target;
+        }
+
+        public static PETSearchQueryParametersModel Transform(PETSearchQueryParametersModel target, PETSearchQueryParametersDataContract source)
+        {
+            target = target ?? new PETSearchQueryParametersModel();
+            target.StartDate.Value = source.StartDate;
+            target.EndDate.Value = source.EndDate;
+            target.UniqueIdentifier.Value = source.UniqueIdentifier;
+            target.ExternalId.Value = source.ExternalId;
+            target.InternalId.Value = source.InternalId;
+            target.EventType.Value = source.EventType;
+            target.Origin.Value = source.Origin;
+            target.Destination.Value = source.Destination;
+            target.UserCode.Value = source.UserCode;
+            target.CompanyCode.Value = source.CompanyCode;
+            target.ResultType.Value = source.ResultType;
+            return target;
+        }
+
+        public static PETSearchQueryParametersDataContract Transform(PETSearchQueryParametersModel source)
+        {
+            return new PETSearchQueryParametersDataContract
+            {
+                StartDate = source.StartDate.Value,
+                EndDate = source.EndDate.Value,
+                UniqueIdentifier = source.UniqueIdentifier.Value,
+                ExternalId = source.ExternalId.Value,
+                InternalId = source.InternalId.Value,
+                EventType = source.EventType.Value,
+                Origin = source.Origin.Value,
+                Destination = source.Destination.Value,
+                UserCode = source.UserCode.Value,
+                CompanyCode = source.CompanyCode.Value,
+                ResultType = source.ResultType.Value
+            };
+        }
+
+        public static PETFullDetailQueryResultSetModel Transform(PETFullDetailQueryResultSetModel target, PETFullDetailQueryResultSetDataContract source)
+        {
+            target = target ?? new PETFullDetailQueryResultSetModel();
+            target.UniqueIdentifier.Value = source.UniqueIdentifier;
+            target.GlobalIdentifier.Value = source.GlobalIdentifier;
+            target.ExternalId.Value = source.ExternalId;
+            target.InternalId.Value = source.InternalId;
+            target.EventType.Value = source.EventType;
+            target.EventDescription.Value = source.EventDescription;
+            target.EventDate.Value = source.EventDate;
+            target.Origin.Value = source.Origin;
+            target.Destination.Value = source.Destination;
+            target.UserName.Value = source.UserName;
+            target.CompanyName.Value = source.CompanyName;
+            target.ResultType.Value = source.ResultType;
+            target.ErrorMessage.Value = source.ErrorMessage;
+            target.Content.Value = source.Content;
+            return target;
+        }
     }
 }

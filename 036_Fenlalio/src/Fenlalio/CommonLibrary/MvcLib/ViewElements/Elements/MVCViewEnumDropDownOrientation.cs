@@ -10,6 +10,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Dropdown,
         ToTop,
         Left,
-        DropDown
+        DropDown,
+        AutoDetect,
+        None
     }
 }

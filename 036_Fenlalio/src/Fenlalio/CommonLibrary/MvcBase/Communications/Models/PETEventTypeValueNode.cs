@@ -1,0 +1,18 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.Services.Contracts.Communications;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
+{
+    [Serializable]
+    public class PETEventTypeValueNode : EnumValueNodeBase<PETEventTypeDataContract>
+    {
+        public PETEventTypeValueNode()
+        {
+        }
+
+        public PETEventTypeValueNode(PETEventTypeDataContract value) : base(value)
+        {
+        }
+    }
+}
