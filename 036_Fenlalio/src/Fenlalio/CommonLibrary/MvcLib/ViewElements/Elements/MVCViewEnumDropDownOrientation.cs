@@ -12,6 +12,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Left,
         DropDown,
         DownRight,
-        downward
+        downward,
+        AutoDetect,
+        None
     }
 }
