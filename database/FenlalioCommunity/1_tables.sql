@@ -168,3 +168,11 @@ CREATE TABLE TaskSchedule (
   ErrorMessage TEXT,
   VersionNumber INT NOT NULL DEFAULT 0
 );
+
+-- The marketplace configurations (databases) and the base address of their services, that the POT
+-- security management screen (018) searches a tender in.
+CREATE TABLE MarketplaceConfig (
+  Code VARCHAR(64) NOT NULL PRIMARY KEY,
+  Name VARCHAR(256) NOT NULL,
+  BaseServiceURL VARCHAR(512) NOT NULL
+);

@@ -165,4 +165,8 @@ CREATE PROCEDURE TaskScheduleUpdate(Id BIGINT, TaskName VARCHAR(256), ExecutionD
     TaskSchedule.ErrorMessage = ErrorMessage, VersionNumber = VersionNumber + 1
   WHERE TaskSchedule.Id = Id;;
 
+-- The marketplace configurations, by code (010's QuanoTecRepository.MarketplaceConfigGetAll).
+CREATE PROCEDURE QuanoTecMarketplaceConfigGetAll()
+  SELECT Code, Name, BaseServiceURL FROM MarketplaceConfig ORDER BY Code;;
+
 DELIMITER ;

@@ -38,5 +38,8 @@ namespace AlneDex.POT.Services.Contracts.Pot
 
         [OperationContract]
         ExportPETSearchResponseMessage ExportPETSearch(ExportPETSearchRequestMessage request);
+
+        [OperationContract]
+        InitSecurityManagementModelResponseMessage InitSecurityManagementModel(InitSecurityManagementModelRequestMessage request);
     }
 }

@@ -196,5 +196,23 @@ namespace AlneDex.POT.Services.Contracts.Pot
                 Channel.AfterRequest("ExportPETSearch", request);
             }
         }
+
+        public InitSecurityManagementModelResponseMessage InitSecurityManagementModel(InitSecurityManagementModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitSecurityManagementModel", request);
+            try
+            {
+                return Channel.Service.InitSecurityManagementModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitSecurityManagementModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitSecurityManagementModel", request);
+            }
+        }
     }
 }

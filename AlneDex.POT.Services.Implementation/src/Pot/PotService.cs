@@ -4,6 +4,7 @@ using System.Configuration;
 using System.Data;
 using System.Linq;
 using AlneDex.POT.Services.Contracts.Pot;
+using AlneDex.Services.Community.Contracts.Quanotec;
 using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
@@ -267,6 +268,32 @@ namespace AlneDex.POT.Services.Implementation.Pot
         }
 
         /// <summary>Left unwritten like POTExportSearchV2: the export's file store (the documents service's file ids) is not written.</summary>
+        public InitSecurityManagementModelResponseMessage InitSecurityManagementModel(InitSecurityManagementModelRequestMessage request)
+        {
+            return Execute(request, InitSecurityManagementModelImplementation);
+        }
+
+        /// <summary>
+        /// The marketplace databases to search a tender in: the marketplace configurations of the
+        /// community database (the connection named by the CommunityDatabaseName setting), each with
+        /// the base address of its services; the first one is selected.
+        /// </summary>
+        protected virtual InitSecurityManagementModelResponseMessage InitSecurityManagementModelImplementation(InitSecurityManagementModelRequestMessage request)
+        {
+            var databases = new ProcedureDatabase(ConfigurationManager.AppSettings["CommunityDatabaseName"]).ExecuteList("QuanoTecMarketplaceConfigGetAll", null,
+                record => new MarketplaceConfigGetAllQueryResultSetDataContract
+                {
+                    Code = record["Code"] as string,
+                    Name = record["Name"] as string,
+                    BaseServiceURL = record["BaseServiceURL"] as string
+                });
+            return new InitSecurityManagementModelResponseMessage
+            {
+                Databases = new CustomListDataContract<MarketplaceConfigGetAllQueryResultSetDataContract>(databases),
+                DatabaseSelected = databases.Select(d => d.Code).FirstOrDefault()
+            };
+        }
+
         public ExportPETSearchResponseMessage ExportPETSearch(ExportPETSearchRequestMessage request)
         {
             throw new NotImplementedException();

@@ -23,7 +23,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 using MvcModel = Fenlalio.CommonLibrary.MvcLib.Models;
 
-using CommonLibMvcModel = Fenlalio.CommonLibrary.MvcBase.Models;
 
 using CmnModel = Fenlalio.CommonLibrary.Common;
 
@@ -42,7 +41,6 @@ using AlneDex.POT.Mvc.Pot.Models.Generated;
 
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 
-using CommLibMvcViewElements = Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements;
 
 
 
@@ -52,9 +50,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 {
     public abstract partial class SecurityManagementControllerGenerated : POTControllerBase<AlneDex.POT.Mvc.Pot.Models.SecurityManagementModel>
     {
-         protected MvcViewElements.Elements.MVCViewFieldSet _fdsReplyAnalysisResultsFS;
 
-         protected MvcViewElements.Elements.MVCViewGrid _grdReplyAnalysisResults;
 
         /// <summary>
         /// Builds the selectable reply analysis grid: a checkbox column followed by identifier,

@@ -9,8 +9,6 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 {
     public abstract partial class SecurityManagementControllerGenerated : POTControllerBase<AlneDex.POT.Mvc.Pot.Models.SecurityManagementModel>
     {
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _frmMainFormTblMainTableTrRowReplyAnalysisDocumentsResultsTdCellReplyAnalysisDocumentsResultsDivGridReplyAnalysisDocumentsDiv;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _grdReplyAnalysisDocumentsResults;
         public virtual void InitializeReplyAnalysisDocumentsResultsElement()
         {
             // The grid is built only once per controller instance. Later calls return at once and

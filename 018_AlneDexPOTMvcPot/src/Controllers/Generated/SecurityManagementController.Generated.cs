@@ -13,7 +13,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
     using System.Linq.Expressions;
     using Fenlalio.CommonLibrary.Helpers;
     
-    public abstract class SecurityManagementControllerGenerated : AlneDex.POT.Mvc.Pot.Controllers.POTControllerBase<AlneDex.POT.Mvc.Pot.Models.SecurityManagementModel>
+    public abstract partial class SecurityManagementControllerGenerated : AlneDex.POT.Mvc.POTControllerBase<AlneDex.POT.Mvc.Pot.Models.SecurityManagementModel>
     {
         /// <summary>
         /// Builds the span for a row's SupplierPPI cell, places it under the given column, and

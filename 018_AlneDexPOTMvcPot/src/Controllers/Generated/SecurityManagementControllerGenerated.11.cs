@@ -21,22 +21,6 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 
 		#region View Element Fields
 
-		protected MVCViewTable _fdsSearchResultTblTableSearchResult;
-		protected MVCViewTableRow _fdsSearchResultTblTableSearchResultTrRow8;
-		protected MVCViewTableCell _fdsSearchResultTblTableSearchResultTrRow8TdCell2;
-		protected MVCViewDateTimeBox _dtmbOpeningRepliesDateField;
-		protected MVCViewTableCell _fdsSearchResultTblTableSearchResultTrRow8TdCell3;
-		protected MVCViewTableRow _fdsSearchResultTblTableSearchResultTrRow9;
-		protected MVCViewTableCell _fdsSearchResultTblTableSearchResultTrRow9TdCell1;
-		protected MVCViewLabel _lblBuyerNameLabel;
-		protected MVCViewTableCell _fdsSearchResultTblTableSearchResultTrRow9TdCell2;
-		protected MVCViewTextBox _txtBuyerNameField;
-		protected MVCViewTableCell _fdsSearchResultTblTableSearchResultTrRow9TdCell3;
-		protected MVCViewTableRow _fdsSearchResultTblTableSearchResultTrRow10;
-		protected MVCViewTableCell _fdsSearchResultTblTableSearchResultTrRow10TdCell1;
-		protected MVCViewLabel _lblBuyerVATLabel;
-		protected MVCViewTableCell _fdsSearchResultTblTableSearchResultTrRow10TdCell2;
-		protected MVCViewTableCell _fdsSearchResultTblTableSearchResultTrRow10TdCell3;
 
 		#endregion
 

@@ -9,7 +9,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
     /// <summary>
     ///This is SecurityManagement Controller base class
     /// </summary>
-    public abstract partial class SecurityManagementControllerGenerated : AlneDex.POT.Mvc.Pot.Controllers.POTControllerBase<AlneDex.POT.Mvc.Pot.Models.SecurityManagementModel>
+    public abstract partial class SecurityManagementControllerGenerated : AlneDex.POT.Mvc.POTControllerBase<AlneDex.POT.Mvc.Pot.Models.SecurityManagementModel>
     {
         
         /// <summary>

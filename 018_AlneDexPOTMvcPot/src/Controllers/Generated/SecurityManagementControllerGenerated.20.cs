@@ -1,7 +1,7 @@
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 {
     /// <inheritDoc/>
-    public abstract partial class SecurityManagementControllerGenerated : AlneDex.POT.Mvc.Pot.Controllers.POTControllerBase<AlneDex.POT.Mvc.Pot.Models.SecurityManagementModel>
+    public abstract partial class SecurityManagementControllerGenerated : AlneDex.POT.Mvc.POTControllerBase<AlneDex.POT.Mvc.Pot.Models.SecurityManagementModel>
     {
         /// <summary>
         /// Method for initializing View Element: ViewSpan - Doc Name
@@ -150,7 +150,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
             // and false the "Global.Actions.No" one, each in the WEB scope with the English word
             // as the default. A missing row or a null IsSigned leaves the cell text null rather
             // than showing "No", so an unknown signing state is not shown as unsigned.
-            docIsSignedP2GenDocIsSignedNameElement.Text = item.HasValue && item.Value.IsSigned.HasValue ? item.Value.IsSigned.Value == true ? new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper() { ScreenCode = @"Global.Actions.Yes", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.WEB, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(@"Yes") } : new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper() { ScreenCode = @"Global.Actions.No", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.WEB, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(@"No") } : null;
+            docIsSignedP2GenDocIsSignedNameElement.Text = item.HasValue && item.Value.IsSigned.HasValue ? item.Value.IsSigned.Value == true ? new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper() { ScreenCode = @"Global.Actions.Yes", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.WEB, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(@"Yes") } : new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper() { ScreenCode = @"Global.Actions.No", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.WEB, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(@"No") } : null;
             // The Yes/No text is a TranslatorValueWrapper, so this branch runs only if that type
             // is or derives from StringFormatValueWrapper; otherwise no data-sentencevalues
             // attribute is written for this cell.

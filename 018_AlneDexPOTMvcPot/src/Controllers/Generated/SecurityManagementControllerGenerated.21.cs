@@ -12,13 +12,12 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.Translator.Services.Contracts.Core;
-	using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
+	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using AlneDex.Mvc.Marketplace.Quanotec.Models;
 	using StringKeyValue=Fenlalio.CommonLibrary.MvcLib.Expressions.KeyValue<string, string>;
 
-	public abstract class SecurityManagementControllerGenerated : POTControllerBase<AlneDex.POT.Mvc.Pot.Models.SecurityManagementModel>
+	public abstract partial class SecurityManagementControllerGenerated : POTControllerBase<AlneDex.POT.Mvc.Pot.Models.SecurityManagementModel>
 	{
-		public override string ScreenCode {get {return "POT.Pot.SecurityManagement"; }}
 		
 			public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan InitializeDocIsEncryptedP2GenDocIsEncryptedNameElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement docIsEncryptedColumn, AlneDex.Mvc.Marketplace.Quanotec.Models.GetOpportunityDossierDocumentsQueryResultSetModelValueNode item, int rowIdxOpportunityDossierDocumentsResults)
 		{
@@ -28,7 +27,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 			// IsEncrypted.HasValue pass; if either is false the span gets no text instead of a
 			// translated Yes or No. The "Yes"/"No" defaults are used only through the translator
 			// wrapper with the Global.Actions keys, not as the rendered text directly.
-			docIsEncryptedP2GenDocIsEncryptedName.Text =  (item.HasValue && item.Value.IsEncrypted.HasValue ? (item.Value.IsEncrypted.Value.Value ? new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper{ScreenCode = "Global.Actions.Yes",ScopeCode = SentenceTypeDataContract.InDatabase, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Yes")}: new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper{ScreenCode = "Global.Actions.No",ScopeCode = SentenceTypeDataContract.InDatabase, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("No")}) : null);
+			docIsEncryptedP2GenDocIsEncryptedName.Text =  (item.HasValue && item.Value.IsEncrypted.HasValue ? (item.Value.IsEncrypted.Value.Value ? new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper{ScreenCode = "Global.Actions.Yes",ScopeCode = SentenceTypeDataContract.InDatabase, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Yes")}: new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper{ScreenCode = "Global.Actions.No",ScopeCode = SentenceTypeDataContract.InDatabase, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("No")}) : null);
 			// This branch runs only when Text is a StringFormatValueWrapper; the Yes/No translator
 			// wrappers and a null Text skip it, so the data-sentencevalues attribute is set only
 			// for formatted sentences.

@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Extensions;
-using AsposeReports = Fenlalio.CommonLibrary.Reflection.AsposeUtilities.Cells.ImportExport;
 
 using AlneDex.Mvc.Marketplace.Quanotec.Models;
 using AlneDex.POT.Services.Contracts;

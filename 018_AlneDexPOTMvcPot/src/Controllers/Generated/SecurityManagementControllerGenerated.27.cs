@@ -21,10 +21,8 @@ using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 {
-    public abstract class SecurityManagementControllerGenerated : POTControllerBase<SecurityManagementModel>
+    public abstract partial class SecurityManagementControllerGenerated : POTControllerBase<SecurityManagementModel>
     {
-        protected MVCViewDiv _frmMainFormTblMainTableTrRowProcedureReplyDocumentsResultsTdCellProcedureReplyDocumentsResultsDivGridProcedureReplyDocumentsDiv;
-        protected MVCViewGrid _grdProcedureReplyDocumentsResults;
         
         /// <summary>
         /// Elements creator for ProcedureReplyDocumentsResults

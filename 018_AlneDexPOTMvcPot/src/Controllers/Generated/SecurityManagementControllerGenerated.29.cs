@@ -12,7 +12,7 @@ using AlneDex.Mvc.Marketplace.Quanotec.Models;
 
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 {
-    public abstract partial class SecurityManagementControllerGenerated : AlneDex.POT.Mvc.Pot.Controllers.POTControllerBase<AlneDex.POT.Mvc.Pot.Models.SecurityManagementModel>
+    public abstract partial class SecurityManagementControllerGenerated : AlneDex.POT.Mvc.POTControllerBase<AlneDex.POT.Mvc.Pot.Models.SecurityManagementModel>
     {
         #region Fields
         #endregion Fields
@@ -46,11 +46,11 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                 // such a cell shows neither Yes nor No. When IsSigned is set, its inner value
                 // picks the translated "Global.Actions.Yes" or "Global.Actions.No" sentence, and
                 // "Yes" or "No" is the fallback text.
-                result.Text = ((item.HasValue && ((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetProcedureReplyDocumentsQueryResultSetModelGenerated)((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Marketplace.Quanotec.Models.GetProcedureReplyDocumentsQueryResultSetModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)item).Value).IsSigned.HasValue) ? (((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetProcedureReplyDocumentsQueryResultSetModelGenerated)((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Marketplace.Quanotec.Models.GetProcedureReplyDocumentsQueryResultSetModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)item).Value).IsSigned.Value.Value ? (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>) new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper() {
+                result.Text = ((item.HasValue && ((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetProcedureReplyDocumentsQueryResultSetModelGenerated)((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Marketplace.Quanotec.Models.GetProcedureReplyDocumentsQueryResultSetModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)item).Value).IsSigned.HasValue) ? (((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetProcedureReplyDocumentsQueryResultSetModelGenerated)((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Marketplace.Quanotec.Models.GetProcedureReplyDocumentsQueryResultSetModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)item).Value).IsSigned.Value.Value ? (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>) new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper() {
                                 ScreenCode = "Global.Actions.Yes",
                                 ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ScreenBodyActions,
                                 DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Yes"),
-                            }: (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>) new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper() {
+                            }: (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>) new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper() {
                                 ScreenCode = "Global.Actions.No",
                                 ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ScreenBodyActions,
                                 DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("No"),
@@ -109,11 +109,11 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                 // no value or IsEncrypted holds no value, so the cell is left blank. Otherwise the
                 // inner value picks the translated Yes or No sentence from the ScreenBodyActions
                 // scope, with "Yes" or "No" as fallback text.
-                result.Text = ((item.HasValue && ((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetProcedureReplyDocumentsQueryResultSetModelGenerated)((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Marketplace.Quanotec.Models.GetProcedureReplyDocumentsQueryResultSetModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)item).Value).IsEncrypted.HasValue) ? (((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetProcedureReplyDocumentsQueryResultSetModelGenerated)((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Marketplace.Quanotec.Models.GetProcedureReplyDocumentsQueryResultSetModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)item).Value).IsEncrypted.Value.Value ? (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>) new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper() {
+                result.Text = ((item.HasValue && ((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetProcedureReplyDocumentsQueryResultSetModelGenerated)((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Marketplace.Quanotec.Models.GetProcedureReplyDocumentsQueryResultSetModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)item).Value).IsEncrypted.HasValue) ? (((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetProcedureReplyDocumentsQueryResultSetModelGenerated)((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Marketplace.Quanotec.Models.GetProcedureReplyDocumentsQueryResultSetModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)item).Value).IsEncrypted.Value.Value ? (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>) new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper() {
                                 ScreenCode = "Global.Actions.Yes",
                                 ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ScreenBodyActions,
                                 DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Yes"),
-                            }: (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>) new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper() {
+                            }: (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>) new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper() {
                                 ScreenCode = "Global.Actions.No",
                                 ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ScreenBodyActions,
                                 DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("No"),

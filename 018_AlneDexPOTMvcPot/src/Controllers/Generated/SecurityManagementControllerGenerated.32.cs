@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Helpers;
-using Archive = AlneDex.Archive.Client.Fenlalio;
 using AlneDex.Mvc.Marketplace.Quanotec.Models;
 using AlneDex.POT.Mvc.Pot.Models;
 using Fenlalio.CommonLibrary.Services;

@@ -25,9 +25,9 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 		{			
 			if (_btnGetReplyAnalysisDocuments == null)
 			{
-				var btnGetReplyAnalysisDocumentshelpText = "Load Reply Documents";
-				var btnGetReplyAnalysisDocumentstitle = "Load Reply Documents";
-				var btnGetReplyAnalysisDocumentstext = "Load Reply Documents";
+				var btnGetReplyAnalysisDocumentshelpText = new StringValueWrapper("Load Reply Documents");
+				var btnGetReplyAnalysisDocumentstitle = new StringValueWrapper("Load Reply Documents");
+				var btnGetReplyAnalysisDocumentstext = new StringValueWrapper("Load Reply Documents");
 				_btnGetReplyAnalysisDocuments = new MVCViewButton("POT.Pot.SecurityManagement.btnGetReplyAnalysisDocuments")
 				{
 					Controller = this,

@@ -5,11 +5,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using AlneDex.POT.Mvc.Pot.Models;
 using AlneDex.POT.Mvc.Pot.Controllers;
 using AlneDex.Mvc.Marketplace.Quanotec.Models;
+using AlneDex.Mvc.Marketplace.Quanotec.Models.Generated;
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 {
 	public abstract partial class SecurityManagementControllerGenerated : POTControllerBase<SecurityManagementModel>

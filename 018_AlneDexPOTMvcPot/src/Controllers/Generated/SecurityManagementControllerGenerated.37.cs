@@ -18,47 +18,13 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
     /// <summary>
     /// Class <c>SecurityManagementControllerGenerated</c> that extends POTControllerBase.
     /// </summary>
-    public abstract class SecurityManagementControllerGenerated : POTControllerBase<SecurityManagementModel>
+    public abstract partial class SecurityManagementControllerGenerated : POTControllerBase<SecurityManagementModel>
     {
-        /// <summary>
-        /// Field <c>_currentPerspective</c>.
-        /// </summary>
-        private SecurityManagementPerspectiveEnum? _currentPerspective;
-
-        /// <summary>
-        /// Field <c>_searchDatabase</c>.
-        /// </summary>
-        private string _searchDatabase;
-
-        /// <summary>
-        /// Field <c>_searchRequestUniqueidentifier</c>.
-        /// </summary>
-        private string _searchRequestUniqueidentifier;
-
-        /// <summary>
-        /// Field <c>_refreshDataBaseCodeDatabase</c>.
-        /// </summary>
-        private string _refreshDataBaseCodeDatabase;
 
 
-        /// <summary>
-        /// The view name is shared by every action and by the failure paths, which all render the
-        /// same screen.
-        /// </summary>
-        public override string ViewName
-        {
-            get { return "SecurityManagement"; }
-        }
 
-        public override string ScreenCode
-        {
-            get {
-#line 1 "FWPOT046_SecurityManagement.cs.cshtml"
-                return "PR0DPOT0";
-#line default
-#line hidden
-            }
-        }
+
+
 
         protected override void InitializeModelAttributes()
         {

@@ -259,6 +259,41 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
             return ReplyAnalysisDocumentsResultsOrderByInternal(columnId, sort);
         }
 
+        protected virtual ActionResult InvitedPartiesResultsOrderByInternal(string columnId, string sort)
+        {
+            return new EmptyResult();
+        }
+
+        protected virtual ActionResult InterestsResultsOrderByInternal(string columnId, string sort, string grdInterestsResultsSelection)
+        {
+            return new EmptyResult();
+        }
+
+        protected virtual ActionResult OpportunityDossierDocumentsResultsOrderByInternal(string columnId, string sort)
+        {
+            return new EmptyResult();
+        }
+
+        protected virtual ActionResult ProcedureRepliesResultsOrderByInternal(string columnId, string sort, string grdProcedureRepliesResultsSelection)
+        {
+            return new EmptyResult();
+        }
+
+        protected virtual ActionResult ProcedureReplyDocumentsResultsOrderByInternal(string columnId, string sort)
+        {
+            return new EmptyResult();
+        }
+
+        protected virtual ActionResult ReplyAnalysisResultsOrderByInternal(string columnId, string sort, string grdReplyAnalysisResultsSelection)
+        {
+            return new EmptyResult();
+        }
+
+        protected virtual ActionResult ReplyAnalysisDocumentsResultsOrderByInternal(string columnId, string sort)
+        {
+            return new EmptyResult();
+        }
+
         /// <summary>
         /// Loads the initial model from the POT service unless AvoidCallingInitTransaction is set,
         /// in which case the model is left as it is and the title is not set.

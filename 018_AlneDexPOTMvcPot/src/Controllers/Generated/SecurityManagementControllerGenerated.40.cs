@@ -9,7 +9,6 @@ using Fenlalio.ReferenceData.Services.Contracts;
 using Aspose.Cells;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using System.Web;
-using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
@@ -19,15 +18,10 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 	/// entered; subclasses supply the behaviour and this class holds the view elements they bind
 	/// to.
 	/// </summary>
-	public abstract class SecurityManagementControllerGenerated : POTControllerBase<SecurityManagementModel>
+	public abstract partial class SecurityManagementControllerGenerated : POTControllerBase<SecurityManagementModel>
 	{
 		#region UI Elements in View
 
-		protected MVCViewSelect _selDatabases;
-		protected MVCViewTextBox _txtBuyerProcessCode;
-		protected MVCViewGrid _grdInterestsResults;
-		protected MVCViewGrid _grdProcedureRepliesResults;
-		protected MVCViewGrid _grdReplyAnalysisResults;
 
 		#endregion
 

@@ -284,6 +284,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             AddMessageToPanel(MessageType.Error, message != null && message.HasValue ? message.Value : null);
         }
 
+        /// <summary>Adds a validation error given as plain text to the panel.</summary>
+        public void AddGenericValidationErrorMessage(string message)
+        {
+            AddMessageToPanel(MessageType.Error, message);
+        }
+
         /// <summary>Writes a rebuilt table row back to the page.</summary>
         public void WriteRow(TextWriter writer, MVCViewElement row)
         {

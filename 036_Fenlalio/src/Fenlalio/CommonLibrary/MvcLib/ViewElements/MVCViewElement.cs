@@ -86,6 +86,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
 
         public Dictionary<string, string> Attributes { get; private set; }
 
+        /// <summary>
+        /// The element's width, for the elements that render one (each renders it its own way); the
+        /// screens also set it through an element of unknown kind.
+        /// </summary>
+        public virtual System.Web.UI.WebControls.Unit Width { get; set; }
+
         /// <summary>More attributes of the element's tag, names and values as the screens give them.</summary>
         public Dictionary<Expressions.IValueWrapper<string>, Expressions.IValueWrapper<string>> AddAttributes { get; } = new Dictionary<Expressions.IValueWrapper<string>, Expressions.IValueWrapper<string>>();
 

@@ -80,6 +80,22 @@ namespace Fenlalio.CommonLibrary.MvcBase.Logging.Models
             return target;
         }
 
+        public static POTSearchV2QueryParametersModel Transform(POTSearchV2QueryParametersModel target, POTSearchV2QueryParametersDataContract source)
+        {
+            target = target ?? new POTSearchV2QueryParametersModel();
+            target.EventTypeCode.Value = source.EventTypeCode;
+            target.EventDateFrom.Value = source.EventDateFrom;
+            target.EventDateTo.Value = source.EventDateTo;
+            target.BuyerProcessCode.Value = source.BuyerProcessCode;
+            target.SupplierProcessCode.Value = source.SupplierProcessCode;
+            target.DocUID.Value = source.DocUID;
+            target.DocType.Value = source.DocType;
+            target.CompanyCode.Value = source.CompanyCode;
+            target.UserCode.Value = source.UserCode;
+            target.ResultType.Value = source.ResultType;
+            return target;
+        }
+
         public static POTSearchV2QueryParametersDataContract Transform(POTSearchV2ForGridQueryParametersModel source)
         {
             return new POTSearchV2QueryParametersDataContract

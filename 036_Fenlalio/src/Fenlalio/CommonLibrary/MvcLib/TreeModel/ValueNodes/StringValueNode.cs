@@ -17,5 +17,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         public StringValueNode(string value) : base(value)
         {
         }
+
+        /// <summary>Whether the node holds exactly the given text.</summary>
+        public bool Equal(string value)
+        {
+            return HasValue && string.Equals(Value, value);
+        }
     }
 }

@@ -73,6 +73,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 ChangePagingStyleButton.Render(writer);
         }
 
-        public System.Web.UI.WebControls.Unit Width { get; set; }
+        public override System.Web.UI.WebControls.Unit Width { get; set; }
     }
 }

@@ -18,7 +18,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public string HeaderId { get; set; }
 
-        public System.Web.UI.WebControls.Unit Width { get; set; }
+        public override System.Web.UI.WebControls.Unit Width { get; set; }
 
         public MVCViewElementCollection Elements { get; private set; }
 

@@ -18,7 +18,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         /// <summary>The button that orders the grid by this column, shown when DisplayOrderBy is set.</summary>
         public MVCViewButton OrderByButton { get; set; }
 
-        public System.Web.UI.WebControls.Unit Width { get; set; }
+        public override System.Web.UI.WebControls.Unit Width { get; set; }
 
         public string ClientId
         {

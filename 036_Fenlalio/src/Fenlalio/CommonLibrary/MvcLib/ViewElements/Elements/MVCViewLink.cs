@@ -38,6 +38,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         /// <summary>A disabled link shows its content and goes nowhere.</summary>
         public bool IsEnabled { get; set; } = true;
 
-        public System.Web.UI.WebControls.Unit Width { get; set; }
+        public override System.Web.UI.WebControls.Unit Width { get; set; }
     }
 }

@@ -15,7 +15,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
-        public System.Web.UI.WebControls.Unit Width { get; set; }
+        public override System.Web.UI.WebControls.Unit Width { get; set; }
 
         public System.Web.UI.WebControls.Unit Height { get; set; }
 

@@ -25,7 +25,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         public string DefaultFirstOptionText { get; set; }
 
         /// <summary>The list's width; the page's style decides when empty.</summary>
-        public System.Web.UI.WebControls.Unit Width { get; set; }
+        public override System.Web.UI.WebControls.Unit Width { get; set; }
 
         public override void Render(TextWriter writer)
         {

@@ -16,7 +16,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         }
 
         /// <summary>The span's width; the page's style decides when empty.</summary>
-        public System.Web.UI.WebControls.Unit Width { get; set; }
+        public override System.Web.UI.WebControls.Unit Width { get; set; }
 
         protected override void WriteAttributes(System.IO.TextWriter writer)
         {

@@ -41,7 +41,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             get { return "table"; }
         }
 
-        public System.Web.UI.WebControls.Unit Width { get; set; }
+        public override System.Web.UI.WebControls.Unit Width { get; set; }
 
         protected override void WriteAttributes(System.IO.TextWriter writer)
         {

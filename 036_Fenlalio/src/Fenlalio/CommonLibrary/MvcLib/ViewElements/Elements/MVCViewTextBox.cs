@@ -17,7 +17,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         public int? MaxLength { get; set; }
 
         /// <summary>The box's width; the page's style decides when empty.</summary>
-        public System.Web.UI.WebControls.Unit Width { get; set; }
+        public override System.Web.UI.WebControls.Unit Width { get; set; }
 
         public RenderValueMode ValueMode { get; set; }
 

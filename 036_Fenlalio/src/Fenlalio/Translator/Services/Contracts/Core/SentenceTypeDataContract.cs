@@ -152,6 +152,10 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Generic,
         StoreFront,
         Sentence,
-        HelpText
+        HelpText,
+        Document,
+        WEB,
+        InDatabase,
+        ScreenBodyActions
     }
 }

@@ -1,0 +1,10 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+namespace AlneDex.Mvc.Marketplace.Quanotec.Models
+{
+    [Serializable]
+    public class GetProcedureRepliesQueryResultSetModelValueNodeCollectionValueNode : MVCModelValueNodeCollectionBase<GetProcedureRepliesQueryResultSetModelValueNode, GetProcedureRepliesQueryResultSetModel>
+    {
+    }
+}

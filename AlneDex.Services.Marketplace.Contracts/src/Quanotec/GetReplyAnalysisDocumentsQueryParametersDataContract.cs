@@ -1,0 +1,19 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.Quanotec
+{
+    /// <summary>The criteria of the GetReplyAnalysisDocuments query.</summary>
+    [DataContract(Namespace = "http://www.alnedex.pt/marketplace/Quanotec")]
+    [Serializable]
+    public class GetReplyAnalysisDocumentsQueryParametersDataContract : EntityDataContract
+    {
+        [DataMember]
+        public string BuyerPPI { get; set; }
+
+        [DataMember]
+        public StringListDataRecord ReplyAnalysis { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.Quanotec
+{
+    /// <summary>The criteria of the GetSuppliersWithInterest query.</summary>
+    [DataContract(Namespace = "http://www.alnedex.pt/marketplace/Quanotec")]
+    [Serializable]
+    public class GetSuppliersWithInterestQueryParametersDataContract : EntityDataContract
+    {
+        [DataMember]
+        public string BuyerPPI { get; set; }
+    }
+}
