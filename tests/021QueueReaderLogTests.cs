@@ -83,6 +83,11 @@ namespace AlneDex.Tests
             {
                 throw new NotSupportedException();
             }
+
+            public InitSecurityManagementModelResponseMessage InitSecurityManagementModel(InitSecurityManagementModelRequestMessage request)
+            {
+                throw new NotSupportedException();
+            }
         }
 
         private static bool Store(QueueReaderLogService job, CustomList<BTLog> logs)

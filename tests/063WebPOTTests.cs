@@ -59,6 +59,8 @@ namespace AlneDex.Tests
             public InitPETDisplayModelResponseMessage InitPETDisplayModel(InitPETDisplayModelRequestMessage request) { throw new NotSupportedException(); }
 
             public ExportPETSearchResponseMessage ExportPETSearch(ExportPETSearchRequestMessage request) { throw new NotSupportedException(); }
+
+            public InitSecurityManagementModelResponseMessage InitSecurityManagementModel(InitSecurityManagementModelRequestMessage request) { throw new NotSupportedException(); }
         }
 
         [Test]
@@ -98,6 +100,20 @@ namespace AlneDex.Tests
                 pot.Open();
 
                 HttpResponseMessage page = site.Get("/Pot/PETManagement/Index");
+
+                Assert.AreEqual(HttpStatusCode.OK, page.StatusCode);
+                StringAssert.Contains("There are not enough credits to perform this action.", page.Content.ReadAsStringAsync().Result);
+            }
+        }
+
+        [Test]
+        public void SecurityManagement_AnswersThroughItsController_WithTheCreditsMessageWhileTheCreditsAreUnpaid()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("063_AlneDexWebPOT"))
+            {
+                site.SignIn();
+
+                HttpResponseMessage page = site.Get("/Pot/SecurityManagement/Index");
 
                 Assert.AreEqual(HttpStatusCode.OK, page.StatusCode);
                 StringAssert.Contains("There are not enough credits to perform this action.", page.Content.ReadAsStringAsync().Result);
