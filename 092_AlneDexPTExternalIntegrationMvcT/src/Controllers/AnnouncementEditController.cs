@@ -13,6 +13,7 @@ using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Marketplace.Contracts.Companies;
 using ExternalTenderingSupportServiceClient = AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport.TenderingSupportServiceClient;
 using MarketplaceTenderingSupportServiceClient = AlneDex.Services.Marketplace.Contracts.TenderingSupport.TenderingSupportServiceClient;
+using CompaniesServiceClient = AlneDex.Services.Marketplace.Contracts.Companies.CompaniesServiceClient;
 
 namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers
 {

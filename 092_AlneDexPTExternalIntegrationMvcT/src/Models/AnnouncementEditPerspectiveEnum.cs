@@ -9,5 +9,10 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models
 		/// The only perspective.
 		/// </summary>
 		Default,
+
+		/// <summary>
+		/// The name the generated controller gives the same perspective.
+		/// </summary>
+		Standard = Default,
 	}
 }

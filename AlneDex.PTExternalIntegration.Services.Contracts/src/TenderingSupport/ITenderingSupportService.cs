@@ -27,5 +27,11 @@ namespace AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport
 
         [OperationContract]
         ElectronicBillingExternalInvocationResponseMessage ElectronicBillingExternalInvocation(ElectronicBillingExternalInvocationRequestMessage request);
+
+        [OperationContract]
+        InitAnnouncementEditModelResponseMessage InitAnnouncementEditModel(InitAnnouncementEditModelRequestMessage request);
+
+        [OperationContract]
+        AnnouncementExternalInvocationResponseMessage AnnouncementExternalInvocation(AnnouncementExternalInvocationRequestMessage request);
     }
 }

@@ -114,5 +114,41 @@ namespace AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport
                 Channel.AfterRequest("PTExternalIntegration.TenderingSupport.ElectronicBillingExternalInvocation", request);
             }
         }
+
+        public InitAnnouncementEditModelResponseMessage InitAnnouncementEditModel(InitAnnouncementEditModelRequestMessage request)
+        {
+            Channel.BeforeRequest("PTExternalIntegration.TenderingSupport.InitAnnouncementEditModel", request);
+            try
+            {
+                return Channel.Service.InitAnnouncementEditModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("PTExternalIntegration.TenderingSupport.InitAnnouncementEditModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("PTExternalIntegration.TenderingSupport.InitAnnouncementEditModel", request);
+            }
+        }
+
+        public AnnouncementExternalInvocationResponseMessage AnnouncementExternalInvocation(AnnouncementExternalInvocationRequestMessage request)
+        {
+            Channel.BeforeRequest("PTExternalIntegration.TenderingSupport.AnnouncementExternalInvocation", request);
+            try
+            {
+                return Channel.Service.AnnouncementExternalInvocation(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("PTExternalIntegration.TenderingSupport.AnnouncementExternalInvocation", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("PTExternalIntegration.TenderingSupport.AnnouncementExternalInvocation", request);
+            }
+        }
     }
 }

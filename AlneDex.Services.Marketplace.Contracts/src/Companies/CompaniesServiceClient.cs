@@ -33,5 +33,23 @@ namespace AlneDex.Services.Marketplace.Contracts.Companies
                 Channel.AfterRequest("RecommendationRequest", request);
             }
         }
-    }
+
+        public AlneDex.Services.Community.Contracts.Companies.GetCompanyDefaultValuesByCodeResponseMessage GetCompanyDefaultValuesByCodeGateway(AlneDex.Services.Community.Contracts.Companies.GetCompanyDefaultValuesByCodeRequestMessage request)
+        {
+            Channel.BeforeRequest("GetCompanyDefaultValuesByCodeGateway", request);
+            try
+            {
+                return Channel.Service.GetCompanyDefaultValuesByCodeGateway(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("GetCompanyDefaultValuesByCodeGateway", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("GetCompanyDefaultValuesByCodeGateway", request);
+            }
+        }
+}
 }

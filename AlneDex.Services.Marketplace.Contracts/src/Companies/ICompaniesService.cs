@@ -10,5 +10,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Companies
     {
         [OperationContract]
         RecommendationRequestResponseMessage RecommendationRequest(RecommendationRequestRequestMessage request);
+
+        [OperationContract]
+        AlneDex.Services.Community.Contracts.Companies.GetCompanyDefaultValuesByCodeResponseMessage GetCompanyDefaultValuesByCodeGateway(AlneDex.Services.Community.Contracts.Companies.GetCompanyDefaultValuesByCodeRequestMessage request);
     }
 }

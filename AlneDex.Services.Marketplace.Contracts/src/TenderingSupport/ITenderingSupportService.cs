@@ -35,5 +35,8 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
 
         [OperationContract]
         CreateWorkflowDocumentsResponseMessage CreateWorkflowDocuments(CreateWorkflowDocumentsRequestMessage request);
+
+        [OperationContract]
+        GetAnnouncementByInternalReferenceResponseMessage GetAnnouncementByInternalReference(GetAnnouncementByInternalReferenceRequestMessage request);
     }
 }

@@ -168,5 +168,23 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
                 Channel.AfterRequest("CreateWorkflowDocuments", request);
             }
         }
+
+        public GetAnnouncementByInternalReferenceResponseMessage GetAnnouncementByInternalReference(GetAnnouncementByInternalReferenceRequestMessage request)
+        {
+            Channel.BeforeRequest("GetAnnouncementByInternalReference", request);
+            try
+            {
+                return Channel.Service.GetAnnouncementByInternalReference(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("GetAnnouncementByInternalReference", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("GetAnnouncementByInternalReference", request);
+            }
+        }
     }
 }

@@ -22,6 +22,9 @@ using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers;
 using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models;
 using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generated;
+using AlneDex.PTExternalIntegration.Mvc.Common.Controllers.Generated;
+using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
+using TenderingSupportServiceClient = AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport.TenderingSupportServiceClient;
 
 namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generated
 {

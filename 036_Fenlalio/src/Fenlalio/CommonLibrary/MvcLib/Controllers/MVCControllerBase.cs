@@ -315,6 +315,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             WriteElementChangeInstructions(writer, element, includeChildren, validate);
         }
 
+        /// <summary>Writes a redirect of the page to the given address.</summary>
+        public void WriteRedirectToUrl(TextWriter writer, string url)
+        {
+            WriteRedirectToUrl(writer, url, true);
+        }
+
         public void WriteRedirectToUrl(TextWriter writer, string url, bool ajax, bool newWindow = false, bool blockForm = false)
         {
             string quoted = ViewElements.Triggers.MVCViewArgumentValue.Quote(url);

@@ -15,6 +15,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         downward,
         AutoDetect,
         None,
-        Bottom = Down
+        Bottom = Down,
+        Inline
     }
 }
