@@ -14,26 +14,10 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
     /// Base for the announcement search screen's controller. It holds the form elements whose
     /// current values the save-search link sends to the callback.
     /// </summary>
-    public abstract class AnnouncementManagementControllerGenerated : AlneDexMVCManagementControllerBase<AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementManagementModel> {
+    public abstract partial class AnnouncementManagementControllerGenerated : AlneDexMVCManagementControllerBase<AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementManagementModel> {
         public override string AreaName { get { return AREA_NAME; } }
         public override string ControllerName { get { return "AnnouncementManagement"; } }
         #region Protected properties; region for each element.
-        private const string AREA_NAME = "TenderingSupport";
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-        protected MVCViewTextBox _txtExternalIdentifier;
-        protected MVCViewTextBox _txtRequestReference;
-        protected MVCViewTextBox _txtDescription;
-        protected MVCViewSelect _selType;
-        protected MVCViewTextBox _txtDRcode;
-        protected MVCViewDateTimeBox _dtmbCreateDateFrom;
-        protected MVCViewDateTimeBox _dtmbCreateDateTo;
-        protected MVCViewDateTimeBox _dtmbSentDateFrom;
-        protected MVCViewDateTimeBox _dtmbSentDateTo;
-        protected MVCViewDateTimeBox _dtmbPublicationDateFrom;
-        protected MVCViewDateTimeBox _dtmbPublicationDateTo;
-        protected MVCViewSelect _selState;
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtons;
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch;
 
         #endregion
         /// <summary>

@@ -22,13 +22,9 @@ using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 
 namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generated
 {
-	public abstract class AnnouncementManagementControllerGenerated : AlneDexMVCManagementControllerBase<AnnouncementManagementModel>
+	public abstract partial class AnnouncementManagementControllerGenerated : AlneDexMVCManagementControllerBase<AnnouncementManagementModel>
 	{
-		const string AREA_NAME = "TenderingSupport";
 
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
-		protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
-		protected MVCViewLink _grdCustomQueryResultGridLnkLinkChangePagingStyle;
 
 		public override string AreaName { get { return AREA_NAME; } }
 		public override string ControllerName { get { return "AnnouncementManagement"; } }

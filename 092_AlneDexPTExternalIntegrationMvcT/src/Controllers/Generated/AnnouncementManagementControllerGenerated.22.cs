@@ -29,30 +29,6 @@ public abstract partial class AnnouncementManagementControllerGenerated : Fenlal
 
 
 
-	/// <summary>
-	/// The current perspective.
-	/// </summary>
-	private AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementManagementPerspectiveEnum? _currentPerspective;
-	private string _indexAllWords2Search;
-	private int? _indexPageNumber;
-	private long? _indexStartIdx;
-	private long? _indexEndIdx;
-	private int? _indexCurrentPagingStyle;
-	private bool? _indexDisplayAdvancedParams;
-	private AlneDex.Services.Marketplace.Contracts.TenderingSupport.AnnouncementSearchOrderParamDataContract? _indexOrderParam;
-	private bool? _indexSearchExecuted;
-	private string _indexExternalIdentifier;
-	private string _indexRequestReference;
-	private string _indexDescription;
-	private AlneDex.Services.Marketplace.Contracts.TenderingSupport.AnnouncementTypeDataContract? _indexType;
-	private string _indexDRcode;
-	private System.DateTime? _indexCreateDateFrom;
-	private System.DateTime? _indexCreateDateTo;
-	private System.DateTime? _indexSentDateFrom;
-	private System.DateTime? _indexSentDateTo;
-	private System.DateTime? _indexPublicationDateFrom;
-	private System.DateTime? _indexPublicationDateTo;
-	private AlneDex.Services.Marketplace.Contracts.TenderingSupport.AnnouncementStateDataContract? _indexState;
 	#endregion
 
 	#region Properties

@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
-
 namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generated
 {
     public abstract partial class AnnouncementManagementControllerGenerated : AlneDexMVCManagementControllerBase<AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementManagementModel>
@@ -104,84 +103,6 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
         GetAllWords2SearchElement()
         {
             return _txtAllWords2Search;
-        }
-
-        MVCViewElement
-        GetAllWords2SearchAdvancedElement()
-        {
-            return _txtAllWords2SearchAdvanced;
-        }
-
-        MVCViewElement
-        GetExternalIdentifierElement()
-        {
-            return _txtExternalIdentifier;
-        }
-
-        MVCViewElement
-        GetRequestReferenceElement()
-        {
-            return _txtRequestReference;
-        }
-
-        MVCViewElement
-        GetDescriptionElement()
-        {
-            return _txtDescription;
-        }
-
-        MVCViewElement
-        GetTypeElement()
-        {
-            return _selType;
-        }
-
-        MVCViewElement
-        GetDRcodeElement()
-        {
-            return _txtDRcode;
-        }
-
-        MVCViewElement
-        GetCreateDateFromElement()
-        {
-            return _dtmbCreateDateFrom;
-        }
-
-        MVCViewElement
-        GetCreateDateToElement()
-        {
-            return _dtmbCreateDateTo;
-        }
-
-        MVCViewElement
-        GetSentDateFromElement()
-        {
-            return _dtmbSentDateFrom;
-        }
-
-        MVCViewElement
-        GetSentDateToElement()
-        {
-            return _dtmbSentDateTo;
-        }
-
-        MVCViewElement
-        GetPublicationDateFromElement()
-        {
-            return _dtmbPublicationDateFrom;
-        }
-
-        MVCViewElement
-        GetPublicationDateToElement()
-        {
-            return _dtmbPublicationDateTo;
-        }
-
-        MVCViewElement
-        GetStateElement()
-        {
-            return _selState;
         }
 
         /// <summary>
@@ -350,23 +271,5 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
             return !Model.CustomSearchMode.Value.Value;
         }
 
-        /// <summary>
-        /// Filter controls read by the getters above; paired From/To date boxes bound each date
-        /// range.
-        /// </summary>
-        protected MVCViewTextBox _txtAllWords2Search;
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-        protected MVCViewTextBox _txtExternalIdentifier;
-        protected MVCViewTextBox _txtRequestReference;
-        protected MVCViewTextBox _txtDescription;
-        protected MVCViewSelect _selType;
-        protected MVCViewTextBox _txtDRcode;
-        protected MVCViewDateTimeBox _dtmbCreateDateFrom;
-        protected MVCViewDateTimeBox _dtmbCreateDateTo;
-        protected MVCViewDateTimeBox _dtmbSentDateFrom;
-        protected MVCViewDateTimeBox _dtmbSentDateTo;
-        protected MVCViewDateTimeBox _dtmbPublicationDateFrom;
-        protected MVCViewDateTimeBox _dtmbPublicationDateTo;
-        protected MVCViewSelect _selState;
     }
 }

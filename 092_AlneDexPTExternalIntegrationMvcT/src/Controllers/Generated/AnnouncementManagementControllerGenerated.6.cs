@@ -11,12 +11,8 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
   /// Initialize method creates its element once, binds it to a node of Model.SearchCriteria,
   /// attaches a label and publishes the element in ViewData under its Id.
   /// </summary>
-  public abstract class AnnouncementManagementControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCManagementControllerBase<AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementManagementModel>
+  public abstract partial class AnnouncementManagementControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCManagementControllerBase<AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementManagementModel>
   {
-    protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selType;
-    protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtDRcode;
-    protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox _dtmbCreateDateFrom;
-    protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox _dtmbCreateDateTo;
     /// <summary>
     /// Builds the announcement type drop-down from Model.AnnouncementTypes, bound to
     /// SearchCriteria.Type.

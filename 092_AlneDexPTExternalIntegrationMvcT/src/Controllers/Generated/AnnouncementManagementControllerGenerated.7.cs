@@ -17,25 +17,9 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
     /// </remarks>
     public abstract partial class AnnouncementManagementControllerGenerated : AlneDexMVCManagementControllerBase<AnnouncementManagementModel>
     {
-        /// <summary>
-        /// The dtmbSentDateFrom element.
-        /// </summary>
-        protected MVCViewDateTimeBox _dtmbSentDateFrom;
 
-        /// <summary>
-        /// The dtmbSentDateTo element.
-        /// </summary>
-        protected MVCViewDateTimeBox _dtmbSentDateTo;
 
-        /// <summary>
-        /// The dtmbPublicationDateFrom element.
-        /// </summary>
-        protected MVCViewDateTimeBox _dtmbPublicationDateFrom;
 
-        /// <summary>
-        /// The dtmbPublicationDateTo element.
-        /// </summary>
-        protected MVCViewDateTimeBox _dtmbPublicationDateTo;
 
         /// <summary>
         /// Initializes the dtmbSentDateFrom element.

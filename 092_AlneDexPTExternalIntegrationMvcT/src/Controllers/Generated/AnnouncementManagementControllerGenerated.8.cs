@@ -14,37 +14,21 @@ using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 
 namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generated
 {
-    public abstract class AnnouncementManagementControllerGenerated : AlneDexMVCManagementControllerBase<AnnouncementManagementModel>
+    public abstract partial class AnnouncementManagementControllerGenerated : AlneDexMVCManagementControllerBase<AnnouncementManagementModel>
     {
         #region Constants
 
-        // Constant referring to the area name of the controller
-        private const string AREA_NAME = "TenderingSupport";
 
         #endregion Constants
 
         #region Controller Properties
 
-        protected MVCViewTextBox _txtAllWords2Search;
 
-        protected MVCViewSelect _selState;
 
-        protected MVCViewButton _btnGoButton;
 
         #endregion Controller Properties
 
-        public override string AreaName
-        {
-            get { return AREA_NAME; }
-        }
 
-        public override string ControllerName
-        {
-            get
-            {
-                return "AnnouncementManagement";
-            }
-        }
 
         public virtual void InitializeStateElement()
         {

@@ -17,55 +17,22 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
 {
     // BEGIN: CLASS ANNOTATIONS
     // END: CLASS ANNOTATIONS
-    public abstract class AnnouncementManagementControllerGenerated : AlneDexMVCManagementControllerBase<AnnouncementManagementModel>
+    public abstract partial class AnnouncementManagementControllerGenerated : AlneDexMVCManagementControllerBase<AnnouncementManagementModel>
     {
-  		// BEGIN: CONTROLLER_FIELDS
-        private const string AREA_NAME = "TenderingSupport";
-        /// <summary>
-        /// These controls are only read through the search button's argument lambdas. A field that
-        /// is still null when the arguments are resolved gives that lambda nothing to read.
-        /// </summary>
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
 
-        protected MVCViewTextBox _txtExternalIdentifier;
 
-        protected MVCViewTextBox _txtRequestReference;
 
-        protected MVCViewTextBox _txtDescription;
 
-        protected MVCViewSelect _selType;
 
-        protected MVCViewTextBox _txtDRcode;
 
-        protected MVCViewDateTimeBox _dtmbCreateDateFrom;
 
-        protected MVCViewDateTimeBox _dtmbCreateDateTo;
 
-        protected MVCViewDateTimeBox _dtmbSentDateFrom;
 
-        protected MVCViewDateTimeBox _dtmbSentDateTo;
 
-        protected MVCViewDateTimeBox _dtmbPublicationDateFrom;
 
-        protected MVCViewDateTimeBox _dtmbPublicationDateTo;
 
-        protected MVCViewSelect _selState;
 
-        protected MVCViewButton _btnSearchButton;
 
-        // END: CONTROLLER_FIELDS
-        public override string AreaName
-        {
-            // The click trigger uses the same constant, so the search request always targets this
-            // area.
-            get { return AREA_NAME; }
-        }
-        public override string ControllerName
-        {
-            // The click trigger repeats this controller name as a literal, so a rename must change
-            // both places.
-            get { return "AnnouncementManagement"; }
-        }
 
   		// BEGIN: BUTTON_BUILDER
          public virtual void InitializeSearchButtonElement() 
