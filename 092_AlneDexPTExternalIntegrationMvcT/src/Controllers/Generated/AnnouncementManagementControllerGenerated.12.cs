@@ -32,24 +32,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
 
         #region MVCControllerBase implementation
 
-        /// <summary>
-        /// This returns the same value as AREA_NAME, so the two must be changed together.
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                return "TenderingSupport";
-            }
-        }
 
-        public override string ControllerName
-        {
-            get
-            {
-                return "AnnouncementManagement";
-            }
-        }
 
         #endregion
 

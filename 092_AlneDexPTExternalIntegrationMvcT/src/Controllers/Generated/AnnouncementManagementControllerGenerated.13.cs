@@ -15,8 +15,6 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
     /// current values the save-search link sends to the callback.
     /// </summary>
     public abstract partial class AnnouncementManagementControllerGenerated : AlneDexMVCManagementControllerBase<AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementManagementModel> {
-        public override string AreaName { get { return AREA_NAME; } }
-        public override string ControllerName { get { return "AnnouncementManagement"; } }
         #region Protected properties; region for each element.
 
         #endregion

@@ -26,8 +26,6 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
 	{
 
 
-		public override string AreaName { get { return AREA_NAME; } }
-		public override string ControllerName { get { return "AnnouncementManagement"; } }
 
 
 		#region grdCustomQueryResultGrid Methods

@@ -32,17 +32,8 @@ public abstract partial class AnnouncementManagementControllerGenerated : Fenlal
 	#endregion
 
 	#region Properties
-	/// <summary>
-	/// Every action result on this screen is rendered through this view.
-	/// </summary>
-	public override String ViewName => "_AnnouncementManagement";
 
-	public override String ScreenCode => "AnnouncementManagement";
 
-	/// <summary>
-	/// When true, Index builds a new model on every call instead of relying on InitializeModel.
-	/// </summary>
-	public override bool ModelStorageEnabled => true;
 	#endregion
 
 	#region Model lifecycle methods and other overrides

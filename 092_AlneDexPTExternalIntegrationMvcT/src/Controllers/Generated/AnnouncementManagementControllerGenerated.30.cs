@@ -17,9 +17,6 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
     public abstract partial class AnnouncementManagementControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCManagementControllerBase<AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementManagementModel>
     {
         
-        public System.String FolderFolderName { get; set; }
-        public System.String DeleteFolderFolderName { get; set; }
-        public System.String DeleteFolderFolderCode { get; set; }
 
         /// <summary>
         /// Matches on both name and code, ignoring case under the current culture. If either is

@@ -261,15 +261,6 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
             return Model.MatchingResult;
         }
 
-        /// <summary>
-        /// Negates CustomSearchMode directly, so unlike the HasValue checks on Type and State, this
-        /// expects the flag to always carry a value.
-        /// </summary>
-        bool?
-        IsNotCustomSearchMode()
-        {
-            return !Model.CustomSearchMode.Value.Value;
-        }
 
     }
 }
