@@ -8,7 +8,8 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Models
     /// </summary>
     public enum MarketManagementInitActionEnum
     {
-        Index
+        Index,
+        SearchPerspective
     }
 
     /// <summary>

@@ -25,5 +25,75 @@ namespace AlneDex.Mvc.Community.Administration.Models
             }
             return target;
         }
+
+        public static NodeBase<MarketSearchQueryResultSetModelValueNode> Transform(NodeBase<MarketSearchQueryResultSetModelValueNode> target, CustomListDataContract<MarketSearchQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<MarketSearchQueryResultSetModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+            {
+                var market = new MarketSearchQueryResultSetModel();
+                market.Id.Value = item.Id;
+                market.Code.Value = item.Code;
+                market.Name.Value = item.Name;
+                market.ResponsibleName.Value = item.ResponsibleName;
+                market.State.Value = item.State;
+                target.AddChildNode(new MarketSearchQueryResultSetModelValueNode(market));
+            }
+            target.HasMoreChildNodes = source.HasMoreEntities;
+            return target;
+        }
+
+        public static MarketSearchQueryParametersModel Transform(MarketSearchQueryParametersModel target, MarketSearchQueryParametersDataContract source)
+        {
+            target = target ?? new MarketSearchQueryParametersModel();
+            if (source == null)
+                return target;
+            target.AllWords2Search.Value = source.AllWords2Search;
+            target.Code.Value = source.Code;
+            target.Name.Value = source.Name;
+            target.ResponsibleName.Value = source.ResponsibleName;
+            target.State.Value = source.State;
+            target.StartIdx.Value = source.StartIdx;
+            target.EndIdx.Value = source.EndIdx;
+            target.OrderParam.Value = source.OrderParam;
+            return target;
+        }
+
+        public static NodeBase<PortalSearchQueryResultSetModelValueNode> Transform(NodeBase<PortalSearchQueryResultSetModelValueNode> target, CustomListDataContract<PortalSearchQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<PortalSearchQueryResultSetModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+            {
+                var portal = new PortalSearchQueryResultSetModel();
+                portal.Id.Value = item.Id;
+                portal.Code.Value = item.Code;
+                portal.Type.Value = item.Type;
+                portal.Name.Value = item.Name;
+                portal.State.Value = item.State;
+                target.AddChildNode(new PortalSearchQueryResultSetModelValueNode(portal));
+            }
+            target.HasMoreChildNodes = source.HasMoreEntities;
+            return target;
+        }
+
+        public static PortalSearchQueryParametersModel Transform(PortalSearchQueryParametersModel target, PortalSearchQueryParametersDataContract source)
+        {
+            target = target ?? new PortalSearchQueryParametersModel();
+            if (source == null)
+                return target;
+            target.AllWords2Search.Value = source.AllWords2Search;
+            target.Code.Value = source.Code;
+            target.Name.Value = source.Name;
+            target.Description.Value = source.Description;
+            target.State.Value = source.State;
+            target.StartIdx.Value = source.StartIdx;
+            target.EndIdx.Value = source.EndIdx;
+            target.OrderParam.Value = source.OrderParam;
+            return target;
+        }
     }
 }

@@ -11,6 +11,7 @@ using Fenlalio.CommonLibrary.MvcLib.Views;
 using System.Web.Mvc;
 using AlneDex.Services.Community.Contracts.Administration;
 using AlneDex.Services.Community.Contracts.Administration.Generated;
+using AlneDex.Mvc.Community.Administration.Models.Generated;
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
 
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated

@@ -172,13 +172,13 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 			switch (Model.CurrentPerspective)
 			{
 				case MarketManagementPerspectiveEnum.LastModifiedMarkets:
-					return nameof(LastModifiedMarkets);
+					return nameof(MarketManagementPerspectiveEnum.LastModifiedMarkets);
 				case MarketManagementPerspectiveEnum.AllMarkets:
-					return nameof(AllMarkets);
+					return nameof(MarketManagementPerspectiveEnum.AllMarkets);
 				case MarketManagementPerspectiveEnum.ActiveMarkets:
-					return nameof(ActiveMarkets);
+					return nameof(MarketManagementPerspectiveEnum.ActiveMarkets);
 				case MarketManagementPerspectiveEnum.InactiveMarkets:
-					return nameof(InactiveMarkets);
+					return nameof(MarketManagementPerspectiveEnum.InactiveMarkets);
 			}
 			
 			return null;
@@ -192,13 +192,13 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 		{
 			switch (folderName)
 			{
-				case nameof(LastModifiedMarkets):
+				case nameof(MarketManagementPerspectiveEnum.LastModifiedMarkets):
 					return MarketManagementPerspectiveEnum.LastModifiedMarkets;
-				case nameof(AllMarkets):
+				case nameof(MarketManagementPerspectiveEnum.AllMarkets):
 					return MarketManagementPerspectiveEnum.AllMarkets;
-				case nameof(ActiveMarkets):
+				case nameof(MarketManagementPerspectiveEnum.ActiveMarkets):
 					return MarketManagementPerspectiveEnum.ActiveMarkets;
-				case nameof(InactiveMarkets):
+				case nameof(MarketManagementPerspectiveEnum.InactiveMarkets):
 					return MarketManagementPerspectiveEnum.InactiveMarkets;
 			}
 			
@@ -213,17 +213,17 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 		{
 			switch (folderName)
 			{
-				case nameof(LastModifiedMarkets):
-					return MarketSearchOrderParamDataContract.LastUpdateByDate;
-				case nameof(AllMarkets):
+				case nameof(MarketManagementPerspectiveEnum.LastModifiedMarkets):
+					return MarketSearchOrderParamDataContract.UpdatedAtDesc;
+				case nameof(MarketManagementPerspectiveEnum.AllMarkets):
 					return MarketSearchOrderParamDataContract.NameAsc;
-				case nameof(ActiveMarkets):
+				case nameof(MarketManagementPerspectiveEnum.ActiveMarkets):
 					return MarketSearchOrderParamDataContract.NameAsc;
-				case nameof(InactiveMarkets):
+				case nameof(MarketManagementPerspectiveEnum.InactiveMarkets):
 					return MarketSearchOrderParamDataContract.NameAsc;
 			}
 			
-			return MarketSearchOrderParamDataContract.LastUpdateByDate;
+			return MarketSearchOrderParamDataContract.UpdatedAtDesc;
 		}
 
 		#region Folders
@@ -244,7 +244,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 			InitializeMainTableRowBottomCell1FormBoxesBoxFoldersCellBoxFoldersElement();
 			AddExtraFolders();
 			_tblMainTableTrRowTopTdCell1TbPerpectiveFolders.SelectedFolderName = folderName;
-			_tblMainTableTrRowTopTdCell1TbPerpectiveFolders.DefaultSelectedFolderName = nameof(LastModifiedMarkets);
+			_tblMainTableTrRowTopTdCell1TbPerpectiveFolders.DefaultSelectedFolderName = nameof(MarketManagementPerspectiveEnum.LastModifiedMarkets);
 			_tblMainTableTrRowTopTdCell1TbPerpectiveFolders.SelectedFolderArguments = MVCHelper.GetUrlArguments(ControllerContext.HttpContext.Request.Url.ToString());
 			
 			using (var renderWriter = new HtmlTextWriter(ControllerContext.HttpContext.Response.Output))

@@ -12,6 +12,7 @@ using AlneDex.ManagementConsole.Services.Contracts.Administration;
 using AlneDex.Services.Community.Contracts.Administration;
 
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
+using AdministrationServiceClient = AlneDex.ManagementConsole.Services.Contracts.Administration.AdministrationServiceClient;
 
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 {

@@ -34,6 +34,7 @@ using System.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
+using AdministrationServiceClient = AlneDex.Services.Community.Contracts.Administration.AdministrationServiceClient;
 
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 {

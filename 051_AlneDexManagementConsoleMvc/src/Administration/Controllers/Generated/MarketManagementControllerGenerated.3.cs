@@ -118,7 +118,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                                     Controller =  this,
                                     Referer = new Func<Fenlalio.CommonLibrary.MvcLib.Expressions.UrlValueWrapper>(delegate
                                         {
-                                            return Model.PreviousContextUrl;
+                                            return (Fenlalio.CommonLibrary.MvcLib.Expressions.UrlValueWrapper)Model.PreviousContextUrl;
                                         }),
                             });
                 }

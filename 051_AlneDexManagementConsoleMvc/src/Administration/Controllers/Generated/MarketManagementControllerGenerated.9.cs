@@ -318,11 +318,11 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                 // The CSS class shows the current sort direction on the Reference header. Any
                 // OrderParam other than Code_ASC or Code_DESC, including a Name ordering, falls to
                 // the neutral "OrderByButton" class.
-                if (Model.SearchCriteria.Value.OrderParam.Value == MarketSearchOrderParamDataContract.Code_ASC)
+                if (Model.SearchCriteria.Value.OrderParam.Value == MarketSearchOrderParamDataContract.CodeASC)
                 {
                     mvcViewGridHeaderColumn16.OrderByButton.CssClass = "OrderByButtonASC";
                 }
-                else if (Model.SearchCriteria.Value.OrderParam.Value == MarketSearchOrderParamDataContract.Code_DESC)
+                else if (Model.SearchCriteria.Value.OrderParam.Value == MarketSearchOrderParamDataContract.CodeDESC)
                 {
                     mvcViewGridHeaderColumn16.OrderByButton.CssClass = "OrderByButtonDESC";
                 }
@@ -339,11 +339,11 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                 // The Name header follows the same rule as the Reference header. Only Name_ASC and
                 // Name_DESC get a direction class, and every other ordering shows the neutral
                 // button.
-                if (Model.SearchCriteria.Value.OrderParam.Value == MarketSearchOrderParamDataContract.Name_ASC)
+                if (Model.SearchCriteria.Value.OrderParam.Value == MarketSearchOrderParamDataContract.NameASC)
                 {
                     mvcViewGridHeaderColumn17.OrderByButton.CssClass = "OrderByButtonASC";
                 }
-                else if (Model.SearchCriteria.Value.OrderParam.Value == MarketSearchOrderParamDataContract.Name_DESC)
+                else if (Model.SearchCriteria.Value.OrderParam.Value == MarketSearchOrderParamDataContract.NameDESC)
                 {
                     mvcViewGridHeaderColumn17.OrderByButton.CssClass = "OrderByButtonDESC";
                 }

@@ -166,6 +166,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return (T)Enum.Parse(typeof(T), sort, true);
         }
 
+        /// <summary>
+        /// The direction a grid header's next click asks for, appended to the column's name to give
+        /// the sort that GetSortOrder reads: "DESC" when the current order is ascending, "ASC"
+        /// otherwise (descending or no order yet).
+        /// </summary>
+        protected string SwapSortOrder<T>(T? currentOrder) where T : struct
+        {
+            if (currentOrder.HasValue && currentOrder.Value.ToString().EndsWith("ASC", StringComparison.OrdinalIgnoreCase))
+                return "DESC";
+            return "ASC";
+        }
+
         /// <summary>Keeps the URL of this request as the session's current context (the page to go back to).</summary>
         public virtual void UpdateCurrentContextUrl()
         {

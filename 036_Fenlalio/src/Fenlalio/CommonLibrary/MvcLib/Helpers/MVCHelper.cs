@@ -32,6 +32,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return CreateApplicationBaseUrl() + path + "/" + controllerName + "/" + actionName;
         }
 
+        /// <summary>The URL of an action with the arguments' values in its query string, with no anchor.</summary>
+        public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, ViewElements.Triggers.MVCViewArgumentCollection arguments, bool addModelKey)
+        {
+            return CreateUrl(modelKey, areaName, controllerName, actionName, arguments, addModelKey, null);
+        }
+
         /// <summary>The URL of an action with the arguments' values in its query string.</summary>
         public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, ViewElements.Triggers.MVCViewArgumentCollection arguments, bool addModelKey, string anchor)
         {

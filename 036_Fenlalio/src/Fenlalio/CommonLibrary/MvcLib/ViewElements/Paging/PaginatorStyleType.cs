@@ -10,8 +10,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         /// <summary>More rows on demand, with no last page (infinite).</summary>
         PagingNoEnd = Infinite,
         // Other spellings the screens' pieces use: rows on demand (Simple, RowSetBased) or
-        // numbered pages (Advanced, Templated, IndexBased).
+        // numbered pages (Advanced, Templated, IndexBased); AlphaIndex is the style that the
+        // market screens give to paging style 0, the one other screens call Simple.
         Simple = Infinite,
+        AlphaIndex = Infinite,
         RowSetBased = Infinite,
         Advanced = Numeric,
         Templated = Numeric,

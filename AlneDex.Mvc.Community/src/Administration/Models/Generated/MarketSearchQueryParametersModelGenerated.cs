@@ -1,0 +1,47 @@
+using System;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+namespace AlneDex.Mvc.Community.Administration.Models.Generated
+{
+    [Serializable]
+    public abstract class MarketSearchQueryParametersModelGenerated : MVCModelBase
+    {
+        protected MarketSearchQueryParametersModelGenerated()
+        {
+            AllWords2Search = new StringValueNode();
+            AddChildNode(AllWords2Search);
+            Code = new StringValueNode();
+            AddChildNode(Code);
+            Name = new StringValueNode();
+            AddChildNode(Name);
+            ResponsibleName = new StringValueNode();
+            AddChildNode(ResponsibleName);
+            State = new BaseStateValueNode();
+            AddChildNode(State);
+            StartIdx = new Int64ValueNode();
+            AddChildNode(StartIdx);
+            EndIdx = new Int64ValueNode();
+            AddChildNode(EndIdx);
+            OrderParam = new MarketSearchOrderParamValueNode();
+            AddChildNode(OrderParam);
+        }
+
+        public virtual StringValueNode AllWords2Search { get; protected set; }
+
+        public virtual StringValueNode Code { get; protected set; }
+
+        public virtual StringValueNode Name { get; protected set; }
+
+        public virtual StringValueNode ResponsibleName { get; protected set; }
+
+        public virtual BaseStateValueNode State { get; protected set; }
+
+        public virtual Int64ValueNode StartIdx { get; protected set; }
+
+        public virtual Int64ValueNode EndIdx { get; protected set; }
+
+        public virtual MarketSearchOrderParamValueNode OrderParam { get; protected set; }
+    }
+}

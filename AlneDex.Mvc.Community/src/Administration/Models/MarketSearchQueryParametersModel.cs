@@ -1,0 +1,10 @@
+using System;
+using AlneDex.Mvc.Community.Administration.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Administration.Models
+{
+    [Serializable]
+    public class MarketSearchQueryParametersModel : MarketSearchQueryParametersModelGenerated
+    {
+    }
+}
