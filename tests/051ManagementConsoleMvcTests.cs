@@ -40,5 +40,24 @@ namespace AlneDex.Tests
                 StringAssert.Contains("/Jobs/JobManagement/Folder?", html);
             }
         }
+
+        [Test]
+        public void AdministrationMarketsScreen_RendersAFolderThroughTheConsoleHost_WithTheUnpaidCreditsMessage()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("005_AlneDexManagementConsoleWeb"))
+            {
+                site.SignIn();
+                // The folder action builds the list's model without the init transaction (Index
+                // asks the console's Administration service, which no host serves here).
+                HttpResponseMessage response = site.Get("/Administration/MarketManagement/Folder?perspective=AllMarkets&folderName=AllMarkets");
+                string html = response.Content.ReadAsStringAsync().Result;
+
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, html);
+                StringAssert.Contains("There are not enough credits to perform this action.", html);
+                StringAssert.Contains(">Active Markets<", html);
+                StringAssert.Contains(">Responsible<", html);
+                StringAssert.Contains("/Administration/MarketManagement/QuickSearchAjax", html);
+            }
+        }
     }
 }

@@ -38,6 +38,7 @@ using AlneDex.Services.Community.Contracts;
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
 using AlneDex.ManagementConsole.Mvc.Administration;
 using AlneDex.ManagementConsole.Mvc.Administration.Models.Generated;
+using AdministrationServiceClient = AlneDex.ManagementConsole.Services.Contracts.Administration.AdministrationServiceClient;
 
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 {

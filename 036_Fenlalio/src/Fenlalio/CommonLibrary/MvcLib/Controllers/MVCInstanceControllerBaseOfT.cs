@@ -52,13 +52,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             }
         }
 
+        /// <summary>
+        /// The page's model: with model storage, the one kept in the session (a new one at first);
+        /// without it, none until the action builds it (the screens' "!ModelStorageEnabled &amp;&amp;
+        /// Model == null" then call InitializeModel).
+        /// </summary>
         public T Model
         {
             get
             {
                 if (model == null && ModelStorageEnabled && Session != null)
                     model = Session[ModelStorageKey] as T;
-                if (model == null)
+                if (model == null && ModelStorageEnabled)
                     Model = CreateModel();
                 return model;
             }
