@@ -2,6 +2,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers
 {
     using AlneDex.ManagementConsole.Mvc.Administration.Models;
     using AlneDex.Mvc.Community.Administration.Models;
+    using AlneDex.Mvc.Community;
     using System;
     using System.Linq;
     using System.ServiceModel;

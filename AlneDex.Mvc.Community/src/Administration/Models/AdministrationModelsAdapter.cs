@@ -95,5 +95,39 @@ namespace AlneDex.Mvc.Community.Administration.Models
             target.OrderParam.Value = source.OrderParam;
             return target;
         }
+
+        public static MarketModel Transform(MarketModel target, MarketDataContract source)
+        {
+            target = target ?? new MarketModel();
+            if (source == null)
+                return target;
+            target.Id.Value = source.Id;
+            target.Name.Value = source.Name;
+            target.Code.Value = source.Code;
+            target.Description.Value = source.Description;
+            target.DefaultLegalFrameworkUID.Value = source.DefaultLegalFrameworkUID;
+            target.ResponsibleUserId.Value = source.ResponsibleUserId;
+            target.DefaultSkinId.Value = source.DefaultSkinId;
+            target.WorldWide.Value = source.WorldWide;
+            target.ActivationState.Value = source.ActivationState;
+            target.VersionNumber.Value = source.VersionNumber;
+            return target;
+        }
+
+        public static NodeBase<SkinModelValueNode> Transform(NodeBase<SkinModelValueNode> target, CustomListDataContract<SkinDropDownDataContract> source)
+        {
+            target = target ?? new NodeBase<SkinModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+            {
+                var skin = new SkinModel();
+                skin.Id.Value = item.Id;
+                skin.Code.Value = item.Code;
+                skin.Name.Value = item.Name;
+                target.AddChildNode(new SkinModelValueNode(skin));
+            }
+            return target;
+        }
     }
 }

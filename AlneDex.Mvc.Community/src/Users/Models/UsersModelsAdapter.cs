@@ -24,5 +24,20 @@ namespace AlneDex.Mvc.Community.Users.Models
             }
             return target;
         }
+
+        public static NodeBase<GetAllMarketResponsiblesQueryResultSetModelValueNode> Transform(NodeBase<GetAllMarketResponsiblesQueryResultSetModelValueNode> target, CustomListDataContract<GetAllMarketResponsiblesQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<GetAllMarketResponsiblesQueryResultSetModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+            {
+                var responsible = new GetAllMarketResponsiblesQueryResultSetModel();
+                responsible.UserId.Value = item.UserId;
+                responsible.FullName.Value = item.FullName;
+                target.AddChildNode(new GetAllMarketResponsiblesQueryResultSetModelValueNode(responsible));
+            }
+            return target;
+        }
     }
 }

@@ -14,7 +14,6 @@ using System.Web.Mvc;
 using ManagementConsoleLibrary.Controllers;
 using AlneDex.ManagementConsole.Services.Contracts;
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
-using AlneDex.ManagementConsole.Mvc.Controllers;
 using AlneDex.Mvc.Community.Administration.Models;
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 {

@@ -290,6 +290,29 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return TranslatorManager.GetSentenceValue(sentenceCode, SentenceTypeDataContract.Message, defaultValue);
         }
 
+        /// <summary>
+        /// The message that an action on entities went well: the entity's name (translated under
+        /// its screen code) and what was done to it, by the action's code (0 activated,
+        /// 3 deactivated, 4 deleted, 5 created, 6 updated, as the screens pass them; any other code
+        /// reads as saved), translated as Global.Messages.Entities&lt;Action&gt;Success.
+        /// </summary>
+        public string BuildEntitiesSuccessMessages(string entityScreenCode, string entityName, int actionType)
+        {
+            string action;
+            switch (actionType)
+            {
+                case 0: action = "Activated"; break;
+                case 3: action = "Deactivated"; break;
+                case 4: action = "Deleted"; break;
+                case 5: action = "Created"; break;
+                case 6: action = "Updated"; break;
+                default: action = "Saved"; break;
+            }
+            string entity = GetScreenLabelSentenceValue(entityScreenCode, entityName);
+            string text = GetGlobalSentenceValue("Global.Messages.Entities" + action + "Success", "{0} " + action.ToLowerInvariant() + " successfully.");
+            return string.Format(text, entity);
+        }
+
         /// <summary>Adds a validation error to the panel, in the user's language.</summary>
         public void AddGenericValidationErrorMessage(Expressions.IValueWrapper<string> message)
         {

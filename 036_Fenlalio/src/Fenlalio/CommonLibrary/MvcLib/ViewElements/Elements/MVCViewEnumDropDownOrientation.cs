@@ -14,6 +14,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         DownRight,
         downward,
         AutoDetect,
-        None
+        None,
+        Align
     }
 }

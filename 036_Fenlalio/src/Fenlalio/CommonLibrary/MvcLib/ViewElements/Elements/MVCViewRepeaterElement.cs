@@ -15,6 +15,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             Items = new List<MVCViewRepeaterElementItem>();
         }
 
+        /// <summary>The block of the given row of the repeater.</summary>
+        public MVCViewRepeaterElement(MVCViewRepeater parent, int index) : this(parent, (int?)index)
+        {
+        }
+
         public int? RowIndex { get; private set; }
 
         public List<MVCViewRepeaterElementItem> Items { get; private set; }

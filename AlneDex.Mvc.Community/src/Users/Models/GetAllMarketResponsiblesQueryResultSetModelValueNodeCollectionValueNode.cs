@@ -1,0 +1,10 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+namespace AlneDex.Mvc.Community.Users.Models
+{
+    [Serializable]
+    public class GetAllMarketResponsiblesQueryResultSetModelValueNodeCollectionValueNode : MVCModelValueNodeCollectionBase<GetAllMarketResponsiblesQueryResultSetModelValueNode, GetAllMarketResponsiblesQueryResultSetModel>
+    {
+    }
+}
