@@ -166,6 +166,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return (T)Enum.Parse(typeof(T), sort, true);
         }
 
+        /// <summary>
+        /// The direction a grid header's next click asks for, appended to the column's name to give
+        /// the sort that GetSortOrder reads: "DESC" when the current order is ascending, "ASC"
+        /// otherwise (descending or no order yet).
+        /// </summary>
+        protected string SwapSortOrder<T>(T? currentOrder) where T : struct
+        {
+            if (currentOrder.HasValue && currentOrder.Value.ToString().EndsWith("ASC", StringComparison.OrdinalIgnoreCase))
+                return "DESC";
+            return "ASC";
+        }
+
         /// <summary>Keeps the URL of this request as the session's current context (the page to go back to).</summary>
         public virtual void UpdateCurrentContextUrl()
         {
@@ -276,6 +288,29 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         public string GetGlobalSentenceValue(string sentenceCode, string defaultValue)
         {
             return TranslatorManager.GetSentenceValue(sentenceCode, SentenceTypeDataContract.Message, defaultValue);
+        }
+
+        /// <summary>
+        /// The message that an action on entities went well: the entity's name (translated under
+        /// its screen code) and what was done to it, by the action's code (0 activated,
+        /// 3 deactivated, 4 deleted, 5 created, 6 updated, as the screens pass them; any other code
+        /// reads as saved), translated as Global.Messages.Entities&lt;Action&gt;Success.
+        /// </summary>
+        public string BuildEntitiesSuccessMessages(string entityScreenCode, string entityName, int actionType)
+        {
+            string action;
+            switch (actionType)
+            {
+                case 0: action = "Activated"; break;
+                case 3: action = "Deactivated"; break;
+                case 4: action = "Deleted"; break;
+                case 5: action = "Created"; break;
+                case 6: action = "Updated"; break;
+                default: action = "Saved"; break;
+            }
+            string entity = GetScreenLabelSentenceValue(entityScreenCode, entityName);
+            string text = GetGlobalSentenceValue("Global.Messages.Entities" + action + "Success", "{0} " + action.ToLowerInvariant() + " successfully.");
+            return string.Format(text, entity);
         }
 
         /// <summary>Adds a validation error to the panel, in the user's language.</summary>

@@ -16,6 +16,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         AutoDetect,
         None,
         Bottom = Down,
-        Inline
+        Inline,
+        Align
     }
 }

@@ -156,6 +156,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Document,
         WEB,
         InDatabase,
-        ScreenBodyActions
+        ScreenBodyActions,
+        Screen
     }
 }
