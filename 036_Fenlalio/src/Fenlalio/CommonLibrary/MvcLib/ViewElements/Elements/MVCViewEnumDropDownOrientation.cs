@@ -15,8 +15,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         downward,
         AutoDetect,
         None,
-        Bottom = Down,
         Inline,
-        Align
+        Align,
+        Bottom = Down
     }
 }
