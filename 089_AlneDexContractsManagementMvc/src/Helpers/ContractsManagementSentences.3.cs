@@ -1,7 +1,5 @@
-using AlneDex.CommonBusiness.Services.Contracts.Units.Fields;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 
 namespace AlneDex.ContractsManagement.Mvc.Helpers
 {

@@ -1,13 +1,34 @@
 using System.ServiceModel;
+using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
 {
     /// <summary>
-    /// The service contract of the tendering service of contracts management: only what its callers use (the test service pings it).
+    /// The service contract of the tendering service of contracts management (sales and procurement contracts):
+    /// only the operations its callers use.
     /// </summary>
     [ServiceContract]
     public interface ITenderingService : IService
     {
+        /// <summary>The initial model of the sales contract management screen.</summary>
+        [OperationContract]
+        InitSalesContractManagementModelResponseMessage InitSalesContractManagementModel(InitSalesContractManagementModelRequestMessage request);
+
+        /// <summary>The initial model of the sales contract bulk action screen.</summary>
+        [OperationContract]
+        InitSalesContractManagementBulkActionModelResponseMessage InitSalesContractManagementBulkActionModel(InitSalesContractManagementBulkActionModelRequestMessage request);
+
+        /// <summary>Searches the company's sales contracts (the service forwards it to the marketplace's tendering service).</summary>
+        [OperationContract]
+        SalesContractSearchResponseMessage SalesContractSearch(SalesContractSearchRequestMessage request);
+
+        /// <summary>Imports the sales contracts of an uploaded Excel file.</summary>
+        [OperationContract]
+        ImportSalesContractsResponseMessage ImportSalesContracts(ImportSalesContractsRequestMessage request);
+
+        /// <summary>Exports the company's sales contracts to an Excel file in the archive.</summary>
+        [OperationContract]
+        ExportExcelSalesContractResponseMessage ExportExcelSalesContract(ExportExcelSalesContractRequestMessage request);
     }
 }

@@ -1,10 +1,11 @@
 using System.ServiceModel;
+using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
 {
     /// <summary>
-    /// Calls the tendering service of contracts management at the configured endpoint.
+    /// Calls the tendering service of contracts management at the given endpoint (or the configured one).
     /// </summary>
     public class TenderingServiceClient : ServiceClientBase<ITenderingService>, ITenderingService
     {
@@ -15,6 +16,96 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
         public TenderingServiceClient(EndpointAddress address)
             : base(address)
         {
+        }
+
+        public InitSalesContractManagementModelResponseMessage InitSalesContractManagementModel(InitSalesContractManagementModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitSalesContractManagementModel", request);
+            try
+            {
+                return Channel.Service.InitSalesContractManagementModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitSalesContractManagementModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitSalesContractManagementModel", request);
+            }
+        }
+
+        public SalesContractSearchResponseMessage SalesContractSearch(SalesContractSearchRequestMessage request)
+        {
+            Channel.BeforeRequest("SalesContractSearch", request);
+            try
+            {
+                return Channel.Service.SalesContractSearch(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("SalesContractSearch", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("SalesContractSearch", request);
+            }
+        }
+
+        public ImportSalesContractsResponseMessage ImportSalesContracts(ImportSalesContractsRequestMessage request)
+        {
+            Channel.BeforeRequest("ImportSalesContracts", request);
+            try
+            {
+                return Channel.Service.ImportSalesContracts(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("ImportSalesContracts", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("ImportSalesContracts", request);
+            }
+        }
+
+        public ExportExcelSalesContractResponseMessage ExportExcelSalesContract(ExportExcelSalesContractRequestMessage request)
+        {
+            Channel.BeforeRequest("ExportExcelSalesContract", request);
+            try
+            {
+                return Channel.Service.ExportExcelSalesContract(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("ExportExcelSalesContract", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("ExportExcelSalesContract", request);
+            }
+        }
+
+        public InitSalesContractManagementBulkActionModelResponseMessage InitSalesContractManagementBulkActionModel(InitSalesContractManagementBulkActionModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitSalesContractManagementBulkActionModel", request);
+            try
+            {
+                return Channel.Service.InitSalesContractManagementBulkActionModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitSalesContractManagementBulkActionModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitSalesContractManagementBulkActionModel", request);
+            }
         }
     }
 }

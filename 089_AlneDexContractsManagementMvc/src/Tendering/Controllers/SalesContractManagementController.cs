@@ -1,22 +1,10 @@
-using AlneDex.BusinessItemLibrary.MVC.ArchiveModule;
-using AlneDex.Common;
-using AlneDex.ContractsManagement.Entities.Service.Contracts.Tendering;
 using AlneDex.ContractsManagement.Mvc.Helpers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-using AlneDex.Entities.Community.Services.Contracts.EBA;
-using AlneDex.Entities.Community.Services.Contracts.Enum;
 using AlneDex.Mvc.Marketplace.Common;
-using AlneDex.Mvc.Marketplace.Helpers.BusinessItemLibrary;
-using AlneDex.Mvc.Marketplace.Tendering.ElementStates;
-using AlneDex.Mvc.Marketplace.Tendering.ElementValues;
-using AlneDex.Mvc.Marketplace.Tendering.MvcModelProviders;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Enums;
-using AlneDex.Services.Marketplace.Contracts.Service.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Service.Contracts.CreditCheck;
 using System;
 using System.IO;
 using System.Linq;
@@ -25,41 +13,23 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Enums;
-using Fenlalio.CommonLibrary.FileManager.MVC.ViewElements;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Session.Entities;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Reflection;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Casters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Foreach;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Properties;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Schema;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Marketplace;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.UserContext;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.ReferenceData.Mvc.Models;
-using Fenlalio.ReferenceData.Mvc.Services;
-using AlneDex.Mvc.Marketplace.Trading.MvcModelProviders;
-using AlneDex.CommonBusiness.Mvc.ElementValues;
-using Fenlalio.CommonLibrary.MvcLib.ControllerExtensions;
-using Fenlalio.ReferenceData.ServiceClient;
-using AlneDex.Mvc.Marketplace.Offer.Models;
-using AlneDex.Mvc.Community.ApplicationClient;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
@@ -76,20 +46,20 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
         public override Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListContractStateColMatchingResultStateElement(MVCViewElement contractStateColColumn, SalesContractSearchQueryResultSetModelValueNode item, int rowIdxResultList)
         {
             MVCViewSpan matchingResultStateElement = base.InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListContractStateColMatchingResultStateElement(contractStateColColumn, item, rowIdxResultList);
-            if (item.HasValue && item.Value.Value.State.HasValue)
+            if (item.HasValue && item.Value.State.HasValue)
             {
-                if (item.Value.Value.ProfileDocUniqueName.HasValue && item.Value.Value.CatalogName.HasValue) {
-                    matchingResultStateElement.Attributes["data-sentencecode"] = string.Format("ProcedureProfile_{0}_{1}_State_{2}", item.Value.Value.CatalogName.Value, item.Value.Value.ProfileDocUniqueName.Value, item.Value.Value.State.Value);
+                if (item.Value.ProfileDocUniqueName.HasValue && item.Value.CatalogName.HasValue) {
+                    matchingResultStateElement.Attributes["data-sentencecode"] = string.Format("ProcedureProfile_{0}_{1}_State_{2}", item.Value.CatalogName.Value, item.Value.ProfileDocUniqueName.Value, item.Value.State.Value);
                     // AddIfNew registers each catalog's screen code only once, however many rows
                     // share that catalog.
-                    this.IncludedScreenCodes.AddIfNew(string.Format("ProcedureProfile.{0}", item.Value.Value.CatalogName.Value));
+                    this.IncludedScreenCodes.AddIfNew(string.Format("ProcedureProfile.{0}", item.Value.CatalogName.Value));
                     // The raw state is only a fallback text. The translated text comes from the
                     // sentence code attribute.
-                    matchingResultStateElement.Text = item.Value.Value.State.ToString();
+                    matchingResultStateElement.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(item.Value.State.ToString());
                 }
                 else
                 {
-                    matchingResultStateElement.Text = TranslatorManager.GetSentenceValue("Marketplace.Tendering.SalesContractState." + item.Value.Value.State.Value, SentenceTypeDataContract.Web);
+                    matchingResultStateElement.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(TranslatorManager.GetSentenceValue("Marketplace.Tendering.SalesContractState." + item.Value.State.Value, SentenceTypeDataContract.Web));
                 }
                 
             }

@@ -3,7 +3,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
     using System;    
     
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Querybuilder;
 
     
     using Fenlalio.CommonLibrary.MvcLib;

@@ -55,5 +55,85 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
                     target.Add(new FinancialDossierSearchQueryResultSetModelValueNode(Transform(null, item)));
             return target;
         }
+
+        public static SalesContractSearchQueryResultSetModel Transform(SalesContractSearchQueryResultSetModel target, SalesContractSearchQueryResultSetDataContract source)
+        {
+            target = target ?? new SalesContractSearchQueryResultSetModel();
+            target.Id.Value = source.Id;
+            target.UniqueIdentifier.Value = source.UniqueIdentifier;
+            target.Reference.Value = source.Reference;
+            target.Name.Value = source.Name;
+            target.PPI.Value = source.PPI;
+            target.BuyerAccountCode.Value = source.BuyerAccountCode;
+            target.BuyerAccountName.Value = source.BuyerAccountName;
+            target.BuyerAccountWantToDO.Value = source.BuyerAccountWantToDO;
+            target.BillingAccountName.Value = source.BillingAccountName;
+            target.StartDate.Value = source.StartDate;
+            target.EndDate.Value = source.EndDate;
+            target.Value.Value = source.Value;
+            target.TotalDecimalPlaces.Value = source.TotalDecimalPlaces;
+            target.SalesContractCurrencyCode.Value = source.SalesContractCurrencyCode;
+            target.BaseState.Value = source.BaseState;
+            target.State.Value = source.State;
+            target.ProfileDocUniqueName.Value = source.ProfileDocUniqueName;
+            target.CatalogName.Value = source.CatalogName;
+            target.WasCeded.Value = source.WasCeded;
+            return target;
+        }
+
+        /// <summary>The rows of a sales contract search, added to the given list (a new one when null); the service answers no list (null) when it found none.</summary>
+        public static NodeBase<SalesContractSearchQueryResultSetModelValueNode> Transform(NodeBase<SalesContractSearchQueryResultSetModelValueNode> target, CustomListDataContract<SalesContractSearchQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<SalesContractSearchQueryResultSetModelValueNode>();
+            if (source != null)
+                foreach (var item in source)
+                    target.Add(new SalesContractSearchQueryResultSetModelValueNode(Transform(null, item)));
+            return target;
+        }
+
+        /// <summary>The search criteria the service answers, on the screen's criteria model.</summary>
+        public static SalesContractSearchQueryParametersModel Transform(SalesContractSearchQueryParametersModel target, SalesContractSearchQueryParametersDataContract source)
+        {
+            target = target ?? new SalesContractSearchQueryParametersModel();
+            target.AllWords2Search.Value = source.AllWords2Search;
+            target.Reference.Value = source.Reference;
+            target.BuyerAccountName.Value = source.BuyerAccountName;
+            target.BillingAccountName.Value = source.BillingAccountName;
+            target.OperationName.Value = source.OperationName;
+            target.OpportunityDossierUniqueIdentifier.Value = source.OpportunityDossierUniqueIdentifier;
+            target.StartDateFrom.Value = source.StartDateFrom;
+            target.StartDateTo.Value = source.StartDateTo;
+            target.EndDateFrom.Value = source.EndDateFrom;
+            target.EndDateTo.Value = source.EndDateTo;
+            target.ValueFrom.Value = source.ValueFrom;
+            target.ValueTo.Value = source.ValueTo;
+            target.PaymentConditions.Value = source.PaymentConditions;
+            target.Type.Value = source.Type;
+            target.State.Value = source.State;
+            target.OrderParam.Value = source.OrderParam;
+            target.StartIdx.Value = source.StartIdx;
+            target.EndIdx.Value = source.EndIdx;
+            return target;
+        }
+
+        /// <summary>The payment conditions a screen offers (its list of values).</summary>
+        public static NodeBase<PaymentConditionsValueNode> Transform(NodeBase<PaymentConditionsValueNode> target, CustomListDataContract<PaymentConditionsDataContract> source)
+        {
+            target = target ?? new NodeBase<PaymentConditionsValueNode>();
+            if (source != null)
+                foreach (var item in source)
+                    target.AddChildNode(new PaymentConditionsValueNode(item));
+            return target;
+        }
+
+        /// <summary>The sales contract types a screen offers (its list of values).</summary>
+        public static NodeBase<SalesContractTypeValueNode> Transform(NodeBase<SalesContractTypeValueNode> target, CustomListDataContract<SalesContractTypeDataContract> source)
+        {
+            target = target ?? new NodeBase<SalesContractTypeValueNode>();
+            if (source != null)
+                foreach (var item in source)
+                    target.AddChildNode(new SalesContractTypeValueNode(item));
+            return target;
+        }
     }
 }

@@ -6,22 +6,12 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.AuditActions;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Common.ResultControlPackage;
-using Fenlalio.CommonLibrary.MvcLib.Managers;
-using Fenlalio.CommonLibrary.CustomTypes.DataSheetMapping.Configurations;
-using Fenlalio.CommonLibrary.CustomTypes.WorkflowAssigneeProvider;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ConfigurationBuilder.Configurations;
-using Fenlalio.CommonLibrary.CustomTypes;
-using Fenlalio.CommonLibrary.CustomTypes.SearchAndCopyModels;
-using Fenlalio.CommonLibrary.MvcLib.Services.Models;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
@@ -29,9 +19,6 @@ using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 using AlneDex.ContractsManagement.Entities;
 using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.ContractsManagement.Mvc.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ConfigurationBuilder.MapConfigurations;
-using AlneDex.BLTemplate.Mvc.Application.Controllers;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -9,23 +9,15 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	using AlneDex.ContractsManagement.Entities;
 	using AlneDex.ContractsManagement.Mvc;
 	using AlneDex.ContractsManagement.Services.Contracts;
-	using AlneDex.ContractsManagement.Mvc.ModelBuilders;
 	using AlneDex.Services.Marketplace.Contracts;
 	using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.EntitiesBase;
-	using Fenlalio.CommonLibrary.EntityIdentities;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.JsonConvertersBase;
-	using Fenlalio.CommonLibrary.Mvc;
-	using Fenlalio.CommonLibrary.Mvc.HtmlRenderer;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderer;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Script;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Newtonsoft.Json;
 	using AlneDex.BLTemplate.Mvc;
@@ -35,10 +27,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	using AlneDex.Mvc.Marketplace;
 	using Fenlalio.ReferenceData.Mvc;
 	using AlneDex.ReferenceData.Mvc.Client;
-	using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MvcLib.TempEntities;
 
 	/// <summary>
 	/// Service action controller for page: SalesContractManagementBulkAction

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Routing;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Engine;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
@@ -12,9 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Culture;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Events;
-using Fenlalio.CommonLibrary.MvcLib.Contracts.DocumentManager;
 
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

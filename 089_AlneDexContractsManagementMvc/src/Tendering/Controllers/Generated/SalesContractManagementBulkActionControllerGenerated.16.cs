@@ -1,7 +1,7 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     
     
-    public abstract partial class SalesContractManagementBulkActionControllerGenerated : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractManagementBulkActionModel> {
+    public abstract partial class SalesContractManagementBulkActionControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractManagementBulkActionModel> {
         
         /// <summary>
         /// This method builds the start-date span for one result row. Each call creates a new span

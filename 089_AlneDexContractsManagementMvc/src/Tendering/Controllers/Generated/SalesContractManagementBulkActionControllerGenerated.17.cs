@@ -1,26 +1,16 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     using AlneDex.ContractsManagement.Entities;
-    using AlneDex.ContractsManagement.Entities.Generated;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using AlneDex.ContractsManagement.Services.Contracts;
     using AlneDex.Entities.Marketplace;
-    using AlneDex.Mvc.Marketplace.Tendering.Controllers.Generated;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Services.Marketplace.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.NodePath;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ResultSet;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Skins;
-    using Fenlalio.CommonLibrary.MvcLib.MessageStack;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.OperationsBulkAssignments;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.OperationsBulkAssignments.Actions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.GlobalActionHandlers.MvcAsync;
 
     /// <summary>
     /// Provides generated controller for the MVC view of: SalesContractManagement in the Tendering perspective

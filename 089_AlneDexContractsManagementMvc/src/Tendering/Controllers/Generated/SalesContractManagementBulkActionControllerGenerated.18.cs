@@ -1,19 +1,13 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.MVCLib.Models;
-using Fenlalio.CommonLibrary.MVCLib.ModelValidation;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Models.Searching;
-using Fenlalio.CommonLibrary.MvcLib.Models.Searching.SearchQueryParameters;
-using Fenlalio.CommonLibrary.MvcLib.Storage;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
-using AlneDex.ContractsManagement.Services.Contracts.Tendering.ServiceParameters;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Services.Contracts;
 
@@ -21,7 +15,7 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-	public abstract partial class SalesContractManagementBulkActionControllerGenerated : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.ContractsManagementManagementControllerBase< AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractManagementBulkActionModel>
+	public abstract partial class SalesContractManagementBulkActionControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementManagementControllerBase< AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractManagementBulkActionModel>
 	{
 	
 		// TblForm.TrGridRow.TdCell1.GrdResultList.LnkLink.ChangePagingStyle

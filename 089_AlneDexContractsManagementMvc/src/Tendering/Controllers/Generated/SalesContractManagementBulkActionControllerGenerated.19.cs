@@ -7,7 +7,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	/// <summary>
 	/// Controller SalesContractManagementBulkAction code generated class
 	/// </summary>
-	public abstract partial class SalesContractManagementBulkActionControllerGenerated : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractManagementBulkActionModel>
+	public abstract partial class SalesContractManagementBulkActionControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractManagementBulkActionModel>
 	{
 		
 		/// <summary>

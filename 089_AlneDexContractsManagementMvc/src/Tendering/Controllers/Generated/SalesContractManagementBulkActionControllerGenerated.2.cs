@@ -1,36 +1,21 @@
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Model;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Areas;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ControlTableGeneration;
-using Fenlalio.CommonLibrary.MvcLib.ControlTableOperations;
-using Fenlalio.CommonLibrary.Output.ReportExporterBase;
-using Fenlalio.CommonLibrary.ServicesClientBase;
-using Fenlalio.CommonLibrary.WorkflowContracts;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.ExceptionHandling;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
 
-using AlneDex.ContractsManagement.Services.Contracts.DataContracts;
-using AlneDex.ContractsManagement.Services.Contracts.ServiceContracts;
-using AlneDex.ContractsManagement.Entities.Enums;
-using AlneDex.Entities.Marketplace.ObjectsLibrary.Generated;
-using AlneDex.BusinessItemLibrary.Admin;
 using System.Web;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Serialization;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.Output.ReportExporterBase.ProxyBuilder;
 
 using AlneDex.ContractsManagement.Mvc.Tendering;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;

@@ -2,16 +2,9 @@
 
 using System;
 using System.Web.Mvc;
-using AlneDex.ContractsManagement.Entities.ValueTypes;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Authentication;
-using AlneDex.Mvc.Marketplace.ExceptionHandling;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.Utilities;
-using Fenlalio.CommonLibrary.Entities.Constants;
-using Fenlalio.CommonLibrary.MvcLib.Security;
 
 #endregion
 

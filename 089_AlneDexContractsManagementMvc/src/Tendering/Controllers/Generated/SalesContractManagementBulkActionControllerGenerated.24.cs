@@ -1,20 +1,11 @@
-using Microsoft.Practices.ObjectBuilder2;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using System;
-using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated.Base;
-using Fenlalio.CommonLibrary.MvcLib.Annotations;
 using System.Web.Mvc;
 using System.Linq;
 using System.Text;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.ProcurementProcedureProfile.Mvc.Models;
-using AlneDex.BLTemplate.Mvc.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-using AlneDex.BLTemplate.Mvc.Models.Generated;
-using AlneDex.Mvc.Community.Models;
-using AlneDex.Mvc.Tendering.Models;
 using System.Diagnostics.CodeAnalysis;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

@@ -1,26 +1,16 @@
 using System;
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.ContractsManagement.Mvc.Tendering.Helpers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.MetaDataContracts;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.GlobalEnums;
-using Fenlalio.CommonLibrary.MvcBase.Extensions;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Integration;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.Translator.Services.Contracts;
-using ApplicationIdentity = Fenlalio.CommonLibrary.Common.ApplicationIdentity;
-using Constants = Fenlalio.CommonLibrary.MvcLib.Constants;
-using SharedLocalization = Fenlalio.CommonLibrary.MvcLib.SharedLocalization;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -1,4 +1,5 @@
 using Newtonsoft.Json;
+using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
@@ -7,51 +8,21 @@ using System.Web.Mvc;
 using System.Web.Routing;
 using System.Web.Security;
 
-using Fenlalio.Common.Tools.MVC;
-using Fenlalio.CommonLibrary.Base;
-using Fenlalio.CommonLibrary.Base.Interfaces;
-using Fenlalio.CommonLibrary.MvcBase.Attributes;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.EventPublication;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.MetaActions;
-using Fenlalio.CommonLibrary.MvcBase.Security;
-using Fenlalio.CommonLibrary.MvcBase.Security.Authorization;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ExceptionPolicies;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Tools;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Validators;
-using Fenlalio.CommonLibrary.MvcBase.Tools;
-using Fenlalio.CommonLibrary.MvcLib.AttributesHandling;
-using Fenlalio.CommonLibrary.MvcLib.AttributesHandling.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.AttributesHandling.MvcConfiguration;
-using Fenlalio.CommonLibrary.MvcLib.AttributesHandling.Validation;
-using AlneDex.Mvc.Base;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
-using AlneDex.Mvc.Shared.Models;
-using Fenlalio.CommonLibrary.Common.Enums;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.DataContractBase.Shared;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.MvcBase.Exceptions;
-using Fenlalio.CommonLibrary.MvcBase.Security.Authentication;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.DataExchange;
-using Fenlalio.CommonLibrary.MvcLib.Models.Factories;
-using Fenlalio.ReferenceData.Mvc.Controllers.ReferenceData;
 using Fenlalio.ReferenceData.Entities;
-using AlneDex.Entities.Shared;
-using AlneDex.Mvc.ContractsManagement.Generated.ViewModels.DataSheetSearchQueryParametersModel;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.ReferenceData.Mvc;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Shared.Models.Generated;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -3,72 +3,28 @@ using System.Web;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Framework;
 using Newtonsoft.Json;
 
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using AlneDex.ContractsManagement.Mvc.Tendering.PageProperties.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.WebObjects;
-using Fenlalio.CommonLibrary.MvcLib.Models.WebObjects.Validations;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Top;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.Grids;
-using Fenlalio.CommonLibrary.MvcLib.Grids.DataSourceProviders;
-using Fenlalio.CommonLibrary.MvcLib.Persistence;
-using Fenlalio.CommonLibrary.MvcLib.Actions.FileUpload;
-using Fenlalio.CommonLibrary.MvcLib.Actions.General;
-using Fenlalio.CommonLibrary.MvcLib.Actions.EntityStateManagement;
-using Fenlalio.CommonLibrary.MvcLib.Actions.PropertyManagement;
-using Fenlalio.CommonLibrary.MvcLib.Actions.AssociationManagement;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
-using Fenlalio.CommonLibrary.MvcLib.Actions;
-using Fenlalio.TransferProtocol;
-using Fenlalio.CommonLibrary.Services.Contracts.DocumentsManager;
-using Fenlalio.ModelSupport.Core;
-using Fenlalio.ModelSupport.Core.Fields;
-using Fenlalio.CommonLibrary.Common.Logging;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.MvcBase.Translators;
-using Fenlalio.ModelSupport.Utility;
 
 
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 
 #region AlneDex
 
-using AlneDex.CommonBusiness.Contracts.BusinessFlow;
-using AlneDex.CommonBusiness.Contracts.PartyProfile;
-using AlneDex.CommonBusiness.Contracts.UserProfile;
-using AlneDex.CommonBusiness.Contracts.Geocoding;
-using AlneDex.ContractsManagement.Mvc.Tendering.Actions;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
-using Fenlalio.ModelSupport.Utility.MetaModel;
-using Fenlalio.CommonLibrary.Common.Framework.SmartEntityEditorExecution;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.ThesisPerSupplier.Tendering.Models;
-using AlneDex.PaymentGateway.Services.Contracts.CommonEntities;
-using AlneDex.PaymentGateway.Services.Contracts.EntityStateManagement;
-using AlneDex.Services.Community.Contracts.Community;
-using AlneDex.CommonBusiness.Contracts.UserPrivilegesProfile;
-using AlneDex.CommonBusiness.Contracts.ThesisPerSupplier;
 
-using AlneDex.PaymentGateway.Services.Contracts.Marketplace;
 
-using AlneDex.PaymentGateway.Services.Contracts.PartyAudit.PartyProfile;
-using AlneDex.PaymentGateway.Services.Contracts.Tendering;
-using AlneDex.PaymentGateway.Services.Contracts.Tendering.AltAction;
-using AlneDex.PaymentGateway.Services.Contracts.Marketplace.UserProfile;
-using AlneDex.Services.Marketplace.Contracts.UserProfile;
-using AlneDex.Services.Marketplace.Contracts.PartyProfile;
-using AlneDex.ContractsManagement.Mvc.Models.Generated;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.CommonBusiness.Mvc.Models.Generated;
 using AlneDex.ContractsManagement.Services.Contracts;
 
 #endregion

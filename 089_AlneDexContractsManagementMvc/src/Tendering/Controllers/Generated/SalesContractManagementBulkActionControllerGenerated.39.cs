@@ -6,25 +6,18 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 	using Newtonsoft.Json;
 
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Common.Util;
 	using Fenlalio.CommonLibrary.Messages;
 	using Fenlalio.CommonLibrary.MvcBase;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
-	using Fenlalio.CommonLibrary.MvcLib.Validation;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-	using Fenlalio.CommonLibrary.MvcBase.ViewElements.Popups;
-	using Fenlalio.CommonLibrary.Services.Contracts.Translator;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.Attributes.ViewAttributes;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
-	using AlneDex.ContractsManagement.Mvc.Configurations;
 	using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
 	public abstract partial class SalesContractManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase< AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractManagementBulkActionModel > {

@@ -1,30 +1,18 @@
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Logging.NLog;
-using Fenlalio.CommonLibrary.ServiceModelBase.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Security;
-using Fenlalio.CommonLibrary.WebEntities;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.ReferenceData.Services.Contracts;
 
 
-using AlneDex.Services.ContractsManagement;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.Translator.Services;
 using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.ContractsManagement.Entities;
-using AlneDex.ContractsManagement.Services.Contracts.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
-using Fenlalio.CommonLibrary.Services.Contracts.DocumentsManager.Common;
-using Services.Contracts.Common;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts.Common;
 using AlneDex.CommonBusiness.Services;
-using AlneDex.Archive.Services.Contracts;
-using AlneDex.Archive.Services.Contracts.Common;
-using AlneDex.Archive.Services;
-using Fenlalio.ReferenceData.Mvc.Client;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

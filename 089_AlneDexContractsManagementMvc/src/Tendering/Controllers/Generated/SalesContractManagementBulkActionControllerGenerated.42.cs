@@ -1,6 +1,4 @@
-using AlneDex.ContractsManagement.Services.Contracts.Tendering.Generated;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-using AlneDex.Mvc.Common.Search;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Collections;
 using System;
@@ -10,35 +8,17 @@ using System.Web.Mvc;
 using System.Web;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Common;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TableWrapper;
-using Fenlalio.CommonLibrary.MvcLib.CrossRequest;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ExpressionsFull;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Cells;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Factory;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Widgets;
-using AlneDex.Mvc.Community.SearchQueryParameters;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.TransferContracts.Models;
-using AlneDex.ContractsManagement.Mvc.Tendering.Content;
-using AlneDex.BLTemplate.Mvc.Content;
-using AlneDex.ReferenceData.Mvc.Client.Content;
-using AlneDex.DataSheetManager.Mvc.Content;
-using AlneDex.Mvc.Common;
-using AlneDex.Mvc.Marketplace.Tendering.Content;
-using AlneDex.Datasheet.Mvc.Content;
-using AlneDex.BLTemplate.Mvc.Controllers;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -8,9 +8,6 @@ using System.Web.Routing;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Serializer;
-using Fenlalio.CommonLibrary.Common.Diagnostics;
-using Fenlalio.CommonLibrary.Common.Infrastructure;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
 using System.Web.UI.WebControls;
@@ -24,14 +21,9 @@ using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Common.Attributes;
-using Fenlalio.CommonLibrary.BusinessData;
-using Fenlalio.CommonLibrary.EntitiesBase.EntityProfile;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Common;
 using AlneDex.Mvc.Marketplace.Common.Models;
-using AlneDex.Services.Entities.Marketplace;
-using AlneDex.Services.Exceptions;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Entities.Marketplace.Tendering;
@@ -41,12 +33,6 @@ using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.Common;
 using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractManagement;
-using AlneDex.Mvc.Marketplace.Tendering.Models.SalesContractManagement;
-using AlneDex.Mvc.Marketplace.FileMetadata.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.SalesContractManagement.Generated;
-using AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractManagement.Generated;
-using AlneDex.Mvc.Community.Common.Models.Person;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -1,35 +1,17 @@
 using System;
+using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using System.Web.Mvc;
 using System.Web.Mvc.Ajax;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Mvc.MenuTree.Base;
-using Fenlalio.CommonLibrary.MvcLib.CoreMvc;
-using Fenlalio.CommonLibrary.MvcLib.CoreMvc.Filters;
-using Fenlalio.CommonLibrary.MvcLib.CoreMvc.Models;
-using Fenlalio.CommonLibrary.MvcLib.PerspectiveTreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ModelNodes;
-using Fenlalio.CommonLibrary.Services.Contracts.Security;
 using AlneDex.BLTemplate.Mvc;
-using AlneDex.ContractsManagement.Mvc.Tendering.Helpers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-using AlneDex.Mvc.Marketplace.Tendering.Misc;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Routes.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.ContractsManagement.Mvc.Interfaces;
-using AlneDex.ContractsManagement.Mvc.Tendering.Adapters;
-using AlneDex.Marketplace.Contracts.Tendering.Identifier;
-using AlneDex.Services.Marketplace.Contracts.MetaModel;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.ContractsManagement.Mvc.Tendering.Misc;
-using AlneDex.Mvc.Marketplace.Tendering.Models.TreeModel.Models;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.PerspectiveTreeModel.Exception;
-using Fenlalio.CommonLibrary.Services.Contracts.Schema;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
@@ -66,6 +48,6 @@ public abstract partial class SalesContractManagementBulkActionControllerGenerat
 	/// <summary>
 	/// Delegate that invokes a tendering service operation for the selected ids
 	///</summary>
-	protected delegate void ServiceInvoker(TenderingServiceClient client, CustomList<long> selectedIds);
+	protected delegate void ServiceInvoker(AlneDex.ContractsManagement.Services.Contracts.Tendering.TenderingServiceClient client, CustomList<long> selectedIds);
 }
 }

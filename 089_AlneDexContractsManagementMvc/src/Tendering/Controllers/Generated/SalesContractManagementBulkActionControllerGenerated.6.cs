@@ -1,21 +1,14 @@
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ResourceManagers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Nodes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.EntitiesBase;
 
-using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.ViewModels.ProcessBuilder;
-using AlneDex.DataSheetManager.Models;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.ResourceManager.Implementation;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

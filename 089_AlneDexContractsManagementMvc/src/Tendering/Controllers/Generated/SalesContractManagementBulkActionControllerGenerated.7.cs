@@ -1,34 +1,14 @@
 using System;
 
-using AlneDex.Ids;
-using AlneDex.Model;
-using AlneDex.Web.Mvc;
-using AlneDex.Session;
-using Fenlalio.CommonLibrary.MvcLib.HTML;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
-using Fenlalio.CommonLibrary.Services.Contracts.Reports;
-using Fenlalio.CommonLibrary.Services.Contracts.Translator;
-using Fenlalio.CommonLibrary.Services.Contracts.ComparingTemplates;
-using Fenlalio.CommonLibrary.Services.Contracts.QueryParameters;
 using Newtonsoft.Json;
-using AlneDex.CommonBusiness.Mvc.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.WebObjectSerialization.RequestParameters;
-using Fenlalio.ReferenceData.Services.Contracts.ReferenceData;
-using AlneDex.ContractsManagement.Entities.Signing;
-using AlneDex.PaymentGateway.Services.Contracts.Entities;
-using Fenlalio.CommonLibrary.Services.Contracts.ReferenceData;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-using AlneDex.Mvc.Marketplace.Marketplace.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.Procurement.Mvc.ProcurementProcedures;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -4,36 +4,20 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ProgressBar;
-using Fenlalio.CommonLibrary.MvcLib.ProgressBar.Actions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DomainElementActionFilters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DomainElementActions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.HtmlViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.Mvc.Marketplace.Shared.Entities;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Criteria;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Marketplace;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.ContractsManagement.Mvc.Tendering.Masters;
 using AlneDex.ContractsManagement.Entities;
 using AlneDex.ContractsManagement.Services.Contracts;
-using Fenlalio.CommonLibrary.SearchSessionLibrary.Actions;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.ContractsManagement.Services.Contracts.Translator;
-using Fenlalio.CommonLibrary.CommunicationElements.DynamicMenu.Shared.ActionMappings;
-using AlneDex.ContractsManagement.Services.Contracts.Act;
-using AlneDex.Mvc.Marketplace.Issuers;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.CommunicationElements.DynamicMenu.Shared.MappingEntities;
 using AlneDex.Mvc.Community;
 using Fenlalio.ReferenceData.Mvc;
-using AlneDex.ContractsManagement.Mvc.Models.GeneratedFramework;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     /// <summary>

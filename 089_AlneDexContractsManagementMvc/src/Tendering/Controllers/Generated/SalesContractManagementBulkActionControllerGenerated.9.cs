@@ -7,14 +7,10 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Enumerations;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.WebCommunication;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.MetaModels.Base;
 using AlneDex.ContractsManagement.Mvc;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 

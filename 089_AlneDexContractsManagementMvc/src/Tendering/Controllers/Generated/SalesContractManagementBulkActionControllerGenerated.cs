@@ -1,38 +1,13 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     using System;
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Page;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
-    using Fenlalio.CommonLibrary.MvcLib.Interfaces;
-    using Fenlalio.CommonLibrary.MvcLib.Delegates;
-    using Fenlalio.CommonLibrary.MvcLib.Handlers;
-    using Modules.Bash.Common;
-    using Fenlalio.ReferenceData.Services.Contracts.ZoneDataContracts;
-    using AlneDex.ContractsManagement.Services.Contracts.ContractsManagement.SalesContracts.ServiceContracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.ActionContext;
-    using AlneDex.ContractsManagement.Services.Contracts.Common;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
-    using Fenlalio.ReferenceData.Services.Contracts.LocalizedLabelDataContracts;
     using Fenlalio.CommonLibrary.Common;
     using AlneDex.Services.Marketplace.Contracts;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-    using Fenlalio.CommonLibrary.Services.Contracts.Storage;
-    using Fenlalio.ReferenceData.Services.Contracts.AssemblyDataContracts;
     using Fenlalio.CommonLibrary.MetaModels.Helpers;
-    using Fenlalio.CommonLibrary.Common.ExtensionMethods;
-    using Fenlalio.CommonLibrary.Mvc.ViewElements.Page;
-    using Fenlalio.CommonLibrary.Mvc.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.Mvc.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.Mvc.ViewElements.Interfaces;
-    using Fenlalio.CommonLibrary.Mvc.Interfaces;
-    using Fenlalio.CommonLibrary.Mvc.Delegates;
-    using Fenlalio.CommonLibrary.Mvc.Handlers;
-    using Fenlalio.CommonLibrary.MetaModels.Framework;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.Enums;
-    using Fenlalio.CommonLibrary.Services.Contracts.Email;
-    using Fenlalio.ReferenceData.Common.MetaModelDataServices;
     using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
     
     

@@ -10,25 +10,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generic;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ValidatorHelpers;
-    using Fenlalio.CommonLibrary.Services.BaseClasses;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.ReferenceData.Mvc.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Enums;
-    using Fenlalio.CommonLibrary.MvcLib.GridAlgorithms;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.ReferenceData.Mvc.Models.Entity;
-    using Fenlalio.ReferenceData.Common.Entity.MetaModel.Models;
-    using Fenlalio.ReferenceData.Common.Entity.MetaModel.Models.References.RIF2AF;
-    using Fenlalio.ReferenceData.Common.Entity.MetaModel.Models.MetaModelUnit;
-    using Fenlalio.ReferenceData.Model.ViewModel.Common;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-    using AlneDex.ContractsManagement.Mvc.Common.Controllers;
-    using AlneDex.ContractsManagement.Model.BusinessModel;
-    using AlneDex.ContractsManagement.Entities.TransferEntities;
 
     public abstract partial class SalesContractManagementControllerGenerated : ContractsManagementManagementControllerBase<SalesContractManagementModel>
     {

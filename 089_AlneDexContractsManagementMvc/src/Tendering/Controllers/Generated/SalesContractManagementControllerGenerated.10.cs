@@ -1,48 +1,17 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
   using System.Collections.Generic;
-  using Fenlalio.CommonLibrary.MvcBase.Attributes;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
   using System.Web.Mvc;
-  using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
   using Fenlalio.CommonLibrary.Collections;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-  using AlneDex.ReferenceData.Mvc.Client.Models;
-  using AlneDex.ReferenceData.Mvc.Client.ViewElements.PickerForms;
-  using AlneDex.BLTemplate.Mvc.ViewElements;
-  using AlneDex.DataSheetManager.ViewElements;
   using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-  using Fenlalio.ReferenceData.Mvc.ViewElements.Elements;
-  using Fenlalio.ReferenceData.Mvc.ViewElements.PickerForms;
-  using Fenlalio.ReferenceData.Mvc.ViewElements.Dialogs;
-  using AlneDex.BLTemplate.Models;
-  using AlneDex.DataSheetManager.Models;
-  using AlneDex.BLTemplate.Mvc.Controllers;
-  using AlneDex.ProcurementProcedureProfile.Engine.ViewElements;
-  using AlneDex.DataSheetManager.Controllers;
   using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
-  using AlneDex.BusinessItemLibrary.MVC.ViewElements.GridForms;
-  using Fenlalio.Translator.Services.Contracts.Entities;
-  using Fenlalio.ReferenceData.Mvc.ViewElements.NamingConventionHandlers;
-  using Fenlalio.CommonLibrary.Interception.Context;
-  using Fenlalio.CommonLibrary.Common.WebUtility;
-  using AlneDex.BusinessItemLibrary.MVC.Controllers;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-  using Fenlalio.CommonLibrary.Expressions.DataProvider;
   using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-  using Fenlalio.CommonLibrary.MvcLib.Model;
-  using Fenlalio.CommonLibrary.Services.Contracts.Entities;
   using Fenlalio.CommonLibrary.MvcLib.Expressions;
-  using Fenlalio.ReferenceData.Services.Contracts.Entities;
-  using Fenlalio.CommonLibrary.MvcLib.ViewElements.SpecialElements;
-  using AlneDex.CommonBusiness.Services.Contracts.Entities;
-  using Fenlalio.CommonLibrary.MvcLib.ApplicationUtility;
   using Fenlalio.CommonLibrary.MvcLib.Controllers;
-  using Fenlalio.CommonLibrary.DocumentsManager.Utilities;
-  using Fenlalio.ReferenceData.Mvc.Models;
-  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
   using Fenlalio.CommonLibrary.Helpers;
-  using AlneDex.ContractsManagement.Mvc.Tendering.ControllerCountEntities;
 
   /// <summary>
   ///Contains the Controller,which connects the Model with the 

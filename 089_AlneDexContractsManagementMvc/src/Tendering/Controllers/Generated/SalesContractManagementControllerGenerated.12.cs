@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Common.DataAnnotations;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.ContractsManagement.Entities;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -9,10 +10,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Newtonsoft.Json;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Tendering.ViewModels;
-using AlneDex.ContractsManagement.Mvc.Procurement.Controllers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

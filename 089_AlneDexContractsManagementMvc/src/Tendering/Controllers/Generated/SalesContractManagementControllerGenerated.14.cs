@@ -8,7 +8,6 @@ using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.ContractsManagement.Entities;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.ReferenceData.Mvc.DynamicClasses;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -7,34 +7,20 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Areas.Generated;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.HtmlLib.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Routes.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Validation;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
-    using Mvc.Areas.Common;
 
     using AlneDex.ContractsManagement.Mvc;
     using AlneDex.ContractsManagement.Mvc.Tendering;
-    using Fenlalio.CommonLibrary.MvcBase.Areas.Generated;
-    using Fenlalio.CommonLibrary.MvcBase.Validation;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Base;
-    using Fenlalio.CommonLibrary.MvcLib.Helpers.Generated;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections.Base;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Grids.Interfaces;
     
     /// <summary>Class to be used as a base class of the <see cref="AlneDex.ContractsManagement.Mvc.Tendering.Controllers.SalesContractManagementController"/> controller class.</summary>
-    public abstract partial class SalesContractManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractManagementModel>
+    public abstract partial class SalesContractManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractManagementModel>
     {
         /// <summary>Method that is used to initialize the element 'MainTable_RowMiddle_Cell1_Form_GridRow_Cell1_ResultList_ContractIdCol_MatchingResult_ContractIdSpan' .</summary>
         /// <returns>An instance of the '<see cref="MVCViewSpan"/>' element.</returns>

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
@@ -8,55 +9,21 @@ using System.ComponentModel.DataAnnotations;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts;
 
 
-using Fenlalio.CommonLibrary.Common.Contracts;
-using Fenlalio.CommonLibrary.Common.ConversationExtensions;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.Json;
-using Fenlalio.CommonLibrary.Common.Resources;
-using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Contracts;
-using Fenlalio.CommonLibrary.DocumentsManager.Implementations;
-using Fenlalio.CommonLibrary.DocumentsManager.Models;
-using Fenlalio.CommonLibrary.DocumentsManager.Models.TableModels;
-using Fenlalio.CommonLibrary.DocumentsManager.Models.XmlMessages;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Extensions;
-using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
-using Fenlalio.CommonLibrary.Entities.Models.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MetaModels.Attributes;
-using Fenlalio.CommonLibrary.MvcBase.Attributes;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModelValidations.MVCLibValidations;
-using Fenlalio.CommonLibrary.MvcLib.ViewComputers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.VXElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.VXElements.Datasets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.VXElements.Datasets.Advanced;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.VXElements.Datasets.Advanced.Editors;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.VXElements.Datasets.Advanced.Editors.TreeEditors;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.VXElements.Datasets.Binary;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.VXElements.Layouts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.VXElements.ResultGrids;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.VXElements.ResultGrids.Advanced.Columns;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.VXElements.ResultGrids.Advanced.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.VXElements.ResultGrids.Advanced.Pagers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.VXElements.Sections;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.VXElements.Wizards;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.VXElements.Advanced.Editors;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.VXElements.Datasets.Advanced.Editors.GridRowEditors;
 
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
@@ -64,14 +31,8 @@ using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.ContractsManagement.Entities;
 
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.ServiceActions;
 
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Resources;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Mvc.Community.Resources;
-using Fenlalio.ReferenceData.Services.Contracts.CodeLists;
-using AlneDex.Mvc.Marketplace.Tendering.Helpers;
-using AlneDex.Mvc.Marketplace.Resources;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated 
 {

@@ -1,7 +1,6 @@
 using PublicModel = AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractManagementModel;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary;
@@ -9,14 +8,7 @@ using Fenlalio.CommonLibrary;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.Services.Contracts.General;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Configuration;
-using Vortal.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.JqGridLib.Markup;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.JqGridElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wizard;
-using Fenlalio.CommonLibrary.Logging;
 using System.Collections.Generic;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

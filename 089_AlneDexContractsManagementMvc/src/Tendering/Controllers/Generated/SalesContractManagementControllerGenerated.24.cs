@@ -5,7 +5,6 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Trackers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Helpers;
@@ -14,19 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ContractsManagement.Mvc.Tendering.Models.Common;
-using Fenlalio.ReferenceData.Mvc.Client;
-using AlneDex.ContractsManagement.Entities.Contracts.Queries;
-using AlneDex.Services.Marketplace.Contracts.Marketplace.Queries;
-using AlneDex.ContractsManagement.Entities.Common.Queries;
-using AlneDex.Entities.Marketplace.Marketplace;
-using AlneDex.ContractsManagement.Services.Contracts.Interfaces.Contracts.Queries;
-using AlneDex.Services.Community.Contracts.Community.Queries;
-using AlneDex.ContractsManagement.Entities.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Interfaces;
-using AlneDex.BLTemplate.Services.Contracts.Interfaces;
-using AlneDex.PaymentGateway.Services.Contracts.Interfaces.Management;
-using AlneDex.Mvc.Tendering.Managers;
 
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

@@ -8,9 +8,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Service.Configs;
-using AlneDex.ContractsManagement.Mvc.Common.Controllers;
 using Fenlalio.CommonLibrary.Helpers;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
@@ -29,7 +28,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		
 				// One label serves as text, title and help text, so changing it here changes all
 				// three.
-				var lnkActivePerspectiveBoxLinkTitle = "Active";
+				StringValueWrapper lnkActivePerspectiveBoxLinkTitle = "Active";
 		
 				
 				// The dotted name identifies this element within area, controller and link. Each
@@ -41,7 +40,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 					HelpText = lnkActivePerspectiveBoxLinkTitle,
 					Title = lnkActivePerspectiveBoxLinkTitle,
 					Text = lnkActivePerspectiveBoxLinkTitle,
-					OpenInNewWindow = false,
+					OpenInNewWindow = new DelegateValueWrapper<bool>(() => false),
 				};
 				
 				// This branch only runs when Text holds a format wrapper. It exposes each format
@@ -120,7 +119,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			if(_lnkSentPerspectiveBoxLink == null)
 			{
 		
-				var lnkSentPerspectiveBoxLinkTitle = "Sent";
+				StringValueWrapper lnkSentPerspectiveBoxLinkTitle = "Sent";
 		
 				
 				_lnkSentPerspectiveBoxLink = new MVCViewLink("ContractsManagement.Tendering.SalesContractManagement.lnkSentPerspectiveBoxLink")
@@ -130,7 +129,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 					HelpText = lnkSentPerspectiveBoxLinkTitle,
 					Title = lnkSentPerspectiveBoxLinkTitle,
 					Text = lnkSentPerspectiveBoxLinkTitle,
-					OpenInNewWindow = false,
+					OpenInNewWindow = new DelegateValueWrapper<bool>(() => false),
 				};
 				
 				if(_lnkSentPerspectiveBoxLink.Text is StringFormatValueWrapper)
@@ -192,7 +191,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			if(_lnkSuspendedPerspectiveBoxLink == null)
 			{
 		
-				var lnkSuspendedPerspectiveBoxLinkTitle = "Suspended";
+				StringValueWrapper lnkSuspendedPerspectiveBoxLinkTitle = "Suspended";
 		
 				
 				_lnkSuspendedPerspectiveBoxLink = new MVCViewLink("ContractsManagement.Tendering.SalesContractManagement.lnkSuspendedPerspectiveBoxLink")
@@ -202,7 +201,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 					HelpText = lnkSuspendedPerspectiveBoxLinkTitle,
 					Title = lnkSuspendedPerspectiveBoxLinkTitle,
 					Text = lnkSuspendedPerspectiveBoxLinkTitle,
-					OpenInNewWindow = false,
+					OpenInNewWindow = new DelegateValueWrapper<bool>(() => false),
 				};
 				
 				if(_lnkSuspendedPerspectiveBoxLink.Text is StringFormatValueWrapper)
@@ -264,7 +263,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			if(_lnkCanceledPerspectiveBoxLink == null)
 			{
 		
-				var lnkCanceledPerspectiveBoxLinkTitle = "Canceled";
+				StringValueWrapper lnkCanceledPerspectiveBoxLinkTitle = "Canceled";
 		
 				
 				_lnkCanceledPerspectiveBoxLink = new MVCViewLink("ContractsManagement.Tendering.SalesContractManagement.lnkCanceledPerspectiveBoxLink")
@@ -274,7 +273,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 					HelpText = lnkCanceledPerspectiveBoxLinkTitle,
 					Title = lnkCanceledPerspectiveBoxLinkTitle,
 					Text = lnkCanceledPerspectiveBoxLinkTitle,
-					OpenInNewWindow = false,
+					OpenInNewWindow = new DelegateValueWrapper<bool>(() => false),
 				};
 				
 				if(_lnkCanceledPerspectiveBoxLink.Text is StringFormatValueWrapper)

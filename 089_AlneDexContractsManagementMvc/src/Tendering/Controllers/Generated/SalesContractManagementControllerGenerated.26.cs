@@ -8,32 +8,25 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System.Web.UI;
     using System.Web.UI.WebControls;
     using AlneDex.BLTemplate.Services.Contracts;
-    using AlneDex.CommonBusiness.Mvc.Controllers;
     using AlneDex.DataSheetManager;
     using AlneDex.ContractsManagement.Entities;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using AlneDex.ContractsManagement.Services.Contracts;
     using AlneDex.Entities.Community;
     using AlneDex.Entities.Marketplace;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.Services.Marketplace.Contracts;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.DocumentsManager.Helpers;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MetaModels.Data;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.Permissions;
-    using Fenlalio.CommonLibrary.MvcBase.ServiceActions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.ArgumentBridge.Structures;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
     public abstract partial class SalesContractManagementControllerGenerated : ContractsManagementManagementControllerBase<SalesContractManagementModel>

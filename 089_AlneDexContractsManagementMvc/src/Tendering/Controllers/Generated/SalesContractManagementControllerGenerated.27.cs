@@ -4,38 +4,24 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	using System.Web.Mvc;
 	using Services.Contracts.Tendering;
 	using Entities.Tendering;
-	using Entities.Marketplace;
-	using Mvc.Marketplace.Tendering.Controllers;
-	using Entities.Community;
-	using Mvc.Community.Widgets.Controllers;
 	using ContractsManagement.Entities;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Common.Collections;
-	using Fenlalio.CommonLibrary.Documents;
 	using Fenlalio.CommonLibrary.MvcBase;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grid;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Remote;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Menu;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Calendar;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Views;
 	using ViewElements = Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.MvcLib.Raw;
 	using Fenlalio.CommonLibrary.MvcLib;
-	using Fenlalio.CommonLibrary.MvcLib.Cache;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Models = AlneDex.ContractsManagement.Mvc.Tendering.Models;
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using Fenlalio.ReferenceData.Services.Contracts;
-	using Fenlalio.CommonLibrary.Common.Web;
 	using Data = System.Data;
 	using Fenlalio.Translator.Services.Contracts;
 
-	public abstract partial class SalesContractManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.ContractsManagementManagementControllerBase<Models.SalesContractManagementModel>
+	public abstract partial class SalesContractManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementManagementControllerBase<Models.SalesContractManagementModel>
 	{
 		/// <summary>
 		/// Builds the "Cancel Services" link only once, while the field is null. Later calls do

@@ -1,22 +1,11 @@
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
+using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using System;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using System.Configuration;
-using Fenlalio.CommonLibrary.MvcBase.ViewClasses;
-using Fenlalio.CommonLibrary.MvcBase.Localization;
-using Fenlalio.ReferenceData.Mvc.Client;
-using Fenlalio.ReferenceData.Mvc.Client.Models;
-using AlneDex.Mvc.BLTemplate.Client.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.CultureSettings;
-using Fenlalio.CommonLibrary.MvcLib.Session;
-using Fenlalio.CommonLibrary.EntitiesBase.SearchModels;
-using Fenlalio.CommonLibrary.MvcBase.utils;
-using Fenlalio.CommonLibrary.MvcBase.utils.Enums;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Community.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder;
 
 

@@ -1,4 +1,5 @@
 using System;
+using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using System.Linq;
 using System.Text;
 using System.Web.Mvc;
@@ -9,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

@@ -6,35 +6,20 @@ using System.Web;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.AppDescriptorTypedObject;
-using Fenlalio.CommonLibrary.Common.FileDataAccess;
-using Fenlalio.CommonLibrary.Common.Icons;
 
-using Fenlalio.CommonLibrary.Models.PagingModels.Interface;
 
-using Fenlalio.CommonLibrary.EntitiesBase.QueryLanguage;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Archive;
-using Fenlalio.CommonLibrary.MvcLib.Security;
 
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Security;
-using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.Extensions;
 
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Entities.Enumerates;
 
-using Fenlalio.ReferenceData.Mvc.Client;
 
 
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Opportunity.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Community;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 

@@ -5,20 +5,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System.Web.Mvc;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Controller;
-    using Fenlalio.CommonLibrary.MvcBase.Model;
-    using Fenlalio.CommonLibrary.MvcBase.Filter;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.Views.Grid;
-    using Fenlalio.CommonLibrary.MvcBase.Views.Grid.Settings.Filter;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Popups;
-    using Fenlalio.CommonLibrary.MvcBase.Utilities;
-    using Fenlalio.CommonLibrary.Common.Exceptions;
     using Fenlalio.CommonLibrary.Common.Extensions;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Storage;
-    using AlneDex.ContractsManagement.Mvc.Tendering.Models.Popups;
     using AlneDex.ContractsManagement.Entities.Tendering;
     using AlneDex.ContractsManagement.Services.Contracts.Tendering;
 

@@ -14,68 +14,32 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.Services.Proxies;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Lock;
-using Fenlalio.CommonLibrary.Lock.Entities;
 
 using Fenlalio.CommonLibrary.MvcBase.Common;
-using Fenlalio.CommonLibrary.MvcBase.Controls;
-using Fenlalio.CommonLibrary.MvcBase.Controls.TreeManagement;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.Models.Search;
-using Fenlalio.CommonLibrary.MvcBase.Models.NModel;
-using Fenlalio.CommonLibrary.MvcBase.Filters;
-using Fenlalio.CommonLibrary.MvcBase.Support;
-using Fenlalio.CommonLibrary.MvcBase.View;
 
-using Fenlalio.CommonLibrary.MvcLib.Common;
-using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Element;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.Services.Proxies;
 
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Proxies;
-using AlneDex.Services.Marketplace.Contracts.BackOffice;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.LOIPublication;
-using AlneDex.Services.Marketplace.Contracts.Tendering.TenderPreparation;
-using AlneDex.Services.Marketplace.Contracts.Tendering.QueryResolution;
-using AlneDex.Services.Marketplace.Contracts.Tendering.ContractManagement;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Ordering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Framework;
 
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Proxies;
 
-using AlneDex.Mvc.BusinessItemLibrary.Common;
 
 using AlneDex.Mvc.Marketplace.Common;
-using AlneDex.Mvc.Marketplace.Views;
-using AlneDex.Mvc.Marketplace.Extensions;
 
-using AlneDex.Mvc.Marketplace.Backoffice.Models;
-using AlneDex.Mvc.Marketplace.Backoffice.Models.Support;
-using AlneDex.Mvc.Marketplace.Backoffice.Models.Search;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Search;
-using AlneDex.Mvc.Marketplace.Tendering.Models.NModel;
-using AlneDex.Mvc.Marketplace.Tendering.Support;
 
-using AlneDex.Mvc.Marketplace.Community.Models;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Tendering.Models.Common;
-using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Support;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -1,6 +1,4 @@
-using AlneDex.ContractsManagement.Mvc.Models.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
@@ -10,10 +8,8 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Util;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
@@ -21,11 +17,7 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.Generated;
 using AlneDex.Mvc.Marketplace.Common.Models;
-using AlneDex.Mvc.Marketplace.Models;
-using AlneDex.Mvc.Marketplace.Models.Document;
-using AlneDex.Mvc.Marketplace.Models.Generated.Document;
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -171,7 +163,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
             if (Model.ExtraFolders.HasValue) {
                 bool isOwner = true;
                 foreach (FolderModelValueNode extraFolder in Model.ExtraFolders.Value) {
-                    FolderArgumentCUDListDataContract arguments = (extraFolder.Value.Arguments.HasValue ? CommonModelsAdapter.TransformToCUDList(extraFolder.Value.Arguments) : null);
+                    FolderArgumentCUDListDataContract arguments = (extraFolder.Value.Arguments.HasValue ? Fenlalio.CommonLibrary.MvcBase.Common.Models.CommonModelsAdapter.TransformToCUDList(extraFolder.Value.Arguments) : null);
                     if ((extraFolder.Value.Owner.Value.OwnerType.Value == OwnerTypeDataContract.Individual)) {
                         isOwner = true;
                     }

@@ -2,90 +2,34 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
-using Fenlalio.CommonLibrary.Common.SubSystems;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Parameters;
-using AlneDex.Services.Marketplace.Contracts.BLTemplates;
 using AlneDex.Services.Marketplace.Contracts.Common;
-using AlneDex.Services.Marketplace.Contracts.ContractsManagement;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Purchasing;
-using AlneDex.Mvc.Marketplace.Common.ViewComponents.Calendario.Models;
-using AlneDex.Mvc.Marketplace.Common.ViewComponents.Calendario.Models.Generated;
-using AlneDex.Mvc.Marketplace.ComponentModelConfiguration;
-using AlneDex.Services.Marketplace.Contracts.Common.Enum;
-using AlneDex.Services.Marketplace.Contracts.Tendering.SupportingMessages;
-using MVCBase = Fenlalio.CommonLibrary.MvcBase.ViewSpecification;
-using ReferenceDataMVC = Fenlalio.ReferenceData.Mvc.ViewComponents;
 using MVCCommonLib = Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Filter;
-using Fenlalio.CommonLibrary.MvcLib.ViewSpecification;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Common.ViewsSpecification.FolderWidgetsSpecification;
-using Fenlalio.ReferenceData.Mvc.ViewElement.Model;
-using Fenlalio.ReferenceData.Mvc.ViewElement.Model.Generated;
 
-using Fenlalio.CommonLibrary.MvcLib.Layouts;
 
 using Fenlalio.CommonLibrary.Messages;
 
 
 
 
-using MVCViewWidgetsGeneratedSpecification = Fenlalio.CommonLibrary.MvcBase.Common.ViewsSpecification.FolderWidgetsSpecification.Generated;
-using MVCViewListItem = Fenlalio.CommonLibrary.MvcLib.ViewElements.Component.MVCViewListItem;
-using MVCViewWidget = Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewWidget;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using Fenlalio.Archive.Extensions.Interfaces.Files;
-using Fenlalio.CommonLibrary.Cache.Services;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Handlers;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Common.Enum;
-using Fenlalio.CommonLibrary.MvcBase.Common.FileRepositories;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Anchors;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Anchors.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Button;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Common.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Component;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Event;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Event.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Event.ModalMessages;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FormsAndTables;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Link.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.AdvancedSearch;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Banners;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.FolderSpecification;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Generated;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.SearchAndSorting;
-using Fenlalio.ReferenceData.Mvc.ViewElement.Control;
 
-using AlneDex.Services.Marketplace.Contracts.Tendering.Abstractions;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Archive;
-using AlneDex.Services.Marketplace.Contracts.Tendering.BoardBatch;
-using AlneDex.Services.Marketplace.Contracts.Tendering.InviteesShortList;
-using AlneDex.Services.Marketplace.Contracts.Tendering.L1ShortList;
-using AlneDex.Services.Marketplace.Contracts.Tendering.PaymentMechanisms;
-using AlneDex.Services.Marketplace.Contracts.Tendering.SourcingPlan;
-using AlneDex.Entities.Marketplace.ProcurementConfiguration.Generated;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewElement.Model.Generated;
 using Fenlalio.CommonLibrary.Services.Contracts.Configuration;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.ResourceProfile;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 

@@ -10,46 +10,25 @@ using System.Web.UI;
 using Newtonsoft;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.DependencyInjectionLib;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.Common.Interfaces;
-using Fenlalio.CommonLibrary.Common.DataContracts.Generated;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Lambda2JS.Grid;
-using Fenlalio.CommonLibrary.MvcLib.RazorView;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Login.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.Security.Models;
-using Fenlalio.CommonLibrary.MvcBase.Security.Models.Generated;
 
-using AlneDex.ContractsManagement.Mvc.Tendering.IoC.DependencyInjectionLib;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
-using AlneDex.ContractsManagement.Mvc.Tendering.ScreenHelpers;
 
-using AlneDex.ContractsManagement.Services.Contracts.Common;
-using AlneDex.ContractsManagement.Services.Contracts.Common.Enums;
-using AlneDex.ContractsManagement.Services.Contracts.Common.Generated;
-using AlneDex.ContractsManagement.Services.Contracts.RFx;
-using AlneDex.ContractsManagement.Services.Contracts.RFx.Generated;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-using AlneDex.ContractsManagement.Services.Contracts.Tendering.Generated;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
 
 using AlneDex.Mvc.Community;
-using AlneDex.Mvc.Community.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Generated;
-using AlneDex.Mvc.Marketplace.Documents.Generated;
-using AlneDex.Mvc.Marketplace.Documents;
 using AlneDex.Mvc.Marketplace.Tendering;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
@@ -335,7 +314,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 InitSalesContractManagementModelResponseMessage responseMessage = null;
                 // The client is disposed before the response is applied to the model, so FillModel
                 // works only on the returned message.
-                using (TenderingServiceClient servicesObject = new TenderingServiceClient())
+                using (AlneDex.ContractsManagement.Services.Contracts.Tendering.TenderingServiceClient servicesObject = new AlneDex.ContractsManagement.Services.Contracts.Tendering.TenderingServiceClient())
                 {
                     InitSalesContractManagementModelRequestMessage requestMessage = new InitSalesContractManagementModelRequestMessage(CurrentUserContext);
                     // Subclasses can add to the request before it is sent.

@@ -1,17 +1,8 @@
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Annotations;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Filters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Fields;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Trees;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
-using Fenlalio.CommonLibrary.MvcLib.Binders;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.Translator.Mvc.Services;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.STS;
@@ -24,13 +15,10 @@ using System.Web.UI;
 
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using Fenlalio.ReferenceData.Mvc.Client;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Views;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using System.Web.Routing;
 
@@ -131,7 +119,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         public virtual void PerformSearch(bool mantainPreviousValues)
         {
             Model.SearchExecuted.Value = true;
-            using (TenderingServiceClient serviceClient = new TenderingServiceClient())
+            using (AlneDex.ContractsManagement.Services.Contracts.Tendering.TenderingServiceClient serviceClient = new AlneDex.ContractsManagement.Services.Contracts.Tendering.TenderingServiceClient())
             {
                 CustomListDataContract<SalesContractSearchQueryResultSetDataContract> queryResult = null;
                 SalesContractSearchRequestMessage req = new SalesContractSearchRequestMessage((IRequestCaller) UserContext.CurrentUserContext);

@@ -5,52 +5,26 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     using Newtonsoft.Json;
     using System.Web.Mvc;
     using System.Web.Routing;
-    using Fenlalio.CommonLibrary.Common.Document;
     using System.Xml.Serialization;
-    using Fenlalio.CommonLibrary.Common.Exception;
-    using Fenlalio.CommonLibrary.Common.Internalization.Resources;
-    using Fenlalio.CommonLibrary.DocumentsManager.STS;
-    using Fenlalio.CommonLibrary.MetaModels.Types.EnumTypes;
     using Fenlalio.CommonLibrary.MvcBase.Configuration;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.Exceptions;
-    using Fenlalio.CommonLibrary.MvcBase.Notification.Email;
-    using Fenlalio.CommonLibrary.MvcBase.Serialization;
-    using Fenlalio.CommonLibrary.MvcBase.Services;
-    using Fenlalio.CommonLibrary.MvcBase.STS;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.Configuration;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Services;
-    using Fenlalio.CommonLibrary.MvcLib.Serialization;
     using Fenlalio.CommonLibrary.MvcLib.STS;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.AjaxCommands;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Skins;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.SOA.Commands;
-    using Fenlalio.CommonLibrary.SOA.Exceptions;
-    using Fenlalio.CommonLibrary.SOA.Notifications;
-    using Fenlalio.CommonLibrary.STS;
-    using Fenlalio.ReferenceData.Common.ReferenceData;
-    using Fenlalio.ReferenceData.Mvc.Services;
     using Fenlalio.ReferenceData.Services.Contracts;
-    using Fenlalio.Translator.Common.Internalization.Members.CommunicationsLibrary.CommonLibrary.MVCBase.Controllers;
-    using Fenlalio.Translator.Common.Internalization.Members.CommunicationsLibrary.CommonLibrary.MVCLib.Controllers;
-    using Fenlalio.Translator.Common.Internalization.Members.CommunicationsLibrary.CommonLibrary.MVCLib.TreeModel;
-    using Fenlalio.Translator.Common.Internalization.Members.CommunicationsLibrary.CommonLibrary.MVCLib.ViewElements.Widgets;
     
     
     /// <summary>
     /// Mvc controller containing the ui logic for managing Tendering.SalesContracts (SalesContractManagement).
     /// 
     /// </summary>
-    public abstract partial class SalesContractManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractManagementModel> {
+    public abstract partial class SalesContractManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractManagementModel> {
         
         protected virtual void FillQueryParameters(AlneDex.Services.Marketplace.Contracts.Tendering.SalesContractSearchQueryParametersDataContract queryPrms) {
             if (this.Model.SearchCriteria.Value.AllWords2Search.HasValue) {

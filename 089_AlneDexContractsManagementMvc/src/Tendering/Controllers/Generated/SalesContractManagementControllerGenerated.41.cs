@@ -1,22 +1,13 @@
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.ReferenceData;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Supporting;
-using Fenlalio.ReferenceData.Mvc.ReferenceData;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Services.Contracts.SearchQuery;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Mvc.Marketplace.Services.Marketplace;
-using AlneDex.ContractsManagement.Mvc.Tendering.Models.ApiClient;
-using AlneDex.ContractsManagement.Mvc.Services;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.BaseModels.MerketingTools;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using AlneDex.ContractsManagement.Mvc.Tendering.Providers;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -1,21 +1,14 @@
 using System.Web;
+using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using System.Web.Mvc;
 using System.Web.Routing;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Services.Marketplace.Contracts.Marketplace.Common;
-using AlneDex.Services.Marketplace.Contracts.Search.OperationResults;
 using AlneDex.Entities.Marketplace;
-using Fenlalio.CommonLibrary.MvcBase.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Execution;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Navigation;
-using Fenlalio.CommonLibrary.MvcLib.Responses;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -2,25 +2,12 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Model;
-using Fenlalio.CommonLibrary.Model.BusinessObject;
-using Fenlalio.CommonLibrary.Model.Collections.Dependency;
-using Fenlalio.CommonLibrary.Contracts;
-using Fenlalio.CommonLibrary.Contracts.Workflow;
-using Fenlalio.CommonLibrary.Contracts.Utilities;
-using Fenlalio.CommonLibrary.Contracts.Utilities.Workflow;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.DataHandling;
-using Fenlalio.CommonLibrary.MvcLib.Filtering;
-using Fenlalio.CommonLibrary.MvcLib.Responses;
-using Fenlalio.CommonLibrary.Contracts.DynamicModelParsing;
-using Fenlalio.CommonLibrary.Contracts.Utilities.Security.Users;
-using Fenlalio.CommonLibrary.Contracts.Security.Users;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
@@ -28,9 +15,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
 	public abstract partial class SalesContractManagementControllerGenerated : ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractManagementModel>
 	{
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect @_selPaymentConditions;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox @_txtValueFrom;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox @_txtValueTo;
 
 		#region public virtual void InitializePaymentConditionsElement() { ... }
 

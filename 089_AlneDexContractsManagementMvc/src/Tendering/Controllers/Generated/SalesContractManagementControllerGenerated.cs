@@ -17,52 +17,27 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.DocumentsManager;
-    using Fenlalio.CommonLibrary.MvcBase.MV;
-    using Fenlalio.CommonLibrary.MvcBase.Constraints;
-    using Fenlalio.CommonLibrary.MvcBase.Utilities;
 
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ErrorHandling;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MetaModels.Attributes;
-    using AlneDex.PaymentGateway.Services.Contracts.PaymentSettlement;
 
-    using Fenlalio.CommonLibrary.MvcBase.ModelProperties;
-    using Fenlalio.CommonLibrary.MvcBase.ModelProperties.Attributes;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.GridsV2.Internal;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-    using Fenlalio.CommonLibrary.MvcBase.ModelProperties.Validation;
 
-    using AlneDex.ReferenceData.Mvc.Client.Controllers;
     using AlneDex.ReferenceData.Mvc.Client;
     using AlneDex.Mvc.Marketplace;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
     using AlneDex.Services.Marketplace.Contracts;
-    using AlneDex.Services.Marketplace.Implementation;
-    using AlneDex.Services.Marketplace.Implementation.Entities;
 
     using AlneDex.Services.Marketplace.Contracts.Tendering;
 
     using AlneDex.ContractsManagement.Services.Contracts;
-    using AlneDex.ContractsManagement.Services.Contracts.Contracts;
-    using AlneDex.PaymentGateway.Services.Contracts.PaymentExecutionTrigger;
     
-    using AlneDex.ContractsManagement.Entities.Purchase;
-    using AlneDex.ContractsManagement.Entities.Purchase.Metadata;
-    using AlneDex.ContractsManagement.Entities.Purchase.Comparers;
-    using AlneDex.ContractsManagement.Entities.Purchase.Extensions;
-    using AlneDex.ContractsManagement.Entities.Sales;
-    using AlneDex.ContractsManagement.Entities.Sales.Metadata;
-    using AlneDex.ContractsManagement.Entities.Sales.Comparers;
-    using AlneDex.ContractsManagement.Entities.Sales.Extensions;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 
 

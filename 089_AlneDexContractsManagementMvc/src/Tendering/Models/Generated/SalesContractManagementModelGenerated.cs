@@ -5,7 +5,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
 
         
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Querybuilder;        
 
         
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;

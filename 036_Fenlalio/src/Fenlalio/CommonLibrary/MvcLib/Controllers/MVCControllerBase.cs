@@ -309,6 +309,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             WriteElementChangeInstructions(writer, element, includeChildren, validate);
         }
 
+        /// <summary>Writes the script that sends the browser to the address (an Ajax answer's redirect).</summary>
+        public void WriteRedirectToUrl(TextWriter writer, string url)
+        {
+            WriteRedirectToUrl(writer, url, true);
+        }
+
         public void WriteRedirectToUrl(TextWriter writer, string url, bool ajax, bool newWindow = false, bool blockForm = false)
         {
             string quoted = ViewElements.Triggers.MVCViewArgumentValue.Quote(url);

@@ -54,6 +54,20 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             return target;
         }
 
+        /// <summary>The errors of a file import as the import result dialog's rows.</summary>
+        public static NodeBase<ErrorsImportModelValueNode> Transform(NodeBase<ErrorsImportModelValueNode> target, CustomListDataContract<ErrorsImportDataContract> source)
+        {
+            target = target ?? new NodeBase<ErrorsImportModelValueNode>();
+            foreach (ErrorsImportDataContract item in source)
+            {
+                var error = new ErrorsImportModel();
+                error.IdError.Value = item.IdError;
+                error.ErrorValue.Value = item.ErrorValue;
+                target.AddChildNode(new ErrorsImportModelValueNode(error));
+            }
+            return target;
+        }
+
         /// <summary>A folder's arguments as the list of new arguments its link carries.</summary>
         public static FolderArgumentCUDListDataContract TransformToCUDList(this NodeBase<FolderArgumentModelValueNode> arguments)
         {

@@ -15,6 +15,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         RowSetBased = Infinite,
         Advanced = Numeric,
         Templated = Numeric,
-        IndexBased = Numeric
+        IndexBased = Numeric,
+        // The sales contract screens name the two styles by where the grid pages: in the page (rows on
+        // demand) or in a pop-up (numbered pages).
+        ProcessInline = Infinite,
+        ProcessInPopUp = Numeric
     }
 }

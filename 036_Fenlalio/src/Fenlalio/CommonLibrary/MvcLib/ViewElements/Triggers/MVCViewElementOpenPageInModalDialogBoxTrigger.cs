@@ -13,6 +13,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
         public bool ShowTitle { get; set; }
 
+        /// <summary>The dialog's title (shown when ShowTitle is set).</summary>
+        public string Title { get; set; }
+
         public bool EscClose { get; set; }
 
         public bool ModalClose { get; set; }

@@ -25,6 +25,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         /// <summary>Whether Render puts the script in a script element.</summary>
         public bool WrapWithScriptTags { get; set; }
 
+        /// <summary>Writes the trigger for no particular event (e.g. a script that runs as it is written).</summary>
+        public void Render(MVCViewElement elem, HtmlTextWriter writer)
+        {
+            Render(elem, writer, null);
+        }
+
         /// <summary>Writes the trigger's script (for the element's event) into the page.</summary>
         public void Render(MVCViewElement elem, HtmlTextWriter writer, string eventName)
         {

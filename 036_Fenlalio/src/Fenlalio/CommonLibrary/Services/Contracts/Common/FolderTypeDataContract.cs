@@ -24,7 +24,13 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         SearchFolder,
         [EnumMember]
         Custom,
+        /// <summary>A folder that is a link to an address.</summary>
+        [EnumMember]
+        Url,
+
         SYSTEM = System,
         CUSTOM = Custom,
+        PredefinedFolder = Predefined,
+        CustomFolder = Custom,
     }
 }

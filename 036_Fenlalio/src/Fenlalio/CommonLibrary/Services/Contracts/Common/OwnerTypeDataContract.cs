@@ -22,6 +22,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         API,
         [EnumMember]
         Browser,
+        /// <summary>A person (a folder owned by one user).</summary>
+        [EnumMember]
+        Individual,
+
         SYSTEM = System,
         USER = User,
     }

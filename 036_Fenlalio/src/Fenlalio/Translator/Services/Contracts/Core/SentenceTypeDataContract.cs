@@ -152,6 +152,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Generic,
         StoreFront,
         Sentence,
-        HelpText
+        HelpText,
+        Web
     }
 }

@@ -22,6 +22,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
             AddChildNode(AdditionalInformation);
             FileId = new StringValueNode();
             AddChildNode(FileId);
+            KeyLocation = new StringValueNode();
+            AddChildNode(KeyLocation);
             File = new FileModelValueNode(new FileModel());
             AddChildNode(File);
             Owners = new OwnerModelValueNodeCollectionValueNode();
@@ -42,6 +44,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
         public virtual StringValueNode AdditionalInformation { get; protected set; }
 
         public virtual StringValueNode FileId { get; protected set; }
+
+        /// <summary>Where the archive keeps the file (its storage key).</summary>
+        public virtual StringValueNode KeyLocation { get; protected set; }
 
         public virtual FileModelValueNode File { get; protected set; }
 

@@ -1,0 +1,67 @@
+using System.ServiceModel;
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
+{
+    /// <summary>The initial model of the sales contract bulk action screen: the contracts found and those selected, the criteria, the paging, the selected and extra folders, the lists of values and the import errors.</summary>
+    [MessageContract]
+    public class InitSalesContractManagementBulkActionModelResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public CustomListDataContract<SalesContractSearchQueryResultSetDataContract> MatchingResult { get; set; }
+
+        [MessageBodyMember]
+        public SalesContractSearchQueryParametersDataContract SearchCriteria { get; set; }
+
+        [MessageBodyMember]
+        public bool? DisplayAdvancedParams { get; set; }
+
+        [MessageBodyMember]
+        public bool? SearchExecuted { get; set; }
+
+        [MessageBodyMember]
+        public int? PageNumber { get; set; }
+
+        [MessageBodyMember]
+        public int? StartIndex { get; set; }
+
+        [MessageBodyMember]
+        public int? EndIndex { get; set; }
+
+        [MessageBodyMember]
+        public int? CurrentPagingStyle { get; set; }
+
+        [MessageBodyMember]
+        public bool? CustomSearchMode { get; set; }
+
+        [MessageBodyMember]
+        public FolderDataContract SelectedFolder { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<PaymentConditionsDataContract> PaymentConditionss { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<SalesContractTypeDataContract> SalesContractTypes { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<FolderDataContract> ExtraFolders { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<QueryResultRowDataContract> CustomQueryResult { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<QueryResultColumnDataContract> CustomQueryColumns { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<ErrorsImportDataContract> ErrorsImportAttr { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<string> ErrorsImportDescription { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<long> SalesContractsSelected { get; set; }
+    }
+}

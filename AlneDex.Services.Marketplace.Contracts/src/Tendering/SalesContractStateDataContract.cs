@@ -1,0 +1,80 @@
+using System.Runtime.Serialization;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    /// <summary>
+    /// The base state of a sales contract: the marketplace's SalesContractStateEnum members, and the states the management screens' bulk actions name.
+    /// </summary>
+    [DataContract]
+    public enum SalesContractStateDataContract
+    {
+        [EnumMember]
+        Draft,
+
+        [EnumMember]
+        Active,
+
+        [EnumMember]
+        Canceled,
+
+        [EnumMember]
+        UnderApproval,
+
+        [EnumMember]
+        Sent,
+
+        [EnumMember]
+        Finished,
+
+        [EnumMember]
+        Suspended,
+
+        [EnumMember]
+        Modified,
+
+        [EnumMember]
+        Extended,
+
+        [EnumMember]
+        Ceded,
+
+        [EnumMember]
+        Completed,
+
+        [EnumMember]
+        Expired,
+
+        [EnumMember]
+        NonCompliance,
+
+        [EnumMember]
+        Archived,
+
+        [EnumMember]
+        InExecution,
+
+        [EnumMember]
+        Cancelled,
+
+        [EnumMember]
+        Rejected,
+
+        [EnumMember]
+        ConcludedContract,
+
+        [EnumMember]
+        InDrafting,
+
+        [EnumMember]
+        Negotiation,
+
+        [EnumMember]
+        UnderNegotiation,
+
+        [EnumMember]
+        UnderPreparation,
+
+        [EnumMember]
+        WaitingPayment
+    }
+}
