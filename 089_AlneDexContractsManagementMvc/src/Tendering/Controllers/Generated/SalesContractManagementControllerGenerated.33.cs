@@ -1,4 +1,5 @@
 using System;
+using CommonLibrarySentences = Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
 using System.Configuration;
 using System.ServiceModel;
 using System.Xml.Serialization;

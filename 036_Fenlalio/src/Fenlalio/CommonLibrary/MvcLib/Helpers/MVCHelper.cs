@@ -33,6 +33,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         }
 
         /// <summary>The URL of an action with the arguments' values in its query string.</summary>
+        /// <summary>The URL of an action with the arguments in its query, and no anchor.</summary>
+        public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, ViewElements.Triggers.MVCViewArgumentCollection arguments, bool addModelKey)
+        {
+            return CreateUrl(modelKey, areaName, controllerName, actionName, arguments, addModelKey, null);
+        }
+
         public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, ViewElements.Triggers.MVCViewArgumentCollection arguments, bool addModelKey, string anchor)
         {
             string url = CreateUrl(modelKey, areaName, controllerName, actionName, addModelKey);

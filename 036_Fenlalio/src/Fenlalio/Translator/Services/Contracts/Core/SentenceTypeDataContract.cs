@@ -153,6 +153,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         StoreFront,
         Sentence,
         HelpText,
-        Web
+        Web,
+        GenericSentence
     }
 }
