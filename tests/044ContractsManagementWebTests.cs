@@ -1,0 +1,26 @@
+using System.Net;
+using System.Net.Http;
+using NUnit.Framework;
+
+namespace AlneDex.Tests
+{
+    [TestFixture]
+    public class ContractsManagementWebTests
+    {
+        [Test]
+        public void SignedInRoot_ReachesTheSalesContractManagementScreen()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("044_AlneDexContractsManagementWeb"))
+            {
+                site.SignIn();
+                // Global.asax routes "/" to Tendering's SalesContractManagement/Index (089); MvcLib's credits
+                // check answers unpaid, so the screen renders its elements with the credits message.
+                HttpResponseMessage page = site.Get("/");
+                string html = page.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, page.StatusCode, html);
+                StringAssert.Contains("There are not enough credits to perform this action.", html);
+                StringAssert.Contains("/Tendering/SalesContractManagement/", html);
+            }
+        }
+    }
+}
