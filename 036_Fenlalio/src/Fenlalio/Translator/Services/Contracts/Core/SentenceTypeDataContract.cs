@@ -157,6 +157,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         WEB,
         InDatabase,
         ScreenBodyActions,
-        Screen
+        Screen,
+        Web,
+        GenericSentence
     }
 }
