@@ -1,0 +1,1 @@
+<%@ Application Inherits="AlneDex.ZalvaRo.Mvc.MvcApplication" Language="C#" %>

@@ -1,0 +1,27 @@
+using System.Net;
+using System.Net.Http;
+using NUnit.Framework;
+
+namespace AlneDex.Tests
+{
+    [TestFixture]
+    public class ZalvaRoMvcStoreTests
+    {
+        [Test]
+        public void MarketSearchSupport_IsReachedThroughTheStoreRoute_AndSendsAUserOutOfConfigurationModeToTheAccessErrorPage()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("038_AlneDexZalvaRoMvcStore"))
+            {
+                site.SignIn();
+                // Store1 routes to 038's MarketSearchSupportController; its administrative mode check redirects a user
+                // who is not in configuration mode (RedirectToAction("Common", "AccessErrorPage", "Index")).
+                HttpResponseMessage screen = site.Get("/Store/MarketSearchSupport/Index");
+                StringAssert.StartsWith(site.Url + "/Store/AccessErrorPage/Common", screen.RequestMessage.RequestUri.ToString());
+
+                HttpResponseMessage ping = site.Get("/Store/Test/Ping?feSleep=10");
+                Assert.AreEqual(HttpStatusCode.OK, ping.StatusCode);
+                Assert.AreEqual(string.Empty, ping.Content.ReadAsStringAsync().Result);
+            }
+        }
+    }
+}
