@@ -1,5 +1,4 @@
 using AlneDex.ZalvaRo.Services.Contracts.Store;
-using StoreConstants = AlneDex.ZalvaRo.Services.Contracts.Store.Constants;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Messages;

@@ -13,5 +13,20 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
 
         [DataMember]
         public string Name { get; set; }
+
+        [DataMember]
+        public decimal? OneTimePrice { get; set; }
+
+        [DataMember]
+        public decimal? MonthlyPrice { get; set; }
+
+        [DataMember]
+        public FidelizationPeriodOptionsDataContract? FidelizationPeriod { get; set; }
+
+        [DataMember]
+        public int? FidelizationPeriodValue { get; set; }
+
+        [DataMember]
+        public string CurrencyCode { get; set; }
     }
 }

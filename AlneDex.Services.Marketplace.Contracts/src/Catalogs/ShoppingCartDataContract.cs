@@ -11,5 +11,23 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
 
         [DataMember]
         public long? Id { get; set; }
+
+        [DataMember]
+        public CartStateDataContract? CartState { get; set; }
+
+        [DataMember]
+        public string PriceCurrencyCode { get; set; }
+
+        [DataMember]
+        public System.DateTime? CheckOutDate { get; set; }
+
+        [DataMember]
+        public decimal? OneTimePrice { get; set; }
+
+        [DataMember]
+        public decimal? MonthlyPrice { get; set; }
+
+        [DataMember]
+        public string CurrencyCode { get; set; }
     }
 }

@@ -7,5 +7,11 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
     {
         [DataMember]
         public long OfferId { get; set; }
+
+        [DataMember]
+        public int? Quantity { get; set; }
+
+        [DataMember]
+        public string OfferDigitalSignGuid { get; set; }
     }
 }

@@ -26,7 +26,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
     /// C# source for the Store.OfferDetail view. This file may be automatically overwritten, so make any changes in the 
     /// Store.OfferDetail view instead.
     /// </summary> 
-    public abstract partial class OfferDetailControllerGenerated : AlneDex.ZalvaRo.Mvc.Store.ViewModels.ZalvaRoControllerBase<AlneDex.ZalvaRo.Mvc.Store.Models.OfferDetailModel>
+    public abstract partial class OfferDetailControllerGenerated : AlneDex.ZalvaRo.Mvc.ZalvaRoControllerBase<AlneDex.ZalvaRo.Mvc.Store.Models.OfferDetailModel>
 	{
         /// <summary>
         /// The method InitializeButtonRowButtonCellElement initializes the instance _trButtonRowTdButtonCell.

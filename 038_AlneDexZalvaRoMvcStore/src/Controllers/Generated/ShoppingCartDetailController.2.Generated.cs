@@ -4,7 +4,6 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated {
     using System.Data.SqlClient;
     using System.Web;
     using System.Web.Mvc;
-    using ZalvaRoProject = AlneDex.ZalvaRo.Mvc.Store.ZalvaRo;
     using AlneDex.ReferenceData.Mvc.Client.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -16,25 +15,6 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated {
 public abstract partial class ShoppingCartDetailControllerGenerated : ZalvaRoControllerBase<AlneDex.ZalvaRo.Mvc.Store.Models.ShoppingCartDetailModel> {
     
     #region Protected Locals
-    protected MVCViewFieldSet _fdsPMIFSP2Gen;
-    protected MVCViewTableRow _tblBTPMITTrBTPMIR6;
-    protected MVCViewTableCell _tblBTPMITTrBTPMIR6TdBTPMIC14;
-    protected MVCViewLabel _lblCurrency2Gen;
-    protected MVCViewTableCell _tblBTPMITTrBTPMIR6TdBTPMIC15;
-    protected MVCViewTextBox _txtBTCurrencyValP3Gen;
-    protected MVCViewTableCell _tblBTPMITTrBTPMIR6TdBTPMIC16;
-    protected MVCViewTable _tblMBPIT;
-    protected MVCViewTableRow _tblMBPITTrMBPMIR1;
-    protected MVCViewTableCell _tblMBPITTrMBPMIR1TdMBPMIC1;
-    protected MVCViewLabel _lblSelectedMethod2Gen;
-    protected MVCViewTableCell _tblMBPITTrMBPMIR1TdMBPMIC2;
-    protected MVCViewSpan _spnMBPaymentGen;
-    protected MVCViewTableCell _tblMBPITTrMBPMIR1TdMBPMIC3;
-    protected MVCViewTableRow _tblMBPITTrMBPMIR2;
-    protected MVCViewTableRow _tblMBPITTrMBPMIR3;
-    protected MVCViewTableRow _tblMBPITTrMBPMIR4;
-    protected MVCViewTableRow _tblMBPITTrMBPMIR5;
-    protected MVCViewTableRow _tblMBPITTrMBPMIR6;
     #endregion
     
     #region Protected Functions

@@ -16,31 +16,6 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
     {
         #region Screen Element Fields
 			
-		/// <summary>
-		/// The parent payment-details table is referenced by the rows but never created in this
-		/// code. It must be initialized before rows MTR4 and MTR5 are built, or their ParentElement
-		/// stays null.
-		/// </summary>
-		protected MVCViewTable _frmMainFormTblMainTrPaymentDetailsRowTdPaymentDetailsCellTblPaymentDetailsMainTable;
-		/// <summary>
-		/// The PIR3 row is the parent of cells PIC7 to PIC9 and must exist first for the same
-		/// reason.
-		/// </summary>
-		protected MVCViewTableRow _fdsPIFSP2GenTblPITTrPIR3;
-		protected MVCViewTableCell _fdsPIFSP2GenTblPITTrPIR3TdPIC7;
-		protected MVCViewLabel _lblPaymentDeadlineGen;
-		protected MVCViewTableCell _fdsPIFSP2GenTblPITTrPIR3TdPIC8;
-		protected MVCViewSpan _fdsPIFSP2GenTblPITTrPIR3TdPIC8SpnDeadline;
-		protected MVCViewTableCell _fdsPIFSP2GenTblPITTrPIR3TdPIC9;
-		protected MVCViewTableRow _frmMainFormTblMainTrPaymentDetailsRowTdPaymentDetailsCellTblPaymentDetailsMainTableTrMTR4;
-		protected MVCViewTableCell _frmMainFormTblMainTrPaymentDetailsRowTdPaymentDetailsCellTblPaymentDetailsMainTableTrMTR4TdMTC4;
-		protected MVCViewTableRow _frmMainFormTblMainTrPaymentDetailsRowTdPaymentDetailsCellTblPaymentDetailsMainTableTrMTR5;
-		protected MVCViewTableCell _frmMainFormTblMainTrPaymentDetailsRowTdPaymentDetailsCellTblPaymentDetailsMainTableTrMTR5TdMTC5;
-		protected MVCViewFieldSet _fdsPMIFSP2Gen;
-		protected MVCViewTable _tblCashPMIT;
-		protected MVCViewTable _tblBTPMIT;
-		protected MVCViewTable _tblMBPIT;
-		
 	
         #endregion Screen Element Fields
 

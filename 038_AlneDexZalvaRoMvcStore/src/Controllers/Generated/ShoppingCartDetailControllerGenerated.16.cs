@@ -14,7 +14,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
-using ActionModel = Fenlalio.CommonLibrary.Services.Code.Declarative.Model.Declarations.Action;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Helpers;

@@ -24,9 +24,6 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using ZalvaRoAO = AlneDex.ZalvaRo.Mvc.Marketplace.Models.Generated.ArticleOrderModelGenerated;
-    using ZalvaRoASOE = AlneDex.ZalvaRo.Mvc.Store.Models.Generated.ArticleSpecificationOrderEntryModelGenerated;
-    using ZalvaRoAV = AlneDex.ZalvaRo.Mvc.Marketplace.Models.Generated.ArticleVersionModelGenerated;
 
     /// <summary>
     /// Summary description for ShoppingCartDetailControllerGenerated.
@@ -34,91 +31,6 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
     public abstract partial class ShoppingCartDetailControllerGenerated : 
     ZalvaRoControllerBase<AlneDex.ZalvaRo.Mvc.Store.Models.ShoppingCartDetailModel>
     {
-        /// <summary>
-        /// The _tblBTPMIT
-        /// </summary>
-        protected MVCViewTable _tblBTPMIT;
-        /// <summary>
-        /// The _tblBTPMITTrBTPMIR2
-        /// </summary>
-        protected MVCViewTableRow _tblBTPMITTrBTPMIR2;
-        /// <summary>
-        /// The _tblBTPMITTrBTPMIR2TdBTPMIC6
-        /// </summary>
-        protected MVCViewTableCell _tblBTPMITTrBTPMIR2TdBTPMIC6;
-        /// <summary>
-        /// The _tblBTPMITTrBTPMIR3
-        /// </summary>
-        protected MVCViewTableRow _tblBTPMITTrBTPMIR3;
-        /// <summary>
-        /// The _tblBTPMITTrBTPMIR3TdBTPMIC7
-        /// </summary>
-        protected MVCViewTableCell _tblBTPMITTrBTPMIR3TdBTPMIC7;
-        /// <summary>
-        /// The _lblIBANGen
-        /// </summary>
-        protected MVCViewLabel _lblIBANGen;
-        /// <summary>
-        /// The _tblBTPMITTrBTPMIR3TdBTPMIC8
-        /// </summary>
-        protected MVCViewTableCell _tblBTPMITTrBTPMIR3TdBTPMIC8;
-        /// <summary>
-        /// The _tblBTPMITTrBTPMIR3TdBTPMIC8SpnIBAN
-        /// </summary>
-        protected MVCViewSpan _tblBTPMITTrBTPMIR3TdBTPMIC8SpnIBAN;
-        /// <summary>
-        /// The _tblBTPMITTrBTPMIR3TdBTPMIC9
-        /// </summary>
-        protected MVCViewTableCell _tblBTPMITTrBTPMIR3TdBTPMIC9;
-        /// <summary>
-        /// The _tblBTPMITTrBTPMIR4
-        /// </summary>
-        protected MVCViewTableRow _tblBTPMITTrBTPMIR4;
-        /// <summary>
-        /// The _tblBTPMITTrBTPMIR4TdBTPMIC10
-        /// </summary>
-        protected MVCViewTableCell _tblBTPMITTrBTPMIR4TdBTPMIC10;
-        /// <summary>
-        /// The _lblSWIFTGen
-        /// </summary>
-        protected MVCViewLabel _lblSWIFTGen;
-        /// <summary>
-        /// The _tblBTPMITTrBTPMIR4TdBTPMIC11
-        /// </summary>
-        protected MVCViewTableCell _tblBTPMITTrBTPMIR4TdBTPMIC11;
-        /// <summary>
-        /// The _tblBTPMITTrBTPMIR4TdBTPMIC11SpnSWIFT
-        /// </summary>
-        protected MVCViewSpan _tblBTPMITTrBTPMIR4TdBTPMIC11SpnSWIFT;
-        /// <summary>
-        /// The _tblBTPMITTrBTPMIR4TdBTPMIC12
-        /// </summary>
-        protected MVCViewTableCell _tblBTPMITTrBTPMIR4TdBTPMIC12;
-        /// <summary>
-        /// Initializes the <![CDATA[tblBTPMITTrBTPMIR2TdBTPMIC6]]> element
-        /// </summary>
-        public virtual void InitializeBTPMITBTPMIR2BTPMIC6Element()
-        {
-            // The null check makes this safe to call more than once: a later call keeps the cell
-            // built first and does not rebuild it.
-            if (this._tblBTPMITTrBTPMIR2TdBTPMIC6 == null)
-            {
-                MVCViewTableCell bTPMITBTPMIR2BTPMIC6Element;
-
-                //Whole element instantiation
-                bTPMITBTPMIR2BTPMIC6Element = new MVCViewTableCell(null);
-                bTPMITBTPMIR2BTPMIC6Element.Controller = (MVCControllerBase)this;
-                // The Id follows the table, row and cell path with underscores. Client-side code
-                // may look up elements by this string, so renaming it breaks those lookups.
-                bTPMITBTPMIR2BTPMIC6Element.Id = "tblBTPMIT_trBTPMIR2_tdBTPMIC6";
-                // The "Validation" cell is the third cell of a row and holds no child elements
-                // here.
-                bTPMITBTPMIR2BTPMIC6Element.CssClass = "Validation";
-                bTPMITBTPMIR2BTPMIC6Element.ParentElement = this._tblBTPMITTrBTPMIR2;
-                this._tblBTPMITTrBTPMIR2TdBTPMIC6 = bTPMITBTPMIR2BTPMIC6Element;
-
-            }
-        }
 
         /// <summary>
         /// Initializes the <![CDATA[tblBTPMITTrBTPMIR3]]> element

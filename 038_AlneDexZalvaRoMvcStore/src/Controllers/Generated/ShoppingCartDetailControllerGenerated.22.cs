@@ -16,7 +16,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 	/// This class is for internal use and cannot be changed.
 	/// </para>
 	/// </summary>
-	public abstract partial class ShoppingCartDetailControllerGenerated : Controllers.ZalvaRoControllerBase<ShoppingCartDetailModel>
+	public abstract partial class ShoppingCartDetailControllerGenerated : AlneDex.ZalvaRo.Mvc.ZalvaRoControllerBase<ShoppingCartDetailModel>
 	{
 		#region Methods
 

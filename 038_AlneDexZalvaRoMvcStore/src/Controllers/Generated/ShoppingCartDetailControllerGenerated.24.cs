@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using WidgetUtil = Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.WidgetUtil;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using JsonHelper = Fenlalio.CommonLibrary.Helpers.JsonHelper;
 using AlneDex.ZalvaRo.Mvc.Store.Models;

@@ -20,7 +20,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
     /// <summary>
     /// The generated detail controller for the ShoppingCartDetail screen 
     /// </summary>
-    public abstract partial class ShoppingCartDetailControllerGenerated : ZalvaRo.Mvc.Store.Controllers.ZalvaRoControllerBase<ShoppingCartDetailModel>
+    public abstract partial class ShoppingCartDetailControllerGenerated : AlneDex.ZalvaRo.Mvc.ZalvaRoControllerBase<ShoppingCartDetailModel>
     {	
 		#region Element initializations
 		/// <summary>

@@ -12,20 +12,6 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.Translator.Services.Contracts;
-    using TypeCt = Fenlalio.CommonLibrary.Common.Types.Constants;
-    using TypeCtGen = Fenlalio.CommonLibrary.Common.Types.Generated.Constants;
-    using TypeEx = Fenlalio.CommonLibrary.Common.Types.Extensions;
-    using TypeExGen = Fenlalio.CommonLibrary.Common.Types.Generated.Extensions;
-    using TypeExPr = Fenlalio.CommonLibrary.Common.Types.Primitives.Extensions;
-    using TypeSh = Fenlalio.CommonLibrary.Common.Types.Shared;
-    using TypeShGen = Fenlalio.CommonLibrary.Common.Types.Generated.Shared;
-    using TypeShPr = Fenlalio.CommonLibrary.Common.Types.Primitives.Shared;
-    using TypeSt = Fenlalio.CommonLibrary.Common.Types.Static;
-    using TypeStGen = Fenlalio.CommonLibrary.Common.Types.Generated.Static;
-    using TypeStPr = Fenlalio.CommonLibrary.Common.Types.Primitives.Static;
-    using TypeTr = Fenlalio.CommonLibrary.Common.Types.Translations;
-    using TypeTrGen = Fenlalio.CommonLibrary.Common.Types.Generated.Translations;
-    using TypeTrPr = Fenlalio.CommonLibrary.Common.Types.Primitives.Translations;
     
     
     public abstract partial class ShoppingCartDetailControllerGenerated : ZalvaRoControllerBase<ShoppingCartDetailModel>

@@ -39,43 +39,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated {
     /// <summary>
     /// Class ShoppingCartDetailControllerGenerated
     /// </summary>
-    public abstract partial class ShoppingCartDetailControllerGenerated : AlneDex.ZalvaRo.Mvc.Store.Controllers.ZalvaRoControllerBase<AlneDex.ZalvaRo.Mvc.Store.Models.ShoppingCartDetailModel> {
-        /// <summary>
-        /// Instance of Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet class. Element name fdsDigitalCertificateRequestArea.
-        ///  Original element type was Area. Element was generated from the logical model Model.DigitalCertificateField.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet _fdsDigitalCertificateRequestArea;
-        
-        /// <summary>
-        /// Instance of Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow class. Element name fdsDigitalCertificateRequestArea_tblDigitalCertificateRequestTable_trCashPMIR2.
-        ///  Original element type was tr. Element was generated from the logical model Model.DigitalCertificateField.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsDigitalCertificateRequestAreaTblDigitalCertificateRequestTableTrCashPMIR2;
-        
-        /// <summary>
-        /// Instance of Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell class. Element name fdsDigitalCertificateRequestArea_tblDigitalCertificateRequestTable_trCashPMIR2_tdCashPMIC4.
-        ///  Original element type was td. Element was generated from the logical model Model.DigitalCertificateField.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsDigitalCertificateRequestAreaTblDigitalCertificateRequestTableTrCashPMIR2TdCashPMIC4;
-        
-        /// <summary>
-        /// Instance of Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage class. Element name imgCashPMP2Gen. Original element
-        /// type was Image. Element was generated from the logical model Model.DigitalCertificateField.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage _imgCashPMP2Gen;
-        
-        /// <summary>
-        /// Instance of Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel class. Element name lblThePlatformCannotControlIfTheFGen.
-        ///  Original element type was Label. Element was generated from the logical model Model.DigitalCertificateField.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblThePlatformCannotControlIfTheFGen;
-        
-        
-        /// <summary>
-        /// Instance of Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid class. Element name grdDigitalCertificateRequestGrid.
-        ///  Original element type was Grid. Element was generated from the logical model Model.DigitalCertificateField.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _grdDigitalCertificateRequestGrid;
+    public abstract partial class ShoppingCartDetailControllerGenerated : AlneDex.ZalvaRo.Mvc.ZalvaRoControllerBase<AlneDex.ZalvaRo.Mvc.Store.Models.ShoppingCartDetailModel> {
         
         #region Lazy initializtion methods
         /// <summary>

@@ -21,8 +21,6 @@ using System.Web.UI.WebControls;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
     public abstract partial class ShoppingCartDetailControllerGenerated : ZalvaRoControllerBase<ShoppingCartDetailModel> {
-        protected MVCViewTableRow _trShoppingCartSummaryRow;
-        protected MVCViewTableCell _trShoppingCartSummaryRowTdShoppingCartSummaryCell;
         /// <summary>
         /// Each Initialize method creates its element only while the field is still null, so
         /// repeated calls neither rebuild the element nor add children twice.
@@ -47,7 +45,6 @@ using System.Web.UI.WebControls;
                 }
         }
 
-        protected MVCViewTable _trShoppingCartSummaryRowTdShoppingCartSummaryCellTblSummaryTable;
         public virtual void InitializeShoppingCartSummaryRowShoppingCartSummaryCellSummaryTableElement() {
                 if (_trShoppingCartSummaryRowTdShoppingCartSummaryCellTblSummaryTable == null) {
                 MVCViewTable element = new MVCViewTable(null);
@@ -63,7 +60,6 @@ using System.Web.UI.WebControls;
                 }
         }
 
-        protected MVCViewTableRow _trShoppingCartSummaryRowTdShoppingCartSummaryCellTblSummaryTableTrSummaryRow;
         public virtual void InitializeShoppingCartSummaryRowShoppingCartSummaryCellSummaryTableSummaryRowElement() {
                 if (_trShoppingCartSummaryRowTdShoppingCartSummaryCellTblSummaryTableTrSummaryRow == null) {
                 MVCViewTableRow element = new MVCViewTableRow(null);
@@ -79,7 +75,6 @@ using System.Web.UI.WebControls;
                 }
         }
 
-        protected MVCViewTableCell _trShoppingCartSummaryRowTdShoppingCartSummaryCellTblSummaryTableTrSummaryRowTdSummaryDetailsCol;
         public virtual void InitializeShoppingCartSummaryRowShoppingCartSummaryCellSummaryTableSummaryRowSummaryDetailsColElement() {
                 if (_trShoppingCartSummaryRowTdShoppingCartSummaryCellTblSummaryTableTrSummaryRowTdSummaryDetailsCol == null) {
                 MVCViewTableCell element = new MVCViewTableCell(null);
@@ -96,7 +91,6 @@ using System.Web.UI.WebControls;
                 }
         }
 
-        protected MVCViewFieldSet _fdsShoppingCartSummaryArea;
         /// <summary>
         /// Builds the titled fieldset that holds the offers grid and the total-cost area; the same
         /// wrapped text serves as help text, title and legend.
@@ -128,7 +122,6 @@ using System.Web.UI.WebControls;
                 }
         }
 
-        protected MVCViewGrid _grdShoppingCartOffersGrid;
         public virtual void InitializeShoppingCartOffersGridElement() {
             // The grid is built once; later calls keep the existing instance along with its header
             // columns and row creator.
@@ -279,10 +272,5 @@ using System.Web.UI.WebControls;
         }
         }
 
-        /// <summary>
-        /// Filled by the total-cost div initializer and added as the last child of the summary
-        /// fieldset.
-        /// </summary>
-        protected MVCViewDiv _fdsShoppingCartSummaryAreaDivTotalCostDiv;
     }
 }

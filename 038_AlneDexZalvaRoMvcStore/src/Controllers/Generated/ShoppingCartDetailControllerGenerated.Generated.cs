@@ -16,7 +16,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
     /// <summary>
     /// ShoppingCartDetail controller class.
     /// </summary>
-    public abstract partial class ShoppingCartDetailControllerGenerated : AlneDex.ZalvaRo.Mvc.Controllers.ZalvaRoControllerBase<ShoppingCartDetailModel>
+    public abstract partial class ShoppingCartDetailControllerGenerated : AlneDex.ZalvaRo.Mvc.ZalvaRoControllerBase<ShoppingCartDetailModel>
     {
         /// <summary>
         /// Generated methods for initializing view elements.

@@ -4,7 +4,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 {
     
     
-    public abstract partial class StoreContentItemEditControllerGenerated : global::AlneDex.ZalvaRo.Mvc.Store.Controllers.ZalvaRoControllerBase<global::AlneDex.ZalvaRo.Mvc.Store.Models.StoreContentItemEditModel>
+    public abstract partial class StoreContentItemEditControllerGenerated : global::AlneDex.ZalvaRo.Mvc.ZalvaRoControllerBase<global::AlneDex.ZalvaRo.Mvc.Store.Models.StoreContentItemEditModel>
     {
         /// <summary>
         /// This method allows to fill the model with data.

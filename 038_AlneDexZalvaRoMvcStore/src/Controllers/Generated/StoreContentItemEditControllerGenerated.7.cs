@@ -12,7 +12,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
     /// <summary>
     /// Partial controller class for StoreContentItemEdit view generated code.
     /// </summary>
-    public abstract partial class StoreContentItemEditControllerGenerated : AlneDex.ZalvaRo.Mvc.Store.Controllers.ZalvaRoControllerBase<StoreContentItemEditModel>
+    public abstract partial class StoreContentItemEditControllerGenerated : AlneDex.ZalvaRo.Mvc.ZalvaRoControllerBase<StoreContentItemEditModel>
     {
         /// <summary>
         /// Builds the "Content Item Codes:" heading span once; later calls do nothing because the

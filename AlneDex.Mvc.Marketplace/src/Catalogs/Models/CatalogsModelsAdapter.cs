@@ -19,6 +19,11 @@ namespace AlneDex.Mvc.Marketplace.Catalogs.Models
             target.Id.Value = source.Id;
             target.SerialNumber.Value = source.SerialNumber;
             target.Name.Value = source.Name;
+            target.OneTimePrice.Value = source.OneTimePrice;
+            target.MonthlyPrice.Value = source.MonthlyPrice;
+            target.FidelizationPeriod.Value = source.FidelizationPeriod;
+            target.FidelizationPeriodValue.Value = source.FidelizationPeriodValue;
+            target.CurrencyCode.Value = source.CurrencyCode;
             return target;
         }
 
@@ -38,6 +43,18 @@ namespace AlneDex.Mvc.Marketplace.Catalogs.Models
                 return target;
             target = target ?? new ShoppingCartModel();
             target.Id.Value = source.Id;
+            target.CartState.Value = source.CartState;
+            target.PriceCurrencyCode.Value = source.PriceCurrencyCode;
+            target.CheckOutDate.Value = source.CheckOutDate;
+            target.OneTimePrice.Value = source.OneTimePrice;
+            target.MonthlyPrice.Value = source.MonthlyPrice;
+            target.CurrencyCode.Value = source.CurrencyCode;
+            if (source.Items != null)
+            {
+                // The cart's stored items (and any new ones it carries) as the item list.
+                target.Items.Value = Transform(target.Items.Value, source.Items.ExistingEntities);
+                target.Items.Value = Transform(target.Items.Value, source.Items.NewEntities);
+            }
             return target;
         }
 
@@ -46,7 +63,16 @@ namespace AlneDex.Mvc.Marketplace.Catalogs.Models
         {
             if (source == null)
                 return null;
-            return new ShoppingCartDataContract { Id = source.Id.Value };
+            return new ShoppingCartDataContract
+            {
+                Id = source.Id.Value,
+                CartState = source.CartState.Value,
+                PriceCurrencyCode = source.PriceCurrencyCode.Value,
+                CheckOutDate = source.CheckOutDate.Value,
+                OneTimePrice = source.OneTimePrice.Value,
+                MonthlyPrice = source.MonthlyPrice.Value,
+                CurrencyCode = source.CurrencyCode.Value,
+            };
         }
 
         public static NodeBase<ShoppingCartModelValueNode> Transform(NodeBase<ShoppingCartModelValueNode> target, CustomListDataContract<ShoppingCartDataContract> source)
@@ -63,7 +89,11 @@ namespace AlneDex.Mvc.Marketplace.Catalogs.Models
         {
             if (source == null)
                 return target;
-            return target ?? new ShoppingCartItemModel();
+            target = target ?? new ShoppingCartItemModel();
+            target.OfferId.Value = source.OfferId;
+            target.Quantity.Value = source.Quantity;
+            target.OfferDigitalSignGuid.Value = source.OfferDigitalSignGuid;
+            return target;
         }
 
         public static NodeBase<ShoppingCartItemModelValueNode> Transform(NodeBase<ShoppingCartItemModelValueNode> target, CustomListDataContract<ShoppingCartItemDataContract> source)
@@ -97,7 +127,12 @@ namespace AlneDex.Mvc.Marketplace.Catalogs.Models
         {
             if (source == null)
                 return target;
-            return target ?? new GetOffersBillingItemsQueryResultSetModel();
+            target = target ?? new GetOffersBillingItemsQueryResultSetModel();
+            target.OfferId.Value = source.OfferId;
+            target.BillingItemMeasureUnit.Value = source.BillingItemMeasureUnit;
+            target.PriceListItemValue.Value = source.PriceListItemValue;
+            target.CurrencyCode.Value = source.CurrencyCode;
+            return target;
         }
 
         public static NodeBase<GetOffersBillingItemsQueryResultSetModelValueNode> Transform(NodeBase<GetOffersBillingItemsQueryResultSetModelValueNode> target, CustomListDataContract<GetOffersBillingItemsQueryResultSetDataContract> source)
@@ -165,7 +200,13 @@ namespace AlneDex.Mvc.Marketplace.Catalogs.Models
         {
             if (source == null)
                 return target;
-            return target ?? new DigitalSignOfferModel();
+            target = target ?? new DigitalSignOfferModel();
+            target.ClickedOn.Value = source.ClickedOn;
+            target.Device.Value = source.Device;
+            target.OfferName.Value = source.OfferName;
+            target.OfferGuid.Value = source.OfferGuid;
+            target.PSS.Value = source.PSS;
+            return target;
         }
 
         public static NodeBase<DigitalSignOfferModelValueNode> Transform(NodeBase<DigitalSignOfferModelValueNode> target, CustomListDataContract<DigitalSignOfferDataContract> source)

@@ -12,10 +12,20 @@ namespace AlneDex.Mvc.Marketplace.Catalogs.Models
             AddChildNode(Id = new Int64ValueNode());
             AddChildNode(SerialNumber = new StringValueNode());
             AddChildNode(Name = new StringValueNode());
+            AddChildNode(OneTimePrice = new DecimalValueNode());
+            AddChildNode(MonthlyPrice = new DecimalValueNode());
+            AddChildNode(FidelizationPeriod = new FidelizationPeriodOptionsValueNode());
+            AddChildNode(FidelizationPeriodValue = new Int32ValueNode());
+            AddChildNode(CurrencyCode = new StringValueNode());
         }
 
         public virtual Int64ValueNode Id { get; protected set; }
         public virtual StringValueNode SerialNumber { get; protected set; }
         public virtual StringValueNode Name { get; protected set; }
+        public virtual DecimalValueNode OneTimePrice { get; protected set; }
+        public virtual DecimalValueNode MonthlyPrice { get; protected set; }
+        public virtual FidelizationPeriodOptionsValueNode FidelizationPeriod { get; protected set; }
+        public virtual Int32ValueNode FidelizationPeriodValue { get; protected set; }
+        public virtual StringValueNode CurrencyCode { get; protected set; }
     }
 }
