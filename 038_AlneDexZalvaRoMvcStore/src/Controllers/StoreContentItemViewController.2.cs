@@ -15,7 +15,7 @@ using Fenlalio.CommonLibrary.Common;
 
 namespace AlneDex.ZalvaRo.Mvc.Store.Controllers
 {
-    public class StoreContentItemViewController : 
+    public partial class StoreContentItemViewController : 
         StoreContentItemViewControllerGenerated
     {
         /// <summary>

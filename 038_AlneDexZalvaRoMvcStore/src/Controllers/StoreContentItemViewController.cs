@@ -7,6 +7,6 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers {
     /// Empty partner of the generated base; hand-written overrides go here so regenerating the base
     /// file does not overwrite them.
     /// </summary>
-    public class StoreContentItemViewController : StoreContentItemViewControllerGenerated {
+    public partial class StoreContentItemViewController : StoreContentItemViewControllerGenerated {
     }
 }

@@ -18,27 +18,6 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 
     public abstract partial class OfferDetailControllerGenerated : ZalvaRoControllerBase<OfferDetailModel>
     {	
-		/// <summary>
-		/// Fields hold each element of the offer detail tree once it is built; a null field means
-		/// that element has not been created yet, and every Initialize method tests it first so
-		/// repeated calls reuse the same instance.
-		/// </summary>
-		protected MVCViewTableRow _trOfferDetailRowTdOfferInfoCellTblOfferInfoTableTrOfferInfoTableRow;
-		protected MVCViewTableCell _trOfferDetailRowTdOfferInfoCellTblOfferInfoTableTrOfferInfoTableRowTdOfferDetailRowCell1;
-		protected MVCViewContentZone _trOfferDetailRowTdOfferInfoCellTblOfferInfoTableTrOfferInfoTableRowTdOfferDetailRowCell1CtzOfferImage;
-		protected MVCViewTableCell _trOfferDetailRowTdOfferInfoCellTblOfferInfoTableTrOfferInfoTableRowTdOfferDetailRowCell2;
-		protected MVCViewTable _trOfferDetailRowTdOfferInfoCellTblOfferInfoTableTrOfferInfoTableRowTdOfferDetailRowCell2TblOfferDetailTable;
-		protected MVCViewTableRow _trOfferInformationRow;
-		protected MVCViewTableCell _trOfferInformationRowTdOfferInformationCell;
-		protected MVCViewFieldSet _fdsOfferInformationAreaP2Gen;
-		protected MVCViewTable _fdsOfferInformationAreaP2GenTblOfferInformationTbl;
-		protected MVCViewTableRow _fdsOfferInformationAreaP2GenTblOfferInformationTblTrOfferInformationTblRow;
-		protected MVCViewTableCell _fdsOfferInformationAreaP2GenTblOfferInformationTblTrOfferInformationTblRowTdOfferInformationTblCell;
-		protected MVCViewSpan _fdsOfferInformationAreaP2GenTblOfferInformationTblTrOfferInformationTblRowTdOfferInformationTblCellSpnDescription;
-		protected MVCViewTableRow _fdsOfferInformationAreaP2GenTblOfferInformationTblTrSpaceRow;
-		protected MVCViewTableRow _fdsOfferInformationAreaP2GenTblOfferInformationTblTrOfferInformationTblRow2;
-		protected MVCViewTableRow _trVersionDetailsRow;
-
         /// <summary>
         /// Initialize the _trOfferDetailRowTdOfferInfoCellTblOfferInfoTableTrOfferInfoTableRowTdOfferDetailRowCell1 MVCViewTableCell.
         /// </summary>

@@ -31,39 +31,6 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
     {
 		
 				/// <summary>
-                /// The dsOfferInformationAreaP2Gen.tblOfferInformationTbl element.
-				/// </summary>
-				protected MVCViewTable _fdsOfferInformationAreaP2GenTblOfferInformationTbl;
-				/// <summary>
-                /// The dsOfferInformationAreaP2Gen.tblOfferInformationTbl.trOfferInformationTblRow.tdOfferInformationTblCell element.
-				/// </summary>
-				protected MVCViewTableCell _fdsOfferInformationAreaP2GenTblOfferInformationTblTrOfferInformationTblRowTdOfferInformationTblCell;
-				/// <summary>
-                                    /// The ZalvaRo.Store.OfferDetail.tblOfferInformationTblOfferInformationTblRowOfferInformationTblCellDescriptionDesc element.
-				/// </summary>
-				protected MVCViewSpan _fdsOfferInformationAreaP2GenTblOfferInformationTblTrOfferInformationTblRowTdOfferInformationTblCellSpnDescription;
-				/// <summary>
-                /// The dsOfferInformationAreaP2Gen.tblOfferInformationTbl.trSpaceRow element.
-				/// </summary>
-				protected MVCViewTableRow _fdsOfferInformationAreaP2GenTblOfferInformationTblTrSpaceRow;
-				/// <summary>
-                                    /// The ZalvaRo.Store.OfferDetail.tblOfferInformationTblSpaceRowSpaceCell@ element.
-				/// </summary>
-				protected MVCViewTableCell _fdsOfferInformationAreaP2GenTblOfferInformationTblTrSpaceRowTdSpaceCell;
-				/// <summary>
-                /// The dsOfferInformationAreaP2Gen.tblOfferInformationTbl.trOfferInformationTblRow2 element.
-				/// </summary>
-				protected MVCViewTableRow _fdsOfferInformationAreaP2GenTblOfferInformationTblTrOfferInformationTblRow2;
-				/// <summary>
-                /// The dsOfferInformationAreaP2Gen.tblOfferInformationTbl.trOfferInformationTblRow2.tdOfferInformationTblCell2 element.
-				/// </summary>
-				protected MVCViewTableCell _fdsOfferInformationAreaP2GenTblOfferInformationTblTrOfferInformationTblRow2TdOfferInformationTblCell2;
-				/// <summary>
-                                    /// The ZalvaRo.Store.OfferDetail.grdContractAttachments element.
-				/// </summary>
-				protected MVCViewGrid _grdContractAttachments;
-				
-				/// <summary>
                 /// Method responsible for initialization of the 'Description' element.
                 /// </summary>
                 public virtual void InitializeOfferInformationAreaP2GenOfferInformationTblOfferInformationTblRowOfferInformationTblCellDescriptionElement()

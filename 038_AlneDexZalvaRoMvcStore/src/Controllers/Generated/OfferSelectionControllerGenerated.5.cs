@@ -26,10 +26,6 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
     {
 		#region Initialize Methods
 
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsSearchAreaP2GenTblSearchTable2;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsSearchAreaP2GenTblSearchTable2TrRow2TdCell1;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selOfferType;
-
         /// <summary>
         /// Initializes element for screen 'ZalvaRo_Store_OfferSelection_Gen', view element SelOfferType.
         /// </summary>
@@ -71,8 +67,6 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 					_selOfferType.OnKeyPress.Add(new MVCViewElementFormEnterKeyPressedTrigger(GetId("btnSearchButton")));
 			}
 		}
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsSearchAreaP2GenTblSearchTable2TrRow3;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsSearchAreaP2GenTblSearchTable2TrRow3TdCell1;
         /// <summary>
         /// Initializes element for screen 'ZalvaRo_Store_OfferSelection_Gen', view element fdsSearchAreaP2Gen_tblSearchTable2_trRow3.
         /// </summary>
@@ -94,8 +88,6 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 				_fdsSearchAreaP2GenTblSearchTable2TrRow3.Cells.Add(_fdsSearchAreaP2GenTblSearchTable2TrRow3TdCell1);
 			}
 		}
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnOfferTargetGen;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selOfferTarget;
 
         /// <summary>
         /// Initializes element for screen 'ZalvaRo_Store_OfferSelection_Gen', view element fdsSearchAreaP2Gen_tblSearchTable2_trRow3_tdCell1.

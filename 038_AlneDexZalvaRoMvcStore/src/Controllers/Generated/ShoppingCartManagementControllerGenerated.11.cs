@@ -30,19 +30,10 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
     {
         
         #region Constants
-        /// <summary>
-        /// Must stay equal to AreaName, since the post-back triggers use this constant instead.
-        /// </summary>
-        private const string AREA_NAME = "Store";
         #endregion
         #region Protected members
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
-        protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
-        protected MVCViewLink _grdCustomQueryResultGridLnkLinkChangePagingStyle;
         #endregion
         #region Properties 
-        public override string AreaName { get { return "Store"; } }
-        public override string ControllerName { get { return "ShoppingCartManagement"; } }
         #endregion
         #region Elements initialization
         public virtual void InitializeCustomQueryResultGridElement()

@@ -25,9 +25,6 @@ using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.Catalogs.Models;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Catalogs;
-using ActionParameters = AlneDex.ZalvaRo.Mvc.ActionParameters;
-using Guard = Fenlalio.CommonLibrary.Common.Guard;
-using ScreenTranslations = AlneDex.ZalvaRo.Mvc.ScreenTranslations;
 using Fenlalio.CommonLibrary.Common;
 using System.Collections.Generic;
 using AlneDex.Services.Marketplace.Contracts.Catalogs;
@@ -41,7 +38,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 {
-    public abstract class ShoppingCartManagementControllerGenerated : AlneDexMVCManagementControllerBase<ShoppingCartManagementModel>
+    public abstract partial class ShoppingCartManagementControllerGenerated : AlneDexMVCManagementControllerBase<ShoppingCartManagementModel>
     {
         /// <summary>
         /// Builds the read-only cart id cell for one result row and ties the model node to it.

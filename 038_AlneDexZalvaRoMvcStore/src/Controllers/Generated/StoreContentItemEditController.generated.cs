@@ -2,46 +2,6 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 {
     public abstract partial class StoreContentItemEditControllerGenerated : ZalvaRoControllerBase<AlneDex.ZalvaRo.Mvc.Store.Models.StoreContentItemEditModel>
     {
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewToolBarWidget<ToolBarEnum> _frmMainFormTblContentTableContentItemDefinitionTrRow1TdCell1TbToolBar;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblContentTableContentItemDefinitionTrRow3TdCell1;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewToolBarWidget<ToolBarEnum> _frmMainFormTblContentTableContentItemDefinitionTrRow3TdCell1TbToolBarPlaceholder;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _frmMainFormTblContentTableContentItemDefinitionTrRow3TdCell1TbToolBarPlaceholderBtnSave;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _frmMainFormTblContentTableContentItemDefinitionTrRow3TdCell1TbToolBarPlaceholderBtnUpdateAndBack;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _frmMainFormTblContentTableContentItemDefinitionTrRow3TdCell1TbToolBarPlaceholderBtnSaveAsNew;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _frmMainFormTblContentTableContentItemDefinitionTrRow3TdCell1TbToolBarPlaceholderBtnClosePopUp;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _frmMainFormTblContentTableContentItemDefinitionTrRow3TdCell1TbToolBarPlaceholderLnkBack;
-
-        /// <summary>
-        /// Gets the soft deployment dynamic release name.
-        /// </summary>
-        public override string ReleaseName
-        {
-            get
-            {
-                return "ZalvaRo";
-            }
-        }
-        /// <summary>
-        /// Gets the controller area name.
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                return "Store";
-            }
-        }
-
-        /// <summary>
-        /// Gets the controller name.
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                return "StoreContentItemEdit";
-            }
-        }
         /// <summary>
         /// Initializes the main form content table content item definition row3 cell1 tool bar placeholder element.
         /// </summary>

@@ -64,7 +64,6 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
             }
         }
 
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
         /// <summary>
         /// Builds the advanced free-text box once. Only the id, name and label element differ from
         /// the basic box; the bound value and the 80-character limit are the same.
@@ -106,7 +105,6 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
             }
         }
 
-        protected MVCViewTextBox _txtName;
         /// <summary>
         /// Builds the name filter once. The double cast reaches Name through the generated base
         /// model; the Value line reads the same property through the derived type.
@@ -143,7 +141,6 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
             }
         }
 
-        protected MVCViewTextBox _txtDescription;
         /// <summary>
         /// Builds the description filter once, using the same pattern and the same 100-character
         /// limit as the name box.
@@ -182,7 +179,6 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
             }
         }
 
-        protected MVCViewTextBox _txtCode;
         /// <summary>
         /// Builds the code filter once, using the same pattern as the name and description boxes.
         /// </summary>

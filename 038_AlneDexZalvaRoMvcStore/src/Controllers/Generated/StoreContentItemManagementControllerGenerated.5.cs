@@ -27,11 +27,6 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated {
     public abstract partial class StoreContentItemManagementControllerGenerated : AlneDexMVCManagementControllerBase<StoreContentItemManagementModel> {
         
         /// <summary>
-        /// The MVC table representing the "tblForm".
-        /// </summary>
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-        
-        /// <summary>
         /// The MVC link representing the "lnkAdvancedSearch".
         /// </summary>
         protected MVCViewLink _lnkAdvancedSearch;

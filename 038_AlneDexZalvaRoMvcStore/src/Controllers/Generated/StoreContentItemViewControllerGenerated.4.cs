@@ -12,11 +12,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Extensions;
-using Ref = AlneDex.Mvc.ReferenceData.Common.Models;
 using AlneDex.ZalvaRo.Mvc.Store.Models;
 using Marketplace = AlneDex.Mvc.Marketplace;
 using Community = AlneDex.Mvc.Community;
-using CLLoadableModels = Fenlalio.CommonLibrary.Services.Contracts.Models.Loadables;
 
 namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 {

@@ -27,34 +27,8 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 	/// field cell, and a field set holding a one-row table with the HTML code text area. Each
 	/// Initialize method creates its element only once; a non-null field is kept as it is.
 	/// </summary>
-	public abstract class StoreContentItemViewControllerGenerated : ZalvaRoControllerBase<StoreContentItemViewModel>
+	public abstract partial class StoreContentItemViewControllerGenerated : ZalvaRoControllerBase<StoreContentItemViewModel>
 	{
-
-		/// <summary>
-		/// This cell and _trCodeRow are used as parents but are never created in this class, so
-		/// they must be set before the methods that take them as parent are called.
-		/// </summary>
-		protected MVCViewTableCell                    _trContentItemRowTdCell1;
-		
-		protected MVCViewTableRow                     _trCodeRow;
-
-		protected MVCViewTableCell                    _trCodeRowTdCell1;
-
-		protected MVCViewLabel                        _lblContentItemCodeGen;
-
-		protected MVCViewTableCell                    _trCodeRowTdCell2;
-
-		protected MVCViewSpan                         _spnspanCode;
-
-		protected MVCViewFieldSet                     _fdsContentItemDefinitionP2Gen;
-
-		protected MVCViewTable                        _tblContentItemHTMLCodeTable;
-
-		protected MVCViewTableRow                     _tblContentItemHTMLCodeTableTrRow1;
-
-		protected MVCViewTableCell                    _tblContentItemHTMLCodeTableTrRow1TdCell1;
-
-		protected MVCViewTextArea                     _txaHTMLCode;
 
 		// TR Cell 'trCodeRow_tdCell1'
 

@@ -14,7 +14,16 @@ namespace AlneDex.Mvc.Marketplace.Common.Models
         {
             if (source == null)
                 return target;
-            return target ?? new MarketplaceContentItemModel();
+            target = target ?? new MarketplaceContentItemModel();
+            target.Id.Value = source.Id;
+            target.Code.Value = source.Code;
+            target.Name.Value = source.Name;
+            target.Description.Value = source.Description;
+            target.HTMLCode.Value = source.HTMLCode;
+            target.Target.Value = source.Target;
+            target.ByOffer.Value = source.ByOffer;
+            target.ByMarket.Value = source.ByMarket;
+            return target;
         }
 
         public static NodeBase<MarketplaceContentItemModelValueNode> Transform(NodeBase<MarketplaceContentItemModelValueNode> target, CustomListDataContract<MarketplaceContentItemDataContract> source)

@@ -1,10 +1,9 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.Models;
 
 namespace AlneDex.Mvc.Marketplace.Common.Models
 {
     [Serializable]
-    public class MarketplaceContentItemModel : MVCModelBase
+    public class MarketplaceContentItemModel : Generated.MarketplaceContentItemModelGenerated
     {
     }
 }
