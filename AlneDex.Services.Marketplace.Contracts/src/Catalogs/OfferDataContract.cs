@@ -28,5 +28,11 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
 
         [DataMember]
         public string CurrencyCode { get; set; }
+
+        [DataMember]
+        public OfferTypeDataContract? Type { get; set; }
+
+        [DataMember]
+        public string Description { get; set; }
     }
 }

@@ -5,6 +5,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
     [DataContract]
     public enum OfferTypeDataContract
     {
-
+        [EnumMember]
+        Pack,
+        [EnumMember]
+        Bundle
     }
 }

@@ -12,10 +12,7 @@ using AlneDex.ZalvaRo.Mvc.Store.Models;
 using AlneDex.ZalvaRo.Mvc.Store.Models.Generated;
 using ZalvaRo = AlneDex.ZalvaRo.Mvc.Store;
 using TranslatorService = Fenlalio.Translator.Services.Contracts;
-using TranslatorServiceDataContract = Fenlalio.CommonLibrary.Common.DataContracts;
 using CommonLibService = Fenlalio.CommonLibrary.Services.Contracts;
-using CommonLibServiceContract = Fenlalio.CommonLibrary.Common.ServicesContracts;
-using CommonLibDataContract = Fenlalio.CommonLibrary.Common.DataContracts;
 using AlneDex.Services.Marketplace.Contracts.Catalogs;
 
 namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated

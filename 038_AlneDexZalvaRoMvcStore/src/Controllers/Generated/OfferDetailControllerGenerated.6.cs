@@ -16,10 +16,6 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using AlneDex.Services.Marketplace.Contracts.Catalogs;
-	using EnumHelpers = AlneDex.ZalvaRo.Mvc.EnumHelpers;
-	using Controllers = AlneDex.ZalvaRo.Mvc.Controllers;
-	using Collections = AlneDex.ZalvaRo.Mvc.Collections;
-	using Enums = AlneDex.ZalvaRo.Services.Contracts.Enums;
 	using Models = AlneDex.ZalvaRo.Mvc.Store.Models;
 
     /// <summary>

@@ -24,6 +24,8 @@ namespace AlneDex.Mvc.Marketplace.Catalogs.Models
             target.FidelizationPeriod.Value = source.FidelizationPeriod;
             target.FidelizationPeriodValue.Value = source.FidelizationPeriodValue;
             target.CurrencyCode.Value = source.CurrencyCode;
+            target.Type.Value = source.Type;
+            target.Description.Value = source.Description;
             return target;
         }
 
@@ -110,7 +112,12 @@ namespace AlneDex.Mvc.Marketplace.Catalogs.Models
         {
             if (source == null)
                 return target;
-            return target ?? new GetOfferBillingItemsQueryResultSetModel();
+            target = target ?? new GetOfferBillingItemsQueryResultSetModel();
+            target.OfferName.Value = source.OfferName;
+            target.BillingItemName.Value = source.BillingItemName;
+            target.PriceListItemValue.Value = source.PriceListItemValue;
+            target.CurrencyCode.Value = source.CurrencyCode;
+            return target;
         }
 
         public static NodeBase<GetOfferBillingItemsQueryResultSetModelValueNode> Transform(NodeBase<GetOfferBillingItemsQueryResultSetModelValueNode> target, CustomListDataContract<GetOfferBillingItemsQueryResultSetDataContract> source)

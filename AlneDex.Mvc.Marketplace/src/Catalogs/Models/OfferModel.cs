@@ -17,6 +17,8 @@ namespace AlneDex.Mvc.Marketplace.Catalogs.Models
             AddChildNode(FidelizationPeriod = new FidelizationPeriodOptionsValueNode());
             AddChildNode(FidelizationPeriodValue = new Int32ValueNode());
             AddChildNode(CurrencyCode = new StringValueNode());
+            AddChildNode(Type = new OfferTypeValueNode());
+            AddChildNode(Description = new StringValueNode());
         }
 
         public virtual Int64ValueNode Id { get; protected set; }
@@ -27,5 +29,7 @@ namespace AlneDex.Mvc.Marketplace.Catalogs.Models
         public virtual FidelizationPeriodOptionsValueNode FidelizationPeriod { get; protected set; }
         public virtual Int32ValueNode FidelizationPeriodValue { get; protected set; }
         public virtual StringValueNode CurrencyCode { get; protected set; }
+        public virtual OfferTypeValueNode Type { get; protected set; }
+        public virtual StringValueNode Description { get; protected set; }
     }
 }
