@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.ZalvaRo.Mvc.Store.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using CommonLibraryAttribute = Fenlalio.CommonLibrary.Security.Authorization.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using AlneDex.Mvc.Marketplace.Common.Models;
 using System.Web.Mvc;

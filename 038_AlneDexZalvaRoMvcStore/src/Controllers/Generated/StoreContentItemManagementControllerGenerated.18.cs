@@ -1,11 +1,3 @@
-using ExDel = System.Linq.Expressions.Expression<System.Func<AlneDex.ZalvaRo.Mvc.Store.Models.StoreContentItemManagementModel, Fenlalio.CommonLibrary.MvcLib.Expressions.ExpressionWrapper>>;
-using ExModel = System.Linq.Expressions.Expression<System.Func<Fenlalio.CommonLibrary.MvcLib.ModelComparation.IModelComparator, bool?>>;
-using ExFunc = System.Linq.Expressions.Expression<System.Func<Fenlalio.CommonLibrary.MvcLib.ModelComparation.IModelComparator, decimal?>>;
-using ExWrapper = System.Linq.Expressions.Expression<System.Func<AlneDex.ZalvaRo.Mvc.Store.Models.StoreContentItemManagementModel, Fenlalio.CommonLibrary.MvcLib.Expressions.ExpressionWrapper>>;
-using GenDel = System.Func<AlneDex.ZalvaRo.Mvc.Store.Models.StoreContentItemManagementModel, Fenlalio.CommonLibrary.MvcLib.Expressions.ExpressionWrapper>;
-using GenModel = System.Func<Fenlalio.CommonLibrary.MvcLib.ModelComparation.IModelComparator, bool?>;
-using GenFunc = System.Func<Fenlalio.CommonLibrary.MvcLib.ModelComparation.IModelComparator, decimal?>;
-using GenWrapper = System.Func<AlneDex.ZalvaRo.Mvc.Store.Models.StoreContentItemManagementModel, Fenlalio.CommonLibrary.MvcLib.Expressions.ExpressionWrapper>;
 using System.Linq;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

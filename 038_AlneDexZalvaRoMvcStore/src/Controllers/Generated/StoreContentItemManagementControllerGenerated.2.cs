@@ -17,7 +17,6 @@ using Fenlalio.CommonLibrary.Services;
 using AlneDex.ZalvaRo.Mvc.Store.Controllers;
 using AlneDex.ZalvaRo.Mvc.Store.Models;
 using static AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated.StoreContentItemManagementControllerGenerated;
-using static AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated.StoreManagementControllerGenerated;
 namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 {
     /// <summary>

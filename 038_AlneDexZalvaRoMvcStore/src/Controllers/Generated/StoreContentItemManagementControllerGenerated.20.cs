@@ -17,7 +17,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated {
     /// <summary>
     /// Represents a MVC Controller partial class.
     /// </summary>
-    public abstract class StoreContentItemManagementControllerGenerated : AlneDexMVCManagementControllerBase<StoreContentItemManagementModel> {
+    public abstract partial class StoreContentItemManagementControllerGenerated : AlneDexMVCManagementControllerBase<StoreContentItemManagementModel> {
         
         /// <summary>
         /// Defines the folders of the perpective.

@@ -12,7 +12,7 @@ using AlneDex.ZalvaRo.Mvc.Store.Controllers;
 
 namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 {
-    public abstract class StoreContentItemManagementControllerGenerated : AlneDexMVCManagementControllerBase<StoreContentItemManagementModel>
+    public abstract partial class StoreContentItemManagementControllerGenerated : AlneDexMVCManagementControllerBase<StoreContentItemManagementModel>
     {
         
         #region Pollable Elements
