@@ -81,13 +81,20 @@ namespace AlneDex.Tests
         {
             const string claim = "http://www.alnedex.com/AlneDex.STS.Claim/";
             var identity = new ClaimsIdentity(new[] { new Claim(claim + "LoggedInUserCode", userCode), new Claim(claim + "LoggedInUserName", userCode), new Claim(claim + "LoggedInCompanyCode", companyCode) }, "Native");
-            string token = new SecurityTokenService("tests", Convert.FromBase64String(ConfigurationManager.AppSettings["TokenSigningKey"])).Issue(ClaimsPrincipal.CreateFromIdentity(identity), site + "/");
+            string token = new SecurityTokenService("tests", Convert.FromBase64String(TestsSetting("TokenSigningKey"))).Issue(ClaimsPrincipal.CreateFromIdentity(identity), site + "/");
             var signIn = new Dictionary<string, string> { { "wa", "wsignin1.0" }, { "wresult", token }, { "wctx", "rm=0&id=passive&ru=%2f" } };
             using (var poster = new HttpClient(new HttpClientHandler { CookieContainer = cookies, AllowAutoRedirect = false }))
             {
                 HttpResponseMessage answer = poster.PostAsync(site + "/", new FormUrlEncodedContent(signIn)).Result;
                 Assert.AreEqual(HttpStatusCode.Found, answer.StatusCode, answer.Content.ReadAsStringAsync().Result);
             }
+        }
+
+        /// <summary>A setting of tests/App.config, read from the file: once a test has used System.Web,
+        /// Mono's ConfigurationManager answers from the web configuration instead.</summary>
+        private static string TestsSetting(string key)
+        {
+            return System.Xml.Linq.XDocument.Load(typeof(StandInWebHost).Assembly.Location + ".config").Descendants("add").First(a => (string)a.Attribute("key") == key).Attribute("value").Value;
         }
 
         /// <summary>
