@@ -22,5 +22,21 @@ namespace AlneDex.Tests
                 StringAssert.Contains("/Tendering/SalesContractManagement/", html);
             }
         }
+
+        [Test]
+        public void SignedInTenderingSupportRoute_ReachesTheDeliveryExecutionQuestionScreen()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("044_AlneDexContractsManagementWeb"))
+            {
+                site.SignIn();
+                // The TenderingSupport route searches AlneDex.DataSheetManager.TenderingSupport.Controllers (085);
+                // unpaid, the delivery/execution question screen renders its empty form with the credits message.
+                HttpResponseMessage page = site.Get("/TenderingSupport/DeliveryExecutionQuestionBuyer/Create");
+                string html = page.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, page.StatusCode, html);
+                StringAssert.Contains("There are not enough credits to perform this action.", html);
+                StringAssert.Contains("id=\"rdbgDefineDefaultValue\"", html);
+            }
+        }
     }
 }
