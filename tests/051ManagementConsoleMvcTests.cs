@@ -1,5 +1,10 @@
 using System.Net;
 using System.Net.Http;
+using System.ServiceModel;
+using AlneDex.ManagementConsole.Services.Contracts.Indexing;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.SOA;
+using Moq;
 using NUnit.Framework;
 
 namespace AlneDex.Tests
@@ -48,7 +53,7 @@ namespace AlneDex.Tests
             {
                 site.SignIn();
                 // The folder action builds the list's model without the init transaction (Index
-                // asks the console's Administration service, which no host serves here).
+                // asks the console's Administration service, whose market search the community service refuses).
                 HttpResponseMessage response = site.Get("/Administration/MarketManagement/Folder?perspective=AllMarkets&folderName=AllMarkets");
                 string html = response.Content.ReadAsStringAsync().Result;
 
@@ -57,6 +62,23 @@ namespace AlneDex.Tests
                 StringAssert.Contains(">Active Markets<", html);
                 StringAssert.Contains(">Responsible<", html);
                 StringAssert.Contains("/Administration/MarketManagement/QuickSearchAjax", html);
+            }
+        }
+
+        [Test]
+        public void IndexingService_Of030_AnswersThroughTheConsoleHost()
+        {
+            var caller = new Mock<IRequestCaller>();
+            caller.Setup(c => c.SessionInfo).Returns(new SessionInfo { ResponsibleUser = "U-WEB", LoggedCompanyCode = "C-WEB" });
+            using (StandInWebHost site = StandInWebHost.Start("005_AlneDexManagementConsoleWeb"))
+            using (var client = new IndexingServiceClient(new EndpointAddress(site.Url + "/Services/IndexingService.svc"), new BasicHttpBinding()))
+            {
+                // Without a database name the transaction asks no configuration service: an empty object list.
+                GetSystemObjectsResponseMessage response = client.GetSystemObjects(new GetSystemObjectsRequestMessage(caller.Object));
+
+                Assert.IsNotNull(response);
+                Assert.IsNotNull(response.SystemObjects);
+                Assert.AreEqual(0, response.SystemObjects.Count);
             }
         }
     }
