@@ -1,0 +1,1 @@
+<%@ Application Inherits="AlneDex.PTExternalIntegration.Mvc.MvcApplication" Language="C#" %>
