@@ -57,3 +57,33 @@ CREATE TABLE BusinessItemLineValue (
   ValidationState INT,
   BusinessItemLineValuesId BIGINT
 );
+
+-- The external integration (Connect) users' credentials that 001's ConnectAuthentication checks:
+-- the password's bytes, the failed tries since the last success and the state
+-- (ExternalIntegrationAuthenticationStateEnum: 0 New, 1 Registered, 2 Active, 3 Locked, 4 Inactive).
+CREATE TABLE ExternalIntegrationAuthentication (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UserName VARCHAR(256) NOT NULL UNIQUE,
+  Password VARBINARY(1024),
+  Counter INT NOT NULL DEFAULT 0,
+  State INT NOT NULL,
+  UniqueIdentifier VARCHAR(64)
+);
+
+-- The procedures' public announcements (gazette notices) that 075's OBSALIN transactions read
+-- and update (State: AnnouncementStateEnum's position).
+CREATE TABLE Announcement (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  InternalReference VARCHAR(64),
+  ExternalIdentifier VARCHAR(256),
+  State INT,
+  DRcode VARCHAR(64),
+  DRnumber VARCHAR(64),
+  SentDate DATETIME,
+  PublicationDate DATETIME,
+  RequestReference VARCHAR(64),
+  IsRelatedToRequest BIT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64)
+);

@@ -44,4 +44,57 @@ CREATE PROCEDURE BusinessItemLineValueByBusinessItemLineValues(Id BIGINT)
     v.IsHighlighted, v.ValidationState, v.BusinessItemLineValuesId
   FROM BusinessItemLineValue v WHERE v.BusinessItemLineValuesId = Id ORDER BY v.Id;;
 
+-- The Connect users' credentials (001's ConnectAuthentication): found by user name, stored by
+-- the conventions (the password as binary).
+CREATE PROCEDURE ExternalIntegrationAuthenticationByUsername(UserName VARCHAR(256))
+  SELECT a.Id, a.VersionNumber, a.UserName, a.Password, a.Counter, a.State, a.UniqueIdentifier
+  FROM ExternalIntegrationAuthentication a WHERE a.UserName = UserName;;
+
+CREATE PROCEDURE ExternalIntegrationAuthenticationInsert(UserName VARCHAR(256), Password VARBINARY(1024), Counter INT,
+  State INT, UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT)
+BEGIN
+  INSERT INTO ExternalIntegrationAuthentication (UserName, Password, Counter, State, UniqueIdentifier)
+  VALUES (UserName, Password, Counter, State, UniqueIdentifier);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
+
+CREATE PROCEDURE ExternalIntegrationAuthenticationUpdate(Id BIGINT, UserName VARCHAR(256), Password VARBINARY(1024), Counter INT,
+  State INT, UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT)
+  UPDATE ExternalIntegrationAuthentication SET ExternalIntegrationAuthentication.UserName = UserName,
+    ExternalIntegrationAuthentication.Password = Password, ExternalIntegrationAuthentication.Counter = Counter,
+    ExternalIntegrationAuthentication.State = State, ExternalIntegrationAuthentication.UniqueIdentifier = UniqueIdentifier,
+    VersionNumber = VersionNumber + 1
+  WHERE ExternalIntegrationAuthentication.Id = Id;;
+
+-- The announcements (075): by id, by the internal reference they were created under, stored by
+-- the conventions.
+CREATE PROCEDURE AnnouncementGetByIdWithoutAuditFields(Id BIGINT)
+  SELECT a.Id, a.VersionNumber, a.InternalReference, a.ExternalIdentifier, a.State, a.DRcode, a.DRnumber, a.SentDate, a.PublicationDate, a.RequestReference, a.IsRelatedToRequest, a.UniqueIdentifier
+  FROM Announcement a WHERE a.Id = Id;;
+
+CREATE PROCEDURE GetAnnouncementByInternalReference(InternalReference VARCHAR(64))
+  SELECT a.Id, a.VersionNumber, a.InternalReference, a.ExternalIdentifier, a.State, a.DRcode, a.DRnumber, a.SentDate, a.PublicationDate, a.RequestReference, a.IsRelatedToRequest, a.UniqueIdentifier
+  FROM Announcement a WHERE a.InternalReference = InternalReference ORDER BY a.Id;;
+
+CREATE PROCEDURE AnnouncementInsert(InternalReference VARCHAR(64), ExternalIdentifier VARCHAR(256), State INT, DRcode VARCHAR(64),
+  DRnumber VARCHAR(64), SentDate DATETIME, PublicationDate DATETIME, RequestReference VARCHAR(64), IsRelatedToRequest BIT,
+  UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT)
+BEGIN
+  INSERT INTO Announcement (InternalReference, ExternalIdentifier, State, DRcode, DRnumber, SentDate, PublicationDate,
+    RequestReference, IsRelatedToRequest, UniqueIdentifier)
+  VALUES (InternalReference, ExternalIdentifier, State, DRcode, DRnumber, SentDate, PublicationDate,
+    RequestReference, IsRelatedToRequest, UniqueIdentifier);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
+
+CREATE PROCEDURE AnnouncementUpdate(Id BIGINT, InternalReference VARCHAR(64), ExternalIdentifier VARCHAR(256), State INT, DRcode VARCHAR(64),
+  DRnumber VARCHAR(64), SentDate DATETIME, PublicationDate DATETIME, RequestReference VARCHAR(64), IsRelatedToRequest BIT,
+  UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT)
+  UPDATE Announcement SET Announcement.InternalReference = InternalReference, Announcement.ExternalIdentifier = ExternalIdentifier,
+    Announcement.State = State, Announcement.DRcode = DRcode, Announcement.DRnumber = DRnumber, Announcement.SentDate = SentDate,
+    Announcement.PublicationDate = PublicationDate, Announcement.RequestReference = RequestReference,
+    Announcement.IsRelatedToRequest = IsRelatedToRequest, Announcement.UniqueIdentifier = UniqueIdentifier,
+    VersionNumber = VersionNumber + 1
+  WHERE Announcement.Id = Id;;
+
 DELIMITER ;

@@ -3,7 +3,7 @@ using System;
 namespace AlneDex.Entities.Marketplace.TenderingSupport
 {
     [Serializable]
-    public class Announcement
+    public class Announcement : AnnouncementGenerated
     {
 
         public string RequestReference { get; set; }

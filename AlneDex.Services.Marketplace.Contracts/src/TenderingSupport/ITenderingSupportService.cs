@@ -38,5 +38,8 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
 
         [OperationContract]
         GetAnnouncementByInternalReferenceResponseMessage GetAnnouncementByInternalReference(GetAnnouncementByInternalReferenceRequestMessage request);
+
+        [OperationContract]
+        AnnouncementSearchResponseMessage AnnouncementSearch(AnnouncementSearchRequestMessage request);
     }
 }

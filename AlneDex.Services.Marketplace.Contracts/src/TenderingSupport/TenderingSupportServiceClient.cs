@@ -186,5 +186,23 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
                 Channel.AfterRequest("GetAnnouncementByInternalReference", request);
             }
         }
+
+        public AnnouncementSearchResponseMessage AnnouncementSearch(AnnouncementSearchRequestMessage request)
+        {
+            Channel.BeforeRequest("AnnouncementSearch", request);
+            try
+            {
+                return Channel.Service.AnnouncementSearch(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("AnnouncementSearch", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("AnnouncementSearch", request);
+            }
+        }
     }
 }
