@@ -53,5 +53,23 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Financial
                 Channel.AfterRequest("InitSelectFinancialDossierModel", request);
             }
         }
+
+        public InitBuyerGuarantingContractBalanceModelResponseMessage InitBuyerGuarantingContractBalanceModel(InitBuyerGuarantingContractBalanceModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitBuyerGuarantingContractBalanceModel", request);
+            try
+            {
+                return Channel.Service.InitBuyerGuarantingContractBalanceModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitBuyerGuarantingContractBalanceModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitBuyerGuarantingContractBalanceModel", request);
+            }
+        }
     }
 }

@@ -18,5 +18,9 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Financial
         /// <summary>The initial model of the financial dossier picker.</summary>
         [OperationContract]
         InitSelectFinancialDossierModelResponseMessage InitSelectFinancialDossierModel(InitSelectFinancialDossierModelRequestMessage request);
+
+        /// <summary>The initial model of the buyer's guaranting contract balance.</summary>
+        [OperationContract]
+        InitBuyerGuarantingContractBalanceModelResponseMessage InitBuyerGuarantingContractBalanceModel(InitBuyerGuarantingContractBalanceModelRequestMessage request);
     }
 }

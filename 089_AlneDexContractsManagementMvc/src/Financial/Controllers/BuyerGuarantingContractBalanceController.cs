@@ -1,6 +1,5 @@
 using System.Web.Mvc;
 using AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers
 {

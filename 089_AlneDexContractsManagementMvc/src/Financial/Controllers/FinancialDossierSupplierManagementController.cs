@@ -1,10 +1,6 @@
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Requests;
-using AlneDex.Services.Community.Contracts.Responses;
 using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.TreeModel.FilterQuery;
-using Fenlalio.CommonLibrary.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

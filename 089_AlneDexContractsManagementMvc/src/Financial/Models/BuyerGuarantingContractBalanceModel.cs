@@ -15,8 +15,8 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Models
 		/// Passes both optional values through; defaults are resolved lazily by the base getters.
 		/// </summary>
 		public BuyerGuarantingContractBalanceModel(BuyerGuarantingContractBalanceInitActionEnum? initAction,
-		                                       BuyerGuarantingContractBalancePerspectiveEnum? initPerspective) 
-		: base(initAction,initPerspective)
+		                                       BuyerGuarantingContractBalancePerspectiveEnum? perspective) 
+		: base(initAction,perspective)
 		{
 		}
 	}

@@ -4,6 +4,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Models
 	public enum BuyerGuarantingContractBalancePerspectiveEnum 
 	{
 		
-		Default
+		Default,
+		BuyerGuarantingContractWithPlafond
 	}
 }

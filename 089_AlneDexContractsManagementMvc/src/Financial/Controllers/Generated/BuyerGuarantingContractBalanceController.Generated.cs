@@ -1,6 +1,5 @@
 using Newtonsoft.Json.Linq;
 
-using AlneDex.Mvc.Marketplace.Guaranting.Mapping;
 using AlneDex.Mvc.Marketplace.Guaranting.Models;
 
 using System.Collections.Generic;

@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.ContractsManagement.Mvc.ContractsManagement;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated

@@ -3,11 +3,9 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 	using System.Collections.Generic;
 	using System.Web.UI;
 	using System.Web.UI.WebControls;
-	using Fenlalio.CommonLibrary.Expression;
 	using Fenlalio.CommonLibrary.Helpers;	
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;	
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.Extensions;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	

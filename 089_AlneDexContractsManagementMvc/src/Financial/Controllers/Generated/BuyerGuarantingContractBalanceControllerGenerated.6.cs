@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Enums;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {

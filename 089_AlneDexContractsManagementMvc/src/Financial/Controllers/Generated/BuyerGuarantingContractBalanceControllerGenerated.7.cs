@@ -5,21 +5,15 @@ using System.Web.Mvc;
 using System.Text;
 using System.Web;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
-using AlneDex.ContractsManagement.Services.Contracts.Financial.Generated;
 using AlneDex.ContractsManagement.Services.Contracts.Financial;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.Common.AuthenticationService;
-using Fenlalio.CommonLibrary.Common.Common.Exception;
-using Fenlalio.CommonLibrary.Entities.Entities;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Entities.Generated;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {

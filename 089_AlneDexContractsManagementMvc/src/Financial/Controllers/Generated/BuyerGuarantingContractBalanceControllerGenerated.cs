@@ -4,7 +4,6 @@ using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementsStyle;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 
@@ -78,13 +77,13 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 				_lblLabel 				= new MVCViewLabel("ContractsManagement.Financial.BuyerGuarantingContractBalance.BreadCrumb");
 				_lblLabel.Controller 	= this;
 				_lblLabel.CssClass		= "BreadCrumbLabel";
-				_lblLabel.Text			= "Buyer Guaranting Contract Balance";
+				_lblLabel.Text			= new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Buyer Guaranting Contract Balance");
 				_breadcrumb._list.Add(_lblLabel);
 				#region ContractsManagement.Financial.FinancialDossierManagement
 				MVCViewLink _lnkFinancialDossierManagement5;
 				_lnkFinancialDossierManagement5 		 = new MVCViewLink("ContractsManagement.Financial.FinancialDossierManagement.BreadCrumb");
 				_lnkFinancialDossierManagement5.Controller = this;
-				_lnkFinancialDossierManagement5.Text       = "Financial Dossier Management";
+				_lnkFinancialDossierManagement5.Text       = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Financial Dossier Management");
 				_lnkFinancialDossierManagement5.CssClass   = "BreadCrumbLink";
 				_breadcrumb._list.Add (_lnkFinancialDossierManagement5);
 				// Clicking the link redirects to the Index action. Area, controller and release
@@ -103,7 +102,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 				MVCViewLink _lnkMarketplace0;
 				_lnkMarketplace0 		 = new MVCViewLink("BusinessLine.Tendering.Marketplace.BreadCrumb");
 				_lnkMarketplace0.Controller = this;
-				_lnkMarketplace0.Text       = "Configuration Manager";
+				_lnkMarketplace0.Text       = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Configuration Manager");
 				_lnkMarketplace0.CssClass   = "BreadCrumbLink";
 				_breadcrumb._list.Add (_lnkMarketplace0);
 				MVCViewElementRedirectToActionTrigger Tendering_Marketplace_IndexAction_trigger = new MVCViewElementRedirectToActionTrigger();
@@ -118,7 +117,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 				MVCViewLink _lnkWorkArea0;
 				_lnkWorkArea0 		 = new MVCViewLink("Marketplace.Common.WorkArea.BreadCrumb");
 				_lnkWorkArea0.Controller = this;
-				_lnkWorkArea0.Text       = " Work Area";
+				_lnkWorkArea0.Text       = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(" Work Area");
 				_lnkWorkArea0.CssClass   = "BreadCrumbLink";
 				_breadcrumb._list.Add (_lnkWorkArea0);
 				MVCViewElementRedirectToActionTrigger Common_WorkArea_IndexAction_trigger = new MVCViewElementRedirectToActionTrigger();

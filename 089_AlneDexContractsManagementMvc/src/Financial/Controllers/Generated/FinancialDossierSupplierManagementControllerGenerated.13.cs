@@ -5,26 +5,12 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.MvcLib.Managers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Decorators;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-    using Fenlalio.CommonLibrary.MvcLib.KeyValueMapping;
-    using Fenlalio.CommonLibrary.MvcLib.Security;
-    using Fenlalio.CommonLibrary.MvcLib.DataObjects;
-    using Fenlalio.CommonLibrary.MvcLib.Directives;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Database;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions;
     
-    using AlneDex.ContractsManagement.Mvc.Financial.Filters;
     using AlneDex.ContractsManagement.Mvc.Financial.Views.Generated;
     using AlneDex.ContractsManagement.Mvc.Financial.Models;
-    using Fenlalio.CommonLibrary.Mvc.Settings;
-    using Fenlalio.CommonLibrary.MvcLib.Lite;
-    using Fenlalio.CommonLibrary.Mvc.Common;
-    using Fenlalio.CommonLibrary.Mvc.Common.ViewElements;
     
     
     /// <summary>

@@ -37,6 +37,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
             IsNew = true;
         }
 
+        /// <summary>Marks the model as stored (as an entity loaded with a positive id).</summary>
+        public void MarkOld()
+        {
+            IsNew = false;
+        }
+
         public static Int64ValueNode GenerateRandomId()
         {
             return new Int64ValueNode(Interlocked.Decrement(ref lastRandomId));
