@@ -71,5 +71,23 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Financial
                 Channel.AfterRequest("InitBuyerGuarantingContractBalanceModel", request);
             }
         }
+
+        public InitFinancialDocumentMoveModelResponseMessage InitFinancialDocumentMoveModel(InitFinancialDocumentMoveModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitFinancialDocumentMoveModel", request);
+            try
+            {
+                return Channel.Service.InitFinancialDocumentMoveModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitFinancialDocumentMoveModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitFinancialDocumentMoveModel", request);
+            }
+        }
     }
 }

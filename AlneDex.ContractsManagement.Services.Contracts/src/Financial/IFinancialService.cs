@@ -22,5 +22,9 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Financial
         /// <summary>The initial model of the buyer's guaranting contract balance.</summary>
         [OperationContract]
         InitBuyerGuarantingContractBalanceModelResponseMessage InitBuyerGuarantingContractBalanceModel(InitBuyerGuarantingContractBalanceModelRequestMessage request);
+
+        /// <summary>The initial model of moving financial documents to a financial dossier.</summary>
+        [OperationContract]
+        InitFinancialDocumentMoveModelResponseMessage InitFinancialDocumentMoveModel(InitFinancialDocumentMoveModelRequestMessage request);
     }
 }

@@ -1,9 +1,37 @@
+using System;
 using System.Runtime.Serialization;
 
 namespace AlneDex.Services.Marketplace.Contracts.Tendering
 {
+    /// <summary>A financial document the search found: its name, dates, parties, dossier and amount.</summary>
     [DataContract]
     public class FinancialDocumentSearchQueryResultSetDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public DateTime? IssueDate { get; set; }
+
+        [DataMember]
+        public string Supplier { get; set; }
+
+        [DataMember]
+        public string FinancialDossierUniqueReference { get; set; }
+
+        [DataMember]
+        public decimal? Amount { get; set; }
+
+        [DataMember]
+        public DateTime? VersionDate { get; set; }
+
+        [DataMember]
+        public string Buyer { get; set; }
+
+        [DataMember]
+        public string AmountCurrencyCode { get; set; }
     }
 }

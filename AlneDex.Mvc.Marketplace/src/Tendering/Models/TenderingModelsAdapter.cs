@@ -56,6 +56,31 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             return target;
         }
 
+        public static FinancialDocumentSearchQueryResultSetModel Transform(FinancialDocumentSearchQueryResultSetModel target, FinancialDocumentSearchQueryResultSetDataContract source)
+        {
+            target = target ?? new FinancialDocumentSearchQueryResultSetModel();
+            target.Id.Value = source.Id;
+            target.Name.Value = source.Name;
+            target.IssueDate.Value = source.IssueDate;
+            target.Supplier.Value = source.Supplier;
+            target.FinancialDossierUniqueReference.Value = source.FinancialDossierUniqueReference;
+            target.Amount.Value = source.Amount;
+            target.VersionDate.Value = source.VersionDate;
+            target.Buyer.Value = source.Buyer;
+            target.AmountCurrencyCode.Value = source.AmountCurrencyCode;
+            return target;
+        }
+
+        /// <summary>The rows of a financial document list; the service answers no list (null) when it has none.</summary>
+        public static NodeBase<FinancialDocumentSearchQueryResultSetModelValueNode> Transform(NodeBase<FinancialDocumentSearchQueryResultSetModelValueNode> target, CustomListDataContract<FinancialDocumentSearchQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<FinancialDocumentSearchQueryResultSetModelValueNode>();
+            if (source != null)
+                foreach (var item in source)
+                    target.Add(new FinancialDocumentSearchQueryResultSetModelValueNode(Transform(null, item)));
+            return target;
+        }
+
         public static SalesContractSearchQueryResultSetModel Transform(SalesContractSearchQueryResultSetModel target, SalesContractSearchQueryResultSetDataContract source)
         {
             target = target ?? new SalesContractSearchQueryResultSetModel();
