@@ -53,5 +53,41 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Financial
                 Channel.AfterRequest("InitSelectFinancialDossierModel", request);
             }
         }
+
+        public InitBuyerGuarantingContractBalanceModelResponseMessage InitBuyerGuarantingContractBalanceModel(InitBuyerGuarantingContractBalanceModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitBuyerGuarantingContractBalanceModel", request);
+            try
+            {
+                return Channel.Service.InitBuyerGuarantingContractBalanceModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitBuyerGuarantingContractBalanceModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitBuyerGuarantingContractBalanceModel", request);
+            }
+        }
+
+        public InitFinancialDocumentMoveModelResponseMessage InitFinancialDocumentMoveModel(InitFinancialDocumentMoveModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitFinancialDocumentMoveModel", request);
+            try
+            {
+                return Channel.Service.InitFinancialDocumentMoveModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitFinancialDocumentMoveModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitFinancialDocumentMoveModel", request);
+            }
+        }
     }
 }
