@@ -82,8 +82,8 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
                     // the key used for translation, and it matches the key passed to the text box
                     // constructor.
                     mvcviewElementNodeIdentifier.Label = (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Last Error Message");
-                    mvcviewElementNodeIdentifier.SentenceCode = (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("ManagementConsole.Communication.CommunicationDeliveryReport.txtSenderLastErrorMessage");
-                    ((CommunicationAddressModelGenerated)((ValueNodeBase<CommunicationAddressModel, INode>)((OutboxItemModelGenerated)(OutboxItemModel)((ValueNodeBase<OutboxItemModel, INode>)this.Model.OutboxItem).Value).Sender).Value).ErrorMessage.NodeId = (INodeIdentifier)mvcviewElementNodeIdentifier;
+                    mvcviewElementNodeIdentifier.SentenceCode = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("ManagementConsole.Communication.CommunicationDeliveryReport.txtSenderLastErrorMessage");
+                    ((CommunicationAddressModelGenerated)((ValueNodeBase<CommunicationAddressModel, INode>)((OutboxItemModelGenerated)(OutboxItemModel)((ValueNodeBase<OutboxItemModel, INode>)this.Model.OutboxItem).Value).Sender).Value).ErrorMessage.NodeId = mvcviewElementNodeIdentifier;
                 }
             }
         }
@@ -137,14 +137,14 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
                 mvcViewTableCell.ParentElement = (MVCViewElement)this._tdC2FdsSW1FieldSetTblSW1TableTrRow4;
                 // A span of 3 matches the three cells of row 3. It is assigned again after the
                 // children are added, with the same value.
-                mvcViewTableCell.ColumnSpan = (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<int?>)new Fenlalio.CommonLibrary.MvcLib.Expressions.IntValueWrapper(3);
+                mvcViewTableCell.ColumnSpan = new Fenlalio.CommonLibrary.MvcLib.Expressions.IntValueWrapper(3);
                 // Stored before InitializeDiv1Element runs, because the div reads this field as
                 // its parent.
                 controller._tdC2FdsSW1FieldSetTblSW1TableTrRow4TdCell1 = (MVCViewTableCell)mvcViewTableCell;
                 this._tdC2FdsSW1FieldSetTblSW1TableTrRow4TdCell1.ChildElements = new MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
                 this.InitializeDiv1Element();
                 this._tdC2FdsSW1FieldSetTblSW1TableTrRow4TdCell1.ChildElements.Add((MVCViewElement)this._divDiv1);
-                this._tdC2FdsSW1FieldSetTblSW1TableTrRow4TdCell1.ColumnSpan = (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<int?>)new Fenlalio.CommonLibrary.MvcLib.Expressions.IntValueWrapper(3);
+                this._tdC2FdsSW1FieldSetTblSW1TableTrRow4TdCell1.ColumnSpan = new Fenlalio.CommonLibrary.MvcLib.Expressions.IntValueWrapper(3);
             }
         }
         /// <summary>
