@@ -40,7 +40,10 @@ namespace AlneDex.Mvc.Marketplace.Common.Models
         {
             if (source == null)
                 return target;
-            return target ?? new MarketplaceContentItemSearchQueryResultSetModel();
+            target = target ?? new MarketplaceContentItemSearchQueryResultSetModel();
+            target.Code.Value = source.Code;
+            target.Name.Value = source.Name;
+            return target;
         }
 
         public static NodeBase<MarketplaceContentItemSearchQueryResultSetModelValueNode> Transform(NodeBase<MarketplaceContentItemSearchQueryResultSetModelValueNode> target, CustomListDataContract<MarketplaceContentItemSearchQueryResultSetDataContract> source)
@@ -57,7 +60,10 @@ namespace AlneDex.Mvc.Marketplace.Common.Models
         {
             if (source == null)
                 return target;
-            return target ?? new MarketplaceContentItemSearchQueryParametersModel();
+            target = target ?? new MarketplaceContentItemSearchQueryParametersModel();
+            if (source.OrderParam.HasValue)
+                target.OrderParam.Value = source.OrderParam.Value;
+            return target;
         }
 
         public static NodeBase<MarketplaceContentItemSearchQueryParametersModelValueNode> Transform(NodeBase<MarketplaceContentItemSearchQueryParametersModelValueNode> target, CustomListDataContract<MarketplaceContentItemSearchQueryParametersDataContract> source)
