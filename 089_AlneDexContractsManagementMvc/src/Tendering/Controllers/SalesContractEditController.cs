@@ -1,11 +1,8 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
-    using Fenlalio.CommonLibrary.MvcLib.ContextMenu;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.Enumerations;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 

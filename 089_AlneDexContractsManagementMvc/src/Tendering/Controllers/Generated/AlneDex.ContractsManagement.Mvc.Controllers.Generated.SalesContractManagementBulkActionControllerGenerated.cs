@@ -8,39 +8,26 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Navigation;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Handlers;
 using Fenlalio.CommonLibrary.Common.Extensions;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attachments;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Handler;
 
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Views;
-using AlneDex.Mvc.Marketplace.Tendering.Lookups;
 
 
-using Fenlalio.ReferenceData.Mvc.ViewElements;
 
-using Fenlalio.CommonLibrary.MvcLib.History;
-using Fenlalio.CommonLibrary.MvcLib.Office;
 
-using Fenlalio.ReferenceData.Mvc.ViewElements.Elements;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
-using AlneDex.ReferenceData.Mvc.Client.Lookups;
 
-using AlneDex.ReferenceData.Mvc.Client.Extensions;
 
 
 
