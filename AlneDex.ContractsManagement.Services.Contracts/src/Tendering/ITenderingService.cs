@@ -30,5 +30,13 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
         /// <summary>Exports the company's sales contracts to an Excel file in the archive.</summary>
         [OperationContract]
         ExportExcelSalesContractResponseMessage ExportExcelSalesContract(ExportExcelSalesContractRequestMessage request);
+
+        /// <summary>The initial model of the suspend (or cancel) contract dialog.</summary>
+        [OperationContract]
+        InitSuspendContractSupportModelResponseMessage InitSuspendContractSupportModel(InitSuspendContractSupportModelRequestMessage request);
+
+        /// <summary>The initial model of the import errors report.</summary>
+        [OperationContract]
+        InitErrorsImportViewModelResponseMessage InitErrorsImportViewModel(InitErrorsImportViewModelRequestMessage request);
     }
 }

@@ -107,5 +107,41 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
                 Channel.AfterRequest("InitSalesContractManagementBulkActionModel", request);
             }
         }
+
+        public InitSuspendContractSupportModelResponseMessage InitSuspendContractSupportModel(InitSuspendContractSupportModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitSuspendContractSupportModel", request);
+            try
+            {
+                return Channel.Service.InitSuspendContractSupportModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitSuspendContractSupportModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitSuspendContractSupportModel", request);
+            }
+        }
+
+        public InitErrorsImportViewModelResponseMessage InitErrorsImportViewModel(InitErrorsImportViewModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitErrorsImportViewModel", request);
+            try
+            {
+                return Channel.Service.InitErrorsImportViewModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitErrorsImportViewModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitErrorsImportViewModel", request);
+            }
+        }
     }
 }

@@ -5,21 +5,11 @@ using System;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcBase.SideMenu;
-using Fenlalio.CommonLibrary.MvcLib.Events;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.AjaxSeamless;
-using Fenlalio.CommonLibrary.MvcLib.Rendering;
-using Fenlalio.CommonLibrary.MvcLib.Rendering.Files;
-using Fenlalio.CommonLibrary.MvcLib.FilesManager;
-using Fenlalio.CommonLibrary.MvcBase.Common.Contexts;
-using Fenlalio.CommonLibrary.MvcBase.Common.Services;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.ContractsManagement.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using Fenlalio.CommonLibrary.MvcBase.Common.Services.Reporting;
-using Fenlalio.CommonLibrary.Services.Contracts.Reporting;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
@@ -40,7 +30,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
         {
             // The base call builds the span; only its text is replaced, with the translated label.
             MVCViewSpan lblErrorDescription = base.InitializeErrorEnumDescriptionElement(parent, item, rowIdxErrorsRepeater);
-            lblErrorDescription.Text = new StringValueWrapper(CurrentFieldLabel(item.IdError.Value));
+            lblErrorDescription.Text = new StringValueWrapper(CurrentFieldLabel(item.Value.IdError.Value));
 
             return lblErrorDescription;
         }

@@ -5,9 +5,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
     using System.Diagnostics.Contracts;
     using System.Runtime.CompilerServices;
 
-    using AlneDex.BusinessItemLibrary.MVC.Tendering.Models;
-    using AlneDex.ContractsManagement.Services.Contracts.Entities;
-    using AlneDex.ContractsManagement.Services.Contracts.Services;
 
     /// <summary>
     /// The SuspendContractSupportInitActionEnum enumeration values define the actions for super form model conditioning.
@@ -18,7 +15,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
         /// Index is the only member and so also the zero value; adding a member before it would
         /// change what an unset value means.
         /// </summary>
-        [global::AlneDex.BusinessItemLibrary.MVC.Tendering.Models.InitActionDescription("Index", "Suspend Contract")]
+        [InitActionDescription("Index", "Suspend Contract")]
         Index,
     }
 
@@ -31,7 +28,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
         /// <summary>
         /// No perspective described
         /// </summary>
-        Default
+        Default,
+
+        /// <summary>
+        /// The dialog's one page (the generated controller's page and package ids name it)
+        /// </summary>
+        Main
 
     }
 

@@ -7,7 +7,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	using System.Collections.Generic;
 	using Fenlalio.CommonLibrary.Helpers;
 	using System.Diagnostics;
-	using Fenlalio.CommonLibrary.TreeModel;
 	using Fenlalio.CommonLibrary.Collections;
 	using System.Web.Mvc;
 	using System.Web;
@@ -20,16 +19,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-	using Fenlalio.CommonLibrary.Base.Model.PaginationModels;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.ApplicationHelpers;
-	using AlneDex.BLTemplate.Services.Contracts.BO.Prototypes;
 	using AlneDex.ContractsManagement.Services.Contracts.Tendering;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 	using AlneDex.ContractsManagement.Services.Contracts;
-	using Fenlalio.CommonLibrary.ApplicationConfiguration;
-	using Fenlalio.CommonLibrary.MvcBase.Models;
 	
 	public abstract class ErrorsImportViewControllerGenerated : ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ErrorsImportViewModel>
 	{

@@ -463,7 +463,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         /// The node of the screen's model at a dotted property path (a value node's model is walked
         /// through); null, when ignoreErrors is set, for a path that does not resolve.
         /// </summary>
-        public TreeModel.INode GetModelAttributeByPath(string path, bool ignoreErrors)
+        public virtual TreeModel.INode GetModelAttributeByPath(string path, bool ignoreErrors)
         {
             var instance = this as MVCInstanceControllerBase;
             object current = instance == null ? null : instance.UntypedModel;
