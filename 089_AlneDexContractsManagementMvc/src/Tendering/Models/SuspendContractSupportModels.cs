@@ -5,6 +5,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
     using System.Diagnostics.Contracts;
     using System.Runtime.CompilerServices;
 
+    using AlneDex.BusinessItemLibrary.MVC.Tendering.Models;
 
     /// <summary>
     /// The SuspendContractSupportInitActionEnum enumeration values define the actions for super form model conditioning.
@@ -15,7 +16,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
         /// Index is the only member and so also the zero value; adding a member before it would
         /// change what an unset value means.
         /// </summary>
-        [InitActionDescription("Index", "Suspend Contract")]
+        [global::AlneDex.BusinessItemLibrary.MVC.Tendering.Models.InitActionDescription("Index", "Suspend Contract")]
         Index,
     }
 

@@ -1,6 +1,6 @@
 using System;
 
-namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
+namespace AlneDex.BusinessItemLibrary.MVC.Tendering.Models
 {
     /// <summary>
     /// Names a perspective of a screen (an enum member) and gives the text it is shown with.
