@@ -6,8 +6,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
     using System.Runtime.CompilerServices;
 
     using AlneDex.BusinessItemLibrary.MVC.Tendering.Models;
-    using AlneDex.ContractsManagement.Services.Contracts.Entities;
-    using AlneDex.ContractsManagement.Services.Contracts.Services;
 
     /// <summary>
     /// The SuspendContractSupportInitActionEnum enumeration values define the actions for super form model conditioning.
@@ -31,7 +29,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
         /// <summary>
         /// No perspective described
         /// </summary>
-        Default
+        Default,
+
+        /// <summary>
+        /// The dialog's one page (the generated controller's page and package ids name it)
+        /// </summary>
+        Main
 
     }
 
