@@ -29,7 +29,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 	/// Control class for MVC
 	/// DataSheet/DataSheetLineEdit
 	/// </summary>
-	public abstract partial class DataSheetLineEditControllerGenerated : AlneDex.DataSheetManager.DataSheet.Controllers.DataSheetControllerBase<AlneDex.DataSheetManager.DataSheet.Models.DataSheetLineEditModel>
+	public abstract partial class DataSheetLineEditControllerGenerated : AlneDex.DataSheetManager.DataSheetControllerBase<AlneDex.DataSheetManager.DataSheet.Models.DataSheetLineEditModel>
 	{
 		/// <summary>
 		/// Initialization of the element Cel_Ref

@@ -12,7 +12,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
     /// <summary>
     /// Represents the generated base class for DataSheetLineEditController
     /// </summary>
-    public abstract partial class DataSheetLineEditControllerGenerated : AlneDex.DataSheetManager.DataSheet.Controllers.DataSheetControllerBase<AlneDex.DataSheetManager.DataSheet.Models.DataSheetLineEditModel>
+    public abstract partial class DataSheetLineEditControllerGenerated : AlneDex.DataSheetManager.DataSheetControllerBase<AlneDex.DataSheetManager.DataSheet.Models.DataSheetLineEditModel>
     {
         #region Overriden Properties
 

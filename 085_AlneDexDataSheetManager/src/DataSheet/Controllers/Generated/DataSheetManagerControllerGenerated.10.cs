@@ -21,7 +21,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
     /// DataSheetManager screen. It inherits from DataSheetControllerBase
     /// and can be overwritten by the consumer of this library.
     /// </summary>
-    public abstract partial class DataSheetManagerControllerGenerated : AlneDex.DataSheetManager.DataSheet.Controllers.DataSheetControllerBase<DataSheetManagerModel>
+    public abstract partial class DataSheetManagerControllerGenerated : AlneDex.DataSheetManager.DataSheetControllerBase<DataSheetManagerModel>
     {   
         #region actions
         // http get, post

@@ -8,7 +8,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
     /// <summary>
     /// Controller class generated.
     /// </summary>
-    public abstract partial class DataSheetManagerControllerGenerated : AlneDex.DataSheetManager.DataSheet.Controllers.DataSheetControllerBase<AlneDex.DataSheetManager.DataSheet.Models.DataSheetManagerModel>
+    public abstract partial class DataSheetManagerControllerGenerated : AlneDex.DataSheetManager.DataSheetControllerBase<AlneDex.DataSheetManager.DataSheet.Models.DataSheetManagerModel>
     {
         /// <summary>
         /// Called to reset the cached element objects.

@@ -4,7 +4,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
     /// The base controller for the DataSheetOfferSelectionController.
     /// Contains implementations for this controller's personalization of {@link Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement}s, {@link Fenlalio.CommonLibrary.MvcLib.Controllers.MVCController}s and {@link Fenlalio.CommonLibrary.MvcLib.TreeModel.DataNodes.MVCViewElementValueModel}s.
     /// </summary>
-    public abstract partial class DataSheetOfferSelectionControllerGenerated : AlneDex.DataSheetManager.DataSheet.Controllers.DataSheetControllerBase<AlneDex.DataSheetManager.DataSheet.Models.DataSheetOfferSelectionModel>
+    public abstract partial class DataSheetOfferSelectionControllerGenerated : AlneDex.DataSheetManager.DataSheetControllerBase<AlneDex.DataSheetManager.DataSheet.Models.DataSheetOfferSelectionModel>
     {
         public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan InitializeOfferReferenceP2GenOfferReferenceElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement offerReferenceColumn, AlneDex.Mvc.Marketplace.Catalogs.Models.OffersGetAllOffersByCatalogIdAndCompanyCodeQueryResultSetModelValueNode item, int rowIdxOffersFilter)
         {

@@ -37,7 +37,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 	/// <summary>
 	/// DataSheetOfferSelection controller class
 	/// </summary>
-	public abstract partial class DataSheetOfferSelectionControllerGenerated : AlneDex.DataSheetManager.DataSheet.Controllers.DataSheetControllerBase<AlneDex.DataSheetManager.DataSheet.Models.DataSheetOfferSelectionModel>
+	public abstract partial class DataSheetOfferSelectionControllerGenerated : AlneDex.DataSheetManager.DataSheetControllerBase<AlneDex.DataSheetManager.DataSheet.Models.DataSheetOfferSelectionModel>
 	{
 		#region Constants and Variables
 

@@ -16,7 +16,7 @@ using AlneDex.DataSheetManager.DataSheet.Models;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 {
-    public abstract partial class DataSheetTemplateEditControllerGenerated : AlneDex.DataSheetManager.DataSheet.Controllers.DataSheetControllerBase<AlneDex.DataSheetManager.DataSheet.Models.DataSheetTemplateEditModel>
+    public abstract partial class DataSheetTemplateEditControllerGenerated : AlneDex.DataSheetManager.DataSheetControllerBase<AlneDex.DataSheetManager.DataSheet.Models.DataSheetTemplateEditModel>
     {
         /// <summary>
         /// Builds the page toolbar once: left side holds Back, right side holds Previous, Create,

@@ -8,22 +8,14 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 	using System.Web;
 	using System.Web.Mvc;
 	
-	using Fenlalio.CommonLibrary.MvcLib.Attributes;
-	using Fenlalio.CommonLibrary.MvcLib.Contracts;
-	using Fenlalio.CommonLibrary.MvcLib.Contracts.Models;
-	using Fenlalio.CommonLibrary.MvcLib.Contracts.Messaging;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.Expressions.Collections;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
-	using Fenlalio.CommonLibrary.MvcBase.Platform;
 	
 	using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 	using AlneDex.DataSheetManager.TenderingSupport.Models;
-	using AlneDex.DataSheetManager.TenderingSupport.Models.Collections;
-	using AlneDex.DataSheetManager.TenderingSupport.Models.Trees;
 	
 	
 	/// <summary>
