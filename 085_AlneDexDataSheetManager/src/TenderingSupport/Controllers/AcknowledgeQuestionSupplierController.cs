@@ -1,12 +1,7 @@
 using AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
-using AlneDex.Mvc.Marketplace.Extensions;
-using AlneDex.Mvc.Marketplace.Models;
-using AlneDex.Mvc.Marketplace.ViewModels;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using Fenlalio.CommonLibrary.Common.DataContracts;
-using Fenlalio.CommonLibrary.Services.Logger;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers
 {

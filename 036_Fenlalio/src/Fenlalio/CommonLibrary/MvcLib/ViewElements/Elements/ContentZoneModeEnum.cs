@@ -9,6 +9,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         MVC,
         ProcessContent,
         RenderingFromLayoutContent,
-        SpecifyComponentMode
+        SpecifyComponentMode,
+        /// <summary>The zone's content is asked for after the page has loaded.</summary>
+        LazyLoad
     }
 }

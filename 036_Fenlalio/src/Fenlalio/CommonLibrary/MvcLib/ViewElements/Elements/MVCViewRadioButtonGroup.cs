@@ -3,9 +3,9 @@ using System.IO;
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
     /// <summary>
-    /// A group of radio buttons made by its item creator, sharing the group's name.
+    /// A group of radio buttons made by its item creator, sharing the group's name (posted by that name).
     /// </summary>
-    public class MVCViewRadioButtonGroup : MVCViewElement
+    public class MVCViewRadioButtonGroup : MVCViewNamedElement
     {
         public MVCViewRadioButtonGroup()
         {
