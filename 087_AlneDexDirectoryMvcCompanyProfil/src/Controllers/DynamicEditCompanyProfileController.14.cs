@@ -3,6 +3,7 @@ using AlneDex.Services.Community.Contracts.Companies;
 using System;
 using System.Linq;
 using System.Drawing.Imaging;
+using CommonLibrarySentences = Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
 using System.Web.Mvc;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Common;

@@ -101,5 +101,15 @@ namespace AlneDex.Services.Community.Contracts.Operations
 		PublicOperationSpecificAttribute,
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		ReferenceNumber,
+
+		// Other spellings of the orders above, as the directory's operations screen (087) names them:
+		// its last modified folder orders by the last version date, its all folder by reference.
+		ByReferenceAsc = ReferenceASC,
+		ByReferenceDesc = ReferenceDESC,
+		ByNameAsc = NameASC,
+		ByNameDesc = NameDESC,
+		MovedDateDesc = VersionDateDESC,
+		UpdateOperationDateDesc = VersionDateDESC,
+		AddressDesc = ReferenceDESC,
 	}
 }

@@ -22,6 +22,7 @@ namespace Fenlalio.CommonLibrary.Messages
         Blocker = BlockingError,
         Information = Info,
         INFO = Info,
+        INFORMATION = Info,
         SUCCESS = Success,
         Attention = Warning
     }

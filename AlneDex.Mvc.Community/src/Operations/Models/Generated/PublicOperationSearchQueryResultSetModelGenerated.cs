@@ -1,4 +1,5 @@
 using System;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
@@ -15,6 +16,7 @@ namespace AlneDex.Mvc.Community.Operations.Models.Generated
             AddChildNode(Name = new StringValueNode());
             AddChildNode(Reference = new StringValueNode());
             AddChildNode(ResponsibleCompanyCode = new StringValueNode());
+            AddChildNode(State = new BaseStateValueNode());
         }
 
         public virtual BooleanValueNode CanEdit { get; protected set; }
@@ -23,5 +25,6 @@ namespace AlneDex.Mvc.Community.Operations.Models.Generated
         public virtual StringValueNode Name { get; protected set; }
         public virtual StringValueNode Reference { get; protected set; }
         public virtual StringValueNode ResponsibleCompanyCode { get; protected set; }
+        public virtual BaseStateValueNode State { get; protected set; }
     }
 }

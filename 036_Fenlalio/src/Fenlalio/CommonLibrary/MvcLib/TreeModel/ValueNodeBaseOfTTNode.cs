@@ -55,6 +55,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
                 Value = (T)(type.IsEnum ? Enum.Parse(type, value) : type == typeof(Guid) ? Guid.Parse(value) : Convert.ChangeType(value, type, CultureInfo.CurrentCulture));
         }
 
+        /// <summary>
+        /// Sets the model attribute's value from its owner (a parent screen hands its settings to an
+        /// included screen's model this way).
+        /// </summary>
+        public void SetAttributeValue(T value)
+        {
+            Value = value;
+        }
+
         public void SetAsRequired()
         {
             IsRequiredAttribute = new ValueWrapper<bool>(true);

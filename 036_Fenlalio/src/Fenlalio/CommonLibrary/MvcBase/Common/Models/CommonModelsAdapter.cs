@@ -77,7 +77,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             return list;
         }
 
-        public static FolderArgumentCUDListDataContract TransformToCUDList(FolderArgumentModelValueNodeCollectionValueNode arguments)
+        public static FolderArgumentCUDListDataContract TransformToCUDList(this FolderArgumentModelValueNodeCollectionValueNode arguments)
         {
             return TransformToCUDList(arguments.Value);
         }

@@ -21,6 +21,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // The sales contract screens name the two styles by where the grid pages: in the page (rows on
         // demand) or in a pop-up (numbered pages).
         ProcessInline = Infinite,
-        ProcessInPopUp = Numeric
+        ProcessInPopUp = Numeric,
+        // The directory's operations screen: paging style 0 is Range (rows on demand) and 1 All
+        // (numbered pages); its custom query grid calls the same two Normal and ImageOnly.
+        Range = Infinite,
+        All = Numeric,
+        Normal = Infinite,
+        ImageOnly = Numeric
     }
 }

@@ -53,6 +53,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         /// </summary>
         public Expressions.IValueWrapper<Collections.CustomDictionary<string, object>> AdditionalRouteValues { get; set; }
 
+        /// <summary>
+        /// When set and false, the action may not run: the trigger does nothing (no condition, or
+        /// true, lets it run).
+        /// </summary>
+        public Expressions.IValueWrapper<bool> AllowedCondition { get; set; }
+
         public string Url
         {
             get { return "/" + (string.IsNullOrEmpty(AreaName) ? string.Empty : AreaName + "/") + ControllerName + "/" + ActionName; }
@@ -60,6 +66,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
         public override string ToScript()
         {
+            if (AllowedCondition != null && !AllowedCondition.Value)
+                return "return false;";
             string url = MVCViewArgumentValue.Quote(Url) + "+" + (Arguments ?? new MVCViewArgumentCollection()).ToQueryScript();
             if (AdditionalRouteValues != null && AdditionalRouteValues.HasValue && AdditionalRouteValues.Value.Count > 0)
             {

@@ -32,5 +32,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         CUSTOM = Custom,
         PredefinedFolder = Predefined,
         CustomFolder = Custom,
+        /// <summary>A saved search of a management screen (the directory's operations screen saves its searches as such).</summary>
+        Perspective = Search,
     }
 }

@@ -5,6 +5,7 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Threading;
 using Fenlalio.CommonLibrary.AOP;
+using AlneDex.Services.Community.Contracts.Directory;
 namespace AlneDex.Directory.Mvc.Directory.Controllers
 {
     public class TestController : FenlalioControllerBase

@@ -17,6 +17,7 @@ using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Mvc.Community.Operations.Models;
 using AlneDex.Directory.Mvc.Operations.Models;
 using Dynamic = System.Object;
+using CommonLibrarySentences = Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
 
 namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
 {

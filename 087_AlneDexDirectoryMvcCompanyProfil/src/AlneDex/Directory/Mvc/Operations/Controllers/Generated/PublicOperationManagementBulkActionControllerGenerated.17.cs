@@ -34,6 +34,7 @@ using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Archive.Client;
 using HtmlAgilityPack;
 using AlneDex.Mvc.Community.Operations.Models;
+using CommonLibrarySentences = Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
 
 namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
 {

@@ -125,7 +125,7 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
                     StringFormatValueWrapper sent = this._grdCustomQueryResultGridLnkLinkChangePagingStyle.Text as StringFormatValueWrapper;
                     foreach (var val in sent.Values)
                     {
-                        sentenceValues.Add(StringHelper.Tuple(string.Empty, val.HasValue ? val.Value: string.Empty));
+                        sentenceValues.Add(Fenlalio.CommonLibrary.Helpers.StringHelper.Tuple(string.Empty, val.HasValue ? val.Value: string.Empty));
 
                     }
 

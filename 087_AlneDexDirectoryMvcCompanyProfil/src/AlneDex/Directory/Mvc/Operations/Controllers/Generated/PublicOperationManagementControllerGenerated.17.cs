@@ -30,6 +30,7 @@ using AlneDex.Directory.Mvc.Operations.Controllers.Generated;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using System.Drawing.Imaging;
+using CommonLibrarySentences = Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
 
 namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
 {

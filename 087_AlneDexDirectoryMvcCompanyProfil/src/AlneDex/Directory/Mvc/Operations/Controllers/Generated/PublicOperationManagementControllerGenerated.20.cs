@@ -17,6 +17,7 @@ using System.Configuration;
 using System.Web.Mvc;
 using AlneDex.Archive.Client;
 using HtmlAgilityPack;
+using OperationsServiceClient = AlneDex.Directory.Services.Contracts.Operations.OperationsServiceClient;
 
 namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
 {

@@ -17,6 +17,7 @@ using AlneDex.Mvc.Community.Operations.Models;
 using AlneDex.Services.Community.Contracts.Operations;
 using AlneDex.Directory.Services.Contracts.Operations;
 using AlneDex.Directory.Mvc.Operations.Models;
+using OperationsServiceClient = AlneDex.Services.Community.Contracts.Operations.OperationsServiceClient;
 
 namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
 {
