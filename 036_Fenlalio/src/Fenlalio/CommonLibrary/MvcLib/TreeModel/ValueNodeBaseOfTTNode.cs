@@ -57,11 +57,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         /// <summary>
         /// Sets the model attribute's value from its owner (a parent screen hands its settings to an
-        /// included screen's model this way).
+        /// included screen's model this way). Without overrideExisting a value the node already has
+        /// stays; unless markAsDirty, the value is also the node's original one, so a handed-down
+        /// setting does not count as a change.
         /// </summary>
-        public void SetAttributeValue(T value)
+        public void SetAttributeValue(T value, bool overrideExisting = true, bool markAsDirty = false)
         {
+            if (!overrideExisting && HasValue)
+                return;
             Value = value;
+            if (!markAsDirty)
+                OriginalValue = value;
         }
 
         public void SetAsRequired()

@@ -30,11 +30,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Administration.Controllers
             return new EmptyResult();
         }
 
-        /// <summary>The choice is made once a company code is given.</summary>
+        /// <summary>The model works out whether the choice is made (see InAdminModeSelectorModel.OnAfterModelBinds).</summary>
         public override void OnAfterModelBinds()
         {
             base.OnAfterModelBinds();
-            Model.ParametersFilled.Value = !string.IsNullOrEmpty(Model.SelectedCompanyCode.Value);
+            Model.OnAfterModelBinds();
         }
 
         /// <summary>

@@ -35,5 +35,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Administration.Models
 
         /// <summary>The code of the company chosen.</summary>
         public virtual StringValueNode SelectedCompanyCode { get; protected set; }
+
+        /// <summary>
+        /// After the model takes its values (the posted form, or the including screen's settings):
+        /// the choice is made once a company code is given.
+        /// </summary>
+        public virtual void OnAfterModelBinds()
+        {
+            ParametersFilled.Value = !string.IsNullOrEmpty(SelectedCompanyCode.Value);
+        }
     }
 }
