@@ -10,7 +10,8 @@ namespace AlneDex.Directory.Mvc
     /// </summary>
     public class MvcApplication : AlneDexApplicationBase
     {
-        private static readonly string[] Areas = { "CompanyProfiles", "Operations" };
+        // Directory and Tests hold only the directory's and the directory tests' Test/Ping controllers.
+        private static readonly string[] Areas = { "CompanyProfiles", "Operations", "Directory", "Tests" };
 
         protected override void RegisterRoutes(RouteCollection routes)
         {
