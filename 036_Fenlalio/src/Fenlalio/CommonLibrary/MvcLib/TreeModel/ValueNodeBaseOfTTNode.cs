@@ -55,6 +55,21 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
                 Value = (T)(type.IsEnum ? Enum.Parse(type, value) : type == typeof(Guid) ? Guid.Parse(value) : Convert.ChangeType(value, type, CultureInfo.CurrentCulture));
         }
 
+        /// <summary>
+        /// Sets the model attribute's value from its owner (a parent screen hands its settings to an
+        /// included screen's model this way). Without overrideExisting a value the node already has
+        /// stays; unless markAsDirty, the value is also the node's original one, so a handed-down
+        /// setting does not count as a change.
+        /// </summary>
+        public void SetAttributeValue(T value, bool overrideExisting = true, bool markAsDirty = false)
+        {
+            if (!overrideExisting && HasValue)
+                return;
+            Value = value;
+            if (!markAsDirty)
+                OriginalValue = value;
+        }
+
         public void SetAsRequired()
         {
             IsRequiredAttribute = new ValueWrapper<bool>(true);
