@@ -1,5 +1,9 @@
 using System;
+using AlneDex.ExternalIntegration.Entities.Connect.BusinessTransactions;
 using AlneDex.ExternalIntegration.Entities.Eauctions;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities;
+using Microsoft.Practices.EnterpriseLibrary.Data;
 using NUnit.Framework;
 
 namespace AlneDex.Tests
@@ -20,6 +24,39 @@ namespace AlneDex.Tests
             Assert.AreEqual(DateTimeKind.Utc, value.DateValue.Value.Kind);
             Assert.AreEqual(42L, value.NumericValue);
             Assert.AreEqual(ValueTypeEnumEnum.Date, value.ValueType);
+        }
+    
+        [Test]
+        public void ConnectAuthentication_LetsTheStoredPasswordIn_AndLocksTheUserAfterFiveFailures()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioMarketplace");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM ExternalIntegrationAuthentication WHERE UserName IN ('connect-test', 'connect-unknown');"
+                + "INSERT INTO ExternalIntegrationAuthentication (UserName, Password, Counter, State) VALUES ('connect-test', 'secret', 0, 2)"));
+
+            Assert.IsTrue(Authenticate("secret").Success);
+            for (int failure = 1; failure <= 5; failure++)
+            {
+                ConnectAuthenticationBusinessTransactionOuput refused = Authenticate("wrong");
+                Assert.IsFalse(refused.Success);
+                Assert.IsFalse(refused.AccountLocked, "the try that locks the user is answered as a plain failure");
+            }
+
+            ConnectAuthenticationBusinessTransactionOuput locked = Authenticate("secret");
+            Assert.IsFalse(locked.Success);
+            Assert.IsTrue(locked.AccountLocked);
+            Assert.AreEqual(3, Convert.ToInt32(database.ExecuteScalar(database.GetSqlStringCommand("SELECT State FROM ExternalIntegrationAuthentication WHERE UserName = 'connect-test'"))));
+            Assert.IsFalse(Authenticate("secret", "connect-unknown").Success, "a user with no row is refused");
+        }
+
+        private static ConnectAuthenticationBusinessTransactionOuput Authenticate(string password, string userName = "connect-test")
+        {
+            using (new RepositoryContext())
+            using (var bt = new ConnectAuthenticationBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo()))
+            {
+                bt.Input = new ConnectAuthenticationBusinessTransactionInput { UserName = userName, Password = password };
+                bt.Execute();
+                return bt.Output;
+            }
         }
     }
 }

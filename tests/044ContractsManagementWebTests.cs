@@ -38,5 +38,34 @@ namespace AlneDex.Tests
                 StringAssert.Contains("id=\"rdbgDefineDefaultValue\"", html);
             }
         }
+    
+        [Test]
+        public void SignedInGuarantingBalance_WithNoStoredContract_ShowsItsNoticeInsteadOfTheBalance()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("044_AlneDexContractsManagementWeb"))
+            {
+                site.SignIn();
+                // Unpaid, the financial service is not asked: the model keeps a new contract, for which
+                // the screen shows its notice and hides the balance table.
+                HttpResponseMessage page = site.Get("/Financial/BuyerGuarantingContractBalance/Index");
+                string html = page.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, page.StatusCode, html);
+                StringAssert.Contains("A guaranting contract with a financial entity is necessary", html);
+            }
+        }
+
+        [Test]
+        public void SignedInSelectQuestionType_RendersTheFirstStepOfAddingAQuestion()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("044_AlneDexContractsManagementWeb"))
+            {
+                site.SignIn();
+                HttpResponseMessage page = site.Get("/TenderingSupport/SelectQuestionType/Create");
+                string html = page.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, page.StatusCode, html);
+                StringAssert.Contains("There are not enough credits to perform this action.", html);
+                StringAssert.Contains("/TenderingSupport/SelectQuestionType/", html);
+            }
+        }
     }
 }

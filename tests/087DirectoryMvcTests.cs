@@ -21,5 +21,21 @@ namespace AlneDex.Tests
                 Assert.AreEqual(HttpStatusCode.NotFound, site.Get("/CompanyProfiles/Nothing/Ping").StatusCode);
             }
         }
+    
+        [Test]
+        public void SignedInOperationsScreen_RendersItsSearchUnderTheCreditsMessage()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("087_AlneDexDirectoryMvcCompanyProfil"))
+            {
+                site.SignIn();
+                // Operations1 routes to PublicOperationManagement; MvcLib's credits check answers unpaid,
+                // so the screen's init is refused and it renders its elements with the message.
+                HttpResponseMessage page = site.Get("/Operations/PublicOperationManagement/Index");
+                string html = page.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, page.StatusCode, html);
+                StringAssert.Contains("There are not enough credits to perform this action.", html);
+                StringAssert.Contains("/Operations/PublicOperationManagement/", html);
+            }
+        }
     }
 }
