@@ -5,6 +5,12 @@ namespace AlneDex.Entities.Marketplace.Helpers
     /// <summary>Writes questions back to the business items that store them (see QuestionConverter).</summary>
     public static class PimHelper
     {
+        /// <summary>The question class that stores questions of the PIM type (the class named after it), or null.</summary>
+        public static System.Type GetQuestionObjectType(BusinessItemPimTypeEnum questionType)
+        {
+            return QuestionConverter.QuestionClassNamed(questionType.ToString());
+        }
+
         /// <summary>The question's business item as the buyer writes it (the answers stay as stored).</summary>
         public static BusinessItem ConvertFromQuestionBuyerSide(IQuestion question)
         {

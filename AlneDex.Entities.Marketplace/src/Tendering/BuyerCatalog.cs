@@ -69,5 +69,46 @@ namespace AlneDex.Entities.Marketplace.Tendering
             if (changed.Count > 0)
                 BusinessItemLineValue.Repository.Save(changed);
         }
+
+        /// <summary>
+        /// Gives each supplier's price list of the outline (its outline of that identifier) a copy of
+        /// the line the buyer added, and the suppliers' copies of the buyer's changed lines the
+        /// buyer's chain pointers (the added line moved its neighbours), and saves them.
+        /// </summary>
+        public static void AddLinesToSuppliersAccordingToBuyer(BusinessItemLine newLine, PriceListQuestion priceList, string outlineIdentifier, List<BusinessItemLine> changedLines, EntityList<ReplyData> supplierCatalogDatas)
+        {
+            EntityList<BusinessItemLine> toSave = new EntityList<BusinessItemLine>();
+            foreach (ReplyData data in supplierCatalogDatas)
+                foreach (BusinessItemOutlineContainer division in data.DataSheetDivisions)
+                    foreach (BusinessItemOutline outline in division.Outlines)
+                    {
+                        if (outline.Identifier != outlineIdentifier || outline.BusinessItem == null)
+                            continue;
+                        BusinessItem supplierList = outline.BusinessItem;
+                        if (!supplierList.Lines.Exists(l => l.Identifier == newLine.Identifier))
+                        {
+                            BusinessItemLine copy = newLine.Clone(true);
+                            copy.BusinessItemLinesId = supplierList.Id;
+                            supplierList.Lines.Add(copy);
+                            toSave.Add(copy);
+                        }
+                        foreach (BusinessItemLine buyerLine in changedLines)
+                        {
+                            foreach (BusinessItemLine supplierLine in supplierList.Lines.FindAll(l => l.Identifier == buyerLine.Identifier))
+                            {
+                                supplierLine.ParentLine = buyerLine.ParentLine;
+                                supplierLine.PreviousLine = buyerLine.PreviousLine;
+                                supplierLine.SiblingLine = buyerLine.SiblingLine;
+                                supplierLine.FirstChildLine = buyerLine.FirstChildLine;
+                                supplierLine.LastChildLine = buyerLine.LastChildLine;
+                                supplierLine.ChildLineCount = buyerLine.ChildLineCount;
+                                if (!toSave.Contains(supplierLine))
+                                    toSave.Add(supplierLine);
+                            }
+                        }
+                    }
+            if (toSave.Count > 0)
+                BusinessItemLine.Repository.Save(toSave);
+        }
     }
 }

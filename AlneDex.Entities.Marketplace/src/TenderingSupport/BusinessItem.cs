@@ -11,9 +11,22 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         /// <summary>
         /// The question type of the item: its name is the name of its PIM type. An item without
         /// one names its question class in SimpleValue: a price list, bid value or bid value by
-        /// bidder question is of that SyP_ type, any other question is Simple.
+        /// bidder question is of that SyP_ type, any other question is Simple. An item that stores
+        /// no question has no question type.
         /// </summary>
-        public BusinessItemPimTypeEnum? GetQuestionType()
+        public BusinessItemPimTypeEnum GetQuestionType()
+        {
+            BusinessItemPimTypeEnum? type = StoredQuestionType();
+            if (type.HasValue)
+                return type.Value;
+            // An item named after a question class that no PIM type is named after is a simple question.
+            if (QuestionConverter.QuestionClassNamed(Name) != null)
+                return BusinessItemPimTypeEnum.Simple;
+            throw new InvalidOperationException("The business item " + Id + " (" + (Name ?? SimpleValue) + ") stores no question.");
+        }
+
+        /// <summary>The PIM type the item is named after, or that its SimpleValue's question class is of; null when neither names one.</summary>
+        internal BusinessItemPimTypeEnum? StoredQuestionType()
         {
             BusinessItemPimTypeEnum type;
             if (Enum.TryParse(Name, out type))

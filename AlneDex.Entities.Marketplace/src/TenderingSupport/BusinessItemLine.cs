@@ -9,6 +9,36 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
     [Serializable]
     public class BusinessItemLine : BusinessItemLineGenerated, AlneDex.Entities.Marketplace.DataSheet.IDataLine
     {
+        /// <summary>
+        /// A new line of that type, of the item configuration (its unique name), not yet answered;
+        /// it gets a new identifier unless assignIdentifier is false (the caller gives it one).
+        /// </summary>
+        public static BusinessItemLine Factory(ItemLineTypeEnum lineType, AlneDex.Entities.Marketplace.DataSheet.BusinessItemConfiguration configuration, bool assignIdentifier = true)
+        {
+            BusinessItemLine line = new BusinessItemLine
+            {
+                ItemType = lineType,
+                ItemConfigurationUniqueName = configuration == null ? null : configuration.Name,
+                ValidationState = QuestionStateEnum.NotAnswered,
+            };
+            if (assignIdentifier)
+                line.AssignIdentifier();
+            return line;
+        }
+
+        /// <summary>The line gets a value, not yet answered, of each requirement's key it has no value of.</summary>
+        public void UpdateLineValuesWithPriceListRequirements(Fenlalio.CommonLibrary.Entities.EntityList<PriceListRequirement> requirements)
+        {
+            if (requirements == null)
+                return;
+            foreach (PriceListRequirement requirement in requirements)
+            {
+                if (Values.Any(v => v.Key == requirement.Identifier))
+                    continue;
+                Values.Add(new BusinessItemLineValue { Key = requirement.Identifier, BusinessItemLineValuesId = Id, ValidationState = QuestionStateEnum.NotAnswered });
+            }
+        }
+
         /// <summary>The line's value of the given property type; one is added when the line has none.</summary>
         public BusinessItemLineValue this[BusinessItemLineValuePropertyTypeEnum propertyType]
         {

@@ -46,5 +46,17 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
             procedureParameters.AddInParameter("EndIdx", DbType.Int32, parameters.EndIdx);
             return GetCustomList(procedureParameters, "[dbo].[GetOrderedLinesByBusinessItemId]", false);
         }
+    
+        /// <summary>
+        /// The line of a business item that has the identifier, or null
+        /// ([dbo].[BusinessItemLineGetByIdentifierAndBusinessItem] with @BusinessItemId, @LineIdentifier).
+        /// </summary>
+        public virtual BusinessItemLine GetByIdentifierAndBusinessItem(GetByIdentifierAndBusinessItemQueryParameters parameters)
+        {
+            RepositoryParameterCollection procedureParameters = new RepositoryParameterCollection();
+            procedureParameters.AddInParameter("BusinessItemId", DbType.Int64, parameters.BusinessItemId);
+            procedureParameters.AddInParameter("LineIdentifier", DbType.String, GetDbValue(parameters.LineIdentifier));
+            return GetCustom(procedureParameters, "[dbo].[BusinessItemLineGetByIdentifierAndBusinessItem]", false);
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System.Data;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Marketplace.TenderingSupport
@@ -9,6 +10,18 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
     {
         public BusinessItemRepository(string databaseName) : base(databaseName)
         {
+        }
+
+        /// <summary>
+        /// The business item that stores the question of that PIM id: the request's, or the one of
+        /// the reply data named ([dbo].[BusinessItemGetByPimId] with @PimId, @ReplyDataId).
+        /// </summary>
+        public virtual BusinessItem GetByPimId(string pimId, long? replyDataId)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("PimId", DbType.String, GetDbValue(pimId));
+            parameters.AddInParameter("ReplyDataId", DbType.Int64, GetDbValue(replyDataId));
+            return GetCustom(parameters, "[dbo].[BusinessItemGetByPimId]", false);
         }
     }
 }

@@ -55,6 +55,28 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
             SetState(valid ? QuestionStateEnum.StateValid : QuestionStateEnum.StateInvalid);
         }
 
+        /// <summary>Sets the list's state from its counts: valid when every line is valid, or when it has no lines and is not mandatory.</summary>
+        public void UpdateValidationState()
+        {
+            bool valid = NumberOfLines > 0 ? NumberOfValidLines >= NumberOfLines : IsMandatory != true;
+            SetState(valid ? QuestionStateEnum.StateValid : QuestionStateEnum.StateInvalid);
+        }
+
+        /// <summary>The list's messages as its state says: none when valid.</summary>
+        public void SetQuestionDetailValidationMessages()
+        {
+            ValidationMessages = ValidationState == QuestionStateEnum.StateValid ? null : "The price list has lines that are not valid.";
+        }
+
+        /// <summary>Whether the lines added to the list get a value of each of its requirements' keys.</summary>
+        public bool? AddRequirements { get; set; }
+
+        /// <summary>The item configuration the list's lines are made of (the one ConfigurationName names).</summary>
+        public BusinessItemConfiguration ItemConfiguration
+        {
+            get { return string.IsNullOrEmpty(ConfigurationName) ? null : new BusinessItemConfiguration { Name = ConfigurationName }; }
+        }
+
         private void SetState(QuestionStateEnum state)
         {
             HasValidationChanges = ValidationState != state;

@@ -138,7 +138,7 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
             IQuestion question = (IQuestion)Activator.CreateInstance(questionClass);
             question.Id = item.Id;
             question.PimId = item.PimId;
-            question.QuestionType = item.GetQuestionType();
+            question.QuestionType = item.StoredQuestionType();
             ReadMembers(question, item.Properties, supplierSide);
             return question;
         }

@@ -2,12 +2,19 @@ using System;
 
 namespace AlneDex.Entities.Marketplace.TenderingSupport
 {
+    /// <summary>A question answered with a file (its hash).</summary>
     [Serializable]
-    public class SingleAttachmentQuestion
+    public class SingleAttachmentQuestion : QuestionBase
     {
+        public static readonly QuestionRepository<SingleAttachmentQuestion> BuyerRepository = new QuestionRepository<SingleAttachmentQuestion>(false);
 
-        public string Content { get; set; }
+        public static readonly QuestionRepository<SingleAttachmentQuestion> SupplierRepository = new QuestionRepository<SingleAttachmentQuestion>(true);
 
-        public bool? IsMandatory { get; set; }
+        public string AnswerFileHash { get; set; }
+
+        protected override bool IsAnswered()
+        {
+            return !string.IsNullOrEmpty(AnswerFileHash);
+        }
     }
 }

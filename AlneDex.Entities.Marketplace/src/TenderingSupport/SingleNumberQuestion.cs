@@ -2,14 +2,21 @@ using System;
 
 namespace AlneDex.Entities.Marketplace.TenderingSupport
 {
+    /// <summary>A question answered with a number.</summary>
     [Serializable]
-    public class SingleNumberQuestion
+    public class SingleNumberQuestion : QuestionBase
     {
+        public static readonly QuestionRepository<SingleNumberQuestion> BuyerRepository = new QuestionRepository<SingleNumberQuestion>(false);
 
-        public bool? RequiresEvidence { get; set; }
-        public string Content { get; set; }
+        public static readonly QuestionRepository<SingleNumberQuestion> SupplierRepository = new QuestionRepository<SingleNumberQuestion>(true);
+
         public bool IsFromEAuction { get; set; }
 
-        public bool? IsMandatory { get; set; }
+        public decimal? Answer { get; set; }
+
+        protected override bool IsAnswered()
+        {
+            return Answer.HasValue;
+        }
     }
 }

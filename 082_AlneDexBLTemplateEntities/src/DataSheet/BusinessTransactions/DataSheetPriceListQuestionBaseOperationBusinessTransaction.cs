@@ -435,7 +435,7 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
         {
             // New, changed and removed lines are written only for the ForReference version; every
             // other version goes straight to the base save.
-            if (this.CurrentVersion == SupplierCatalogDataVersionEnum.ForReference)
+            if (this.CurrentVersion == SheetRuntimeVersion.Version_1)
             {
                 // New lines run first so NumberOfLines and the validation state already include
                 // them before removals adjust the counts.
@@ -658,7 +658,7 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
         {
             // Only new lines in the ForReference version are passed to the buyer catalog, each
             // along with the current changed lines or an empty list.
-            if (this.CurrentVersion == SupplierCatalogDataVersionEnum.ForReference && this.PriceListManager != null && this.PriceListManager.Results != null && this.PriceListManager.Results.NewLines != null && this.PriceListManager.Results.NewLines.Count > 0)
+            if (this.CurrentVersion == SheetRuntimeVersion.Version_1 && this.PriceListManager != null && this.PriceListManager.Results != null && this.PriceListManager.Results.NewLines != null && this.PriceListManager.Results.NewLines.Count > 0)
             {
                 foreach (String key in this.PriceListManager.Results.NewLines.Keys)
                 {

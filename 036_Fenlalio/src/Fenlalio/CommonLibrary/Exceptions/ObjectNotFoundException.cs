@@ -22,5 +22,11 @@ namespace Fenlalio.CommonLibrary.Exceptions
         public string KeyName { get; private set; }
 
         public string KeyValue { get; private set; }
+
+        /// <summary>The key's name (KeyName), as argument exceptions name their parameter.</summary>
+        public string ParameterName { get { return KeyName; } }
+
+        /// <summary>The value looked for (KeyValue).</summary>
+        public string ParameterValue { get { return KeyValue; } }
     }
 }

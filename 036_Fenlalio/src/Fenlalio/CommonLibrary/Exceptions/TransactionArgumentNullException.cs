@@ -16,5 +16,8 @@ namespace Fenlalio.CommonLibrary.Exceptions
         }
 
         public string TransactionName { get; private set; }
+
+        /// <summary>The argument's name (ParamName).</summary>
+        public string ParameterName { get { return ParamName; } }
     }
 }
