@@ -12,6 +12,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.Messages;
     using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
+    using CommonServiceClient = AlneDex.Services.Community.Contracts.Common.CommonServiceClient;
     
     
     /// <summary>
@@ -105,7 +106,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers
                         // The file is reached through the archive service using the returned
                         // document id, so the browser follows a redirect rather than receiving the
                         // spreadsheet in this response.
-                        this.WriteRedirectToUrl(writer, ArchiveHelper.GetRetrieveFileURL(responseMessage.DocId, false, false, null), true, false, false);
+                        this.WriteRedirectToUrl(writer, ArchiveHelper.GetRetrieveFileURL(responseMessage.DocId, false, false), true, false, false);
                     }
                     // The panel is written after the redirect, so the user sees the result message
                     // in the same response either way.

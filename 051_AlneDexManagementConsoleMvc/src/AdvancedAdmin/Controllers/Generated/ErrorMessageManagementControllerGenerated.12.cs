@@ -15,7 +15,6 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
     using ReferenceDataContracts = Fenlalio.ReferenceData.Services.Contracts;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.Common.Models;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.ReferenceData.Services.Contracts;
     using AlneDex.Services.Marketplace.Contracts;

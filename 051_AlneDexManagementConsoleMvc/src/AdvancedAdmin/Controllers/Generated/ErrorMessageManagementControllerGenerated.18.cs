@@ -32,7 +32,6 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 				, null		
 				, null		
 				, null		
-				, null		
 				, null);
 		}		
 		
@@ -225,7 +224,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 		protected override string GetHyperLink()
 		{
 			string strReturn = null;
-			if ((this.Model != null) && this.Model.InitAction == Fenlalio.CommonLibrary.MvcLib.Models.InitActionEnum.Index)
+			if ((this.Model != null) && this.Model.InitAction == AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.ErrorMessageManagementInitActionEnum.Index)
 			{
 				strReturn = this.GetIndexHyperLink();
 			}
@@ -249,7 +248,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 			string strReturn = null;
 			if (this.Model != null)
 			{
-				if (this.Model.CurrentPerspective == AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.ErrorMessageManagementPerspectiveEnum.AllErrorMessages)
+				if (this.Model.CurrentPerspective == AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.ErrorMessageManagementPerspectiveEnum.Default)
 				{
 					strReturn = "13000550";
 				}
@@ -274,7 +273,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 			string strReturn = null;
 			if (this.Model != null)
 			{
-				if (this.Model.CurrentPerspective == AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.ErrorMessageManagementPerspectiveEnum.AllErrorMessages)
+				if (this.Model.CurrentPerspective == AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.ErrorMessageManagementPerspectiveEnum.Default)
 				{
 					strReturn = "advanced.admin.13000550";
 				}

@@ -1,6 +1,7 @@
 using System;
 	using AlneDex.Mvc.Community.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
+using CommonLibrarySentences = Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
 using System.Web;
 using System.Web.Mvc;
 using System.Configuration;

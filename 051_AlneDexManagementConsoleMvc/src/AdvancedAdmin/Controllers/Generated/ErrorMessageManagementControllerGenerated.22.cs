@@ -132,10 +132,10 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated {
 			string text2 = folderName;
 			switch(text2) {
 			case "LastModifiedErrorMessages":
-				return ErrorMessageSearchOrderParamDataContract.LastUpdatedAt;
+				return ErrorMessageSearchOrderParamDataContract.LastModifiedDesc;
 			}
 			// Every folder, known or not, currently sorts by LastUpdatedAt.
-			return ErrorMessageSearchOrderParamDataContract.LastUpdatedAt;
+			return ErrorMessageSearchOrderParamDataContract.LastModifiedDesc;
 		}
 		
 		private void InitializeFolderWidgets() {

@@ -85,7 +85,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 			        // The selection is cleared after deletion so that the reset and render below
 			        // never refer to the deleted folder.
 			        this.Model.SelectedFolder.Value = null;
-			        this.AddMessageToPanel(MessageType.StatusChange, string.Format(this.GetGlobalSentenceValue("Global.Messages.DeletedFolder", "Folder {0} deleted."), this.DeleteFolderFolderName));
+			        this.AddMessageToPanel(MessageType.Success, string.Format(this.GetGlobalSentenceValue("Global.Messages.DeletedFolder", "Folder {0} deleted."), this.DeleteFolderFolderName));
 			        // The perspective is set before ResetManagement so the reset rebuilds the
 			        // folder list for the current perspective.
 			        this.FolderFolderName = this.GetCurrentPerspective(string.Empty).ToString();

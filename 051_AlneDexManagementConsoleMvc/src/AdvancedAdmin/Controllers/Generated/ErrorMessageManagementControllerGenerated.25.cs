@@ -140,14 +140,14 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             if (((this.Model.CurrentPagingStyle.Value == 0) 
                         && this.Model.CurrentPagingStyle.Value.HasValue))
             {
-                this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.Grouping);
+                this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.Infinite);
             }
             else
             {
                 if (((this.Model.CurrentPagingStyle.Value == 1) 
                             && this.Model.CurrentPagingStyle.Value.HasValue))
                 {
-                    this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.NumericButtons);
+                    this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.Numeric);
                 }
             }
             // Paging is restored only when a page number was kept and the style above produced an
@@ -179,14 +179,14 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             if (((this.Model.CurrentPagingStyle.Value == 0) 
                         && this.Model.CurrentPagingStyle.Value.HasValue))
             {
-                this._grdCustomQueryResultGrid.SetCurrentPagingStyle(PaginatorStyleType.Grouping);
+                this._grdCustomQueryResultGrid.SetCurrentPagingStyle(PaginatorStyleType.Infinite);
             }
             else
             {
                 if (((this.Model.CurrentPagingStyle.Value == 1) 
                             && this.Model.CurrentPagingStyle.Value.HasValue))
                 {
-                    this._grdCustomQueryResultGrid.SetCurrentPagingStyle(PaginatorStyleType.NumericButtons);
+                    this._grdCustomQueryResultGrid.SetCurrentPagingStyle(PaginatorStyleType.Numeric);
                 }
             }
             // Shares PageNumber and the page size setting with the main grid, so both grids

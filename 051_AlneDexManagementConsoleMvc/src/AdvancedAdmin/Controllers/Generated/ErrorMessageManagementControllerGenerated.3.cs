@@ -33,7 +33,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
                     ParentElement = _tblMainTableTrRowTopTdCell1TbPerpectiveFolders,
                     HelpText = backLnkTitleAndHelpTextValue,
                     Title = backLnkTitleAndHelpTextValue,
-                    Text = new StringBuilderValueWrapper() { Values = new CustomList<IValueWrapper<string>>(new StringValueWrapper("Back"))},
+                    Text = new StringBuilderValueWrapper() { Values = new CustomList<IValueWrapper<string>>(new IValueWrapper<string>[] { new StringValueWrapper("Back") })},
                     OpenInNewWindow = new DelegateValueWrapper<bool>(() => false)
                 };
 

@@ -144,7 +144,6 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 			},
 								new MVCViewArgument {Name = "displayAdvancedParams" , Value = new StringValueWrapper("false" )}
 							)
-							, WasFormAlreadyBuilded = false
 		
 				});
 				
@@ -302,7 +301,6 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 					}
 			}
 							)
-							, WasFormAlreadyBuilded = false
 		
 				});
 				

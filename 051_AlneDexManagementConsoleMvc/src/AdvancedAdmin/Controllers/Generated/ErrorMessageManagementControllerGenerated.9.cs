@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.CommonLibrary.Common.Constants;
 
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 {

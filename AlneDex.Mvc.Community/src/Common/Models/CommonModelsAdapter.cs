@@ -1,0 +1,55 @@
+using AlneDex.Services.Community.Contracts.Common;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Mvc.Community.Common.Models
+{
+    /// <summary>
+    /// Turns the community common service's data contracts into the screens' models; a list is
+    /// added to the given node (a new one when null).
+    /// </summary>
+    public static class CommonModelsAdapter
+    {
+        public static NodeBase<ErrorMessageSearchQueryResultSetModelValueNode> Transform(NodeBase<ErrorMessageSearchQueryResultSetModelValueNode> target, CustomListDataContract<ErrorMessageSearchQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<ErrorMessageSearchQueryResultSetModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+            {
+                var errorMessage = new ErrorMessageSearchQueryResultSetModel();
+                errorMessage.Id.Value = item.Id;
+                errorMessage.MarketplaceName.Value = item.MarketplaceName;
+                errorMessage.PageId.Value = item.PageId;
+                errorMessage.CurrentUrl.Value = item.CurrentUrl;
+                errorMessage.ErrorDateTime.Value = item.ErrorDateTime;
+                errorMessage.StackTrace.Value = item.StackTrace;
+                errorMessage.Title.Value = item.Title;
+                errorMessage.Detail.Value = item.Detail;
+                target.AddChildNode(new ErrorMessageSearchQueryResultSetModelValueNode(errorMessage));
+            }
+            target.HasMoreChildNodes = source.HasMoreEntities;
+            return target;
+        }
+
+        public static ErrorMessageSearchQueryParametersModel Transform(ErrorMessageSearchQueryParametersModel target, ErrorMessageSearchQueryParametersDataContract source)
+        {
+            target = target ?? new ErrorMessageSearchQueryParametersModel();
+            if (source == null)
+                return target;
+            target.AllWords2Search.Value = source.AllWords2Search;
+            target.MarketplaceName.Value = source.MarketplaceName;
+            target.PageId.Value = source.PageId;
+            target.CurrentUrl.Value = source.CurrentUrl;
+            target.ErrorDateTimeFrom.Value = source.ErrorDateTimeFrom;
+            target.ErrorDateTimeTo.Value = source.ErrorDateTimeTo;
+            target.StackTrace.Value = source.StackTrace;
+            target.Title.Value = source.Title;
+            target.Detail.Value = source.Detail;
+            target.StartIdx.Value = source.StartIdx;
+            target.EndIdx.Value = source.EndIdx;
+            target.OrderParam.Value = source.OrderParam;
+            return target;
+        }
+    }
+}

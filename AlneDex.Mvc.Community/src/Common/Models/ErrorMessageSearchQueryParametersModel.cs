@@ -1,0 +1,10 @@
+using System;
+using AlneDex.Mvc.Community.Common.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Common.Models
+{
+    [Serializable]
+    public class ErrorMessageSearchQueryParametersModel : ErrorMessageSearchQueryParametersModelGenerated
+    {
+    }
+}
