@@ -25,6 +25,7 @@ using global::Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using global::AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using global::AlneDex.Mvc.Community.Common.Models;
 using global::AlneDex.Mvc.Marketplace.Tendering.Models;
+using CommonModelsAdapter = Fenlalio.CommonLibrary.MvcBase.Common.Models.CommonModelsAdapter;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
