@@ -26,6 +26,8 @@ using Fenlalio.CommonLibrary.MvcBase.Controllers;
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers
 {
   using ManagementConsoleLibrary;
+  using AlneDex.Mvc.Community;
+  using AdministrationServiceClient = AlneDex.Services.Community.Contracts.Administration.AdministrationServiceClient;
 
   public class PortalEditController : PortalEditControllerGenerated
   {

@@ -1,5 +1,6 @@
 using AlneDex.Services.Community.Contracts.Administration;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Mvc.Community.Administration.Models
@@ -126,6 +127,50 @@ namespace AlneDex.Mvc.Community.Administration.Models
                 skin.Code.Value = item.Code;
                 skin.Name.Value = item.Name;
                 target.AddChildNode(new SkinModelValueNode(skin));
+            }
+            return target;
+        }
+
+        public static PortalModel Transform(PortalModel target, PortalDataContract source)
+        {
+            target = target ?? new PortalModel();
+            if (source == null)
+                return target;
+            target.Id.Value = source.Id;
+            target.Code.Value = source.Code;
+            target.Name.Value = source.Name;
+            target.Description.Value = source.Description;
+            target.MandatorySkinId.Value = source.MandatorySkinId;
+            target.MandatorySkinId.OriginalValue = source.MandatorySkinId;
+            target.DefaultSkinId.Value = source.DefaultSkinId;
+            var markets = new NodeBase<Int64ValueNode>();
+            if (source.MarketsIds != null && source.MarketsIds.ExistingAggregationIds != null)
+                foreach (long id in source.MarketsIds.ExistingAggregationIds)
+                    markets.AddChildNode(new Int64ValueNode(id));
+            target.MarketsIds.Value = markets;
+            target.MarketsIds.OriginalValue = markets;
+            target.State.Value = source.State;
+            target.Type.Value = source.Type;
+            target.MainCategorizationSystem.Value = source.MainCategorizationSystem;
+            target.PublicSearchCategorizationSystem.Value = source.PublicSearchCategorizationSystem;
+            target.DefaultCountryCode.Value = source.DefaultCountryCode;
+            target.HasDefaultCountryCode.Value = source.HasDefaultCountryCode;
+            target.VersionNumber.Value = source.VersionNumber;
+            return target;
+        }
+
+        public static NodeBase<MarketGetActiveMarketsQueryResultSetModelValueNode> Transform(NodeBase<MarketGetActiveMarketsQueryResultSetModelValueNode> target, CustomListDataContract<MarketGetActiveMarketsQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<MarketGetActiveMarketsQueryResultSetModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+            {
+                var market = new MarketGetActiveMarketsQueryResultSetModel();
+                market.MarketId.Value = item.MarketId;
+                market.MarketCode.Value = item.MarketCode;
+                market.MarketName.Value = item.MarketName;
+                target.AddChildNode(new MarketGetActiveMarketsQueryResultSetModelValueNode(market));
             }
             return target;
         }

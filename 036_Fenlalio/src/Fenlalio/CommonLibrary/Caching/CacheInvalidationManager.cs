@@ -27,5 +27,11 @@ namespace Fenlalio.CommonLibrary.Caching
             if (clear != null)
                 clear.Invoke(instance, null);
         }
+    
+        /// <summary>The same; the screens pass a null second argument, and the whole instance is cleared.</summary>
+        public static void InvalidateAllCacheInstances(string cacheTypeName, string cacheKey)
+        {
+            InvalidateAllCacheInstances(cacheTypeName);
+        }
     }
 }

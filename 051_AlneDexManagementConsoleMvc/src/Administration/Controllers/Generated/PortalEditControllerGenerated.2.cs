@@ -210,7 +210,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                 this._tdCell1TbToolBarLnkBack.OnClick.Add((MVCViewElementTrigger)new MVCViewElementRedirectToRefererTrigger()
                 {
                     Controller = (MVCControllerBase)this,
-                    Referer = (Func<UrlValueWrapper>)(() => base.Model.PreviousContextUrl)
+                    Referer = (Func<UrlValueWrapper>)(() => (UrlValueWrapper)base.Model.PreviousContextUrl)
                 });
             }
         }

@@ -652,7 +652,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
              if(Model != null)
              {
                 #region Standard Code Block - Create PageIds Switch Section
-                if(Model.CurrentPerspective == PortalEditPerspectiveEnum.NotSpecified)
+                if(Model.CurrentPerspective == PortalEditPerspectiveEnum.Default)
                 {
                     pageId = "13000082";
                 }
@@ -691,7 +691,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
              if(Model != null)
              {
                 #region Standard Code Block - Create PageIds Switch Section
-                if(Model.CurrentPerspective == PortalEditPerspectiveEnum.NotSpecified)
+                if(Model.CurrentPerspective == PortalEditPerspectiveEnum.Default)
                 {
                     packageId = "administration.13000082";
                 }

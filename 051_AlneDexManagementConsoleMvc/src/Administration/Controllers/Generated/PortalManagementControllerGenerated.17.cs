@@ -197,7 +197,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                 // When model storage is on, the stored model already exists, so the bound values
                 // are written straight into it and the context URL is refreshed to match.
                 ProcessSaveSearchAjaxBoundArguments();
-                ((AlneDex.ManagementConsole.Mvc.Controllers.ManagementConsoleMVCControllerBase)(this)).UpdateCurrentContextUrl();
+                this.UpdateCurrentContextUrl();
             }
             if (((MVCInstanceControllerBase)(this)).ModelStorageEnabled == false & (Model == null))
             {
@@ -284,7 +284,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             if (((MVCInstanceControllerBase)(this)).ModelStorageEnabled)
             {
                 ProcessQuickSearchAjaxBoundArguments();
-                ((AlneDex.ManagementConsole.Mvc.Controllers.ManagementConsoleMVCControllerBase)(this)).UpdateCurrentContextUrl();
+                this.UpdateCurrentContextUrl();
             }
             if (((MVCInstanceControllerBase)(this)).ModelStorageEnabled == false & (Model == null))
             {
@@ -366,7 +366,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             if (((MVCInstanceControllerBase)(this)).ModelStorageEnabled)
             {
                 ProcessAdvancedSearchAjaxBoundArguments();
-                ((AlneDex.ManagementConsole.Mvc.Controllers.ManagementConsoleMVCControllerBase)(this)).UpdateCurrentContextUrl();
+                this.UpdateCurrentContextUrl();
             }
             if (((MVCInstanceControllerBase)(this)).ModelStorageEnabled == false & (Model == null))
             {
@@ -449,7 +449,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             if (((MVCInstanceControllerBase)(this)).ModelStorageEnabled)
             {
                 ProcessFolderBoundArguments();
-                ((AlneDex.ManagementConsole.Mvc.Controllers.ManagementConsoleMVCControllerBase)(this)).UpdateCurrentContextUrl();
+                this.UpdateCurrentContextUrl();
             }
             if (((MVCInstanceControllerBase)(this)).ModelStorageEnabled == false & (Model == null))
             {

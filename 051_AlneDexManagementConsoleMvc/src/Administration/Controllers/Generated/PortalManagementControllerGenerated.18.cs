@@ -4,6 +4,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
     using AlneDex.Mvc.Community.Administration.Models;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
+    using CommonLibrarySentences = Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
     using AlneDex.ManagementConsole.Mvc.Administration.Models;
     using System;
     using System.Collections.Generic;

@@ -115,12 +115,12 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             switch (folderName)
             {
                 case "LastModifiedPortals":
-                    return PortalSearchOrderParamDataContract.LastUpdateDescending;
+                    return PortalSearchOrderParamDataContract.VersionDateDESC;
                 case "AllPortals":
-                    return PortalSearchOrderParamDataContract.LastCommentDateDescending;
+                    return PortalSearchOrderParamDataContract.VersionDateDESC;
             }
             // The fallback ordering matches the fallback perspective: last update, newest first.
-            return PortalSearchOrderParamDataContract.LastUpdateDescending;
+            return PortalSearchOrderParamDataContract.VersionDateDESC;
         }
 
         /// <summary>

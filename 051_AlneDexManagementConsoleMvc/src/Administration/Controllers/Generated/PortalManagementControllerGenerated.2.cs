@@ -36,7 +36,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 			if (_frmMainForm == null)
 			{
 								
-				_frmMainForm = new MVCViewForm(id: null) // null just to differentiate constructor call
+				_frmMainForm = new MVCViewForm((string)null) // null just to differentiate constructor call
 				{
 					Controller = this,
 					Id = "frmMainForm",
@@ -65,7 +65,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 		{
 			if (_tblMainTable == null)
 			{
-			    _tblMainTable = new MVCViewTable(id: null) // null just to differentiate constructor call
+			    _tblMainTable = new MVCViewTable((string)null) // null just to differentiate constructor call
 				{
 					Controller = this,
 					Id = "tblMainTable" ,
@@ -89,7 +89,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 		{
 			if (_tblMainTableTrRowTop == null)
 			{
-			    _tblMainTableTrRowTop = new MVCViewTableRow(id: null) // null just to differentiate constructor call
+			    _tblMainTableTrRowTop = new MVCViewTableRow((string)null) // null just to differentiate constructor call
 				{
 					Controller = this,
 					Id = "tblMainTable_trRowTop" ,
@@ -107,7 +107,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 		{
 			if (_tblMainTableTrRowTopTdCell1 == null)
 			{
-			    _tblMainTableTrRowTopTdCell1 = new MVCViewTableCell(id: null) // null just to differentiate constructor call
+			    _tblMainTableTrRowTopTdCell1 = new MVCViewTableCell((string)null) // null just to differentiate constructor call
 				{
 					Controller = this,
 					Id = "tblMainTable_trRowTop_tdCell1" ,
@@ -127,7 +127,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 			    // The toolbar shows the two folders below. When the model has no selected folder,
 			    // SelectedFolderName is null and the widget falls back to
 			    // DefaultSelectedFolderName, which must equal one of the folder Names.
-			    _tblMainTableTrRowTopTdCell1TbPerpectiveFolders = new MVCViewToolBarWidget<PerpectiveFoldersEnum>(releaseName: "")
+			    _tblMainTableTrRowTopTdCell1TbPerpectiveFolders = new MVCViewToolBarWidget<PerpectiveFoldersEnum>("")
 				{
 					Controller = this,
 					Id = "tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders" ,
@@ -164,7 +164,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
      			// this string leaves the link visible.
      			_tblMainTableTrRowTopTdCell1TbPerpectiveFolders.Instructions.Add
 				(
-					new MVCViewLiteralElement(id: null) // null just to differentiate constructor call
+					new MVCViewLiteralElement((string)null) // null just to differentiate constructor call
 					{
 						Content = @"<script> if(history.length == 1) $('#tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_lnkBack').hide(); </script>"
 					}
@@ -189,7 +189,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                	var cbtnCreateTopButtonLabel = new StringValueWrapper( "Create")
 				{
 			    };
-			    _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnCreateTopButton = new MVCViewButton(id: "ManagementConsole.Administration.PortalManagement.tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnCreateTopButton")
+			    _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnCreateTopButton = new MVCViewButton("ManagementConsole.Administration.PortalManagement.tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnCreateTopButton")
 				{
 					Controller = this,
 					Id = "tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnCreateTopButton" ,
@@ -245,7 +245,7 @@ new MVCViewArgument()
                	var cbtnClosePopUpLabel = new StringValueWrapper( "Close")
 				{
 			    };
-			    _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp = new MVCViewButton(id: "ManagementConsole.Administration.PortalManagement.tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnClosePopUp")
+			    _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp = new MVCViewButton("ManagementConsole.Administration.PortalManagement.tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnClosePopUp")
 				{
 					Controller = this,
 					Id = "tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnClosePopUp" ,

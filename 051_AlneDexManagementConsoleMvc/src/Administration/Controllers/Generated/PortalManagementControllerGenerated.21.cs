@@ -4,7 +4,6 @@ using System.Linq;
 using System.Web.UI;
 
 using ConfigurationManager = System.Configuration.ConfigurationManager;
-using CustomList = Fenlalio.CommonLibrary.Collections.CustomList;
 using DisplayAttribute = System.ComponentModel.DataAnnotations.DisplayAttribute;
 using Guid = System.Guid;
 using HtmlString = System.Web.HtmlString;

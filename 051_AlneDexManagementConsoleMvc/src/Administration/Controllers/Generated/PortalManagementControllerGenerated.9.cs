@@ -260,18 +260,18 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 
                 // the order by has a distinct behavior when toggling between ascending and descending
                 // here we add the arguments as when its somewhat neutral, to the descending order
-                tempThCodeCol.OrderByButton.OnClick[0].Arguments.Add(new MVCViewArgument(){ Name = "sort", Value = new MVCViewLiteralArgumentValue(){ Value="Code" + this.SwapSortOrder<PortalSearchOrderParamDataContract >(Model.SearchCriteria.Value.OrderParam.Value)}}); 
+                ((MVCViewElementCallActionTrigger)tempThCodeCol.OrderByButton.OnClick[0]).Arguments.Add(new MVCViewArgument(){ Name = "sort", Value = new MVCViewLiteralArgumentValue(){ Value="Code" + this.SwapSortOrder<PortalSearchOrderParamDataContract >(Model.SearchCriteria.Value.OrderParam.Value)}}); 
                 // The button's CSS class reflects the current order. Ascending on code gives
                 // "OrderByButtonASC" and descending on code gives "OrderByButtonDESC". Any other
                 // value, including a name order or no order at all, falls through to the neutral
                 // "OrderByButton" style.
-                if(Model.SearchCriteria.Value.OrderParam.Value == PortalSearchOrderParamDataContract.CodeIdAsc && 
+                if(Model.SearchCriteria.Value.OrderParam.Value == PortalSearchOrderParamDataContract.CodeASC && 
                         Model.SearchCriteria.Value.OrderParam.Value.HasValue)
                 {
                     tempThCodeCol.OrderByButton.CssClass = "OrderByButtonASC";
                 }
                 else 
-                if(Model.SearchCriteria.Value.OrderParam.Value == PortalSearchOrderParamDataContract.CodeIdDesc &&
+                if(Model.SearchCriteria.Value.OrderParam.Value == PortalSearchOrderParamDataContract.CodeDESC &&
                         Model.SearchCriteria.Value.OrderParam.Value.HasValue)
                 {
                     tempThCodeCol.OrderByButton.CssClass = "OrderByButtonDESC";
@@ -283,7 +283,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 
                 // the order by has a distinct behavior when toggling between ascending and descending
                 // here we add the arguments as when its somewhat neutral, to the descending order
-                tempThNameCol.OrderByButton.OnClick[0].Arguments.Add(new MVCViewArgument(){ Name = "sort", Value = new MVCViewLiteralArgumentValue(){ Value="Name" + this.SwapSortOrder<PortalSearchOrderParamDataContract >(Model.SearchCriteria.Value.OrderParam.Value)}}); 
+                ((MVCViewElementCallActionTrigger)tempThNameCol.OrderByButton.OnClick[0]).Arguments.Add(new MVCViewArgument(){ Name = "sort", Value = new MVCViewLiteralArgumentValue(){ Value="Name" + this.SwapSortOrder<PortalSearchOrderParamDataContract >(Model.SearchCriteria.Value.OrderParam.Value)}}); 
                 // This mirrors the code column for the name column. Only NameAsc and NameDesc mark
                 // this header. When the grid is sorted by code, the name header stays neutral, and
                 // the reverse is also true.

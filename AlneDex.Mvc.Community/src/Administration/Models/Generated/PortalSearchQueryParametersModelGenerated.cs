@@ -6,12 +6,10 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 namespace AlneDex.Mvc.Community.Administration.Models.Generated
 {
     [Serializable]
-    public abstract class PortalSearchQueryParametersModelGenerated : MVCModelBase
+    public abstract class PortalSearchQueryParametersModelGenerated : MVCManSearchQueryParametersModelBase
     {
         protected PortalSearchQueryParametersModelGenerated()
         {
-            AllWords2Search = new StringValueNode();
-            AddChildNode(AllWords2Search);
             Code = new StringValueNode();
             AddChildNode(Code);
             Name = new StringValueNode();
@@ -27,8 +25,6 @@ namespace AlneDex.Mvc.Community.Administration.Models.Generated
             OrderParam = new PortalSearchOrderParamValueNode();
             AddChildNode(OrderParam);
         }
-
-        public virtual StringValueNode AllWords2Search { get; protected set; }
 
         public virtual StringValueNode Code { get; protected set; }
 

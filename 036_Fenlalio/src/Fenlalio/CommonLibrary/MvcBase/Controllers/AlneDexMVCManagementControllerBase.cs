@@ -12,5 +12,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
         protected override void IntegrationTestInternal(HtmlTextWriter writer)
         {
         }
+
+        /// <summary>
+        /// Whether a search's parameters may be sent to the service: the management searches set
+        /// no rule of their own here (every field is optional), so every search is sent.
+        /// </summary>
+        protected virtual bool ValidateSearchParameters(object queryParameters)
+        {
+            return true;
+        }
     }
 }

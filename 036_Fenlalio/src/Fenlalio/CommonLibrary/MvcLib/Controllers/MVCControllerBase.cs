@@ -313,6 +313,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return string.Format(text, entity);
         }
 
+        /// <summary>The message that an action on entities went well, by the action's type.</summary>
+        public string BuildEntitiesSuccessMessages(string entityScreenCode, string entityName, SuccessMessageActionType actionType)
+        {
+            return BuildEntitiesSuccessMessages(entityScreenCode, entityName, (int)actionType);
+        }
+
         /// <summary>Adds a validation error to the panel, in the user's language.</summary>
         public void AddGenericValidationErrorMessage(Expressions.IValueWrapper<string> message)
         {

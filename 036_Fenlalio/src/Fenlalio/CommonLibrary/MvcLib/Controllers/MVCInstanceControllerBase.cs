@@ -9,6 +9,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
     {
         public abstract object UntypedModel { get; }
 
+        /// <summary>Whether the page's model is kept in the session between requests.</summary>
+        public virtual bool ModelStorageEnabled
+        {
+            get { return true; }
+        }
+
         /// <summary>Closes the modal dialog and has the page that opened it load the callback URL it gave (the model's, else the request's CallBackUrl).</summary>
         public ActionResult CloseModalAndCallOpenerCallBackAction()
         {

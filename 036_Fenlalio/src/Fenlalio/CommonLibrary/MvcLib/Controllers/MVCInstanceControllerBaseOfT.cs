@@ -15,11 +15,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
     {
         private T model;
 
-        public virtual bool ModelStorageEnabled
-        {
-            get { return true; }
-        }
-
         protected string ModelStorageKey
         {
             get { return "Model:" + AreaName + "/" + ControllerName; }
@@ -171,8 +166,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             {
                 Type type = Nullable.GetUnderlyingType(valueProperty.PropertyType) ?? valueProperty.PropertyType;
                 string text = frmData[nodeBase.NodeId.Name];
+                // A list of values (an add/remove list's choices) takes the posted values, comma-separated.
+                var selectionList = node.GetType().GetMethod("SetValueFromSelectionList");
+                if (selectionList != null)
+                {
+                    selectionList.Invoke(node, new object[] { text.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries) });
+                    type = typeof(object);
+                }
                 object value = null;
-                if (text.Length > 0)
+                if (text.Length > 0 && type != typeof(object))
                     value = type.IsEnum ? Enum.Parse(type, text) : type == typeof(DateTime) ? DateTime.Parse(text, CultureInfo.CurrentCulture) : Convert.ChangeType(text, type, CultureInfo.CurrentCulture);
                 if (type == typeof(string) || type.IsValueType)
                     valueProperty.SetValue(node, value, null);

@@ -27,6 +27,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Range = Infinite,
         All = Numeric,
         Normal = Infinite,
-        ImageOnly = Numeric
+        ImageOnly = Numeric,
+        // The portals list: its paging style Default is numbered pages.
+        Default = Numeric
     }
 }

@@ -3,7 +3,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
     /// <summary>
     /// The base of the triggers that open an action's page in a modal dialog.
     /// </summary>
-    public abstract class MVCViewElementOpenModalDialogCallActionBaseTrigger : MVCViewElementCallActionTrigger
+    public abstract class MVCViewElementOpenModalDialogCallActionBaseTrigger : MVCViewElementOpenModalDialogBoxBaseTrigger
     {
     }
 }

@@ -5,24 +5,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
     /// </summary>
     public class MVCViewElementOpenPageInModalDialogBoxTrigger : MVCViewElementOpenModalDialogCallActionBaseTrigger
     {
-        public string ModalDialogId { get; set; }
-
-        public int DialogWidth { get; set; }
-
-        public int DialogHeight { get; set; }
-
-        public bool ShowTitle { get; set; }
-
         /// <summary>The dialog's title (shown when ShowTitle is set).</summary>
         public string Title { get; set; }
-
-        public bool EscClose { get; set; }
-
-        public bool ModalClose { get; set; }
-
-        public bool ScrollBar { get; set; }
-
-        public bool IframeScrollBar { get; set; }
 
         public string CallBackUrl { get; set; }
 

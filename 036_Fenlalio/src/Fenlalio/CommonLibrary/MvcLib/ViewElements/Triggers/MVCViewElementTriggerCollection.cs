@@ -3,7 +3,7 @@ using System.Linq;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 {
-    public class MVCViewElementTriggerCollection : List<MVCViewElementTrigger>
+    public class MVCViewElementTriggerCollection : Fenlalio.CommonLibrary.Collections.CustomList<MVCViewElementTrigger>
     {
         /// <summary>The scripts of the triggers, one after the other; null when there is none.</summary>
         public string ToScript()

@@ -159,6 +159,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         ScreenBodyActions,
         Screen,
         Web,
-        GenericSentence
+        GenericSentence,
+        Information
     }
 }
