@@ -81,5 +81,34 @@ namespace AlneDex.Tests
                 Assert.AreEqual(0, response.SystemObjects.Count);
             }
         }
+
+        [Test]
+        public void AdministrationPortalsScreens_RenderTheListFolderAndTheEditForm_WithTheUnpaidCreditsMessage()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("005_AlneDexManagementConsoleWeb"))
+            {
+                site.SignIn();
+                // The folder action builds the list's model without the init transaction (Index asks
+                // the console's Administration service, which asks the community host).
+                HttpResponseMessage response = site.Get("/Administration/PortalManagement/Folder?perspective=AllPortals&folderName=AllPortals");
+                string html = response.Content.ReadAsStringAsync().Result;
+
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, html);
+                StringAssert.Contains("There are not enough credits to perform this action.", html);
+                StringAssert.Contains("Last Modified Portals", html);
+                StringAssert.Contains("/Administration/PortalManagement/QuickSearchAjax", html);
+                StringAssert.Contains("/Administration/PortalManagement/ResultListOrderBy", html);
+
+                response = site.Get("/Administration/PortalEdit/Create");
+                html = response.Content.ReadAsStringAsync().Result;
+
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, html);
+                StringAssert.Contains("There are not enough credits to perform this action.", html);
+                StringAssert.Contains("<legend>Portal Details", html);
+                // The markets are an add/remove list: a multiple choice after an empty field of its name.
+                StringAssert.Contains("<input type=\"hidden\" name=\"arlMarkets\" value=\"\" /><select multiple=\"multiple\" id=\"arlMarkets\" name=\"arlMarkets\">", html);
+                StringAssert.Contains("<select id=\"selSkin\" name=\"selSkin\">", html);
+            }
+        }
     }
 }
