@@ -106,5 +106,29 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private EntityList<PreliminaryReport> _PreliminaryReports;
         /// <summary>The preliminary reports of the award, the last one the current.</summary>
         public virtual EntityList<PreliminaryReport> PreliminaryReports { get { return _PreliminaryReports ?? (_PreliminaryReports = new EntityList<PreliminaryReport>()); } set { SetValue(ref _PreliminaryReports, value); } }
+        private long? _PreliminarReportFinalDocumentId;
+        /// <summary>The final document of the award's preliminary report (before reports were records of their own).</summary>
+        public virtual long? PreliminarReportFinalDocumentId { get { return _PreliminarReportFinalDocumentId; } set { SetValue(ref _PreliminarReportFinalDocumentId, value); } }
+        private bool? _PreliminarReportGeneratedFromTemplate;
+        public virtual bool? PreliminarReportGeneratedFromTemplate { get { return _PreliminarReportGeneratedFromTemplate; } set { SetValue(ref _PreliminarReportGeneratedFromTemplate, value); } }
+        private string _PreliminarReportUri;
+        public virtual string PreliminarReportUri { get { return _PreliminarReportUri; } set { SetValue(ref _PreliminarReportUri, value); } }
+        private long? _ObjectionsMsgBoxId;
+        /// <summary>The message box of the objections to the preliminary report.</summary>
+        public virtual long? ObjectionsMsgBoxId { get { return _ObjectionsMsgBoxId; } set { SetValue(ref _ObjectionsMsgBoxId, value); } }
+        private EntityList<ObjectionDecision> _ObjectionDecisions;
+        /// <summary>The decisions on the objections to the preliminary report.</summary>
+        public virtual EntityList<ObjectionDecision> ObjectionDecisions
+        {
+            get { return Children(ref _ObjectionDecisions, () => ObjectionDecision.Repository.GetByRelation("AwardObjectionDecisions", Id)); }
+            set { _ObjectionDecisions = value; }
+        }
+        private long? _FinalReportDocumentId;
+        /// <summary>The document of the award's final report (before reports were records of their own).</summary>
+        public virtual long? FinalReportDocumentId { get { return _FinalReportDocumentId; } set { SetValue(ref _FinalReportDocumentId, value); } }
+        private bool? _FinalReportGeneratedFromTemplate;
+        public virtual bool? FinalReportGeneratedFromTemplate { get { return _FinalReportGeneratedFromTemplate; } set { SetValue(ref _FinalReportGeneratedFromTemplate, value); } }
+        private string _FinalReportUri;
+        public virtual string FinalReportUri { get { return _FinalReportUri; } set { SetValue(ref _FinalReportUri, value); } }
 }
 }

@@ -30,5 +30,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         }
         private DateTime? _ReplyDeliveryDateTime;
         public virtual DateTime? ReplyDeliveryDateTime { get { return _ReplyDeliveryDateTime; } set { SetValue(ref _ReplyDeliveryDateTime, value); } }
+        private string _Notes;
+        /// <summary>The item's notes (before notes and non-compliances were records of their own).</summary>
+        public virtual string Notes { get { return _Notes; } set { SetValue(ref _Notes, value); } }
     }
 }

@@ -21,5 +21,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private AlneDex.Entities.Marketplace.Tendering.InboxEnvelopeNonComplianceTypeEnum? _NonComplianceType;
         public virtual AlneDex.Entities.Marketplace.Tendering.InboxEnvelopeNonComplianceTypeEnum? NonComplianceType { get { return _NonComplianceType; } set { SetValue(ref _NonComplianceType, value); } }
+        private bool _IsFromAssessment;
+        /// <summary>Whether the entry was made in the assessment of the reply.</summary>
+        public virtual bool IsFromAssessment { get { return _IsFromAssessment; } set { SetValue(ref _IsFromAssessment, value); } }
     }
 }

@@ -20,5 +20,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual DateTime? EffectiveDateTime { get { return _EffectiveDateTime; } set { SetValue(ref _EffectiveDateTime, value); } }
         private bool _CanBeRemoved;
         public virtual bool CanBeRemoved { get { return _CanBeRemoved; } set { SetValue(ref _CanBeRemoved, value); } }
+        private bool _IsFromAssessment;
+        /// <summary>Whether the entry was made in the assessment of the reply.</summary>
+        public virtual bool IsFromAssessment { get { return _IsFromAssessment; } set { SetValue(ref _IsFromAssessment, value); } }
     }
 }

@@ -42,5 +42,17 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("RequestUniqueIdentifier", DbType.String, queryParameters.RequestUniqueIdentifier);
             return GetCustomList(parameters, "[dbo].[AwardGetByRequestUniqueIdentifier]", false, false);
         }
+        /// <summary>
+        /// The awards whose ids are in [fromId, toId[, for the report migration:
+        /// [dbo].[AwardSearchForMigration] with @FromId and @ToId (its HasMoreEntities column says
+        /// whether awards with higher ids remain).
+        /// </summary>
+        public EntityList<Award> AwardSearchForMigration(long fromId, long toId)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("FromId", DbType.Int64, fromId);
+            parameters.AddInParameter("ToId", DbType.Int64, toId);
+            return GetCustomList(parameters, "[dbo].[AwardSearchForMigration]", false, false);
+        }
 }
 }

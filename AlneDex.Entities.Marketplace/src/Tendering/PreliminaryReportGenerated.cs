@@ -14,5 +14,25 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual bool IsActive { get { return _IsActive; } set { SetValue(ref _IsActive, value); } }
         private DateTime? _PreliminarReportSubmissionDate;
         public virtual DateTime? PreliminarReportSubmissionDate { get { return _PreliminarReportSubmissionDate; } set { SetValue(ref _PreliminarReportSubmissionDate, value); } }
+        private long? _AwardPreliminaryReportsId;
+        /// <summary>The award the report belongs to.</summary>
+        public virtual long? AwardPreliminaryReportsId { get { return _AwardPreliminaryReportsId; } set { SetValue(ref _AwardPreliminaryReportsId, value); } }
+        private bool? _PreliminarReportGeneratedFromTemplate;
+        public virtual bool? PreliminarReportGeneratedFromTemplate { get { return _PreliminarReportGeneratedFromTemplate; } set { SetValue(ref _PreliminarReportGeneratedFromTemplate, value); } }
+        private string _PreliminarReportUri;
+        public virtual string PreliminarReportUri { get { return _PreliminarReportUri; } set { SetValue(ref _PreliminarReportUri, value); } }
+        private string _AnnouncementMessage;
+        public virtual string AnnouncementMessage { get { return _AnnouncementMessage; } set { SetValue(ref _AnnouncementMessage, value); } }
+        private long? _ObjectionsMsgBoxId;
+        public virtual long? ObjectionsMsgBoxId { get { return _ObjectionsMsgBoxId; } set { SetValue(ref _ObjectionsMsgBoxId, value); } }
+        private Fenlalio.CommonLibrary.Entities.EntityList<ObjectionDecision> _ObjectionDecisions;
+        public virtual Fenlalio.CommonLibrary.Entities.EntityList<ObjectionDecision> ObjectionDecisions
+        {
+            get { return Children(ref _ObjectionDecisions, () => ObjectionDecision.Repository.GetByRelation("PreliminaryReportObjectionDecisions", Id)); }
+            set { _ObjectionDecisions = value; }
+        }
+        private Fenlalio.CommonLibrary.Entities.AggregationList _PreliminarReportFinalDocumentIds;
+        /// <summary>The report's final documents.</summary>
+        public virtual Fenlalio.CommonLibrary.Entities.AggregationList PreliminarReportFinalDocumentIds { get { return _PreliminarReportFinalDocumentIds; } set { SetValue(ref _PreliminarReportFinalDocumentIds, value); } }
     }
 }

@@ -22,5 +22,15 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("ProcedureRequestUniqueIdentifier", DbType.String, procedureRequestUniqueIdentifier);
             return GetCustomList(parameters, "[dbo].[PreliminaryReportGetAnyActiveByProcedureRequest]", false, false);
         }
+        /// <summary>
+        /// The preliminary reports of an award: [dbo].[PreliminaryReportByAwardPreliminaryReports]
+        /// with @AwardPreliminaryReportsId.
+        /// </summary>
+        public EntityList<PreliminaryReport> ByAwardPreliminaryReports(long awardId)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("AwardPreliminaryReportsId", DbType.Int64, awardId);
+            return GetCustomList(parameters, "[dbo].[PreliminaryReportByAwardPreliminaryReports]", false, false);
+        }
     }
 }

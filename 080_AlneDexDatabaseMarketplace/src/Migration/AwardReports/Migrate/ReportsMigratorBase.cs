@@ -8,7 +8,7 @@ using System.Xml;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Messages;
-using AlneDex.Entities.Marketplace.Externals;
+using Fenlalio.CommonLibrary.Serialization;
 
 namespace AlneDex.Database.Marketplace.Migration.AwardReports.Migrate
 {

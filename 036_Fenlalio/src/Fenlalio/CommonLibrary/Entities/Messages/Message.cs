@@ -68,6 +68,9 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
         /// <summary>The signed document of the message, when it was sent signed.</summary>
         public Documents.Document SignedMessage { get; set; }
 
+        /// <summary>The unique identifier of the document the message refers to (e.g. the preliminary report an objection is about).</summary>
+        public string DocumentRefID { get; set; }
+
         /// <summary>
         /// A copy of the message with its attachments and recipients; as new, it gets a fresh id and
         /// is stored as another message (the unique identifier stays, so copies can be matched).
