@@ -49,6 +49,16 @@ namespace Aspose.Cells
             Init(book, options ?? new LoadOptions(), book is HSSFWorkbook ? FileFormatType.Excel97To2003 : FileFormatType.Xlsx);
         }
 
+        /// <summary>Opens an xlsx or xls workbook from a file.</summary>
+        public Workbook(string fileName)
+        {
+            using (FileStream stream = File.OpenRead(fileName))
+            {
+                IWorkbook book = WorkbookFactory.Create(stream);
+                Init(book, new LoadOptions(), book is HSSFWorkbook ? FileFormatType.Excel97To2003 : FileFormatType.Xlsx);
+            }
+        }
+
         private void Init(IWorkbook book, LoadOptions options, FileFormatType format)
         {
             Book = book;
@@ -74,6 +84,16 @@ namespace Aspose.Cells
                 target.Write(buffer, true);
                 buffer.Position = 0;
                 buffer.CopyTo(stream);
+            }
+        }
+
+        /// <summary>Writes the workbook to a file, as xls when its name ends in .xls, else as xlsx.</summary>
+        public void Save(string fileName)
+        {
+            SaveFormat format = fileName.EndsWith(".xls", StringComparison.OrdinalIgnoreCase) ? SaveFormat.Excel97To2003 : SaveFormat.Xlsx;
+            using (FileStream stream = File.Create(fileName))
+            {
+                Save(stream, format);
             }
         }
 

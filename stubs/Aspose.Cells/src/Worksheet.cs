@@ -20,7 +20,11 @@ namespace Aspose.Cells
             Cells = new Cells(this);
         }
 
-        public string Name { get { return Sheet.SheetName; } }
+        public string Name
+        {
+            get { return Sheet.SheetName; }
+            set { Workbook.Book.SetSheetName(Workbook.Book.GetSheetIndex(Sheet), value); }
+        }
 
         /// <summary>Protects the sheet with a password; locked cells become read-only.</summary>
         public void Protect(ProtectionType type, string password, string oldPassword)

@@ -1,6 +1,7 @@
 // Stand-in for Aspose.Cells.WorksheetCollection over the sheets of an NPOI workbook.
 using System.Collections;
 using System.Collections.Generic;
+using NPOI.SS.UserModel;
 
 namespace Aspose.Cells
 {
@@ -32,6 +33,14 @@ namespace Aspose.Cells
             var sheet = new Worksheet(workbook, workbook.Book.CreateSheet(name));
             sheets.Add(sheet);
             return sheet;
+        }
+
+        /// <summary>Adds a copy of the sheet of that name (cells and styles) at the end; its index.</summary>
+        public int AddCopy(string sourceSheetName)
+        {
+            ISheet copy = workbook.Book.CloneSheet(workbook.Book.GetSheetIndex(sourceSheetName));
+            sheets.Add(new Worksheet(workbook, copy));
+            return sheets.Count - 1;
         }
 
         /// <summary>Removes the sheet of that name (nothing when there is none).</summary>
