@@ -19,25 +19,35 @@ namespace Aspose.Cells
         public StyleCollection Styles { get; private set; }
         private FileFormatType fileFormat;
 
-        /// <summary>The file format; a workbook that has no sheets yet can switch between xlsx and xls.</summary>
+        /// <summary>The file format; a workbook whose sheets are still empty can switch between xlsx and xls (its sheets stay, by name).</summary>
         public FileFormatType FileFormat
         {
             get { return fileFormat; }
             set
             {
                 if (value == fileFormat) return;
-                if (Book.NumberOfSheets > 0)
-                    throw new NotSupportedException("The file format of a workbook with sheets can't be changed.");
+                List<string> names = new List<string>();
+                for (int i = 0; i < Book.NumberOfSheets; i++)
+                {
+                    if (Book.GetSheetAt(i).PhysicalNumberOfRows > 0)
+                        throw new NotSupportedException("The file format of a workbook with filled sheets can't be changed.");
+                    names.Add(Book.GetSheetName(i));
+                }
                 Book = value == FileFormatType.Excel97To2003 ? (IWorkbook)new HSSFWorkbook() : new XSSFWorkbook();
+                foreach (string name in names)
+                    Book.CreateSheet(name);
                 npoiStyles.Clear();
                 fileFormat = value;
+                Worksheets = new WorksheetCollection(this);
             }
         }
 
-        /// <summary>A new empty xlsx workbook.</summary>
+        /// <summary>A new xlsx workbook with one empty sheet, "Sheet1", as Aspose.Cells creates it.</summary>
         public Workbook()
         {
-            Init(new XSSFWorkbook(), new LoadOptions(), FileFormatType.Xlsx);
+            XSSFWorkbook book = new XSSFWorkbook();
+            book.CreateSheet("Sheet1");
+            Init(book, new LoadOptions(), FileFormatType.Xlsx);
         }
 
         public Workbook(Stream stream) : this(stream, new LoadOptions()) { }
