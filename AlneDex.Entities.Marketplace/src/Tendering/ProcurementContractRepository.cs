@@ -56,5 +56,14 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("Id", DbType.Int64, procurementContractId);
             return GetCustomList<Fenlalio.CommonLibrary.Entities.Documents.Document>(parameters, "[dbo].[ProcurementContractAttachments]", ignoreCaches);
         }
+
+        /// <summary>
+        /// The contracts that have a paid invoice:
+        /// [dbo].[ProcurementContractGetProcurementContractUniqueIdentifierWhereContractInvoiceStateIsPaid].
+        /// </summary>
+        public EntityList<GetProcurementContractUniqueIdentifierWhereContractInvoiceStateIsPaidQueryResultSet> GetProcurementContractUniqueIdentifierWhereContractInvoiceStateIsPaid()
+        {
+            return GetCustomList<GetProcurementContractUniqueIdentifierWhereContractInvoiceStateIsPaidQueryResultSet>("[dbo].[ProcurementContractGetProcurementContractUniqueIdentifierWhereContractInvoiceStateIsPaid]", false);
+        }
     }
 }

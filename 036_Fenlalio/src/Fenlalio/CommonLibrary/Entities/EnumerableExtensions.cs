@@ -21,5 +21,14 @@ namespace Fenlalio.CommonLibrary.Entities
         {
             return items == null || !items.Any();
         }
+
+        /// <summary>
+        /// Whether the list of strings (a table-valued parameter, so also a sequence of records) is
+        /// null or holds no string.
+        /// </summary>
+        public static bool IsNullOrEmpty(this Fenlalio.CommonLibrary.Collections.StringListDataRecord items)
+        {
+            return items == null || items.Count == 0;
+        }
     }
 }
