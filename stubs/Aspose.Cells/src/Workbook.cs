@@ -19,25 +19,35 @@ namespace Aspose.Cells
         public StyleCollection Styles { get; private set; }
         private FileFormatType fileFormat;
 
-        /// <summary>The file format; a workbook that has no sheets yet can switch between xlsx and xls.</summary>
+        /// <summary>The file format; a workbook whose sheets are still empty can switch between xlsx and xls (its sheets stay, by name).</summary>
         public FileFormatType FileFormat
         {
             get { return fileFormat; }
             set
             {
                 if (value == fileFormat) return;
-                if (Book.NumberOfSheets > 0)
-                    throw new NotSupportedException("The file format of a workbook with sheets can't be changed.");
+                List<string> names = new List<string>();
+                for (int i = 0; i < Book.NumberOfSheets; i++)
+                {
+                    if (Book.GetSheetAt(i).PhysicalNumberOfRows > 0)
+                        throw new NotSupportedException("The file format of a workbook with filled sheets can't be changed.");
+                    names.Add(Book.GetSheetName(i));
+                }
                 Book = value == FileFormatType.Excel97To2003 ? (IWorkbook)new HSSFWorkbook() : new XSSFWorkbook();
+                foreach (string name in names)
+                    Book.CreateSheet(name);
                 npoiStyles.Clear();
                 fileFormat = value;
+                Worksheets = new WorksheetCollection(this);
             }
         }
 
-        /// <summary>A new empty xlsx workbook.</summary>
+        /// <summary>A new xlsx workbook with one empty sheet, "Sheet1", as Aspose.Cells creates it.</summary>
         public Workbook()
         {
-            Init(new XSSFWorkbook(), new LoadOptions(), FileFormatType.Xlsx);
+            XSSFWorkbook book = new XSSFWorkbook();
+            book.CreateSheet("Sheet1");
+            Init(book, new LoadOptions(), FileFormatType.Xlsx);
         }
 
         public Workbook(Stream stream) : this(stream, new LoadOptions()) { }
@@ -47,6 +57,16 @@ namespace Aspose.Cells
         {
             IWorkbook book = WorkbookFactory.Create(stream);
             Init(book, options ?? new LoadOptions(), book is HSSFWorkbook ? FileFormatType.Excel97To2003 : FileFormatType.Xlsx);
+        }
+
+        /// <summary>Opens an xlsx or xls workbook from a file.</summary>
+        public Workbook(string fileName)
+        {
+            using (FileStream stream = File.OpenRead(fileName))
+            {
+                IWorkbook book = WorkbookFactory.Create(stream);
+                Init(book, new LoadOptions(), book is HSSFWorkbook ? FileFormatType.Excel97To2003 : FileFormatType.Xlsx);
+            }
         }
 
         private void Init(IWorkbook book, LoadOptions options, FileFormatType format)
@@ -74,6 +94,16 @@ namespace Aspose.Cells
                 target.Write(buffer, true);
                 buffer.Position = 0;
                 buffer.CopyTo(stream);
+            }
+        }
+
+        /// <summary>Writes the workbook to a file, as xls when its name ends in .xls, else as xlsx.</summary>
+        public void Save(string fileName)
+        {
+            SaveFormat format = fileName.EndsWith(".xls", StringComparison.OrdinalIgnoreCase) ? SaveFormat.Excel97To2003 : SaveFormat.Xlsx;
+            using (FileStream stream = File.Create(fileName))
+            {
+                Save(stream, format);
             }
         }
 
