@@ -32,6 +32,9 @@ namespace AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport
         InitAnnouncementEditModelResponseMessage InitAnnouncementEditModel(InitAnnouncementEditModelRequestMessage request);
 
         [OperationContract]
+        InitAnnouncementManagementModelResponseMessage InitAnnouncementManagementModel(InitAnnouncementManagementModelRequestMessage request);
+
+        [OperationContract]
         AnnouncementExternalInvocationResponseMessage AnnouncementExternalInvocation(AnnouncementExternalInvocationRequestMessage request);
     }
 }

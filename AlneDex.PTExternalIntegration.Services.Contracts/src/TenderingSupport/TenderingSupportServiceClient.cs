@@ -133,6 +133,24 @@ namespace AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport
             }
         }
 
+        public InitAnnouncementManagementModelResponseMessage InitAnnouncementManagementModel(InitAnnouncementManagementModelRequestMessage request)
+        {
+            Channel.BeforeRequest("PTExternalIntegration.TenderingSupport.InitAnnouncementManagementModel", request);
+            try
+            {
+                return Channel.Service.InitAnnouncementManagementModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("PTExternalIntegration.TenderingSupport.InitAnnouncementManagementModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("PTExternalIntegration.TenderingSupport.InitAnnouncementManagementModel", request);
+            }
+        }
+
         public AnnouncementExternalInvocationResponseMessage AnnouncementExternalInvocation(AnnouncementExternalInvocationRequestMessage request)
         {
             Channel.BeforeRequest("PTExternalIntegration.TenderingSupport.AnnouncementExternalInvocation", request);

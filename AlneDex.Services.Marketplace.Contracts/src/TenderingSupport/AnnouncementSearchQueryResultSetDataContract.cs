@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.Serialization;
 
 namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
@@ -10,5 +11,38 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     {
         [DataMember]
         public long Id { get; set; }
+
+        [DataMember]
+        public string InternalReference { get; set; }
+
+        [DataMember]
+        public string ExternalIdentifier { get; set; }
+
+        [DataMember]
+        public string RequestReference { get; set; }
+
+        [DataMember]
+        public string Description { get; set; }
+
+        [DataMember]
+        public AnnouncementTypeDataContract? Type { get; set; }
+
+        [DataMember]
+        public string DRcode { get; set; }
+
+        [DataMember]
+        public DateTime? CreateDate { get; set; }
+
+        [DataMember]
+        public DateTime? SentDate { get; set; }
+
+        [DataMember]
+        public DateTime? PublicationDate { get; set; }
+
+        [DataMember]
+        public AnnouncementStateDataContract? State { get; set; }
+
+        [DataMember]
+        public string LinkPDF { get; set; }
     }
 }

@@ -10,6 +10,6 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     public class AnnouncementSearchResponseMessage : ResponseMessageDataContract
     {
         [MessageBodyMember]
-        public SearchResultDataContract<AnnouncementSearchQueryResultSetDataContract> QueryResult { get; set; }
+        public CustomListDataContract<AnnouncementSearchQueryResultSetDataContract> QueryResult { get; set; }
     }
 }

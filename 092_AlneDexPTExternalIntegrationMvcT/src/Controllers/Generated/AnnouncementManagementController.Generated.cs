@@ -1,3 +1,4 @@
+using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using System.Collections.Generic;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

@@ -5,6 +5,8 @@
 
 
 
+using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
+using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using System;
 using System.Collections.Generic;
 

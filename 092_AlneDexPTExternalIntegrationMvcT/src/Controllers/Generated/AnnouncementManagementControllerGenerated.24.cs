@@ -1,5 +1,6 @@
 namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generated
 {
+    using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
     using System;
     using System.Web;
     using System.Web.Mvc;

@@ -1,5 +1,6 @@
 namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generated
 {
+    using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
     using System;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Models;

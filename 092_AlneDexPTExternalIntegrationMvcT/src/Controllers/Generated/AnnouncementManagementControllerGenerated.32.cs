@@ -11,6 +11,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models;
+using TenderingSupportServiceClient = AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport.TenderingSupportServiceClient;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 

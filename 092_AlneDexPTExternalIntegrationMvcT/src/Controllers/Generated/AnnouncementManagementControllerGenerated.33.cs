@@ -1,3 +1,4 @@
+using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models;
 using AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;

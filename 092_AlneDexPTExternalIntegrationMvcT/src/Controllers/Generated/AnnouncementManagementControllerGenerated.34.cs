@@ -1,3 +1,4 @@
+using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
@@ -18,6 +19,7 @@ using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
+using TenderingSupportServiceClient = AlneDex.Services.Marketplace.Contracts.TenderingSupport.TenderingSupportServiceClient;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 
 namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generated

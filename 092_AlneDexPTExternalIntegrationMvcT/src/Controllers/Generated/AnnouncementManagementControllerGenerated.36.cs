@@ -1,3 +1,4 @@
+using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using System;
 using System.Web;
 using System.Web.Mvc;

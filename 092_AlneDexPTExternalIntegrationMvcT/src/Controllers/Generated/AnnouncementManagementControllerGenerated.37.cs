@@ -1,3 +1,4 @@
+using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using System;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;

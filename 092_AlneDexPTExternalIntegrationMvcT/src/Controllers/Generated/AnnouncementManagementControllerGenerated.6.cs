@@ -1,3 +1,4 @@
+using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models;
 using System;
 using System.Linq;

@@ -15,13 +15,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models;
-using ElementsViewColumn = Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts.MVCViewColumn;
-using ElementStylesScreen = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementStyle.MVCViewElementStyleScreen;
-using ElementStylesCustomTable = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementStyle.MVCViewElementStyleCustomTable;
-using ElementStylesTable = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementStyle.MVCViewElementStyleTable;
-using ElementStylesGrid = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementStyle.MVCViewElementStyleGrid;
-using ElementStylesGridColumn = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementStyle.MVCViewElementStyleGridColumn;
-using ElementsViewRow = Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts.MVCViewRow;
 
 namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generated {
 	public abstract partial class AnnouncementManagementControllerGenerated : AlneDexMVCManagementControllerBase<AnnouncementManagementModel> {
@@ -31,7 +24,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
 		/// name or its number. Renaming a member keeps the stored code, but changing an attribute
 		/// string breaks the link to folders saved under the old code.
 		/// </summary>
-		protected enum PerpectiveFoldersEnum {
+		protected enum PerpectiveFolderCodesEnum {
 			/// <summary>
 			/// None maps to the code NONE, so that "no folder" is a real value that can be stored.
 			/// Without it, "no folder" could not be told apart from the null returned by

@@ -3,7 +3,9 @@ using System.Collections;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
 {
@@ -23,6 +25,18 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
         public static TModel Transform<TModel>(TModel model, object source) where TModel : class, INode
         {
             return (TModel)Fill(typeof(TModel), model, source, 0);
+        }
+
+        /// <summary>
+        /// The announcement search's rows added to the list (a new one when null), which says whether
+        /// more rows follow.
+        /// </summary>
+        public static NodeBase<AnnouncementSearchQueryResultSetModelValueNode> Transform(NodeBase<AnnouncementSearchQueryResultSetModelValueNode> model, CustomListDataContract<AnnouncementSearchQueryResultSetDataContract> source)
+        {
+            model = Transform<NodeBase<AnnouncementSearchQueryResultSetModelValueNode>>(model ?? new NodeBase<AnnouncementSearchQueryResultSetModelValueNode>(), (object)source);
+            if (source != null)
+                model.HasMoreChildNodes = source.HasMoreEntities;
+            return model;
         }
 
         private static object Fill(Type modelType, object model, object source, int depth)
