@@ -17,8 +17,8 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models
     public class AnnouncementManagementModel : AnnouncementManagementModelGenerated
     {
         #region Constructor and destructor
-        public AnnouncementManagementModel(AnnouncementManagementInitActionEnum? initAction, AnnouncementManagementPerspectiveEnum? initPerspective)
-            : base(initAction, initPerspective)
+        public AnnouncementManagementModel(AnnouncementManagementInitActionEnum? initAction, AnnouncementManagementPerspectiveEnum? currentPerspective)
+            : base(initAction, currentPerspective)
         {
 
         }

@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using PortalEMFMetadata = Fenlalio.CommonLibrary.Common.Emf.Metadata;
 using Fenlalio.ReferenceData.Services.Contracts;
 
 using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models;

@@ -222,7 +222,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
             {
                 switch (Model.InitAction)
                 {
-        	        case AlneDex.Services.Marketplace.Contracts.TenderingSupport.AnnouncementManagementInitActionEnum.None:
+        	        case AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementManagementInitActionEnum.Index:
         		        hyperLink = this.GetIndexHyperLink();
         		        break;        	
                 }
@@ -257,7 +257,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
                 // A perspective not listed here leaves pageId null.
                 switch (Model.CurrentPerspective)
                 {
-        	        case AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementManagementPerspectiveEnum.MyAnnouncements:
+        	        case AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementManagementPerspectiveEnum.Default:
         		        pageId = "26000037";
                         break;
         	        case AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementManagementPerspectiveEnum.LastModifiedAnnouncements:
@@ -287,7 +287,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
         	        // Each package id is "tendering.support." followed by the page id of the same
         	        // perspective. For example, MyAnnouncements gives 26000037 and
         	        // "tendering.support.26000037". Change both methods together.
-        	        case AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementManagementPerspectiveEnum.MyAnnouncements:
+        	        case AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementManagementPerspectiveEnum.Default:
         		        packageId = "tendering.support.26000037";
                         break;
         	        case AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementManagementPerspectiveEnum.LastModifiedAnnouncements:

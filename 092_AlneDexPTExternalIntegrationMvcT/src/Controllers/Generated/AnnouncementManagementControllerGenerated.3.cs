@@ -252,7 +252,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
                             Title = new StringValueWrapper("Back"),
                             Text = new StringBuilderValueWrapper()
                             {
-                                Values = new CustomList<IValueWrapper<string>>(new StringValueWrapper("Back"))
+                                Values = new CustomList<IValueWrapper<string>>(new IValueWrapper<string>[] { new StringValueWrapper("Back") })
                             }
                         };
 

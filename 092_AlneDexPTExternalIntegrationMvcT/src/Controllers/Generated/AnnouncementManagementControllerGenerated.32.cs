@@ -60,7 +60,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
 			Model.EndIndex.Value = int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 			// The folder's default order is set above before this search, so the first page comes
 			// back in that order.
-			PerformSearch(performSearchOnStorage: false);
+			PerformSearch(false);
 			// The flag is cleared after the search runs. A reset therefore leaves the screen in
 			// its not-searched state even though rows are loaded.
 			Model.SearchExecuted.Value = false;
@@ -287,7 +287,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
 			}
 			// The search always runs with performSearchOnStorage set to false, then the grid is
 			// redrawn from page 0 when no page number is set.
-			PerformSearch(performSearchOnStorage: false);
+			PerformSearch(false);
 			InitializeFieldsPartial();
 			RefreshMatchingResultsGrid(Model.PageNumber.Value.GetValueOrDefault(0));
 			return new EmptyResult();

@@ -301,7 +301,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
 		/// </summary>
 		private UrlValueWrapper GetPreviousContextUrl()
 		{
-			return Model.PreviousContextUrl;
+			return Model.PreviousContextUrl as UrlValueWrapper;
 		}
 		///<summary>
 		/// Tells whether the custom search mode is off.

@@ -217,6 +217,21 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.Generated
                 _announcementStates = value;
             }
         }
+        /// <summary>The search's criteria in words, shown above the grid; none when empty.</summary>
+        public virtual string SearchResultText { get; set; }
+
+        /// <summary>No folder is selected, so the grid's title names nothing it filters over.</summary>
+        public virtual bool IsFilteringOverEmpty
+        {
+            get { return !SelectedFolder.HasValue; }
+        }
+
+        /// <summary>The grid's title has no closing part: nothing is filtered over.</summary>
+        public virtual bool IsGridTitleEnd
+        {
+            get { return IsFilteringOverEmpty; }
+        }
+
         public override bool IsDirty
         {
             // Dirty if any of the fifteen child nodes has changed; each new child must be added
@@ -225,10 +240,10 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.Generated
         }
         #endregion
 
-        public AnnouncementManagementModelGenerated(AnnouncementManagementInitActionEnum? initAction, AnnouncementManagementPerspectiveEnum? initPerspective)
+        public AnnouncementManagementModelGenerated(AnnouncementManagementInitActionEnum? initAction, AnnouncementManagementPerspectiveEnum? currentPerspective)
         {
             _initAction = initAction;
-            _enumCurrentPerspective = initPerspective;
+            _enumCurrentPerspective = currentPerspective;
 // The node name identifies this model in the tree, and the owner is set before children are
 // attached.
 NodeId = new NodeIdentifier() { Name = "AnnouncementManagementModel", Owner = this };

@@ -24,6 +24,7 @@ namespace Fenlalio.CommonLibrary.Messages
         INFO = Info,
         INFORMATION = Info,
         SUCCESS = Success,
-        Attention = Warning
+        Attention = Warning,
+        Failure = Error
     }
 }

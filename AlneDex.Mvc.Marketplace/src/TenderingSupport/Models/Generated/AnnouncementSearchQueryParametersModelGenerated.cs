@@ -45,8 +45,36 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
             AddChildNode(EndIdx);
         }
 
-        public virtual Int64ValueNode  { get; protected set; }
+        public virtual StringValueNode AllWords2Search { get; protected set; }
 
-        public virtual EndIdx  { get; protected set; }
+        public virtual StringValueNode ExternalIdentifier { get; protected set; }
+
+        public virtual StringValueNode RequestReference { get; protected set; }
+
+        public virtual StringValueNode Description { get; protected set; }
+
+        public virtual AnnouncementTypeValueNode Type { get; protected set; }
+
+        public virtual StringValueNode DRcode { get; protected set; }
+
+        public virtual DateTimeValueNode CreateDateFrom { get; protected set; }
+
+        public virtual DateTimeValueNode CreateDateTo { get; protected set; }
+
+        public virtual DateTimeValueNode SentDateFrom { get; protected set; }
+
+        public virtual DateTimeValueNode SentDateTo { get; protected set; }
+
+        public virtual DateTimeValueNode PublicationDateFrom { get; protected set; }
+
+        public virtual DateTimeValueNode PublicationDateTo { get; protected set; }
+
+        public virtual AnnouncementStateValueNode State { get; protected set; }
+
+        public virtual AnnouncementSearchOrderParamValueNode OrderParam { get; protected set; }
+
+        public virtual Int64ValueNode StartIdx { get; protected set; }
+
+        public virtual Int64ValueNode EndIdx { get; protected set; }
     }
 }

@@ -37,8 +37,28 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
             AddChildNode(LinkPDF);
         }
 
-        public virtual StringValueNode  { get; protected set; }
+        public virtual Int64ValueNode Id { get; protected set; }
 
-        public virtual LinkPDF  { get; protected set; }
+        public virtual StringValueNode InternalReference { get; protected set; }
+
+        public virtual StringValueNode ExternalIdentifier { get; protected set; }
+
+        public virtual StringValueNode RequestReference { get; protected set; }
+
+        public virtual StringValueNode Description { get; protected set; }
+
+        public virtual AnnouncementTypeValueNode Type { get; protected set; }
+
+        public virtual StringValueNode DRcode { get; protected set; }
+
+        public virtual DateTimeValueNode CreateDate { get; protected set; }
+
+        public virtual DateTimeValueNode SentDate { get; protected set; }
+
+        public virtual DateTimeValueNode PublicationDate { get; protected set; }
+
+        public virtual AnnouncementStateValueNode State { get; protected set; }
+
+        public virtual StringValueNode LinkPDF { get; protected set; }
     }
 }

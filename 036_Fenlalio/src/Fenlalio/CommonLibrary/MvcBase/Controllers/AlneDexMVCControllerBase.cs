@@ -38,5 +38,27 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
         {
             return System.TimeZoneInfo.Local.DisplayName;
         }
+
+        /// <summary>
+        /// Whether the screen was opened, as a sub-context, from a screen of one of the given kinds:
+        /// the context url's "contextType" argument names that kind. No url, or a url naming no
+        /// kind, is no such sub-context.
+        /// </summary>
+        protected bool IsSubContextActionXorType(Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> contextUrl, params ContextTypes[] contextTypes)
+        {
+            if (contextUrl == null || !contextUrl.HasValue || string.IsNullOrEmpty(contextUrl.Value) || contextTypes == null)
+                return false;
+            string url = contextUrl.Value;
+            int query = url.IndexOf('?');
+            if (query < 0)
+                return false;
+            string kind = System.Web.HttpUtility.ParseQueryString(url.Substring(query + 1))["contextType"];
+            foreach (ContextTypes contextType in contextTypes)
+            {
+                if (string.Equals(kind, contextType.ToString(), System.StringComparison.OrdinalIgnoreCase))
+                    return true;
+            }
+            return false;
+        }
     }
 }

@@ -425,7 +425,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         }
 
         /// <summary>Whether a date box checks the dates entered against the working hours; the screens that do override this.</summary>
-        protected virtual bool ValidateWorkingHours(MVCViewElement element, string key)
+        public virtual bool ValidateWorkingHours(MVCViewElement element, string key)
         {
             return false;
         }

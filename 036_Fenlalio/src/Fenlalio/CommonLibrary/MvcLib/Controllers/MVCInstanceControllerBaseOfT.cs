@@ -125,6 +125,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         }
 
         /// <summary>
+        /// Makes the page's model and its init transaction's data; the interceptor applies the
+        /// action's bound arguments before the init transaction runs.
+        /// </summary>
+        protected void InitializeModel(Action interceptInitialize)
+        {
+            InitializeModel(true, interceptInitialize);
+        }
+
+        /// <summary>
         /// Makes the page's model: created, its attributes and default values set, the action's
         /// bound arguments applied, then (when asked) filled by the screen's init transaction.
         /// </summary>

@@ -26,6 +26,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         public T OriginalValue { get; set; }
 
+        /// <summary>The node's value (a node is also a text wrapper, so the wrapper extension cannot tell which value is meant).</summary>
+        public T GetValue()
+        {
+            return Value;
+        }
+
         object IValueWrapper.Value
         {
             get { return Value; }

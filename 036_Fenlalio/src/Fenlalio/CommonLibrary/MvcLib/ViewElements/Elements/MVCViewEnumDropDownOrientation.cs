@@ -17,6 +17,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         None,
         Inline,
         Align,
-        Bottom = Down
+        Bottom = Down,
+        // Other spellings the callers use for a list that opens below its select.
+        ShowDownSelectUp = Down,
+        BELOW_SELECT = Down
     }
 }

@@ -20,6 +20,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<bool> OpenInNewWindow { get; set; }
 
+        /// <summary>The link's alternative text (written as its alt attribute), for a link shown as an icon.</summary>
+        public IValueWrapper<string> Alt { get; set; }
+
         protected override string TagName
         {
             get { return "a"; }
@@ -31,6 +34,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 WriteAttribute(writer, "href", TextOf(Href) ?? "#");
             if (OpenInNewWindow != null && OpenInNewWindow.HasValue && OpenInNewWindow.Value)
                 WriteAttribute(writer, "target", "_blank");
+            WriteAttribute(writer, "alt", TextOf(Alt));
             base.WriteAttributes(writer);
             WriteAttribute(writer, "style", Width.IsEmpty ? null : "display:inline-block;width:" + Width);
         }

@@ -27,6 +27,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Range = Infinite,
         All = Numeric,
         Normal = Infinite,
-        ImageOnly = Numeric
+        ImageOnly = Numeric,
+        // The PT announcement screen: the traditional numbered pages, or more rows on demand.
+        TraditionalStyle = Numeric,
+        MoreStyle = Infinite
     }
 }
