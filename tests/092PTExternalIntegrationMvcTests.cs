@@ -30,5 +30,28 @@ namespace AlneDex.Tests
                 }
             }
         }
+
+        [Test]
+        public void AnnouncementManagement_RendersItsScreen_AndItsIndexAsksThePTServiceForItsList()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("092_AlneDexPTExternalIntegrationMvcT"))
+            {
+                site.SignIn();
+                // Without credits a page of the result list renders the whole screen (title, search, perspective boxes)
+                // with the credits message, and calls no service.
+                HttpResponseMessage page = site.Get("/TenderingSupport/AnnouncementManagement/ResultListGoToPage?pageNumber=1");
+                Assert.AreEqual(HttpStatusCode.OK, page.StatusCode);
+                string html = page.Content.ReadAsStringAsync().Result;
+                StringAssert.Contains("Announcements Management", html);
+                StringAssert.Contains("Last Modified Announcements", html);
+                StringAssert.Contains("All Announcements", html);
+
+                // Index fills the screen from the PT tendering support service's InitAnnouncementManagementModel,
+                // which no host serves here.
+                HttpResponseMessage index = site.Get("/TenderingSupport/AnnouncementManagement/Index");
+                Assert.AreEqual(HttpStatusCode.InternalServerError, index.StatusCode);
+                StringAssert.Contains("InitAnnouncementManagementModel", index.Content.ReadAsStringAsync().Result);
+            }
+        }
     }
 }
