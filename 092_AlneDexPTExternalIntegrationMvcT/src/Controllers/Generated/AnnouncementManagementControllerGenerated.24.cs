@@ -1,5 +1,6 @@
 namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generated
 {
+    using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
     using System;
     using System.Web;
     using System.Web.Mvc;
@@ -221,7 +222,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
             {
                 switch (Model.InitAction)
                 {
-        	        case AlneDex.Services.Marketplace.Contracts.TenderingSupport.AnnouncementManagementInitActionEnum.None:
+        	        case AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementManagementInitActionEnum.Index:
         		        hyperLink = this.GetIndexHyperLink();
         		        break;        	
                 }
@@ -256,7 +257,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
                 // A perspective not listed here leaves pageId null.
                 switch (Model.CurrentPerspective)
                 {
-        	        case AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementManagementPerspectiveEnum.MyAnnouncements:
+        	        case AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementManagementPerspectiveEnum.Default:
         		        pageId = "26000037";
                         break;
         	        case AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementManagementPerspectiveEnum.LastModifiedAnnouncements:
@@ -286,7 +287,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
         	        // Each package id is "tendering.support." followed by the page id of the same
         	        // perspective. For example, MyAnnouncements gives 26000037 and
         	        // "tendering.support.26000037". Change both methods together.
-        	        case AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementManagementPerspectiveEnum.MyAnnouncements:
+        	        case AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementManagementPerspectiveEnum.Default:
         		        packageId = "tendering.support.26000037";
                         break;
         	        case AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementManagementPerspectiveEnum.LastModifiedAnnouncements:

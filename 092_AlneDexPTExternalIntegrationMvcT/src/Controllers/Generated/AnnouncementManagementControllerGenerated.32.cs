@@ -11,6 +11,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models;
+using TenderingSupportServiceClient = AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport.TenderingSupportServiceClient;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 
@@ -59,7 +60,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
 			Model.EndIndex.Value = int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 			// The folder's default order is set above before this search, so the first page comes
 			// back in that order.
-			PerformSearch(performSearchOnStorage: false);
+			PerformSearch(false);
 			// The flag is cleared after the search runs. A reset therefore leaves the screen in
 			// its not-searched state even though rows are loaded.
 			Model.SearchExecuted.Value = false;
@@ -286,7 +287,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
 			}
 			// The search always runs with performSearchOnStorage set to false, then the grid is
 			// redrawn from page 0 when no page number is set.
-			PerformSearch(performSearchOnStorage: false);
+			PerformSearch(false);
 			InitializeFieldsPartial();
 			RefreshMatchingResultsGrid(Model.PageNumber.Value.GetValueOrDefault(0));
 			return new EmptyResult();

@@ -29,6 +29,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Normal = Infinite,
         ImageOnly = Numeric,
         // The portals list: its paging style Default is numbered pages.
-        Default = Numeric
+        Default = Numeric,
+        // The PT announcement screen: the traditional numbered pages, or more rows on demand.
+        TraditionalStyle = Numeric,
+        MoreStyle = Infinite
     }
 }
