@@ -38,5 +38,17 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
         /// <summary>The initial model of the import errors report.</summary>
         [OperationContract]
         InitErrorsImportViewModelResponseMessage InitErrorsImportViewModel(InitErrorsImportViewModelRequestMessage request);
+
+        /// <summary>The initial model of the procurement contract management screen.</summary>
+        [OperationContract]
+        InitProcurementContractManagementModelResponseMessage InitProcurementContractManagementModel(InitProcurementContractManagementModelRequestMessage request);
+
+        /// <summary>Searches the company's procurement contracts (the service forwards it to the marketplace's tendering service).</summary>
+        [OperationContract]
+        ProcurementContractSearchResponseMessage ProcurementContractSearch(ProcurementContractSearchRequestMessage request);
+
+        /// <summary>Creates an order contract (under a parent contract, or a direct order).</summary>
+        [OperationContract]
+        CreateOrderContractResponseMessage CreateOrderContract(CreateOrderContractRequestMessage request);
     }
 }

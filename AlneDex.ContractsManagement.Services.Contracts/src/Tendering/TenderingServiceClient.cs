@@ -143,5 +143,59 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
                 Channel.AfterRequest("InitErrorsImportViewModel", request);
             }
         }
+
+        public InitProcurementContractManagementModelResponseMessage InitProcurementContractManagementModel(InitProcurementContractManagementModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitProcurementContractManagementModel", request);
+            try
+            {
+                return Channel.Service.InitProcurementContractManagementModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitProcurementContractManagementModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitProcurementContractManagementModel", request);
+            }
+        }
+
+        public ProcurementContractSearchResponseMessage ProcurementContractSearch(ProcurementContractSearchRequestMessage request)
+        {
+            Channel.BeforeRequest("ProcurementContractSearch", request);
+            try
+            {
+                return Channel.Service.ProcurementContractSearch(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("ProcurementContractSearch", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("ProcurementContractSearch", request);
+            }
+        }
+
+        public CreateOrderContractResponseMessage CreateOrderContract(CreateOrderContractRequestMessage request)
+        {
+            Channel.BeforeRequest("CreateOrderContract", request);
+            try
+            {
+                return Channel.Service.CreateOrderContract(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("CreateOrderContract", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("CreateOrderContract", request);
+            }
+        }
     }
 }

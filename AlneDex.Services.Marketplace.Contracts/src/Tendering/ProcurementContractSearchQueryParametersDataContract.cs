@@ -1,9 +1,55 @@
 using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 namespace AlneDex.Services.Marketplace.Contracts.Tendering
 {
+    /// <summary>
+    /// What the procurement contract search looks for: the company, words, reference, supplier, operation, buyer
+    /// dossier, value range, type, state, the contracts waiting for approval, and the page and order of results.
+    /// </summary>
     [DataContract]
     public class ProcurementContractSearchQueryParametersDataContract
     {
+        [DataMember]
+        public string CompanyCode { get; set; }
+
+        [DataMember]
+        public bool? InApprovalOnly { get; set; }
+
+        [DataMember]
+        public string AllWords2Search { get; set; }
+
+        [DataMember]
+        public string Reference { get; set; }
+
+        [DataMember]
+        public string SupplierName { get; set; }
+
+        [DataMember]
+        public string OperationName { get; set; }
+
+        [DataMember]
+        public string BuyerDossierReference { get; set; }
+
+        [DataMember]
+        public int? ValueFrom { get; set; }
+
+        [DataMember]
+        public int? ValueTo { get; set; }
+
+        [DataMember]
+        public ProcurementContractTypeDataContract? Type { get; set; }
+
+        [DataMember]
+        public ProcurementContractStateDataContract? BaseState { get; set; }
+
+        [DataMember]
+        public ProcurementContractSearchOrderParamDataContract? OrderParam { get; set; }
+
+        [DataMember]
+        public long? StartIdx { get; set; }
+
+        [DataMember]
+        public long? EndIdx { get; set; }
     }
 }

@@ -1,6 +1,5 @@
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Services.Community.Contracts.Exceptions;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using System;
 using System.Collections.Generic;
@@ -8,12 +7,10 @@ using System.Linq;
 using System.Web.Mvc;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.MetaModels;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
@@ -39,7 +36,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             return new EmptyResult();
         }
 
-        protected override void UpdateCurrentContextUrl()
+        public override void UpdateCurrentContextUrl()
         {
             // The base context URL is only refreshed when no direct-order return URL was given, so
             // that URL is not overwritten before the order is created.
@@ -57,7 +54,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 
             var redirectResult = (ActionResult)new EmptyResult();
 
-            using (TenderingServiceClient client = new TenderingServiceClient())
+            using (AlneDex.ContractsManagement.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.ContractsManagement.Services.Contracts.Tendering.TenderingServiceClient())
                 response = client.CreateOrderContract(new CreateOrderContractRequestMessage(CurrentUserContext) { ParentUniqueIdentifier = parentUniqueIdentifier });
 
             // On a service error no redirect happens: the message goes to the panel and an empty

@@ -160,5 +160,68 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
                     target.AddChildNode(new SalesContractTypeValueNode(item));
             return target;
         }
+
+        /// <summary>A procurement contract row as the screen's model (the given one, a new one when null).</summary>
+        public static ProcurementContractSearchQueryResultSetModel Transform(ProcurementContractSearchQueryResultSetModel target, ProcurementContractSearchQueryResultSetDataContract source)
+        {
+            target = target ?? new ProcurementContractSearchQueryResultSetModel();
+            target.Id.Value = source.Id;
+            target.UniqueIdentifier.Value = source.UniqueIdentifier;
+            target.Reference.Value = source.Reference;
+            target.SupplierName.Value = source.SupplierName;
+            target.OperationName.Value = source.OperationName;
+            target.BuyerDossierReference.Value = source.BuyerDossierReference;
+            target.Value.Value = source.Value;
+            target.TotalDecimalPlaces.Value = source.TotalDecimalPlaces;
+            target.ProcurementContractCurrencyCode.Value = source.ProcurementContractCurrencyCode;
+            target.Type.Value = source.Type;
+            target.BaseState.Value = source.BaseState;
+            target.State.Value = source.State;
+            target.StateDate.Value = source.StateDate;
+            target.IntegrationState.Value = source.IntegrationState;
+            target.ProfileDocUniqueName.Value = source.ProfileDocUniqueName;
+            target.CatalogName.Value = source.CatalogName;
+            target.WasCeded.Value = source.WasCeded;
+            return target;
+        }
+
+        /// <summary>The rows of a procurement contract search, added to the given list (a new one when null); the service answers no list (null) when it found none.</summary>
+        public static NodeBase<ProcurementContractSearchQueryResultSetModelValueNode> Transform(NodeBase<ProcurementContractSearchQueryResultSetModelValueNode> target, CustomListDataContract<ProcurementContractSearchQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<ProcurementContractSearchQueryResultSetModelValueNode>();
+            if (source != null)
+                foreach (var item in source)
+                    target.Add(new ProcurementContractSearchQueryResultSetModelValueNode(Transform(null, item)));
+            return target;
+        }
+
+        /// <summary>The procurement contract search criteria the service answers, on the screen's criteria model.</summary>
+        public static ProcurementContractSearchQueryParametersModel Transform(ProcurementContractSearchQueryParametersModel target, ProcurementContractSearchQueryParametersDataContract source)
+        {
+            target = target ?? new ProcurementContractSearchQueryParametersModel();
+            target.AllWords2Search.Value = source.AllWords2Search;
+            target.Reference.Value = source.Reference;
+            target.SupplierName.Value = source.SupplierName;
+            target.OperationName.Value = source.OperationName;
+            target.BuyerDossierReference.Value = source.BuyerDossierReference;
+            target.ValueFrom.Value = source.ValueFrom;
+            target.ValueTo.Value = source.ValueTo;
+            target.Type.Value = source.Type;
+            target.BaseState.Value = source.BaseState;
+            target.OrderParam.Value = source.OrderParam;
+            target.StartIdx.Value = source.StartIdx;
+            target.EndIdx.Value = source.EndIdx;
+            return target;
+        }
+
+        /// <summary>The procurement contract types a screen offers (its list of values).</summary>
+        public static NodeBase<ProcurementContractTypeValueNode> Transform(NodeBase<ProcurementContractTypeValueNode> target, CustomListDataContract<ProcurementContractTypeDataContract> source)
+        {
+            target = target ?? new NodeBase<ProcurementContractTypeValueNode>();
+            if (source != null)
+                foreach (var item in source)
+                    target.AddChildNode(new ProcurementContractTypeValueNode(item));
+            return target;
+        }
     }
 }

@@ -182,6 +182,12 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration
             }
         }
 
+        /// <summary>The Fenlalio Connect feature under the name the contracts management screens give it (its integration service).</summary>
+        public bool FenlalioConnectServiceIsActive
+        {
+            get { return FenlalioConnectIsActive; }
+        }
+
         /// <summary>Whether one of the resources grants the advanced contract management feature.</summary>
         public bool AdvancedContractManagementActive
         {

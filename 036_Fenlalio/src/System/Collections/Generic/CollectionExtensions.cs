@@ -10,5 +10,11 @@ namespace System.Collections.Generic
         {
             return Fenlalio.CommonLibrary.Collections.CollectionExtensions.AddIfNew<string>(list, item);
         }
+
+        /// <summary>The same for a list of any type, for callers that name the type (not an extension, so the text one above stays the extension).</summary>
+        public static bool AddIfNew<T>(List<T> list, T item)
+        {
+            return Fenlalio.CommonLibrary.Collections.CollectionExtensions.AddIfNew<T>(list, item);
+        }
     }
 }

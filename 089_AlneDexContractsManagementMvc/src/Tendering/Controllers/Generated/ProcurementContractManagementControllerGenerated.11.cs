@@ -2,19 +2,11 @@ using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.ComponentModel.DataAnnotations;
-using Fenlalio.CommonLibrary.ComponentModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.WidgetSearch;
-using Fenlalio.CommonLibrary.MvcLib.Status;
-using Fenlalio.CommonLibrary.MvcLib.Actors;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Configuration.Items;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

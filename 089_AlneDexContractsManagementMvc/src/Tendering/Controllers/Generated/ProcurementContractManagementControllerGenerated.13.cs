@@ -1,38 +1,22 @@
 using System;
 using System.Web;
-using VelveDor.Configuration;
-using AlneDex.BLTemplate.Mvc.WorkflowStateMachine;
-using AlneDex.Client.Documents.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.External;
 using AlneDex.ContractsManagement.Entities.Tendering;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Mvc.Marketplace.Dashboards;
-using AlneDex.Mvc.Marketplace.Herramientas;
-using AlneDex.Mvc.Marketplace.Metrics;
-using AlneDex.Mvc.Marketplace.PDE;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.WorkflowStateMachine;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.PDEs;
-using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MapMarkers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Windows;
-using Fenlalio.ReferenceData.Mvc.Controls;
-using Decision = AlneDex.Mvc.Marketplace.Tendering.Models.Decision;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -8,44 +8,18 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System.Web.Mvc;
 
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Context;
-    using Fenlalio.CommonLibrary.Extensions.Collections;
-    using Fenlalio.CommonLibrary.Extensions.Extensions;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Inspection;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Cache;
-    using Fenlalio.CommonLibrary.MvcLib.Context;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Filters;
-    using Fenlalio.CommonLibrary.MvcLib.Managers;
-    using Fenlalio.CommonLibrary.MvcLib.MetaModels;
-    using Fenlalio.CommonLibrary.MvcLib.Results;
-    using Fenlalio.CommonLibrary.MvcLib.Results.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.Security;
-    using Fenlalio.CommonLibrary.MvcLib.ServiceDependencies;
-    using Fenlalio.CommonLibrary.MvcLib.ServiceDependencies.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.Services;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Translator;
-    using Fenlalio.CommonLibrary.MvcLib.UserControls;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.Dependencies.Managers;
-    using Fenlalio.CommonLibrary.Security;
-    using Fenlalio.CommonLibrary.Translator;
-    using Fenlalio.CommonLibrary.Services.Contracts.AsyncCalls;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
-    using Fenlalio.ReferenceData.Mvc.Tendering.Models;
 
-    using AlneDex.Mvc.Community.Common.Controllers;
-    using AlneDex.Mvc.Community.Common.MetaModels;
     using AlneDex.Mvc.Community.Common.Models;
-    using AlneDex.Mvc.Community.Common.Services;
-    using AlneDex.Mvc.Community.Common.Events;
     using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 

@@ -4,12 +4,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     using System;
     using System.Web;
     using System.Web.Routing;
-    using Fenlalio.CommonLibrary.Cachable;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-    using Fenlalio.CommonLibrary.Services.Contracts.BusinessServicesProxy;
     using Fenlalio.ReferenceData.Services.Contracts;
     using AlneDex.Mvc.Marketplace;
     using Fenlalio.CommonLibrary.Common;

@@ -6,35 +6,15 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Interfaces;
-using Fenlalio.CommonLibrary.DocumentsManager.Controllers;
-using Fenlalio.CommonLibrary.DocumentsManager.Models;
-using Fenlalio.CommonLibrary.DocumentsManager.Client;
-using Fenlalio.CommonLibrary.DocumentsManager.Client.Services;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Tendering.Services;
-using Fenlalio.CommonLibrary.DRS.DocManagement;
-using Fenlalio.CommonLibrary.DRS.DocTemplateManagement;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using AlneDex.Services.Marketplace.Tendering.Common;
-using Fenlalio.CommonLibrary.Common.Tools;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.ContractsManagement.Entities.Contracts.ContractsManagement;
-using AlneDex.Entities.Tendering;
-using Fenlalio.CommonLibrary.Entities.Contracts.DossierManagement;
 using AlneDex.ContractsManagement.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.DossierManagement;
-using Fenlalio.CommonLibrary.Translator;
 using AlneDex.CommonBusiness.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Common.Tools.Distributed.Interfaces;
-using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
-using Fenlalio.CommonLibrary.MvcBase.Models.Interfaces;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Services;
-using ILogger = Fenlalio.CommonLibrary.Common.ILogger;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

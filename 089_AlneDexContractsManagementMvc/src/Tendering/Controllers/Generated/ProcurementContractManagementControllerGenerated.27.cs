@@ -7,30 +7,14 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.Routing;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.Mvc.Marketplace.ContractsManagement.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using AlneDex.ReferenceData.Services.ReferenceData.Contracts;
 
-using ReferenceDataClientContracts = AlneDex.ReferenceData.Services.ReferenceData.Contracts;
-using ProfileNodeRelatedNodesContainer = Fenlalio.CommonLibrary.MvcLib.TreeModel.ProfileNodeRelatedNodesContainer;
-using ReferenceDataClientImpl = AlneDex.ReferenceData.Mvc.Client.Implementation;
-using Fenlalio.ReferenceData.Services.Contracts.Search;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Search;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.BLTemplate.Entities;
 using AlneDex.BLTemplate.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Error;
-using AlneDex.DataSheetManager.Services.Contracts;
-using AlneDex.DataSheetManager.Services.Contracts.Common;
-using AlneDex.DataSheetManager.Services.Contracts.Search;
-using AlneDex.DataSheetManager.Mvc.Models;
-using Fenlalio.ReferenceData.Mvc.Models;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated 

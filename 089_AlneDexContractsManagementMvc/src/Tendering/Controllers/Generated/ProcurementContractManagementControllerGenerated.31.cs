@@ -4,34 +4,17 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewHelpers.Faces;
-using Fenlalio.CommonLibrary.MvcLib.Constants;
-using Fenlalio.CommonLibrary.MvcLib.Faces;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Metamodels.MetamodelInstance;
-using AlneDex.ContractsManagement.Mvc.Resources;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Faces;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Search.Controllers;
-using AlneDex.Mvc.Marketplace.Tendering.Factories;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Interfaces;
-using Fenlalio.CommonLibrary.Serialization.ServiceModel;
-using Fenlalio.CommonLibrary.Localization;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
-using AlneDex.BLTemplate.Mvc.Factory;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.MvcLib.Serialization;
 using AlneDex.ContractsManagement.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Constants.Consents;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcLib.Designers;
 using System.Configuration;
-using AlneDex.ContractsManagement.Mvc.Tendering.Faces;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
@@ -185,7 +168,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			}
 			// Only the middle cell holding the grid is rewritten; the writer is disposed even if
 			// WriteCell throws.
-			using (HtmlTextWriter _writer = CreateHtmlTextWriter())
+			using (System.Web.UI.HtmlTextWriter _writer = CreateHtmlTextWriter())
 			{
 				WriteCell(_writer, _tblMainTableTrRowMiddleTdCell1);
 			}

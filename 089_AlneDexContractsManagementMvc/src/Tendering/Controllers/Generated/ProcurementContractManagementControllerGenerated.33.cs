@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

@@ -3,18 +3,10 @@
     using System.ComponentModel.DataAnnotations;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.Controllers.Annotations;
-    using Fenlalio.CommonLibrary.MvcBase.Controllers.Context;
-    using Fenlalio.CommonLibrary.MvcBase.Controllers.Core;
-    using Fenlalio.CommonLibrary.MvcBase.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Models.Core.Annotations;
-    using Fenlalio.CommonLibrary.MvcBase.Views.PerspectivesProvider;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Core.Annotations;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-    using AlneDex.ContractsManagement.Mvc.Tendering.Views.Helpers;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     
     namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {

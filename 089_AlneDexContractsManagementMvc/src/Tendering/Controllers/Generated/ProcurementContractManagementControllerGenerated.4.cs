@@ -10,7 +10,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated{
-	public abstract partial class ProcurementContractManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.Shared.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractManagementModel>{
+	public abstract partial class ProcurementContractManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractManagementModel>{
 
 		/// <summary>
 		/// Builds the back link once. Later calls do nothing because of the null check, so each

@@ -1,9 +1,6 @@
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.MvcNavigationInfo;
-using Fenlalio.CommonLibrary.MvcLib.Common.ControllerActionAttributes;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Entities.Marketplace;
-using AlneDex.ContractsManagement.Entities.Marketplace.Tendering;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.ContractsManagement.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
@@ -11,11 +8,8 @@ using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Table;
-using Fenlalio.CommonLibrary.MvcLib.Table.ColumnModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
@@ -25,7 +19,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     ///
     /// This generated class should not have it's constants changed. If changes are required in the constant values they should be instead overriden in the parent class, ProcurementContractManagementController.
     /// </summary>
-    public abstract partial class ProcurementContractManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.Common.Controllers.ContractsManagementManagementControllerBase<ProcurementContractManagementModel> {
+    public abstract partial class ProcurementContractManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementManagementControllerBase<ProcurementContractManagementModel> {
         /// <summary>
         /// Method that initializes, if not yet initalized, an instance of the constrained element in the Mvc for the AllWords2Search field. It also delegates the event handlers if provided.
         /// </summary>

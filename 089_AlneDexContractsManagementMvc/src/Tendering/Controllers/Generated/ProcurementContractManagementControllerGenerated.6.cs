@@ -5,38 +5,17 @@ using System.ComponentModel.DataAnnotations;
 
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Paging;
-using Fenlalio.CommonLibrary.MvcLib.Models.Tree;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Visitors;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.Models.SingleValues;
-using Fenlalio.CommonLibrary.Services.Contracts.Parameters;
-using Fenlalio.CommonLibrary.Services.Contracts.Results;
 
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Headers;
-using AlneDex.Services.Marketplace.Contracts.Items.Catalogue;
-using AlneDex.Services.Marketplace.Contracts.Items.Catalogue.Visitors;
-using AlneDex.Services.Marketplace.Contracts.Items.Catalogue.ItemsResults;
-using AlneDex.Services.Marketplace.Contracts.Layout;
-using AlneDex.Services.Marketplace.Contracts.ParameterGroups;
-using AlneDex.Services.Marketplace.Contracts.ParameterGroups.MatrixParameterGroups;
-using AlneDex.Services.Marketplace.Contracts.Parameters;
-using AlneDex.Services.Marketplace.Contracts.Parameters.MatrixParameters;
-using AlneDex.Services.Marketplace.Contracts.Search;
-using AlneDex.Services.Marketplace.Contracts.ParameterGroups.Serialization;
-using AlneDex.Services.Marketplace.Contracts.Items.Serialization;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 	/// <summary>

@@ -4,63 +4,28 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.MenuTree;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ListValues;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderer;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.UiControls;
-using Fenlalio.CommonLibrary.MvcLib.MenuConfigurator;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Collections.MvcLib;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
-using Fenlalio.CommonLibrary.Localization;
 
-using Fenlalio.CommonLibrary.MvcLib.ListValues.AsyncSupport;
 
-using Fenlalio.CommonLibrary.Log;
-using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.CommonOperations;
-using Fenlalio.CommonLibrary.MvcBase.Services;
-using Fenlalio.CommonLibrary.MvcBase.Library;
-using Fenlalio.CommonLibrary.MvcBase.ServicesAction;
-using Fenlalio.CommonLibrary.MvcBase.Security;
-using Fenlalio.CommonLibrary.MvcBase.ListValues;
-using Fenlalio.CommonLibrary.Services.Contracts.Kernel;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Security;
 using Fenlalio.CommonLibrary.Services.Contracts.Logging;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Common;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Menu;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Common.Builder;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.Navigator;
-using Fenlalio.CommonLibrary.MvcBase.TreeModels;
-using Fenlalio.CommonLibrary.MvcBase.Security.General;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Security.AccessControl;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Containers;
 
-using AlneDex.ReferenceData.Mvc.Client.CustomsOffice;
-using AlneDex.ReferenceData.Mvc.Client.Marketplace.Entity;
-using AlneDex.ReferenceData.Mvc.Client.PurchasingCategory;
-using AlneDex.ReferenceData.Mvc.Client.UnitOfMeasure;
-using AlneDex.ReferenceData.Mvc.Client.Currency;
-using AlneDex.ReferenceData.Mvc.Client.Nuts;
 
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Common;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Security.Generated;
 using AlneDex.ContractsManagement.Entities;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.PaymentGateway.Services.Contracts;

@@ -9,53 +9,28 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Constants;
 	using Fenlalio.CommonLibrary.DocumentsManager;
-	using Fenlalio.CommonLibrary.Entities.Base;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MetaModels;
-	using Fenlalio.CommonLibrary.ErrorManagement;
-	using Fenlalio.CommonLibrary.EventManagement;
 	using Fenlalio.CommonLibrary.Exceptions;
-	using Fenlalio.CommonLibrary.Logging;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.ContentPages;
-	using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Styling;
-	using Fenlalio.CommonLibrary.MvcLib.IndexHeader;
-	using Fenlalio.CommonLibrary.MvcLib.Plugins;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.Configuration.MetaModels;
-	using Fenlalio.CommonLibrary.MvcLib.Authentication;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using Fenlalio.CommonLibrary.Services.Contracts.Configuration.MetaModels;
-	using Fenlalio.CommonLibrary.Services.Contracts.Domain;
-	using Fenlalio.CommonLibrary.Services.Contracts.Services;
 	using Fenlalio.ReferenceData.Mvc;
-	using Fenlalio.ReferenceData.Mvc.Models;
 	using Fenlalio.ReferenceData.Services.Contracts;
 	using Fenlalio.ReferenceData.Entities;
-	using Fenlalio.Translator.Services.Configuration;
 	using Fenlalio.Translator.Services.Contracts;
 	using AlneDex.ContractsManagement.Services.Contracts;
-	using AlneDex.ContractsManagement.Services.Contracts.Methods.ProcurementContractManagement.Search;
-	using AlneDex.ContractsManagement.Mvc.Authentication;
 	using AlneDex.ContractsManagement.Mvc.Helpers;
-	using AlneDex.ContractsManagement.Mvc.Plugins;
 	using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 	using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 	using AlneDex.ContractsManagement.Mvc.Tendering.Views;
-	using AlneDex.ContractsManagement.Mvc.Tendering.Views.ProcurementContractManagement;
-	using AlneDex.ContractsManagement.Mvc.Resources;
-	using AlneDex.CommonBusiness.Mvc.Views;
-	using AlneDex.DataSheetManager.Views.Grid;
 	
 	public abstract partial class ProcurementContractManagementControllerGenerated: ContractsManagementManagementControllerBase<ProcurementContractManagementModel>
     {

@@ -9,31 +9,19 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System.Security.Cryptography;  
     using System.Security.Cryptography.X509Certificates;  
       
-    using AlneDex.Mvc.Marketplace.Models.Marketplace;  
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;  
-    using Fenlalio.CommonLibrary.Services.Server.Core.System;  
-    using Fenlalio.CommonLibrary.Services.Server;  
     using Fenlalio.CommonLibrary.Services;  
     using Fenlalio.CommonLibrary.SOA;  
     using Fenlalio.CommonLibrary.MvcBase;  
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;  
     using Fenlalio.CommonLibrary.MetaModels;  
-    using Fenlalio.CommonLibrary.Entities.BackOffice;  
-    using Fenlalio.CommonLibrary.MvcLib.Extensions;  
     using Fenlalio.CommonLibrary.MvcLib.Controllers;  
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.BaseModels;  
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;  
     using Fenlalio.CommonLibrary.MvcLib.Expressions;  
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;  
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;  
-    using Fenlalio.CommonLibrary.Common.Framework;  
-    using Fenlalio.CommonLibrary.Common.Framework.Exceptions;  
     using Fenlalio.CommonLibrary.MvcLib;  
-    using Fenlalio.CommonLibrary.Services.Contracts.BackOffice;  
-    using Fenlalio.CommonLibrary.Services.Contracts.DataSheetManager;  
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.Generated;  
       
-    public abstract partial class ProcurementContractManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractManagementModel>
+    public abstract partial class ProcurementContractManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractManagementModel>
     {
         private void ResetCustomFolderManagement()
         {

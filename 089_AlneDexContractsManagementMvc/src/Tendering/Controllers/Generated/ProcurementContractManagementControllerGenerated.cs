@@ -19,38 +19,18 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.WindowsElements;
-    using Fenlalio.CommonLibrary.MvcLib.WindowsElements.WindowsControls;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.Filtering;
-    using Fenlalio.CommonLibrary.MvcLib.Filtering.Definitions;
-    using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-    using Fenlalio.CommonLibrary.MvcBase.ResourceStrings;
-    using Fenlalio.CommonLibrary.MvcBase.NavigationManager;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.Controllers.ServiceActions;
-    using Fenlalio.CommonLibrary.MvcBase.WindowsElements;
-    using Fenlalio.CommonLibrary.MvcBase.Datasource;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.ValueNodes;
-    using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Filtering;
     
-    using Fenlalio.CommonLibrary.Services.Common;
     
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Session;
-    using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
-    using Fenlalio.CommonLibrary.Services.Contracts.LanguageLong;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Search;
-    using Fenlalio.CommonLibrary.Services.Contracts.User;
     
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using AlneDex.ContractsManagement.Services.Contracts.Tendering;
     
-    using Fenlalio.CommonLibrary.Mvc.Tendering.Models;
     
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     
@@ -59,7 +39,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     
     #line default
     
-    public abstract partial class ProcurementContractManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.Controllers.ContractsManagementManagementControllerBase<ProcurementContractManagementModel>
+    public abstract partial class ProcurementContractManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementManagementControllerBase<ProcurementContractManagementModel>
     {
         /// <summary>
         /// Only AreaName reads these constants directly. ControllerName and ViewName repeat their

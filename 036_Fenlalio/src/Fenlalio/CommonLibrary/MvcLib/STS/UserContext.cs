@@ -53,6 +53,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
         /// <summary>The user's time zone (a system time zone id); empty until it is known.</summary>
         public string UserTimeZoneCode { get; set; }
 
+        /// <summary>What the current company's resources give it (its services and features), kept per company.</summary>
+        public Fenlalio.CommonLibrary.ResourceConfiguration.CompanySessionResourceProvider SessionResourceProvider
+        {
+            get { return Fenlalio.CommonLibrary.Entities.Caching.CompanySessionResourceCacheManager.Instance.Get(CurrentCompanyCode); }
+        }
+
         public ApplicationInfo ApplicationInfo
         {
             get { return ApplicationInfo.DefaultInstance; }

@@ -54,6 +54,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             return target;
         }
 
+        /// <summary>The procurement contract states a screen offers (its list of values).</summary>
+        public static NodeBase<ProcurementContractStateValueNode> Transform(NodeBase<ProcurementContractStateValueNode> target, CustomListDataContract<ProcurementContractStateDataContract> source)
+        {
+            target = target ?? new NodeBase<ProcurementContractStateValueNode>();
+            foreach (ProcurementContractStateDataContract item in source)
+                target.AddChildNode(new ProcurementContractStateValueNode(item));
+            return target;
+        }
+
         /// <summary>The errors of a file import as the import result dialog's rows.</summary>
         public static NodeBase<ErrorsImportModelValueNode> Transform(NodeBase<ErrorsImportModelValueNode> target, CustomListDataContract<ErrorsImportDataContract> source)
         {

@@ -21,6 +21,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             this.rowCreator = rowCreator;
         }
 
+        /// <summary>The delegate that makes each row (a screen wraps it to change the rows it makes).</summary>
+        public MVCViewGridRowCreator<TNode> ViewGridRowCreator
+        {
+            get { return rowCreator; }
+        }
+
         public IEnumerable<MVCViewGridRow> CreateRows()
         {
             if (nodes == null || nodes.Value == null)

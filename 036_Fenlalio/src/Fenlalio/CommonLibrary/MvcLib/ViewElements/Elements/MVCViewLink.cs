@@ -32,12 +32,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             if (OpenInNewWindow != null && OpenInNewWindow.HasValue && OpenInNewWindow.Value)
                 WriteAttribute(writer, "target", "_blank");
             base.WriteAttributes(writer);
-            WriteAttribute(writer, "style", Width.IsEmpty ? null : "display:inline-block;width:" + Width);
+            string style = (Width.IsEmpty ? "" : "display:inline-block;width:" + Width + ";") + (PaddingRight.IsEmpty ? "" : "padding-right:" + PaddingRight + ";");
+            WriteAttribute(writer, "style", style.Length == 0 ? null : style);
         }
 
         /// <summary>A disabled link shows its content and goes nowhere.</summary>
         public bool IsEnabled { get; set; } = true;
 
         public override System.Web.UI.WebControls.Unit Width { get; set; }
+
+        /// <summary>The space kept on the link's right (a grid cell's links side by side).</summary>
+        public System.Web.UI.WebControls.Unit PaddingRight { get; set; }
     }
 }

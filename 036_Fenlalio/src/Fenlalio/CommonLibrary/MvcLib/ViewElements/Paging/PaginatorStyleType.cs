@@ -27,6 +27,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Range = Infinite,
         All = Numeric,
         Normal = Infinite,
-        ImageOnly = Numeric
+        ImageOnly = Numeric,
+        // The procurement contract screens: paging style 0 is StartEnd (rows on demand) and 1
+        // PaginatorBar (numbered pages); their custom query grid calls the same two NO_PAGINATOR
+        // and NORMAL_PAGINATOR.
+        StartEnd = Infinite,
+        PaginatorBar = Numeric,
+        NO_PAGINATOR = Infinite,
+        NORMAL_PAGINATOR = Numeric
     }
 }

@@ -17,6 +17,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         {
         }
 
+        /// <summary>Arguments given by name and value (a redirect's parameters), in the dictionary's order.</summary>
+        public static implicit operator MVCViewArgumentCollection(Dictionary<string, object> arguments)
+        {
+            if (arguments == null)
+                return null;
+            return new MVCViewArgumentCollection(arguments.Select(a => new MVCViewArgument { Name = a.Key, Value = a.Value }));
+        }
+
         /// <summary>A client script expression of the query string of the arguments.</summary>
         public void Add(string name, object value)
         {

@@ -34,5 +34,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         CustomFolder = Custom,
         /// <summary>A saved search of a management screen (the directory's operations screen saves its searches as such).</summary>
         Perspective = Search,
+        /// <summary>A saved search (its criteria) of the procurement contract management screen.</summary>
+        CriteriaFolder = Search,
     }
 }

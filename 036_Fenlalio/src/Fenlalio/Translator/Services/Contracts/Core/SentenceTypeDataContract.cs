@@ -159,6 +159,10 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         ScreenBodyActions,
         Screen,
         Web,
-        GenericSentence
+        GenericSentence,
+        // The texts of a data contract's properties and of their values (a procedure profile's
+        // state names).
+        DataContractProperty,
+        DataContractPropertyValue
     }
 }
