@@ -67,5 +67,22 @@ namespace AlneDex.Tests
                 StringAssert.Contains("/TenderingSupport/SelectQuestionType/", html);
             }
         }
+
+        [Test]
+        public void SignedInProcurementContractManagement_RendersTheScreenWithTheCreditsMessage()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("044_AlneDexContractsManagementWeb"))
+            {
+                site.SignIn();
+                // Tendering's procurement contract screen (089): its grid asks the session's resource provider
+                // (the company's platform resources, database/FenlalioCommunity) whether Fenlalio Connect is on;
+                // unpaid, it renders its search, perspectives and grid with the credits message.
+                HttpResponseMessage page = site.Get("/Tendering/ProcurementContractManagement/Index");
+                string html = page.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, page.StatusCode, html);
+                StringAssert.Contains("There are not enough credits to perform this action.", html);
+                StringAssert.Contains("/Tendering/ProcurementContractManagement/QuickSearchAjax", html);
+            }
+        }
     }
 }

@@ -176,3 +176,16 @@ CREATE TABLE MarketplaceConfig (
   Name VARCHAR(256) NOT NULL,
   BaseServiceURL VARCHAR(512) NOT NULL
 );
+
+-- The platform resources (services) each company has, as the session's resource provider reads them
+-- (Fenlalio's CompanyPlatformResource; the web applications name this database CommonDataBaseName).
+CREATE TABLE CompanyPlatformResource (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  CompanyCode VARCHAR(64) NOT NULL,
+  ResourceName VARCHAR(256) NOT NULL,
+  Marketplace VARCHAR(64),
+  IsActive BOOLEAN NOT NULL DEFAULT 1,
+  StartDate DATETIME,
+  EndDate DATETIME,
+  VersionNumber INT NOT NULL DEFAULT 0
+);

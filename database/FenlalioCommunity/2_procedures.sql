@@ -169,4 +169,14 @@ CREATE PROCEDURE TaskScheduleUpdate(Id BIGINT, TaskName VARCHAR(256), ExecutionD
 CREATE PROCEDURE QuanoTecMarketplaceConfigGetAll()
   SELECT Code, Name, BaseServiceURL FROM MarketplaceConfig ORDER BY Code;;
 
+-- A company's platform resources, in one marketplace (all when Marketplace is null), only the active
+-- ones when OnlyActive.
+CREATE PROCEDURE CompanyPlatformResourceGetByCompanyCode(CompanyCode VARCHAR(64), Marketplace VARCHAR(64), OnlyActive BOOLEAN)
+  SELECT r.Id, r.CompanyCode, r.ResourceName, r.Marketplace, r.IsActive, r.StartDate, r.EndDate, r.VersionNumber
+  FROM CompanyPlatformResource r
+  WHERE r.CompanyCode = CompanyCode
+    AND (Marketplace IS NULL OR r.Marketplace = Marketplace)
+    AND (OnlyActive = 0 OR r.IsActive = 1)
+  ORDER BY r.Id;;
+
 DELIMITER ;
