@@ -50,5 +50,9 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
         /// <summary>Creates an order contract (under a parent contract, or a direct order).</summary>
         [OperationContract]
         CreateOrderContractResponseMessage CreateOrderContract(CreateOrderContractRequestMessage request);
+
+        /// <summary>The initial model of the procurement contract bulk action screen.</summary>
+        [OperationContract]
+        InitProcurementContractManagementBulkActionModelResponseMessage InitProcurementContractManagementBulkActionModel(InitProcurementContractManagementBulkActionModelRequestMessage request);
     }
 }

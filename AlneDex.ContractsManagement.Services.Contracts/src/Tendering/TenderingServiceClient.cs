@@ -197,5 +197,23 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
                 Channel.AfterRequest("CreateOrderContract", request);
             }
         }
+
+        public InitProcurementContractManagementBulkActionModelResponseMessage InitProcurementContractManagementBulkActionModel(InitProcurementContractManagementBulkActionModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitProcurementContractManagementBulkActionModel", request);
+            try
+            {
+                return Channel.Service.InitProcurementContractManagementBulkActionModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitProcurementContractManagementBulkActionModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitProcurementContractManagementBulkActionModel", request);
+            }
+        }
     }
 }

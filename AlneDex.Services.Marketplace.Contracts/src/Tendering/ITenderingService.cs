@@ -19,5 +19,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [OperationContract]
         UserTaskIsCanceledAndDiscardedResponseMessage UserTaskIsCanceledAndDiscarded(UserTaskIsCanceledAndDiscardedRequestMessage request);
+
+        /// <summary>Moves the given procurement contracts to another integration state (suspends them from the integration).</summary>
+        [OperationContract]
+        ProcurementContractBulkActionResponseMessage ProcurementContractBulkAction(ProcurementContractBulkActionRequestMessage request);
+
+        /// <summary>Puts the given procurement contracts back in their integration.</summary>
+        [OperationContract]
+        ProcurementContractUnsuspendBulkActionResponseMessage ProcurementContractUnsuspendBulkAction(ProcurementContractUnsuspendBulkActionRequestMessage request);
     }
 }

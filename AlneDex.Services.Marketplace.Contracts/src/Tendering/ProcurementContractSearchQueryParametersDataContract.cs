@@ -5,7 +5,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 {
     /// <summary>
     /// What the procurement contract search looks for: the company, words, reference, supplier, operation, buyer
-    /// dossier, value range, type, state, the contracts waiting for approval, and the page and order of results.
+    /// dossier, value range, type, state, the contracts waiting for approval or that a bulk action can suspend or
+    /// unsuspend, and the page and order of results.
     /// </summary>
     [DataContract]
     public class ProcurementContractSearchQueryParametersDataContract
@@ -15,6 +16,14 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public bool? InApprovalOnly { get; set; }
+
+        /// <summary>Only the contracts that can be suspended from their integration (the bulk action's perspective).</summary>
+        [DataMember]
+        public bool? SuspendFromIntegration { get; set; }
+
+        /// <summary>Only the contracts suspended from their integration, which can go back to it.</summary>
+        [DataMember]
+        public bool? UnsuspendFromIntegration { get; set; }
 
         [DataMember]
         public string AllWords2Search { get; set; }

@@ -87,5 +87,41 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
                 Channel.AfterRequest("UserTaskIsCanceledAndDiscarded", request);
             }
         }
+
+        public ProcurementContractBulkActionResponseMessage ProcurementContractBulkAction(ProcurementContractBulkActionRequestMessage request)
+        {
+            Channel.BeforeRequest("ProcurementContractBulkAction", request);
+            try
+            {
+                return Channel.Service.ProcurementContractBulkAction(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("ProcurementContractBulkAction", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("ProcurementContractBulkAction", request);
+            }
+        }
+
+        public ProcurementContractUnsuspendBulkActionResponseMessage ProcurementContractUnsuspendBulkAction(ProcurementContractUnsuspendBulkActionRequestMessage request)
+        {
+            Channel.BeforeRequest("ProcurementContractUnsuspendBulkAction", request);
+            try
+            {
+                return Channel.Service.ProcurementContractUnsuspendBulkAction(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("ProcurementContractUnsuspendBulkAction", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("ProcurementContractUnsuspendBulkAction", request);
+            }
+        }
     }
 }

@@ -1,14 +1,11 @@
 using System;
 using System.Web;
-using Fenlalio.CommonLibrary.MvcLib.ErrorStatus;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Entities.Marketplace.Tendering;
-using Fenlalio.CommonLibrary.MvcLib.WebAccess;
-using Fenlalio.CommonLibrary.MvcLib.Layout;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
 using AlneDex.ContractsManagement.Entities.Tendering;

@@ -6,6 +6,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
 		
 		Default,
 		SuspendFromIntegration,
-		UnsuspendFromIntegration
+		UnsuspendFromIntegration,
+		SelectedPerspective
 	}
 }

@@ -24,6 +24,7 @@ namespace Fenlalio.CommonLibrary.Messages
         INFO = Info,
         INFORMATION = Info,
         SUCCESS = Success,
+        Ok = Success,
         Attention = Warning
     }
 }

@@ -3,21 +3,13 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DataSources;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.PagedLists;
 using  AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using  AlneDex.ContractsManagement.Mvc.Tendering.ViewElements.Generated.ProcurementContractManagementBulkAction;
-using  AlneDex.ContractsManagement.Services.Contracts.Tendering.BulkActions;
-using  AlneDex.ContractsManagement.Services.Contracts.Tendering.QueryParameters;
-using Fenlalio.CommonLibrary.EntitiesBase.MetaModels;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.ContractsManagement.MVC.Controllers;
 using AlneDex.ContractsManagement.Entities;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -6,34 +6,12 @@ using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.Common.Helpers.Decoding;
-using Fenlalio.CommonLibrary.Entities.Metadata.BO.Definitions.Meta;
-using Fenlalio.CommonLibrary.Entities.Metadata.BO.Definitions.Tree;
-using Fenlalio.CommonLibrary.Entities.Search;
-using Fenlalio.CommonLibrary.Entities.Search.GridSearch;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities.Paging;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities.Sorting;
-using Fenlalio.CommonLibrary.EntitiesBase.Search;
-using Fenlalio.CommonLibrary.Mvc.Base;
-using Fenlalio.CommonLibrary.Mvc.Common.Paging;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Actions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Requests;
-using Fenlalio.CommonLibrary.MvcLib.Messages.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Messages.Messages;
-using Fenlalio.CommonLibrary.MvcLib.Messages.Routes;
-using Fenlalio.CommonLibrary.MvcLib.Models.Filtering;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.AggregatedData;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Info;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Util;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcurementContractManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<ProcurementContractManagementBulkActionModel>

@@ -6,7 +6,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	/// <summary>
 	/// MVC controller class for ProcurementContractManagementBulkAction.
 	/// </summary>
-	public abstract partial class ProcurementContractManagementBulkActionControllerGenerated : Controllers.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractManagementBulkActionModel>
+	public abstract partial class ProcurementContractManagementBulkActionControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractManagementBulkActionModel>
 	{
         /// <summary>
         /// Initializes the Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan user interface element.

@@ -9,27 +9,15 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.UI.WebControls;
-using Fenlalio.CommonLibrary.Common.Security;
-using Fenlalio.CommonLibrary.Common.Serializer;
-using Fenlalio.CommonLibrary.Common.Translator;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.FilterManager;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ImageProcessor;
-using Fenlalio.CommonLibrary.MvcLib.ImportExport;
-using Fenlalio.CommonLibrary.MvcLib.Notifications;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Filtering;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Pagination;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Query;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
-using Fenlalio.Translator.Services.Contracts.DataContracts.Query.WordTranslatorResults;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

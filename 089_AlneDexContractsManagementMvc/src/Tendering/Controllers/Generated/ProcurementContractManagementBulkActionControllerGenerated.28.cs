@@ -3,14 +3,9 @@ using System;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.Messages.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Visualization;
-using Fenlalio.CommonLibrary.SOA.FaultManagement;
-using Fenlalio.CommonLibrary.SOA.FaultManagement.Exceptions;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-using AlneDex.ContractsManagement.Services.Contracts.Tendering.Generated;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -1,40 +1,16 @@
-using AlneDex.Common.Types;
 using System.Web;
 using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FormElements;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Users;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Menus;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.Services.Contracts.Configurations;
-using Fenlalio.CommonLibrary.DocumentsManager.Client;
-using Fenlalio.CommonLibrary.Services.Contracts.DocManagement;
 using Fenlalio.CommonLibrary.Services.Contracts.Logging;
 
-using Vortal.ReferenceData.Mvc;
-using Vortal.ReferenceData.Mvc.Client;
-using Vortal.ReferenceData.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Notifications;
-using Fenlalio.CommonLibrary.Services.Contracts.Configurations;
-using Fenlalio.CommonLibrary.Services.Contracts.ErpIntegration;
-using Fenlalio.CommonLibrary.Services.Contracts.ExternalNotifications;
-using Fenlalio.CommonLibrary.Services.Contracts.FAQ;
-using Fenlalio.CommonLibrary.Services.Contracts.FrontOffice;
-using Fenlalio.CommonLibrary.Services.Contracts.GoodsCatalog;
-using Fenlalio.CommonLibrary.Services.Contracts.MarketplaceStatistics;
-using Fenlalio.CommonLibrary.Services.Contracts.Monitoring;
-using Fenlalio.CommonLibrary.Services.Contracts.OperationsInspector;
-using Fenlalio.CommonLibrary.Services.Contracts.PredefinedMessages;
-using Fenlalio.CommonLibrary.Services.Contracts.Statistics.InformationText;
-using Fenlalio.CommonLibrary.Services.Contracts.Translator;
-using AlneDex.Data.Services.Contracts;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -3,53 +3,28 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System.Collections.Generic;
     using System.Web.Mvc;
 
-    using ISourceTemplateAreaRegistration = Fenlalio.CommonLibrary.MvcBase.ISourceTemplateAreaRegistration;
 	
-	using MVCExceptions = Fenlalio.CommonLibrary.MvcLib.Helpers.MVCExceptions;
-	using MVCConstants = Fenlalio.CommonLibrary.MvcLib.Constants.MVCConstants;
-	using CommonConstants = Fenlalio.CommonLibrary.Common.Constants;
-	using MVCControllerBase = Fenlalio.CommonLibrary.MvcBase.Controllers.MVCControllerBase;
 	
-	using MVCService = Fenlalio.CommonLibrary.MvcBase.Services.MVCService;
 
-	using Actions = Fenlalio.CommonLibrary.MvcLib.Constants.MVCConstants.Actions;
-	using ServiceNames = Fenlalio.CommonLibrary.MvcLib.Constants.MVCConstants.ServiceNames;
-	using ServiceTokenKeys = Fenlalio.CommonLibrary.MvcLib.Constants.MVCConstants.ServiceTokenKeys;
-	using Fenlalio.CommonLibrary.MvcLib.ConfigurationAreas;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.Controllers.DataPostprocessors;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.ServiceActions;
 	using Expressions = Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Factories;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Trees;
 
 	using System.Web.Mvc.Async;
 	using System.Web.Helpers;
-	using Fenlalio.CommonLibrary.Common.Exceptions;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.Extensions;
-	using Fenlalio.CommonLibrary.MvcLib.Attributes;
-	using Fenlalio.CommonLibrary.MvcLib.Services.Contracts;
-	using Fenlalio.CommonLibrary.Extensions.Localization;
-    using Contracts = AlneDex.ContractsManagement.Mvc.Models.Contracts;
-    using IModelsModule = AlneDex.ContractsManagement.Mvc.IModule;
     using Models = AlneDex.ContractsManagement.Mvc.Tendering.Models;
-    using Services = AlneDex.ContractsManagement.Mvc.Tendering.Services;
 
-    using Cultures = Fenlalio.CommonLibrary.Common.Constants.CulturesConstants;
-    using MimeTypes = Fenlalio.CommonLibrary.Common.Constants.MimeTypeConstants.MimeTypes;
 
-    using ResultStatusCodes = Fenlalio.CommonLibrary.Common.Constants.ResultStatusConstants.ResultStatusCodes;
-    using Fenlalio.CommonLibrary.Common.Constants;
 	
 	
 	
-    public abstract partial class ProcurementContractManagementBulkActionControllerGenerated: AlneDex.ContractsManagement.Mvc.Controllers.ContractsManagementManagementControllerBase<Models.ProcurementContractManagementBulkActionModel>
+    public abstract partial class ProcurementContractManagementBulkActionControllerGenerated: AlneDex.ContractsManagement.Mvc.ContractsManagementManagementControllerBase<Models.ProcurementContractManagementBulkActionModel>
     {
         
         

@@ -55,6 +55,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             base.ChildNodes.Clear();
         }
 
+        /// <summary>Takes all the children out (a selection emptied after its bulk action).</summary>
+        public void ClearChildNodes()
+        {
+            Clear();
+        }
+
         public IEnumerator<T> GetEnumerator()
         {
             return base.ChildNodes.Cast<T>().GetEnumerator();

@@ -34,6 +34,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         StartEnd = Infinite,
         PaginatorBar = Numeric,
         NO_PAGINATOR = Infinite,
-        NORMAL_PAGINATOR = Numeric
+        NORMAL_PAGINATOR = Numeric,
+        // The procurement contract bulk action: paging style 0 is the long list (rows on demand) and 1
+        // the pager (numbered pages).
+        LONG_LIST = Infinite,
+        PAGER = Numeric
     }
 }

@@ -1,0 +1,61 @@
+using System.ServiceModel;
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
+{
+    /// <summary>The initial model of the procurement contract bulk action screen: the contracts found and those selected, the criteria, the paging, the selected and extra folders and the lists of values.</summary>
+    [MessageContract]
+    public class InitProcurementContractManagementBulkActionModelResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public CustomListDataContract<ProcurementContractSearchQueryResultSetDataContract> MatchingResult { get; set; }
+
+        [MessageBodyMember]
+        public ProcurementContractSearchQueryParametersDataContract SearchCriteria { get; set; }
+
+        [MessageBodyMember]
+        public bool? DisplayAdvancedParams { get; set; }
+
+        [MessageBodyMember]
+        public bool? SearchExecuted { get; set; }
+
+        [MessageBodyMember]
+        public int? PageNumber { get; set; }
+
+        [MessageBodyMember]
+        public int? StartIndex { get; set; }
+
+        [MessageBodyMember]
+        public int? EndIndex { get; set; }
+
+        [MessageBodyMember]
+        public int? CurrentPagingStyle { get; set; }
+
+        [MessageBodyMember]
+        public bool? CustomSearchMode { get; set; }
+
+        [MessageBodyMember]
+        public FolderDataContract SelectedFolder { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<ProcurementContractTypeDataContract> ProcurementContractTypes { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<ProcurementContractStateDataContract> ProcurementContractStates { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<FolderDataContract> ExtraFolders { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<QueryResultRowDataContract> CustomQueryResult { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<QueryResultColumnDataContract> CustomQueryColumns { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<long> ProcurementContractsSelected { get; set; }
+    }
+}
