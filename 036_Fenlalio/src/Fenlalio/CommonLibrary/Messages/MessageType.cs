@@ -25,6 +25,7 @@ namespace Fenlalio.CommonLibrary.Messages
         INFORMATION = Info,
         SUCCESS = Success,
         Attention = Warning,
-        Failure = Error
+        Failure = Error,
+        Ok = Success,
     }
 }

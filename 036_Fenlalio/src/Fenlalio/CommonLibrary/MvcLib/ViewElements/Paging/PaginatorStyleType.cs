@@ -32,6 +32,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Default = Numeric,
         // The PT announcement screen: the traditional numbered pages, or more rows on demand.
         TraditionalStyle = Numeric,
-        MoreStyle = Infinite
+        MoreStyle = Infinite,
+        // The procurement contract screens: paging style 0 is StartEnd (rows on demand) and 1
+        // PaginatorBar (numbered pages); their custom query grid calls the same two NO_PAGINATOR
+        // and NORMAL_PAGINATOR.
+        StartEnd = Infinite,
+        PaginatorBar = Numeric,
+        NO_PAGINATOR = Infinite,
+        NORMAL_PAGINATOR = Numeric,
+        // The procurement contract bulk action: paging style 0 is the long list (rows on demand) and 1
+        // the pager (numbered pages).
+        LONG_LIST = Infinite,
+        PAGER = Numeric,
     }
 }

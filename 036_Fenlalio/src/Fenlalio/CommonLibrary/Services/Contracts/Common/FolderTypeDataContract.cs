@@ -35,5 +35,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         /// <summary>A saved search of a management screen (the directory's operations screen saves its searches as such).</summary>
         Perspective = Search,
         Default = Standard,
+        /// <summary>A saved search (its criteria) of the procurement contract management screen.</summary>
+        CriteriaFolder = Search,
     }
 }

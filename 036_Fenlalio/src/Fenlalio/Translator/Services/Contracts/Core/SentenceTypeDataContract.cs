@@ -160,6 +160,10 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Screen,
         Web,
         GenericSentence,
-        Information
+        Information,
+        // The texts of a data contract's properties and of their values (a procedure profile's
+        // state names).
+        DataContractProperty,
+        DataContractPropertyValue,
     }
 }
