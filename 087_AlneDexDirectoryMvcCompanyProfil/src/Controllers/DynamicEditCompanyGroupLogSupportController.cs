@@ -11,6 +11,7 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
 using AlneDex.Services.Community.Contracts.SupportData;
+using AlneDex.Mvc.Community;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 {

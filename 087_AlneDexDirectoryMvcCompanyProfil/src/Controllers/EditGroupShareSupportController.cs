@@ -15,6 +15,7 @@ using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.Mvc.Community.Companies.Models;
 using System.Collections.Generic;
+using AlneDex.Mvc.Community;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 {

@@ -28,6 +28,10 @@ namespace AlneDex.Services.Community.Contracts.Companies
     UpdateCompany,
     [EnumMember()]
     CloseCompany,
+
+    // The group log screen's spellings (not serialized by these names).
+    Insert = ADD,
+    Delete = REMOVE,
   }
   #endregion
 }

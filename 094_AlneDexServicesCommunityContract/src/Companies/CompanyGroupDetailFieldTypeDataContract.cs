@@ -169,6 +169,32 @@ namespace AlneDex.Services.Community.Contracts.Companies
     IdCardNumber,
     [EnumMember()]
     PhoneRegion,
+    [EnumMember()]
+    GroupMemberApprovalState,
+    [EnumMember()]
+    GroupMemberQuotaType,
+    [EnumMember()]
+    GroupMemberIsLeaderFlag,
+    [EnumMember()]
+    GroupMemberStatus,
+    [EnumMember()]
+    GroupMemberInfo,
+    [EnumMember()]
+    CompanyName,
+    [EnumMember()]
+    CompanyGroup,
+    [EnumMember()]
+    CompanyCommonAddressInfoLocation,
+    [EnumMember()]
+    CompanyCommonAddressInfoStreetAddress,
+    [EnumMember()]
+    CompanyCommonAddressInfoZipCode,
+    [EnumMember()]
+    CompanyCommonAddressInfoPhoneNumber,
+    [EnumMember()]
+    CompanyCommonAddressInfoFaxNumber,
+    [EnumMember()]
+    DocumentIdInTruzt,
   }
   #endregion
 }

@@ -201,6 +201,9 @@ namespace AlneDex.Services.Community.Contracts.Directory
 		
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		Article = 2,
+		
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		NewsAndUpdates = 3,
 	}
 	
 	/// <summary>

@@ -244,5 +244,11 @@ namespace AlneDex.Services.Community.Contracts.SupportData {
 
         [EnumMemberAttribute()]
         UserCompanyRole = 75,
+
+        // The company profile screens' spellings of the company lists (not serialized by these names).
+        CompanyBranch = CompanyBranchList,
+        CompanySector = CompanySectorList,
+        CompanyTaxSystem = CompanyTaxSystemList,
+        ScopeOfInfluence = ScopeOfInfluenceList,
     }
 }

@@ -23,6 +23,13 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
             return category == null ? null : ToModel(category);
         }
 
+        /// <summary>The category of that code in its latest version; null when unknown.</summary>
+        public CategoryRefDataModel GetCategory(string code)
+        {
+            CategoryRefData category = EntitiesCache.Instance.GetCategory(code);
+            return category == null ? null : ToModel(category);
+        }
+
         /// <summary>
         /// The categories of that version of the catalogue (norm) whose code starts with the text or
         /// whose description, in any language, holds it; at most maxResults of them. The reference

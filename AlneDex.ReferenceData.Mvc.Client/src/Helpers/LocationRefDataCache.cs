@@ -38,6 +38,9 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
             model.Code.Value = location.Code;
             UserContext user = UserContext.CurrentUserContext;
             model.Description.Value = location.Description == null ? null : location.Description.GetValueFromCulture(user == null ? null : user.CultureCode);
+            if (location.Description != null)
+                foreach (var text in location.Description.Values)
+                    model.Description.Texts.AddValue(text.Key, text.Value);
             return model;
         }
     }

@@ -43,6 +43,9 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
             model.Code.Value = zone.Code;
             UserContext user = UserContext.CurrentUserContext;
             model.Description.Value = zone.Description == null ? null : zone.Description.GetValueFromCulture(user == null ? null : user.CultureCode);
+            if (zone.Description != null)
+                foreach (var text in zone.Description.Values)
+                    model.Description.Texts.AddValue(text.Key, text.Value);
             return model;
         }
     }

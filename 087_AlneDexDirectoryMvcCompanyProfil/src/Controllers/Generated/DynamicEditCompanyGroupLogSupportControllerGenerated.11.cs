@@ -17,6 +17,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using static Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateBox;
+using DatePattern = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox.DatePattern;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

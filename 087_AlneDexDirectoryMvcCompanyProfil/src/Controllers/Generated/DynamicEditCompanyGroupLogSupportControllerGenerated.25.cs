@@ -19,6 +19,7 @@ using Fenlalio.CommonLibrary.Common;
 using AlneDex.Mvc.Community.Companies.Models.Generated;
 using AlneDex.Mvc.Community.Companies;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
+using DatePattern = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox.DatePattern;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {

@@ -165,7 +165,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 // holds null.
                 this._nbxYear.AssociatedLabel = _lblYearLabel;
                 // The Int mask limits input to whole numbers, which suits a year.
-                this._nbxYear.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.Int;
+                this._nbxYear.MaskType = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.Int;
                 this._nbxYear.Value = base.Model.CurrentFinancial.Value.Year;
                 // The lower limit is copied only when the model's Year exists and carries a
                 // minimum. Otherwise MinValue keeps whatever the box had before, and no fallback

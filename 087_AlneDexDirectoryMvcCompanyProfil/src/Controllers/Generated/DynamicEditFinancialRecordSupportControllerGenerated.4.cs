@@ -62,7 +62,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
 				this._nbxFiscalYear.HelpText = emptyText;
 				this._nbxFiscalYear.Title = emptyText;
 				this._nbxFiscalYear.AssociatedLabel = _lblFiscalYearLabel;
-				this._nbxFiscalYear.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.Number;
+				this._nbxFiscalYear.MaskType = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.Number;
 				this._nbxFiscalYear.Value = this.Model.CurrentFinancial.Value.FiscalYear;
 				// MinValue is copied only when the node, its wrapper and its inner value all
 				// exist; otherwise the box keeps whatever minimum it already has.

@@ -83,7 +83,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 // _lblEmployeesLabel must already be built for the link to take effect; if it is
                 // still null here, the box is left with no label.
                 this._nbxEmployees.AssociatedLabel = _lblEmployeesLabel;
-                this._nbxEmployees.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.Integer;
+                this._nbxEmployees.MaskType = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.Integer;
                 this._nbxEmployees.Value = this.Model.CurrentFinancial.Value.Employees;
                 // Min and max are copied only when the model sets them, so an unset bound leaves
                 // the box's own default in place rather than clearing it. The null check on

@@ -216,7 +216,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 _nbxCompanyQuota.AssociatedLabel = _lblCompanyQuotaLabel;
                 // A percent mask means the box is formatted and entered as a percentage, which
                 // matches the "Quota %" label text.
-                _nbxCompanyQuota.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.Percent;
+                _nbxCompanyQuota.MaskType = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.Percent;
                 
                 // Set value
                 _nbxCompanyQuota.Value = Model.EditingMemberGroupQuota;

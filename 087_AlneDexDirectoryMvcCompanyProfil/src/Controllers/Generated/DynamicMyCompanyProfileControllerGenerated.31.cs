@@ -102,7 +102,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			};
 			// The integer mask keeps the box to whole numbers. It is set after the initializer, so
 			// it holds whatever the constructor put there.
-			result.MaskType = global::Fenlalio.CommonLibrary.Common.NumberDataMask.Integer;
+			result.MaskType = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.Integer;
 			return result;
 		}
 

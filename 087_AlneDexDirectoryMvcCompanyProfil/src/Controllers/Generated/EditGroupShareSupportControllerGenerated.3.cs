@@ -111,7 +111,7 @@ _nbxCompanyQuota = element;
 				// The label must already exist here; if the label initializer has not run yet,
 				// AssociatedLabel is null.
 				_nbxCompanyQuota.AssociatedLabel = _lblCompanyQuotaLabel;
-				_nbxCompanyQuota.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.Money;
+				_nbxCompanyQuota.MaskType = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.Money;
 				// The value is set directly as well as through ValueNode, so the box holds the
 				// current quota as soon as it is built.
 				_nbxCompanyQuota.Value = Model.EditingMemberGroupQuota;

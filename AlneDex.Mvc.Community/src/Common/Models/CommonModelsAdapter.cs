@@ -51,5 +51,30 @@ namespace AlneDex.Mvc.Community.Common.Models
             target.OrderParam.Value = source.OrderParam;
             return target;
         }
+
+        public static ContactModel Transform(ContactModel target, ContactDataContract source)
+        {
+            target = target ?? new ContactModel();
+            if (source == null)
+                return target;
+            target.Description.Value = source.Description;
+            target.PhoneNumber.Value = source.PhoneNumber;
+            target.FaxNumber.Value = source.FaxNumber;
+            target.EmailAddress.Value = source.EmailAddress;
+            target.EmailAddressValidation.Value = source.EmailAddressValidation;
+            target.StreetAddress.Value = source.StreetAddress;
+            target.ZipCode.Value = source.ZipCode;
+            target.City.Value = source.City;
+            target.State.Value = source.State;
+            target.Province.Value = source.Province;
+            target.Id.Value = source.Id;
+            target.CountryCode.Value = source.CountryCode;
+            target.CountryVersion.Value = source.CountryVersion;
+            target.CountryNorm.Value = source.CountryNorm;
+            target.SelectedLocationCode.Value = source.SelectedLocationCode;
+            target.SelectedLocationVersion.Value = source.SelectedLocationVersion;
+            target.SelectedLocationNorm.Value = source.SelectedLocationNorm;
+            return target;
+        }
     }
 }

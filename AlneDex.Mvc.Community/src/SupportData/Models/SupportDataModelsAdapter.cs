@@ -29,5 +29,85 @@ namespace AlneDex.Mvc.Community.SupportData.Models
                 models.Add(new UnitOfMeasurementModelValueNode(Transform((UnitOfMeasurementModel)null, dataContract)));
             return models;
         }
+
+        public static CompanyBranchItemModel Transform(CompanyBranchItemModel model, CompanyBranchItemDataContract dataContract)
+        {
+            if (dataContract == null)
+                return model;
+            model = model ?? new CompanyBranchItemModel();
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.Description.Value = dataContract.Description == null ? null : dataContract.Description.CurrentValue;
+            return model;
+        }
+
+        public static NodeBase<CompanyBranchItemModelValueNode> Transform(NodeBase<CompanyBranchItemModelValueNode> models, CustomListDataContract<CompanyBranchItemDataContract> dataContracts)
+        {
+            if (dataContracts == null)
+                return models;
+            models = models ?? new NodeBase<CompanyBranchItemModelValueNode>();
+            foreach (CompanyBranchItemDataContract dataContract in dataContracts.Items)
+                models.Add(new CompanyBranchItemModelValueNode(Transform((CompanyBranchItemModel)null, dataContract)));
+            return models;
+        }
+
+        public static CompanySectorItemModel Transform(CompanySectorItemModel model, CompanySectorItemDataContract dataContract)
+        {
+            if (dataContract == null)
+                return model;
+            model = model ?? new CompanySectorItemModel();
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.Description.Value = dataContract.Description == null ? null : dataContract.Description.CurrentValue;
+            return model;
+        }
+
+        public static NodeBase<CompanySectorItemModelValueNode> Transform(NodeBase<CompanySectorItemModelValueNode> models, CustomListDataContract<CompanySectorItemDataContract> dataContracts)
+        {
+            if (dataContracts == null)
+                return models;
+            models = models ?? new NodeBase<CompanySectorItemModelValueNode>();
+            foreach (CompanySectorItemDataContract dataContract in dataContracts.Items)
+                models.Add(new CompanySectorItemModelValueNode(Transform((CompanySectorItemModel)null, dataContract)));
+            return models;
+        }
+
+        public static ScopeOfInfluenceItemModel Transform(ScopeOfInfluenceItemModel model, ScopeOfInfluenceItemDataContract dataContract)
+        {
+            if (dataContract == null)
+                return model;
+            model = model ?? new ScopeOfInfluenceItemModel();
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.Description.Value = dataContract.Description == null ? null : dataContract.Description.CurrentValue;
+            return model;
+        }
+
+        public static NodeBase<ScopeOfInfluenceItemModelValueNode> Transform(NodeBase<ScopeOfInfluenceItemModelValueNode> models, CustomListDataContract<ScopeOfInfluenceItemDataContract> dataContracts)
+        {
+            if (dataContracts == null)
+                return models;
+            models = models ?? new NodeBase<ScopeOfInfluenceItemModelValueNode>();
+            foreach (ScopeOfInfluenceItemDataContract dataContract in dataContracts.Items)
+                models.Add(new ScopeOfInfluenceItemModelValueNode(Transform((ScopeOfInfluenceItemModel)null, dataContract)));
+            return models;
+        }
+
+        public static CompanyTaxSystemItemModel Transform(CompanyTaxSystemItemModel model, CompanyTaxSystemItemDataContract dataContract)
+        {
+            if (dataContract == null)
+                return model;
+            model = model ?? new CompanyTaxSystemItemModel();
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.Description.Value = dataContract.Description == null ? null : dataContract.Description.CurrentValue;
+            return model;
+        }
+
+        public static NodeBase<CompanyTaxSystemItemModelValueNode> Transform(NodeBase<CompanyTaxSystemItemModelValueNode> models, CustomListDataContract<CompanyTaxSystemItemDataContract> dataContracts)
+        {
+            if (dataContracts == null)
+                return models;
+            models = models ?? new NodeBase<CompanyTaxSystemItemModelValueNode>();
+            foreach (CompanyTaxSystemItemDataContract dataContract in dataContracts.Items)
+                models.Add(new CompanyTaxSystemItemModelValueNode(Transform((CompanyTaxSystemItemModel)null, dataContract)));
+            return models;
+        }
     }
 }

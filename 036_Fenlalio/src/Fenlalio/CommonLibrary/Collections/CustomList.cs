@@ -23,6 +23,11 @@ namespace Fenlalio.CommonLibrary.Collections
         {
         }
 
+        /// <summary>A list of the given items, in their order.</summary>
+        public CustomList(params T[] items) : base(items)
+        {
+        }
+
         /// <summary>The items, as a plain list.</summary>
         public List<T> Elements
         {

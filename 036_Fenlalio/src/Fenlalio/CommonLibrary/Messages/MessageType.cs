@@ -24,6 +24,10 @@ namespace Fenlalio.CommonLibrary.Messages
         INFO = Info,
         INFORMATION = Info,
         SUCCESS = Success,
-        Attention = Warning
+        Attention = Warning,
+        WARNING = Warning,
+        SuccessType = Success,
+        Sucess = Success,
+        Exception = Error
     }
 }

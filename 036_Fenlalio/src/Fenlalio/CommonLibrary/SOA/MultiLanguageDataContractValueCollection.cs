@@ -46,6 +46,24 @@ namespace Fenlalio.CommonLibrary.SOA
             get { return Value; }
         }
 
+        /// <summary>
+        /// The text in the culture of that code (e.g. "pt-PT"), else in its language ("pt"), else
+        /// Value.
+        /// </summary>
+        public T GetValueFromCulture(string cultureCode)
+        {
+            T value;
+            if (!string.IsNullOrEmpty(cultureCode))
+            {
+                if (TryGetValue(cultureCode, out value))
+                    return value;
+                int dash = cultureCode.IndexOf('-');
+                if (dash > 0 && TryGetValue(cultureCode.Substring(0, dash), out value))
+                    return value;
+            }
+            return Value;
+        }
+
         /// <summary>An entity's translations as the contract carries them, keyed by culture name.</summary>
         public static implicit operator MultiLanguageDataContractValueCollection<T>(Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<T> attribute)
         {

@@ -1,6 +1,7 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using AlneDex.Mvc.Community.Companies.Models;
 
 namespace AlneDex.Mvc.Community.Companies.Models.Generated
 {
@@ -15,6 +16,8 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
             AddChildNode(OldValue = new StringValueNode());
             AddChildNode(RegistrationDateTime = new DateTimeValueNode());
             AddChildNode(ResponsibleUser = new StringValueNode());
+            AddChildNode(TargetFieldName = new CompanyGroupDetailFieldTypeValueNode());
+            AddChildNode(ChangeType = new CompanyGroupDetailChangeTypeValueNode());
         }
 
         public virtual StringValueNode ExtraInfo { get; protected set; }
@@ -23,5 +26,9 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
         public virtual StringValueNode OldValue { get; protected set; }
         public virtual DateTimeValueNode RegistrationDateTime { get; protected set; }
         public virtual StringValueNode ResponsibleUser { get; protected set; }
+        /// <summary>The group detail the change touched.</summary>
+        public virtual CompanyGroupDetailFieldTypeValueNode TargetFieldName { get; protected set; }
+        /// <summary>Whether the detail was added, removed or changed.</summary>
+        public virtual CompanyGroupDetailChangeTypeValueNode ChangeType { get; protected set; }
     }
 }

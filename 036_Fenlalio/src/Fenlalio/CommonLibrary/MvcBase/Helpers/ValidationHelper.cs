@@ -33,6 +33,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
                     return string.Format("{0} is too short.", fieldName);
                 case ValidationMessagesTypeEnum.MissingRequiredFieldInDocumentModel:
                     return string.Format("{0}: a required document is missing.", fieldName);
+                case ValidationMessagesTypeEnum.InvalidFormat:
+                    return string.Format("{0} is not valid.", fieldName);
+                case ValidationMessagesTypeEnum.Custom:
+                case ValidationMessagesTypeEnum.Error:
+                case ValidationMessagesTypeEnum.Warning:
+                    return fieldName;
                 default:
                     return string.Format("{0} is required.", fieldName);
             }

@@ -12,6 +12,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         MinLength,
         /// <summary>A document model lacks a document the field requires.</summary>
         MissingRequiredFieldInDocumentModel,
+        /// <summary>The field's text is not in the form it must have.</summary>
+        InvalidFormat,
+        /// <summary>The validator gives the whole text.</summary>
+        Custom,
+        /// <summary>A message of error or warning level, text given by the validator.</summary>
+        Error,
+        Warning,
         Required = IsRequired
     }
 }

@@ -36,6 +36,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
 
         public string CurrentCompanyName { get; set; }
 
+        /// <summary>The code of the company the user works for now.</summary>
+        public string GetCompanyCode()
+        {
+            return CurrentCompanyCode;
+        }
+
         public string CurrentLanguage { get; set; }
 
         public string DefaultLanguage { get; set; }

@@ -38,6 +38,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
                     AddChildNode(node);
         }
 
+        /// <summary>Adds the nodes as children, in their order.</summary>
+        public void AddChildNodes(IEnumerable<T> nodes)
+        {
+            AddRange(nodes);
+        }
+
         /// <summary>Whether a child node matches.</summary>
         public bool Exists(Predicate<T> match)
         {

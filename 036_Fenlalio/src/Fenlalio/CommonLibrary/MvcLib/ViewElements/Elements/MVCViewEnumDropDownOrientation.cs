@@ -17,6 +17,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         None,
         Inline,
         Align,
-        Bottom = Down
+        Bottom = Down,
+        Below = Down,
+        SouthEast = DownRight,
+        Automatic = Auto,
+        Undefined = Default
     }
 }

@@ -10,6 +10,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Numeric,
         Integer,
         Float,
-        None
+        None,
+        Number,
+        Money,
+        Percent,
+        Int = Integer
     }
 }

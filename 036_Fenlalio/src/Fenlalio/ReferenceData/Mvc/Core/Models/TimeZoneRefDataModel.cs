@@ -10,10 +10,11 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
         public TimeZoneRefDataModel()
         {
             AddChildNode(Code = new StringValueNode());
-            AddChildNode(Description = new StringValueNode());
+            AddChildNode(Description = new MultiLanguageStringValueNode());
         }
 
         public virtual StringValueNode Code { get; protected set; }
-        public virtual StringValueNode Description { get; protected set; }
+        /// <summary>The description in the user's language, with its text in each language.</summary>
+        public virtual MultiLanguageStringValueNode Description { get; protected set; }
     }
 }

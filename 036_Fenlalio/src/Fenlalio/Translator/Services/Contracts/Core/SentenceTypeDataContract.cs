@@ -159,6 +159,10 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         ScreenBodyActions,
         Screen,
         Web,
-        GenericSentence
+        GenericSentence,
+        CoreUI,
+        Action,
+        Info,
+        AUXILIARY_LABELS
     }
 }
