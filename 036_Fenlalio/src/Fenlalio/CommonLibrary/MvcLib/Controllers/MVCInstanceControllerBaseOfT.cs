@@ -88,10 +88,33 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         protected bool IsRequestBeingRedirected { get; set; }
 
-        /// <summary>A new model, by the model's parameterless constructor.</summary>
+        /// <summary>
+        /// A new model, by the model's parameterless constructor; a screen model made only with its
+        /// init action and perspective (each may be null: the model then takes its defaults) is
+        /// made with those left null.
+        /// </summary>
         protected virtual T CreateModel()
         {
-            return (T)Activator.CreateInstance(typeof(T), true);
+            Type type = typeof(T);
+            if (type.GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, Type.EmptyTypes, null) != null)
+                return (T)Activator.CreateInstance(type, true);
+            foreach (System.Reflection.ConstructorInfo constructor in type.GetConstructors())
+            {
+                System.Reflection.ParameterInfo[] parameters = constructor.GetParameters();
+                object[] arguments = new object[parameters.Length];
+                bool nullable = true;
+                for (int i = 0; i < parameters.Length; i++)
+                {
+                    Type parameterType = parameters[i].ParameterType;
+                    if (parameters[i].HasDefaultValue)
+                        arguments[i] = parameters[i].DefaultValue;
+                    else if (parameterType.IsValueType && Nullable.GetUnderlyingType(parameterType) == null)
+                        nullable = false;
+                }
+                if (nullable)
+                    return (T)constructor.Invoke(arguments);
+            }
+            return (T)Activator.CreateInstance(type, true);
         }
 
         protected virtual void BeforeModelInstanciation()
