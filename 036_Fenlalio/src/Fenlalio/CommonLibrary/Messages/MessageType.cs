@@ -27,5 +27,9 @@ namespace Fenlalio.CommonLibrary.Messages
         Attention = Warning,
         Failure = Error,
         Ok = Success,
+        WARNING = Warning,
+        SuccessType = Success,
+        Sucess = Success,
+        Exception = Error,
     }
 }

@@ -20,6 +20,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Bottom = Down,
         // Other spellings the callers use for a list that opens below its select.
         ShowDownSelectUp = Down,
-        BELOW_SELECT = Down
+        BELOW_SELECT = Down,
+        Below = Down,
+        SouthEast = DownRight,
+        Automatic = Auto,
+        Undefined = Default,
     }
 }

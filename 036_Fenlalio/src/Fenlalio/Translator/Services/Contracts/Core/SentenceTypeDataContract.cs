@@ -165,5 +165,9 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // state names).
         DataContractProperty,
         DataContractPropertyValue,
+        CoreUI,
+        Action,
+        Info,
+        AUXILIARY_LABELS,
     }
 }
