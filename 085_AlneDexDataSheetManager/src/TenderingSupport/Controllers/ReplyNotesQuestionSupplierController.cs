@@ -1,5 +1,4 @@
 using AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated;
-using AlneDex.Mvc.Marketplace.Helpers;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

@@ -1,8 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.Mvc.Marketplace.DataSheet.ViewModels;
-using AlneDex.Mvc.Marketplace.DataSheet.Controllers;
 using AlneDex.Mvc.Marketplace.DataSheet;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;

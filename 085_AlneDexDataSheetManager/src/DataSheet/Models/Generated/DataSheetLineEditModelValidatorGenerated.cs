@@ -7,7 +7,6 @@
 using System;
 using System.Linq;
 
-using Fenlalio.CommonLibrary.MvcLib.FormValidation;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 

@@ -3,7 +3,6 @@ namespace AlneDex.DataSheetManager.DataSheet.Models.Generated
     using System;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.PageModels;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.ReferenceData.Mvc.Core.Models;

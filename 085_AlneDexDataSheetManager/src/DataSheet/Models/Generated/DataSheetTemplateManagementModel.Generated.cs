@@ -7,10 +7,6 @@ namespace AlneDex.DataSheetManager.DataSheet.Models.Generated
     using Historic = System;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.MultiLanguage;
-    using Fenlalio.CommonLibrary.Common.MultiLanguage.Exceptions;
-    using Fenlalio.CommonLibrary.Common.MultiLanguage.ValueObjects;
-    using Fenlalio.CommonLibrary.Common.ValueObjects;
     using AlneDex.Mvc.Marketplace.DataSheet.Models;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;

@@ -1,0 +1,10 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+namespace AlneDex.Mvc.Marketplace.Catalogs.Models
+{
+    [Serializable]
+    public class CatalogGetAllCatalogsByNameAndCompanyCodeQueryResultSetModelValueNodeCollectionValueNode : MVCModelValueNodeCollectionBase<CatalogGetAllCatalogsByNameAndCompanyCodeQueryResultSetModelValueNode, CatalogGetAllCatalogsByNameAndCompanyCodeQueryResultSetModel>
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+namespace AlneDex.Mvc.Marketplace.Catalogs.Models
+{
+    /// <summary>An offer of a catalog, for a company.</summary>
+    [Serializable]
+    public class OffersGetAllOffersByCatalogIdAndCompanyCodeQueryResultSetModel : MVCModelBase
+    {
+        public OffersGetAllOffersByCatalogIdAndCompanyCodeQueryResultSetModel()
+        {
+        }
+    }
+}
