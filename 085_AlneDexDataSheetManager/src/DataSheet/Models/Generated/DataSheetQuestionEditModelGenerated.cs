@@ -1201,7 +1201,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Models.Generated
                 // reaches it. A child registered in the constructor but left out of this list does
                 // not affect the result here.
                 return base.IsDirty ||
-                       ((NodeBase<PimRegistryModelValueNode>)_questionnairePimRegistryList).IsDirty||
+                       ((NodeBase<NodeBase<PimRegistryModelValueNode>>)_questionnairePimRegistryList).IsDirty||
                        ((NodeBase<INode>)_selectedPimRegistryName).IsDirty||
                        ((NodeBase<INode>)_isAddingBusinessItem).IsDirty||
                        ((NodeBase<INode>)_isEditingBusinessItem).IsDirty||
@@ -1212,8 +1212,8 @@ namespace AlneDex.DataSheetManager.DataSheet.Models.Generated
                        ((NodeBase<INode>)_referenceParentLine).IsDirty||
                        ((NodeBase<INode>)_dataSheetDivisionUpdates).IsDirty||
                        ((NodeBase<INode>)_addOption).IsDirty||
-                       ((NodeBase<Int32ValueNode>)_numberOfQuestionsLinesOptions).IsDirty||
-                       ((NodeBase<QuestionHelperModelValueNode>)_questionHelperItems).IsDirty||
+                       ((NodeBase<NodeBase<Int32ValueNode>>)_numberOfQuestionsLinesOptions).IsDirty||
+                       ((NodeBase<NodeBase<QuestionHelperModelValueNode>>)_questionHelperItems).IsDirty||
                        ((NodeBase<INode>)_dataSheetType).IsDirty||
                        ((NodeBase<INode>)_documentType).IsDirty||
                        ((NodeBase<INode>)_dataSheetId).IsDirty||
@@ -1222,16 +1222,16 @@ namespace AlneDex.DataSheetManager.DataSheet.Models.Generated
                        ((NodeBase<INode>)_sheetOwnerId).IsDirty||
                        ((NodeBase<INode>)_amendmentUniqueIdentifier).IsDirty||
                        ((NodeBase<INode>)_modificationUniqueIdentifier).IsDirty||
-                       ((NodeBase<TimeUnitLovValueNode>)_timeUnits).IsDirty||
-                       ((NodeBase<PriceListRequirementTypeValueNode>)_requirementTypes).IsDirty||
-                       ((NodeBase<PriceListRequirementRestrictionTypeValueNode>)_restrictionTypes).IsDirty||
-                       ((NodeBase<PriceListRequirementObligatorinessTypeValueNode>)_obligatorinessEnum).IsDirty||
+                       ((NodeBase<NodeBase<TimeUnitLovValueNode>>)_timeUnits).IsDirty||
+                       ((NodeBase<NodeBase<PriceListRequirementTypeValueNode>>)_requirementTypes).IsDirty||
+                       ((NodeBase<NodeBase<PriceListRequirementRestrictionTypeValueNode>>)_restrictionTypes).IsDirty||
+                       ((NodeBase<NodeBase<PriceListRequirementObligatorinessTypeValueNode>>)_obligatorinessEnum).IsDirty||
                        ((NodeBase<INode>)_businessItemConfigurationName).IsDirty||
                        ((NodeBase<INode>)_currentCurrency).IsDirty||
                        ((NodeBase<INode>)_priceListItemOwner).IsDirty||
                        ((NodeBase<INode>)_categorizationSystemUniqueName).IsDirty||
                        ((NodeBase<INode>)_defaultScreenConfigurationName).IsDirty||
-                       ((NodeBase<PriceListScreenConfigurationModelValueNode>)_screenOptions).IsDirty||
+                       ((NodeBase<NodeBase<PriceListScreenConfigurationModelValueNode>>)_screenOptions).IsDirty||
                        ((NodeBase<INode>)_profileDocUniqueName).IsDirty||
                        ((NodeBase<INode>)_procedureProfileInstanceCode).IsDirty||
                        ((NodeBase<INode>)_allowAuction).IsDirty||
