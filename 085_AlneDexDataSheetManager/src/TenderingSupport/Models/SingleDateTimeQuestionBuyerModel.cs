@@ -70,4 +70,11 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Models
 
     #endregion
 
+    /// <summary>
+    /// The <see cref="SingleDateTimeQuestionBuyerModelValidator"/> provides you with the option to add own validation logic for the model.
+    /// </summary>
+    [Serializable]
+    public class SingleDateTimeQuestionBuyerModelValidator : SingleDateTimeQuestionBuyerModelValidatorGenerated
+    {
+    }
 }
