@@ -1,6 +1,7 @@
 using AlneDex.DataSheetManager.DataSheet.Controllers.Generated;
 using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 using AlneDex.Mvc.Marketplace.Catalogs.Models;
+using AlneDex.Mvc.Marketplace.Helpers;
 using AlneDex.Services.Marketplace.Contracts.Catalogs;
 using System;
 using System.Linq;
@@ -11,6 +12,7 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.ReferenceData.Services.Contracts.Data;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers
 {

@@ -1,4 +1,5 @@
 using AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated;
+using AlneDex.Mvc.Marketplace.Helpers;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

@@ -6,21 +6,38 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
     using System.Web.Mvc;
     using System.Web.UI.WebControls;
     using System.Web.UI.HtmlControls;
+    using Fenlalio.CommonLibrary.MvcBase.Menu.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+    using Fenlalio.CommonLibrary.MvcLib.ContentActions;
+    using Fenlalio.CommonLibrary.MvcLib.Services.Client;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.STS;
+    using Fenlalio.CommonLibrary.MvcLib.ContentActions.ControllerObjects;
+    using Fenlalio.CommonLibrary.MvcLib.DataStore;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
+    using Fenlalio.CommonLibrary.MvcBase.Models;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
+    using Fenlalio.ReferenceData.Mvc.Client.Expressions;
+    using Fenlalio.CommonLibrary.MvcBase.Common.Expressions;
+    using Fenlalio.CommonLibrary.MvcLib.ProxyMaker;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
+    using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Generated;
+    using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Enums;
+    using Fenlalio.ReferenceData.Mvc.Models;
+    using Fenlalio.CommonLibrary.MvcBase.Controllers.FAQ.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
+    using Fenlalio.CommonLibrary.MvcLib.ControllerInterfaces;
+    using global::AlneDex.DataSheetManager.DataSheet.Collections;
     using global::AlneDex.DataSheetManager.DataSheet.Models;
+    using global::AlneDex.DataSheetManager.DataSheet.Models.Collections;
     using global::AlneDex.DataSheetManager.DataSheet.Controllers;
+    using global::AlneDex.DataSheetManager.DataSheet.Controllers.Contracts;
     
     
     /// <summary>
