@@ -5,7 +5,7 @@ using System;
 namespace AlneDex.Entities.Marketplace.Tendering
 {
     [Serializable]
-    public class ComparativeAnalysisItem : MarketplaceEntity<ComparativeAnalysisItem, ComparativeAnalysisItemRepository>
+    public class ComparativeAnalysisItem : ComparativeAnalysisItemGenerated
     {
 
         private string _LineIdentifier;

@@ -24,5 +24,18 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("SourceIdentifier", System.Data.DbType.String, sourceIdentifier);
             ExecuteNonQuery(parameters, "[dbo].[ComparativeAnalysisItemBulkDeleteBySupplierCode]");
         }
+
+        /// <summary>
+        /// The items selected in the other comparative analyses (maps) of one request, all but the
+        /// analysis with this id: [dbo].[ComparativeAnalysisItemOtherMapsGetByRequestUniqueIdentifier]
+        /// with @RequestUniqueIdentifier and @ComparativeAnalysisId.
+        /// </summary>
+        public EntityList<ComparativeAnalysisItem> ComparativeAnalysisItemOtherMapsGetByRequestUniqueIdentifier(string requestUniqueIdentifier, long comparativeAnalysisId)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("RequestUniqueIdentifier", System.Data.DbType.String, requestUniqueIdentifier);
+            parameters.AddInParameter("ComparativeAnalysisId", System.Data.DbType.Int64, comparativeAnalysisId);
+            return GetCustomList(parameters, "[dbo].[ComparativeAnalysisItemOtherMapsGetByRequestUniqueIdentifier]", false);
+        }
     }
 }

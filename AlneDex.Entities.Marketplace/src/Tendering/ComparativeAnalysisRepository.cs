@@ -26,5 +26,16 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("PPI", System.Data.DbType.String, ppi);
             return GetCustomList<GetComparativeAnalysisByRequestUniqueIdentifierForWorkspaceDetailQueryResultSet>(parameters, "[dbo].[GetComparativeAnalysisByRequestUniqueIdentifierForWorkspaceDetail]", false);
         }
+
+        /// <summary>
+        /// Whether the items of the analysis with this id are still being created:
+        /// [dbo].[CheckIfComparativeAnalysisItemIsUnderCreationProcess] with @ComparativeAnalysisId.
+        /// </summary>
+        public CheckIfComparativeAnalysisItemIsUnderCreationProcessQueryResultSet CheckIfComparativeAnalysisItemIsUnderCreationProcess(long comparativeAnalysisId)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("ComparativeAnalysisId", System.Data.DbType.Int64, comparativeAnalysisId);
+            return GetCustom<CheckIfComparativeAnalysisItemIsUnderCreationProcessQueryResultSet>(parameters, "[dbo].[CheckIfComparativeAnalysisItemIsUnderCreationProcess]", false);
+        }
     }
 }

@@ -48,5 +48,20 @@ namespace AlneDex.Entities.Marketplace.Tendering
             get { return Children(ref _Scales, () => AlneDex.Entities.Marketplace.TenderingSupport.RelativeEvaluationScale.Repository.GetByRelation("EvaluationConfigItem", Id)); }
             set { _Scales = value; }
         }
+        private long? _EvaluationConfigPhaseItemsId;
+        /// <summary>The id of the evaluation phase whose items hold this one.</summary>
+        public virtual long? EvaluationConfigPhaseItemsId { get { return _EvaluationConfigPhaseItemsId; } set { SetValue(ref _EvaluationConfigPhaseItemsId, value); } }
+        private EvaluationConfigPhase _EvaluationConfigPhaseItems;
+        /// <summary>The evaluation phase of the item, loaded by its id.</summary>
+        public virtual EvaluationConfigPhase EvaluationConfigPhaseItems
+        {
+            get
+            {
+                if (_EvaluationConfigPhaseItems == null && _EvaluationConfigPhaseItemsId.HasValue && _EvaluationConfigPhaseItemsId.Value > 0)
+                    _EvaluationConfigPhaseItems = EvaluationConfigPhase.Repository.GetById(_EvaluationConfigPhaseItemsId.Value);
+                return _EvaluationConfigPhaseItems;
+            }
+            set { _EvaluationConfigPhaseItems = value; EvaluationConfigPhaseItemsId = value == null ? (long?)null : value.Id; }
+        }
     }
 }

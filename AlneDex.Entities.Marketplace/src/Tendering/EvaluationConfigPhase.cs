@@ -24,5 +24,17 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual bool EvaluateLotsSeparately { get { return _EvaluateLotsSeparately; } set { SetValue(ref _EvaluateLotsSeparately, value); } }
         private bool _EvaluateSpecificDivision;
         public virtual bool EvaluateSpecificDivision { get { return _EvaluateSpecificDivision; } set { SetValue(ref _EvaluateSpecificDivision, value); } }
+        private EvaluationConfig _EvaluationConfigPhases;
+        /// <summary>The evaluation configuration whose phases hold this one, loaded by EvaluationConfigPhasesId.</summary>
+        public virtual EvaluationConfig EvaluationConfigPhases
+        {
+            get
+            {
+                if (_EvaluationConfigPhases == null && _EvaluationConfigPhasesId.HasValue && _EvaluationConfigPhasesId.Value > 0)
+                    _EvaluationConfigPhases = EvaluationConfig.Repository.GetById(_EvaluationConfigPhasesId.Value);
+                return _EvaluationConfigPhases;
+            }
+            set { _EvaluationConfigPhases = value; EvaluationConfigPhasesId = value == null ? (long?)null : value.Id; }
+        }
     }
 }

@@ -5,7 +5,7 @@ using System;
 namespace AlneDex.Entities.Marketplace.Tendering
 {
     [Serializable]
-    public class InboxEnvelopeNonCompliance : MarketplaceEntity<InboxEnvelopeNonCompliance, InboxEnvelopeNonComplianceRepository>
+    public class InboxEnvelopeNonCompliance : InboxEnvelopeNonComplianceGenerated
     {
 
         private string _OtherNonCompliance;

@@ -37,5 +37,17 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("PPI", DbType.String, queryParameters.PPI);
             return GetCustomList(parameters, "[dbo].[InboxEnvelopeGetReplyAnalysisEnvelopes]", false, false);
         }
-}
+
+        /// <summary>
+        /// The envelope of one reply analysis opened in one phase, or null:
+        /// [dbo].[InboxEnvelopeGetByReplyAnalysisIdentifierAndOpeningPhaseId] with @ReplyAnalysisIdentifier and @OpeningPhaseId.
+        /// </summary>
+        public InboxEnvelope GetInboxEnvelopeByReplyAnalysisIdentifierAndOpeningPhaseId(string replyAnalysisIdentifier, long openingPhaseId)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("ReplyAnalysisIdentifier", DbType.String, replyAnalysisIdentifier);
+            parameters.AddInParameter("OpeningPhaseId", DbType.Int64, openingPhaseId);
+            return GetCustom(parameters, "[dbo].[InboxEnvelopeGetByReplyAnalysisIdentifierAndOpeningPhaseId]", false);
+        }
+    }
 }

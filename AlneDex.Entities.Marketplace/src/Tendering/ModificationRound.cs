@@ -6,7 +6,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
     /// A round of changes to a procurement contract modification or to a sales contract modification.
     /// </summary>
     [Serializable]
-    public class ModificationRound : MarketplaceEntity<ModificationRound, ModificationRoundRepository>
+    public class ModificationRound : ModificationRoundGenerated
     {
         private string _ProcurementContractModificationUniqueIdentifier;
         public virtual string ProcurementContractModificationUniqueIdentifier { get { return _ProcurementContractModificationUniqueIdentifier; } set { SetValue(ref _ProcurementContractModificationUniqueIdentifier, value); } }

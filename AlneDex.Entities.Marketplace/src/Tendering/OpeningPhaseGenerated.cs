@@ -46,5 +46,13 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual bool DisplayPartiesIdentification { get { return _DisplayPartiesIdentification; } set { SetValue(ref _DisplayPartiesIdentification, value); } }
         private bool? _ReceivedAllEnvelopes;
         public virtual bool? ReceivedAllEnvelopes { get { return _ReceivedAllEnvelopes; } set { SetValue(ref _ReceivedAllEnvelopes, value); } }
+            private int? _Order;
+        /// <summary>Where the phase stands when phases are shown: 1 opens on its own, 2 only after the earlier phases.</summary>
+        public virtual int? Order { get { return _Order; } set { SetValue(ref _Order, value); } }
+        private bool _OpenOnlyAfterPreviousPhases;
+        public virtual bool OpenOnlyAfterPreviousPhases { get { return _OpenOnlyAfterPreviousPhases; } set { SetValue(ref _OpenOnlyAfterPreviousPhases, value); } }
+        private long? _ProcedureInboxOpeningPhasesId;
+        /// <summary>The id of the procedure inbox whose opening phases hold this one.</summary>
+        public virtual long? ProcedureInboxOpeningPhasesId { get { return _ProcedureInboxOpeningPhasesId; } set { SetValue(ref _ProcedureInboxOpeningPhasesId, value); } }
     }
 }

@@ -71,5 +71,41 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("ContractNoticeUniqueIdentifier", DbType.String, contractNoticeUniqueIdentifier);
             return GetCustomList(parameters, "[dbo].[OpportunityDossierGetAllByContractNoticeUniqueIdentifier]", false, false);
         }
+
+        /// <summary>
+        /// The suppliers' dossiers on one buyer procedure (the buyer's PPI), each with its id,
+        /// states and owner: [dbo].[GetAllOpportunitiesDossierByBuyerPPIAndBuyerCompanyCode] with @BuyerPPI.
+        /// </summary>
+        public EntityList<GetAllOpportunitiesDossierByBuyerPPIAndBuyerCompanyCodeQueryResultSet> GetAllOpportunitiesDossierByBuyerPPIAndBuyerCompanyCode(string buyerPPI)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("BuyerPPI", DbType.String, buyerPPI);
+            return GetCustomList<GetAllOpportunitiesDossierByBuyerPPIAndBuyerCompanyCodeQueryResultSet>(parameters, "[dbo].[GetAllOpportunitiesDossierByBuyerPPIAndBuyerCompanyCode]", false);
+        }
+
+        /// <summary>
+        /// The dossier of one procedure profile instance whose state is to change (its id, profile
+        /// document, states), or null: [dbo].[GetOpportunityDossierByUIdToChangeState] with @PPI.
+        /// </summary>
+        public OpportunityDossier GetOpportunityDossierByUIdToChangeState(string ppiUniqueIdentifier)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("PPI", DbType.String, ppiUniqueIdentifier);
+            return GetCustom(parameters, "[dbo].[GetOpportunityDossierByUIdToChangeState]", false);
+        }
+
+        /// <summary>
+        /// Writes the state, base state and interest state of one dossier, nothing else:
+        /// [dbo].[UpdateOpportunityDossierStateAndBaseState] with @Id, @BaseState, @State and @InterestState.
+        /// </summary>
+        public void UpdateOpportunityDossierStateAndBaseState(long id, OpportunityDossierStateEnum baseState, string state, RelatedPPIStateEnum? interestState)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Id", DbType.Int64, id);
+            parameters.AddInParameter("BaseState", DbType.Int32, (int)baseState);
+            parameters.AddInParameter("State", DbType.String, state);
+            parameters.AddInParameter("InterestState", DbType.Int32, interestState.HasValue ? (object)(int)interestState.Value : null);
+            ExecuteNonQuery(parameters, "[dbo].[UpdateOpportunityDossierStateAndBaseState]");
+        }
 }
 }

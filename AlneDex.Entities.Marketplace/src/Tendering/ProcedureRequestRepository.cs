@@ -87,5 +87,27 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("ProfileDocUniqueName", DbType.String, profileDocUniqueName);
             return GetCustomList(parameters, "[dbo].[ProcedureRequestGetByPPIAndUniqueName]", false, false);
         }
+
+        /// <summary>
+        /// The state of the request with this unique identifier while it is cloned, or null:
+        /// [dbo].[ProcedureRequestInCloningState] with @UniqueIdentifier.
+        /// </summary>
+        public ProcedureRequestInCloningStateQueryResultSet ProcedureRequestInCloningState(string uniqueIdentifier)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("UniqueIdentifier", DbType.String, uniqueIdentifier);
+            return GetCustom<ProcedureRequestInCloningStateQueryResultSet>(parameters, "[dbo].[ProcedureRequestInCloningState]", false);
+        }
+
+        /// <summary>
+        /// The request with this unique identifier with its summary fields only (reference, names,
+        /// states), or null: [dbo].[GetProcedureRequestSummaryDataByUniqueIdentifier] with @UniqueIdentifier.
+        /// </summary>
+        public ProcedureRequest GetProcedureRequestSummaryDataByUniqueIdentifier(string uniqueIdentifier)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("UniqueIdentifier", DbType.String, uniqueIdentifier);
+            return GetCustom(parameters, "[dbo].[GetProcedureRequestSummaryDataByUniqueIdentifier]", false);
+        }
     }
 }

@@ -251,5 +251,10 @@ namespace AlneDex.Entities.Marketplace.Tendering
             }
             set { _Data = value; DataId = value == null ? (long?)null : value.Id; }
         }
+            private int? _Duration;
+        /// <summary>The duration of the contract as the amendment changes it (in DurationType units).</summary>
+        public virtual int? Duration { get { return _Duration; } set { SetValue(ref _Duration, value); } }
+        private DurationTypeLovEnum? _DurationType;
+        public virtual DurationTypeLovEnum? DurationType { get { return _DurationType; } set { SetValue(ref _DurationType, value); } }
     }
 }

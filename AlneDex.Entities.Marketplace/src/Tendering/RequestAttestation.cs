@@ -5,7 +5,7 @@ using System;
 namespace AlneDex.Entities.Marketplace.Tendering
 {
     [Serializable]
-    public class RequestAttestation : MarketplaceEntity<RequestAttestation, RequestAttestationRepository>
+    public class RequestAttestation : RequestAttestationGenerated
     {
 
         private string _Name;

@@ -3,7 +3,7 @@ using System;
 namespace AlneDex.Entities.Marketplace.TenderingSupport
 {
     [Serializable]
-    public class ReplyEvaluation
+    public class ReplyEvaluation : MarketplaceEntity<ReplyEvaluation, ReplyEvaluationRepository>
     {
 
         public string ReplyAnalysisUniqueIdentifier { get; set; }
@@ -11,7 +11,6 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         public string OriginatorPartyCompanyCode { get; set; }
         public AlneDex.Entities.Marketplace.Tendering.Party SupplierParty { get; set; }
         public string Name { get; set; }
-        public long Id { get; set; }
         public string EvaluationSystemIdentifier { get; set; }
         public string UniqueId { get; set; }
         public long AuthorId { get; set; }

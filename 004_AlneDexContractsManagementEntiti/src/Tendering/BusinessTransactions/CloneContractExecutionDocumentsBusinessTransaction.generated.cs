@@ -1,6 +1,6 @@
 using System.Collections.Concurrent;
 
-using Translator = Fenlalio.CommonLibrary.Services.Implementation.TranslationManager;
+using Translator = Fenlalio.CommonLibrary.Entities.TranslationManager;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
