@@ -31,5 +31,17 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
             procedureParameters.AddInParameter("RequestUniqueIdentifier", DbType.String, parameters.RequestUniqueIdentifier);
             return GetCustomList<GetDocUniqueIdentifierByNameAndPPIQueryResultSet>(procedureParameters, "[dbo].[GetDocUniqueIdentifierByNameAndPPI]", false);
         }
+
+        /// <summary>
+        /// The comparative evaluation of one evaluation sheet that has an approval workflow under way,
+        /// or null: [dbo].[GetComparativeEvaluationsWithActiveApprovalWorkflowByEvaluationSheet] with
+        /// @EvaluationSheetUniqueIdentifier.
+        /// </summary>
+        public AlneDex.Entities.Marketplace.Tendering.ComparativeEvaluation GetComparativeEvaluationsWithActiveApprovalWorkflowByEvaluationSheet(string evaluationSheetUniqueIdentifier)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("EvaluationSheetUniqueIdentifier", DbType.String, evaluationSheetUniqueIdentifier);
+            return AlneDex.Entities.Marketplace.Tendering.ComparativeEvaluation.Repository.GetCustom(parameters, "[dbo].[GetComparativeEvaluationsWithActiveApprovalWorkflowByEvaluationSheet]", false);
+        }
     }
 }

@@ -10,5 +10,16 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
         public RelatedPPIRepository(string databaseName) : base(databaseName)
         {
         }
+
+        /// <summary>
+        /// The suppliers interested in one buyer dossier's procedure, each with its opportunity
+        /// dossier's PPI: [dbo].[GetInterestedSuppliersFromPPIByDossierUniqueIdentifier] with @DossierUniqueIdentifier.
+        /// </summary>
+        public EntityList<AlneDex.Entities.Marketplace.Tendering.GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSet> GetInterestedSuppliersFromPPIByDossierUniqueIdentifier(GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryParameters queryParameters)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("DossierUniqueIdentifier", System.Data.DbType.String, queryParameters.DossierUniqueIdentifier);
+            return GetCustomList<AlneDex.Entities.Marketplace.Tendering.GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSet>(parameters, "[dbo].[GetInterestedSuppliersFromPPIByDossierUniqueIdentifier]", false);
+        }
     }
 }

@@ -5,7 +5,7 @@ using System;
 namespace AlneDex.Entities.Marketplace.Tendering
 {
     [Serializable]
-    public class AwardQualificationItem : MarketplaceEntity<AwardQualificationItem, AwardQualificationItemRepository>
+    public class AwardQualificationItem : AwardQualificationItemGenerated
     {
 
         private string _ReplyAnalysisUniqueIdentifier;

@@ -37,5 +37,18 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("ComparativeAnalysisId", System.Data.DbType.Int64, comparativeAnalysisId);
             return GetCustomList(parameters, "[dbo].[ComparativeAnalysisItemOtherMapsGetByRequestUniqueIdentifier]", false);
         }
+
+        /// <summary>
+        /// The items an award selected from one source (a supplier's reply) in one lot, which the award
+        /// gives up: [dbo].[GetComparativeAnalysisSelectionItems2Remove] with @AwardId, @SourceIdentifier and @LotIdentifier.
+        /// </summary>
+        public EntityList<ComparativeAnalysisItem> GetComparativeAnalysisSelectionItems2Remove(long awardId, string sourceIdentifier, string lotIdentifier)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("AwardId", System.Data.DbType.Int64, awardId);
+            parameters.AddInParameter("SourceIdentifier", System.Data.DbType.String, sourceIdentifier);
+            parameters.AddInParameter("LotIdentifier", System.Data.DbType.String, lotIdentifier);
+            return GetCustomList(parameters, "[dbo].[GetComparativeAnalysisSelectionItems2Remove]", false);
+        }
     }
 }

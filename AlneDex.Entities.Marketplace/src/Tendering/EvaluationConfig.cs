@@ -5,7 +5,7 @@ using System;
 namespace AlneDex.Entities.Marketplace.Tendering
 {
     [Serializable]
-    public class EvaluationConfig : MarketplaceEntity<EvaluationConfig, EvaluationConfigRepository>
+    public class EvaluationConfig : EvaluationConfigGenerated
     {
 
         private EntityList<EvaluationConfigPhase> _Phases;

@@ -5,7 +5,7 @@ using System;
 namespace AlneDex.Entities.Marketplace.Tendering
 {
     [Serializable]
-    public class InvitedParties : MarketplaceEntity<InvitedParties, InvitedPartiesRepository>
+    public class InvitedParties : InvitedPartiesGenerated
     {
 
         private string _CompanyCode;

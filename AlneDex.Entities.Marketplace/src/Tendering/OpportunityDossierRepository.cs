@@ -107,5 +107,17 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("InterestState", DbType.Int32, interestState.HasValue ? (object)(int)interestState.Value : null);
             ExecuteNonQuery(parameters, "[dbo].[UpdateOpportunityDossierStateAndBaseState]");
         }
+
+        /// <summary>
+        /// The suppliers' dossiers on one buyer's procedure: [dbo].[GetOpportunityDossierByBuyerPPIAndBuyerCompanyCode]
+        /// with @BuyerPPI and @CompanyCode (the buyer company).
+        /// </summary>
+        public EntityList<OpportunityDossier> GetOpportunityDossierByBuyerPPIAndBuyerCompanyCode(GetOpportunityDossierByBuyerPPIAndBuyerCompanyCodeQueryParameters queryParameters)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("BuyerPPI", DbType.String, queryParameters.BuyerPPI);
+            parameters.AddInParameter("CompanyCode", DbType.String, queryParameters.CompanyCode);
+            return GetCustomList(parameters, "[dbo].[GetOpportunityDossierByBuyerPPIAndBuyerCompanyCode]", false, false);
+        }
 }
 }

@@ -19,5 +19,16 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("PPI", System.Data.DbType.String, ppi);
             return GetCustomList(parameters, "[dbo].[ProcedureReplyGetByPPI]", ignoreCaches);
         }
+
+        /// <summary>
+        /// The replies of one opportunity dossier (a supplier's replies to the procedure's requests):
+        /// [dbo].[ProcedureReplyByOpportunityDossier] with @OpportunityDossierUniqueIdentifier.
+        /// </summary>
+        public EntityList<ProcedureReply> ProcedureReplyByOpportunityDossier(ProcedureReplyByOpportunityDossierQueryParameters queryParameters)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("OpportunityDossierUniqueIdentifier", System.Data.DbType.String, queryParameters.OpportunityDossierUniqueIdentifier);
+            return GetCustomList(parameters, "[dbo].[ProcedureReplyByOpportunityDossier]", false);
+        }
     }
 }

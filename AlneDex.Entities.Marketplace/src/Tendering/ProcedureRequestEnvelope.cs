@@ -8,8 +8,13 @@ namespace AlneDex.Entities.Marketplace.Tendering
     public class ProcedureRequestEnvelope : MarketplaceEntity<ProcedureRequestEnvelope, ProcedureRequestEnvelopeRepository>
     {
 
-        private string _Content;
-        public virtual string Content { get { return _Content; } set { SetValue(ref _Content, value); } }
+        private EntityList<ProcedureRequestEnvelopeContent> _Content;
+        /// <summary>What the envelope holds (questionnaire divisions, attestation documents, evidences ...).</summary>
+        public virtual EntityList<ProcedureRequestEnvelopeContent> Content
+        {
+            get { return Children(ref _Content, () => ProcedureRequestEnvelopeContent.Repository.GetByRelation("ProcedureRequestEnvelope", Id)); }
+            set { _Content = value; }
+        }
         private int? _Index;
         public virtual int? Index { get { return _Index; } set { SetValue(ref _Index, value); } }
         private string _TranslatedLabel;

@@ -17,5 +17,11 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("BuyerCatalogId", DbType.Int64, buyerCatalogId);
             return GetCustomList(parameters, "[dbo].[GetSupplierOutlineContainerByBuyerCatalogId]", false);
         }
+
+        /// <summary>The supplier's reply data of one catalog supplier data, or null.</summary>
+        public virtual ReplyData ByCatalogSupplierDataSupplierReplyData(long catalogSupplierDataId)
+        {
+            return System.Linq.Enumerable.FirstOrDefault(GetByRelation("CatalogSupplierDataSupplierReplyData", catalogSupplierDataId));
+        }
     }
 }

@@ -5,7 +5,7 @@ using System;
 namespace AlneDex.Entities.Marketplace.Tendering
 {
     [Serializable]
-    public class ReplyEnvelope : MarketplaceEntity<ReplyEnvelope, ReplyEnvelopeRepository>
+    public class ReplyEnvelope : ReplyEnvelopeGenerated
     {
 
         private EntityList<AlneDex.Entities.Marketplace.Tendering.ReplyEnvelopeItemDoc> _Documents;

@@ -5,7 +5,7 @@ using System;
 namespace AlneDex.Entities.Marketplace.Tendering
 {
     [Serializable]
-    public class RequestAmendmentDetail : MarketplaceEntity<RequestAmendmentDetail, RequestAmendmentDetailRepository>
+    public class RequestAmendmentDetail : RequestAmendmentDetailGenerated
     {
 
         private RequestAmendmentDetailChangeTypeEnum? _ChangeType;

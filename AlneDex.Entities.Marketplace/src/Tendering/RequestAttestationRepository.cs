@@ -20,5 +20,11 @@ namespace AlneDex.Entities.Marketplace.Tendering
         {
             return GetByRelation("ProcurementContract", procurementContractId);
         }
+
+        /// <summary>The attestation documents of one contract modification.</summary>
+        public EntityList<RequestAttestation> ByProcurementContractModificationAttestationDocs(long procurementContractModificationId)
+        {
+            return GetByRelation("ProcurementContractModification", procurementContractModificationId);
+        }
     }
 }

@@ -5,7 +5,7 @@ using System;
 namespace AlneDex.Entities.Marketplace.Tendering
 {
     [Serializable]
-    public class WarrantyDocument : MarketplaceEntity<WarrantyDocument, WarrantyDocumentRepository>
+    public class WarrantyDocument : WarrantyDocumentGenerated
     {
 
         private long? _DocumentId;
