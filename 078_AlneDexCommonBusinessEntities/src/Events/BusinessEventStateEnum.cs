@@ -11,6 +11,8 @@ namespace AlneDex.CommonBusiness.Entities.Events
 		Active,
 		Accepted,
 		Unread,
-		Publish
+		Publish,
+		/// <summary>An event registered and not yet sent out (e.g. a request document downloaded).</summary>
+		NotDispatched
 	}
 }

@@ -13,5 +13,9 @@ namespace AlneDex.Entities.Marketplace.DataSheet
 
         private long? _OutlineId;
         public virtual long? OutlineId { get { return _OutlineId; } set { SetValue(ref _OutlineId, value); } }
+
+        private long? _BusinessItemLineId;
+        /// <summary>The id of the selected line (a LINE item).</summary>
+        public virtual long? BusinessItemLineId { get { return _BusinessItemLineId; } set { SetValue(ref _BusinessItemLineId, value); } }
     }
 }

@@ -105,7 +105,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
                     // The box is looked up by the same address. If no box exists,
                     // ErrorsAndOmissionsMsgBoxId stays null, while the message list is still read.
-                    MessageBox messageBox = MessageBox.Repository.GetByAddress(addressTo);
+                    MessageBox messageBox = MessageBox.Repository.GetMessageBoxByAddress(addressTo);
                     if (messageBox != null)
                     {
                         Output.ErrorsAndOmissionsMsgBoxId = messageBox.Id;
@@ -143,7 +143,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     Output.ErrorsAndOmissions = global::Fenlalio.CommonLibrary.EntitiesBase.Helpers.MessageBoxHelper.GetMessagesByMessageBoxAddress(addressTo, 1, 5);
 
                     // If no box exists at this address, the box id stays null.
-                    MessageBox messageBox = MessageBox.Repository.GetByAddress(addressTo);
+                    MessageBox messageBox = MessageBox.Repository.GetMessageBoxByAddress(addressTo);
                     if (messageBox != null)
                     {
                         Output.ErrorsAndOmissionsMsgBoxId = messageBox.Id;
