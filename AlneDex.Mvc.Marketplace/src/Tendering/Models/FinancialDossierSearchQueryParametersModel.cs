@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
-    /// <summary>What the financial dossier search screens look for: the words, identifiers and parties, the amount and date ranges, the state and the page of results.</summary>
+    /// <summary>What the financial dossier search screens look for: the words, identifiers and parties, the order, the amount and date ranges, the state and the page of results.</summary>
     [Serializable]
     public class FinancialDossierSearchQueryParametersModel : MVCModelBase
     {
@@ -15,6 +15,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(CompanyCode);
             AllWords2Search = new StringValueNode();
             AddChildNode(AllWords2Search);
+            AllWords = new StringValueNode();
+            AddChildNode(AllWords);
+            OrderParam = new FinancialDossierSearchOrderParamValueNode();
+            AddChildNode(OrderParam);
             UniqueIdentifier = new StringValueNode();
             AddChildNode(UniqueIdentifier);
             ProcurementContractUniqueIdentifier = new StringValueNode();
@@ -58,6 +62,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public virtual StringValueNode CompanyCode { get; protected set; }
 
         public virtual StringValueNode AllWords2Search { get; protected set; }
+
+        public virtual StringValueNode AllWords { get; protected set; }
+
+        public virtual FinancialDossierSearchOrderParamValueNode OrderParam { get; protected set; }
 
         public virtual StringValueNode UniqueIdentifier { get; protected set; }
 
