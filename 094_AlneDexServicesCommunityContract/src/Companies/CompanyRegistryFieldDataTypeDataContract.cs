@@ -28,6 +28,9 @@ namespace AlneDex.Services.Community.Contracts.Companies
     Date,
     [EnumMember()]
     Boolean,
+    // The spellings the directory's company profile screens name (no EnumMember: the wire keeps Number and Text).
+    Numeric = Number,
+    String = Text,
   }
   #endregion
 }

@@ -26,6 +26,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<bool?> AddActionsAreaCloseBtn { get; set; }
 
+        /// <summary>The text of the actions area's close button.</summary>
+        public IValueWrapper<string> ActionsAreaCloseBtnText { get; set; }
+
         public IValueWrapper<bool?> AutoOpen { get; set; }
 
         public IValueWrapper<bool?> ScrollBar { get; set; }
@@ -73,6 +76,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             {
                 writer.Write("<div class=\"DialogActions\">");
                 RenderAll(writer, ActionsAreaElements);
+                if (IsTrue(AddActionsAreaCloseBtn))
+                    writer.Write("<button type=\"button\" onclick=\"" + HttpUtility.HtmlAttributeEncode(CreateCloseModalDialogTrigger().ToScript()) + "\">" + HttpUtility.HtmlEncode(TextOf(ActionsAreaCloseBtnText) ?? "Close") + "</button>");
                 writer.Write("</div>");
             }
         }

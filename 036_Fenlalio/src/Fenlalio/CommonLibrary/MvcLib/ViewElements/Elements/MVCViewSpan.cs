@@ -6,7 +6,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
-        public MVCViewSpan(string screenCode) : base(screenCode)
+        /// <param name="nodeType">The element's screen code (the generated group log rows name it nodeType).</param>
+        public MVCViewSpan(string nodeType) : base(nodeType)
         {
         }
 

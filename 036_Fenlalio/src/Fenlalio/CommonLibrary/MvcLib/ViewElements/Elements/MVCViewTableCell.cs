@@ -15,6 +15,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<int> ColumnSpan { get; set; }
 
+        public IValueWrapper<int> RowSpan { get; set; }
+
         public System.Web.UI.WebControls.Unit Width { get; set; }
 
         public System.Web.UI.WebControls.Unit Height { get; set; }
@@ -29,6 +31,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             base.WriteAttributes(writer);
             if (ColumnSpan != null && ColumnSpan.HasValue)
                 WriteAttribute(writer, "colspan", ColumnSpan.Value);
+            if (RowSpan != null && RowSpan.HasValue)
+                WriteAttribute(writer, "rowspan", RowSpan.Value);
             WriteAttribute(writer, "width", Width.IsEmpty ? null : Width.ToString());
             WriteAttribute(writer, "height", Height.IsEmpty ? null : Height.ToString());
         }
