@@ -5,6 +5,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Models
     /// </summary>
     public enum StoreContentItemManagementPerspectiveEnum {
         Default,
-        All
+        All,
+        New
     }
 }

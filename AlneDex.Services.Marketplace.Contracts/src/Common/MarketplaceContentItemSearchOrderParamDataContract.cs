@@ -6,6 +6,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Common
     public enum MarketplaceContentItemSearchOrderParamDataContract
     {
         [EnumMember]
-        BY_CODE_ASC
+        BY_CODE_ASC,
+        /// <summary>Newest first (the store's content item management orders every folder so).</summary>
+        [EnumMember]
+        CreationDateDesc
     }
 }

@@ -26,6 +26,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
+using CommonModelsAdapter = Fenlalio.CommonLibrary.MvcBase.Common.Models.CommonModelsAdapter;
 namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 {
     /// <remarks>

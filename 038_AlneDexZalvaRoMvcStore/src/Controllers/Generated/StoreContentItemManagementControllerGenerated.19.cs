@@ -21,6 +21,7 @@ using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using AlneDex.ZalvaRo.Mvc.Store.Models;
 using System.Configuration;
 
+using CommonModelsAdapter = AlneDex.Mvc.Marketplace.Common.Models.CommonModelsAdapter;
 namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 {
     /// <summary>

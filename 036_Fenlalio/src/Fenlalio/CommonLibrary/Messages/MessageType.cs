@@ -31,5 +31,8 @@ namespace Fenlalio.CommonLibrary.Messages
         SuccessType = Success,
         Sucess = Success,
         Exception = Error,
+        // The store's content item management: a folder deleted, or not.
+        Correct = Success,
+        Incorrect = Error,
     }
 }

@@ -44,5 +44,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // the pager (numbered pages).
         LONG_LIST = Infinite,
         PAGER = Numeric,
+        // The store's content item management: paging style 0 is LINKS (rows on demand) and 1 AJAX
+        // (numbered pages).
+        LINKS = Infinite,
+        AJAX = Numeric,
     }
 }

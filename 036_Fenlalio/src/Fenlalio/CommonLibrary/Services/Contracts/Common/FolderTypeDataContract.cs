@@ -37,5 +37,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         Default = Standard,
         /// <summary>A saved search (its criteria) of the procurement contract management screen.</summary>
         CriteriaFolder = Search,
+        // The store's content item management: its own folders (Normal), a new saved search folder
+        // (Group) and query builder folders (CustomMVC).
+        Normal = Standard,
+        Group = SearchFolder,
+        CustomMVC = Custom,
     }
 }
