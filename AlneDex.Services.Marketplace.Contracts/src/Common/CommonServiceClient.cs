@@ -6,5 +6,23 @@ namespace AlneDex.Services.Marketplace.Contracts.Common
     /// Calls the Common service through the endpoint of the configuration.
     /// </summary>
     public class CommonServiceClient : ServiceClientBase<ICommonService>, ICommonService
-    {    }
+    {
+        public MarketplaceContentItemSearchResponseMessage MarketplaceContentItemSearch(MarketplaceContentItemSearchRequestMessage request)
+        {
+            Channel.BeforeRequest("MarketplaceContentItemSearch", request);
+            try
+            {
+                return Channel.Service.MarketplaceContentItemSearch(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("MarketplaceContentItemSearch", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("MarketplaceContentItemSearch", request);
+            }
+        }
+    }
 }

@@ -7,5 +7,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Common
     /// </summary>
     [ServiceContract]
     public interface ICommonService
-    {    }
+    {
+        [OperationContract]
+        MarketplaceContentItemSearchResponseMessage MarketplaceContentItemSearch(MarketplaceContentItemSearchRequestMessage request);
+    }
 }

@@ -5,7 +5,7 @@ using AlneDex.Services.Marketplace.Contracts.Common;
 namespace AlneDex.ZalvaRo.Services.Contracts.Store
 {
     [MessageContract]
-    public class InitStoreContentItemManagementModelRequestMessage : RequestMessageDataContract
+    public class InitStoreContentItemManagementModelRequestMessage : InitStoreContentItemManagementModelRequestMessageGenerated
     {
         public InitStoreContentItemManagementModelRequestMessage()
         {
@@ -18,20 +18,5 @@ namespace AlneDex.ZalvaRo.Services.Contracts.Store
         public InitStoreContentItemManagementModelRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
-
-        [MessageBodyMember]
-        public MarketplaceContentItemSearchQueryParametersDataContract InitialSearchParameters { get; set; }
-
-        [MessageBodyMember]
-        public string PerpectiveName { get; set; }
-
-        [MessageBodyMember]
-        public string LoggedUserCode { get; set; }
-
-        [MessageBodyMember]
-        public string ControllerScreenCode { get; set; }
-
-        [MessageBodyMember]
-        public string ControllerInitActionName { get; set; }
     }
 }

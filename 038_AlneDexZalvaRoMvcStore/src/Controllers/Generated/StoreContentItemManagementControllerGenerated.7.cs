@@ -94,6 +94,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated {
 
                 // The three data columns take 30% each and the two link columns 1% each, 92% in
                 // all; the browser spreads the rest. Sorting is off on every column.
+                { // the header columns' names are used again by each row's columns
                 MVCViewGridHeaderColumn tdName = new MVCViewGridHeaderColumn("ZalvaRo.Store.StoreContentItemManagement.tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdName") {
                     Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_thName",
                     Text = new StringValueWrapper("Name"),
@@ -131,6 +132,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated {
                     Width = new Unit("1%")
                 };
                 _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.HeaderColumns.Add(tdDetailCol);
+                } // the header columns' names are used again by each row's columns
 
                 // Called once for each result item with its row index; the cell order here must
                 // match the order the header columns were added: name, description, code, edit,

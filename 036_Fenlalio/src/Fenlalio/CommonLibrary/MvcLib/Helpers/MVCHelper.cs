@@ -33,7 +33,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         }
 
         /// <summary>The URL of an action with the arguments' values in its query string, with no anchor.</summary>
-        public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, ViewElements.Triggers.MVCViewArgumentCollection arguments, bool addModelKey)
+        public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, ViewElements.Triggers.MVCViewArgumentCollection arguments, bool addModelKey = true)
         {
             return CreateUrl(modelKey, areaName, controllerName, actionName, arguments, addModelKey, null);
         }
