@@ -31,5 +31,8 @@ namespace Fenlalio.CommonLibrary.Messages
         SuccessType = Success,
         Sucess = Success,
         Exception = Error,
+        // The markets' bulk action: a search's hint is Informative, an action that went through a Confirmation.
+        Informative = Info,
+        Confirmation = Success,
     }
 }

@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.Web.Security;
-using AlneDex.ContractsManagement.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
@@ -17,7 +16,6 @@ using AlneDex.ManagementConsole.Services.Contracts.Administration;
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
 using AlneDex.ManagementConsole.Mvc.Administration.Controllers;
 using AlneDex.ManagementConsole.Services.Contracts;
-using Fenlalio.CommonLibrary.Common.Enums;
 
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 {

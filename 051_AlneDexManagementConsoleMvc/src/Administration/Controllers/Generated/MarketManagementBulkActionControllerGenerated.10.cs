@@ -49,7 +49,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 					new MVCViewArgument { Name = "prevCtxLbl", Value = Model.CurrentPageName },
 					new MVCViewArgument { Name = "prevCtxUrl", Value = Model.CurrentUrl }
 				);
-				newElement.Href = new StringValueWrapper(MVCHelper.CreateUrl(ServiceId: null, area: AREA_NAME, controller: "MarketEdit", action: "View", arguments: args, newWindow: false));;
+				newElement.Href = new StringValueWrapper(MVCHelper.CreateUrl(null, AREA_NAME, "MarketEdit", "View", args, false));;
 				GetServiceActionConfiguration (new System.Collections.Generic.List<string>{ "MarketEdit.View"}, newElement);
 				return newElement;
 			}

@@ -100,13 +100,9 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                 {
                     Controller = this,
                     Referer = () => Model.PreviousContextUrl,
-                    FallBackAction = new MVCViewElementRedirectToActionTrigger
-                    {
-                        Controller = this,
-                        AreaName = AREA_NAME,
-                        ControllerName = "MarketManagement",
-                        ActionName = "Index"
-                    }
+                    AreaName = AREA_NAME,
+                    ControllerName = "MarketManagement",
+                    FallBackAction = "Index"
                 });
         
                 // The link is tied to the "MarketManagement.Index" service action configuration,

@@ -277,7 +277,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 
             if (this.Model != null)
             {
-                if (this.Model.CurrentPerspective == MarketManagementBulkActionPerspectiveEnum.Initial)
+                if (this.Model.CurrentPerspective == MarketManagementBulkActionPerspectiveEnum.Default)
                 {
                     result = "13000037";
                 }
@@ -316,7 +316,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 
             if (this.Model != null)
             {
-                if (this.Model.CurrentPerspective == MarketManagementBulkActionPerspectiveEnum.Initial)
+                if (this.Model.CurrentPerspective == MarketManagementBulkActionPerspectiveEnum.Default)
                 {
                     result = "administration.13000037";
                 }

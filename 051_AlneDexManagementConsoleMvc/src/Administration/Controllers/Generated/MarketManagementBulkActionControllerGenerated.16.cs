@@ -20,7 +20,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated {
 		/// Page 'MarketManagementBulkAction' action 'ResultListGoToPage'. 
         /// </summary>
         [AcceptVerbs(HttpVerbs.Get | HttpVerbs.Post)]
-        public ActionResult ResultListGoToPage(Administration.Models.MarketManagementBulkActionPerspectiveEnum? perspective, Administration.Models.MarketManagementBulkActionInitActionEnum? currentInitAction, string allWords2Search, int? pageNumber, long? startIdx, long? endIdx, int? currentPagingStyle, bool? displayAdvancedParams, Services.Community.Contracts.Administration.MarketSearchOrderParamDataContract? orderParam, bool? searchExecuted, string code, string name, string responsibleName) {
+        public ActionResult ResultListGoToPage(Administration.Models.MarketManagementBulkActionPerspectiveEnum? perspective, Administration.Models.MarketManagementBulkActionInitActionEnum? currentInitAction, string allWords2Search, int? pageNumber, long? startIdx, long? endIdx, int? currentPagingStyle, bool? displayAdvancedParams, AlneDex.Services.Community.Contracts.Administration.MarketSearchOrderParamDataContract? orderParam, bool? searchExecuted, string code, string name, string responsibleName) {
 		
 			#region Save to cache
 			
@@ -216,7 +216,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated {
 		/// Page 'MarketManagementBulkAction' action 'SaveSearchAjax'. 
         /// </summary>
         [AcceptVerbs(HttpVerbs.Get | HttpVerbs.Post)]
-        public ActionResult SaveSearchAjax(Administration.Models.MarketManagementBulkActionPerspectiveEnum? perspective, Administration.Models.MarketManagementBulkActionInitActionEnum? currentInitAction, string popupModelKey, string allWords2Search, int? pageNumber, long? startIdx, long? endIdx, int? currentPagingStyle, bool? displayAdvancedParams, Services.Community.Contracts.Administration.MarketSearchOrderParamDataContract? orderParam, bool? searchExecuted, string code, string name, string responsibleName) {
+        public ActionResult SaveSearchAjax(Administration.Models.MarketManagementBulkActionPerspectiveEnum? perspective, Administration.Models.MarketManagementBulkActionInitActionEnum? currentInitAction, string popupModelKey, string allWords2Search, int? pageNumber, long? startIdx, long? endIdx, int? currentPagingStyle, bool? displayAdvancedParams, AlneDex.Services.Community.Contracts.Administration.MarketSearchOrderParamDataContract? orderParam, bool? searchExecuted, string code, string name, string responsibleName) {
 		
 			#region Save to cache
 			
@@ -401,7 +401,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated {
 		/// Page 'MarketManagementBulkAction' action 'AdvancedSearchAjax'. 
         /// </summary>
         [AcceptVerbs(HttpVerbs.Get | HttpVerbs.Post)]
-        public ActionResult AdvancedSearchAjax(Administration.Models.MarketManagementBulkActionPerspectiveEnum? perspective, Administration.Models.MarketManagementBulkActionInitActionEnum? currentInitAction, string allWords2Search, int? pageNumber, long? startIdx, long? endIdx, int? currentPagingStyle, bool? displayAdvancedParams, Services.Community.Contracts.Administration.MarketSearchOrderParamDataContract? orderParam, bool? searchExecuted, string code, string name, string responsibleName) {
+        public ActionResult AdvancedSearchAjax(Administration.Models.MarketManagementBulkActionPerspectiveEnum? perspective, Administration.Models.MarketManagementBulkActionInitActionEnum? currentInitAction, string allWords2Search, int? pageNumber, long? startIdx, long? endIdx, int? currentPagingStyle, bool? displayAdvancedParams, AlneDex.Services.Community.Contracts.Administration.MarketSearchOrderParamDataContract? orderParam, bool? searchExecuted, string code, string name, string responsibleName) {
 		
 			#region Save to cache
 			

@@ -1,10 +1,5 @@
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 {
-    using global::ManagementConsoleLibrary.MvcLib.Controllers;
-    using global::ManagementConsoleLibrary.MvcLib.Elements;
-    using global::ManagementConsoleLibrary.MvcLib.Elements.Actions;
-    using global::ManagementConsoleLibrary.MvcLib.Elements.Constants;
-    using global::ManagementConsoleLibrary.MvcLib.Elements.Expressions;
     using AlneDex.ManagementConsole.Mvc.Administration.Models;
     using System;
     using System.Collections.Generic;

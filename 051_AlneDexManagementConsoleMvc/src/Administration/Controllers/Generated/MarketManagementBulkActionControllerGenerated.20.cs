@@ -279,7 +279,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                 int pvtPageSize = int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
                 int idx = i;
                 selectedIds.Add(Model.MarketsSelected.Value[i].Value.Value);
-                remainingResults.RemoveChildNode(Model.MatchingResult.Value.FirstOrDefault(it => (it.Id == Model.MarketsSelected.Value[i].Value.Value)));
+                remainingResults.RemoveChildNode(Model.MatchingResult.Value.FirstOrDefault(it => (it.Value.Id.Value == Model.MarketsSelected.Value[i].Value.Value)));
             }
         }
         

@@ -12,6 +12,7 @@ using AlneDex.ManagementConsole.Services.Contracts.Administration;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
+using AdministrationServiceClient = AlneDex.ManagementConsole.Services.Contracts.Administration.AdministrationServiceClient;
 
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 {
@@ -81,7 +82,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
         /// </summary>
         private UrlValueWrapper GetPreviousContextUrl()
         {
-            return this.Model.PreviousContextUrl;
+            return (UrlValueWrapper)this.Model.PreviousContextUrl;
         }
 
         private static bool GetFalseCondition2()
@@ -156,7 +157,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 
         private UrlValueWrapper GetClosePreviousContextUrl()
         {
-            return this.Model.PreviousContextUrl;
+            return (UrlValueWrapper)this.Model.PreviousContextUrl;
         }
 
         /// <summary>

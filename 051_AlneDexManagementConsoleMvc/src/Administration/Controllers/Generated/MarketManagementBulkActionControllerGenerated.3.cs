@@ -285,13 +285,9 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                 // moment.
                 trigger.Referer = () => Model.PreviousContextUrl;
                 // Used when there is no referring page to go back to; it lands on the market list.
-                trigger.FallBackAction = new MVCViewElementRedirectToActionTrigger()
-                {
-                    Controller = this,
-                    AreaName = AREA_NAME,
-                    ControllerName = "MarketManagement",
-                    ActionName = "Index",
-                };
+                trigger.AreaName = AREA_NAME;
+                trigger.ControllerName = "MarketManagement";
+                trigger.FallBackAction = "Index";
 			    application.Add(trigger);
                 // Keyed to the fallback's target action, not to this controller.
                 GetServiceActionConfiguration(new List<string>() { "MarketManagement.Index" }, _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack);

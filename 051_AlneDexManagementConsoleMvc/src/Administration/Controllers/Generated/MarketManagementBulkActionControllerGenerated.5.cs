@@ -28,7 +28,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
         {
             get
             {
-                return AdministrationConventionConstants.AreaName;
+                return AREA_NAME;
             }
         }
 

@@ -437,11 +437,11 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 				// other value, including a Name ordering, shows the neutral button. If the enum
 				// members are renamed or their meaning is swapped, the arrows will point the wrong
 				// way and nothing will fail.
-				if(((AlneDex.Mvc.Community.Administration.Models.Generated.MarketSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).OrderParam.Value ==  AlneDex.Services.Community.Contracts.Administration.MarketSearchOrderParamDataContract.ReferenceCol1)
+				if(((AlneDex.Mvc.Community.Administration.Models.Generated.MarketSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).OrderParam.Value ==  AlneDex.Services.Community.Contracts.Administration.MarketSearchOrderParamDataContract.CodeASC)
 				{
 					grdCodeCol.OrderByButton.CssClass = "OrderByButtonASC"; // Reference
 				} 
-				else if(((AlneDex.Mvc.Community.Administration.Models.Generated.MarketSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).OrderParam.Value == AlneDex.Services.Community.Contracts.Administration.MarketSearchOrderParamDataContract.ReferenceCol)
+				else if(((AlneDex.Mvc.Community.Administration.Models.Generated.MarketSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).OrderParam.Value == AlneDex.Services.Community.Contracts.Administration.MarketSearchOrderParamDataContract.CodeDESC)
 				{
 					grdCodeCol.OrderByButton.CssClass = "OrderByButtonDESC"; // Reference
 				}
@@ -463,11 +463,11 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 									);
 				// Name2 is drawn as ascending and Name as descending. Every other ordering,
 				// including both Reference values, leaves the Name button neutral.
-				if(((AlneDex.Mvc.Community.Administration.Models.Generated.MarketSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).OrderParam.Value ==  AlneDex.Services.Community.Contracts.Administration.MarketSearchOrderParamDataContract.Name2)
+				if(((AlneDex.Mvc.Community.Administration.Models.Generated.MarketSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).OrderParam.Value ==  AlneDex.Services.Community.Contracts.Administration.MarketSearchOrderParamDataContract.NameASC)
 				{
 					grdNameCol.OrderByButton.CssClass = "OrderByButtonASC"; // Name
 				} 
-				else if(((AlneDex.Mvc.Community.Administration.Models.Generated.MarketSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).OrderParam.Value == AlneDex.Services.Community.Contracts.Administration.MarketSearchOrderParamDataContract.Name)
+				else if(((AlneDex.Mvc.Community.Administration.Models.Generated.MarketSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).OrderParam.Value == AlneDex.Services.Community.Contracts.Administration.MarketSearchOrderParamDataContract.NameDESC)
 				{
 					grdNameCol.OrderByButton.CssClass = "OrderByButtonDESC"; // Name
 				}

@@ -313,6 +313,26 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return string.Format(text, entity);
         }
 
+        /// <summary>
+        /// The warning of a bulk action started with no entity chosen: the entity (translated by its
+        /// screen code) and the action, by the same codes as <see cref="BuildEntitiesSuccessMessages(string, string, int)"/>,
+        /// translated as Global.Messages.BulkActions&lt;Action&gt;Warning.
+        /// </summary>
+        public string BuildBulkActionsWarningMessage(string entityScreenCode, string entityName, int actionType)
+        {
+            string action;
+            switch (actionType)
+            {
+                case 0: action = "Activate"; break;
+                case 3: action = "Deactivate"; break;
+                case 4: action = "Delete"; break;
+                default: action = "Save"; break;
+            }
+            string entity = GetScreenLabelSentenceValue(entityScreenCode, entityName);
+            string text = GetGlobalSentenceValue("Global.Messages.BulkActions" + action + "Warning", "Select at least one {0} to " + action.ToLowerInvariant() + ".");
+            return string.Format(text, entity);
+        }
+
         /// <summary>The message that an action on entities went well, by the action's type.</summary>
         public string BuildEntitiesSuccessMessages(string entityScreenCode, string entityName, SuccessMessageActionType actionType)
         {

@@ -155,6 +155,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         /// Makes the page's model: created, its attributes and default values set, the action's
         /// bound arguments applied, then (when asked) filled by the screen's init transaction.
         /// </summary>
+        /// <summary>
+        /// Makes the page's model, the grid's selection posted with the action given to the
+        /// screen's selection parser before the init transaction runs.
+        /// </summary>
+        /// (Generic so that a call passing null for the last two arguments keeps to the other overload.)
+        protected void InitializeModel<TSelection>(bool callInitTransaction, Action processBoundArguments, Action<TSelection> processSelectionArguments, TSelection selection)
+        {
+            InitializeModel(callInitTransaction, processBoundArguments, processSelectionArguments == null ? (Action)null : () => processSelectionArguments(selection));
+        }
+
         protected void InitializeModel(bool callInitTransaction = true, Action processBoundArguments = null, Action beforeInit = null, Action afterInit = null)
         {
             BeforeModelInstanciation();

@@ -16,6 +16,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        /// <summary>The link by position (another generator version's form): its controller, id, visibility, parent, text, title, help text and whether it opens in a new window.</summary>
+        public MVCViewLink(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, string id, IValueWrapper<bool?> isVisible, MVCViewElement parentElement, IValueWrapper<string> text, IValueWrapper<string> title, IValueWrapper<string> helpText, IValueWrapper<bool> openInNewWindow)
+        {
+            Controller = controller;
+            Id = id;
+            IsVisible = isVisible;
+            ParentElement = parentElement;
+            Text = text;
+            Title = title;
+            HelpText = helpText;
+            OpenInNewWindow = openInNewWindow;
+        }
+
         public IValueWrapper<string> Href { get; set; }
 
         public IValueWrapper<bool> OpenInNewWindow { get; set; }

@@ -13,6 +13,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        /// <summary>The cell by position (another generator version's form): its controller, id, visibility, parent, column span and css class.</summary>
+        public MVCViewTableCell(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, string id, IValueWrapper<bool?> isVisible, MVCViewElement parentElement, IValueWrapper<int> columnSpan, string cssClass)
+        {
+            Controller = controller;
+            Id = id;
+            IsVisible = isVisible;
+            ParentElement = parentElement;
+            ColumnSpan = columnSpan;
+            CssClass = cssClass;
+        }
+
         public IValueWrapper<int> ColumnSpan { get; set; }
 
         public System.Web.UI.WebControls.Unit Width { get; set; }

@@ -14,6 +14,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             ScreenCode = screenCode;
         }
 
+        /// <summary>The row by position (another generator version's form): its controller, id, visibility and parent.</summary>
+        public MVCViewTableRow(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, string id, Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<bool?> isVisible, MVCViewElement parentElement) : this()
+        {
+            Controller = controller;
+            Id = id;
+            IsVisible = isVisible;
+            ParentElement = parentElement;
+        }
+
         public MVCViewTableCellCollection Cells { get; set; }
 
         protected override string TagName

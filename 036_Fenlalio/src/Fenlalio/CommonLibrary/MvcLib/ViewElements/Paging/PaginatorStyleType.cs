@@ -44,5 +44,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // the pager (numbered pages).
         LONG_LIST = Infinite,
         PAGER = Numeric,
+        // The markets' bulk action: paging style 0 is Normal (rows on demand) and 1 Exploded (numbered pages).
+        Exploded = Numeric,
     }
 }
