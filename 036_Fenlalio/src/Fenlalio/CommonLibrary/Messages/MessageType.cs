@@ -34,5 +34,8 @@ namespace Fenlalio.CommonLibrary.Messages
         // The store's content item management: a folder deleted, or not.
         Correct = Success,
         Incorrect = Error,
+        // The markets' bulk action: a search's hint is Informative, an action that went through a Confirmation.
+        Informative = Info,
+        Confirmation = Success,
     }
 }

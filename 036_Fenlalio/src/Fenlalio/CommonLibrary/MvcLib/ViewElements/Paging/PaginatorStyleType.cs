@@ -48,5 +48,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // (numbered pages).
         LINKS = Infinite,
         AJAX = Numeric,
+        // The markets' bulk action: paging style 0 is Normal (rows on demand) and 1 Exploded (numbered pages).
+        Exploded = Numeric,
     }
 }
