@@ -214,13 +214,9 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 						Controller = this,
 						Referer = () => this.Model.PreviousContextUrl,
 
-						FallBackAction = new MVCViewElementRedirectToActionTrigger()
-						{
-							Controller = this,
-							AreaName = AREA_NAME,
-							ControllerName = "PortalManagement",
-							ActionName = "Index"
-						}
+						AreaName = AREA_NAME,
+						ControllerName = "PortalManagement",
+						FallBackAction = "Index"
 					});
 
 				// Cancel is configured against PortalManagement.Index, the fallback target, rather

@@ -181,7 +181,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated {
             // Dereferences SearchCriteria.Value, so InitializeModelAttributes must have run first.
             if ((!Model.SearchCriteria.Value.OrderParam.HasValue))
             {
-                Model.SearchCriteria.Value.OrderParam.Value = ((AlneDex.Services.Community.Contracts.Administration.PortalSearchOrderParamDataContract.NAME_ASC));
+                Model.SearchCriteria.Value.OrderParam.Value = ((AlneDex.Services.Community.Contracts.Administration.PortalSearchOrderParamDataContract.NameASC));
             }
         }
 

@@ -383,7 +383,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 
             if (Model != null)
             {
-                if (Model.CurrentPerspective == PortalManagementBulkActionPerspectiveEnum.Create)
+                if (Model.CurrentPerspective == PortalManagementBulkActionPerspectiveEnum.Default)
                 {
                     result = "13000170";
                 }

@@ -25,7 +25,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 			string column = null;
             if(Model != null)
             {
-            	if(Model.CurrentPerspective == PortalManagementBulkActionPerspectiveEnum.PortalPaging)
+            	if(Model.CurrentPerspective == PortalManagementBulkActionPerspectiveEnum.Default)
             	{
             		column = "administration.13000170";
             	}

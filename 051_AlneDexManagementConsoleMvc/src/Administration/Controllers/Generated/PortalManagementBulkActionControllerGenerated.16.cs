@@ -21,6 +21,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.ManagementConsole.Mvc.Administration.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using System.Web.Mvc;
+using CommonLibrarySentences = Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
 
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated {
 	using System;

@@ -27,6 +27,8 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 	using AlneDex.Services.Community.Contracts.Administration.Generated;	
 	using AlneDex.ManagementConsole.Services.Contracts.Administration.Generated;	
 	using AlneDex.ManagementConsole.Services.Contracts.Administration;
+	using AdministrationServiceClient = AlneDex.ManagementConsole.Services.Contracts.Administration.AdministrationServiceClient;
+	using CommonLibrarySentences = Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
 
 
 
@@ -65,7 +67,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 			{
 				Model.SearchCriteria.Value = new PortalSearchQueryParametersModel();
 			}
-			Model.SearchCriteria.Value.OrderParam.Value = PortalSearchOrderParamDataContract.CodeAsc;
+			Model.SearchCriteria.Value.OrderParam.Value = PortalSearchOrderParamDataContract.CodeASC;
 			Model.PageNumber.Value = 0;
 			Model.StartIndex.Value = 1;
 			// The window runs from index 1 to the configured page size, for example 1 to 25 when

@@ -23,6 +23,7 @@ using AlneDex.Mvc.Community.Common.Models;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using System.Web;
+using AdministrationServiceClient = AlneDex.ManagementConsole.Services.Contracts.Administration.AdministrationServiceClient;
 
 namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 {
@@ -266,7 +267,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                 // it is 43.
                 int startIdx = Model.PageNumber.Value.Value * int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]) + i;
                 selectedIds.Add(Model.PortalsSelected.Value[i].Value.Value);
-                remainingResults.RemoveChildNode(Model.MatchingResult.Value.FirstOrDefault(m => m.OriginalDataContract.Id == Model.PortalsSelected.Value[i].Value.Value));
+                remainingResults.RemoveChildNode(Model.MatchingResult.Value.FirstOrDefault(m => m.Value.Id.Value == Model.PortalsSelected.Value[i].Value.Value));
             }
         }
         #endregion
@@ -304,7 +305,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 
         private Fenlalio.CommonLibrary.MvcLib.Expressions.UrlValueWrapper GetPreviousContextUrl()
         {
-            return Model.PreviousContextUrl;
+            return (Fenlalio.CommonLibrary.MvcLib.Expressions.UrlValueWrapper)Model.PreviousContextUrl;
         }
 
         private Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement GetAllWords2SearchElement()

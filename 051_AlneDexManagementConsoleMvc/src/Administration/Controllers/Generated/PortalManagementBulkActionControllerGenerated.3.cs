@@ -96,7 +96,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 				// InitializeAllWords2SearchAdvancedElement sets the same node's NodeId again, and
 				// because it runs after this method in the widget build, the advanced field's
 				// identifier is the one that remains.
-				INodeIdentifier labelNodeIdentifier = new MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.AllWords2Search) { Name =  "txtAllWords2Search" };
+				var labelNodeIdentifier = new MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.AllWords2Search) { Name =  "txtAllWords2Search" };
 				this.Model.SearchCriteria.Value.AllWords2Search.NodeId = labelNodeIdentifier;
 				((MVCViewElementNodeIdentifier) labelNodeIdentifier).Label = new StringValueWrapper("...all these words");
 				MVCViewElement labelForElement = new MVCViewLabel("ManagementConsole.Administration.PortalManagementBulkAction.txtAllWords2Search") {Id =  "AllWords2SearchLabel", Controller = this, Text = ((MVCViewElementNodeIdentifier) labelNodeIdentifier).Label };
@@ -131,7 +131,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 				// Whichever of the two AllWords2Search initializers runs last decides the node's
 				// NodeId and label. Both use the same label text, so only the identifier name
 				// differs.
-				INodeIdentifier labelNodeIdentifier = new MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.AllWords2Search) { Name =  "txtAllWords2SearchAdvanced" };
+				var labelNodeIdentifier = new MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.AllWords2Search) { Name =  "txtAllWords2SearchAdvanced" };
 				this.Model.SearchCriteria.Value.AllWords2Search.NodeId = labelNodeIdentifier;
 				((MVCViewElementNodeIdentifier) labelNodeIdentifier).Label = new StringValueWrapper("...all these words");
 				MVCViewElement labelForElement = new MVCViewLabel("ManagementConsole.Administration.PortalManagementBulkAction.txtAllWords2SearchAdvanced") {Id =  "AllWords2SearchAdvancedLabel", Controller = this, Text = ((MVCViewElementNodeIdentifier) labelNodeIdentifier).Label };
@@ -160,7 +160,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 				widget.Value = this.Model.SearchCriteria.Value.Code;
 				widget.MaxLength = 100;
 				controller._txtCode = widget;
-				INodeIdentifier labelNodeIdentifier = new MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.Code) { Name =  "txtCode" };
+				var labelNodeIdentifier = new MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.Code) { Name =  "txtCode" };
 				this.Model.SearchCriteria.Value.Code.NodeId = labelNodeIdentifier;
 				((MVCViewElementNodeIdentifier) labelNodeIdentifier).Label = new StringValueWrapper("Reference");
 				// The label's sentence code uses the PortalManagement prefix, while the textbox's
@@ -192,7 +192,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 				widget.Value = this.Model.SearchCriteria.Value.Name;
 				widget.MaxLength = 100;
 				controller._txtName = widget;
-				INodeIdentifier labelNodeIdentifier = new MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.Name) { Name =  "txtName" };
+				var labelNodeIdentifier = new MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.Name) { Name =  "txtName" };
 				this.Model.SearchCriteria.Value.Name.NodeId = labelNodeIdentifier;
 				((MVCViewElementNodeIdentifier) labelNodeIdentifier).Label = new StringValueWrapper("Name");
 				MVCViewElement labelForElement = new MVCViewLabel("ManagementConsole.Administration.PortalManagement.txtName") {Id =  "NameLabel", Controller = this, Text = ((MVCViewElementNodeIdentifier) labelNodeIdentifier).Label };

@@ -128,7 +128,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                     Arguments = new MVCViewArgumentCollection(new[]
 					{
 						new MVCViewArgument { Name = "columnId", Value = new MVCViewLiteralArgumentValue{ Value = "CodeCol"}},
-						new MVCViewArgument { Name = "AllWords2Search", Value = new MVCViewLiteralArgumentValue{ Value = ((Models.MVCManSearchQueryParametersModelBase)Model.SearchCriteria.Value).AllWords2Search}},
+						new MVCViewArgument { Name = "AllWords2Search", Value = new MVCViewLiteralArgumentValue{ Value = ((Fenlalio.CommonLibrary.MvcLib.Models.MVCManSearchQueryParametersModelBase)Model.SearchCriteria.Value).AllWords2Search}},
 						new MVCViewArgument { Name = "PageNumber", Value = new MVCViewLiteralArgumentValue{ Value = Model.PageNumber}},
 						new MVCViewArgument { Name = "StartIdx", Value = new MVCViewLiteralArgumentValue{ Value = Model.SearchCriteria.Value.StartIdx}},
 						new MVCViewArgument { Name = "EndIdx", Value = new MVCViewLiteralArgumentValue{ Value = Model.SearchCriteria.Value.EndIdx}},
@@ -166,7 +166,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                     Arguments = new MVCViewArgumentCollection(new[]
 					{
 						new MVCViewArgument { Name = "columnId", Value = new MVCViewLiteralArgumentValue{ Value = "NameCol"}},
-						new MVCViewArgument { Name = "AllWords2Search", Value = new MVCViewLiteralArgumentValue{ Value = ((Models.MVCManSearchQueryParametersModelBase)Model.SearchCriteria.Value).AllWords2Search}},
+						new MVCViewArgument { Name = "AllWords2Search", Value = new MVCViewLiteralArgumentValue{ Value = ((Fenlalio.CommonLibrary.MvcLib.Models.MVCManSearchQueryParametersModelBase)Model.SearchCriteria.Value).AllWords2Search}},
 						new MVCViewArgument { Name = "PageNumber", Value = new MVCViewLiteralArgumentValue{ Value = Model.PageNumber}},
 						new MVCViewArgument { Name = "StartIdx", Value = new MVCViewLiteralArgumentValue{ Value = Model.SearchCriteria.Value.StartIdx}},
 						new MVCViewArgument { Name = "EndIdx", Value = new MVCViewLiteralArgumentValue{ Value = Model.SearchCriteria.Value.EndIdx}},
@@ -202,12 +202,12 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                 // class, so at most one column ever shows an arrow.
                 switch (Model.SearchCriteria.Value.OrderParam.Value)
                 {
-                    case PortalSearchOrderParamDataContract.QC_ASC:
+                    case PortalSearchOrderParamDataContract.CodeASC:
                         {
                             headerColumnCodeCol.OrderByButton.CssClass = "OrderByButtonASC";
                             break;
                         }
-                    case PortalSearchOrderParamDataContract.QC_DESC:
+                    case PortalSearchOrderParamDataContract.CodeDESC:
                         {
                             headerColumnCodeCol.OrderByButton.CssClass = "OrderByButtonDESC";
                             break;
@@ -223,12 +223,12 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                 // ordered by reference, this button falls to the default and shows no direction.
                 switch (Model.SearchCriteria.Value.OrderParam.Value)
                 {
-                    case PortalSearchOrderParamDataContract.QN_ASC:
+                    case PortalSearchOrderParamDataContract.NameASC:
                         {
                             headerColumnNameCol.OrderByButton.CssClass = "OrderByButtonASC";
                             break;
                         }
-                    case PortalSearchOrderParamDataContract.QN_DESC:
+                    case PortalSearchOrderParamDataContract.NameDESC:
                         {
                             headerColumnNameCol.OrderByButton.CssClass = "OrderByButtonDESC";
                             break;

@@ -61,12 +61,9 @@ _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack.OnClick.Add(new MVCViewEl
 { 
  Controller = this, 
  Referer = delegate() { return Model.PreviousContextUrl; }, 
- FallBackAction = new MVCViewElementRedirectToActionTrigger
- { 
-  Controller = this, 
-  AreaName = AREA_NAME, 
-  ControllerName = "PortalManagement", 
-  ActionName = "Index" } }
+ AreaName = AREA_NAME, 
+ ControllerName = "PortalManagement", 
+ FallBackAction = "Index" }
 );
 base.GetServiceActionConfiguration(new []{"PortalManagement.Index"}, _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack); 
 		}

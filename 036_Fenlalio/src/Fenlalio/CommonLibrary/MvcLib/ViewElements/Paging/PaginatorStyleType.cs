@@ -50,5 +50,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         AJAX = Numeric,
         // The markets' bulk action: paging style 0 is Normal (rows on demand) and 1 Exploded (numbered pages).
         Exploded = Numeric,
+        // The portals' bulk action: paging style 0 is MatchingRows (rows on demand) and 1 EntireRows (numbered pages).
+        MatchingRows = Infinite,
+        EntireRows = Numeric,
     }
 }
