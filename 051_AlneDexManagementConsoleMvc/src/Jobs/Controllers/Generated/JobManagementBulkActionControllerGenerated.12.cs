@@ -31,7 +31,7 @@ public abstract partial class JobManagementBulkActionControllerGenerated : Manag
             // One wrapper is shared by help text, title and visible text, so all three always show
             // the same string.
             var HelpTextAndTitle = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Change paging style");
-            this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1LnkLinkChangePagingStyle = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink(id: "ManagementConsole.Jobs.JobManagementBulkAction.tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_lnkLinkChangePagingStyle")
+            this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1LnkLinkChangePagingStyle = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink("ManagementConsole.Jobs.JobManagementBulkAction.tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_lnkLinkChangePagingStyle")
             {
                 Controller = this,
                 Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_lnkLinkChangePagingStyle",
@@ -55,7 +55,7 @@ public abstract partial class JobManagementBulkActionControllerGenerated : Manag
                 {
                     // A value with no content is written as an empty string, so the attribute list
                     // keeps one entry per format argument, in order.
-                    textListValues.Add(new b<string, string>(string.Empty, value.HasValue ? value.Value : string.Empty));
+                    textListValues.Add(new KeyValuePair<string, string>(string.Empty, value.HasValue ? value.Value : string.Empty));
                 }
                 ((MVCViewLink)_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1LnkLinkChangePagingStyle).Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute<List<object>>(textListValues);
             }

@@ -203,13 +203,9 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 					{
 						Controller = this,
 						Referer = () => { return this.Model.PreviousContextUrl; },
-						FallBackAction = new MVCViewElementRedirectToActionTrigger()
-						{
-							Controller = this,
-							AreaName = AREA_NAME,
-							ControllerName = "JobManagement",
-							ActionName = "Index"
-						}
+						AreaName = AREA_NAME,
+						ControllerName = "JobManagement",
+						FallBackAction = "Index"
 					});
 
 				// The link is configured by the action its fallback targets, not by the referer.

@@ -347,7 +347,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
                 this.BeforeModelInstanciation();
                 // When no perspective is supplied the model is built for NotRunning, and the init
                 // action is always Start here, whatever currentInitAction was passed.
-                this.Model = new JobManagementBulkActionModel(JobManagementBulkActionInitActionEnum.Start, (JobManagementBulkActionPerspectiveEnum)(this._currentPerspective.HasValue ? (int)(this._currentPerspective.Value) : (int)(JobManagementBulkActionPerspectiveEnum.NotRunning)));
+                this.Model = new JobManagementBulkActionModel(JobManagementBulkActionInitActionEnum.Start, (JobManagementBulkActionPerspectiveEnum)(this._currentPerspective.HasValue ? (int)(this._currentPerspective.Value) : (int)(JobManagementBulkActionPerspectiveEnum.Default)));
                 this.AfterModelInstanciation();
                 this.InitializeModelAttributes();
                 // Order matters: InitializeModelAttributes must run first because it creates the

@@ -208,7 +208,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
                 BeforeModelInstanciation();
                 // Without a perspective in the request, Standard is used. InitAction is always
                 // Stop for this entry point.
-                Model = new JobManagementBulkActionModel(currentInitAction: JobManagementBulkActionInitActionEnum.Stop, currentPerspective: _currentPerspective.HasValue ? _currentPerspective.Value : JobManagementBulkActionPerspectiveEnum.Standard);
+                Model = new JobManagementBulkActionModel(JobManagementBulkActionInitActionEnum.Stop, _currentPerspective.HasValue ? _currentPerspective.Value : JobManagementBulkActionPerspectiveEnum.Default);
                 AfterModelInstanciation();
 
                 // This must run before ProcessStopBoundArguments, which writes into the Value of

@@ -182,7 +182,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 			{
 				BeforeModelInstanciation();
 				// A missing perspective falls back to ScopeAll.
-				Model=new JobManagementBulkActionModel(JobManagementBulkActionInitActionEnum.Resume,(_currentPerspective.HasValue?(JobManagementBulkActionPerspectiveEnum)_currentPerspective:JobManagementBulkActionPerspectiveEnum.ScopeAll));
+				Model=new JobManagementBulkActionModel(JobManagementBulkActionInitActionEnum.Resume,(_currentPerspective.HasValue?(JobManagementBulkActionPerspectiveEnum)_currentPerspective:JobManagementBulkActionPerspectiveEnum.Default));
 				AfterModelInstanciation();
 				InitializeModelAttributes();
 				// Bound arguments are written after the model attributes are initialized, because

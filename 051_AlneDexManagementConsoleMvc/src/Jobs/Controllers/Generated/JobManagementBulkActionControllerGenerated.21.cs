@@ -240,7 +240,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated {
                     // perspective.
                     Model = new JobManagementBulkActionModel(
                             JobManagementBulkActionInitActionEnum.Pause,
-                            (JobManagementBulkActionPerspectiveEnum) (_currentPerspective.HasValue ? (int)_currentPerspective :(int)JobManagementBulkActionPerspectiveEnum.General));
+                            (JobManagementBulkActionPerspectiveEnum) (_currentPerspective.HasValue ? (int)_currentPerspective :(int)JobManagementBulkActionPerspectiveEnum.Default));
 
                 AfterModelInstanciation();
 

@@ -170,7 +170,7 @@ public abstract partial class JobManagementBulkActionControllerGenerated : Manag
         string pageId = null;
         if (this.Model != null)
         {
-            if (this.Model.CurrentPerspective == AlneDex.ManagementConsole.Mvc.Jobs.Models.JobManagementBulkActionPerspectiveEnum.Search)
+            if (this.Model.CurrentPerspective == AlneDex.ManagementConsole.Mvc.Jobs.Models.JobManagementBulkActionPerspectiveEnum.Default)
             {
                 pageId = "13000295";
             }
@@ -209,7 +209,7 @@ public abstract partial class JobManagementBulkActionControllerGenerated : Manag
         string packageId = null;
         if (this.Model != null)
         {
-            if (this.Model.CurrentPerspective == AlneDex.ManagementConsole.Mvc.Jobs.Models.JobManagementBulkActionPerspectiveEnum.Search)
+            if (this.Model.CurrentPerspective == AlneDex.ManagementConsole.Mvc.Jobs.Models.JobManagementBulkActionPerspectiveEnum.Default)
             {
                 packageId = "jobs.13000295";
             }

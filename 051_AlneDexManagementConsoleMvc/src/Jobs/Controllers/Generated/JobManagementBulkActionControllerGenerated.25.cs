@@ -15,6 +15,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
     using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring;
     using AlneDex.ManagementConsole.Mvc.Jobs.Models;
     using AlneDex.ManagementConsole.Mvc.Jobs.Models.Generated;
+    using CommonLibrarySentences = Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
     
     /// <summary>
     /// Base class for full management actions and entry point to your custom business logic through inheritance.
@@ -68,7 +69,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
                     {
                         // Credits are booked only after a successful action. A refused or failed
                         // call books nothing.
-                        CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".JobManagementBulkAction.ResumeJobReports", controllerType: "JobManagementBulkAction", moduleName: "ManagementConsole");
+                        CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".JobManagementBulkAction.ResumeJobReports", "JobManagementBulkAction", "ManagementConsole");
                     }
                 }
                 else
@@ -137,7 +138,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
                     this.ExecuteAfterActionMetaAction("PauseJobReports");
 					if (IsActionSuccesful())
                     {
-                        CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".JobManagementBulkAction.PauseJobReports", controllerType: "JobManagementBulkAction", moduleName: "ManagementConsole");
+                        CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".JobManagementBulkAction.PauseJobReports", "JobManagementBulkAction", "ManagementConsole");
                     }
                 }
                 else

@@ -65,7 +65,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 					this._currentPerspective = perspective;
 				}
 				this._currentInitAction = currentInitAction;
-				this.InitializeModel(noHeaderFooterRefresh: false);
+				this.InitializeModel();
 				this.Model.CurrentPageName = new StringValueWrapper(this.GetScreenLabelSentenceValue(this.ScreenCode, "JobReport Bulk Action"));
 			}
 			// This must run after the model exists, because it copies the stored search arguments
@@ -82,7 +82,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 				this.Model.EndIndex.Value = default(int?);
 				this.Model.SearchCriteria.Value.OrderParam.Value = GetSortOrder<DTO.JobReportSearch4MVCMANOrderParamDataContract>(sort);
 			}
-			this.PerformSearch(scrollDownOnDoneJs: false);
+			this.PerformSearch(false);
 			this.InitializeFieldsPartial();
 			// A null page number falls back to page 0.
 			this.RefreshMatchingResultsGrid(this.Model.PageNumber.Value ?? 0);

@@ -109,7 +109,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 				 			}
 				// Goes back to Model.PreviousContextUrl, and falls back to the JobManagement Index
 				// action when no previous page can be used, so Cancel always leads somewhere.
-				this._tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack.OnClick.Add(new MVCViewElementRedirectToRefererTrigger(){Controller=this,Referer=() => (Model.PreviousContextUrl),FallBackAction=new MVCViewElementRedirectToActionTrigger(){Controller=this,AreaName=AREA_NAME,ControllerName=@"JobManagement",ActionName=@"Index"}});
+				this._tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack.OnClick.Add(new MVCViewElementRedirectToRefererTrigger(){Controller=this,Referer=() => (Model.PreviousContextUrl),AreaName=AREA_NAME,ControllerName=@"JobManagement",FallBackAction=@"Index"});
 				// The link is configured against JobManagement.Index, the fallback target, not
 				// against this controller's action.
 				GetServiceActionConfiguration(new string[] {@"JobManagement.Index"}, _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack);

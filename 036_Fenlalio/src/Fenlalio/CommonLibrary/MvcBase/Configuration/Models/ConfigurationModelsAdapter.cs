@@ -43,6 +43,19 @@ namespace Fenlalio.CommonLibrary.MvcBase.Configuration.Models
             };
         }
 
+        /// <summary>A node model into the contract the jobs service's requests carry as their target node (null stays null).</summary>
+        public static NodeConfigurationCommonDataDataContract TransformToCommonData(NodeConfigurationModel model)
+        {
+            if (model == null)
+                return null;
+            return new NodeConfigurationCommonDataDataContract
+            {
+                Id = model.Id.Value.GetValueOrDefault(),
+                Name = model.Name.Value,
+                NodeUniqueId = model.NodeUniqueId.Value
+            };
+        }
+
         public static NodeBase<NodeConfigurationModelValueNode> Transform(NodeBase<NodeConfigurationModelValueNode> list, CustomListDataContract<NodeConfigurationCommonDataDataContract> dcs)
         {
             var result = new NodeBase<NodeConfigurationModelValueNode>();

@@ -6,12 +6,10 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 namespace Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models.Generated
 {
     [Serializable]
-    public abstract class JobReportSearch4MVCMANQueryParametersModelGenerated : MVCModelBase
+    public abstract class JobReportSearch4MVCMANQueryParametersModelGenerated : MVCManSearchQueryParametersModelBase
     {
         protected JobReportSearch4MVCMANQueryParametersModelGenerated()
         {
-            AllWords2Search = new StringValueNode();
-            AddChildNode(AllWords2Search);
             JobName = new StringValueNode();
             AddChildNode(JobName);
             HostName = new StringValueNode();
@@ -29,8 +27,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models.Generated
             OrderParam = new JobReportSearch4MVCMANOrderParamValueNode();
             AddChildNode(OrderParam);
         }
-
-        public virtual StringValueNode AllWords2Search { get; protected set; }
 
         public virtual StringValueNode JobName { get; protected set; }
 
