@@ -296,7 +296,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
                 // perspective the page and package id switches recognise.
                 Model = new ProfileDocDetailModel(
                     ProfileDocDetailInitActionEnum.Index,
-                    _currentPerspective ?? ProfileDocDetailPerspectiveEnum.ManageProcedureDocument);
+                    _currentPerspective ?? ProfileDocDetailPerspectiveEnum.Default);
 
                 AfterModelInstanciation();
 
@@ -544,7 +544,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             {
                 switch (Model.CurrentPerspective)
                 {
-                    case ProfileDocDetailPerspectiveEnum.ManageProcedureDocument:
+                    case ProfileDocDetailPerspectiveEnum.Default:
                         pageId = "13000435";
                         break;                    
                 }
@@ -569,7 +569,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             {
                 switch (Model.CurrentPerspective)
                 {
-                    case ProfileDocDetailPerspectiveEnum.ManageProcedureDocument:
+                    case ProfileDocDetailPerspectiveEnum.Default:
                         packageId = "advanced.admin.13000435";
                         break;                    
                 }

@@ -16,6 +16,7 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using AlneDex.ManagementConsole.Services.Contracts;
+using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 {
