@@ -871,6 +871,9 @@ namespace AlneDex.Entities.Community.Companies
         Pay30Days,
         Pay60Days,
         Pay90Days,
+        Advance,
+        No,
+        Required,
     }
 
     /// <summary>
@@ -889,6 +892,9 @@ namespace AlneDex.Entities.Community.Companies
         AtLeastOncePerMonthAndWhenValueExceeds10000,
         AtTheEndOfOrder,
         AtTheEndOfWork,
+        Never,
+        Yearly,
+        Quarterly,
     }
 
     public enum PaymentMethodEnum
@@ -897,6 +903,7 @@ namespace AlneDex.Entities.Community.Companies
         MoneyTransfer = 1,
         Cash,
         CreditCard,
+        Bank,
     }
 
     public enum ScopeEnum

@@ -100,6 +100,8 @@ namespace AlneDex.Entities.Community.Directory
     {
         QuickPost = 0,
         PressRelease = 1,
+        CommunityNews,
+        NewsPage,
     }
 
     public enum CompanyProfileEventTypeEnum

@@ -17,5 +17,7 @@ namespace AlneDex.Entities.Community.Users
         BlueIDCard = 3,
         GreenIDCard = 4,
         YellowIDCard = 5,
+        ID,
+        Other,
     }
 }

@@ -9,5 +9,6 @@ namespace AlneDex.Entities.Community.Users
         Enterprise = 1,
         Legal = 2,
         Physical = 3,
+        User,
     }
 }

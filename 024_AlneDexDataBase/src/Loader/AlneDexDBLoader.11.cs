@@ -94,15 +94,15 @@ namespace AlneDex.DataBase.Loader
             // COMPANY ROLE CAN BE BUYER MARKETPLACE (0), SUPPLIER MARKETPLACE (1), OR BOTH (2)
             if (companyEntity.IsSupplier.Value && companyEntity.IsBuyer.Value)
             {
-                companyEntity.WantToDO = AlneDex.Entities.Community.Companies.WantToDOEnum.BuyerAndSupplier;
+                companyEntity.WantToDO = AlneDex.Entities.Community.Companies.WantToDOEnum.BuySell;
             }
             else if (!companyEntity.IsSupplier.Value && companyEntity.IsBuyer.Value)
             {
-                companyEntity.WantToDO = AlneDex.Entities.Community.Companies.WantToDOEnum.BuyerMarketplace;
+                companyEntity.WantToDO = AlneDex.Entities.Community.Companies.WantToDOEnum.Buy;
             }
             else if (companyEntity.IsSupplier.Value && !companyEntity.IsBuyer.Value)
             {
-                companyEntity.WantToDO = AlneDex.Entities.Community.Companies.WantToDOEnum.SupplierMarketplace;
+                companyEntity.WantToDO = AlneDex.Entities.Community.Companies.WantToDOEnum.Sell;
             }
 
             //FINALLY CHOOSE THE CORRECT SKIN

@@ -8,9 +8,7 @@ using AlneDex.Archive.Client;
 using AlneDex.Entities.Community.Common;
 using AlneDex.Entities.Community.Companies;
 using AlneDex.Entities.Community.Directory;
-using AlneDex.Entities.Community.Directory.Projects;
 using AlneDex.Entities.Community.Helpers;
-using AlneDex.Entities.Community.MarketIntelligence;
 using AlneDex.Entities.Community.Users;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
@@ -18,16 +16,9 @@ using Fenlalio.CommonLibrary.DBLoaderBase;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.ReferenceData;
 using Fenlalio.ReferenceData.Entities;
-using AlneDex.CommonBusiness.Helpers;
 using AlneDex.ReferenceData.Entities.Client;
-using Fenlalio.CommonLibrary.Entities.ReferenceData;
 using Fenlalio.Receiver.Services.Contracts;
-using Fenlalio.Receiver.Services.Contracts.ReferenceData;
-using Fenlalio.Fenlalio.Archive.Common;
-using DocumentType = AlneDex.Entities.Community.Directory.DocumentType;
-using Fenlalio.Archive.Common;
 
 namespace AlneDex.DataBase.Loader
 {
@@ -122,7 +113,7 @@ namespace AlneDex.DataBase.Loader
             if (list.Count > 0)
             {
                 var passwordPolicy = PasswordPolicy.Repository.GetById(list[0].Id);
-                userAccess.PasswordDate = passwordPolicy.PasswordValidationPeriod.GetPolicyDateLength(passwordPolicy.PasswordValidationPeriodType);
+                userAccess.PasswordDate = PasswordHelper.GetPolicyDateLength(passwordPolicy.PasswordValidationPeriod, passwordPolicy.PasswordValidationPeriodType);
             }
             Contact contact = new Contact();
             contact.FaxNumber = "00000000000";
@@ -218,7 +209,7 @@ namespace AlneDex.DataBase.Loader
         {
 
             long userId = 1;
-            var repResult = User.Repository.GetActiveMembersByCompanyCode(code);
+            var repResult = User.Repository.GetActiveMembersByCompanyCode(code, null, null, null, null);
             if (repResult.Count > 0)
             {
                 // Next(0, Count) stays within range, so any member can be chosen.

@@ -9,7 +9,6 @@ using AlneDex.Entities.Community.Categories.BusinessTransactions;
 using AlneDex.Entities.Community.Companies;
 using AlneDex.Entities.Community.Help;
 using AlneDex.Entities.Community.Users;
-using AlneDex.Entities.Community.Webmail;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
@@ -29,7 +28,7 @@ namespace AlneDex.DataBase.Loader {
 		public string ExecutableDir {
 			get {
 				if (String.IsNullOrEmpty(_executableDir)) {
-					string executablePath = Application.ExecutablePath;
+					string executablePath = System.Windows.Forms.Application.ExecutablePath;
 					var executableInfo = new FileInfo(executablePath);
 					// Application.ExecutablePath points at the running exe, so two Parent steps
 					// climb from the exe's folder to its grandparent, e.g.
@@ -280,7 +279,7 @@ namespace AlneDex.DataBase.Loader {
 
                 if (ShouldLoadCategorizationSystemForPortal(portalCode, categorizationName))
                 {
-                    CategorizationSystemByUniqueNameQueryResultSet categorization = CategorizationSystem.Repository.CategorizationSystemByUniqueName(categorizationName);
+                    CategorizationSystemByUniqueNameQueryResultSet categorization = AlneDex.Entities.Community.Categories.CategorizationSystem.Repository.CategorizationSystemByUniqueName(categorizationName);
                     // There are three outcomes: no system with this name creates one through the
                     // business transaction, a different fileId swaps in a new configuration
                     // document, and an equal fileId leaves the system untouched. Rerunning with
@@ -295,7 +294,7 @@ namespace AlneDex.DataBase.Loader {
                                                               FileId = fileId,
                                                               Hash = fileId,
                                                               Name = systemFile.Name,
-                                                              State = FileStateEnum.Enabled,
+                                                              State = FileStateEnum.Active,
                                                               Storage = "Public"
                                                           },
                                                Size = size,
@@ -303,7 +302,7 @@ namespace AlneDex.DataBase.Loader {
                                                Name = systemFile.Name,
                                                FileId = fileId,
                                                Type = "Public",
-                                               State = DocumentStateEnum.Enabled
+                                               State = DocumentStateEnum.Active
                                            };
 
                         // The document must be persisted before the transaction so that
@@ -329,7 +328,7 @@ namespace AlneDex.DataBase.Loader {
                         using (var btm = new SaveCategorizationSystemBusinessTransaction(info, session, new ProcessInfo()))
                         {
                             btm.Input = new SaveCategorizationSystemBusinessTransactionInput();
-                            btm.Input.Categorization = new CategorizationSystem();
+                            btm.Input.Categorization = new AlneDex.Entities.Community.Categories.CategorizationSystem();
                             btm.Input.Categorization.ActivationState = BaseStateEnum.Enabled;
                             btm.Input.Categorization.ConfigurationFileId = document.Id;
 
@@ -345,7 +344,7 @@ namespace AlneDex.DataBase.Loader {
                     {
                         // The full entity is fetched because the query result only carries the id
                         // and fileId, and the old document is needed for deletion afterwards.
-                        CategorizationSystem loadedCategorization = CategorizationSystem.Repository.GetById(categorization.Id);
+                        AlneDex.Entities.Community.Categories.CategorizationSystem loadedCategorization = AlneDex.Entities.Community.Categories.CategorizationSystem.Repository.GetById(categorization.Id);
                         Document oldConfigurationFile = loadedCategorization.ConfigurationFile;
 
                         var document = new Document
@@ -356,7 +355,7 @@ namespace AlneDex.DataBase.Loader {
                                                               FileId = fileId,
                                                               Hash = fileId,
                                                               Name = systemFile.Name,
-                                                              State = FileStateEnum.Enabled,
+                                                              State = FileStateEnum.Active,
                                                               Storage = "Public"
                                                           },
                                                Size = size,
@@ -364,7 +363,7 @@ namespace AlneDex.DataBase.Loader {
                                                Name = systemFile.Name,
                                                FileId = fileId,
                                                Type = "Public",
-                                               State = DocumentStateEnum.Enabled
+                                               State = DocumentStateEnum.Active
                                            };
 
                         document.Persist();

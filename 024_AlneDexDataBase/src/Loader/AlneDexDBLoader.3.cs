@@ -17,7 +17,6 @@ using System.Xml.Serialization;
 
 using AlneDex.Entities.Community;
 using AlneDex.DataBase.Community.Loader;
-using AlneDex.DataBase.Community.Loader.Properties;
 using System.Drawing;
 
 namespace AlneDex.DataBase.Loader

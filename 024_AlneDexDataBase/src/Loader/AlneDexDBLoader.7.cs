@@ -101,7 +101,7 @@ namespace AlneDex.DataBase.Loader
                 }
                 if (objNode.Attributes["timemeasurement"].InnerText == "Semestral")
                 {
-                    administrativeDossirTemplate.TimeMeasurement = TimeMeasurementEnum.Semestrial;
+                    administrativeDossirTemplate.TimeMeasurement = TimeMeasurementEnum.Semestral;
                 }
                 if (objNode.Attributes["timemeasurement"].InnerText == "Trimestral")
                 {

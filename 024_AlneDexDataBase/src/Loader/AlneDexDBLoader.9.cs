@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.Receiver.Services.Contracts.Core;
 using AlneDex.CommonBusiness.Entities.Events;
-using AlneDex.CommonBusiness.Entities.Tenant;
 using AlneDex.Entities.Community.Common;
 using AlneDex.Entities.Community.Companies;
 using AlneDex.Entities.Community.Administration;

@@ -11,7 +11,6 @@ using AlneDex.ReferenceData.Entities.Client;
 using AlneDex.CommonBusiness.Entities;
 using System.Xml;
 using System.Xml.Serialization;
-using AlneDex.Services.Community.Contracts.Entities.EntityLimitsConfigurations;
 
 namespace AlneDex.DataBase.Loader
 {

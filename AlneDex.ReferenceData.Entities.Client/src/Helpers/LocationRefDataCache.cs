@@ -75,5 +75,13 @@ namespace AlneDex.ReferenceData.Entities.Client.Helpers
             return Latest(Items.Where(x => string.IsNullOrEmpty(x.ParentCode)
                 && string.Equals(x.Code, countryCode.Trim(), StringComparison.OrdinalIgnoreCase)));
         }
+
+        /// <summary>
+        /// The countries (the locations at the top of the tree), each in its latest version.
+        /// </summary>
+        public List<LocationRefData> GetCountries()
+        {
+            return GetAll().Values.Where(x => string.IsNullOrEmpty(x.ParentCode)).ToList();
+        }
     }
 }

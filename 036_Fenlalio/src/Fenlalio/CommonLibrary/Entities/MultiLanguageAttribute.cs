@@ -23,7 +23,21 @@ namespace Fenlalio.CommonLibrary.Entities
             DefaultCulture = defaultCulture;
         }
 
+        /// <summary>A value with its values by culture (the database loaders build them so).</summary>
+        public MultiLanguageAttribute(CultureInfo defaultCulture, Dictionary<CultureInfo, T> values)
+            : this(defaultCulture)
+        {
+            _values = values ?? new Dictionary<CultureInfo, T>();
+        }
+
         public CultureInfo DefaultCulture { get; set; }
+
+        /// <summary>The default culture (the name the loaders set it by).</summary>
+        public CultureInfo DefaultLanguage
+        {
+            get { return DefaultCulture; }
+            set { DefaultCulture = value; }
+        }
 
         /// <summary>Raised when a value is added or the values are replaced.</summary>
         [field: NonSerialized]

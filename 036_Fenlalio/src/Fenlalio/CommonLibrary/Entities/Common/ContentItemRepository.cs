@@ -3,9 +3,10 @@ using System.Data;
 namespace Fenlalio.CommonLibrary.Entities.Common
 {
     /// <summary>
-    /// Reads the ContentItem entities through the [dbo].[ContentItem...] procedures.
+    /// Reads and stores the ContentItem entities through the [dbo].[ContentItem...] procedures
+    /// (Insert, Update, Delete and GetAll by convention).
     /// </summary>
-    public class ContentItemRepository : Repository<ContentItem>
+    public class ContentItemRepository : ConventionRepository<ContentItem>
     {
         public ContentItemRepository(string databaseName) : base(databaseName)
         {

@@ -8,10 +8,30 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 {
     /// <summary>
     /// Named counters kept in the common database: each call takes the next value, through the
-    /// stored procedure [dbo].[CounterNextValue] (@Name), which returns it.
+    /// stored procedure [dbo].[CounterNextValue] (@Name), which returns it. A Counter with a Name
+    /// and a Value sets that counter (Persist: [dbo].[CounterSet] @Name, @Value), as the database
+    /// loaders do after numbering what they load.
     /// </summary>
-    public static class Counter
+    public class Counter
     {
+        /// <summary>The counter's name.</summary>
+        public string Name { get; set; }
+
+        /// <summary>The counter's value, the last one taken.</summary>
+        public long Value { get; set; }
+
+        /// <summary>Sets the counter Name to Value in the common database, creating it if needed.</summary>
+        public void Persist()
+        {
+            Database database = DatabaseFactory.CreateDatabase(ConfigurationManager.AppSettings["CommonDataBaseName"]);
+            using (DbCommand command = database.GetStoredProcCommand("[dbo].[CounterSet]"))
+            {
+                database.AddInParameter(command, "Name", DbType.String, Name);
+                database.AddInParameter(command, "Value", DbType.Int64, Value);
+                database.ExecuteNonQuery(command);
+            }
+        }
+
         public static string NextValue(CounterName name)
         {
             Database database = DatabaseFactory.CreateDatabase(ConfigurationManager.AppSettings["CommonDataBaseName"]);

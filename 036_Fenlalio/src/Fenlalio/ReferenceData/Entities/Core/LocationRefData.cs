@@ -18,6 +18,12 @@ namespace Fenlalio.ReferenceData.Entities.Core
 
         public MultiLanguageAttribute<string> Description { get; set; }
 
+        /// <summary>The culture name of the description's default language (e.g. "en-GB").</summary>
+        public string DefaultLanguage
+        {
+            get { return Description == null || Description.DefaultCulture == null ? null : Description.DefaultCulture.Name; }
+        }
+
         /// <summary>
         /// The code of the location this one lies in (a region's country); empty for a country.
         /// </summary>

@@ -42,5 +42,24 @@ namespace Fenlalio.Receiver.Services.Contracts.Core
                 Channel.AfterRequest(operationName, request);
             }
         }
+
+        public virtual SubmitCountryXMLResponseMessage SubmitCountryXML(SubmitCountryXMLRequestMessage request)
+        {
+            const string operationName = "Receiver.Core.SubmitCountryXML";
+            try
+            {
+                Channel.BeforeRequest(operationName, request);
+                return Channel.Service.SubmitCountryXML(request);
+            }
+            catch (Exception ex)
+            {
+                Channel.OnError(operationName, request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest(operationName, request);
+            }
+        }
     }
 }

@@ -8,5 +8,8 @@ namespace Fenlalio.Receiver.Services.Contracts.Core
     {
         [OperationContract]
         SubmitProcedureRulesResponseMessage SubmitProcedureRules(SubmitProcedureRulesRequestMessage request);
+
+        [OperationContract]
+        SubmitCountryXMLResponseMessage SubmitCountryXML(SubmitCountryXMLRequestMessage request);
     }
 }

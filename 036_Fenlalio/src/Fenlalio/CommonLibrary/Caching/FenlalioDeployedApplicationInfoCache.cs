@@ -1,0 +1,58 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Linq;
+using Fenlalio.CommonLibrary.Data;
+
+namespace Fenlalio.CommonLibrary.Caching
+{
+    /// <summary>
+    /// The applications deployed on the platform's nodes, read once from the common database
+    /// ([dbo].[FenlalioDeployedApplicationGetAll]) and then kept.
+    /// </summary>
+    public class FenlalioDeployedApplicationInfoCache
+    {
+        private static readonly FenlalioDeployedApplicationInfoCache instance = new FenlalioDeployedApplicationInfoCache();
+        private List<FenlalioDeployedApplicationInfo> applications;
+
+        public static FenlalioDeployedApplicationInfoCache Instance
+        {
+            get { return instance; }
+        }
+
+        /// <summary>
+        /// The deployed applications of that name, node, environment and version (each when not
+        /// null), only the active ones when onlyActive.
+        /// </summary>
+        public IEnumerable<FenlalioDeployedApplicationInfo> GetApplications(string applicationName, string nodeId, string environment, string version, bool onlyActive)
+        {
+            return Load().Where(a => (applicationName == null || a.ApplicationName == applicationName)
+                && (nodeId == null || a.NodeId == nodeId)
+                && (environment == null || a.Environment == environment)
+                && (version == null || a.Version == version)
+                && (!onlyActive || a.IsActive)).ToList();
+        }
+
+        public void ClearCache()
+        {
+            applications = null;
+        }
+
+        private List<FenlalioDeployedApplicationInfo> Load()
+        {
+            if (applications == null)
+            {
+                string databaseName = ConfigurationManager.AppSettings["CommonDataBaseName"] ?? "FenlalioCommunity";
+                applications = new ProcedureDatabase(databaseName).ExecuteList("[dbo].[FenlalioDeployedApplicationGetAll]", new Dictionary<string, object>(), record => new FenlalioDeployedApplicationInfo
+                {
+                    ApplicationName = record["ApplicationName"] as string,
+                    NodeId = record["NodeId"] as string,
+                    Environment = record["Environment"] as string,
+                    Version = record["Version"] as string,
+                    IsActive = Convert.ToBoolean(record["IsActive"])
+                });
+            }
+            return applications;
+        }
+    }
+}
