@@ -75,13 +75,19 @@ namespace Fenlalio.CommonLibrary.Entities
             return new List<string>();
         }
 
-        /// <summary>A value as a parameter value: null as DBNull, enums as their number.</summary>
+        /// <summary>
+        /// A value as a parameter value: null as DBNull, enums as their number, a multi-language
+        /// text as its text (its Value, as ConventionRepository stores it).
+        /// </summary>
         public object GetDbValue(object value)
         {
             if (value == null)
                 return DBNull.Value;
             if (value is Enum)
                 return Convert.ToInt32(value);
+            MultiLanguageAttribute<string> text = value as MultiLanguageAttribute<string>;
+            if (text != null)
+                return (object)text.Value ?? DBNull.Value;
             return value;
         }
 
