@@ -89,5 +89,114 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Financial
                 Channel.AfterRequest("InitFinancialDocumentMoveModel", request);
             }
         }
+
+        public InitFinancialDossierManagementModelResponseMessage InitFinancialDossierManagementModel(InitFinancialDossierManagementModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitFinancialDossierManagementModel", request);
+            try
+            {
+                return Channel.Service.InitFinancialDossierManagementModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitFinancialDossierManagementModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitFinancialDossierManagementModel", request);
+            }
+        }
+    
+
+        public InitFinancialDossierManagementBulkActionModelResponseMessage InitFinancialDossierManagementBulkActionModel(InitFinancialDossierManagementBulkActionModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitFinancialDossierManagementBulkActionModel", request);
+            try
+            {
+                return Channel.Service.InitFinancialDossierManagementBulkActionModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitFinancialDossierManagementBulkActionModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitFinancialDossierManagementBulkActionModel", request);
+            }
+        }
+
+        public FinancialDossierActivateResponseMessage FinancialDossierActivate(FinancialDossierActivateRequestMessage request)
+        {
+            Channel.BeforeRequest("FinancialDossierActivate", request);
+            try
+            {
+                return Channel.Service.FinancialDossierActivate(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("FinancialDossierActivate", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("FinancialDossierActivate", request);
+            }
+        }
+
+        public FinancialDossierDeactivateResponseMessage FinancialDossierDeactivate(FinancialDossierDeactivateRequestMessage request)
+        {
+            Channel.BeforeRequest("FinancialDossierDeactivate", request);
+            try
+            {
+                return Channel.Service.FinancialDossierDeactivate(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("FinancialDossierDeactivate", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("FinancialDossierDeactivate", request);
+            }
+        }
+
+        public FinancialDossierCancelResponseMessage FinancialDossierCancel(FinancialDossierCancelRequestMessage request)
+        {
+            Channel.BeforeRequest("FinancialDossierCancel", request);
+            try
+            {
+                return Channel.Service.FinancialDossierCancel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("FinancialDossierCancel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("FinancialDossierCancel", request);
+            }
+        }
+
+        public FinancialDossierFinishResponseMessage FinancialDossierFinish(FinancialDossierFinishRequestMessage request)
+        {
+            Channel.BeforeRequest("FinancialDossierFinish", request);
+            try
+            {
+                return Channel.Service.FinancialDossierFinish(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("FinancialDossierFinish", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("FinancialDossierFinish", request);
+            }
+        }
     }
 }

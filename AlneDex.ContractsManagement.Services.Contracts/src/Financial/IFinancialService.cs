@@ -26,5 +26,29 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Financial
         /// <summary>The initial model of moving financial documents to a financial dossier.</summary>
         [OperationContract]
         InitFinancialDocumentMoveModelResponseMessage InitFinancialDocumentMoveModel(InitFinancialDocumentMoveModelRequestMessage request);
+
+        /// <summary>The initial model of the financial dossier management screen.</summary>
+        [OperationContract]
+        InitFinancialDossierManagementModelResponseMessage InitFinancialDossierManagementModel(InitFinancialDossierManagementModelRequestMessage request);
+
+        /// <summary>The initial model of the financial dossier management bulk action screen.</summary>
+        [OperationContract]
+        InitFinancialDossierManagementBulkActionModelResponseMessage InitFinancialDossierManagementBulkActionModel(InitFinancialDossierManagementBulkActionModelRequestMessage request);
+
+        /// <summary>Activates the financial dossiers of the given ids.</summary>
+        [OperationContract]
+        FinancialDossierActivateResponseMessage FinancialDossierActivate(FinancialDossierActivateRequestMessage request);
+
+        /// <summary>Deactivates the financial dossiers of the given ids.</summary>
+        [OperationContract]
+        FinancialDossierDeactivateResponseMessage FinancialDossierDeactivate(FinancialDossierDeactivateRequestMessage request);
+
+        /// <summary>Cancels the financial dossiers of the given ids.</summary>
+        [OperationContract]
+        FinancialDossierCancelResponseMessage FinancialDossierCancel(FinancialDossierCancelRequestMessage request);
+
+        /// <summary>Finishes the financial dossiers of the given ids; the answer tells which were not ready.</summary>
+        [OperationContract]
+        FinancialDossierFinishResponseMessage FinancialDossierFinish(FinancialDossierFinishRequestMessage request);
     }
 }

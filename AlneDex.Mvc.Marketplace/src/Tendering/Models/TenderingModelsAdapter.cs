@@ -56,6 +56,33 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             return target;
         }
 
+        /// <summary>The search criteria the service answers, on the financial dossier screens' criteria model.</summary>
+        public static FinancialDossierSearchQueryParametersModel Transform(FinancialDossierSearchQueryParametersModel target, FinancialDossierSearchQueryParametersDataContract source)
+        {
+            target = target ?? new FinancialDossierSearchQueryParametersModel();
+            target.CompanyCode.Value = source.CompanyCode;
+            target.AllWords2Search.Value = source.AllWords2Search;
+            target.OrderParam.Value = source.OrderParam;
+            target.UniqueIdentifier.Value = source.UniqueIdentifier;
+            target.ProcurementContractUniqueIdentifier.Value = source.ProcurementContractUniqueIdentifier;
+            target.Supplier.Value = source.Supplier;
+            target.Buyer.Value = source.Buyer;
+            target.PaymentValueMin.Value = source.PaymentValueMin;
+            target.PaymentValueMax.Value = source.PaymentValueMax;
+            target.PaidValueMin.Value = source.PaidValueMin;
+            target.PaidValueMax.Value = source.PaidValueMax;
+            target.ReservedPlafondAmountMin.Value = source.ReservedPlafondAmountMin;
+            target.ReservedPlafondAmountMax.Value = source.ReservedPlafondAmountMax;
+            target.UsedPlafondMin.Value = source.UsedPlafondMin;
+            target.UsedPlafondMax.Value = source.UsedPlafondMax;
+            target.State.Value = source.State;
+            target.OnlyWithBuyerGuarantingContract.Value = source.OnlyWithBuyerGuarantingContract;
+            target.WaitingFirstActivation.Value = source.WaitingFirstActivation;
+            target.StartIdx.Value = source.StartIdx;
+            target.EndIdx.Value = source.EndIdx;
+            return target;
+        }
+
         public static FinancialDocumentSearchQueryResultSetModel Transform(FinancialDocumentSearchQueryResultSetModel target, FinancialDocumentSearchQueryResultSetDataContract source)
         {
             target = target ?? new FinancialDocumentSearchQueryResultSetModel();

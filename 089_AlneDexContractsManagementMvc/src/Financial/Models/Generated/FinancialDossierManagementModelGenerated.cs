@@ -14,8 +14,8 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Models.Generated {
 
 	/// <summary>
 	/// Tracked-node model for the financial-dossier management search page. Each piece of page state
-	/// is a child value node, so change tracking covers search criteria, paging, folders and custom
-	/// query results together.
+	/// is a child value node, so change tracking covers search criteria, paging, folders, custom
+	/// query results and the buyer's guaranting contract with its plafond together.
 	/// </summary>
 	[Serializable]
 	public abstract class FinancialDossierManagementModelGenerated : Fenlalio.CommonLibrary.MvcLib.Models.MVCInstanceModelBase  {
@@ -71,6 +71,14 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Models.Generated {
 			this.AddChildNode(this.CustomQueryResult);
 			this.CustomQueryColumns = new  QueryResultColumnModelValueNodeCollectionValueNode();
 			this.AddChildNode(this.CustomQueryColumns);
+			this.BuyerGuarantingContract = new AlneDex.Mvc.Marketplace.Guaranting.Models.BuyerGuarantingContractModelValueNode();
+			this.AddChildNode(this.BuyerGuarantingContract);
+			this.AvailablePlafondAmount = new DecimalValueNode();
+			this.AddChildNode(this.AvailablePlafondAmount);
+			this.ExtraPlafondCalculated = new DecimalValueNode();
+			this.AddChildNode(this.ExtraPlafondCalculated);
+			this.IsBuyerGuarantingContractActive = new BooleanValueNode();
+			this.AddChildNode(this.IsBuyerGuarantingContractActive);
 			// Validator
 			base.Validator = new FinancialDossierManagementModelValidator();
 		}
@@ -196,6 +204,30 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Models.Generated {
 			protected set { _customQueryColumns = value; }
 		}
 		
+		private AlneDex.Mvc.Marketplace.Guaranting.Models.BuyerGuarantingContractModelValueNode _buyerGuarantingContract;
+		public virtual AlneDex.Mvc.Marketplace.Guaranting.Models.BuyerGuarantingContractModelValueNode BuyerGuarantingContract {
+			get { return _buyerGuarantingContract; }
+			protected set { _buyerGuarantingContract = value; }
+		}
+		
+		private DecimalValueNode _availablePlafondAmount;
+		public virtual DecimalValueNode AvailablePlafondAmount {
+			get { return _availablePlafondAmount; }
+			protected set { _availablePlafondAmount = value; }
+		}
+		
+		private DecimalValueNode _extraPlafondCalculated;
+		public virtual DecimalValueNode ExtraPlafondCalculated {
+			get { return _extraPlafondCalculated; }
+			protected set { _extraPlafondCalculated = value; }
+		}
+		
+		private BooleanValueNode _isBuyerGuarantingContractActive;
+		public virtual BooleanValueNode IsBuyerGuarantingContractActive {
+			get { return _isBuyerGuarantingContractActive; }
+			protected set { _isBuyerGuarantingContractActive = value; }
+		}
+		
 		/// <summary>
 		/// Determines whether this node or any of its children are dirty.
 		/// </summary>
@@ -204,7 +236,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Models.Generated {
 			// Short-circuits at the first dirty node. Every child field must be non-null here, or
 			// this throws NullReferenceException.
 			get {
-				return base.IsDirty || this._matchingResult.IsDirty|| this._searchCriteria.IsDirty|| this._displayAdvancedParams.IsDirty|| this._searchExecuted.IsDirty|| this._pageNumber.IsDirty|| this._startIndex.IsDirty|| this._endIndex.IsDirty|| this._currentPagingStyle.IsDirty|| this._customSearchMode.IsDirty|| this._selectedFolder.IsDirty|| this._baseStates.IsDirty|| this._extraFolders.IsDirty|| this._customQueryResult.IsDirty|| this._customQueryColumns.IsDirty;
+				return base.IsDirty || this._matchingResult.IsDirty|| this._searchCriteria.IsDirty|| this._displayAdvancedParams.IsDirty|| this._searchExecuted.IsDirty|| this._pageNumber.IsDirty|| this._startIndex.IsDirty|| this._endIndex.IsDirty|| this._currentPagingStyle.IsDirty|| this._customSearchMode.IsDirty|| this._selectedFolder.IsDirty|| this._baseStates.IsDirty|| this._extraFolders.IsDirty|| this._customQueryResult.IsDirty|| this._customQueryColumns.IsDirty|| this._buyerGuarantingContract.IsDirty|| this._availablePlafondAmount.IsDirty|| this._extraPlafondCalculated.IsDirty|| this._isBuyerGuarantingContractActive.IsDirty;
 			}
 		}
 	}

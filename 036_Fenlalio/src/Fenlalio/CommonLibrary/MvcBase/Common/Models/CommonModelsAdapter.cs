@@ -63,6 +63,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             return target;
         }
 
+        /// <summary>The base states a screen offers (its list of values).</summary>
+        public static NodeBase<BaseStateValueNode> Transform(NodeBase<BaseStateValueNode> target, CustomListDataContract<BaseStateDataContract> source)
+        {
+            target = target ?? new NodeBase<BaseStateValueNode>();
+            foreach (BaseStateDataContract item in source)
+                target.AddChildNode(new BaseStateValueNode(item));
+            return target;
+        }
+
         /// <summary>The errors of a file import as the import result dialog's rows.</summary>
         public static NodeBase<ErrorsImportModelValueNode> Transform(NodeBase<ErrorsImportModelValueNode> target, CustomListDataContract<ErrorsImportDataContract> source)
         {
