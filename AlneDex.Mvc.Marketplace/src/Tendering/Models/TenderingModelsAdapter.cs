@@ -37,6 +37,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             target.Buyer.Value = source.Buyer;
             target.ReservedPlafondAmount.Value = source.ReservedPlafondAmount;
             target.UsedPlafond.Value = source.UsedPlafond;
+            target.ActivationState.Value = source.ActivationState;
             target.FinancialDossierState.Value = source.FinancialDossierState;
             target.PaidValue.Value = source.PaidValue;
             target.PaymentValue.Value = source.PaymentValue;

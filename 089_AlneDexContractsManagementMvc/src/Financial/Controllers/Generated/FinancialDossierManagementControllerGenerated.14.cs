@@ -1,17 +1,11 @@
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.Mvc.Resources;
-using Fenlalio.CommonLibrary.MvcLib.Actions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements.Unconcrete;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Modules;
-using Fenlalio.Translator.Mvc;
 using Fenlalio.Translator.Services.Contracts;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated 

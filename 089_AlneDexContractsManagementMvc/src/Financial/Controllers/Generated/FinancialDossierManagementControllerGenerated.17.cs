@@ -3,9 +3,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using System;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.EntitiesBase.Common;
-using Fenlalio.CommonLibrary.DataContracts.Common;
-using Fenlalio.CommonLibrary.HtmlEditorProc;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 using System.Collections.Generic;
@@ -15,7 +12,6 @@ using Fenlalio.CommonLibrary.MvcBase.Common;
 
 
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
@@ -30,7 +26,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 
-using Fenlalio.CommonLibrary.MvcLib.Ui;
 using Fenlalio.CommonLibrary.Helpers;
 
 

@@ -1,13 +1,11 @@
 using AlneDex.ContractsManagement.Mvc.Financial;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
-using AlneDex.Mvc.Marketplace.Enums;
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -16,8 +14,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Resources;
-using Fenlalio.CommonLibrary.MvcLib.Security;
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {
 	#region FinancialDossierManagement

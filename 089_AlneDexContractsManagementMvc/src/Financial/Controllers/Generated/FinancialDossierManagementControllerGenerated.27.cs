@@ -6,51 +6,23 @@ using System.Dynamic;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Entities.Fields;
-using Fenlalio.CommonLibrary.Entities.ValueTypes;
-using Fenlalio.CommonLibrary.EntitiesBase.Enumerations;
 using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MetaModel;
-using Fenlalio.CommonLibrary.Metadata;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.PDF;
-using Fenlalio.CommonLibrary.MvcLib.ReportingServices;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewData;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewReferences;
-using Fenlalio.CommonLibrary.MvcSecurityBase;
-using Fenlalio.CommonLibrary.MvcSecurityBase.AccessControl;
-using Fenlalio.CommonLibrary.MvcSecurityBase.RoleBased.AccessControl;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Security.AccessControl;
-using Fenlalio.CommonLibrary.Security.Rights;
-using Fenlalio.CommonLibrary.SystemObjectPolicy;
-using Fenlalio.CommonLibrary.SystemObjectPolicyBase.MvcEditor;
-using Fenlalio.CommonLibrary.SystemObjectPolicyBase.MvcEditor.Settings;
-using Fenlalio.CommonLibrary.Tracking.Monitoring;
-using Fenlalio.CommonLibrary.Licensing.Core;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Values;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Metadata;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewElements.ViewReferences;
-using AlneDex.ContractsManagement.Mvc.Financial.Controllers.ViewReferences;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using Generated = AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using Fenlalio.ReferenceData.Mvc.Client.Controllers;
-using Fenlalio.ReferenceData.Mvc.Client.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {
+    using Generated = AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     public abstract partial class FinancialDossierManagementControllerGenerated : ContractsManagementManagementControllerBase<FinancialDossierManagementModel>
     {
         /// <summary>

@@ -3,34 +3,15 @@
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Showing;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Forms.Validations;
-using Fenlalio.CommonLibrary.MvcLib.Results;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Compositions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.GridUtils;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utils;
-using AlneDex.ContractsManagement.Mvc.Models.Generated;
-using Fenlalio.CommonLibrary.ResourceUtils;
-using Fenlalio.CommonLibrary.WCFUtils;
-using Fenlalio.CommonLibrary.Entities.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Forms;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Scripts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Base;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FormTracking;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.Types;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
-using AlneDex.BLTemplate.Mvc.Models;
 
 #endregion
 

@@ -2,23 +2,8 @@ using AlneDex.ContractsManagement.Mvc.Financial.Models.Generated;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
-using AlneDex.ContractsManagement.Mvc.Financial.Attributes.PermissionAttributes;
-using AlneDex.Mvc.Marketplace.Orders.Filters;
-using AlneDex.Mvc.Marketplace.Orders.Models.Invoices;
-using AlneDex.Mvc.Marketplace.Orders.Extensions.Invoices;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using System.Web;
-using AlneDex.Entities.Community.Organizations.Generated;
-using Fenlalio.CommonLibrary.Entities.Date.Generated;
-using Fenlalio.CommonLibrary.Entities.Currency.Generated;
-using Fenlalio.CommonLibrary.Entities.Generated;
-using AlneDex.Entities.Marketplace.Catalogue;
-using AlneDex.Entities.Marketplace.Catalogue.Generated;
-using Fenlalio.CommonLibrary.Entities.Enumeration.Generated;
-using Fenlalio.CommonLibrary.Mvc.Filters;
-using Fenlalio.CommonLibrary.MvcBase.Models.MvcMatrix.Extensions;
-using AlneDex.Mvc.Marketplace.Catalogue.Filters.MatrixFilter;
-using AlneDex.BusinessItemLibrary.MVC.Filters;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {

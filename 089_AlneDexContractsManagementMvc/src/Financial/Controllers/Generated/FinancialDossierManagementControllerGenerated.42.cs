@@ -10,15 +10,11 @@ using System.Web.UI.HtmlControls;
 using System.Web.SessionState;
 
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcBase.ReferenceData.Models;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Enumerators;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.MvcBase.SignalR.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -29,7 +25,7 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {
-	public abstract partial class FinancialDossierManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.Controllers.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDossierManagementModel>
+	public abstract partial class FinancialDossierManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDossierManagementModel>
 	{
         /// <summary>
         /// Sets the selected folder advanced search parameters.

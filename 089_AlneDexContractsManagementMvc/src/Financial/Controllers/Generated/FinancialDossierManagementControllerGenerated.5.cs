@@ -5,8 +5,6 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 	using AlneDex.ReferenceData;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.Clients;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 	using Fenlalio.CommonLibrary.Entities;
 	using AlneDex.ProcurementProcedureDocuments;
 	using System.Linq.Expressions;
@@ -15,21 +13,14 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 	using System.Web;
 	using System.Web.Mvc;
 	using System.Collections.Generic;
-	using Fenlalio.CommonLibrary.MvcLib.MvcUtil.ActionResults;
-	using Fenlalio.CommonLibrary.Mvc.Controls.InputFilters;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Helpers;
 	using System.Web.UI.WebControls;
-	using Fenlalio.CommonLibrary.Mvc.Controls;
-	using Fenlalio.CommonLibrary.Mvc.MarketplaceObjects;
 	using AlneDex.ContractsManagement.Entities.Financial;
 	using System.Resources;
 	using AlneDex.ContractsManagement.Services.Contracts;
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using Fenlalio.CommonLibrary.Entities.Results;
-	using Fenlalio.CommonLibrary.MvcLib.Attributes;
 	using System.Web.Routing;
-	using WidgetInfo;
 	using Models;
 	using System.Diagnostics.CodeAnalysis;
 	

@@ -7,22 +7,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using AlneDex.ContractsManagement.Mvc.Financial.Controllers;
-using Fenlalio.CommonLibrary.Mvc.Controllers.DataSheet;
-using Fenlalio.CommonLibrary.Mvc.Controllers.Document;
-using Fenlalio.CommonLibrary.Mvc.Controllers.Notice;
-using Fenlalio.CommonLibrary.Controllers.Common.Communication;
-using Fenlalio.CommonLibrary.Controllers.Common.Auth;
-using Fenlalio.CommonLibrary.Controllers.Common.Security.Entities;
-using Fenlalio.CommonLibrary.Entities.Security;
-using Fenlalio.CommonLibrary.Common.Entities.Security;
-using Fenlalio.CommonLibrary.Controllers.Common.Session;
-using AlneDex.ContractsManagement.Common.Session;
-using Fenlalio.CommonLibrary.Common.Entities.PropertyManagement;
-using Fenlalio.CommonLibrary.Mvc.Controllers.PropertyManagement;
-using Fenlalio.CommonLibrary.Controllers.Common.PropertyManagement;
-using Fenlalio.CommonLibrary.Common.Entities.Contents;
 using AlneDex.ContractsManagement.Mvc.Financial.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.DataGrid;
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {
 	///<summary>

@@ -12,6 +12,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             get { return System.Threading.Thread.CurrentThread.CurrentUICulture; }
         }
 
+        /// <summary>The culture the request's numbers and dates are read in (the current thread's).</summary>
+        public static CultureInfo Current
+        {
+            get { return CultureInfo.CurrentCulture; }
+        }
+
         /// <summary>The browser's first accepted language; null when it sends none or an unknown one.</summary>
         public static CultureInfo ResolveBrowserLanguage()
         {

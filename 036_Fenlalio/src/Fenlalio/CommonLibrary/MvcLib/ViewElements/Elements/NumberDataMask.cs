@@ -14,6 +14,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Number,
         Money,
         Percent,
-        Int = Integer
+        Int = Integer,
+        // The financial dossier screens' amount boxes: a monetary value, a currency amount.
+        MonetaryValue = Money,
+        Currency = Money
     }
 }

@@ -50,5 +50,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         AJAX = Numeric,
         // The markets' bulk action: paging style 0 is Normal (rows on demand) and 1 Exploded (numbered pages).
         Exploded = Numeric,
+        // The financial dossier screens: paging style 0 is ResultsPerPage (rows on demand) and 1
+        // NumberOfPagesInternal (numbered pages).
+        ResultsPerPage = Infinite,
+        NumberOfPagesInternal = Numeric,
     }
 }
