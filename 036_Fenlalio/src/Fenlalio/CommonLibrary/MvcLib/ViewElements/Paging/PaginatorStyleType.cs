@@ -53,5 +53,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // The portals' bulk action: paging style 0 is MatchingRows (rows on demand) and 1 EntireRows (numbered pages).
         MatchingRows = Infinite,
         EntireRows = Numeric,
+        // The financial dossier screens: paging style 0 is ResultsPerPage (rows on demand) and 1
+        // NumberOfPagesInternal (numbered pages).
+        ResultsPerPage = Infinite,
+        NumberOfPagesInternal = Numeric,
     }
 }
