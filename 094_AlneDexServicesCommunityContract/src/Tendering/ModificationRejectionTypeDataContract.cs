@@ -25,6 +25,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         [EnumMember] ProlongLegalAppraisal,
         [EnumMember] ProlongUrgentEndingProcess,
         [EnumMember] RectifyDiffusion,
+        [EnumMember] Finished,
     }
 
     

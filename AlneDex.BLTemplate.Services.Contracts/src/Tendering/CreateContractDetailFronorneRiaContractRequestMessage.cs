@@ -20,7 +20,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         }
 
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.ContractsManagement.ContractDetail ContractDetail { get; set; }
+        public AlneDex.Services.Community.Contracts.Tendering.ContractDetailDataContract ContractDetail { get; set; }
 
         [MessageBodyMember]
         public AlneDex.Entities.Marketplace.ContractsManagement.ContractSupplier ProcurementContract { get; set; }

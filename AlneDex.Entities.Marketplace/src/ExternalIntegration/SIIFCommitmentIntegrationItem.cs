@@ -9,5 +9,6 @@ namespace AlneDex.Entities.Marketplace.ExternalIntegration
         public DateTime? IntegrationDate { get; set; }
         public string Code { get; set; }
         public long Id { get; set; }
+        public string UniqueIdentifier { get; set; }
     }
 }

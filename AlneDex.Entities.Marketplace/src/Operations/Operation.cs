@@ -21,5 +21,8 @@ namespace AlneDex.Entities.Marketplace.Operations
         public AlneDex.Entities.Marketplace.Common.Contact Contact { get; set; }
         public bool IsSalesOperation { get; set; }
         public bool IsPurchasesOperation { get; set; }
+        public string UniqueIdentifier { get; set; }
+        /// <summary>The public operation the operation stands for (its code), if any.</summary>
+        public PublicOperation PublicOperation { get; set; }
     }
 }

@@ -10,5 +10,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public string CompanyCode { get; set; }
 
         public string UniqueIdentifier { get; set; }
+        public int? AccountType { get; set; }
+        public string AccountNumber { get; set; }
+        public string CompanyName { get; set; }
     }
 }

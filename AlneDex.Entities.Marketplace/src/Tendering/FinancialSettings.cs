@@ -255,5 +255,6 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual void CloneWarrantyDocuments(string ownerType, string ownerUniqueIdentifier) { EntityList<WarrantyDocument> copies = new EntityList<WarrantyDocument>(); foreach (WarrantyDocument document in WarrantyDocuments) copies.Add(document.Clone(true)); WarrantyDocuments = copies; UpdateWarrantyDocumentsOwner(ownerType, ownerUniqueIdentifier); }
         /// <summary>Attaches the warranty documents to the given owner (its type and unique identifier).</summary>
         public virtual void UpdateWarrantyDocumentsOwner(string ownerType, string ownerUniqueIdentifier) { foreach (WarrantyDocument document in WarrantyDocuments) { document.OwnerType = ownerType; document.OwnerUniqueIdentifier = ownerUniqueIdentifier; } }
+        public virtual bool ProofOfDepositDocumentFilled { get { return ProofOfDepositDocument != null; } }
     }
 }

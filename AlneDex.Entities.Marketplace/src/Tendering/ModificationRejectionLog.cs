@@ -8,6 +8,10 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         public string UserCode { get; set; }
         public string Reason { get; set; }
-        public DateTime? CreationDate { get; set; }
+        public DateTime CreationDate { get; set; }
+        public ModificationRejectionTypeEnum Type { get; set; }
+
+        /// <summary>Whether the entry is new (not stored yet).</summary>
+        public bool IsNew { get; set; }
     }
 }

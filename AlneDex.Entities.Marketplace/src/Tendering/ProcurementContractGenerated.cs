@@ -337,9 +337,85 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual DurationTypeLovEnum? DurationType { get { return _DurationType; } set { SetValue(ref _DurationType, value); } }
         private decimal? _InitialContractValue;
         public virtual decimal? InitialContractValue { get { return _InitialContractValue; } set { SetValue(ref _InitialContractValue, value); } }
-        private int? _ContractVersion;
-        public virtual int? ContractVersion { get { return _ContractVersion; } set { SetValue(ref _ContractVersion, value); } }
+        private int _ContractVersion;
+        public virtual int ContractVersion { get { return _ContractVersion; } set { SetValue(ref _ContractVersion, value); } }
         private short _TotalDecimalPlaces;
         public virtual short TotalDecimalPlaces { get { return _TotalDecimalPlaces; } set { SetValue(ref _TotalDecimalPlaces, value); } }
+
+        private bool? _IsBreakable;
+        public virtual bool? IsBreakable { get { return _IsBreakable; } set { SetValue(ref _IsBreakable, value); } }
+        private bool? _IsRenewable;
+        public virtual bool? IsRenewable { get { return _IsRenewable; } set { SetValue(ref _IsRenewable, value); } }
+        private string _RequestState;
+        public virtual string RequestState { get { return _RequestState; } set { SetValue(ref _RequestState, value); } }
+        private string _ProcurementContractCurrencyCode;
+        public virtual string ProcurementContractCurrencyCode { get { return _ProcurementContractCurrencyCode; } set { SetValue(ref _ProcurementContractCurrencyCode, value); } }
+        private string _PaymentMethod;
+        public virtual string PaymentMethod { get { return _PaymentMethod; } set { SetValue(ref _PaymentMethod, value); } }
+        private string _BuyerDossierTypeOfContract;
+        public virtual string BuyerDossierTypeOfContract { get { return _BuyerDossierTypeOfContract; } set { SetValue(ref _BuyerDossierTypeOfContract, value); } }
+        private bool? _Liquidation;
+        public virtual bool? Liquidation { get { return _Liquidation; } set { SetValue(ref _Liquidation, value); } }
+        private bool? _Reversion;
+        public virtual bool? Reversion { get { return _Reversion; } set { SetValue(ref _Reversion, value); } }
+        private string _ReversionReason;
+        public virtual string ReversionReason { get { return _ReversionReason; } set { SetValue(ref _ReversionReason, value); } }
+        private bool? _PostConsumptionObligation;
+        public virtual bool? PostConsumptionObligation { get { return _PostConsumptionObligation; } set { SetValue(ref _PostConsumptionObligation, value); } }
+        private string _PostConsumptionObligationReason;
+        public virtual string PostConsumptionObligationReason { get { return _PostConsumptionObligationReason; } set { SetValue(ref _PostConsumptionObligationReason, value); } }
+        private bool? _EnvironmentObligation;
+        public virtual bool? EnvironmentObligation { get { return _EnvironmentObligation; } set { SetValue(ref _EnvironmentObligation, value); } }
+        private string _EnvironmentObligationReason;
+        public virtual string EnvironmentObligationReason { get { return _EnvironmentObligationReason; } set { SetValue(ref _EnvironmentObligationReason, value); } }
+        private bool? _DocumentsSignedByBuyerAndSupplier;
+        public virtual bool? DocumentsSignedByBuyerAndSupplier { get { return _DocumentsSignedByBuyerAndSupplier; } set { SetValue(ref _DocumentsSignedByBuyerAndSupplier, value); } }
+        private DateTime? _ContractSaleDate;
+        public virtual DateTime? ContractSaleDate { get { return _ContractSaleDate; } set { SetValue(ref _ContractSaleDate, value); } }
+        private DateTime? _DeliverStartDate;
+        public virtual DateTime? DeliverStartDate { get { return _DeliverStartDate; } set { SetValue(ref _DeliverStartDate, value); } }
+        private DateTime? _DeliverEndDate;
+        public virtual DateTime? DeliverEndDate { get { return _DeliverEndDate; } set { SetValue(ref _DeliverEndDate, value); } }
+        private IncotermsEnum? _Incoterm;
+        public virtual IncotermsEnum? Incoterm { get { return _Incoterm; } set { SetValue(ref _Incoterm, value); } }
+        private DeliveryMethodsEnum? _DeliveryMethod;
+        public virtual DeliveryMethodsEnum? DeliveryMethod { get { return _DeliveryMethod; } set { SetValue(ref _DeliveryMethod, value); } }
+        private Fenlalio.CommonLibrary.Collections.CustomList<AdditionalContractLocation> _AdditionalContractLocations;
+        /// <summary>The further places the contract is carried out in.</summary>
+        public virtual Fenlalio.CommonLibrary.Collections.CustomList<AdditionalContractLocation> AdditionalContractLocations { get { return _AdditionalContractLocations; } set { SetValue(ref _AdditionalContractLocations, value); } }
+        private AssignationHistory _AssignationHistory;
+        public virtual AssignationHistory AssignationHistory { get { return _AssignationHistory; } set { SetValue(ref _AssignationHistory, value); } }
+        private AttestationDocumentHistory _AttestationDocumentHistory;
+        public virtual AttestationDocumentHistory AttestationDocumentHistory { get { return _AttestationDocumentHistory; } set { SetValue(ref _AttestationDocumentHistory, value); } }
+        private Fenlalio.CommonLibrary.Collections.CustomList<ResponsibleForPaymentAuthorization> _ResponsiblesForPaymentAuthorization;
+        public virtual Fenlalio.CommonLibrary.Collections.CustomList<ResponsibleForPaymentAuthorization> ResponsiblesForPaymentAuthorization { get { return _ResponsiblesForPaymentAuthorization; } set { SetValue(ref _ResponsiblesForPaymentAuthorization, value); } }
+
+        private AlneDex.Entities.Marketplace.References.UserRef _SubmissionUser;
+        /// <summary>The user who submitted the contract, loaded by SubmissionUserId on first use.</summary>
+        public virtual AlneDex.Entities.Marketplace.References.UserRef SubmissionUser
+        {
+            get
+            {
+                if (_SubmissionUser == null && SubmissionUserId.HasValue && SubmissionUserId.Value > 0)
+                    _SubmissionUser = AlneDex.Entities.Marketplace.References.UserRef.Repository.GetById(SubmissionUserId.Value);
+                return _SubmissionUser;
+            }
+            set { _SubmissionUser = value; }
+        }
+
+        /// <summary>The procedure's country (its code is ProcedureCountryCode); null when the contract names none.</summary>
+        public virtual ProcedureCountryRef ProcedureCountry
+        {
+            get { return string.IsNullOrEmpty(ProcedureCountryCode) ? null : new ProcedureCountryRef { Code = ProcedureCountryCode, Norm = ProcedureCountryNorm, Version = ProcedureCountryVersion }; }
+        }
+
+        /// <summary>Whether the additional locations were loaded (set).</summary>
+        public virtual bool AdditionalContractLocationsFilled { get { return _AdditionalContractLocations != null; } }
+        public virtual bool ExecutionDocumentsFilled { get { return ExecutionDocuments != null; } }
+        public virtual bool FinancialSettingsFilled { get { return FinancialSettings != null; } }
+        public virtual bool LiquidationMinuteFilled { get { return LiquidationMinute != null; } }
+        private string _QuestionnaireHTMLHash;
+        /// <summary>The hash of the contract's questionnaire as HTML.</summary>
+        public virtual string QuestionnaireHTMLHash { get { return _QuestionnaireHTMLHash; } set { SetValue(ref _QuestionnaireHTMLHash, value); } }
     }
 }

@@ -115,5 +115,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
                 NewValue = outline.Question.Content;
             }
         }
+
+        private string _TargetType;
+        public virtual string TargetType { get { return _TargetType; } set { SetValue(ref _TargetType, value); } }
     }
 }

@@ -59,8 +59,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         }
         private AlneDex.Entities.Marketplace.ExternalIntegration.SIIFIntegration _SIIFIntegration;
         public virtual AlneDex.Entities.Marketplace.ExternalIntegration.SIIFIntegration SIIFIntegration { get { return _SIIFIntegration; } set { SetValue(ref _SIIFIntegration, value); } }
-        private DateTime? _CreationDate;
-        public virtual DateTime? CreationDate { get { return _CreationDate; } set { SetValue(ref _CreationDate, value); } }
+        private DateTime _CreationDate;
+        public virtual DateTime CreationDate { get { return _CreationDate; } set { SetValue(ref _CreationDate, value); } }
         private string _SupplierCompanyCode;
         public virtual string SupplierCompanyCode { get { return _SupplierCompanyCode; } set { SetValue(ref _SupplierCompanyCode, value); } }
         private string _ProcurementContractReference;
@@ -86,6 +86,41 @@ namespace AlneDex.Entities.Marketplace.Tendering
         {
             get { return Children(ref _AssociatedContracts, () => ProcurementContract.Repository.GetByRelation("ProcurementContractModificationAssociatedContracts", Id)); }
             set { _AssociatedContracts = value; }
+        }
+
+        private int? _ContractPreviousVersion;
+        public virtual int? ContractPreviousVersion { get { return _ContractPreviousVersion; } set { SetValue(ref _ContractPreviousVersion, value); } }
+        private long? _ContractPreviousVersionFileId;
+        public virtual long? ContractPreviousVersionFileId { get { return _ContractPreviousVersionFileId; } set { SetValue(ref _ContractPreviousVersionFileId, value); } }
+        private bool? _HasSupplierWorkflow;
+        public virtual bool? HasSupplierWorkflow { get { return _HasSupplierWorkflow; } set { SetValue(ref _HasSupplierWorkflow, value); } }
+        private string _ModificationPurpose;
+        public virtual string ModificationPurpose { get { return _ModificationPurpose; } set { SetValue(ref _ModificationPurpose, value); } }
+        private string _ProcurementContractStartState;
+        public virtual string ProcurementContractStartState { get { return _ProcurementContractStartState; } set { SetValue(ref _ProcurementContractStartState, value); } }
+        private ProcurementContractModificationTypeEnum? _Type;
+        public virtual ProcurementContractModificationTypeEnum? Type { get { return _Type; } set { SetValue(ref _Type, value); } }
+
+        /// <summary>The contract's version before the modification, as a file; loaded by ContractPreviousVersionFileId on first use.</summary>
+        private Fenlalio.CommonLibrary.Entities.Documents.Document _ContractPreviousVersionFile;
+        public virtual Fenlalio.CommonLibrary.Entities.Documents.Document ContractPreviousVersionFile
+        {
+            get
+            {
+                if (_ContractPreviousVersionFile == null && ContractPreviousVersionFileId.HasValue && ContractPreviousVersionFileId.Value > 0)
+                    _ContractPreviousVersionFile = Fenlalio.CommonLibrary.Entities.Documents.Document.Repository.GetById(ContractPreviousVersionFileId.Value);
+                return _ContractPreviousVersionFile;
+            }
+            set { _ContractPreviousVersionFile = value; ContractPreviousVersionFileId = value == null ? (long?)null : value.Id; }
+        }
+        private EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> _ModificationDocuments;
+        public virtual EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> ModificationDocuments { get { return _ModificationDocuments; } set { SetValue(ref _ModificationDocuments, value); } }
+        private Fenlalio.CommonLibrary.Collections.CustomList<ModificationRejectionLog> _RejectionLog;
+        /// <summary>The rejections, cancellations and acknowledgements the modification went through.</summary>
+        public virtual Fenlalio.CommonLibrary.Collections.CustomList<ModificationRejectionLog> RejectionLog
+        {
+            get { return _RejectionLog ?? (_RejectionLog = new Fenlalio.CommonLibrary.Collections.CustomList<ModificationRejectionLog>()); }
+            set { _RejectionLog = value; }
         }
     }
 }

@@ -10,5 +10,25 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public ProcurementContractModificationRepository(string databaseName) : base(databaseName)
         {
         }
+
+        /// <summary>The modifications of the contract, oldest first.</summary>
+        public Fenlalio.CommonLibrary.Entities.EntityList<ProcurementContractModification> GetProcurementContractModificationsByContractUniqueIdentifier(string contractUniqueIdentifier)
+        {
+            Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection parameters = new Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection();
+            parameters.AddInParameter("ProcurementContractUniqueIdentifier", System.Data.DbType.String, contractUniqueIdentifier);
+            return GetCustomList(parameters, "[dbo].[ProcurementContractModificationGetByContractUniqueIdentifier]", false);
+        }
+
+        /// <summary>The contract's latest modification (the one with the highest id), or null.</summary>
+        public ProcurementContractModification GetLastContractModificationByContractUniqueIdentifier(string contractUniqueIdentifier)
+        {
+            ProcurementContractModification last = null;
+            foreach (ProcurementContractModification modification in GetProcurementContractModificationsByContractUniqueIdentifier(contractUniqueIdentifier))
+            {
+                if (last == null || modification.Id > last.Id)
+                    last = modification;
+            }
+            return last;
+        }
     }
 }

@@ -47,8 +47,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
             set { _QuestionnaireDocuments = value; }
         }
 
-        private bool? _IsEncrypted;
-        public virtual bool? IsEncrypted { get { return _IsEncrypted; } set { SetValue(ref _IsEncrypted, value); } }
+        private bool _IsEncrypted;
+        public virtual bool IsEncrypted { get { return _IsEncrypted; } set { SetValue(ref _IsEncrypted, value); } }
         private bool? _IsCounterProposal;
         public virtual bool? IsCounterProposal { get { return _IsCounterProposal; } set { SetValue(ref _IsCounterProposal, value); } }
         private string _CreatedByUserCode;

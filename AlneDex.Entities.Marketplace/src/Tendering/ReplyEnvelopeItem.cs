@@ -18,8 +18,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual ProcedureRequestEnvelopeContentTypeEnum? Type { get { return _Type; } set { SetValue(ref _Type, value); } }
         private string _Label;
         public virtual string Label { get { return _Label; } set { SetValue(ref _Label, value); } }
-        private bool? _HideOnPrepareToSubmit;
-        public virtual bool? HideOnPrepareToSubmit { get { return _HideOnPrepareToSubmit; } set { SetValue(ref _HideOnPrepareToSubmit, value); } }
+        private bool _HideOnPrepareToSubmit;
+        public virtual bool HideOnPrepareToSubmit { get { return _HideOnPrepareToSubmit; } set { SetValue(ref _HideOnPrepareToSubmit, value); } }
         private bool? _AdHocDocumentsItem;
         public virtual bool? AdHocDocumentsItem { get { return _AdHocDocumentsItem; } set { SetValue(ref _AdHocDocumentsItem, value); } }
         private bool? _IsQuestionnaireItem;

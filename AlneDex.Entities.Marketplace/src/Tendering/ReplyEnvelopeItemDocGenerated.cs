@@ -43,11 +43,11 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private bool? _HideOnScreen;
         public virtual bool? HideOnScreen { get { return _HideOnScreen; } set { SetValue(ref _HideOnScreen, value); } }
 
-        private bool? _IsAdHocDocument;
-        public virtual bool? IsAdHocDocument { get { return _IsAdHocDocument; } set { SetValue(ref _IsAdHocDocument, value); } }
+        private bool _IsAdHocDocument;
+        public virtual bool IsAdHocDocument { get { return _IsAdHocDocument; } set { SetValue(ref _IsAdHocDocument, value); } }
 
-        private bool? _IsOriginatorPartyIdentification;
-        public virtual bool? IsOriginatorPartyIdentification { get { return _IsOriginatorPartyIdentification; } set { SetValue(ref _IsOriginatorPartyIdentification, value); } }
+        private bool _IsOriginatorPartyIdentification;
+        public virtual bool IsOriginatorPartyIdentification { get { return _IsOriginatorPartyIdentification; } set { SetValue(ref _IsOriginatorPartyIdentification, value); } }
 
         private bool? _SubmissionAlsoInPaper;
         public virtual bool? SubmissionAlsoInPaper { get { return _SubmissionAlsoInPaper; } set { SetValue(ref _SubmissionAlsoInPaper, value); } }

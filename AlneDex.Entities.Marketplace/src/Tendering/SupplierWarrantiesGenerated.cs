@@ -84,5 +84,17 @@ namespace AlneDex.Entities.Marketplace.Tendering
         }
         private bool _IsBuyerSide;
         public virtual bool IsBuyerSide { get { return _IsBuyerSide; } set { SetValue(ref _IsBuyerSide, value); } }
+
+        private bool _IsSeriousnessOfTheOffer;
+        /// <summary>Whether the warranty is the seriousness of the offer (the bid bond).</summary>
+        public virtual bool IsSeriousnessOfTheOffer { get { return _IsSeriousnessOfTheOffer; } set { SetValue(ref _IsSeriousnessOfTheOffer, value); } }
+        private string _Entity;
+        /// <summary>The entity that issues the warranty.</summary>
+        public virtual string Entity { get { return _Entity; } set { SetValue(ref _Entity, value); } }
+        private decimal? _TotalValue;
+        public virtual decimal? TotalValue { get { return _TotalValue; } set { SetValue(ref _TotalValue, value); } }
+        private EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> _WarrantySupplierAttachments;
+        /// <summary>The documents the supplier attached to the warranty.</summary>
+        public virtual EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> WarrantySupplierAttachments { get { return _WarrantySupplierAttachments; } set { SetValue(ref _WarrantySupplierAttachments, value); } }
     }
 }

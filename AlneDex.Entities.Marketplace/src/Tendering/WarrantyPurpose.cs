@@ -12,5 +12,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public string UniqueIdentifier { get; set; }
         public bool IsSelected { get; set; }
         public DateTime? EndDate { get; set; }
+        /// <summary>The value the warranty covers for the purpose.</summary>
+        public decimal? Value { get; set; }
     }
 }

@@ -24,5 +24,23 @@ namespace AlneDex.Services.Marketplace.Contracts.Common
                 Channel.AfterRequest("MarketplaceContentItemSearch", request);
             }
         }
+
+        public LocationInstanceGetByIdResponseMessage LocationInstanceGetById(LocationInstanceGetByIdRequestMessage request)
+        {
+            Channel.BeforeRequest("LocationInstanceGetById", request);
+            try
+            {
+                return Channel.Service.LocationInstanceGetById(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("LocationInstanceGetById", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("LocationInstanceGetById", request);
+            }
+        }
     }
 }

@@ -10,5 +10,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Common
     {
         [OperationContract]
         MarketplaceContentItemSearchResponseMessage MarketplaceContentItemSearch(MarketplaceContentItemSearchRequestMessage request);
+
+        [OperationContract]
+        LocationInstanceGetByIdResponseMessage LocationInstanceGetById(LocationInstanceGetByIdRequestMessage request);
     }
 }

@@ -41,5 +41,8 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
 
         [OperationContract]
         AnnouncementSearchResponseMessage AnnouncementSearch(AnnouncementSearchRequestMessage request);
+
+        [OperationContract]
+        GetModificationValuesByModificationIdResponseMessage GetModificationValuesByModificationId(GetModificationValuesByModificationIdRequestMessage request);
     }
 }

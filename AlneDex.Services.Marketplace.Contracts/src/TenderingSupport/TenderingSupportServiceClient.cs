@@ -204,5 +204,23 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
                 Channel.AfterRequest("AnnouncementSearch", request);
             }
         }
+
+        public GetModificationValuesByModificationIdResponseMessage GetModificationValuesByModificationId(GetModificationValuesByModificationIdRequestMessage request)
+        {
+            Channel.BeforeRequest("GetModificationValuesByModificationId", request);
+            try
+            {
+                return Channel.Service.GetModificationValuesByModificationId(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("GetModificationValuesByModificationId", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("GetModificationValuesByModificationId", request);
+            }
+        }
     }
 }

@@ -33,6 +33,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
     using AlneDex.BLTemplate.Entities.Helpers;
     using static AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
+    using TenderingMessages = AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences.TenderingMessages;
     using AlneDex.ProcurementProcedureProfile.Engine.Entities;
     using AlneDex.ProcurementProcedureProfile.MetaModel;
     using AlneDex.Archive.Client;

@@ -1,6 +1,7 @@
 using Aspose.Cells;
 using AlneDex.Archive.Azure.Storage;
 using static AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
+using TenderingMessages = AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences.TenderingMessages;
 using AlneDex.BLTemplate.Entities.Tendering;
 using AlneDex.CategorizationSystem.MetaModel;
 using AlneDex.CommonBusiness.Entities;

@@ -1,6 +1,7 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using static AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
+using TenderingMessages = AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences.TenderingMessages;
 using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.BLTemplate.Entities.Helpers;

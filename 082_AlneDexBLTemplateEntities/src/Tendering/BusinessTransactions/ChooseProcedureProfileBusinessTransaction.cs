@@ -15,6 +15,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using AlneDex.Entities.Community;
     using AlneDex.Services.Community.Contracts.Companies;
     using static AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
+    using TenderingMessages = AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences.TenderingMessages;
     using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
     using AlneDex.Entities.Community.SupportData;
     using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;

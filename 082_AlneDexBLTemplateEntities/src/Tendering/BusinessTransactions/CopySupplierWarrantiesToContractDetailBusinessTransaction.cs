@@ -61,7 +61,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             SupplierWarranties buyerWarranty = new SupplierWarranties();
             // The warranty is read again by its unique identifier, so the copy reflects the stored
             // record rather than the instance passed in.
-            buyerWarranty = SupplierWarrantiesMistico.Repository.GetByUniqueIdentifier(Input.BuyerWarranty.UniqueIdentifier);
+            buyerWarranty = SupplierWarranties.Repository.GetByUniqueIdentifier(Input.BuyerWarranty.UniqueIdentifier);
             // IsBuyerSide is forced to true, and UniqueIdentifier and ParentUniqueIdentifier are
             // carried over unchanged. StateCode is built from the base state value, for example a
             // value of 2 gives "Community.Tendering.WarrantyState.2".

@@ -185,7 +185,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     foreach (ReplyEnvelopeItem replyItem in replyEnvelope.Items)
                     {
                         replyItemDataContract = new ReplyEnvelopeItemCreateDataContract();
-                        replyItemDataContract.Type = replyItem.Type;
+                        replyItemDataContract.Type = (ContractDetailEnvelopeContentTypeDataContract)replyItem.Type;
                         replyItemDataContract.Label = replyItem.Label;
                         replyItemDataContract.HideOnPrepareToSubmit = replyItem.HideOnPrepareToSubmit;
                         replyItemDataContract.AdHocDocumentsItem = replyItem.AdHocDocumentsItem;

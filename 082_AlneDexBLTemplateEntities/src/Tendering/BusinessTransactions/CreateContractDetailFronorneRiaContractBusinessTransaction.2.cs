@@ -163,7 +163,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             AlneDex.Entities.Marketplace.Tendering.ContractUserApproval byUniqueIdentifier = AlneDex.Entities.Marketplace.Tendering.ContractUserApproval.Repository.GetByUniqueIdentifier(this.Input.ProcurementContract.UniqueIdentifier);
             // The region may be missing from the metamodel; in that case the approval fieldset is
             // marked as not visible.
-            ProcurementContractApprovalIntervenientsRegion region = (ProcurementContractApprovalIntervenientsRegion) contractMetaModel.Regions.Find((IDocumentRegion o) => (((int) o.Name) == ((int) AlneDex.ProcurementProcedureProfile.MetaModel.ProcurementContractFieldsetsName.ProcurementContractApprovalIntervenientsRegion)));
+            ProcurementContractApprovalIntervenientsRegion region = (ProcurementContractApprovalIntervenientsRegion) contractMetaModel.Regions.Find((IDocumentRegion o) => (o.Name == AlneDex.ProcurementProcedureProfile.MetaModel.RegionNameEnum.ProcurementContract_ApprovalIntervenients));
             if (byUniqueIdentifier != null)
             {
                 _approvalDC = new ContractNoticeUserApprovalDataContract {

@@ -69,7 +69,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             // incomplete id list.
             if (procurementContract.AdditionalContractLocations != null && procurementContract.AdditionalContractLocationsFilled)
             {
-                using (CommonServiceClient commonService = new CommonServiceClient())
+                using (AlneDex.Services.Community.Contracts.Common.CommonServiceClient commonService = new AlneDex.Services.Community.Contracts.Common.CommonServiceClient())
                 {
                     GetLocationsByUniqueIdentifiersRequestMessage locationRequest = new GetLocationsByUniqueIdentifiersRequestMessage(BusinessTransaction.CurrentContext);
                     // Locations are matched by their unique identifier, not by id; the service

@@ -165,13 +165,13 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 				// Find returns null when no region has this name. The "as" cast also gives null
 				// when a region of that name has another type, so both cases fall through to the
 				// hidden default.
-				var advancedPaymentsRegion = contractMetaModel.Regions.Find(o => o.Name == ProcurementContractFinancialSettingsAdvancedPaymentsRegionEnum.ProcurementContractFinancialSettingsAdvancedPayments_Region) as ProcurementContractFinancialSettingsAdvancedPaymentsRegion;
+				var advancedPaymentsRegion = contractMetaModel.Regions.Find(o => o.Name == RegionNameEnum.ProcurementContract_FinancialSettingsAdvancedPayments) as ProcurementContractFinancialSettingsAdvancedPaymentsRegion;
 				// A region with a null or empty property list leaves the default in place.
 				if (advancedPaymentsRegion != null && advancedPaymentsRegion.Properties != null && advancedPaymentsRegion.Properties.Any())
 				{
 					// The property is looked up by name, so only the first match in the list
 					// decides visibility.
-					var isDefinePaymentPlanVisibleProperty = advancedPaymentsRegion.Properties.Find(o => o.Name == ProcurementContractFinancialSettingsAdvancedPaymentsPropertyEnum.ProcurementContractFinancialSettingsAdvancedPayments_IsDefinePaymentPlanVisibleProperty);
+					var isDefinePaymentPlanVisibleProperty = advancedPaymentsRegion.Properties.Find(o => o.Name == ProcurementContractFinancialSettingsAdvancedPaymentsPropertyEnum.Model_FinancialSettings_DefinePaymentPlan);
 					if (isDefinePaymentPlanVisibleProperty != null)
 					{
 						// Visibility comes from the procedure profile alone, never from the

@@ -25,7 +25,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 		/// <summary>
 		/// Gets or sets the contract detail.
 		/// </summary>
-		public AlneDex.Entities.Marketplace.ContractsManagement.ContractDetail ContractDetail
+		public AlneDex.Services.Community.Contracts.Tendering.ContractDetailDataContract ContractDetail
 		{
 			get;	set;		}
 	}

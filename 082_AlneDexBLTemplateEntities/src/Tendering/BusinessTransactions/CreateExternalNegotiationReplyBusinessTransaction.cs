@@ -1,6 +1,7 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using static AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
+using TenderingMessages = AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences.TenderingMessages;
 using Fenlalio.CommonLibrary.Entities;
 using System;
 using AlneDex.Entities.Marketplace.TenderingSupport;

@@ -10,6 +10,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.Translator.Services.Contracts.Core;
     using static AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
+    using TenderingMessages = AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences.TenderingMessages;
     using AlneDex.Entities.Marketplace.ProcedureProfile;
     using AlneDex.Entities.Marketplace.Tendering;
 

@@ -1,5 +1,6 @@
 using AlneDex.BLTemplate.Entities.Helpers;
 using static AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
+using TenderingMessages = AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences.TenderingMessages;
 using AlneDex.CategorizationSystem.MetaModel;
 using AlneDex.CommonBusiness.Entities.Categories;
 using AlneDex.CommonBusiness.Services.Contracts.Categories;

@@ -13,6 +13,7 @@ using Fenlalio.CommonLibrary.Entities.Messages;
 using System.Net.Mail;
 using AlneDex.Entities.Marketplace.References;
 using static AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
+using TenderingMessages = AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences.TenderingMessages;
 using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions

@@ -18,6 +18,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using AlneDex.Services.Community.Contracts.Tendering;
     using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
     using static AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
+    using TenderingMessages = AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences.TenderingMessages;
     using System.Collections.Generic;
     using System.Linq;
     using ProcurementProcedureProfile;

@@ -15,6 +15,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Entities.Messages;
     using static AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
+    using TenderingMessages = AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences.TenderingMessages;
     using Fenlalio.Translator.Services.Contracts.Core;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Exceptions;

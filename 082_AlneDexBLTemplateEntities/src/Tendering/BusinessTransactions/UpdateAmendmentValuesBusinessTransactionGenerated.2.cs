@@ -19,6 +19,7 @@ using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.BLTemplate.Entities.Helpers;
 using static AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
+using TenderingMessages = AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences.TenderingMessages;
 using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 

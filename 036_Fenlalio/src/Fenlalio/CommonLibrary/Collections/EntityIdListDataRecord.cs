@@ -17,6 +17,11 @@ namespace Fenlalio.CommonLibrary.Collections
         {
         }
 
+        /// <summary>The ids that have a value (the ones left null are not ids yet).</summary>
+        public EntityIdListDataRecord(IEnumerable<long?> ids) : base(System.Linq.Enumerable.Select(System.Linq.Enumerable.Where(ids, id => id.HasValue), id => id.Value))
+        {
+        }
+
         IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
         {
             foreach (long id in this)

@@ -15,5 +15,13 @@ namespace Fenlalio.CommonLibrary.Helpers
                 throw new ArgumentException(typeof(T).FullName + " is not an enum.");
             return new CustomList<T>((T[])Enum.GetValues(typeof(T)));
         }
+
+        /// <summary>The value of enum T named as the given value (the two enums share their names); null for null.</summary>
+        public static T? TransformEnum<T>(Enum value) where T : struct
+        {
+            if (value == null)
+                return null;
+            return (T)Enum.Parse(typeof(T), value.ToString());
+        }
     }
 }

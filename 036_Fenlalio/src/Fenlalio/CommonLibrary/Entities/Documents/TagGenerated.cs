@@ -33,6 +33,22 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
             set { repository = value; }
         }
 
+        /// <summary>A copy of the tag; with MarkAsNew a new tag (no id yet), with CleanParents off its document.</summary>
+        public virtual Tag Clone(EntityCloneConfiguration configuration)
+        {
+            Tag copy = (Tag)CloneMembers();
+            if (configuration.CleanParents)
+            {
+                copy.DocumentTagsId = null;
+            }
+            if (configuration.MarkAsNew)
+            {
+                copy.MarkNew();
+                copy.Id = GenerateRandomId();
+            }
+            return copy;
+        }
+
         public override void Persist()
         {
             Repository.Save((Tag)this);

@@ -37,5 +37,17 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
 
         [DataMember]
         public bool? IsConfidential { get; set; }
+
+        /// <summary>The state the document is to be created in (null: the service's default).</summary>
+        [DataMember]
+        public DocumentStateDataContract? State { get; set; }
+
+        /// <summary>The tags to create, update and remove with the document.</summary>
+        [DataMember]
+        public TagCUDListDataContract Tags { get; set; }
+
+        /// <summary>The archive's file object of the document (its id in the archive).</summary>
+        [DataMember]
+        public FileDataContract File { get; set; }
     }
 }

@@ -7,6 +7,16 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
     /// </summary>
     public class DocumentsServiceClient : ServiceClientBase<IDocumentsService>, IDocumentsService
     {
+        public DocumentsServiceClient()
+        {
+        }
+
+        /// <summary>The client of the service at that address (the binding of the configuration's endpoint).</summary>
+        public DocumentsServiceClient(System.ServiceModel.EndpointAddress address)
+            : base(address)
+        {
+        }
+
         public CreateTempDocumentResponseMessage CreateTempDocument(CreateTempDocumentRequestMessage request)
         {
             Channel.BeforeRequest("CreateTempDocument", request);
@@ -40,6 +50,42 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
             finally
             {
                 Channel.AfterRequest("DeleteDocuments", request);
+            }
+        }
+
+        public CUDDocumentResponseMessage CUDDocument(CUDDocumentRequestMessage request)
+        {
+            Channel.BeforeRequest("CUDDocument", request);
+            try
+            {
+                return Channel.Service.CUDDocument(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("CUDDocument", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("CUDDocument", request);
+            }
+        }
+
+        public DocumentSetArchivedStateResponseMessage DocumentSetArchivedState(DocumentSetArchivedStateRequestMessage request)
+        {
+            Channel.BeforeRequest("DocumentSetArchivedState", request);
+            try
+            {
+                return Channel.Service.DocumentSetArchivedState(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("DocumentSetArchivedState", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("DocumentSetArchivedState", request);
             }
         }
     }

@@ -13,5 +13,11 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
 
         [OperationContract]
         DeleteDocumentsResponseMessage DeleteDocuments(DeleteDocumentsRequestMessage request);
+
+        [OperationContract]
+        CUDDocumentResponseMessage CUDDocument(CUDDocumentRequestMessage request);
+
+        [OperationContract]
+        DocumentSetArchivedStateResponseMessage DocumentSetArchivedState(DocumentSetArchivedStateRequestMessage request);
     }
 }

@@ -109,5 +109,15 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
         {
             return ServiceAdapterBase.TransformEnumByName<DocumentStateDataContract>(state.Value);
         }
+
+        /// <summary>The create contract of a tag (its name); null for null.</summary>
+        public static TagCreateDataContract TransformToCreateAttributeGroup(Tag tag)
+        {
+            if (tag == null)
+            {
+                return null;
+            }
+            return new TagCreateDataContract { Name = tag.Name };
+        }
     }
 }

@@ -1,0 +1,26 @@
+-- The procurement contract as 080's award reports exporter reads it (its Main turns one contract,
+-- by unique identifier, into a contract detail): the contract's identity, procedure document
+-- and questionnaire hash, its reply and profile instance. The table is 025's (3_tools_025.sql);
+-- the columns the exporter reads are added here.
+ALTER TABLE ProcurementContract
+  ADD COLUMN IF NOT EXISTS PPI VARCHAR(64),
+  ADD COLUMN IF NOT EXISTS ProfileDocUniqueName VARCHAR(128),
+  ADD COLUMN IF NOT EXISTS State VARCHAR(64),
+  ADD COLUMN IF NOT EXISTS Reference VARCHAR(128),
+  ADD COLUMN IF NOT EXISTS Description VARCHAR(512),
+  ADD COLUMN IF NOT EXISTS RequestUniqueIdentifier VARCHAR(64),
+  ADD COLUMN IF NOT EXISTS ReplyUniqueIdentifier VARCHAR(64),
+  ADD COLUMN IF NOT EXISTS BuyerCompanyCode VARCHAR(64),
+  ADD COLUMN IF NOT EXISTS QuestionnaireHTMLHash VARCHAR(128);
+
+DELIMITER ;;
+
+-- ProcurementContractGetByUniqueIdentifier: the contract with this unique identifier (none when
+-- there is no such contract).
+CREATE PROCEDURE ProcurementContractGetByUniqueIdentifier(UniqueIdentifier VARCHAR(64))
+  SELECT pc.Id, pc.UniqueIdentifier, pc.ContractValue, pc.PPI, pc.ProfileDocUniqueName, pc.State,
+    pc.Reference, pc.Description, pc.RequestUniqueIdentifier, pc.ReplyUniqueIdentifier,
+    pc.BuyerCompanyCode, pc.QuestionnaireHTMLHash, pc.PersistOrder
+  FROM ProcurementContract pc WHERE pc.UniqueIdentifier = UniqueIdentifier;;
+
+DELIMITER ;
