@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Services.Community.Contracts.Common;
 using static AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
-using TenderingMessages = AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences.TenderingMessages;
 using AlneDex.CommonBusiness.Services.Contracts;
 using TenderingMessages = AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences.TenderingMessages;
 

@@ -4,7 +4,6 @@ using System.Linq;
 using AlneDex.Archive.Client;
 using AlneDex.Archive.Client.Exceptions;
 using static AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
-using TenderingMessages = AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences.TenderingMessages;
 using AlneDex.Entities.Marketplace.Office;
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.BusinessTransactions;

@@ -10,7 +10,6 @@ using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.Archive.Client.Exceptions;
 using static AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
 using TenderingMessages = AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences.TenderingMessages;
-using TenderingMessages = AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences.TenderingMessages;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 {

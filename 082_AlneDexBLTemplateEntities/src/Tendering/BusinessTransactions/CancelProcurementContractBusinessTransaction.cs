@@ -1,6 +1,5 @@
 using AlneDex.BLTemplate.Entities.Helpers;
 using static AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
-using TenderingMessages = AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences.TenderingMessages;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Services.Community.Contracts.Tendering;

@@ -60,7 +60,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 EndpointAddress endPointAddress = new EndpointAddress(ConfigurationManager.AppSettings["CommunityDocumentsEndpointURL"]);
                 using (DocumentsServiceClient documentsService = new DocumentsServiceClient(endPointAddress))
                 {
-                    CUDDocumentRequestMessage requestMessage = new CUDDocumentRequestMessage(CurrentContext);
+                    CUDDocumentRequestMessage requestMessage = new CUDDocumentRequestMessage(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext);
                     requestMessage.EntitiesToCreate = new CustomListDataContract<DocumentCreateDataContract>();
 
                     DocumentDataContract saveDataContract = DocumentsServiceAdapter.Transform(originalDocument.Clone(new EntityCloneConfiguration { CleanParents = true, MarkAsNew = true }));

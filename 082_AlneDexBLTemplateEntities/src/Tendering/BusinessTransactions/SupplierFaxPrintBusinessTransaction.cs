@@ -12,7 +12,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
     using AlneDex.Entities.Community;
     using AlneDex.Entities.Community.Tendering;
     using static AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
-    using TenderingMessages = AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences.TenderingMessages;
     using AlneDex.Entities.Marketplace.Office;
     using AlneDex.Entities.Marketplace.References;
     using AlneDex.Entities.Marketplace.Tendering;
