@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Utils;
-using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -14,7 +12,6 @@ using System.Web.UI.WebControls;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 using AlneDex.BLTemplate.Services.Contracts.TenderingSupport;
 using System.Text;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated

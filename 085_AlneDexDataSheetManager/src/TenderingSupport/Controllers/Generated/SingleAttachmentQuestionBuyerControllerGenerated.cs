@@ -446,7 +446,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 // Builds the Yes and No radio buttons from the IsMandatory node. The true and
                 // false sentence codes let the two texts be translated separately.
                 _rdbgIsMandatoryP2Gen.ItemCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonBooleanCreator(_rdbgIsMandatoryP2Gen, Model.SingleAttachmentQuestionInEdition.Value.IsMandatory /*CUSTOM-CODE-START*/, new StringValueWrapper("Yes"), new StringValueWrapper("No")/*CUSTOM-CODE-END*/,
-                    trueText: "BusinessLine.TenderingSupport.SingleAttachmentQuestionBuyer.rdbgIsMandatoryP2GenTrueText", falseText: "BusinessLine.TenderingSupport.SingleAttachmentQuestionBuyer.rdbgIsMandatoryP2GenFalseText");
+                    trueTextCode: "BusinessLine.TenderingSupport.SingleAttachmentQuestionBuyer.rdbgIsMandatoryP2GenTrueText", falseTextCode: "BusinessLine.TenderingSupport.SingleAttachmentQuestionBuyer.rdbgIsMandatoryP2GenFalseText");
                 // Same rule as for the description: only an existing, enabled IsMandatory node
                 // gets an identifier, and only its name is set.
                 if (Model.SingleAttachmentQuestionInEdition.HasValue && Model.SingleAttachmentQuestionInEdition.Value.IsMandatory != null && Model.SingleAttachmentQuestionInEdition.Value.IsMandatory.IsEnabled == true)

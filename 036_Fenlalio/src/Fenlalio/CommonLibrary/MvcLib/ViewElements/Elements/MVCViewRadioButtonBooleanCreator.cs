@@ -25,10 +25,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         }
 
         /// <summary>The texts are the translator's sentences of the screen codes, the given texts their defaults.</summary>
-        public MVCViewRadioButtonBooleanCreator(MVCViewRadioButtonGroup group, ValueNodeBase<bool?> node, IValueWrapper<string> trueText, IValueWrapper<string> falseText, string trueScreenCode, string falseScreenCode)
+        public MVCViewRadioButtonBooleanCreator(MVCViewRadioButtonGroup group, ValueNodeBase<bool?> node, IValueWrapper<string> trueText, IValueWrapper<string> falseText, string trueTextCode, string falseTextCode)
             : this(group, node,
-                new TranslatorValueWrapper { ScreenCode = trueScreenCode, ScopeCode = SentenceTypeDataContract.Text, DefaultValue = trueText },
-                new TranslatorValueWrapper { ScreenCode = falseScreenCode, ScopeCode = SentenceTypeDataContract.Text, DefaultValue = falseText })
+                new TranslatorValueWrapper { ScreenCode = trueTextCode, ScopeCode = SentenceTypeDataContract.Text, DefaultValue = trueText },
+                new TranslatorValueWrapper { ScreenCode = falseTextCode, ScopeCode = SentenceTypeDataContract.Text, DefaultValue = falseText })
         {
         }
 
