@@ -22,7 +22,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Models
         /// Both arguments are optional. A null action reads back as Create and a null perspective
         /// as Default.
         /// </summary>
-        public SinglePriceQuestionBuyerModel(SinglePriceQuestionBuyerInitActionEnum? initAction, SinglePriceQuestionBuyerPerspectiveEnum? initPerspective) : base(initAction, initPerspective)
+        public SinglePriceQuestionBuyerModel(SinglePriceQuestionBuyerInitActionEnum? initAction, SinglePriceQuestionBuyerPerspectiveEnum? perspective) : base(initAction, perspective)
         {
             #region custom construction values
             #endregion 

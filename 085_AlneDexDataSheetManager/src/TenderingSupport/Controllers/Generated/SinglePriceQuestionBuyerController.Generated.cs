@@ -462,11 +462,11 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 						Title = toolTipValue
 				};
 				this._rdbgIsMandatoryP2Gen.ItemCreator = new MVCViewRadioButtonBooleanCreator(this._rdbgIsMandatoryP2Gen, 
-						value:Model.SinglePriceQuestionInEdition.Value.IsMandatory ,
+						node:Model.SinglePriceQuestionInEdition.Value.IsMandatory ,
 						trueText: new StringValueWrapper("Yes") , 
 						falseText: new StringValueWrapper("No") , 
-						trueResourceDisplayName:"BusinessLine.TenderingSupport.SinglePriceQuestionBuyer.rdbgIsMandatoryP2GenTrueText" ,
-						falseResourceDisplayName:"BusinessLine.TenderingSupport.SinglePriceQuestionBuyer.rdbgIsMandatoryP2GenFalseText" );
+						trueTextCode:"BusinessLine.TenderingSupport.SinglePriceQuestionBuyer.rdbgIsMandatoryP2GenTrueText" ,
+						falseTextCode:"BusinessLine.TenderingSupport.SinglePriceQuestionBuyer.rdbgIsMandatoryP2GenFalseText" );
 				if(Model.SinglePriceQuestionInEdition.HasValue && Model.SinglePriceQuestionInEdition.Value.IsMandatory != null  && Model.SinglePriceQuestionInEdition.Value.IsMandatory.IsEnabled)
 					{
 						var idIsMandatoryP2Gen = new MVCViewElementNodeIdentifier(Model.SinglePriceQuestionInEdition.Value.IsMandatory);
@@ -623,11 +623,11 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 				this._rdbgRequiresEvidence.OnClick.Add(onClickTrigger_2666);
 				
 				this._rdbgRequiresEvidence.ItemCreator = new MVCViewRadioButtonBooleanCreator(this._rdbgRequiresEvidence, 
-						value:Model.SinglePriceQuestionInEdition.Value.RequiresEvidence ,
+						node:Model.SinglePriceQuestionInEdition.Value.RequiresEvidence ,
 						trueText: new StringValueWrapper("Yes") , 
 						falseText: new StringValueWrapper("No") , 
-						trueResourceDisplayName:"BusinessLine.TenderingSupport.SinglePriceQuestionBuyer.rdbgRequiresEvidenceTrueText" ,
-						falseResourceDisplayName:"BusinessLine.TenderingSupport.SinglePriceQuestionBuyer.rdbgRequiresEvidenceFalseText" );
+						trueTextCode:"BusinessLine.TenderingSupport.SinglePriceQuestionBuyer.rdbgRequiresEvidenceTrueText" ,
+						falseTextCode:"BusinessLine.TenderingSupport.SinglePriceQuestionBuyer.rdbgRequiresEvidenceFalseText" );
 				if(Model.SinglePriceQuestionInEdition.HasValue && Model.SinglePriceQuestionInEdition.Value.RequiresEvidence != null  && Model.SinglePriceQuestionInEdition.Value.RequiresEvidence.IsEnabled)
 					{
 						var idRequiresEvidence = new MVCViewElementNodeIdentifier(Model.SinglePriceQuestionInEdition.Value.RequiresEvidence);
@@ -894,11 +894,11 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 						Title = toolTipValue
 				};
 				this._rdbgCountToTotalP2Gen.ItemCreator = new MVCViewRadioButtonBooleanCreator(this._rdbgCountToTotalP2Gen, 
-						value:Model.SinglePriceQuestionInEdition.Value.CountToTotal ,
+						node:Model.SinglePriceQuestionInEdition.Value.CountToTotal ,
 						trueText: new StringValueWrapper("Yes") , 
 						falseText: new StringValueWrapper("No") , 
-						trueResourceDisplayName:"BusinessLine.TenderingSupport.SinglePriceQuestionBuyer.rdbgCountToTotalP2GenTrueText" ,
-						falseResourceDisplayName:"BusinessLine.TenderingSupport.SinglePriceQuestionBuyer.rdbgCountToTotalP2GenFalseText" );
+						trueTextCode:"BusinessLine.TenderingSupport.SinglePriceQuestionBuyer.rdbgCountToTotalP2GenTrueText" ,
+						falseTextCode:"BusinessLine.TenderingSupport.SinglePriceQuestionBuyer.rdbgCountToTotalP2GenFalseText" );
 				if(Model.SinglePriceQuestionInEdition.HasValue && Model.SinglePriceQuestionInEdition.Value.CountToTotal != null  && Model.SinglePriceQuestionInEdition.Value.CountToTotal.IsEnabled)
 					{
 						var idCountToTotalP2Gen = new MVCViewElementNodeIdentifier(Model.SinglePriceQuestionInEdition.Value.CountToTotal);
