@@ -19,9 +19,9 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Models
         /// <param name="initAction"></param>
         /// <param name="initPerspective"></param>
         public SingleLogicalQuestionSupplierModel(SingleLogicalQuestionSupplierInitActionEnum? initAction,
-											      SingleLogicalQuestionSupplierPerspectiveEnum? initPerspective)
+											      SingleLogicalQuestionSupplierPerspectiveEnum? perspective)
 			: base(initAction, 
-				   initPerspective)
+				   perspective)
 		{
 		}
 		#endregion

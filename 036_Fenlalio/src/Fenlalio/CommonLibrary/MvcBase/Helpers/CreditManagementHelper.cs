@@ -11,7 +11,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         /// Charges a view action. The credits service's contracts have no operation that debits an
         /// action, so nothing is charged (and MVCControllerBase's check answers as unpaid).
         /// </summary>
-        public static void CreditViewAction(this MVCControllerBase controller, string actionCode, string controllerName, string areaName)
+        public static void CreditViewAction(this MVCControllerBase controller, string actionId, string resourceName, string releaseName)
         {
         }
     }

@@ -1,3 +1,5 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
@@ -20,6 +22,24 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
                 pair.Value.Value = item.Value;
                 target.AddChildNode(new KeyValuePairModelValueNode(pair));
             }
+            return target;
+        }
+
+        /// <summary>A key and its value, as a service answered the entity, as the screen's model (the given one, a new one when null).</summary>
+        public static KeyValuePairModel Transform(KeyValuePairModel target, KeyValuePair source)
+        {
+            target = target ?? new KeyValuePairModel();
+            target.Key.Value = source.Key;
+            target.Value.Value = source.Value;
+            return target;
+        }
+
+        /// <summary>The keys and values, as a service answered the entities, added to the node (a new one when null).</summary>
+        public static NodeBase<KeyValuePairModelValueNode> Transform(NodeBase<KeyValuePairModelValueNode> target, CustomList<KeyValuePair> source)
+        {
+            target = target ?? new NodeBase<KeyValuePairModelValueNode>();
+            foreach (var item in source)
+                target.AddChildNode(new KeyValuePairModelValueNode(Transform((KeyValuePairModel)null, item)));
             return target;
         }
 
