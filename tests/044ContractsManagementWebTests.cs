@@ -38,6 +38,22 @@ namespace AlneDex.Tests
                 StringAssert.Contains("id=\"rdbgDefineDefaultValue\"", html);
             }
         }
+
+        [Test]
+        public void SignedInSingleAttachmentQuestionBuyer_RendersItsMandatoryChoice()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("044_AlneDexContractsManagementWeb"))
+            {
+                site.SignIn();
+                // Unpaid, the buyer's single attachment question screen (085) renders its question text
+                // and the mandatory Yes/No radio group with the credits message.
+                HttpResponseMessage page = site.Get("/TenderingSupport/SingleAttachmentQuestionBuyer/Create");
+                string html = page.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, page.StatusCode, html);
+                StringAssert.Contains("There are not enough credits to perform this action.", html);
+                StringAssert.Contains("id=\"rdbgIsMandatoryP2Gen\"", html);
+            }
+        }
     
         [Test]
         public void SignedInGuarantingBalance_WithNoStoredContract_ShowsItsNoticeInsteadOfTheBalance()
