@@ -10,6 +10,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
+using AlneDex.Mvc.Community;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 {

@@ -25,6 +25,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
 		Default,
 		Create,
 		Update,
+		Main = Default,
 		
 	}
 }

@@ -195,6 +195,8 @@ namespace AlneDex.Services.Community.Contracts.Companies
     CompanyCommonAddressInfoFaxNumber,
     [EnumMember()]
     DocumentIdInTruzt,
+    [EnumMember()]
+    GroupMember,
   }
   #endregion
 }

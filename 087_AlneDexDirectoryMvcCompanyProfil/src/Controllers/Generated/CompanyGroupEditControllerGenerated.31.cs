@@ -68,7 +68,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 
         private UrlValueWrapper GetPreviousContextUrl()
         {
-            return Model.PreviousContextUrl;
+            return Model.PreviousContextUrl as UrlValueWrapper;
         }
     }
 }

@@ -91,7 +91,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 					nodeElementsIntegrityIdentifierTmp.Label = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)(new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Company Type")));
 					// The sentence code is the same text passed to the select's constructor, so
 					// label and element resolve to the same sentence entry.
-					nodeElementsIntegrityIdentifierTmp.SentenceCode = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)(new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Directory.CompanyProfiles.CompanyGroupEdit.selCompanyType")));
+					nodeElementsIntegrityIdentifierTmp.SentenceCode = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Directory.CompanyProfiles.CompanyGroupEdit.selCompanyType");
 					((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyModelGenerated)(this.Model.CompanyGroup.Value)).CompanyTypeId.NodeId = nodeElementsIntegrityIdentifierTmp;
 				}
 			}

@@ -249,7 +249,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 var additionalAttributes = result.Text as StringFormatValueWrapper;
                 foreach (var aar in additionalAttributes.Values)
                 {
-                    dataSentenceValues.Add(new Fenlalio.CommonLibrary.Common.Row<string, string>(String.Empty, aar.HasValue ? aar.Value : String.Empty));
+                    dataSentenceValues.Add(Fenlalio.CommonLibrary.Helpers.StringHelper.Tuple(String.Empty, aar.HasValue ? aar.Value : String.Empty));
                 }
                 // The list is serialized as JSON for use inside an HTML attribute, not as raw JSON
                 // text.

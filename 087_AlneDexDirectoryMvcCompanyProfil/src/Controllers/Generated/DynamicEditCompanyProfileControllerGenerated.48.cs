@@ -146,7 +146,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 				// a value contributes an empty string, so the list always has one entry per format
 				// value, in order.
 				foreach (var valueWrapper in formatedwrapper.Values)
-					sentenceValues.Add( new Fenlalio.CommonLibrary.Common.Tuple<string, string>(string.Empty, valueWrapper.HasValue ? valueWrapper.Value : string.Empty));
+					sentenceValues.Add( Fenlalio.CommonLibrary.Helpers.StringHelper.Tuple(string.Empty, valueWrapper.HasValue ? valueWrapper.Value : string.Empty));
 				retVal.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);
 			}
 

@@ -26,7 +26,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			// The id ending in "@" names the element template; the Id set below adds the row index
 			// so each repeater row renders a distinct DOM id, for example
 			// "spnSpanChangedMemberIsLeader_2" for row 2.
-			var spnSpanChangedMemberIsLeaderElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(id: "Directory.CompanyProfiles.DynamicEditGroupShare3.spnSpanChangedMemberIsLeader@")
+			var spnSpanChangedMemberIsLeaderElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("Directory.CompanyProfiles.DynamicEditGroupShare3.spnSpanChangedMemberIsLeader@")
 			{
 				Controller = this,
 				Id = string.Format("spnSpanChangedMemberIsLeader_{0}", rowIdxRepeaterChanges),
@@ -94,7 +94,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			
 			// The box is disabled because history lines are read-only. The decision date is shown
 			// in the model's time zone with the globalized full date-time pattern.
-			var dtmbDateTimeBoxChangedMemberIsLeaderElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox(id: "Directory.CompanyProfiles.DynamicEditGroupShare3.dtmbDateTimeBoxChangedMemberIsLeader@")
+			var dtmbDateTimeBoxChangedMemberIsLeaderElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox("Directory.CompanyProfiles.DynamicEditGroupShare3.dtmbDateTimeBoxChangedMemberIsLeader@")
 			{
 				Controller = this,
 				Id = string.Format("dtmbDateTimeBoxChangedMemberIsLeader_{0}", rowIdxRepeaterChanges),
@@ -196,7 +196,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 				})
 			};
 			
-			var spnSpanAddedGroupMemberElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(id: "Directory.CompanyProfiles.DynamicEditGroupShare3.spnSpanAddedGroupMember@")
+			var spnSpanAddedGroupMemberElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("Directory.CompanyProfiles.DynamicEditGroupShare3.spnSpanAddedGroupMember@")
 			{
 				Controller = this,
 				Id = string.Format("spnSpanAddedGroupMember_{0}", rowIdxRepeaterChanges),

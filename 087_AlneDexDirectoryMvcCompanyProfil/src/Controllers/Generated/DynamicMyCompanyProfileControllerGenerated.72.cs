@@ -166,7 +166,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 {
                     // Each format value becomes a pair whose first item is always empty; a value
                     // that is absent becomes an empty string instead of null.
-                    string_format_list.Add(new Fenlalio.CommonLibrary.MvcLib.Tuple<string, string>(string.Empty, (string_format_item.HasValue ? string_format_item.Value : string.Empty)));
+                    string_format_list.Add(Fenlalio.CommonLibrary.Helpers.StringHelper.Tuple(string.Empty, (string_format_item.HasValue ? string_format_item.Value : string.Empty)));
                 }
                 // The list is serialized through the HTML-attribute JSON helper because the result
                 // is placed inside an attribute value.

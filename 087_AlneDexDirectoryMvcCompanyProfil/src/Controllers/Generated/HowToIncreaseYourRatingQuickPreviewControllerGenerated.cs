@@ -246,7 +246,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 StringFormatValueWrapper stringFormatWrapper = _spnHowToIncreaseYourRankingP2Gen.Text as StringFormatValueWrapper;
                 foreach(var valueWrapper in stringFormatWrapper.Values)
                 {
-                    sentenceValues.Add(new Fenlalio.CommonLibrary.Common.Tuple<string, string>(string.Empty, valueWrapper.HasValue ? valueWrapper.Value : string.Empty));
+                    sentenceValues.Add(Fenlalio.CommonLibrary.Helpers.StringHelper.Tuple(string.Empty, valueWrapper.HasValue ? valueWrapper.Value : string.Empty));
                 }
                 _spnHowToIncreaseYourRankingP2Gen.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);
             }
@@ -310,7 +310,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 StringFormatValueWrapper stringFormatWrapper = _frmMainFormTblMainTrContentRowTdContentCellLitContentText.Text as StringFormatValueWrapper;
                 foreach(var valueWrapper in stringFormatWrapper.Values)
                 {
-                    sentenceValues.Add(new Fenlalio.CommonLibrary.Common.Tuple<string, string>(string.Empty, valueWrapper.HasValue ? valueWrapper.Value : string.Empty));
+                    sentenceValues.Add(Fenlalio.CommonLibrary.Helpers.StringHelper.Tuple(string.Empty, valueWrapper.HasValue ? valueWrapper.Value : string.Empty));
                 }
                 _frmMainFormTblMainTrContentRowTdContentCellLitContentText.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);
             }

@@ -109,5 +109,25 @@ namespace AlneDex.Mvc.Community.SupportData.Models
                 models.Add(new CompanyTaxSystemItemModelValueNode(Transform((CompanyTaxSystemItemModel)null, dataContract)));
             return models;
         }
+
+        public static TypeOfDocumentItemModel Transform(TypeOfDocumentItemModel model, TypeOfDocumentItemDataContract dataContract)
+        {
+            if (dataContract == null)
+                return model;
+            model = model ?? new TypeOfDocumentItemModel();
+            model.Id.Value = dataContract.Id;
+            model.Description.Value = dataContract.Description == null ? null : dataContract.Description.CurrentValue;
+            return model;
+        }
+
+        public static NodeBase<TypeOfDocumentItemModelValueNode> Transform(NodeBase<TypeOfDocumentItemModelValueNode> models, CustomListDataContract<TypeOfDocumentItemDataContract> dataContracts)
+        {
+            if (dataContracts == null)
+                return models;
+            models = models ?? new NodeBase<TypeOfDocumentItemModelValueNode>();
+            foreach (TypeOfDocumentItemDataContract dataContract in dataContracts.Items)
+                models.Add(new TypeOfDocumentItemModelValueNode(Transform((TypeOfDocumentItemModel)null, dataContract)));
+            return models;
+        }
     }
 }

@@ -39,5 +39,17 @@ namespace AlneDex.Mvc.Community.Users.Models
             }
             return target;
         }
+
+        public static UserModel Transform(UserModel target, UserDataContract source)
+        {
+            target = target ?? new UserModel();
+            if (source == null)
+                return target;
+            target.DisplayName.Value = source.DisplayName;
+            target.JobTitle.Value = source.JobTitle;
+            target.Title.Value = source.Title;
+            target.Contact.Value = AlneDex.Mvc.Community.Common.Models.CommonModelsAdapter.Transform(target.Contact.Value, source.Contact);
+            return target;
+        }
     }
 }

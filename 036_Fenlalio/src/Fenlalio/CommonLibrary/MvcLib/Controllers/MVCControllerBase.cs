@@ -450,6 +450,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return CloseModalAndCallOpenerAction(areaName, controllerName, actionName);
         }
 
+        /// <summary>The same, the opener's action taking the screen's model key and those route values.</summary>
+        public ActionResult CloseAndCallOpenerAction(string areaName, string controllerName, string actionName, string modelKey, IDictionary<string, object> routeValues)
+        {
+            string url = ViewElements.Triggers.MVCViewArgumentValue.Quote(Helpers.MVCHelper.CreateUrl(modelKey, areaName, controllerName, actionName, false, true, routeValues));
+            return Content("<script>if(window.opener){window.opener.location.href=" + url + ";}window.close();</script>", "text/html");
+        }
+
         /// <summary>Whether a date box checks the dates entered against the working hours; the screens that do override this.</summary>
         public virtual bool ValidateWorkingHours(MVCViewElement element, string key)
         {

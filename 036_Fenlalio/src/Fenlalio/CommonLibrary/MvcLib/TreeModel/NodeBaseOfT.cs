@@ -26,6 +26,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             get { return (T)base.ChildNodes[index]; }
         }
 
+        /// <summary>The child node at that index, as its type.</summary>
+        public new T GetChildNodeAt(int index)
+        {
+            return (T)base.GetChildNodeAt(index);
+        }
+
         public void Add(T node)
         {
             AddChildNode(node);

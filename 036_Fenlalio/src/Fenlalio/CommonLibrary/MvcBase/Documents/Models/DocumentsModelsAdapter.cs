@@ -1,4 +1,6 @@
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
+using Fenlalio.CommonLibrary.SOA;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
 {
@@ -16,6 +18,18 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
             target.File.Value.Name.Value = source.Name;
             target.Size.Value = source.Size;
             target.UploadedDateTime.Value = source.UploadedDateTime;
+            return target;
+        }
+
+        /// <summary>A list of documents, added to the given node (a new one when null).</summary>
+        public static NodeBase<DocumentModelValueNode> Transform(NodeBase<DocumentModelValueNode> target, CustomListDataContract<DocumentDataContract> source)
+        {
+            target = target ?? new NodeBase<DocumentModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (DocumentDataContract item in source.Items)
+                target.AddChildNode(new DocumentModelValueNode(Transform((DocumentModel)null, item)));
+            target.HasMoreChildNodes = source.HasMoreEntities;
             return target;
         }
     }

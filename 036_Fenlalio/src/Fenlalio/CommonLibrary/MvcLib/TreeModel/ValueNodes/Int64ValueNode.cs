@@ -12,5 +12,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         public Int64ValueNode(long? value) : base(value)
         {
         }
+
+        /// <summary>The node's value ((long?)node, as the screens compare ids).</summary>
+        public static explicit operator long?(Int64ValueNode node)
+        {
+            return node == null ? null : node.Value;
+        }
     }
 }

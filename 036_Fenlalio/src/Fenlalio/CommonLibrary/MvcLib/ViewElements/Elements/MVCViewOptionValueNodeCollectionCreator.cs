@@ -20,6 +20,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             this.creator = creator;
         }
 
+        /// <summary>The option of each node made by a function (a lambda).</summary>
+        public MVCViewOptionValueNodeCollectionCreator(MVCModelValueNodeCollectionBase<TNode, TModel> nodes, System.Func<TNode, MVCViewOption> create)
+            : this(nodes, new MVCViewOptionValueNodeCreator<TNode, TModel>(create))
+        {
+        }
+
         public IEnumerable<MVCViewOption> CreateElements()
         {
             return nodes == null || nodes.Value == null ? Enumerable.Empty<MVCViewOption>() : nodes.Value.Select(creator.Create).ToList();

@@ -11,6 +11,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        /// <summary>The identifier of the model node the span shows (the node's NodeId points back to it).</summary>
+        public TreeModel.MVCViewElementNodeIdentifier Identifier { get; set; }
+
         protected override string TagName
         {
             get { return "span"; }

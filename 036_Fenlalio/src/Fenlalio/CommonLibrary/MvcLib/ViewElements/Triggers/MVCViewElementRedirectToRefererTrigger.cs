@@ -15,9 +15,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
             string referer = refererValue == null ? null : refererValue.Value;
             if (!string.IsNullOrEmpty(referer))
                 return "window.location.href=" + MVCViewArgumentValue.Quote(referer) + "; return false;";
-            if (!string.IsNullOrEmpty(ActionName ?? FallBackAction))
+            if (string.IsNullOrEmpty(ActionName) && FallBackAction != null && FallBackAction.ControllerName != null)
             {
-                ActionName = ActionName ?? FallBackAction;
+                FallBackAction.Controller = FallBackAction.Controller ?? Controller;
+                return FallBackAction.ToScript();
+            }
+            if (!string.IsNullOrEmpty(ActionName ?? (FallBackAction == null ? null : FallBackAction.ActionName)))
+            {
+                ActionName = ActionName ?? FallBackAction.ActionName;
                 return base.ToScript();
             }
             return "history.back(); return false;";

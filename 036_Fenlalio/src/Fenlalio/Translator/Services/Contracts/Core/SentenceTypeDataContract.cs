@@ -169,5 +169,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Action,
         Info,
         AUXILIARY_LABELS,
+        // The texts of values named at run time (an approval state's name).
+        dynamic,
     }
 }
