@@ -37,5 +37,20 @@ namespace AlneDex.Tests
                 StringAssert.Contains("/Operations/PublicOperationManagement/", html);
             }
         }
+
+        [Test]
+        public void SignedInHowToIncreaseYourRatingQuickPreview_RendersItsTitleUnderTheCreditsMessage()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("087_AlneDexDirectoryMvcCompanyProfil"))
+            {
+                site.SignIn();
+                // The quick preview's init is refused by MvcLib's credits check; its elements still render.
+                HttpResponseMessage page = site.Get("/CompanyProfiles/HowToIncreaseYourRatingQuickPreview/Index");
+                string html = page.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, page.StatusCode, html);
+                StringAssert.Contains("There are not enough credits to perform this action.", html);
+                StringAssert.Contains("How to increase your ranking", html);
+            }
+        }
     }
 }
