@@ -7,6 +7,7 @@ using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Threading;
 using AlneDex.POT.Services.Contracts.Pot;
 
 namespace AlneDex.POT.Mvc.Pot.Controllers

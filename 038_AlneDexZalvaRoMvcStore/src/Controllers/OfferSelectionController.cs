@@ -397,7 +397,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers
             }
         }
 
-        protected override void UpdateCurrentContextUrl()
+        public override void UpdateCurrentContextUrl()
         {
             base.UpdateCurrentContextUrl();
             // The model keeps its own copy of the context URL so the view can read it after the

@@ -4,6 +4,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Models
     /// The offer detail page has one perspective.
     /// </summary>
     public enum OfferDetailPerspectiveEnum {
-        Default
+        Default,
+        OfferDetail24000103
     }
 }

@@ -4,6 +4,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Models
     /// The content item view page has one perspective.
     /// </summary>
     public enum StoreContentItemViewPerspectiveEnum {
-        Default
+        Default,
+        MainPerspective
     }
 }

@@ -30,7 +30,6 @@ using AlneDex.ZalvaRo.Mvc.Store.Models.Generated;
 using Exception = System.Exception;
 using AlneDex.Mvc.Marketplace;
 using System.Web.UI.HtmlControls;
-using Order = AlneDex.ZalvaRo.Mvc.Store.Models.Generated.OrderModel;
 
 
 

@@ -10,16 +10,11 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using MVCViewElement = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement;
-    using FenlalioServiceContractsObject = Fenlalio.CommonLibrary.Services.Contracts.Objects.ContractsObject;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using B = Fenlalio.CommonLibrary.MvcLib.Contracts.WrapperContracts;
-        using NodeGroup = Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeGroup;
     using AlneDex.ZalvaRo.Mvc.Store.Models;
-    using CoreServiceContracts = Fenlalio.CommonLibrary.Common.Contracts.Core;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.Translator.Services.Contracts.Core;
-    using CommonStatics = Fenlalio.CommonLibrary.Common.Core.Statics;
     using AlneDex.ZalvaRo.Mvc.Store.Models.Generated;
 
     using Helper = Fenlalio.CommonLibrary.Helpers;

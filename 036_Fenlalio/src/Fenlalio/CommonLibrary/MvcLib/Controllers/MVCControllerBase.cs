@@ -191,6 +191,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             get { return new Expressions.StringValueWrapper(Session == null ? null : Session["CurrentContextUrl"] as string); }
         }
 
+        /// <summary>Keeps an element's data (a flat tree's rows ...) for this request, under the key the element names.</summary>
+        public void AddElementData(string key, object data)
+        {
+            ViewData["ElementData." + key] = data;
+        }
+
+        /// <summary>The element data kept under the key, or null.</summary>
+        public object GetElementData(string key)
+        {
+            return ViewData["ElementData." + key];
+        }
+
         /// <summary>The screen codes the bread crumb may show.</summary>
         public virtual List<string> BreadCrumbAvailabledScreenCodes()
         {

@@ -2,6 +2,7 @@ namespace AlneDex.POT.Mvc.Tests.Controllers
 {
         using AlneDex.POT.Services.Contracts.Tests;
 using Fenlalio.CommonLibrary.AOP;
+using Fenlalio.CommonLibrary.Threading;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 	using System.Web.Mvc;
