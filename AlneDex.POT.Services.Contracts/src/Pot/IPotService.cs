@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.SOA;
 using System.ServiceModel;
 
 namespace AlneDex.POT.Services.Contracts.Pot
@@ -7,7 +8,7 @@ namespace AlneDex.POT.Services.Contracts.Pot
     /// the queue readers hand over.
     /// </summary>
     [ServiceContract]
-    public interface IPotService
+    public interface IPotService : IService
     {
         [OperationContract]
         PersistBTLogListResponseMessage PersistBTLogList(PersistBTLogListRequestMessage request);

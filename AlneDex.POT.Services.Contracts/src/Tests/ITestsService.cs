@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.SOA;
 using System.ServiceModel;
 
 namespace AlneDex.POT.Services.Contracts.Tests
@@ -6,6 +7,6 @@ namespace AlneDex.POT.Services.Contracts.Tests
     /// The POT tests service, which the integration test page pings.
     /// </summary>
     [ServiceContract]
-    public interface ITestsService
+    public interface ITestsService : IService
     {    }
 }
