@@ -36,6 +36,24 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
             }
         }
 
+        public MarketplaceContentItemOfferSearchResponseMessage MarketplaceContentItemOfferSearch(MarketplaceContentItemOfferSearchRequestMessage request)
+        {
+            Channel.BeforeRequest("MarketplaceContentItemOfferSearch", request);
+            try
+            {
+                return Channel.Service.MarketplaceContentItemOfferSearch(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("MarketplaceContentItemOfferSearch", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("MarketplaceContentItemOfferSearch", request);
+            }
+        }
+
         public ShoppingCartSearchResponseMessage ShoppingCartSearch(ShoppingCartSearchRequestMessage request)
         {
             Channel.BeforeRequest("ShoppingCartSearch", request);

@@ -19,6 +19,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
         GetMarketsResponseMessage GetMarkets(GetMarketsRequestMessage request);
 
         [OperationContract]
+        MarketplaceContentItemOfferSearchResponseMessage MarketplaceContentItemOfferSearch(MarketplaceContentItemOfferSearchRequestMessage request);
+
+        [OperationContract]
         AddOfferToShoppingCartInProviderMarketplaceResponseMessage AddOfferToShoppingCartInProviderMarketplace(AddOfferToShoppingCartInProviderMarketplaceRequestMessage request);
 
         [OperationContract]
