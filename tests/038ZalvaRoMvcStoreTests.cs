@@ -23,5 +23,19 @@ namespace AlneDex.Tests
                 Assert.AreEqual(string.Empty, ping.Content.ReadAsStringAsync().Result);
             }
         }
+
+        [Test]
+        public void StoreTestsPing_IsReachedThroughTheTestsRoute()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("038_AlneDexZalvaRoMvcStore"))
+            {
+                site.SignIn();
+                // Tests1 routes to AlneDex.ZalvaRo.Mvc.Tests.Controllers.TestController; without goToBE it does not call
+                // the tests service, so it answers an empty 200.
+                HttpResponseMessage ping = site.Get("/Tests/Test/Ping?feSleep=10");
+                Assert.AreEqual(HttpStatusCode.OK, ping.StatusCode);
+                Assert.AreEqual(string.Empty, ping.Content.ReadAsStringAsync().Result);
+            }
+        }
     }
 }
