@@ -47,5 +47,20 @@ namespace AlneDex.Entities.Marketplace.Helpers
             MessageBox box = GetMessageBoxFromAddress(address);
             return box == null ? null : box.AddressFriendlyname;
         }
+
+        /// <summary>
+        /// The company of a box address: a company's box ("MC:" + code) names it; a process box names
+        /// its owner procedure profile instance, whose company is returned (null when there is none).
+        /// </summary>
+        public static string GetMessageBoxCompanyCodeFromMessageBoxAddress(string address)
+        {
+            if (FenlalioMessageBoxHelper.IsAddressCompanyType(address))
+            {
+                return FenlalioMessageBoxHelper.GetCompanyCodeFromCompanyAddress(address);
+            }
+            string[] parts = GetAddressPartsFromAddressString(address);
+            AlneDex.Entities.Marketplace.ProcedureProfile.ProcedureProfileInstance ppi = parts.Length < 2 ? null : AlneDex.Entities.Marketplace.ProcedureProfile.ProcedureProfileInstanceGenerated.Repository.GetProcedureProfileInstanceByUniqueIdentifier(parts[1]);
+            return ppi == null ? null : ppi.CompanyCode;
+        }
     }
 }

@@ -63,6 +63,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
         Warning,
         WarningMessage,
         answer,
-        message
+        message,
+        General
     }
 }

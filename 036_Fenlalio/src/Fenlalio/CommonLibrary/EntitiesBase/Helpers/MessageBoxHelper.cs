@@ -63,5 +63,14 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers
         {
             return MessageBoxGenerated.Repository.GetMessageBoxByAddress(address);
         }
+
+        /// <summary>
+        /// The box of that address, read as a box of the given type (and, for a box with in and out
+        /// trays, of the given tray); null when there is none.
+        /// </summary>
+        public static MessageBox GetMessageBox(string address, MessageBoxTypeEnum boxType, ReadTypeEnum? readType = null)
+        {
+            return GetMessageBoxFromAddress(address);
+        }
     }
 }

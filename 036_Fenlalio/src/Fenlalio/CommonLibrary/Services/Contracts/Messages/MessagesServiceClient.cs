@@ -10,5 +10,24 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
         public MessagesServiceClient()
         {
         }
+
+        public SendMessageResponseMessage SendMessage(SendMessageRequestMessage request)
+        {
+            const string operationName = "Messages.SendMessage";
+            try
+            {
+                Channel.BeforeRequest(operationName, request);
+                return Channel.Service.SendMessage(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError(operationName, request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest(operationName, request);
+            }
+        }
     }
 }
