@@ -1,6 +1,8 @@
 using System;
 using AlneDex.ExternalIntegration.Entities.Connect.BusinessTransactions;
 using AlneDex.ExternalIntegration.Entities.Eauctions;
+using AlneDex.ExternalIntegration.Entities.Eauctions.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Microsoft.Practices.EnterpriseLibrary.Data;
@@ -46,6 +48,20 @@ namespace AlneDex.Tests
             Assert.IsTrue(locked.AccountLocked);
             Assert.AreEqual(3, Convert.ToInt32(database.ExecuteScalar(database.GetSqlStringCommand("SELECT State FROM ExternalIntegrationAuthentication WHERE UserName = 'connect-test'"))));
             Assert.IsFalse(Authenticate("secret", "connect-unknown").Success, "a user with no row is refused");
+        }
+
+        [Test]
+        public void DisqualifySupplier_ForAnAuctionOfNoProcedure_AnswersAnErrorResultInsteadOfThrowing()
+        {
+            using (new RepositoryContext())
+            using (var bt = new DisqualifySupplierBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo()))
+            {
+                bt.Input = new DisqualifySupplierBusinessTransactionInput { AuctionCode = "no-such-auction-001", Companies = new CustomList<CompanyContract>() };
+                bt.Execute();
+
+                Assert.AreEqual(-1, bt.Output.Result.Code);
+                StringAssert.StartsWith("Error: ", bt.Output.Result.Message);
+            }
         }
 
         private static ConnectAuthenticationBusinessTransactionOuput Authenticate(string password, string userName = "connect-test")

@@ -3,6 +3,7 @@ using System.Configuration;
 using System.IdentityModel.Tokens;
 using System.Security.Cryptography.X509Certificates;
 using Microsoft.IdentityModel.Tokens;
+using Microsoft.IdentityModel.Claims;
 
 namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 {

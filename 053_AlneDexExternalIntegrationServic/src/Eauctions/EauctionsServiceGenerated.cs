@@ -17,7 +17,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctions
     ///    source file.
     /// </summary>
     [global::System.ServiceModel.ServiceBehavior(ConcurrencyMode = global::System.ServiceModel.ConcurrencyMode.Multiple, InstanceContextMode = global::System.ServiceModel.InstanceContextMode.Single)]
-    public abstract class EauctionsServiceGenerated : ServiceImplementationBase
+    public abstract class EauctionsServiceGenerated : ServiceImplementationBase, IEauctionsService
     {
         /// <summary>
         /// Operation implementation of GetAuctionResult.

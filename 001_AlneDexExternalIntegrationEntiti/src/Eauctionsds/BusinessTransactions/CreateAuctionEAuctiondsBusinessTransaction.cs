@@ -18,6 +18,7 @@ using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions.Events;
 using Newtonsoft.Json;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
+using Microsoft.IdentityModel.Claims;
 
 namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
 {

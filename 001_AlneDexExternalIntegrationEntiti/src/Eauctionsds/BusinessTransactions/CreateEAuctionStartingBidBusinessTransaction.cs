@@ -13,6 +13,7 @@ using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Helpers;
 using static AlneDex.Entities.Marketplace.Eauctions.EAuctionRequestGenerated;
+using Microsoft.IdentityModel.Claims;
 
 namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
 {

@@ -31,7 +31,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
 
         public System.Guid UniqueIdentifier { get; set; }
 
-        public MessageTypeEnum? MessageType { get; set; }
+        public MessageTypeEnum MessageType { get; set; }
 
         public MessageStateEnum MessageState { get; set; }
 

@@ -16,10 +16,10 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
         /// <summary>The communication address of the box.</summary>
         public virtual string Address { get { return _Address; } set { if (!CompareProperty(_Address, value)) { AddPersistenceValue("Address", _Address); _Address = value; } } }
 
-        private MessageTypeEnum? _DefaultMessageType;
+        private MessageTypeEnum _DefaultMessageType;
 
         /// <summary>The type of the messages the box receives by default.</summary>
-        public virtual MessageTypeEnum? DefaultMessageType { get { return _DefaultMessageType; } set { if (!CompareProperty(_DefaultMessageType, value)) { AddPersistenceValue("DefaultMessageType", _DefaultMessageType); _DefaultMessageType = value; } } }
+        public virtual MessageTypeEnum DefaultMessageType { get { return _DefaultMessageType; } set { if (!CompareProperty(_DefaultMessageType, value)) { AddPersistenceValue("DefaultMessageType", _DefaultMessageType); _DefaultMessageType = value; } } }
 
         public static MessageBoxRepository Repository
         {
