@@ -23,6 +23,12 @@ namespace AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport
         InitIObraIntegrationModelResponseMessage InitIObraIntegrationModel(InitIObraIntegrationModelRequestMessage request);
 
         [OperationContract]
+        AuctionsExternalInvocationResponseMessage AuctionsExternalInvocation(AuctionsExternalInvocationRequestMessage request);
+
+        [OperationContract]
+        InitAuctionsIntegrationModelResponseMessage InitAuctionsIntegrationModel(InitAuctionsIntegrationModelRequestMessage request);
+
+        [OperationContract]
         GetIObraInputFieldsResponseMessage GetIObraInputFields(GetIObraInputFieldsRequestMessage request);
 
         [OperationContract]

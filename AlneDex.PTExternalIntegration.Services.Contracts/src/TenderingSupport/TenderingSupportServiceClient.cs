@@ -79,6 +79,42 @@ namespace AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport
             }
         }
 
+        public InitAuctionsIntegrationModelResponseMessage InitAuctionsIntegrationModel(InitAuctionsIntegrationModelRequestMessage request)
+        {
+            Channel.BeforeRequest("PTExternalIntegration.TenderingSupport.InitAuctionsIntegrationModel", request);
+            try
+            {
+                return Channel.Service.InitAuctionsIntegrationModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("PTExternalIntegration.TenderingSupport.InitAuctionsIntegrationModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("PTExternalIntegration.TenderingSupport.InitAuctionsIntegrationModel", request);
+            }
+        }
+
+        public AuctionsExternalInvocationResponseMessage AuctionsExternalInvocation(AuctionsExternalInvocationRequestMessage request)
+        {
+            Channel.BeforeRequest("PTExternalIntegration.TenderingSupport.AuctionsExternalInvocation", request);
+            try
+            {
+                return Channel.Service.AuctionsExternalInvocation(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("PTExternalIntegration.TenderingSupport.AuctionsExternalInvocation", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("PTExternalIntegration.TenderingSupport.AuctionsExternalInvocation", request);
+            }
+        }
+
         public GetIObraInputFieldsResponseMessage GetIObraInputFields(GetIObraInputFieldsRequestMessage request)
         {
             Channel.BeforeRequest("PTExternalIntegration.TenderingSupport.GetIObraInputFields", request);
