@@ -40,7 +40,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     /// <summary>
     /// Provides a controller for FinancialDossierManagementBulkAction
     /// </summary>
-    public abstract partial class FinancialDossierManagementBulkActionControllerGenerated : AlneDex.ContractsManagement.Mvc.Financial.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDossierManagementBulkActionModel>
+    public abstract partial class FinancialDossierManagementBulkActionControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDossierManagementBulkActionModel>
     {
         #region Methods
 

@@ -1,57 +1,20 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using AlneDex.ContractsManagement.Mvc.Files.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ListPager;
 using System.Web.Mvc;
-using AlneDex.CommonBusiness.Mvc.Signature.Controllers;
 using AlneDex.DataSheetManager;
-using AlneDex.BLTemplate.BusinessItemLibrary.Attributes;
-using AlneDex.CommonBusiness.Mvc.Comments.Controllers;
-using AlneDex.CommonBusiness.ModelBuilders.Expressions;
-using AlneDex.BLTemplate.Mvc.Flow;
 using AlneDex.BLTemplate.Entities;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.Mvc.Community;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.UIEvents;
-using WindsorAdapter.Ioc;
-using Fenlalio.CommonLibrary.MvcLib.Interfaces;
-using Fenlalio.CommonLibrary.Services.Contracts.ViewExpressions;
-using AlneDex.CommonServices.Aspect.Contracts.EmailSignature;
-using AlneDex.Mvc.Models.ObjectReferences;
-using Fenlalio.CommonLibrary.MvcLib.NavigationModel;
-using AlneDex.Journaling.Entities.Journal;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.Contract.CommonServices.Aspect.Contracts.AuditableObjects;
 using AlneDex.ContractsManagement.Entities;
 using System.Linq.Expressions;
-using Fenlalio.ReferenceData.Mvc.Models;
-using AlneDex.Entities.Community.Entities;
-using Fenlalio.CommonLibrary.MvcLib.MvcControls;
 using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
-using AlneDex.ContractsManagement.Mvc.Files.Models;
-using Fenlalio.CommonLibrary.Common.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.CommonBusiness.Mvc.Comments.Models;
-using AlneDex.CommonBusiness.Mvc.UserSearch.Models;
-using AlneDex.CommonBusiness.Mvc.Signature.Models;
-using AlneDex.Mvc.Contracting.Views.ContractingOfficer;
-using AlneDex.Mvc.Communication.Controllers;
-using AlneDex.Mvc.UserControls.ContractFlow.ContractingOfficer.Controllers;
-using Fenlalio.CommonLibrary.Services.Contracts.ViewExpressions.Contacts;
-using AlneDex.ContractsManagement.ContractFlow.Mvc.ContractSigning.Contexts;
-using AlneDex.ContractsManagement.Entities.ContractManagerWorkflow;
-using AlneDex.Mvc.Tasks;
-using Fenlalio.CommonLibrary.Services.Contracts.Client.Activity;
-using AlneDex.Journaling.Aspect.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using AlneDex.CommonBusiness.Mvc.Comments.ModelBuilders;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.CommonLibrary.Common.Workspace;
-using AlneDex.PaymentGateway.Entities;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {
@@ -87,14 +50,14 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                         HelpText = otherValue,
                         Title = otherValue};
                 // Integer mask, so the box accepts whole numbers only.
-                this._nbxUsedPlafondMin.MaskType = NumberDataMask.IntegerNumber;
+                this._nbxUsedPlafondMin.MaskType = NumberDataMask.Integer;
                 this._nbxUsedPlafondMin.Value = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(base.Model.SearchCriteria.Value)).UsedPlafondMin;
                 // A limit is copied only when the wrapper exists, the bound object is not null and
                 // it holds a value. If any of these fails, the box keeps whatever minimum it had
                 // by default rather than taking an empty limit.
                 if (((((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(base.Model.SearchCriteria.Value)).UsedPlafondMin != default(Fenlalio.CommonLibrary.MvcLib.Expressions.INumericValueWrapper)) 
                             && (((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(base.Model.SearchCriteria.Value)).UsedPlafondMin.MinValue != null)
-                            && ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(base.Model.SearchCriteria.Value)).UsedPlafondMin.MinValue)).HasValue))
+                            && ((((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(base.Model.SearchCriteria.Value)).UsedPlafondMin.MinValue)).HasValue))
                 {
                     this._nbxUsedPlafondMin.MinValue = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(base.Model.SearchCriteria.Value)).UsedPlafondMin.MinValue;
                 }
@@ -102,7 +65,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 // separately, so a range open at one end still has its other end applied.
                 if (((((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(base.Model.SearchCriteria.Value)).UsedPlafondMin != default(Fenlalio.CommonLibrary.MvcLib.Expressions.INumericValueWrapper)) 
                             && (((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(base.Model.SearchCriteria.Value)).UsedPlafondMin.MaxValue != null)
-                            && ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(base.Model.SearchCriteria.Value)).UsedPlafondMin.MaxValue)).HasValue))
+                            && ((((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(base.Model.SearchCriteria.Value)).UsedPlafondMin.MaxValue)).HasValue))
                 {
                     this._nbxUsedPlafondMin.MaxValue = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(base.Model.SearchCriteria.Value)).UsedPlafondMin.MaxValue;
                 }
@@ -147,13 +110,13 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                         ValueNode = () => base.Model.SearchCriteria.Value.UsedPlafondMax,
                         HelpText = otherValue,
                         Title = otherValue};
-                this._nbxUsedPlafondMax.MaskType = NumberDataMask.IntegerNumber;
+                this._nbxUsedPlafondMax.MaskType = NumberDataMask.Integer;
                 this._nbxUsedPlafondMax.Value = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(base.Model.SearchCriteria.Value)).UsedPlafondMax;
                 // The minimum limit is applied only when the wrapper, the bound and its value are
                 // all present.
                 if (((((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(base.Model.SearchCriteria.Value)).UsedPlafondMax != default(Fenlalio.CommonLibrary.MvcLib.Expressions.INumericValueWrapper)) 
                             && (((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(base.Model.SearchCriteria.Value)).UsedPlafondMax.MinValue != null)
-                            && ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(base.Model.SearchCriteria.Value)).UsedPlafondMax.MinValue)).HasValue))
+                            && ((((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(base.Model.SearchCriteria.Value)).UsedPlafondMax.MinValue)).HasValue))
                 {
                     this._nbxUsedPlafondMax.MinValue = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(base.Model.SearchCriteria.Value)).UsedPlafondMax.MinValue;
                 }
@@ -161,7 +124,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 // all present.
                 if (((((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(base.Model.SearchCriteria.Value)).UsedPlafondMax != default(Fenlalio.CommonLibrary.MvcLib.Expressions.INumericValueWrapper)) 
                             && (((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(base.Model.SearchCriteria.Value)).UsedPlafondMax.MaxValue != null)
-                            && ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(base.Model.SearchCriteria.Value)).UsedPlafondMax.MaxValue)).HasValue))
+                            && ((((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(base.Model.SearchCriteria.Value)).UsedPlafondMax.MaxValue)).HasValue))
                 {
                     this._nbxUsedPlafondMax.MaxValue = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(base.Model.SearchCriteria.Value)).UsedPlafondMax.MaxValue;
                 }

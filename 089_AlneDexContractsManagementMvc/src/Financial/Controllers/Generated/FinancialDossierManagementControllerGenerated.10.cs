@@ -10,17 +10,11 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     using System.Xml.Serialization;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Providers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.Web;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using AlneDex.Mvc.Marketplace.Financial;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.Entities.ResourcesEntities;
-    using Fenlalio.CommonLibrary.App.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using AlneDex.Services.Marketplace.Contracts;
-    using AlneDex.Services.Marketplace.Providers;
     using AlneDex.CommonBusiness.Services.Contracts;
     using AlneDex.Entities.Marketplace;
     

@@ -4,7 +4,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute(@"Fenlalio.Utils.ViewGenerator", "6.0.5.0")]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.StyleCop.CSharp.MaintainabilityRules", "SA1402:FileMayOnlyContainASingleClass", Justification = "Generated code.")]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.StyleCop.CSharp.DocumentationRules", "SA1649:FileNameMustMatchTypeName", Justification = "Generated code.")]
-    public abstract partial class FinancialDossierManagementControllerGenerated : global::AlneDex.ContractsManagement.Mvc.Financial.Models.ContractsManagementManagementControllerBase<global::AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDossierManagementModel>
+    public abstract partial class FinancialDossierManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementManagementControllerBase<global::AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDossierManagementModel>
     {
 
 

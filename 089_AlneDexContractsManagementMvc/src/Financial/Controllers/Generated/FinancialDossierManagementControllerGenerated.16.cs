@@ -12,24 +12,11 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Components.CommandHandler;
-    using Fenlalio.CommonLibrary.MvcLib.Components.Factory;
-    using Fenlalio.CommonLibrary.MvcLib.Components.Paging;
-    using Fenlalio.CommonLibrary.MvcLib.ConfirmationHandling;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Localization;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.AttributeMaping.ValidationAttributes;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.BuilderTypes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModels.Confirmations;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModels.Validations;
-    public abstract partial class FinancialDossierManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDossierManagementModel>
+    public abstract partial class FinancialDossierManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDossierManagementModel>
     {
         
         #region FinancialDossierSearchQueryParametersModel nbxReservedPlafondAmountMin
@@ -62,7 +49,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 };
                 // The currency mask controls how the amount is formatted and entered in the search
                 // form.
-                this._nbxReservedPlafondAmountMin.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.CurrencyDataMask;
+                this._nbxReservedPlafondAmountMin.MaskType = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.Currency;
                 // Unlike ValueNode, this copies the criterion's current value once, at build time.
                 this._nbxReservedPlafondAmountMin.Value = this.Model.SearchCriteria.Value.ReservedPlafondAmountMin;
                 // A lower bound is set only when the criterion exists and its MinValue holds a
@@ -126,7 +113,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                     HelpText = hlpValue,
                     Title = hlpValue,
                 };
-                this._nbxReservedPlafondAmountMax.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.CurrencyDataMask;
+                this._nbxReservedPlafondAmountMax.MaskType = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.Currency;
                 this._nbxReservedPlafondAmountMax.Value = this.Model.SearchCriteria.Value.ReservedPlafondAmountMax;
                 // The lower limit is applied only when the criterion exists and its MinValue holds
                 // a value.

@@ -4,32 +4,16 @@ using System;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Serializer;
-using Fenlalio.CommonLibrary.MvcLib.Description;
-using Fenlalio.CommonLibrary.HistoryManager;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.JournalResources;
-using AlneDex.DataSheetManager.Models.UI;
-using Fenlalio.CommonLibrary.Common.Documents;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
-using Fenlalio.CommonLibrary.MvcLib.ViewModel;
-using Fenlalio.CommonLibrary.Translator;
-using Fenlalio.CommonLibrary.Translator.Mvc;
-using Fenlalio.CommonLibrary.Translator.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Comparers;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Enumerables;
-using Fenlalio.CommonLibrary.DocumentsManager.Entities;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Bindings;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using System.Linq;
-using AlneDex.Archive.Entities.AlneDex;
 #endregion
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated

@@ -6,25 +6,16 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.EntitiesDescription;
-using Fenlalio.CommonLibrary.CommonObjects.ServiceResults;
-using Fenlalio.CommonLibrary.MvcLib.Logging;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
-using Fenlalio.ReferenceData.Mvc.Common.Filters;
 using System.Web.Mvc;
 using AlneDex.Mvc.Community;
-using Fenlalio.ReferenceData.Mvc.Common.Models;
 using AlneDex.Mvc.Marketplace;
-using Fenlalio.CommonLibrary.DataUtilities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using AlneDex.ContractsManagement.Mvc.Financial.Models; 
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated; 
 using AlneDex.ReferenceData.Mvc.Client;
-using Fenlalio.CommonLibrary.MetaModels.Grid;
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
 	public abstract partial class FinancialDossierManagementControllerGenerated : ContractsManagementManagementControllerBase<FinancialDossierManagementModel> { 
 	

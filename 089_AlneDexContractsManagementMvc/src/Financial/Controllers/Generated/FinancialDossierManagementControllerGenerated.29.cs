@@ -12,14 +12,10 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 
 
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 
-using AlneDex.ContractsManagement.Services.Contracts.Proxies;
-using AlneDex.ContractsManagement.Services.Contracts.Enums;
-using AlneDex.ContractsManagement.Services.Contracts.Proxies.Implementation;
 
 using AlneDex.ContractsManagement;
 using AlneDex.ContractsManagement.Mvc;

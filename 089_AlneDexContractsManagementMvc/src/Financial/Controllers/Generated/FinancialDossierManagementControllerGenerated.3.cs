@@ -4,24 +4,18 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
    using System.Collections.Generic;
    using Fenlalio.CommonLibrary.Collections;
    using Fenlalio.CommonLibrary.MvcBase.Common;
-   using Fenlalio.CommonLibrary.MvcLib.ActionFilters;
    using Fenlalio.CommonLibrary.MvcLib.Controllers;
    using Fenlalio.CommonLibrary.MvcLib.ViewElements;
    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
    using Fenlalio.CommonLibrary.Services.Contracts.Common;
-   using Fenlalio.CommonLibrary.Services.Contracts.Support;
-   using Fenlalio.ReferenceData.Mvc.Models;
    using Services = AlneDex.Services.Marketplace.Contracts;
    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 
    using Models = AlneDex.ContractsManagement.Mvc.Financial.Models;
-   using AlneDex.ContractsManagement.Mvc.Financial.ViewModels.Generated;
    using Fenlalio.CommonLibrary.MvcLib.Expressions;
    using Fenlalio.CommonLibrary.DocumentsManager;
-   using Fenlalio.ReferenceData.Mvc.ReferenceLists;
-   using Fenlalio.CommonLibrary.MetaModels.Models;
 
    public abstract partial class FinancialDossierManagementControllerGenerated : ContractsManagementManagementControllerBase<Models.FinancialDossierManagementModel>
    {

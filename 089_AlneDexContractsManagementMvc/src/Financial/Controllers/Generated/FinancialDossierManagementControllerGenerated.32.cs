@@ -4,27 +4,17 @@ using System.Web.UI.WebControls;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Configurations.TranslatorConfig;
-using Fenlalio.CommonLibrary.Containers;
-using Fenlalio.CommonLibrary.Diagnostics;
-using Fenlalio.CommonLibrary.Diagnostics.Contracts;
 using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.EventArguments;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.EventTriggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FieldFactory;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FieldFactory.FieldContainers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 

@@ -2,36 +2,12 @@ using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Views;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tooltips;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.WidgetTemplates;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Fields;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Repeatables;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ClientScripts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.AutoDiscovery;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.FilterPart;
-using Fenlalio.CommonLibrary.Services.Contracts.ReferenceData;
-using Fenlalio.CommonLibrary.Services.Contracts.OnlineEdition.ViewModels;
-using Fenlalio.CommonLibrary.Services.Requests.FilterPart;
-using Fenlalio.CommonLibrary.Services.Responses;
-using Fenlalio.CommonLibrary.Services.Responses.Models;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.Services;
-using Fenlalio.ReferenceData.Services.Responses.Models;
-using Fenlalio.ReferenceData.Services.Contracts.ReferenceData;
-using AlneDex.ContractsManagement.MetaModel.General;
-using AlneDex.ContractsManagement.Entities.FunctionalTypes;
-using AlneDex.ContractsManagement.Services.Contracts.BLTypes;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
-using AlneDex.ContractsManagement.Mvc.Financial.Models.Actions.Generated;
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {
     public abstract partial class FinancialDossierManagementControllerGenerated : ContractsManagementManagementControllerBase<FinancialDossierManagementModel>

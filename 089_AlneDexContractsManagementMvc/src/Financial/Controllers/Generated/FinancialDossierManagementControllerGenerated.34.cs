@@ -12,19 +12,10 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcLib.Attribute;
-using Fenlalio.CommonLibrary.Services.Contracts.Security;
 using System.Web.Mvc.Html;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using AlneDex.ContractsManagement.Mvc.Base.Controllers;
-using AlneDex.ContractsManagement.Mvc.Project.Controllers;
-using AlneDex.ContractsManagement.Mvc.Dossiers.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.ReferenceData;
-using Fenlalio.ReferenceData.Mvc.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Models.TranslateableAreas;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.AbstractClasses.Processes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated

@@ -1,30 +1,13 @@
 using System;
 using System.Text;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Results;
-using Fenlalio.CommonLibrary.MvcLib.Filters.ActionFilters;
-using Fenlalio.CommonLibrary.MvcLib.CacheLib;
-using Fenlalio.CommonLibrary.MvcLib.WindsorLib.Utils;
-using Fenlalio.CommonLibrary.MapperContract;
-using AlneDex.Mvc.Marketplace.Configuration;
-using AlneDex.Mvc.Marketplace.LoginLib;
-using AlneDex.Mvc.Marketplace.Wrappers;
-using AlneDex.Mvc.Marketplace.Wrappers.TheSystem;
 
 using AlneDex.ContractsManagement.Entities;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using AlneDex.ContractsManagement.Mvc.Financial.Controllers;
-using AlneDex.ContractsManagement.Mvc.Financial.Helpers;
-using AlneDex.ContractsManagement.Mvc.Models;
-using AlneDex.ContractsManagement.Mvc.Wrappers;
-using Fenlalio.CommonLibrary.Services.Contracts.TempFiles;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using Fenlalio.CommonLibrary.Common.SearchGenerics;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Implementation.EntityHistory;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {
@@ -222,7 +205,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             {
                 switch(Model.InitAction)
                 {
-                    case FinancialDossierManagementInitData.Index:
+                    case FinancialDossierManagementInitActionEnum.Index:
                     {
                         hyperLink = GetIndexHyperLink();
                         break;
@@ -254,7 +237,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             if (Model != null)
                 switch (Model.CurrentPerspective)
                 {
-                    case FinancialDossierManagementPerspectiveEnum.Actual:
+                    case FinancialDossierManagementPerspectiveEnum.Default:
                     {
                         // The Actual id is also the fallback used in the else branch below, so
                         // change both together.
@@ -305,7 +288,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             if(Model != null)
                 switch(Model.CurrentPerspective)
                 {
-                    case FinancialDossierManagementPerspectiveEnum.Actual:
+                    case FinancialDossierManagementPerspectiveEnum.Default:
                     {
                         packageId = "financial.23000197";
                         break;

@@ -147,7 +147,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 					this._currentPerspective = perspective;
 				}
 				this.InitializeModel (
-				   processBoundArgumentsAction: this.ProcessChangePagingStyleBoundArguments
+				   processBoundArguments: this.ProcessChangePagingStyleBoundArguments
 				);
 				this.Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(this.ScreenCode, "Guaranting Financial Dossiers"));
 			}
@@ -362,7 +362,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 				// not start the screen's init transaction again.
 				this.AvoidCallingInitTransaction = true;
 				this.InitializeModel (
-				   processBoundArgumentsAction: this.ProcessResultListGoToPageBoundArguments
+				   processBoundArguments: this.ProcessResultListGoToPageBoundArguments
 				);
 				this.Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(this.ScreenCode, "Guaranting Financial Dossiers"));
 			}

@@ -2,56 +2,31 @@ using System.Web;
 using System.Web.SessionState;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using System.Web.UI.DataVisualization;
-using System.Web.UI.DataVisualization.Charting;
 using System.Security.Cryptography;
-using Fenlalio.CommonLibrary.Engine.Tokenizer;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Data;
 using System.Linq.Expressions;
 using SortOrder = System.Web.UI.WebControls.SortDirection;
 using CheckBox = System.Web.UI.WebControls.CheckBox;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
-using AlneDex.Mvc.Marketplace.Buyer.Models;
-using AlneDex.Services.Contracts.Services.Buyer;
-using AlneDex.ServicesContracts.Services.Marketplace;
 using AlneDex.Mvc.Marketplace.Guaranting.Models;
-using AlneDex.Services.Contracts.Services.Guaranting;
-using AlneDex.CommonBusiness.Services.Contracts.CommonEntities;
 using AlneDex.CommonBusiness.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.ReferenceData.Mvc.Client;
-using Fenlalio.ReferenceData.Mvc.Models.Chronos;
-using Fenlalio.ReferenceData.Mvc.Models.Core;
-using Fenlalio.ReferenceData.Mvc.Models.Geography;
-using Fenlalio.ReferenceData.Mvc.Models.Financial;
-using Fenlalio.CommonLibrary.MvcLib.Lists;
-using Fenlalio.CommonLibrary.MvcLib.Lists.Filtering;
-using Fenlalio.CommonLibrary.MvcLib.Lists.Filtering.Models;
-using Fenlalio.CommonLibrary.MvcLib.Lists.Columns;
-using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.Security.RoleRestriction;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ObjectManagementControllers;
-using Fenlalio.CommonLibrary.Services.Contracts.QueryObject;
-using AlneDex.ContractsManagement.Services.Contracts.Guaranting;
-using Fenlalio.CommonLibrary.Services.Contracts.UserManagement;
-using AlneDex.ContractsManagement.Services.Implementation;
 using AlneDex.ContractsManagement.Services.Contracts;
-using Fenlalio.CommonLibrary.Common.Resources;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {
   /// <summary>
   /// Base controller for the <em>FinancialDossierManagement</em> screen.
   /// </summary>
-  public abstract partial class FinancialDossierManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.Controllers.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDossierManagementModel>
+  public abstract partial class FinancialDossierManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDossierManagementModel>
   {
     /// <summary>
     /// Default initializer for <see cref="MVCViewTable" />
@@ -68,7 +43,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
         // The table is assigned to its field before the child initializers run, because each child
         // reads this field as its ParentElement; building a child first would leave it with a null
         // parent.
-        _tblMainTableTrRowMiddleTdCell1TblForm = new MVCViewTable(component: null)
+        _tblMainTableTrRowMiddleTdCell1TblForm = new MVCViewTable(null)
         {
           Controller = this, Id = "tblMainTable_trRowMiddle_tdCell1_tblForm", CssClass = "Form", ParentElement = _tblMainTableTrRowMiddleTdCell1, ChildElements = new MVCViewElementCollection<MVCViewElement>(),
         };
@@ -104,7 +79,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
       {
         // The row takes its parent from the form table field, so this initializer expects the form
         // table to exist already when it is called outside the chain above.
-        _tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRow = new MVCViewTableRow(component: null)
+        _tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRow = new MVCViewTableRow(null)
         {
           Controller = this, Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trBetweenTitleAndSearchWidgetRow", ParentElement = _tblMainTableTrRowMiddleTdCell1TblForm, Cells = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCellCollection(),
         };
@@ -125,7 +100,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
       {
         // This cell only wraps the guarantee-balance field set; the cell itself is always built,
         // and the hiding is done by the field set inside it.
-        _tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCell = new MVCViewTableCell(component: null)
+        _tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCell = new MVCViewTableCell(null)
         {
           Controller = this, Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trBetweenTitleAndSearchWidgetRow_tdBetweenTitleAndSearchWidgetCell", ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRow, ChildElements = new MVCViewElementCollection<MVCViewElement>(),
         };
@@ -149,9 +124,9 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
         // is not new, so an unsaved contract keeps it hidden. The condition is a delegate, so it
         // is evaluated against the current Model each time visibility is read, not once when the
         // element is built.
-        _tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCellFdsGuarantingBalance = new MVCViewFieldSet(id: "ContractsManagement.Financial.FinancialDossierManagement.tblMainTable_trRowMiddle_tdCell1_tblForm_trBetweenTitleAndSearchWidgetRow_tdBetweenTitleAndSearchWidgetCell_fdsGuarantingBalance")
+        _tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCellFdsGuarantingBalance = new MVCViewFieldSet("ContractsManagement.Financial.FinancialDossierManagement.tblMainTable_trRowMiddle_tdCell1_tblForm_trBetweenTitleAndSearchWidgetRow_tdBetweenTitleAndSearchWidgetCell_fdsGuarantingBalance")
         {
-          Controller = this, Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trBetweenTitleAndSearchWidgetRow_tdBetweenTitleAndSearchWidgetCell_fdsGuarantingBalance", Width = new Unit("100%"), IsVisible = new DelegateValueWrapper<bool?>(valueFunction: () => (Model.BuyerGuarantingContract != null && Model.BuyerGuarantingContract.HasValue && !Model.BuyerGuarantingContract.Value.IsNew)), ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCell, HelpText = sentenceCodeValueWrapper, Title = sentenceCodeValueWrapper, Legend = sentenceCodeValueWrapper, SentenceCode = "ContractsManagement.Financial.FinancialDossierManagement.tblMainTable_trRowMiddle_tdCell1_tblForm_trBetweenTitleAndSearchWidgetRow_tdBetweenTitleAndSearchWidgetCell_fdsGuarantingBalance.ScreenElementHelpText", ChildElements = new MVCViewElementCollection<MVCViewElement>(),
+          Controller = this, Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trBetweenTitleAndSearchWidgetRow_tdBetweenTitleAndSearchWidgetCell_fdsGuarantingBalance", Width = new Unit("100%"), IsVisible = new DelegateValueWrapper<bool?>(() => (Model.BuyerGuarantingContract != null && Model.BuyerGuarantingContract.HasValue && !Model.BuyerGuarantingContract.Value.IsNew)), ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCell, HelpText = sentenceCodeValueWrapper, Title = sentenceCodeValueWrapper, Legend = sentenceCodeValueWrapper, SentenceCode = "ContractsManagement.Financial.FinancialDossierManagement.tblMainTable_trRowMiddle_tdCell1_tblForm_trBetweenTitleAndSearchWidgetRow_tdBetweenTitleAndSearchWidgetCell_fdsGuarantingBalance.ScreenElementHelpText", ChildElements = new MVCViewElementCollection<MVCViewElement>(),
         };
         InitializeMainTableRowMiddleCell1FormBetweenTitleAndSearchWidgetRowBetweenTitleAndSearchWidgetCellGuarantingBalanceGuarantingBalanceTableElement();
         _tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCellFdsGuarantingBalance.ChildElements.Add(item: _tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCellFdsGuarantingBalanceTblGuarantingBalanceTable);
@@ -168,7 +143,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
       {
         // The inner table uses the same "Form" CSS class as the outer form table, so its rows are
         // styled like ordinary form rows inside the field set.
-        _tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCellFdsGuarantingBalanceTblGuarantingBalanceTable = new MVCViewTable(component: null)
+        _tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCellFdsGuarantingBalanceTblGuarantingBalanceTable = new MVCViewTable(null)
         {
           Controller = this, Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trBetweenTitleAndSearchWidgetRow_tdBetweenTitleAndSearchWidgetCell_fdsGuarantingBalance_tblGuarantingBalanceTable", CssClass = "Form", ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCellFdsGuarantingBalance, ChildElements = new MVCViewElementCollection<MVCViewElement>(),
         };
@@ -186,7 +161,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
       if (_tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCellFdsGuarantingBalanceTblGuarantingBalanceTableTrRow1 == null)
       {
         // The row is created before its four cells so each cell can point at it as parent.
-        _tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCellFdsGuarantingBalanceTblGuarantingBalanceTableTrRow1 = new MVCViewTableRow(component: null)
+        _tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCellFdsGuarantingBalanceTblGuarantingBalanceTableTrRow1 = new MVCViewTableRow(null)
         {
           Controller = this, Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trBetweenTitleAndSearchWidgetRow_tdBetweenTitleAndSearchWidgetCell_fdsGuarantingBalance_tblGuarantingBalanceTable_trRow1", ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCellFdsGuarantingBalanceTblGuarantingBalanceTable, Cells = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCellCollection(),
         };
@@ -213,7 +188,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
       {
         // The first cell takes a quarter of the row width, 25%; keeping the four cells at 25% each
         // fills the 100% wide field set.
-        _tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCellFdsGuarantingBalanceTblGuarantingBalanceTableTrRow1TdCell1 = new MVCViewTableCell(component: null)
+        _tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCellFdsGuarantingBalanceTblGuarantingBalanceTableTrRow1TdCell1 = new MVCViewTableCell(null)
         {
           Controller = this, Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trBetweenTitleAndSearchWidgetRow_tdBetweenTitleAndSearchWidgetCell_fdsGuarantingBalance_tblGuarantingBalanceTable_trRow1_tdCell1", Width = new Unit("25%"), ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCellFdsGuarantingBalanceTblGuarantingBalanceTableTrRow1, ChildElements = new MVCViewElementCollection<MVCViewElement>(),
         };

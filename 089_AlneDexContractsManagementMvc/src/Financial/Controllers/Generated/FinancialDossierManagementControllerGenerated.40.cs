@@ -14,19 +14,10 @@ using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.ContractsManagement.Services.Contracts.Financial;
 using AlneDex.DataSheetManager;
 using AlneDex.Mvc.Community;
-using AlneDex.Mvc.Marketplace.Marketplace.Controllers;
-using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Discussions;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using Fenlalio.CommonLibrary.Attributes.Interceptors;
-using Fenlalio.CommonLibrary.EntitiesBase.Authentication;
-using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.Html;
-using Fenlalio.CommonLibrary.Html.Tag;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MvcBase.Authentication.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -35,7 +26,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.Reflector;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 #endregion

@@ -1,20 +1,7 @@
 using System;
 using System.Linq;
 using System.Web;
-using Fenlalio.CommonLibrary.DataContractBase.MetaModel.Builders;
-using Fenlalio.CommonLibrary.Localisation.Contracts;
-using Fenlalio.CommonLibrary.DataContractBase.MetaModel;
-using Fenlalio.CommonLibrary.TranslatorClient;
-using Fenlalio.CommonLibrary.DataContractBase.Queries;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Core.MVCUtils;
-using Fenlalio.CommonLibrary.Common.LocalizationDataContracts;
-using Fenlalio.CommonLibrary.Core.Exceptions;
-using Fenlalio.CommonLibrary.CommonMetaData.DocumentsManager;
-using Fenlalio.CommonLibrary.MvcLib.ContentHandling;
-using Fenlalio.CommonLibrary.Core.Configuration;
-using Fenlalio.CommonLibrary.DataContractBase.Queries.Paging;
-using Fenlalio.CommonLibrary.Common.Util.Query;
 using Newtonsoft.Json;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated

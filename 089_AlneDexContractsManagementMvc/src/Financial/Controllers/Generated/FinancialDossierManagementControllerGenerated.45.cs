@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcBase.ErrorHandling;
-using Fenlalio.CommonLibrary.MvcLib.Cache;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -12,26 +10,14 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Common.MvcLib.Common;
-using AlneDex.Common.MvcLib.Common.ViewComponents;
-using Fenlalio.CommonLibrary.Services.Contracts.Security;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.Common.Persistence;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ContractsManagement.Services.Contracts.Financial;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Reporting;
-using AlneDex.ContractsManagement.Mvc.Features.Archives.Models;
-using AlneDex.ContractsManagement.Entities.Archives;
-using AlneDex.ContractsManagement.Services.Contracts.Archives;
-using AlneDex.ContractsManagement.Entities.Archives.Generated;
-using AlneDex.ContractsManagement.Services.Contracts.Archives.Generated;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {
@@ -50,13 +36,13 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
         {
             // Each paging style is mapped to the grid's own enum of the same name; any other style
             // leaves the grid's style unchanged.
-            if ((Model.CurrentPagingStyle.Value == Fenlalio.CommonLibrary.Common.PaginatorStyleType.ResultsPerPage))
+            if ((Model.CurrentPagingStyle.Value == (int)Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.ResultsPerPage))
             {
                 this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.ResultsPerPage);
             }
             else
             {
-                if ((Model.CurrentPagingStyle.Value == Fenlalio.CommonLibrary.Common.PaginatorStyleType.NumberOfPagesInternal))
+                if ((Model.CurrentPagingStyle.Value == (int)Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.NumberOfPagesInternal))
                 {
                     this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.NumberOfPagesInternal);
                 }
@@ -85,13 +71,13 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 
         public virtual void SetCustomSearchGridState()
         {
-            if ((Model.CurrentPagingStyle.Value == Fenlalio.CommonLibrary.Common.PaginatorStyleType.ResultsPerPage))
+            if ((Model.CurrentPagingStyle.Value == (int)Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.ResultsPerPage))
             {
                 this._grdCustomQueryResultGrid.SetCurrentPagingStyle(Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.ResultsPerPage);
             }
             else
             {
-                if ((Model.CurrentPagingStyle.Value == Fenlalio.CommonLibrary.Common.PaginatorStyleType.NumberOfPagesInternal))
+                if ((Model.CurrentPagingStyle.Value == (int)Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.NumberOfPagesInternal))
                 {
                     this._grdCustomQueryResultGrid.SetCurrentPagingStyle(Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.NumberOfPagesInternal);
                 }

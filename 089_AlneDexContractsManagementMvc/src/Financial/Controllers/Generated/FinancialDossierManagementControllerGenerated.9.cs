@@ -1,23 +1,13 @@
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Size;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Repeater;
-    using Fenlalio.ReferenceData.Mvc.Views.Controllers.View;
-    using AlneDex.Mvc.Marketplace.Models;
-    using AlneDex.Mvc.Community.Models;
-    using Fenlalio.DataSheetsManager.Services;
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.Controls.Filters;
-    using Fenlalio.CommonLibrary.Controls.Data;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.MvcLib.Routing;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using AlneDex.ContractsManagement.Mvc.Financial.Models;
-    using AlneDex.ContractsManagement.Services.Financial.Contracts;
     using AlneDex.ContractsManagement.Entities;
     
     

@@ -4,26 +4,15 @@ using System.Collections.Generic;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Services.Contracts.CommunicationDataModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ScriptsAndStyles;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Results;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Results.FlushedContent;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Results.Navigation;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Results.OperationResult;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Encryption;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.DataPropagationActions;
-using Fenlalio.CommonLibrary.DocumentManager.Services.Contracts;
 using Fenlalio.CommonLibrary.Entities;
 
 using AlneDex.ContractsManagement.Entities;
@@ -36,8 +25,6 @@ using Fenlalio.ReferenceData.Entities;
 using Fenlalio.ReferenceData.Services.Contracts;
 
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
-using AlneDex.ContractsManagement.Mvc.Financial.ViewModels;
-using AlneDex.ContractsManagement.Mvc.Financial.Enumerations;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {

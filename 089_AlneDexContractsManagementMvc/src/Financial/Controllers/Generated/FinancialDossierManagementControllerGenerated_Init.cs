@@ -4,30 +4,12 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Showing;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Forms.Validations;
-using Fenlalio.CommonLibrary.MvcLib.Results;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Compositions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.GridUtils;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utils;
-using AlneDex.ContractsManagement.Mvc.Models.Generated;
-using Fenlalio.CommonLibrary.ResourceUtils;
-using Fenlalio.CommonLibrary.WCFUtils;
-using Fenlalio.CommonLibrary.Entities.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Forms;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Scripts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Base;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FormTracking;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.Types;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
@@ -75,7 +57,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 // into strings now, at creation, while the form fields are passed as lambdas so
                 // their inputs are looked up and read only when the call is made. This lets the
                 // link be built before those input fields exist.
-                _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle.OnClick.Add(new MVCViewElementCallActionTrigger() { AreaName = base.AREA_NAME, ControllerName = "FinancialDossierManagement", ActionName = "ChangePagingStyle", UseAjax = true, BlockForm = true, Method = System.Web.Mvc.HttpVerbs.Post,
+                _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle.OnClick.Add(new MVCViewElementCallActionTrigger() { AreaName = AREA_NAME, ControllerName = "FinancialDossierManagement", ActionName = "ChangePagingStyle", UseAjax = true, BlockForm = true, Method = System.Web.Mvc.HttpVerbs.Post,
                     Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument() { Name = "perspective", Value = new StringValueWrapper(Model.CurrentPerspective.ToString()) }, new MVCViewArgument() { Name = "initAction", Value = new StringValueWrapper(Model.InitAction.ToString()) }, new MVCViewArgument() { Name = "allWords2Search", Value = new MVCViewFormElementArgumentValue() { Element = () => _txtAllWords2SearchAdvanced } }, new MVCViewArgument() { Name = "pageNumber", Value = new StringValueWrapper(Model.PageNumber.ToString()) }, new MVCViewArgument() { Name = "startIndex", Value = new StringValueWrapper(Model.StartIndex.ToString()) }, new MVCViewArgument() { Name = "endIndex", Value = new StringValueWrapper(Model.EndIndex.ToString()) }, new MVCViewArgument() { Name = "currentPagingStyle", Value = new StringValueWrapper(Model.CurrentPagingStyle.ToString()) }, new MVCViewArgument() { Name = "displayAdvancedParams", Value = new MVCViewLiteralArgumentValue("$('#trAdvancedSearchParams').is(':visible')") { AvoidCommas = true }, AvoidEncode = true }, new MVCViewArgument() { Name = "orderParam", Value = new StringValueWrapper(Model.SearchCriteria.Value.OrderParam.ToString()) }, new MVCViewArgument() { Name = "searchExecuted", Value = new StringValueWrapper(Model.SearchExecuted.ToString()) }, new MVCViewArgument() { Name = "uniqueIdentifier", Value = new MVCViewFormElementArgumentValue() { Element = () => _txtUniqueIdentifier } }, new MVCViewArgument() { Name = "buyer", Value = new MVCViewFormElementArgumentValue() { Element = () => _txtBuyer } }, new MVCViewArgument() { Name = "supplier", Value = new MVCViewFormElementArgumentValue() { Element = () => _txtSupplier } }, new MVCViewArgument() { Name = "procurementContractUniqueIdentifier", Value = new MVCViewFormElementArgumentValue() { Element = () => _txtProcurementContractUniqueIdentifier } }, new MVCViewArgument() { Name = "paymentValueMin", Value = new MVCViewFormElementArgumentValue() { Element = () => _nbxPaymentValueMin } }, new MVCViewArgument() { Name = "paymentValueMax", Value = new MVCViewFormElementArgumentValue() { Element = () => _nbxPaymentValueMax } }, new MVCViewArgument() { Name = "paidValueMin", Value = new MVCViewFormElementArgumentValue() { Element = () => _nbxPaidValueMin } }, new MVCViewArgument() { Name = "paidValueMax", Value = new MVCViewFormElementArgumentValue() { Element = () => _nbxPaidValueMax } }, new MVCViewArgument() { Name = "reservedPlafondAmountMin", Value = new MVCViewFormElementArgumentValue() { Element = () => _nbxReservedPlafondAmountMin } }, new MVCViewArgument() { Name = "reservedPlafondAmountMax", Value = new MVCViewFormElementArgumentValue() { Element = () => _nbxReservedPlafondAmountMax } }, new MVCViewArgument() { Name = "usedPlafondMin", Value = new MVCViewFormElementArgumentValue() { Element = () => _nbxUsedPlafondMin } }, new MVCViewArgument() { Name = "usedPlafondMax", Value = new MVCViewFormElementArgumentValue() { Element = () => _nbxUsedPlafondMax } }, new MVCViewArgument() { Name = "state", Value = new MVCViewFormElementArgumentValue() { Element = () => _selState } }
                     }
                     ) } );
