@@ -1628,11 +1628,11 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 BeforeModelInstanciation();
                 Model = new SingleEmailQuestionSupplierModel(SingleEmailQuestionSupplierInitActionEnum.Create, (_currentPerspective.HasValue) ? (SingleEmailQuestionSupplierPerspectiveEnum)_currentPerspective : SingleEmailQuestionSupplierPerspectiveEnum.Create);
                 AfterModelInstanciation();
-                ((MVCControllerBase)this).InitializeModelAttributes();
+                InitializeModelAttributes();
                 // Bound arguments are applied before the defaults, so an omitted saveToViewModel
                 // is later turned into false.
                 ProcessCreateBoundArguments();
-                ((MVCControllerBase)this).SetModelDefaultValues();
+                SetModelDefaultValues();
                 
                 UpdateCurrentContextUrl();
             }
@@ -1738,9 +1738,9 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 BeforeModelInstanciation();
                 Model = new SingleEmailQuestionSupplierModel(SingleEmailQuestionSupplierInitActionEnum.Update, (_currentPerspective.HasValue) ? (SingleEmailQuestionSupplierPerspectiveEnum)_currentPerspective : SingleEmailQuestionSupplierPerspectiveEnum.Update);
                 AfterModelInstanciation();
-                ((MVCControllerBase)this).InitializeModelAttributes();
+                InitializeModelAttributes();
                 ProcessUpdateBoundArguments();
-                ((MVCControllerBase)this).SetModelDefaultValues();
+                SetModelDefaultValues();
                 
                 UpdateCurrentContextUrl();
             }
@@ -1839,9 +1839,9 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 BeforeModelInstanciation();
                 Model = new SingleEmailQuestionSupplierModel(SingleEmailQuestionSupplierInitActionEnum.View, (_currentPerspective.HasValue) ? (SingleEmailQuestionSupplierPerspectiveEnum)_currentPerspective : SingleEmailQuestionSupplierPerspectiveEnum.View);
                 AfterModelInstanciation();
-                ((MVCControllerBase)this).InitializeModelAttributes();
+                InitializeModelAttributes();
                 ProcessViewBoundArguments();
-                ((MVCControllerBase)this).SetModelDefaultValues();
+                SetModelDefaultValues();
                 
                 UpdateCurrentContextUrl();
             }

@@ -1,4 +1,5 @@
 #pragma warning disable 1591,0108
+using System.Web.Mvc;
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {
 
@@ -343,7 +344,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 			if (_lblQuestionContentGen == null)
 			{
 				var localizableValue = new global::Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Question Content");
-				_lblQuestionContentGen = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel(sentenceCode: "BusinessLine.TenderingSupport.SingleNumberQuestionBuyer.lblQuestionContentGen")
+				_lblQuestionContentGen = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("BusinessLine.TenderingSupport.SingleNumberQuestionBuyer.lblQuestionContentGen")
 				{
 					Controller = this,
 					Id = "lblQuestionContentGen",
@@ -408,7 +409,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 			if (_txaSingleNumberQuestionLabelGen == null)
 			{
 				var localizableValue = new global::Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
-				_txaSingleNumberQuestionLabelGen = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextArea(sentenceCode: "BusinessLine.TenderingSupport.SingleNumberQuestionBuyer.txaSingleNumberQuestionLabelGen")
+				_txaSingleNumberQuestionLabelGen = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextArea("BusinessLine.TenderingSupport.SingleNumberQuestionBuyer.txaSingleNumberQuestionLabelGen")
 				{
 					Controller = this,
 					Id = "txaSingleNumberQuestionLabelGen",
@@ -525,7 +526,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 			if (_lblIsItAMandatoryQuestionGen == null)
 			{
 				var localizableValue = new global::Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Is it a mandatory question?");
-				_lblIsItAMandatoryQuestionGen = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel(sentenceCode: "BusinessLine.TenderingSupport.SingleNumberQuestionBuyer.lblIsItAMandatoryQuestionGen")
+				_lblIsItAMandatoryQuestionGen = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("BusinessLine.TenderingSupport.SingleNumberQuestionBuyer.lblIsItAMandatoryQuestionGen")
 				{
 					Controller = this,
 					Id = "lblIsItAMandatoryQuestionGen",
@@ -585,7 +586,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 			if (_rdbgIsMandatoryP2Gen == null)
 			{
 				var localizableValue = new global::Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
-				_rdbgIsMandatoryP2Gen = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup(sentenceCode: "BusinessLine.TenderingSupport.SingleNumberQuestionBuyer.rdbgIsMandatoryP2GenFalseText")
+				_rdbgIsMandatoryP2Gen = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup("BusinessLine.TenderingSupport.SingleNumberQuestionBuyer.rdbgIsMandatoryP2GenFalseText")
 				{
 					Controller = this,
 					Id = "rdbgIsMandatoryP2Gen",
@@ -703,7 +704,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 			if (_lblRequiresEvidenceGen == null)
 			{
 				var localizableValue = new global::Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Requires evidence?");
-				_lblRequiresEvidenceGen = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel(sentenceCode: "BusinessLine.TenderingSupport.SingleNumberQuestionBuyer.lblRequiresEvidenceGen")
+				_lblRequiresEvidenceGen = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("BusinessLine.TenderingSupport.SingleNumberQuestionBuyer.lblRequiresEvidenceGen")
 				{
 					Controller = this,
 					Id = "lblRequiresEvidenceGen",
@@ -763,7 +764,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 			if (_rdbgRequiresEvidence == null)
 			{
 				var localizableValue = new global::Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
-				_rdbgRequiresEvidence = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup(sentenceCode: "BusinessLine.TenderingSupport.SingleNumberQuestionBuyer.rdbgRequiresEvidenceFalseText")
+				_rdbgRequiresEvidence = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup("BusinessLine.TenderingSupport.SingleNumberQuestionBuyer.rdbgRequiresEvidenceFalseText")
 				{
 					Controller = this,
 					Id = "rdbgRequiresEvidence",
@@ -911,7 +912,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 			if (_lblEvidenceDescriptionGen == null)
 			{
 				var localizableValue = new global::Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Evidence Description");
-				_lblEvidenceDescriptionGen = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel(sentenceCode: "BusinessLine.TenderingSupport.SingleNumberQuestionBuyer.lblEvidenceDescriptionGen")
+				_lblEvidenceDescriptionGen = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("BusinessLine.TenderingSupport.SingleNumberQuestionBuyer.lblEvidenceDescriptionGen")
 				{
 					Controller = this,
 					Id = "lblEvidenceDescriptionGen",
@@ -971,7 +972,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 			if (_txtEvidenceDescription1Gen == null)
 			{
 				var localizableValue = new global::Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
-				_txtEvidenceDescription1Gen = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox(sentenceCode: "BusinessLine.TenderingSupport.SingleNumberQuestionBuyer.txtEvidenceDescription1Gen")
+				_txtEvidenceDescription1Gen = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox("BusinessLine.TenderingSupport.SingleNumberQuestionBuyer.txtEvidenceDescription1Gen")
 				{
 					Controller = this,
 					Id = "txtEvidenceDescription1Gen",
@@ -1084,7 +1085,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 			if (_lblValueDescripion == null)
 			{
 				var localizableValue = new global::Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Question Value");
-				_lblValueDescripion = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel(sentenceCode: "BusinessLine.TenderingSupport.SingleNumberQuestionBuyer.lblValueDescripion")
+				_lblValueDescripion = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("BusinessLine.TenderingSupport.SingleNumberQuestionBuyer.lblValueDescripion")
 				{
 					Controller = this,
 					Id = "lblValueDescripion",
@@ -1144,7 +1145,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 			if (_txtQuestionValue == null)
 			{
 				var localizableValue = new global::Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
-				_txtQuestionValue = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox(sentenceCode: "BusinessLine.TenderingSupport.SingleNumberQuestionBuyer.txtQuestionValue")
+				_txtQuestionValue = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox("BusinessLine.TenderingSupport.SingleNumberQuestionBuyer.txtQuestionValue")
 				{
 					Controller = this,
 					Id = "txtQuestionValue",
