@@ -20,7 +20,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers
 
         protected override ActionResult ProcessUploadedFileInternal()
         {
-            MVCInstanceModelBase modelInstance = GetModelInstance(ProcessUploadedFilePopupModelKey);
+            MVCInstanceModelBase modelInstance = GetModelInstance<MVCInstanceModelBase>(ProcessUploadedFilePopupModelKey);
 
             var documentUpload = modelInstance as DocumentUploaderModel;
 

@@ -697,7 +697,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 				_nbxDefaultValueNB.Title = title;
 				this._nbxDefaultValueNB.AssociatedLabel = this._lblDefaultValueLabel;
 				// Two decimal places with thousand separators, so 1234.5 is shown as "1,234.50".
-				_nbxDefaultValueNB.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.DoubleToTwoPrecision;
+				_nbxDefaultValueNB.MaskType = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.DoubleToTwoPrecision;
 				_nbxDefaultValueNB.Value = Model.QuestionInEdition.Value.DefaultValue;
 				// Bounds are copied only when the model defines them. Otherwise the box has no min
 				// or max.

@@ -2379,7 +2379,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 				InitSingleAttachmentQuestionSupplierModelResponseMessage resp = null;
 				// The client is disposed before FillModel runs, so filling the model only uses the
 				// response that was already received.
-				using (TenderingSupportServiceClient client = new TenderingSupportServiceClient())
+				using (var client = new AlneDex.BLTemplate.Services.Contracts.TenderingSupport.TenderingSupportServiceClient())
 				{
 					InitSingleAttachmentQuestionSupplierModelRequestMessage req = new InitSingleAttachmentQuestionSupplierModelRequestMessage(CurrentUserContext);
 

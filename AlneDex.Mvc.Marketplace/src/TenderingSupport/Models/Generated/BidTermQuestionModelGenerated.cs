@@ -43,6 +43,9 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
 
         public BooleanValueNode AllowSupplierEdit { get; set; } = new BooleanValueNode();
 
+        /// <summary>The time unit the supplier is to answer in, when the buyer sets one.</summary>
+        public TimeUnitLovValueNode MandatoryTimeUnit { get; set; } = new TimeUnitLovValueNode();
+
         public override object Clone()
         {
             return MemberwiseClone();

@@ -37,6 +37,9 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
 
         public StringValueNode AnswerFileHash { get; set; } = new StringValueNode();
 
+        /// <summary>The file type the answer is to have, shown after the question title.</summary>
+        public StringValueNode Type { get; set; } = new StringValueNode();
+
         public override object Clone()
         {
             return MemberwiseClone();

@@ -11,9 +11,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
         {
             DocumentList = new DocumentModelValueNodeCollectionValueNode();
             AddChildNode(DocumentList);
+            SingleDocument = new DocumentModelValueNode();
+            AddChildNode(SingleDocument);
         }
 
         public virtual DocumentModelValueNodeCollectionValueNode DocumentList { get; protected set; }
+
+        /// <summary>The document uploaded when the pop-up takes one file.</summary>
+        public virtual DocumentModelValueNode SingleDocument { get; protected set; }
 
         /// <summary>The name (path) of the file the user picked when the pop-up takes one file.</summary>
         public string SingleFilePath { get; set; }

@@ -17,6 +17,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IMVCViewElementCreator<MVCViewRadioButton> ItemCreator { get; set; }
 
+        /// <summary>The label that names the group on the screen.</summary>
+        public MVCViewLabel AssociatedLabel { get; set; }
+
         protected override string TagName
         {
             get { return "span"; }

@@ -14,6 +14,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Number,
         Money,
         Percent,
+        // A decimal shown with two places and thousand separators (1,234.50).
+        DoubleToTwoPrecision,
         Int = Integer,
         // The financial dossier screens' amount boxes: a monetary value, a currency amount.
         MonetaryValue = Money,
