@@ -57,7 +57,11 @@ CREATE TABLE FenlalioDeployedApplication (
   NodeId VARCHAR(128) NOT NULL,
   Environment VARCHAR(64),
   Version VARCHAR(64),
-  IsActive BOOLEAN NOT NULL DEFAULT TRUE
+  IsActive BOOLEAN NOT NULL DEFAULT TRUE,
+  ApplicationUrl VARCHAR(512),
+  IsFrontEndApplication BOOLEAN NOT NULL DEFAULT FALSE,
+  PortalId VARCHAR(128),
+  ClusterId VARCHAR(128)
 );
 
 CREATE TABLE Counter (
@@ -139,7 +143,7 @@ CREATE PROCEDURE usp_RefreshEntityResources(Entity VARCHAR(128), Id BIGINT, Name
   REPLACE INTO EntityResources (Entity, InstanceId, ColumnName, Culture, Value) VALUES (Entity, Id, Name, Culture, Value);;
 
 CREATE PROCEDURE FenlalioDeployedApplicationGetAll()
-  SELECT ApplicationName, NodeId, Environment, Version, IsActive FROM FenlalioDeployedApplication ORDER BY Id;;
+  SELECT Id, ApplicationName, NodeId, Environment, Version, IsActive, ApplicationUrl, IsFrontEndApplication, PortalId, ClusterId FROM FenlalioDeployedApplication ORDER BY Id;;
 
 CREATE PROCEDURE CounterSet(Name VARCHAR(64), Value BIGINT)
   REPLACE INTO Counter (Name, Value) VALUES (Name, Value);;

@@ -59,7 +59,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers
             // The lookup uses realm and the front-end flag only. The realm is the application URL
             // the trigger sent. If no application is found, nothing is written and the response is
             // empty.
-            var application = VortalDeployedApplicationInfoCache.Instance.GetApplication(realm, isfrontEndApplication);
+            var application = FenlalioDeployedApplicationInfoCache.Instance.GetApplication(realm, isfrontEndApplication);
             if(application != null)
             {
                 var cell = CreateTableCell(null);
@@ -141,7 +141,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers
         /// <returns></returns>
         public ActionResult GetSingleCacheDetail(string realm, long deployedApplicationID, bool isfrontEndApplication, string cacheClassName)
         {
-            var application = VortalDeployedApplicationInfoCache.Instance.GetApplication(realm, isfrontEndApplication);
+            var application = FenlalioDeployedApplicationInfoCache.Instance.GetApplication(realm, isfrontEndApplication);
             if (application != null)
             {
                 var cell = CreateTableCell(null);
@@ -179,7 +179,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers
         /// <returns></returns>
         public ActionResult WarmUp(string realm, long deployedApplicationID, bool isfrontEndApplication, string cacheClassName)
         {
-            var application = VortalDeployedApplicationInfoCache.Instance.GetApplication(realm, isfrontEndApplication);
+            var application = FenlalioDeployedApplicationInfoCache.Instance.GetApplication(realm, isfrontEndApplication);
             if (application != null)
             {
                 var cell = CreateTableCell(null);
@@ -224,7 +224,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers
         /// <returns></returns>
         public ActionResult InvalidateSingleCache(string realm, long deployedApplicationID, bool isfrontEndApplication, string cacheClassName, string cacheKey)
         {
-            var application = VortalDeployedApplicationInfoCache.Instance.GetApplication(realm, isfrontEndApplication);
+            var application = FenlalioDeployedApplicationInfoCache.Instance.GetApplication(realm, isfrontEndApplication);
             if (application != null)
             {
                 // A null or empty key means the whole cache instance, and the detail region is
@@ -307,7 +307,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers
         /// <returns></returns>
         public ActionResult GetCacheFullDetail(string realm, long deployedApplicationID, bool isfrontEndApplication, string cacheClassName)
         {
-            var application = VortalDeployedApplicationInfoCache.Instance.GetApplication(realm, isfrontEndApplication);
+            var application = FenlalioDeployedApplicationInfoCache.Instance.GetApplication(realm, isfrontEndApplication);
             if (application != null)
             {
                 var cell = CreateTableCell(null);
@@ -395,7 +395,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers
         /// <param name="cacheClassName"></param>
         /// <param name="app"></param>
         /// <param name="cell"></param>
-        private void FillApplicationCacheDetailRegion(string realm, long deployedApplicationID, bool isfrontEndApplication, string cacheClassName, VortalDeployedApplicationInfo app, MVCViewTableCell cell)
+        private void FillApplicationCacheDetailRegion(string realm, long deployedApplicationID, bool isfrontEndApplication, string cacheClassName, FenlalioDeployedApplicationInfo app, MVCViewTableCell cell)
         {
             var result = Fenlalio.CommonLibrary.Caching.CacheInvalidationManager.GetSingleCacheInstanceInfo(app, cacheClassName);
             //Warm-up
@@ -499,7 +499,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers
                     var isFrontend = app.Value.IsFrontEndApplication.Value.Value;
                     // The application is resolved again from the local deployed-application cache
                     // by URL and front-end flag before the invalidation call is made.
-                    var vortalApplication = VortalDeployedApplicationInfoCache.Instance.GetApplication(appUrl, isFrontend);
+                    var vortalApplication = FenlalioDeployedApplicationInfoCache.Instance.GetApplication(appUrl, isFrontend);
                     stb += CacheInvalidationManager.InvalidateSingleCacheInstance(vortalApplication, (string)model.FullName, key);
                 }
 
@@ -650,10 +650,10 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers
                 }
             }
         }
-        private static IEnumerable<VortalDeployedApplicationInfo> GetAllDeployedApplications()
+        private static IEnumerable<FenlalioDeployedApplicationInfo> GetAllDeployedApplications()
         {
             // Passing null for every filter asks for all applications.
-            IEnumerable<VortalDeployedApplicationInfo> all = VortalDeployedApplicationInfoCache.Instance.GetApplications(null, null, null, null, null);
+            IEnumerable<FenlalioDeployedApplicationInfo> all = FenlalioDeployedApplicationInfoCache.Instance.GetApplications(null, null, null, null, null);
             // Drops applications whose URL ends with "sts/", in any case. ToList materialises the
             // result, so Count() and the later enumerations do not query again.
             all = all.Where(o => !o.ApplicationUrl.ToLower().EndsWith("sts/")).ToList();

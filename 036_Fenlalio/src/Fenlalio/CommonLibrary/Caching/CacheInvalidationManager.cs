@@ -1,5 +1,7 @@
 using System;
+using System.Net;
 using System.Reflection;
+using System.Text;
 
 namespace Fenlalio.CommonLibrary.Caching
 {
@@ -32,6 +34,59 @@ namespace Fenlalio.CommonLibrary.Caching
         public static void InvalidateAllCacheInstances(string cacheTypeName, string cacheKey)
         {
             InvalidateAllCacheInstances(cacheTypeName);
+        }
+
+        /// <summary>
+        /// The cache classes of a deployed application: XML of a list of their names, as the
+        /// application's Common/CacheInvalidation pages answer.
+        /// </summary>
+        public static string GetCacheInstancesInfo(FenlalioDeployedApplicationInfo application)
+        {
+            return CallApplication(application, "GetCacheInstancesInfo", null, null);
+        }
+
+        /// <summary>The application's text about one cache class (its state, or why it can't be instantiated).</summary>
+        public static string GetSingleCacheInstanceInfo(FenlalioDeployedApplicationInfo application, string cacheClassName)
+        {
+            return CallApplication(application, "GetSingleCacheInstanceInfo", cacheClassName, null);
+        }
+
+        /// <summary>The items of one cache class in the application: XML of a list of key/value pairs.</summary>
+        public static string GetSingleCacheInstanceFullInfo(FenlalioDeployedApplicationInfo application, string cacheClassName)
+        {
+            return CallApplication(application, "GetSingleCacheInstanceFullInfo", cacheClassName, null);
+        }
+
+        /// <summary>
+        /// Invalidates one cache class in the application, only that key when cacheKey is given;
+        /// returns the application's reply text (empty when it has nothing to say).
+        /// </summary>
+        public static string InvalidateSingleCacheInstance(FenlalioDeployedApplicationInfo application, string cacheClassName, string cacheKey)
+        {
+            return CallApplication(application, "InvalidateSingleCacheInstance", cacheClassName, cacheKey);
+        }
+
+        /// <summary>Loads one cache class of the application again (its warm-up).</summary>
+        public static string WarmUpSingleCacheInstance(FenlalioDeployedApplicationInfo application, string cacheClassName)
+        {
+            return CallApplication(application, "WarmUpSingleCacheInstance", cacheClassName, null);
+        }
+
+        private static string CallApplication(FenlalioDeployedApplicationInfo application, string action, string cacheClassName, string cacheKey)
+        {
+            StringBuilder url = new StringBuilder(application.ApplicationUrl).Append("Common/CacheInvalidation/").Append(action);
+            char separator = '?';
+            if (cacheClassName != null)
+            {
+                url.Append(separator).Append("cacheClassName=").Append(Uri.EscapeDataString(cacheClassName));
+                separator = '&';
+            }
+            if (cacheKey != null)
+                url.Append(separator).Append("cacheKey=").Append(Uri.EscapeDataString(cacheKey));
+            using (WebClient client = new WebClient { Encoding = Encoding.UTF8 })
+            {
+                return client.DownloadString(url.ToString());
+            }
         }
     }
 }

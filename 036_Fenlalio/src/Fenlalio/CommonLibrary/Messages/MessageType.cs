@@ -37,5 +37,8 @@ namespace Fenlalio.CommonLibrary.Messages
         // The markets' bulk action: a search's hint is Informative, an action that went through a Confirmation.
         Informative = Info,
         Confirmation = Success,
+        // The cache management screen's panel messages.
+        info = Info,
+        success = Success,
     }
 }

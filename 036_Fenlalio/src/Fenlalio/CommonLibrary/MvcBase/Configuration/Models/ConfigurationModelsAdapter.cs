@@ -64,5 +64,43 @@ namespace Fenlalio.CommonLibrary.MvcBase.Configuration.Models
                     result.Add(new NodeConfigurationModelValueNode(Transform(null, dc)));
             return result;
         }
+
+        /// <summary>A cache instance into its model (updated in place when given).</summary>
+        public static CacheInstanceModel Transform(CacheInstanceModel model, CacheInstanceDataContract dc)
+        {
+            if (dc == null)
+                return model;
+            model = model ?? new CacheInstanceModel();
+            model.Id.Value = dc.Id;
+            model.FullName.Value = dc.FullName;
+            model.FriendlyName.Value = dc.FriendlyName;
+            return model;
+        }
+
+        /// <summary>The cache instances into the grid's rows (a new list).</summary>
+        public static NodeBase<CacheInstanceModelValueNode> Transform(NodeBase<CacheInstanceModelValueNode> list, CustomListDataContract<CacheInstanceDataContract> dcs)
+        {
+            var result = new NodeBase<CacheInstanceModelValueNode>();
+            if (dcs != null && dcs.Items != null)
+                foreach (CacheInstanceDataContract dc in dcs.Items)
+                    result.Add(new CacheInstanceModelValueNode(Transform((CacheInstanceModel)null, dc)));
+            return result;
+        }
+
+        /// <summary>The applications deployed with a cache instance into their models (a new list).</summary>
+        public static NodeBase<DeployedApplicationInfoModelValueNode> Transform(NodeBase<DeployedApplicationInfoModelValueNode> list, CustomListDataContract<DeployedApplicationInfoDataContract> dcs)
+        {
+            var result = new NodeBase<DeployedApplicationInfoModelValueNode>();
+            if (dcs != null && dcs.Items != null)
+                foreach (DeployedApplicationInfoDataContract dc in dcs.Items)
+                {
+                    var model = new DeployedApplicationInfoModel();
+                    model.Id.Value = dc.Id;
+                    model.ApplicationUrl.Value = dc.ApplicationUrl;
+                    model.IsFrontEndApplication.Value = dc.IsFrontEndApplication;
+                    result.Add(new DeployedApplicationInfoModelValueNode(model));
+                }
+            return result;
+        }
     }
 }

@@ -13,5 +13,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Configuration
 
         [DataMember]
         public string FullName { get; set; }
+
+        [DataMember]
+        public string FriendlyName { get; set; }
     }
 }

@@ -10,5 +10,11 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Configuration
     {
         [DataMember]
         public long Id { get; set; }
+
+        [DataMember]
+        public string ApplicationUrl { get; set; }
+
+        [DataMember]
+        public bool IsFrontEndApplication { get; set; }
     }
 }
