@@ -3,17 +3,13 @@ using System.Linq;
 using System.Diagnostics;
 using System.IO;
 using System.Xml.Linq;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.MvcLib.Auditing;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Validation;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Usercontext;
 using Fenlalio.CommonLibrary.Services.Implementation;
 
 using AlneDex.Entities.Marketplace.Tendering;

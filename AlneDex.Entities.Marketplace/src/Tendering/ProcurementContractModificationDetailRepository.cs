@@ -8,5 +8,11 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public ProcurementContractModificationDetailRepository(string databaseName) : base(databaseName)
         {
         }
+
+        /// <summary>The details of one modification (its Details list).</summary>
+        public EntityList<ProcurementContractModificationDetail> ByProcurementContractModificationDetails(long procurementContractModificationId)
+        {
+            return GetByRelation("ProcurementContractModification", procurementContractModificationId);
+        }
     }
 }

@@ -17,6 +17,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
         NotEditable = 9,
         ApprovedBySupplier,
         OnAppreciationByBuyer,
-        ToSubmitByBuyer
+        ToSubmitByBuyer,
+        Accepted
     }
 }

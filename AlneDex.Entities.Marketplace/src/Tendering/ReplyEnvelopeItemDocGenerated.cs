@@ -40,6 +40,12 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private bool? _IsQuestionnairePDF;
         public virtual bool? IsQuestionnairePDF { get { return _IsQuestionnairePDF; } set { SetValue(ref _IsQuestionnairePDF, value); } }
 
+        private string _TranslatedDescription;
+        public virtual string TranslatedDescription { get { return _TranslatedDescription; } set { SetValue(ref _TranslatedDescription, value); } }
+
+        private string _RelatedDocuments;
+        public virtual string RelatedDocuments { get { return _RelatedDocuments; } set { SetValue(ref _RelatedDocuments, value); } }
+
         private bool? _HideOnScreen;
         public virtual bool? HideOnScreen { get { return _HideOnScreen; } set { SetValue(ref _HideOnScreen, value); } }
 

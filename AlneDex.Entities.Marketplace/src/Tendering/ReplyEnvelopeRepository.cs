@@ -8,5 +8,13 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public ReplyEnvelopeRepository(string databaseName) : base(databaseName)
         {
         }
+
+        /// <summary>The reply envelope of one sales contract (its ContractReplyEnvelopes), or null.</summary>
+        public ReplyEnvelope BySalesContractContractReplyEnvelopes(long salesContractId)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Id", System.Data.DbType.Int64, salesContractId);
+            return GetCustom(parameters, "[dbo].[ReplyEnvelopeBySalesContractContractReplyEnvelopes]", false);
+        }
     }
 }

@@ -10,5 +10,13 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public SalesContractRepository(string databaseName) : base(databaseName)
         {
         }
+
+        /// <summary>The supplier's sales contract of the procurement contract with that unique identifier, or null.</summary>
+        public SalesContract GetSalesContractByProcurementContractUniqueIdentifier(string procurementContractUniqueIdentifier)
+        {
+            Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection parameters = new Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection();
+            parameters.AddInParameter("ProcurementContractUniqueIdentifier", System.Data.DbType.String, procurementContractUniqueIdentifier);
+            return GetCustom(parameters, "[dbo].[SalesContractGetByProcurementContractUniqueIdentifier]", false);
+        }
     }
 }

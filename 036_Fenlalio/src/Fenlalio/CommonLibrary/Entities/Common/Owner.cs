@@ -12,5 +12,8 @@ namespace Fenlalio.CommonLibrary.Entities.Common
         public string Code { get; set; }
 
         public string OwnerType { get; set; }
+
+        /// <summary>The document this owner belongs to (its Owners list).</summary>
+        public Fenlalio.CommonLibrary.Entities.Documents.Document DocumentOwners { get; set; }
     }
 }
