@@ -11,17 +11,12 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.AppProfiles;
 using Fenlalio.CommonLibrary.Entities.Messages;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.ReferenceData.Entities.Core;
-using Fenlalio.ReferenceData.Entities.Currency;
-using AlneDex.CommonBusiness.Entities.System;
 using AlneDex.Entities.Community.Companies;
 using AlneDex.Entities.Community.Users;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using AlneDex.Entities.Marketplace.TypedWorkingCopies.BaseEntities;
-using AlneDex.ReferenceData.Entities.Client.Kanbans;
 using AlneDex.Entities.Marketplace.Businessunits;
 using AlneDex.Entities.Marketplace.Administration;
 

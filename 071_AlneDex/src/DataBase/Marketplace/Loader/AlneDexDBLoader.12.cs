@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.Entities.Globalsearch;
 using AlneDex.Entities.Marketplace.Helpers;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.Office;
-using Fenlalio.CommonLibrary.DBLoaderBase.Exceptions;
 
 namespace AlneDex.DataBase.Marketplace.Loader
 {

@@ -5,21 +5,16 @@ using System.Xml;
 using System.Globalization;
 using System.IO;
 using System.Transactions;
-using AlneDex.Entities.Marketplace.Cases.Process;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Entities.Marketplace.References;
 using Fenlalio.CommonLibrary.Entities.AppProfiles;
-using AlneDex.Entities.Marketplace.Quotation;
 using Fenlalio.CommonLibrary.Entities.Common;
 using System.Configuration;
 using AlneDex.Entities.Community.Administration;
 using Fenlalio.CommonLibrary.DBLoaderBase;
 using Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions;
 using AlneDex.Entities.Marketplace.Metadata;
-using AlneDex.Entities.Community.Adjustments;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Processes;
-using Fenlalio.CommonLibrary.Common.Utilities;
 
 namespace AlneDex.DataBase.Marketplace.Loader
 {

@@ -1,15 +1,12 @@
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.CommonBusiness.Helpers;
-using AlneDex.Entities.Community.References;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Office;
 using AlneDex.ReferenceData.Entities;
 using System;
 using System.Xml;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Entities.Marketplace.References.Generated;
 using AlneDex.Entities.Marketplace.Organizationalunits;
-using AlneDex.Entities.Community.Entities;
 using AlneDex.Entities.Community.Companies;
 using AlneDex.DataBase.Marketplace.Loader.Models;
 using AlneDex.Entities.Community.Users;
@@ -17,20 +14,13 @@ using System.Linq;
 using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Enums;
-using AlneDex.Entities.Community.Members;
-using AlneDex.Entities.Community.Organizationalunits;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Archive.Client;
-using AlneDex.Entities.Community.Entities.Proc;
 using AlneDex.Entities.Marketplace.Businessunits;
 using AlneDex.Entities.Community.Businessunits;
-using AlneDex.Entities.Marketplace.User.Configuration;
-using AlneDex.DataLoadExtensions;
 using AlneDex.Entities.Marketplace.ExternalIntegration;
 using AlneDex.ReferenceData.Entities.Client;
-using AlneDex.Services.Community.Contracts.Marketplace;
 using System.Xml.Serialization;
-using Generated = AlneDex.Entities.Marketplace.References.Generated;
 
 
 namespace AlneDex.DataBase.Marketplace.Loader

@@ -18,16 +18,12 @@ using System.IO;
 
 using AlneDex.DataBaseModels;
 using AlneDex.Entities.Community;
-using AlneDex.ReferenceData.Entities.Client.Administration;
 using AlneDex.Entities.Community.Administration;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.DataBase.Marketplace.Loader.Models;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.CommonLibrary.Common;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.MetaModels;
-using AlneDex.Entities.Marketplace.Administration;
-using AlneDex.Entities.Marketplace.Client;
 using AlneDex.Archive.Client;
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.Entities.Marketplace.TenderingSupport;

@@ -10,23 +10,9 @@ namespace AlneDex.DataBase.Marketplace.Loader
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.AppProfiles;
     using Fenlalio.CommonLibrary.DBLoaderBase;
-    using AlneDex.Entities.Marketplace.Meetings;
     using AlneDex.Entities.Marketplace;
-    using AlneDex.ReferenceData.Client;
-    using AlneDex.Entities.Marketplace.Messages;
-    using AlneDex.Common.Entities.Archive;
-    using AlneDex.CommonBusiness.Entities.Messages;
     using AlneDex.CommonBusiness.Entities;
-    using AlneDex.Entities.Marketplace.Invoice;
-    using AlneDex.Entities.Marketplace.Translations;
-    using AlneDex.Entities.Marketplace.Commitment;
-    using AlneDex.Entities.Marketplace.TenderComposition;
-    using Fenlalio.AccessControl.Business.Entities.ModelAssets;
-    using AlneDex.Entities.Marketplace.Logging;
     using AlneDex.Entities;
-    using Fenlalio.CommonLibrary.MetaModels.Mail;
-    using AlneDex.Entities.Marketplace.Mail;
-    using AlneDex.Entities.Marketplace.Diffusion;
 
     public partial class AlneDexDBLoader : AlneDexDBLoaderBase
     {

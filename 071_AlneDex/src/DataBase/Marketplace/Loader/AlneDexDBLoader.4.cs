@@ -59,8 +59,6 @@ using AlneDex.ReferenceData.Entities.Client;
 using AlneDex.Services.Community.Contracts;
 using System.Configuration;
 using Fenlalio.CommonLibrary.Configuration;
-using LayoutSection_ = Fenlalio.Platform.Entities.Layouts.LayoutSection;
-using LayoutStyle_ = Fenlalio.Platform.Entities.Layouts.LayoutStyle;
 using AlneDex.CommonBusiness.Entities.Reference;
 using Fenlalio.CommonLibrary.Common.Xml;
 using Fenlalio.CommonLibrary.DBLoaderBase;

@@ -3,37 +3,13 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.DBLoaderBase;
 using Fenlalio.CommonLibrary.Entities.AppProfiles;
-using Fenlalio.CommonLibrary.Entities.Catalog;
 using Fenlalio.CommonLibrary.Entities.Globalsearch;
-using Fenlalio.CommonLibrary.PersistenceAccess.InformationStorageService;
-using Fenlalio.CommonLibrary.PersistenceAccess.InformationStorageService.TransactionControlled;
-using Fenlalio.CommonLibrary.PersistenceAccess.InformationStorageService.TransactionControlled.UnitOfWork;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Services.Configuration;
-using Fenlalio.CommonLibrary.Services.Nomenclatures;
 using AlneDex.CommonBusiness.Entities.Events;
-using AlneDex.CommonBusiness.Entities.Files;
-using Fenlalio.ReferenceData.Entities.Logic;
-using Fenlalio.ReferenceData.Entities.Structural;
-using AlneDex.DataBase.Common.Constants;
-using AlneDex.Archive.Client.Services;
-using AlneDex.ReferenceData.Entities.Client.Structural.EnteredValues;
-using AlneDex.ReferenceData.Entities.Client.Structural.IndividualConfigurations;
-using AlneDex.ReferenceData.Entities.Client.Structural.Integrations;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Community.Users;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Entities.Marketplace.Catalog;
 using AlneDex.Entities.Marketplace.Office;
-using CommonBiz.Services;
-using AlneDex.Entities.Marketplace.BusinessFlow;
-using AlneDex.Entities.Marketplace.AutoCalc;
-using AlneDex.DataBase.Common.SharepointIntegration.Constants;
-using AlneDex.DataBase.Common.SharepointIntegration.Enums;
-using AlneDex.ReferenceData.Entities.Client.Logic.Queries;
-using AlneDex.DataBase.Common.RequestAdapter;
-using AlneDex.Services.Community.Contracts.Marketplace;
-using AlneDex.Services.Community.Contracts.Marketplace.Dto;
 
 namespace AlneDex.DataBase.Marketplace.Loader
 {
