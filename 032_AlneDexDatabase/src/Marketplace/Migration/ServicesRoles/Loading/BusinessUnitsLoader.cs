@@ -16,7 +16,6 @@ using AlneDex.Entities.Community.Users;
 using AlneDex.Entities.Marketplace.Businessunits;
 using AlneDex.Entities.Marketplace.Common;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Services.Implementation;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Database.Marketplace.Migration.ServicesRoles.Loading
