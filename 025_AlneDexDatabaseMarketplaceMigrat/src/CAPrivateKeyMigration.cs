@@ -13,6 +13,7 @@ using System.Xml;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Logging.BusinessTransactions;
 using DocumentTypeDataContract = AlneDex.EldeDex.Client.DocumentTypeDataContract;
 
 namespace AlneDex.Database.Marketplace.Migration.CorrectionContract.Repair
