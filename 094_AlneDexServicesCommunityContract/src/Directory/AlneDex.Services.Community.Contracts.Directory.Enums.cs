@@ -199,11 +199,19 @@ namespace AlneDex.Services.Community.Contracts.Directory
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		PressRelease = 1,
 		
-		[System.Runtime.Serialization.EnumMemberAttribute()]
-		Article = 2,
+		// The spellings the directory's news screens use (no EnumMember: the wire keeps the names above): a quick
+		// post is HTML content alone (its title cut from the content), a press release has a title, a summary and a file.
+		Article = QuickPost,
 		
-		[System.Runtime.Serialization.EnumMemberAttribute()]
-		NewsAndUpdates = 3,
+		Post = QuickPost,
+		
+		Html = QuickPost,
+		
+		NewsAndUpdates = PressRelease,
+		
+		Summary = PressRelease,
+		
+		File = PressRelease,
 	}
 	
 	/// <summary>

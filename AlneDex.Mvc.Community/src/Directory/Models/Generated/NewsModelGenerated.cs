@@ -6,14 +6,13 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 namespace AlneDex.Mvc.Community.Directory.Models.Generated
 {
     [Serializable]
-    public abstract class NewsModelGenerated : MVCModelBase
+    public abstract class NewsModelGenerated : MVCEntityModelBase
     {
         protected NewsModelGenerated()
         {
             AddChildNode(AttachedFileKey = new StringValueNode());
             AddChildNode(AttachedFileName = new StringValueNode());
             AddChildNode(Content = new StringValueNode());
-            AddChildNode(Id = new Int64ValueNode());
             AddChildNode(ProfileId = new Int64ValueNode());
             AddChildNode(PublishDate = new DateTimeValueNode());
             AddChildNode(Title = new StringValueNode());
@@ -23,7 +22,6 @@ namespace AlneDex.Mvc.Community.Directory.Models.Generated
         public virtual StringValueNode AttachedFileKey { get; protected set; }
         public virtual StringValueNode AttachedFileName { get; protected set; }
         public virtual StringValueNode Content { get; protected set; }
-        public virtual Int64ValueNode Id { get; protected set; }
         public virtual Int64ValueNode ProfileId { get; protected set; }
         public virtual DateTimeValueNode PublishDate { get; protected set; }
         public virtual StringValueNode Title { get; protected set; }

@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
     /// was made with.
     /// </summary>
     [Serializable]
-    public abstract class ValueNodeBase<T, TNode> : NodeBase<TNode>, IValueWrapper<T>, IValueNode where TNode : INode
+    public abstract class ValueNodeBase<T, TNode> : NodeBase<TNode>, IValueWrapper<T>, IValueNode, ITreeNodeValue<T> where TNode : INode
     {
         protected ValueNodeBase()
         {

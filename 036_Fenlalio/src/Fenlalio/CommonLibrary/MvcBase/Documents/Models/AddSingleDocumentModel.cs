@@ -4,7 +4,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
 {
-    /// <summary>The model of the pop-up that picks one document to add: the selected document's id.</summary>
+    /// <summary>The model of the pop-up that picks one document to add: the selected document's id, name and file id.</summary>
     [Serializable]
     public class AddSingleDocumentModel : MVCInstanceModelBase
     {
@@ -12,8 +12,16 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
         {
             DocumentSelectedId = new Int64ValueNode();
             AddChildNode(DocumentSelectedId);
+            DocumentSelectedName = new StringValueNode();
+            AddChildNode(DocumentSelectedName);
+            DocumentFileId = new StringValueNode();
+            AddChildNode(DocumentFileId);
         }
 
         public virtual Int64ValueNode DocumentSelectedId { get; protected set; }
+
+        public virtual StringValueNode DocumentSelectedName { get; protected set; }
+
+        public virtual StringValueNode DocumentFileId { get; protected set; }
     }
 }

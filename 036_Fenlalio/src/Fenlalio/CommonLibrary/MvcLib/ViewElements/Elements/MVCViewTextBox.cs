@@ -21,6 +21,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public RenderValueMode ValueMode { get; set; }
 
+        /// <summary>The box's value may hold HTML (as the text area's): it is shown as text and posted back as it is.</summary>
+        public bool AllowHtmlContent { get; set; }
+
         public override void Render(TextWriter writer)
         {
             if (IsEnabled || UseSpanEllipsisWhenDisabled == null || UseSpanEllipsisWhenDisabled.Value != true)
