@@ -199,19 +199,8 @@ namespace AlneDex.Services.Community.Contracts.Directory
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		PressRelease = 1,
 		
-		// The spellings the directory's news screens use (no EnumMember: the wire keeps the names above): a quick
-		// post is HTML content alone (its title cut from the content), a press release has a title, a summary and a file.
-		Article = QuickPost,
-		
-		Post = QuickPost,
-		
-		Html = QuickPost,
-		
-		NewsAndUpdates = PressRelease,
-		
-		Summary = PressRelease,
-		
-		File = PressRelease,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Article = 2,
 	}
 	
 	/// <summary>

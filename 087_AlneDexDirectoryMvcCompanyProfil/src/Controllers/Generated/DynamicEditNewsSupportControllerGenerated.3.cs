@@ -154,7 +154,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 {
                     Controller = this,
                     Id = @"lblPostGen",
-                    IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => { return Model.NewsItem.Value.Type.Value.Value == AlneDex.Services.Community.Contracts.Directory.CompanyNewsTypeDataContract.Post; }),
+                    IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => { return Model.NewsItem.Value.Type.Value.Value == AlneDex.Services.Community.Contracts.Directory.CompanyNewsTypeDataContract.QuickPost; }),
                     ParentElement = _frmEditNewsFormFdsEditNewsFieldsetTblLayoutTableTrContentRowTdContentLabelCell,
                     HelpText = vWrap0,
                     Title = vWrap0,
@@ -201,7 +201,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 {
                     Controller = this,
                     Id = @"lblSummaryGen",
-                    IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => { return Model.NewsItem.Value.Type.Value.Value == AlneDex.Services.Community.Contracts.Directory.CompanyNewsTypeDataContract.Summary; }),
+                    IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => { return Model.NewsItem.Value.Type.Value.Value == AlneDex.Services.Community.Contracts.Directory.CompanyNewsTypeDataContract.PressRelease; }),
                     ParentElement = _frmEditNewsFormFdsEditNewsFieldsetTblLayoutTableTrContentRowTdContentLabelCell,
                     HelpText = vWrap0,
                     Title = vWrap0,

@@ -165,7 +165,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 // The whole attached-file row is visible only for news items whose type is File.
                 // The check runs at render time, so changing the type in the model changes
                 // visibility without rebuilding the row.
-                trAttachedFileRow.IsVisible = new DelegateValueWrapper<bool?>(() => Model.NewsItem.Value.Type.Value.Value == CompanyNewsTypeDataContract.File);
+                trAttachedFileRow.IsVisible = new DelegateValueWrapper<bool?>(() => Model.NewsItem.Value.Type.Value.Value == CompanyNewsTypeDataContract.PressRelease);
                 trAttachedFileRow.ParentElement = _frmEditNewsFormFdsEditNewsFieldsetTblLayoutTable;
                 // Assigned before the cells are initialised, because each cell takes this field as
                 // its ParentElement.

@@ -2098,10 +2098,10 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated
             }
             if (NewsItem.HasValue)
             {
-                // The title is required only while the news type equals NewsAndUpdates. The type
+                // The title is required only while the news type is a press release (the news screen shows the title row for it alone). The type
                 // is read each time the delegate runs, so changing the type after this call
                 // changes whether the title is required.
-                NewsItem.Value.Title.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => { return object.Equals(NewsItem.Value.Type.Value.Value, AlneDex.Services.Community.Contracts.Directory.CompanyNewsTypeDataContract.NewsAndUpdates); });
+                NewsItem.Value.Title.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => { return object.Equals(NewsItem.Value.Type.Value.Value, AlneDex.Services.Community.Contracts.Directory.CompanyNewsTypeDataContract.PressRelease); });
             }
             if (NewsItem.HasValue)
             {
