@@ -1583,9 +1583,9 @@ namespace AlneDex.ManagementConsole.Services.Implementation.AdvancedAdmin
 		/// <returns>SOA.EntityList of PPIByMarketplace</returns>
 		public static EntityList<PPIByMarketplace> Transform(PPIByMarketplaceCUDListDataContract dc)
 		{
-			// Create and update lists are converted separately, each through its own overload. The
+			// Created and updated items are converted separately, each through its own overload. The
 			// merge of both into one EntityList is left to the base-class helper.
-			return TransformCUDDataContractListToEntityList<PPIByMarketplaceCUDListDataContract, PPIByMarketplaceCreateDataContract, PPIByMarketplaceUpdateDataContract, PPIByMarketplace>(dc, (CustomListDataContract<PPIByMarketplaceCreateDataContract> createList) => Transform(createList), (CustomListDataContract<PPIByMarketplaceUpdateDataContract> updateList) => Transform(updateList));
+			return TransformCUDDataContractListToEntityList<PPIByMarketplaceCUDListDataContract, PPIByMarketplaceCreateDataContract, PPIByMarketplaceUpdateDataContract, PPIByMarketplace>(dc, (PPIByMarketplaceCreateDataContract create) => Transform(create), (PPIByMarketplaceUpdateDataContract update) => Transform(update));
 		}
 
 		/// <summary>

@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.Serialization;
 
 namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
@@ -7,5 +8,10 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
     [DataContract]
     public class GetOperationsSupportProcedureProfileInstanceInfoByRequestUniqueIdentifierQueryResultSetDataContract
     {
+        [DataMember]
+        public string CatalogName { get; set; }
+
+        [DataMember]
+        public int? CatalogVersion { get; set; }
     }
 }

@@ -16,5 +16,8 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
 
         [OperationContract]
         GetProcedureDocumentsCatalogConfigurationByVersionResponseMessage GetProcedureDocumentsCatalogConfigurationByVersion(GetProcedureDocumentsCatalogConfigurationByVersionRequestMessage request);
+
+        [OperationContract]
+        ManagementConsoleGetProcedureDocumentsByPPIResponseMessage ManagementConsoleGetProcedureDocumentsByPPI(ManagementConsoleGetProcedureDocumentsByPPIRequestMessage request);
     }
 }

@@ -69,5 +69,23 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
                 Channel.AfterRequest("GetProcedureDocumentsCatalogConfigurationByVersion", request);
             }
         }
+
+        public ManagementConsoleGetProcedureDocumentsByPPIResponseMessage ManagementConsoleGetProcedureDocumentsByPPI(ManagementConsoleGetProcedureDocumentsByPPIRequestMessage request)
+        {
+            Channel.BeforeRequest("ManagementConsoleGetProcedureDocumentsByPPI", request);
+            try
+            {
+                return Channel.Service.ManagementConsoleGetProcedureDocumentsByPPI(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("ManagementConsoleGetProcedureDocumentsByPPI", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("ManagementConsoleGetProcedureDocumentsByPPI", request);
+            }
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.Serialization;
 
 namespace AlneDex.Services.Marketplace.Contracts.References
@@ -7,5 +8,19 @@ namespace AlneDex.Services.Marketplace.Contracts.References
     [DataContract]
     public class GetOperationsSupportContractNoticeRefInfoByRequestUniqueIdentifierQueryResultSetDataContract
     {
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public DateTime? CreateDate { get; set; }
+
+        [DataMember]
+        public DateTime? VersionDate { get; set; }
+
+        [DataMember]
+        public string ContractNoticeState { get; set; }
+
+        [DataMember]
+        public string RequestReference { get; set; }
     }
 }

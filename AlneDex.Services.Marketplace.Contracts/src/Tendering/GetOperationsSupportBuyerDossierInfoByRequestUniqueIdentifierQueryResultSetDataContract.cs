@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.Serialization;
 
 namespace AlneDex.Services.Marketplace.Contracts.Tendering
@@ -7,5 +8,22 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class GetOperationsSupportBuyerDossierInfoByRequestUniqueIdentifierQueryResultSetDataContract
     {
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public DateTime? CreateDate { get; set; }
+
+        [DataMember]
+        public DateTime? VersionDate { get; set; }
+
+        [DataMember]
+        public string CreateAuthor { get; set; }
+
+        [DataMember]
+        public string CreateCompanyCode { get; set; }
+
+        [DataMember]
+        public string State { get; set; }
     }
 }

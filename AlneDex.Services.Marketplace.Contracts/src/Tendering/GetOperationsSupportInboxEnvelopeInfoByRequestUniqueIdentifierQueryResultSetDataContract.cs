@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.Serialization;
 
 namespace AlneDex.Services.Marketplace.Contracts.Tendering
@@ -7,5 +8,22 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class GetOperationsSupportInboxEnvelopeInfoByRequestUniqueIdentifierQueryResultSetDataContract
     {
+        [DataMember]
+        public string ReplyIdentifier { get; set; }
+
+        [DataMember]
+        public string ReplyAnalysisIdentifier { get; set; }
+
+        [DataMember]
+        public DateTime? EffectiveOpeningDate { get; set; }
+
+        [DataMember]
+        public DateTime? ArrivalDatetime { get; set; }
+
+        [DataMember]
+        public bool? InvalidatedByAmendment { get; set; }
+
+        [DataMember]
+        public string AssessmentState { get; set; }
     }
 }

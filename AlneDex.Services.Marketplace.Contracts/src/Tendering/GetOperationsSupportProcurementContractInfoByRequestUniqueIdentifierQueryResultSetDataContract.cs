@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.Serialization;
 
 namespace AlneDex.Services.Marketplace.Contracts.Tendering
@@ -7,5 +8,25 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class GetOperationsSupportProcurementContractInfoByRequestUniqueIdentifierQueryResultSetDataContract
     {
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public DateTime? CreateDate { get; set; }
+
+        [DataMember]
+        public DateTime? VersionDate { get; set; }
+
+        [DataMember]
+        public string State { get; set; }
+
+        [DataMember]
+        public DateTime? SendToSupplierDate { get; set; }
+
+        [DataMember]
+        public DateTime? ApprovalDate { get; set; }
+
+        [DataMember]
+        public DateTime? ConfirmDate { get; set; }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.Serialization;
 
 namespace AlneDex.Services.Marketplace.Contracts.Tendering
@@ -7,5 +8,19 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class GetOperationsSupportReplyAnalysisInfoByRequestUniqueIdentifierQueryResultSetDataContract
     {
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public DateTime? CreateDate { get; set; }
+
+        [DataMember]
+        public DateTime? ReplyDeliveryDateTime { get; set; }
+
+        [DataMember]
+        public int? ArrivalOrder { get; set; }
+
+        [DataMember]
+        public bool? InvalidatedByAmendment { get; set; }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.Serialization;
 
 namespace AlneDex.Services.Marketplace.Contracts.Tendering
@@ -7,5 +8,16 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class GetOperationsSupportRequestDatesViewInfoByRequestUniqueIdentifierQueryResultSetDataContract
     {
+        [DataMember]
+        public DateTime? RequestOnlinePublishingDate { get; set; }
+
+        [DataMember]
+        public DateTime? DueDateForReceivingReplies { get; set; }
+
+        [DataMember]
+        public DateTime? DueDateForReceivingClarifications { get; set; }
+
+        [DataMember]
+        public DateTime? DueDateForReceivingObjections { get; set; }
     }
 }

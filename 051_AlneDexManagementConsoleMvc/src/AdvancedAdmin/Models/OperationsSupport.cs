@@ -8,7 +8,8 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models
     /// </summary>
     public enum OperationsSupportPerspectiveEnum
     {
-        Default = 0
+        Default = 0,
+        None = Default
     }
 
     /// <summary>

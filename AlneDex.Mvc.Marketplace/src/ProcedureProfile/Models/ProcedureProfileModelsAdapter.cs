@@ -146,5 +146,24 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
                 result.Add(transform(item));
             return result;
         }
+
+        /// <summary>A row of the operations support query on a procedure request: a procedure profile instance.</summary>
+        public static GetOperationsSupportProcedureProfileInstanceInfoByRequestUniqueIdentifierQueryResultSetModel Transform(GetOperationsSupportProcedureProfileInstanceInfoByRequestUniqueIdentifierQueryResultSetModel target, GetOperationsSupportProcedureProfileInstanceInfoByRequestUniqueIdentifierQueryResultSetDataContract source)
+        {
+            target = target ?? new GetOperationsSupportProcedureProfileInstanceInfoByRequestUniqueIdentifierQueryResultSetModel();
+            target.CatalogName.Value = source.CatalogName;
+            target.CatalogVersion.Value = source.CatalogVersion;
+            return target;
+        }
+
+        /// <summary>The rows of the operations support query (none when the marketplace answered no list).</summary>
+        public static NodeBase<GetOperationsSupportProcedureProfileInstanceInfoByRequestUniqueIdentifierQueryResultSetModelValueNode> Transform(NodeBase<GetOperationsSupportProcedureProfileInstanceInfoByRequestUniqueIdentifierQueryResultSetModelValueNode> target, CustomListDataContract<GetOperationsSupportProcedureProfileInstanceInfoByRequestUniqueIdentifierQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<GetOperationsSupportProcedureProfileInstanceInfoByRequestUniqueIdentifierQueryResultSetModelValueNode>();
+            if (source != null)
+                foreach (var item in source)
+                    target.Add(new GetOperationsSupportProcedureProfileInstanceInfoByRequestUniqueIdentifierQueryResultSetModelValueNode(Transform(null, item)));
+            return target;
+        }
     }
 }

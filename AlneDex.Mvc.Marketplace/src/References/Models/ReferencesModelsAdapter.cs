@@ -29,5 +29,27 @@ namespace AlneDex.Mvc.Marketplace.References.Models
                 target.AddChildNode(new MarketRefModelValueNode(Transform(null, item)));
             return target;
         }
+
+        /// <summary>A row of the operations support query on a procedure request: a contract notice reference.</summary>
+        public static GetOperationsSupportContractNoticeRefInfoByRequestUniqueIdentifierQueryResultSetModel Transform(GetOperationsSupportContractNoticeRefInfoByRequestUniqueIdentifierQueryResultSetModel target, GetOperationsSupportContractNoticeRefInfoByRequestUniqueIdentifierQueryResultSetDataContract source)
+        {
+            target = target ?? new GetOperationsSupportContractNoticeRefInfoByRequestUniqueIdentifierQueryResultSetModel();
+            target.UniqueIdentifier.Value = source.UniqueIdentifier;
+            target.CreateDate.Value = source.CreateDate;
+            target.VersionDate.Value = source.VersionDate;
+            target.ContractNoticeState.Value = source.ContractNoticeState;
+            target.RequestReference.Value = source.RequestReference;
+            return target;
+        }
+
+        /// <summary>The rows of the operations support query (none when the marketplace answered no list).</summary>
+        public static NodeBase<GetOperationsSupportContractNoticeRefInfoByRequestUniqueIdentifierQueryResultSetModelValueNode> Transform(NodeBase<GetOperationsSupportContractNoticeRefInfoByRequestUniqueIdentifierQueryResultSetModelValueNode> target, CustomListDataContract<GetOperationsSupportContractNoticeRefInfoByRequestUniqueIdentifierQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<GetOperationsSupportContractNoticeRefInfoByRequestUniqueIdentifierQueryResultSetModelValueNode>();
+            if (source != null)
+                foreach (var item in source)
+                    target.Add(new GetOperationsSupportContractNoticeRefInfoByRequestUniqueIdentifierQueryResultSetModelValueNode(Transform(null, item)));
+            return target;
+        }
     }
 }

@@ -251,5 +251,188 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
                     target.AddChildNode(new ProcurementContractTypeValueNode(item));
             return target;
         }
+
+        /// <summary>A row of the operations support query on a procedure request: a reply analysis.</summary>
+        public static GetOperationsSupportReplyAnalysisInfoByRequestUniqueIdentifierQueryResultSetModel Transform(GetOperationsSupportReplyAnalysisInfoByRequestUniqueIdentifierQueryResultSetModel target, GetOperationsSupportReplyAnalysisInfoByRequestUniqueIdentifierQueryResultSetDataContract source)
+        {
+            target = target ?? new GetOperationsSupportReplyAnalysisInfoByRequestUniqueIdentifierQueryResultSetModel();
+            target.UniqueIdentifier.Value = source.UniqueIdentifier;
+            target.CreateDate.Value = source.CreateDate;
+            target.ReplyDeliveryDateTime.Value = source.ReplyDeliveryDateTime;
+            target.ArrivalOrder.Value = source.ArrivalOrder;
+            target.InvalidatedByAmendment.Value = source.InvalidatedByAmendment;
+            return target;
+        }
+
+        /// <summary>The rows of the operations support query (none when the marketplace answered no list).</summary>
+        public static NodeBase<GetOperationsSupportReplyAnalysisInfoByRequestUniqueIdentifierQueryResultSetModelValueNode> Transform(NodeBase<GetOperationsSupportReplyAnalysisInfoByRequestUniqueIdentifierQueryResultSetModelValueNode> target, CustomListDataContract<GetOperationsSupportReplyAnalysisInfoByRequestUniqueIdentifierQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<GetOperationsSupportReplyAnalysisInfoByRequestUniqueIdentifierQueryResultSetModelValueNode>();
+            if (source != null)
+                foreach (var item in source)
+                    target.Add(new GetOperationsSupportReplyAnalysisInfoByRequestUniqueIdentifierQueryResultSetModelValueNode(Transform(null, item)));
+            return target;
+        }
+
+        /// <summary>A row of the operations support query on a procedure request: a procedure request.</summary>
+        public static GetOperationsSupportProcedureRequestInfoByRequestUniqueIdentifierQueryResultSetModel Transform(GetOperationsSupportProcedureRequestInfoByRequestUniqueIdentifierQueryResultSetModel target, GetOperationsSupportProcedureRequestInfoByRequestUniqueIdentifierQueryResultSetDataContract source)
+        {
+            target = target ?? new GetOperationsSupportProcedureRequestInfoByRequestUniqueIdentifierQueryResultSetModel();
+            target.UniqueIdentifier.Value = source.UniqueIdentifier;
+            target.PPI.Value = source.PPI;
+            target.CreateAuthor.Value = source.CreateAuthor;
+            target.CreateDate.Value = source.CreateDate;
+            target.VersionDate.Value = source.VersionDate;
+            target.CreateCompanyCode.Value = source.CreateCompanyCode;
+            target.State.Value = source.State;
+            target.BaseState.Value = source.BaseState;
+            target.Reference.Value = source.Reference;
+            target.DefineLots.Value = source.DefineLots;
+            return target;
+        }
+
+        /// <summary>The rows of the operations support query (none when the marketplace answered no list).</summary>
+        public static NodeBase<GetOperationsSupportProcedureRequestInfoByRequestUniqueIdentifierQueryResultSetModelValueNode> Transform(NodeBase<GetOperationsSupportProcedureRequestInfoByRequestUniqueIdentifierQueryResultSetModelValueNode> target, CustomListDataContract<GetOperationsSupportProcedureRequestInfoByRequestUniqueIdentifierQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<GetOperationsSupportProcedureRequestInfoByRequestUniqueIdentifierQueryResultSetModelValueNode>();
+            if (source != null)
+                foreach (var item in source)
+                    target.Add(new GetOperationsSupportProcedureRequestInfoByRequestUniqueIdentifierQueryResultSetModelValueNode(Transform(null, item)));
+            return target;
+        }
+
+        /// <summary>A row of the operations support query on a procedure request: a procedure request's dates.</summary>
+        public static GetOperationsSupportRequestDatesViewInfoByRequestUniqueIdentifierQueryResultSetModel Transform(GetOperationsSupportRequestDatesViewInfoByRequestUniqueIdentifierQueryResultSetModel target, GetOperationsSupportRequestDatesViewInfoByRequestUniqueIdentifierQueryResultSetDataContract source)
+        {
+            target = target ?? new GetOperationsSupportRequestDatesViewInfoByRequestUniqueIdentifierQueryResultSetModel();
+            target.RequestOnlinePublishingDate.Value = source.RequestOnlinePublishingDate;
+            target.DueDateForReceivingReplies.Value = source.DueDateForReceivingReplies;
+            target.DueDateForReceivingClarifications.Value = source.DueDateForReceivingClarifications;
+            target.DueDateForReceivingObjections.Value = source.DueDateForReceivingObjections;
+            return target;
+        }
+
+        /// <summary>The rows of the operations support query (none when the marketplace answered no list).</summary>
+        public static NodeBase<GetOperationsSupportRequestDatesViewInfoByRequestUniqueIdentifierQueryResultSetModelValueNode> Transform(NodeBase<GetOperationsSupportRequestDatesViewInfoByRequestUniqueIdentifierQueryResultSetModelValueNode> target, CustomListDataContract<GetOperationsSupportRequestDatesViewInfoByRequestUniqueIdentifierQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<GetOperationsSupportRequestDatesViewInfoByRequestUniqueIdentifierQueryResultSetModelValueNode>();
+            if (source != null)
+                foreach (var item in source)
+                    target.Add(new GetOperationsSupportRequestDatesViewInfoByRequestUniqueIdentifierQueryResultSetModelValueNode(Transform(null, item)));
+            return target;
+        }
+
+        /// <summary>A row of the operations support query on a procedure request: an award.</summary>
+        public static GetOperationsSupportAwardInfoByRequestUniqueIdentifierQueryResultSetModel Transform(GetOperationsSupportAwardInfoByRequestUniqueIdentifierQueryResultSetModel target, GetOperationsSupportAwardInfoByRequestUniqueIdentifierQueryResultSetDataContract source)
+        {
+            target = target ?? new GetOperationsSupportAwardInfoByRequestUniqueIdentifierQueryResultSetModel();
+            target.CreateDate.Value = source.CreateDate;
+            target.VersionDate.Value = source.VersionDate;
+            return target;
+        }
+
+        /// <summary>The rows of the operations support query (none when the marketplace answered no list).</summary>
+        public static NodeBase<GetOperationsSupportAwardInfoByRequestUniqueIdentifierQueryResultSetModelValueNode> Transform(NodeBase<GetOperationsSupportAwardInfoByRequestUniqueIdentifierQueryResultSetModelValueNode> target, CustomListDataContract<GetOperationsSupportAwardInfoByRequestUniqueIdentifierQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<GetOperationsSupportAwardInfoByRequestUniqueIdentifierQueryResultSetModelValueNode>();
+            if (source != null)
+                foreach (var item in source)
+                    target.Add(new GetOperationsSupportAwardInfoByRequestUniqueIdentifierQueryResultSetModelValueNode(Transform(null, item)));
+            return target;
+        }
+
+        /// <summary>A row of the operations support query on a procedure request: a buyer dossier.</summary>
+        public static GetOperationsSupportBuyerDossierInfoByRequestUniqueIdentifierQueryResultSetModel Transform(GetOperationsSupportBuyerDossierInfoByRequestUniqueIdentifierQueryResultSetModel target, GetOperationsSupportBuyerDossierInfoByRequestUniqueIdentifierQueryResultSetDataContract source)
+        {
+            target = target ?? new GetOperationsSupportBuyerDossierInfoByRequestUniqueIdentifierQueryResultSetModel();
+            target.UniqueIdentifier.Value = source.UniqueIdentifier;
+            target.CreateDate.Value = source.CreateDate;
+            target.VersionDate.Value = source.VersionDate;
+            target.CreateAuthor.Value = source.CreateAuthor;
+            target.CreateCompanyCode.Value = source.CreateCompanyCode;
+            target.State.Value = source.State;
+            return target;
+        }
+
+        /// <summary>The rows of the operations support query (none when the marketplace answered no list).</summary>
+        public static NodeBase<GetOperationsSupportBuyerDossierInfoByRequestUniqueIdentifierQueryResultSetModelValueNode> Transform(NodeBase<GetOperationsSupportBuyerDossierInfoByRequestUniqueIdentifierQueryResultSetModelValueNode> target, CustomListDataContract<GetOperationsSupportBuyerDossierInfoByRequestUniqueIdentifierQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<GetOperationsSupportBuyerDossierInfoByRequestUniqueIdentifierQueryResultSetModelValueNode>();
+            if (source != null)
+                foreach (var item in source)
+                    target.Add(new GetOperationsSupportBuyerDossierInfoByRequestUniqueIdentifierQueryResultSetModelValueNode(Transform(null, item)));
+            return target;
+        }
+
+        /// <summary>A row of the operations support query on a procedure request: an inbox envelope.</summary>
+        public static GetOperationsSupportInboxEnvelopeInfoByRequestUniqueIdentifierQueryResultSetModel Transform(GetOperationsSupportInboxEnvelopeInfoByRequestUniqueIdentifierQueryResultSetModel target, GetOperationsSupportInboxEnvelopeInfoByRequestUniqueIdentifierQueryResultSetDataContract source)
+        {
+            target = target ?? new GetOperationsSupportInboxEnvelopeInfoByRequestUniqueIdentifierQueryResultSetModel();
+            target.ReplyIdentifier.Value = source.ReplyIdentifier;
+            target.ReplyAnalysisIdentifier.Value = source.ReplyAnalysisIdentifier;
+            target.EffectiveOpeningDate.Value = source.EffectiveOpeningDate;
+            target.ArrivalDatetime.Value = source.ArrivalDatetime;
+            target.InvalidatedByAmendment.Value = source.InvalidatedByAmendment;
+            target.AssessmentState.Value = source.AssessmentState;
+            return target;
+        }
+
+        /// <summary>The rows of the operations support query (none when the marketplace answered no list).</summary>
+        public static NodeBase<GetOperationsSupportInboxEnvelopeInfoByRequestUniqueIdentifierQueryResultSetModelValueNode> Transform(NodeBase<GetOperationsSupportInboxEnvelopeInfoByRequestUniqueIdentifierQueryResultSetModelValueNode> target, CustomListDataContract<GetOperationsSupportInboxEnvelopeInfoByRequestUniqueIdentifierQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<GetOperationsSupportInboxEnvelopeInfoByRequestUniqueIdentifierQueryResultSetModelValueNode>();
+            if (source != null)
+                foreach (var item in source)
+                    target.Add(new GetOperationsSupportInboxEnvelopeInfoByRequestUniqueIdentifierQueryResultSetModelValueNode(Transform(null, item)));
+            return target;
+        }
+
+        /// <summary>A row of the operations support query on a procedure request: a procurement contract.</summary>
+        public static GetOperationsSupportProcurementContractInfoByRequestUniqueIdentifierQueryResultSetModel Transform(GetOperationsSupportProcurementContractInfoByRequestUniqueIdentifierQueryResultSetModel target, GetOperationsSupportProcurementContractInfoByRequestUniqueIdentifierQueryResultSetDataContract source)
+        {
+            target = target ?? new GetOperationsSupportProcurementContractInfoByRequestUniqueIdentifierQueryResultSetModel();
+            target.UniqueIdentifier.Value = source.UniqueIdentifier;
+            target.CreateDate.Value = source.CreateDate;
+            target.VersionDate.Value = source.VersionDate;
+            target.State.Value = source.State;
+            target.SendToSupplierDate.Value = source.SendToSupplierDate;
+            target.ApprovalDate.Value = source.ApprovalDate;
+            target.ConfirmDate.Value = source.ConfirmDate;
+            return target;
+        }
+
+        /// <summary>The rows of the operations support query (none when the marketplace answered no list).</summary>
+        public static NodeBase<GetOperationsSupportProcurementContractInfoByRequestUniqueIdentifierQueryResultSetModelValueNode> Transform(NodeBase<GetOperationsSupportProcurementContractInfoByRequestUniqueIdentifierQueryResultSetModelValueNode> target, CustomListDataContract<GetOperationsSupportProcurementContractInfoByRequestUniqueIdentifierQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<GetOperationsSupportProcurementContractInfoByRequestUniqueIdentifierQueryResultSetModelValueNode>();
+            if (source != null)
+                foreach (var item in source)
+                    target.Add(new GetOperationsSupportProcurementContractInfoByRequestUniqueIdentifierQueryResultSetModelValueNode(Transform(null, item)));
+            return target;
+        }
+
+        /// <summary>A row of the operations support query on a procedure request: a proposal.</summary>
+        public static GetOperationsSupportProposalByRequestUniqueIdentifierQueryResultSetModel Transform(GetOperationsSupportProposalByRequestUniqueIdentifierQueryResultSetModel target, GetOperationsSupportProposalByRequestUniqueIdentifierQueryResultSetDataContract source)
+        {
+            target = target ?? new GetOperationsSupportProposalByRequestUniqueIdentifierQueryResultSetModel();
+            target.UniqueIdentifier.Value = source.UniqueIdentifier;
+            target.OwnerCompanyCode.Value = source.OwnerCompanyCode;
+            target.CompanyName.Value = source.CompanyName;
+            target.Reference.Value = source.Reference;
+            target.State.Value = source.State;
+            target.OpportunityDossierUniqueIdentifier.Value = source.OpportunityDossierUniqueIdentifier;
+            target.SubmissionDateTime.Value = source.SubmissionDateTime;
+            return target;
+        }
+
+        /// <summary>The rows of the operations support query (none when the marketplace answered no list).</summary>
+        public static NodeBase<GetOperationsSupportProposalByRequestUniqueIdentifierQueryResultSetModelValueNode> Transform(NodeBase<GetOperationsSupportProposalByRequestUniqueIdentifierQueryResultSetModelValueNode> target, CustomListDataContract<GetOperationsSupportProposalByRequestUniqueIdentifierQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<GetOperationsSupportProposalByRequestUniqueIdentifierQueryResultSetModelValueNode>();
+            if (source != null)
+                foreach (var item in source)
+                    target.Add(new GetOperationsSupportProposalByRequestUniqueIdentifierQueryResultSetModelValueNode(Transform(null, item)));
+            return target;
+        }
     }
 }

@@ -20,7 +20,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 				BeforeModelInstanciation();
 				// A null stored perspective falls back to None, so the model always carries a
 				// perspective value.
-				Model = new OperationsSupportModel(initAction:((OperationsSupportInitActionEnum?)OperationsSupportInitActionEnum.Index), currentPerspective:((OperationsSupportPerspectiveEnum?)((_currentPerspective.HasValue) ? (OperationsSupportPerspectiveEnum)_currentPerspective : OperationsSupportPerspectiveEnum.None)));
+				Model = new OperationsSupportModel(initAction:((OperationsSupportInitActionEnum?)OperationsSupportInitActionEnum.Index), initPerspective:((OperationsSupportPerspectiveEnum?)((_currentPerspective.HasValue) ? (OperationsSupportPerspectiveEnum)_currentPerspective : OperationsSupportPerspectiveEnum.None)));
 				AfterModelInstanciation();
 				InitializeModelAttributes();
 				SetModelDefaultValues();

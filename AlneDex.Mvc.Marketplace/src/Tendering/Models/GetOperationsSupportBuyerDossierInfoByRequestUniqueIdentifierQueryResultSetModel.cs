@@ -1,0 +1,11 @@
+using System;
+using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
+
+namespace AlneDex.Mvc.Marketplace.Tendering.Models
+{
+    /// <summary>A row of the operations support query on a procedure request: a buyer dossier.</summary>
+    [Serializable]
+    public class GetOperationsSupportBuyerDossierInfoByRequestUniqueIdentifierQueryResultSetModel : GetOperationsSupportBuyerDossierInfoByRequestUniqueIdentifierQueryResultSetModelGenerated
+    {
+    }
+}
