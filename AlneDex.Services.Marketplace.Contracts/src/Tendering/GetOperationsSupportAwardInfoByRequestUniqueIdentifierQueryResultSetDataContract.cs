@@ -13,5 +13,14 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public DateTime? VersionDate { get; set; }
+
+        [DataMember]
+        public string State { get; set; }
+
+        [DataMember]
+        public string Reference { get; set; }
+
+        [DataMember]
+        public DateTime? ConfirmationDate { get; set; }
     }
 }

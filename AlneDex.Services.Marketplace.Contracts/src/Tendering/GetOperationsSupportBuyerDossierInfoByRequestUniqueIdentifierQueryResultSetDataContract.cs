@@ -25,5 +25,14 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public string State { get; set; }
+
+        [DataMember]
+        public int? BaseState { get; set; }
+
+        [DataMember]
+        public string Reference { get; set; }
+
+        [DataMember]
+        public long? Operation { get; set; }
     }
 }

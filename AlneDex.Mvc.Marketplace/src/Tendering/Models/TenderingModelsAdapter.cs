@@ -328,6 +328,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             target = target ?? new GetOperationsSupportAwardInfoByRequestUniqueIdentifierQueryResultSetModel();
             target.CreateDate.Value = source.CreateDate;
             target.VersionDate.Value = source.VersionDate;
+            target.State.Value = source.State;
+            target.Reference.Value = source.Reference;
+            target.ConfirmationDate.Value = source.ConfirmationDate;
             return target;
         }
 
@@ -351,6 +354,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             target.CreateAuthor.Value = source.CreateAuthor;
             target.CreateCompanyCode.Value = source.CreateCompanyCode;
             target.State.Value = source.State;
+            target.BaseState.Value = source.BaseState;
+            target.Reference.Value = source.Reference;
+            target.Operation.Value = source.Operation;
             return target;
         }
 

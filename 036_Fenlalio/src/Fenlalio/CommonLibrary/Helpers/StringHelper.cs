@@ -12,5 +12,15 @@ namespace Fenlalio.CommonLibrary.Helpers
         {
             return new { key = key, value = value };
         }
+
+        /// <summary>The text followed by the others, a null part adding nothing ("a".ConcatWithoutNull(null, "b") is "ab").</summary>
+        public static string ConcatWithoutNull(this string value, params string[] values)
+        {
+            var result = new System.Text.StringBuilder(value ?? Empty);
+            foreach (string part in values)
+                if (part != null)
+                    result.Append(part);
+            return result.ToString();
+        }
     }
 }

@@ -3,6 +3,7 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
+using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin;
 using AlneDex.ManagementConsole.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Models;

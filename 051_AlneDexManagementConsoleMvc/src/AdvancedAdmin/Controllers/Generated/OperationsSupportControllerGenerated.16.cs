@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
 using AlneDex.ManagementConsole.Services.Contracts;
 using AlneDex.Mvc.Marketplace.Tendering.Models;

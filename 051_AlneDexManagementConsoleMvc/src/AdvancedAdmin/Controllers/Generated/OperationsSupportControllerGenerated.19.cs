@@ -32,16 +32,16 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
                 _grdRAListGrid = new MVCViewGrid("ManagementConsole.AdvancedAdmin.OperationsSupport.grdRAListGrid") { Controller = this, Id = "grdRAListGrid", ValueNode = () => Model.RAList, ParentElement = _divGridReplyAnalysis, HelpText = _sentenceTooltip, Title = _sentenceTooltip, TableCssClass = "FenlalioGrid", IsSelectable = false };
                 // Each header Id must match the HeaderId given to the cell of the same column in
                 // the row creator; renaming one side alone breaks the header-to-cell link.
-                MVCViewGridHeaderColumn rAUniqueIdentifierColumn = new MVCViewGridHeaderColumn("ManagementConsole.AdvancedAdmin.OperationsSupport.tdRAUniqueIdentifier@") { Id = "grdRAListGrid_thRAUniqueIdentifier", Text = new StringValueWrapper("UniqueIdentifier"), DisplayOrderBy = false };
-                _grdRAListGrid.HeaderColumns.Add(rAUniqueIdentifierColumn);
-                MVCViewGridHeaderColumn rACreateDateColumn = new MVCViewGridHeaderColumn("ManagementConsole.AdvancedAdmin.OperationsSupport.tdRACreateDate@") { Id = "grdRAListGrid_thRACreateDate", Text = new StringValueWrapper("CreateDate"), DisplayOrderBy = false };
-                _grdRAListGrid.HeaderColumns.Add(rACreateDateColumn);
-                MVCViewGridHeaderColumn rAReplyDeliveryDateTimeColumn = new MVCViewGridHeaderColumn("ManagementConsole.AdvancedAdmin.OperationsSupport.tdRAReplyDeliveryDateTime@") { Id = "grdRAListGrid_thRAReplyDeliveryDateTime", Text = new StringValueWrapper("ReplyDeliveryDateTime"), DisplayOrderBy = false };
-                _grdRAListGrid.HeaderColumns.Add(rAReplyDeliveryDateTimeColumn);
-                MVCViewGridHeaderColumn rAArrivalOrderColumn = new MVCViewGridHeaderColumn("ManagementConsole.AdvancedAdmin.OperationsSupport.tdRAArrivalOrder@") { Id = "grdRAListGrid_thRAArrivalOrder", Text = new StringValueWrapper("ArrivalOrder"), DisplayOrderBy = false };
-                _grdRAListGrid.HeaderColumns.Add(rAArrivalOrderColumn);
-                MVCViewGridHeaderColumn rAInvalidatedByAmendmentColumn = new MVCViewGridHeaderColumn("ManagementConsole.AdvancedAdmin.OperationsSupport.tdRAInvalidatedByAmendment@") { Id = "grdRAListGrid_thRAInvalidatedByAmendment", Text = new StringValueWrapper("InvalidatedByAmendment"), DisplayOrderBy = false };
-                _grdRAListGrid.HeaderColumns.Add(rAInvalidatedByAmendmentColumn);
+                MVCViewGridHeaderColumn rAUniqueIdentifierHeaderColumn = new MVCViewGridHeaderColumn("ManagementConsole.AdvancedAdmin.OperationsSupport.tdRAUniqueIdentifier@") { Id = "grdRAListGrid_thRAUniqueIdentifier", Text = new StringValueWrapper("UniqueIdentifier"), DisplayOrderBy = false };
+                _grdRAListGrid.HeaderColumns.Add(rAUniqueIdentifierHeaderColumn);
+                MVCViewGridHeaderColumn rACreateDateHeaderColumn = new MVCViewGridHeaderColumn("ManagementConsole.AdvancedAdmin.OperationsSupport.tdRACreateDate@") { Id = "grdRAListGrid_thRACreateDate", Text = new StringValueWrapper("CreateDate"), DisplayOrderBy = false };
+                _grdRAListGrid.HeaderColumns.Add(rACreateDateHeaderColumn);
+                MVCViewGridHeaderColumn rAReplyDeliveryDateTimeHeaderColumn = new MVCViewGridHeaderColumn("ManagementConsole.AdvancedAdmin.OperationsSupport.tdRAReplyDeliveryDateTime@") { Id = "grdRAListGrid_thRAReplyDeliveryDateTime", Text = new StringValueWrapper("ReplyDeliveryDateTime"), DisplayOrderBy = false };
+                _grdRAListGrid.HeaderColumns.Add(rAReplyDeliveryDateTimeHeaderColumn);
+                MVCViewGridHeaderColumn rAArrivalOrderHeaderColumn = new MVCViewGridHeaderColumn("ManagementConsole.AdvancedAdmin.OperationsSupport.tdRAArrivalOrder@") { Id = "grdRAListGrid_thRAArrivalOrder", Text = new StringValueWrapper("ArrivalOrder"), DisplayOrderBy = false };
+                _grdRAListGrid.HeaderColumns.Add(rAArrivalOrderHeaderColumn);
+                MVCViewGridHeaderColumn rAInvalidatedByAmendmentHeaderColumn = new MVCViewGridHeaderColumn("ManagementConsole.AdvancedAdmin.OperationsSupport.tdRAInvalidatedByAmendment@") { Id = "grdRAListGrid_thRAInvalidatedByAmendment", Text = new StringValueWrapper("InvalidatedByAmendment"), DisplayOrderBy = false };
+                _grdRAListGrid.HeaderColumns.Add(rAInvalidatedByAmendmentHeaderColumn);
 
                 // Runs once per item in the reply list and gets the row index with it. Cells are
                 // added in the same order as the header columns above, so reordering must be done

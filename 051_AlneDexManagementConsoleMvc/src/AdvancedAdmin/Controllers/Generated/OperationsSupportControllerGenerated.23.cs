@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.MvcLib.JavaScript;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
 using AlneDex.ManagementConsole.Mvc.Helpers;
-using Fenlalio.CommonLibrary.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -23,7 +22,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
         
          public virtual MVCViewSpan InitializeCreateDateAwaSpnCreateDateAwaElement(MVCViewElement createDateAwaColumn, GetOperationsSupportAwardInfoByRequestUniqueIdentifierQueryResultSetModelValueNode item, int rowIdxAWAListGrid) 
         {
-		    MVCViewSpan result = new MVCViewSpan(Controller: this);
+		    MVCViewSpan result = new MVCViewSpan { Controller = this };
 			// The row index suffix keeps the id unique per grid row; row 3 gives
 			// "tdCreateDateAwa_spnSpnCreateDateAwa_3".
 			result.Id = "tdCreateDateAwa_spnSpnCreateDateAwa_".ConcatWithoutNull(rowIdxAWAListGrid.ToString());
@@ -59,7 +58,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 	    }
          public virtual MVCViewSpan InitializeVersionDateAwaSpnVersionDateAwaElement(MVCViewElement versionDateAwaColumn, GetOperationsSupportAwardInfoByRequestUniqueIdentifierQueryResultSetModelValueNode item, int rowIdxAWAListGrid) 
         {
-		    MVCViewSpan result = new MVCViewSpan(Controller: this);
+		    MVCViewSpan result = new MVCViewSpan { Controller = this };
 			// The row index suffix keeps the id unique per grid row, as for the create date span.
 			result.Id = "tdVersionDateAwa_spnSpnVersionDateAwa_".ConcatWithoutNull(rowIdxAWAListGrid.ToString());
 			result.ValueNode = () => item.Value.VersionDate;
@@ -90,7 +89,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 			// first element and its ViewData entry.
 			if (_brkBreaklineBeforeAWA == null) 
 			{
-				MVCViewBreakline result = new MVCViewBreakline(Controller: this);
+				MVCViewBreakline result = new MVCViewBreakline { Controller = this };
 				result.Id = "brkBreaklineBeforeAWA";
 				
 				_brkBreaklineBeforeAWA = result;
@@ -103,7 +102,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 			// Built once; repeated calls keep the first span and its text.
 			if (_spnProcurementContractSpan == null) 
 			{
-				MVCViewSpan result = new MVCViewSpan(Controller: this);
+				MVCViewSpan result = new MVCViewSpan { Controller = this };
 				result.Id = "spnProcurementContractSpan";
 				_spnProcurementContractSpan = result;
 				// When the model has no caption value, Text stays null and the wrapper branch
@@ -129,7 +128,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 			// Built once; repeated calls do not rebuild the grid or add it a second time.
 			if (_divGridContainerPC == null) 
 			{
-				MVCViewDiv result = new MVCViewDiv(Controller: this);
+				MVCViewDiv result = new MVCViewDiv { Controller = this };
 				result.Id = "divGridContainerPC";
 			    result.CssClass = "PaddingTop5";
 				_divGridContainerPC = result;

@@ -220,7 +220,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated {
 			// and the identifier exists and is enabled.
 			if (item.HasValue && item.Value.UniqueIdentifier != null && 
 				item.Value.UniqueIdentifier.IsEnabled){
-				spnSpnUniqueIdentifierPC.NodeId = new MVCViewElementNodeIdentifier(item.Value.UniqueIdentifier) {
+				item.Value.UniqueIdentifier.NodeId = new MVCViewElementNodeIdentifier(item.Value.UniqueIdentifier) {
 					Name = string.Format("tdUniqueIdentifierPC_spnSpnUniqueIdentifierPC_{0}", rowIdxPCListGrid)};
 			}
 			return spnSpnUniqueIdentifierPC;

@@ -6,7 +6,6 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.Community.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -27,7 +26,6 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
     using AlneDex.Services.Marketplace.Contracts;
     using AlneDex.Mvc.Marketplace;
     using AlneDex.Mvc.Marketplace.References.Models;
-    using AlneDex.ContractsManagement.Services.Contracts;
 
     public abstract partial class OperationsSupportControllerGenerated : ManagementConsoleControllerBase<OperationsSupportModel>
     {

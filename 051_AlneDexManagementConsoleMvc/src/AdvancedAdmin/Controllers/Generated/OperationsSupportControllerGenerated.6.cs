@@ -1,5 +1,6 @@
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers;
 using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
+using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;

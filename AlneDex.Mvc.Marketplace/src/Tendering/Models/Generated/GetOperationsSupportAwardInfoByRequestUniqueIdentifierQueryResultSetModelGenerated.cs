@@ -14,10 +14,22 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(CreateDate);
             VersionDate = new DateTimeValueNode();
             AddChildNode(VersionDate);
+            State = new StringValueNode();
+            AddChildNode(State);
+            Reference = new StringValueNode();
+            AddChildNode(Reference);
+            ConfirmationDate = new DateTimeValueNode();
+            AddChildNode(ConfirmationDate);
         }
 
         public virtual DateTimeValueNode CreateDate { get; protected set; }
 
         public virtual DateTimeValueNode VersionDate { get; protected set; }
+
+        public virtual StringValueNode State { get; protected set; }
+
+        public virtual StringValueNode Reference { get; protected set; }
+
+        public virtual DateTimeValueNode ConfirmationDate { get; protected set; }
     }
 }

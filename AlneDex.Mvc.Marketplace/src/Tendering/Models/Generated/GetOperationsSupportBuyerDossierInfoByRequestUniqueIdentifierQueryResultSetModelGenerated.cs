@@ -22,6 +22,12 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(CreateCompanyCode);
             State = new StringValueNode();
             AddChildNode(State);
+            BaseState = new Int32ValueNode();
+            AddChildNode(BaseState);
+            Reference = new StringValueNode();
+            AddChildNode(Reference);
+            Operation = new Int64ValueNode();
+            AddChildNode(Operation);
         }
 
         public virtual StringValueNode UniqueIdentifier { get; protected set; }
@@ -35,5 +41,11 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public virtual StringValueNode CreateCompanyCode { get; protected set; }
 
         public virtual StringValueNode State { get; protected set; }
+
+        public virtual Int32ValueNode BaseState { get; protected set; }
+
+        public virtual StringValueNode Reference { get; protected set; }
+
+        public virtual Int64ValueNode Operation { get; protected set; }
     }
 }

@@ -65,6 +65,27 @@ namespace Fenlalio.CommonLibrary.MvcBase.Configuration.Models
             return result;
         }
 
+        /// <summary>A node in its short form (the operations support screen's node choice) into its model.</summary>
+        public static NodeConfigurationModel Transform(NodeConfigurationModel model, NodeConfigurationSimpleDataContract dc)
+        {
+            if (dc == null)
+                return model;
+            model = model ?? new NodeConfigurationModel();
+            model.Name.Value = dc.Name;
+            model.NodeUniqueId.Value = dc.NodeUniqueId;
+            model.CommonCommunicationsServiceEndpointName.Value = dc.CommonCommunicationsServiceEndpointName;
+            return model;
+        }
+
+        public static NodeBase<NodeConfigurationModelValueNode> Transform(NodeBase<NodeConfigurationModelValueNode> list, CustomListDataContract<NodeConfigurationSimpleDataContract> dcs)
+        {
+            var result = new NodeBase<NodeConfigurationModelValueNode>();
+            if (dcs != null && dcs.Items != null)
+                foreach (NodeConfigurationSimpleDataContract dc in dcs.Items)
+                    result.Add(new NodeConfigurationModelValueNode(Transform(null, dc)));
+            return result;
+        }
+
         /// <summary>A cache instance into its model (updated in place when given).</summary>
         public static CacheInstanceModel Transform(CacheInstanceModel model, CacheInstanceDataContract dc)
         {

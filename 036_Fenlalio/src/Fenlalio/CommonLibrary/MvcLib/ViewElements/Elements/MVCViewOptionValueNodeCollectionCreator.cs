@@ -14,10 +14,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         private readonly MVCViewOptionValueNodeCreator<TNode, TModel> creator;
 
-        public MVCViewOptionValueNodeCollectionCreator(MVCModelValueNodeCollectionBase<TNode, TModel> nodes, MVCViewOptionValueNodeCreator<TNode, TModel> creator)
+        public MVCViewOptionValueNodeCollectionCreator(MVCModelValueNodeCollectionBase<TNode, TModel> nodes, MVCViewOptionValueNodeCreator<TNode, TModel> itemCreator)
         {
             this.nodes = nodes;
-            this.creator = creator;
+            this.creator = itemCreator;
         }
 
         /// <summary>The option of each node made by a function (a lambda).</summary>

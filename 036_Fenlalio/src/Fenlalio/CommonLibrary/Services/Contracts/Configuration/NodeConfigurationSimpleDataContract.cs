@@ -13,5 +13,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Configuration
 
         [DataMember]
         public string Name { get; set; }
+
+        [DataMember]
+        public string CommonCommunicationsServiceEndpointName { get; set; }
     }
 }

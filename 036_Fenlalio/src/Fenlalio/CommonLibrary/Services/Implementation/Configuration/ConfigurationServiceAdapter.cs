@@ -40,7 +40,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Configuration
 
         public static CustomListDataContract<NodeConfigurationSimpleDataContract> TransformToSimpleAttributeGroup(CustomList<NodeConfiguration> ents)
         {
-            return ents == null ? null : new CustomListDataContract<NodeConfigurationSimpleDataContract>(ents.Select(e => new NodeConfigurationSimpleDataContract { NodeUniqueId = e.NodeUniqueId, Name = e.Name }));
+            return ents == null ? null : new CustomListDataContract<NodeConfigurationSimpleDataContract>(ents.Select(e => new NodeConfigurationSimpleDataContract { NodeUniqueId = e.NodeUniqueId, Name = e.Name, CommonCommunicationsServiceEndpointName = e.CommonCommunicationsServiceEndpointName }));
         }
 
         public static CacheInstanceDataContract Transform(CacheInstance ent)

@@ -20,6 +20,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Configuration.Models.Generated
             AddChildNode(NodeUniqueId);
             CommonServiceBaseURL = new StringValueNode();
             AddChildNode(CommonServiceBaseURL);
+            CommonCommunicationsServiceEndpointName = new StringValueNode();
+            AddChildNode(CommonCommunicationsServiceEndpointName);
         }
 
         public virtual Int64ValueNode Id { get; protected set; }
@@ -29,5 +31,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Configuration.Models.Generated
         public virtual StringValueNode NodeUniqueId { get; protected set; }
 
         public virtual StringValueNode CommonServiceBaseURL { get; protected set; }
+
+        /// <summary>The node's communications service endpoint name (the operations support screen's node choice).</summary>
+        public virtual StringValueNode CommonCommunicationsServiceEndpointName { get; protected set; }
     }
 }
