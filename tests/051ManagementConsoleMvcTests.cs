@@ -110,5 +110,22 @@ namespace AlneDex.Tests
                 StringAssert.Contains("<select id=\"selSkin\" name=\"selSkin\">", html);
             }
         }
+
+        [Test]
+        public void OperationsSupportScreen_RendersItsSearchFormThroughTheConsoleHost_WithTheUnpaidCreditsMessage()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("005_AlneDexManagementConsoleWeb"))
+            {
+                site.SignIn();
+                HttpResponseMessage response = site.Get("/AdvancedAdmin/OperationsSupport/Index");
+                string html = response.Content.ReadAsStringAsync().Result;
+
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, html);
+                StringAssert.Contains("There are not enough credits to perform this action.", html);
+                StringAssert.Contains("txtRequestUniqueIdentifier", html);
+                StringAssert.Contains("selNodeList", html);
+                StringAssert.Contains("/AdvancedAdmin/OperationsSupport/OperationsSupportPPI", html);
+            }
+        }
     }
 }
