@@ -6,5 +6,13 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
     [DataContract]
     public class ProcedureProfileInstanceDataContract
     {
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string CatalogName { get; set; }
+
+        [DataMember]
+        public string CompanyCode { get; set; }
     }
 }

@@ -8,7 +8,9 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models
     /// </summary>
     public enum PPIDetailPerspectiveEnum
     {
-        Default = 0
+        Default = 0,
+        PPIDetail = Default,
+        InicializationPerspectives_Unspecified = Default
     }
 
     /// <summary>

@@ -19,6 +19,42 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             return target;
         }
 
+        /// <summary>A procedure profile instance of the management console's PPI detail.</summary>
+        public static ProcedureProfileInstanceModel Transform(ProcedureProfileInstanceModel target, ProcedureProfileInstanceDataContract source)
+        {
+            target = target ?? new ProcedureProfileInstanceModel();
+            if (source == null)
+                return target;
+            target.UniqueIdentifier.Value = source.UniqueIdentifier;
+            target.CatalogName.Value = source.CatalogName;
+            target.CompanyCode.Value = source.CompanyCode;
+            return target;
+        }
+
+        /// <summary>A PPI's documents, added to the given list node (a new one when null).</summary>
+        public static NodeBase<ManagementConsoleGetProcedureDocumentsByPPIQueryResultSetModelValueNode> Transform(NodeBase<ManagementConsoleGetProcedureDocumentsByPPIQueryResultSetModelValueNode> target, CustomListDataContract<ManagementConsoleGetProcedureDocumentsByPPIQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<ManagementConsoleGetProcedureDocumentsByPPIQueryResultSetModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+            {
+                var document = new ManagementConsoleGetProcedureDocumentsByPPIQueryResultSetModel();
+                document.Id.Value = item.Id;
+                document.PPI.Value = item.PPI;
+                document.Reference.Value = item.Reference;
+                document.UniqueIdentifier.Value = item.UniqueIdentifier;
+                document.ProfileDocUniqueName.Value = item.ProfileDocUniqueName;
+                document.State.Value = item.State;
+                document.BaseState.Value = item.BaseState;
+                document.CreateDate.Value = item.CreateDate;
+                document.VersionDate.Value = item.VersionDate;
+                document.ClassName.Value = item.ClassName;
+                target.AddChildNode(new ManagementConsoleGetProcedureDocumentsByPPIQueryResultSetModelValueNode(document));
+            }
+            return target;
+        }
+
         /// <summary>The step of a service's answer (its entity): the step's names, document and MVC, without its lists.</summary>
         public static StepMetaDataModel Transform(StepMetaDataModel target, AlneDex.Entities.Marketplace.ProcedureProfile.StepMetaData source)
         {

@@ -7,7 +7,6 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
     using System.ComponentModel.Design.Serialization;
     using System.Collections.Generic;
     using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models;
-	using AlneDex.ManagementConsole.Mvc.Common;
 	using System.Collections.Concurrent;
 				using Fenlalio.CommonLibrary.Collections;
 				using Fenlalio.CommonLibrary.Attributes;
