@@ -1,6 +1,7 @@
 using System;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Marketplace;
+using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

@@ -11,6 +11,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         RenderingFromLayoutContent,
         SpecifyComponentMode,
         /// <summary>The zone's content is asked for after the page has loaded.</summary>
-        LazyLoad
+        LazyLoad,
+        /// <summary>The zone's content is its MVC instance's action, asked for with the zone's arguments.</summary>
+        Dynamic
     }
 }
