@@ -110,5 +110,22 @@ namespace AlneDex.Tests
                 StringAssert.Contains("<select id=\"selSkin\" name=\"selSkin\">", html);
             }
         }
+
+        [Test]
+        public void AdvancedAdminPPIDetailScreen_RendersTheInstanceAndItsDocumentsGrid_WithTheUnpaidCreditsMessage()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("005_AlneDexManagementConsoleWeb"))
+            {
+                site.SignIn();
+                // Without the credits the init transaction (030's AdvancedAdmin service) is not asked.
+                HttpResponseMessage response = site.Get("/AdvancedAdmin/PPIDetail/Index?pPINumber=PPI-1&marketplace=M1");
+                string html = response.Content.ReadAsStringAsync().Result;
+
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, html);
+                StringAssert.Contains("There are not enough credits to perform this action.", html);
+                StringAssert.Contains("<form id=\"frmMainForm\">", html);
+                StringAssert.Contains("id=\"grdDocuments\"", html);
+            }
+        }
     }
 }
