@@ -54,5 +54,8 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
         /// <summary>The initial model of the procurement contract bulk action screen.</summary>
         [OperationContract]
         InitProcurementContractManagementBulkActionModelResponseMessage InitProcurementContractManagementBulkActionModel(InitProcurementContractManagementBulkActionModelRequestMessage request);
+
+        [OperationContract]
+        PrimaveraConnectivityTestResponseMessage PrimaveraConnectivityTest(PrimaveraConnectivityTestRequestMessage request);
     }
 }

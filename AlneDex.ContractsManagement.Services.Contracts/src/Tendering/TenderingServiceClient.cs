@@ -215,5 +215,23 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
                 Channel.AfterRequest("InitProcurementContractManagementBulkActionModel", request);
             }
         }
+
+        public PrimaveraConnectivityTestResponseMessage PrimaveraConnectivityTest(PrimaveraConnectivityTestRequestMessage request)
+        {
+            Channel.BeforeRequest("PrimaveraConnectivityTest", request);
+            try
+            {
+                return Channel.Service.PrimaveraConnectivityTest(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("PrimaveraConnectivityTest", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("PrimaveraConnectivityTest", request);
+            }
+        }
     }
 }

@@ -42,5 +42,11 @@ namespace AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport
 
         [OperationContract]
         AnnouncementExternalInvocationResponseMessage AnnouncementExternalInvocation(AnnouncementExternalInvocationRequestMessage request);
+
+        [OperationContract]
+        BASEConnectivityTestResponseMessage BASEConnectivityTest(BASEConnectivityTestRequestMessage request);
+
+        [OperationContract]
+        OBSALINConnectivityTestResponseMessage OBSALINConnectivityTest(OBSALINConnectivityTestRequestMessage request);
     }
 }

@@ -204,5 +204,41 @@ namespace AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport
                 Channel.AfterRequest("PTExternalIntegration.TenderingSupport.AnnouncementExternalInvocation", request);
             }
         }
+
+        public BASEConnectivityTestResponseMessage BASEConnectivityTest(BASEConnectivityTestRequestMessage request)
+        {
+            Channel.BeforeRequest("PTExternalIntegration.TenderingSupport.BASEConnectivityTest", request);
+            try
+            {
+                return Channel.Service.BASEConnectivityTest(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("PTExternalIntegration.TenderingSupport.BASEConnectivityTest", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("PTExternalIntegration.TenderingSupport.BASEConnectivityTest", request);
+            }
+        }
+
+        public OBSALINConnectivityTestResponseMessage OBSALINConnectivityTest(OBSALINConnectivityTestRequestMessage request)
+        {
+            Channel.BeforeRequest("PTExternalIntegration.TenderingSupport.OBSALINConnectivityTest", request);
+            try
+            {
+                return Channel.Service.OBSALINConnectivityTest(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("PTExternalIntegration.TenderingSupport.OBSALINConnectivityTest", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("PTExternalIntegration.TenderingSupport.OBSALINConnectivityTest", request);
+            }
+        }
     }
 }

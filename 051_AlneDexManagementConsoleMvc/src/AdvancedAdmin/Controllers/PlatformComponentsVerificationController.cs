@@ -14,6 +14,7 @@ using AlneDex.Community.TSA;
 using AlneDex.Community.TSA.Client;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Caching;
+using ApplicationNamesEnum = AlneDex.Community.TSA.ApplicationNamesEnum;
 
 namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers
 {
@@ -375,7 +376,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers
             // The stamp uses "hh", a 12-hour clock with no AM/PM marker. For example, 14:05:09 on
             // 3 March 2024 renders as "03/03/2024 - 02:05:09:Success". The colon before the result
             // is added with no space.
-            resultSpan.Text.Value = DateTime.Now.ToString("dd/MM/yyyy - hh:mm:ss") + ":" + result;
+            resultSpan.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(DateTime.Now.ToString("dd/MM/yyyy - hh:mm:ss") + ":" + result);
             // Only the span's markup is written to the response, so the client replaces just the
             // result element. EmptyResult keeps MVC from writing a view after it.
             using (HtmlTextWriter writer = CreateHtmlTextWriter())

@@ -32,6 +32,12 @@ namespace Fenlalio.CommonLibrary.Helpers
             }
         }
 
+        /// <summary>The SHA-1 of a text (its UTF-8 bytes) as lower-case hex.</summary>
+        public static string ComputeSorthHashSha1(string content)
+        {
+            return ComputeSorthHashSha1(System.Text.Encoding.UTF8.GetBytes(content));
+        }
+
         /// <summary>The file id of a file in the archive's bucket: its hash with the file name's extension.</summary>
         public static string ComputeMagicFileName(string hash, string fileName)
         {

@@ -188,7 +188,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 		}
 		
 		/// <summary>
-		/// Builds the ninth row (VortalTSA). The Add calls fix the column order as title, Verify
+		/// Builds the ninth row (FenlalioTSA). The Add calls fix the column order as title, Verify
 		/// link, result. Each cell's initializer runs before its Add so a null cell is never added.
 		/// </summary>
 		public virtual void InitializeTableExternalSystemsRow9Element()
@@ -222,45 +222,45 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 					ParentElement = _tblTableExternalSystemsTrRow9,
 				};
 				_tblTableExternalSystemsTrRow9TdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
-				InitializeVortalTSATitleElement();
-				_tblTableExternalSystemsTrRow9TdCell1.ChildElements.Add(_spnVortalTSATitle);
+				InitializeFenlalioTSATitleElement();
+				_tblTableExternalSystemsTrRow9TdCell1.ChildElements.Add(_spnFenlalioTSATitle);
 			}
 		}
-				public virtual void InitializeVortalTSATitleElement()
+				public virtual void InitializeFenlalioTSATitleElement()
 		{
-			if (_spnVortalTSATitle == null)
+			if (_spnFenlalioTSATitle == null)
 			{
-				var mvcLabel = new StringValueWrapper("VortalTSA (Timestamp Provider)");
-				_spnVortalTSATitle = new MVCViewSpan("ManagementConsole.AdvancedAdmin.PlatformComponentsVerification.spnVortalTSATitle", this)
+				var mvcLabel = new StringValueWrapper("FenlalioTSA (Timestamp Provider)");
+				_spnFenlalioTSATitle = new MVCViewSpan("ManagementConsole.AdvancedAdmin.PlatformComponentsVerification.spnFenlalioTSATitle", this)
 				{
-					Id = "spnVortalTSATitle",
+					Id = "spnFenlalioTSATitle",
 					ParentElement = _tblTableExternalSystemsTrRow9TdCell1,
 					HelpText = mvcLabel,
 					Title = mvcLabel,
 					Text = mvcLabel };
-				if (_spnVortalTSATitle.Text is StringFormatValueWrapper)
+				if (_spnFenlalioTSATitle.Text is StringFormatValueWrapper)
 				{
 					List<object> sentenceParams = new List<object>();
-					var formatWrapper = _spnVortalTSATitle.Text as StringFormatValueWrapper;
+					var formatWrapper = _spnFenlalioTSATitle.Text as StringFormatValueWrapper;
 					foreach (IValueWrapper<string> sentenceParam in formatWrapper.Values)
 					{
 						sentenceParams.Add(new { Key = string.Empty, Text = sentenceParam.HasValue ? sentenceParam.Value : string.Empty });
 					}
-					_spnVortalTSATitle.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceParams);
+					_spnFenlalioTSATitle.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceParams);
 				}
 				
-        		// Posts to VerifyVortalTSA, not the Carmefirma action. Rows copied from one
+        		// Posts to VerifyFenlalioTSA, not the Carmefirma action. Rows copied from one
         		// another must have their action and configuration key updated together.
-        		_spnVortalTSATitle.OnClick.Add(new MVCViewElementCallActionTrigger()
+        		_spnFenlalioTSATitle.OnClick.Add(new MVCViewElementCallActionTrigger()
 				{
 					AreaName = AREA_NAME,
 					ControllerName = "PlatformComponentsVerification",
-					ActionName = "VerifyVortalTSA",
+					ActionName = "VerifyFenlalioTSA",
 			 		UseAjax = true,
 					BlockForm = true,
 					Method = HttpVerbs.Get,
 				});
-				GetServiceActionConfiguration(new string[] { "PlatformComponentsVerification.VerifyVortalTSA" }, _spnVortalTSATitle);
+				GetServiceActionConfiguration(new string[] { "PlatformComponentsVerification.VerifyFenlalioTSA" }, _spnFenlalioTSATitle);
 				
 				
 			}
@@ -277,10 +277,10 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 					ParentElement = _tblTableExternalSystemsTrRow9,
 				};
 				_tblTableExternalSystemsTrRow9TdCell2.ChildElements = new MVCViewElementCollection<MVCViewElement>();
-				// InitializeVortalTSAVerifyElement must assign _lnkVortalTSAVerify, or the next
+				// InitializeFenlalioTSAVerifyElement must assign _lnkFenlalioTSAVerify, or the next
 				// line adds null to the cell.
-				InitializeVortalTSAVerifyElement();
-				_tblTableExternalSystemsTrRow9TdCell2.ChildElements.Add(_lnkVortalTSAVerify);
+				InitializeFenlalioTSAVerifyElement();
+				_tblTableExternalSystemsTrRow9TdCell2.ChildElements.Add(_lnkFenlalioTSAVerify);
 			}
 		}
 		

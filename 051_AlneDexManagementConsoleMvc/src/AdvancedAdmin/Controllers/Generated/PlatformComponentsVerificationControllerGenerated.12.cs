@@ -82,7 +82,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 						// The configuration key must match the action's credit key,
 						// "PlatformComponentsVerification.VerifyFenlalioTSA", so that the link and
 						// the action stay tied together.
-						InitializeActionConfigurations("PlatformComponentsVerification.VerifyFenlalioTSA", _lnkFenlalioTSAVerify);
+						GetServiceActionConfiguration(new string[] { "PlatformComponentsVerification.VerifyFenlalioTSA" }, _lnkFenlalioTSAVerify);
 				
 			}		
         }
@@ -447,7 +447,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 		{
 			// This uses the same arguments as the model built in Index, with the Index init action
 			// and the current perspective.
-			return new PlatformComponentsVerificationModel(InitAction: PlatformComponentsVerificationInitActionEnum.Index , CurrentPerspective: _currentPerspective);
+			return new PlatformComponentsVerificationModel(PlatformComponentsVerificationInitActionEnum.Index, _currentPerspective);
 		}
 				
 		
@@ -462,7 +462,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 			if (this.ModelStorageEnabled)
 			{
 				BeforeModelInstanciation();
-				this.Model = new PlatformComponentsVerificationModel(InitAction: PlatformComponentsVerificationInitActionEnum.Index , CurrentPerspective: _currentPerspective);
+				this.Model = new PlatformComponentsVerificationModel(PlatformComponentsVerificationInitActionEnum.Index, _currentPerspective);
 				AfterModelInstanciation();
  
 			

@@ -400,6 +400,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             writer.Write("<script>" + (newWindow ? "window.open(" + quoted + ");" : "window.location=" + quoted + ";") + "</script>");
         }
 
+        /// <summary>Writes a script for the page to run.</summary>
+        public void WriteScript(string script, TextWriter writer)
+        {
+            writer.Write("<script>" + script + "</script>");
+        }
+
+        /// <summary>The controller's full type name.</summary>
+        public string ControllerFullName
+        {
+            get { return GetType().FullName; }
+        }
+
         public void WriteRedirectToAction(TextWriter writer, string areaName, string controllerName, string actionName, ViewElements.Triggers.MVCViewArgumentCollection arguments = null, bool newWindow = false)
         {
             WriteRedirectToUrl(writer, Helpers.MVCHelper.CreateUrl(null, areaName, controllerName, actionName, arguments, false, null), true, newWindow, false);

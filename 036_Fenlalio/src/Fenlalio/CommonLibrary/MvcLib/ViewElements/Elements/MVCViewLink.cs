@@ -16,6 +16,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        public MVCViewLink(string screenCode, Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller) : this(screenCode)
+        {
+            Controller = controller;
+        }
+
         /// <summary>The link by position (another generator version's form): its controller, id, visibility, parent, text, title, help text and whether it opens in a new window.</summary>
         public MVCViewLink(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, string id, IValueWrapper<bool?> isVisible, MVCViewElement parentElement, IValueWrapper<string> text, IValueWrapper<string> title, IValueWrapper<string> helpText, IValueWrapper<bool> openInNewWindow)
         {

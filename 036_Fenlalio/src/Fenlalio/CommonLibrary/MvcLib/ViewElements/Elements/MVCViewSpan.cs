@@ -11,6 +11,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        public MVCViewSpan(string screenCode, Controllers.MVCControllerBase controller) : this(screenCode)
+        {
+            Controller = controller;
+        }
+
         /// <summary>The identifier of the model node the span shows (the node's NodeId points back to it).</summary>
         public TreeModel.MVCViewElementNodeIdentifier Identifier { get; set; }
 

@@ -1,0 +1,13 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport
+{
+    /// <summary>The reply to OBSALINConnectivityTest: whether the service reaches the outside system.</summary>
+    [MessageContract]
+    public class OBSALINConnectivityTestResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public bool HasConnectivity { get; set; }
+    }
+}
