@@ -127,5 +127,20 @@ namespace AlneDex.Tests
                 StringAssert.Contains("id=\"grdDocuments\"", html);
             }
         }
+
+        [Test]
+        public void AdvancedAdminPlatformComponentsVerificationScreen_RendersItsChecks_WithTheUnpaidCreditsMessage()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("005_AlneDexManagementConsoleWeb"))
+            {
+                site.SignIn();
+                HttpResponseMessage response = site.Get("/AdvancedAdmin/PlatformComponentsVerification/Index");
+                string html = response.Content.ReadAsStringAsync().Result;
+
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, html);
+                StringAssert.Contains("There are not enough credits to perform this action.", html);
+                StringAssert.Contains("Carmefirma (Timestamp Provider)", html);
+            }
+        }
     }
 }
