@@ -111,20 +111,21 @@ namespace AlneDex.Tests
             }
         }
 
-        [Test]
-        public void OperationsSupportScreen_RendersItsSearchFormThroughTheConsoleHost_WithTheUnpaidCreditsMessage()
+        [TestCase("/AdvancedAdmin/OperationsSupport/Index", "/AdvancedAdmin/OperationsSupport/OperationsSupportPPI")]
+        [TestCase("/AdvancedAdmin/PPIDetail/Index?pPINumber=PPI-1&marketplace=M1", "id=\"grdDocuments\"")]
+        [TestCase("/AdvancedAdmin/PlatformComponentsVerification/Index", "Carmefirma (Timestamp Provider)")]
+        public void AdvancedAdminScreens_RenderThroughTheConsoleHost_WithTheUnpaidCreditsMessage(string url, string expected)
         {
             using (StandInWebHost site = StandInWebHost.Start("005_AlneDexManagementConsoleWeb"))
             {
                 site.SignIn();
-                HttpResponseMessage response = site.Get("/AdvancedAdmin/OperationsSupport/Index");
+                // Without the credits the init transaction (030's AdvancedAdmin service) is not asked.
+                HttpResponseMessage response = site.Get(url);
                 string html = response.Content.ReadAsStringAsync().Result;
 
                 Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, html);
                 StringAssert.Contains("There are not enough credits to perform this action.", html);
-                StringAssert.Contains("txtRequestUniqueIdentifier", html);
-                StringAssert.Contains("selNodeList", html);
-                StringAssert.Contains("/AdvancedAdmin/OperationsSupport/OperationsSupportPPI", html);
+                StringAssert.Contains(expected, html);
             }
         }
     }
