@@ -8,7 +8,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
     public class InitPaymentModeQuestionSupplierModelResponseMessage : ResponseMessageDataContract
     {
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.PaymentModeOptionDataContract> AnswerChoices { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.PaymentModeOptionDataContract> AnswerChoices { get; set; }
 
         [MessageBodyMember]
         public AlneDex.Entities.Marketplace.TenderingSupport.PaymentModeQuestion QuestionInEdition { get; set; }

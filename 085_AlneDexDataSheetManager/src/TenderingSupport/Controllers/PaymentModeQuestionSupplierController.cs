@@ -15,7 +15,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers
             base.OnBeforeInitializeElements();
             // A blank support-data identifier loads every payment mode; otherwise only the set
             // under that identifier is loaded.
-            this.Model.AnswerChoices.Value = SupportDataModelsAdapter.Transform<PaymentModeOptionModel>(null, string.IsNullOrWhiteSpace(this.Model.QuestionInEdition.Value.SupportDataUniqueIdentifier.Value) ? SupportDataService.GetAllPaymentModesItems(this.CurrentUserContext) : SupportDataService.GetPaymentModesItemsByUniqueIdentifier(this.CurrentUserContext, this.Model.QuestionInEdition.Value.SupportDataUniqueIdentifier.Value));
+            this.Model.AnswerChoices.Value = SupportDataModelsAdapter.Transform(null, string.IsNullOrWhiteSpace(this.Model.QuestionInEdition.Value.SupportDataUniqueIdentifier.Value) ? SupportDataService.GetAllPaymentModesItems(this.CurrentUserContext) : SupportDataService.GetPaymentModesItemsByUniqueIdentifier(this.CurrentUserContext, this.Model.QuestionInEdition.Value.SupportDataUniqueIdentifier.Value));
 
             if (this.Model.QuestionInEdition.Value.HiddenValues.HasValue && this.Model.QuestionInEdition.Value.HiddenValues.Value.ChildNodesCount > 0)
             {

@@ -129,5 +129,46 @@ namespace AlneDex.Mvc.Community.SupportData.Models
                 models.Add(new TypeOfDocumentItemModelValueNode(Transform((TypeOfDocumentItemModel)null, dataContract)));
             return models;
         }
+    
+
+        public static PaymentModeOptionModel Transform(PaymentModeOptionModel model, PaymentModeOptionDataContract dataContract)
+        {
+            if (dataContract == null)
+                return model;
+            model = model ?? new PaymentModeOptionModel();
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.Description.Value = dataContract.Description == null ? null : dataContract.Description.CurrentValue;
+            return model;
+        }
+
+        public static NodeBase<PaymentModeOptionModelValueNode> Transform(NodeBase<PaymentModeOptionModelValueNode> models, CustomListDataContract<PaymentModeOptionDataContract> dataContracts)
+        {
+            if (dataContracts == null)
+                return models;
+            models = models ?? new NodeBase<PaymentModeOptionModelValueNode>();
+            foreach (PaymentModeOptionDataContract dataContract in dataContracts.Items)
+                models.Add(new PaymentModeOptionModelValueNode(Transform((PaymentModeOptionModel)null, dataContract)));
+            return models;
+        }
+
+        public static PaymentTermOptionModel Transform(PaymentTermOptionModel model, PaymentTermOptionDataContract dataContract)
+        {
+            if (dataContract == null)
+                return model;
+            model = model ?? new PaymentTermOptionModel();
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.Description.Value = dataContract.Description == null ? null : dataContract.Description.CurrentValue;
+            return model;
+        }
+
+        public static NodeBase<PaymentTermOptionModelValueNode> Transform(NodeBase<PaymentTermOptionModelValueNode> models, CustomListDataContract<PaymentTermOptionDataContract> dataContracts)
+        {
+            if (dataContracts == null)
+                return models;
+            models = models ?? new NodeBase<PaymentTermOptionModelValueNode>();
+            foreach (PaymentTermOptionDataContract dataContract in dataContracts.Items)
+                models.Add(new PaymentTermOptionModelValueNode(Transform((PaymentTermOptionModel)null, dataContract)));
+            return models;
+        }
     }
 }

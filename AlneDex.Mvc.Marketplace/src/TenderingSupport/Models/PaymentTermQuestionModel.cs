@@ -5,7 +5,7 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
 {
     /// <summary>A payment term question of a data sheet.</summary>
     [Serializable]
-    public class PaymentTermQuestionModel : PaymentTermQuestionModelGenerated
+    public class PaymentTermQuestionModel : PaymentTermQuestionModelPropertyAccess
     {
     }
 }

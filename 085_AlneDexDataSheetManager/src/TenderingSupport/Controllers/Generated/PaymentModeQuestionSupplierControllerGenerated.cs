@@ -1853,7 +1853,7 @@ if (this.Model.QuestionInEdition.HasValue && this.Model.QuestionInEdition.Value.
             if (!AvoidCallingInitTransaction)
             {
                 InitPaymentModeQuestionSupplierModelResponseMessage resp = null;
-                using (var client = new TenderingSupportServiceClient())
+                using (var client = new AlneDex.BLTemplate.Services.Contracts.TenderingSupport.TenderingSupportServiceClient())
                 {
                     InitPaymentModeQuestionSupplierModelRequestMessage req = new InitPaymentModeQuestionSupplierModelRequestMessage(CurrentUserContext);
                     FillInitModelRequestMessage(req);

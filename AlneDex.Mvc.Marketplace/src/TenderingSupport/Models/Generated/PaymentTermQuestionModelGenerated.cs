@@ -35,6 +35,14 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
 
         public StringValueNode NotesWhenReplying { get; set; } = new StringValueNode();
 
+        public StringValueNode NotesWhenAsking { get; set; } = new StringValueNode();
+
+        public BooleanValueNode CanAddNotesWhenReplying { get; set; } = new BooleanValueNode();
+
+        public BooleanValueNode SelectAnyOtherThanDefault { get; set; } = new BooleanValueNode();
+
+        public Int64ValueNode NotesWhenReplyingBusinessItemId { get; set; } = new Int64ValueNode();
+
         public StringValueNode Answer { get; set; } = new StringValueNode();
 
         public StringValueNode SupportDataUniqueIdentifier { get; set; } = new StringValueNode();
