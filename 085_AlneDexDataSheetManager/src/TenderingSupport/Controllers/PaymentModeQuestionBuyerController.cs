@@ -3,9 +3,7 @@ using System.Linq;
 using AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated;
 using AlneDex.Mvc.Community.SupportData.Models;
 using AlneDex.Services.Community.Contracts.SupportData;
-using Fenlalio.CommonLibrary.DocumentsManager.Documents;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
@@ -13,10 +11,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.SOA;
 using System.Web.Mvc;
-using AlneDex.CommonBusiness.Mvc.Mvc.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers

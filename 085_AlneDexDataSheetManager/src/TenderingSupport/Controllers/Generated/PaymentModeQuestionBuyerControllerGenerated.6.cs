@@ -43,60 +43,6 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated {
     /// Represents the PaymentModeQuestionBuyer MVC Controller class.
     /// </summary>
     public abstract partial class PaymentModeQuestionBuyerControllerGenerated : DataSheetControllerBase<PaymentModeQuestionBuyerModel> {
-        /// <summary>
-        /// Protected property containing the 
-        ///   element tblRenderElement.
-        /// </summary>
-        protected MVCViewTable _tblRenderElement;
-
-        /// <summary>
-        /// Protected property containing the 
-        ///   element tblRenderElement_trRow7.
-        /// </summary>
-        protected MVCViewTableRow _tblRenderElementTrRow7;
-
-        /// <summary>
-        /// Protected property containing the 
-        ///   element tblRenderElement_trRow7_tdCell2.
-        /// </summary>
-        protected MVCViewTableCell _tblRenderElementTrRow7TdCell2;
-
-        /// <summary>
-        /// Protected property containing the 
-        ///   element txaNotesWhenAskingGen.
-        /// </summary>
-        protected MVCViewTextArea _txaNotesWhenAskingGen;
-
-        /// <summary>
-        /// Protected property containing the 
-        ///   element tblRenderElement_trRow7_tdCell3.
-        /// </summary>
-        protected MVCViewTableCell _tblRenderElementTrRow7TdCell3;
-
-        /// <summary>
-        /// Protected property containing the 
-        ///   element tblRenderElement_trRow6.
-        /// </summary>
-        protected MVCViewTableRow _tblRenderElementTrRow6;
-
-        /// <summary>
-        /// Protected property containing the 
-        ///   element tblRenderElement_trRow6_tdCell1.
-        /// </summary>
-        protected MVCViewTableCell _tblRenderElementTrRow6TdCell1;
-
-        /// <summary>
-        /// Protected property containing the 
-        ///   element fdsChoicesRegionP2Gen.
-        /// </summary>
-        protected MVCViewFieldSet _fdsChoicesRegionP2Gen;
-
-        /// <summary>
-        /// Protected property containing the 
-        ///   element grdChoicesGrid.
-        /// </summary>
-        protected MVCViewGrid _grdChoicesGrid;
-        
         /// <summary>Initializes the
         ///   element txaNotesWhenAskingGen.</summary>
         public virtual void InitializeNotesWhenAskingGenElement() {

@@ -2,35 +2,20 @@ using System.Collections.Generic;
 using System;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Controllers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Logging.Services.Client;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.UserNotification.Notifications;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Community.SupportData.Models;
-using AlneDex.Mvc.Community.SupportData.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Html;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Styles;
-using Fenlalio.CommonLibrary.MvcLib.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Mailers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewEngines;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.Attachments;
-using AlneDex.Services.Marketplace.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Net.Data;
 using AlneDex.DataSheetManager.TenderingSupport.Models.Generated;
-using Fenlalio.CommonLibrary.ClientServices.Contracts.TenderingSupport.Controllers.Generated;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
-using Fenlalio.Translator.Services.Client;
-using Fenlalio.Translator.Services.Models.Generated;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {
