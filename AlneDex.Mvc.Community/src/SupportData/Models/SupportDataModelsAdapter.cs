@@ -170,5 +170,26 @@ namespace AlneDex.Mvc.Community.SupportData.Models
                 models.Add(new PaymentTermOptionModelValueNode(Transform((PaymentTermOptionModel)null, dataContract)));
             return models;
         }
+    
+
+        public static DeliveryConditionItemModel Transform(DeliveryConditionItemModel model, DeliveryConditionItemDataContract dataContract)
+        {
+            if (dataContract == null)
+                return model;
+            model = model ?? new DeliveryConditionItemModel();
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.Description.Value = dataContract.Description == null ? null : dataContract.Description.CurrentValue;
+            return model;
+        }
+
+        public static NodeBase<DeliveryConditionItemModelValueNode> Transform(NodeBase<DeliveryConditionItemModelValueNode> models, CustomListDataContract<DeliveryConditionItemDataContract> dataContracts)
+        {
+            if (dataContracts == null)
+                return models;
+            models = models ?? new NodeBase<DeliveryConditionItemModelValueNode>();
+            foreach (DeliveryConditionItemDataContract dataContract in dataContracts.Items)
+                models.Add(new DeliveryConditionItemModelValueNode(Transform((DeliveryConditionItemModel)null, dataContract)));
+            return models;
+        }
     }
 }

@@ -24,6 +24,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Below = Down,
         SouthEast = DownRight,
         Automatic = Auto,
+        // Opens below or above its select, as the room allows.
+        DropDownOrDropUp = Auto,
         // A plain list opening where the browser puts it.
         Normal = Default,
         Undefined = Default,
