@@ -27,6 +27,7 @@ using AlneDex.Services.Marketplace.Contracts.Catalogs;
 using AlneDex.ZalvaRo.Services.Contracts.Store;
 using AlneDex.ZalvaRo.Services.Contracts;
 using AlneDex.Mvc.Marketplace.Common.Models;
+using CommonLibrarySentences = Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
 
 
 

@@ -4,6 +4,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Models
     /// The checkout page has one perspective.
     /// </summary>
     public enum ShoppingCartCheckOutPerspectiveEnum {
-        Default
+        Default,
+        P2s
     }
 }

@@ -7,6 +7,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Models
         Default,
         Create,
         Update,
-        Copy
+        Copy,
+        Main
     }
 }

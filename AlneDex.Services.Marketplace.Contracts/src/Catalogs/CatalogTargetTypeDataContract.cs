@@ -14,6 +14,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
         [EnumMember]
         Contributor,
         [EnumMember]
-        Donation
+        Donation,
+        [EnumMember]
+        Country
     }
 }

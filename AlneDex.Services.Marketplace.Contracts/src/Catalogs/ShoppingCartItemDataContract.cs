@@ -6,6 +6,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
     public class ShoppingCartItemDataContract
     {
         [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
         public long OfferId { get; set; }
 
         [DataMember]

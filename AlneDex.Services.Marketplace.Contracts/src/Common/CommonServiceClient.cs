@@ -25,6 +25,42 @@ namespace AlneDex.Services.Marketplace.Contracts.Common
             }
         }
 
+        public GetMarketplaceContentItemByCodeByNameResponseMessage GetMarketplaceContentItemByCodeByName(GetMarketplaceContentItemByCodeByNameRequestMessage request)
+        {
+            Channel.BeforeRequest("GetMarketplaceContentItemByCodeByName", request);
+            try
+            {
+                return Channel.Service.GetMarketplaceContentItemByCodeByName(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("GetMarketplaceContentItemByCodeByName", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("GetMarketplaceContentItemByCodeByName", request);
+            }
+        }
+
+        public CUDMarketplaceContentItemResponseMessage CUDMarketplaceContentItem(CUDMarketplaceContentItemRequestMessage request)
+        {
+            Channel.BeforeRequest("CUDMarketplaceContentItem", request);
+            try
+            {
+                return Channel.Service.CUDMarketplaceContentItem(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("CUDMarketplaceContentItem", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("CUDMarketplaceContentItem", request);
+            }
+        }
+
         public LocationInstanceGetByIdResponseMessage LocationInstanceGetById(LocationInstanceGetByIdRequestMessage request)
         {
             Channel.BeforeRequest("LocationInstanceGetById", request);

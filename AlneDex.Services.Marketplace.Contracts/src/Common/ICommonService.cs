@@ -12,6 +12,12 @@ namespace AlneDex.Services.Marketplace.Contracts.Common
         MarketplaceContentItemSearchResponseMessage MarketplaceContentItemSearch(MarketplaceContentItemSearchRequestMessage request);
 
         [OperationContract]
+        GetMarketplaceContentItemByCodeByNameResponseMessage GetMarketplaceContentItemByCodeByName(GetMarketplaceContentItemByCodeByNameRequestMessage request);
+
+        [OperationContract]
+        CUDMarketplaceContentItemResponseMessage CUDMarketplaceContentItem(CUDMarketplaceContentItemRequestMessage request);
+
+        [OperationContract]
         LocationInstanceGetByIdResponseMessage LocationInstanceGetById(LocationInstanceGetByIdRequestMessage request);
     }
 }

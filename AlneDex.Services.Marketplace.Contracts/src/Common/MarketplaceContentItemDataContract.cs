@@ -1,4 +1,5 @@
 using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Marketplace.Contracts.Catalogs;
 
 namespace AlneDex.Services.Marketplace.Contracts.Common
@@ -20,6 +21,16 @@ namespace AlneDex.Services.Marketplace.Contracts.Common
 
         [DataMember]
         public string HTMLCode { get; set; }
+
+        /// <summary>The HTML code in each language it was written in, by culture code.</summary>
+        [DataMember]
+        public MultiLanguageDataContractValueCollection<string> HTMLCodeValues { get; set; }
+
+        [DataMember]
+        public CustomListDataContract<long> MarketIds { get; set; }
+
+        [DataMember]
+        public CustomListDataContract<long> OfferIds { get; set; }
 
         [DataMember]
         public CatalogTargetTypeDataContract? Target { get; set; }

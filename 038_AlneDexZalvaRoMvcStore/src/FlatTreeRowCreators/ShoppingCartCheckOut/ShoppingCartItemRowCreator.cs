@@ -16,6 +16,7 @@ using System.Web.Routing;
 using AlneDex.Mvc.Marketplace.Catalogs.Models.Generated;
 using AlneDex.Mvc.Marketplace.Catalogs.Models;
 using AlneDex.Services.Marketplace.Contracts.Catalogs;
+using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace AlneDex.ZalvaRo.Mvc.Store.FlatTreeRowCreators.ShoppingCartCheckOut
 {

@@ -92,6 +92,7 @@ namespace AlneDex.Mvc.Marketplace.Catalogs.Models
             if (source == null)
                 return target;
             target = target ?? new ShoppingCartItemModel();
+            target.Id.Value = source.Id;
             target.OfferId.Value = source.OfferId;
             target.Quantity.Value = source.Quantity;
             target.OfferDigitalSignGuid.Value = source.OfferDigitalSignGuid;

@@ -14,6 +14,9 @@ namespace AlneDex.Mvc.Marketplace.Catalogs.Models
             AddChildNode(Name = new StringValueNode());
             AddChildNode(OneTimePrice = new DecimalValueNode());
             AddChildNode(MonthlyPrice = new DecimalValueNode());
+            AddChildNode(DailyPrice = new DecimalValueNode());
+            AddChildNode(WeeklyPrice = new DecimalValueNode());
+            AddChildNode(YearlyPrice = new DecimalValueNode());
             AddChildNode(FidelizationPeriod = new FidelizationPeriodOptionsValueNode());
             AddChildNode(FidelizationPeriodValue = new Int32ValueNode());
             AddChildNode(CurrencyCode = new StringValueNode());
@@ -26,6 +29,9 @@ namespace AlneDex.Mvc.Marketplace.Catalogs.Models
         public virtual StringValueNode Name { get; protected set; }
         public virtual DecimalValueNode OneTimePrice { get; protected set; }
         public virtual DecimalValueNode MonthlyPrice { get; protected set; }
+        public virtual DecimalValueNode DailyPrice { get; protected set; }
+        public virtual DecimalValueNode WeeklyPrice { get; protected set; }
+        public virtual DecimalValueNode YearlyPrice { get; protected set; }
         public virtual FidelizationPeriodOptionsValueNode FidelizationPeriod { get; protected set; }
         public virtual Int32ValueNode FidelizationPeriodValue { get; protected set; }
         public virtual StringValueNode CurrencyCode { get; protected set; }

@@ -9,12 +9,14 @@ namespace AlneDex.Mvc.Marketplace.Catalogs.Models
     {
         public ShoppingCartItemModel()
         {
+            AddChildNode(Id = new Int64ValueNode());
             AddChildNode(OfferId = new Int64ValueNode());
             AddChildNode(Quantity = new Int32ValueNode());
             AddChildNode(OfferDigitalSignGuid = new StringValueNode());
             AddChildNode(Offer = new OfferModelValueNode());
         }
 
+        public virtual Int64ValueNode Id { get; protected set; }
         public virtual Int64ValueNode OfferId { get; protected set; }
         public virtual Int32ValueNode Quantity { get; protected set; }
         public virtual StringValueNode OfferDigitalSignGuid { get; protected set; }

@@ -16,6 +16,9 @@ namespace AlneDex.Mvc.Marketplace.Catalogs.Models
             AddChildNode(CheckOutDate = new DateTimeValueNode());
             AddChildNode(OneTimePrice = new DecimalValueNode());
             AddChildNode(MonthlyPrice = new DecimalValueNode());
+            AddChildNode(DailyPrice = new DecimalValueNode());
+            AddChildNode(WeeklyPrice = new DecimalValueNode());
+            AddChildNode(YearlyPrice = new DecimalValueNode());
             AddChildNode(CurrencyCode = new StringValueNode());
         }
 
@@ -26,6 +29,9 @@ namespace AlneDex.Mvc.Marketplace.Catalogs.Models
         public virtual DateTimeValueNode CheckOutDate { get; protected set; }
         public virtual DecimalValueNode OneTimePrice { get; protected set; }
         public virtual DecimalValueNode MonthlyPrice { get; protected set; }
+        public virtual DecimalValueNode DailyPrice { get; protected set; }
+        public virtual DecimalValueNode WeeklyPrice { get; protected set; }
+        public virtual DecimalValueNode YearlyPrice { get; protected set; }
         public virtual StringValueNode CurrencyCode { get; protected set; }
     }
 }

@@ -20,9 +20,20 @@ namespace AlneDex.Mvc.Marketplace.Common.Models
             target.Name.Value = source.Name;
             target.Description.Value = source.Description;
             target.HTMLCode.Value = source.HTMLCode;
+            if (source.HTMLCodeValues != null)
+                foreach (var text in source.HTMLCodeValues)
+                    target.HTMLCode.Texts.SetValueFromCulture(System.Globalization.CultureInfo.GetCultureInfo(text.Key), text.Value);
             target.Target.Value = source.Target;
             target.ByOffer.Value = source.ByOffer;
             target.ByMarket.Value = source.ByMarket;
+            target.MarketIds.Value = new NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode>();
+            if (source.MarketIds != null)
+                foreach (long id in source.MarketIds)
+                    target.MarketIds.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode(id));
+            target.OfferIds.Value = new NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode>();
+            if (source.OfferIds != null)
+                foreach (long id in source.OfferIds)
+                    target.OfferIds.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode(id));
             return target;
         }
 

@@ -1,19 +1,9 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 namespace AlneDex.Mvc.Marketplace.References.Models
 {
     [Serializable]
     public class MarketRefModel : Generated.MarketRefModelGenerated
     {
-        public MarketRefModel()
-        {
-            AddChildNode(Id = new Int64ValueNode());
-            AddChildNode(Name = new StringValueNode());
-        }
-
-        public virtual Int64ValueNode Id { get; protected set; }
-        public virtual StringValueNode Name { get; protected set; }
     }
 }

@@ -351,6 +351,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return BuildEntitiesSuccessMessages(entityScreenCode, entityName, (int)actionType);
         }
 
+        /// <summary>The message that one of the framework's entities was saved.</summary>
+        public string BuildEntitiesSuccessMessages(string entityScreenCode, string entityName, Common.CommonLibraryEntity entity)
+        {
+            return BuildEntitiesSuccessMessages(entityScreenCode, entityName, -1);
+        }
+
+        /// <summary>Adds a message about the entity (named by entityName, the panel's title for it) to the panel.</summary>
+        public void ShowResultMessage(MessageType messageType, string text, string entityName)
+        {
+            AddMessageToPanel(messageType, string.IsNullOrEmpty(entityName) ? text : entityName + ": " + text);
+        }
+
         /// <summary>Adds a validation error to the panel, in the user's language.</summary>
         public void AddGenericValidationErrorMessage(Expressions.IValueWrapper<string> message)
         {
@@ -620,7 +632,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         public bool IsIncludedController { get; set; }
 
         /// <summary>The model kept under that key (an included or pop-up screen's model), null when none is.</summary>
-        protected T GetModelInstance<T>(string modelKey) where T : class
+        public T GetModelInstance<T>(string modelKey) where T : class
         {
             return string.IsNullOrEmpty(modelKey) || Session == null ? null : Session["Model:" + modelKey] as T;
         }

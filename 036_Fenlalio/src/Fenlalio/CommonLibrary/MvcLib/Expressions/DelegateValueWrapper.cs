@@ -14,6 +14,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
             this.function = function;
         }
 
+        /// <summary>The same, under a key that names the value (kept, not read).</summary>
+        public DelegateValueWrapper(Func<T> function, string key) : this(function)
+        {
+            Key = key;
+        }
+
+        public string Key { get; private set; }
+
         public override T Value
         {
             get { return function(); }

@@ -17,6 +17,7 @@ namespace AlneDex.ZalvaRo.Mvc.Helpers
             public static readonly TranslatorValueWrapper ShoppingCartCheckOutRemoveFromCartSuccess = Message("ShoppingCartCheckOutRemoveFromCartSuccess");
             public static readonly TranslatorValueWrapper ShoppingCartCheckOutShowCartIsEmpty = Message("ShoppingCartCheckOutShowCartIsEmpty");
             public static readonly TranslatorValueWrapper ShoppingCartItemQuantity = Message("ShoppingCartItemQuantity");
+            public static readonly TranslatorValueWrapper ShoppingCartTotalTotal = Message("ShoppingCartTotalTotal");
             public static readonly TranslatorValueWrapper TrainingSessionPurchaseOnChangedSeatsSeatsValidationHigh = Message("TrainingSessionPurchaseOnChangedSeatsSeatsValidationHigh");
             public static readonly TranslatorValueWrapper TrainingSessionPurchaseOnChangedSeatsSeatsValidationLow = Message("TrainingSessionPurchaseOnChangedSeatsSeatsValidationLow");
             public static readonly TranslatorValueWrapper TrainingSessionPurchaseSaveSuccess = Message("TrainingSessionPurchaseSaveSuccess");

@@ -21,6 +21,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences
             get { return Message("ErrorPageErrorCodeGeneral", "An error occurred."); }
         }
 
+        public static TranslatorValueWrapper ContentItemCodeAlreadyExists
+        {
+            get { return Message("ContentItemCodeAlreadyExists", "A content item with this code or name already exists."); }
+        }
+
         public static TranslatorValueWrapper SimpleSearchMinCharacters
         {
             get { return Message("SimpleSearchMinCharacters", "Please enter at least 3 characters."); }

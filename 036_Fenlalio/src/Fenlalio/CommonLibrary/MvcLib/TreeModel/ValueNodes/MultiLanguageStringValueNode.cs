@@ -51,5 +51,67 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
             UserContext user = UserContext.CurrentUserContext;
             return GetValueFromCulture(user == null ? null : user.CultureCode, exactCulture);
         }
+
+        /// <summary>
+        /// The same, in the desired culture when one is set (else the user's); with addBreakLines,
+        /// the text's line ends become HTML line breaks.
+        /// </summary>
+        public string GetValueFromCulture(bool exactCulture = false, bool addBreakLines = false)
+        {
+            StoreValue();
+            string text;
+            if (DesiredCulture != null)
+                text = GetValueFromCulture(DesiredCulture, exactCulture);
+            else
+                text = GetValueFromCulture(exactCulture);
+            if (addBreakLines && text != null)
+                text = text.Replace("\r\n", "\n").Replace("\n", "<br />");
+            return text;
+        }
+
+        /// <summary>
+        /// The culture (code) that Value is read and edited in. Setting another one keeps Value as
+        /// the text of the former culture (of the new one when none was set and no text is kept
+        /// yet) and makes Value that culture's text.
+        /// </summary>
+        public string DesiredCulture { get; private set; }
+
+        public void SetDesiredCulture(string cultureCode)
+        {
+            if (DesiredCulture != null)
+                StoreValue();
+            else if (HasValue && !texts.HasValues && !string.IsNullOrEmpty(cultureCode))
+                texts.SetValueFromCulture(CultureInfo.GetCultureInfo(cultureCode), Value);
+            DesiredCulture = cultureCode;
+            Value = string.IsNullOrEmpty(cultureCode) ? Value : GetValueFromCulture(cultureCode, true);
+        }
+
+        /// <summary>Keeps Value as the desired culture's text.</summary>
+        private void StoreValue()
+        {
+            if (!string.IsNullOrEmpty(DesiredCulture))
+                texts.SetValueFromCulture(CultureInfo.GetCultureInfo(DesiredCulture), Value);
+        }
+
+        /// <summary>
+        /// One node per language the text is held in; setting a node's value sets that language's
+        /// text (and Value, for the desired culture).
+        /// </summary>
+        public System.Collections.Generic.List<LocalizedStringValueNode> GetAllValues()
+        {
+            StoreValue();
+            var nodes = new System.Collections.Generic.List<LocalizedStringValueNode>();
+            foreach (var pair in new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<CultureInfo, string>>(texts.Values))
+                nodes.Add(new LocalizedStringValueNode(this, pair.Key.Name, pair.Value));
+            return nodes;
+        }
+
+        /// <summary>Sets the text of one language (from a LocalizedStringValueNode).</summary>
+        internal void SetLanguageValue(string cultureCode, string text)
+        {
+            texts.SetValueFromCulture(CultureInfo.GetCultureInfo(cultureCode), text);
+            if (string.Equals(cultureCode, DesiredCulture, StringComparison.OrdinalIgnoreCase))
+                Value = text;
+        }
     }
 }

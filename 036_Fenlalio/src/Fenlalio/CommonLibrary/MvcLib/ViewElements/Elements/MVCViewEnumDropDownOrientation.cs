@@ -22,6 +22,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         ShowDownSelectUp = Down,
         BELOW_SELECT = Down,
         Below = Down,
+        Bellow = Down,
+        Downwards = Down,
         SouthEast = DownRight,
         Automatic = Auto,
         // A plain list opening where the browser puts it.

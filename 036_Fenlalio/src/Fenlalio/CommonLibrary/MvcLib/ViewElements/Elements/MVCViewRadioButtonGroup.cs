@@ -17,6 +17,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IMVCViewElementCreator<MVCViewRadioButton> ItemCreator { get; set; }
 
+        /// <summary>Whether the buttons stand one under the other (a line break after each).</summary>
+        public bool DisplayVertical { get; set; }
+
         /// <summary>The label that names the group on the screen.</summary>
         public MVCViewLabel AssociatedLabel { get; set; }
 
@@ -33,6 +36,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             {
                 button.ParentElement = this;
                 button.Render(writer);
+                if (DisplayVertical)
+                    writer.Write("<br />");
             }
         }
 

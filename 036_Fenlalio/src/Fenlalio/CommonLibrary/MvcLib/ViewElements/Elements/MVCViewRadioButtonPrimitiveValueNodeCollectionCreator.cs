@@ -20,6 +20,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             this.create = create;
         }
 
+        public MVCViewRadioButtonPrimitiveValueNodeCollectionCreator(PrimitiveValueNodeCollectionBase<TNode, TValue> nodes, MVCViewRadioButtonCreator<TNode> creator) : this(nodes, creator.Create)
+        {
+        }
+
         public IEnumerable<MVCViewRadioButton> CreateElements()
         {
             return nodes == null || nodes.Value == null ? Enumerable.Empty<MVCViewRadioButton>() : nodes.Value.Select(create).ToList();

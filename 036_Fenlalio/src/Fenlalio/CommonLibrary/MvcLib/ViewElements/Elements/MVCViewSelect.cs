@@ -24,6 +24,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         /// <summary>The text of a first, empty option (no choice made); none when null.</summary>
         public string DefaultFirstOptionText { get; set; }
 
+        /// <summary>Whether the empty first option (DefaultFirstOptionText) is written; true unless set off.</summary>
+        public bool AddDefaultOption { get; set; } = true;
+
         /// <summary>The list's width; the page's style decides when empty.</summary>
         public override System.Web.UI.WebControls.Unit Width { get; set; }
 
@@ -35,7 +38,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             WriteAttributes(writer);
             WriteAttribute(writer, "style", Width.IsEmpty ? null : "width:" + Width);
             writer.Write(">");
-            if (DefaultFirstOptionText != null)
+            if (AddDefaultOption && DefaultFirstOptionText != null)
                 writer.Write("<option value=\"\">" + System.Web.HttpUtility.HtmlEncode(DefaultFirstOptionText) + "</option>");
             if (ItemCreator != null)
                 RenderAll(writer, ItemCreator.CreateElements());

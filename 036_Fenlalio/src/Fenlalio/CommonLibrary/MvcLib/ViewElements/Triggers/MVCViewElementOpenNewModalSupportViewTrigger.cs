@@ -5,5 +5,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
     /// </summary>
     public class MVCViewElementOpenNewModalSupportViewTrigger : MVCViewElementOpenPageInModalDialogBoxTrigger
     {
+        /// <summary>A question the user must accept before the dialog opens (none when null).</summary>
+        public Expressions.IValueWrapper<string> ConfirmationMessage { get; set; }
+
+        public override string ToScript()
+        {
+            string script = base.ToScript();
+            if (ConfirmationMessage == null || !ConfirmationMessage.HasValue)
+                return script;
+            return "if (!confirm(" + MVCViewArgumentValue.Quote(ConfirmationMessage.Value) + ")) return false; " + script;
+        }
     }
 }

@@ -171,5 +171,11 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         AUXILIARY_LABELS,
         // The texts of values named at run time (an approval state's name).
         dynamic,
+        SHARED,
+        MERCHANT,
+        SharedLocalisationExpressions,
+        TRANSLATORWEBAPP,
+        AdminUserInterface,
+        ApplicationDictionary,
     }
 }
