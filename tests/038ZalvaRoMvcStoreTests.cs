@@ -37,5 +37,19 @@ namespace AlneDex.Tests
                 Assert.AreEqual(string.Empty, ping.Content.ReadAsStringAsync().Result);
             }
         }
+
+        [Test]
+        public void StoreContentItemEditCreate_IsReachedThroughTheStoreRoute_AndSendsAUserWithoutReadAdministrationToTheAccessErrorPage()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("038_AlneDexZalvaRoMvcStore"))
+            {
+                site.SignIn();
+                // Store1 routes to 038's StoreContentItemEditController (the catalog's "add an item"); its
+                // administrative mode check lets only AdministratorRead through and redirects anyone else
+                // (RedirectToAction("Common", "AccessErrorPage", "Index")).
+                HttpResponseMessage screen = site.Get("/Store/StoreContentItemEdit/Create");
+                StringAssert.StartsWith(site.Url + "/Common/AccessErrorPage/Index", screen.RequestMessage.RequestUri.ToString());
+            }
+        }
     }
 }
