@@ -36,6 +36,24 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
             }
         }
 
+        public InitZalvaRoShoppingCartDetailResponseMessage InitZalvaRoShoppingCartDetail(InitZalvaRoShoppingCartDetailRequestMessage request)
+        {
+            Channel.BeforeRequest("InitZalvaRoShoppingCartDetail", request);
+            try
+            {
+                return Channel.Service.InitZalvaRoShoppingCartDetail(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitZalvaRoShoppingCartDetail", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitZalvaRoShoppingCartDetail", request);
+            }
+        }
+
         public MarketplaceContentItemOfferSearchResponseMessage MarketplaceContentItemOfferSearch(MarketplaceContentItemOfferSearchRequestMessage request)
         {
             Channel.BeforeRequest("MarketplaceContentItemOfferSearch", request);

@@ -10,6 +10,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
         ShoppingCartMarkAsPaidInProviderMarketplaceResponseMessage ShoppingCartMarkAsPaidInProviderMarketplace(ShoppingCartMarkAsPaidInProviderMarketplaceRequestMessage request);
 
         [OperationContract]
+        InitZalvaRoShoppingCartDetailResponseMessage InitZalvaRoShoppingCartDetail(InitZalvaRoShoppingCartDetailRequestMessage request);
+
+        [OperationContract]
         ShoppingCartSearchResponseMessage ShoppingCartSearch(ShoppingCartSearchRequestMessage request);
 
         [OperationContract]

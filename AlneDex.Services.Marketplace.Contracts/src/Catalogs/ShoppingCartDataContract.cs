@@ -22,6 +22,12 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
         public System.DateTime? CheckOutDate { get; set; }
 
         [DataMember]
+        public string PaymentNoteReference { get; set; }
+
+        [DataMember]
+        public System.DateTime? PaymentCompleteDate { get; set; }
+
+        [DataMember]
         public decimal? OneTimePrice { get; set; }
 
         [DataMember]
