@@ -12,7 +12,7 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 			   /// instance. Setting a property on a returned wrapper changes only that copy and
 			   /// never what the next read returns.
 			   /// </summary>
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ChangeProcurementContractConfirmError
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ChangeProcurementContractConfirmError
 			   {
 				   get
 				   {
@@ -21,7 +21,7 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 					   // where to look, and the default text. A message is found only if its code
 					   // and scope match the translator's entries, so renaming the code member
 					   // changes which entry is looked up.
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _ChangeProcurementContractConfirmError,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -34,7 +34,7 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 			   /// ProcurementContractModificationType_ messages further down. Each pair uses
 			   /// separate screen codes, so translating one does not translate the other.
 			   /// </summary>
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ChangeProcurementContractTypeSUSPENDED
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ChangeProcurementContractTypeSUSPENDED
 			   {
 				   get
 				   {
@@ -42,7 +42,7 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 					   // two members with the same base name, the second ending in _DefaultValue.
 					   // If a pair is mixed up, one message's key is shown with another message's
 					   // text.
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _ChangeProcurementContractTypeSUSPENDED,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -54,11 +54,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 			   /// This message is for reactivation. Its screen code and default text must stay
 			   /// separate from the suspension pair above, even though the two states are linked.
 			   /// </summary>
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ChangeProcurementContractTypeREACTIVATED
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ChangeProcurementContractTypeREACTIVATED
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _ChangeProcurementContractTypeREACTIVATED,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -71,11 +71,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 			   /// reducing-value cases have their own messages under
 			   /// ProcurementContractModificationType_.
 			   /// </summary>
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ChangeProcurementContractTypeMODIFIED
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ChangeProcurementContractTypeMODIFIED
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _ChangeProcurementContractTypeMODIFIED,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -87,11 +87,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 			   /// This message is for extension. It is separate from EXPIRED and FINISHED, which
 			   /// have their own codes.
 			   /// </summary>
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ChangeProcurementContractTypeEXTENDED
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ChangeProcurementContractTypeEXTENDED
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _ChangeProcurementContractTypeEXTENDED,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -103,11 +103,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 			   /// This message is for termination. It follows the same pattern, with its own screen
 			   /// code and default text.
 			   /// </summary>
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ChangeProcurementContractTypeTERMINATED
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ChangeProcurementContractTypeTERMINATED
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _ChangeProcurementContractTypeTERMINATED,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -119,11 +119,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 			   /// This message is for expiry. It is kept apart from termination, so each state can
 			   /// be translated on its own.
 			   /// </summary>
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ChangeProcurementContractTypeEXPIRED
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ChangeProcurementContractTypeEXPIRED
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _ChangeProcurementContractTypeEXPIRED,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -135,11 +135,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 			   /// This message is for finishing. Its screen code is distinct from those of EXPIRED
 			   /// and TERMINATED.
 			   /// </summary>
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ChangeProcurementContractTypeFINISHED
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ChangeProcurementContractTypeFINISHED
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _ChangeProcurementContractTypeFINISHED,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -151,11 +151,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 			   /// This message is for cession. It is related to ContractCessionModificationLog and
 			   /// ProcurementContractModification_CessionError, but each of those has its own code.
 			   /// </summary>
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ChangeProcurementContractTypeCEDED
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ChangeProcurementContractTypeCEDED
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _ChangeProcurementContractTypeCEDED,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -167,11 +167,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 			   /// This message is for noncompliance. Its partner is
 			   /// ProcurementContractModificationType_NonCompliance.
 			   /// </summary>
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ChangeProcurementContractTypeNONCOMPLIANCE
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ChangeProcurementContractTypeNONCOMPLIANCE
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _ChangeProcurementContractTypeNONCOMPLIANCE,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -183,11 +183,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 			   /// This is a legend text for the contract schedule. The identification schedule
 			   /// variant below uses a different code.
 			   /// </summary>
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ContractModificationLegendContractSchedule
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ContractModificationLegendContractSchedule
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _ContractModificationLegendContractSchedule,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -198,11 +198,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 			   /// <summary>
 			   /// This legend is separate from the general contract schedule legend above.
 			   /// </summary>
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ContractModificationLegendContractIdentificationSchedule
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ContractModificationLegendContractIdentificationSchedule
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _ContractModificationLegendContractIdentificationSchedule,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -214,11 +214,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 			   /// This is the log text for cession modifications. The scope is ContractsManagement,
 			   /// like every other message here.
 			   /// </summary>
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ContractCessionModificationLog
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ContractCessionModificationLog
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _ContractCessionModificationLog,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -230,11 +230,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 			   /// The ProcurementContractModificationType_ messages name the choices offered when a
 			   /// modification is created. Each choice has its own screen code.
 			   /// </summary>
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ProcurementContractModificationType_ContractSuspension
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ProcurementContractModificationType_ContractSuspension
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _ProcurementContractModificationType_ContractSuspension,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -242,11 +242,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 					   };
 				   }
 			   }
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ProcurementContractModificationType_ContractReactivation
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ProcurementContractModificationType_ContractReactivation
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _ProcurementContractModificationType_ContractReactivation,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -258,11 +258,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 			   /// General modification has its own message here, beside the add-value and
 			   /// reduce-value choices.
 			   /// </summary>
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ProcurementContractModificationType_ContractModificationGeneral
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ProcurementContractModificationType_ContractModificationGeneral
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _ProcurementContractModificationType_ContractModificationGeneral,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -274,11 +274,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 			   /// Adding value and reducing value are two separate messages and keys, not one text
 			   /// with a parameter.
 			   /// </summary>
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ProcurementContractModificationType_ContractModificationAddValue
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ProcurementContractModificationType_ContractModificationAddValue
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _ProcurementContractModificationType_ContractModificationAddValue,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -286,11 +286,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 					   };
 				   }
 			   }
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ProcurementContractModificationType_ContractModificationReduceValue
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ProcurementContractModificationType_ContractModificationReduceValue
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _ProcurementContractModificationType_ContractModificationReduceValue,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -298,11 +298,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 					   };
 				   }
 			   }
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ProcurementContractModificationType_ContractTermination
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ProcurementContractModificationType_ContractTermination
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _ProcurementContractModificationType_ContractTermination,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -310,11 +310,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 					   };
 				   }
 			   }
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ProcurementContractModificationType_ContractExtension
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ProcurementContractModificationType_ContractExtension
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _ProcurementContractModificationType_ContractExtension,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -322,11 +322,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 					   };
 				   }
 			   }
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ProcurementContractModificationType_ContractExpiration
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ProcurementContractModificationType_ContractExpiration
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _ProcurementContractModificationType_ContractExpiration,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -334,11 +334,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 					   };
 				   }
 			   }
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ProcurementContractModificationType_ContractConclusion
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ProcurementContractModificationType_ContractConclusion
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _ProcurementContractModificationType_ContractConclusion,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -346,11 +346,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 					   };
 				   }
 			   }
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ProcurementContractModificationType_NonCompliance
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ProcurementContractModificationType_NonCompliance
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _ProcurementContractModificationType_NonCompliance,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -358,11 +358,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 					   };
 				   }
 			   }
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ProcurementContractModificationType_ContractCession
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ProcurementContractModificationType_ContractCession
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _ProcurementContractModificationType_ContractCession,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -375,11 +375,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 			   /// ProcurementContractModificationTypeMissing covers the case where no type is
 			   /// chosen.
 			   /// </summary>
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ProcurementContractModificationCreateModificationType_Question
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ProcurementContractModificationCreateModificationType_Question
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _ProcurementContractModificationCreateModificationType_Question,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -391,11 +391,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 			   /// This message belongs to the Sell conclusion path. It is separate from
 			   /// ProcurementContractModificationType_ContractConclusion.
 			   /// </summary>
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ProcurementContractModification_Sell_ContractConclusion
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ProcurementContractModification_Sell_ContractConclusion
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _ProcurementContractModification_Sell_ContractConclusion,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -407,11 +407,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 			   /// This error text applies to cession. Its code is separate from the cession type
 			   /// label.
 			   /// </summary>
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ProcurementContractModification_CessionError
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ProcurementContractModification_CessionError
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _ProcurementContractModification_CessionError,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -425,11 +425,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 			   /// must be translated on its own. EndDateError and MinuteError have no Modal partner
 			   /// here, and ModalExecutionPlanError has no plain one.
 			   /// </summary>
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ProcurementContractModification_Conclusion_EndDateError
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ProcurementContractModification_Conclusion_EndDateError
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _ProcurementContractModification_Conclusion_EndDateError,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -437,11 +437,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 					   };
 				   }
 			   }
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ProcurementContractModification_Conclusion_MinuteError
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ProcurementContractModification_Conclusion_MinuteError
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _ProcurementContractModification_Conclusion_MinuteError,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -449,11 +449,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 					   };
 				   }
 			   }
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ProcurementContractModification_Conclusion_InvoiceError
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ProcurementContractModification_Conclusion_InvoiceError
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _ProcurementContractModification_Conclusion_InvoiceError,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -464,11 +464,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 			   /// <summary>
 			   /// This is the modal counterpart of InvoiceError, with a separate key.
 			   /// </summary>
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ProcurementContractModification_Conclusion_ModalInvoiceError
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ProcurementContractModification_Conclusion_ModalInvoiceError
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _ProcurementContractModification_Conclusion_ModalInvoiceError,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -476,11 +476,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 					   };
 				   }
 			   }
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ProcurementContractModification_Conclusion_ValueError
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ProcurementContractModification_Conclusion_ValueError
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _ProcurementContractModification_Conclusion_ValueError,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -491,11 +491,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 			   /// <summary>
 			   /// This is the modal counterpart of ValueError, with a separate key.
 			   /// </summary>
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ProcurementContractModification_Conclusion_ModalValueError
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ProcurementContractModification_Conclusion_ModalValueError
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _ProcurementContractModification_Conclusion_ModalValueError,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -503,11 +503,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 					   };
 				   }
 			   }
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ProcurementContractModification_Conclusion_WarrantyError
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ProcurementContractModification_Conclusion_WarrantyError
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _ProcurementContractModification_Conclusion_WarrantyError,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -518,11 +518,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 			   /// <summary>
 			   /// This is the modal counterpart of WarrantyError, with a separate key.
 			   /// </summary>
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ProcurementContractModification_Conclusion_ModalWarrantyError
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ProcurementContractModification_Conclusion_ModalWarrantyError
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _ProcurementContractModification_Conclusion_ModalWarrantyError,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -534,11 +534,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 			   /// This message exists only in modal form. No plain ExecutionPlanError is defined in
 			   /// this class.
 			   /// </summary>
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ProcurementContractModification_Conclusion_ModalExecutionPlanError
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ProcurementContractModification_Conclusion_ModalExecutionPlanError
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _ProcurementContractModification_Conclusion_ModalExecutionPlanError,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -549,11 +549,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 			   /// <summary>
 			   /// This is the validation text for when no modification type is given.
 			   /// </summary>
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ProcurementContractModificationTypeMissing
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ProcurementContractModificationTypeMissing
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _ProcurementContractModificationTypeMissing,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -567,11 +567,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 			   /// names can differ by language. Any code that looks a sheet or column up by name
 			   /// needs the same translated value that was used to write the file.
 			   /// </summary>
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper SalesContractExcelTemplateSheetName
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper SalesContractExcelTemplateSheetName
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _SalesContractExcelTemplateSheetName,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -583,11 +583,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 			   /// This is the help sheet name. It is separate from the main sheet name, so the two
 			   /// sheets can carry different texts.
 			   /// </summary>
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper SalesContractExcelTemplateHelpSheetName
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper SalesContractExcelTemplateHelpSheetName
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _SalesContractExcelTemplateHelpSheetName,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -599,11 +599,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 			   /// This message gives the template file name. It is translated like the other
 			   /// template texts.
 			   /// </summary>
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper SalesContractExcelTemplateFileName
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper SalesContractExcelTemplateFileName
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _SalesContractExcelTemplateFileName,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -615,11 +615,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 			   /// This is the label for the company unique ID column in the template. It is
 			   /// resolved through the translator like the other labels.
 			   /// </summary>
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper SalesContractExcelTemplateCompanyUniqueIDColumn
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper SalesContractExcelTemplateCompanyUniqueIDColumn
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _SalesContractExcelTemplateCompanyUniqueIDColumn,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -630,11 +630,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 			   /// <summary>
 			   /// This is the alternative text for a document description.
 			   /// </summary>
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper DocumentDescriptionAltText
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper DocumentDescriptionAltText
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _DocumentDescriptionAltText,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -645,11 +645,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 			   /// <summary>
 			   /// This is the success notice shown after contract execution documents are removed.
 			   /// </summary>
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ProcurementContractContractExecutionDocumentsRemovedSuccess
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ProcurementContractContractExecutionDocumentsRemovedSuccess
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _ProcurementContractContractExecutionDocumentsRemovedSuccess,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,
@@ -661,11 +661,11 @@ namespace AlneDex.ContractsManagement.Mvc.Helpers
 			   /// This validation text concerns the selection of contract execution documents, and
 			   /// is paired with the removal success notice above.
 			   /// </summary>
-			   public static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper ProcurementContractContractExecutionDocumentsSelectionValidation
+			   public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ProcurementContractContractExecutionDocumentsSelectionValidation
 			   {
 				   get
 				   {
-					   return new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					   return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 					   {
 						   ScreenCode = _ProcurementContractContractExecutionDocumentsSelectionValidation,
 						   ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ContractsManagement,

@@ -1,4 +1,4 @@
-using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace AlneDex.ContractsManagement.Mvc.Helpers

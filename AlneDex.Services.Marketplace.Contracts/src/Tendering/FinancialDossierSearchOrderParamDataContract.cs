@@ -27,6 +27,43 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         ProcurementContractUniqueIdentifier,
 
         [EnumMember]
-        ProcurementContractUniqueIdentifierDESC
+        ProcurementContractUniqueIdentifierDESC,
+
+        // The bulk action's and the supplier screen's orders (their grids' header buttons and resets).
+        [EnumMember]
+        UniqueIdentifierColAsc,
+
+        [EnumMember]
+        UniqueIdentifierColDesc,
+
+        [EnumMember]
+        SupplierColAsc,
+
+        [EnumMember]
+        SupplierColDesc,
+
+        [EnumMember]
+        ProcurementContractUniqueIdentifierColAsc,
+
+        [EnumMember]
+        ProcurementContractUniqueIdentifierColDesc,
+
+        [EnumMember]
+        FinancialDossierIdDesc,
+
+        [EnumMember]
+        UniqueIdentifierASC,
+
+        [EnumMember]
+        UniqueIdentifierDESC,
+
+        [EnumMember]
+        SupplierASC,
+
+        [EnumMember]
+        ProcurementContractUniqueIdentifierASC,
+
+        [EnumMember]
+        Modified
     }
 }

@@ -2,28 +2,11 @@ using System.Web.Mvc;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Enums;
-using Fenlalio.CommonLibrary.MvcLib.Grids;
-using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Context;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Themes;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Sections;
-using AlneDex.ContractsManagement.Mvc.Financial.ViewModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Input.Form;
-using AlneDex.ContractsManagement.Mvc.Financial.Contexts;
 using AlneDex.ContractsManagement.Mvc.Financial.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Input.Lists;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Input.Values;
-using AlneDex.ContractsManagement.Mvc.Financial.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Action;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Input.Selection;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.OnLoad;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Input.Forms.Base;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {

@@ -1,21 +1,10 @@
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
-    using AlneDex.ContractsManagement.Mvc.Financial.Controllers.Serializers;
     using AlneDex.ContractsManagement.Mvc.Financial.Models;
     using AlneDex.ContractsManagement.Services.Contracts;
-    using AlneDex.ContractsManagement.Services.Contracts.KeyComponents.FinancialDossier;
     using AlneDex.Entities.Community;
     using AlneDex.Entities.Marketplace;
-    using AlneDex.Mvc.Marketplace.Controllers;
     using AlneDex.Mvc.Marketplace.Helpers;
-    using AlneDex.Mvc.Marketplace.Helpers.KeyComponents.ApplicationSession;
-    using AlneDex.Mvc.Marketplace.Helpers.KeyComponents.EntityServiceEvent;
-    using AlneDex.Mvc.Marketplace.SearchHelpers.Marketplace;
-    using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-    using AlneDex.Mvc.Marketplace.Tendering.Filters;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.Mvc.Marketplace.Tendering.Resources;
-    using AlneDex.Mvc.Marketplace.Tendering.Resources.DataTable;
-    using AlneDex.Mvc.Marketplace.Tendering.Sorters;
     using System;
     using System.Collections.Generic;
     using System.Web;
@@ -25,29 +14,10 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
     using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Base.KeyComponents;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Helpers.KeyComponents.ApplicationSession;
-    using Fenlalio.CommonLibrary.MvcLib.Helpers.KeyComponents.MenuItemOptionState;
-    using Fenlalio.CommonLibrary.MvcLib.Helpers.SerializerStrategies;
-    using Fenlalio.CommonLibrary.MvcLib.Processors;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Buttons;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ButtonsDropdown;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataColumns;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataTable;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Links;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ListGroup;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Pagination;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.RawQueryFilters;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.RawQueryFilters.DropDownLists;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabs;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wizards;
     using cm_mvc = global::AlneDex.ContractsManagement.Mvc;
     
     

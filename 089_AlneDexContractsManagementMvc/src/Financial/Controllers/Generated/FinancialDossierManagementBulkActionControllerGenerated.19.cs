@@ -1,36 +1,21 @@
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Components;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Models;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.FacetFilterHandling;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.MetaModels;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Wizard;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Providers;
-using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Dialogs;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ExportExcel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.FileUploadByContract;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.ScreenLabelManager;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Services.Marketplace.Contracts.ContractsManagement;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.Services.Marketplace.Contracts.ContractsManagement.Common;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {

@@ -1,25 +1,17 @@
 using System.Web;
 using System.Web.Mvc;
 using AlneDex.ContractsManagement.Entities;
-using AlneDex.ContractsManagement.Entities.ProcedureProfile;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
-using AlneDex.ContractsManagement.Mvc.ViewModels.Financial.Generated;
 using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.ContractsManagement.Services.Contracts.ProcedureProfile;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Search;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.TailorMade;
-using AlneDex.Services.Marketplace.Contracts.TailorMade.ItemCatalog;
-using AlneDex.Services.Marketplace.Contracts.TailorMade.MarketingIdea;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.CommonBusiness.Mvc.Helpers;
 using AlneDex.CommonBusiness.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.DataSheetManager;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Dependencies;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {

@@ -2,25 +2,12 @@ using System;
 using System.Web.Mvc;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Extensions.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Extensions.Controllers.Operations;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Logs;
-using Fenlalio.CommonLibrary.MvcLib.Manager;
-using Fenlalio.CommonLibrary.MvcLib.Manager.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Metadata;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Scope;
-using Fenlalio.CommonLibrary.MvcLib.Storage;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Metamodel.Metamodels;
-using Fenlalio.CommonLibrary.MvcLib.Metamodel.Entities;
-using Fenlalio.CommonLibrary.MvcLib.Models.Wizard;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using AlneDex.ContractsManagement.Services.Contracts.Management;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Mvc.Marketplace.Tendering.Mappers;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 
@@ -142,11 +129,9 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
             if (this.ModelStorageEnabled)
             {
                 BeforeModelInstanciation();
-                // When no perspective was passed, this path falls back to
-                // XEnglishInterfaceInglsCmnCnt. The non-storage path (line 151) falls back to
-                // Deactivate instead, so the two paths can give different screens for the same
-                // request.
-                this.Model = new FinancialDossierManagementBulkActionModel(FinancialDossierManagementBulkActionInitActionEnum.Deactivate, ((_currentPerspective.HasValue) ? ((FinancialDossierManagementBulkActionPerspectiveEnum)_currentPerspective.Value) : FinancialDossierManagementBulkActionPerspectiveEnum.XEnglishInterfaceInglsCmnCnt));
+                // When no perspective was passed, this path falls back to Deactivate, as the
+                // non-storage path below does.
+                this.Model = new FinancialDossierManagementBulkActionModel(FinancialDossierManagementBulkActionInitActionEnum.Deactivate, ((_currentPerspective.HasValue) ? ((FinancialDossierManagementBulkActionPerspectiveEnum)_currentPerspective.Value) : FinancialDossierManagementBulkActionPerspectiveEnum.Deactivate));
                 AfterModelInstanciation();
 
                 this.InitializeModelAttributes();

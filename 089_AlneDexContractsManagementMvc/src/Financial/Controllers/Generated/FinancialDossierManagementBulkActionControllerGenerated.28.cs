@@ -4,26 +4,14 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.Routing;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Security.MvcBase.Extensions;
-using Fenlalio.CommonLibrary.Services.Contracts.Keywords;
-using Fenlalio.CommonLibrary.Services.Contracts.Messaging;
-using Fenlalio.CommonLibrary.Services.Contracts.Security;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.MetaModels;
-using Fenlalio.CommonLibrary.MvcLib.SecurityModel;
 #region Generated Usings
 
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using AlneDex.ContractsManagement.Entities.Financial;
-using AlneDex.Mvc.Marketplace.Extensions;
-using Fenlalio.ReferenceData.Mvc.Extensions;
-using Fenlalio.ReferenceData.Mvc.Workflows;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using AlneDex.Services.ContractsManagement.Contracts.Financial;
-using AlneDex.ContractsManagement.Mvc.Common.Controllers;
-using Fenlalio.CommonLibrary.Model;
 
 #endregion
 

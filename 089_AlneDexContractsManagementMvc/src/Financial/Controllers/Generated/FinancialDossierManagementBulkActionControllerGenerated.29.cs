@@ -6,19 +6,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     using System.Web;
     using System.Web.Mvc;
     using Sites = AlneDex.ContractsManagement.Mvc.Financial;
-    using AlneDex.ContractsManagement.Services.Financial.Contracts;
-    using AlneDex.ContractsManagement.Services.Financial.Contracts.DataContracts;
-    using AlneDex.ContractsManagement.Services.Financial.Contracts.DataContracts.Common;
-    using AlneDex.ContractsManagement.Entities.Financial.DataContracts;
-    using AlneDex.ContractsManagement.Entities.Financial.DataContracts.Common;
-    using AlneDex.ContractsManagement.Mvc.Common.Controllers;
     using AlneDex.ContractsManagement.Mvc.Financial.Models;
-    using AlneDex.ContractsManagement.Mvc.Financial.Models.Aggregates;
-    using AlneDex.ContractsManagement.Mvc.Financial.Models.Enums;
-    using AlneDex.ContractsManagement.Mvc.Financial.Controllers.Constants;
-    using AlneDex.ContractsManagement.Mvc.Financial.Controllers.Exceptions;
-    using AlneDex.ContractsManagement.Mvc.Financial.Updatable.Models;
-    using AlneDex.ContractsManagement.Mvc.Financial.Updatable.Models.Aggregates;
 
     public abstract partial class FinancialDossierManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<FinancialDossierManagementBulkActionModel>
     {
@@ -168,7 +156,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 _currentInitAction = FinancialDossierManagementBulkActionInitActionEnum.FinancialDossierCancel;
                 InitializeModel(true, ProcessFinancialDossierCancelBoundArguments);
                 // Set the current screen page name
-				Model.CurrentPageName = GetScreenLabelSentenceValue(ScreenCode, "FinancialDossier Bulk Action");
+				Model.CurrentPageName = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "FinancialDossier Bulk Action"));
             }            
             // Stays an empty result for AJAX requests that fail the credit or before-action check;
             // only full-page requests get the view back.

@@ -2,7 +2,6 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeTypes;
     using AlneDex.ContractsManagement.Mvc.Financial.Models;
     using AlneDex.Entities.Marketplace.Tendering;
     using AlneDex.Mvc.Community;
@@ -10,7 +9,6 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Services.Marketplace.Contracts.Tendering.Extended;
     using Newtonsoft.Json;
     using System.Linq;
     using System.Text;

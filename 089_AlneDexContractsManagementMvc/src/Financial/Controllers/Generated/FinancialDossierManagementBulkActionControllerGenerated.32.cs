@@ -4,21 +4,13 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 	using System.Text;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Exceptions;
-	using Fenlalio.CommonLibrary.MetaModels.Constants;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.Metamodel;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.Services.Exceptions;
-	using Fenlalio.CommonLibrary.Services.Utils;
-	using Fenlalio.CommonLibrary.Services.Virtues;
-	using Fenlalio.ReferenceData.Mvc.Client;
 	using Fenlalio.Translator.Services.Contracts;
-	using AlneDex.CommonBusiness.Mvc.Extensions;
 	using AlneDex.ContractsManagement.Mvc.Financial.Models;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
 	using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 	using AlneDex.Services.Marketplace.Contracts.Tendering;
-	using AlneDex.Services.Marketplace.Contracts.Tendering.Messages.FinancialDossierManagement;
 
 	public abstract partial class FinancialDossierManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<FinancialDossierManagementBulkActionModel>
 	{
@@ -247,7 +239,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 
 			if (this.Model != null)
 			{
-				if (this.Model.CurrentPerspective == AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDossierManagementBulkActionPerspectiveEnum.Perspective__Default)
+				if (this.Model.CurrentPerspective == AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDossierManagementBulkActionPerspectiveEnum.Default)
 				{
 					id = "23000285";
 				}
@@ -291,7 +283,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			// id.
 			if (this.Model != null)
 			{
-				if (this.Model.CurrentPerspective == AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDossierManagementBulkActionPerspectiveEnum.Perspective__Default)
+				if (this.Model.CurrentPerspective == AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDossierManagementBulkActionPerspectiveEnum.Default)
 				{
 					id = "financial.23000285";
 				}

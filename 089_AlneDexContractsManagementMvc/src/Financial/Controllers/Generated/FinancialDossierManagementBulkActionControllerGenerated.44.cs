@@ -17,11 +17,6 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             TopFinancialDossierFinish,
             ClosePopUp,
         }
-        
-        /// <summary>
-        /// Each bulk action supplies one of these to the shared invoker, which passes the service
-        /// client and the selected dossier ids; the delegate builds and sends the request.
-        /// </summary>
-        protected delegate void ServiceInvoker(AlneDex.ContractsManagement.Services.Contracts.Financial.FinancialServiceClient client, Fenlalio.CommonLibrary.Collections.CustomList<long> selectedIds);
+
     }
 }

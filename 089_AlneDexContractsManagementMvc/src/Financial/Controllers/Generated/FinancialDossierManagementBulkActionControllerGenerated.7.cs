@@ -4,19 +4,11 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Common;
 using System.Web.Mvc;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
-using Fenlalio.ReferenceData.Mvc.MvcLogic.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ExplicitJsonPolicy;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Render.UIElementFactory;
-using Fenlalio.CommonLibrary.MvcLib.Services;
-using Fenlalio.CommonLibrary.MvcLib.Render.Views;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Render.ViewElementHelpers;
-using Fenlalio.CommonLibrary.MvcLib.Render.Routing;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.NavigationTree;
 using AlneDex.ContractsManagement.Entities;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated

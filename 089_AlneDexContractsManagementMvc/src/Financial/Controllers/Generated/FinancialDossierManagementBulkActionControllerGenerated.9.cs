@@ -5,19 +5,13 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     using System.Web.Mvc;
     using AlneDex.ContractsManagement.Mvc;
     using AlneDex.ContractsManagement.Mvc.Financial.Models;
-    using AlneDex.ContractsManagement.Mvc.Common.Controllers;
-    using AlneDex.ContractsManagement.Services.Contracts.CommonBusiness;
     using AlneDex.ContractsManagement.Services.Contracts.Financial;
 
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 
-    using Fenlalio.CommonLibrary.Mvc.Membership;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Elements.Markups;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Forms;
-    using Fenlalio.CommonLibrary.MvcLib.Utils;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -26,13 +20,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 
-    using Fenlalio.CommonLibrary.Mvc;
-    using Fenlalio.CommonLibrary.Mvc.Attributes;
-    using Fenlalio.CommonLibrary.Mvc.Membership;
     using Fenlalio.CommonLibrary.MvcBase;
-    using Fenlalio.CommonLibrary.MvcBase.Common.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.Forms;
-    using Fenlalio.CommonLibrary.MvcLib.Layout;
 
 
     /// <summary>

@@ -2,25 +2,15 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
     using System.Collections.Generic;
     using AlneDex.ContractsManagement.Mvc.Financial.Models;
     using AlneDex.ContractsManagement.Mvc.Financial.Models.Generated;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.FinancialDossierFilter.Generated;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.FinancialDossierQuerying.Generated;
-    using AlneDex.Payment.Mvc.Models.PaymentQuerying.Generated;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Exceptions;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.BindingModels;
-    using Fenlalio.CommonLibrary.MvcLib.BindingModels.ModelBinder;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.DataSources;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Messages;
-    using Fenlalio.CommonLibrary.MvcLib.Navigation;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ContainerElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     
     
-    public abstract partial class FinancialDossierSupplierManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.Financial.Controllers.ContractsManagementManagementControllerBase<FinancialDossierSupplierManagementModel> {
+    public abstract partial class FinancialDossierSupplierManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementManagementControllerBase<FinancialDossierSupplierManagementModel> {
         
         #region ViewElement(Elements)Methods
 

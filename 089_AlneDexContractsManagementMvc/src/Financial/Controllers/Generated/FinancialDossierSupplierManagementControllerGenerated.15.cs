@@ -15,7 +15,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     /// <summary>
     /// Base class for the Views engenering code, which helper methods are dedicated to access the view parts of the FinancialDossierSupplierManagement
     /// </summary>
-    public abstract partial class FinancialDossierSupplierManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.Financial.Controllers.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDossierSupplierManagementModel>
+    public abstract partial class FinancialDossierSupplierManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDossierSupplierManagementModel>
     {
         
         

@@ -4,40 +4,22 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesMetaModel;
-using Fenlalio.CommonLibrary.Finders;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.CommandsLogger;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Html;
-using Fenlalio.CommonLibrary.MvcLib.MVCFilters;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Utilities;
-using Fenlalio.CommonLibrary.MvcLib.Utilities.ExcelUtilities;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Appearance;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Appearance.MVCViewTypography;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.Queries;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Vortal.ReferenceData.Entities;
-using Vortal.ReferenceData.Mvc.Models;
-using Vortal.ReferenceData.Services.Contracts.ActiveModules;
-using Vortal.ReferenceData.Services.Contracts.Modules;
-using Vortal.ReferenceData.Services.Contracts.Modules.Common;
-using Vortal.ReferenceData.Services.Contracts.Modules.Release;
-using Vortal.ReferenceData.Services.Contracts.VT_UserRoleProfileBranch;
 
 #endregion
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {
-    public abstract partial class FinancialDossierSupplierManagementControllerGenerated : ContractsManagement.Mvc.Financial.Controllers.ContractsManagementManagementControllerBase<ContractsManagement.Mvc.Financial.Models.FinancialDossierSupplierManagementModel>
+    public abstract partial class FinancialDossierSupplierManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementManagementControllerBase<ContractsManagement.Mvc.Financial.Models.FinancialDossierSupplierManagementModel>
     {
         /// <summary>
         /// Builds the argument set sent with this screen's actions. Model values are turned into

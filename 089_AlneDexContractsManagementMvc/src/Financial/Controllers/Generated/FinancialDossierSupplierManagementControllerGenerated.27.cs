@@ -10,8 +10,6 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     using System.Web.UI;
     using AlneDex.ContractsManagement.Mvc.Financial.Models;
     using AlneDex.ContractsManagement.Mvc.Financial.Models.Generated;
-    using AlneDex.ContractsManagement.Mvc.Financial.Resources;
-    using AlneDex.ContractsManagement.Resources.Financial;
     using AlneDex.ContractsManagement.Services.Contracts.Financial;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
@@ -23,14 +21,13 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewModel;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     
     
     /// <summary>
     /// Controller class for contractsservice
     /// </summary>
-    public abstract partial class FinancialDossierSupplierManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.Financial.Controllers.ContractsManagementManagementControllerBase<FinancialDossierSupplierManagementModel>
+    public abstract partial class FinancialDossierSupplierManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementManagementControllerBase<FinancialDossierSupplierManagementModel>
     {
         
         /// <summary>

@@ -4,8 +4,6 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Data;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Components;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
@@ -14,51 +12,29 @@ using System.Web.Mvc;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.BLTemplate.Services.Contracts.Engine;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.CommonLibrary.Common.Utils;
-using Fenlalio.CommonLibrary.Services.Contracts.Utils;
-using Fenlalio.CommonLibrary.Marketplace.Services.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.StylizedViewElements;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Interfaces;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.Routing;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.EntityFramework.Entities;
-using Fenlalio.CommonLibrary.Security.Core.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Security;
 using AlneDex.Entities.Community;
 using AlneDex.Services.Community.Contracts;
-using Fenlalio.CommonLibrary.Common.Models;
-using Fenlalio.CommonLibrary.Constants;
-using AlneDex.Constants.Community;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Control.Marketplace.MetaModels.DataContracts.BasicData;
-using AlneDex.Entities.Tendering;
-using Fenlalio.CommonLibrary.Security.Core.Services.Contracts.Security;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
-using AlneDex.ContractsManagement.Mvc.Financial.Services;
-using AlneDex.ContractsManagement.Mvc.Financial.Edition;
 using AlneDex.BLTemplate.Mvc;
-using AlneDex.ProcurementProcedureDocuments.Services.Contracts.Entities;
 using AlneDex.ContractsManagement.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.ContractsManagement.Mvc.Common.DataLists;
-using AlneDex.Services.Marketplace.Contracts.Supplier;
-using AlneDex.Archive.Entities.Entities.Engine;
-using AlneDex.Archive.Services.Contracts.Entities;
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {   
     ///<summary>
     ////Generated Controller base class for screen FinancialDossierSupplierManagement [CM]
     ///</summary>
-    public abstract partial class FinancialDossierSupplierManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.Common.ContractsManagementManagementControllerBase<FinancialDossierSupplierManagementModel>
+    public abstract partial class FinancialDossierSupplierManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementManagementControllerBase<FinancialDossierSupplierManagementModel>
     {           
         public virtual void InitializePaidValueMaxElement()            
         {

@@ -4,24 +4,16 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Dependencies.Contracts;
-using Fenlalio.CommonLibrary.Utilities.Contracts;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Handlers;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Providers;
-using Fenlalio.CommonLibrary.MvcLib.Data;
-using Fenlalio.CommonLibrary.MvcLib.Dependencies.Providers;
-using Fenlalio.CommonLibrary.MvcLib.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Factories;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 #endregion
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {
-	public abstract partial class FinancialDossierSupplierManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.Controllers.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDossierSupplierManagementModel>
+	public abstract partial class FinancialDossierSupplierManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDossierSupplierManagementModel>
 	{
 		public virtual void InitializeSearchButtonElement()
 		{

@@ -19,6 +19,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Int = Integer,
         // The financial dossier screens' amount boxes: a monetary value, a currency amount.
         MonetaryValue = Money,
-        Currency = Money
+        Currency = Money,
+        // The financial dossier bulk action's and supplier screens' boxes: amounts with decimals (two places), in
+        // euro, and whole numbers.
+        Decimal = DoubleToTwoPrecision,
+        Decimal2 = DoubleToTwoPrecision,
+        Euro = Money,
+        IntegerNoDecimals = Integer
     }
 }

@@ -57,5 +57,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // NumberOfPagesInternal (numbered pages).
         ResultsPerPage = Infinite,
         NumberOfPagesInternal = Numeric,
+        // The financial dossier bulk action: paging style 0 is Full (rows on demand) and 1 Manual (numbered
+        // pages); the supplier's dossier screen calls the same two FooterPaging and ThreeButtonPageStyle.
+        Full = Infinite,
+        Manual = Numeric,
+        FooterPaging = Infinite,
+        ThreeButtonPageStyle = Numeric,
     }
 }

@@ -171,5 +171,9 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         AUXILIARY_LABELS,
         // The texts of values named at run time (an approval state's name).
         dynamic,
+        // The scopes of the contracts management screens' sentences (089's ContractsManagementSentences).
+        ContractsManagement,
+        Common,
+        Client,
     }
 }
