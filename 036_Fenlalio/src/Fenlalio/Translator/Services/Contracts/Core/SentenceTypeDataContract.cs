@@ -177,5 +177,9 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         TRANSLATORWEBAPP,
         AdminUserInterface,
         ApplicationDictionary,
+        // The scopes of the contracts management screens' sentences (089's ContractsManagementSentences).
+        ContractsManagement,
+        Common,
+        Client,
     }
 }
