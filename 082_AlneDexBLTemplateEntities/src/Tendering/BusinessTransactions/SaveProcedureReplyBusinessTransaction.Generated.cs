@@ -47,12 +47,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             // Credits are keyed by the transaction name plus "Event". CreditInfoDetail is used as
             // the generation id when it has text; otherwise the transaction's UniqueId is used.
             EventCreditManagementHelper.CreditEventAction(
-                credParams: this.GetCreditParameterization(),
-                companyCode: this.GetCompanyCode(),
-                entityCode: this.GetUserCode(),
-                eventCode: (this.Name + "Event"),
-                creditTable: this.Name,
-                creditGenerationTableId: string.IsNullOrWhiteSpace(this.CreditInfoDetail)
+                this.GetCreditParameterization(),
+                this.GetCompanyCode(),
+                this.GetUserCode(),
+                (this.Name + "Event"),
+                this.Name,
+                string.IsNullOrWhiteSpace(this.CreditInfoDetail)
                     ? this.UniqueId.ToString()
                     : this.CreditInfoDetail
             );

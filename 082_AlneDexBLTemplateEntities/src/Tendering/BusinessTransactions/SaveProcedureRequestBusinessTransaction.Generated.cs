@@ -54,12 +54,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             // The credit generation id falls back to UniqueId when CreditInfoDetail is null or
             // whitespace, so each credit event always has an id.
             EventCreditManagementHelper.CreditEventAction(
-                credParams: this.GetCreditParameterization(),
-                companyCode: this.GetCompanyCode(),
-                entityCode: this.GetUserCode(),
-                eventCode: (this.Name + "Event"),
-                creditTable: this.Name,
-                creditGenerationTableId: string.IsNullOrWhiteSpace(this.CreditInfoDetail)
+                this.GetCreditParameterization(),
+                this.GetCompanyCode(),
+                this.GetUserCode(),
+                (this.Name + "Event"),
+                this.Name,
+                string.IsNullOrWhiteSpace(this.CreditInfoDetail)
                     ? this.UniqueId.ToString()
                     : this.CreditInfoDetail
             );
