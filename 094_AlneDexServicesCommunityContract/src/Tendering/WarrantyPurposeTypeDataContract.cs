@@ -40,5 +40,15 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         [EnumMember] ServicesPerformAndFinalPayment,
         [EnumMember] ServicesPerformAndPaymentsInAdvance,
         [EnumMember] ServicesPerformAndWarranty,
+        [EnumMember] Sworn_Statement,
+        [EnumMember] Participation_Warranty,
+        [EnumMember] EIDT_Evidence,
+        [EnumMember] XX_ID_001,
+        [EnumMember] XX_ID_002,
+        [EnumMember] XX_ID_003,
+        [EnumMember] XX_ID_004,
+        [EnumMember] XX_ID_005,
+        [EnumMember] XX_ID_007,
+        [EnumMember] XX_ID_008,
     }
 }

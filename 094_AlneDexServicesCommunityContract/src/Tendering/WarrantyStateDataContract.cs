@@ -58,6 +58,26 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         UnderCancelationApproval,
         [EnumMember()]
         UnderCancelationApprovalWhithoutWorkflow,
+        [EnumMember] Submitted,
+        [EnumMember] Ready,
+        [EnumMember] Waiting_Execution,
+        [EnumMember] State04_ModificationConfirmed,
+        [EnumMember] State05_ModificationRejected,
+        [EnumMember] State06_Executed,
+        [EnumMember] State07_ExecutionSubmitted,
+        [EnumMember] State08_ExecutedConfirmed,
+        [EnumMember] State09_ReactivationSubmitted,
+        [EnumMember] State10_CancellationSubmitted,
+        [EnumMember] State11_Cancelled,
+        [EnumMember] State12_ReactivationRejected,
+        [EnumMember] State13_ReactivationConfirmed,
+        [EnumMember] State15_ExecutedRejected,
+        [EnumMember] State16_ModificationSubmitted,
+        [EnumMember] State17_ModificationRequested,
+        [EnumMember] State18_ModificationRequestConfirmed,
+        [EnumMember] State19_ModificationRequestRejected,
+        [EnumMember] State20_ModificationRequestSubmitted,
+        [EnumMember] State21_ModificationRequestConfirmed,
     }
 
     

@@ -15,5 +15,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         BankWarranty,
         [EnumMember] Definitive,
         [EnumMember] Provisional,
+        [EnumMember] Cash,
+        [EnumMember] Non_Monetary,
     }
 }

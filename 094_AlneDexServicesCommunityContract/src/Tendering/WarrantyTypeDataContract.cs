@@ -18,5 +18,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         [EnumMember] Bid,
         [EnumMember] Final,
         [EnumMember] Provisional,
+        [EnumMember] Other,
+        [EnumMember] Insurance,
     }
 }
