@@ -305,8 +305,6 @@ public enum ActionNameEnum {
         OpenAssessment,
         FinishProcedure,
         RegisterToReply,
-        // the amendment's cancel action under the short name the draft amendments' cancellation reads
-        CANCEL = RequestAmendment_CancelAmendment,
     }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]

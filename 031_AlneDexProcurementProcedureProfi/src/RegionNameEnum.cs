@@ -343,10 +343,10 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
         Invoice_BuyerInformation,
         Warranty_GeneralInformation,
         Warranty_ApprovalArea,
-        Warranty_ApprovalWithoutWorkflow,
         /// <summary>
-        /// The request's schedule region under the short name the amendment validations read.
+        /// This is the last member and has no trailing comma, so appending a member means adding a
+        /// comma here first.
         /// </summary>
-        Schedule = Request_Schedule
+        Warranty_ApprovalWithoutWorkflow
     }
 }

@@ -75,7 +75,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 			// documents apply and which schedule dates can be edited.
 			var ppi = ProcedureProfileInstance.Repository.GetByUniqueIdentifier(this.Input.CurrentRequest.PPI);
 			Request dynamicRequestDataModel = ppi.Catalog.MetaModel.Documents.Where(o => o.UniqueName == Input.CurrentRequest.ProfileDocUniqueName).FirstOrDefault() as Request;
-			var dynamicDatesRegion = dynamicRequestDataModel.DocumentRegions.Where(x => x.Name == RegionNameEnum.Schedule).FirstOrDefault() as RequestScheduleRegion;
+			var dynamicDatesRegion = dynamicRequestDataModel.DocumentRegions.Where(x => x.Name == RegionNameEnum.Request_Schedule).FirstOrDefault() as RequestScheduleRegion;
 			var availableDatesForSchudleAmendment = dynamicDatesRegion.AvailableDates;
 
 			// can't apply amendments over dates if it isn't a schedule amendment

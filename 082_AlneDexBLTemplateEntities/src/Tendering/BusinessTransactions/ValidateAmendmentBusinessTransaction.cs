@@ -72,7 +72,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
             // Expects a Schedule region. If none exists, the cast yields null and AvailableDates
             // throws.
-            var requestScheduleRegion = oldRequestDoc.DocumentRegions.Where(x => x.Name == RegionNameEnum.Schedule).FirstOrDefault();
+            var requestScheduleRegion = oldRequestDoc.DocumentRegions.Where(x => x.Name == RegionNameEnum.Request_Schedule).FirstOrDefault();
             var availableDates = ((RequestScheduleRegion)requestScheduleRegion).AvailableDates;
 
             // When the lock is off, no date is checked and the amendment is returned unchanged and
