@@ -119,7 +119,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers
 
             MVCViewTableCell gridCell = CreateTableCell(null);
             gridCell.Id = string.Format("cell_{0}_{1}", _relyingPartyDetailContainerPrefix, relyingPartyID);
-            gridCell.ColumnSpan = 4;
+            gridCell.ColumnSpan = new IntValueWrapper(4);
             gridCell.Attributes.Add("style", "background-color:#dddddd; font-size:10px; padding-left:20px");
 
             var table = CreateTable(gridCell);
@@ -226,7 +226,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers
 
                     cell = CreateTableCell(row);
                     cell.Id = string.Format("cell_{0}_{1}_{2}", _relyingPartyDetailContainerPrefix, relyingPartyID, gcTrack.LoginGUID);
-                    cell.ColumnSpan = 8;
+                    cell.ColumnSpan = new IntValueWrapper(8);
                 }
 
                 if (row != null)
@@ -265,7 +265,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers
                     }
                     else
                     {
-                        linkGetModelStorageRootDetail.IsVisible = false;
+                        linkGetModelStorageRootDetail.IsVisible = BooleanValueWrapper.FALSE;
                     }
                     linkGetModelStorageRootDetail.Render(writer);
                 }
@@ -289,7 +289,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers
             MVCViewTable table = CreateTable(gridCell);
             gridCell.Id = string.Format("cell_{0}_{1}_{2}", _relyingPartyDetailContainerPrefix, relyingPartyID, loginGUID);
             gridCell.Attributes.Add("style", "background-color:#eeeeee; font-size:10px; padding-left:100px");
-            gridCell.ColumnSpan = 8;
+            gridCell.ColumnSpan = new IntValueWrapper(8);
 
             MVCViewTableRow row = null;
             MVCViewTableCell cell = null;
@@ -393,7 +393,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers
                     }
                     else
                     {
-                        linkGetModelStorageRootDetail.IsVisible = false;
+                        linkGetModelStorageRootDetail.IsVisible = BooleanValueWrapper.FALSE;
                     }
                     linkGetModelStorageRootDetail.Render(writer);
                 }
@@ -447,7 +447,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers
 
                 row = CreateTableRow(_tblTablePortals);
                 cell = CreateTableCell(row);
-                cell.ColumnSpan = 4;
+                cell.ColumnSpan = new IntValueWrapper(4);
                 cell.Id = string.Format("cell_{0}_{1}", _relyingPartyDetailContainerPrefix, o.Value.Id.Value.Value);
             }
         }

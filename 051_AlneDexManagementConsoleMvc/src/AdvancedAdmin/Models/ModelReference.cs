@@ -8,7 +8,8 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models
     /// </summary>
     public enum ModelStorageManagementPerspectiveEnum
     {
-        Default = 0
+        Default = 0,
+        info = Default
     }
 
     /// <summary>

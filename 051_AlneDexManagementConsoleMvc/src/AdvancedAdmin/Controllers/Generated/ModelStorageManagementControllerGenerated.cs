@@ -335,12 +335,12 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
                 _breadcrumb.Id = "breadcrumb";
                 _breadcrumb.Controller = this;
                 _breadcrumb._list = new List<MVCViewElement>();
-                MVCViewLabel breadElementModelStorageManagement = new MVCViewLabel(strResKey: "ManagementConsole.AdvancedAdmin.ModelStorageManagement.BreadCrumb");
+                MVCViewLabel breadElementModelStorageManagement = new MVCViewLabel("ManagementConsole.AdvancedAdmin.ModelStorageManagement.BreadCrumb");
                 breadElementModelStorageManagement.Controller = this;
                 breadElementModelStorageManagement.CssClass = "BreadCrumbLabel";
                 breadElementModelStorageManagement.Text = new StringValueWrapper("Model Storage Management");
                 _breadcrumb._list.Add(breadElementModelStorageManagement);
-                MVCViewLink cmdLinkCoreDashboardIndex = new MVCViewLink(strResKey: "ManagementConsole.Core.Dashboard.BreadCrumb");
+                MVCViewLink cmdLinkCoreDashboardIndex = new MVCViewLink("ManagementConsole.Core.Dashboard.BreadCrumb");
                 cmdLinkCoreDashboardIndex.Controller = this;
                 cmdLinkCoreDashboardIndex.Text = new StringValueWrapper("Management Console Dashboard");
                 cmdLinkCoreDashboardIndex.CssClass = "BreadCrumbLink";
@@ -512,7 +512,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             StringValueWrapper tbToolBarBtnClosePopUpSwHelpText = new StringValueWrapper("Close");
             if (_tbToolBarBtnClosePopUp == null)
             {
-                _tbToolBarBtnClosePopUp = new MVCViewButton(strResKey: "ManagementConsole.AdvancedAdmin.ModelStorageManagement.tbToolBar_btnClosePopUp");
+                _tbToolBarBtnClosePopUp = new MVCViewButton("ManagementConsole.AdvancedAdmin.ModelStorageManagement.tbToolBar_btnClosePopUp");
                 _tbToolBarBtnClosePopUp.Controller = this;
                 _tbToolBarBtnClosePopUp.Id = "tbToolBar_btnClosePopUp";
                 // Visibility is a delegate evaluated at render. The Close button shows when the
@@ -549,7 +549,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             if (_tbToolBarBtnBack == null)
             {
                 StringValueWrapper tbToolBarBtnBackSwHelpText = new StringValueWrapper("Back");
-                _tbToolBarBtnBack = new MVCViewButton(strResKey: "ManagementConsole.AdvancedAdmin.ModelStorageManagement.tbToolBar_btnBack");
+                _tbToolBarBtnBack = new MVCViewButton("ManagementConsole.AdvancedAdmin.ModelStorageManagement.tbToolBar_btnBack");
                 _tbToolBarBtnBack.Controller = this;
                 _tbToolBarBtnBack.Id = "tbToolBar_btnBack";
                 _tbToolBarBtnBack.ParentElement = _tbToolBar;
@@ -742,7 +742,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             if (_spnPageSizeLabel == null)
             {
                 StringValueWrapper spnPageSizeLabelSwHelpText = new StringValueWrapper("Define Page Size (information chunk):");
-                _spnPageSizeLabel = new MVCViewSpan(strResKey: "ManagementConsole.AdvancedAdmin.ModelStorageManagement.spnPageSizeLabel");
+                _spnPageSizeLabel = new MVCViewSpan("ManagementConsole.AdvancedAdmin.ModelStorageManagement.spnPageSizeLabel");
                 _spnPageSizeLabel.Controller = this;
                 _spnPageSizeLabel.Id = "spnPageSizeLabel";
                 _spnPageSizeLabel.ParentElement = _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTableConfigTrRow1TdCell1;
@@ -789,7 +789,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             if (_nbxPageSize == null)
             {
                 StringValueWrapper nbxPageSizeSwHelpText = new StringValueWrapper("");
-                _nbxPageSize = new MvcViewNumericBox(strResKey: "ManagementConsole.AdvancedAdmin.ModelStorageManagement.nbxPageSize");
+                _nbxPageSize = new MvcViewNumericBox("ManagementConsole.AdvancedAdmin.ModelStorageManagement.nbxPageSize");
                 _nbxPageSize.Controller = this;
                 _nbxPageSize.Id = "nbxPageSize";
                 _nbxPageSize.Name = "nbxPageSize";
@@ -981,7 +981,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             {
                 // This reuses the top toolbar's resource key, so both Close buttons share one
                 // translation.
-                _tbToolBarPlaceholderBtnClosePopUp = new MVCViewButton(strResKey: "ManagementConsole.AdvancedAdmin.ModelStorageManagement.tbToolBar_btnClosePopUp");
+                _tbToolBarPlaceholderBtnClosePopUp = new MVCViewButton("ManagementConsole.AdvancedAdmin.ModelStorageManagement.tbToolBar_btnClosePopUp");
                 _tbToolBarPlaceholderBtnClosePopUp.Controller = this;
                 _tbToolBarPlaceholderBtnClosePopUp.Id = "tbToolBarPlaceholder_btnClosePopUp";
                 _tbToolBarPlaceholderBtnClosePopUp.IsVisible = new DelegateValueWrapper<Nullable<Boolean>>(() => { return (Model.DisplayViewAsPopup.Value.Value || IsSupportController); });
@@ -1012,7 +1012,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
                 StringValueWrapper tbToolBarPlaceholderBtnBackSwHelpText = new StringValueWrapper("Back");
                 // This also shares the top Back button's resource key. Its Id differs, so the
                 // client-side history script does not hide it.
-                _tbToolBarPlaceholderBtnBack = new MVCViewButton(strResKey: "ManagementConsole.AdvancedAdmin.ModelStorageManagement.tbToolBar_btnBack");
+                _tbToolBarPlaceholderBtnBack = new MVCViewButton("ManagementConsole.AdvancedAdmin.ModelStorageManagement.tbToolBar_btnBack");
                 _tbToolBarPlaceholderBtnBack.Controller = this;
                 _tbToolBarPlaceholderBtnBack.Id = "tbToolBarPlaceholder_btnBack";
                 _tbToolBarPlaceholderBtnBack.ParentElement = _tbToolBarPlaceholder;

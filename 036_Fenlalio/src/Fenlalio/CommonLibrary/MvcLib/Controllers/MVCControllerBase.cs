@@ -387,6 +387,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             cell.Render(writer);
         }
 
+        /// <summary>Writes rows built on the server for the page to add after the row the selector finds.</summary>
+        public void WriteAddRowsAfter(string selector, IEnumerable<MVCViewElement> rows, TextWriter writer)
+        {
+            StringWriter html = new StringWriter();
+            foreach (MVCViewElement row in rows)
+                row.Render(html);
+            WriteScript("$(" + ViewElements.Triggers.MVCViewArgumentValue.Quote(selector) + ").after(" + ViewElements.Triggers.MVCViewArgumentValue.Quote(html.ToString()) + ");", writer);
+        }
+
         /// <summary>Writes the instructions an element carries along with its new markup.</summary>
         public void WriteElementChangeInstructions(TextWriter writer, MVCViewElement element, bool includeChildren, bool validate)
         {

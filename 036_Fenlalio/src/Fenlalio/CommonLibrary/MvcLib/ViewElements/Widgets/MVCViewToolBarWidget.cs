@@ -18,6 +18,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
     {
         private readonly List<MVCViewLink> folders = new List<MVCViewLink>();
 
+        public MVCViewToolBarWidget() : this(null)
+        {
+        }
+
         public MVCViewToolBarWidget(string screenCode) : base(screenCode)
         {
             LeftElements = new MVCViewElementCollection();
