@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using System.IdentityModel.Protocols.WSTrust;
 using System.IdentityModel.Tokens;
 using System.Security.Cryptography.X509Certificates;
 using Microsoft.IdentityModel.Tokens;

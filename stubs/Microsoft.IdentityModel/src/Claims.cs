@@ -30,10 +30,21 @@ namespace Microsoft.IdentityModel.Claims
     public class ClaimsIdentity : IClaimsIdentity
     {
         public ClaimsIdentity(IEnumerable<Claim> claims, string authenticationType)
+            : this(claims, authenticationType, ClaimTypes.Name, ClaimTypes.Role)
+        {
+        }
+
+        public ClaimsIdentity(IEnumerable<Claim> claims, string authenticationType, string nameClaimType, string roleClaimType)
         {
             Claims = claims.ToList();
             AuthenticationType = authenticationType;
+            NameClaimType = nameClaimType;
+            RoleClaimType = roleClaimType;
         }
+
+        public string NameClaimType { get; private set; }
+
+        public string RoleClaimType { get; private set; }
 
         public IList<Claim> Claims { get; private set; }
 
@@ -46,7 +57,7 @@ namespace Microsoft.IdentityModel.Claims
 
         public string Name
         {
-            get { return Claims.Where(c => c.ClaimType == ClaimTypes.Name).Select(c => c.Value).FirstOrDefault(); }
+            get { return Claims.Where(c => c.ClaimType == NameClaimType).Select(c => c.Value).FirstOrDefault(); }
         }
     }
 

@@ -31,7 +31,6 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.ExternalIntegration;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.Common;
-using System.IdentityModel.Tokens.Jwt;
 
 
 

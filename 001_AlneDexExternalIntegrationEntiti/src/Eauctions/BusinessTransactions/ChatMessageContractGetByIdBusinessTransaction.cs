@@ -1,6 +1,5 @@
 using System.Data.SqlClient;
 using System.IdentityModel;
-using System.IdentityModel.Tokens.Jwt;
 using System.IdentityModel.Selectors;
 using System.Net.Sockets;
 using System.Security.Claims;

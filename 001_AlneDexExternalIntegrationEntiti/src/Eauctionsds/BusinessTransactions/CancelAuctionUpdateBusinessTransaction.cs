@@ -6,6 +6,7 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.BLTemplate.Services.Contracts;
+using AlneDex.BLTemplate.Services.Contracts.Eauctions;
 using AlneDex.Communication.Dispatcher.Client;
 using AlneDex.Entities.Marketplace.Eauctions;
 using AlneDex.Entities.Marketplace.Helpers;

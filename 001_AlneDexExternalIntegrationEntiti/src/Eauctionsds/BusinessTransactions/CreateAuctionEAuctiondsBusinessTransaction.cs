@@ -409,7 +409,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
             {
                 if (eauction != null)
                 {
-                    var initialDataRegion = eauction.Regions.Where(obj => obj.Name == RegionName.EAuctionInitialData).FirstOrDefault();
+                    var initialDataRegion = eauction.Regions.Where(obj => obj.Name == RegionNameEnum.EAuction_AuctionDetails).FirstOrDefault();
                     if (initialDataRegion != null)
                     {
                         var extraTimeWinnerProperty = initialDataRegion.RegionProperties.Find(g => g.PropertyName == "Model_CurrentEAuctionRequest_ActivateExtraTimeWinner");
