@@ -2,6 +2,10 @@ using System;
 using AlneDex.ExternalIntegration.Entities.Connect;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 using AlneDex.ExternalIntegration.Services.Implementation.Connect;
+using AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions;
+using AlneDex.ExternalIntegration.Services.Contracts.Eauctionsds;
+using AlneDex.ExternalIntegration.Services.Implementation.Eauctionsds;
+using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities;
 using NUnit.Framework;
 
@@ -33,6 +37,20 @@ namespace AlneDex.Tests
         {
             Assert.AreEqual(ObjectStatesEnum.Released205, ConnectServiceAdapter.Transform(ObjectStatesDataContract.Released205));
             Assert.Throws<NotSupportedException>(() => ConnectServiceAdapter.Transform((ObjectStatesDataContract)9999));
+        }
+
+        [Test]
+        public void APauseRequestChangesOnlyTheValuesItCarries()
+        {
+            var auction = Guid.NewGuid();
+            var input = new PauseAuctionUpdateBusinessTransactionInput { StartDate = new DateTime(2026, 5, 4, 9, 0, 0), Reason = "first pause" };
+
+            EauctionsdsServiceAdapter.Fill(input, new PauseAuctionUpdateRequestMessage(new RequestMessageInfo()) { AuctionExternalId = auction, EndDate = new DateTime(2026, 5, 6, 18, 0, 0) });
+
+            Assert.AreEqual(auction, input.AuctionExternalId);
+            Assert.AreEqual(new DateTime(2026, 5, 4, 9, 0, 0), input.StartDate, "a start date the request lacks is kept");
+            Assert.AreEqual(new DateTime(2026, 5, 6, 18, 0, 0), input.EndDate);
+            Assert.AreEqual("first pause", input.Reason);
         }
     }
 }

@@ -443,7 +443,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
                 _bidder.ProposalRef = bidder.ProposalRef;
                 _bidder.ProposalValue = bidder.ProposalValue;
                 _bidder.IsOwner = bidder.IsOwner;
-                _bidder.FenlalioTrust = bidder.FenlalioTrust;
+                _bidder.FenlalioTrust = bidder.VortalTrust;
                 // InitialScore must be set on every bidder. A null value throws
                 // InvalidOperationException.
                 _bidder.InitialScore = bidder.InitialScore.Value;

@@ -33,7 +33,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions 
             // Credits are booked under the transaction name plus "Event"; the credit detail falls
             // back to this run's unique id when no detail is set, so every booking carries an
             // identifier.
-            EventCreditManagementHelper.CreditEventAction(GetCreditParameterization(), GetCompanyCode(), GetUserCode(), Name+"Event", Name, CreditInfoDetail.IsNullOrWhiteSpace() ? UniqueId.ToString() : CreditInfoDetail);
+            EventCreditManagementHelper.CreditEventAction(GetCreditParameterization(), GetCompanyCode(), GetUserCode(), Name+"Event", Name, string.IsNullOrWhiteSpace(CreditInfoDetail) ? UniqueId.ToString() : CreditInfoDetail);
         }
 
         protected override void RaiseEvent() {

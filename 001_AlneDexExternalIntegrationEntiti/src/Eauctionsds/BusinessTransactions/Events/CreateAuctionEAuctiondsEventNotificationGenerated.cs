@@ -111,7 +111,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions.
 			string timeStampDocDescription = GetTimeStampDocDescription();
 			string timeStampProvider = GetProviderName();
 
-			this._timeStampReference = EventHelper.GetTimeStampReference(this.AppInfo, this.SessInfo, this.ProcInfo, null, null, timeStampDocDescription, timeStampDocReference, DocumentTypeEnum.VTX, timeStampDataHash, null, true, null, null, timeStampProvider);
+			this._timeStampReference = EventHelper.GetTimeStampReference(this.AppInfo, this.SessInfo, this.ProcInfo, null, null, timeStampDocDescription, timeStampDocReference, DocumentTypeEnum.VTX, timeStampDataHash, null, true, null, null, timeStampProvider, null, null, true);
 			//TimeStamp Reference
 
 			Parameters.Add("ProcedureRequest.Reference", getProcedureRequestReference());

@@ -35,6 +35,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
         OTHER = 27,
         XML = 28,
         ProcurementContract = 29,
-        _6
+        _6,
+        VTX
     }
 }
