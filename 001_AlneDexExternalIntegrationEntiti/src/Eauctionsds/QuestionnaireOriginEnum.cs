@@ -8,5 +8,9 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
         Request = 0
         ,
         EAuction = 1
+        ,
+        BIDDERCOPY = 2
+        ,
+        BIDDING = 3
     }
 }

@@ -14,5 +14,11 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Eauctionsds {
         
         [EnumMember()]
         EAuction = 1,
+        
+        [EnumMember()]
+        BIDDERCOPY = 2,
+        
+        [EnumMember()]
+        BIDDING = 3,
     }
 }
