@@ -2,18 +2,12 @@ using System;
 
 namespace AlneDex.Entities.Marketplace.TenderingSupport
 {
+    /// <summary>
+    /// One step of a contract's execution plan (a delivery): the contract it belongs to, its reference, the expected and
+    /// real delivery dates and percentages of execution, and the observations; stored by the naming conventions.
+    /// </summary>
     [Serializable]
-    public class ContractExecutionPlan
+    public class ContractExecutionPlan : ContractExecutionPlanGenerated
     {
-
-        public string ProcurementContractUniqueIdentifier { get; set; }
-        public string UniqueIdentifier { get; set; }
-        public decimal? RealPercentageOfExecution { get; set; }
-        public DateTime? RealDeliveryDate { get; set; }
-        public string PlanReference { get; set; }
-        public decimal? ExpectedPercentageOfExecution { get; set; }
-        public DateTime? ExpectedDeliveryDate { get; set; }
-        public string DeliveryObservations { get; set; }
-        public Fenlalio.CommonLibrary.Entities.Common.ContractExecutionTypeEnum? ContractExecutionType { get; set; }
     }
 }

@@ -64,6 +64,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         ProcurementContractUniqueIdentifierASC,
 
         [EnumMember]
-        Modified
+        Modified,
+
+        // The orders 004's management transactions set for their folders.
+        [EnumMember]
+        LastModifiedTime,
+
+        [EnumMember]
+        LastModified
     }
 }

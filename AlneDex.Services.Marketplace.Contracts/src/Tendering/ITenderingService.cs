@@ -27,5 +27,17 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         /// <summary>Puts the given procurement contracts back in their integration.</summary>
         [OperationContract]
         ProcurementContractUnsuspendBulkActionResponseMessage ProcurementContractUnsuspendBulkAction(ProcurementContractUnsuspendBulkActionRequestMessage request);
+
+        /// <summary>Searches the sales contracts.</summary>
+        [OperationContract]
+        SalesContractSearchResponseMessage SalesContractSearch(SalesContractSearchRequestMessage request);
+
+        /// <summary>Searches the procurement contracts.</summary>
+        [OperationContract]
+        ProcurementContractSearchResponseMessage ProcurementContractSearch(ProcurementContractSearchRequestMessage request);
+
+        /// <summary>Searches the financial dossiers.</summary>
+        [OperationContract]
+        FinancialDossierSearchResponseMessage FinancialDossierSearch(FinancialDossierSearchRequestMessage request);
     }
 }

@@ -15,6 +15,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         UpdatedOn,
 
         [EnumMember]
-        DescendingByUpdateDate
+        DescendingByUpdateDate,
+
+        // The orders 004's management transactions set for their folders.
+        [EnumMember]
+        Code,
+
+        [EnumMember]
+        SignatureDate
     }
 }

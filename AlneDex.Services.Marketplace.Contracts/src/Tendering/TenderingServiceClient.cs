@@ -123,5 +123,59 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
                 Channel.AfterRequest("ProcurementContractUnsuspendBulkAction", request);
             }
         }
+
+        public SalesContractSearchResponseMessage SalesContractSearch(SalesContractSearchRequestMessage request)
+        {
+            Channel.BeforeRequest("SalesContractSearch", request);
+            try
+            {
+                return Channel.Service.SalesContractSearch(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("SalesContractSearch", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("SalesContractSearch", request);
+            }
+        }
+
+        public ProcurementContractSearchResponseMessage ProcurementContractSearch(ProcurementContractSearchRequestMessage request)
+        {
+            Channel.BeforeRequest("ProcurementContractSearch", request);
+            try
+            {
+                return Channel.Service.ProcurementContractSearch(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("ProcurementContractSearch", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("ProcurementContractSearch", request);
+            }
+        }
+
+        public FinancialDossierSearchResponseMessage FinancialDossierSearch(FinancialDossierSearchRequestMessage request)
+        {
+            Channel.BeforeRequest("FinancialDossierSearch", request);
+            try
+            {
+                return Channel.Service.FinancialDossierSearch(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("FinancialDossierSearch", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("FinancialDossierSearch", request);
+            }
+        }
     }
 }
