@@ -35,7 +35,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers
             Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int32ValueNode itemsCount;
             string offerName;
 
-            this.StoreHelper.AddOffer(this.AddToCartOfferId.Value, this.StoreHelper.GetStoreProvider());
+            StoreHelper.AddOffer(this.AddToCartOfferId.Value, StoreHelper.GetStoreProvider());
 
             // Single throws when the offer is not among the filtered results, or is listed twice;
             // the cart add above has already run by then, so the offer is in the cart even if this
@@ -86,7 +86,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers
         {
             base.FillInitModelRequestMessage(req);
 
-            req.StoreProviderCompanyCode = this.StoreHelper.GetStoreProvider();
+            req.StoreProviderCompanyCode = StoreHelper.GetStoreProvider();
         }
 
         public override void InitializeElements()
@@ -268,7 +268,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers
 
             // The store provider is always set, so results stay within one provider whatever the
             // criteria.
-            queryPrms.StoreProviderCompanyCode = this.StoreHelper.GetStoreProvider();
+            queryPrms.StoreProviderCompanyCode = StoreHelper.GetStoreProvider();
             
         }
 

@@ -54,6 +54,24 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
             }
         }
 
+        public PurchaseTrainingSessionSeatsResponseMessage PurchaseTrainingSessionSeats(PurchaseTrainingSessionSeatsRequestMessage request)
+        {
+            Channel.BeforeRequest("PurchaseTrainingSessionSeats", request);
+            try
+            {
+                return Channel.Service.PurchaseTrainingSessionSeats(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("PurchaseTrainingSessionSeats", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("PurchaseTrainingSessionSeats", request);
+            }
+        }
+
         public MarketplaceContentItemOfferSearchResponseMessage MarketplaceContentItemOfferSearch(MarketplaceContentItemOfferSearchRequestMessage request)
         {
             Channel.BeforeRequest("MarketplaceContentItemOfferSearch", request);

@@ -7,5 +7,17 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
     {
         [DataMember]
         public string StoreProviderCompanyCode { get; set; }
+
+        [DataMember]
+        public string AllWords2Search { get; set; }
+
+        [DataMember]
+        public OfferTypeDataContract? Type { get; set; }
+
+        [DataMember]
+        public CatalogTargetTypeDataContract? Target { get; set; }
+
+        [DataMember]
+        public long? Market { get; set; }
     }
 }

@@ -99,7 +99,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
             // CurrentPerspective0, so any other perspective returns null.
             if (this.Model != null)
             {
-                if (this.Model.CurrentPerspective == AlneDex.ZalvaRo.Mvc.Store.Models.OfferSelectionPerspectives.CurrentPerspective0)
+                if (this.Model.CurrentPerspective == AlneDex.ZalvaRo.Mvc.Store.Models.OfferSelectionPerspectiveEnum.CurrentPerspective0)
                 {
                     retVal = "24000088";
                 }
@@ -119,7 +119,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
             string retVal = null;
             // Unlike GetPageId, a null model gives no package id, and neither does any perspective
             // other than CurrentPerspective0.
-            if (this.Model != null && this.Model.CurrentPerspective == AlneDex.ZalvaRo.Mvc.Store.Models.OfferSelectionPerspectives.CurrentPerspective0)
+            if (this.Model != null && this.Model.CurrentPerspective == AlneDex.ZalvaRo.Mvc.Store.Models.OfferSelectionPerspectiveEnum.CurrentPerspective0)
             {
                 retVal = "store.24000088";
             }

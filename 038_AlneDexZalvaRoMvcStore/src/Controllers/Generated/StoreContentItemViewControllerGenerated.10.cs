@@ -6,6 +6,8 @@ using System.Web.Mvc;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -405,7 +407,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated {
             // A link is built only for a model started with the View init action; with any other
             // init action or no model the page has no link and null is returned.
             if(((this.Model != null) 
-                        && (this.Model.InitAction == Fenlalio.CommonLibrary.MvcLib.Code.ModelInitActionEnum.View))) {
+                        && (this.Model.InitAction == StoreContentItemViewInitActionEnum.View))) {
                 ret = this.GetViewHyperLink();
             }
             return ret;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using System.Web.Mvc;
 using Fenlalio.CommonLibrary.SOA;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -756,7 +757,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 				ParentElement = trainingSessionSeatsColColumn,
 				HelpText = nbxTrainingSessionSeatsHelpText_6,
 				Title = nbxTrainingSessionSeatsHelpText_6,
-				MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.Integer,
+				MaskType = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.Integer,
 				Value = Model.SeatsToPurchase,
 			};
 			// The box limits are copied only when the model node has them; without them the box

@@ -157,7 +157,14 @@ namespace AlneDex.Mvc.Marketplace.Catalogs.Models
         {
             if (source == null)
                 return target;
-            return target ?? new ZalvaRoOfferSearchQueryResultSetModel();
+            target = target ?? new ZalvaRoOfferSearchQueryResultSetModel();
+            target.Id.Value = source.Id;
+            target.Type.Value = source.Type;
+            target.Name.Value = source.Name;
+            target.Description.Value = source.Description;
+            target.FileId.Value = source.FileId;
+            target.FileName.Value = source.FileName;
+            return target;
         }
 
         public static NodeBase<ZalvaRoOfferSearchQueryResultSetModelValueNode> Transform(NodeBase<ZalvaRoOfferSearchQueryResultSetModelValueNode> target, CustomListDataContract<ZalvaRoOfferSearchQueryResultSetDataContract> source)
@@ -191,7 +198,10 @@ namespace AlneDex.Mvc.Marketplace.Catalogs.Models
         {
             if (source == null)
                 return target;
-            return target ?? new GetMarketsQueryResultSetModel();
+            target = target ?? new GetMarketsQueryResultSetModel();
+            target.Id.Value = source.Id;
+            target.Name.Value = source.Name;
+            return target;
         }
 
         public static NodeBase<GetMarketsQueryResultSetModelValueNode> Transform(NodeBase<GetMarketsQueryResultSetModelValueNode> target, CustomListDataContract<GetMarketsQueryResultSetDataContract> source)
@@ -248,7 +258,14 @@ namespace AlneDex.Mvc.Marketplace.Catalogs.Models
         {
             if (source == null)
                 return target;
-            return target ?? new TrainingSessionModel();
+            target = target ?? new TrainingSessionModel();
+            target.Id.Value = source.Id;
+            target.Name.Value = source.Name;
+            target.Start.Value = source.Start;
+            target.Finish.Value = source.Finish;
+            target.TotalSeats.Value = source.TotalSeats;
+            target.FreeSeats.Value = source.FreeSeats;
+            return target;
         }
 
         public static NodeBase<TrainingSessionModelValueNode> Transform(NodeBase<TrainingSessionModelValueNode> target, CustomListDataContract<TrainingSessionDataContract> source)

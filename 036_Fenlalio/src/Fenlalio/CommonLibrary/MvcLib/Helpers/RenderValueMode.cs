@@ -1,11 +1,12 @@
 namespace Fenlalio.CommonLibrary.MvcLib.Helpers
 {
     /// <summary>
-    /// How an element gives its value to the page (the default, or Hybrid).
+    /// How an element gives its value to the page (the default, Hybrid, or Disable for a read-only value).
     /// </summary>
     public enum RenderValueMode
     {
         Default,
-        Hybrid
+        Hybrid,
+        Disable
     }
 }

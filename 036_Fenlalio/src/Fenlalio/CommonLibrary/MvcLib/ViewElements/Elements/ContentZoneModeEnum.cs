@@ -13,6 +13,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         /// <summary>The zone's content is asked for after the page has loaded.</summary>
         LazyLoad,
         /// <summary>The zone's content is its MVC instance's action, asked for with the zone's arguments.</summary>
-        Dynamic
+        Dynamic,
+        /// <summary>The zone's content is its MVC instance's action, loaded into the zone by an ajax call.</summary>
+        InnerAjax,
+        /// <summary>The zone's content is its MVC instance's action, named by the zone's instance and action name.</summary>
+        Links,
+        /// <summary>The zone's content is the content item named by the zone's item code.</summary>
+        ByCode
     }
 }

@@ -42,6 +42,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public int? MaxLength { get; set; }
 
+        public Helpers.RenderValueMode ValueMode { get; set; }
+
         /// <summary>
         /// The area's value is HTML (such as a message's content): it is shown as text in the
         /// area and posted back as it is.

@@ -1,0 +1,10 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.Catalogs
+{
+    [MessageContract]
+    public class PurchaseTrainingSessionSeatsResponseMessage : ResponseMessageDataContract
+    {
+    }
+}
