@@ -51,5 +51,18 @@ namespace AlneDex.Tests
                 StringAssert.StartsWith(site.Url + "/Common/AccessErrorPage/Index", screen.RequestMessage.RequestUri.ToString());
             }
         }
+
+        [Test]
+        public void StoreContentItemView_IsReachedThroughTheStoreRoute_AndSendsAUserOutOfPortalAdministrationToTheAccessErrorPage()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("038_AlneDexZalvaRoMvcStore"))
+            {
+                site.SignIn();
+                // Store1 routes to 038's StoreContentItemViewController (a catalog item's view); its administrative mode
+                // check lets only PortalAdmininistrationMode through (RedirectToAction("Common", "AccessErrorPage", "Index")).
+                HttpResponseMessage screen = site.Get("/Store/StoreContentItemView/View?code=HTMLCONTENTZONE");
+                StringAssert.StartsWith(site.Url + "/Common/AccessErrorPage/Index", screen.RequestMessage.RequestUri.ToString());
+            }
+        }
     }
 }
