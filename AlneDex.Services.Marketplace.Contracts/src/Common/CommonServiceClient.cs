@@ -43,6 +43,24 @@ namespace AlneDex.Services.Marketplace.Contracts.Common
             }
         }
 
+        public GetAllMarketplaceContentItemByCodeResponseMessage GetAllMarketplaceContentItemByCode(GetAllMarketplaceContentItemByCodeRequestMessage request)
+        {
+            Channel.BeforeRequest("GetAllMarketplaceContentItemByCode", request);
+            try
+            {
+                return Channel.Service.GetAllMarketplaceContentItemByCode(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("GetAllMarketplaceContentItemByCode", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("GetAllMarketplaceContentItemByCode", request);
+            }
+        }
+
         public CUDMarketplaceContentItemResponseMessage CUDMarketplaceContentItem(CUDMarketplaceContentItemRequestMessage request)
         {
             Channel.BeforeRequest("CUDMarketplaceContentItem", request);

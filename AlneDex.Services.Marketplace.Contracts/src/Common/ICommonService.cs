@@ -18,6 +18,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Common
         CUDMarketplaceContentItemResponseMessage CUDMarketplaceContentItem(CUDMarketplaceContentItemRequestMessage request);
 
         [OperationContract]
+        GetAllMarketplaceContentItemByCodeResponseMessage GetAllMarketplaceContentItemByCode(GetAllMarketplaceContentItemByCodeRequestMessage request);
+
+        [OperationContract]
         LocationInstanceGetByIdResponseMessage LocationInstanceGetById(LocationInstanceGetByIdRequestMessage request);
     }
 }

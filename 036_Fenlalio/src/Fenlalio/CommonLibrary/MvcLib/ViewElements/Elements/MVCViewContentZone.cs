@@ -19,6 +19,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public Triggers.MVCViewArgumentCollection Arguments { get; set; }
 
+        /// <summary>In ByCode mode, the content (HTML) of the content item the zone shows.</summary>
+        public Expressions.IValueWrapper<string> ItemCode { get; set; }
+
+        protected override void RenderContent(System.IO.TextWriter writer)
+        {
+            if (Mode == ContentZoneModeEnum.ByCode && ItemCode != null && ItemCode.HasValue)
+            {
+                writer.Write(ItemCode.Value);
+            }
+            base.RenderContent(writer);
+        }
+
         protected override string TagName
         {
             get { return "div"; }
