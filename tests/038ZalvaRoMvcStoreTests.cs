@@ -59,9 +59,10 @@ namespace AlneDex.Tests
             {
                 site.SignIn();
                 // Store1 routes to 038's StoreContentItemViewController (a catalog item's view); its administrative mode
-                // check lets only PortalAdmininistrationMode through (RedirectToAction("Common", "AccessErrorPage", "Index")).
+                // check lets only PortalAdmininistrationMode through and redirects anyone else with
+                // RedirectToAction("Common", "AccessErrorPage", "Index") (MVC's action, controller, route values).
                 HttpResponseMessage screen = site.Get("/Store/StoreContentItemView/View?code=HTMLCONTENTZONE");
-                StringAssert.StartsWith(site.Url + "/Common/AccessErrorPage/Index", screen.RequestMessage.RequestUri.ToString());
+                StringAssert.StartsWith(site.Url + "/Store/AccessErrorPage/Common", screen.RequestMessage.RequestUri.ToString());
             }
         }
     }
