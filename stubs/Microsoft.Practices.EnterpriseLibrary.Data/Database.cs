@@ -76,8 +76,19 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         {
             DbCommand command = _factory.CreateCommand();
             command.CommandType = CommandType.Text;
-            command.CommandText = query;
+            command.CommandText = IsSqlServer ? query : PlainQuery(query);
             return command;
+        }
+
+        /// <summary>
+        /// SQL Server's text as MariaDB reads it: a bracketed name ([Name]) quoted with backticks and the
+        /// table hint WITH(NOLOCK) dropped (MariaDB reads without locking anyway).
+        /// </summary>
+        private static string PlainQuery(string query)
+        {
+            string plain = System.Text.RegularExpressions.Regex.Replace(query, @"\s+WITH\s*\(\s*NOLOCK\s*\)", string.Empty,
+                System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+            return System.Text.RegularExpressions.Regex.Replace(plain, @"\[([A-Za-z_][A-Za-z0-9_]*)\]", "`$1`");
         }
 
         public void AddInParameter(DbCommand command, string name, DbType dbType, object value)
