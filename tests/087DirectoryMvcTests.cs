@@ -1,5 +1,6 @@
 using System.Net;
 using System.Net.Http;
+using Microsoft.Practices.EnterpriseLibrary.Data;
 using NUnit.Framework;
 
 namespace AlneDex.Tests
@@ -50,6 +51,30 @@ namespace AlneDex.Tests
                 Assert.AreEqual(HttpStatusCode.OK, page.StatusCode, html);
                 StringAssert.Contains("There are not enough credits to perform this action.", html);
                 StringAssert.Contains("How to increase your ranking", html);
+            }
+        }
+
+        [Test]
+        public void SignedInRejectParticipationModal_RendersOnceTheCommunityHostAnswersTheCompanysTaxSystems()
+        {
+            // The screen's my company profile model reads the signed-in company's tax systems from the community
+            // host (8081 in the web root's Web.config): the best matching list, then its items with their texts.
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO SupportData (Id, UniqueIdentifier, Type, OwnerCompanyCode) VALUES (9087, 'TAX-087', 9, 'C-WEB')"));
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO CompanyTaxSystemItem (Id, Description, DefaultLanguage, Parent) VALUES (9087, 'Simplified', 'en', 9087)"));
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO CompanyTaxSystemItem_Resources VALUES (9087, 'Description', 'en', 'Simplified')"));
+
+            using (StandInWebHost.Start("033_AlneDexServicesCommunityHost", 8081))
+            using (StandInWebHost site = StandInWebHost.Start("087_AlneDexDirectoryMvcCompanyProfil"))
+            {
+                site.SignIn();
+                HttpResponseMessage page = site.Get("/CompanyProfiles/RejectParticipationModalSupport/Index");
+                string html = page.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, page.StatusCode, html);
+                StringAssert.Contains("Justification of rejection", html);
             }
         }
     }
