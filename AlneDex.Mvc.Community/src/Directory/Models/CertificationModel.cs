@@ -1,29 +1,24 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using AlneDex.Mvc.Community.Directory.Models.Generated;
 
 namespace AlneDex.Mvc.Community.Directory.Models
 {
     [Serializable]
-    public class CertificationModel : MVCModelBase
+    public class CertificationModel : CertificationModelGenerated
     {
-        public CertificationModel()
+        /// <summary>A certification of the same values, with value nodes of its own (the certification screen edits the copy).</summary>
+        public override object Clone()
         {
-            AddChildNode(Id = new Int64ValueNode());
-            AddChildNode(IssuedBy = new StringValueNode());
-            AddChildNode(LogoImageKey = new StringValueNode());
-            AddChildNode(LogoImageName = new StringValueNode());
-            AddChildNode(Name = new StringValueNode());
-            AddChildNode(ProfileId = new Int64ValueNode());
-            AddChildNode(ValidTo = new DateTimeValueNode());
+            CertificationModel copy = new CertificationModel();
+            copy.Id.Value = Id.Value;
+            copy.VersionNumber.Value = VersionNumber.Value;
+            copy.IssuedBy.Value = IssuedBy.Value;
+            copy.LogoImageKey.Value = LogoImageKey.Value;
+            copy.LogoImageName.Value = LogoImageName.Value;
+            copy.Name.Value = Name.Value;
+            copy.ProfileId.Value = ProfileId.Value;
+            copy.ValidTo.Value = ValidTo.Value;
+            return copy;
         }
-
-        public virtual Int64ValueNode Id { get; protected set; }
-        public virtual StringValueNode IssuedBy { get; protected set; }
-        public virtual StringValueNode LogoImageKey { get; protected set; }
-        public virtual StringValueNode LogoImageName { get; protected set; }
-        public virtual StringValueNode Name { get; protected set; }
-        public virtual Int64ValueNode ProfileId { get; protected set; }
-        public virtual DateTimeValueNode ValidTo { get; protected set; }
     }
 }
