@@ -111,5 +111,8 @@ namespace AlneDex.Services.Community.Contracts.Operations
 		MovedDateDesc = VersionDateDESC,
 		UpdateOperationDateDesc = VersionDateDESC,
 		AddressDesc = ReferenceDESC,
+		// The operations bulk action: newest operation number first (its reference), and the creation date.
+		PublicOperationNumberDesc = ReferenceDESC,
+		CreationDate_Asc = CreationDateTime,
 	}
 }

@@ -11,5 +11,15 @@ namespace AlneDex.Directory.Services.Contracts.Operations
 
         [OperationContract]
         InitPublicOperationManagementBulkActionModelResponseMessage InitPublicOperationManagementBulkActionModel(InitPublicOperationManagementBulkActionModelRequestMessage request);
+
+        // The bulk action's search, activation and deactivation, on the community's messages.
+        [OperationContract]
+        AlneDex.Services.Community.Contracts.Operations.PublicOperationSearchResponseMessage PublicOperationSearch(AlneDex.Services.Community.Contracts.Operations.PublicOperationSearchRequestMessage request);
+
+        [OperationContract]
+        AlneDex.Services.Community.Contracts.Operations.PublicOperationActivateResponseMessage PublicOperationActivate(AlneDex.Services.Community.Contracts.Operations.PublicOperationActivateRequestMessage request);
+
+        [OperationContract]
+        AlneDex.Services.Community.Contracts.Operations.PublicOperationDeactivateResponseMessage PublicOperationDeactivate(AlneDex.Services.Community.Contracts.Operations.PublicOperationDeactivateRequestMessage request);
     }
 }

@@ -45,5 +45,63 @@ namespace AlneDex.Directory.Services.Contracts.Operations
                 Channel.AfterRequest(operationName, request);
             }
         }
+    
+
+        public virtual AlneDex.Services.Community.Contracts.Operations.PublicOperationSearchResponseMessage PublicOperationSearch(AlneDex.Services.Community.Contracts.Operations.PublicOperationSearchRequestMessage request)
+        {
+            const string operationName = "Directory.Operations.PublicOperationSearch";
+            try
+            {
+                Channel.BeforeRequest(operationName, request);
+                return Channel.Service.PublicOperationSearch(request);
+            }
+            catch (Exception ex)
+            {
+                Channel.OnError(operationName, request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest(operationName, request);
+            }
+        }
+
+        public virtual AlneDex.Services.Community.Contracts.Operations.PublicOperationActivateResponseMessage PublicOperationActivate(AlneDex.Services.Community.Contracts.Operations.PublicOperationActivateRequestMessage request)
+        {
+            const string operationName = "Directory.Operations.PublicOperationActivate";
+            try
+            {
+                Channel.BeforeRequest(operationName, request);
+                return Channel.Service.PublicOperationActivate(request);
+            }
+            catch (Exception ex)
+            {
+                Channel.OnError(operationName, request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest(operationName, request);
+            }
+        }
+
+        public virtual AlneDex.Services.Community.Contracts.Operations.PublicOperationDeactivateResponseMessage PublicOperationDeactivate(AlneDex.Services.Community.Contracts.Operations.PublicOperationDeactivateRequestMessage request)
+        {
+            const string operationName = "Directory.Operations.PublicOperationDeactivate";
+            try
+            {
+                Channel.BeforeRequest(operationName, request);
+                return Channel.Service.PublicOperationDeactivate(request);
+            }
+            catch (Exception ex)
+            {
+                Channel.OnError(operationName, request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest(operationName, request);
+            }
+        }
     }
 }

@@ -43,6 +43,7 @@ namespace AlneDex.Mvc.Community.Operations.Models
             target.StartIdx.Value = source.StartIdx;
             target.EndIdx.Value = source.EndIdx;
             target.OrderParam.Value = source.OrderParam;
+            target.State.Value = source.State;
             return target;
         }
     }

@@ -20,7 +20,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         }
 
         /// <summary>The URL of an action; with addModelKey it names the page's model (modelKey argument).</summary>
-        public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, bool addModelKey = true)
+        public static string CreateUrl(this string modelKey, string areaName, string controllerName, string actionName, bool addModelKey = true)
         {
             string url = CreateApplicationBaseUrl() + (string.IsNullOrEmpty(areaName) ? string.Empty : areaName + "/") + controllerName + "/" + actionName;
             return addModelKey && !string.IsNullOrEmpty(modelKey) ? url + "?modelKey=" + HttpUtility.UrlEncode(modelKey) : url;

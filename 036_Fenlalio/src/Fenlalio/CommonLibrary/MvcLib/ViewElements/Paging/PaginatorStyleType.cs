@@ -63,5 +63,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Manual = Numeric,
         FooterPaging = Infinite,
         ThreeButtonPageStyle = Numeric,
+        // The directory's operations bulk action: paging style 0 is LinksAndPages (rows on demand) and 1
+        // NumericalPaging (numbered pages).
+        LinksAndPages = Infinite,
+        NumericalPaging = Numeric,
     }
 }

@@ -142,7 +142,7 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
 				// When no perspective is bound, the model opens on
 				// PublicOperationManagementBulkActionFilter; the int casts only pick the value and
 				// convert it back to the enum.
-				Model = new PublicOperationManagementBulkActionModel(PublicOperationManagementBulkActionInitActionEnum.Activate, (PublicOperationManagementBulkActionPerspectiveEnum)(_currentPerspective.HasValue ? (int)_currentPerspective.Value : (int)PublicOperationManagementBulkActionPerspectiveEnum.PublicOperationManagementBulkActionFilter));
+				Model = new PublicOperationManagementBulkActionModel(PublicOperationManagementBulkActionInitActionEnum.Activate, (PublicOperationManagementBulkActionPerspectiveEnum)(_currentPerspective.HasValue ? (int)_currentPerspective.Value : (int)PublicOperationManagementBulkActionPerspectiveEnum.Default));
 
 				AfterModelInstanciation();
 

@@ -345,9 +345,9 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
 				// The CSS class follows the current order. ReferenceDsc gets OrderByButtonASC, and
 				// ReferenceAsc gets OrderByButtonDESC. Any order on another column leaves this
 				// button with the plain OrderByButton class.
-				if (Model.SearchCriteria.Value.OrderParam.Value == PublicOperationSearchOrderParamDataContract.ReferenceDsc)
+				if (Model.SearchCriteria.Value.OrderParam.Value == PublicOperationSearchOrderParamDataContract.ReferenceDESC)
 					colsGrdTblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList1.OrderByButton.CssClass = "OrderByButtonASC";
-				else if (Model.SearchCriteria.Value.OrderParam.Value == PublicOperationSearchOrderParamDataContract.ReferenceAsc)
+				else if (Model.SearchCriteria.Value.OrderParam.Value == PublicOperationSearchOrderParamDataContract.ReferenceASC)
 					colsGrdTblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList1.OrderByButton.CssClass = "OrderByButtonDESC";
 				else
 					colsGrdTblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList1.OrderByButton.CssClass = "OrderByButton";
@@ -361,9 +361,9 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
 											});
 				// The name column uses the same mapping: NameDsc gets OrderByButtonASC, NameAsc
 				// gets OrderByButtonDESC, and anything else gets the plain class.
-				if (Model.SearchCriteria.Value.OrderParam.Value == PublicOperationSearchOrderParamDataContract.NameDsc)
+				if (Model.SearchCriteria.Value.OrderParam.Value == PublicOperationSearchOrderParamDataContract.NameDESC)
 					colsGrdTblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList2.OrderByButton.CssClass = "OrderByButtonASC";
-				else if (Model.SearchCriteria.Value.OrderParam.Value == PublicOperationSearchOrderParamDataContract.NameAsc)
+				else if (Model.SearchCriteria.Value.OrderParam.Value == PublicOperationSearchOrderParamDataContract.NameASC)
 					colsGrdTblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList2.OrderByButton.CssClass = "OrderByButtonDESC";
 				else
 					colsGrdTblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList2.OrderByButton.CssClass = "OrderByButton";
@@ -472,7 +472,7 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
 				// grid Id, so data posted back under that id can be related to this node.
 				if (!Object.ReferenceEquals(Model.MatchingResult, null) && Model.MatchingResult.IsEnabled)
 				{
-					MVCViewElementNodeIdentifier identMatchingResult = new MVCViewElementNodeIdentifier(Model.MatchingResult);
+					Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier identMatchingResult = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(Model.MatchingResult);
 					identMatchingResult.Name = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList";
 					Model.MatchingResult.NodeId = identMatchingResult;
 				}

@@ -49,7 +49,7 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
                 // The init action is always Deactivate here. The perspective falls back to
                 // Deactivate only when none was passed, so a request with no perspective still
                 // lands on the deactivate page id.
-                Model = new PublicOperationManagementBulkActionModel(PublicOperationManagementBulkActionInitActionEnum.Deactivate, _currentPerspective.GetValueOrDefaultGeneric(PublicOperationManagementBulkActionPerspectiveEnum.Deactivate));
+                Model = new PublicOperationManagementBulkActionModel(PublicOperationManagementBulkActionInitActionEnum.Deactivate, _currentPerspective.GetValueOrDefault(PublicOperationManagementBulkActionPerspectiveEnum.Deactivate));
                 this.AfterModelInstanciation();
                 
                 // Bound arguments are applied after InitializeModelAttributes, so user values

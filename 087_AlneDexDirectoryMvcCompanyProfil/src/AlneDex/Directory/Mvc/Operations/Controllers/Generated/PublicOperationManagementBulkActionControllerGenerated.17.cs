@@ -23,6 +23,7 @@ using AlneDex.Directory.Mvc.Operations.Models.Generated;
 
 
 using AlneDex.Services.Community.Contracts.Operations;
+using OperationsServiceClient = AlneDex.Directory.Services.Contracts.Operations.OperationsServiceClient;
 
 using AlneDex.Directory.Services.Contracts;
 using AlneDex.Services.Community.Contracts;

@@ -16,6 +16,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Directory.Mvc.Operations.Models;
 using AlneDex.Services.Community.Contracts.Operations;
+using OperationsServiceClient = AlneDex.Directory.Services.Contracts.Operations.OperationsServiceClient;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 

@@ -145,7 +145,7 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
         /// </summary>
         private Fenlalio.CommonLibrary.MvcLib.Expressions.UrlValueWrapper GetPreviousContextUrl()
         {
-            return base.Model.PreviousContextUrl;
+            return base.Model.PreviousContextUrl as Fenlalio.CommonLibrary.MvcLib.Expressions.UrlValueWrapper;
         }
 
         /*
@@ -400,7 +400,7 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
 
         private Fenlalio.CommonLibrary.MvcLib.Expressions.UrlValueWrapper GetBackContextUrl()
         {
-            return base.Model.PreviousContextUrl;
+            return base.Model.PreviousContextUrl as Fenlalio.CommonLibrary.MvcLib.Expressions.UrlValueWrapper;
         }
 
         #endregion
