@@ -40,6 +40,21 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void SignedInOperationsBulkActivation_RendersItsSearchAndGridUnderTheCreditsMessage()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("087_AlneDexDirectoryMvcCompanyProfil"))
+            {
+                site.SignIn();
+                // The bulk action's init is refused by MvcLib's credits check; its search widget and grid still render.
+                HttpResponseMessage page = site.Get("/Operations/PublicOperationManagementBulkAction/Activate");
+                string html = page.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, page.StatusCode, html);
+                StringAssert.Contains("There are not enough credits to perform this action.", html);
+                StringAssert.Contains("id=\"txtOwnerCompanyName\"", html);
+            }
+        }
+
+        [Test]
         public void SignedInHowToIncreaseYourRatingQuickPreview_RendersItsTitleUnderTheCreditsMessage()
         {
             using (StandInWebHost site = StandInWebHost.Start("087_AlneDexDirectoryMvcCompanyProfil"))
