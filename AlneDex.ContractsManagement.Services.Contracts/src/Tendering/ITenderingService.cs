@@ -55,6 +55,14 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
         [OperationContract]
         InitProcurementContractManagementBulkActionModelResponseMessage InitProcurementContractManagementBulkActionModel(InitProcurementContractManagementBulkActionModelRequestMessage request);
 
+        /// <summary>The initial model of the cancel services dialog (the supplier's catalogs, price lists and offers).</summary>
+        [OperationContract]
+        InitCancelServicesModelResponseMessage InitCancelServicesModel(InitCancelServicesModelRequestMessage request);
+
+        /// <summary>Cancels the offers (services) of the given ids.</summary>
+        [OperationContract]
+        CancelServicesResponseMessage CancelServices(CancelServicesRequestMessage request);
+
         [OperationContract]
         PrimaveraConnectivityTestResponseMessage PrimaveraConnectivityTest(PrimaveraConnectivityTestRequestMessage request);
     }

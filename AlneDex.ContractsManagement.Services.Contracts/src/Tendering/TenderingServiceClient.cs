@@ -126,6 +126,42 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
             }
         }
 
+        public InitCancelServicesModelResponseMessage InitCancelServicesModel(InitCancelServicesModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitCancelServicesModel", request);
+            try
+            {
+                return Channel.Service.InitCancelServicesModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitCancelServicesModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitCancelServicesModel", request);
+            }
+        }
+
+        public CancelServicesResponseMessage CancelServices(CancelServicesRequestMessage request)
+        {
+            Channel.BeforeRequest("CancelServices", request);
+            try
+            {
+                return Channel.Service.CancelServices(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("CancelServices", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("CancelServices", request);
+            }
+        }
+
         public InitErrorsImportViewModelResponseMessage InitErrorsImportViewModel(InitErrorsImportViewModelRequestMessage request)
         {
             Channel.BeforeRequest("InitErrorsImportViewModel", request);

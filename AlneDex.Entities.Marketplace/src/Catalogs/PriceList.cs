@@ -2,8 +2,9 @@ using System;
 
 namespace AlneDex.Entities.Marketplace.Catalogs
 {
+    /// <summary>A price list of a company's catalogs.</summary>
     [Serializable]
-    public class PriceList
+    public class PriceList : PriceListGenerated
     {
     }
 }

@@ -18,5 +18,18 @@ namespace AlneDex.Entities.Marketplace.References
         public virtual string CountryOriginCode { get { return _CountryOriginCode; } set { SetValue(ref _CountryOriginCode, value); } }
         private string _LegalName;
         public virtual string LegalName { get { return _LegalName; } set { SetValue(ref _LegalName, value); } }
+
+        private Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Catalogs.PriceList> _PriceLists;
+        /// <summary>The company's price lists ([dbo].[PriceListByCompanyRef] with the company's id); loaded on first use.</summary>
+        public virtual Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Catalogs.PriceList> PriceLists
+        {
+            get
+            {
+                if (_PriceLists == null)
+                    _PriceLists = AlneDex.Entities.Marketplace.Catalogs.PriceList.Repository.GetByRelation("CompanyRef", Id);
+                return _PriceLists;
+            }
+            set { _PriceLists = value; }
+        }
     }
 }

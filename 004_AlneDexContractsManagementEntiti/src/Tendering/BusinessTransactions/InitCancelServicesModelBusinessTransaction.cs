@@ -2,6 +2,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using AlneDex.Entities.Marketplace.References;
+using AlneDex.Entities.Marketplace.Catalogs;
 
 using Aspose.Cells;
 using Fenlalio.CommonLibrary.Entities;

@@ -324,5 +324,71 @@ namespace AlneDex.Mvc.Marketplace.Catalogs.Models
                 target.AddChildNode(new CartStateValueNode(item));
             return target;
         }
+
+        public static CatalogGetAllCatalogsByNameAndCompanyCodeQueryResultSetModel Transform(CatalogGetAllCatalogsByNameAndCompanyCodeQueryResultSetModel target, CatalogGetAllCatalogsByNameAndCompanyCodeQueryResultSetDataContract source)
+        {
+            if (source == null)
+                return target;
+            target = target ?? new CatalogGetAllCatalogsByNameAndCompanyCodeQueryResultSetModel();
+            target.Id.Value = source.Id;
+            target.CatalogId.Value = source.CatalogId;
+            target.CatalogReference.Value = source.CatalogReference;
+            target.CatalogName.Value = source.CatalogName;
+            return target;
+        }
+
+        public static NodeBase<CatalogGetAllCatalogsByNameAndCompanyCodeQueryResultSetModelValueNode> Transform(NodeBase<CatalogGetAllCatalogsByNameAndCompanyCodeQueryResultSetModelValueNode> target, CustomListDataContract<CatalogGetAllCatalogsByNameAndCompanyCodeQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<CatalogGetAllCatalogsByNameAndCompanyCodeQueryResultSetModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+                target.AddChildNode(new CatalogGetAllCatalogsByNameAndCompanyCodeQueryResultSetModelValueNode(Transform(null, item)));
+            return target;
+        }
+
+        public static OffersGetAllOffersByCatalogIdAndCompanyCodeQueryResultSetModel Transform(OffersGetAllOffersByCatalogIdAndCompanyCodeQueryResultSetModel target, OffersGetAllOffersByCatalogIdAndCompanyCodeQueryResultSetDataContract source)
+        {
+            if (source == null)
+                return target;
+            target = target ?? new OffersGetAllOffersByCatalogIdAndCompanyCodeQueryResultSetModel();
+            target.Id.Value = source.Id;
+            target.OfferId.Value = source.OfferId;
+            target.OfferReference.Value = source.OfferReference;
+            target.OfferName.Value = source.OfferName;
+            target.CatalogName.Value = source.CatalogName;
+            return target;
+        }
+
+        public static NodeBase<OffersGetAllOffersByCatalogIdAndCompanyCodeQueryResultSetModelValueNode> Transform(NodeBase<OffersGetAllOffersByCatalogIdAndCompanyCodeQueryResultSetModelValueNode> target, CustomListDataContract<OffersGetAllOffersByCatalogIdAndCompanyCodeQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<OffersGetAllOffersByCatalogIdAndCompanyCodeQueryResultSetModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+                target.AddChildNode(new OffersGetAllOffersByCatalogIdAndCompanyCodeQueryResultSetModelValueNode(Transform(null, item)));
+            return target;
+        }
+
+        /// <summary>A price list from its drop-down form (id and name).</summary>
+        public static PriceListModel Transform(PriceListModel target, PriceListDropDownDataContract source)
+        {
+            if (source == null)
+                return target;
+            target = target ?? new PriceListModel();
+            target.Id.Value = source.Id;
+            target.Name.Value = source.Name;
+            return target;
+        }
+
+        public static NodeBase<PriceListModelValueNode> Transform(NodeBase<PriceListModelValueNode> target, CustomListDataContract<PriceListDropDownDataContract> source)
+        {
+            target = target ?? new NodeBase<PriceListModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+                target.AddChildNode(new PriceListModelValueNode(Transform(null, item)));
+            return target;
+        }
     }
 }

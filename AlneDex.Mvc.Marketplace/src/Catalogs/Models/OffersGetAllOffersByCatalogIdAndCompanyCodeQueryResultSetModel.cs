@@ -6,7 +6,7 @@ namespace AlneDex.Mvc.Marketplace.Catalogs.Models
 {
     /// <summary>An offer of a catalog, for a company.</summary>
     [Serializable]
-    public class OffersGetAllOffersByCatalogIdAndCompanyCodeQueryResultSetModel : MVCModelBase
+    public class OffersGetAllOffersByCatalogIdAndCompanyCodeQueryResultSetModel : Generated.OffersGetAllOffersByCatalogIdAndCompanyCodeQueryResultSetModelGenerated
     {
         public OffersGetAllOffersByCatalogIdAndCompanyCodeQueryResultSetModel()
         {

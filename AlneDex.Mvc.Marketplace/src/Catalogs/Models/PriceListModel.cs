@@ -10,6 +10,11 @@ namespace AlneDex.Mvc.Marketplace.Catalogs.Models
     {
         public PriceListModel()
         {
+            AddChildNode(Id = new Int64ValueNode());
+            AddChildNode(Name = new StringValueNode());
         }
+
+        public virtual Int64ValueNode Id { get; protected set; }
+        public virtual StringValueNode Name { get; protected set; }
     }
 }
