@@ -7,31 +7,23 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
 
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-using DataSheetManager.MetaModel.MetaData;
 using System.Resources;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.Services.Contracts.Catalogs.Marketplace.Generated;
 using AlneDex.Mvc.Marketplace.Catalogs.Models;
-using Fenlalio.CommonLibrary.Resources;
 using AlneDex.DataSheetManager.DataSheet.Models;
-using AlneDex.DataSheetManager.MVC;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.ContractsManagement.Mvc.Helpers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Enums;
 using AlneDex.DataSheetManager.DataSheet.Models.Generated;
-using AlneDex.DataSheetManager.DataSheet.Enums;
 using AlneDex.DataSheetManager.DataSheet.Controllers;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
@@ -211,7 +203,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                     ControllerName = "DataSheetOfferSelection",
                     ActionName = "Index",
                     CallBackUrl = MVCHelper.CreateUrl(Model.ModelKey.Value,
-                                                       controllerName: Name,
+                                                       controllerName: ControllerName,
                                                        actionName: "AddOfferToCancelServices",
                                                        inModalDialog: true,
                                                        renderInContentPanel: true,

@@ -6,8 +6,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models {
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.AOP;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MetaModels.OData;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
@@ -16,7 +14,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models {
     using Fenlalio.ReferenceData.Services.Contracts;
     using AlneDex.Mvc.Marketplace.Catalogs.Models;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
-    using AlneDex.ContractsManagement.Mvc.Tendering.Views.CancelServices;
     /// <summary>
     /// The cancel-services model creates this validator in its constructor. It inherits an
     /// always-valid result.

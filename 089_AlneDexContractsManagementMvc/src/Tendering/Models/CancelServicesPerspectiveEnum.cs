@@ -5,5 +5,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
     {
         
         Default,
+        
+        Index,
     }
 }

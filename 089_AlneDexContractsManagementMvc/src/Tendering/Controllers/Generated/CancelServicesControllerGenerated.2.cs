@@ -1,7 +1,6 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.EventArgs;
     using System;
     using System.Collections.Generic;
     using System.Web;
@@ -15,11 +14,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Cells;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Cells.Types;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Data;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 
     public abstract partial class CancelServicesControllerGenerated : ContractsManagementControllerBase<CancelServicesModel>

@@ -1,10 +1,8 @@
 using System.Collections.Generic;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Enumerations;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Model;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -12,19 +10,12 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Pagings;
-using AlneDex.ContractsManagement.Entities.Dtos;
-using AlneDex.ContractsManagement.Entities.Enumerations;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
 using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.ContractsManagement.Services.Contracts.Delegates;
-using AlneDex.Mvc.ChartEngine.Delegates;
 using AlneDex.Mvc.Marketplace.Catalogs.Models;
-using AlneDex.Services.Marketplace.Contracts.Delegates;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
@@ -120,7 +111,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 };
                 this._grdOffersFilter.HeaderColumns.Add(catalogNameColumn);
 
-                MVCViewGridRowCreator<OffersGetAllOffersByCatalogIdAndCompanyCodeQueryResultSetModelValueNode> gridRowCreator = new MVCViewGridRowCreator<OffersGetAllOffersByCatalogIdAndCompanyCodeQueryResultSetModelValueNode>(bxl);
+                MVCViewGridRowCreator<OffersGetAllOffersByCatalogIdAndCompanyCodeQueryResultSetModelValueNode> gridRowCreator = new MVCViewGridRowCreator<OffersGetAllOffersByCatalogIdAndCompanyCodeQueryResultSetModelValueNode>(BuildOffersFilterGridRow);
                 // Rows are produced from OffersToCancel, one per child node, through the row
                 // creator above.
                 this._grdOffersFilter.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<OffersGetAllOffersByCatalogIdAndCompanyCodeQueryResultSetModelValueNode, OffersGetAllOffersByCatalogIdAndCompanyCodeQueryResultSetModel>(this.Model.OffersToCancel, gridRowCreator);

@@ -1,61 +1,21 @@
 using System.Collections.Generic;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.TreeModel;
-using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.Communications;
-using Fenlalio.CommonLibrary.Communications.Client;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Enums;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Configurations;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.DependencyInjection;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ReportElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.CustomDataAnnotations;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-using Fenlalio.ReferenceData.Mvc.ReferenceData.Enums.Extensions;
-using Fenlalio.Translator.Mvc.TranslatorData.Models.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Models.Filters;
 using System.Web;
-using BusinessItems = MarketPlace.Entities.Items;
-using AlneDex.Mvc.Community.MemberList.Models;
-using Fenlalio.ReferenceData.Services.Contracts.DataContracts;
-using Fenlalio.ReferenceData.Mvc.ReferenceData.Controllers;
-using Fenlalio.ReferenceData.Mvc.ReferenceData.Models;
-using Fenlalio.ReferenceData.Mvc.ReferenceData.Models.Filters;
-using Fenlalio.CommonLibrary.Base.Extensions;
-using AlneDex.Mvc.Common.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Services.Contracts.DataContracts;
-using AlneDex.Entities.Core.Enums;
-using ServiceContracract = AlneDex.ContractsManagement.Services.Contracts.ServiceContracts;
 using AlneDex.Mvc.Marketplace.Catalogs.Models;
-using AlneDex.Mvc.Marketplace.Orders.Models;
-using AlneDex.Mvc.Marketplace.Offers.Models;
 using AlneDex.Entities.Community;
-using AlneDex.Services.Community.Contracts.DataContracts;
-using AlneDex.Entities.Marketplace.ShoppingCart.Enums;
-using AlneDex.Services.Marketplace.Contracts.DataContracts;
-using AlneDex.DataSheetManager.Mvc.DataSheets.Controllers;
-using AlneDex.DataSheetManager.Mvc.DataSheets.Models;
 using AlneDex.Entities.Marketplace.Catalogs;
-using AlneDex.Entities.Marketplace.Discounts;
-using AlneDex.Entities.Marketplace.Discounts.Enums;
-using AlneDex.Entities.Marketplace.Offers;
-using AlneDex.Entities.Marketplace.Orders.Enums;
-using AlneDex.Entities.Marketplace.Reports;
-using AlneDex.Mvc.Community.MemberList.Controllers;
-using AlneDex.Services.Marketplace.Contracts.ServiceContracts;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
@@ -132,9 +92,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                     Id = @"grdOffersFilter_lnkLinkChangePagingStyle",
                     IsVisible = new DelegateValueWrapper<bool?>(() => { return true; }),
                     ParentElement = _grdOffersFilter,
-                    HelpText = @"Change paging style",
-                    Title = @"Change paging style",
-                    Text = @"Change paging style",
+                    HelpText = new StringValueWrapper(@"Change paging style"),
+                    Title = new StringValueWrapper(@"Change paging style"),
+                    Text = new StringValueWrapper(@"Change paging style"),
                     OpenInNewWindow = new DelegateValueWrapper<bool>(() => { return false; })
                 };
 
@@ -192,19 +152,19 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                     Controller = this,
                     Id = @"mdboxCancelServiceConfirmationDialog",
                     CssClass = @"bModal FenlalioModalDialogBox",
-                    HelpText = @"",
-                    Title = @"",
+                    HelpText = new StringValueWrapper(@""),
+                    Title = new StringValueWrapper(@""),
                     DialogTitle = new StringValueWrapper(@"Confirmation Message"),
-                    AddTitle = true,
-                    AddTitleCloseButton = true,
-                    AddActionsArea = true,
-                    AddActionsAreaCloseBtn = false,
-                    AutoOpen = false,
-                    ScrollBar = false,
-                    EscClose = true,
-                    ModalClose = true,
-                    DialogHeight = 250,
-                    DialogWidth = 650
+                    AddTitle = BooleanValueWrapper.TRUE,
+                    AddTitleCloseButton = BooleanValueWrapper.TRUE,
+                    AddActionsArea = BooleanValueWrapper.TRUE,
+                    AddActionsAreaCloseBtn = BooleanValueWrapper.FALSE,
+                    AutoOpen = BooleanValueWrapper.FALSE,
+                    ScrollBar = BooleanValueWrapper.FALSE,
+                    EscClose = BooleanValueWrapper.TRUE,
+                    ModalClose = BooleanValueWrapper.TRUE,
+                    DialogHeight = new IntValueWrapper(250),
+                    DialogWidth = new IntValueWrapper(650)
                 };
 
 

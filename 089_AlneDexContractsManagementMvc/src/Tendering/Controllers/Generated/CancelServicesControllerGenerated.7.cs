@@ -5,55 +5,29 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewContext;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Entities.ProxyMerge;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcLib.ViewContext;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcLib.IO;
-using Fenlalio.Translator.MvcBase;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.MvcLib.Translatable;
-using Fenlalio.Translator.MvcLib.Utils;
-using Fenlalio.Translator.Services.Contracts.Proxy;
-using Fenlalio.Translator.MvcBase.Utils;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.JsResults;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-using AlneDex.ContractsManagement.Services.Contracts.Tendering.Proxy;
-using AlneDex.ContractsManagement.Mvc.Tendering.Models.NameSpaceEntities;
-using AlneDex.ContractsManagement.Mvc.Controllers;
-using AlneDex.Services.Marketplace.Contracts.Offer;
-using AlneDex.Services.Marketplace.Contracts.Offer.Proxy;
-using AlneDex.Services.Marketplace.Contracts.Structures;
-using AlneDex.Services.Marketplace.Contracts.Const;
-using AlneDex.Services.Marketplace.Contracts.Structures.Proxy;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.ProxyMerge;
 using AlneDex.Entities.Community;
-using AlneDex.Entities.Community.ProxyMerge;
-using AlneDex.Services.Community.Contracts.Structures;
 using AlneDex.Services.Community.Contracts.Common;
-using AlneDex.Services.Community.Contracts.Profile;
-using AlneDex.Services.Community.Contracts.FormAnswer;
-using AlneDex.Services.Community.Services;
-using AlneDex.Services.Community.Services.Implementation;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     /// <summary>
     /// CancelServicesControllerGenerated
     /// </summary>
-	public abstract partial class CancelServicesControllerGenerated : AlneDex.ContractsManagement.Mvc.Controllers.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.CancelServicesModel>
+	public abstract partial class CancelServicesControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.CancelServicesModel>
     {
 
         /// <summary>
@@ -72,7 +46,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 Model = new CancelServicesModel
                                             (
                                              initAction: CancelServicesInitActionEnum.Index,
-                                             currentPerspective: _currentPerspective.HasValue ? _currentPerspective.Value : CancelServicesPerspectiveEnum.Index
+                                             initPerspective: _currentPerspective.HasValue ? _currentPerspective.Value : CancelServicesPerspectiveEnum.Index
                                              );
 
                 AfterModelInstanciation();

@@ -6,7 +6,6 @@ using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -15,13 +14,9 @@ using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using AlneDex.ContractsManagement.Entities;
-using Fenlalio.CommonLibrary.MvcLib.MessageHandling.Messages;
-using Fenlalio.CommonLibrary.Common.Exceptions.MetaData;
-using Fenlalio.CommonLibrary.MvcLib.MessageHandling;
 using AlneDex.Mvc.Marketplace.Catalogs.Models;
 using AlneDex.Mvc.Marketplace.Catalogs.Models.Generated;
 using AlneDex.Entities.Marketplace;
-using AlneDex.CommonBusiness.Controllers.Tendering.Models;
 
 #endregion
 

@@ -5,11 +5,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.Controllers.Messages;
-	using Fenlalio.CommonLibrary.MvcLib.ViewTypes;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.RestfulMVC;
-	using Fenlalio.CommonLibrary.MvcLib.Tools;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -17,9 +13,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 
 	using AlneDex.ContractsManagement.Mvc;
 	using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-	using Fenlalio.CommonLibrary.Services.Contracts.Faults;
-	using Fenlalio.CommonLibrary.Services.Contracts.Filters;
-	using Fenlalio.CommonLibrary.Services.Contracts.Responses;
 
 
 

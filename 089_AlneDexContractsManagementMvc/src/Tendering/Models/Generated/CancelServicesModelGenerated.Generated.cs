@@ -7,8 +7,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated {
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.AOP;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MetaModels.OData;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
@@ -17,7 +15,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated {
     using Fenlalio.ReferenceData.Services.Contracts;
     using AlneDex.Mvc.Marketplace.Catalogs.Models;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-    using AlneDex.ContractsManagement.Mvc.Tendering.Views.CancelServices;
     /// <summary>
     /// Base screen model for cancelling catalogue services and offers. It holds the company,
     /// catalogs, price lists, offers, the selected offers and grid paging, each as a child node.

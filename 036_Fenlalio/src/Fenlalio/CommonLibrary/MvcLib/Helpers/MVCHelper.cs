@@ -93,6 +93,22 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return CreateUrl(modelKey, areaName, controllerName, actionName, false, true, parameters);
         }
 
+        /// <summary>
+        /// The URL of an action of the request's area that a page opened in a modal dialog calls back (inModalDialog), its
+        /// answer shown in the calling page's content panel (renderInContentPanel); postData names the model's values the
+        /// call posts back (postData argument, the names comma-separated).
+        /// </summary>
+        public static string CreateUrl(string modelKey, string controllerName, string actionName, bool inModalDialog, bool renderInContentPanel, IDictionary<string, object> postData)
+        {
+            string areaName = HttpContext.Current == null ? null : HttpContext.Current.Request.RequestContext.RouteData.DataTokens["area"] as string;
+            var arguments = new MVCViewArgumentCollection();
+            arguments.Add(new MVCViewArgument { Name = "inModalDialog", Value = new StringValueWrapper(inModalDialog.ToString().ToLowerInvariant()) });
+            arguments.Add(new MVCViewArgument { Name = "renderInContentPanel", Value = new StringValueWrapper(renderInContentPanel.ToString().ToLowerInvariant()) });
+            if (postData != null && postData.Count > 0)
+                arguments.Add(new MVCViewArgument { Name = "postData", Value = new StringValueWrapper(string.Join(",", postData.Keys)) });
+            return CreateUrl(modelKey, areaName, controllerName, actionName, arguments);
+        }
+
         /// <summary>As CreateUrl with parameters, under a release's route segment ahead of the area.</summary>
         public static string CreateUrl(string modelKey, string release, string areaName, string controllerName, string actionName, IDictionary<string, object> parameters)
         {

@@ -33,7 +33,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
 
         public IValueWrapper<string> PreviousContextLabel { get; set; }
 
-        public IValueWrapper<string> PreviousContextUrl { get; set; }
+        public UrlValueWrapper PreviousContextUrl { get; set; }
 
         /// <summary>The URL of the page, for the pages opened from it to link back.</summary>
         public IValueWrapper<string> CurrentUrl { get; set; }

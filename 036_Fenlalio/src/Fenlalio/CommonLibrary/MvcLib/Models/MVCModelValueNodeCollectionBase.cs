@@ -14,5 +14,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         {
             get { return base.IsDirty || (Value != null && Value.IsDirty); }
         }
+
+        /// <summary>The rows the node holds (an empty list when it holds none), as the generated models cast it to read whether they changed.</summary>
+        public static explicit operator NodeBase<TNode>(MVCModelValueNodeCollectionBase<TNode, TModel> node)
+        {
+            return node == null ? null : node.Value ?? new NodeBase<TNode>();
+        }
     }
 }

@@ -26,6 +26,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
             Value = nodes;
         }
 
+        /// <summary>The value nodes the node holds (an empty list when it holds none), as the generated models cast it to read whether they changed.</summary>
+        public static explicit operator NodeBase<TNode>(PrimitiveValueNodeCollectionBase<TNode, TValue> node)
+        {
+            return node == null ? null : node.Value ?? new NodeBase<TNode>();
+        }
+
         /// <summary>Whether one of the nodes holds that value.</summary>
         public bool Contains(TValue value)
         {
