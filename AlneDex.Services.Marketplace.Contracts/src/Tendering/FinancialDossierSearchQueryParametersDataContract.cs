@@ -26,6 +26,14 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public bool? WaitingFirstActivation { get; set; }
+
+        /// <summary>Only the dossiers that can be cancelled (the bulk cancel's list).</summary>
+        [DataMember]
+        public bool? ForCancel { get; set; }
+
+        /// <summary>Only the dossiers that can be finished (the bulk finish's list).</summary>
+        [DataMember]
+        public bool? FinishMode { get; set; }
     
 
         [DataMember]

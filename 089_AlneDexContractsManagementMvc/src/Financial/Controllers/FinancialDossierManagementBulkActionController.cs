@@ -7,28 +7,18 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using System;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.ComponentModel;
-    using Fenlalio.CommonLibrary.Constants;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.DataBind;
-    using Fenlalio.CommonLibrary.MvcLib.Ecom;
     using Fenlalio.CommonLibrary.MvcLib.STS;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouting;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Listing;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Listing.SortingElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tree;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.ReferenceData.Entities.MetaModel;
     
     
     /// <summary>

@@ -13,5 +13,11 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public FinancialDossierSearchQueryResultSetModelValueNode(FinancialDossierSearchQueryResultSetModel value) : base(value)
         {
         }
+
+        /// <summary>The id of the dossier the row holds (its model's Id); null for an empty row.</summary>
+        public long? FinancialDossierId
+        {
+            get { return HasValue ? Value.Id.Value : null; }
+        }
     }
 }

@@ -14,5 +14,11 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public FinancialDossierStateValueNode(FinancialDossierStateDataContract value) : base(value)
         {
         }
+
+        /// <summary>The state's member name; null when the node is missing or holds no state (grids test it against a null string).</summary>
+        public static implicit operator string(FinancialDossierStateValueNode node)
+        {
+            return ReferenceEquals(node, null) || !node.HasValue ? null : node.Value.ToString();
+        }
     }
 }

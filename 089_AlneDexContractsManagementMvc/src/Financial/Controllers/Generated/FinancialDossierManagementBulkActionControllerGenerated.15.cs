@@ -9,39 +9,17 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.EventArguments;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataSourceProviders;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.Providers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MultiSelection;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.EventArguments;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Optimization;
-using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-using Fenlalio.CommonLibrary.MvcLib.Compression;
-using Fenlalio.CommonLibrary.MvcLib.Base.Data;
-using Fenlalio.CommonLibrary.MvcLib.Base.Filtering;
-using Fenlalio.CommonLibrary.MvcLib.Sorting;
-using Fenlalio.CommonLibrary.MvcLib.Model;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataSourceProviders.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataSources;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.Classic;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Helpers;
 
 using AlneDex.ContractsManagement.Services.Contracts.Financial;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
-using AlneDex.ContractsManagement.Mvc.Financial.Services;
 using AlneDex.ContractsManagement.Entities.Financial;
-using AlneDex.CommonBusiness.Mvc.Controls;
-using AlneDex.ContractsManagement.Mvc.Controllers;
-using Fenlalio.CommonLibrary.Services.Contracts.FileTemplateManager;
-using Fenlalio.CommonLibrary.Entities.Settings;
 
 #endregion
 

@@ -369,7 +369,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 }
 				// The delegate renders the cells of one result node. The creator calls it once for
 				// each row.
-				Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<FinancialDossierSearchQueryResultSetModelValueNode> __MainTableRowMiddleCell1FormGridRowCell1ResultListRowCreator = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<FinancialDossierSearchQueryResultSetModelValueNode>(RowFinancialDossierManagementBulkActionControllerGenerated__RenderTableMainTableRowMiddleCell1FormGridRowCell1ResultListRowsCell);
+				Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<FinancialDossierSearchQueryResultSetModelValueNode> __MainTableRowMiddleCell1FormGridRowCell1ResultListRowCreator = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<FinancialDossierSearchQueryResultSetModelValueNode>(InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListRow);
                 // The rows come from the child nodes of Model.MatchingResult, taken as it stands
                 // at this point.
                 _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.RowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridCollectionValueNodeRowsCreator<FinancialDossierSearchQueryResultSetModelValueNode, FinancialDossierSearchQueryResultSetModel>(Model.MatchingResult, __MainTableRowMiddleCell1FormGridRowCell1ResultListRowCreator);

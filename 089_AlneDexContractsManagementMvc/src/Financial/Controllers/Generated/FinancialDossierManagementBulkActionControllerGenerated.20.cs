@@ -5,26 +5,13 @@ using System.Xml.Serialization;
 using System.ServiceModel;
 
 using System.Security.Cryptography;
-using Fenlalio.CommonLibrary.MvcLib.IO;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Messages;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ErrorHandling;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Helpers.IO;
-using Fenlalio.CommonLibrary.Helpers.Grid;
-using Fenlalio.CommonLibrary.Helpers.Excel;
-using Fenlalio.CommonLibrary.Helpers.Excel.Models;
-using Fenlalio.CommonLibrary.Helpers.Excel.Models.Archives;
-using Fenlalio.CommonLibrary.Helpers.Excel.Models.NamingConventions;
-using Fenlalio.CommonLibrary.Helpers.Excel.Models.Wrapper;
-using Fenlalio.CommonLibrary.Helpers.Excel.Packers;
-using Fenlalio.CommonLibrary.Helpers.Excel.Unpackers;
-using Fenlalio.CommonLibrary.MvcLib.Models.Document;
 using Fenlalio.CommonLibrary.Common;
 
 using Fenlalio.CommonLibrary.MvcLib.STS;
@@ -32,13 +19,8 @@ using Fenlalio.CommonLibrary.MvcLib.STS;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ControllerCommunication;
-using Fenlalio.CommonLibrary.MvcLib.Entity;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
 using Fenlalio.CommonLibrary.Collections;
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {

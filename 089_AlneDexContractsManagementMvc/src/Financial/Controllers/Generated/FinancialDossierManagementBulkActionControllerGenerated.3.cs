@@ -10,25 +10,13 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
  using Fenlalio.CommonLibrary.Collections;
  using Fenlalio.CommonLibrary.Common;
  using Fenlalio.CommonLibrary.Helpers;
- using Fenlalio.CommonLibrary.MvcLib.ActionResults;
  using Fenlalio.CommonLibrary.MvcLib.Controllers;
- using Fenlalio.CommonLibrary.MvcLib.DataProviders;
- using Fenlalio.CommonLibrary.MvcLib.DataProviders.AutoComplete;
- using Fenlalio.CommonLibrary.MvcLib.DataProviders.Grid.Contracts;
- using Fenlalio.CommonLibrary.MvcLib.DataProviders.ResourceManager;
  using Fenlalio.CommonLibrary.MvcLib.Expressions;
- using Fenlalio.CommonLibrary.MvcLib.Grids.Contracts;
  using Fenlalio.CommonLibrary.MvcLib.Models;
  using Fenlalio.CommonLibrary.MvcLib.ViewElements;
- using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bundles;
  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
- using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables;
- using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabs;
  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
- using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Containers;
- using Fenlalio.CommonLibrary.Protocol;
- using Fenlalio.CommonLibrary.Protocol.ProcedureCommunication;
 
  public abstract partial class FinancialDossierManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDossierManagementBulkActionModel>
  {

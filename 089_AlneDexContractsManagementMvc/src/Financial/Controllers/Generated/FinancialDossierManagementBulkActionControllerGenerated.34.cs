@@ -2,34 +2,21 @@ using System;
 using System.Web;
 using System.Web.Mvc;
 using AlneDex.ContractsManagement.Entities;
-using AlneDex.ContractsManagement.Entities.Generated;
 using AlneDex.ContractsManagement.Mvc.Financial.Controllers;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
-using AlneDex.ContractsManagement.Mvc.Models;
 using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.Mvc.Community.Models;
-using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.OrganisationActivity;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Common;
-using AlneDex.Services.Marketplace.Contracts.ProcurementProcedure;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using Fenlalio.CommonLibrary.Common.Constants;
-using Fenlalio.CommonLibrary.Mvc.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Reflection;
-using Fenlalio.CommonLibrary.MvcLib.State;
-using Fenlalio.CommonLibrary.MvcLib.Translator;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Translator;
-using Fenlalio.ReferenceData.Mvc.Client;
 
 // ReSharper disable once CheckNamespace
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated

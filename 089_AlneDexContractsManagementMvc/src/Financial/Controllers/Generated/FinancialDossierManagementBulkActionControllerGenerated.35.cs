@@ -7,14 +7,10 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Where;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Where.Operators;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.ValueMaps;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.BusinessItemLibrary.MVC.ValueMaps;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated 
 {

@@ -3,34 +3,19 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Context;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controls;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Actions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.Tokens;
-using Fenlalio.CommonLibrary.MvcLib.DistributedActions;
-using Fenlalio.CommonLibrary.MvcLib.Languages;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Implementation;
 using Newtonsoft.Json;
 
-using Fenlalio.ReferenceData.Mvc.Controls;
-using Fenlalio.ReferenceData.Mvc.Filters;
 using Fenlalio.ReferenceData.Services.Implementation;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Community;
-using AlneDex.Mvc.Community.Mvc;
-using AlneDex.Mvc.Community.Models.Community;
-using AlneDex.Mvc.Community.Controllers.Community;
 using AlneDex.Entities.Community;
-using Fenlalio.CommonLibrary.DocumentsManager.Services.Contracts;
-using Fenlalio.CommonLibrary.DocumentsManager.DataContracts;
 using AlneDex.Archive.Client;
 using AlneDex.ContractsManagement.Mvc.Financial;
 using AlneDex.ContractsManagement.Mvc.Financial.Controllers;
@@ -38,7 +23,6 @@ using AlneDex.ContractsManagement.Services.Contracts.Financial;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using AlneDex.ContractsManagement.Mvc.Financial.Models.Generated;
 using AlneDex.ContractsManagement.Entities.Financial;
-using AlneDex.ContractsManagement.Entities.Aggregates.Financial;
 
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
@@ -47,10 +31,7 @@ using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.CommonLibrary.Common;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.DataContracts;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.Controls;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 
 

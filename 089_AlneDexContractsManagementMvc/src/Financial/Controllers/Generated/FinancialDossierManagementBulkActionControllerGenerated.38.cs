@@ -5,18 +5,13 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Helpers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using AlneDex.ContractsManagement.Services.Contracts.Financial;
-using AlneDex.Services.Marketplace.Contracts.Tendering.MetaModel.Enums;
 using System.Globalization;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.ContractsManagement.Mvc.Financial.ViewModels;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {

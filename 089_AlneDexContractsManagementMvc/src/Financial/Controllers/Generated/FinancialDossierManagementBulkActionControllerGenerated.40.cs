@@ -1,42 +1,14 @@
-using Fenlalio.CommonLibrary.Common.Entities;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.ReferenceData.Services.Contracts.DataContracts;
-using Fenlalio.ReferenceData.Services.Contracts.Services;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Services.Contracts.InfraServices;
-using Fenlalio.Translator.Services.Contracts.Services;
-using Fenlalio.Translator.Services.Contracts.DataContracts;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.ReferenceData.Mvc.Client.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Explorer;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.Translator.Services.Contracts.Entities;
-using Fenlalio.CommonLibrary.MvcLib.Messages;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
-using Fenlalio.CommonLibrary.MvcLib.Explorer.Grid.RowActions;
-using Fenlalio.CommonLibrary.MvcLib.Explorer.Base;
-using Fenlalio.CommonLibrary.MvcLib.Explorer.DetailRow;
-using Fenlalio.CommonLibrary.MvcLib.Explorer.Filter;
-using Fenlalio.CommonLibrary.MvcLib.Explorer.Grid;
-using Fenlalio.CommonLibrary.MvcLib.Explorer.GridBase;
-using Fenlalio.CommonLibrary.MvcLib.Explorer.Paginator;
-using Fenlalio.CommonLibrary.MvcLib.Explorer.RowActionBase;
-using Fenlalio.CommonLibrary.MvcLib.Explorer.SearchBase;
-using Fenlalio.CommonLibrary.MvcLib.Explorer.SortBar;
-using Fenlalio.CommonLibrary.MvcLib.Explorer.Paging;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panels;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Trees;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Trees.Events;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Events;
-using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
-using Fenlalio.CommonLibrary.Services.Contracts.Queryables;
 using Fenlalio.CommonLibrary.Messages;
 
 using Newtonsoft.Json;
@@ -44,33 +16,14 @@ using Newtonsoft.Json;
 using System.Web.Configuration;
 using System.Web.Mvc;
 using System.Configuration;
-using EM = Fenlalio.CommonLibrary.Common.Entities;
-using ELM = Fenlalio.CommonLibrary.MvcLib.Explorer.Grid.RowActions;
-using TR = Fenlalio.Translator.Services.Contracts.DataContracts;
 
 
-using Fenlalio.CommonLibrary.MetaModels.MetaModelApplication;
-using Fenlalio.CommonLibrary.MetaModels.MetaModelAliases;
-using Fenlalio.CommonLibrary.DocumentsManager.Base;
-using Fenlalio.CommonLibrary.MetaModels.MetaModelDocuments.Base;
 
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.BLTemplateHelper;
-using AlneDex.BLTemplate.Services.Contracts.Operations;
-using AlneDex.BLTemplate.Services.Contracts.ServicesTalkemplate;
 
-using AlneDex.BLTemplate.Mvc.Controllers;
-using AlneDex.BLTemplate.Mvc.Models;
-using AlneDex.BLTemplate.Mvc.ViewElements.Panels;
-using AlneDex.BLTemplate.Mvc.ViewElements.Trees;
-using AlneDex.BLTemplate.Mvc.ViewElements.Widgets;
-using AlneDex.BLTemplate.Mvc.ViewHtmlHelpers;
 
-using AlneDex.BusinessItemLibrary.MVC.ViewElements.Tables;
-using AlneDex.BusinessItemLibrary.MVC.ViewElements.Widgets.Elements;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.ProcurementProcedureDocuments.Models.ViewElements.Elements;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {

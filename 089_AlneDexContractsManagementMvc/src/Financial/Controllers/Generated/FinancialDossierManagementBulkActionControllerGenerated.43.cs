@@ -6,24 +6,18 @@ using System.Web.UI.WebControls;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using AlneDex.ContractsManagement.Mvc.Financial.Models.Generated;
 using AlneDex.ContractsManagement.Services.Contracts.Financial;
-using AlneDex.Mvc.Community.References;
-using AlneDex.Mvc.Marketplace.ReferenceData;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.Services.Marketplace.Contracts.Community.ReferenceData;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Configuration;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using AlneDex.ContractsManagement.Services.Contracts.Financial.Subscription;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {
@@ -325,7 +319,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
         /// </summary>
         private UrlValueWrapper InitializeMainTableRowMiddleCell1Btnfd7bbcd1943c4d2RedirectUrl()
         {
-            return this.Model.PreviousContextUrl;
+            return (UrlValueWrapper)this.Model.PreviousContextUrl;
         }
 
         /// <summary>

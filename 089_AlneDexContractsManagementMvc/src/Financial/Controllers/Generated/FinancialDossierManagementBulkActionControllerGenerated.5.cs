@@ -1,13 +1,8 @@
-using Fenlalio.CommonLibrary.DataStream.DSDomain;
-using Fenlalio.CommonLibrary.MetaModels.EntityMetaModel;
-using Fenlalio.CommonLibrary.MetaModels.Rules;
-using Fenlalio.CommonLibrary.MvcLib.Callbacks;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Windows;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using Fenlalio.CommonLibrary.Common;
 

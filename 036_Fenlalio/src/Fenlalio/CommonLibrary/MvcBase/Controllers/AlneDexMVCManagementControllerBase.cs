@@ -9,6 +9,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
     /// </summary>
     public abstract class AlneDexMVCManagementControllerBase<T> : AlneDexMVCControllerBase<T> where T : MVCInstanceModelBase, INode
     {
+        /// <summary>Rows per page of a management screen's result grid (appSetting "DefaultGridPageSize").</summary>
+        protected static int DEFAULT_GRID_PAGE_SIZE
+        {
+            get { return Fenlalio.CommonLibrary.Common.CommonSettings.DefaultGridPageSize; }
+        }
+
         protected override void IntegrationTestInternal(HtmlTextWriter writer)
         {
         }

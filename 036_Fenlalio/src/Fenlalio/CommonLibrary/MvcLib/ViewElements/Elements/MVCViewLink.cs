@@ -21,6 +21,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             Controller = controller;
         }
 
+        /// <summary>A link with its screen code and text.</summary>
+        public MVCViewLink(string screenCode, IValueWrapper<string> text) : this(screenCode)
+        {
+            Text = text;
+        }
+
         /// <summary>The link by position (another generator version's form): its controller, id, visibility, parent, text, title, help text and whether it opens in a new window.</summary>
         public MVCViewLink(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, string id, IValueWrapper<bool?> isVisible, MVCViewElement parentElement, IValueWrapper<string> text, IValueWrapper<string> title, IValueWrapper<string> helpText, IValueWrapper<bool> openInNewWindow)
         {
