@@ -109,6 +109,25 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Financial
         }
     
 
+        public InitFinancialDossierSupplierManagementModelResponseMessage InitFinancialDossierSupplierManagementModel(InitFinancialDossierSupplierManagementModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitFinancialDossierSupplierManagementModel", request);
+            try
+            {
+                return Channel.Service.InitFinancialDossierSupplierManagementModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitFinancialDossierSupplierManagementModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitFinancialDossierSupplierManagementModel", request);
+            }
+        }
+    
+
         public InitFinancialDossierManagementBulkActionModelResponseMessage InitFinancialDossierManagementBulkActionModel(InitFinancialDossierManagementBulkActionModelRequestMessage request)
         {
             Channel.BeforeRequest("InitFinancialDossierManagementBulkActionModel", request);

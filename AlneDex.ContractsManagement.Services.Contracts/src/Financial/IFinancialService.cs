@@ -31,6 +31,10 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Financial
         [OperationContract]
         InitFinancialDossierManagementModelResponseMessage InitFinancialDossierManagementModel(InitFinancialDossierManagementModelRequestMessage request);
 
+        /// <summary>The initial model of the supplier's financial dossier management screen.</summary>
+        [OperationContract]
+        InitFinancialDossierSupplierManagementModelResponseMessage InitFinancialDossierSupplierManagementModel(InitFinancialDossierSupplierManagementModelRequestMessage request);
+
         /// <summary>The initial model of the financial dossier management bulk action screen.</summary>
         [OperationContract]
         InitFinancialDossierManagementBulkActionModelResponseMessage InitFinancialDossierManagementBulkActionModel(InitFinancialDossierManagementBulkActionModelRequestMessage request);

@@ -1,5 +1,6 @@
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Services.Marketplace.Contracts.Tendering
 {
@@ -10,7 +11,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     /// the order and the page of rows the financial dossier management screens send.
     /// </summary>
     [DataContract]
-    public class FinancialDossierSearchQueryParametersDataContract
+    public class FinancialDossierSearchQueryParametersDataContract : EntityDataContract
     {
         [DataMember]
         public string CompanyCode { get; set; }

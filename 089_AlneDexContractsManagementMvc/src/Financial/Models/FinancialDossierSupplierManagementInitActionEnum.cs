@@ -4,6 +4,9 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Models
 	public enum FinancialDossierSupplierManagementInitActionEnum 
 	{
 		
-		Index
+		Index,
+		
+		// The generated controller's hyperlink names the index action Simple.
+		Simple = Index
 	}
 }

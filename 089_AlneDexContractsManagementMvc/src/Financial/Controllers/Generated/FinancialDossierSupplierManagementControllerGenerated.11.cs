@@ -22,38 +22,23 @@ using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 
-using AlneDex.Mvc.Community.Consultation.Models;
-using AlneDex.Mvc.Community.Consultation.Models.Generated;
 
 
 // Entities
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.MetaModel;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Community.Consultation;
-using Fenlalio.ReferenceData.Entities.Subject;
-using Fenlalio.CommonLibrary.Entities.Base;
-using Fenlalio.CommonLibrary.Entities.Datatypes;
 
 // ContractsManagement.Mvc new entities
-using AlneDex.ContractsManagement.Mvc.Master.Entities.Wrappers;
-using AlneDex.ContractsManagement.Mvc.Master.Entities;
-using AlneDex.ContractsManagement.Mvc.Financial.Entities;
 
 
 
-using Fenlalio.CommonLibrary.DocumentsManager.DTO;
-using AlneDex.ContractsManagement.Entities.Archive;
-using AlneDex.ContractsManagement.Entities.Archive.Wrappers;
 
 // Services
 using AlneDex.ContractsManagement.Services.Contracts.Financial;
 
 // Services' parameters
-using AlneDex.ContractsManagement.Services.Contracts.Financial.Parameters;
 
 // Services' results
-using AlneDex.ContractsManagement.Services.Contracts.Financial.Results;
 
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated

@@ -3,38 +3,20 @@
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Entities.IdentityState;
-using Fenlalio.CommonLibrary.MVC.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MVC.MvcUtils;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Html;
 
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
-using Fenlalio.CommonLibrary.MvcLib.Pager;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
-using Fenlalio.CommonLibrary.MvcLib.Search;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.User;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using AlneDex.BLTemplate.Mvc.Common;
-using AlneDex.BLTemplate.Mvc.Exceptions;
-using AlneDex.BLTemplate.Mvc.Identity;
-using AlneDex.BLTemplate.Mvc.Resources;
-using AlneDex.BLTemplate.Services.Contracts.Configuration.Sites;
-using AlneDex.BLTemplate.Services.Contracts.Identity;
 using AlneDex.Entities.Community;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Community.Contracts.Communities;
-using AlneDex.Mvc.Community.Models;
-using AlneDex.Mvc.Community.Models.Generated;
 
 #endregion
 

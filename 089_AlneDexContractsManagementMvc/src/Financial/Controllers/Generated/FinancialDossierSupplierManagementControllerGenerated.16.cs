@@ -5,16 +5,11 @@ using System.Linq;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Navigation;
-using Fenlalio.CommonLibrary.MvcLib.State;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Result;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.Collections;
 
@@ -26,7 +21,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Mvc.QueryBuilder;
 
 using Fenlalio.ReferenceData.Services.Implementation;
 
@@ -34,13 +28,11 @@ using Fenlalio.CommonLibrary.Services.Implementation;
 
 using AlneDex.ContractsManagement.Services.Contracts;
 
-using Fenlalio.ReferenceData.Mvc.Extensions;
 
 using Fenlalio.ReferenceData.Mvc;
 
 using Fenlalio.Translator.Services.Contracts;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Composites;
 
 using AlneDex.ContractsManagement.Entities;
 
@@ -59,7 +51,6 @@ using AlneDex.ContractsManagement.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using AlneDex.ContractsManagement.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.ReferenceData.Mvc.Extensions;
 using Fenlalio.ReferenceData.Services.Contracts;
 
 /*******************************************
@@ -138,7 +129,7 @@ public abstract partial class FinancialDossierSupplierManagementControllerGenera
       		if (!object.ReferenceEquals((object) base.Model.CustomQueryResult, (object) null) && (((NodeBase<NodeBase<QueryResultRowModelValueNode>>) base.Model.CustomQueryResult).IsEnabled)) {
           		MVCViewElementNodeIdentifier viewElementNodeIdentifier = new MVCViewElementNodeIdentifier((INode) base.Model.CustomQueryResult);
           		viewElementNodeIdentifier.Name = "grdCustomQueryResultGrid";
-          		((NodeBase<NodeBase<QueryResultRowModelValueNode>>) base.Model.CustomQueryResult).NodeId = (INodeIdentifier) viewElementNodeIdentifier;
+          		((NodeBase<NodeBase<QueryResultRowModelValueNode>>) base.Model.CustomQueryResult).NodeId = viewElementNodeIdentifier;
       		}
       }
   }

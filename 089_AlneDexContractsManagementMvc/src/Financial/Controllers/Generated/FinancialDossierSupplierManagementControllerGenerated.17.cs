@@ -3,7 +3,6 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     using System.Web;
     using System.Web.Mvc;
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.Common.Interfaces;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;

@@ -3,10 +3,7 @@ using System.Linq;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using ActionParameter = Fenlalio.CommonLibrary.MvcLib.Attributes.ActionParameter;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Menu;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 

@@ -7,19 +7,13 @@ using AlneDex.ContractsManagement.Mvc.Financial.Controllers;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.Services.Contracts.Administration;
-using Fenlalio.CommonLibrary.Services.Contracts.ObjectManagement;
-using Fenlalio.CommonLibrary.Services.Contracts.ProfileMetrics;
 using System.Globalization;
 using System.ServiceModel;
-using Fenlalio.ReferenceDataBase.Services.Contracts;		
 
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated

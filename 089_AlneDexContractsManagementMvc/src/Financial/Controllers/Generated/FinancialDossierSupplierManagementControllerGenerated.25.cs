@@ -2,77 +2,30 @@ using System;
 using System.Web.Mvc;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.CustomAttributes;
-using Fenlalio.CommonLibrary.CustomAttributes.Orm;
-using Fenlalio.CommonLibrary.CustomAttributes.DataGrids;
-using Fenlalio.CommonLibrary.CustomAttributes.UI;
-using Fenlalio.CommonLibrary.CustomAttributes.Widgets;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MvcLib.ActionMappings;
-using Fenlalio.CommonLibrary.MvcLib.ApplicationProperties;
-using Fenlalio.CommonLibrary.MvcLib.Buttons;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Forms;
-using Fenlalio.CommonLibrary.MvcLib.RoutingMappings;
-using Fenlalio.CommonLibrary.MvcLib.Schema;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bars;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wizard;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataGrids;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menus;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SubSheets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.InCell;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.Messages.Seam;
-using Fenlalio.CommonLibrary.Seam.DocumentManager;
-using System.Web.Mvc.Filters;
-using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.ApplicationProperties;
 using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.MetaModels.AppLog.Schema;
 
 using AlneDex.Mvc.Marketplace;
 using AlneDex.ContractsManagement.Mvc.Financial.Controllers;
 using Tender = AlneDex.ContractsManagement.Entities;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.Handlers.Generics;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Tabs.Engine.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Tabs.Definition.Models;
-using Fenlalio.CommonLibrary.MvcLib.Routing;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.ReferenceData.Mvc.Client;
-using Fenlalio.CommonLibrary.Containers;
-using Fenlalio.CommonLibrary.ReferenceData.Mvc.Client;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.Adapters;
-using Fenlalio.CommonLibrary.Services.Contracts.ReferenceData;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.ReferenceData.Generated;
 
-using AlneDex.Services.Contracts;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Services.Contracts.Marketplace.DataContracts.Indicators;
-using Fenlalio.CommonLibrary.MetaModels.AuditLog.Schema;
-using Fenlalio.CommonLibrary.Core.Bootstrap.Models.Widgets;
-using Fenlalio.WebAppCIOP.Mvc.Monitor.Models;
-using Fenlalio.ReferenceData.Mvc.Models;
-using AlneDex.ContractsManagement.Mvc.Models;
-using AlneDex.ContractsManagement.Mvc.Models.Contracts;
-using AlneDex.ContractsManagement.Services.Contracts.Contracts;
-using AlneDex.ContractsManagement.Services.Contracts.ScoutsDiscounts;
 
-using AlneDex.Mvc.Community.Community.Project.ProjectReports.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated 
 {
@@ -178,12 +131,12 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			bool canEdit = true;
 			foreach(FolderModelValueNode folder in this.Model.ExtraFolders.Value)
 				{
-				FolderArgumentCUDListDataContract args = folder.Value.Value.Arguments.HasValue ? CommonModelsAdapter.TransformToCUDList(folder.Value.Value.Arguments) : null;
+				FolderArgumentCUDListDataContract args = folder.Value.Arguments.HasValue ? CommonModelsAdapter.TransformToCUDList(folder.Value.Arguments) : null;
 				// User-owned folders are always editable. Company folders are editable only by the
 				// user who created them.
-				canEdit = folder.Value.Value.Owner.Value.OwnerType.Value == OwnerTypeDataContract.User || (folder.Value.Value.Owner.Value.OwnerType.Value == OwnerTypeDataContract.Company && folder.Value.Value.Owner.Value.CreatedByUserCode.Value == this.CurrentUserContext.UserCode);
-				this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders.AddFolder(folder.Value.Value.Name.Value, folder.Value.Value.FolderCode.Value, args);
-				this._tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders.AddFolderLink(folder.Value.Value.Name.Value, folder.Value.Value.FolderCode.Value, canEdit);
+				canEdit = folder.Value.Owner.Value.OwnerType.Value == OwnerTypeDataContract.User || (folder.Value.Owner.Value.OwnerType.Value == OwnerTypeDataContract.Company && folder.Value.Owner.Value.CreatedByUserCode.Value == this.CurrentUserContext.UserCode);
+				this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders.AddFolder(folder.Value.Name.Value, folder.Value.FolderCode.Value, args);
+				this._tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders.AddFolderLink(folder.Value.Name.Value, folder.Value.FolderCode.Value, canEdit);
 				}
 			}
 		}

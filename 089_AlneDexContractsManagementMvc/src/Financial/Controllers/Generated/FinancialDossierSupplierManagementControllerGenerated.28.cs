@@ -11,26 +11,14 @@ using AlneDex.ContractsManagement.Services.Contracts.Financial;
 using AlneDex.ContractsManagement.Services.Contracts.Financial.Generated;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using AlneDex.ContractsManagement.Mvc.Financial.Controllers;
-using AlneDex.ContractsManagement.Mvc.Financial.Helpers;
-using AlneDex.ContractsManagement.Mvc.Financial.ViewElements;
-using AlneDex.ContractsManagement.Mvc.Financial.ViewElements.Elements;
-using AlneDex.ContractsManagement.Mvc.Financial.ViewElements.Grids;
-using AlneDex.ContractsManagement.Mvc.Financial.ViewElements.ProxyElements;
-using AlneDex.ContractsManagement.Mvc.Financial.ViewElements.FileParameters;
-using AlneDex.ContractsManagement.Mvc.Financial.Services;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.Common.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Buttons;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FileParameters;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 //END USING BLOCK
 

@@ -4,19 +4,12 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 	using Fenlalio.CommonLibrary.DocumentsManager;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.DataModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.Services.Contracts.QueryParameters;
-	using Fenlalio.CommonLibrary.MvcLib.FormsManagement;
-	using Fenlalio.CommonLibrary.MvcLib.FormsManagement.MvcActionInvocation;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.MasterDetail;
-	using Fenlalio.CommonLibrary.MvcBase.Models;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
 	using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-	using Fenlalio.ReferenceData.Mvc.Client.TreeModel;
 	using AlneDex.ContractsManagement.Mvc.Financial.Models;
 	
 	public abstract partial class FinancialDossierSupplierManagementControllerGenerated : ContractsManagementManagementControllerBase<FinancialDossierSupplierManagementModel>

@@ -14,69 +14,29 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Binders;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementAdapters;
-    using Fenlalio.CommonLibrary.MvcLib.Resolvers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ControllerPipelineManagement;
     
-    using Fenlalio.CommonLibrary.MvcLib.Rendering;
-	using Fenlalio.CommonLibrary.MvcLib.Rendering.Controls;
-	using Fenlalio.CommonLibrary.MvcLib.Rendering.FormManager;
-	using Fenlalio.CommonLibrary.MvcLib.Rendering.TableManager;
-	using Fenlalio.CommonLibrary.MvcLib.Binders.RequestData;
-    using Fenlalio.CommonLibrary.MvcLib.Session;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.SiteMap;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.SearchUserControl;
-    using Fenlalio.CommonLibrary.MvcLib.Communication;
-    using Fenlalio.CommonLibrary.Documents;
     
     
-    using Fenlalio.CommonLibrary.MvcLib.Serialization;
     
-    using Fenlalio.CommonLibrary.MvcLib.Validation;
-	using Fenlalio.CommonLibrary.MvcLib.UIThemes;
-	using Fenlalio.CommonLibrary.Diagnostics.Performance.Measurement;
-	using Fenlalio.CommonLibrary.ErrorHandling;
-    using Fenlalio.CommonLibrary.Configuration;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Permissions;
-    using Fenlalio.CommonLibrary.Permissions.Constants;
-	using Fenlalio.CommonLibrary.Culture;
-	using Fenlalio.CommonLibrary.Seo;
 	using Fenlalio.CommonLibrary.Extensions;
-	using Fenlalio.CommonLibrary.TreeModel;
 	using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.Queries;
-	using Fenlalio.CommonLibrary.StateStack;
 	using Fenlalio.CommonLibrary.Services.Implementation;
-	using Fenlalio.CommonLibrary.Calendar;
-	using Fenlalio.CommonLibrary.Framework;
-    using Fenlalio.CommonLibrary.Diagnostics;
-    using Fenlalio.CommonLibrary.Services.Security;
-	using Fenlalio.CommonLibrary.Security.CAS;
 	using Fenlalio.CommonLibrary.DocumentsManager;
-    using Fenlalio.CommonLibrary.Logging;
-    using Fenlalio.CommonLibrary.MetaModels.Services.Client;
     
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Binding;
     
-    using Fenlalio.CommonLibrary.Templates.VistaStandard;
     
 
-	using Fenlalio.ReferenceData.Mvc.Templates.VistaStandard;
-	using Fenlalio.ReferenceData.Mvc.Controllers;
-	using AlneDex.EntityType.Services.Contracts;
 	using Fenlalio.ReferenceData.Entities;
 	using Fenlalio.ReferenceData.Services.Contracts;
 
 	using AlneDex.ContractsManagement.Entities;
 
-using Fenlalio.CommonLibrary.MvcLib.UIThemes.UITemplateSetup;
 
 using AlneDex.Entities.Marketplace;
 
@@ -88,7 +48,6 @@ using AlneDex.Services.Marketplace.Contracts;
 
 using AlneDex.PaymentGateway.Services.Contracts;
 
-using AlneDex.Mvc.Marketplace.Util.Structures;
 
 
     public abstract partial class FinancialDossierSupplierManagementControllerGenerated :

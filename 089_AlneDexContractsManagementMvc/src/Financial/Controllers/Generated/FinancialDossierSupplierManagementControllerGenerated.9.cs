@@ -11,8 +11,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.ContractsManagement.Entities;
 using AlneDex.ContractsManagement.Mvc.Financial.Controllers;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
-using AlneDex.ContractsManagement.Mvc.Controllers;
-using AlneDex.ContractsManagement.Mvc.Controllers.Generated;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {

@@ -25,6 +25,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Decimal = DoubleToTwoPrecision,
         Decimal2 = DoubleToTwoPrecision,
         Euro = Money,
-        IntegerNoDecimals = Integer
+        IntegerNoDecimals = Integer,
+        // The supplier's financial dossier screen's payment and paid value boxes: a monetary value, as the buyer's screen's.
+        Format = Money
     }
 }

@@ -8,7 +8,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
     /// </summary>
     public class MVCViewGradualBindPaginatorGrid : MVCViewPaginatorGridBase
     {
-        public MVCViewGradualBindPaginatorGrid(int itemsCount, bool hasMoreItems, MVCViewGrid grid) : base(itemsCount, hasMoreItems, grid)
+        public MVCViewGradualBindPaginatorGrid(int itemsCount, bool hasMoreItems, MVCViewElement grid) : base(itemsCount, hasMoreItems, grid)
         {
         }
 

@@ -8,7 +8,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
     /// </summary>
     public class MVCViewNumberedPaginatorGrid : MVCViewPaginatorGridBase
     {
-        public MVCViewNumberedPaginatorGrid(int itemsCount, bool hasMoreItems, MVCViewGrid grid) : base(itemsCount, hasMoreItems, grid)
+        public MVCViewNumberedPaginatorGrid(int itemsCount, bool hasMoreItems, MVCViewElement grid) : base(itemsCount, hasMoreItems, grid)
         {
         }
 

@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
     /// </summary>
     public abstract class MVCViewPaginatorGridBase : MVCViewElement, IMVCViewPaginator
     {
-        protected MVCViewPaginatorGridBase(int itemsCount, bool hasMoreItems, MVCViewGrid grid)
+        protected MVCViewPaginatorGridBase(int itemsCount, bool hasMoreItems, MVCViewElement grid)
         {
             ItemsCount = itemsCount;
             HasMoreItems = hasMoreItems;

@@ -35,6 +35,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         /// <summary>A saved search of a management screen (the directory's operations screen saves its searches as such).</summary>
         Perspective = Search,
         Default = Standard,
+        /// <summary>A saved search of the supplier's financial dossier management screen (its own folders, as the buyer's screen saves them).</summary>
+        Public = Standard,
         /// <summary>A saved search (its criteria) of the procurement contract management screen.</summary>
         CriteriaFolder = Search,
         // The store's content item management: its own folders (Normal), a new saved search folder

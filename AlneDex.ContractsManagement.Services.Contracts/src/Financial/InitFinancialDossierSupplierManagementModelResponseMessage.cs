@@ -1,0 +1,58 @@
+using System.ServiceModel;
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.ContractsManagement.Services.Contracts.Financial
+{
+    /// <summary>
+    /// The initial model of the supplier's financial dossier management screen: the dossiers found, the criteria, the
+    /// paging, the selected and extra folders and the states offered.
+    /// </summary>
+    [MessageContract]
+    public class InitFinancialDossierSupplierManagementModelResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public CustomListDataContract<FinancialDossierSearchQueryResultSetDataContract> MatchingResult { get; set; }
+
+        [MessageBodyMember]
+        public FinancialDossierSearchQueryParametersDataContract SearchCriteria { get; set; }
+
+        [MessageBodyMember]
+        public bool? DisplayAdvancedParams { get; set; }
+
+        [MessageBodyMember]
+        public bool? SearchExecuted { get; set; }
+
+        [MessageBodyMember]
+        public int? PageNumber { get; set; }
+
+        [MessageBodyMember]
+        public int? StartIndex { get; set; }
+
+        [MessageBodyMember]
+        public int? EndIndex { get; set; }
+
+        [MessageBodyMember]
+        public int? CurrentPagingStyle { get; set; }
+
+        [MessageBodyMember]
+        public bool? CustomSearchMode { get; set; }
+
+        [MessageBodyMember]
+        public FolderDataContract SelectedFolder { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<BaseStateDataContract> BaseStates { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<FolderDataContract> ExtraFolders { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<QueryResultRowDataContract> CustomQueryResult { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<QueryResultColumnDataContract> CustomQueryColumns { get; set; }
+    }
+}
