@@ -44,6 +44,9 @@ namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
         InitPaymentModeQuestionSupplierModelResponseMessage InitPaymentModeQuestionSupplierModel(InitPaymentModeQuestionSupplierModelRequestMessage request);
 
         [OperationContract]
+        InitPaymentModeQuestionBuyerModelResponseMessage InitPaymentModeQuestionBuyerModel(InitPaymentModeQuestionBuyerModelRequestMessage request);
+
+        [OperationContract]
         CheckIfImportLotsHasEndedResponseMessage CheckIfImportLotsHasEnded(CheckIfImportLotsHasEndedRequestMessage request);
 
         [OperationContract]

@@ -93,6 +93,11 @@ namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
             return Call("InitPaymentModeQuestionSupplierModel", request, s => s.InitPaymentModeQuestionSupplierModel(request));
         }
 
+        public InitPaymentModeQuestionBuyerModelResponseMessage InitPaymentModeQuestionBuyerModel(InitPaymentModeQuestionBuyerModelRequestMessage request)
+        {
+            return Call("InitPaymentModeQuestionBuyerModel", request, s => s.InitPaymentModeQuestionBuyerModel(request));
+        }
+
         public CheckIfImportLotsHasEndedResponseMessage CheckIfImportLotsHasEnded(CheckIfImportLotsHasEndedRequestMessage request)
         {
             return Call("CheckIfImportLotsHasEnded", request, s => s.CheckIfImportLotsHasEnded(request));

@@ -34,7 +34,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers
                 {
                     // Without a reference list there are no choices to offer, so editing stops
                     // here with error code 1001.
-                    throw new ElmeLorException(FenlalioSupportedLanguages.Current.English, "SupportData not found!", "1001");
+                    throw new ElmeLorException("SupportData not found!", "1001");
                 }
             }
 
@@ -42,7 +42,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers
             // reloaded on each initialization.
             if (!Model.AnswerChoices.HasValue || Model.AnswerChoices.Value.ChildNodesCount == 0)
             {
-                Model.AnswerChoices.Value = Models.SupportDataModelsAdapter.Transform(null, SupportDataService.GetPaymentModesItemsByUniqueIdentifier(CurrentUserContext, Model.QuestionInEdition.Value.SupportDataUniqueIdentifier.Value));
+                Model.AnswerChoices.Value = SupportDataModelsAdapter.Transform(null, SupportDataService.GetPaymentModesItemsByUniqueIdentifier(CurrentUserContext, Model.QuestionInEdition.Value.SupportDataUniqueIdentifier.Value));
             }
 
             // The buyer edits defaults and options here, not an answer, so any answer is cleared

@@ -261,7 +261,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 
 			if (Model != null)
 			{
-				if(Model.CurrentPerspective==PaymentModeQuestionBuyerPerspectiveEnum.Select) {
+				if(Model.CurrentPerspective==PaymentModeQuestionBuyerPerspectiveEnum.Default) {
 					pageId="10002159";
 				}
 				else if(Model.CurrentPerspective==PaymentModeQuestionBuyerPerspectiveEnum.Create) {
@@ -294,7 +294,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 
 			if (Model != null)
 			{
-				if(Model.CurrentPerspective==PaymentModeQuestionBuyerPerspectiveEnum.Select) {
+				if(Model.CurrentPerspective==PaymentModeQuestionBuyerPerspectiveEnum.Default) {
 					packageId="tendering.support.10002159";
 				}
 				else if(Model.CurrentPerspective==PaymentModeQuestionBuyerPerspectiveEnum.Create) {
@@ -558,6 +558,11 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 		public ActionResult ChoicesOrderBy(string columnId, string sort)
 		{
 			return ChoicesOrderByInternal(columnId, sort);
+		}
+
+		protected virtual ActionResult ChoicesOrderByInternal(string columnId, string sort)
+		{
+			return new EmptyResult();
 		}
 
 

@@ -36,6 +36,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
 
         public string CurrentCompanyName { get; set; }
 
+        /// <summary>The portal the application serves (its PortalCode setting).</summary>
+        public string CurrentPortalCode
+        {
+            get { return System.Configuration.ConfigurationManager.AppSettings["PortalCode"]; }
+        }
+
         /// <summary>The code of the company the user works for now.</summary>
         public string GetCompanyCode()
         {

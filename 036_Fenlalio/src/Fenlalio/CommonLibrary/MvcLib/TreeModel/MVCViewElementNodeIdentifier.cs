@@ -13,10 +13,5 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         {
             Owner = owner;
         }
-
-        /// <summary>The label of the element the node is edited in, as validation messages name it.</summary>
-        public Expressions.IValueWrapper<string> Label { get; set; }
-
-        public Expressions.StringValueWrapper SentenceCode { get; set; }
     }
 }

@@ -17,7 +17,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         private bool isValid = true;
 
-        public NodeIdentifier NodeId { get; set; }
+        public INodeIdentifier NodeId { get; set; }
 
         public NodeBase ParentNode { get; set; }
 
