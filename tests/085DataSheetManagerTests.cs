@@ -1,0 +1,27 @@
+using System.Net;
+using System.Net.Http;
+using NUnit.Framework;
+
+namespace AlneDex.Tests
+{
+    [TestFixture]
+    public class DataSheetManagerTests
+    {
+        [Test]
+        public void SignedInSingleAddressQuestionBuyer_RendersItsQuestionTextBoxNamedAfterTheNode()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("044_AlneDexContractsManagementWeb"))
+            {
+                site.SignIn();
+                // 044's TenderingSupport route reaches 085's buyer single address question screen; unpaid,
+                // it renders its empty question (the text box whose node identifier names the posted field)
+                // with the credits message.
+                HttpResponseMessage page = site.Get("/TenderingSupport/SingleAddressQuestionBuyer/Create");
+                string html = page.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, page.StatusCode, html);
+                StringAssert.Contains("There are not enough credits to perform this action.", html);
+                StringAssert.Contains("id=\"txtSingleAddressQuestionLabelGen\"", html);
+            }
+        }
+    }
+}
