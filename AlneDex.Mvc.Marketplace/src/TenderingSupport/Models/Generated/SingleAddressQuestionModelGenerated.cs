@@ -9,25 +9,25 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
     [Serializable]
     public abstract class SingleAddressQuestionModelGenerated : MVCEntityModelBase, IQuestionModel, IMVCViewFlatTreeNode
     {
-        public StringValueNode PimId { get; set; }
+        public StringValueNode PimId { get; set; } = new StringValueNode();
 
         public BusinessItemPimTypeValueNode QuestionType { get; set; }
 
-        public StringValueNode Content { get; set; }
+        public StringValueNode Content { get; set; } = new StringValueNode();
 
         public QuestionStateValueNode ValidationState { get; set; }
 
         public StringValueNode ValidationMessages { get; set; }
 
-        public BooleanValueNode RequiresEvidence { get; set; }
+        public BooleanValueNode RequiresEvidence { get; set; } = new BooleanValueNode();
 
-        public StringValueNode EvidenceDescription { get; set; }
+        public StringValueNode EvidenceDescription { get; set; } = new StringValueNode();
 
         public BooleanValueNode IsAlternative { get; set; }
 
         public BooleanValueNode IsExtra { get; set; }
 
-        public BooleanValueNode IsMandatory { get; set; }
+        public BooleanValueNode IsMandatory { get; set; } = new BooleanValueNode();
 
         public StringValueNode AddressStreetNameAnswer { get; set; }
 
