@@ -51,7 +51,7 @@ namespace AlneDex.BLTemplate.Entities.Helpers
 				transaction.Input.CompanyLegalNameThatExecute = GetCompanyName(transaction.Input.CompanyCode);
                 // The VAT lookup may return null; the VAT field is then left unset and the receipt
                 // is still issued.
-                var result =  References.CompanyRef.Repository.GetCompanyVATByCode(transaction.Input.CompanyCode);
+                var result =  AlneDex.Entities.Marketplace.References.CompanyRef.Repository.GetCompanyVATByCode(transaction.Input.CompanyCode);
                 if (result != null)
                 {
                     transaction.Input.CompanyThatExecuteVAT = result.CompanyVAT;
@@ -67,7 +67,7 @@ namespace AlneDex.BLTemplate.Entities.Helpers
 				// company taken from the current context.
 				transaction.Input.BuyerEntity = request.OriginatorParty.CompanyCode;
 				transaction.Input.BuyerCompanyThatExecute = GetCompanyName(transaction.Input.BuyerEntity);
-                var buyerResult = References.CompanyRef.Repository.GetCompanyVATByCode(transaction.Input.BuyerEntity);
+                var buyerResult = AlneDex.Entities.Marketplace.References.CompanyRef.Repository.GetCompanyVATByCode(transaction.Input.BuyerEntity);
                 if (buyerResult != null)
                 {
                     transaction.Input.BuyerCompanyThatExecuteVAT = buyerResult.CompanyVAT;

@@ -1,6 +1,7 @@
 using AlneDex.Archive.Client;
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.Entities.Marketplace.References;
+using AlneDex.Entities.Marketplace.References.BusinessTransactions;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.Tendering.BusinessTransactions;
 using AlneDex.ReferenceData.Entities.Client;

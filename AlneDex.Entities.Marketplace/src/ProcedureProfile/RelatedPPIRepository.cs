@@ -21,5 +21,17 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
             parameters.AddInParameter("DossierUniqueIdentifier", System.Data.DbType.String, queryParameters.DossierUniqueIdentifier);
             return GetCustomList<AlneDex.Entities.Marketplace.Tendering.GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSet>(parameters, "[dbo].[GetInterestedSuppliersFromPPIByDossierUniqueIdentifier]", false);
         }
+
+        /// <summary>
+        /// The supplier's procedure related to a buyer's procedure, or null:
+        /// [dbo].[GetSupplierPPIFromBuyerPPI] with @BuyerPPIUniqueIdentifier and @SupplierCompanyCode.
+        /// </summary>
+        public GetSupplierPPIFromBuyerPPIQueryResultSet GetSupplierPPIFromBuyerPPI(GetSupplierPPIFromBuyerPPIQueryParameters queryParameters)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("BuyerPPIUniqueIdentifier", System.Data.DbType.String, queryParameters.BuyerPPIUniqueIdentifier);
+            parameters.AddInParameter("SupplierCompanyCode", System.Data.DbType.String, queryParameters.SupplierCompanyCode);
+            return GetCustom<GetSupplierPPIFromBuyerPPIQueryResultSet>(parameters, "[dbo].[GetSupplierPPIFromBuyerPPI]", false);
+        }
     }
 }

@@ -18,5 +18,16 @@ namespace AlneDex.Entities.Marketplace.References
         public virtual string CountryOriginCode { get { return _CountryOriginCode; } set { SetValue(ref _CountryOriginCode, value); } }
         private string _LegalName;
         public virtual string LegalName { get { return _LegalName; } set { SetValue(ref _LegalName, value); } }
+        private string _CommercialName;
+        public virtual string CommercialName { get { return _CommercialName; } set { SetValue(ref _CommercialName, value); } }
+        private string _UniqueId;
+        /// <summary>The company's unique identifier in the community.</summary>
+        public virtual string UniqueId { get { return _UniqueId; } set { SetValue(ref _UniqueId, value); } }
+
+        /// <summary>The company's country of origin (CountryOriginCode) from the reference data.</summary>
+        public virtual Fenlalio.ReferenceData.Entities.Core.LocationRefData CountryOrigin
+        {
+            get { return AlneDex.ReferenceData.Entities.Client.Helpers.LocationRefDataCache.Instance.GetByCountryCode(CountryOriginCode); }
+        }
     }
 }

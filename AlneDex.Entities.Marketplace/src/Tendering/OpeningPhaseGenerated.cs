@@ -14,6 +14,14 @@ namespace AlneDex.Entities.Marketplace.Tendering
             set { _InboxEnvelopes = value; }
         }
 
+        private EntityList<OpeningDetail> _EffectiveOpeningDetails;
+        /// <summary>The openings done in this phase (who opened it and when).</summary>
+        public virtual EntityList<OpeningDetail> EffectiveOpeningDetails
+        {
+            get { return Children(ref _EffectiveOpeningDetails, () => OpeningDetail.Repository.GetByRelation("OpeningPhaseEffectiveOpeningDetails", Id)); }
+            set { _EffectiveOpeningDetails = value; }
+        }
+
         private string _RequestUniqueIdentifier;
         public virtual string RequestUniqueIdentifier { get { return _RequestUniqueIdentifier; } set { SetValue(ref _RequestUniqueIdentifier, value); } }
 

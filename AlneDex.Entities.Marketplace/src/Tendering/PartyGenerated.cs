@@ -17,6 +17,11 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual bool DirectInvitation { get { return _DirectInvitation; } set { SetValue(ref _DirectInvitation, value); } }
         private string _CountryCode;
         public virtual string CountryCode { get { return _CountryCode; } set { SetValue(ref _CountryCode, value); } }
+        /// <summary>The party's country (CountryCode) from the reference data.</summary>
+        public virtual Fenlalio.ReferenceData.Entities.Core.LocationRefData Country
+        {
+            get { return AlneDex.ReferenceData.Entities.Client.Helpers.LocationRefDataCache.Instance.GetByCountryCode(CountryCode); }
+        }
         private bool _IsVisibleToBuyer;
         public virtual bool IsVisibleToBuyer { get { return _IsVisibleToBuyer; } set { SetValue(ref _IsVisibleToBuyer, value); } }
 

@@ -192,6 +192,22 @@ namespace AlneDex.Entities.Marketplace.Tendering
             set { _RequestAttestationDocs = value; }
         }
         private long? _SIIFIntegrationId;
+        private long? _ProcedureRequestCancelDataId;
+        public virtual long? ProcedureRequestCancelDataId { get { return _ProcedureRequestCancelData != null ? _ProcedureRequestCancelData.Id : _ProcedureRequestCancelDataId; } set { SetValue(ref _ProcedureRequestCancelDataId, value); } }
+
+        private ProcedureRequestCancelData _ProcedureRequestCancelData;
+        /// <summary>The request's cancellation; loaded by ProcedureRequestCancelDataId on first use, null while not cancelled.</summary>
+        public virtual ProcedureRequestCancelData ProcedureRequestCancelData
+        {
+            get
+            {
+                if (_ProcedureRequestCancelData == null && _ProcedureRequestCancelDataId.HasValue && _ProcedureRequestCancelDataId.Value > 0)
+                    _ProcedureRequestCancelData = ProcedureRequestCancelData.Repository.GetById(_ProcedureRequestCancelDataId.Value);
+                return _ProcedureRequestCancelData;
+            }
+            set { _ProcedureRequestCancelData = value; ProcedureRequestCancelDataId = value == null ? (long?)null : value.Id; }
+        }
+
         public virtual long? SIIFIntegrationId { get { return _SIIFIntegration != null ? _SIIFIntegration.Id : _SIIFIntegrationId; } set { SetValue(ref _SIIFIntegrationId, value); } }
 
         private AlneDex.Entities.Marketplace.ExternalIntegration.SIIFIntegration _SIIFIntegration;

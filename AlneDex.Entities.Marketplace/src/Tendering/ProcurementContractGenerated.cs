@@ -90,6 +90,9 @@ namespace AlneDex.Entities.Marketplace.Tendering
         }
         private EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> _FinalDocuments;
         public virtual EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> FinalDocuments { get { return _FinalDocuments; } set { SetValue(ref _FinalDocuments, value); } }
+        private string _CatalogName;
+        /// <summary>The name of the procedure profile catalog of the contract's procedure.</summary>
+        public virtual string CatalogName { get { return _CatalogName; } set { SetValue(ref _CatalogName, value); } }
         private string _ReplyUniqueIdentifier;
         public virtual string ReplyUniqueIdentifier { get { return _ReplyUniqueIdentifier; } set { SetValue(ref _ReplyUniqueIdentifier, value); } }
         private string _FinancialDossierUniqueIdentifier;

@@ -51,5 +51,17 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("State", System.Data.DbType.String, state.ToString());
             return GetCustomList(parameters, "[dbo].[RequestAmendmentGetByRequestUniqueIdentifier]", ignoreCaches, getAuditFields == true);
         }
+
+        /// <summary>
+        /// The amendments of a procedure profile instance still in Draft:
+        /// [dbo].[GetDraftRequestAmendmentByPPI] with @PPI and @State.
+        /// </summary>
+        public EntityList<RequestAmendment> GetDraftRequestAmendmentByPPI(string ppi)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("PPI", System.Data.DbType.String, ppi);
+            parameters.AddInParameter("State", System.Data.DbType.String, RequestAmendmentStateEnum.Draft.ToString());
+            return GetCustomList(parameters, "[dbo].[GetDraftRequestAmendmentByPPI]", false, false);
+        }
 }
 }

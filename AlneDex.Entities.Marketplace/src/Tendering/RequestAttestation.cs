@@ -42,6 +42,10 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private string _PeriodLabel;
         public virtual string PeriodLabel { get { return _PeriodLabel; } set { SetValue(ref _PeriodLabel, value); } }
 
+        private EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> _Documents;
+        /// <summary>The attestation's documents.</summary>
+        public virtual EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> Documents { get { return _Documents; } set { SetValue(ref _Documents, value); } }
+
         private ProcedureRequest _ProcedureRequestRequestAttestationDocs;
         /// <summary>The request that holds the document; loaded by ProcedureRequestRequestAttestationDocsId on first use.</summary>
         public virtual ProcedureRequest ProcedureRequestRequestAttestationDocs

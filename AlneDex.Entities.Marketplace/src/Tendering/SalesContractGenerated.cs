@@ -55,5 +55,9 @@ namespace AlneDex.Entities.Marketplace.Tendering
             }
             set { _SupplierCompany = value; SupplierCompanyId = value == null ? (long?)null : value.Id; }
         }
+
+        private EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> _FinalDocuments;
+        /// <summary>The contract's final documents.</summary>
+        public virtual EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> FinalDocuments { get { return _FinalDocuments; } set { SetValue(ref _FinalDocuments, value); } }
     }
 }

@@ -22,5 +22,19 @@ namespace AlneDex.Entities.Marketplace.Workflow
             parameters.AddInParameter("DocumentUId", DbType.String, documentUId);
             return GetCustom(parameters, "[dbo].[CheckDocumentActiveApprovalWorkflow]", ignoreCaches);
         }
+
+        /// <summary>
+        /// Sets the state of the approval workflow instances of these documents in one procedure
+        /// profile instance: [dbo].[UpdateApprovalWorkflowInstanceByDocumentAndPPIUniqueIdentifiers]
+        /// with @State, @DocumentUIds (comma separated) and @PPI.
+        /// </summary>
+        public void UpdateApprovalWorkflowInstanceByDocumentAndPPIUniqueIdentifiers(WorkflowStateEnum state, Fenlalio.CommonLibrary.Collections.StringListDataRecord documentUIds, string ppi)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("State", DbType.Int32, (int)state);
+            parameters.AddInParameter("DocumentUIds", DbType.String, string.Join(",", documentUIds));
+            parameters.AddInParameter("PPI", DbType.String, ppi);
+            ExecuteNonQuery(parameters, "[dbo].[UpdateApprovalWorkflowInstanceByDocumentAndPPIUniqueIdentifiers]");
+        }
     }
 }

@@ -57,7 +57,12 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
             receipt.UserThatExecute = Input.UserNameThatExecute;
             receipt.BuyerCompany = Input.BuyerCompanyThatExecute;
             receipt.SupplierPPI = Input.SupplierPPI;
-            receipt.ReceiptSide = Input.MessageSide;
+            if (Input.MessageSide.HasValue)
+                receipt.ReceiptSide = Input.MessageSide.Value;
+            receipt.DestinationCompanyCode = Input.DestinationCompanyCode;
+            receipt.MessageType = Input.MessageType;
+            if (Input.Recipients != null)
+                receipt.Recipients.AddRange(Input.Recipients);
             if (Input.Documents != null)
                 receipt.Documents.AddRange(Input.Documents);
             if (Input.Attachements != null)

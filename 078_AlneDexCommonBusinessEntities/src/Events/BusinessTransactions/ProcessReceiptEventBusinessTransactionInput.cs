@@ -59,7 +59,16 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
         public string EnvelopeLabel { get; set; }
 
         /// <summary>The side (sender or receiver) the receipt is issued to.</summary>
-        public Fenlalio.CommonLibrary.Entities.Messages.MessageOriginSideEnum MessageSide { get; set; }
+        public Fenlalio.CommonLibrary.Entities.Messages.MessageOriginSideEnum? MessageSide { get; set; }
+
+        /// <summary>The company the document went to (a message's receiving company).</summary>
+        public string DestinationCompanyCode { get; set; }
+
+        /// <summary>The type of the message the receipt is about.</summary>
+        public Fenlalio.CommonLibrary.Entities.Messages.MessageTypeEnum? MessageType { get; set; }
+
+        /// <summary>The companies the document went to.</summary>
+        public Fenlalio.CommonLibrary.Collections.CustomList<FenlalioReceiptRecipient> Recipients { get; set; }
 
         /// <summary>The documents the receipt covers.</summary>
         public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Documents.Document> Documents { get; set; }

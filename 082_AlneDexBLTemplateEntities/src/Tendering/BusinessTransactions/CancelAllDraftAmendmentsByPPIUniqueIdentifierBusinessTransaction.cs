@@ -89,7 +89,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 				{
 					// The cancel action changes the document first; the base state must be read
 					// afterwards so it reflects the new state.
-					ProcedureProfileHelper.ChangeDocumentAccordingToAction(ppi, amendment, ActionNameEnum.CANCEL);
+					ProcedureProfileHelper.ChangeDocumentAccordingToAction(ppi, amendment, ActionNameEnum.RequestAmendment_CancelAmendment);
 					amendment.BaseState = ProcedureProfileHelper.GetBaseState<AlneDex.Entities.Marketplace.Tendering.RequestAmendmentStateEnum>(amendment.ProfileDocUniqueName, amendment.State, ppi);
 					entitiesToSave.Add(amendment);
 					documentUniqueIdentifiers.Add(amendment.UniqueIdentifier);

@@ -46,6 +46,9 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
 
         public bool isRead { get; set; }
 
+        /// <summary>Whether the message was sent signed (its signed document is SignedMessage).</summary>
+        public bool isSigned { get; set; }
+
         /// <summary>Set on the copies a contract notice's general messages make for each box.</summary>
         public bool CopiedFromContractNotice { get; set; }
 

@@ -19,6 +19,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
         private EntityList<Document> documents;
         private EntityList<FenlalioReceiptAttachment> attachments;
         private EntityList<Common.Owner> receiptOwners;
+        private EntityList<FenlalioReceiptRecipient> recipients;
 
         public string UniqueIdentifier { get; set; }
 
@@ -71,6 +72,19 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 
         /// <summary>The side (sender or receiver) the receipt belongs to.</summary>
         public Messages.MessageOriginSideEnum ReceiptSide { get; set; }
+
+        /// <summary>The company the receipt's document went to (a message's receiving company).</summary>
+        public string DestinationCompanyCode { get; set; }
+
+        /// <summary>The type of the message the receipt is about, if it is about a message.</summary>
+        public Messages.MessageTypeEnum? MessageType { get; set; }
+
+        /// <summary>The companies the receipt's document went to.</summary>
+        public EntityList<FenlalioReceiptRecipient> Recipients
+        {
+            get { return recipients ?? (recipients = new EntityList<FenlalioReceiptRecipient>()); }
+            set { recipients = value; }
+        }
 
         public EntityList<Document> Documents
         {

@@ -72,5 +72,18 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers
         {
             return GetMessageBoxFromAddress(address);
         }
+
+        /// <summary>
+        /// Stores the message in the box (a new message gets its unique identifier) and answers
+        /// that unique identifier.
+        /// </summary>
+        public static Guid PersistMessage(MessageBox messageBox, Message message)
+        {
+            message.MessageBoxMessages = messageBox;
+            if (message.UniqueIdentifier == Guid.Empty)
+                message.UniqueIdentifier = Guid.NewGuid();
+            message.Persist();
+            return message.UniqueIdentifier;
+        }
     }
 }

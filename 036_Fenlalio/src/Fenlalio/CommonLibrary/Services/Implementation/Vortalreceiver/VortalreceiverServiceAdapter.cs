@@ -27,6 +27,16 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
             return receipt;
         }
 
+        public static VortalReceiptDataContract Transform(FenlalioReceipt receipt)
+        {
+            if (receipt == null)
+                return null;
+            VortalReceiptDataContract dc = new VortalReceiptDataContract();
+            dc.InternalUID = receipt.InternalUID;
+            SOAAdapter.SetAuditFieldsInDataContract(receipt, dc);
+            return dc;
+        }
+
         public static EnvelopeDataContract Transform(Envelope envelope)
         {
             if (envelope == null)
