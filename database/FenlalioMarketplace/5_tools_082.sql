@@ -1,7 +1,7 @@
--- What 082's receipts and draft amendment cancellation read and write: the procedure profile
--- instances and their related instances (a supplier's procedure related to a buyer's), the
--- request amendments, user tasks and approval workflow instances by document, and the contract
--- notice references by request. Only the columns these procedures use.
+-- What 082's receipts, draft amendment cancellation and sales contracts lookup read and write: the
+-- procedure profile instances and their related instances (a supplier's procedure related to a
+-- buyer's), the request amendments, user tasks and approval workflow instances by document, the
+-- contract notice references by request, and a request's sales contracts by supplier. Only the columns these procedures use.
 CREATE TABLE IF NOT EXISTS ProcedureProfileInstance (
   Id BIGINT AUTO_INCREMENT PRIMARY KEY,
   UniqueIdentifier VARCHAR(64),
@@ -43,6 +43,25 @@ CREATE TABLE IF NOT EXISTS ApprovalWorkflowInstance (
   ProcedureProfileInstanceUId VARCHAR(64)
 );
 
+CREATE TABLE IF NOT EXISTS CompanyRef (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  Code VARCHAR(64),
+  Name VARCHAR(256)
+);
+
+CREATE TABLE IF NOT EXISTS SalesContract (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  UniqueIdentifier VARCHAR(64),
+  PPI VARCHAR(64),
+  ProfileDocUniqueName VARCHAR(128),
+  State VARCHAR(64),
+  Reference VARCHAR(128),
+  Description VARCHAR(512),
+  RequestUniqueIdentifier VARCHAR(64),
+  OpportunityDossierUniqueIdentifier VARCHAR(64),
+  SupplierCompanyId BIGINT
+);
+
 CREATE TABLE IF NOT EXISTS ContractNoticeRef (
   Id BIGINT AUTO_INCREMENT PRIMARY KEY,
   UniqueIdentifier VARCHAR(64),
@@ -81,5 +100,15 @@ CREATE PROCEDURE UpdateApprovalWorkflowInstanceByDocumentAndPPIUniqueIdentifiers
 CREATE PROCEDURE ContractNoticeRefGetByRequestUniqueIdentifier(RequestUniqueIdentifier VARCHAR(64))
   SELECT c.Id, c.UniqueIdentifier, c.Code, c.PPI, c.RequestUniqueIdentifier, c.Market
   FROM ContractNoticeRef c WHERE c.RequestUniqueIdentifier = RequestUniqueIdentifier ORDER BY c.Id LIMIT 1;;
+
+-- GetSalesContractsByRequestUniqueIdentifierForWorkspaceDetail: the sales contracts of the request
+-- held by the supplier company (CompanyCode) in its opportunity dossier.
+CREATE PROCEDURE GetSalesContractsByRequestUniqueIdentifierForWorkspaceDetail(RequestUniqueIdentifier VARCHAR(64), CompanyCode VARCHAR(64), OpportunityDossierUniqueIdentifier VARCHAR(64))
+  SELECT s.Id, s.UniqueIdentifier, s.PPI, s.ProfileDocUniqueName, s.State, s.Reference, s.Description,
+    s.OpportunityDossierUniqueIdentifier, s.SupplierCompanyId
+  FROM SalesContract s JOIN CompanyRef c ON c.Id = s.SupplierCompanyId
+  WHERE s.RequestUniqueIdentifier = RequestUniqueIdentifier AND c.Code = CompanyCode
+    AND s.OpportunityDossierUniqueIdentifier = OpportunityDossierUniqueIdentifier
+  ORDER BY s.Id;;
 
 DELIMITER ;

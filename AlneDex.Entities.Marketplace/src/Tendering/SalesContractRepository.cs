@@ -18,5 +18,19 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("ProcurementContractUniqueIdentifier", System.Data.DbType.String, procurementContractUniqueIdentifier);
             return GetCustom(parameters, "[dbo].[SalesContractGetByProcurementContractUniqueIdentifier]", false);
         }
+
+        /// <summary>
+        /// The sales contracts of a request that a supplier company holds in its opportunity dossier:
+        /// [dbo].[GetSalesContractsByRequestUniqueIdentifierForWorkspaceDetail] with @RequestUniqueIdentifier,
+        /// @CompanyCode and @OpportunityDossierUniqueIdentifier.
+        /// </summary>
+        public Fenlalio.CommonLibrary.Entities.EntityList<SalesContract> GetSalesContractsByRequestUniqueIdentifierForWorkspaceDetail(string requestUniqueIdentifier, string companyCode, string opportunityDossierUniqueIdentifier)
+        {
+            Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection parameters = new Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection();
+            parameters.AddInParameter("RequestUniqueIdentifier", System.Data.DbType.String, requestUniqueIdentifier);
+            parameters.AddInParameter("CompanyCode", System.Data.DbType.String, companyCode);
+            parameters.AddInParameter("OpportunityDossierUniqueIdentifier", System.Data.DbType.String, opportunityDossierUniqueIdentifier);
+            return GetCustomList(parameters, "[dbo].[GetSalesContractsByRequestUniqueIdentifierForWorkspaceDetail]", false, false);
+        }
     }
 }
