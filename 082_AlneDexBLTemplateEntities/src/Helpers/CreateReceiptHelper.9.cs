@@ -37,7 +37,7 @@ namespace AlneDex.BLTemplate.Entities.Helpers
 				{
 					CustomList<FenlalioReceiptAttachment> customList = this.attachments;
 					FenlalioReceiptAttachment fenlalioReceiptAttachment = new FenlalioReceiptAttachment();
-					fenlalioReceiptAttachment.AttachmentType = new AttachmentTypeEnum?(AttachmentTypeEnum.BiddersList);
+					fenlalioReceiptAttachment.AttachmentType = AttachmentTypeEnum.BiddersList;
 					fenlalioReceiptAttachment.Name = "BiddersList";
 					customList.Add(fenlalioReceiptAttachment);
 					flag = false;
@@ -45,7 +45,7 @@ namespace AlneDex.BLTemplate.Entities.Helpers
 				string companyName = this.GetCompanyName(procedureBiddersRepliesListToPublishItem.CompanyCode);
 				CustomList<FenlalioReceiptAttachment> customList2 = this.attachments;
 				FenlalioReceiptAttachment fenlalioReceiptAttachment2 = new FenlalioReceiptAttachment();
-				fenlalioReceiptAttachment2.AttachmentType = new AttachmentTypeEnum?(AttachmentTypeEnum.BiddersReply);
+				fenlalioReceiptAttachment2.AttachmentType = AttachmentTypeEnum.BiddersReply;
 				fenlalioReceiptAttachment2.Name = companyName;
 				fenlalioReceiptAttachment2.Description = procedureBiddersRepliesListToPublishItem.LotsRepliedTo;
 				// The reply's position becomes the attachment item id, so the receipt keeps the
@@ -80,7 +80,7 @@ namespace AlneDex.BLTemplate.Entities.Helpers
 					{
 						CustomList<FenlalioReceiptAttachment> customList = this.attachments;
 						FenlalioReceiptAttachment fenlalioReceiptAttachment = new FenlalioReceiptAttachment();
-						fenlalioReceiptAttachment.AttachmentType = new AttachmentTypeEnum?(AttachmentTypeEnum.BiddersList);
+						fenlalioReceiptAttachment.AttachmentType = AttachmentTypeEnum.BiddersList;
 						fenlalioReceiptAttachment.Name = "ParticipantsList";
 						customList.Add(fenlalioReceiptAttachment);
 						flag = false;
@@ -88,7 +88,7 @@ namespace AlneDex.BLTemplate.Entities.Helpers
 					CompanyRef companyRefByCode = CompanyRef.Repository.GetCompanyRefByCode(party.CompanyCode);
 					CustomList<FenlalioReceiptAttachment> customList2 = this.attachments;
 					FenlalioReceiptAttachment fenlalioReceiptAttachment2 = new FenlalioReceiptAttachment();
-					fenlalioReceiptAttachment2.AttachmentType = new AttachmentTypeEnum?(AttachmentTypeEnum.Participant);
+					fenlalioReceiptAttachment2.AttachmentType = AttachmentTypeEnum.Participant;
 					fenlalioReceiptAttachment2.Name = companyRefByCode.Name;
 					// Assumes every invited company code resolves to a reference that has a
 					// country of origin.
@@ -103,12 +103,12 @@ namespace AlneDex.BLTemplate.Entities.Helpers
 			// lookups therefore query the same company.
 			string companyCode = BusinessTransaction.CurrentContext.GetCompanyCode();
 			string companyName = this.GetCompanyName(companyCode);
-			string userRefName = this.GetUserRefName(BusinessTransaction.CurrentContext.ResponsibleUser);
+			string userRefName = GetUserRefName(BusinessTransaction.CurrentContext.ResponsibleUser);
 			// The hash covers the XML serialization of the whole request, so any change to a
 			// serialized field gives a different receipt hash. For example, 20 SHA-1 bytes become
 			// a 28-character Base64 string.
 			string text = Convert.ToBase64String(SHA1.Create().ComputeHash(array));
-			string contractNoticeMarket = this.GetContractNoticeMarket(negotiationRequest.ProcedureRequestUniqueIdentifier);
+			string contractNoticeMarket = GetContractNoticeMarket(negotiationRequest.ProcedureRequestUniqueIdentifier);
             var TsaCompanyAcceptance = CompanyRef.Repository.GetCompanyVATByCode(BusinessTransaction.CurrentContext.GetCompanyCode());
             var OwnerAcceptance = CompanyRef.Repository.GetCompanyVATByCode(companyCode);
 
@@ -117,7 +117,7 @@ namespace AlneDex.BLTemplate.Entities.Helpers
 				processReceiptEventBusinessTransaction.Input = new ProcessReceiptEventBusinessTransactionInput();
 				processReceiptEventBusinessTransaction.Input.IsSigned = IsSignedEnum.True;
 				processReceiptEventBusinessTransaction.Input.UserNameThatExecute = userRefName;
-				processReceiptEventBusinessTransaction.Input.Hidden = new bool?(false);
+				processReceiptEventBusinessTransaction.Input.Hidden = false;
 				processReceiptEventBusinessTransaction.Input.CatalogName = catalogName;
 				processReceiptEventBusinessTransaction.Input.Hash = text;
 				processReceiptEventBusinessTransaction.Input.Market = contractNoticeMarket;
@@ -136,8 +136,8 @@ namespace AlneDex.BLTemplate.Entities.Helpers
 				processReceiptEventBusinessTransaction.Input.DocumentReference = negotiationRequest.Reference;
 				processReceiptEventBusinessTransaction.Input.DocumentDescription = negotiationRequest.Name;
 				processReceiptEventBusinessTransaction.Input.DocumentType = DocumentTypeEnum.ProcedureDescription;
-				processReceiptEventBusinessTransaction.Input.ReceiptEvent = new ReceiptEventEnum?(ReceiptEventEnum.Creation);
-				processReceiptEventBusinessTransaction.Input.Scope = new ScopeEnum?(ScopeEnum.Federal);
+				processReceiptEventBusinessTransaction.Input.ReceiptEvent = ReceiptEventEnum.Creation;
+				processReceiptEventBusinessTransaction.Input.Scope = ScopeEnum.Federal;
 				processReceiptEventBusinessTransaction.Input.BuyerEntity = companyCode;
 				processReceiptEventBusinessTransaction.Input.BuyerCompanyThatExecute = companyName;
                 if (OwnerAcceptance != null)
@@ -171,7 +171,7 @@ namespace AlneDex.BLTemplate.Entities.Helpers
 				// sent to suppliers.
 				FenlalioReceipt fenlalioReceipt = receipt.Clone(true);
 				fenlalioReceipt.Attachments = null;
-				fenlalioReceipt.ReceiptSide = new MessageOriginSideEnum?(MessageOriginSideEnum.Supplier);
+				fenlalioReceipt.ReceiptSide = MessageOriginSideEnum.Supplier;
 				List<bool> list = new List<bool>();
 				foreach (Party party in nRequest.Invitations.InvitedParties)
 				{
