@@ -27,7 +27,7 @@ namespace AlneDex.BLTemplate.Entities.Helpers
             {
                 transaction.Input = new ProcessReceiptEventBusinessTransactionInput();
 
-                ProcedureRequest procedureRequest = ProcedureRequest.Repository.ProcedureRequestGeByUniqueIdentifierWithNoLock(openingPhase.RequestUniqueIdentifier);
+                ProcedureRequest procedureRequest = ProcedureRequest.Repository.GetProcedureRequestByUniqueIdentifierWithNoLock(openingPhase.RequestUniqueIdentifier);
 
                 // The receipt hash covers the procedure as serialized to XML at this moment, so
                 // any change to the procedure afterwards will no longer match the stored hash.
