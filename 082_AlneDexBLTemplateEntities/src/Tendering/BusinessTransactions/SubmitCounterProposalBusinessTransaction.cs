@@ -76,7 +76,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
             // The reply is looked up by its unique identifier only; EAuctionThatCreatedThis is not
             // read here. A null or unknown identifier leaves reply null and skips the submit.
-            ProcedureReply reply = ((ProcedureReplyRepositoryGenerated)ProcedureReplyGenerated.Repository).GetByUniqueIdentifier(this.Input.ReplyUniqueIdentifier);
+            ProcedureReply reply = ((ProcedureReplyRepository)ProcedureReplyGenerated.Repository).GetByUniqueIdentifier(this.Input.ReplyUniqueIdentifier);
 
             // When no reply matches, the step returns without raising an error, and Output.Success
             // stays false with ReplyAnalysisUniqueIdentifier null, so callers must check Success
