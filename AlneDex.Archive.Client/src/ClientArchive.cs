@@ -51,7 +51,7 @@ namespace AlneDex.Archive.Client
         public string GetFileHash(string fileId, AlneDex.Services.Archive.SignatureHelperHashType hashType)
         {
             byte[] data = RetrievePublicFileData(fileId);
-            using (HashAlgorithm algorithm = hashType == AlneDex.Services.Archive.SignatureHelperHashType.Sha1 ? SHA1.Create() : hashType == AlneDex.Services.Archive.SignatureHelperHashType.MD5 ? MD5.Create() : hashType == AlneDex.Services.Archive.SignatureHelperHashType.SHA512 ? SHA512.Create() : (HashAlgorithm)SHA256.Create())
+            using (HashAlgorithm algorithm = hashType == AlneDex.Services.Archive.SignatureHelperHashType.SHA1 ? SHA1.Create() : hashType == AlneDex.Services.Archive.SignatureHelperHashType.MD5 ? MD5.Create() : hashType == AlneDex.Services.Archive.SignatureHelperHashType.SHA512 ? SHA512.Create() : (HashAlgorithm)SHA256.Create())
             {
                 return string.Concat(algorithm.ComputeHash(data).Select(b => b.ToString("x2")));
             }

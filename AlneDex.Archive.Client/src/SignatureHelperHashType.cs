@@ -3,7 +3,7 @@ namespace AlneDex.Services.Archive
     /// <summary>The hash algorithms the archive reports a stored file's hash in.</summary>
     public enum SignatureHelperHashType
     {
-        Sha1,
+        SHA1,
         Sha256,
         MD5,
         SHA512

@@ -26,7 +26,7 @@ namespace AlneDex.BLTemplate.Entities.Helpers
                 // Only the first report document is hashed, so the receipt's hash covers that one
                 // file; an empty list fails here, before the later null and count checks are
                 // reached.
-                br.Input.Hash = client.GetFileHash(reportDocuments[0].FileId, AlneDex.Services.Archive.SignatureHelperHashType.Sha1);
+                br.Input.Hash = client.GetFileHash(reportDocuments[0].FileId, AlneDex.Services.Archive.SignatureHelperHashType.SHA1);
                 br.Input.Market = GetContractNoticeMarket(procedureRequest.UniqueIdentifier);
                 br.Input.CompanyCode = BusinessTransaction.CurrentContext.GetCompanyCode();
                 br.Input.CompanyLegalNameThatExecute = GetCompanyName(br.Input.CompanyCode);
