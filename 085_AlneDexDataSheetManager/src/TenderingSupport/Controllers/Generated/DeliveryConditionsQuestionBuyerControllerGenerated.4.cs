@@ -134,8 +134,8 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 // Builds the two radio items for a boolean node: "Yes" maps to true and "No" to
                 // false. The literal captions are used when the resource keys give no localized
                 // text.
-                this._rdbgDefineDefaultValue.ItemCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonBooleanCreator(this._rdbgDefineDefaultValue, base.Model.QuestionInEdition.Value.DefineDefaultValue, new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Yes"), new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("No"), resourceKeyTrue: "BusinessLine.TenderingSupport.DeliveryConditionsQuestionBuyer.rdbgDefineDefaultValueT" +
-                        "rueText", resourceKeyFalse: "BusinessLine.TenderingSupport.DeliveryConditionsQuestionBuyer.rdbgDefineDefaultValueF" +
+                this._rdbgDefineDefaultValue.ItemCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonBooleanCreator(this._rdbgDefineDefaultValue, base.Model.QuestionInEdition.Value.DefineDefaultValue, new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Yes"), new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("No"), trueTextCode: "BusinessLine.TenderingSupport.DeliveryConditionsQuestionBuyer.rdbgDefineDefaultValueT" +
+                        "rueText", falseTextCode: "BusinessLine.TenderingSupport.DeliveryConditionsQuestionBuyer.rdbgDefineDefaultValueF" +
                         "alseText");
                 // Only stamps a node identifier when the question is present, the answer node
                 // exists and is enabled. A disabled or null node keeps whatever NodeId it had, so

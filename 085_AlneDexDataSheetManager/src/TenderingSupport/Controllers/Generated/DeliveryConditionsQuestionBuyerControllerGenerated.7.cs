@@ -196,7 +196,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                             // bound to that value node; otherwise the literal text "{identifier}"
                             // is passed as the argument value.
                             Name = "identifier", Value = (Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.IMVCViewArgumentValue)(item.HasValue && ((AlneDex.Mvc.Community.SupportData.Models.Generated.DeliveryConditionItemModelGenerated)item.Value).UniqueIdentifier != null ? new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementValueNodeArgumentValue(((AlneDex.Mvc.Community.SupportData.Models.Generated.DeliveryConditionItemModelGenerated)item.Value).UniqueIdentifier) { AddEncodeUri = true }
- : (Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.IMVCViewArgumentValue)new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentValue(@"{identifier}"))}, new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument()
+ : (Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.IMVCViewArgumentValue)new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewLiteralArgumentValue(@"{identifier}"))}, new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument()
                         {
                             Name = "value", Value = (Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.IMVCViewArgumentValue)new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewFormElementArgumentValue()
                             {

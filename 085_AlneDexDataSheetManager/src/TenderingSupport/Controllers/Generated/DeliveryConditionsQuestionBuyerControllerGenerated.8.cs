@@ -807,6 +807,11 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 			// other action here goes through.
 			return ChoicesOrderByInternal(columnId, sort);
 		}
+
+		protected virtual ActionResult ChoicesOrderByInternal(string columnId, string sort)
+		{
+			return new EmptyResult();
+		}
 		#endregion
 
 		#endregion
