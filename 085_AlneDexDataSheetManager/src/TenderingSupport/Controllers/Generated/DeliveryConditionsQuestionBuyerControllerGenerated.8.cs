@@ -12,6 +12,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
+using AlneDex.BLTemplate.Services.Contracts.TenderingSupport;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {
