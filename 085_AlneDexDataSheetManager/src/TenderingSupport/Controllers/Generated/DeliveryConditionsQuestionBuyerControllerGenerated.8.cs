@@ -12,6 +12,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
+using AlneDex.BLTemplate.Services.Contracts.TenderingSupport;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {
@@ -806,6 +807,11 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 			// Sorting bypasses the credit check and the before and after meta actions that every
 			// other action here goes through.
 			return ChoicesOrderByInternal(columnId, sort);
+		}
+
+		protected virtual ActionResult ChoicesOrderByInternal(string columnId, string sort)
+		{
+			return new EmptyResult();
 		}
 		#endregion
 
