@@ -4,6 +4,7 @@ using System.Text.RegularExpressions;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.SupportData;
+using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.STS;
@@ -33,7 +34,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
                 if (!node.InviteeCountry.HasValue || string.IsNullOrEmpty(node.InviteeCountry.Value))
                 {
                     retVal = false;
-                    ValidationHelper.AddValidationErrorMessage(node.InviteeCountry, ValidationMessagesTypeEnum.Required, "node.InviteeCountry", null, null, null, null, null);
+                    ValidationHelper.AddValidationErrorMessage(node.InviteeCountry, ValidationMessagesTypeEnum.Required, "node.InviteeCountry", null);
                 }
             }
 
@@ -42,7 +43,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
                 if (!node.InviteeFiscalId.HasValue || string.IsNullOrEmpty(node.InviteeFiscalId.Value))
                 {
                     retVal = false;
-                    ValidationHelper.AddValidationErrorMessage(node.InviteeFiscalId, ValidationMessagesTypeEnum.Required, "node.InviteeFiscalId", null, null, null, null, null);
+                    ValidationHelper.AddValidationErrorMessage(node.InviteeFiscalId, ValidationMessagesTypeEnum.Required, "node.InviteeFiscalId", null);
                 }
             }
 
@@ -51,7 +52,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
                 if (!node.InviteeCompanyName.HasValue || string.IsNullOrEmpty(node.InviteeCompanyName.Value))
                 {
                     retVal = false;
-                    ValidationHelper.AddValidationErrorMessage(node.InviteeCompanyName, ValidationMessagesTypeEnum.Required, "node.InviteeCompanyName", null, null, null, null, null);
+                    ValidationHelper.AddValidationErrorMessage(node.InviteeCompanyName, ValidationMessagesTypeEnum.Required, "node.InviteeCompanyName", null);
                 }
             }
 
@@ -62,12 +63,12 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
                 if (!node.InviteeEmail.HasValue)
                 {
                     retVal = false;
-                    ValidationHelper.AddValidationErrorMessage(node.InviteeEmail, ValidationMessagesTypeEnum.Required, "node.InviteeEmail", null, null, null, null, null);
+                    ValidationHelper.AddValidationErrorMessage(node.InviteeEmail, ValidationMessagesTypeEnum.Required, "node.InviteeEmail", null);
                 }
                 else if (!Regex.IsMatch(node.InviteeEmail.Value ?? string.Empty, RegexExpressions.Email))
                 {
                     retVal = false;
-                    ValidationHelper.AddValidationErrorMessage(node.InviteeEmail, ValidationMessagesTypeEnum.InvalidFormat, "node.InviteeEmail", null, null, null, null, null);
+                    ValidationHelper.AddValidationErrorMessage(node.InviteeEmail, ValidationMessagesTypeEnum.InvalidFormat, "node.InviteeEmail", null);
                 }
             }
 
@@ -76,7 +77,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
                 if (!node.InviteeContactPerson.HasValue || string.IsNullOrEmpty(node.InviteeContactPerson.Value))
                 {
                     retVal = false;
-                    ValidationHelper.AddValidationErrorMessage(node.InviteeContactPerson, ValidationMessagesTypeEnum.Required, "node.InviteeContactPerson", null, null, null, null, null);
+                    ValidationHelper.AddValidationErrorMessage(node.InviteeContactPerson, ValidationMessagesTypeEnum.Required, "node.InviteeContactPerson", null);
                 }
             }
 
@@ -85,7 +86,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
                 if (!node.InvitorMessage.HasValue || string.IsNullOrEmpty(node.InvitorMessage.Value))
                 {
                     retVal = false;
-                    ValidationHelper.AddValidationErrorMessage(node.InvitorMessage, ValidationMessagesTypeEnum.Required, "node.InvitorMessage", null, null, null, null, null);
+                    ValidationHelper.AddValidationErrorMessage(node.InvitorMessage, ValidationMessagesTypeEnum.Required, "node.InvitorMessage", null);
                 }
             }
 
@@ -129,7 +130,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
                     // leaves the list empty.
                     if (typeOfDocumentResponse == null || typeOfDocumentResponse.QueryResult == null || typeOfDocumentResponse.QueryResult.ExternalID == "03")
                     {
-                        fiscalIdErrors = ValidationHelper.ValidateFiscalID(node.InviteeFiscalId.Value, null, node.InviteeCountry.Value, null, node.InviteeCompanyName.HasValue, false);
+                        fiscalIdErrors = new AlneDex.Entities.Community.Companies.Company().ValidateFiscalID(node.InviteeFiscalId.Value, node.InviteeCountry.Value, node.InviteeCompanyName.HasValue, false, out bool isFiscalIdMandatory, out bool isCompanyNameMandatory);
                     }
 
                     // Each message from the fiscal id validator becomes a separate Custom error on
@@ -139,7 +140,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
                         retVal = false;
                         foreach (string error in fiscalIdErrors)
                         {
-                            ValidationHelper.AddValidationErrorMessage(node.InviteeFiscalId, ValidationMessagesTypeEnum.Custom, "node.InviteeFiscalId", error, null, null, null, null);
+                            ValidationHelper.AddValidationErrorMessage(node.InviteeFiscalId, ValidationMessagesTypeEnum.Custom, "node.InviteeFiscalId", error);
                         }
                     }
                 }

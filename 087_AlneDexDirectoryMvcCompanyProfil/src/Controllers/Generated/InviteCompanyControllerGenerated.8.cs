@@ -256,11 +256,11 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                             if (!node.Validate() && node.ValidationMessages != null)
                             {
                                 hasErrors = true;
-                                ((NodeBase<INode>)Model).AddValidationMessages(node.ValidationMessages);
+                                Model.AddValidationMessages(node.ValidationMessages);
                             }
                         }
 
-                        ((NodeBase<INode>)Model).IsValid = !hasErrors;
+                        Model.IsValid = !hasErrors;
                     }
                 }
             }

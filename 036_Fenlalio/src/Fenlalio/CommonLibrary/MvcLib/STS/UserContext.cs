@@ -52,6 +52,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
 
         public string DefaultLanguage { get; set; }
 
+        /// <summary>The market of the company the user works for (its code).</summary>
+        public string CurrentMarket { get; set; }
+
         public string CultureCode { get; set; }
 
         /// <summary>The sign-in this session belongs to.</summary>

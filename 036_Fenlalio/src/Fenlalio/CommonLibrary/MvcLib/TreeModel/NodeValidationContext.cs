@@ -28,6 +28,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             get { return current; }
         }
 
+        /// <summary>
+        /// Whether a model validator checks the node now: always when no context is open or the open one gathered
+        /// no nodes; else only when the node is one of those gathered (a partial validation).
+        /// </summary>
+        public static bool ShouldValidateNode(INode node)
+        {
+            if (current == null || current.nodes.Count == 0)
+                return true;
+            return current.nodes.Contains(node);
+        }
+
         public IEnumerable<INode> Nodes
         {
             get { return nodes; }
