@@ -4,6 +4,8 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Models
     /// The cart detail page has one perspective.
     /// </summary>
     public enum ShoppingCartDetailPerspectiveEnum {
-        Default
+        Default,
+        // The name the detail's generated pieces give to that one perspective.
+        Store = Default
     }
 }

@@ -102,5 +102,8 @@ namespace AlneDex.ZalvaRo.Services.Contracts.Store
 
         [OperationContract]
         CallShoppingCartSearchResponseMessage CallShoppingCartSearch(CallShoppingCartSearchRequestMessage request);
+
+        [OperationContract]
+        AlneDex.Services.Marketplace.Contracts.Catalogs.ShoppingCartSearchResponseMessage ShoppingCartSearch(AlneDex.Services.Marketplace.Contracts.Catalogs.ShoppingCartSearchRequestMessage request);
     }
 }

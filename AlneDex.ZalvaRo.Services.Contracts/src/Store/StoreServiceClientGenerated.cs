@@ -613,5 +613,24 @@ namespace AlneDex.ZalvaRo.Services.Contracts.Store
                 Channel.AfterRequest(operationName, request);
             }
         }
+
+        public virtual AlneDex.Services.Marketplace.Contracts.Catalogs.ShoppingCartSearchResponseMessage ShoppingCartSearch(AlneDex.Services.Marketplace.Contracts.Catalogs.ShoppingCartSearchRequestMessage request)
+        {
+            const string operationName = "ZalvaRo.Store.ShoppingCartSearch";
+            try
+            {
+                Channel.BeforeRequest(operationName, request);
+                return Channel.Service.ShoppingCartSearch(request);
+            }
+            catch (Exception ex)
+            {
+                Channel.OnError(operationName, request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest(operationName, request);
+            }
+        }
     }
 }

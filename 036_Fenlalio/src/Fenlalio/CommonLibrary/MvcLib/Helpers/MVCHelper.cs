@@ -26,6 +26,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return addModelKey && !string.IsNullOrEmpty(modelKey) ? url + "?modelKey=" + HttpUtility.UrlEncode(modelKey) : url;
         }
 
+        /// <summary>
+        /// The URL of an action, as the form above, for callers that name it through `using static` (to which the
+        /// extension form is not visible), with an optional anchor.
+        /// </summary>
+        public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, bool addModelKey, string anchor = null)
+        {
+            return CreateUrl(modelKey, areaName, controllerName, actionName, (ViewElements.Triggers.MVCViewArgumentCollection)null, addModelKey, anchor);
+        }
+
         /// <summary>The URL of a path under the application's root, followed by a controller and an action.</summary>
         public static string CreateUrl(string path, string controllerName, string actionName)
         {

@@ -27,6 +27,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Euro = Money,
         IntegerNoDecimals = Integer,
         // The supplier's financial dossier screen's payment and paid value boxes: a monetary value, as the buyer's screen's.
-        Format = Money
+        Format = Money,
+        // The store's shopping cart management's cost boxes: amounts with decimals (two places).
+        Double = DoubleToTwoPrecision,
+        BigDecimal = DoubleToTwoPrecision
     }
 }

@@ -67,5 +67,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // NumericalPaging (numbered pages).
         LinksAndPages = Infinite,
         NumericalPaging = Numeric,
+        // The store's shopping cart management: paging style 0 is AlphaNumeric (rows on demand), 1 Numeric.
+        AlphaNumeric = Infinite,
     }
 }

@@ -44,5 +44,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         Normal = Standard,
         Group = SearchFolder,
         CustomMVC = Custom,
+        // The store's shopping cart management: a saved search (Archive) and a query builder folder
+        // (CustomerDefined).
+        Archive = SearchFolder,
+        CustomerDefined = Custom,
     }
 }
