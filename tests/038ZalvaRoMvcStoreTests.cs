@@ -65,5 +65,22 @@ namespace AlneDex.Tests
                 StringAssert.StartsWith(site.Url + "/Store/AccessErrorPage/Common", screen.RequestMessage.RequestUri.ToString());
             }
         }
+
+        [Test]
+        public void SignedInShoppingCartManagement_ReachesItsControllerWhichAsksTheStoreService()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("038_AlneDexZalvaRoMvcStore"))
+            {
+                site.SignIn();
+                // The store's orders list (shopping cart management): Index initializes its model before the credits
+                // check, through the store service that 038's Web.config names (127.0.0.1:8088); no host of 067
+                // answers there, so the controller's call is refused.
+                HttpResponseMessage page = site.Get("/Store/ShoppingCartManagement/Index");
+                string html = page.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.InternalServerError, page.StatusCode, html);
+                StringAssert.Contains("ShoppingCartManagementControllerGenerated.Index", html);
+                StringAssert.Contains("StoreServiceClientGenerated.InitShoppingCartManagementModel", html);
+            }
+        }
     }
 }
