@@ -14,7 +14,10 @@ namespace AlneDex.PaymentGateway.Mvc.Core.Models
         {
             if (source == null)
                 return target;
-            return target ?? new PaymentNoteModel();
+            target = target ?? new PaymentNoteModel();
+            target.CurrencyCode.Value = source.CurrencyCode;
+            target.ExpirationDate.Value = source.ExpirationDate;
+            return target;
         }
 
         public static NodeBase<PaymentNoteModelValueNode> Transform(NodeBase<PaymentNoteModelValueNode> target, CustomListDataContract<PaymentNoteDataContract> source)

@@ -14,7 +14,11 @@ namespace AlneDex.PaymentGateway.Mvc.Receiverdata.Models
         {
             if (source == null)
                 return target;
-            return target ?? new BankTransferReceiverDataModel();
+            target = target ?? new BankTransferReceiverDataModel();
+            target.NIB.Value = source.NIB;
+            target.IBAN.Value = source.IBAN;
+            target.SWIFT.Value = source.SWIFT;
+            return target;
         }
 
         public static NodeBase<BankTransferReceiverDataModelValueNode> Transform(NodeBase<BankTransferReceiverDataModelValueNode> target, CustomListDataContract<BankTransferReceiverDataDataContract> source)

@@ -14,7 +14,10 @@ namespace AlneDex.PaymentGateway.Mvc.Userdata.Models
         {
             if (source == null)
                 return target;
-            return target ?? new MBUserDataModel();
+            target = target ?? new MBUserDataModel();
+            target.Entity.Value = source.Entity;
+            target.Reference.Value = source.Reference;
+            return target;
         }
 
         public static NodeBase<MBUserDataModelValueNode> Transform(NodeBase<MBUserDataModelValueNode> target, CustomListDataContract<MBUserDataDataContract> source)
