@@ -18,6 +18,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using BaseEntity = AlneDex.Mvc.Community.Companies.Models.CompanyModel;
 using ChildEntity = AlneDex.Mvc.Community.Companies.Models.CompanyAttributeModel;
+using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Mvc.Community.Companies.Models.Generated;
 using System.Web.Mvc.Html;

@@ -95,7 +95,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 											break;
 										case CompanyRegistryKnownFieldDataContract.ResponsibleUserPassword:
 											break;
-										case CompanyRegistryKnownFieldDataContract.CompanyName:
+										case CompanyRegistryKnownFieldDataContract.Name:
 											NodeValidationContext.Current.AddNode(Model.CurrentCompany.Value.Name);
 											break;
 										case CompanyRegistryKnownFieldDataContract.LegalName:
@@ -107,25 +107,25 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 										case CompanyRegistryKnownFieldDataContract.MainMarket:
 											NodeValidationContext.Current.AddNode(Model.CurrentCompany.Value.MainMarketId);
 											break;
-										case CompanyRegistryKnownFieldDataContract.Currency:
+										case CompanyRegistryKnownFieldDataContract.DefaultCurrency:
 											NodeValidationContext.Current.AddNode(Model.CurrentCompany.Value.DefaultCurrencyCode);
 											break;
 										case CompanyRegistryKnownFieldDataContract.DefaultLanguage:
 											NodeValidationContext.Current.AddNode(Model.CurrentCompany.Value.DefaultLanguageCode);
 											break;
-										case CompanyRegistryKnownFieldDataContract.LanguageCountry:
+										case CompanyRegistryKnownFieldDataContract.DefaultCulture:
 											NodeValidationContext.Current.AddNode(Model.CurrentCompany.Value.CultureCode);
 											break;
 										case CompanyRegistryKnownFieldDataContract.WebAddress:
 											NodeValidationContext.Current.AddNode(Model.CurrentCompany.Value.WebAddress);
 											break;
-										case CompanyRegistryKnownFieldDataContract.VAT:
+										case CompanyRegistryKnownFieldDataContract.DocumentNumber:
 											NodeValidationContext.Current.AddNode(Model.CurrentCompany.Value.VAT);
 											break;
-										case CompanyRegistryKnownFieldDataContract.CompanyLogo:
+										case CompanyRegistryKnownFieldDataContract.Logo:
 											NodeValidationContext.Current.AddNode(Model.CurrentCompany.Value.LogoImageName);
 											break;
-										case CompanyRegistryKnownFieldDataContract.CompanyIdentificationNumber:
+										case CompanyRegistryKnownFieldDataContract.DUNS:
 											NodeValidationContext.Current.AddNode(Model.CurrentCompany.Value.DUNS);
 											break;
 										case CompanyRegistryKnownFieldDataContract.FacebookUrl:
@@ -164,23 +164,23 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 										case CompanyRegistryKnownFieldDataContract.RegistrationNumber:
 											NodeValidationContext.Current.AddNode(Model.CurrentCompany.Value.RegisterNumber);
 											break;
-										case CompanyRegistryKnownFieldDataContract.MainCategorizationSystem:
+										case CompanyRegistryKnownFieldDataContract.CategorizationSystem:
 											NodeValidationContext.Current.AddNode(Model.CurrentCompany.Value.MainCategorizationSystem);
 											break;
-										case CompanyRegistryKnownFieldDataContract.SelectedLocation:
+										case CompanyRegistryKnownFieldDataContract.ContactInfoLocation:
 											// This node sits on the page model, not on the
 											// company.
 											NodeValidationContext.Current.AddNode(Model.SelectedLocationName);
 											break;
-										case CompanyRegistryKnownFieldDataContract.StreetAddress:
+										case CompanyRegistryKnownFieldDataContract.ContactInfoStreetAddress:
 											// The contact fields assume Contact.Value is present
 											// whenever one of these types is mandatory.
 											NodeValidationContext.Current.AddNode(Model.CurrentCompany.Value.Contact.Value.StreetAddress);
 											break;
-										case CompanyRegistryKnownFieldDataContract.Country:
+										case CompanyRegistryKnownFieldDataContract.ContactInfoCountry:
 											NodeValidationContext.Current.AddNode(Model.CurrentCompany.Value.Contact.Value.CountryCode);
 											break;
-										case CompanyRegistryKnownFieldDataContract.Zipcode:
+										case CompanyRegistryKnownFieldDataContract.ContactInfoZipCode:
 											NodeValidationContext.Current.AddNode(Model.CurrentCompany.Value.Contact.Value.ZipCode);
 											break;
 										case CompanyRegistryKnownFieldDataContract.Phone:
@@ -192,18 +192,18 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 										case CompanyRegistryKnownFieldDataContract.Email:
 											NodeValidationContext.Current.AddNode(Model.CurrentCompany.Value.Contact.Value.EmailAddress);
 											break;
-										case CompanyRegistryKnownFieldDataContract.ResponsibleUser:
+										case CompanyRegistryKnownFieldDataContract.CompanyResponsibleUser:
 											// The responsible-user cases assume
 											// Model.ResponsibleUser.Value is present.
 											NodeValidationContext.Current.AddNode(Model.ResponsibleUser.Value.DisplayName);
 											break;
-										case CompanyRegistryKnownFieldDataContract.ResponsibleUserEmail:
+										case CompanyRegistryKnownFieldDataContract.CompanyResponsibleEmail:
 											NodeValidationContext.Current.AddNode(Model.ResponsibleUser.Value.Contact.Value.EmailAddress);
 											break;
-										case CompanyRegistryKnownFieldDataContract.IndependentTrader:
+										case CompanyRegistryKnownFieldDataContract.IndependentWorker:
 											NodeValidationContext.Current.AddNode(Model.CurrentCompany.Value.IndependentWorker);
 											break;
-										case CompanyRegistryKnownFieldDataContract.CatalogName:
+										case CompanyRegistryKnownFieldDataContract.Expertise:
 											NodeValidationContext.Current.AddNode(Model.CurrentCompany.Value.CatalogName);
 											break;
 										case CompanyRegistryKnownFieldDataContract.AdditionalContacts:
@@ -212,47 +212,47 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 										case CompanyRegistryKnownFieldDataContract.MainSubjectsOfActivity:
 											NodeValidationContext.Current.AddNode(Model.CurrentCompany.Value.MainSubjectOfActivityIds);
 											break;
-										case CompanyRegistryKnownFieldDataContract.BankAccountHolder:
+										case CompanyRegistryKnownFieldDataContract.AccountName:
 											NodeValidationContext.Current.AddNode(Model.CurrentCompany.Value.AccountName);
 											break;
-										case CompanyRegistryKnownFieldDataContract.BankInstitutionName:
+										case CompanyRegistryKnownFieldDataContract.AccountBankName:
 											NodeValidationContext.Current.AddNode(Model.CurrentCompany.Value.AccountBankName);
 											break;
-										case CompanyRegistryKnownFieldDataContract.BankInstitutionCode:
+										case CompanyRegistryKnownFieldDataContract.AccountBankCode:
 											NodeValidationContext.Current.AddNode(Model.CurrentCompany.Value.AccountBankCode);
 											break;
-										case CompanyRegistryKnownFieldDataContract.BankInstitutionBranchCode:
+										case CompanyRegistryKnownFieldDataContract.AccountNumberPrefix:
 											NodeValidationContext.Current.AddNode(Model.CurrentCompany.Value.AccountNumberPrefix);
 											break;
-										case CompanyRegistryKnownFieldDataContract.BankInstitutionSWIFT:
+										case CompanyRegistryKnownFieldDataContract.AccountSWIFT:
 											NodeValidationContext.Current.AddNode(Model.CurrentCompany.Value.AccountSWIFT);
 											break;
 										// The bank contact fields map onto the responsible user's
 										// contact and profile, not onto the company.
-										case CompanyRegistryKnownFieldDataContract.BankContactPhone:
+										case CompanyRegistryKnownFieldDataContract.CompanyResponsiblePhone:
 											NodeValidationContext.Current.AddNode(Model.ResponsibleUser.Value.Contact.Value.PhoneNumber);
 											break;
-										case CompanyRegistryKnownFieldDataContract.BankContactFax:
+										case CompanyRegistryKnownFieldDataContract.CompanyResponsibleFax:
 											NodeValidationContext.Current.AddNode(Model.ResponsibleUser.Value.Contact.Value.FaxNumber);
 											break;
-										case CompanyRegistryKnownFieldDataContract.BankContactFunction:
+										case CompanyRegistryKnownFieldDataContract.CompanyResponsibleJobTitle:
 											NodeValidationContext.Current.AddNode(Model.ResponsibleUser.Value.JobTitle);
 											break;
 										// BankContactName is validated through the responsible
 										// user's Title.
-										case CompanyRegistryKnownFieldDataContract.BankContactName:
+										case CompanyRegistryKnownFieldDataContract.CompanyResponsibleTitle:
 											NodeValidationContext.Current.AddNode(Model.ResponsibleUser.Value.Title);
 											break;
-										case CompanyRegistryKnownFieldDataContract.BankAccountIBAN:
+										case CompanyRegistryKnownFieldDataContract.AccountNumber:
 											NodeValidationContext.Current.AddNode(Model.CurrentCompany.Value.AccountNumber);
 											break;
-										case CompanyRegistryKnownFieldDataContract.FinancialRecords:
+										case CompanyRegistryKnownFieldDataContract.FinancialInformation:
 											NodeValidationContext.Current.AddNode(Model.CurrentCompany.Value.FinancialRecords);
 											break;
-										case CompanyRegistryKnownFieldDataContract.Members:
+										case CompanyRegistryKnownFieldDataContract.CompanyGroupMembers:
 											NodeValidationContext.Current.AddNode(Model.Members);
 											break;
-										case CompanyRegistryKnownFieldDataContract.FenlalioTrust:
+										case CompanyRegistryKnownFieldDataContract.DisplayVortalTrust:
 											NodeValidationContext.Current.AddNode(Model.CurrentCompany.Value.FenlalioTrust);
 											break;
 										case CompanyRegistryKnownFieldDataContract.PCICode:
@@ -260,38 +260,38 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 											break;
 										// One setup field covers two company values, so both nodes
 										// are added.
-										case CompanyRegistryKnownFieldDataContract.SendInfoToSGR:
+										case CompanyRegistryKnownFieldDataContract.CompanyRegisteredInSGR:
 											NodeValidationContext.Current.AddNode(Model.CurrentCompany.Value.RegisteredInSGR);
                                             NodeValidationContext.Current.AddNode(Model.CurrentCompany.Value.SGRPCICode);
 											break;
 										case CompanyRegistryKnownFieldDataContract.IsSmallCompany:
 											NodeValidationContext.Current.AddNode(Model.CurrentCompany.Value.IsSmallCompany);
 											break;
-										case CompanyRegistryKnownFieldDataContract.CompanySectorCode:
+										case CompanyRegistryKnownFieldDataContract.CompanySector:
 											NodeValidationContext.Current.AddNode(Model.CurrentCompany.Value.CompanySectorCode);
 											break;
-										case CompanyRegistryKnownFieldDataContract.CompanyBranchCode:
+										case CompanyRegistryKnownFieldDataContract.CompanyBranch:
 											NodeValidationContext.Current.AddNode(Model.CurrentCompany.Value.CompanyBranchCode);
 											break;
-										case CompanyRegistryKnownFieldDataContract.ScopeOfInfluenceCode:
+										case CompanyRegistryKnownFieldDataContract.ScopeOfInfluence:
 											NodeValidationContext.Current.AddNode(Model.CurrentCompany.Value.ScopeOfInfluenceCode);
 											break;
-										case CompanyRegistryKnownFieldDataContract.TaxSystemCode:
+										case CompanyRegistryKnownFieldDataContract.TaxSystem:
 											NodeValidationContext.Current.AddNode(Model.CurrentCompany.Value.TaxSystemCode);
 											break;
-										case CompanyRegistryKnownFieldDataContract.ParentCompanyId:
+										case CompanyRegistryKnownFieldDataContract.ParentCompany:
 											NodeValidationContext.Current.AddNode(Model.CurrentCompany.Value.ParentCompanyId);
 											break;
-										case CompanyRegistryKnownFieldDataContract.PartnerCompanies:
+										case CompanyRegistryKnownFieldDataContract.Partnership:
 											NodeValidationContext.Current.AddNode(Model.CurrentCompany.Value.PartnerCompanies);
 											break;
-										case CompanyRegistryKnownFieldDataContract.IndustrialClassifications:
+										case CompanyRegistryKnownFieldDataContract.IndustrialClassification:
 											NodeValidationContext.Current.AddNode(Model.CurrentCompany.Value.IndustrialClassifications);
 											break;
-										case CompanyRegistryKnownFieldDataContract.AccountType:
+										case CompanyRegistryKnownFieldDataContract.BankAccountType:
 											NodeValidationContext.Current.AddNode(Model.CurrentCompany.Value.AccountType);
 											break;
-										case CompanyRegistryKnownFieldDataContract.Code:
+										case CompanyRegistryKnownFieldDataContract.CompanyCode:
 											NodeValidationContext.Current.AddNode(Model.CurrentCompany.Value.Code);
 											break;
 										case CompanyRegistryKnownFieldDataContract.RelatedDocuments:
@@ -308,7 +308,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 											break;
 										// This case registers HasDisabilities without a rule name,
 										// which stops the final block from adding it again.
-										case CompanyRegistryKnownFieldDataContract.CheckboxOrgHaveSpecialConditions:
+										case CompanyRegistryKnownFieldDataContract.HasDisabilities:
 											NodeValidationContext.Current.AddNode(Model.CurrentCompany.Value.HasDisabilities);
 											break;
 										default:

@@ -78,7 +78,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
         protected override System.Web.Mvc.ActionResult RemoveAdditionalContactsInternal()
         {
             List<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode> selectedItems =
-                Model.SelectedAdditionalContacts.Value;
+                Model.SelectedAdditionalContacts.Value.ToList();
             // Matches contacts to the selected Ids first and removes them afterwards, because
             // removing child nodes while enumerating the same collection would fail. Ids selected
             // that match no contact are ignored.
@@ -142,7 +142,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
             newMember.GroupQuota.Value = (decimal)0;
             // A member that is the current user's own company is approved at once; any other
             // company starts as pending approval.
-            newMember.ApprovalState.Value = CurrentUserContext.CurrentCompanyCode.Equals(editMemberPopup.SelectedItem.Value)? GroupShareApprovalStatesDataContract.Approved: GroupShareApprovalStatesDataContract.Pending;
+            newMember.ApprovalState.Value = CurrentUserContext.CurrentCompanyCode.Equals(editMemberPopup.SelectedItem.Value)? GroupShareApprovalStatesDataContract.Confirmed: GroupShareApprovalStatesDataContract.Pending;
 
             var companyRequestMessage = new GetCompanyByCodeRequestMessage(this.CurrentUserContext)
             {

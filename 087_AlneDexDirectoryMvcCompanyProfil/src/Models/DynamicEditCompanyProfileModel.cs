@@ -49,13 +49,13 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
         {
             // These seven disability answers are required on every profile, whatever the registry
             // configuration says.
-            CurrentCompany.Value.Disabilities.Value.Auditory.IsRequiredAttribute = () => true;
-            CurrentCompany.Value.Disabilities.Value.Physical.IsRequiredAttribute = () => true;
-            CurrentCompany.Value.Disabilities.Value.Intellectual.IsRequiredAttribute = () => true;
-            CurrentCompany.Value.Disabilities.Value.Multiple.IsRequiredAttribute = () => true;
-            CurrentCompany.Value.Disabilities.Value.Psychosocial.IsRequiredAttribute = () => true;
-            CurrentCompany.Value.Disabilities.Value.Deafblindness.IsRequiredAttribute = () => true;
-            CurrentCompany.Value.Disabilities.Value.Visual.IsRequiredAttribute = () => true;
+            CurrentCompany.Value.Disabilities.Value.Auditory.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
+            CurrentCompany.Value.Disabilities.Value.Physical.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
+            CurrentCompany.Value.Disabilities.Value.Intellectual.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
+            CurrentCompany.Value.Disabilities.Value.Multiple.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
+            CurrentCompany.Value.Disabilities.Value.Psychosocial.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
+            CurrentCompany.Value.Disabilities.Value.Deafblindness.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
+            CurrentCompany.Value.Disabilities.Value.Visual.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
 
             // If the company has no registry configuration or no field groups, only the disability
             // flags above are applied.
@@ -100,235 +100,235 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
                                                     // category description, not to a property of
                                                     // CurrentCompany.
                                                     case CompanyRegistryKnownFieldDataContract.Description:
-                                                        MainCategoryDescription.IsRequiredAttribute = () => true;
+                                                        MainCategoryDescription.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
                                                     // City is applied to the model-level selected
                                                     // location name, not to the company contact.
-                                                    case CompanyRegistryKnownFieldDataContract.City:
-                                                        SelectedLocationName.IsRequiredAttribute = () => true;
+                                                    case CompanyRegistryKnownFieldDataContract.ContactInfoLocation:
+                                                        SelectedLocationName.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
-                                                    case CompanyRegistryKnownFieldDataContract.IdentificationDocumentTypeId:
-                                                        CurrentCompany.Value.TypeOfDocumentId.IsRequiredAttribute = () => true;
+                                                    case CompanyRegistryKnownFieldDataContract.TypeOfDocument:
+                                                        CurrentCompany.Value.TypeOfDocumentId.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
-                                                    case CompanyRegistryKnownFieldDataContract.VAT:
-                                                        CurrentCompany.Value.VAT.IsRequiredAttribute = () => true;
+                                                    case CompanyRegistryKnownFieldDataContract.DocumentNumber:
+                                                        CurrentCompany.Value.VAT.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
-                                                    case CompanyRegistryKnownFieldDataContract.CompanyName:
-                                                        CurrentCompany.Value.Name.IsRequiredAttribute = () => true;
+                                                    case CompanyRegistryKnownFieldDataContract.Name:
+                                                        CurrentCompany.Value.Name.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
                                                     case CompanyRegistryKnownFieldDataContract.LegalName:
-                                                        CurrentCompany.Value.LegalName.IsRequiredAttribute = () => true;
+                                                        CurrentCompany.Value.LegalName.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
                                                     case CompanyRegistryKnownFieldDataContract.CommercialName:
-                                                        CurrentCompany.Value.CommercialName.IsRequiredAttribute = () => true;
+                                                        CurrentCompany.Value.CommercialName.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
                                                     case CompanyRegistryKnownFieldDataContract.MainMarket:
-                                                        CurrentCompany.Value.MainMarketId.IsRequiredAttribute = () => true;
+                                                        CurrentCompany.Value.MainMarketId.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
-                                                    case CompanyRegistryKnownFieldDataContract.Currency:
-                                                        CurrentCompany.Value.DefaultCurrencyCode.IsRequiredAttribute = () => true;
+                                                    case CompanyRegistryKnownFieldDataContract.DefaultCurrency:
+                                                        CurrentCompany.Value.DefaultCurrencyCode.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
-                                                    case CompanyRegistryKnownFieldDataContract.DefaultLanguageCode:
-                                                        CurrentCompany.Value.DefaultLanguageCode.IsRequiredAttribute = () => true;
+                                                    case CompanyRegistryKnownFieldDataContract.DefaultLanguage:
+                                                        CurrentCompany.Value.DefaultLanguageCode.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
-                                                    case CompanyRegistryKnownFieldDataContract.CultureCode:
-                                                        CurrentCompany.Value.CultureCode.IsRequiredAttribute = () => true;
+                                                    case CompanyRegistryKnownFieldDataContract.DefaultCulture:
+                                                        CurrentCompany.Value.CultureCode.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
                                                     case CompanyRegistryKnownFieldDataContract.Website:
-                                                        CurrentCompany.Value.WebAddress.IsRequiredAttribute = () => true;
+                                                        CurrentCompany.Value.WebAddress.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
-                                                    case CompanyRegistryKnownFieldDataContract.CompanyLogo:
-                                                        CurrentCompany.Value.LogoImageKey.IsRequiredAttribute = () => true;
+                                                    case CompanyRegistryKnownFieldDataContract.Logo:
+                                                        CurrentCompany.Value.LogoImageKey.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
                                                     // The RegistrationNumber configuration entry maps to
                                                     // the DUNS property on the company.
                                                     case CompanyRegistryKnownFieldDataContract.RegistrationNumber:
-                                                        CurrentCompany.Value.DUNS.IsRequiredAttribute = () => true;
+                                                        CurrentCompany.Value.DUNS.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
-                                                    case CompanyRegistryKnownFieldDataContract.Facebook:
-                                                        CurrentCompany.Value.FacebookUrl.IsRequiredAttribute = () => true;
+                                                    case CompanyRegistryKnownFieldDataContract.FacebookUrl:
+                                                        CurrentCompany.Value.FacebookUrl.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
-                                                    case CompanyRegistryKnownFieldDataContract.Linkedin:
-                                                        CurrentCompany.Value.LinkedinUrl.IsRequiredAttribute = () => true;
+                                                    case CompanyRegistryKnownFieldDataContract.LinkedinUrl:
+                                                        CurrentCompany.Value.LinkedinUrl.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
-                                                    case CompanyRegistryKnownFieldDataContract.YouTube:
-                                                        CurrentCompany.Value.YouTubeUrl.IsRequiredAttribute = () => true;
+                                                    case CompanyRegistryKnownFieldDataContract.YouTubeUrl:
+                                                        CurrentCompany.Value.YouTubeUrl.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
-                                                    case CompanyRegistryKnownFieldDataContract.Twitter:
-                                                        CurrentCompany.Value.TwitterUrl.IsRequiredAttribute = () => true;
+                                                    case CompanyRegistryKnownFieldDataContract.TwitterUrl:
+                                                        CurrentCompany.Value.TwitterUrl.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
                                                     case CompanyRegistryKnownFieldDataContract.NotificationsEmailAddress:
-                                                        CurrentCompany.Value.NotificationsEmailAddress.IsRequiredAttribute = () => true;
+                                                        CurrentCompany.Value.NotificationsEmailAddress.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
                                                     case CompanyRegistryKnownFieldDataContract.NotificationsEmailAddressConfirmation:
-                                                        CurrentCompany.Value.NotificationsEmailAddressConfirmation.IsRequiredAttribute = () => true;
+                                                        CurrentCompany.Value.NotificationsEmailAddressConfirmation.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
                                                     case CompanyRegistryKnownFieldDataContract.IBAN:
-                                                        CurrentCompany.Value.IBAN.IsRequiredAttribute = () => true;
+                                                        CurrentCompany.Value.IBAN.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
                                                     case CompanyRegistryKnownFieldDataContract.CompanyType:
-                                                        CurrentCompany.Value.CompanyTypeId.IsRequiredAttribute = () => true;
+                                                        CurrentCompany.Value.CompanyTypeId.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
                                                     case CompanyRegistryKnownFieldDataContract.TimeZone:
-                                                        CurrentCompany.Value.TimeZoneRefDataCode.IsRequiredAttribute = () => true;
+                                                        CurrentCompany.Value.TimeZoneRefDataCode.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
                                                     case CompanyRegistryKnownFieldDataContract.SocialSecurityNumber:
-                                                        CurrentCompany.Value.SocialSecurityNumber.IsRequiredAttribute = () => true;
+                                                        CurrentCompany.Value.SocialSecurityNumber.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
                                                     case CompanyRegistryKnownFieldDataContract.RegisterNumber:
-                                                        CurrentCompany.Value.RegisterNumber.IsRequiredAttribute = () => true;
+                                                        CurrentCompany.Value.RegisterNumber.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
-                                                    case CompanyRegistryKnownFieldDataContract.MainCategorizationSystem:
-                                                        CurrentCompany.Value.MainCategorizationSystem.IsRequiredAttribute = () => true;
+                                                    case CompanyRegistryKnownFieldDataContract.CategorizationSystem:
+                                                        CurrentCompany.Value.MainCategorizationSystem.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
                                                     case CompanyRegistryKnownFieldDataContract.Address:
-                                                        CurrentCompany.Value.Contact.Value.StreetAddress.IsRequiredAttribute = () => true;
+                                                        CurrentCompany.Value.Contact.Value.StreetAddress.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
-                                                    case CompanyRegistryKnownFieldDataContract.Country:
-                                                        CurrentCompany.Value.Contact.Value.CountryCode.IsRequiredAttribute = () => true;
+                                                    case CompanyRegistryKnownFieldDataContract.ContactInfoCountry:
+                                                        CurrentCompany.Value.Contact.Value.CountryCode.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
-                                                    case CompanyRegistryKnownFieldDataContract.PostalCode:
-                                                        CurrentCompany.Value.Contact.Value.ZipCode.IsRequiredAttribute = () => true;
+                                                    case CompanyRegistryKnownFieldDataContract.ContactInfoZipCode:
+                                                        CurrentCompany.Value.Contact.Value.ZipCode.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
-                                                    case CompanyRegistryKnownFieldDataContract.TelephoneNumber:
-                                                        CurrentCompany.Value.Contact.Value.PhoneNumber.IsRequiredAttribute = () => true;
+                                                    case CompanyRegistryKnownFieldDataContract.ContactInfoOfficePhone:
+                                                        CurrentCompany.Value.Contact.Value.PhoneNumber.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
-                                                    case CompanyRegistryKnownFieldDataContract.FaxNumber:
-                                                        CurrentCompany.Value.Contact.Value.FaxNumber.IsRequiredAttribute = () => true;
+                                                    case CompanyRegistryKnownFieldDataContract.ContactInfoOfficeFax:
+                                                        CurrentCompany.Value.Contact.Value.FaxNumber.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
                                                     case CompanyRegistryKnownFieldDataContract.Email:
-                                                        CurrentCompany.Value.Contact.Value.EmailAddress.IsRequiredAttribute = () => true;
+                                                        CurrentCompany.Value.Contact.Value.EmailAddress.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
-                                                    case CompanyRegistryKnownFieldDataContract.ResponsibleName:
+                                                    case CompanyRegistryKnownFieldDataContract.CompanyResponsibleUser:
                                                         // The responsible user's name is marked as required
                                                         // only when the responsible user and the DisplayName
                                                         // node already hold a value. If they are empty, the
                                                         // mandatory setting for this field is not applied.
                                                         if (ResponsibleUser != null && ResponsibleUser.HasValue && ResponsibleUser.Value.DisplayName != null && ResponsibleUser.Value.DisplayName.HasValue)
                                                         {
-                                                            ResponsibleUser.Value.DisplayName.IsRequiredAttribute = () => true;
+                                                            ResponsibleUser.Value.DisplayName.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         }
                                                         break;
-                                                    case CompanyRegistryKnownFieldDataContract.ResponsibleEmail:
+                                                    case CompanyRegistryKnownFieldDataContract.CompanyResponsibleEmail:
                                                         // The responsible e-mail is marked as required only
                                                         // when the responsible user, its Contact and its
                                                         // EmailAddress nodes all have values. Otherwise the
                                                         // setting is silently ignored.
                                                         if (ResponsibleUser != null && ResponsibleUser.HasValue && ResponsibleUser.Value.Contact != null && ResponsibleUser.Value.Contact.HasValue && ResponsibleUser.Value.Contact.Value.EmailAddress != null && ResponsibleUser.Value.Contact.Value.EmailAddress.HasValue)
                                                         {
-                                                            ResponsibleUser.Value.Contact.Value.EmailAddress.IsRequiredAttribute = () => true;
+                                                            ResponsibleUser.Value.Contact.Value.EmailAddress.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         }
                                                         break;
                                                     case CompanyRegistryKnownFieldDataContract.IndependentWorker:
-                                                        CurrentCompany.Value.IndependentWorker.IsRequiredAttribute = () => true;
+                                                        CurrentCompany.Value.IndependentWorker.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
                                                     // ExpertiseInfo is read from CurrentProfile rather
                                                     // than CurrentCompany, so CurrentProfile must be
                                                     // populated before this runs.
-                                                    case CompanyRegistryKnownFieldDataContract.ExpertiseInfo:
-                                                        CurrentProfile.Value.ExpertiseInfo.IsRequiredAttribute = () => true;
+                                                    case CompanyRegistryKnownFieldDataContract.Expertise:
+                                                        CurrentProfile.Value.ExpertiseInfo.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
-                                                    case CompanyRegistryKnownFieldDataContract.Code:
-                                                        CurrentCompany.Value.Code.IsRequiredAttribute = () => true;
+                                                    case CompanyRegistryKnownFieldDataContract.CompanyCode:
+                                                        CurrentCompany.Value.Code.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
                                                     case CompanyRegistryKnownFieldDataContract.Incorporation:
-                                                        CurrentCompany.Value.Incorporation.IsRequiredAttribute = () => true;
+                                                        CurrentCompany.Value.Incorporation.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
                                                     case CompanyRegistryKnownFieldDataContract.AccountName:
-                                                        CurrentCompany.Value.AccountName.IsRequiredAttribute = () => true;
+                                                        CurrentCompany.Value.AccountName.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
                                                     case CompanyRegistryKnownFieldDataContract.AccountBankName:
-                                                        CurrentCompany.Value.AccountBankName.IsRequiredAttribute = () => true;
+                                                        CurrentCompany.Value.AccountBankName.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
                                                     case CompanyRegistryKnownFieldDataContract.AccountBankCode:
-                                                        CurrentCompany.Value.AccountBankCode.IsRequiredAttribute = () => true;
+                                                        CurrentCompany.Value.AccountBankCode.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
                                                     case CompanyRegistryKnownFieldDataContract.AccountNumberPrefix:
-                                                        CurrentCompany.Value.AccountNumberPrefix.IsRequiredAttribute = () => true;
+                                                        CurrentCompany.Value.AccountNumberPrefix.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
                                                     case CompanyRegistryKnownFieldDataContract.AccountSWIFT:
-                                                        CurrentCompany.Value.AccountSWIFT.IsRequiredAttribute = () => true;
+                                                        CurrentCompany.Value.AccountSWIFT.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
-                                                    case CompanyRegistryKnownFieldDataContract.ResponsibleJobTitle:
+                                                    case CompanyRegistryKnownFieldDataContract.CompanyResponsibleJobTitle:
                                                         // The job title is marked as required only when the
                                                         // responsible user and its JobTitle node already
                                                         // hold values.
                                                         if (ResponsibleUser != null && ResponsibleUser.HasValue && ResponsibleUser.Value.JobTitle != null && ResponsibleUser.Value.JobTitle.HasValue)
                                                         {
-                                                            ResponsibleUser.Value.JobTitle.IsRequiredAttribute = () => true;
+                                                            ResponsibleUser.Value.JobTitle.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         }
                                                         break;
-                                                    case CompanyRegistryKnownFieldDataContract.ResponsibleTelephoneNumber:
+                                                    case CompanyRegistryKnownFieldDataContract.CompanyResponsiblePhone:
                                                         // The responsible phone number is marked as required
                                                         // only when the responsible user, its Contact and
                                                         // its PhoneNumber nodes all have values.
                                                         if (ResponsibleUser != null && ResponsibleUser.HasValue && ResponsibleUser.Value.Contact != null && ResponsibleUser.Value.Contact.HasValue &&ResponsibleUser.Value.Contact.Value.PhoneNumber != null && ResponsibleUser.Value.Contact.Value.PhoneNumber.HasValue)
                                                         {
-                                                            ResponsibleUser.Value.Contact.Value.PhoneNumber.IsRequiredAttribute = () => true;
+                                                            ResponsibleUser.Value.Contact.Value.PhoneNumber.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         }
                                                         break;
-                                                    case CompanyRegistryKnownFieldDataContract.ResponsibleFaxNumber:
+                                                    case CompanyRegistryKnownFieldDataContract.CompanyResponsibleFax:
                                                         // The responsible fax number is marked as required
                                                         // only when the responsible user, its Contact and
                                                         // its FaxNumber nodes all have values.
                                                         if (ResponsibleUser != null && ResponsibleUser.HasValue && ResponsibleUser.Value.Contact != null && ResponsibleUser.Value.Contact.HasValue && ResponsibleUser.Value.Contact.Value.FaxNumber != null && ResponsibleUser.Value.Contact.Value.FaxNumber.HasValue)
                                                         {
-                                                            ResponsibleUser.Value.Contact.Value.FaxNumber.IsRequiredAttribute = () => true;
+                                                            ResponsibleUser.Value.Contact.Value.FaxNumber.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         }
                                                         break;
-                                                    case CompanyRegistryKnownFieldDataContract.Title:
+                                                    case CompanyRegistryKnownFieldDataContract.CompanyResponsibleTitle:
                                                         // The Title field refers to the responsible user's
                                                         // title, not a company field. It is marked as
                                                         // required only when the user and the Title node
                                                         // have values.
                                                         if (ResponsibleUser != null && ResponsibleUser.HasValue && ResponsibleUser.Value.Title != null && ResponsibleUser.Value.Title.HasValue)
                                                         {
-                                                            ResponsibleUser.Value.Title.IsRequiredAttribute = () => true;
+                                                            ResponsibleUser.Value.Title.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         }
                                                         break;
                                                     case CompanyRegistryKnownFieldDataContract.AccountNumber:
-                                                        CurrentCompany.Value.AccountNumber.IsRequiredAttribute = () => true;
+                                                        CurrentCompany.Value.AccountNumber.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
                                                     case CompanyRegistryKnownFieldDataContract.PCICode:
-                                                        CurrentCompany.Value.PCICode.IsRequiredAttribute = () => true;
+                                                        CurrentCompany.Value.PCICode.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
                                                     // One configuration entry makes two fields required:
                                                     // the SGR registration flag and the SGR PCI code.
-                                                    case CompanyRegistryKnownFieldDataContract.RegisteredInSGR:
-                                                        CurrentCompany.Value.RegisteredInSGR.IsRequiredAttribute = () => true;
-                                                        CurrentCompany.Value.SGRPCICode.IsRequiredAttribute = () => true;
+                                                    case CompanyRegistryKnownFieldDataContract.CompanyRegisteredInSGR:
+                                                        CurrentCompany.Value.RegisteredInSGR.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
+                                                        CurrentCompany.Value.SGRPCICode.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
                                                     case CompanyRegistryKnownFieldDataContract.IsSmallCompany:
-                                                        CurrentCompany.Value.IsSmallCompany.IsRequiredAttribute = () => true;
+                                                        CurrentCompany.Value.IsSmallCompany.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
-                                                    case CompanyRegistryKnownFieldDataContract.CompanySectorCode:
-                                                        CurrentCompany.Value.CompanySectorCode.IsRequiredAttribute = () => true;
+                                                    case CompanyRegistryKnownFieldDataContract.CompanySector:
+                                                        CurrentCompany.Value.CompanySectorCode.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
-                                                    case CompanyRegistryKnownFieldDataContract.CompanyBranchCode:
-                                                        CurrentCompany.Value.CompanyBranchCode.IsRequiredAttribute = () => true;
+                                                    case CompanyRegistryKnownFieldDataContract.CompanyBranch:
+                                                        CurrentCompany.Value.CompanyBranchCode.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
-                                                    case CompanyRegistryKnownFieldDataContract.ScopeOfInfluenceCode:
-                                                        CurrentCompany.Value.ScopeOfInfluenceCode.IsRequiredAttribute = () => true;
+                                                    case CompanyRegistryKnownFieldDataContract.ScopeOfInfluence:
+                                                        CurrentCompany.Value.ScopeOfInfluenceCode.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
-                                                    case CompanyRegistryKnownFieldDataContract.TaxSystemCode:
-                                                        CurrentCompany.Value.TaxSystemCode.IsRequiredAttribute = () => true;
+                                                    case CompanyRegistryKnownFieldDataContract.TaxSystem:
+                                                        CurrentCompany.Value.TaxSystemCode.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
-                                                    case CompanyRegistryKnownFieldDataContract.ParentCompanyId:
-                                                        CurrentCompany.Value.ParentCompanyId.IsRequiredAttribute = () => true;
+                                                    case CompanyRegistryKnownFieldDataContract.ParentCompany:
+                                                        CurrentCompany.Value.ParentCompanyId.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
-                                                    case CompanyRegistryKnownFieldDataContract.AccountType:
-                                                        CurrentCompany.Value.AccountType.IsRequiredAttribute = () => true;
+                                                    case CompanyRegistryKnownFieldDataContract.BankAccountType:
+                                                        CurrentCompany.Value.AccountType.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
                                                     case CompanyRegistryKnownFieldDataContract.BelongsToEthnicGroup:
-                                                        CurrentCompany.Value.BelongsToEthnicGroup.IsRequiredAttribute = () => true;
+                                                        CurrentCompany.Value.BelongsToEthnicGroup.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
                                                     // The SpecialConditionsType configuration entry maps
                                                     // to the SpecialConditions property.
-                                                    case CompanyRegistryKnownFieldDataContract.SpecialConditionsType:
-                                                        CurrentCompany.Value.SpecialConditions.IsRequiredAttribute = () => true;
+                                                    case CompanyRegistryKnownFieldDataContract.SpecialConditions:
+                                                        CurrentCompany.Value.SpecialConditions.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
                                                     case CompanyRegistryKnownFieldDataContract.HasDisabilities:
-                                                        CurrentCompany.Value.HasDisabilities.IsRequiredAttribute = () => true;
+                                                        CurrentCompany.Value.HasDisabilities.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                                         break;
                                                     default:
                                                         break;
@@ -363,7 +363,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
                                         var f = cen.FirstOrDefault(func);
                                         if (f != null)
                                         {
-                                            f.IsRequiredAttribute = () => true;
+                                            f.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                                         }
                                     }
                                 }
@@ -391,8 +391,8 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
         /// </summary>
         public void FillFinantialRecordRequiredModelAttributes()
         {
-            CurrentFinancial.Value.FiscalYear.IsRequiredAttribute = () => true;
-            CurrentFinancial.Value.FinancialCurrencyCode.IsRequiredAttribute = () => true;
+            CurrentFinancial.Value.FiscalYear.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
+            CurrentFinancial.Value.FinancialCurrencyCode.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
         }
 
         /// <summary>
@@ -522,7 +522,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
                 {
                     // The cache returns an untyped item. This cast requires the CompanyBranches
                     // entry to hold branch items, or it throws InvalidCastException.
-                    var cache = (Fenlalio.CommonLibrary.SOA.CustomListDataContract<CompanyBranchItemDataContract>)SupportDataItemCacheManager.Instance.Get(SupportDataTypeDataContract.CompanyBranches, UserContext.CurrentUserContext.GetCompanyCode());
+                    var cache = (Fenlalio.CommonLibrary.SOA.CustomListDataContract<CompanyBranchItemDataContract>)SupportDataItemCacheManager.Instance.Get(SupportDataTypeDataContract.CompanyBranchList, UserContext.CurrentUserContext.GetCompanyCode());
 
                     var caches = SupportDataModelsAdapter.Transform(null, cache);
 
@@ -547,7 +547,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
             {
                 {
                     // The cast requires the cached CompanySectors entry to hold sector items.
-                    var cache = (Fenlalio.CommonLibrary.SOA.CustomListDataContract<CompanySectorItemDataContract>)SupportDataItemCacheManager.Instance.Get(SupportDataTypeDataContract.CompanySectors, UserContext.CurrentUserContext.GetCompanyCode());
+                    var cache = (Fenlalio.CommonLibrary.SOA.CustomListDataContract<CompanySectorItemDataContract>)SupportDataItemCacheManager.Instance.Get(SupportDataTypeDataContract.CompanySectorList, UserContext.CurrentUserContext.GetCompanyCode());
 
                     var caches = SupportDataModelsAdapter.Transform(null, cache);
 
@@ -571,7 +571,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
             get
             {
                 {
-                    var cache = (Fenlalio.CommonLibrary.SOA.CustomListDataContract<CommercialAgreementItemDataContract>)SupportDataItemCacheManager.Instance.Get(SupportDataTypeDataContract.CommercialAgreements, UserContext.CurrentUserContext.GetCompanyCode());
+                    var cache = (Fenlalio.CommonLibrary.SOA.CustomListDataContract<CommercialAgreementItemDataContract>)SupportDataItemCacheManager.Instance.Get(SupportDataTypeDataContract.CommercialAgreementList, UserContext.CurrentUserContext.GetCompanyCode());
 
                     var caches = SupportDataModelsAdapter.Transform(null, cache);
 
@@ -595,7 +595,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
             get
             {
                 {
-                    var cache = (Fenlalio.CommonLibrary.SOA.CustomListDataContract<CompanyTaxSystemItemDataContract>)SupportDataItemCacheManager.Instance.Get(SupportDataTypeDataContract.CompanyTaxSystems, UserContext.CurrentUserContext.GetCompanyCode());
+                    var cache = (Fenlalio.CommonLibrary.SOA.CustomListDataContract<CompanyTaxSystemItemDataContract>)SupportDataItemCacheManager.Instance.Get(SupportDataTypeDataContract.CompanyTaxSystemList, UserContext.CurrentUserContext.GetCompanyCode());
 
                     var caches = SupportDataModelsAdapter.Transform(null, cache);
 
@@ -619,7 +619,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
             get
             {
                 {
-                    var cache = (Fenlalio.CommonLibrary.SOA.CustomListDataContract<ScopeOfInfluenceItemDataContract>)SupportDataItemCacheManager.Instance.Get(SupportDataTypeDataContract.ScopeOfInfluences, UserContext.CurrentUserContext.GetCompanyCode());
+                    var cache = (Fenlalio.CommonLibrary.SOA.CustomListDataContract<ScopeOfInfluenceItemDataContract>)SupportDataItemCacheManager.Instance.Get(SupportDataTypeDataContract.ScopeOfInfluenceList, UserContext.CurrentUserContext.GetCompanyCode());
 
                     var caches = SupportDataModelsAdapter.Transform(null, cache);
 
@@ -644,8 +644,8 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
             {
                 BankAccountTypeValueNodeCollection accountTypes = new BankAccountTypeValueNodeCollection();
                 accountTypes.Value = new NodeBase<BankAccountTypeValueNode>();
-                accountTypes.Value.AddChildNode(new BankAccountTypeValueNode(AlneDex.Services.Community.Contracts.Companies.BankAccountTypeDataContract.Checking));
-                accountTypes.Value.AddChildNode(new BankAccountTypeValueNode(AlneDex.Services.Community.Contracts.Companies.BankAccountTypeDataContract.Saving));
+                accountTypes.Value.AddChildNode(new BankAccountTypeValueNode(AlneDex.Services.Community.Contracts.Companies.BankAccountTypeDataContract.Current));
+                accountTypes.Value.AddChildNode(new BankAccountTypeValueNode(AlneDex.Services.Community.Contracts.Companies.BankAccountTypeDataContract.Savings));
 
                 return accountTypes;
             }
@@ -663,7 +663,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
                 CompanySizeTypeValueNodeCollection accountTypes = new CompanySizeTypeValueNodeCollection();
                 accountTypes.Value = new NodeBase<CompanySizeTypeValueNode>();
                 accountTypes.Value.AddChildNode(new CompanySizeTypeValueNode(CompanySizeTypeDataContract.Small));
-                accountTypes.Value.AddChildNode(new CompanySizeTypeValueNode(CompanySizeTypeDataContract.Medium));
+                accountTypes.Value.AddChildNode(new CompanySizeTypeValueNode(CompanySizeTypeDataContract.Median));
                 accountTypes.Value.AddChildNode(new CompanySizeTypeValueNode(CompanySizeTypeDataContract.Big));
 
                 return accountTypes;

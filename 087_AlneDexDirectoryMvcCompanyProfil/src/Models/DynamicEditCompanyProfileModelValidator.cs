@@ -4,6 +4,7 @@ using System.Linq;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
 using AlneDex.Directory.Mvc.Helpers;
 using AlneDex.Directory.Services.Contracts;
+using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.SupportData;

@@ -640,6 +640,10 @@ namespace AlneDex.Services.Community.Contracts.Companies
     Okfscode,
     [EnumMember()]
     InformationSourceCode,
+    [EnumMember()]
+    TrueorFalse,
+    [EnumMember()]
+    ResponsibleUserPassword,
   }
   #endregion
 }

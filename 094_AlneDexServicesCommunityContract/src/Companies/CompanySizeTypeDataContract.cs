@@ -37,6 +37,8 @@ namespace AlneDex.Services.Community.Contracts.Companies
     Second,
     [EnumMember()]
     Third,
+    [EnumMember()]
+    Big,
   }
   #endregion
 }

@@ -1,4 +1,6 @@
+using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.STS;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using EntitiesCache = AlneDex.ReferenceData.Entities.Client.Helpers.CategoryTypeRefDataCache;
@@ -17,6 +19,14 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
         public CategoryTypeRefDataModel Get(string code)
         {
             return ToModel(EntitiesCache.Instance.Get(code));
+        }
+
+        public NodeBase<CategoryTypeRefDataModelValueNode> GetAllAsNodeList()
+        {
+            var entries = new NodeBase<CategoryTypeRefDataModelValueNode>();
+            foreach (CategoryTypeRefData entry in EntitiesCache.Instance.GetAll().Values.OrderBy(x => x.Code))
+                entries.AddChildNode(new CategoryTypeRefDataModelValueNode(ToModel(entry)));
+            return entries;
         }
 
         private static CategoryTypeRefDataModel ToModel(CategoryTypeRefData entry)

@@ -1,4 +1,6 @@
+using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.STS;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using EntitiesCache = AlneDex.ReferenceData.Entities.Client.Helpers.CultureRefDataCache;
@@ -17,6 +19,14 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
         public CultureRefDataModel Get(string code)
         {
             return ToModel(EntitiesCache.Instance.Get(code));
+        }
+
+        public NodeBase<CultureRefDataModelValueNode> GetAllAsNodeList()
+        {
+            var entries = new NodeBase<CultureRefDataModelValueNode>();
+            foreach (CultureRefData entry in EntitiesCache.Instance.GetAll().Values.OrderBy(x => x.Code))
+                entries.AddChildNode(new CultureRefDataModelValueNode(ToModel(entry)));
+            return entries;
         }
 
         private static CultureRefDataModel ToModel(CultureRefData entry)

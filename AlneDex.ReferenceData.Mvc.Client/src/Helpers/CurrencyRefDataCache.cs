@@ -1,4 +1,6 @@
+using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.STS;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using EntitiesCache = AlneDex.ReferenceData.Entities.Client.Helpers.CurrencyRefDataCache;
@@ -17,6 +19,14 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
         public CurrencyRefDataModel Get(string code)
         {
             return ToModel(EntitiesCache.Instance.Get(code));
+        }
+
+        public NodeBase<CurrencyRefDataModelValueNode> GetAllAsNodeList()
+        {
+            var entries = new NodeBase<CurrencyRefDataModelValueNode>();
+            foreach (CurrencyRefData entry in EntitiesCache.Instance.GetAll().Values.OrderBy(x => x.Code))
+                entries.AddChildNode(new CurrencyRefDataModelValueNode(ToModel(entry)));
+            return entries;
         }
 
         private static CurrencyRefDataModel ToModel(CurrencyRefData entry)

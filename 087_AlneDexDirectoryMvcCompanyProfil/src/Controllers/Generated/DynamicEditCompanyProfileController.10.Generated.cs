@@ -1,3 +1,4 @@
+using System.Web.Mvc;
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 {
     /// <summary>

@@ -119,7 +119,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 						var	rowCompanyType = this.InitializeRowCompanyTypeElement(rptFieldsRepeaterElementItem, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater);
 						rptFieldsRepeaterElementItem.Elements.Add(rowCompanyType);
                              } 
-                                  if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.Independentworker ) ) {
+                                  if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.IndependentWorker ) ) {
 					   var rptFieldsRepeaterElementItem =
 						   new MVCViewRepeaterElementItem(rptFieldsRepeaterElement, null);
 					   rptFieldsRepeaterElementItem.ParentElement = rptFieldsRepeaterElement;
@@ -128,7 +128,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 						var	rowIndependentWorker = this.InitializeRowIndependentWorkerElement(rptFieldsRepeaterElementItem, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater);
 						rptFieldsRepeaterElementItem.Elements.Add(rowIndependentWorker);
                              } 
-                                  if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.CompanySize ) ) {
+                                  if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.IsSmallCompany ) ) {
 					   var rptFieldsRepeaterElementItem =
 						   new MVCViewRepeaterElementItem(rptFieldsRepeaterElement, null);
 					   rptFieldsRepeaterElementItem.ParentElement = rptFieldsRepeaterElement;
@@ -170,7 +170,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 						var	rowMainCategory = this.InitializeRowMainCategoryElement(rptFieldsRepeaterElementItem, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater);
 						rptFieldsRepeaterElementItem.Elements.Add(rowMainCategory);
                              } 
-                                  if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.Country ) ) {
+                                  if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.ContactInfoCountry ) ) {
 					   var rptFieldsRepeaterElementItem =
 						   new MVCViewRepeaterElementItem(rptFieldsRepeaterElement, null);
 					   rptFieldsRepeaterElementItem.ParentElement = rptFieldsRepeaterElement;
@@ -179,7 +179,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 						var	rowCountry = this.InitializeRowCountryElement(rptFieldsRepeaterElementItem, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater);
 						rptFieldsRepeaterElementItem.Elements.Add(rowCountry);
                              } 
-                                  if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.Location ) ) {
+                                  if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.ContactInfoLocation ) ) {
 					   var rptFieldsRepeaterElementItem =
 						   new MVCViewRepeaterElementItem(rptFieldsRepeaterElement, null);
 					   rptFieldsRepeaterElementItem.ParentElement = rptFieldsRepeaterElement;
@@ -188,7 +188,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 						var	rowLocation = this.InitializeRowLocationElement(rptFieldsRepeaterElementItem, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater);
 						rptFieldsRepeaterElementItem.Elements.Add(rowLocation);
                              } 
-                                  if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.StreetAddress ) ) {
+                                  if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.ContactInfoStreetAddress ) ) {
 					   var rptFieldsRepeaterElementItem =
 						   new MVCViewRepeaterElementItem(rptFieldsRepeaterElement, null);
 					   rptFieldsRepeaterElementItem.ParentElement = rptFieldsRepeaterElement;
@@ -197,7 +197,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 						var	rowStreetAddress = this.InitializeRowStreetAddressElement(rptFieldsRepeaterElementItem, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater);
 						rptFieldsRepeaterElementItem.Elements.Add(rowStreetAddress);
                              } 
-                                  if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.ZIPCode ) ) {
+                                  if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.ContactInfoZipCode ) ) {
 					   var rptFieldsRepeaterElementItem =
 						   new MVCViewRepeaterElementItem(rptFieldsRepeaterElement, null);
 					   rptFieldsRepeaterElementItem.ParentElement = rptFieldsRepeaterElement;
@@ -235,7 +235,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                              } 
                                   // Unlike the responsible fields after it, the name row does not
                                   // depend on the model's responsible user.
-                                  if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.ResponsibleName ) ) {
+                                  if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.CompanyResponsibleUser ) ) {
 					   var rptFieldsRepeaterElementItem =
 						   new MVCViewRepeaterElementItem(rptFieldsRepeaterElement, null);
 					   rptFieldsRepeaterElementItem.ParentElement = rptFieldsRepeaterElement;
@@ -249,7 +249,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                                   // all present. Each test guards the dereference after it, so
                                   // their order must stay. If any of them is missing, the field
                                   // still gets its repeater element, but with no item.
-                                  if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && base.Model.ResponsibleUser != null && base.Model.ResponsibleUser.HasValue && base.Model.ResponsibleUser.Value.Contact != null && base.Model.ResponsibleUser.Value.Contact.HasValue && base.Model.ResponsibleUser.Value.Contact.Value.PhoneNumber != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.ResponsiblePhone ) ) {
+                                  if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && base.Model.ResponsibleUser != null && base.Model.ResponsibleUser.HasValue && base.Model.ResponsibleUser.Value.Contact != null && base.Model.ResponsibleUser.Value.Contact.HasValue && base.Model.ResponsibleUser.Value.Contact.Value.PhoneNumber != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.CompanyResponsiblePhone ) ) {
 					   var rptFieldsRepeaterElementItem =
 						   new MVCViewRepeaterElementItem(rptFieldsRepeaterElement, null);
 					   rptFieldsRepeaterElementItem.ParentElement = rptFieldsRepeaterElement;
@@ -260,7 +260,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                              } 
                                   // This uses the same gating as the phone row, ending in the fax
                                   // number.
-                                  if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && base.Model.ResponsibleUser != null && base.Model.ResponsibleUser.HasValue && base.Model.ResponsibleUser.Value.Contact != null && base.Model.ResponsibleUser.Value.Contact.HasValue && base.Model.ResponsibleUser.Value.Contact.Value.FaxNumber != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.ResponsibleFax ) ) {
+                                  if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && base.Model.ResponsibleUser != null && base.Model.ResponsibleUser.HasValue && base.Model.ResponsibleUser.Value.Contact != null && base.Model.ResponsibleUser.Value.Contact.HasValue && base.Model.ResponsibleUser.Value.Contact.Value.FaxNumber != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.CompanyResponsibleFax ) ) {
 					   var rptFieldsRepeaterElementItem =
 						   new MVCViewRepeaterElementItem(rptFieldsRepeaterElement, null);
 					   rptFieldsRepeaterElementItem.ParentElement = rptFieldsRepeaterElement;
@@ -271,7 +271,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                              } 
                                   // JobTitle is read from the user, yet the contact must also be
                                   // present for this row to show.
-                                  if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && base.Model.ResponsibleUser != null && base.Model.ResponsibleUser.HasValue && base.Model.ResponsibleUser.Value.Contact != null && base.Model.ResponsibleUser.Value.Contact.HasValue && base.Model.ResponsibleUser.Value.JobTitle != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.ResponsibleJobTitle ) ) {
+                                  if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && base.Model.ResponsibleUser != null && base.Model.ResponsibleUser.HasValue && base.Model.ResponsibleUser.Value.Contact != null && base.Model.ResponsibleUser.Value.Contact.HasValue && base.Model.ResponsibleUser.Value.JobTitle != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.CompanyResponsibleJobTitle ) ) {
 					   var rptFieldsRepeaterElementItem =
 						   new MVCViewRepeaterElementItem(rptFieldsRepeaterElement, null);
 					   rptFieldsRepeaterElementItem.ParentElement = rptFieldsRepeaterElement;
@@ -282,7 +282,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                              } 
                                   // Title is also read from the user and also requires the contact
                                   // to be present.
-                                  if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && base.Model.ResponsibleUser != null && base.Model.ResponsibleUser.HasValue && base.Model.ResponsibleUser.Value.Contact != null && base.Model.ResponsibleUser.Value.Contact.HasValue && base.Model.ResponsibleUser.Value.Title != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.ResponsibleTitle ) ) {
+                                  if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && base.Model.ResponsibleUser != null && base.Model.ResponsibleUser.HasValue && base.Model.ResponsibleUser.Value.Contact != null && base.Model.ResponsibleUser.Value.Contact.HasValue && base.Model.ResponsibleUser.Value.Title != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.CompanyResponsibleTitle ) ) {
 					   var rptFieldsRepeaterElementItem =
 						   new MVCViewRepeaterElementItem(rptFieldsRepeaterElement, null);
 					   rptFieldsRepeaterElementItem.ParentElement = rptFieldsRepeaterElement;
@@ -293,7 +293,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                              } 
                                   // This row is gated on the email address of the responsible
                                   // user's contact.
-                                  if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && base.Model.ResponsibleUser != null && base.Model.ResponsibleUser.HasValue && base.Model.ResponsibleUser.Value.Contact != null && base.Model.ResponsibleUser.Value.Contact.HasValue && base.Model.ResponsibleUser.Value.Contact.Value.EmailAddress != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.ResponsibleEmail ) ) {
+                                  if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && base.Model.ResponsibleUser != null && base.Model.ResponsibleUser.HasValue && base.Model.ResponsibleUser.Value.Contact != null && base.Model.ResponsibleUser.Value.Contact.HasValue && base.Model.ResponsibleUser.Value.Contact.Value.EmailAddress != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.CompanyResponsibleEmail ) ) {
 					   var rptFieldsRepeaterElementItem =
 						   new MVCViewRepeaterElementItem(rptFieldsRepeaterElement, null);
 					   rptFieldsRepeaterElementItem.ParentElement = rptFieldsRepeaterElement;
@@ -372,7 +372,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 						var	rowDUNS = this.InitializeRowDUNSElement(rptFieldsRepeaterElementItem, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater);
 						rptFieldsRepeaterElementItem.Elements.Add(rowDUNS);
                              } 
-                                  if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.FacebookURL ) ) {
+                                  if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.FacebookUrl ) ) {
 					   var rptFieldsRepeaterElementItem =
 						   new MVCViewRepeaterElementItem(rptFieldsRepeaterElement, null);
 					   rptFieldsRepeaterElementItem.ParentElement = rptFieldsRepeaterElement;
@@ -381,7 +381,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 						var	rowFacebookUrl = this.InitializeRowFacebookUrlElement(rptFieldsRepeaterElementItem, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater);
 						rptFieldsRepeaterElementItem.Elements.Add(rowFacebookUrl);
                              } 
-                                  if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.LinkedinURL ) ) {
+                                  if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.LinkedinUrl ) ) {
 					   var rptFieldsRepeaterElementItem =
 						   new MVCViewRepeaterElementItem(rptFieldsRepeaterElement, null);
 					   rptFieldsRepeaterElementItem.ParentElement = rptFieldsRepeaterElement;
@@ -390,7 +390,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 						var	rowLinkedinUrl = this.InitializeRowLinkedinUrlElement(rptFieldsRepeaterElementItem, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater);
 						rptFieldsRepeaterElementItem.Elements.Add(rowLinkedinUrl);
                              } 
-                                  if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.YouTubeURL ) ) {
+                                  if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.YouTubeUrl ) ) {
 					   var rptFieldsRepeaterElementItem =
 						   new MVCViewRepeaterElementItem(rptFieldsRepeaterElement, null);
 					   rptFieldsRepeaterElementItem.ParentElement = rptFieldsRepeaterElement;
@@ -399,7 +399,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 						var	rowYouTubeUrl = this.InitializeRowYouTubeUrlElement(rptFieldsRepeaterElementItem, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater);
 						rptFieldsRepeaterElementItem.Elements.Add(rowYouTubeUrl);
                              } 
-                                  if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.TwitterURL ) ) {
+                                  if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.TwitterUrl ) ) {
 					   var rptFieldsRepeaterElementItem =
 						   new MVCViewRepeaterElementItem(rptFieldsRepeaterElement, null);
 					   rptFieldsRepeaterElementItem.ParentElement = rptFieldsRepeaterElement;
@@ -417,7 +417,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 						var	rowNotificationsEmailAddress = this.InitializeRowNotificationsEmailAddressElement(rptFieldsRepeaterElementItem, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater);
 						rptFieldsRepeaterElementItem.Elements.Add(rowNotificationsEmailAddress);
                              } 
-                                  if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.NotificationsEmailAddressValidationLinkSent ) ) {
+                                  if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.NotificationsEmailAddressConfirmation ) ) {
 					   var rptFieldsRepeaterElementItem =
 						   new MVCViewRepeaterElementItem(rptFieldsRepeaterElement, null);
 					   rptFieldsRepeaterElementItem.ParentElement = rptFieldsRepeaterElement;
@@ -534,7 +534,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 						var	rowPCICode = this.InitializeRowPCICodeElement(rptFieldsRepeaterElementItem, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater);
 						rptFieldsRepeaterElementItem.Elements.Add(rowPCICode);
                              } 
-                                  if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.RegisteredInSGR ) ) {
+                                  if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.CompanyRegisteredInSGR ) ) {
 					   var rptFieldsRepeaterElementItem =
 						   new MVCViewRepeaterElementItem(rptFieldsRepeaterElement, null);
 					   rptFieldsRepeaterElementItem.ParentElement = rptFieldsRepeaterElement;
@@ -692,7 +692,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                                   // shows when IsGroup is unknown or false. The || short-circuits,
                                   // so IsGroup.Value.Value is read only when HasValue is true.
                                   if ( !this.Model.CurrentCompany.Value.IsGroup.HasValue || !this.Model.CurrentCompany.Value.IsGroup.Value.Value ) {
-					if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.FenlalioTrust ) ) {
+					if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.DisplayVortalTrust ) ) {
 					   var rptFieldsRepeaterElementItem =
 						   new MVCViewRepeaterElementItem(rptFieldsRepeaterElement, null);
 					   rptFieldsRepeaterElementItem.ParentElement = rptFieldsRepeaterElement;
@@ -704,7 +704,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                                   // Related documents need IsGroup to be known and true. An
                                   // unknown IsGroup hides this row, whereas it shows the trust row
                                   // above.
-                                  if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.RelatedDocumentsComp ) && this.Model.CurrentCompany.Value.IsGroup.HasValue) {
+                                  if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.RelatedDocuments ) && this.Model.CurrentCompany.Value.IsGroup.HasValue) {
 					// This is read only after HasValue has passed in the outer condition.
 					if ( this.Model.CurrentCompany.Value.IsGroup.Value.Value ) {
 					   var rptFieldsRepeaterElementItem =
@@ -743,7 +743,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 						var	rowSpecialConditions = this.InitializeRowSpecialConditionsElement(rptFieldsRepeaterElementItem, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater);
 						rptFieldsRepeaterElementItem.Elements.Add(rowSpecialConditions);
                              } 
-                                  if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.DisabilitiesInformation ) ) {
+                                  if ( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType != null && System.Object.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).KnownFieldType.Value, CompanyRegistryKnownFieldDataContract.HasDisabilities ) ) {
 					   var rptFieldsRepeaterElementItem =
 						   new MVCViewRepeaterElementItem(rptFieldsRepeaterElement, null);
 					   rptFieldsRepeaterElementItem.ParentElement = rptFieldsRepeaterElement;

@@ -40,6 +40,15 @@ namespace AlneDex.Mvc.Community.Companies.Models
             target.AccountNumberPrefix.Value = source.AccountNumberPrefix;
             target.AccountSWIFT.Value = source.AccountSWIFT;
             target.AccountType.Value = source.AccountType;
+            if (source.AuditFields != null)
+            {
+                target.AuditFields.Value.CreateDate.Value = source.AuditFields.CreateDate;
+                target.AuditFields.Value.CreateAuthor.Value = source.AuditFields.CreateAuthor;
+                target.AuditFields.Value.VersionDate.Value = source.AuditFields.VersionDate;
+                target.AuditFields.Value.VersionAuthor.Value = source.AuditFields.VersionAuthor;
+            }
+            target.MainSubjectOfActivityIds.Value = AggregationIds(source.MainSubjectOfActivityIds);
+            target.RelatedDocumentsIds.Value = AggregationIds(source.RelatedDocumentsIds);
             target.ActivationStateName.Value = source.ActivationStateName;
             target.BannerImageKey.Value = source.BannerImageKey;
             target.BannerImageName.Value = source.BannerImageName;
@@ -111,6 +120,19 @@ namespace AlneDex.Mvc.Community.Companies.Models
             target.YouTubeUrl.Value = source.YouTubeUrl;
             target.Contact.Value = AlneDex.Mvc.Community.Common.Models.CommonModelsAdapter.Transform(target.Contact.Value, source.Contact);
             return target;
+        }
+
+        // The ids an aggregation list holds (those it had and those it adds), as the value of an id collection node.
+        private static NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode> AggregationIds(AggregationListDataContract source)
+        {
+            var ids = new NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode>();
+            if (source == null)
+                return ids;
+            foreach (var list in new[] { source.ExistingAggregationIds, source.NewAggregationIds })
+                if (list != null)
+                    foreach (long id in list)
+                        ids.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode(id));
+            return ids;
         }
 
         public static NodeBase<CompanyTypeModelValueNode> Transform(NodeBase<CompanyTypeModelValueNode> target, CustomListDataContract<CompanyTypeDataContract> source)

@@ -30,6 +30,26 @@ namespace AlneDex.Mvc.Community.SupportData.Models
             return models;
         }
 
+        public static CommercialAgreementItemModel Transform(CommercialAgreementItemModel model, CommercialAgreementItemDataContract dataContract)
+        {
+            if (dataContract == null)
+                return model;
+            model = model ?? new CommercialAgreementItemModel();
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.Description.Value = dataContract.Description == null ? null : dataContract.Description.CurrentValue;
+            return model;
+        }
+
+        public static NodeBase<CommercialAgreementItemModelValueNode> Transform(NodeBase<CommercialAgreementItemModelValueNode> models, CustomListDataContract<CommercialAgreementItemDataContract> dataContracts)
+        {
+            if (dataContracts == null)
+                return models;
+            models = models ?? new NodeBase<CommercialAgreementItemModelValueNode>();
+            foreach (CommercialAgreementItemDataContract dataContract in dataContracts.Items)
+                models.Add(new CommercialAgreementItemModelValueNode(Transform((CommercialAgreementItemModel)null, dataContract)));
+            return models;
+        }
+
         public static CompanyBranchItemModel Transform(CompanyBranchItemModel model, CompanyBranchItemDataContract dataContract)
         {
             if (dataContract == null)

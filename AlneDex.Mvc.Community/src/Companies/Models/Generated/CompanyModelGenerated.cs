@@ -18,6 +18,9 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
             AddChildNode(AccountNumberPrefix = new StringValueNode());
             AddChildNode(AccountSWIFT = new StringValueNode());
             AddChildNode(AccountType = new BankAccountTypeValueNode());
+            AddChildNode(AuditFields = new Fenlalio.CommonLibrary.MvcLib.Models.AuditFieldsModelValueNode(new Fenlalio.CommonLibrary.MvcLib.Models.AuditFieldsModel()));
+            AddChildNode(MainSubjectOfActivityIds = new Int64ValueNodeCollection());
+            AddChildNode(RelatedDocumentsIds = new Int64ValueNodeCollection());
             AddChildNode(ActivationStateName = new StringValueNode());
             AddChildNode(AdditionalContacts = new ContactModelValueNodeCollectionValueNode());
             AddChildNode(BannerImageKey = new StringValueNode());
@@ -104,6 +107,9 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
         public virtual StringValueNode AccountNumberPrefix { get; protected set; }
         public virtual StringValueNode AccountSWIFT { get; protected set; }
         public virtual BankAccountTypeValueNode AccountType { get; protected set; }
+        public virtual Fenlalio.CommonLibrary.MvcLib.Models.AuditFieldsModelValueNode AuditFields { get; protected set; }
+        public virtual Int64ValueNodeCollection MainSubjectOfActivityIds { get; protected set; }
+        public virtual Int64ValueNodeCollection RelatedDocumentsIds { get; protected set; }
         public virtual StringValueNode ActivationStateName { get; protected set; }
         public virtual ContactModelValueNodeCollectionValueNode AdditionalContacts { get; protected set; }
         public virtual StringValueNode BannerImageKey { get; protected set; }

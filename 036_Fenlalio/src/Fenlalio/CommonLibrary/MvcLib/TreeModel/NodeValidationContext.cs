@@ -14,6 +14,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         private readonly List<INode> nodes = new List<INode>();
 
+        // The rules a node was added for; a node added without a rule is checked by all of its rules (no entry here).
+        private readonly Dictionary<INode, HashSet<string>> nodeRules = new Dictionary<INode, HashSet<string>>();
+
         private readonly NodeValidationContext previous;
 
         public NodeValidationContext()
@@ -39,6 +42,20 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             return current.nodes.Contains(node);
         }
 
+        /// <summary>
+        /// Whether a model validator checks the named rule of the node now: as ShouldValidateNode, and, for a node
+        /// gathered only for some rules, only when the rule is one of them.
+        /// </summary>
+        public static bool ShouldValidateNodeRule(INode node, string ruleName)
+        {
+            if (!ShouldValidateNode(node))
+                return false;
+            HashSet<string> rules;
+            if (current == null || !current.nodeRules.TryGetValue(node, out rules))
+                return true;
+            return rules.Contains(ruleName);
+        }
+
         public IEnumerable<INode> Nodes
         {
             get { return nodes; }
@@ -49,6 +66,30 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         {
             if (node != null && !nodes.Contains(node))
                 nodes.Add(node);
+            if (node != null)
+                nodeRules.Remove(node);
+        }
+
+        /// <summary>Adds a node to check by the named rule only (unless it is, or comes to be, added for all rules).</summary>
+        public void AddNode(INode node, string ruleName)
+        {
+            if (node == null)
+                return;
+            HashSet<string> rules;
+            if (!nodes.Contains(node))
+            {
+                nodes.Add(node);
+                nodeRules[node] = rules = new HashSet<string>();
+            }
+            else if (!nodeRules.TryGetValue(node, out rules))
+                return;
+            rules.Add(ruleName);
+        }
+
+        /// <summary>Whether the node was added to this context.</summary>
+        public bool ContainsNode(INode node)
+        {
+            return nodes.Contains(node);
         }
 
         public void Dispose()

@@ -24,6 +24,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Below = Down,
         Bellow = Down,
         Downwards = Down,
+        Vertical = Down,
+        // A list that opens above its select.
+        Up = Top,
         SouthEast = DownRight,
         Automatic = Auto,
         // Opens below or above its select, as the room allows.
@@ -31,5 +34,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // A plain list opening where the browser puts it.
         Normal = Default,
         Undefined = Default,
+        Unset = Default,
     }
 }
