@@ -28,6 +28,8 @@ namespace AlneDex.Services.Community.Contracts.Companies
     Date,
     [EnumMember()]
     Boolean,
+    [EnumMember()]
+    LongText,
     // The spellings the directory's company profile screens name (no EnumMember: the wire keeps Number and Text).
     Numeric = Number,
     String = Text,

@@ -29,6 +29,12 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
             return entries;
         }
 
+        /// <summary>The currencies one can choose: the reference data keeps no retired ones, so all of them.</summary>
+        public NodeBase<CurrencyRefDataModelValueNode> GetAllActiveAsNodeList()
+        {
+            return GetAllAsNodeList();
+        }
+
         private static CurrencyRefDataModel ToModel(CurrencyRefData entry)
         {
             if (entry == null)

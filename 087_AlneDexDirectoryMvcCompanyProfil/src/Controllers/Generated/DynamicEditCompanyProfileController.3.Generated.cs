@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.Collections;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using System.Web.Routing;

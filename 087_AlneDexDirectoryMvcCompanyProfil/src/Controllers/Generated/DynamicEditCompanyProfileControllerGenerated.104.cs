@@ -80,8 +80,8 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 				Model.CurrentCompany.Value.Disabilities.Value.Deafblindness,
 				trueText: new StringValueWrapper("Yes"),
 				falseText: new StringValueWrapper("No"),
-				trueSentence: "Directory.CompanyProfiles.DynamicEditCompanyProfile.rdbgDeafblindnessDisability@@TrueText",
-				falseSentence: "Directory.CompanyProfiles.DynamicEditCompanyProfile.rdbgDeafblindnessDisability@@FalseText"
+				trueTextCode: "Directory.CompanyProfiles.DynamicEditCompanyProfile.rdbgDeafblindnessDisability@@TrueText",
+				falseTextCode: "Directory.CompanyProfiles.DynamicEditCompanyProfile.rdbgDeafblindnessDisability@@FalseText"
 			);
 
 

@@ -53,7 +53,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             // and the visual field all exist and the field is enabled; if any of these is missing,
             // the radio group is still returned, just without a node id for labelling or
             // validation messages.
-            if (Model.CurrentCompany.Value.HasValue && Model.CurrentCompany.Value.Disabilities.HasValue && !ReferenceEquals(Model.CurrentCompany.Value.Disabilities.Value.Visual, null) && Model.CurrentCompany.Value.Disabilities.Value.Visual.IsEnabled)
+            if (Model.CurrentCompany.HasValue && Model.CurrentCompany.Value.Disabilities.HasValue && !ReferenceEquals(Model.CurrentCompany.Value.Disabilities.Value.Visual, null) && Model.CurrentCompany.Value.Disabilities.Value.Visual.IsEnabled)
             {
                 var _lblVisualLabelNodeIdentifier = new MVCViewElementNodeIdentifier(Model.CurrentCompany.Value.Disabilities.Value.Visual)
                 {

@@ -445,7 +445,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         {
             // The model always starts in the Index init action, using the perspective held by this
             // controller.
-            return new DynamicEditCompanyProfileModel(initAction:DynamicEditCompanyProfileInitActionEnum.Index, currentPerspective:_currentPerspective);
+            return new DynamicEditCompanyProfileModel(initAction:DynamicEditCompanyProfileInitActionEnum.Index, initPerspective:_currentPerspective);
         }
     }
 }

@@ -1,3 +1,5 @@
+using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 
 namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated

@@ -39,7 +39,7 @@ MVCViewRadioButtonGroup rdbgCustomTrueOrFalse = new MVCViewRadioButtonGroup("Dir
 							{
 							    return
 							         ((fieldsRepeaterItem.Value.KnownFieldType == null) && ((fieldsRepeaterItem.Value.DataType != null) &&
-							         Object.Equals(fieldsRepeaterItem.Value.DataType.Value, CompanyRegistryFieldDataTypeDataContract.TRUEORFALSE)));
+							         Object.Equals(fieldsRepeaterItem.Value.DataType.Value, CompanyRegistryFieldDataTypeDataContract.TrueOrFalse)));
 							});rdbgCustomTrueOrFalse.IsEnabled = Object.Equals(UserContext.CurrentUserContext.InAnAdministratorMode, true) || (!this.Model.CurrentCompany.Value.IsBuyer.Value.HasValue || !this.Model.CurrentCompany.Value.IsBuyer
 							         .Value.Value) ? (bool) fieldsRepeaterItem.Value.IsEditable.Value : false;
 			rdbgCustomTrueOrFalse.ParentElement = parent;
@@ -69,7 +69,7 @@ MVCViewDiv divCustomSelectContainer = new MVCViewDiv(null);divCustomSelectContai
 							{
 							    return
 							         ((fieldsRepeaterItem.Value.KnownFieldType == null) && ((fieldsRepeaterItem.Value.DataType != null) &&
-							         Object.Equals(fieldsRepeaterItem.Value.DataType.Value, CompanyRegistryFieldDataTypeDataContract.MANYVALUES)));
+							         Object.Equals(fieldsRepeaterItem.Value.DataType.Value, CompanyRegistryFieldDataTypeDataContract.SelectOption)));
 							});
 			divCustomSelectContainer.ParentElement = parent;
             result = divCustomSelectContainer;

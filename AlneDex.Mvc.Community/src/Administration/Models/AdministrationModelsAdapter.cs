@@ -97,6 +97,22 @@ namespace AlneDex.Mvc.Community.Administration.Models
             return target;
         }
 
+        public static NodeBase<MarketModelValueNode> Transform(NodeBase<MarketModelValueNode> target, CustomListDataContract<MarketDropDownDataContract> source)
+        {
+            target = target ?? new NodeBase<MarketModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+            {
+                var market = new MarketModel();
+                market.Id.Value = item.Id;
+                market.Code.Value = item.Code;
+                market.Name.Value = item.Name;
+                target.AddChildNode(new MarketModelValueNode(market));
+            }
+            return target;
+        }
+
         public static MarketModel Transform(MarketModel target, MarketDataContract source)
         {
             target = target ?? new MarketModel();

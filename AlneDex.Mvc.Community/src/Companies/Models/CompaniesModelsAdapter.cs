@@ -135,6 +135,156 @@ namespace AlneDex.Mvc.Community.Companies.Models
             return ids;
         }
 
+        public static NodeBase<WantToDOValueNode> Transform(NodeBase<WantToDOValueNode> target, CustomListDataContract<WantToDODataContract> source)
+        {
+            target = target ?? new NodeBase<WantToDOValueNode>();
+            if (source == null)
+                return target;
+            foreach (WantToDODataContract item in source)
+                target.AddChildNode(new WantToDOValueNode(item));
+            return target;
+        }
+
+        public static NodeBase<MainSubjectOfActivityValuesValueNode> Transform(NodeBase<MainSubjectOfActivityValuesValueNode> target, CustomListDataContract<MainSubjectOfActivityValuesDataContract> source)
+        {
+            target = target ?? new NodeBase<MainSubjectOfActivityValuesValueNode>();
+            if (source == null)
+                return target;
+            foreach (MainSubjectOfActivityValuesDataContract item in source)
+                target.AddChildNode(new MainSubjectOfActivityValuesValueNode(item));
+            return target;
+        }
+
+        public static NodeBase<NARPTypeValueNode> Transform(NodeBase<NARPTypeValueNode> target, CustomListDataContract<NARPTypeDataContract> source)
+        {
+            target = target ?? new NodeBase<NARPTypeValueNode>();
+            if (source == null)
+                return target;
+            foreach (NARPTypeDataContract item in source)
+                target.AddChildNode(new NARPTypeValueNode(item));
+            return target;
+        }
+
+        public static NodeBase<SpecialConditionsTypeValueNode> Transform(NodeBase<SpecialConditionsTypeValueNode> target, CustomListDataContract<SpecialConditionsTypeDataContract> source)
+        {
+            target = target ?? new NodeBase<SpecialConditionsTypeValueNode>();
+            if (source == null)
+                return target;
+            foreach (SpecialConditionsTypeDataContract item in source)
+                target.AddChildNode(new SpecialConditionsTypeValueNode(item));
+            return target;
+        }
+
+        public static NodeBase<CompanySizeTypeValueNode> Transform(NodeBase<CompanySizeTypeValueNode> target, CustomListDataContract<CompanySizeTypeDataContract> source)
+        {
+            target = target ?? new NodeBase<CompanySizeTypeValueNode>();
+            if (source == null)
+                return target;
+            foreach (CompanySizeTypeDataContract item in source)
+                target.AddChildNode(new CompanySizeTypeValueNode(item));
+            return target;
+        }
+
+        public static NodeBase<BankAccountTypeValueNode> Transform(NodeBase<BankAccountTypeValueNode> target, CustomListDataContract<BankAccountTypeDataContract> source)
+        {
+            target = target ?? new NodeBase<BankAccountTypeValueNode>();
+            if (source == null)
+                return target;
+            foreach (BankAccountTypeDataContract item in source)
+                target.AddChildNode(new BankAccountTypeValueNode(item));
+            return target;
+        }
+
+        public static NodeBase<CompanyTypeModelValueNode> Transform(NodeBase<CompanyTypeModelValueNode> target, CustomListDataContract<CompanyTypeDropDownDataContract> source)
+        {
+            target = target ?? new NodeBase<CompanyTypeModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+            {
+                var companyType = new CompanyTypeModel();
+                companyType.Id.Value = item.Id;
+                companyType.Name.Value = item.Name == null ? null : item.Name.CurrentValue;
+                target.AddChildNode(new CompanyTypeModelValueNode(companyType));
+            }
+            return target;
+        }
+
+        public static NodeBase<MainSubjectOfActivityModelValueNode> Transform(NodeBase<MainSubjectOfActivityModelValueNode> target, CustomListDataContract<MainSubjectOfActivityDataContract> source)
+        {
+            target = target ?? new NodeBase<MainSubjectOfActivityModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+            {
+                var subject = new MainSubjectOfActivityModel();
+                subject.Id.Value = item.Id;
+                subject.Value.Value = item.Value;
+                target.AddChildNode(new MainSubjectOfActivityModelValueNode(subject));
+            }
+            return target;
+        }
+
+        public static FinancialModel Transform(FinancialModel target, FinancialDataContract source)
+        {
+            target = target ?? new FinancialModel();
+            if (source == null)
+                return target;
+            target.CurrentAssets.Value = source.CurrentAssets;
+            target.CurrentLiabilities.Value = source.CurrentLiabilities;
+            target.EBITDA.Value = source.EBITDA;
+            target.Employees.Value = source.Employees;
+            target.FinancialCurrencyCode.Value = source.FinancialCurrencyCode;
+            target.FiscalYear.Value = source.FiscalYear;
+            target.FiscalYearRevenue.Value = source.FiscalYearRevenue;
+            target.Heritage.Value = source.Heritage;
+            target.Id.Value = source.Id;
+            target.InterestExpense.Value = source.InterestExpense;
+            target.Liabilities.Value = source.Liabilities;
+            target.NetIncome.Value = source.NetIncome;
+            target.Stockholders.Value = source.Stockholders;
+            target.TotalAssets.Value = source.TotalAssets;
+            target.Year.Value = source.Year;
+            return target;
+        }
+
+        /// <summary>The registry's field groups and their fields (which field each is, whether it is mandatory and editable).</summary>
+        public static CompanyRegistryConfigModel Transform(CompanyRegistryConfigModel target, CompanyRegistryConfigDataContract source)
+        {
+            target = target ?? new CompanyRegistryConfigModel();
+            if (source == null)
+                return target;
+            var groups = new NodeBase<CompanyRegistryFieldGroupModelValueNode>();
+            if (source.FieldGroups != null && source.FieldGroups.ExistingEntities != null)
+                foreach (var sourceGroup in source.FieldGroups.ExistingEntities)
+                {
+                    var group = new CompanyRegistryFieldGroupModel();
+                    group.Id.Value = sourceGroup.Id;
+                    group.GroupName.Value = sourceGroup.GroupName == null ? null : sourceGroup.GroupName.CurrentValue;
+                    group.IsCurrentlyVisible.Value = sourceGroup.IsCurrentlyVisible;
+                    var fields = new NodeBase<CompanyRegistryFieldModelValueNode>();
+                    if (sourceGroup.Fields != null && sourceGroup.Fields.ExistingEntities != null)
+                        foreach (var sourceField in sourceGroup.Fields.ExistingEntities)
+                        {
+                            var field = new CompanyRegistryFieldModel();
+                            field.Id.Value = sourceField.Id;
+                            field.CurrentFieldLabel.Value = sourceField.CurrentFieldLabel;
+                            field.FieldName.Value = sourceField.FieldName == null ? null : sourceField.FieldName.CurrentValue;
+                            field.KnownFieldType.Value = sourceField.KnownFieldType;
+                            field.DataType.Value = sourceField.DataType;
+                            field.IsMandatory.Value = sourceField.IsMandatory;
+                            field.IsEditable.Value = sourceField.IsEditable;
+                            field.NumberOfCharacters.Value = sourceField.NumberOfCharacters;
+                            field.OneLineQuestion.Value = sourceField.OneLineQuestion;
+                            fields.AddChildNode(new CompanyRegistryFieldModelValueNode(field));
+                        }
+                    group.Fields.Value = fields;
+                    groups.AddChildNode(new CompanyRegistryFieldGroupModelValueNode(group));
+                }
+            target.FieldGroups.Value = groups;
+            return target;
+        }
+
         public static NodeBase<CompanyTypeModelValueNode> Transform(NodeBase<CompanyTypeModelValueNode> target, CustomListDataContract<CompanyTypeDataContract> source)
         {
             target = target ?? new NodeBase<CompanyTypeModelValueNode>();

@@ -40,6 +40,21 @@ namespace AlneDex.Mvc.Community.Users.Models
             return target;
         }
 
+        public static NodeBase<UserGetActiveMembersByCompanyCodeSearchQueryResultSetModelValueNode> Transform(NodeBase<UserGetActiveMembersByCompanyCodeSearchQueryResultSetModelValueNode> target, CustomListDataContract<UserGetActiveMembersByCompanyCodeSearchQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<UserGetActiveMembersByCompanyCodeSearchQueryResultSetModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+            {
+                var user = new UserGetActiveMembersByCompanyCodeSearchQueryResultSetModel();
+                user.DisplayName.Value = item.DisplayName;
+                user.UserComId.Value = item.UserComId;
+                target.AddChildNode(new UserGetActiveMembersByCompanyCodeSearchQueryResultSetModelValueNode(user));
+            }
+            return target;
+        }
+
         public static UserModel Transform(UserModel target, UserDataContract source)
         {
             target = target ?? new UserModel();

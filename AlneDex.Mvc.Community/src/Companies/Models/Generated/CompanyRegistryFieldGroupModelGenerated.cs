@@ -13,6 +13,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
             AddChildNode(Id = new Int64ValueNode());
             AddChildNode(GroupName = new MultiLanguageStringValueNode());
             AddChildNode(Fields = new CompanyRegistryFieldModelValueNodeCollectionValueNode());
+            AddChildNode(IsCurrentlyVisible = new BooleanValueNode());
         }
 
         public virtual Int64ValueNode Id { get; protected set; }
@@ -20,5 +21,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
         public virtual MultiLanguageStringValueNode GroupName { get; protected set; }
         /// <summary>The registry fields of the group, in their order.</summary>
         public virtual CompanyRegistryFieldModelValueNodeCollectionValueNode Fields { get; protected set; }
+        /// <summary>Whether the group shows now.</summary>
+        public virtual BooleanValueNode IsCurrentlyVisible { get; protected set; }
     }
 }

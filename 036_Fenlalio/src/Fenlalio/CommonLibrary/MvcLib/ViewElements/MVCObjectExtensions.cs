@@ -6,7 +6,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
     public static class MVCObjectExtensions
     {
         /// <summary>Whether the element (or value) is not made yet.</summary>
-        public static bool IsNull(object value)
+        public static bool IsNull(this object value)
         {
             return value == null;
         }

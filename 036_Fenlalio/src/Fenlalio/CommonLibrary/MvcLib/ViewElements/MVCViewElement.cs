@@ -38,6 +38,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
 
         public string Name { get; set; }
 
+        /// <summary>The identifier of the model node the element edits (the node's NodeId points back to it).</summary>
+        public TreeModel.MVCViewElementNodeIdentifier NodeId { get; set; }
+
         public string CssClass { get; set; }
 
         public MVCControllerBase Controller { get; set; }

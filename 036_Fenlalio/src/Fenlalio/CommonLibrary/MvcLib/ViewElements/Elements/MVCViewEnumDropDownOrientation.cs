@@ -27,6 +27,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Vertical = Down,
         // A list that opens above its select.
         Up = Top,
+        TopLeft = Top,
+        InnerTopLeft = Top,
+        DropDownCombo = DropDown,
+        // Below, or above where there is no room below.
+        BelowOrAboveRightAlign = Auto,
         SouthEast = DownRight,
         Automatic = Auto,
         // Opens below or above its select, as the room allows.

@@ -56,5 +56,125 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
             target.HasMoreChildNodes = source.HasMoreEntities;
             return target;
         }
+
+        public static CategoryRefDataModel Transform(CategoryRefDataModel target, CategoryRefDataDataContract source)
+        {
+            if (source == null)
+                return target;
+            target = target ?? new CategoryRefDataModel();
+            target.Code.Value = source.Code;
+            target.Description.Value = source.Description == null ? null : source.Description.CurrentValue;
+            if (source.Description != null)
+                foreach (var text in source.Description)
+                    target.Description.Texts.AddValue(System.Globalization.CultureInfo.GetCultureInfo(text.Key), text.Value);
+            return target;
+        }
+
+        public static NodeBase<CategoryRefDataModelValueNode> Transform(NodeBase<CategoryRefDataModelValueNode> target, CustomListDataContract<CategoryRefDataDataContract> source)
+        {
+            target = target ?? new NodeBase<CategoryRefDataModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (CategoryRefDataDataContract item in source.Items)
+                target.AddChildNode(new CategoryRefDataModelValueNode(Transform((CategoryRefDataModel)null, item)));
+            target.HasMoreChildNodes = source.HasMoreEntities;
+            return target;
+        }
+
+        public static CategoryTypeRefDataModel Transform(CategoryTypeRefDataModel target, CategoryTypeRefDataDataContract source)
+        {
+            if (source == null)
+                return target;
+            target = target ?? new CategoryTypeRefDataModel();
+            target.Code.Value = source.Code;
+            target.Description.Value = source.Description == null ? null : source.Description.CurrentValue;
+            if (source.Description != null)
+                foreach (var text in source.Description)
+                    target.Description.Texts.AddValue(System.Globalization.CultureInfo.GetCultureInfo(text.Key), text.Value);
+            return target;
+        }
+
+        public static NodeBase<CategoryTypeRefDataModelValueNode> Transform(NodeBase<CategoryTypeRefDataModelValueNode> target, CustomListDataContract<CategoryTypeRefDataDataContract> source)
+        {
+            target = target ?? new NodeBase<CategoryTypeRefDataModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (CategoryTypeRefDataDataContract item in source.Items)
+                target.AddChildNode(new CategoryTypeRefDataModelValueNode(Transform((CategoryTypeRefDataModel)null, item)));
+            target.HasMoreChildNodes = source.HasMoreEntities;
+            return target;
+        }
+
+        public static CultureRefDataModel Transform(CultureRefDataModel target, CultureRefDataDataContract source)
+        {
+            if (source == null)
+                return target;
+            target = target ?? new CultureRefDataModel();
+            target.Code.Value = source.Code;
+            target.Description.Value = source.Description == null ? null : source.Description.CurrentValue;
+            if (source.Description != null)
+                foreach (var text in source.Description)
+                    target.Description.Texts.AddValue(System.Globalization.CultureInfo.GetCultureInfo(text.Key), text.Value);
+            return target;
+        }
+
+        public static NodeBase<CultureRefDataModelValueNode> Transform(NodeBase<CultureRefDataModelValueNode> target, CustomListDataContract<CultureRefDataDataContract> source)
+        {
+            target = target ?? new NodeBase<CultureRefDataModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (CultureRefDataDataContract item in source.Items)
+                target.AddChildNode(new CultureRefDataModelValueNode(Transform((CultureRefDataModel)null, item)));
+            target.HasMoreChildNodes = source.HasMoreEntities;
+            return target;
+        }
+
+        public static CurrencyRefDataModel Transform(CurrencyRefDataModel target, CurrencyRefDataDataContract source)
+        {
+            if (source == null)
+                return target;
+            target = target ?? new CurrencyRefDataModel();
+            target.Code.Value = source.Code;
+            target.Description.Value = source.Description == null ? null : source.Description.CurrentValue;
+            if (source.Description != null)
+                foreach (var text in source.Description)
+                    target.Description.Texts.AddValue(System.Globalization.CultureInfo.GetCultureInfo(text.Key), text.Value);
+            return target;
+        }
+
+        public static NodeBase<CurrencyRefDataModelValueNode> Transform(NodeBase<CurrencyRefDataModelValueNode> target, CustomListDataContract<CurrencyRefDataDataContract> source)
+        {
+            target = target ?? new NodeBase<CurrencyRefDataModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (CurrencyRefDataDataContract item in source.Items)
+                target.AddChildNode(new CurrencyRefDataModelValueNode(Transform((CurrencyRefDataModel)null, item)));
+            target.HasMoreChildNodes = source.HasMoreEntities;
+            return target;
+        }
+
+        public static TimeZoneRefDataModel Transform(TimeZoneRefDataModel target, TimeZoneRefDataDataContract source)
+        {
+            if (source == null)
+                return target;
+            target = target ?? new TimeZoneRefDataModel();
+            target.Code.Value = source.Code;
+            target.Description.Value = source.Description == null ? null : source.Description.CurrentValue;
+            if (source.Description != null)
+                foreach (var text in source.Description)
+                    target.Description.Texts.AddValue(System.Globalization.CultureInfo.GetCultureInfo(text.Key), text.Value);
+            return target;
+        }
+
+        public static NodeBase<TimeZoneRefDataModelValueNode> Transform(NodeBase<TimeZoneRefDataModelValueNode> target, CustomListDataContract<TimeZoneRefDataDataContract> source)
+        {
+            target = target ?? new NodeBase<TimeZoneRefDataModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (TimeZoneRefDataDataContract item in source.Items)
+                target.AddChildNode(new TimeZoneRefDataModelValueNode(Transform((TimeZoneRefDataModel)null, item)));
+            target.HasMoreChildNodes = source.HasMoreEntities;
+            return target;
+        }
     }
 }

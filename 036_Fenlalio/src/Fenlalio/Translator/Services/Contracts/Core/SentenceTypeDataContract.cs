@@ -181,5 +181,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         ContractsManagement,
         Common,
         Client,
+        InterfaceElement,
+        Source,
     }
 }
