@@ -16,6 +16,12 @@ namespace AlneDex.Mvc.Community
             {
                 get { return Message("Community.Tendering.TenderingMessages.No", "No"); }
             }
+
+            /// <summary>The help text beside a notifications e-mail address.</summary>
+            public static TranslatorValueWrapper EmailInfoText
+            {
+                get { return Message("Community.Tendering.TenderingMessages.EmailInfoText", "The platform's notifications are sent to this e-mail address."); }
+            }
         }
     }
 }

@@ -40,6 +40,7 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
             if (entry.Description != null)
                 foreach (var text in entry.Description.Values)
                     model.Description.Texts.AddValue(text.Key, text.Value);
+            model.HtmlCode.Value = System.Web.HttpUtility.HtmlEncode(model.Description.Value);
             return model;
         }
     }

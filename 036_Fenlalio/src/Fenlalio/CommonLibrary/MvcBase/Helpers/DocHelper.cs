@@ -64,5 +64,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         {
             return ownerCode;
         }
+
+        /// <summary>
+        /// The message to show once the uploader's documents are uploaded: that they were. No signature or scan of
+        /// the files is done here, so scanned is false.
+        /// </summary>
+        public static string GetDocumentSignAndUploadMessage(DocumentUploaderModel model, out bool scanned)
+        {
+            scanned = false;
+            return CommonLibrarySentences.DocumentsMessages.DocumentUploadFileSuccess.Value;
+        }
     }
 }

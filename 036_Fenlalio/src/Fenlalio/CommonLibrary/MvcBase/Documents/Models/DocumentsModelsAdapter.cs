@@ -32,5 +32,34 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
             target.HasMoreChildNodes = source.HasMoreEntities;
             return target;
         }
+
+        /// <summary>The data contract of a document model: its record's fields, as the documents service keeps them.</summary>
+        public static DocumentDataContract Transform(DocumentModel source)
+        {
+            if (source == null)
+                return null;
+            return new DocumentDataContract
+            {
+                Id = source.Id.Value.GetValueOrDefault(),
+                Name = source.Name.Value,
+                Description = source.Description.Value,
+                FileId = source.FileId.Value,
+                KeyLocation = source.KeyLocation.Value,
+                Size = source.Size.Value.GetValueOrDefault(),
+                UploadedDateTime = source.UploadedDateTime.Value.GetValueOrDefault()
+            };
+        }
+
+        /// <summary>The data contracts of a list of documents (an empty list when none).</summary>
+        public static CustomListDataContract<DocumentDataContract> Transform(NodeBase<DocumentModelValueNode> source)
+        {
+            var target = new CustomListDataContract<DocumentDataContract>();
+            if (source == null)
+                return target;
+            foreach (DocumentModelValueNode item in source)
+                if (item.HasValue)
+                    target.Add(Transform(item.Value));
+            return target;
+        }
     }
 }

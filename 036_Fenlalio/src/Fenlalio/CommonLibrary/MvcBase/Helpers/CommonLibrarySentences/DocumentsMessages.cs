@@ -21,6 +21,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences
             get { return Message("DocumentDeleteDocumentError", "The document could not be deleted."); }
         }
 
+        public static TranslatorValueWrapper DocumentUploadFileSuccess
+        {
+            get { return Message("DocumentUploadFileSuccess", "The file was uploaded."); }
+        }
+
         public static TranslatorValueWrapper DocumentDeleteDocumentSuccess
         {
             get { return Message("DocumentDeleteDocumentSuccess", "The document was deleted."); }

@@ -88,6 +88,7 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
             target = target ?? new CategoryTypeRefDataModel();
             target.Code.Value = source.Code;
             target.Description.Value = source.Description == null ? null : source.Description.CurrentValue;
+            target.HtmlCode.Value = System.Web.HttpUtility.HtmlEncode(target.Description.Value);
             if (source.Description != null)
                 foreach (var text in source.Description)
                     target.Description.Texts.AddValue(System.Globalization.CultureInfo.GetCultureInfo(text.Key), text.Value);

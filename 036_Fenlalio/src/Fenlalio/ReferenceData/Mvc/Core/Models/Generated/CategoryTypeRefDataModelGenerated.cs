@@ -11,10 +11,13 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models.Generated
         {
             AddChildNode(Code = new StringValueNode());
             AddChildNode(Description = new MultiLanguageStringValueNode());
+            AddChildNode(HtmlCode = new StringValueNode());
         }
 
         public virtual StringValueNode Code { get; protected set; }
         /// <summary>The description in the user's language, with its text in each language.</summary>
         public virtual MultiLanguageStringValueNode Description { get; protected set; }
+        /// <summary>The description in the user's language, HTML-encoded, as a list option shows it.</summary>
+        public virtual StringValueNode HtmlCode { get; protected set; }
     }
 }
