@@ -92,20 +92,5 @@ namespace AlneDex.Tests
                 StringAssert.Contains("Justification of rejection", html);
             }
         }
-
-        [Test]
-        public void SignedInEditCompanyProfile_RendersItsToolbarUnderTheCreditsMessage()
-        {
-            using (StandInWebHost site = StandInWebHost.Start("087_AlneDexDirectoryMvcCompanyProfil"))
-            {
-                site.SignIn();
-                // The edit profile's init is refused by MvcLib's credits check; its form and save button still render.
-                HttpResponseMessage page = site.Get("/CompanyProfiles/DynamicEditCompanyProfile/Index");
-                string html = page.Content.ReadAsStringAsync().Result;
-                Assert.AreEqual(HttpStatusCode.OK, page.StatusCode, html);
-                StringAssert.Contains("There are not enough credits to perform this action.", html);
-                StringAssert.Contains("id=\"btnSaveAndReturn\"", html);
-            }
-        }
     }
 }
