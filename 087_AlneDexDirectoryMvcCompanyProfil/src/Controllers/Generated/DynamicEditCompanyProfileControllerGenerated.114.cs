@@ -48,7 +48,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	        //create a new element that represents a html-like checkbox
 	        MVCViewCheckBox chkCheck = new MVCViewCheckBox() {
 	            Id = string.Format(string.Format("grdRelatedDocumentsGrid_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater) + "_chkCheck_{0}", rowIdxRelatedDocumentsGrid), 
-	            IsVisible = true,
+	            IsVisible = BooleanValueWrapper.TRUE,
 	            Name = string.Format("grdRelatedDocumentsGrid_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater) + "_chkCheck",
 	            IsChecked = (bool)(Model.SelectedDocs.HasValue && Model.SelectedDocs.Value.Any(obj => obj.Value.Equals(relatedDocumentsGridItem.Value.Id.Value))),
 	            Controller = this
