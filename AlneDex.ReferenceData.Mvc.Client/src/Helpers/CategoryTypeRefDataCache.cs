@@ -1,4 +1,6 @@
+using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.STS;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using EntitiesCache = AlneDex.ReferenceData.Entities.Client.Helpers.CategoryTypeRefDataCache;
@@ -19,6 +21,14 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
             return ToModel(EntitiesCache.Instance.Get(code));
         }
 
+        public NodeBase<CategoryTypeRefDataModelValueNode> GetAllAsNodeList()
+        {
+            var entries = new NodeBase<CategoryTypeRefDataModelValueNode>();
+            foreach (CategoryTypeRefData entry in EntitiesCache.Instance.GetAll().Values.OrderBy(x => x.Code))
+                entries.AddChildNode(new CategoryTypeRefDataModelValueNode(ToModel(entry)));
+            return entries;
+        }
+
         private static CategoryTypeRefDataModel ToModel(CategoryTypeRefData entry)
         {
             if (entry == null)
@@ -30,6 +40,7 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
             if (entry.Description != null)
                 foreach (var text in entry.Description.Values)
                     model.Description.Texts.AddValue(text.Key, text.Value);
+            model.HtmlCode.Value = System.Web.HttpUtility.HtmlEncode(model.Description.Value);
             return model;
         }
     }
