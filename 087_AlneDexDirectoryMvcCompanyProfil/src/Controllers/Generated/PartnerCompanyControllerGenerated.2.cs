@@ -29,7 +29,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 // Visibility is a lambda, so it is checked at render time, not at initialization.
                 // The row, and the grid inside it, shows only when MatchingCompanies has a value,
                 // which lets the whole section vanish when there are no matches.
-                _frmMainFormTblMainTableTrRow0.IsVisible = () => Model.MatchingCompanies.HasValue;
+                _frmMainFormTblMainTableTrRow0.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => Model.MatchingCompanies.HasValue);
                 _frmMainFormTblMainTableTrRow0.ParentElement = _frmMainFormTblMainTable;
                 _frmMainFormTblMainTableTrRow0.Cells = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCellCollection();
                 // Must come before the Add below, because the Add reads the field this call sets.
@@ -92,7 +92,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 // the fallback label.
                 var tdCompanyNameP2GenCol = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridHeaderColumn("Directory.CompanyProfiles.PartnerCompany.tdCompanyNameP2Gen@");
                 tdCompanyNameP2GenCol.Id = "grdMatchingCompaniesP2Gen_thCompanyName";
-                tdCompanyNameP2GenCol.Text = "Name";
+                tdCompanyNameP2GenCol.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Name");
                 // Sorting by column header is turned off for every column.
                 tdCompanyNameP2GenCol.DisplayOrderBy = false;
                 _grdMatchingCompaniesP2Gen.HeaderColumns.Add(tdCompanyNameP2GenCol);
@@ -102,34 +102,34 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 // property is CommercialName. Keep both spellings as they are when renaming.
                 var tdCompanyComercialNameP2GenCol = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridHeaderColumn("Directory.CompanyProfiles.PartnerCompany.tdCompanyComercialNameP2Gen@");
                 tdCompanyComercialNameP2GenCol.Id = "grdMatchingCompaniesP2Gen_thCompanyComercialName";
-                tdCompanyComercialNameP2GenCol.Text = "Comercial Name";
+                tdCompanyComercialNameP2GenCol.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Comercial Name");
                 tdCompanyComercialNameP2GenCol.DisplayOrderBy = false;
                 _grdMatchingCompaniesP2Gen.HeaderColumns.Add(tdCompanyComercialNameP2GenCol);
 
 
                 var tdCompanyLegalNameP2GenCol = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridHeaderColumn("Directory.CompanyProfiles.PartnerCompany.tdCompanyLegalNameP2Gen@");
                 tdCompanyLegalNameP2GenCol.Id = "grdMatchingCompaniesP2Gen_thCompanyLegalName";
-                tdCompanyLegalNameP2GenCol.Text = "Legal Name";
+                tdCompanyLegalNameP2GenCol.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Legal Name");
                 tdCompanyLegalNameP2GenCol.DisplayOrderBy = false;
                 _grdMatchingCompaniesP2Gen.HeaderColumns.Add(tdCompanyLegalNameP2GenCol);
 
 
                 var tdCompanyCountryP2GenCol = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridHeaderColumn("Directory.CompanyProfiles.PartnerCompany.tdCompanyCountryP2Gen@");
                 tdCompanyCountryP2GenCol.Id = "grdMatchingCompaniesP2Gen_thCompanyCountry";
-                tdCompanyCountryP2GenCol.Text = "Country";
+                tdCompanyCountryP2GenCol.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Country");
                 tdCompanyCountryP2GenCol.DisplayOrderBy = false;
                 _grdMatchingCompaniesP2Gen.HeaderColumns.Add(tdCompanyCountryP2GenCol);
 
 
                 var tdCompanyFiscalIdP2GenCol = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridHeaderColumn("Directory.CompanyProfiles.PartnerCompany.tdCompanyFiscalIdP2Gen@");
                 tdCompanyFiscalIdP2GenCol.Id = "grdMatchingCompaniesP2Gen_thCompanyFiscalId";
-                tdCompanyFiscalIdP2GenCol.Text = "Fiscal Id";
+                tdCompanyFiscalIdP2GenCol.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Fiscal Id");
                 tdCompanyFiscalIdP2GenCol.DisplayOrderBy = false;
                 _grdMatchingCompaniesP2Gen.HeaderColumns.Add(tdCompanyFiscalIdP2GenCol);
                 // No key and empty text, so the header cell above the detail link is blank.
                 var tdCompanyDetailP2GenCol = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridHeaderColumn();
                 tdCompanyDetailP2GenCol.Id = "grdMatchingCompaniesP2Gen_thCompanyDetail";
-                tdCompanyDetailP2GenCol.Text = "";
+                tdCompanyDetailP2GenCol.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
                 tdCompanyDetailP2GenCol.DisplayOrderBy = false;
                 _grdMatchingCompaniesP2Gen.HeaderColumns.Add(tdCompanyDetailP2GenCol);
 

@@ -76,5 +76,32 @@ namespace AlneDex.Mvc.Community.Common.Models
             target.SelectedLocationNorm.Value = source.SelectedLocationNorm;
             return target;
         }
+
+        /// <summary>The contact's fields, as the services take them.</summary>
+        public static ContactDataContract Transform(ContactModel source)
+        {
+            if (source == null)
+                return null;
+            return new ContactDataContract
+            {
+                Description = source.Description.Value,
+                PhoneNumber = source.PhoneNumber.Value,
+                FaxNumber = source.FaxNumber.Value,
+                EmailAddress = source.EmailAddress.Value,
+                EmailAddressValidation = source.EmailAddressValidation.Value,
+                StreetAddress = source.StreetAddress.Value,
+                ZipCode = source.ZipCode.Value,
+                City = source.City.Value,
+                State = source.State.Value,
+                Province = source.Province.Value,
+                Id = source.Id.Value.GetValueOrDefault(),
+                CountryCode = source.CountryCode.Value,
+                CountryVersion = source.CountryVersion.Value,
+                CountryNorm = source.CountryNorm.Value,
+                SelectedLocationCode = source.SelectedLocationCode.Value,
+                SelectedLocationVersion = source.SelectedLocationVersion.Value,
+                SelectedLocationNorm = source.SelectedLocationNorm.Value
+            };
+        }
     }
 }

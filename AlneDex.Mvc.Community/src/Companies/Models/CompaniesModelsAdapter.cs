@@ -182,5 +182,47 @@ namespace AlneDex.Mvc.Community.Companies.Models
             target.HasMoreChildNodes = source.HasMoreEntities;
             return target;
         }
+
+        /// <summary>A partner company's fields, read into the model (a new one when null).</summary>
+        public static PartnerCompanyModel Transform(PartnerCompanyModel target, PartnerCompanyDataContract source)
+        {
+            target = target ?? new PartnerCompanyModel();
+            if (source == null)
+                return target;
+            target.Id.Value = source.Id;
+            target.PartnerContactName.Value = source.PartnerContactName;
+            target.PartnerExperience.Value = source.PartnerExperience;
+            target.PartnerIdentificationNumber.Value = source.PartnerIdentificationNumber;
+            target.PartnerName.Value = source.PartnerName;
+            target.PartnerType.Value = source.PartnerType;
+            return target;
+        }
+
+        /// <summary>The company the partner company screen fills (names, type, VAT and contact), as the directory service takes it.</summary>
+        public static CompanyDataContract Transform(CompanyModel source)
+        {
+            if (source == null)
+                return null;
+            return new CompanyDataContract
+            {
+                Code = source.Code.Value,
+                CommercialName = source.CommercialName.Value,
+                LegalName = source.LegalName.Value,
+                Name = source.Name.Value,
+                CompanyTypeId = source.CompanyTypeId.Value.GetValueOrDefault(),
+                VAT = source.VAT.Value,
+                Contact = AlneDex.Mvc.Community.Common.Models.CommonModelsAdapter.Transform(source.Contact.Value)
+            };
+        }
+
+        public static NodeBase<PartnerTypeEnumValueNode> Transform(NodeBase<PartnerTypeEnumValueNode> target, CustomListDataContract<PartnerTypeEnumDataContract> source)
+        {
+            target = target ?? new NodeBase<PartnerTypeEnumValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+                target.AddChildNode(new PartnerTypeEnumValueNode(item));
+            return target;
+        }
     }
 }

@@ -42,6 +42,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
 
         public MVCControllerBase Controller { get; set; }
 
+        /// <summary>The name of the controller the element belongs to, where it is not its Controller's own (null: its own).</summary>
+        public string ControllerName { get; set; }
+
         public MVCViewElement ParentElement { get; set; }
 
         public virtual IValueWrapper<bool?> IsVisible { get; set; }
