@@ -182,8 +182,8 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 // finds both controls by their DOM ids, so the Id values of _btnOkGenJustification
                 // and _txaJustificationTArea must stay "btnOkGenJustification" and
                 // "txaJustificationTArea".
-                _scrDisableOkButtonWithouJustification = new MVCViewScript{ Controller = this, Id = @"scrDisableOkButtonWithouJustification", ParentElement = _frmMainFormDeleteMembers, Text=@"$(function() {                $(document).ready(function(){                                                   document.getElementById('btnOkGenJustification').disabled = true;                                                 });               function disablebutton()                {                    var justification = document.getElementById('txaJustificationTArea');                    var button = document.getElementById('btnOkGenJustification');                     if(justification.value === ''){button.disabled = true; }                     else {button.disabled = false;}                }                              document.getElementById('txaJustificationTArea').addEventListener('input', () => disablebutton());})" };
-                _scrDisableOkButtonWithouJustification.AddAttributes[@"type"]=@"text/javascript";
+                _scrDisableOkButtonWithouJustification = new MVCViewScript{ Controller = this, Id = @"scrDisableOkButtonWithouJustification", ParentElement = _frmMainFormDeleteMembers, Text=new StringValueWrapper(@"$(function() {                $(document).ready(function(){                                                   document.getElementById('btnOkGenJustification').disabled = true;                                                 });               function disablebutton()                {                    var justification = document.getElementById('txaJustificationTArea');                    var button = document.getElementById('btnOkGenJustification');                     if(justification.value === ''){button.disabled = true; }                     else {button.disabled = false;}                }                              document.getElementById('txaJustificationTArea').addEventListener('input', () => disablebutton());})") };
+                _scrDisableOkButtonWithouJustification.AddAttributes[new StringValueWrapper(@"type")]=new StringValueWrapper(@"text/javascript");
 			}
 		}
 
@@ -192,7 +192,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			if (_frmMainFormDeleteMembersFdsCompanyMemberJustificationFieldSet == null)
 			{
                 _frmMainFormDeleteMembersFdsCompanyMemberJustificationFieldSet = new MVCViewFieldSet{ Controller = this, Id = @"frmMainFormDeleteMembers_fdsCompanyMemberJustificationFieldSet", ParentElement = _frmMainFormDeleteMembers, SentenceCode = "Directory.CompanyProfiles.DeleteGroupMembersModal.frmMainFormDeleteMembers_swCompanyMemberJustification" };
-                _frmMainFormDeleteMembersFdsCompanyMemberJustificationFieldSet.Legend=@"Justification of removal";
+                _frmMainFormDeleteMembersFdsCompanyMemberJustificationFieldSet.Legend=new StringValueWrapper(@"Justification of removal");
 				_frmMainFormDeleteMembersFdsCompanyMemberJustificationFieldSet.ChildElements= new MVCViewElementCollection<MVCViewElement>();
 				InitializeMainFormDeleteMembersCompanyMemberJustificationFieldSetCompanyMemberJustificationTableElement();
 				_frmMainFormDeleteMembersFdsCompanyMemberJustificationFieldSet.ChildElements.Add(_frmMainFormDeleteMembersFdsCompanyMemberJustificationFieldSetTblCompanyMemberJustificationTable);
