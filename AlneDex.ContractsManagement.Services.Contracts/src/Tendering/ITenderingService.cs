@@ -65,5 +65,13 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
 
         [OperationContract]
         PrimaveraConnectivityTestResponseMessage PrimaveraConnectivityTest(PrimaveraConnectivityTestRequestMessage request);
+
+        /// <summary>The initial model of the contract execution plan dialog.</summary>
+        [OperationContract]
+        InitContractExecutionPlanEditModelResponseMessage InitContractExecutionPlanEditModel(InitContractExecutionPlanEditModelRequestMessage request);
+
+        /// <summary>The initial model of the percentage execution plan dialog.</summary>
+        [OperationContract]
+        InitContractExecutionPlanEditByPercentageModelResponseMessage InitContractExecutionPlanEditByPercentageModel(InitContractExecutionPlanEditByPercentageModelRequestMessage request);
     }
 }

@@ -269,5 +269,41 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
                 Channel.AfterRequest("PrimaveraConnectivityTest", request);
             }
         }
+
+        public InitContractExecutionPlanEditModelResponseMessage InitContractExecutionPlanEditModel(InitContractExecutionPlanEditModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitContractExecutionPlanEditModel", request);
+            try
+            {
+                return Channel.Service.InitContractExecutionPlanEditModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitContractExecutionPlanEditModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitContractExecutionPlanEditModel", request);
+            }
+        }
+
+        public InitContractExecutionPlanEditByPercentageModelResponseMessage InitContractExecutionPlanEditByPercentageModel(InitContractExecutionPlanEditByPercentageModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitContractExecutionPlanEditByPercentageModel", request);
+            try
+            {
+                return Channel.Service.InitContractExecutionPlanEditByPercentageModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitContractExecutionPlanEditByPercentageModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitContractExecutionPlanEditByPercentageModel", request);
+            }
+        }
     }
 }

@@ -30,6 +30,120 @@ namespace AlneDex.Mvc.Marketplace.Helpers
             }
 
             private static string _ReplyTextAreaPlaceHolderText_DefaultValue = "Write your reply here.";
+
+            private static string _ExpectedDeliveryDateMandatory = "Marketplace.Tendering.TenderingMessages.ExpectedDeliveryDateMandatory";
+            /// <summary>
+            /// The translatable sentence wrapper for the message shown when the expected delivery date of an execution plan is missing.
+            /// </summary>
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ExpectedDeliveryDateMandatory
+            {
+                get
+                {
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
+                    {
+                        ScreenCode = _ExpectedDeliveryDateMandatory,
+                        ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
+                        DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(_ExpectedDeliveryDateMandatory_DefaultValue)
+                    };
+                }
+            }
+
+            private static string _ExpectedDeliveryDateMandatory_DefaultValue = "The expected delivery date is mandatory.";
+
+            private static string _ExpectedDeliveryDateGreaterThanToday = "Marketplace.Tendering.TenderingMessages.ExpectedDeliveryDateGreaterThanToday";
+            /// <summary>
+            /// The translatable sentence wrapper for the message shown when the expected delivery date of an execution plan is in the past.
+            /// </summary>
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ExpectedDeliveryDateGreaterThanToday
+            {
+                get
+                {
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
+                    {
+                        ScreenCode = _ExpectedDeliveryDateGreaterThanToday,
+                        ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
+                        DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(_ExpectedDeliveryDateGreaterThanToday_DefaultValue)
+                    };
+                }
+            }
+
+            private static string _ExpectedDeliveryDateGreaterThanToday_DefaultValue = "The expected delivery date must be later than today.";
+
+            private static string _ExpectedPercentageMandatory = "Marketplace.Tendering.TenderingMessages.ExpectedPercentageMandatory";
+            /// <summary>
+            /// The translatable sentence wrapper for the message shown when the expected percentage of execution of a plan is missing.
+            /// </summary>
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ExpectedPercentageMandatory
+            {
+                get
+                {
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
+                    {
+                        ScreenCode = _ExpectedPercentageMandatory,
+                        ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
+                        DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(_ExpectedPercentageMandatory_DefaultValue)
+                    };
+                }
+            }
+
+            private static string _ExpectedPercentageMandatory_DefaultValue = "The expected percentage of execution is mandatory.";
+
+            private static string _PlanReferenceMandatory = "Marketplace.Tendering.TenderingMessages.PlanReferenceMandatory";
+            /// <summary>
+            /// The translatable sentence wrapper for the message shown when the reference of an execution plan is missing.
+            /// </summary>
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper PlanReferenceMandatory
+            {
+                get
+                {
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
+                    {
+                        ScreenCode = _PlanReferenceMandatory,
+                        ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
+                        DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(_PlanReferenceMandatory_DefaultValue)
+                    };
+                }
+            }
+
+            private static string _PlanReferenceMandatory_DefaultValue = "The plan reference is mandatory.";
+
+            private static string _RealDeliveryDateMandatory = "Marketplace.Tendering.TenderingMessages.RealDeliveryDateMandatory";
+            /// <summary>
+            /// The translatable sentence wrapper for the message shown when the real delivery date of an execution plan is missing.
+            /// </summary>
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper RealDeliveryDateMandatory
+            {
+                get
+                {
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
+                    {
+                        ScreenCode = _RealDeliveryDateMandatory,
+                        ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
+                        DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(_RealDeliveryDateMandatory_DefaultValue)
+                    };
+                }
+            }
+
+            private static string _RealDeliveryDateMandatory_DefaultValue = "The real delivery date is mandatory.";
+
+            private static string _RealPercentageMandatory = "Marketplace.Tendering.TenderingMessages.RealPercentageMandatory";
+            /// <summary>
+            /// The translatable sentence wrapper for the message shown when the real percentage of execution of a plan is missing.
+            /// </summary>
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper RealPercentageMandatory
+            {
+                get
+                {
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
+                    {
+                        ScreenCode = _RealPercentageMandatory,
+                        ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
+                        DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(_RealPercentageMandatory_DefaultValue)
+                    };
+                }
+            }
+
+            private static string _RealPercentageMandatory_DefaultValue = "The real percentage of execution is mandatory.";
         }
     }
 }

@@ -1,13 +1,10 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Models {
     using System;
-    using AlneDex.Mvc.Marketplace.Mappers;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.MessagesInfrastructure;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.ServiceSearchModels;
     using Fenlalio.ReferenceData.Entities;
 
     [Serializable()]

@@ -2,8 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
-using Fenlalio.CommonLibrary.ServicesFramework;
-using Fenlalio.CommonLibrary.MvcLib.Services.ProxyServices;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;

@@ -9,7 +9,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     ///  Class contains generic structure for generating model entity contract execution plan edit by percentage.
     /// </remarks>
     /// <seealso cref="AlneDex.ContractsManagement.Mvc.Controllers.ContractsManagementControllerBase" />
-    public abstract partial class ContractExecutionPlanEditByPercentageControllerGenerated : AlneDex.ContractsManagement.Mvc.Controllers.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ContractExecutionPlanEditByPercentageModel> {
+    public abstract partial class ContractExecutionPlanEditByPercentageControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ContractExecutionPlanEditByPercentageModel> {
         /// <summary>
         /// Builds the form table once and caches it in _fdsCreatePlanFieldsetTblSectionTable. Later
         /// calls do nothing, so rows are never added twice. The Add calls below set the on-screen

@@ -1,13 +1,10 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-    using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Commands;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Commands;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Infrastructure;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

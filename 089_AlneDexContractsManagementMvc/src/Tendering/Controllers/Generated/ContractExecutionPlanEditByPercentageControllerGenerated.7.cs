@@ -1,13 +1,9 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-	using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Translations;
 	using Fenlalio.CommonLibrary.MvcLib;
-	using Fenlalio.CommonLibrary.MvcLib.Controllers.Contexts;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.MvcRazor;
-	using Fenlalio.CommonLibrary.MvcLib.Controllers.Keys;
 	using System;
 	using System.Collections.Generic;
 	using System.Linq.Expressions;
@@ -16,10 +12,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.KeyValueModel;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.ViewModels.ListModels;
-	using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 

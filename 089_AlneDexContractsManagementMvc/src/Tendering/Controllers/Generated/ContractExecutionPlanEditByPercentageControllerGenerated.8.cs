@@ -11,7 +11,6 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

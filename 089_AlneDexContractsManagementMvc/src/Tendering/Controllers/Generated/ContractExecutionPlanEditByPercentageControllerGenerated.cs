@@ -2,28 +2,14 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Contexts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Popups;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SearchForms;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Tendering.Perspectives;
-using AlneDex.ContractsManagement.Mvc.Perspectives;
-using AlneDex.ContractsManagement.Mvc.Controllers.Implementation;
-using AlneDex.ContractsManagement.Mvc.Controllers.Popups.Generated;
 using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.ContractsManagement.Services.Contracts.Enums;
-using AlneDex.ContractsManagement.Services.Contracts.ServiceData;
 using System.Collections.Generic;
 using AlneDex.DataSheetManager;
 using AlneDex.ContractsManagement.Mvc.Tendering.Views;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
-using AlneDex.Entities.Marketplace.Contract;
-using AlneDex.ContractsManagement.Mvc.Tendering.Common;
-using AlneDex.ContractsManagement.Mvc.Perspectives.Common;
-using AlneDex.ContractsManagement.Mvc.Perspectives.Implementation;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     /// <summary>

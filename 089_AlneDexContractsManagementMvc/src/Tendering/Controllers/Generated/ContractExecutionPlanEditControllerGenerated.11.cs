@@ -6,10 +6,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.Validators;
 
 	using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-	using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Extensions;
 
 	/// <summary>Generated partial class 'ContractExecutionPlanEditControllerGenerated'</summary>
 	public abstract partial class ContractExecutionPlanEditControllerGenerated : ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ContractExecutionPlanEditModel>

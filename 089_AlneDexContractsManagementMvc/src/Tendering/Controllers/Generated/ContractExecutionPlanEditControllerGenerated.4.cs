@@ -5,31 +5,14 @@ using System.Xml.Schema;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Linq;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Filters;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Filters.Enums;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions.SubActions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Requests;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewResults;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
 using EntitiesBase = Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Enums;
-using Fenlalio.CommonLibrary.EntitiesBase.TreeNode;
-using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
-using Fenlalio.CommonLibrary.EntitiesBase.Operations;
-using Fenlalio.CommonLibrary.EntitiesBase.Operations.Interfaces;
-using Fenlalio.CommonLibrary.EntitiesBase.Operations.TreeTraversal;
-using Fenlalio.CommonLibrary.EntitiesBase.DataContracts;
-using Fenlalio.CommonLibrary.EntitiesBase.Operations.IsExistent;
 
 
 

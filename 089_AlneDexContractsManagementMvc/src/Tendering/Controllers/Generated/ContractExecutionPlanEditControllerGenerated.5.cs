@@ -2,7 +2,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.ContractsManagement.Mvc.General.Controllers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

@@ -1,67 +1,31 @@
 using System;
 
-using Fenlalio.CommonLibrary.Common.Constants;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.Services.Contracts.Company;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Inquiries;
-using AlneDex.Mvc.Marketplace.Tendering.Commands;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using AlneDex.Mvc.Marketplace.Models;
-using AlneDex.Mvc.Community.Filters.Marketplace;
 
-using AlneDex.Services.Marketplace.Contracts.BusinessItemLibrary.Common;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.BusinessItem;
-using AlneDex.PaymentGateway.Services.Contracts.Payment;
-using AlneDex.Mvc.Marketplace.Models.Marketplace.ItemContainer;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using AlneDex.Services.Marketplace.Contracts.TenderingSupport.Common;
-using AlneDex.Services.Marketplace.Contracts.BusinessItemLibrary.Flatitems;
-using AlneDex.CommonBusiness.Mvc.Reporting.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
-using AlneDex.CommonBusiness.Mvc.Reporting.Enums;
-using AlneDex.Services.Marketplace.Contracts.BusinessItemLibrary.UnitLibrary;
-using Fenlalio.CommonLibrary.Services.Contracts.Tendering;
-using Fenlalio.CommonLibrary.MvcLib.Justifications.ActionTemplates;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Inquiries;
-using AlneDex.Mvc.Marketplace.ProcurementContractLibrary.Commands;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Commands.Generated;
-using AlneDex.Services.Marketplace.Contracts.Commercial.ItemLibrary.ItemCatalogue;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Password;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using AlneDex.Services.Marketplace.Contracts.Company;
-using AlneDex.Mvc.Marketplace.Filters;
 
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
-using Fenlalio.CommonLibrary.Common.ExceptionHandling;
-using Fenlalio.CommonLibrary.Common.Helpers.Generated;
-using Fenlalio.CommonLibrary.Common.Resources;
-using Fenlalio.CommonLibrary.MvcLib.Menus;
-using Fenlalio.CommonLibrary.MvcLib.Model.PostData;
-using Fenlalio.CommonLibrary.MvcLib.ValidationGroups;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generative;
 using Fenlalio.CommonLibrary.MvcLib.Views;
-using Fenlalio.CommonLibrary.MvcLib.Views.Factories;
-using Fenlalio.CommonLibrary.MvcLib.Views.Filters;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Entities.Date;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -1,14 +1,10 @@
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Forms;
-using Fenlalio.CommonLibrary.MvcLib.Search;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MetaModels.Grid;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
@@ -18,7 +14,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Controller that defines ContractExecutionPlanEdit controller methods.
     /// </summary>
-    public abstract partial class ContractExecutionPlanEditControllerGenerated : AlneDex.ContractsManagement.Mvc.Tendering.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ContractExecutionPlanEditModel>
+    public abstract partial class ContractExecutionPlanEditControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ContractExecutionPlanEditModel>
     {
         #region Control Initialization
         /// <summary>

@@ -5,27 +5,20 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Common.Attributes;
-	using Fenlalio.CommonLibrary.Expressions;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.MetaModels.Extensions;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.MessageBoxes;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using AlneDex.ContractsManagement.Mvc.Common.Extensions;
-	using AlneDex.ContractsManagement.Mvc.Common.Extensions.Configuration;
 	using AlneDex.ContractsManagement.Mvc.Helpers;
 	using AlneDex.ContractsManagement.Services.Contracts.Tendering;
 	using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 	using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
-	using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Helpers;
 	
-    public abstract partial class ContractExecutionPlanEditControllerGenerated : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ContractExecutionPlanEditModel> { 
+    public abstract partial class ContractExecutionPlanEditControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ContractExecutionPlanEditModel> { 
         
         /// <summary>
         /// Instantiates AddItemButton and its child elements. If already initialized, the flow is skipped. 

@@ -1,18 +1,11 @@
 using System;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.MessagesInfrastructure;
-using Fenlalio.CommonLibrary.Common.TranslatorResourceTypes;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.ServiceSearchModels;
-using Fenlalio.CommonLibrary.Services.Contracts.Translator;
-using Fenlalio.CommonLibrary.Services.Contracts.Translator.TranslatorFinder;
 using Fenlalio.ReferenceData.Entities;
-using AlneDex.ContractsManagement.Services.Contracts.ServiceSearchModels;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated {
     /// <summary>
@@ -62,7 +55,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated {
         private ContractExecutionPlanEditByPercentagePerspectiveEnum? _enumCurrentPerspective = null;
         #endregion
         #region Properties
-        public virtual AlneDex.Mvc.Marketplace.TenderingSupport.Models.ContractExecutionPlanModelValueNode CurrentPlan {
+        public virtual AlneDex.Mvc.Marketplace.Tendering.Models.ContractExecutionPlanModelValueNode CurrentPlan {
             get {
                 return _currentPlan;
             }
@@ -72,7 +65,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated {
                 _currentPlan = value;
             }
         }
-        private AlneDex.Mvc.Marketplace.TenderingSupport.Models.ContractExecutionPlanModelValueNode _currentPlan;
+        private AlneDex.Mvc.Marketplace.Tendering.Models.ContractExecutionPlanModelValueNode _currentPlan;
         public virtual DateTimeValueNode ExpectedDeliveryDate {
             get {
                 return _expectedDeliveryDate;
@@ -200,7 +193,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated {
             };
             // Each node is created and then registered as a child; the order fixes the child order
             // in the tree.
-            this.CurrentPlan = new AlneDex.Mvc.Marketplace.TenderingSupport.Models.ContractExecutionPlanModelValueNode();
+            this.CurrentPlan = new AlneDex.Mvc.Marketplace.Tendering.Models.ContractExecutionPlanModelValueNode();
             this.AddChildNode(CurrentPlan);
             this.ExpectedDeliveryDate = new DateTimeValueNode();
             this.AddChildNode(ExpectedDeliveryDate);

@@ -2,7 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.ServicesFramework;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
@@ -59,13 +58,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
             }
         }
         
-        private AlneDex.Mvc.Marketplace.TenderingSupport.Models.ContractExecutionPlanModelValueNode _currentPlan;
+        private AlneDex.Mvc.Marketplace.Tendering.Models.ContractExecutionPlanModelValueNode _currentPlan;
         
         /// <summary>
         /// The setters are protected, so callers change the contents of a node and never replace
         /// the node itself.
         /// </summary>
-        public virtual AlneDex.Mvc.Marketplace.TenderingSupport.Models.ContractExecutionPlanModelValueNode CurrentPlan
+        public virtual AlneDex.Mvc.Marketplace.Tendering.Models.ContractExecutionPlanModelValueNode CurrentPlan
         {
             get { return _currentPlan ; }
             protected set { _currentPlan = value; }
@@ -234,7 +233,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
         
             
 
-                                    						CurrentPlan = new AlneDex.Mvc.Marketplace.TenderingSupport.Models.ContractExecutionPlanModelValueNode();
+                                    						CurrentPlan = new AlneDex.Mvc.Marketplace.Tendering.Models.ContractExecutionPlanModelValueNode();
                 this.AddChildNode(CurrentPlan);
                 
             

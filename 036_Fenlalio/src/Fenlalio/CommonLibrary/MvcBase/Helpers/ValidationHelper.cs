@@ -35,6 +35,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
                     return string.Format("{0}: a required document is missing.", fieldName);
                 case ValidationMessagesTypeEnum.InvalidFormat:
                     return string.Format("{0} is not valid.", fieldName);
+                case ValidationMessagesTypeEnum.DateRelation:
+                    return string.Format("{0} is out of order with the date it is compared to.", fieldName);
                 case ValidationMessagesTypeEnum.Custom:
                 case ValidationMessagesTypeEnum.Error:
                 case ValidationMessagesTypeEnum.Warning:

@@ -19,6 +19,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         /// <summary>A message of error or warning level, text given by the validator.</summary>
         Error,
         Warning,
-        Required = IsRequired
+        /// <summary>A date out of its order with another date (or today).</summary>
+        DateRelation,
+        Required = IsRequired,
+        Mandatory = IsRequired
     }
 }
