@@ -1,7 +1,6 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
 {
     using Fenlalio.CommonLibrary.Data;
-    using Fenlalio.CommonLibrary.Data.EntitiesTree;
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
     using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
@@ -10,7 +9,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
     using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
     using System;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Session;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 

@@ -8,7 +8,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.Session;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 

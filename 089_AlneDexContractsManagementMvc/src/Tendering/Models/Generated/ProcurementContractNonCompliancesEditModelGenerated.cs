@@ -10,10 +10,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using AlneDex.Services.Marketplace.Contracts.Tendering;
-	using Fenlalio.CommonLibrary.Services.Contracts.ValueObjects;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
 
 	#pragma warning disable CS1591
 	/// <summary>
