@@ -1,0 +1,11 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+namespace AlneDex.Mvc.Marketplace.Tendering.Models
+{
+    /// <summary>A value of a contract modification (a row of that query).</summary>
+    [Serializable]
+    public class GetModificationValuesByModificationIdQueryResultSetModel : MVCModelBase
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+namespace AlneDex.Mvc.Marketplace.Tendering.Models
+{
+    /// <summary>A non-compliance recorded on a procurement contract.</summary>
+    [Serializable]
+    public class ProcurementContractNonComplianceModel : Generated.ProcurementContractNonComplianceModelGenerated
+    {
+    }
+}
