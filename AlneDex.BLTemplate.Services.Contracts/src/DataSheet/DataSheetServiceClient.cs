@@ -333,6 +333,16 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
             return Call("DataSheetPriceListQuestionAddLineAboveInFormOperation", request, s => s.DataSheetPriceListQuestionAddLineAboveInFormOperation(request));
         }
 
+        public DataSheetPriceListQuestionAddLineBellowInFormOperationResponseMessage DataSheetPriceListQuestionAddLineBellowInFormOperation(DataSheetPriceListQuestionAddLineBellowInFormOperationRequestMessage request)
+        {
+            return Call("DataSheetPriceListQuestionAddLineBellowInFormOperation", request, s => s.DataSheetPriceListQuestionAddLineBellowInFormOperation(request));
+        }
+
+        public DataSheetPriceListQuestionAddAlternativeLineInFormOperationResponseMessage DataSheetPriceListQuestionAddAlternativeLineInFormOperation(DataSheetPriceListQuestionAddAlternativeLineInFormOperationRequestMessage request)
+        {
+            return Call("DataSheetPriceListQuestionAddAlternativeLineInFormOperation", request, s => s.DataSheetPriceListQuestionAddAlternativeLineInFormOperation(request));
+        }
+
         public DataSheetExportPriceListQuestionResponseMessage DataSheetExportPriceListQuestion(DataSheetExportPriceListQuestionRequestMessage request)
         {
             return Call("DataSheetExportPriceListQuestion", request, s => s.DataSheetExportPriceListQuestion(request));

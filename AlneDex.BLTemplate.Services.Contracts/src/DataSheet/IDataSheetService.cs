@@ -188,6 +188,12 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         DataSheetPriceListQuestionAddLineAboveInFormOperationResponseMessage DataSheetPriceListQuestionAddLineAboveInFormOperation(DataSheetPriceListQuestionAddLineAboveInFormOperationRequestMessage request);
 
         [OperationContract]
+        DataSheetPriceListQuestionAddLineBellowInFormOperationResponseMessage DataSheetPriceListQuestionAddLineBellowInFormOperation(DataSheetPriceListQuestionAddLineBellowInFormOperationRequestMessage request);
+
+        [OperationContract]
+        DataSheetPriceListQuestionAddAlternativeLineInFormOperationResponseMessage DataSheetPriceListQuestionAddAlternativeLineInFormOperation(DataSheetPriceListQuestionAddAlternativeLineInFormOperationRequestMessage request);
+
+        [OperationContract]
         DataSheetExportPriceListQuestionResponseMessage DataSheetExportPriceListQuestion(DataSheetExportPriceListQuestionRequestMessage request);
 
         [OperationContract]
