@@ -1,6 +1,7 @@
 using System.Web.Mvc;
 
 
+using Fenlalio.CommonLibrary.MvcBase.Controller;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
@@ -9,6 +10,7 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 using Fenlalio.CommonLibrary.DocumentsManager;
+using Fenlalio.Translator.MvcLib;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Services.Contracts;
 
@@ -19,17 +21,32 @@ using AlneDex.BusinessItemLibrary.MVC;
 
 using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 
+using AlneDex.Archive.Client.Services;
+using AlneDex.Archive.Client.ModelToDataContract;
+using AlneDex.Archive.Services.Contracts;
+using AlneDex.Archive.Services.Contracts.Constants;
+using AlneDex.Archive.Services.Contracts.DataContracts;
 
+using AlneDex.Marketplace.DataSheet.Services.Contracts;
+using AlneDex.Marketplace.TenderingSupport.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
+using AlneDex.Services.Marketplace.Contracts.TenderingSupport.DataContracts.ToAdd;
+using AlneDex.Services.Marketplace.Contracts.TenderingSupport.DataContracts.ToUpdate;
+using AlneDex.Services.Marketplace.Contracts.TenderingSupport.DataContracts.ToValidate;
+using AlneDex.Services.Marketplace.Contracts.TenderingSupport.Constants;
+using AlneDex.Services.Marketplace.Contracts.TenderingSupportUnit.Constants;
+using AlneDex.Services.Marketplace.Contracts.TenderingSupportUnit.DataContracts.ToValidate;
 
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 
 
 using AlneDex.Services.Community.Contracts;
 
+using AlneDex.Mvc.Marketplace.TenderingSupport.Controllers.DataSheetLine;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
+using AlneDex.Mvc.Marketplace.TenderingSupport.PriceList;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 {
