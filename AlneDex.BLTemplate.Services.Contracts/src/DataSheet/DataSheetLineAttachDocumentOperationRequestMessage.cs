@@ -20,13 +20,13 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         }
 
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.TenderingSupport.LineCommentRenderSideEnum AttachmentSide { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.TenderingSupport.LineCommentRenderSideDataContract AttachmentSide { get; set; }
 
         [MessageBodyMember]
         public string DocumentGroupUniqueIdentifier { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> DocumentsIdsToAttach { get; set; }
+        public CustomListDataContract<long> DocumentsIdsToAttach { get; set; }
 
         [MessageBodyMember]
         public long LineId { get; set; }

@@ -20,7 +20,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         }
 
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.TenderingSupport.LineCommentRenderSideEnum AttachmentSide { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.TenderingSupport.LineCommentRenderSideDataContract AttachmentSide { get; set; }
 
         [MessageBodyMember]
         public string DataSheetIdentifier { get; set; }
@@ -29,7 +29,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public string DocumentGroupUniqueIdentifier { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> DocumentsIdsToRemove { get; set; }
+        public CustomListDataContract<long> DocumentsIdsToRemove { get; set; }
 
         [MessageBodyMember]
         public long LineId { get; set; }

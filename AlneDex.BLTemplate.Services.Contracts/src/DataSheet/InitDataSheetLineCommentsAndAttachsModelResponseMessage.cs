@@ -14,7 +14,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public bool? CheckTimestampBalance { get; set; }
 
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.TenderingSupport.LineCommentRenderSideEnum? CommentRenderSide { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.TenderingSupport.LineCommentRenderSideDataContract? CommentRenderSide { get; set; }
 
         [MessageBodyMember]
         public string CurrentComment { get; set; }
@@ -35,7 +35,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public string DataSheetIdentifier { get; set; }
 
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.DataSheet.DataSheetTypeEnum? DataSheetType { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetTypeDataContract? DataSheetType { get; set; }
 
         [MessageBodyMember]
         public string DocumentGroupUniqueIdentifier { get; set; }

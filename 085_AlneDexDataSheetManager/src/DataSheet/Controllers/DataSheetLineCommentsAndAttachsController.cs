@@ -18,6 +18,7 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using AlneDex.BLTemplate.Services.Contracts;
+using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 using AlneDex.DataSheetManager.Tendering.Models;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers

@@ -10,6 +10,11 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     {
         public DocumentGroupDocumentModel()
         {
+            DocumentId = new Int64ValueNode();
+            AddChildNode(DocumentId);
         }
+
+        /// <summary>The archive's id of the document (the line attachments screen attaches by it).</summary>
+        public virtual Int64ValueNode DocumentId { get; protected set; }
     }
 }

@@ -29,6 +29,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
         public static KeyValuePairModel Transform(KeyValuePairModel target, KeyValuePair source)
         {
             target = target ?? new KeyValuePairModel();
+            target.Id.Value = source.Id;
             target.Key.Value = source.Key;
             target.Value.Value = source.Value;
             return target;

@@ -16,7 +16,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             AddChildNode(Key);
             Value = new StringValueNode();
             AddChildNode(Value);
+            Id = new Int64ValueNode();
+            AddChildNode(Id);
         }
+
+        /// <summary>The pair's id (a document's id, which the attachment lists download and remove by).</summary>
+        public virtual Int64ValueNode Id { get; protected set; }
 
         public virtual StringValueNode Key { get; protected set; }
 

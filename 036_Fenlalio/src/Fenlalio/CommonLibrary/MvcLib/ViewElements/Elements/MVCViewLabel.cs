@@ -26,6 +26,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             base.WriteAttributes(writer);
             WriteAttribute(writer, "for", AssociatedElementId);
+            // The span writes the style when a width is set; the padding is written on its own otherwise.
+            if (!PaddingRight.IsEmpty && Width.IsEmpty)
+                WriteAttribute(writer, "style", "padding-right:" + PaddingRight);
         }
+
+        /// <summary>The space kept on the label's right.</summary>
+        public System.Web.UI.WebControls.Unit PaddingRight { get; set; }
     }
 }

@@ -59,6 +59,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         /// </summary>
         public Expressions.IValueWrapper<bool> AllowedCondition { get; set; }
 
+        /// <summary>A question the user must accept before the action is called (none when null).</summary>
+        public Expressions.IValueWrapper<string> ConfirmationMessage { get; set; }
+
         public string Url
         {
             get { return "/" + (string.IsNullOrEmpty(AreaName) ? string.Empty : AreaName + "/") + ControllerName + "/" + ActionName; }
@@ -74,9 +77,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
                 string query = string.Join("&", AdditionalRouteValues.Value.Select(v => HttpUtility.UrlEncode(v.Key) + "=" + HttpUtility.UrlEncode(v.Value == null ? string.Empty : v.Value.ToString())));
                 url += "+((" + url + ").indexOf('?')<0?'?':'&')+" + MVCViewArgumentValue.Quote(query);
             }
+            string confirm = ConfirmationMessage == null || !ConfirmationMessage.HasValue ? string.Empty : "if (!confirm(" + MVCViewArgumentValue.Quote(ConfirmationMessage.Value) + ")) return false; ";
             if (Method == HttpVerbs.Get)
-                return "window.location.href=" + url + "; return false;";
-            return "var f=this.form||document.forms[0]; if(f){f.action=" + url + "; f.method='post'; f.submit();} return false;";
+                return confirm + "window.location.href=" + url + "; return false;";
+            return confirm + "var f=this.form||document.forms[0]; if(f){f.action=" + url + "; f.method='post'; f.submit();} return false;";
         }
     }
 }
