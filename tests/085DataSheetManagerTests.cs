@@ -23,5 +23,21 @@ namespace AlneDex.Tests
                 StringAssert.Contains("id=\"txtSingleAddressQuestionLabelGen\"", html);
             }
         }
+
+        [Test]
+        public void SignedInLineCommentsAndAttachsView_RendersItsFormWithTheCreditsMessage()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("044_AlneDexContractsManagementWeb"))
+            {
+                site.SignIn();
+                // 044's DataSheet route reaches 085's line comments and attachments screen (the line edit screen's
+                // include); unpaid, it renders its form without loading the line, with the credits message.
+                HttpResponseMessage page = site.Get("/DataSheet/DataSheetLineCommentsAndAttachs/View");
+                string html = page.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, page.StatusCode, html);
+                StringAssert.Contains("There are not enough credits to perform this action.", html);
+                StringAssert.Contains("id=\"frmMainForm\"", html);
+            }
+        }
     }
 }
