@@ -47,6 +47,9 @@ namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
         InitPaymentModeQuestionBuyerModelResponseMessage InitPaymentModeQuestionBuyerModel(InitPaymentModeQuestionBuyerModelRequestMessage request);
 
         [OperationContract]
+        InitPaymentTermQuestionBuyerModelResponseMessage InitPaymentTermQuestionBuyerModel(InitPaymentTermQuestionBuyerModelRequestMessage request);
+
+        [OperationContract]
         CheckIfImportLotsHasEndedResponseMessage CheckIfImportLotsHasEnded(CheckIfImportLotsHasEndedRequestMessage request);
 
         [OperationContract]

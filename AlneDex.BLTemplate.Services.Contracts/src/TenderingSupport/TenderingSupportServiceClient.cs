@@ -98,6 +98,11 @@ namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
             return Call("InitPaymentModeQuestionBuyerModel", request, s => s.InitPaymentModeQuestionBuyerModel(request));
         }
 
+        public InitPaymentTermQuestionBuyerModelResponseMessage InitPaymentTermQuestionBuyerModel(InitPaymentTermQuestionBuyerModelRequestMessage request)
+        {
+            return Call("InitPaymentTermQuestionBuyerModel", request, s => s.InitPaymentTermQuestionBuyerModel(request));
+        }
+
         public CheckIfImportLotsHasEndedResponseMessage CheckIfImportLotsHasEnded(CheckIfImportLotsHasEndedRequestMessage request)
         {
             return Call("CheckIfImportLotsHasEnded", request, s => s.CheckIfImportLotsHasEnded(request));

@@ -3,33 +3,11 @@ using AlneDex.Mvc.Marketplace;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.BaseControllers;
-using Fenlalio.CommonLibrary.Common.Collections;
-using Fenlalio.CommonLibrary.Common.Values;
-using Fenlalio.CommonLibrary.Common.ScopedContext;
-using Fenlalio.ReferenceData.Mvc.Services;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Mvc.Community.Services;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.Mvc.Marketplace.Services;
-using Fenlalio.CommonLibrary.DocumentsManager.Services;
 using System.Web.Mvc;
-using AlneDex.Mvc.Marketplace.CompanyContext;
-using AlneDex.Mvc.Marketplace.EventContext;
-using AlneDex.Mvc.Marketplace.Extensions;
-using AlneDex.Mvc.Marketplace.Managers.PermissionsManagers;
-using AlneDex.Mvc.Marketplace.Managers;
-using AlneDex.Mvc.Marketplace.CompanyContext.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.ProcessServices;
-using Fenlalio.ReferenceData.Mvc.Client.Descriptors;
-using Fenlalio.Translator.Services.Translations.Contracts;
-using Fenlalio.Translator.Services.Translations;
-using Fenlalio.CommonLibrary.ClientContext;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Validation;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Evidence;
-using static AlneDex.Services.Marketplace.Contracts.TenderingSupport.Questions.Evidences.Generated.FileTypesQuestionEvidenceConstantsGenerated;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers
 {

@@ -1,6 +1,5 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using AlneDex.Mvc.Community.SupportData.Models.Generated;
 
 namespace AlneDex.Mvc.Community.SupportData.Models
 {
@@ -8,18 +7,7 @@ namespace AlneDex.Mvc.Community.SupportData.Models
     /// A payment term option of the support data, as the question screens list it.
     /// </summary>
     [Serializable]
-    public class PaymentTermOptionModel : MVCModelBase
+    public class PaymentTermOptionModel : PaymentTermOptionModelGenerated
     {
-        public PaymentTermOptionModel()
-        {
-            UniqueIdentifier = new StringValueNode();
-            AddChildNode(UniqueIdentifier);
-            Description = new StringValueNode();
-            AddChildNode(Description);
-        }
-
-        public StringValueNode UniqueIdentifier { get; private set; }
-
-        public StringValueNode Description { get; private set; }
     }
 }

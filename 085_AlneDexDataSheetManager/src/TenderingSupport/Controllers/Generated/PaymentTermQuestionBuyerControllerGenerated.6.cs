@@ -8,6 +8,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
+using AlneDex.Mvc.Community.SupportData.Models.Generated;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Community.SupportData.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -98,7 +99,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             {
                 MVCViewElementCallActionTrigger trigger = new MVCViewElementCallActionTrigger()
                 {
-                    AreaName = Fenlalio.CommonLibrary.ClientServices.Contracts.TenderingSupport.Controllers.DataSheetControllerConstantsGenerated.AREA_NAME,
+                    AreaName = AREA_NAME,
                     ControllerName = "PaymentTermQuestionBuyer",
                     ActionName = "DefaultValueChanged",
                     UseAjax = true,
@@ -146,7 +147,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             {
                 MVCViewElementCallActionTrigger trigger = new MVCViewElementCallActionTrigger()
                 {
-                    AreaName = Fenlalio.CommonLibrary.ClientServices.Contracts.TenderingSupport.Controllers.DataSheetControllerConstantsGenerated.AREA_NAME,
+                    AreaName = AREA_NAME,
                     ControllerName = "PaymentTermQuestionBuyer",
                     ActionName = "HideOptionChanged",
                     UseAjax = true,

@@ -24,6 +24,7 @@ using Array = System.Array;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.DocumentsManager;
+using AlneDex.BLTemplate.Services.Contracts.TenderingSupport;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {
@@ -253,10 +254,10 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             if (ModelStorageEnabled)
             {
                 this.BeforeModelInstanciation();
-                // Without an explicit perspective, CreateAlternative falls back to Main, not to a
-                // CreateAlternative perspective, so its page id will be the Main one unless a
+                // Without an explicit perspective, CreateAlternative falls back to Default, not to a
+                // CreateAlternative perspective, so its page id will be the Default one unless a
                 // perspective is passed.
-                Model = new PaymentTermQuestionBuyerModel(PaymentTermQuestionBuyerInitActionEnum.CreateAlternative, _currentPerspective.HasValue?_currentPerspective.Value:PaymentTermQuestionBuyerPerspectiveEnum.Main);
+                Model = new PaymentTermQuestionBuyerModel(PaymentTermQuestionBuyerInitActionEnum.CreateAlternative, _currentPerspective.HasValue?_currentPerspective.Value:PaymentTermQuestionBuyerPerspectiveEnum.Default);
                 this.AfterModelInstanciation();
                 InitializeModelAttributes();
 
@@ -378,7 +379,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             if(Model != null)
             {
                 // Each perspective maps to a fixed page id. An unmapped perspective returns null.
-                if (Model.CurrentPerspective == PaymentTermQuestionBuyerPerspectiveEnum.Main)
+                if (Model.CurrentPerspective == PaymentTermQuestionBuyerPerspectiveEnum.Default)
                 {
                     result = "10002672";
                 }
@@ -397,7 +398,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             }
             else
             {
-                // With no model, the Main page id is used as the fallback.
+                // With no model, the Default page id is used as the fallback.
                 result = "10002672";
             }
 
@@ -415,7 +416,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             
             if(Model != null)
             {
-                if (Model.CurrentPerspective == PaymentTermQuestionBuyerPerspectiveEnum.Main)
+                if (Model.CurrentPerspective == PaymentTermQuestionBuyerPerspectiveEnum.Default)
                 {
                     result = "tendering.support.10002672";
                 }
@@ -792,6 +793,11 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             // Skips the credit and before-action checks that every other action goes through, so
             // sorting the grid is never charged.
             return ChoicesOrderByInternal(columnId, sort);
+        }
+
+        protected virtual ActionResult ChoicesOrderByInternal(string columnId, string sort)
+        {
+            return new EmptyResult();
         }
         
         #endregion

@@ -178,6 +178,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return "ASC";
         }
 
+        /// <summary>
+        /// The value a grid row's element shows: the selected node of the row's item, or none when the
+        /// row has no item.
+        /// </summary>
+        protected Expressions.IValueWrapper<T> GetValue<T>(object item, Func<object, Expressions.IValueWrapper<T>> selector)
+        {
+            return item == null ? null : selector(item);
+        }
+
         /// <summary>Keeps the URL of this request as the session's current context (the page to go back to).</summary>
         public virtual void UpdateCurrentContextUrl()
         {
