@@ -217,5 +217,59 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Financial
                 Channel.AfterRequest("FinancialDossierFinish", request);
             }
         }
+
+        public FinancialDocumentSearchResponseMessage FinancialDocumentSearch(FinancialDocumentSearchRequestMessage request)
+        {
+            Channel.BeforeRequest("FinancialDocumentSearch", request);
+            try
+            {
+                return Channel.Service.FinancialDocumentSearch(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("FinancialDocumentSearch", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("FinancialDocumentSearch", request);
+            }
+        }
+
+        public InitFinancialDocumentManagementModelResponseMessage InitFinancialDocumentManagementModel(InitFinancialDocumentManagementModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitFinancialDocumentManagementModel", request);
+            try
+            {
+                return Channel.Service.InitFinancialDocumentManagementModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitFinancialDocumentManagementModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitFinancialDocumentManagementModel", request);
+            }
+        }
+
+        public InitFinancialDocumentSupplierManagementModelResponseMessage InitFinancialDocumentSupplierManagementModel(InitFinancialDocumentSupplierManagementModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitFinancialDocumentSupplierManagementModel", request);
+            try
+            {
+                return Channel.Service.InitFinancialDocumentSupplierManagementModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitFinancialDocumentSupplierManagementModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitFinancialDocumentSupplierManagementModel", request);
+            }
+        }
     }
 }

@@ -54,5 +54,17 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Financial
         /// <summary>Finishes the financial dossiers of the given ids; the answer tells which were not ready.</summary>
         [OperationContract]
         FinancialDossierFinishResponseMessage FinancialDossierFinish(FinancialDossierFinishRequestMessage request);
+
+        /// <summary>Searches the financial documents (the service forwards it to the marketplace's tendering service).</summary>
+        [OperationContract]
+        FinancialDocumentSearchResponseMessage FinancialDocumentSearch(FinancialDocumentSearchRequestMessage request);
+
+        /// <summary>The initial model of the financial document management screen.</summary>
+        [OperationContract]
+        InitFinancialDocumentManagementModelResponseMessage InitFinancialDocumentManagementModel(InitFinancialDocumentManagementModelRequestMessage request);
+
+        /// <summary>The initial model of the supplier's financial document management screen.</summary>
+        [OperationContract]
+        InitFinancialDocumentSupplierManagementModelResponseMessage InitFinancialDocumentSupplierManagementModel(InitFinancialDocumentSupplierManagementModelRequestMessage request);
     }
 }

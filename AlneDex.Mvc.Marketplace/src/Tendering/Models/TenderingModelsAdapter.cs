@@ -109,6 +109,61 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             return target;
         }
 
+        /// <summary>The search criteria the service answers, on the financial document screens' criteria model.</summary>
+        public static FinancialDocumentSearchQueryParametersModel Transform(FinancialDocumentSearchQueryParametersModel target, FinancialDocumentSearchQueryParametersDataContract source)
+        {
+            target = target ?? new FinancialDocumentSearchQueryParametersModel();
+            target.CompanyCode.Value = source.CompanyCode;
+            target.AllWords2Search.Value = source.AllWords2Search;
+            target.Name.Value = source.Name;
+            target.FinancialDossierUniqueReference.Value = source.FinancialDossierUniqueReference;
+            target.Supplier.Value = source.Supplier;
+            target.Buyer.Value = source.Buyer;
+            target.Type.Value = source.Type;
+            target.State.Value = source.State;
+            target.StateByFinancialEntity.Value = source.StateByFinancialEntity;
+            target.AmountMin.Value = source.AmountMin;
+            target.AmountMax.Value = source.AmountMax;
+            target.IssueDateFrom.Value = source.IssueDateFrom;
+            target.IssueDateTo.Value = source.IssueDateTo;
+            target.VersionDateFrom.Value = source.VersionDateFrom;
+            target.VersionDateTo.Value = source.VersionDateTo;
+            target.OrderParam.Value = source.OrderParam;
+            target.StartIdx.Value = source.StartIdx;
+            target.EndIdx.Value = source.EndIdx;
+            return target;
+        }
+
+        /// <summary>The financial document type values a screen offers (its list of values).</summary>
+        public static NodeBase<FinancialDocumentTypeValueNode> Transform(NodeBase<FinancialDocumentTypeValueNode> target, CustomListDataContract<FinancialDocumentTypeDataContract> source)
+        {
+            target = target ?? new NodeBase<FinancialDocumentTypeValueNode>();
+            if (source != null)
+                foreach (var item in source)
+                    target.AddChildNode(new FinancialDocumentTypeValueNode(item));
+            return target;
+        }
+
+        /// <summary>The financial document state values a screen offers (its list of values).</summary>
+        public static NodeBase<FinancialDocumentStateValueNode> Transform(NodeBase<FinancialDocumentStateValueNode> target, CustomListDataContract<FinancialDocumentStateDataContract> source)
+        {
+            target = target ?? new NodeBase<FinancialDocumentStateValueNode>();
+            if (source != null)
+                foreach (var item in source)
+                    target.AddChildNode(new FinancialDocumentStateValueNode(item));
+            return target;
+        }
+
+        /// <summary>The financial document state by financial entity values a screen offers (its list of values).</summary>
+        public static NodeBase<FinancialDocumentStateByFinancialEntityValueNode> Transform(NodeBase<FinancialDocumentStateByFinancialEntityValueNode> target, CustomListDataContract<FinancialDocumentStateByFinancialEntityDataContract> source)
+        {
+            target = target ?? new NodeBase<FinancialDocumentStateByFinancialEntityValueNode>();
+            if (source != null)
+                foreach (var item in source)
+                    target.AddChildNode(new FinancialDocumentStateByFinancialEntityValueNode(item));
+            return target;
+        }
+
         public static SalesContractSearchQueryResultSetModel Transform(SalesContractSearchQueryResultSetModel target, SalesContractSearchQueryResultSetDataContract source)
         {
             target = target ?? new SalesContractSearchQueryResultSetModel();

@@ -2,16 +2,10 @@ using System.Web.UI;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Actions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.GridEvents;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Plugins;
 using AlneDex.ContractsManagement.Entities;
-using AlneDex.ContractsManagement.Mvc.Financial.Generated.Controllers;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using AlneDex.ContractsManagement.Mvc.Financial.Controllers;
 

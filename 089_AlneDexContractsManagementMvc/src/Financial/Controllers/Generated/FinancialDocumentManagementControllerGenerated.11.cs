@@ -10,19 +10,11 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ModelTypes;
-using Fenlalio.CommonLibrary.MvcLib.ModelTypes.Enums;
-using Fenlalio.CommonLibrary.MvcLib.Presentation;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Validations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Buttons;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using AlneDex.Services.Marketplace.Contracts.Filters;
-using Fenlalio.CommonLibrary.Services.Contracts.Filters;
 using AlneDex.Entities.Marketplace;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated

@@ -1,53 +1,23 @@
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {
-    using areas.Shared.Services.Marketplace.Tendering.DataSheet.Controllers;
     using AlneDex.Archive.Client;
-    using AlneDex.BLTemplate.Contracts.DocumentManager;
-    using AlneDex.BLTemplate.Contracts.Service;
     using AlneDex.BusinessItemLibrary.MVC;
     using AlneDex.CommonBusiness.Mvc;
-    using AlneDex.ContractsManagement.Contracts.Entities.Security;
-    using AlneDex.ContractsManagement.Entities.Admin;
     using AlneDex.ContractsManagement.Entities.Financial;
-    using AlneDex.ContractsManagement.Mvc.ContractsModule.Controllers;
     using AlneDex.ContractsManagement.Mvc.Financial.Controllers;
-    using AlneDex.ContractsManagement.Mvc.Financial.MetaModel.Reference;
     using AlneDex.ContractsManagement.Mvc.Financial.Models;
     using AlneDex.ContractsManagement.Mvc.Financial.Models.Generated;
-    using AlneDex.ContractsManagement.Services.Contracts.Admin;
     using AlneDex.ContractsManagement.Services.Contracts.Financial;
     using AlneDex.DataSheetManager;
-    using AlneDex.DataSheetManager.MetaModel;
-    using AlneDex.Eform.MvcFramework.Controllers;
-    using AlneDex.Mvc.Community.Models;
-    using AlneDex.Mvc.Marketplace.Actions.Invitations;
-    using AlneDex.Mvc.Marketplace.Marketplace.Controllers;
-    using AlneDex.Mvc.Marketplace.Marketplace.Models;
-    using AlneDex.Mvc.Marketplace.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     using AlneDex.PaymentGateway.Services.Contracts;
-    using AlneDex.PaymentGateway.Services.Contracts.Entities;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.Reference;
-    using AlneDex.ProcurementProcedureProfile.MetaModel.Reference;
-    using AlneDex.Services.Community.Contracts.ServiceInterfaces;
-    using AlneDex.Templates.Implementation;
-    using AlneDex.TemplatesManager;
     using System.Web;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.DocumentsManager.Reference;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ResultWrappers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.Services.Contracts.CGP.Articles;
-    using Fenlalio.CommonLibrary.Services.Contracts.DocumentsManager;
-    using Fenlalio.CommonLibrary.Support;
-    using Fenlalio.Translator.Services.Contracts.Entities;
-    using Fenlalio.Translator.Services.Contracts.ServiceInterfaces;
-    using Fenlalio.Translator.Services.Contracts.Support;
-    using MarketplaceServices = AlneDex.ContractsManagement.Services.Contracts.Marketplace;
 
     public abstract partial class FinancialDocumentManagementControllerGenerated : ContractsManagementManagementControllerBase<FinancialDocumentManagementModel> 
     {

@@ -1,45 +1,23 @@
-using Fenlalio.CommonLibrary.DataContract;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Common.Files;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Common.Files.Uploader;
-using Fenlalio.CommonLibrary.Factories;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.Expressions.Operators;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Themes;
-using Fenlalio.CommonLibrary.MvcLib.WorkflowUtils;
-using Fenlalio.CommonLibrary.MvcLib.PopUps;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DataView;
-using AlneDex.CommonBusiness.Mvc.Models;
-using Fenlalio.ReferenceData.Mvc.Helper;
-using Fenlalio.ReferenceData.Mvc.Models;
-using AlneDex.CommonBusiness.Mvc.Models.UserManagement;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using AlneDex.ContractsManagement.Entities;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Companies.Models;
-using AlneDex.Mvc.Marketplace.GoodsAndServices.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Companies.Models.Generated;
-using AlneDex.Mvc.Marketplace.GoodsAndServices.Models.Generated;
-using AlneDex.ReferenceData.Mvc.Client.Models;
 using System.Web.Routing;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {
-    public abstract partial class FinancialDocumentManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.Financial.Controllers.ContractsManagementManagementControllerBase<FinancialDocumentManagementModel>
+    public abstract partial class FinancialDocumentManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementManagementControllerBase<FinancialDocumentManagementModel>
     {
 
 

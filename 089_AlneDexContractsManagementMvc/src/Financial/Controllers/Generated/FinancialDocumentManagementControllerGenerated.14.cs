@@ -1,7 +1,7 @@
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
     
     
-    public abstract partial class FinancialDocumentManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagement.Controllers.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDocumentManagementModel> {
+    public abstract partial class FinancialDocumentManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDocumentManagementModel> {
         
         /// <summary>
         /// Lazy and idempotent: the element is built only while _selType is null, so later calls

@@ -3,47 +3,23 @@
 using System.Collections.Generic;
 using System.Web.Mvc;
 using Newtonsoft.Json;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Mapping;
-using Fenlalio.CommonLibrary.MvcLib.Resources.JavaScript;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ReferenceDataMvc;
-using Fenlalio.CommonLibrary.TreeGridList.ViewElements;
-using Fenlalio.CommonLibrary.ViewElementsHelpers;
-using Fenlalio.CommonLibrary.ViewResources.JavaScript;
-using Fenlalio.Translator.Mvc.Translators;
-using AlneDex.BLTemplate.Mvc.Mappers;
-using AlneDex.BLTemplate.Mvc.Models;
-using AlneDex.BLTemplate.Services.Contracts.Framework;
-using AlneDex.CommonBusiness.Mvc.Tendering.Controllers.Generated;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.ContractsManagement.Implementation;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.DataSheet.Config;
 using AlneDex.Mvc.Marketplace.Common.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.PaymentGateway.Services.Contracts;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-using AlneDex.ReferenceData.Metamodel.Common;
-using AlneDex.ReferenceData.Mvc.Client.BLAttachments;
-using AlneDex.ReferenceData.Mvc.Models;
-using AlneDex.ReferenceData.Mvc.Client.Landing;
-using AlneDex.ReferenceDataMvc.Client;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Entities;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.UBL;
-using AlneDex.ProcurementProcedureProfile.Document.Services;
 
 #endregion
 

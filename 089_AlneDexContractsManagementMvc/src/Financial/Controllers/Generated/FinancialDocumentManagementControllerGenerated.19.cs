@@ -6,25 +6,17 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions.Configurations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Conditions.Comparisons;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Search;
-using Fenlalio.CommonLibrary.Services.Contracts.Search.Filters;
-using Fenlalio.CommonLibrary.Services.Contracts.Search.Filters.FriendlySearch;
-using Fenlalio.CommonLibrary.MvcLib.Utils.Core;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.MetaModels;
-using MetaModels = Fenlalio.CommonLibrary.DocumentsManager.MetaModels;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {
     /// <summary>
     /// Controller <b>Financial Document Management Controller</b> generated from model element <b>Controller</b>
     /// </summary>
-    public abstract partial class FinancialDocumentManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.Financial.Controllers.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDocumentManagementModel>
+    public abstract partial class FinancialDocumentManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDocumentManagementModel>
     {
         /// <summary>
         /// Method is used for initialization of <b>Buttons</b> generated from model element <b>Cell</b>

@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using AlneDex.Entities.Contract;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
@@ -12,25 +11,12 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Services.Contracts.Contracts;
-using Fenlalio.Translator.Services.Contracts.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Contracts;
-using Fenlalio.ReferenceData.Services.Contract.Contracts;
-using AlneDex.Archive.Contracts.Data;
-using Fenlalio.ReferenceData.Mvc.Source;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.CommonBusiness.Mvc.Enums;
-using AlneDex.Services.Marketplace.Contracts.Contracts;
 using Fenlalio.ReferenceData.Entities;
-using AlneDex.BLTemplate.Mvc.Components;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers.Wrapper;
-using AlneDex.BLTemplate.Mvc.Controllers;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.PaymentGateway.Services.Contracts.Contracts;
 using AlneDex.DataSheetManager;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ContractsManagement.Mvc.Financial.Controllers;
-using AlneDex.ContractsManagement.Services.Contracts.Contracts;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {

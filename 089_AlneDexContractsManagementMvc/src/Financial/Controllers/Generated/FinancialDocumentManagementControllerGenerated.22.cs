@@ -7,17 +7,9 @@ using System.Security.Cryptography;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.ServiceLib.FaultHandling;
-using Fenlalio.CommonLibrary.Services.Contracts.Faults;
-using Fenlalio.CommonLibrary.Services.Contracts.MessageContracts;
-using Fenlalio.CommonLibrary.ServiceLib.Logging;
-using Fenlalio.CommonLibrary.ServiceLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.ServiceLib.MessageContractExtenders;
-using Fenlalio.CommonLibrary.Services.Contracts.TransferDataContracts;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {

@@ -5,22 +5,13 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Nodes.Integration;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.DynamicControls.GridContentModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Nodes.Visual;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.DynamicControls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.GridContent.Wrappers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-using Fenlalio.CommonLibrary.MvcLib.AJAXSupport;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Grid;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated

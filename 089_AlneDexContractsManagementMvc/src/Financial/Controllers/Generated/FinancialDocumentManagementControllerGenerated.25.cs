@@ -35,7 +35,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     ///     </list>
     /// </para>
     /// </summary>
-    public abstract partial class FinancialDocumentManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.Financial.Controllers.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDocumentManagementModel>
+    public abstract partial class FinancialDocumentManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDocumentManagementModel>
     {
         /// <summary>
         /// Initialize '<code>\_grdCustomQueryResultGridLnkLinkChangePagingStyle</code>' element.

@@ -7,11 +7,9 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Common.DataContracts;
 using AlneDex.ContractsManagement.Entities.Financial;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using AlneDex.ContractsManagement.Services.Contracts.Financial;
-using AlneDex.ContractsManagement.Services.Contracts.Financial.Entities;
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {
     public abstract partial class FinancialDocumentManagementControllerGenerated : ContractsManagementManagementControllerBase<FinancialDocumentManagementModel>

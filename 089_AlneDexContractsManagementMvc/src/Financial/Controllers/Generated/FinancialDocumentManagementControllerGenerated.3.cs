@@ -5,23 +5,15 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common.Extensions;
-    using Fenlalio.CommonLibrary.LogHelpers;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Remoting;
-    using Fenlalio.CommonLibrary.MvcLib.DataBinding;
-    using Fenlalio.CommonLibrary.MvcLib.DataConverters;
-    using Fenlalio.CommonLibrary.MvcLib.DataItems;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.Exceptions;
     using AlneDex.ContractsManagement.Mvc.Financial.Models;
-    using AlneDex.ContractsManagement.Mvc.Controllers;
-    using SystemHelper = Fenlalio.CommonLibrary.Common.SystemHelper;
 
     /// <summary>
     /// Control Generated for FinancialDocumentManagement

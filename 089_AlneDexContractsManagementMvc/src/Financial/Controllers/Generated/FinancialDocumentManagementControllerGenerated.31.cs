@@ -6,16 +6,10 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcBase.Models.Base;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Common.Entities;
-using Fenlalio.CommonLibrary.Common.Serialization;
-using Fenlalio.CommonLibrary.Common.Entities.Converters;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Fenlalio.CommonLibrary.MvcLib.Interfaces;
-using Fenlalio.CommonLibrary.Common.Utils;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 
 using AlneDex.ContractsManagement.Mvc.Financial.Controllers;

@@ -3,32 +3,18 @@ using System.Linq;
 using System.Web;
 using System.Text;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.ReferenceData.Services.Contracts.Items;
-using Fenlalio.ReferenceData.Services.Contracts.Items.Workflow;
-using Fenlalio.ReferenceData.Services.Contracts.Information;
-using Fenlalio.ReferenceData.Services.Contracts.Settings;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.CommonLibrary.EntitiesBase.Services.Contracts;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Common.Types;
-using Fenlalio.CommonLibrary.Mvc.Controls;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.Menu;
-using Fenlalio.CommonLibrary.MvcBase.WebManagement.UI;
 using System.Linq.Expressions;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Community.Organizations.Models;
 using AlneDex.Mvc.Community.Users.Models;
-using Fenlalio.ReferenceData.Mvc.Helper;
-using AlneDex.Framework.DefinitionAndSettings.Deposits;
 using AlneDex.ContractsManagement.Mvc.Financial.Models.Generated;
-using AlneDex.ContractsManagement.Mvc.CommonElements.Agreements.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.ContractsManagement.Mvc.CommonElements.Charges.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {

@@ -1,56 +1,32 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
 using Fenlalio.CommonLibrary.MetaModels;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.DocumentsManager.Contracts;
-using Fenlalio.CommonLibrary.DocumentsManager.Contracts.DataContracts;
-using Fenlalio.CommonLibrary.DocumentsManager.Contracts.Exceptions;
-using Fenlalio.CommonLibrary.Services.Contracts.Definitions.DataContracts;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.SearchPaging.DataContracts;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Models.TreeModel;
 
 using AlneDex.Entities.Community;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Mvc.Community.Helpers;
-using AlneDex.Mvc.Community.Models.TreeModel;
-using AlneDex.Mvc.Community.Models;
-using AlneDex.Mvc.Community.Controllers;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Mvc.Marketplace.Helpers;
-using AlneDex.Mvc.Marketplace.Models.TreeModel;
-using AlneDex.Mvc.Marketplace.Models;
-using AlneDex.Mvc.Marketplace.Controllers;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-using AlneDex.Mvc.Marketplace.Tendering.Helpers;
-using AlneDex.Mvc.Marketplace.Tendering.Models.TreeModel;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.PaymentGateway.Services.Contracts;
 using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.ContractsManagement.Services.Contracts.DataContracts;
 using AlneDex.ContractsManagement.Entities;
-using AlneDex.ContractsManagement.Mvc.Common.Controllers;
-using AlneDex.ContractsManagement.Mvc.Financial.Helpers;
-using AlneDex.ContractsManagement.Mvc.Financial.Models.TreeModel;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using AlneDex.CommonBusiness.Mvc;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Mvc.Client.Controllers;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
-    public abstract partial class FinancialDocumentManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.Common.Controllers.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDocumentManagementModel> {
+    public abstract partial class FinancialDocumentManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDocumentManagementModel> {
         
         [System.Web.Mvc.AcceptVerbsAttribute(HttpVerbs.Get | HttpVerbs.Post)]
         public System.Web.Mvc.ActionResult ChangePagingStyle(System.Nullable<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDocumentManagementPerspectiveEnum> perspective, string allWords2Search, System.Nullable<int> pageNumber, System.Nullable<long> startIdx, System.Nullable<long> endIdx, System.Nullable<int> currentPagingStyle, System.Nullable<bool> displayAdvancedParams, System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.FinancialDocumentSearchOrderParamDataContract> orderParam, System.Nullable<bool> searchExecuted, string name, string issueDateFrom, string issueDateTo, string supplier, string amountMin, string amountMax, System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.FinancialDocumentTypeDataContract> type, string financialDossierUniqueReference, System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.FinancialDocumentStateDataContract> state, string versionDateFrom, string versionDateTo) {

@@ -8,11 +8,8 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Mvc.Marketplace.Tendering.Helpers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
-using AlneDex.ContractsManagement.Mvc.Financial.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Validators;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 

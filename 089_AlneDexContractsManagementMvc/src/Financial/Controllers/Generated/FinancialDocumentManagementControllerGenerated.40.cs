@@ -1,17 +1,12 @@
 using System;
 using System.Web.Mvc;
 
-using Fenlalio.CommonLibrary.MvcBase.UI.Grid;
-using Fenlalio.CommonLibrary.MvcBase.UI.Grid.Toolbar;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.UI;
-using Fenlalio.CommonLibrary.MvcLib.UI.ActionButton;
 
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Mvc.Marketplace.Tendering.ViewModels;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {

@@ -2,14 +2,10 @@
 
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.PagerStyle;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using AlneDex.ContractsManagement.Entities;
-using AlneDex.ContractsManagement.Mvc.Financial.MetaModels;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using AlneDex.ContractsManagement.Services.Contracts.Financial;
-using AlneDex.Mvc.Community.Models;
-using AlneDex.Mvc.Marketplace.Contract.Library.Guaranting.Controllers.GuarantingController;
 using AlneDex.Mvc.Marketplace.Guaranting.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 

@@ -2,49 +2,25 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {
     using System.Web.UI;
     using System;
-    using Fenlalio.CommonLibrary.STS.Impl;
     using Fenlalio.CommonLibrary.MvcLib.STS;
-    using Fenlalio.CommonLibrary.Common.UserInterfaceComponents;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.MediaUploaders;
     using Fenlalio.CommonLibrary.SOA;
-    using AlneDex.Mvc.ProcProceduresEngine;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.I18N;
     using AlneDex.ContractsManagement.Mvc.Financial.Models;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
-    using AlneDex.Business.AuctionProcedures;
-    using AlneDex.Business.ReverseAuctionProcedures;
-    using Fenlalio.Protocol;
-    using Fenlalio.ReferenceData.Mvc.Proxies;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using AlneDex.AdditionalEntitiesInfo;
-    using Fenlalio.Util;
-    using Fenlalio.CommonLibrary.EntitiesBase.Serialization;
-    using AlneDex.Mvc.Services.Api;
     using AlneDex.Services.Marketplace.Contracts;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using AlneDex.BLTemplate.Mvc;
-    using Fenlalio.CommonLibrary.MvcBase.Channels;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcBase.I18N;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-    using Fenlalio.CommonLibrary.STS.Module;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using Fenlalio.ReferenceData.Mvc.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Mailing;
-    using Fenlalio.CommonLibrary.Common.Exceptions;
-    using Fenlalio.CommonLibrary.Config;
     using System.Configuration;
-    using AlneDex.CommonBusiness.Mvc.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Logging;
 
-    using Fenlalio.CommonLibrary.MvcLib.ClientSideValidations;
 
     public abstract partial class FinancialDocumentManagementControllerGenerated : ContractsManagementManagementControllerBase<FinancialDocumentManagementModel>
     {

@@ -8,70 +8,28 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     using Fenlalio.CommonLibrary.Caching;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.DocumentsManager;
-    using Fenlalio.CommonLibrary.Documents.MetaModel;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.ExpressionRuleApplicationLib;
-    using Fenlalio.CommonLibrary.MvcLib.ExpressionRuleApplicationLib.Base;
-    using Fenlalio.CommonLibrary.MvcLib.ExpressionRuleApplicationLib.Constants;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ModelsBase;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.ViewConventionEngine;
-    using Fenlalio.CommonLibrary.MvcLib.ViewConventionEngine.Interfaces;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.Services.Contracts.Requests;
-    using Fenlalio.CommonLibrary.Services.Contracts.Responses;
-    using Fenlalio.Documents.CommonLibrary.MetaModel.Enums;
-    using Fenlalio.ReferenceData.Mvc.Core.Helpers;
-    using AlneDex.Mvc.Community.Helpers;
     using Fenlalio.ReferenceData.Mvc.Core.Models;
-    using AlneDex.Services.Community.Contracts.Entities;
-    using AlneDex.BusinessItemLibrary.MVC.Helpers;
     using AlneDex.ReferenceData.Mvc.Client;
-    using AlneDex.Mvc.Marketplace.Tendering.Helpers;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using Fenlalio.Translator.Mvc.Translation;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using AlneDex.ContractsManagement.Entities.Parameters;
-    using AlneDex.ContractsManagement.Entities.Validation;
-    using AlneDex.ContractsManagement.Entities.ContractExtension;
-    using AlneDex.ContractsManagement.Entities.Rectification;
-    using AlneDex.ContractsManagement.Entities.MatchingResult;
-    using AlneDex.ContractsManagement.Entities.Procurement;
-    using AlneDex.ContractsManagement.Entities.Defaults;
-    using AlneDex.ContractsManagement.Entities.BlTemplate;
-    using AlneDex.ContractsManagement.Entities.Bl;
-    using AlneDex.ContractsManagement.Entities.Dlms;
-    using AlneDex.ContractsManagement.Entities.Forms;
     using AlneDex.ContractsManagement.Entities.Financial;
-    using AlneDex.ContractsManagement.Entities.Custom;
     using AlneDex.ContractsManagement.Entities;
-    using AlneDex.ContractsManagement.Services.Contracts.Custom;
-    using AlneDex.ContractsManagement.Services.Contracts.Dlms;
-    using AlneDex.ContractsManagement.Services.Contracts.Forms;
-    using AlneDex.ContractsManagement.Services.Contracts.Contract;
-    using AlneDex.ContractsManagement.Services.Contracts.ContractExtension;
     using AlneDex.ContractsManagement.Services.Contracts.Financial;
-    using AlneDex.ContractsManagement.Services.Contracts.Procurement;
-    using AlneDex.ContractsManagement.Services.Contracts.ContractClause;
-    using AlneDex.ContractsManagement.Services.Contracts.CatalogItem;
-    using AlneDex.ContractsManagement.Services.Contracts.Rectification;
-    using AlneDex.ContractsManagement.Services.Contracts.MatchingResult;
-    using AlneDex.ContractsManagement.Services.Contracts.Rating;
-    using AlneDex.ContractsManagement.Services.Contracts.BlTemplate;
-    using AlneDex.ContractsManagement.Services.Contracts.Bl;
     using AlneDex.ContractsManagement.Services.Contracts;
     using AlneDex.ContractsManagement.Mvc.Helpers;
-    using AlneDex.ContractsManagement.Mvc.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     
     
-    public abstract partial class FinancialDocumentManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.Financial.Controllers.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDocumentManagementModel>
+    public abstract partial class FinancialDocumentManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDocumentManagementModel>
     {
         
         /// <summary>

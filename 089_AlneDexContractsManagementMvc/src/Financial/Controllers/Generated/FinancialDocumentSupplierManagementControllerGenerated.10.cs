@@ -1,22 +1,13 @@
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
-using AlneDex.ContractsManagement.Mvc.Models.SupplierManagement;
-using AlneDex.Services.Marketplace.Contracts.DTO_s.OrganizationLibrary;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Grids;
-using Fenlalio.CommonLibrary.MvcLib.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.BrowsersExport;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TreeViews;
 using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.CalculatedFields;
-using Fenlalio.CommonLibrary.MvcLib.Coordinators;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {

@@ -1,26 +1,16 @@
 using System;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ExceptionManagement;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bindings;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Collections.Generic;
 
-using AlneDex.ContractsManagement.Services.Contracts.Clients.Financial.DTOs.Generated;
-using AlneDex.ContractsManagement.Services.Contracts.Clients.Financial.DTOs.Xsd;
-using AlneDex.Services.Marketplace.Contracts.Tendering.DTOs.Generated;
-using AlneDex.Services.Marketplace.Contracts.Tendering.DTOs.Xsd;
-using AlneDex.Services.Marketplace.Implementation.Tendering.Linq.Generated;
-using AlneDex.Services.Marketplace.Implementation.Tendering.Linq.Xsd;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Xsd;
 
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 

@@ -5,13 +5,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using AlneDex.ContractsManagement.Mvc;
-using AlneDex.ContractsManagement.Mvc.Models;
 
 #endregion
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {
-    public abstract partial class FinancialDocumentSupplierManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.Controllers.ContractsManagementManagementControllerBase<FinancialDocumentSupplierManagementModel>
+    public abstract partial class FinancialDocumentSupplierManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementManagementControllerBase<FinancialDocumentSupplierManagementModel>
     {
         #region UI Initialization methods
         

@@ -4,23 +4,15 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Web;
-using Fenlalio.CommonLibrary.Lib;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.BusinessLibraries.AppCache;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using AlneDex.Mvc.Community.Generated;
-using AlneDex.Mvc.Community.Models;
 
-using AlneDex.Mvc.Marketplace.Models;
 
 using System.Web.Hosting;
-using Fenlalio.CommonLibrary.Files.ContentType;
-using Fenlalio.CommonLibrary.Files;
-using Fenlalio.CommonLibrary.Files.Parse;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {

@@ -6,10 +6,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MetaModels.Metadata;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.CommonData.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 
@@ -21,7 +18,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     /// <remarks>
     /// Generated file class. Do not edit manually, since all changes wil lbe overwritten.
     /// </remarks>
-    public abstract partial class FinancialDocumentSupplierManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.Financial.Controllers.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDocumentSupplierManagementModel>
+    public abstract partial class FinancialDocumentSupplierManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDocumentSupplierManagementModel>
     {
 		/// <summary>
         /// Initializes the main table row middle cell1 form grid row cell1 result list link change paging style element.

@@ -1,6 +1,5 @@
 using System.Linq;
 
-using AlneDex.ContractsManagement.Entities.Financial.Models;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
@@ -12,25 +11,9 @@ using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.ContractsManagement.Mvc.Financial.Models.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.View;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Images;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Common.Elasticsearch;
-using Fenlalio.CommonLibrary.Common.Elasticsearch.Objects.Query;
-using Fenlalio.CommonLibrary.Common.Elasticsearch.Parameters.Query;
-using Fenlalio.CommonLibrary.Common.Elasticsearch.Parameters.Query.BoolQuery;
-using Fenlalio.CommonLibrary.Common.Elasticsearch.Parameters.Query.Sort;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Controls;
-using Fenlalio.CommonLibrary.MetaModels.Controls.Api;
-using Fenlalio.CommonLibrary.MetaModels.Controls.Layout;
-using Fenlalio.CommonLibrary.MvcBase.DependencyResolution;
-using Fenlalio.CommonLibrary.EntityFramework;
-using AlneDex.Mvc.DataSheetManager.DataTransferCasement;
-using Fenlalio.CommonLibrary.CommonInterfaces.Dataexchange;
-using System.Web.Script.Serialization;
 
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 
@@ -39,14 +22,10 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Lists;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Selectors;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Collections;
 
-using AlneDex.ContractsManagement.Entities.Financial.Models;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
@@ -57,22 +36,8 @@ using AlneDex.BLTemplate.Services.Contracts;
 using Newtonsoft.Json.Linq;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.ContractsManagement.Mvc.Financial.Models.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.View;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Common.Elasticsearch;
-using Fenlalio.CommonLibrary.Common.Elasticsearch.Objects.Query;
-using Fenlalio.CommonLibrary.Common.Elasticsearch.Parameters.Query;
-using Fenlalio.CommonLibrary.Common.Elasticsearch.Parameters.Query.BoolQuery;
-using Fenlalio.CommonLibrary.Common.Elasticsearch.Parameters.Query.Sort;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Controls;
-using Fenlalio.CommonLibrary.MetaModels.Controls.Api;
-using Fenlalio.CommonLibrary.MetaModels.Controls.Layout;
-using Fenlalio.CommonLibrary.MvcBase.DependencyResolution;
-using Fenlalio.CommonLibrary.EntityFramework;
-using AlneDex.Mvc.DataSheetManager.DataTransferCasement;
-using Fenlalio.CommonLibrary.CommonInterfaces.Dataexchange;
 
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 

@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-using Fenlalio.CommonLibrary.MvcBase.Custom.TreeElementBuilder;
 
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;

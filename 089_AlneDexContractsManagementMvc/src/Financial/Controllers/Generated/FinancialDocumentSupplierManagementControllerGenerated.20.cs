@@ -1,18 +1,13 @@
 using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.ContractsManagement.Services.Contracts.Financial;
-using AlneDex.ContractsManagement.Services.Contracts.PaymentGateway;
-using Fenlalio.CommonLibrary.Common.Application;
 using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DefaultViews;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Services.Contracts.DataSheet;
-using AlneDex.Services.Community.Contracts.Messaging;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {

@@ -7,53 +7,23 @@ using System.Web.Mvc;
 using System.Web.Hosting;
 using System.Web.UI.WebControls;
 
-using Fenlalio.CommonLibrary.Collections.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Expressions.Args;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcDataSheetManagement;
-using Fenlalio.CommonLibrary.MvcDataSheetManagement.Models;
-using Fenlalio.CommonLibrary.MvcDataSheets;
-using Fenlalio.CommonLibrary.MvcDataSheets.Models;
-using Fenlalio.CommonLibrary.MvcDataSheets.Models.Filters;
-using Fenlalio.CommonLibrary.MvcDataSheets.Models.Sort;
-using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Messages;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataEngines;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.ExceptionHandling;
-using Fenlalio.CommonLibrary.Validators;
-using Fenlalio.CommonLibrary.ViewElements.HtmlFilters;
 using Fenlalio.CommonLibrary.Common;
 
 using Newtonsoft.Json;
 
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.CommonBusiness.Mvc.ViewElements.Elements;
-using AlneDex.CommonBusiness.Mvc.ViewElements.Widgets;
-using AlneDex.CommonBusiness.Services.Contracts.CommonDocumentsManagement;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
-using AlneDex.ContractsManagement.Mvc.Financial.Models.ViewModels;
 using AlneDex.DataSheetManager;
-using AlneDex.DataSheetManager.Models.DataSheets;
-using AlneDex.DataSheetManager.Models.DataSheets.Filter;
-using AlneDex.ReferenceData.Mvc.ReferenceDataHelpers;
-using AlneDex.Services.Marketplace.Contracts.DataSheets;
-using AlneDex.Services.Marketplace.Contracts.DataSheets.Filters;
-using AlneDex.Services.Marketplace.Contracts.DataSheets.Filters.Expressions;
-using AlneDex.Services.Marketplace.Contracts.Enums;
 
-using MB_DS_Financial = AlneDex.Mvc.Marketplace.ModelBinders.Extra.MB_DS_Financial;
-using MB_WFL_Financial = AlneDex.Mvc.Marketplace.ModelBinders.Extra.MB_WFL_Financial;
 
-using TXT_Financial = AlneDex.Mvc.Marketplace.Resources.TXT_Financial;
 
 #endregion
 

@@ -6,26 +6,15 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Parameters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Expressions;
 using System.Web.Mvc;
 using System.Web.UI.WebControls;
 using AlneDex.ContractsManagement.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Declaration;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
 using AlneDex.ContractsManagement.Mvc.Financial.Resources;
 
 #region Using Directives
-using Fenlalio.CommonLibrary.MvcBase.Resources.MVCClient;
-using Fenlalio.CommonLibrary.DocumentsManager.Resources.Client;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Modal;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabs;
-using Fenlalio.CommonLibrary.MvcLib.ViewState;
-using Fenlalio.CommonLibrary.MvcBase.ReportsServiceClient;
 #endregion
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated

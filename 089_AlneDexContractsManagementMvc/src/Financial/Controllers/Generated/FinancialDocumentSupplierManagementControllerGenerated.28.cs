@@ -10,23 +10,12 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using AlneDex.ContractsManagement.Services.Contracts.Financial;
-using AlneDex.ContractsManagement.Services.Contracts.Supplier;
 using AlneDex.Services.Community.Contracts;
-using Fenlalio.ReferenceData.Client.Models;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Mvc.Community.Helpers;
-using AlneDex.Mvc.Marketplace.Providers;
-using AlneDex.Mvc.Marketplace.Tendering.Helpers;
 using AlneDex.Services.Marketplace.Contracts.Administration;
-using AlneDex.Services.Marketplace.Contracts.Community;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.BusinessItemLibrary.Shared.Filters;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using Fenlalio.Translator.Client.Resources;
-using AlneDex.Services.Community.Contracts.OrganizationManagement;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Helpers;
-using AlneDex.BusinessItemLibrary.Shared.MetaModel;
 using Fenlalio.CommonLibrary.MetaModels;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated

@@ -1,12 +1,8 @@
-using Fenlalio.CommonLibrary.MvcBase.Extensions.MVC.Controllers.MvcAuth;
-using Fenlalio.CommonLibrary.MvcBase.Extensions.MVC.Controllers.MvcAuth.Attributes;
 
 using System;
 
 
-using AlneDex.ContractsManagement.Services.Contracts.Erp.Generated.Diagnostics;
 
-using AlneDex.ContractsManagement.Mvc.Financial.Helpers;
 
 
 using System.Web.Mvc;
@@ -38,33 +34,6 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
     /// Controller FinancialDocumentSupplierManagement, for actions in screen ContractsManagement. This class contains the generated methods.
     /// </summary>
     public abstract partial class FinancialDocumentSupplierManagementControllerGenerated : ContractsManagementManagementControllerBase<FinancialDocumentSupplierManagementModel> {
-
-        protected virtual void ProcessAdvancedSearchAjaxBoundArguments() {
-            
-            
-            (Model.SearchCriteria.Value).AllWords2Search.Value = _advancedSearchAjaxAllWords2Search;
-            // The page number and paging style come straight from the ajax arguments.
-            // AdvancedSearchAjaxInternal resets the page to 0 anyway, so the bound page number
-            // does not decide where the search starts.
-            Model.PageNumber.Value = _advancedSearchAjaxPageNumber;
-            (Model.SearchCriteria.Value).StartIdx.Value = _advancedSearchAjaxStartIdx;
-            (Model.SearchCriteria.Value).EndIdx.Value = _advancedSearchAjaxEndIdx;
-            Model.CurrentPagingStyle.Value = _advancedSearchAjaxCurrentPagingStyle;
-            Model.DisplayAdvancedParams.Value = _advancedSearchAjaxDisplayAdvancedParams;
-            (Model.SearchCriteria.Value).OrderParam.Value = _advancedSearchAjaxOrderParam;
-            Model.SearchExecuted.Value = _advancedSearchAjaxSearchExecuted;
-            (Model.SearchCriteria.Value).Name.Value = _advancedSearchAjaxName;
-            (Model.SearchCriteria.Value).IssueDateFrom.Value = _advancedSearchAjaxIssueDateFrom;
-            (Model.SearchCriteria.Value).IssueDateTo.Value = _advancedSearchAjaxIssueDateTo;
-            (Model.SearchCriteria.Value).Buyer.Value = _advancedSearchAjaxBuyer;
-            (Model.SearchCriteria.Value).AmountMin.Value = _advancedSearchAjaxAmountMin;
-            (Model.SearchCriteria.Value).AmountMax.Value = _advancedSearchAjaxAmountMax;
-            (Model.SearchCriteria.Value).Type.Value = _advancedSearchAjaxType;
-            (Model.SearchCriteria.Value).FinancialDossierUniqueReference.Value = _advancedSearchAjaxFinancialDossierUniqueReference;
-            (Model.SearchCriteria.Value).State.Value = _advancedSearchAjaxState;
-            (Model.SearchCriteria.Value).VersionDateFrom.Value = _advancedSearchAjaxVersionDateFrom;
-            (Model.SearchCriteria.Value).VersionDateTo.Value = _advancedSearchAjaxVersionDateTo;
-        }
 
 	/// <summary>
 	/// The user executes the main action of screen ContractsManagement. They may or may not have filled a sample model.

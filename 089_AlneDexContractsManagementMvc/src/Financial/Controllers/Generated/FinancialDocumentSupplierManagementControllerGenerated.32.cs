@@ -4,11 +4,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {
     using AlneDex.ContractsManagement.Mvc.Financial.Models;
     using AlneDex.Entities.Marketplace;
-    using AlneDex.Entities.Marketplace.Attachments;
-    using AlneDex.Entities.Marketplace.Enumerations;
     using AlneDex.Entities.Marketplace.Tendering;
-    using AlneDex.Entities.Marketplace.Tendering.Linked;
-    using AlneDex.Entities.Marketplace.Tendering.SupplierManagement;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using System;
     using System.Collections.Generic;
@@ -18,23 +14,15 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
-    using Fenlalio.CommonLibrary.Services.Contracts.RepositoryEngine;
-    using Fenlalio.CommonLibrary.Services.Contracts.RepositoryEngine.Criteria;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Search;
-    using Fenlalio.CommonLibrary.MvcLib.Serialization;
-    using Fenlalio.CommonLibrary.MvcLib.Storage;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Design;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using AlneDex.ContractsManagement.Mvc.Financial.Controllers;

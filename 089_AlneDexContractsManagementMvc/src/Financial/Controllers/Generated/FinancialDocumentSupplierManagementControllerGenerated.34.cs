@@ -1,15 +1,12 @@
-using AlneDex.DataSheetManager.OfflineFiller.Controllers;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Financial.Models.Generated;
-using AlneDex.DataSheetManager.Controllers;
 #region Usings
 
 using System;
 using System.Configuration;
 using System.Linq;
-using System.Linq.Dynamic;
 using System.Web;
 using System.Web.Security;
 using System.Web.Mvc;
@@ -20,153 +17,46 @@ using System.Web.UI.WebControls;
 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ControlActionHandler.ControlActionHandlerGroup;
-using Fenlalio.CommonLibrary.MvcLib.ControlActionHandler.ControlActionHandlers;
-using Fenlalio.CommonLibrary.MvcLib.ControlActionHandler.Tags;
-using Fenlalio.CommonLibrary.MvcLib.ControlConfigurationManagement.ConfigurationManager;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.FilterManager;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Localization.Models.TermsTree;
-using Fenlalio.CommonLibrary.MvcLib.Localization.Translator;
-using Fenlalio.CommonLibrary.MvcLib.Meta.Models;
-using Fenlalio.CommonLibrary.MvcLib.MultiLingual.AuxilaryConcepts;
-using Fenlalio.CommonLibrary.MvcLib.MultiLingual.Base;
-using Fenlalio.CommonLibrary.MvcLib.MultiLingual.SpecificConcepts;
-using Fenlalio.CommonLibrary.MvcLib.MvcObject;
-using Fenlalio.CommonLibrary.MvcLib.MvcObject.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
-using Fenlalio.CommonLibrary.MvcLib.Validations.Localization.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Validations.Validations;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ContextMenu;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Effects;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementGroups;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms.Buttons;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms.DateTimeManager;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms.DateTimeManager.Dynamic;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms.Inputs;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Texts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.MultiLingual.TranslationService;
 
-using Fenlalio.CommonLibrary.Systems.MultiLingual.Models.TermsTree;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcLib.FilterManager.CaseManagerFilters;
-using Fenlalio.CommonLibrary.Common.Models;
-using Fenlalio.CommonLibrary.Systems.ResourceManager;
-using Fenlalio.CommonLibrary.MvcBase.FilterManager.Base.Models.Base;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Conditions;
-using Fenlalio.CommonLibrary.Common.Models.Scope;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.MulvasLib;
-using Fenlalio.CommonLibrary.Querybuilder;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.SHF;
-using Fenlalio.CommonLibrary.Systems.DocumentsManager.Models;
-using Fenlalio.CommonLibrary.Systems.ReferenceData.Proxies;
-using Fenlalio.CommonLibrary.Systems.EmailProcessor.Models;
-using Fenlalio.CommonLibrary.Systems.XMLInfrastructure.Contracts;
-using Fenlalio.CommonLibrary.Systems.FileManager.Contracts;
-using Fenlalio.CommonLibrary.Systems.XMLInfrastructure.Models.CVC;
-using Fenlalio.CommonLibrary.SOA.Attributes;
-using Fenlalio.CommonLibrary.SOA.Header;
-using Fenlalio.CommonLibrary.Systems.XMLInfrastructure.Helpers.XMLIS;
-using Fenlalio.CommonLibrary.Systems.XMLInfrastructure.Models.MetaData;
-using Fenlalio.CommonLibrary.Systems.XMLInfrastructure.Models.XMLIS;
-using Fenlalio.CommonLibrary.Translator;
-using Fenlalio.CommonLibrary.Utils;
 
-using AlneDex.ContractsManagement.Services.Contracts.ContractPrint;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.ProcurementProcedureDocuments.Services.Contracts.Organisation;
-using AlneDex.Services.OfferEvaluation.Contracts.CF;
-using AlneDex.Services.Marketplace.Contracts.UserContext;
-using AlneDex.Services.Marketplace.Contracts.Ordering;
 using AlneDex.PaymentGateway.Services.Contracts;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.ContractsManagement.Services.Contracts.Listing;
-using AlneDex.ContractsManagement.Services.Contracts.PublicEvaluation;
-using AlneDex.BLTemplate.Services.Contracts.Base;
-using AlneDex.ProcurementProcedureDocuments.Services.Contracts.MetaModel;
-using AlneDex.ContractsManagement.Services.Contracts.ContractSigning;
-using AlneDex.ContractsManagement.Services.Contracts.Maintenance;
 using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.ProcurementProcedureDocuments.Services.Contracts.Moderation;
 using AlneDex.ReferenceData.Entities;
-using AlneDex.ReferenceData.Services.Contracts;
-using AlneDex.ContractsManagement.Services.Contracts.Tasking;
-using AlneDex.ReferenceData.Entities.Moderation;
-using AlneDex.ReferenceData.Services.Contracts.Moderation;
-using AlneDex.ContractsManagement.Services.Contracts.Shared;
-using AlneDex.ContractsManagement.Services.Contracts.ProcurementProcedure;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.ReferenceData.Services.Implementation;
-using AlneDex.ReferenceData.Mvc.Controllers;
-using AlneDex.ContractsManagement.Services.Contracts.Checklist;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.ContractsManagement.Services.Contracts.Reporting;
-using AlneDex.ContractsManagement.Services.Contracts.Minuting;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.ContractsManagement.Services.Contracts.CPV;
-using AlneDex.ReferenceData.Services.Contracts.Address;
-using AlneDex.BLTemplate.Services.Contracts.Master;
-using AlneDex.BLTemplate.Services.Contracts.ExternalService;
 using AlneDex.ContractsManagement.Services.Contracts.Financial;
-using Fenlalio.CommonLibrary.Contracts.Contracts.Tasking;
-using AlneDex.Services.Community.Contracts.Company;
-using AlneDex.ReferenceData.Services.Contracts.Tags.Translation;
-using AlneDex.ProcurementProcedureDocuments.Services.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Systems.Auction;
 
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.ReferenceData.Entities;
-using AlneDex.ReferenceData.Services.Contracts;
-using AlneDex.ReferenceData.Entities.Moderation;
-using AlneDex.ReferenceData.Services.Contracts.Moderation;
-using AlneDex.ReferenceData.Services.Implementation;
-using AlneDex.ReferenceData.Services.Contracts.Address;
-using AlneDex.ReferenceData.Services.Contracts.Tags.Translation;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Company;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Systems.Auction;
-using AlneDex.Services.Marketplace.Contracts.Ordering;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 
 using Fenlalio.Translator.Services.Contracts;
 
-using AlneDex.ContractsManagement.Services.Contracts.ContractPrint;
-using AlneDex.ContractsManagement.Services.Contracts.CPV;
 using AlneDex.ContractsManagement.Services.Contracts.Financial;
-using AlneDex.ContractsManagement.Services.Contracts.Checklist;
-using AlneDex.ContractsManagement.Services.Contracts.ContractSigning;
 using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.ContractsManagement.Entities;
-using AlneDex.ContractsManagement.Services.Contracts.Listing;
-using AlneDex.ContractsManagement.Services.Contracts.Maintenance;
-using AlneDex.ContractsManagement.Services.Contracts.Minuting;
-using AlneDex.ContractsManagement.Services.Contracts.ProcurementProcedure;
-using AlneDex.ContractsManagement.Services.Contracts.PublicEvaluation;
-using AlneDex.ContractsManagement.Services.Contracts.Reporting;
-using AlneDex.ContractsManagement.Services.Contracts.Shared;
-using AlneDex.ContractsManagement.Services.Contracts.Tasking;
 
-using AlneDex.Mvc.Community.Common.Process.Modals.Cancel;
 
 using AlneDex.ContractsManagement.Mvc.Financial.Models.Generated;
 
@@ -177,7 +67,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
     /// <summary>
     /// Controls an MVC instance.
     /// </summary>
-    public abstract partial class FinancialDocumentSupplierManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.Financial.Controllers.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDocumentSupplierManagementModel > {
+    public abstract partial class FinancialDocumentSupplierManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDocumentSupplierManagementModel > {
 
         #region Selection methods
         /// <summary>

@@ -1,14 +1,9 @@
 using System;
 using System.Linq;
 using System.Web;
-using AlneDex.Mvc.Marketplace.Tendering.Generated.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcBase.ClientBase;
-using AlneDex.Services.Marketplace.Client;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.ContractsManagement.Services.Client.Financial;
 using AlneDex.ContractsManagement.Services.Contracts.Financial;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 

@@ -1,29 +1,16 @@
 using System.Web.Mvc;
 
-using Fenlalio.CommonLibrary.MvcLib.Mvc.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Mvc.Attributes;
 using Fenlalio.CommonLibrary.SOA;
 
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
-using AlneDex.Mvc.Marketplace.Contribution.Models;
-using AlneDex.Services.Marketplace.Contracts.Contribution;
 
-using Fenlalio.CommonLibrary.MvcLib.Mvc.ControllerHelpers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Mvc.Providers.ViewProviders;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Mvc.ControllerHelpers.Navigation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Finders;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Management;
-using Fenlalio.CommonLibrary.MvcLib.Translator;
-using Fenlalio.CommonLibrary.MvcLib.Pipelines;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using System.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Dom;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 
 using AlneDex.Services.Marketplace.Contracts.Tendering;

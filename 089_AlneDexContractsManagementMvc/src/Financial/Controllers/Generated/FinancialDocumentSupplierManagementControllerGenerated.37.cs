@@ -2,11 +2,8 @@ using System;
 using System.Configuration;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcLib.Controls;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Definitions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {
@@ -19,16 +16,10 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
-    using Fenlalio.CommonLibrary.Common.Exceptions;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Common.Message;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.Services.Contracts.AuditingExceptionManager;
     using System.Web.UI.HtmlControls;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Wizard;
-    using Fenlalio.CommonLibrary.MvcBase.Common.Services;
-    using Fenlalio.CommonLibrary.MvcLib.Definitions.Wizard;
     using AlneDex.ContractsManagement.Mvc.Financial.Models;
     using AlneDex.ContractsManagement.Mvc.Financial;
 

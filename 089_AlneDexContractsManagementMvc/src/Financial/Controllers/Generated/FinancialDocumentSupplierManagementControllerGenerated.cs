@@ -5,49 +5,27 @@ using System.Web.UI.WebControls;
 using System.Web;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Enum;
-using Fenlalio.CommonLibrary.MvcLib.Context;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Services.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Manager;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Section;
-using AlneDex.Mvc.Marketplace.Marketplace;
 using AlneDex.Mvc.Marketplace.Tendering;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Marketplace;
 using AlneDex.ContractsManagement.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.DataSheetManager.Mvc.Areas.DataSheetManager.Controllers.External;
-using AlneDex.DataSheetManager.Mvc.Areas.DataSheetManager.Controllers.Administration;
-using AlneDex.DataSheetManager.Mvc.Areas.DataSheetManager.Controllers.DataSheets;
-using AlneDex.DataSheetManager.Mvc.Areas.DataSheetManager.Controllers.Management;
-using AlneDex.BLTemplate.Mvc.Administration;
-using AlneDex.Mvc.Marketplace.Tendering.IntegratedPreAssessmentPhaseProductLots;
-using AlneDex.BLTemplate.Mvc.Marketplace.Tendering.IntegratedPreProposals;
-using AlneDex.BLTemplate.Mvc.Tendering.Offers;
-using AlneDex.BLTemplate.Mvc.Tendering.Reports;
-using AlneDex.Mvc.Marketplace.Exceptions;
 using AlneDex.BLTemplate.Mvc;
-using AlneDex.CommonBusiness.Mvc.DocumentsManagement;
-using AlneDex.CommonBusiness.Mvc.NodeManagement;
 using AlneDex.CommonBusiness.Mvc;
-using Fenlalio.CommonLibrary.DocumentsManager.Mvc.Controllers;
 using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.Archive.Client;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {
-    public abstract partial class FinancialDocumentSupplierManagementControllerGenerated: AlneDex.ContractsManagement.Mvc.ContractsManagement.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDocumentSupplierManagementModel>
+    public abstract partial class FinancialDocumentSupplierManagementControllerGenerated: AlneDex.ContractsManagement.Mvc.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDocumentSupplierManagementModel>
     {
 //**************************** Elements ***************************  
         //Form

@@ -1,0 +1,18 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+
+namespace AlneDex.Mvc.Marketplace.Tendering.Models
+{
+    [Serializable]
+    public class FinancialDocumentStateValueNode : EnumValueNodeBase<FinancialDocumentStateDataContract>
+    {
+        public FinancialDocumentStateValueNode()
+        {
+        }
+
+        public FinancialDocumentStateValueNode(FinancialDocumentStateDataContract value) : base(value)
+        {
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System.Runtime.Serialization;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    /// <summary>A financial document's state (the document screens' folders name these).</summary>
+    [DataContract]
+    public enum FinancialDocumentStateDataContract
+    {
+        [EnumMember]
+        WAITING_CONFIRMATION,
+
+        [EnumMember]
+        CONFIRMED,
+
+        [EnumMember]
+        REJECTED,
+
+        [EnumMember]
+        SENT_FOR_PAYMENT,
+
+        [EnumMember]
+        PAID_BY_CREDIT,
+
+        [EnumMember]
+        DEDUCTED,
+
+        [EnumMember]
+        ERROR,
+
+        [EnumMember]
+        NO_EFFECT,
+    }
+}
