@@ -1,6 +1,8 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Translator.Services.Contracts.Core;
+using AlneDex.ReferenceData.Mvc.Client.Helpers;
+using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
 
 namespace AlneDex.PTExternalIntegration.Mvc.Helpers
 {

@@ -1,6 +1,5 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
 
 namespace Fenlalio.ReferenceData.Mvc.Core.Models
 {
@@ -8,18 +7,7 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
     /// A category of a classification catalogue of the reference data, as the screens show it.
     /// </summary>
     [Serializable]
-    public class CategoryRefDataModel : MVCModelBase
+    public class CategoryRefDataModel : CategoryRefDataModelGenerated
     {
-        public CategoryRefDataModel()
-        {
-            Code = new StringValueNode();
-            AddChildNode(Code);
-            Description = new MultiLanguageStringValueNode();
-            AddChildNode(Description);
-        }
-
-        public StringValueNode Code { get; private set; }
-
-        public MultiLanguageStringValueNode Description { get; private set; }
     }
 }
