@@ -1149,5 +1149,10 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
 
         [OperationContract]
         ChangeProcedureReplyComplexToStateAccordingToBuyerActionsResponseMessage ChangeProcedureReplyComplexToStateAccordingToBuyerActions(ChangeProcedureReplyComplexToStateAccordingToBuyerActionsRequestMessage request);
+
+        /// <summary>Whether the action is enabled in the document's current state (its procedure profile's configuration).</summary>
+        [OperationContract]
+        [ServiceKnownType(typeof(AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureDocumentDataContract))]
+        IsActionEnabledForStateByPPIResponseMessage IsActionEnabledForStateByPPI(IsActionEnabledForStateByPPIRequestMessage request);
     }
 }

@@ -23,6 +23,6 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public string ActionTypeName { get; set; }
 
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.ProcedureProfile.IProcedureDocument Document { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.ProcedureProfile.IProcedureDocumentDataContract Document { get; set; }
     }
 }

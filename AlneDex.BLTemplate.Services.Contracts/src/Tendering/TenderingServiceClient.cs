@@ -1937,5 +1937,10 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         {
             return Call("ChangeProcedureReplyComplexToStateAccordingToBuyerActions", request, s => s.ChangeProcedureReplyComplexToStateAccordingToBuyerActions(request));
         }
+
+        public IsActionEnabledForStateByPPIResponseMessage IsActionEnabledForStateByPPI(IsActionEnabledForStateByPPIRequestMessage request)
+        {
+            return Call("IsActionEnabledForStateByPPI", request, s => s.IsActionEnabledForStateByPPI(request));
+        }
     }
 }

@@ -8,7 +8,7 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
     /// </summary>
     [DataContract]
     [Serializable]
-    public class ProcedureDocumentDataContract
+    public class ProcedureDocumentDataContract : IProcedureDocumentDataContract
     {
         [DataMember]
         public string PPI { get; set; }

@@ -19,6 +19,20 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             return target;
         }
 
+        /// <summary>The document of a screen as the services take it (its keys, profile document and state).</summary>
+        public static ProcedureDocumentDataContract Transform(IProcedureDocumentModel source)
+        {
+            if (source == null)
+                return null;
+            return new ProcedureDocumentDataContract
+            {
+                PPI = source.PPI.Value,
+                State = source.State.Value,
+                ProfileDocUniqueName = source.ProfileDocUniqueName.Value,
+                UniqueIdentifier = source.UniqueIdentifier.Value
+            };
+        }
+
         /// <summary>A procedure profile instance of the management console's PPI detail.</summary>
         public static ProcedureProfileInstanceModel Transform(ProcedureProfileInstanceModel target, ProcedureProfileInstanceDataContract source)
         {
