@@ -1,4 +1,5 @@
 using System.Security.Cryptography.X509Certificates;
+using AlneDex.Services.Community.Contracts.Certificatekb;
 using AlneDex.Services.Community.Contracts.Users;
 
 namespace AlneDex.STS.Security
@@ -23,6 +24,21 @@ namespace AlneDex.STS.Security
                 userAccessId = access != null ? access.Id : -1;
                 pin = access != null ? access.Password : null;
                 return access != null;
+            }
+        }
+
+        /// <summary>
+        /// The certificate as the certificate knowledge base knows it (recognized or not, its validity, its
+        /// sign-in options), through the community certificate service's pre-validation.
+        /// </summary>
+        public static Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.BusinessCertificateDataContract GetBusinessCertificate(X509Certificate2 certificate)
+        {
+            using (var client = new CertificatekbServiceClient())
+            {
+                return client.PreValidateCertificate(new PreValidateCertificateRequestMessage(AlneDexUtils.STSRequestMessageInfo())
+                {
+                    CertificateData = certificate.RawData
+                }).Certificate;
             }
         }
     }

@@ -8,5 +8,19 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Certificatekb
     [Serializable]
     public class BusinessCertificateDataContract : EntityDataContract
     {
+        /// <summary>Whether a recognized certificate of the knowledge base matched it.</summary>
+        [DataMember]
+        public bool IsRecognized { get; set; }
+
+        [DataMember]
+        public ValidityDataContract Validity { get; set; }
+
+        /// <summary>Whether its holder may sign in with it without the full validation.</summary>
+        [DataMember]
+        public bool? LoginWithCertificateWithoutProperValidation { get; set; }
+
+        /// <summary>Whether it is checked against no revocation list nor OCSP responder.</summary>
+        [DataMember]
+        public bool? NoCRLorOCSP { get; set; }
     }
 }
