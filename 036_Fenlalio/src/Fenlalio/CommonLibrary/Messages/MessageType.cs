@@ -40,5 +40,7 @@ namespace Fenlalio.CommonLibrary.Messages
         // The cache management screen's panel messages.
         info = Info,
         success = Success,
+        // The financial documents screen: a folder created.
+        GLOBAL_INFO = Info,
     }
 }

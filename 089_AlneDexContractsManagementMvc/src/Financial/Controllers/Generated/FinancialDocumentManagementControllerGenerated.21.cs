@@ -70,7 +70,7 @@ if(this.Model.MatchingResult.Value != null)
     // Each paginator gets its own trigger instance, so changing one paginator's trigger leaves the
     // other's unchanged.
     grdResultListLkPagination0.PostBackTrigger = new  MVCViewElementPostBackTrigger ();
-    grdResultListLkPagination0.PostBackTrigger.AreaName = this.AREA_NAME;
+    grdResultListLkPagination0.PostBackTrigger.AreaName = AREA_NAME;
     grdResultListLkPagination0.PostBackTrigger.ActionName = "ResultListGoToPage";
     grdResultListLkPagination0.PostBackTrigger.ControllerName = "FinancialDocumentManagement";
     // Both paginators target ResultListGoToPage on this controller, with the view arguments as
@@ -80,7 +80,7 @@ if(this.Model.MatchingResult.Value != null)
     this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.Paginators.Add(grdResultListLkPagination0);
     MVCViewGradualBindPaginatorGrid  grdResultListGrBindPaginator0  = new MVCViewGradualBindPaginatorGrid(Model.MatchingResult.Value.ChildNodesCount, Model.MatchingResult.Value.HasMoreChildNodes, this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
     grdResultListGrBindPaginator0.PostBackTrigger = new  MVCViewElementPostBackTrigger ();
-    grdResultListGrBindPaginator0.PostBackTrigger.AreaName = this.AREA_NAME;
+    grdResultListGrBindPaginator0.PostBackTrigger.AreaName = AREA_NAME;
     grdResultListGrBindPaginator0.PostBackTrigger.ActionName = "ResultListGoToPage";
     grdResultListGrBindPaginator0.PostBackTrigger.ControllerName = "FinancialDocumentManagement";
     grdResultListGrBindPaginator0.PostBackTrigger.Arguments = this.GetAllMvcViewArguments();
@@ -112,7 +112,7 @@ if(this.Model.MatchingResult.Value != null)
 			// Each sortable column gets its own trigger, kept in a local. Its "sort" argument and
 			// the button's CSS class are set only after every header has been added.
 			MVCViewElementCallActionTrigger orderByBindTriggerElementCallActionTrigger7 = new MVCViewElementCallActionTrigger();
-			orderByBindTriggerElementCallActionTrigger7.AreaName = this.AREA_NAME;
+			orderByBindTriggerElementCallActionTrigger7.AreaName = AREA_NAME;
 			orderByBindTriggerElementCallActionTrigger7.ControllerName = "FinancialDocumentManagement";
 			orderByBindTriggerElementCallActionTrigger7.ActionName = "ResultListOrderBy";
 			// Sorting runs as an AJAX call to ResultListOrderBy. The columnId literal tells the
@@ -137,7 +137,7 @@ if(this.Model.MatchingResult.Value != null)
 			headerColumnElement8.OrderByButton.Controller = this;
 			headerColumnElement8.OrderByButton.Text = new StringValueWrapper("&nbsp;");
 			MVCViewElementCallActionTrigger orderByBindTriggerElementCallActionTrigger10 = new MVCViewElementCallActionTrigger();
-			orderByBindTriggerElementCallActionTrigger10.AreaName = this.AREA_NAME;
+			orderByBindTriggerElementCallActionTrigger10.AreaName = AREA_NAME;
 			orderByBindTriggerElementCallActionTrigger10.ControllerName = "FinancialDocumentManagement";
 			orderByBindTriggerElementCallActionTrigger10.ActionName = "ResultListOrderBy";
 			orderByBindTriggerElementCallActionTrigger10.UseAjax = true;
@@ -153,7 +153,7 @@ if(this.Model.MatchingResult.Value != null)
 			headerColumnElement12.OrderByButton.Controller = this;
 			headerColumnElement12.OrderByButton.Text = new StringValueWrapper("&nbsp;");
 			MVCViewElementCallActionTrigger orderByBindTriggerElementCallActionTrigger13 = new MVCViewElementCallActionTrigger();
-			orderByBindTriggerElementCallActionTrigger13.AreaName = this.AREA_NAME;
+			orderByBindTriggerElementCallActionTrigger13.AreaName = AREA_NAME;
 			orderByBindTriggerElementCallActionTrigger13.ControllerName = "FinancialDocumentManagement";
 			orderByBindTriggerElementCallActionTrigger13.ActionName = "ResultListOrderBy";
 			orderByBindTriggerElementCallActionTrigger13.UseAjax = true;
@@ -169,7 +169,7 @@ if(this.Model.MatchingResult.Value != null)
 			headerColumnElement16.OrderByButton.Controller = this;
 			headerColumnElement16.OrderByButton.Text = new StringValueWrapper("&nbsp;");
 			MVCViewElementCallActionTrigger orderByBindTriggerElementCallActionTrigger19 = new MVCViewElementCallActionTrigger();
-			orderByBindTriggerElementCallActionTrigger19.AreaName = this.AREA_NAME;
+			orderByBindTriggerElementCallActionTrigger19.AreaName = AREA_NAME;
 			orderByBindTriggerElementCallActionTrigger19.ControllerName = "FinancialDocumentManagement";
 			orderByBindTriggerElementCallActionTrigger19.ActionName = "ResultListOrderBy";
 			orderByBindTriggerElementCallActionTrigger19.UseAjax = true;
@@ -204,7 +204,7 @@ if(this.Model.MatchingResult.Value != null)
 			headerColumnElement31.OrderByButton.Controller = this;
 			headerColumnElement31.OrderByButton.Text = new StringValueWrapper("&nbsp;");
 			MVCViewElementCallActionTrigger orderByBindTriggerElementCallActionTrigger32 = new MVCViewElementCallActionTrigger();
-			orderByBindTriggerElementCallActionTrigger32.AreaName = this.AREA_NAME;
+			orderByBindTriggerElementCallActionTrigger32.AreaName = AREA_NAME;
 			orderByBindTriggerElementCallActionTrigger32.ControllerName = "FinancialDocumentManagement";
 			orderByBindTriggerElementCallActionTrigger32.ActionName = "ResultListOrderBy";
 			orderByBindTriggerElementCallActionTrigger32.UseAjax = true;
@@ -226,7 +226,7 @@ if(this.Model.MatchingResult.Value != null)
 			headerColumnElement38.OrderByButton.Controller = this;
 			headerColumnElement38.OrderByButton.Text = new StringValueWrapper("&nbsp;");
 			MVCViewElementCallActionTrigger orderByBindTriggerElementCallActionTrigger41 = new MVCViewElementCallActionTrigger();
-			orderByBindTriggerElementCallActionTrigger41.AreaName = this.AREA_NAME;
+			orderByBindTriggerElementCallActionTrigger41.AreaName = AREA_NAME;
 			orderByBindTriggerElementCallActionTrigger41.ControllerName = "FinancialDocumentManagement";
 			orderByBindTriggerElementCallActionTrigger41.ActionName = "ResultListOrderBy";
 			orderByBindTriggerElementCallActionTrigger41.UseAjax = true;

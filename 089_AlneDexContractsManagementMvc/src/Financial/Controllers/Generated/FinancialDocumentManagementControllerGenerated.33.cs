@@ -185,7 +185,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			if (Model != null)
 			{
 				// <perspective id="236094" name="NotStarted" title="Not Started" />
-				if (Model.CurrentPerspective == FinancialDocumentManagementPerspectiveEnum.NotStarted)
+				if (Model.CurrentPerspective == FinancialDocumentManagementPerspectiveEnum.Default)
 				{
 					pageId = "23000337";
 				}
@@ -266,7 +266,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			if (Model != null)
 			{
 				// <perspective id="236094" name="NotStarted" title="Not Started" />
-				if (Model.CurrentPerspective == FinancialDocumentManagementPerspectiveEnum.NotStarted)
+				if (Model.CurrentPerspective == FinancialDocumentManagementPerspectiveEnum.Default)
 				{
 					packageId = "financial.23000337";
 				}

@@ -32,6 +32,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
             ScreenCode = screenCode;
         }
 
+        /// <summary>
+        /// A new element of the controller's screen with the given id: its screen code is the
+        /// controller's screen code and the id (as the elements built by hand spell it).
+        /// </summary>
+        public static T NewInstance<T>(MVCControllerBase controller, string id) where T : MVCViewElement, new()
+        {
+            return new T { ScreenCode = controller.ScreenCode + "." + id, Controller = controller, Id = id };
+        }
+
         public string ScreenCode { get; set; }
 
         public string Id { get; set; }

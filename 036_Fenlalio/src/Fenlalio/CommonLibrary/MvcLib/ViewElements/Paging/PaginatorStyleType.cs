@@ -69,5 +69,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         NumericalPaging = Numeric,
         // The store's shopping cart management: paging style 0 is AlphaNumeric (rows on demand), 1 Numeric.
         AlphaNumeric = Infinite,
+        // The financial documents screen: paging style 0 is DigitalPaginator (rows on demand) and 1
+        // IndexedPaginator (numbered pages).
+        DigitalPaginator = Infinite,
+        IndexedPaginator = Numeric,
     }
 }

@@ -7,6 +7,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
     /// </summary>
     public class MVCViewFormElementArgumentValue : MVCViewArgumentValue
     {
+        public MVCViewFormElementArgumentValue()
+        {
+        }
+
+        public MVCViewFormElementArgumentValue(Func<MVCViewElement> element)
+        {
+            Element = element;
+        }
+
         public Func<MVCViewElement> Element { get; set; }
 
         public override string ToScript()

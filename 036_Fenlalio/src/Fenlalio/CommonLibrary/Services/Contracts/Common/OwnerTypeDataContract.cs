@@ -28,6 +28,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
 
         SYSTEM = System,
         USER = User,
+        COMPANY = Company,
         /// <summary>The store's shopping cart management's name of a folder owned by one person.</summary>
         Person = Individual,
     }

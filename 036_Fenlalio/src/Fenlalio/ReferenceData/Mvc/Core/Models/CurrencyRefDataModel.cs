@@ -1,20 +1,10 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
 
 namespace Fenlalio.ReferenceData.Mvc.Core.Models
 {
     [Serializable]
-    public class CurrencyRefDataModel : MVCModelBase
+    public class CurrencyRefDataModel : CurrencyRefDataModelGenerated
     {
-        public CurrencyRefDataModel()
-        {
-            AddChildNode(Code = new StringValueNode());
-            AddChildNode(Description = new MultiLanguageStringValueNode());
-        }
-
-        public virtual StringValueNode Code { get; protected set; }
-        /// <summary>The description in the user's language, with its text in each language.</summary>
-        public virtual MultiLanguageStringValueNode Description { get; protected set; }
     }
 }
