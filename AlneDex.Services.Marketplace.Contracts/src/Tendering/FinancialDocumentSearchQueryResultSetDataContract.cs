@@ -3,7 +3,7 @@ using System.Runtime.Serialization;
 
 namespace AlneDex.Services.Marketplace.Contracts.Tendering
 {
-    /// <summary>A financial document the search found: its name, dates, parties, dossier, amount and states.</summary>
+    /// <summary>A financial document the search found: its name, dates, parties, dossier, amount, type and states.</summary>
     [DataContract]
     public class FinancialDocumentSearchQueryResultSetDataContract
     {
@@ -33,6 +33,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public string AmountCurrencyCode { get; set; }
+
+        [DataMember]
+        public FinancialDocumentTypeDataContract? Type { get; set; }
 
         [DataMember]
         public FinancialDocumentStateDataContract? State { get; set; }

@@ -96,6 +96,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             target.VersionDate.Value = source.VersionDate;
             target.Buyer.Value = source.Buyer;
             target.AmountCurrencyCode.Value = source.AmountCurrencyCode;
+            target.Type.Value = source.Type;
             target.State.Value = source.State;
             target.StateByFinancialEntity.Value = source.StateByFinancialEntity;
             return target;

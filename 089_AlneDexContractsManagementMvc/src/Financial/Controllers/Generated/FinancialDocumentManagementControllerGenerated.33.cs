@@ -164,9 +164,9 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 		/// <inheritdoc />
 		protected override string GetHyperLink() {
 			string hyperLink = null;
-			// A link is produced only for the Default init action. Any other init action, or a
+			// A link is produced only for the Index (default) init action. Any other init action, or a
 			// null model, returns null.
-			if( Model != null && Model.InitAction == InitActionEnum.Default ) {
+			if( Model != null && Model.InitAction == FinancialDocumentManagementInitActionEnum.Index ) {
 				hyperLink = GetIndexHyperLink();
 			}
 			return hyperLink;

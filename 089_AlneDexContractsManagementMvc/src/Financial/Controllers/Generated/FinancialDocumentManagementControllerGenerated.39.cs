@@ -30,7 +30,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
 					Model.SelectedFolder.Value = null;
 					// Removed from selection, which means - in refresh will not be found and selected
 					this.AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Info, string.Format(this.GetGlobalSentenceValue("Global.Messages.DeletedFolder", "Folder {0} deleted."), DeleteFolderFolderName));
-					FolderFolderName = this.GetCurrentPerspective().ToString();
+					FolderFolderName = this.GetCurrentPerspective(FolderFolderName).ToString();
 					this.ResetManagement(true);
 					using (var writer = this.CreateHtmlTextWriter()) {
 						_tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders.Render(writer);

@@ -5,7 +5,7 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 
 namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 {
-    /// <summary>The generated part of a financial document the search found (a row of the financial document search): its name, dates, parties, dossier, amount and states.</summary>
+    /// <summary>The generated part of a financial document the search found (a row of the financial document search): its name, dates, parties, dossier, amount, type and states.</summary>
     [Serializable]
     public abstract class FinancialDocumentSearchQueryResultSetModelGenerated : MVCModelBase
     {
@@ -29,6 +29,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(Buyer);
             AmountCurrencyCode = new StringValueNode();
             AddChildNode(AmountCurrencyCode);
+            Type = new FinancialDocumentTypeValueNode();
+            AddChildNode(Type);
             State = new FinancialDocumentStateValueNode();
             AddChildNode(State);
             StateByFinancialEntity = new FinancialDocumentStateByFinancialEntityValueNode();
@@ -52,6 +54,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public virtual StringValueNode Buyer { get; protected set; }
 
         public virtual StringValueNode AmountCurrencyCode { get; protected set; }
+
+        public virtual FinancialDocumentTypeValueNode Type { get; protected set; }
 
         public virtual FinancialDocumentStateValueNode State { get; protected set; }
 
