@@ -22,6 +22,7 @@ using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
+using CommonLibrarySentences = Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
 
 using Fenlalio.CommonLibrary.Messages;
 
