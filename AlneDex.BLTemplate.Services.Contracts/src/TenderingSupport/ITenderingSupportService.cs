@@ -50,6 +50,9 @@ namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
         InitPaymentTermQuestionBuyerModelResponseMessage InitPaymentTermQuestionBuyerModel(InitPaymentTermQuestionBuyerModelRequestMessage request);
 
         [OperationContract]
+        InitSingleDateTimeQuestionBuyerModelResponseMessage InitSingleDateTimeQuestionBuyerModel(InitSingleDateTimeQuestionBuyerModelRequestMessage request);
+
+        [OperationContract]
         CheckIfImportLotsHasEndedResponseMessage CheckIfImportLotsHasEnded(CheckIfImportLotsHasEndedRequestMessage request);
 
         [OperationContract]

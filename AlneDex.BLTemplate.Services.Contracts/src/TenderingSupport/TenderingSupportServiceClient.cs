@@ -103,6 +103,11 @@ namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
             return Call("InitPaymentTermQuestionBuyerModel", request, s => s.InitPaymentTermQuestionBuyerModel(request));
         }
 
+        public InitSingleDateTimeQuestionBuyerModelResponseMessage InitSingleDateTimeQuestionBuyerModel(InitSingleDateTimeQuestionBuyerModelRequestMessage request)
+        {
+            return Call("InitSingleDateTimeQuestionBuyerModel", request, s => s.InitSingleDateTimeQuestionBuyerModel(request));
+        }
+
         public CheckIfImportLotsHasEndedResponseMessage CheckIfImportLotsHasEnded(CheckIfImportLotsHasEndedRequestMessage request)
         {
             return Call("CheckIfImportLotsHasEnded", request, s => s.CheckIfImportLotsHasEnded(request));
