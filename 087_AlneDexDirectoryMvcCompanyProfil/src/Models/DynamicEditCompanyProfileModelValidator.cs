@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Fenlalio.CommonLibrary.Common.Extensions;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
 using AlneDex.Directory.Mvc.Helpers;
 using AlneDex.Directory.Services.Contracts;
@@ -119,7 +120,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
                                                 ValidationHelper.AddValidationErrorMessage(extra.Value.BooleanValue, ValidationMessagesTypeEnum.IsRequired, field.Value.FieldName.Value);
                                             }
                                             break;
-                                        case CompanyRegistryFieldDataTypeDataContract.Lookup:
+                                        case CompanyRegistryFieldDataTypeDataContract.SelectOption:
 
                                             if (extra.Value.SelectOptionId.HasValue == false)
                                             {
@@ -152,7 +153,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
 
             if (node.CurrentCompany.Value.WantToDO.HasValue)
             {
-                if (node.CurrentCompany.Value.WantToDO.Value == WantToDODataContract.Buyer)
+                if (node.CurrentCompany.Value.WantToDO.Value == WantToDODataContract.Buy)
                 {
                     // A buyer must use the document type whose English description is exactly
                     // "VAT". The comparison is ordinal, so "vat" or "VAT " fails.
@@ -180,12 +181,11 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
                     // Only document types with external id "03" get the fiscal ID and commercial
                     // name check. For any other id the list stays empty and no error is added.
                     if (string.Equals(vat.ExternalID, "03"))
-                        invalidStrings = ValidationHelper.ValidateFiscalIDAndCommercialName(
+                        invalidStrings = new AlneDex.Entities.Community.Companies.Company().ValidateFiscalID(
                             node.CurrentCompany.Value.VAT.Value,
                             node.CurrentCompany.Value.CountryOriginCode.Value,
-                            node.CurrentCompany.Value.Code.Value,
-                            node.CurrentCompany.Value.CommercialName.Value,
-                            true);
+                            !string.IsNullOrEmpty(node.CurrentCompany.Value.CommercialName.Value),
+                            true, out bool isFiscalIDMandatory, out bool isCommercialNameMandatory);
 
                     // Each message returned is attached to the tax number as its own error.
                     if (!invalidStrings.IsNullOrEmpty())
