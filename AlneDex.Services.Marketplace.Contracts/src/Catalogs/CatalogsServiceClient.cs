@@ -54,6 +54,24 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
             }
         }
 
+        public InitZalvaRoOfferDetailResponseMessage InitZalvaRoOfferDetail(InitZalvaRoOfferDetailRequestMessage request)
+        {
+            Channel.BeforeRequest("InitZalvaRoOfferDetail", request);
+            try
+            {
+                return Channel.Service.InitZalvaRoOfferDetail(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitZalvaRoOfferDetail", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitZalvaRoOfferDetail", request);
+            }
+        }
+
         public PurchaseTrainingSessionSeatsResponseMessage PurchaseTrainingSessionSeats(PurchaseTrainingSessionSeatsRequestMessage request)
         {
             Channel.BeforeRequest("PurchaseTrainingSessionSeats", request);

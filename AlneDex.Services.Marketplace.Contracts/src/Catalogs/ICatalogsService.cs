@@ -13,6 +13,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
         InitZalvaRoShoppingCartDetailResponseMessage InitZalvaRoShoppingCartDetail(InitZalvaRoShoppingCartDetailRequestMessage request);
 
         [OperationContract]
+        InitZalvaRoOfferDetailResponseMessage InitZalvaRoOfferDetail(InitZalvaRoOfferDetailRequestMessage request);
+
+        [OperationContract]
         PurchaseTrainingSessionSeatsResponseMessage PurchaseTrainingSessionSeats(PurchaseTrainingSessionSeatsRequestMessage request);
 
         [OperationContract]

@@ -46,7 +46,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 				HelpText = downloadColField,
 				Title = downloadColField,
 				Text = downloadColField,				
-				OpenInNewWindow = new DelegateValueWrapper<bool?>(() =>
+				OpenInNewWindow = new DelegateValueWrapper<bool>(() =>
 				{
 					// Always false, so the download link never opens a new window.
 					return false;

@@ -9,6 +9,7 @@ using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using System;
 using System.Collections.Generic;
+using Fenlalio.CommonLibrary.Collections;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
@@ -42,10 +43,10 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                     Controller = this,
                     Id = "trButtonRow_tdButtonCell",
                     ParentElement = _trButtonRow,
-                    ColumnSpan = 2,         
+                    ColumnSpan = new IntValueWrapper(2),         
                 };
 
-                _trButtonRowTdButtonCell.AddAttributes["style"] = "padding-top:10px";                
+                _trButtonRowTdButtonCell.AddAttributes[new StringValueWrapper("style")] = new StringValueWrapper("padding-top:10px");                
                 // The collection must exist before the child is added; the placeholder is created
                 // by the next call and then attached here.
                 _trButtonRowTdButtonCell.ChildElements = new MVCViewElementCollection<MVCViewElement>();
@@ -55,7 +56,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                 _trButtonRowTdButtonCell.ChildElements.Add(_trButtonRowTdButtonCellTbToolBarPlaceHolder);
                 // ColumnSpan is already 2 from the initializer; setting it again has no further
                 // effect.
-                _trButtonRowTdButtonCell.ColumnSpan = 2;
+                _trButtonRowTdButtonCell.ColumnSpan = new IntValueWrapper(2);
 
             }
         }
@@ -157,7 +158,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                 // form while the request runs, so the page is not replaced. The service action
                 // configuration is then applied to the button under the key
                 // "OfferDetail.AddToCart".
-                _trButtonRowTdButtonCellTbToolBarPlaceHolderBtnTopAddToCart.OnClick.Add(new MVCViewElementCallActionTrigger() { AreaName = AREA_NAME, ControllerName = "OfferDetail", ActionName = "AddToCart", UseAjax = true, BlockForm = true, Method = GeneratedConstants.HttpPostAction }); GetServiceActionConfiguration(new[] { "OfferDetail.AddToCart" }, _trButtonRowTdButtonCellTbToolBarPlaceHolderBtnTopAddToCart);
+                _trButtonRowTdButtonCellTbToolBarPlaceHolderBtnTopAddToCart.OnClick.Add(new MVCViewElementCallActionTrigger() { AreaName = AREA_NAME, ControllerName = "OfferDetail", ActionName = "AddToCart", UseAjax = true, BlockForm = true, Method = HttpVerbs.Post }); GetServiceActionConfiguration(new[] { "OfferDetail.AddToCart" }, _trButtonRowTdButtonCellTbToolBarPlaceHolderBtnTopAddToCart);
 
             }
         }

@@ -15,6 +15,7 @@ using AlneDex.ZalvaRo.Mvc.Store.Models;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
 using AlneDex.ZalvaRo.Mvc.Store.Models.Generated;
+using AlneDex.PaymentGateway.Mvc.Core.Models;
 
 namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 {

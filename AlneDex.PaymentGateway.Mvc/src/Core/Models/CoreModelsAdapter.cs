@@ -17,6 +17,7 @@ namespace AlneDex.PaymentGateway.Mvc.Core.Models
             target = target ?? new PaymentNoteModel();
             target.CurrencyCode.Value = source.CurrencyCode;
             target.ExpirationDate.Value = source.ExpirationDate;
+            target.Value.Value = source.Value;
             return target;
         }
 

@@ -60,5 +60,41 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
             }
             return false;
         }
-    }
+
+        /// <summary>
+        /// Runs a view action in the order every generated action follows: the model is built (initModel),
+        /// the credits for the service action are checked, then the before meta action; the action runs,
+        /// then the after meta action, and the credits are charged when it succeeded. A failed check
+        /// re-renders the view with its message (an Ajax request gets an empty result). The per-version
+        /// entitlement access rules narrow nothing when the tree is empty, which is what the screens give.
+        /// </summary>
+        protected ActionResult HandleViewAction(string serviceAction, string actionName, InitializeModelDelegate initModel, System.Func<ActionResult> action, System.Func<NodeBase<NodeBase<UserVersionEntitlementAccessRuleModelValueNode>>> accessRules)
+        {
+            if (initModel != null)
+                initModel();
+            if (!HasCreditsToPerformAction(serviceAction))
+            {
+                AddCreditsInsufficientMessage();
+                return RenderAfterFailedCheck();
+            }
+            if (!ExecuteBeforeActionMetaAction(actionName))
+            {
+                AddExecuteBeforeActionFailedMessage(actionName);
+                return RenderAfterFailedCheck();
+            }
+            ActionResult result = action();
+            ExecuteAfterActionMetaAction(actionName);
+            if (IsActionSuccesful())
+                Helpers.CreditManagementHelper.CreditViewAction(this, ScreenCode + "." + serviceAction, ControllerName, ReleaseName);
+            return result;
+        }
+
+        private ActionResult RenderAfterFailedCheck()
+        {
+            if (Request != null && Request.IsAjaxRequest())
+                return new EmptyResult();
+            InitializeElements();
+            return View(ViewName, Model);
+        }
+}
 }

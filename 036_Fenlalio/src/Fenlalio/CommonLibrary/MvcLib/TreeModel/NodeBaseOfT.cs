@@ -16,6 +16,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             get { return base.ChildNodes.Cast<T>(); }
         }
 
+        /// <summary>A new node with no children.</summary>
+        public static NodeBase<T> Empty
+        {
+            get { return new NodeBase<T>(); }
+        }
+
         public int Count
         {
             get { return base.ChildNodes.Count; }
