@@ -82,5 +82,21 @@ namespace AlneDex.Tests
                 StringAssert.Contains("StoreServiceClientGenerated.InitShoppingCartManagementModel", html);
             }
         }
+
+        [Test]
+        public void SignedInOfferDetail_RunsItsIndexThroughHandleViewActionWhichAsksTheStoreService()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("038_AlneDexZalvaRoMvcStore"))
+            {
+                site.SignIn();
+                // The offer detail (where an offer is added to the cart): HandleViewAction builds the model, passes the
+                // credits and meta action checks, and IndexInternal asks the store service (127.0.0.1:8088, no host).
+                HttpResponseMessage page = site.Get("/Store/OfferDetail/Index?offerId=1");
+                string html = page.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.InternalServerError, page.StatusCode, html);
+                StringAssert.Contains("HandleViewAction", html);
+                StringAssert.Contains("StoreServiceClientGenerated.InitOfferDetailModel", html);
+            }
+        }
     }
 }
