@@ -84,18 +84,19 @@ namespace AlneDex.Tests
         }
 
         [Test]
-        public void SignedInOfferDetail_RunsItsIndexThroughHandleViewActionWhichAsksTheStoreService()
+        public void SignedInOfferDetail_RunsItsIndexThroughHandleViewAction_WhichRefusesItWithoutCredits()
         {
             using (StandInWebHost site = StandInWebHost.Start("038_AlneDexZalvaRoMvcStore"))
             {
                 site.SignIn();
-                // The offer detail (where an offer is added to the cart): HandleViewAction builds the model, passes the
-                // credits and meta action checks, and IndexInternal asks the store service (127.0.0.1:8088, no host).
+                // The offer detail (where an offer is added to the cart): HandleViewAction builds the model, then
+                // checks the credits of "OfferDetail.Index"; the billing stand-in answers unpaid, so the screen is
+                // rendered with the credits message and its element tree, without asking the store service.
                 HttpResponseMessage page = site.Get("/Store/OfferDetail/Index?offerId=1");
                 string html = page.Content.ReadAsStringAsync().Result;
-                Assert.AreEqual(HttpStatusCode.InternalServerError, page.StatusCode, html);
-                StringAssert.Contains("HandleViewAction", html);
-                StringAssert.Contains("StoreServiceClientGenerated.InitOfferDetailModel", html);
+                Assert.AreEqual(HttpStatusCode.OK, page.StatusCode, html);
+                StringAssert.Contains("There are not enough credits to perform this action.", html);
+                StringAssert.Contains("id=\"btnTopAddToCart\"", html);
             }
         }
     }
