@@ -1,0 +1,10 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
+{
+    [Serializable]
+    public class MetaObjectContextModelValueNodeCollectionValueNode : MVCModelValueNodeCollectionBase<MetaObjectContextModelValueNode, MetaObjectContextModel>
+    {
+    }
+}

@@ -1,0 +1,55 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated
+{
+    /// <summary>The generated part of a SIIF integration of a contract (agreement point and pillar, expense type, budget sources): its value nodes.</summary>
+    [Serializable]
+    public abstract class SIIFIntegrationModelGenerated : MVCEntityModelBase
+    {
+        protected SIIFIntegrationModelGenerated()
+        {
+            AgreementPointCode = new StringValueNode();
+            AddChildNode(AgreementPointCode);
+            AgreementPillarCode = new StringValueNode();
+            AddChildNode(AgreementPillarCode);
+            ExpenseType = new ExpenseTypeEnumValueNode();
+            AddChildNode(ExpenseType);
+            BudgetOrigin = new BudgetOriginEnumValueNode();
+            AddChildNode(BudgetOrigin);
+            GeneralNationalBudget = new DecimalValueNode();
+            AddChildNode(GeneralNationalBudget);
+            GeneralSystemOfParticipations = new DecimalValueNode();
+            AddChildNode(GeneralSystemOfParticipations);
+            GeneralRoyaltySystem = new DecimalValueNode();
+            AddChildNode(GeneralRoyaltySystem);
+            OwnResourcesAGRI = new DecimalValueNode();
+            AddChildNode(OwnResourcesAGRI);
+            CreditResources = new DecimalValueNode();
+            AddChildNode(CreditResources);
+            OwnResources = new DecimalValueNode();
+            AddChildNode(OwnResources);
+        }
+
+        public virtual StringValueNode AgreementPointCode { get; protected set; }
+
+        public virtual StringValueNode AgreementPillarCode { get; protected set; }
+
+        public virtual ExpenseTypeEnumValueNode ExpenseType { get; protected set; }
+
+        public virtual BudgetOriginEnumValueNode BudgetOrigin { get; protected set; }
+
+        public virtual DecimalValueNode GeneralNationalBudget { get; protected set; }
+
+        public virtual DecimalValueNode GeneralSystemOfParticipations { get; protected set; }
+
+        public virtual DecimalValueNode GeneralRoyaltySystem { get; protected set; }
+
+        public virtual DecimalValueNode OwnResourcesAGRI { get; protected set; }
+
+        public virtual DecimalValueNode CreditResources { get; protected set; }
+
+        public virtual DecimalValueNode OwnResources { get; protected set; }
+    }
+}

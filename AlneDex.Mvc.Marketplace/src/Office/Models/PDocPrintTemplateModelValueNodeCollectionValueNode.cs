@@ -1,0 +1,10 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+namespace AlneDex.Mvc.Marketplace.Office.Models
+{
+    [Serializable]
+    public class PDocPrintTemplateModelValueNodeCollectionValueNode : MVCModelValueNodeCollectionBase<PDocPrintTemplateModelValueNode, PDocPrintTemplateModel>
+    {
+    }
+}

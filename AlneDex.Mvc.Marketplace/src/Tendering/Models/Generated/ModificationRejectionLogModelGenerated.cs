@@ -1,0 +1,19 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
+{
+    /// <summary>The generated part of a rejection of a contract modification, as logged: its value nodes.</summary>
+    [Serializable]
+    public abstract class ModificationRejectionLogModelGenerated : MVCEntityModelBase
+    {
+        protected ModificationRejectionLogModelGenerated()
+        {
+            Reason = new StringValueNode();
+            AddChildNode(Reason);
+        }
+
+        public virtual StringValueNode Reason { get; protected set; }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
+
+namespace AlneDex.Mvc.Marketplace.Tendering.Models
+{
+    /// <summary>A rejection of a contract modification, as logged. (the members are the generated base's).</summary>
+    [Serializable]
+    public class ModificationRejectionLogModel : ModificationRejectionLogModelGenerated
+    {
+        public override object Clone()
+        {
+            return MemberwiseClone();
+        }
+    }
+}
