@@ -4,16 +4,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models {
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.ValueNodes;
-    using Fenlalio.CommonLibrary.MvcLib.Converters;
-    using Fenlalio.CommonLibrary.MvcLib.Controls;
-    using Fenlalio.CommonLibrary.MvcLib.StepNavigation;
-    using Fenlalio.CommonLibrary.Common.ExtensionMethods;
-    using Fenlalio.CommonLibrary.Common.IntCommands;
-    using Fenlalio.CommonLibrary.MvcStepFlow;
-    using Fenlalio.CommonLibrary.MvcStepFlow.Controls;
-    using Fenlalio.CommonLibrary.MvcStepFlow.Models;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     
     

@@ -1,17 +1,10 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
 {
-	using Fenlalio.CommonLibrary.ServicesContracts.Attributes;
-	using Fenlalio.CommonLibrary.ServicesContracts.Contexts;
 	using System.Web.Mvc;
 	using System.Xml.Serialization;
-	using Fenlalio.Commonlibrary.Common.Exceptions;
-	using Fenlalio.CommonLibrary.DocumentsManager.Contracts;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-	using Fenlalio.CommonLibrary.MvcLib.TreeModel.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MvcLib.Interfaces.Extendability;
-	using Fenlalio.CommonLibrary.MvcBase.Mvc.Models;
 	using Newtonsoft.Json;
 
 	public abstract partial class ProcurementContractEditModelGenerated : Fenlalio.CommonLibrary.MvcLib.Models.MVCInstanceModelBase
