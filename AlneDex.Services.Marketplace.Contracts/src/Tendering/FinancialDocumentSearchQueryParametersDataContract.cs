@@ -59,6 +59,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         [DataMember]
         public bool? SearchingAsSupplier { get; set; }
 
+        /// <summary>Set by the document move dialog's picker: the documents that can be moved between dossiers (069 passes it on).</summary>
+        [DataMember]
+        public bool? MoveMode { get; set; }
+
         [DataMember]
         public FinancialDocumentSearchOrderParamDataContract? OrderParam { get; set; }
 

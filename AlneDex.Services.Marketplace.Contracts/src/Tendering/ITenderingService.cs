@@ -39,5 +39,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         /// <summary>Searches the financial dossiers.</summary>
         [OperationContract]
         FinancialDossierSearchResponseMessage FinancialDossierSearch(FinancialDossierSearchRequestMessage request);
+
+        /// <summary>Searches the financial documents (069's TenderingService implements it).</summary>
+        [OperationContract]
+        FinancialDocumentSearchResponseMessage FinancialDocumentSearch(FinancialDocumentSearchRequestMessage request);
     }
 }

@@ -177,5 +177,23 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
                 Channel.AfterRequest("FinancialDossierSearch", request);
             }
         }
+
+        public FinancialDocumentSearchResponseMessage FinancialDocumentSearch(FinancialDocumentSearchRequestMessage request)
+        {
+            Channel.BeforeRequest("FinancialDocumentSearch", request);
+            try
+            {
+                return Channel.Service.FinancialDocumentSearch(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("FinancialDocumentSearch", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("FinancialDocumentSearch", request);
+            }
+        }
     }
 }

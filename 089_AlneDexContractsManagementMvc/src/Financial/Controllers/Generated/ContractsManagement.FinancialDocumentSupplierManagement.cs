@@ -4,7 +4,6 @@ using System.Web.Mvc;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
-using AlneDex.ContractsManagement.Services.Contracts.Results;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.ContractsManagement.Entities;

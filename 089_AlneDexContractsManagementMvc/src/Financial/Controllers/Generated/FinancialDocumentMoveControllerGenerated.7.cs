@@ -4,80 +4,23 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     using System.Web;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Dynamic;
-    using Fenlalio.CommonLibrary.Common.Enums;
-    using Fenlalio.CommonLibrary.Common.Validation;
-    using Fenlalio.CommonLibrary.Common.Wrappers;
-    using Fenlalio.CommonLibrary.DocumentsManager.DocumentRetrievers;
-    using Fenlalio.CommonLibrary.DocumentsManager.Entities.Mandatory.Document.Attachment;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Entities.ObjectiveOperation;
-    using Fenlalio.CommonLibrary.Entities.ObjectiveOperation.Result;
-    using Fenlalio.CommonLibrary.Entities.ObjectiveOperation.Runtime.Request;
-    using Fenlalio.CommonLibrary.Entities.ObjectiveOperation.Runtime.Result;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Helpers.Runtime;
-    using Fenlalio.CommonLibrary.MvcBase.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Entities;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ExtensionMethods;
-    using Fenlalio.CommonLibrary.MvcLib.ResultsAsync;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Panels;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
-    using Fenlalio.CommonLibrary.Utilities;
-    using AlneDex.Entities.Community.Generated;
-    using AlneDex.Entities.LandingPageAndHomePage.Generated;
-    using AlneDex.Entities.Marketplace.Activity.Generated;
-    using AlneDex.Entities.Marketplace.Activity.Result.Generated;
-    using AlneDex.Entities.Marketplace.CommonVocabulary.ActivityCategory.Generated;
-    using AlneDex.Entities.Marketplace.CommonVocabulary.Organization.Generated;
-    using AlneDex.Entities.Marketplace.CommonVocabulary.User.Generated;
-    using AlneDex.Entities.Marketplace.Document.Attachment;
-    using AlneDex.Entities.Marketplace.Document.Attachment.Result;
-    using AlneDex.Entities.Marketplace.Document.GeneratedDocument;
-    using AlneDex.Entities.Marketplace.Document.Generated;
-    using AlneDex.Entities.Marketplace.Document.TemplateDesigner.Generated;
-    using AlneDex.Entities.Marketplace.Document.TemplateDocument.Generated;
-    using AlneDex.Entities.Marketplace.Security.Generated;
-    using AlneDex.Entities.ProcurementProcedure.Configuration.Generated;
-    using AlneDex.Entities.ProcurementProcedure.Configuration.NationalRegulation.Generated;
-    using AlneDex.Entities.ProcurementProcedure.Definition.DefinedConfiguration.Generated;
-    using AlneDex.Entities.ProcurementProcedure.Generated;
-    using AlneDex.Entities.ProcurementProcedure.RecommenderService.Generated;
-    using AlneDex.Mvc.Community.Generated;
-    using AlneDex.Mvc.LandingPageAndHomePage.Generated;
-    using AlneDex.Mvc.Marketplace.Activity.Generated;
-    using AlneDex.Mvc.Marketplace.Activity.Result.Generated;
-    using AlneDex.Mvc.Marketplace.CommonVocabulary.ActivityCategory.Generated;
-    using AlneDex.Mvc.Marketplace.CommonVocabulary.Organization.Generated;
-    using AlneDex.Mvc.Marketplace.CommonVocabulary.User.Generated;
-    using AlneDex.Mvc.Marketplace.Document.GeneratedDocument;
-    using AlneDex.Mvc.Marketplace.Document.Generated;
-    using AlneDex.Mvc.Marketplace.Document.TemplateDesigner.Generated;
-    using AlneDex.Mvc.Marketplace.Document.TemplateDocument.Generated;
-    using AlneDex.Mvc.Marketplace.Security.Generated;
-    using AlneDex.Mvc.ProcurementProcedure.Phase.Generated;
-    using AlneDex.Mvc.ProcurementProcedure.RecommenderService.Generated;
-    using AlneDex.Mvc.SugesstionsAndComplaints.Generated;
     using AlneDex.Mvc.Marketplace.Tendering;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.ContractsManagement.Mvc.Financial.ApermLibViewElementModel;
     using AlneDex.ContractsManagement.Mvc.Financial.Models;
-    using AlneDex.ContractsManagement.Mvc.Financial.ViewModels;
-    using AlneDex.CommonBusiness.Mvc.ActivityStream;
-    using AlneDex.CommonBusiness.Mvc.Assets;
-    using AlneDex.CommonBusiness.Mvc.BLTemplate;
     using AlneDex.ReferenceData.Mvc.Client;
     using System.Linq.Expressions;
     
     /// <summary>
     /// Automatically generated class.
     /// </summary>
-    public abstract partial class FinancialDocumentMoveControllerGenerated : AlneDex.ContractsManagement.Mvc.Financial.Controllers.ContractsManagementControllerBase<FinancialDocumentMoveModel>
+    public abstract partial class FinancialDocumentMoveControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementControllerBase<FinancialDocumentMoveModel>
     {
         #region Public Methods
         

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
-using Fenlalio.CommonLibrary.CommonBase;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;

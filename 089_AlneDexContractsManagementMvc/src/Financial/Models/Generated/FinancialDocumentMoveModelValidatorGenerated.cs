@@ -1,7 +1,6 @@
 using System;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.CommonBase;
 
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Models.Generated

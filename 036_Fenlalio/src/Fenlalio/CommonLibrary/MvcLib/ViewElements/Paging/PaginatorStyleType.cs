@@ -73,5 +73,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // IndexedPaginator (numbered pages).
         DigitalPaginator = Infinite,
         IndexedPaginator = Numeric,
+        // The supplier's financial documents screen: paging style 0 is PAGINATION (rows on demand) and 1
+        // SCROLLING (numbered pages).
+        PAGINATION = Infinite,
+        SCROLLING = Numeric,
     }
 }
