@@ -21,34 +21,6 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
     public abstract partial class BidTermQuestionSupplierControllerGenerated : DataSheetControllerBase<BidTermQuestionSupplierModel>
     {
         /// <summary>
-        /// Gets the view's path
-        /// </summary>
-        /// <value>
-        /// The view path
-        /// </value>
-        public override string ViewName
-        {
-            get
-            {
-                return "~/Views/TenderingSupport/BidTermQuestionSupplier.cshtml";
-            }
-        }
-        
-        /// <summary>
-        /// Gets the view screen code
-        /// </summary>
-        /// <value>
-        /// The screen code
-        /// </value>
-        public override string ScreenCode
-        {
-            get
-            {
-                return "tendering.support";
-            }
-        }
-        
-        /// <summary>
         /// Gets the pageId to be loaded for this view
         /// </summary>
         /// <returns></returns>

@@ -27,20 +27,6 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
     {
 
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblQuestionInnerContainer;
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selAnswerTimeUnit;
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnMandatoryTimeUnit;
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblQuestionInnerContainerTrBuyerNotesRow;
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblQuestionInnerContainerTrBuyerNotesRowTdCell1;
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblQuestionInnerContainerTrBuyerNotesRowTdCell2;
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblQuestionInnerContainerTrBuyerNotesRowTdCell3;
-
         #region ============ Elements and Methods to Create them ============
 
         /// <summary>

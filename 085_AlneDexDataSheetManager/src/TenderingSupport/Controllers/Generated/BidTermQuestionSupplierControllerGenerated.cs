@@ -1,35 +1,10 @@
 using System.Web.Mvc;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.DataContexts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Filters;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.CheckFilters;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ApprovalFilters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Utils;
-using Fenlalio.CommonLibrary.Common.ServicesContracts;
-using Fenlalio.CommonLibrary.Common.Entities;
-using Fenlalio.CommonLibrary.Common.Entities.FieldPath;
-using Fenlalio.CommonLibrary.Common.Entities.Querying;
-using Fenlalio.CommonLibrary.Common.Entities.Lists;
-using Fenlalio.CommonLibrary.Common.Entities.General;
-using Fenlalio.CommonLibrary.Common.Entities.Order;
-using Fenlalio.CommonLibrary.Common.Entities.Reference;
-using Fenlalio.CommonLibrary.Configuration.Services.Contracts.Communication.SearchRequests;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using AlneDex.ReferenceData.Mvc.Client;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes.Entities;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Navigation;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Navigation.Entities;
-using Fenlalio.CommonLibrary.Common.Entities.Lists.Order;
-using Fenlalio.CommonLibrary.Common.Entities.Lists.FieldPath;
-using Fenlalio.CommonLibrary.Common.Entities.Lists.Query;
-using Fenlalio.CommonLibrary.Common.Entities.Filters;
-using Fenlalio.CommonLibrary.Common.Entities.Visitors;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {

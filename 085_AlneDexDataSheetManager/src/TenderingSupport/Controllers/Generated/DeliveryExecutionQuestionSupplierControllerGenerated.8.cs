@@ -3,112 +3,25 @@ using System.Linq;
 using System.Text;
 using System.Web;
 using System.Web.Routing;
-using System.Web.Optimization;
 using System.Web.Mvc;
 using System.Web.Mvc.Ajax;
 using System.Web.Mvc.Html;
-using System.Web.WebPages;
 using System.Security.Principal;
-using AlneDex.ReferenceData.Mvc.Client.ReferenceData;
-using Fenlalio.Translator.Services.Contracts.Miscellaneous;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.CommonTypes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.EndpointReferences;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using AlneDex.Mvc.Marketplace.Component.TableConfigurator;
-using Telerik.Web.Mvc;
-using Telerik.Web.Mvc.UI;
-using Fenlalio.CommonLibrary.MvcLib.Grid;
-using AlneDex.Mvc.Marketplace.PurchaseProcess.Models;
-using AlneDex.Mvc.Community.PersonalData.Models;
-using AlneDex.Mvc.Community.OrganizationManager.Models;
-using AlneDex.CommonBusiness.Mvc.Helpers;
-using AlneDex.CommonBusiness.Mvc.Models;
-using AlneDex.CommonBusiness.Mvc.NWArchive;
-using AlneDex.CommonBusiness.Mvc.RefData;
-using AlneDex.CommonBusiness.Mvc.RemoteFileUpload;
-using AlneDex.CommonBusiness.Mvc.RemoteTreeControl.Collection;
-using AlneDex.CommonBusiness.Mvc.RemoteTreeControl.SearchForm;
-using AlneDex.CommonBusiness.Mvc.RemoteTreeControl.TreeElement;
-using AlneDex.CommonBusiness.Mvc.RemoteTreeControl.TreeModel;
-using AlneDex.CommonBusiness.Mvc.SVNInterface;
-using AlneDex.CommonBusiness.Services.Contracts.OrderRules;
-using AlneDex.CommonBusiness.Services.Contracts.WSGetCompany;
-using AlneDex.CommonBusiness.Services.Contracts.WSGetCompany.Generated;
-using AlneDex.CommonBusiness.Services.Contracts.WSGetProduct;
-using AlneDex.CommonBusiness.Services.Contracts.WSGetProduct.Generated;
-using AlneDex.CommonBusiness.Services.Contracts.GeographicArea;
-using AlneDex.CommonBusiness.Services.Contracts.GeographicArea.Generated;
 using AlneDex.Archive.Client;
-using AlneDex.Archive.Client.Generated;
-using AlneDex.Services.Community.Contracts.OrganizationInformation;
-using AlneDex.Services.Community.Contracts.OrganizationInformation.Generated;
-using AlneDex.Services.Community.Contracts.OrganizationIntegration;
-using AlneDex.Services.Community.Contracts.OrganizationIntegration.Generated;
-using AlneDex.Services.Community.Contracts.PersonalData;
-using AlneDex.Services.Community.Contracts.PersonalData.Generated;
-using AlneDex.Services.Marketplace.Contracts.Announcements;
-using AlneDex.Services.Marketplace.Contracts.Announcements.Generated;
-using AlneDex.Services.Marketplace.Contracts.Clarifications;
-using AlneDex.Services.Marketplace.Contracts.Clarifications.Generated;
-using AlneDex.Services.Marketplace.Contracts.MarketForesights;
-using AlneDex.Services.Marketplace.Contracts.MarketForesights.Generated;
-using AlneDex.Services.Marketplace.Contracts.PlanProgrammes;
-using AlneDex.Services.Marketplace.Contracts.PlanProgrammes.Generated;
-using AlneDex.Services.Marketplace.Contracts.Preactivities;
-using AlneDex.Services.Marketplace.Contracts.Preactivities.Generated;
-using AlneDex.Services.Marketplace.Contracts.Proposal;
-using AlneDex.Services.Marketplace.Contracts.Proposal.Generated;
-using AlneDex.Services.Marketplace.Contracts.PublicAccountability;
-using AlneDex.Services.Marketplace.Contracts.PublicAccountability.Generated;
-using AlneDex.Services.Marketplace.Contracts.PurchaseProcess;
-using AlneDex.Services.Marketplace.Contracts.PurchaseProcess.Generated;
-using AlneDex.Services.Marketplace.Contracts.PurchaseProposal;
-using AlneDex.Services.Marketplace.Contracts.PurchaseProposal.Generated;
-using AlneDex.Services.Marketplace.Contracts.Quote;
-using AlneDex.Services.Marketplace.Contracts.Quote.Generated;
-using AlneDex.Services.Marketplace.Contracts.ReferentialData;
-using AlneDex.Services.Marketplace.Contracts.ReferentialData.Generated;
-using AlneDex.Services.Marketplace.Contracts.Request;
-using AlneDex.Services.Marketplace.Contracts.Request.Generated;
-using AlneDex.Services.Marketplace.Contracts.Scheduling;
-using AlneDex.Services.Marketplace.Contracts.Scheduling.Generated;
-using AlneDex.Services.Marketplace.Contracts.Templates;
-using AlneDex.Services.Marketplace.Contracts.Templates.Generated;
-using AlneDex.Services.Marketplace.Contracts.AssuranceOfQuality;
-using AlneDex.Services.Marketplace.Contracts.AssuranceOfQuality.Generated;
-using AlneDex.Services.Marketplace.Contracts.PublicationCommunication;
-using AlneDex.Services.Marketplace.Contracts.PublicationCommunication.Generated;
 using AlneDex.BLTemplate.Services.Contracts.TenderingSupport;
 using AlneDex.BLTemplate.Services.Contracts.TenderingSupport.Generated;
-using AlneDex.BusinessItemLibrary.Services.Contracts;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated {
 	/// <summary>
 	/// Provides generated action logic for DeliveryExecutionQuestionSupplier screen controller class
 	/// </summary>
 	public abstract partial class DeliveryExecutionQuestionSupplierControllerGenerated : DataSheetControllerBase<DeliveryExecutionQuestionSupplierModel> {
-		
-		private DeliveryExecutionQuestionSupplierPerspectiveEnum? _currentPerspective;
-		
-		private bool? _viewSaveToViewModel;
-		
-		public override string ViewName {
-			get {
-				return "DeliveryExecutionQuestionSupplier";
-			}
-		}
-		
-		public override string ScreenCode {
-			get {
-				return "TenderingSupport";
-			}
-		}
 		
 		/// <summary>
 		/// Represents the action responsible for rendering the DeliveryExecutionQuestionSupplier screen

@@ -9,42 +9,15 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated {
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.MvcBase.Map;
-    using Fenlalio.CommonLibrary.MvcBase.Menu;
-    using Fenlalio.CommonLibrary.InformationProcessor;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcBase.QuickLinks.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Config;
-    using Fenlalio.ReferenceData.Client.ReferenceDataService;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.LinkActions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Behaviors;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enumerations;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rendering.Exporters;
-    using Fenlalio.Translator.Services.Contracts.ConfigurationService;
     
-    using AlneDex.BusinessItemLibrary.MVC.Controllers;
-    using AlneDex.BusinessItemLibrary.MVC.Infrastructure;
-    using AlneDex.BLTemplate.Services.Contracts.Connectors;
-    using AlneDex.Services.Community.Contracts.CatalogueService;
-    using AlneDex.Services.Community.Contracts.ListService;
-    using AlneDex.Services.Community.Contracts.SupplierService;
-    using AlneDex.Services.Community.Contracts.OrganizationService;
-    using AlneDex.Services.Community.Contracts.UserDataService;
-    using AlneDex.Services.Marketplace.Contracts.UserService;
-    using AlneDex.CommonBusiness.Services.Contracts.UserService;
     
     using CB = AlneDex.CommonBusiness;
     using SERVICES = AlneDex.Services;
     using AlneDex.ReferenceData.Mvc.Client;
-    using AlneDex.Mvc.Marketplace.Controllers.Base;
-    using AlneDex.Mvc.Marketplace.Base.Controls.Menu;
-    using AlneDex.Mvc.Marketplace.Base.Controls.Menu.Config;
-    using AlneDex.Mvc.Marketplace.BusinessComponents.DocumentsModel.Query;
     
     using AlneDex.DataSheetManager.TenderingSupport.Models;
-    using AlneDex.DataSheetManager.TenderingSupport.Controllers.Base;
-    using AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated.Extensions;
 
     #endregion
 

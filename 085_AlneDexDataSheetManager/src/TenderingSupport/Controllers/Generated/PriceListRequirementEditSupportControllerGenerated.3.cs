@@ -7,7 +7,6 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
     using System.Collections.Generic;
     using global::AlneDex.Mvc.Marketplace;
     using System.Web.Mvc;
-    using AlneDex.DataSheetManager.Mvc;
     using global::AlneDex.DataSheetManager.TenderingSupport.Controllers;
 	using global::AlneDex.DataSheetManager.TenderingSupport.Models;
 	using global::AlneDex.CommonBusiness.Mvc;

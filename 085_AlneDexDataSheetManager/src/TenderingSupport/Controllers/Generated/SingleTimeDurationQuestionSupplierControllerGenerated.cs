@@ -1935,7 +1935,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 				InitSingleTimeDurationQuestionSupplierModelResponseMessage initSingleTimeDurationQuestionSupplierModelResponse = null;
 				// The service client is disposed by the using block before the response is mapped,
 				// so mapping must not call it again.
-				using (var initSingleTimeDurationQuestionSupplierModelClient = new TenderingSupportServiceClient())
+				using (var initSingleTimeDurationQuestionSupplierModelClient = new AlneDex.BLTemplate.Services.Contracts.TenderingSupport.TenderingSupportServiceClient())
 				{
 					var initSingleTimeDurationQuestionSupplierModelRequest = new InitSingleTimeDurationQuestionSupplierModelRequestMessage(CurrentUserContext);
 					// The request tells the service which init action opened the screen, as the

@@ -46,6 +46,17 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
         /// <summary>The time unit the supplier is to answer in, when the buyer sets one.</summary>
         public TimeUnitLovValueNode MandatoryTimeUnit { get; set; } = new TimeUnitLovValueNode();
 
+        /// <summary>The supplier's answer: the term, in units of AnswerTimeUnit.</summary>
+        public Int32ValueNode Answer { get; set; } = new Int32ValueNode();
+
+        public TimeUnitLovValueNode AnswerTimeUnit { get; set; } = new TimeUnitLovValueNode();
+
+        public Int64ValueNode AnswerTimeUnitBusinessItemId { get; set; } = new Int64ValueNode();
+
+        public StringValueNode NotesWhenReplying { get; set; } = new StringValueNode();
+
+        public Int64ValueNode NotesWhenReplyingBusinessItemId { get; set; } = new Int64ValueNode();
+
         public override object Clone()
         {
             return MemberwiseClone();

@@ -33,6 +33,9 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
 
         public BooleanValueNode IsMandatory { get; set; } = new BooleanValueNode();
 
+        /// <summary>The bidders' shares of the bid value.</summary>
+        public BidValueByBidderItemModelValueNodeCollectionValueNode ValuesByBidder { get; set; } = new BidValueByBidderItemModelValueNodeCollectionValueNode();
+
         public override object Clone()
         {
             return MemberwiseClone();

@@ -31,6 +31,8 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
 
         public DecimalValueNode AnswerNumOfUnits { get; set; }
 
+        public TimeUnitLovValueNode AnswerTimeUnit { get; set; } = new TimeUnitLovValueNode();
+
         public BooleanValueNode IsEditable { get; set; } = new BooleanValueNode();
 
         public Int64ValueNode AnswerBusinessItemId { get; set; } = new Int64ValueNode();

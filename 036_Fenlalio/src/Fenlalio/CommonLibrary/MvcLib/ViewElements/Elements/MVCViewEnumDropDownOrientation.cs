@@ -40,5 +40,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Normal = Default,
         Undefined = Default,
         Unset = Default,
+        // The tendering support time duration screen's unit list: opens below, aligned on the select's left edge.
+        BottomLeft = Down,
     }
 }

@@ -30,6 +30,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Format = Money,
         // The store's shopping cart management's cost boxes: amounts with decimals (two places).
         Double = DoubleToTwoPrecision,
-        BigDecimal = DoubleToTwoPrecision
+        BigDecimal = DoubleToTwoPrecision,
+        // The tendering support time duration screen's box: no mask given.
+        NotSpecified = None
     }
 }
