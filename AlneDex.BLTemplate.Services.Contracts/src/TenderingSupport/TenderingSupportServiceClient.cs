@@ -183,6 +183,11 @@ namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
             return Call("InitBidValueByBidderQuestionBuyerModel", request, s => s.InitBidValueByBidderQuestionBuyerModel(request));
         }
 
+        public InitBidValueByBidderQuestionSupplierModelResponseMessage InitBidValueByBidderQuestionSupplierModel(InitBidValueByBidderQuestionSupplierModelRequestMessage request)
+        {
+            return Call("InitBidValueByBidderQuestionSupplierModel", request, s => s.InitBidValueByBidderQuestionSupplierModel(request));
+        }
+
         public InitBidValueQuestionBuyerModelResponseMessage InitBidValueQuestionBuyerModel(InitBidValueQuestionBuyerModelRequestMessage request)
         {
             return Call("InitBidValueQuestionBuyerModel", request, s => s.InitBidValueQuestionBuyerModel(request));
@@ -266,6 +271,11 @@ namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
         public InitSingleTimeDurationQuestionBuyerModelResponseMessage InitSingleTimeDurationQuestionBuyerModel(InitSingleTimeDurationQuestionBuyerModelRequestMessage request)
         {
             return Call("InitSingleTimeDurationQuestionBuyerModel", request, s => s.InitSingleTimeDurationQuestionBuyerModel(request));
+        }
+
+        public InitSingleTimeDurationQuestionSupplierModelResponseMessage InitSingleTimeDurationQuestionSupplierModel(InitSingleTimeDurationQuestionSupplierModelRequestMessage request)
+        {
+            return Call("InitSingleTimeDurationQuestionSupplierModel", request, s => s.InitSingleTimeDurationQuestionSupplierModel(request));
         }
 
         public InitSingleUrlQuestionBuyerModelResponseMessage InitSingleUrlQuestionBuyerModel(InitSingleUrlQuestionBuyerModelRequestMessage request)

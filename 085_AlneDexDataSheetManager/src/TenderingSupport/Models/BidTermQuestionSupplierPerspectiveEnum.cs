@@ -8,6 +8,8 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Models
         Default,
         Create,
         Update,
-        View
+        View,
+        // The question tab, as the page id pieces name the default perspective.
+        TabQuestion = Default
     }
 }

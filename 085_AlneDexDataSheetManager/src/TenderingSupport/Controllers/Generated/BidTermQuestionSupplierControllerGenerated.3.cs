@@ -4,6 +4,7 @@ using System.Web.UI.WebControls;
 using AlneDex.DataSheetManager;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
+using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
@@ -50,7 +51,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 // Editable only outside the View perspective and only while the buyer has not
                 // fixed a unit; a fixed MandatoryTimeUnit always locks the drop-down even in edit
                 // mode.
-                __selAnswerTimeUnit.IsEnabled = !Equals(this.Model.CurrentPerspective, SingleTimeDurationQuestionSupplierPerspectiveEnum.View) && !((BidTermQuestionModelGenerated)this.Model.QuestionInEdition.Value).MandatoryTimeUnit.HasValue;
+                __selAnswerTimeUnit.IsEnabled = !Equals(this.Model.CurrentPerspective, BidTermQuestionSupplierPerspectiveEnum.View) && !((BidTermQuestionModelGenerated)this.Model.QuestionInEdition.Value).MandatoryTimeUnit.HasValue;
                 // Value binding is switched off, so the selection comes from each option's
                 // Selected flag rather than from the bound node.
                 __selAnswerTimeUnit.AvoidValueBinding = Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.TRUE;

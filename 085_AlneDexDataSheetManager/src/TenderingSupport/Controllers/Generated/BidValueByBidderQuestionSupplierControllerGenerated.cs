@@ -640,7 +640,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 HelpText = percentageGenHelpTooltip,
                 Title = percentageGenHelpTooltip
             };
-            tblQuestionInnerContainerTrAnswerTdCell1TblDivisionTableRptPercentageValuesByBidderRow1Cell2PercentageGenElement.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.Percentage;
+            tblQuestionInnerContainerTrAnswerTdCell1TblDivisionTableRptPercentageValuesByBidderRow1Cell2PercentageGenElement.MaskType = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.Percentage;
             tblQuestionInnerContainerTrAnswerTdCell1TblDivisionTableRptPercentageValuesByBidderRow1Cell2PercentageGenElement.Value = item.Value.Percentage;
 
             // Limits are copied only when the node defines them; otherwise the box keeps its own

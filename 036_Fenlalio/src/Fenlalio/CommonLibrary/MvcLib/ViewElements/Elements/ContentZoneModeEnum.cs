@@ -16,6 +16,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Dynamic,
         /// <summary>The zone's content is its MVC instance's action, loaded into the zone by an ajax call.</summary>
         InnerAjax,
+        /// <summary>The tendering support bid value by bidder screen's business cards: as InnerAjax.</summary>
+        AjaxInstance = InnerAjax,
         /// <summary>The zone's content is its MVC instance's action, named by the zone's instance and action name.</summary>
         Links,
         /// <summary>The zone's content is the content item named by the zone's item code.</summary>

@@ -32,6 +32,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Double = DoubleToTwoPrecision,
         BigDecimal = DoubleToTwoPrecision,
         // The tendering support time duration screen's box: no mask given.
-        NotSpecified = None
+        NotSpecified = None,
+        // The tendering support bid value by bidder screen's percentage boxes.
+        Percentage = Percent
     }
 }
