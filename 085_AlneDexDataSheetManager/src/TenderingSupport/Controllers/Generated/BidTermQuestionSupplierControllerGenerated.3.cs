@@ -4,6 +4,7 @@ using System.Web.UI.WebControls;
 using AlneDex.DataSheetManager;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
+using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
@@ -26,20 +27,6 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
     public abstract partial class BidTermQuestionSupplierControllerGenerated : DataSheetControllerBase<BidTermQuestionSupplierModel>
     {
 
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblQuestionInnerContainer;
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selAnswerTimeUnit;
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnMandatoryTimeUnit;
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblQuestionInnerContainerTrBuyerNotesRow;
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblQuestionInnerContainerTrBuyerNotesRowTdCell1;
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblQuestionInnerContainerTrBuyerNotesRowTdCell2;
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblQuestionInnerContainerTrBuyerNotesRowTdCell3;
 
         #region ============ Elements and Methods to Create them ============
 
@@ -64,7 +51,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 // Editable only outside the View perspective and only while the buyer has not
                 // fixed a unit; a fixed MandatoryTimeUnit always locks the drop-down even in edit
                 // mode.
-                __selAnswerTimeUnit.IsEnabled = !Equals(this.Model.CurrentPerspective, SingleTimeDurationQuestionSupplierPerspectiveEnum.View) && !((BidTermQuestionModelGenerated)this.Model.QuestionInEdition.Value).MandatoryTimeUnit.HasValue;
+                __selAnswerTimeUnit.IsEnabled = !Equals(this.Model.CurrentPerspective, BidTermQuestionSupplierPerspectiveEnum.View) && !((BidTermQuestionModelGenerated)this.Model.QuestionInEdition.Value).MandatoryTimeUnit.HasValue;
                 // Value binding is switched off, so the selection comes from each option's
                 // Selected flag rather than from the bound node.
                 __selAnswerTimeUnit.AvoidValueBinding = Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.TRUE;
