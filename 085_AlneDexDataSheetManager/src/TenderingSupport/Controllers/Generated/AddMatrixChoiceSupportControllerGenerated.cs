@@ -6,17 +6,30 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.IOC;
+using Fenlalio.CommonLibrary.MvcLib.StepsNavigator;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.SentenceTemplates;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.Helpers.Queries;
+using Fenlalio.CommonLibrary.MvcBase.Translator.Controllers;
+using Fenlalio.CommonLibrary.MvcBase.ReferenceData.Controllers;
+using Fenlalio.CommonLibrary.MvcBase.Envisioning;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
+using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcBase.Models.CRUD;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValidationRules;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 using AlneDex.DataSheetManager.TenderingSupport.Models.Generated;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
+using Fenlalio.CommonLibrary.Common.Utils;
+using Fenlalio.CommonLibrary.MvcBase.Archive.Controllers;
 
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
