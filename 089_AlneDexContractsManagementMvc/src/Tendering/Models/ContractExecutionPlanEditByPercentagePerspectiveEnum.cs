@@ -11,5 +11,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
         Edit,
         Confirm,
         Update,
+        ContractsManagement,
+        ContractsManagementBpmLevel2,
+        ContractsManagementBpmLevel3,
+        Edition,
     }
 }

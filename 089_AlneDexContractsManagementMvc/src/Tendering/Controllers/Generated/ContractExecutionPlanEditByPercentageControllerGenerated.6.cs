@@ -1,4 +1,4 @@
-using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
+﻿using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     using System.Web.Routing;
@@ -151,7 +151,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 tmpElement.HelpText = helpTextParameter;
                 tmpElement.Title = helpTextParameter;
                 this._nbxRealPercentageValue = tmpElement;
-                this._nbxRealPercentageValue.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.InferiorOrEqualInterior100WithTwoDigits;
+                this._nbxRealPercentageValue.MaskType = NumberDataMask.InferiorOrEqualInterior100WithTwoDigits;
                 this._nbxRealPercentageValue.Value = this.Model.RealPercentage;
                 // Bounds set on the model node take precedence. Without them the box falls back to
                 // 0..100, which matches the 100-ceiling mask set just above.

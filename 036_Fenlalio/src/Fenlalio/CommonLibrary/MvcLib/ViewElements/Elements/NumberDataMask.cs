@@ -30,6 +30,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Format = Money,
         // The store's shopping cart management's cost boxes: amounts with decimals (two places).
         Double = DoubleToTwoPrecision,
-        BigDecimal = DoubleToTwoPrecision
+        BigDecimal = DoubleToTwoPrecision,
+        // The contract execution plan by percentage dialog's boxes: a percentage, at most 100 with two decimals.
+        PercentageNumbers = Percent,
+        InferiorOrEqualInterior100WithTwoDigits = Percent
     }
 }
