@@ -34,6 +34,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The tendering support time duration screen's box: no mask given.
         NotSpecified = None,
         // The tendering support bid value by bidder screen's percentage boxes.
-        Percentage = Percent
+        Percentage = Percent,
+        // The contract execution plan by percentage dialog's boxes: a percentage, at most 100 with two decimals.
+        PercentageNumbers = Percent,
+        InferiorOrEqualInterior100WithTwoDigits = Percent
     }
 }
