@@ -13,35 +13,18 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
     using System.Web.UI.HtmlControls;
 
 
-	using Fenlalio.CommonLibrary.Common.Model;
-	using Fenlalio.CommonLibrary.Common.Persistence;
-	using Fenlalio.CommonLibrary.Common.SupportClasses;
-	using AlneDex.CommonBusiness.Entity;
 	using Fenlalio.CommonLibrary.MetaModels;
-	using Fenlalio.CommonLibrary.MetaModels.PropertyMetaModels;
 
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
-	using Fenlalio.CommonLibrary.MvcLib.UILogic;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-	using Fenlalio.CommonLibrary.MvcLib.TreeModel.Deserializer;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.UILogic;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
 	using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-	using AlneDex.ContractsManagement.Services.Contracts.Tendering.Bindings;
-	using AlneDex.Services.Marketplace.Contracts.ProcedureProfile.Bindings;
-	using AlneDex.Services.Community.Contracts.Tendering.Bindings;
-	using AlneDex.Services.Marketplace.Contracts.Tendering.Bindings;
-	using AlneDex.Services.Community.Contracts.Administrativedocuments.Bindings;
 	using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
-	using AlneDex.Services.Community.Contracts.SimpleQuestionnaire.Bindings;
-	using AlneDex.Services.Community.Contracts.Directory.Bindings;
-	using Fenlalio.CommonLibrary.Services.Contracts.Translator.Bindings;
-	using Fenlalio.ReferenceData.Services.Contracts.ReferenceData.Bindings;
 	using Fenlalio.ReferenceData.Mvc.Core.Models;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
 	using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
@@ -52,54 +35,28 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 	using AlneDex.Mvc.Marketplace.DataSheet.Models;
 	using AlneDex.Mvc.Community.Directory.Models;
-	using AlneDex.Services.Community.Contracts.SimpleQuestionnaire.Bindings;
 	using AlneDex.Mvc.Community.SimpleQuestionnaire.Models;
 	using AlneDex.Mvc.Marketplace.References.Models;
 	using AlneDex.Mvc.Marketplace.Guaranting.Models;
-	using Fenlalio.CommonLibrary.MvcBase.TreeView.Models;
 	using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 	using AlneDex.Mvc.Community.Companies.Models;
 	using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
-	using Fenlalio.CommonLibrary.Services.Contracts.Documents.TreeModel.Models;
 
 	using AlneDex.Mvc.Marketplace.References.Models.Generated;
 	using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
-	using AlneDex.Mvc.Community.SimpleQuestionnaire.Models.Generated;
 	using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 	using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
 	using AlneDex.Mvc.Community.Tendering.Models.Generated;
-	using AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated;
-	using AlneDex.Services.Community.Contracts.Tendering.EnumText.Generated;
 	using AlneDex.Mvc.Community.SupportData.Models.Generated;
-	using AlneDex.Mvc.Community.Administrativedocuments.Models.Generated;
-	using AlneDex.Services.Community.Contracts.Administrativedocuments.EnumText.Generated;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 	using AlneDex.Mvc.Community.Common.Models.Generated;
 	using AlneDex.Mvc.Community.Directory.Models.Generated;
-	using AlneDex.Services.Community.Contracts.Directory.EnumText.Generated;
 	using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
-	using Fenlalio.CommonLibrary.Services.Contracts.Documents.TreeModel.Models.Generated;
-	using Fenlalio.CommonLibrary.Services.Contracts.Documents.TreeModel.EnumText.Generated;
 	using AlneDex.Mvc.Marketplace.DataSheet.Models.Generated;
-	using AlneDex.Services.Marketplace.Contracts.DataSheet.EnumText.Generated;
-	using Fenlalio.CommonLibrary.MvcBase.TreeView.Models.Generated;
-	using Fenlalio.CommonLibrary.Services.Contracts.Menu.TreeModel.Models;
-	using Fenlalio.CommonLibrary.Services.Contracts.Menu.TreeModel.Models.Generated;
-	using AlneDex.Mvc.Community.SimpleQuestionnaire.Models.Generated;
 	using AlneDex.Mvc.Community.SupportData.Models.Generated;
-	using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
-	using AlneDex.Services.Marketplace.Contracts.Tendering.EnumText.Generated;
 	using AlneDex.Mvc.Community.Companies.Models.Generated;
-	using AlneDex.Services.Community.Contracts.Companies.EnumText.Generated;
-	using AlneDex.Services.Marketplace.Contracts.ExternalIntegration.EnumText.Generated;
-	using Fenlalio.CommonLibrary.Services.Contracts.Translator.EnumText.Generated;
 	using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
-	using AlneDex.Services.Marketplace.Contracts.TenderingSupport.EnumText;
-	using Fenlalio.CommonLibrary.MvcLib.UILogic.Generated;
-	using AlneDex.Mvc.Community.Tendering.UILogic.Generated;
 	using AlneDex.Mvc.Marketplace.Guaranting.Models.Generated;
-	using AlneDex.Mvc.Marketplace.Tendering.UILogic.Generated;
-	using AlneDex.Mvc.Marketplace.ProcedureTeams.UILogic.Generated;
 
 	/// <summary>
 	///	Model For Sales Contract editing, based on its ODF

@@ -1,0 +1,11 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+namespace AlneDex.Mvc.Marketplace.Guaranting.Models
+{
+    /// <summary>The guaranting conditions of a contract.</summary>
+    [Serializable]
+    public class GuarantingConditionModel : MVCModelBase
+    {
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+namespace AlneDex.Mvc.Marketplace.Tendering.Models
+{
+    /// <summary>A sales contract, as the sales contract edit screen edits it.</summary>
+    [Serializable]
+    public class SalesContractModel : MVCModelBase
+    {
+        public SalesContractModel()
+        {
+            ContractRejectionReason = new StringValueNode();
+            this.AddChildNode(ContractRejectionReason);
+        }
+
+        /// <summary>Why the contract was rejected; the edit model makes it required.</summary>
+        public virtual StringValueNode ContractRejectionReason { get; protected set; }
+    }
+}
