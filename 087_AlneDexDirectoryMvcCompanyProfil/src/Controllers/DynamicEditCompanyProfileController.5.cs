@@ -22,9 +22,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
         protected override ActionResult RemoveIndustrialClassificationInternal()
         {
             // Get the group
-            var filedsGroup = base.GetGroup(this.RemoveIndustrialClassificationFieldGroupId.Value);
+            var filedsGroup = this.GetGroup(this.RemoveIndustrialClassificationFieldGroupId.Value);
             // Get the selected command field
-            var field = base.GetField(filedsGroup, this.RemoveIndustrialClassificationFieldId.Value);
+            var field = this.GetField(filedsGroup, this.RemoveIndustrialClassificationFieldId.Value);
             // Get the Industrial Classification
             var currentIndustrialClassification = this.Model.CurrentCompany.Value.IndustrialClassifications.Value.First(o => o.Value.IndClassificationCode.Value == this.RemoveIndustrialClassificationIndustrialClassificationCode);
             // Remove Item from the List
@@ -131,8 +131,8 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
             // Stays null when neither the popup nor the select box gave a value; then nothing is
             // changed and nothing is rendered.
             StringValueNode currentLocationKey = null;
-            var filedsGroup = base.GetGroup(this.OnLocationSelectedFieldGroupId.Value);
-            var field = base.GetField(filedsGroup, this.OnLocationSelectedFieldId.Value);
+            var filedsGroup = this.GetGroup(this.OnLocationSelectedFieldGroupId.Value);
+            var field = this.GetField(filedsGroup, this.OnLocationSelectedFieldId.Value);
 
 
             // Get the reference to widget

@@ -156,7 +156,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 
                     #region Action Callback Properties
 
-                    CallBackUrl = MVCHelper.CreateUrl(this.Model.ModelKey, AREA_NAME, @"DynamicEditCompanyProfile", @"OnLocationSelected"),
+                    CallBackUrl = MVCHelper.CreateUrl(this.Model.ModelKey.Value, AREA_NAME, @"DynamicEditCompanyProfile", @"OnLocationSelected"),
 
                     CallBackArguments = new MVCViewArgumentCollection()
                     {

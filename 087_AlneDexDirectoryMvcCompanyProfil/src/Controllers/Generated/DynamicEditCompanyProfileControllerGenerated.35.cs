@@ -50,41 +50,41 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             	TableCssClass       = "FenlalioGrid", 
             	IsSelectable        = false, 
             };
-            var tdNameCol                       = new MVCViewGridHeaderColumn(@"Directory.CompanyProfiles.DynamicEditCompanyProfile.tdNameCol@@@")
+            var thNameCol                       = new MVCViewGridHeaderColumn(@"Directory.CompanyProfiles.DynamicEditCompanyProfile.tdNameCol@@@")
             {
             	Id                = string.Format("grdPartnersGrid_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater) + "_thNameCol", 
             	Text              = new StringValueWrapper("Name"), 
             	DisplayOrderBy    = false, 
             };
-            grdPartnersGrid.HeaderColumns.Add(tdNameCol);
-            var tdTypeCol                       = new MVCViewGridHeaderColumn(@"Directory.CompanyProfiles.DynamicEditCompanyProfile.tdTypeCol@@@")
+            grdPartnersGrid.HeaderColumns.Add(thNameCol);
+            var thTypeCol                       = new MVCViewGridHeaderColumn(@"Directory.CompanyProfiles.DynamicEditCompanyProfile.tdTypeCol@@@")
             {
             	Id                = string.Format("grdPartnersGrid_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater) + "_thTypeCol", 
             	Text              = new StringValueWrapper("Type"), 
             	DisplayOrderBy    = false, 
             };
-            grdPartnersGrid.HeaderColumns.Add(tdTypeCol);
-            var tdIdNumberCol                   = new MVCViewGridHeaderColumn(@"Directory.CompanyProfiles.DynamicEditCompanyProfile.tdIdNumberCol@@@")
+            grdPartnersGrid.HeaderColumns.Add(thTypeCol);
+            var thIdNumberCol                   = new MVCViewGridHeaderColumn(@"Directory.CompanyProfiles.DynamicEditCompanyProfile.tdIdNumberCol@@@")
             {
             	Id                = string.Format("grdPartnersGrid_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater) + "_thIdNumberCol", 
             	Text              = new StringValueWrapper("ID Number"), 
             	DisplayOrderBy    = false, 
             };
-            grdPartnersGrid.HeaderColumns.Add(tdIdNumberCol);
-            var tdContactCol                    = new MVCViewGridHeaderColumn(@"Directory.CompanyProfiles.DynamicEditCompanyProfile.tdContactCol@@@")
+            grdPartnersGrid.HeaderColumns.Add(thIdNumberCol);
+            var thContactCol                    = new MVCViewGridHeaderColumn(@"Directory.CompanyProfiles.DynamicEditCompanyProfile.tdContactCol@@@")
             {
             	Id                = string.Format("grdPartnersGrid_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater) + "_thContactCol", 
             	Text              = new StringValueWrapper("Contact"), 
             	DisplayOrderBy    = false, 
             };
-            grdPartnersGrid.HeaderColumns.Add(tdContactCol);
-            var tdExperienceCol                 = new MVCViewGridHeaderColumn(@"Directory.CompanyProfiles.DynamicEditCompanyProfile.tdExperienceCol@@@")
+            grdPartnersGrid.HeaderColumns.Add(thContactCol);
+            var thExperienceCol                 = new MVCViewGridHeaderColumn(@"Directory.CompanyProfiles.DynamicEditCompanyProfile.tdExperienceCol@@@")
             {
             	Id                = string.Format("grdPartnersGrid_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater) + "_thExperienceCol", 
             	Text              = new StringValueWrapper("Experience"), 
             	DisplayOrderBy    = false, 
             };
-            grdPartnersGrid.HeaderColumns.Add(tdExperienceCol);
+            grdPartnersGrid.HeaderColumns.Add(thExperienceCol);
             // The remove column has no resource key and an empty header text, so its header cell
             // is blank.
             var thRemovePartnerCol               = new MVCViewGridHeaderColumn(null)
@@ -152,14 +152,14 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             	retVal.Columns.Add(tdExperienceCol);
             	var spnExperienceColSpan    = InitializeExperienceColSpanElement(tdExperienceCol, partnersGridItem, rowIdxPartnersGrid, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater);
             	tdExperienceCol.Elements.Add(spnExperienceColSpan);
-            	var thRemovePartnerCol        = new MVCViewGridColumn(retVal, null)
+            	var tdRemovePartnerCol        = new MVCViewGridColumn(retVal, null)
             	{
             		Id            = string.Format("grdPartnersGrid_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater) + "td_thRemovePartnerCol", 
             		HeaderId      = string.Format("grdPartnersGrid_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater) + "_thRemovePartnerCol", 
             	};
-            	retVal.Columns.Add(thRemovePartnerCol);
-            	var lnkRemovePartnerCol      = InitializeRemovePartnerElement(thRemovePartnerCol, partnersGridItem, rowIdxPartnersGrid, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater);
-            	thRemovePartnerCol.Elements.Add(lnkRemovePartnerCol);
+            	retVal.Columns.Add(tdRemovePartnerCol);
+            	var lnkRemovePartnerCol      = InitializeRemovePartnerElement(tdRemovePartnerCol, partnersGridItem, rowIdxPartnersGrid, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater);
+            	tdRemovePartnerCol.Elements.Add(lnkRemovePartnerCol);
             	return retVal;
             });
             

@@ -152,7 +152,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             grdMembersGridtdCompanyDetailP2Gen_thColumn.Attributes.Add("style", "text-align:left;");
             grdMembersGrid.HeaderColumns.Add(grdMembersGridtdCompanyDetailP2Gen_thColumn);
 
-            MVCViewGridRowCreator<AlneDex.Mvc.Community.Companies.Models.GetCompaniesFromCompanyGroupByIdQueryResultSetModelValueNode> grdMembersGrid_RowCreator = new MVCViewGridRowCreator<AlneDex.Mvc.Community.Companies.Models.GetCompaniesFromCompanyGroupByIdQueryResultSetModelValueNode>(this);
+            MVCViewGridRowCreator<AlneDex.Mvc.Community.Companies.Models.GetCompaniesFromCompanyGroupByIdQueryResultSetModelValueNode> grdMembersGrid_RowCreator = new MVCViewGridRowCreator<AlneDex.Mvc.Community.Companies.Models.GetCompaniesFromCompanyGroupByIdQueryResultSetModelValueNode>((rowIdxMembersGrid, membersGridItem) => InitializeGrdMembersGridMembersGridRecreateGridRow(grdMembersGrid, rowIdxMembersGrid, membersGridItem, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater));
             // Rows are produced from Model.Members, the same node the grid's ValueNode reads, so
             // the rows and the bound value always come from one source.
             grdMembersGrid.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<AlneDex.Mvc.Community.Companies.Models.GetCompaniesFromCompanyGroupByIdQueryResultSetModelValueNode, AlneDex.Mvc.Community.Companies.Models.GetCompaniesFromCompanyGroupByIdQueryResultSetModel>(Model.Members, grdMembersGrid_RowCreator);

@@ -36,7 +36,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             };
             // Text stays null when the suggestion or its name has no value, so an empty suggestion
             // renders an empty span rather than failing on a missing value.
-            spnItemName_3.Text = parentCompanyAutoCompleteItem.HasValue && ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanySearchQueryQueryResultSetModelGenerated)parentCompanyAutoCompleteItem.Value).Name.HasValue ? ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanySearchQueryQueryResultSetModelGenerated)parentCompanyAutoCompleteItem.Value).Name : default(String);
+            spnItemName_3.Text = parentCompanyAutoCompleteItem.HasValue && ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanySearchQueryQueryResultSetModelGenerated)parentCompanyAutoCompleteItem.Value).Name.HasValue ? ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanySearchQueryQueryResultSetModelGenerated)parentCompanyAutoCompleteItem.Value).Name : default(IValueWrapper<string>);
             // A wrapped format value carries placeholders to be filled on the client; each is
             // emitted with empty text and its format, or an empty format when it has no value.
             if (spnItemName_3.Text is StringFormatValueWrapper)
@@ -142,7 +142,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             lblExpertiseLabel.AssociatedElementId = "txaExpertise"+"@@";
             // Null when the field or its label has no value, so a missing label renders as empty
             // text.
-            lblExpertiseLabel.Text = fieldsRepeaterItem.HasValue && ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel.HasValue ? ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel : default(String);
+            lblExpertiseLabel.Text = fieldsRepeaterItem.HasValue && ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel.HasValue ? ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel : default(IValueWrapper<string>);
             // Same placeholder handling as for the suggestion name: each format value goes out
             // with empty text.
             if (lblExpertiseLabel.Text is StringFormatValueWrapper)

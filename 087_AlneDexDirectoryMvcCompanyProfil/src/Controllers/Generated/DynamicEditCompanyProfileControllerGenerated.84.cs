@@ -207,7 +207,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             {
                 Controller = this,
                 Id = string.Format("lnkUpdateAdditionalContactP3Gen_{0}_{1}_{2}", @rowIdxFieldGroupsRepeater, @rowIdxFieldsRepeater, @rowIdxAdditionalContacts),
-                IsEnabled = UserContext.CurrentUserContext.InAnAdministratorMode == true ? true : @fieldsRepeaterItem.Value.IsEditable.Value,
+                IsEnabled = UserContext.CurrentUserContext.InAnAdministratorMode == true ? true : @fieldsRepeaterItem.Value.IsEditable.Value.Value,
                 ParentElement = editAdditionalContactColumn,
                 HelpText = linkTextLiteral,
                 Title = linkTextLiteral,

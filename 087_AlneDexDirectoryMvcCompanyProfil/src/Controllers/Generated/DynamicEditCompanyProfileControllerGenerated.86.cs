@@ -135,7 +135,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             var headerColumn1 = new MVCViewGridHeaderColumn("Directory.CompanyProfiles.DynamicEditCompanyProfile.tdValueCloumnP2Gen@@@") { Id = string.Format("grdMainSubjectsOfActivityGrid_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater) + "_thValueCloumn", Text = new StringValueWrapper("Description"), DisplayOrderBy = false , Attributes = { { @"style", @"text-align:left;"} } };
             mainSubjectsOfActivityGrid.HeaderColumns.Add(headerColumn1);
             
-            var rreater3 = new MVCViewGridRowCreator<MainSubjectOfActivityModelValueNode>(this.CreateMainSubjectsOfActivityGridRow);
+            var rreater3 = new MVCViewGridRowCreator<MainSubjectOfActivityModelValueNode>((rowIdxMainSubjectsOfActivityGrid, mainSubjectsOfActivityGridItem) => BuildGridRowGrdMainSubjectsOfActivityGridGen(mainSubjectsOfActivityGrid, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater, rowIdxMainSubjectsOfActivityGrid, mainSubjectsOfActivityGridItem));
             // Rows come from the model collection, and each one is built by
             // CreateMainSubjectsOfActivityGridRow.
             mainSubjectsOfActivityGrid.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<MainSubjectOfActivityModelValueNode, MainSubjectOfActivityModel>(this.Model.CompanyMainSubjectOfActivity, rreater3);

@@ -148,7 +148,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 Controller = this,
                 Id = string.Format("divFenlalioTrustDiv_{0}_{1}_divFenlalioTrustDocument_lnkFenlalioTrustDocument", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater),
                 ParentElement = parent,
-                Text = new StringBuilderValueWrapper() { Values = new CustomList<IValueWrapper<string>>(new [] { ((Model.FenlalioTrustDocument.Value == null) ? new StringValueWrapper("")  : Model.FenlalioTrustDocument.Value.Name) }) },
+                Text = new StringBuilderValueWrapper() { Values = new CustomList<IValueWrapper<string>>(new IValueWrapper<string>[] { ((Model.FenlalioTrustDocument.Value == null) ? (IValueWrapper<string>)new StringValueWrapper("")  : Model.FenlalioTrustDocument.Value.Name) }) },
                 OpenInNewWindow = new DelegateValueWrapper<bool>(delegate { return false; }),
             };
 

@@ -117,7 +117,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 MVCViewGridHeaderColumn item3 = new MVCViewGridHeaderColumn(null) { Id = String.Format("grdRelatedDocumentsGrid_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater) + "_thColumnDetailDocument", Text = new StringValueWrapper(String.Empty), DisplayOrderBy = false };
                 result.HeaderColumns.Add(item3);
             }
-            MVCViewGridRowCreator<DocumentModelValueNode> rowsCreator = new MVCViewGridRowCreator<DocumentModelValueNode>(this);
+            MVCViewGridRowCreator<DocumentModelValueNode> rowsCreator = new MVCViewGridRowCreator<DocumentModelValueNode>((rowIdxRelatedDocumentsGrid, relatedDocumentsGridItem) => InitializeRelatedDocumentsGridElementsRow(result, rowIdxRelatedDocumentsGrid, relatedDocumentsGridItem, null, fieldsRepeaterItem, rowIdxFieldsRepeater, null, item, rowIdxFieldGroupsRepeater));
             // Rows come from the same Model.RelatedDocuments collection that ValueNode returns, so
             // every repeater row shows the same documents regardless of fieldsRepeaterItem or
             // item.

@@ -15,5 +15,11 @@ namespace Fenlalio.CommonLibrary.Common
         {
             return string.Format(System.Globalization.CultureInfo.GetCultureInfo(languageCode), format, args);
         }
+
+        /// <summary>string.Format of the format with the arguments.</summary>
+        public static string FormatWith(this string format, params object[] args)
+        {
+            return string.Format(format, args);
+        }
     }
 }

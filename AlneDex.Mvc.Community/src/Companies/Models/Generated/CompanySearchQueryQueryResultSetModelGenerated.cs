@@ -11,9 +11,11 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
         {
             AddChildNode(CompanyId = new Int64ValueNode());
             AddChildNode(VAT = new StringValueNode());
+            AddChildNode(Name = new StringValueNode());
         }
 
         public virtual Int64ValueNode CompanyId { get; protected set; }
         public virtual StringValueNode VAT { get; protected set; }
+        public virtual StringValueNode Name { get; protected set; }
     }
 }

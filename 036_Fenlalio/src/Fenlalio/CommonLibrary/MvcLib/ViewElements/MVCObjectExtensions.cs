@@ -10,5 +10,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         {
             return value == null;
         }
+
+        /// <summary>Whether the element (or value) is made.</summary>
+        public static bool IsNotNull(this object value)
+        {
+            return value != null;
+        }
     }
 }
