@@ -2,6 +2,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 {
     using System.Web.Mvc;
     using AlneDex.DataSheetManager.DataSheet.Models;
+    using AlneDex.DataSheetManager.Global.Controllers;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using System;
 

@@ -3,9 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.Interfaces;
+using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.LinesModel;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
+using Fenlalio.CommonLibrary.MvcLib.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
@@ -16,6 +18,8 @@ using System.Web.Mvc;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.Base;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.DataSheetManager.DataSheet.Models;
+using AlneDex.Services.Marketplace.Contracts.DataSheet.Generated;
+using AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 
 namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.DataLines

@@ -1,3 +1,4 @@
+using AlneDex.CommonBusiness.Marketplace.Models.DataSheet;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
@@ -8,6 +9,7 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.UIElements.Containers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.Interfaces

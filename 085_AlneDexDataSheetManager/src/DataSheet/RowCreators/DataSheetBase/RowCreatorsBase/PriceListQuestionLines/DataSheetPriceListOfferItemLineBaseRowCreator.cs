@@ -1,3 +1,4 @@
+using AlneDex.BusinessItemLibrary.MVC.Headers;
 using System;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;

@@ -1,9 +1,11 @@
 using System;
 using System.Globalization;
 using System.Web.UI.WebControls;
+using AlneDex.DataSheetManager.DataSheet.ModelCreatorFilter;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsEdit.PriceListQuestionLines;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetContract.RowCreatorsEdit.QuestionsHeaders;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.LinesModel;
+using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.LinesModel.ExecutionPlan;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Caching;
