@@ -33,13 +33,10 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
     /// <summary>
     /// Data sheet edit controller generated.
     /// </summary>
-    public abstract class DataSheetContractExecutionPlanEditControllerGenerated : DataSheetControllerBase<DataSheetContractExecutionPlanEditModel>
+    public abstract partial class DataSheetContractExecutionPlanEditControllerGenerated : DataSheetControllerBase<DataSheetContractExecutionPlanEditModel>
     {
         #region Private Fields
 
-        private string _onItemAddedPopupModelKey;
-        private long? _deleteItemBilId;
-        private string _changeCurrentPerspectivePopupModelKey;
 
         #endregion
 

@@ -19,11 +19,6 @@ using System.Web.Mvc;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated {
     public abstract partial class DataSheetContractExecutionPlanEditControllerGenerated : DataSheetControllerBase<DataSheetContractExecutionPlanEditModel> {
-        private const string AREA_NAME = "DataSheet";
-        protected MVCViewTableCell _fdsCreatePlanFieldsetTblSectionTableTrRow3TdCell1;
-        protected MVCViewDiv _divGridActions;
-        protected MVCViewButton _btnAddItemButton;
-        protected MVCViewButton _btnAddExtraItemButton;
 
 
 

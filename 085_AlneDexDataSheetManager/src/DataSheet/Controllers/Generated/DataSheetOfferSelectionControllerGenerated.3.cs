@@ -22,7 +22,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated {
     /// Controller for Area: DataSheet
     /// Controller: DataSheetOfferSelection
     /// </summary>
-    public abstract class DataSheetOfferSelectionControllerGenerated : DataSheetControllerBase<DataSheetOfferSelectionModel>
+    public abstract partial class DataSheetOfferSelectionControllerGenerated : DataSheetControllerBase<DataSheetOfferSelectionModel>
     {
 
         #region Element declarations

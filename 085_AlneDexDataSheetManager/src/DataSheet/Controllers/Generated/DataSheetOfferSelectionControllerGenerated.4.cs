@@ -32,15 +32,11 @@ using AlneDex.DataSheetManager.DataSheet.Models;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 {
-    public abstract class DataSheetOfferSelectionControllerGenerated : DataSheetControllerBase<DataSheetOfferSelectionModel>
+    public abstract partial class DataSheetOfferSelectionControllerGenerated : DataSheetControllerBase<DataSheetOfferSelectionModel>
     {
-        private const string AREA_NAME = @"DataSheet";
         
-        protected MVCViewTableCell _tblOfferSelectionGridTableTrOffersGridTdCell1;
         
-        protected MVCViewGrid _grdOffersFilter;
         
-        protected MVCViewLink _grdOffersFilterLnkLinkChangePagingStyle;
         
         public override string AreaName
         {

@@ -113,7 +113,6 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 		/// <summary>
 		/// _frmMainFormTblMain field
 		/// </summary>
-		protected MVCViewTable _frmMainFormTblMain;
 
 		/// <summary>
 		/// _trPageTitleRow field
@@ -148,7 +147,6 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 		/// <summary>
 		/// _fdsOfferFilterAreaP2GenTblOfferFilter field
 		/// </summary>
-		protected MVCViewTable _fdsOfferFilterAreaP2GenTblOfferFilter;
 
 		/// <summary>
 		/// _trCatalogSelectRow field
@@ -213,97 +211,78 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 		/// <summary>
 		/// _trOfferNameRow field
 		/// </summary>
-		protected MVCViewTableRow _trOfferNameRow;
 
 		/// <summary>
 		/// _trOfferNameRowTdOfferNameLabelCell field
 		/// </summary>
-		protected MVCViewTableCell _trOfferNameRowTdOfferNameLabelCell;
 
 		/// <summary>
 		/// _spnOfferNameGen field
 		/// </summary>
-		protected MVCViewSpan _spnOfferNameGen;
 
 		/// <summary>
 		/// _trOfferNameRowTdOfferNameTypeCell field
 		/// </summary>
-		protected MVCViewTableCell _trOfferNameRowTdOfferNameTypeCell;
 
 		/// <summary>
 		/// _txtOfferNameTextValue field
 		/// </summary>
-		protected MVCViewTextBox _txtOfferNameTextValue;
 
 		/// <summary>
 		/// _trOfferNameRowTdValidation field
 		/// </summary>
-		protected MVCViewTableCell _trOfferNameRowTdValidation;
 
 		/// <summary>
 		/// _trButtonFilterRow field
 		/// </summary>
-		protected MVCViewTableRow _trButtonFilterRow;
 
 		/// <summary>
 		/// _trButtonFilterRowTdCell1 field
 		/// </summary>
-		protected MVCViewTableCell _trButtonFilterRowTdCell1;
 
 		/// <summary>
 		/// _trButtonFilterRowTdCell2 field
 		/// </summary>
-		protected MVCViewTableCell _trButtonFilterRowTdCell2;
 
 		/// <summary>
 		/// _trButtonFilterRowTdButtonCell field
 		/// </summary>
-		protected MVCViewTableCell _trButtonFilterRowTdButtonCell;
 
 		/// <summary>
 		/// _trButtonFilterRowTdButtonCellDivButtons field
 		/// </summary>
-		protected MVCViewDiv _trButtonFilterRowTdButtonCellDivButtons;
 
 		/// <summary>
 		/// _btnSearch field
 		/// </summary>
-		protected MVCViewButton _btnSearch;
 
 		/// <summary>
 		/// _trOfferSelectionGrid field
 		/// </summary>
-		protected MVCViewTableRow _trOfferSelectionGrid;
 
 		/// <summary>
 		/// _trOfferSelectionGridTdCatalogSelectionCell field
 		/// </summary>
-		protected MVCViewTableCell _trOfferSelectionGridTdCatalogSelectionCell;
 
 		/// <summary>
 		/// _fdsOfferSelectionAreaP2Gen field
 		/// </summary>
-		protected MVCViewFieldSet _fdsOfferSelectionAreaP2Gen;
 
 		/// <summary>
 		/// _tblOfferSelectionGridTable field
 		/// </summary>
-		protected MVCViewTable _tblOfferSelectionGridTable;
 
 		/// <summary>
 		/// _tblOfferSelectionGridTableTrOffersGrid field
 		/// </summary>
-		protected MVCViewTableRow _tblOfferSelectionGridTableTrOffersGrid;
 
 		/// <summary>
 		/// _tblOfferSelectionGridTableTrOffersGridTdCell1 field
 		/// </summary>
-		protected MVCViewTableCell _tblOfferSelectionGridTableTrOffersGridTdCell1;
 
 		/// <summary>
 		/// _grdOffersFilter field
 		/// </summary>
-		protected MVCViewGrid _grdOffersFilter;
 
 		/// <summary>
 		/// _grdOffersFilterLnkLinkChangePagingStyle field

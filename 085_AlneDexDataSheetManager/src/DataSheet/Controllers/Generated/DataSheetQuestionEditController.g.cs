@@ -8,13 +8,9 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 
     public abstract partial class DataSheetQuestionEditControllerGenerated : DataSheetControllerBase<AlneDex.DataSheetManager.DataSheet.Models.DataSheetQuestionEditModel>
         {
-            protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divDataSheetQuestionEditContainer;
             
-            protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblQuestionEditRegion;
             
-            protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblQuestionEditRegionTrQuestionEdit;
             
-            protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblQuestionEditRegionTrQuestionEditTdCell1;
             
             public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan InitializeAddQuestionSectionTableSelectAddNewCell1Table1Repeater1QuestionsRow1Cell1TextElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement parent, AlneDex.Mvc.Marketplace.TenderingSupport.Models.PimRegistryModelValueNode item, int rowIdxRepeater1)
             {

@@ -107,7 +107,6 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
         protected  MVCViewRepeater _fdsAddQuestionSectionTblTableSelectTrAddNewTdCell1TblTable1RptRepeater1;
         protected  MVCViewTable _tblQuestionEditRegion;
         protected  MVCViewTableRow _tblQuestionEditRegionTrQuestionEdit;
-        protected  MVCViewTableCell _tblQuestionEditRegionTrQuestionEditTdCell1;
         protected  MVCViewFieldSet _fdsMultipleQuestionSection;
         /// <summary>
         /// Each question type has its own fieldset and include pair. The include reuses that type's
@@ -142,16 +141,6 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
         protected  MVCViewInclude<AcknowledgeQuestionBuyerController, AcknowledgeQuestionBuyerModel, DataSheetQuestionEditModel> _fdsAcknowledgeQuestionSectionIncAcknowledgeQuestionBuyer;
         protected  MVCViewFieldSet _fdsBidCodeQuestionSection;
         protected  MVCViewInclude<BidCodeQuestionBuyerController, BidCodeQuestionBuyerModel, DataSheetQuestionEditModel> _fdsBidCodeQuestionSectionIncBidCodeQuestionBuyer;
-        protected  MVCViewFieldSet _fdsBidderIdentificationQuestionSection;
-        protected  MVCViewInclude<BidderIdentificationQuestionBuyerController, BidderIdentificationQuestionBuyerModel, DataSheetQuestionEditModel> _fdsBidderIdentificationQuestionSectionIncBidderIdentificationQuestionBuyer;
-        protected  MVCViewFieldSet _fdsBidTermQuestionSection;
-        protected  MVCViewInclude<BidTermQuestionBuyerController, BidTermQuestionBuyerModel, DataSheetQuestionEditModel> _fdsBidTermQuestionSectionIncBidTermQuestionBuyer;
-        protected  MVCViewFieldSet _fdsBidValueByBidderQuestionSection;
-        protected  MVCViewInclude<BidValueByBidderQuestionBuyerController, BidValueByBidderQuestionBuyerModel, DataSheetQuestionEditModel> _fdsBidValueByBidderQuestionSectionIncBidValueByBidderQuestionBuyer;
-        protected  MVCViewFieldSet _fdsBidValueQuestionSection;
-        protected  MVCViewInclude<BidValueQuestionBuyerController, BidValueQuestionBuyerModel, DataSheetQuestionEditModel> _fdsBidValueQuestionSectionIncBidValueQuestionBuyer;
-        protected  MVCViewFieldSet _fdsDeliveryConditionsQuestionSection;
-        protected  MVCViewInclude<DeliveryConditionsQuestionBuyerController, DeliveryConditionsQuestionBuyerModel, DataSheetQuestionEditModel> _fdsDeliveryConditionsQuestionSectionIncDeliveryConditionsQuestionBuyer;
         protected  MVCViewFieldSet _fdsDeliveryExecutionQuestionSection;
         protected  MVCViewInclude<DeliveryExecutionQuestionBuyerController, DeliveryExecutionQuestionBuyerModel, DataSheetQuestionEditModel> _fdsDeliveryExecutionQuestionSectionIncDeliveryExecutionQuestionBuyer;
         protected  MVCViewFieldSet _fdsPaymentModeQuestionSection;

@@ -22,19 +22,6 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
         /// only while it is null, so repeated calls return without rebuilding, and an override can
         /// pre-assign a field to replace the default element.
         /// </summary>
-        protected MVCViewTable _tblSectionTable;
-        protected MVCViewTableRow _tblSectionTableTrRow2;
-        protected MVCViewTableCell _tblSectionTableTrRow2TdCell1;
-        protected MVCViewLabel _lblTemplateDescriptionLabel;
-        protected MVCViewTableCell _tblSectionTableTrRow2TdCell2;
-        protected MVCViewTextArea _txaTemplateDescription;
-        protected MVCViewTableCell _tblSectionTableTrRow2TdCell3;
-        protected MVCViewTableRow _tblSectionTableTrRow3;
-        protected MVCViewTableCell _tblSectionTableTrRow3TdCell1;
-        protected MVCViewLabel _lblTemplateTypeLabel;
-        protected MVCViewTableCell _tblSectionTableTrRow3TdCell2;
-        protected MVCViewSelect _selTemplateType;
-        protected MVCViewTableCell _tblSectionTableTrRow3TdCell3;
 
         /// <summary>
         /// Creates the label cell of row 2. The label is initialized before it is added, so the

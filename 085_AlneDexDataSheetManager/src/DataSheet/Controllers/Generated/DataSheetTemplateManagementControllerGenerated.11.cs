@@ -4,7 +4,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 	/// Base controller for the data sheet template management screen. It builds the results grid
 	/// with its paging, header columns and per-row cells.
 	/// </summary>
-	public abstract class DataSheetTemplateManagementControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCManagementControllerBase<AlneDex.DataSheetManager.DataSheet.Models.DataSheetTemplateManagementModel>
+	public abstract partial class DataSheetTemplateManagementControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCManagementControllerBase<AlneDex.DataSheetManager.DataSheet.Models.DataSheetTemplateManagementModel>
 	{
 		/// <summary>
 		/// This must match AreaName, because the paging triggers below use the constant and not the

@@ -40,7 +40,6 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
         /// The area, controller and view names are returned by the overrides in the release area
         /// below.
         /// </summary>
-        private const string AREA_NAME = "DataSheet";
         private const string CONTROLLER_NAME = "DataSheetTemplateManagement";
         /// <summary>
         /// The view shares the controller's name.
@@ -79,10 +78,6 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
         /// </summary>
         protected MVCViewTextBox _txtAllWords2Search;
         protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-        protected MVCViewTextBox _txtName;
-        protected MVCViewTextBox _txtDescription;
-        protected MVCViewSelect _selType;
-        protected MVCViewDateTimeBox _dtmbCreateDateFrom;
         protected MVCViewDateTimeBox _dtmbCreateDateTo;
         protected MVCViewTextBox _txtDivisionName;
         protected MVCViewSelect _selState;
@@ -109,13 +104,10 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
         protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkResetSearch;
         protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch;
         protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
         /// <summary>
         /// The result grid and the dynamic custom-query grid each have their own
         /// change-paging-style link.
         /// </summary>
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
         protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
         protected MVCViewLink _grdCustomQueryResultGridLnkLinkChangePagingStyle;
         protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;

@@ -13,6 +13,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
 
         CustomList<IMVCViewFlatTreeRowCreator> GetChildNodes(MVCViewFlatTreeRowData rowData);
 
+        /// <summary>The rows shown between this row and its child rows (a header, a total line).</summary>
+        CustomList<IMVCViewFlatTreeRowCreator> GetHeaderNodes(MVCViewFlatTreeRowData rowData);
+
         void ConfigureRowPagingData(IMVCViewFlatTreePagingData paginationData);
     }
 }

@@ -53,8 +53,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
             item.AddContent(contentCell);
             row.Render(writer);
             if (item.HasChildNodes())
+            {
+                foreach (IMVCViewFlatTreeRowCreator header in item.GetHeaderNodes(new MVCViewFlatTreeRowData()))
+                    RenderRow(writer, header);
                 foreach (IMVCViewFlatTreeRowCreator child in item.GetChildNodes(new MVCViewFlatTreeRowData()))
                     RenderRow(writer, child);
+            }
         }
     }
 }

@@ -26,6 +26,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
             return new CustomList<IMVCViewFlatTreeRowCreator>();
         }
 
+        /// <summary>The rows shown between this row and its child rows; none here.</summary>
+        public virtual CustomList<IMVCViewFlatTreeRowCreator> GetHeaderNodes(MVCViewFlatTreeRowData rowData)
+        {
+            return new CustomList<IMVCViewFlatTreeRowCreator>();
+        }
+
         public virtual void ConfigureRowPagingData(IMVCViewFlatTreePagingData paginationData)
         {
         }
