@@ -42,16 +42,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 
         #region Public Properties
 
-        /// <summary>
-        /// View name.
-        /// </summary>
-        public override string ViewName { get => "DataSheetContractExecutionPlanEdit"; }
 
-        /// <summary>
-        /// Gets the screen code.
-        /// </summary>
-        /// <value>The screen code.</value>
-        public override string ScreenCode { get { return "DataSheet"; } }
 
         #endregion
 

@@ -22,17 +22,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated {
 
 
 
-        public override string AreaName {
-            get {
-                return "DataSheet";
-            }
-        }
 
-        public override string ControllerName {
-            get {
-                return "DataSheetContractExecutionPlanEdit";
-            }
-        }
 
         /// <summary>
         /// Builds the per-row Edit link for a planned item reception row. It is shown in every mode

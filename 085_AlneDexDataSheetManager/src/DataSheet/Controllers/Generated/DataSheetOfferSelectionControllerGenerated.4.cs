@@ -38,21 +38,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
         
         
         
-        public override string AreaName
-        {
-            get
-            {
-                return "DataSheet";
-            }
-        }
         
-        public override string ControllerName
-        {
-            get
-            {
-                return "DataSheetOfferSelection";
-            }
-        }
         
         
         /// <summary>

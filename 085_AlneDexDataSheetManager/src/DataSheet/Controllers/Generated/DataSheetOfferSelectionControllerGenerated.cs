@@ -68,21 +68,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 			get { return "BusinessLine"; }
 		}
 
-		/// <summary>
-		/// Gets the Area name
-		/// </summary>
-		public override string AreaName
-		{
-			get { return AREA_NAME; }
-		}
 
-		/// <summary>
-		/// Gets the Controller name
-		/// </summary>
-		public override string ControllerName
-		{
-			get { return CONTROLLER_NAME; }
-		}
 
 		/// <summary>
 		/// Gets the View name

@@ -274,8 +274,6 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 
         #region Release area
         public override string ReleaseName => "BusinessLine";
-        public override string AreaName => AREA_NAME;
-        public override string ControllerName => CONTROLLER_NAME;
         public override string ViewName => VIEW_NAME;
         #endregion // Release area
 
