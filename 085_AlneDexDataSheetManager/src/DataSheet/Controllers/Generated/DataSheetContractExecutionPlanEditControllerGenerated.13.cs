@@ -33,28 +33,16 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
     /// <summary>
     /// Data sheet edit controller generated.
     /// </summary>
-    public abstract class DataSheetContractExecutionPlanEditControllerGenerated : DataSheetControllerBase<DataSheetContractExecutionPlanEditModel>
+    public abstract partial class DataSheetContractExecutionPlanEditControllerGenerated : DataSheetControllerBase<DataSheetContractExecutionPlanEditModel>
     {
         #region Private Fields
 
-        private string _onItemAddedPopupModelKey;
-        private long? _deleteItemBilId;
-        private string _changeCurrentPerspectivePopupModelKey;
 
         #endregion
 
         #region Public Properties
 
-        /// <summary>
-        /// View name.
-        /// </summary>
-        public override string ViewName { get => "DataSheetContractExecutionPlanEdit"; }
 
-        /// <summary>
-        /// Gets the screen code.
-        /// </summary>
-        /// <value>The screen code.</value>
-        public override string ScreenCode { get { return "DataSheet"; } }
 
         #endregion
 

@@ -19,25 +19,10 @@ using System.Web.Mvc;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated {
     public abstract partial class DataSheetContractExecutionPlanEditControllerGenerated : DataSheetControllerBase<DataSheetContractExecutionPlanEditModel> {
-        private const string AREA_NAME = "DataSheet";
-        protected MVCViewTableCell _fdsCreatePlanFieldsetTblSectionTableTrRow3TdCell1;
-        protected MVCViewDiv _divGridActions;
-        protected MVCViewButton _btnAddItemButton;
-        protected MVCViewButton _btnAddExtraItemButton;
 
 
 
-        public override string AreaName {
-            get {
-                return "DataSheet";
-            }
-        }
 
-        public override string ControllerName {
-            get {
-                return "DataSheetContractExecutionPlanEdit";
-            }
-        }
 
         /// <summary>
         /// Builds the per-row Edit link for a planned item reception row. It is shown in every mode
