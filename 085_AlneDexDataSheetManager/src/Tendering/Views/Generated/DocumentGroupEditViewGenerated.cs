@@ -5,12 +5,9 @@ using System.Web.Mvc.Html;
 using System.Web.Routing;
  
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.DataModel;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Mvc.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TagBuilders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 
