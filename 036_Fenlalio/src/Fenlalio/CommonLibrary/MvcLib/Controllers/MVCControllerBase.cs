@@ -187,15 +187,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return item == null ? null : selector(item);
         }
 
-        /// <summary>
-        /// The command argument the post carries (the commandArgument value a postback trigger sends: the
-        /// tab, step or command chosen on the page); null without a request or argument.
-        /// </summary>
-        protected string PostBackArguments
-        {
-            get { return Request == null ? null : Request["commandArgument"]; }
-        }
-
         /// <summary>Keeps the URL of this request as the session's current context (the page to go back to).</summary>
         public virtual void UpdateCurrentContextUrl()
         {

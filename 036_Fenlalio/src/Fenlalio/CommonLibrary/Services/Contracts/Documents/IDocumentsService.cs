@@ -15,9 +15,6 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
         DeleteDocumentsResponseMessage DeleteDocuments(DeleteDocumentsRequestMessage request);
 
         [OperationContract]
-        SearchDocumentsResponseMessage SearchDocuments(SearchDocumentsRequestMessage request);
-
-        [OperationContract]
         CUDDocumentResponseMessage CUDDocument(CUDDocumentRequestMessage request);
 
         [OperationContract]
