@@ -23,5 +23,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [EnumMember]
         DEBT_REPAID,
+
+        /// <summary>Sent for payment and approved by the financial entity (the supplier document screen's PaymentReady tab).</summary>
+        PaymentReady = APPROVED,
     }
 }

@@ -18,6 +18,8 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Models
 		SentForPayment,
 		PaymentReady,
 		Error,
-		NoEffect
+		NoEffect,
+		/// <summary>The default tab (the controller's page ids name it so).</summary>
+		OpenDossiers = Default
 	}
 }

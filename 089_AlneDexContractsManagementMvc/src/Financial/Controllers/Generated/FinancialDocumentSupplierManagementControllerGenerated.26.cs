@@ -28,7 +28,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
         /// <summary>
         /// Gets the Screen Code
         /// </summary>
-        public override String ScreenCode => InstanceLibrary.MvcContextReferenceKey;
+        public override String ScreenCode => ScreenCodes.ContractsManagement.Financial.FinancialDocumentSupplierManagement;
 
         /// <summary>
         /// Gets the view model set in Database

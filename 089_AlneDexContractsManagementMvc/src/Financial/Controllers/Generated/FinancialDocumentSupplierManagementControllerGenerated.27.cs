@@ -175,7 +175,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     {
         string result = null;
         
-        if(Model != null && Model.InitAction == HyperLinkDefaultAction.Index)
+        if(Model != null && Model.InitAction == FinancialDocumentSupplierManagementInitActionEnum.Index)
         {
             result = GetIndexHyperLink();
         }

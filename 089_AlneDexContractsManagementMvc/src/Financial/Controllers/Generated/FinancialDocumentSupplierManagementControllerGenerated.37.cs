@@ -83,28 +83,28 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                     // The perspective overrides any State picked in the advanced criteria, since
                     // this assignment runs after the criteria were copied. Perspectives without a
                     // case keep the user's State.
-                    queryPrms.State = FinancialDocumentStateDataContract.WaitingConfirmation;
+                    queryPrms.State = FinancialDocumentStateDataContract.WAITING_CONFIRMATION;
                     break;
                 case FinancialDocumentSupplierManagementPerspectiveEnum.Confirmed:
-                    queryPrms.State = FinancialDocumentStateDataContract.Confirmed;
+                    queryPrms.State = FinancialDocumentStateDataContract.CONFIRMED;
                     break;
                 case FinancialDocumentSupplierManagementPerspectiveEnum.Rejected:
-                    queryPrms.State = FinancialDocumentStateDataContract.Rejected;
+                    queryPrms.State = FinancialDocumentStateDataContract.REJECTED;
                     break;
                 case FinancialDocumentSupplierManagementPerspectiveEnum.SentForPayment:
-                    queryPrms.State = FinancialDocumentStateDataContract.SentForPayment;
+                    queryPrms.State = FinancialDocumentStateDataContract.SENT_FOR_PAYMENT;
                     break;
                 case FinancialDocumentSupplierManagementPerspectiveEnum.PaymentReady:
                     // PaymentReady has no document state of its own. It is SentForPayment narrowed
                     // by the financial entity's state.
-                    queryPrms.State = FinancialDocumentStateDataContract.SentForPayment;
+                    queryPrms.State = FinancialDocumentStateDataContract.SENT_FOR_PAYMENT;
                     queryPrms.StateByFinancialEntity = FinancialDocumentStateByFinancialEntityDataContract.PaymentReady;
                     break;
                 case FinancialDocumentSupplierManagementPerspectiveEnum.Error:
-                    queryPrms.State = FinancialDocumentStateDataContract.Error;
+                    queryPrms.State = FinancialDocumentStateDataContract.ERROR;
                     break;
                 case FinancialDocumentSupplierManagementPerspectiveEnum.NoEffect:
-                    queryPrms.State = FinancialDocumentStateDataContract.NoEffect;
+                    queryPrms.State = FinancialDocumentStateDataContract.NO_EFFECT;
                     break;
             }
             if (Model.StartIndex.HasValue)

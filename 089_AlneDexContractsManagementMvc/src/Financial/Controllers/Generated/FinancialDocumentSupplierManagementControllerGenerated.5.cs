@@ -95,7 +95,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 tempMvcTextBox2.Title = stringWrapper1;
                 local1._nbxAmountMin = tempMvcTextBox2;
                 // The Double mask lets the box accept fractional amounts.
-                _nbxAmountMin.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.Double;
+                _nbxAmountMin.MaskType = NumberDataMask.Double;
                 _nbxAmountMin.Value = Model.SearchCriteria.Value.AmountMin;
                 // The lower bound is copied only when AmountMin and its MinValue wrapper exist and
                 // the wrapper reports a value. Otherwise the box keeps whatever bound it has by
@@ -154,7 +154,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 local2._nbxAmountMax = tempMvcTextBox3;
                 // The Double mask lets the box accept fractional amounts, as in the minimum-amount
                 // box.
-                _nbxAmountMax.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.Double;
+                _nbxAmountMax.MaskType = NumberDataMask.Double;
                 _nbxAmountMax.Value = Model.SearchCriteria.Value.AmountMax;
                 // The lower bound is applied only when the AmountMax wrapper exists and holds a
                 // value.

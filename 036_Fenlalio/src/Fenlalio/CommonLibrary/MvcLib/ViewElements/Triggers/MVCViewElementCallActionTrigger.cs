@@ -62,6 +62,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         /// <summary>A question the user must accept before the action is called (none when null).</summary>
         public Expressions.IValueWrapper<string> ConfirmationMessage { get; set; }
 
+        /// <summary>When set and false, the call is not enabled: the trigger does nothing (as AllowedCondition).</summary>
+        public Expressions.IValueWrapper<bool> EnableExpression { get; set; }
+
         public string Url
         {
             get { return "/" + (string.IsNullOrEmpty(AreaName) ? string.Empty : AreaName + "/") + ControllerName + "/" + ActionName; }
@@ -69,7 +72,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
         public override string ToScript()
         {
-            if (AllowedCondition != null && !AllowedCondition.Value)
+            if ((AllowedCondition != null && !AllowedCondition.Value) || (EnableExpression != null && !EnableExpression.Value))
                 return "return false;";
             string url = MVCViewArgumentValue.Quote(Url) + "+" + (Arguments ?? new MVCViewArgumentCollection()).ToQueryScript();
             if (AdditionalRouteValues != null && AdditionalRouteValues.HasValue && AdditionalRouteValues.Value.Count > 0)

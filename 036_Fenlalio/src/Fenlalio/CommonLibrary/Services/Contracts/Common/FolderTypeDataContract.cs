@@ -48,5 +48,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // (CustomerDefined).
         Archive = SearchFolder,
         CustomerDefined = Custom,
+        /// <summary>A saved search of the supplier's financial document management screen (its own folders, as Public).</summary>
+        User = Standard,
     }
 }
