@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using System.Web.Mvc;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.Common;
