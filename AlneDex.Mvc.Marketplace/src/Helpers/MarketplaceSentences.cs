@@ -31,6 +31,44 @@ namespace AlneDex.Mvc.Marketplace.Helpers
 
             private static string _ReplyTextAreaPlaceHolderText_DefaultValue = "Write your reply here.";
 
+            private static string _ExecutionPlanInvalidHigherCep = "Marketplace.Tendering.TenderingMessages.ExecutionPlanInvalidHigherCep";
+            /// <summary>
+            /// The translatable sentence wrapper for the message shown when an execution plan entry's expected percentage is above a later entry's.
+            /// </summary>
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ExecutionPlanInvalidHigherCep
+            {
+                get
+                {
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
+                    {
+                        ScreenCode = _ExecutionPlanInvalidHigherCep,
+                        ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
+                        DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(_ExecutionPlanInvalidHigherCep_DefaultValue)
+                    };
+                }
+            }
+
+            private static string _ExecutionPlanInvalidHigherCep_DefaultValue = "The expected percentage is higher than the one of a later execution plan entry.";
+
+            private static string _ExecutionPlanInvalidLowerCep = "Marketplace.Tendering.TenderingMessages.ExecutionPlanInvalidLowerCep";
+            /// <summary>
+            /// The translatable sentence wrapper for the message shown when an execution plan entry's expected percentage is below an earlier entry's.
+            /// </summary>
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ExecutionPlanInvalidLowerCep
+            {
+                get
+                {
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
+                    {
+                        ScreenCode = _ExecutionPlanInvalidLowerCep,
+                        ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
+                        DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(_ExecutionPlanInvalidLowerCep_DefaultValue)
+                    };
+                }
+            }
+
+            private static string _ExecutionPlanInvalidLowerCep_DefaultValue = "The expected percentage is lower than the one of an earlier execution plan entry.";
+
             private static string _ExpectedDeliveryDateMandatory = "Marketplace.Tendering.TenderingMessages.ExpectedDeliveryDateMandatory";
             /// <summary>
             /// The translatable sentence wrapper for the message shown when the expected delivery date of an execution plan is missing.

@@ -222,5 +222,77 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
                 Channel.AfterRequest("GetModificationValuesByModificationId", request);
             }
         }
+
+        public SaveContractExecutionPlanByPercentageResponseMessage SaveContractExecutionPlanByPercentage(SaveContractExecutionPlanByPercentageRequestMessage request)
+        {
+            Channel.BeforeRequest("SaveContractExecutionPlanByPercentage", request);
+            try
+            {
+                return Channel.Service.SaveContractExecutionPlanByPercentage(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("SaveContractExecutionPlanByPercentage", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("SaveContractExecutionPlanByPercentage", request);
+            }
+        }
+
+        public HasContractExecutionPlanByPercentageWithSameExpectedDeliveryDateResponseMessage HasContractExecutionPlanByPercentageWithSameExpectedDeliveryDate(HasContractExecutionPlanByPercentageWithSameExpectedDeliveryDateRequestMessage request)
+        {
+            Channel.BeforeRequest("HasContractExecutionPlanByPercentageWithSameExpectedDeliveryDate", request);
+            try
+            {
+                return Channel.Service.HasContractExecutionPlanByPercentageWithSameExpectedDeliveryDate(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("HasContractExecutionPlanByPercentageWithSameExpectedDeliveryDate", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("HasContractExecutionPlanByPercentageWithSameExpectedDeliveryDate", request);
+            }
+        }
+
+        public HasContractExecutionPlanByPercentageWithSameRealDeliveryDateResponseMessage HasContractExecutionPlanByPercentageWithSameRealDeliveryDate(HasContractExecutionPlanByPercentageWithSameRealDeliveryDateRequestMessage request)
+        {
+            Channel.BeforeRequest("HasContractExecutionPlanByPercentageWithSameRealDeliveryDate", request);
+            try
+            {
+                return Channel.Service.HasContractExecutionPlanByPercentageWithSameRealDeliveryDate(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("HasContractExecutionPlanByPercentageWithSameRealDeliveryDate", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("HasContractExecutionPlanByPercentageWithSameRealDeliveryDate", request);
+            }
+        }
+
+        public ContractExecutionPlanByPercentageHasValidExpectedPercentageResponseMessage ContractExecutionPlanByPercentageHasValidExpectedPercentage(ContractExecutionPlanByPercentageHasValidExpectedPercentageRequestMessage request)
+        {
+            Channel.BeforeRequest("ContractExecutionPlanByPercentageHasValidExpectedPercentage", request);
+            try
+            {
+                return Channel.Service.ContractExecutionPlanByPercentageHasValidExpectedPercentage(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("ContractExecutionPlanByPercentageHasValidExpectedPercentage", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("ContractExecutionPlanByPercentageHasValidExpectedPercentage", request);
+            }
+        }
     }
 }

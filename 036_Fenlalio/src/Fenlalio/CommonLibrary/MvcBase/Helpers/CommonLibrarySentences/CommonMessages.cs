@@ -30,5 +30,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences
         {
             get { return Message("SimpleSearchMinCharacters", "Please enter at least 3 characters."); }
         }
+
+        public static TranslatorValueWrapper ContractSupplierMissing
+        {
+            get { return Message("ContractSupplierMissing", "The contract has no supplier."); }
+        }
+
+        public static TranslatorValueWrapper ContractExecutionSubmissionDateError
+        {
+            get { return Message("ContractExecutionSubmissionDateError", "The contract already has an execution plan entry with this date."); }
+        }
     }
 }
