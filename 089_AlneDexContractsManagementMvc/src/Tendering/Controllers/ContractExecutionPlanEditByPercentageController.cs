@@ -9,6 +9,7 @@ using Fenlalio.CommonLibrary.Messages;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using AlneDex.Mvc.Marketplace.Helpers;
+using CommonLibrarySentences = Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

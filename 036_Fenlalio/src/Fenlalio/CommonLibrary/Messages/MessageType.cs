@@ -42,5 +42,7 @@ namespace Fenlalio.CommonLibrary.Messages
         success = Success,
         // The financial documents screen: a folder created.
         GLOBAL_INFO = Info,
+        // The contract execution plan dialog's own checks (a date taken, a percentage out of order).
+        InternalValidation = Validation,
     }
 }
