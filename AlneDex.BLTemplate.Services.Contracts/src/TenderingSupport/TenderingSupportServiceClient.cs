@@ -143,6 +143,11 @@ namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
             return Call("InitDeliveryConditionsQuestionSupplierModel", request, s => s.InitDeliveryConditionsQuestionSupplierModel(request));
         }
 
+        public InitDeliveryExecutionQuestionSupplierModelResponseMessage InitDeliveryExecutionQuestionSupplierModel(InitDeliveryExecutionQuestionSupplierModelRequestMessage request)
+        {
+            return Call("InitDeliveryExecutionQuestionSupplierModel", request, s => s.InitDeliveryExecutionQuestionSupplierModel(request));
+        }
+
         public InitCompanyDataSearchBLViewModelResponseMessage InitCompanyDataSearchBLViewModel(InitCompanyDataSearchBLViewModelRequestMessage request)
         {
             return Call("InitCompanyDataSearchBLViewModel", request, s => s.InitCompanyDataSearchBLViewModel(request));

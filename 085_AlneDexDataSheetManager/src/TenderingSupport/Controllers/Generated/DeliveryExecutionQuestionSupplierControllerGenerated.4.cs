@@ -36,7 +36,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 						 {
 							 Controller = this,
 								Id = "spnBuyerNotes",
- 								Text = ((Model.QuestionInEdition.HasValue && (Model.QuestionInEdition.Value as Fenlalio.CommonLibrary.MvcLib.Models.MVCViewModelBase as AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.DeliveryExecutionQuestionModelGenerated).NotesWhenAsking.HasValue  ) ? (Model.QuestionInEdition.Value as Fenlalio.CommonLibrary.MvcLib.Models.MVCViewModelBase as AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.DeliveryExecutionQuestionModelGenerated).NotesWhenAsking : null)
+ 								Text = ((Model.QuestionInEdition.HasValue && (Model.QuestionInEdition.Value as AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.DeliveryExecutionQuestionModelGenerated).NotesWhenAsking.HasValue  ) ? (Model.QuestionInEdition.Value as AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.DeliveryExecutionQuestionModelGenerated).NotesWhenAsking : null)
 						 };
 						// Only a StringFormatValueWrapper carries separate format values. Each
 						// value is serialized into data-sentencevalues, and a missing value
@@ -95,7 +95,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 						 {
 							 Controller = this,
 								Id = "tblQuestionInnerContainer_trNotesSupplierRow",
-								IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => (Model.QuestionInEdition.Value as Fenlalio.CommonLibrary.MvcLib.Models.MVCViewModelBase as AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.DeliveryExecutionQuestionModelGenerated).CanAddNotesWhenReplying.HasValue && ((Model.QuestionInEdition.Value as Fenlalio.CommonLibrary.MvcLib.Models.MVCViewModelBase as AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.DeliveryExecutionQuestionModelGenerated).CanAddNotesWhenReplying.Value.Value ) == (true)),
+								IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => (Model.QuestionInEdition.Value as AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.DeliveryExecutionQuestionModelGenerated).CanAddNotesWhenReplying.HasValue && ((Model.QuestionInEdition.Value as AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.DeliveryExecutionQuestionModelGenerated).CanAddNotesWhenReplying.Value.Value ) == (true)),
  								ParentElement = _tblQuestionInnerContainer
 						 };
 
@@ -217,14 +217,14 @@ _tblQuestionInnerContainerTrNotesSupplierRowTdCell2.ChildElements.Add(_txaSuppli
 							 Controller = this,
 								Id = "txaSupplierNotes",
 								Name = "txaSupplierNotes",
- 								ValueNode = () => (Model.QuestionInEdition.Value as Fenlalio.CommonLibrary.MvcLib.Models.MVCViewModelBase as AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.DeliveryExecutionQuestionModelGenerated).NotesWhenReplying,
+ 								ValueNode = () => (Model.QuestionInEdition.Value as AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.DeliveryExecutionQuestionModelGenerated).NotesWhenReplying,
  								Width = new System.Web.UI.WebControls.Unit("250px"),
  								IsEnabled = (Model.CurrentPerspective != AlneDex.DataSheetManager.TenderingSupport.Models.DeliveryExecutionQuestionSupplierPerspectiveEnum.View),
  								AvoidValueBinding = Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.TRUE,
  								HelpText = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper (""),
  								Title = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper (""),
  								DataFormat = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewDataFormatEnum.LongText,
- 								Value = (Model.QuestionInEdition.Value as Fenlalio.CommonLibrary.MvcLib.Models.MVCViewModelBase as AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.DeliveryExecutionQuestionModelGenerated).NotesWhenReplying,
+ 								Value = (Model.QuestionInEdition.Value as AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.DeliveryExecutionQuestionModelGenerated).NotesWhenReplying,
  								MaxLength = 500,
  								Rows = new Fenlalio.CommonLibrary.MvcLib.Expressions.ShortValueWrapper((short)(3))
 						 };
@@ -242,7 +242,7 @@ _tblQuestionInnerContainerTrNotesSupplierRowTdCell2.ChildElements.Add(_txaSuppli
 								PropertyName = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper ("DictionaryBusinessItemValues"),
 								PropertyKey = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper{ 
 									FormatString = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper ("{0}@{1}"), 
-									Values = new Fenlalio.CommonLibrary.Collections.CustomList<IValueWrapper<string>>(new IValueWrapper<string>[] {((Model.QuestionInEdition.Value) as Fenlalio.CommonLibrary.MvcLib.Models.MVCEntityModelBase).Id, (Model.QuestionInEdition.Value as Fenlalio.CommonLibrary.MvcLib.Models.MVCViewModelBase as AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.DeliveryExecutionQuestionModelGenerated).NotesWhenReplyingBusinessItemId})
+									Values = new Fenlalio.CommonLibrary.Collections.CustomList<IValueWrapper<string>>(new IValueWrapper<string>[] {((Model.QuestionInEdition.Value) as Fenlalio.CommonLibrary.MvcLib.Models.MVCEntityModelBase).Id, (Model.QuestionInEdition.Value as AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.DeliveryExecutionQuestionModelGenerated).NotesWhenReplyingBusinessItemId})
 									}
 							});
 
@@ -251,10 +251,10 @@ _tblQuestionInnerContainerTrNotesSupplierRowTdCell2.ChildElements.Add(_txaSuppli
 						// its NotesWhenReplying node exists and is enabled. Otherwise the node
 						// keeps whatever NodeId it had, and no identifier named "txaSupplierNotes"
 						// is attached to it.
-						if (Model.QuestionInEdition.HasValue && (Model.QuestionInEdition.Value as Fenlalio.CommonLibrary.MvcLib.Models.MVCViewModelBase as AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.DeliveryExecutionQuestionModelGenerated).NotesWhenReplying!=null && (Model.QuestionInEdition.Value as Fenlalio.CommonLibrary.MvcLib.Models.MVCViewModelBase as AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.DeliveryExecutionQuestionModelGenerated).NotesWhenReplying.IsEnabled  == true)
+						if (Model.QuestionInEdition.HasValue && (Model.QuestionInEdition.Value as AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.DeliveryExecutionQuestionModelGenerated).NotesWhenReplying!=null && (Model.QuestionInEdition.Value as AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.DeliveryExecutionQuestionModelGenerated).NotesWhenReplying.IsEnabled  == true)
 						{
-						var viewElementIdentifier_txaSupplierNotes = new MVCViewElementNodeIdentifier(((Model.QuestionInEdition.Value) as Fenlalio.CommonLibrary.MvcLib.Models.MVCViewModelBase as AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.DeliveryExecutionQuestionModelGenerated).NotesWhenReplying){Name = "txaSupplierNotes"};
-						((Model.QuestionInEdition.Value) as Fenlalio.CommonLibrary.MvcLib.Models.MVCViewModelBase as AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.DeliveryExecutionQuestionModelGenerated).NotesWhenReplying.NodeId = viewElementIdentifier_txaSupplierNotes;
+						var viewElementIdentifier_txaSupplierNotes = new MVCViewElementNodeIdentifier(((Model.QuestionInEdition.Value) as AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.DeliveryExecutionQuestionModelGenerated).NotesWhenReplying){Name = "txaSupplierNotes"};
+						((Model.QuestionInEdition.Value) as AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.DeliveryExecutionQuestionModelGenerated).NotesWhenReplying.NodeId = viewElementIdentifier_txaSupplierNotes;
 					 
 						}
 						 

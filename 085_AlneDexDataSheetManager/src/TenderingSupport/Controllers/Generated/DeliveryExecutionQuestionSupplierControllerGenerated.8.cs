@@ -159,7 +159,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated {
 			// four cases gives null.
 			String pageId = null;
 			if (Model != null) {
-				if (this.Model.CurrentPerspective == DeliveryExecutionQuestionSupplierPerspectiveEnum.Search) {
+				if (this.Model.CurrentPerspective == DeliveryExecutionQuestionSupplierPerspectiveEnum.Default) {
 					pageId = "10002113";
 				}
 				else if (this.Model.CurrentPerspective == DeliveryExecutionQuestionSupplierPerspectiveEnum.Create) {
@@ -188,7 +188,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated {
 			// perspective. Unlike the page id, a null model gives a null package id.
 			String packageId = null;
 			if (Model != null) {
-				if (this.Model.CurrentPerspective == DeliveryExecutionQuestionSupplierPerspectiveEnum.Search) {
+				if (this.Model.CurrentPerspective == DeliveryExecutionQuestionSupplierPerspectiveEnum.Default) {
 					packageId = "tendering.support.10002113";
 				}
 				else if (this.Model.CurrentPerspective == DeliveryExecutionQuestionSupplierPerspectiveEnum.Create) {

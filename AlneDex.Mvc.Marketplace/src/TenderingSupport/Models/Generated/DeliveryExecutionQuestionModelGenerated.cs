@@ -45,6 +45,18 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
 
         public BooleanValueNode CanAddNotesWhenReplying { get; set; } = new BooleanValueNode();
 
+        public DateTimeValueNode StartDateAnswer { get; set; } = new DateTimeValueNode();
+
+        public Int64ValueNode StartDateAnswerBusinessItemId { get; set; } = new Int64ValueNode();
+
+        public DateTimeValueNode EndDateAnswer { get; set; } = new DateTimeValueNode();
+
+        public Int64ValueNode EndDateAnswerBusinessItemId { get; set; } = new Int64ValueNode();
+
+        public StringValueNode NotesWhenReplying { get; set; } = new StringValueNode();
+
+        public Int64ValueNode NotesWhenReplyingBusinessItemId { get; set; } = new Int64ValueNode();
+
         public override object Clone()
         {
             return MemberwiseClone();

@@ -91,6 +91,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             get { return UserContext.CurrentUserContext; }
         }
 
+        /// <summary>The result kept for this controller's action, answered instead of running it; null when none is kept.</summary>
+        public ControllerActionCache ControllerCache { get; set; }
+
         /// <summary>The messages of the page's message panel.</summary>
         public List<MVCViewMessage> Messages
         {

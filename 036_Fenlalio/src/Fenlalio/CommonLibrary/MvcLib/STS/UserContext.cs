@@ -79,6 +79,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
             get { return ApplicationInfo.DefaultInstance; }
         }
 
+        /// <summary>The data the web session keeps (its session state); null outside a web request.</summary>
+        public System.Web.SessionState.HttpSessionState SessionData
+        {
+            get { return HttpContext.Current == null ? null : HttpContext.Current.Session; }
+        }
+
         public SessionInfo SessionInfo
         {
             get { return new SessionInfo { ResponsibleUser = UserCode, LoggedCompanyCode = CurrentCompanyCode, SessionId = SessionId }; }

@@ -27,10 +27,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         /// <summary>The span's width; the page's style decides when empty.</summary>
         public override System.Web.UI.WebControls.Unit Width { get; set; }
 
+        /// <summary>The span's height; the page's style decides when empty.</summary>
+        public System.Web.UI.WebControls.Unit Height { get; set; }
+
         protected override void WriteAttributes(System.IO.TextWriter writer)
         {
             base.WriteAttributes(writer);
-            WriteAttribute(writer, "style", Width.IsEmpty ? null : "width:" + Width);
+            string width = Width.IsEmpty ? null : "width:" + Width;
+            string height = Height.IsEmpty ? null : "height:" + Height;
+            WriteAttribute(writer, "style", width != null && height != null ? width + ";" + height : width ?? height);
         }
     }
 }
