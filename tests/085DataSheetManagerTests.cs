@@ -39,5 +39,21 @@ namespace AlneDex.Tests
                 StringAssert.Contains("id=\"frmMainForm\"", html);
             }
         }
+
+        [Test]
+        public void SignedInSingleOpenQuestionSupplier_RendersItsEmptyQuestionWithTheCreditsMessage()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("044_AlneDexContractsManagementWeb"))
+            {
+                site.SignIn();
+                // 044's TenderingSupport route reaches 085's supplier single open question screen; unpaid, it renders
+                // the empty question its model attributes set (the answer's table) with the credits message.
+                HttpResponseMessage page = site.Get("/TenderingSupport/SingleOpenQuestionSupplier/Create");
+                string html = page.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, page.StatusCode, html);
+                StringAssert.Contains("There are not enough credits to perform this action.", html);
+                StringAssert.Contains("id=\"tblQuestionInnerContainer\"", html);
+            }
+        }
     }
 }

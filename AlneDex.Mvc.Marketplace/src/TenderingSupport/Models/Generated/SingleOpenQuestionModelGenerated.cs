@@ -13,7 +13,7 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
 
         public BusinessItemPimTypeValueNode QuestionType { get; set; }
 
-        public StringValueNode Content { get; set; }
+        public StringValueNode Content { get; set; } = new StringValueNode();
 
         public QuestionStateValueNode ValidationState { get; set; }
 
@@ -29,11 +29,11 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
 
         public BooleanValueNode IsMandatory { get; set; }
 
-        public StringValueNode Answer { get; set; }
+        public StringValueNode Answer { get; set; } = new StringValueNode();
 
-        public BooleanValueNode SingleLineAnswer { get; set; }
+        public BooleanValueNode SingleLineAnswer { get; set; } = new BooleanValueNode();
 
-        public Int32ValueNode AnswerMaxLength { get; set; }
+        public Int32ValueNode AnswerMaxLength { get; set; } = new Int32ValueNode();
 
         public BooleanValueNode IsEditable { get; set; } = new BooleanValueNode();
 
