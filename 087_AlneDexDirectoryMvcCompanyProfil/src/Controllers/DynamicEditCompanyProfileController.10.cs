@@ -97,7 +97,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
                     (fieldsRepeaterItem.Value.Options
                     , (new MVCViewOptionValueNodeCreator<CompanyRegistryFieldOptionModelValueNode, CompanyRegistryFieldOptionModel>(delItem => new MVCViewOption(null)
                     {
-                        Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(delItem.Value.Value.GetValueFromCulture(this.CurrentUserContext.CurrentLanguage)),
+                        Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(delItem.Value.Value.GetValueFromCulture(this.CurrentUserContext.CurrentLanguage, false)),
                         Value = delItem.Value.Id,
                         Selected = companyAttribute != null && companyAttribute.HasValue && companyAttribute.Value.SelectOptionId.HasValue ? companyAttribute.Value.SelectOptionId.Value.Value == delItem.Value.Id.Value.Value : false
                     })))

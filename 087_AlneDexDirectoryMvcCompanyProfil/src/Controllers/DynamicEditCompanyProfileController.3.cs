@@ -256,7 +256,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
             if (Model.CurrentCompany.Value.PartnerCompanies == null ||
             Model.CurrentCompany.Value.PartnerCompanies.Value == null)
             {
-                Model.CurrentCompany.Value.PartnerCompanies.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<PartnerCompanyModelValueNode>();
+                Model.CurrentCompany.Value.PartnerCompanies.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Community.Companies.Models.PartnerCompanyModelValueNode>();
             }
 
             // Each call appends, so posting the same popup twice adds the partner twice.

@@ -30,6 +30,22 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
             return category == null ? null : ToModel(category);
         }
 
+        /// <summary>The category of that code in the current (latest) version of the catalogue (norm); null when unknown.</summary>
+        public CategoryRefDataModel GetCurrentCatalogVersion(string code, string norm)
+        {
+            CategoryRefData category = EntitiesCache.Instance.GetCurrentCatalogVersion(code, norm);
+            return category == null ? null : ToModel(category);
+        }
+
+        /// <summary>
+        /// The categories of the current version of the categorization system's catalogue whose code starts with the
+        /// text or whose description, in any language, holds it.
+        /// </summary>
+        public List<CategoryRefDataModel> SearchTreeNodesCurrentCatalogVersion(string text, string categorizationSystemCode, CategorizationRulesDataContract rules)
+        {
+            return EntitiesCache.Instance.SearchTreeNodesCurrentCatalogVersion(text, categorizationSystemCode, rules).Select(ToModel).ToList();
+        }
+
         /// <summary>
         /// The categories of that version of the catalogue (norm) whose code starts with the text or
         /// whose description, in any language, holds it; at most maxResults of them. The reference
@@ -45,6 +61,8 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
         {
             var model = new CategoryRefDataModel();
             model.Code.Value = category.Code;
+            model.Version.Value = category.Version;
+            model.Norm.Value = category.Norm;
             UserContext user = UserContext.CurrentUserContext;
             if (category.Description != null)
             {

@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -21,6 +23,30 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
             return ToModel(EntitiesCache.Instance.Get(code));
         }
 
+        /// <summary>The location of the code in that norm and version; null when the reference data has none.</summary>
+        public LocationRefDataModel Get(string code, string norm, string version)
+        {
+            return ToModel(EntitiesCache.Instance.Get(code, version, norm));
+        }
+
+        /// <summary>
+        /// The locations whose code starts with the text or whose description, in any language, holds it.
+        /// </summary>
+        public List<LocationRefDataModel> SearchTreeNodes(string text)
+        {
+            var result = new List<LocationRefDataModel>();
+            if (string.IsNullOrWhiteSpace(text))
+                return result;
+            string term = text.Trim();
+            foreach (LocationRefData location in EntitiesCache.Instance.GetAll().Values)
+            {
+                if ((location.Code != null && location.Code.StartsWith(term, StringComparison.OrdinalIgnoreCase))
+                    || (location.Description != null && location.Description.Values.Values.Any(x => x != null && x.IndexOf(term, StringComparison.OrdinalIgnoreCase) >= 0)))
+                    result.Add(ToModel(location));
+            }
+            return result;
+        }
+
         /// <summary>The countries: the locations without a parent.</summary>
         public NodeBase<LocationRefDataModelValueNode> GetAllCountries()
         {
@@ -36,6 +62,11 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
                 return null;
             var model = new LocationRefDataModel();
             model.Code.Value = location.Code;
+            model.Version.Value = location.Version;
+            model.Norm.Value = location.Norm;
+            model.Level.Value = location.Level;
+            if (location.ParentLocation != null)
+                model.ParentLocation.Value = ToModel(location.ParentLocation);
             UserContext user = UserContext.CurrentUserContext;
             model.Description.Value = location.Description == null ? null : location.Description.GetValueFromCulture(user == null ? null : user.CultureCode);
             if (location.Description != null)

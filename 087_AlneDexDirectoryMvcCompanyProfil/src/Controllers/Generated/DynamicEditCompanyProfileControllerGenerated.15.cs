@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models;
 using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
-using DynamicEditCompanyProfileControllerBase=AlneDex.Directory.Mvc.CompanyProfiles.Controllers.DynamicEditCompanyProfileController;
 using DynamicEditCompanyProfileModelBase=AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicEditCompanyProfileModel;
 
 

@@ -28,7 +28,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			// Administrator mode enables the link whatever the field says. object.Equals only
 			// matches a boxed true, so a false or null mode falls back to the field's IsEditable
 			// value.
-			companyLinkP3Gen.IsEnabled = object.Equals(Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext.InAnAdministratorMode, true) ? true : fieldsRepeaterItem.Value.IsEditable.Value;
+			companyLinkP3Gen.IsEnabled = object.Equals(Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext.InAnAdministratorMode, true) ? true : fieldsRepeaterItem.Value.IsEditable.Value.Value;
 			companyLinkP3Gen.ParentElement = companyDetailColumn;
 			companyLinkP3Gen.HelpText = helpTxt;
 			companyLinkP3Gen.Title = helpTxt;
@@ -68,7 +68,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			    ShowScrollBars = true,
 			    PopupResizable = true,
 			    Arguments = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection(
-			        false,
 			        new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument()
 			        {
 			            Name = "companyCode",
@@ -100,7 +99,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			btnAddGen1.Id = string.Format("btnAddGen_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);
 			// Uses the same enable rule as the detail link. Administrators always get an enabled
 			// button, and other users follow the field's IsEditable value.
-			btnAddGen1.IsEnabled = object.Equals(Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext.InAnAdministratorMode, true) ? true : fieldsRepeaterItem.Value.IsEditable.Value;
+			btnAddGen1.IsEnabled = object.Equals(Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext.InAnAdministratorMode, true) ? true : fieldsRepeaterItem.Value.IsEditable.Value.Value;
 			btnAddGen1.ParentElement = parent;
 			btnAddGen1.HelpText = helpTxt;
 			btnAddGen1.Title = helpTxt;
@@ -129,28 +128,27 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			    PopupHeight = 400,
 			    ShowScrollBars = false,
 			    PopupResizable = false,
-			    CallBackUrl = Fenlalio.CommonLibrary.MvcLib.Helpers.MVCHelper.CreateUrl(this.Model.ModelKey, AREA_NAME, "DynamicEditCompanyProfile", "EditMember"),
+			    CallBackUrl = Fenlalio.CommonLibrary.MvcLib.Helpers.MVCHelper.CreateUrl(this.Model.ModelKey.Value, AREA_NAME, "DynamicEditCompanyProfile", "EditMember"),
 			    CallBackArguments = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection(
-			        false,
 			        new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument()
 			        {
 			            Name = "fieldGroup",
-			            Value = this.Model.CompanyRegistryFieldGroup.Valuings == null || this.Model.CompanyRegistryFieldGroup.Valuings[rowIdxFieldGroupsRepeater] == null ? Fenlalio.CommonLibrary.MvcLib.IdManager.NullModelId : item.Value.Id,
+			            Value = item.Value.Id,
 			        },
 			        new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument()
 			        {
 			            Name = "field",
-			            Value = this.Model.CompanyRegistryFieldGroup.Valuings == null || this.Model.CompanyRegistryFieldGroup.Valuings[rowIdxFieldGroupsRepeater] == null || this.Model.CompanyRegistryFieldGroup.Valuings[rowIdxFieldGroupsRepeater].CompanyRegistryFields == null || this.Model.CompanyRegistryFieldGroup.Valuings[rowIdxFieldGroupsRepeater].CompanyRegistryFields[rowIdxFieldsRepeater] == null ? Fenlalio.CommonLibrary.MvcLib.IdManager.NullModelId : fieldsRepeaterItem.Value.Id,
+			            Value = fieldsRepeaterItem.Value.Id,
 			        },
 			        new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument()
 			        {
 			            Name = "fieldGroupIdx",
-			            Value = (rowIdxFieldGroupsRepeater + 1),
+			            Value = new Fenlalio.CommonLibrary.MvcLib.Expressions.IntValueWrapper(rowIdxFieldGroupsRepeater + 1),
 			        },
 			        new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument()
 			        {
 			            Name = "fieldIdx",
-			            Value = (rowIdxFieldsRepeater + 1),
+			            Value = new Fenlalio.CommonLibrary.MvcLib.Expressions.IntValueWrapper(rowIdxFieldsRepeater + 1),
 			        }
 			    )
 			});
@@ -173,7 +171,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			btnRemoveGen.Controller = this;
 			btnRemoveGen.Id = string.Format("btnRemoveGen_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);
 			// Uses the same enable rule as the Add button.
-			btnRemoveGen.IsEnabled = object.Equals(Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext.InAnAdministratorMode, true) ? true : fieldsRepeaterItem.Value.IsEditable.Value;
+			btnRemoveGen.IsEnabled = object.Equals(Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext.InAnAdministratorMode, true) ? true : fieldsRepeaterItem.Value.IsEditable.Value.Value;
 			btnRemoveGen.ParentElement = parent;
 			btnRemoveGen.HelpText = helpTxt;
 			btnRemoveGen.Title = helpTxt;
@@ -202,7 +200,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			        BlockForm = true,
 			        Method = System.Web.Mvc.HttpVerbs.Post,
 			        Arguments = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection(
-			            false,
 			            new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument()
 			            {
 			                Name = "grdMembersGridSelection",
@@ -269,7 +266,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			rowFinancialInformationCell21.Controller = this;
 			rowFinancialInformationCell21.Id = string.Format("trRowFinancialInformation_{0}_{1}_tdCell2", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);
 			rowFinancialInformationCell21.ParentElement = parent;
-			rowFinancialInformationCell21.ColumnSpan = 3;
+			rowFinancialInformationCell21.ColumnSpan = new Fenlalio.CommonLibrary.MvcLib.Expressions.IntValueWrapper(3);
 			
 			rowFinancialInformationCell21.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
 			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel fieldLabelF = InitializeRowFinancialInformationCell2FieldLabelElement(rowFinancialInformationCell21, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater);
@@ -278,7 +275,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			rowFinancialInformationCell21.ChildElements.Add(br);
 			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv divGridAndButtonsB = InitializeRowFinancialInformationCell2FinancialInformationGridAndButtonsElement(rowFinancialInformationCell21, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater);
 			rowFinancialInformationCell21.ChildElements.Add(divGridAndButtonsB);
-			rowFinancialInformationCell21.ColumnSpan = 3;
+			rowFinancialInformationCell21.ColumnSpan = new Fenlalio.CommonLibrary.MvcLib.Expressions.IntValueWrapper(3);
 			
 			return rowFinancialInformationCell21;
 		}

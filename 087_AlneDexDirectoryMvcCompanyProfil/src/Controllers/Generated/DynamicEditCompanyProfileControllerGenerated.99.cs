@@ -19,9 +19,8 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     {
         public virtual MVCViewSelect InitializeSpecialConditionsElement(MVCViewElement parent, CompanyRegistryFieldModelValueNode fieldsRepeaterItem, int rowIdxFieldsRepeater, CompanyRegistryFieldGroupModelValueNode item, int rowIdxFieldGroupsRepeater)
         {
-            var staticIcon = new StringValueWrapper(MVCViewElement.IconCorresponding);
-            // One wrapper instance serves as both the help text and the title, so both show the
-            // same icon.
+            var staticIcon = new StringValueWrapper(string.Empty);
+            // One wrapper instance serves as both the help text and the title.
             var selSpecialConditions = new MVCViewSelect("Directory.CompanyProfiles.DynamicEditCompanyProfile.selSpecialConditions@@")
             {
                 Controller = this,

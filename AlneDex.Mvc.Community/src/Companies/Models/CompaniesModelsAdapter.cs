@@ -276,6 +276,23 @@ namespace AlneDex.Mvc.Community.Companies.Models
                             field.IsEditable.Value = sourceField.IsEditable;
                             field.NumberOfCharacters.Value = sourceField.NumberOfCharacters;
                             field.OneLineQuestion.Value = sourceField.OneLineQuestion;
+                            if (sourceField.Options != null && sourceField.Options.ExistingEntities != null)
+                            {
+                                var options = new NodeBase<CompanyRegistryFieldOptionModelValueNode>();
+                                foreach (var sourceOption in sourceField.Options.ExistingEntities)
+                                {
+                                    var option = new CompanyRegistryFieldOptionModel();
+                                    option.Id.Value = sourceOption.Id;
+                                    if (sourceOption.Value != null)
+                                    {
+                                        option.Value.Value = sourceOption.Value.CurrentValue;
+                                        foreach (var text in sourceOption.Value)
+                                            option.Value.Texts.AddValue(System.Globalization.CultureInfo.GetCultureInfo(text.Key), text.Value);
+                                    }
+                                    options.AddChildNode(new CompanyRegistryFieldOptionModelValueNode(option));
+                                }
+                                field.Options.Value = options;
+                            }
                             fields.AddChildNode(new CompanyRegistryFieldModelValueNode(field));
                         }
                     group.Fields.Value = fields;
@@ -296,6 +313,33 @@ namespace AlneDex.Mvc.Community.Companies.Models
                 companyType.Id.Value = item.Id;
                 companyType.Name.Value = item.Name == null ? null : item.Name.CurrentValue;
                 target.AddChildNode(new CompanyTypeModelValueNode(companyType));
+            }
+            return target;
+        }
+
+        /// <summary>A company group's members as the community service takes them (the group's persist).</summary>
+        public static CustomListDataContract<GetCompaniesFromCompanyGroupByIdQueryResultSetDataContract> Transform(NodeBase<GetCompaniesFromCompanyGroupByIdQueryResultSetModelValueNode> source)
+        {
+            if (source == null)
+                return null;
+            var target = new CustomListDataContract<GetCompaniesFromCompanyGroupByIdQueryResultSetDataContract>();
+            foreach (var node in source)
+            {
+                if (node == null || node.Value == null)
+                    continue;
+                var member = node.Value;
+                var item = new GetCompaniesFromCompanyGroupByIdQueryResultSetDataContract();
+                item.ApprovalState = member.ApprovalState.Value;
+                item.CompanyCode = member.CompanyCode.Value;
+                item.CompanyId = member.CompanyId.Value ?? 0;
+                item.CompanyName = member.CompanyName.Value;
+                item.Country = member.Country.Value;
+                item.GroupQuota = member.GroupQuota.Value ?? 0;
+                item.GroupShareId = member.GroupShareId.Value ?? 0;
+                item.IsLeader = member.IsLeader.Value ?? false;
+                item.TypeOfDocument = member.TypeOfDocument.Value ?? 0;
+                item.VAT = member.VAT.Value;
+                target.Add(item);
             }
             return target;
         }

@@ -13,6 +13,46 @@ namespace Fenlalio.CommonLibrary.Helpers
             return new { key = key, value = value };
         }
 
+        /// <summary>
+        /// Whether the text holds invalid special characters: control characters (other than tab, line feed and
+        /// carriage return) and the others an XML document cannot carry (lone surrogates, U+FFFE, U+FFFF).
+        /// </summary>
+        public static bool CheckSpecialCharactersCCE(this string value)
+        {
+            if (string.IsNullOrEmpty(value))
+                return false;
+            for (int i = 0; i < value.Length; i++)
+                if (IsSpecialCharacterCCE(value, i))
+                    return true;
+            return false;
+        }
+
+        /// <summary>The text without the invalid special characters CheckSpecialCharactersCCE finds.</summary>
+        public static string RemoveSpecialCharactersCCE(this string value)
+        {
+            if (string.IsNullOrEmpty(value))
+                return value;
+            var result = new System.Text.StringBuilder(value.Length);
+            for (int i = 0; i < value.Length; i++)
+                if (!IsSpecialCharacterCCE(value, i))
+                    result.Append(value[i]);
+            return result.ToString();
+        }
+
+        private static bool IsSpecialCharacterCCE(string value, int index)
+        {
+            char c = value[index];
+            if (c == '\t' || c == '\n' || c == '\r')
+                return false;
+            if (char.IsControl(c) || c == '\uFFFE' || c == '\uFFFF')
+                return true;
+            if (char.IsHighSurrogate(c))
+                return index + 1 >= value.Length || !char.IsLowSurrogate(value[index + 1]);
+            if (char.IsLowSurrogate(c))
+                return index == 0 || !char.IsHighSurrogate(value[index - 1]);
+            return false;
+        }
+
         /// <summary>The text followed by the others, a null part adding nothing ("a".ConcatWithoutNull(null, "b") is "ab").</summary>
         public static string ConcatWithoutNull(this string value, params string[] values)
         {

@@ -19,6 +19,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
             AddChildNode(KnownFieldType = new CompanyRegistryKnownFieldValueNode());
             AddChildNode(NumberOfCharacters = new Int32ValueNode());
             AddChildNode(OneLineQuestion = new BooleanValueNode());
+            AddChildNode(Options = new CompanyRegistryFieldOptionModelValueNodeCollectionValueNode());
         }
 
         public virtual StringValueNode CurrentFieldLabel { get; protected set; }
@@ -30,5 +31,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
         public virtual CompanyRegistryKnownFieldValueNode KnownFieldType { get; protected set; }
         public virtual Int32ValueNode NumberOfCharacters { get; protected set; }
         public virtual BooleanValueNode OneLineQuestion { get; protected set; }
+        /// <summary>The options of a select field.</summary>
+        public virtual CompanyRegistryFieldOptionModelValueNodeCollectionValueNode Options { get; protected set; }
     }
 }

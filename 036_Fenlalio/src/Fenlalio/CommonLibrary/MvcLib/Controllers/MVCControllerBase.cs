@@ -453,6 +453,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return Redirect(Helpers.MVCHelper.CreateUrl(null, areaName, controllerName, actionName, arguments, false, null));
         }
 
+        /// <summary>
+        /// Answers with a redirect to the action of the given screen with the company code as its companyCode
+        /// argument, so that the screen is built again from the company's stored data.
+        /// </summary>
+        protected ActionResult CallRefreshContextAction(string companyCode, string areaName, string controllerName, string actionName)
+        {
+            return RedirectToAction(areaName, controllerName, actionName, new ViewElements.Triggers.MVCViewArgumentCollection(
+                new ViewElements.Triggers.MVCViewArgument { Name = "companyCode", Value = new Expressions.StringValueWrapper(companyCode) }));
+        }
+
         /// <summary>The values of a grid's checked rows, as its selection argument sends them (comma-separated).</summary>
         public List<string> ParseGridSelection(string selection)
         {
@@ -649,6 +659,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             AddMessageToPanel(messageType, text);
             using (var writer = CreateHtmlTextWriter())
                 _messagesPanel.Render(writer);
+        }
+
+        /// <summary>The page's validation summary: its message panel (bound to a model, it also shows that model's nodes' validation messages).</summary>
+        public ViewElements.Elements.MVCViewMessagesPanel ValidationSummary
+        {
+            get { return _messagesPanel; }
         }
 
         /// <summary>Writes the message panel (the validation errors added so far) straight into the response.</summary>

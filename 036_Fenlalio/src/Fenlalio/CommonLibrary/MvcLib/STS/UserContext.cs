@@ -130,5 +130,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
 
         /// <summary>The id of the user's account in the application.</summary>
         public long CurrentAppUserId { get; set; }
+
+        /// <summary>The code of the main categorization system of the company the user works for.</summary>
+        public string MainCategorizationSystemCode { get; set; }
+
+        /// <summary>The code of the main categorization system of the company the user works for.</summary>
+        public string GetMainCategorizationSystemCode()
+        {
+            return MainCategorizationSystemCode;
+        }
     }
 }

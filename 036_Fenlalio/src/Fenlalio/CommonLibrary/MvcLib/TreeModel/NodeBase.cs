@@ -100,5 +100,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         /// <summary>What the last check found wrong (its validator adds them); null when it found nothing to say.</summary>
         public List<ViewElements.MVCViewMessage> ValidationMessages { get; set; }
+
+        /// <summary>Adds a message to what the check found wrong.</summary>
+        public void AddValidationMessage(ViewElements.MVCViewMessage message)
+        {
+            if (ValidationMessages == null)
+                ValidationMessages = new List<ViewElements.MVCViewMessage>();
+            ValidationMessages.Add(message);
+        }
     }
 }

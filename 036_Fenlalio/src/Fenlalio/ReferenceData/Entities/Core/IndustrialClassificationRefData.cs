@@ -22,6 +22,21 @@ namespace Fenlalio.ReferenceData.Entities.Core
         /// </summary>
         public string ParentCode { get; set; }
 
+        /// <summary>The catalogue version of the parent category.</summary>
+        public string ParentVersion { get; set; }
+
+        /// <summary>The catalogue (norm) of the parent category.</summary>
+        public string ParentNorm { get; set; }
+
+        /// <summary>The class code of the classification; empty above the class level.</summary>
+        public string ClassCode { get; set; }
+
+        /// <summary>The group code of the classification; empty above the group level.</summary>
+        public string GroupCode { get; set; }
+
+        /// <summary>The division code of the classification.</summary>
+        public string DivisionCode { get; set; }
+
         /// <summary>
         /// Depth in the catalogue tree: 0 at the top.
         /// </summary>

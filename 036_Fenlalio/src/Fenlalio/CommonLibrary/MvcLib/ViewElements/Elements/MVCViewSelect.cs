@@ -27,6 +27,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         /// <summary>Whether the empty first option (DefaultFirstOptionText) is written; true unless set off.</summary>
         public bool AddDefaultOption { get; set; } = true;
 
+        /// <summary>Whether more than one option can be chosen (a multiple select).</summary>
+        public bool AllowMultiple { get; set; }
+
         /// <summary>The list's width; the page's style decides when empty.</summary>
         public override System.Web.UI.WebControls.Unit Width { get; set; }
 
@@ -37,6 +40,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             writer.Write("<select");
             WriteAttributes(writer);
             WriteAttribute(writer, "style", Width.IsEmpty ? null : "width:" + Width);
+            if (AllowMultiple)
+                writer.Write(" multiple=\"multiple\"");
             writer.Write(">");
             if (AddDefaultOption && DefaultFirstOptionText != null)
                 writer.Write("<option value=\"\">" + System.Web.HttpUtility.HtmlEncode(DefaultFirstOptionText) + "</option>");

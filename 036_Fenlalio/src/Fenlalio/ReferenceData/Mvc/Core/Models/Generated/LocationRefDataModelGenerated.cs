@@ -13,6 +13,8 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models.Generated
             AddChildNode(Description = new MultiLanguageStringValueNode());
             AddChildNode(Version = new StringValueNode());
             AddChildNode(Norm = new StringValueNode());
+            AddChildNode(Level = new Int32ValueNode());
+            AddChildNode(ParentLocation = new LocationRefDataModelValueNode());
         }
 
         public virtual StringValueNode Code { get; protected set; }
@@ -22,5 +24,9 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models.Generated
         public virtual StringValueNode Version { get; protected set; }
         /// <summary>The location norm (catalog) the code belongs to.</summary>
         public virtual StringValueNode Norm { get; protected set; }
+        /// <summary>The level of the location in its tree (1 for a country).</summary>
+        public virtual Int32ValueNode Level { get; protected set; }
+        /// <summary>The location this one belongs to; no value for a country.</summary>
+        public virtual LocationRefDataModelValueNode ParentLocation { get; protected set; }
     }
 }

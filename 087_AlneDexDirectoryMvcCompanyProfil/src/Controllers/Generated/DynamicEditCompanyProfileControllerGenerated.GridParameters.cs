@@ -1,0 +1,29 @@
+using AlneDex.Mvc.Community.Common.Models;
+using AlneDex.Mvc.Community.Companies.Models;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+
+namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
+{
+    public abstract partial class DynamicEditCompanyProfileControllerGenerated
+    {
+        /// <summary>
+        /// What InitializeAdditionalContactsElement keeps for the additional contacts grid of one field: the repeater
+        /// items and indexes, the controller (brg) and the grid; brh makes each contact's row through the controller's
+        /// BuildGridRowGrdAdditionalContactsGen.
+        /// </summary>
+        private sealed class en
+        {
+            public CompanyRegistryFieldModelValueNode fieldsRepeaterItem;
+            public int rowIdxFieldsRepeater;
+            public CompanyRegistryFieldGroupModelValueNode item;
+            public int rowIdxFieldGroupsRepeater;
+            public DynamicEditCompanyProfileControllerGenerated brg;
+            public MVCViewGrid grdAdditionalContacts;
+
+            public MVCViewGridRow brh(int rowIdxAdditionalContacts, ContactModelValueNode additionalContactsItem)
+            {
+                return brg.BuildGridRowGrdAdditionalContactsGen(grdAdditionalContacts, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater, rowIdxAdditionalContacts, additionalContactsItem);
+            }
+        }
+    }
+}
