@@ -70,6 +70,22 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void SignedInEditCompanyProfile_ReachesItsController_WhoseElementsReadTheCompanyTheRefusedInitLeavesEmpty()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("087_AlneDexDirectoryMvcCompanyProfil"))
+            {
+                site.SignIn();
+                // CompanyProfiles1 routes to DynamicEditCompanyProfileController; MvcLib's credits check refuses its
+                // init (the directory service's company), so it initializes its elements for the credits message,
+                // and they read the company that the refused init leaves empty.
+                HttpResponseMessage page = site.Get("/CompanyProfiles/DynamicEditCompanyProfile/Index?code=C-WEB");
+                string html = page.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.InternalServerError, page.StatusCode, html);
+                StringAssert.Contains("DynamicEditCompanyProfileController", html);
+            }
+        }
+
+        [Test]
         public void SignedInRejectParticipationModal_RendersOnceTheCommunityHostAnswersTheCompanysTaxSystems()
         {
             // The screen's my company profile model reads the signed-in company's tax systems from the community
