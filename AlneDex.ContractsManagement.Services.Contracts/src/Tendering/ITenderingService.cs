@@ -39,6 +39,10 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
         [OperationContract]
         InitErrorsImportViewModelResponseMessage InitErrorsImportViewModel(InitErrorsImportViewModelRequestMessage request);
 
+        /// <summary>The initial model of the location picker dialog.</summary>
+        [OperationContract]
+        InitLocationSelectViewInContractsManagementModelResponseMessage InitLocationSelectViewInContractsManagementModel(InitLocationSelectViewInContractsManagementModelRequestMessage request);
+
         /// <summary>The initial model of the procurement contract management screen.</summary>
         [OperationContract]
         InitProcurementContractManagementModelResponseMessage InitProcurementContractManagementModel(InitProcurementContractManagementModelRequestMessage request);

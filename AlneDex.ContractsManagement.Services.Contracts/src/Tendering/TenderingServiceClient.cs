@@ -180,6 +180,24 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
             }
         }
 
+        public InitLocationSelectViewInContractsManagementModelResponseMessage InitLocationSelectViewInContractsManagementModel(InitLocationSelectViewInContractsManagementModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitLocationSelectViewInContractsManagementModel", request);
+            try
+            {
+                return Channel.Service.InitLocationSelectViewInContractsManagementModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitLocationSelectViewInContractsManagementModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitLocationSelectViewInContractsManagementModel", request);
+            }
+        }
+
         public InitProcurementContractManagementModelResponseMessage InitProcurementContractManagementModel(InitProcurementContractManagementModelRequestMessage request)
         {
             Channel.BeforeRequest("InitProcurementContractManagementModel", request);

@@ -183,5 +183,30 @@ namespace AlneDex.Mvc.Marketplace.Helpers
 
             private static string _RealPercentageMandatory_DefaultValue = "The real percentage of execution is mandatory.";
         }
+
+        /// <summary>
+        /// The CommonMessages translatable sentence bundle
+        /// </summary>
+        public static class CommonMessages
+        {
+            private static string _LocationSelectViewInMarketplaceSetSelectedLocation = "Marketplace.Common.CommonMessages.LocationSelectViewInMarketplaceSetSelectedLocation";
+            /// <summary>
+            /// The translatable sentence wrapper for the warning shown when the location picker is confirmed with no location selected.
+            /// </summary>
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper LocationSelectViewInMarketplaceSetSelectedLocation
+            {
+                get
+                {
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
+                    {
+                        ScreenCode = _LocationSelectViewInMarketplaceSetSelectedLocation,
+                        ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
+                        DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(_LocationSelectViewInMarketplaceSetSelectedLocation_DefaultValue)
+                    };
+                }
+            }
+
+            private static string _LocationSelectViewInMarketplaceSetSelectedLocation_DefaultValue = "Select a location.";
+        }
     }
 }

@@ -41,6 +41,8 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
             if (location.Description != null)
                 foreach (var text in location.Description.Values)
                     model.Description.Texts.AddValue(text.Key, text.Value);
+            model.Level.Value = location.Level;
+            model.ParentLocation.Value = ToModel(location.ParentLocation);
             return model;
         }
     }

@@ -5,6 +5,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
 	{
 		
 		Default,
-		Search
+		Search,
+		// The generated controller's name for the page a request without a model gets (page 23001053).
+		CurrentLocation = Default
 	}
 }

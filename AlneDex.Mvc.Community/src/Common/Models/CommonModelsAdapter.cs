@@ -32,6 +32,24 @@ namespace AlneDex.Mvc.Community.Common.Models
             return target;
         }
 
+        public static NodeBase<LocationModelValueNode> Transform(NodeBase<LocationModelValueNode> target, CustomListDataContract<LocationDataContract> source)
+        {
+            target = target ?? new NodeBase<LocationModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+            {
+                var location = new LocationModel();
+                location.StreetAddress.Value = item.StreetAddress;
+                location.ZipCode.Value = item.ZipCode;
+                location.SelectedLocationCode.Value = item.SelectedLocationCode;
+                location.UniqueIdentifier.Value = item.UniqueIdentifier;
+                target.AddChildNode(new LocationModelValueNode(location));
+            }
+            target.HasMoreChildNodes = source.HasMoreEntities;
+            return target;
+        }
+
         public static ErrorMessageSearchQueryParametersModel Transform(ErrorMessageSearchQueryParametersModel target, ErrorMessageSearchQueryParametersDataContract source)
         {
             target = target ?? new ErrorMessageSearchQueryParametersModel();

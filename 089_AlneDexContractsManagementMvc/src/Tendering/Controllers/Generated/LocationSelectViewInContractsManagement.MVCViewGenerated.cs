@@ -5,16 +5,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts.Containers;
 using Fenlalio.CommonLibrary.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts.Items;
-using Fenlalio.CommonLibrary.MvcLib.Layout;
 using System.Web.Mvc;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts.Items.Cells;
 using Fenlalio.CommonLibrary.Helpers;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

@@ -1,24 +1,15 @@
-using Fenlalio.CommonLibrary.MetaModels.Expressions;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MetaModels.MVCModels;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.ExceptionHandling.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Mapping;
-using Fenlalio.CommonLibrary.MvcLib.Results;
-using Fenlalio.CommonLibrary.MvcLib.MvcLibResources;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Resources.SystemResources;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.InputItems;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ContentPage;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
@@ -96,8 +95,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				// initialized before this runs or this line dereferences null.
 				_tbToolBarPlaceHolder.DefaultSelected = this._tbToolBar.DefaultSelected;
 				_tbToolBarPlaceHolder.Selected = this._tbToolBar.Selected;
-				((MVCViewFolderWidget)_tbToolBarPlaceHolder).ReleaseName = "ContractsManagement";
-				((MVCViewFolderWidget)_tbToolBarPlaceHolder).TranslatedTextFunction = (folderName, folderLabel) =>
+				_tbToolBarPlaceHolder.ReleaseName = "ContractsManagement";
+				_tbToolBarPlaceHolder.TranslatedTextFunction = (folderName, folderLabel) =>
 {
 	// Folder labels are used as given, with no lookup by folder name.
 	return new StringValueWrapper(folderLabel);

@@ -1,7 +1,6 @@
 using System;
 
 using AlneDex.Mvc.Community.Common.Models;
-using Fenlalio.CommonLibrary.MvcLib.Core;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;

@@ -73,5 +73,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // IndexedPaginator (numbered pages).
         DigitalPaginator = Infinite,
         IndexedPaginator = Numeric,
+        // The contracts management location picker: back and forward through rows fetched on demand.
+        BackForward = Infinite,
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.ReferenceData.Mvc.Core.Models;
 
 namespace Fenlalio.ReferenceData.Mvc.Core.Models.Generated
 {
@@ -13,6 +14,8 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models.Generated
             AddChildNode(Description = new MultiLanguageStringValueNode());
             AddChildNode(Version = new StringValueNode());
             AddChildNode(Norm = new StringValueNode());
+            AddChildNode(Level = new Int32ValueNode());
+            AddChildNode(ParentLocation = new LocationRefDataModelValueNode());
         }
 
         public virtual StringValueNode Code { get; protected set; }
@@ -22,5 +25,9 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models.Generated
         public virtual StringValueNode Version { get; protected set; }
         /// <summary>The location norm (catalog) the code belongs to.</summary>
         public virtual StringValueNode Norm { get; protected set; }
+        /// <summary>The depth of the location in its norm (1 the country, 2 the city ...).</summary>
+        public virtual Int32ValueNode Level { get; protected set; }
+        /// <summary>The location this one lies in (none for a country).</summary>
+        public virtual LocationRefDataModelValueNode ParentLocation { get; protected set; }
     }
 }
