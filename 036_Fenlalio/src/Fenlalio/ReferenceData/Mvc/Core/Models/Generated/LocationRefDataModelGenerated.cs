@@ -1,6 +1,7 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.ReferenceData.Mvc.Core.Models;
 
 namespace Fenlalio.ReferenceData.Mvc.Core.Models.Generated
 {
