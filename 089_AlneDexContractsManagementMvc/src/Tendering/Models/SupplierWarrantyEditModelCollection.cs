@@ -1,8 +1,4 @@
 using System;
-using Fenlalio.CommonLibrary.Common.Localization;
-using Fenlalio.CommonLibrary.Common.RequestContext;
-using Fenlalio.CommonLibrary.Common.TimeZone;
-using Fenlalio.CommonLibrary.Common.Utils.ReflectionUtils;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;

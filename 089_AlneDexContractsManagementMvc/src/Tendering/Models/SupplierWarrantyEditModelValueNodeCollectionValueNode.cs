@@ -1,8 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Common.RequestContext;
-using Fenlalio.CommonLibrary.Common.Utils.ReflectionUtils;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
 

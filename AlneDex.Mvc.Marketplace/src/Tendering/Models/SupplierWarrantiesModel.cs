@@ -1,5 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
@@ -7,5 +8,12 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     [Serializable]
     public class SupplierWarrantiesModel : MVCModelBase
     {
+        public SupplierWarrantiesModel()
+        {
+            CertificateNumber = new StringValueNode();
+            AddChildNode(CertificateNumber);
+        }
+
+        public virtual StringValueNode CertificateNumber { get; protected set; }
     }
 }

@@ -1,7 +1,4 @@
 using System;
-using Fenlalio.CommonLibrary.Common.Core.Exceptions;
-using Fenlalio.CommonLibrary.Common.Localization;
-using Fenlalio.CommonLibrary.Common.RequestContext;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;

@@ -1,14 +1,7 @@
 using System;
-using Fenlalio.CommonLibrary.Common.Localization;
-using Fenlalio.CommonLibrary.Common.RequestContext;
-using Fenlalio.CommonLibrary.Common.TimeZone;
-using Fenlalio.CommonLibrary.Common.Utils.ReflectionUtils;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.MetaModelTreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.Services.Base;
-using Fenlalio.CommonLibrary.Common.CommonKernel;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;

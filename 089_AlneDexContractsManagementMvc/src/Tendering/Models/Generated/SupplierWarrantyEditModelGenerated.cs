@@ -6,7 +6,6 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Community.SupportData.Models;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
 
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
