@@ -5,7 +5,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     /// <summary>A sales contract, as the sales contract edit screen edits it.</summary>
     [Serializable]
-    public class SalesContractModel : MVCModelBase
+    public class SalesContractModel : Generated.SalesContractModelGenerated
     {
         public SalesContractModel()
         {

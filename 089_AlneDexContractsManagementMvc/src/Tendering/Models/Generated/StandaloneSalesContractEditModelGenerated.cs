@@ -3,14 +3,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
 	using System.Collections.Generic;
 	using System;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MvcLib.Client;
-	using Fenlalio.CommonLibrary.MvcLib.Client.Context;
-	using Fenlalio.CommonLibrary.MvcBase.Client;
 	using AlneDex.CommonBusiness.Services.Contracts;
-	using Fenlalio.CommonLibrary.MvcBase.Client.Messaging;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.ClientSecurity;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	
 	/// <summary>

@@ -1,0 +1,10 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
+{
+    [Serializable]
+    public class SignatureModelValueNodeCollectionValueNode : MVCModelValueNodeCollectionBase<SignatureModelValueNode, SignatureModel>
+    {
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
+{
+    /// <summary>The generated part of a sales contract: its value nodes.</summary>
+    [Serializable]
+    public abstract class SalesContractModelGenerated : MVCModelBase
+    {
+        protected SalesContractModelGenerated()
+        {
+            Reference = new StringValueNode();
+            AddChildNode(Reference);
+        }
+
+        /// <summary>The contract's reference; the standalone edit model makes it required.</summary>
+        public virtual StringValueNode Reference { get; protected set; }
+    }
+}
