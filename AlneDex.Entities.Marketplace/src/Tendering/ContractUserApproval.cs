@@ -18,5 +18,9 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual string ProcurementContractUniqueIdentifier { get { return _ProcurementContractUniqueIdentifier; } set { SetValue(ref _ProcurementContractUniqueIdentifier, value); } }
         private DateTime? _BuyerApprovalDate;
         public virtual DateTime? BuyerApprovalDate { get { return _BuyerApprovalDate; } set { SetValue(ref _BuyerApprovalDate, value); } }
+        private string _BuyerUserName;
+        public virtual string BuyerUserName { get { return _BuyerUserName; } set { SetValue(ref _BuyerUserName, value); } }
+        private string _SupplierUserName;
+        public virtual string SupplierUserName { get { return _SupplierUserName; } set { SetValue(ref _SupplierUserName, value); } }
     }
 }

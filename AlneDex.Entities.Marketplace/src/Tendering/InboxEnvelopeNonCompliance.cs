@@ -20,5 +20,21 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual long Id { get { return _Id; } set { SetValue(ref _Id, value); } }
         private AlneDex.Entities.Marketplace.Tendering.InboxEnvelopeNonComplianceTypeEnum? _NonComplianceType;
         public virtual AlneDex.Entities.Marketplace.Tendering.InboxEnvelopeNonComplianceTypeEnum? NonComplianceType { get { return _NonComplianceType; } set { SetValue(ref _NonComplianceType, value); } }
+
+        private long? _UserId;
+        public virtual long? UserId { get { return _User != null ? _User.Id : _UserId; } set { SetValue(ref _UserId, value); } }
+
+        private AlneDex.Entities.Marketplace.References.UserRef _User;
+        /// <summary>The user who registered the non compliance; loaded by UserId on first use.</summary>
+        public virtual AlneDex.Entities.Marketplace.References.UserRef User
+        {
+            get
+            {
+                if (_User == null && _UserId.HasValue && _UserId.Value > 0)
+                    _User = AlneDex.Entities.Marketplace.References.UserRef.Repository.GetById(_UserId.Value);
+                return _User;
+            }
+            set { _User = value; UserId = value == null ? (long?)null : value.Id; }
+        }
     }
 }

@@ -32,5 +32,26 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("OpportunityDossierUniqueIdentifier", System.Data.DbType.String, opportunityDossierUniqueIdentifier);
             return GetCustomList(parameters, "[dbo].[GetSalesContractsByRequestUniqueIdentifierForWorkspaceDetail]", false, false);
         }
+
+        /// <summary>
+        /// The execution documents of a sales contract:
+        /// [dbo].[GetExecutionDocumentsBySalesContractUniqueIdentifier] with @SalesContractUniqueIdentifier.
+        /// </summary>
+        public Fenlalio.CommonLibrary.Collections.CustomList<GetExecutionDocumentsBySalesContractUniqueIdentifierQueryResultSet> GetExecutionDocumentsBySalesContractUniqueIdentifier(string salesContractUniqueIdentifier)
+        {
+            Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection parameters = new Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection();
+            parameters.AddInParameter("SalesContractUniqueIdentifier", System.Data.DbType.String, salesContractUniqueIdentifier);
+            return new Fenlalio.CommonLibrary.Collections.CustomList<GetExecutionDocumentsBySalesContractUniqueIdentifierQueryResultSet>(
+                GetCustomList<GetExecutionDocumentsBySalesContractUniqueIdentifierQueryResultSet>(parameters, "[dbo].[GetExecutionDocumentsBySalesContractUniqueIdentifier]", false));
+        }
+
+        /// <summary>The final documents of a sales contract (its FinalDocuments): [dbo].[DocumentBySalesContractFinalDocuments] with @Id.</summary>
+        public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Documents.Document> BySalesContractFinalDocuments(long salesContractId)
+        {
+            Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection parameters = new Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection();
+            parameters.AddInParameter("Id", System.Data.DbType.Int64, salesContractId);
+            return new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Documents.Document>(
+                Fenlalio.CommonLibrary.Entities.Documents.Document.Repository.GetCustomList(parameters, "[dbo].[DocumentBySalesContractFinalDocuments]", false));
+        }
     }
 }

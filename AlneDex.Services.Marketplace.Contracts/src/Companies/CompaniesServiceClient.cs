@@ -51,5 +51,23 @@ namespace AlneDex.Services.Marketplace.Contracts.Companies
                 Channel.AfterRequest("GetCompanyDefaultValuesByCodeGateway", request);
             }
         }
+
+        public AlneDex.Services.Community.Contracts.Companies.GetAllGroupCompaniesResponseMessage GetAllGroupCompaniesGateway(AlneDex.Services.Community.Contracts.Companies.GetAllGroupCompaniesRequestMessage request)
+        {
+            Channel.BeforeRequest("GetAllGroupCompaniesGateway", request);
+            try
+            {
+                return Channel.Service.GetAllGroupCompaniesGateway(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("GetAllGroupCompaniesGateway", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("GetAllGroupCompaniesGateway", request);
+            }
+        }
 }
 }

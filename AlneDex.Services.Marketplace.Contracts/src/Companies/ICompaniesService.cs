@@ -13,5 +13,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Companies
 
         [OperationContract]
         AlneDex.Services.Community.Contracts.Companies.GetCompanyDefaultValuesByCodeResponseMessage GetCompanyDefaultValuesByCodeGateway(AlneDex.Services.Community.Contracts.Companies.GetCompanyDefaultValuesByCodeRequestMessage request);
+
+        [OperationContract]
+        AlneDex.Services.Community.Contracts.Companies.GetAllGroupCompaniesResponseMessage GetAllGroupCompaniesGateway(AlneDex.Services.Community.Contracts.Companies.GetAllGroupCompaniesRequestMessage request);
     }
 }

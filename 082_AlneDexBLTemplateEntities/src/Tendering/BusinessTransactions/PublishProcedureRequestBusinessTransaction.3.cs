@@ -68,7 +68,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
 		/// Returns the codes of invited companies that the companies service reports as not
 		/// registered, or null when there are none.
 		/// </summary>
-		private string[] GetCreatedCompaniesForInvitation(EntityList<InvitedParties> p_invitedParties)
+		private string[] GetCreatedCompaniesForInvitation(EntityList<AlneDex.Entities.Marketplace.Tendering.Party> p_invitedParties)
 		{
 			GetCompaniesNotRegisteredResponseMessage result = null;
 			using (CompaniesServiceClient client = new CompaniesServiceClient())
