@@ -35,6 +35,10 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
         [DataMember]
         public CustomListDataContract<StepMetaDataConditionDataContract> VisibleConditions { get; set; }
 
+        /// <summary>The only values (codes) the property may take; null: any value.</summary>
+        [DataMember]
+        public CustomListDataContract<string> RestrictListValues { get; set; }
+
         [DataMember]
         public StepMetaDataSpecificRulesDataContract SpecificRules { get; set; }
 

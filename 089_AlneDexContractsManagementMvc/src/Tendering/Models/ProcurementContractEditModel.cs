@@ -23,8 +23,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
             get
             {
                 AlneDex.Mvc.Community.SupportData.Models.FrameworkAgreementPointItemModelValueNodeCollectionValueNode lResult = new AlneDex.Mvc.Community.SupportData.Models.FrameworkAgreementPointItemModelValueNodeCollectionValueNode();
-                lResult.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Mvc.Community.SupportData.Models.FrameworkAgreementPointItemModelValueNode>();
-                Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Mvc.Community.SupportData.Models.FrameworkAgreementPointItemModelValueNode> lItemModel = Mvc.Community.SupportData.Models.FrameworkAgreementPointItemModelValueNode.GetCompanyList(Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext.GetCompanyCode());
+                lResult.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Community.SupportData.Models.FrameworkAgreementPointItemModelValueNode>();
+                Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Community.SupportData.Models.FrameworkAgreementPointItemModelValueNode> lItemModel = AlneDex.Mvc.Community.SupportData.Models.FrameworkAgreementPointItemModelValueNode.GetCompanyList(Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext.GetCompanyCode());
 
                 // Without a current step no restriction applies and the full company list is used.
                 if (this.CurrentStep.HasValue)
@@ -32,7 +32,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
                     var lSIIFIntegrationVisibleProp = this.CurrentStep.Value.Properties.Value.FirstOrDefault(o => o.Value.Name.Value.Equals("Model_SIIFIntegration_AgreementPointCode"));
                     // When the step hides the point field, nothing is added and the list stays
                     // empty.
-                    if (lSIIFIntegrationVisibleProp != null && lSIIFIntegrationVisibleProp.Value != null && lSIIFIntegrationVisibleProp.Value.Visible == true)
+                    if (lSIIFIntegrationVisibleProp != null && lSIIFIntegrationVisibleProp.Value != null && lSIIFIntegrationVisibleProp.Value.Visible.Value == true)
                     {
 
                         // An empty restriction list means no restriction, so every company point
@@ -97,14 +97,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
                 // Pillars are loaded for the chosen point code, or with null when SIIFIntegration
                 // has no value.
                 var lExternalCode = SIIFIntegration.HasValue ? SIIFIntegration.Value.AgreementPointCode : null;
-                AlneDex.Mvc.Community.SupportData.Models.FrameworkAgreementPillarItemModelValueNodeCollectionValueNode lResult = new Mvc.Community.SupportData.Models.FrameworkAgreementPillarItemModelValueNodeCollectionValueNode();
-                lResult.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Community.SupportData.Models.FrameworkAgreementPillarItemModelValueNode>();
-                Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Community.SupportData.Models.FrameworkAgreementPillarItemModelValueNode> lItemModel = Mvc.Community.SupportData.Models.FrameworkAgreementPillarItemModelValueNode.GetRestrictedCompanyList(Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext.GetCompanyCode(),lExternalCode);
+                AlneDex.Mvc.Community.SupportData.Models.FrameworkAgreementPillarItemModelValueNodeCollectionValueNode lResult = new AlneDex.Mvc.Community.SupportData.Models.FrameworkAgreementPillarItemModelValueNodeCollectionValueNode();
+                lResult.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Community.SupportData.Models.FrameworkAgreementPillarItemModelValueNode>();
+                Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Community.SupportData.Models.FrameworkAgreementPillarItemModelValueNode> lItemModel = AlneDex.Mvc.Community.SupportData.Models.FrameworkAgreementPillarItemModelValueNode.GetRestrictedCompanyList(Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext.GetCompanyCode(),lExternalCode);
 
                 if (this.CurrentStep.HasValue)
                 {
                     var lSIIFIntegrationVisibleProp = this.CurrentStep.Value.Properties.Value.FirstOrDefault(o => o.Value.Name.Value.Equals("Model_SIIFIntegration_AgreementPillarCode"));
-                    if (lSIIFIntegrationVisibleProp != null && lSIIFIntegrationVisibleProp.Value != null && lSIIFIntegrationVisibleProp.Value.Visible == true)
+                    if (lSIIFIntegrationVisibleProp != null && lSIIFIntegrationVisibleProp.Value != null && lSIIFIntegrationVisibleProp.Value.Visible.Value == true)
                     {
 
                         if (lSIIFIntegrationVisibleProp.Value.RestrictListValues != null && lSIIFIntegrationVisibleProp.Value.RestrictListValues.Value != null && lSIIFIntegrationVisibleProp.Value.RestrictListValues.Value.ChildNodesCount > 0)
@@ -168,7 +168,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
             // First rule: for an Investimento expense type shown on screen, the group is shown
             // when only BudgetOrigin is visible and every funding source field is hidden.
             if (SIIFIntegration.Value.ExpenseType != null && SIIFIntegration.Value.ExpenseType.HasValue && SIIFIntegration.Value.ExpenseType.IsVisible
-                && object.Equals(SIIFIntegration.Value.ExpenseType.Value, Services.Marketplace.Contracts.ExternalIntegration.ExpenseTypeEnumDataContract.Investimento)
+                && object.Equals(SIIFIntegration.Value.ExpenseType.Value, AlneDex.Services.Marketplace.Contracts.ExternalIntegration.ExpenseTypeEnumDataContract.Investimento)
                 && !(object.Equals(this.CurrentPerspective, ProcurementContractEditPerspectiveEnum.View) && (this.BPINCode == null || !this.BPINCode.HasValue || this.BPINCode.Value == null))
                 && !SIIFIntegration.Value.GeneralNationalBudget.IsVisible
                 && !SIIFIntegration.Value.GeneralSystemOfParticipations.IsVisible
@@ -181,7 +181,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
 
             // Second rule: for Investimento, any visible funding source with an amount above zero
             // shows the group; a visible source holding zero does not.
-            if (SIIFIntegration.Value.ExpenseType != null && SIIFIntegration.Value.ExpenseType.HasValue && object.Equals(SIIFIntegration.Value.ExpenseType.Value, Services.Marketplace.Contracts.ExternalIntegration.ExpenseTypeEnumDataContract.Investimento))
+            if (SIIFIntegration.Value.ExpenseType != null && SIIFIntegration.Value.ExpenseType.HasValue && object.Equals(SIIFIntegration.Value.ExpenseType.Value, AlneDex.Services.Marketplace.Contracts.ExternalIntegration.ExpenseTypeEnumDataContract.Investimento))
             {
                 // CreditResources and OwnResources are not checked here, so amounts in them alone
                 // never make the group visible through this rule.

@@ -9,6 +9,48 @@ namespace AlneDex.Mvc.Community.SupportData.Models
     /// </summary>
     public static class SupportDataModelsAdapter
     {
+        public static FrameworkAgreementPointItemModel Transform(FrameworkAgreementPointItemModel model, FrameworkAgreementPointItemDataContract dataContract)
+        {
+            if (dataContract == null)
+                return model;
+            model = model ?? new FrameworkAgreementPointItemModel();
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.ExternalID.Value = dataContract.ExternalID;
+            model.Description.Value = dataContract.Description == null ? null : dataContract.Description.CurrentValue;
+            return model;
+        }
+
+        public static NodeBase<FrameworkAgreementPointItemModelValueNode> Transform(NodeBase<FrameworkAgreementPointItemModelValueNode> models, CustomListDataContract<FrameworkAgreementPointItemDataContract> dataContracts)
+        {
+            if (dataContracts == null)
+                return models;
+            models = models ?? new NodeBase<FrameworkAgreementPointItemModelValueNode>();
+            foreach (FrameworkAgreementPointItemDataContract dataContract in dataContracts.Items)
+                models.Add(new FrameworkAgreementPointItemModelValueNode(Transform((FrameworkAgreementPointItemModel)null, dataContract)));
+            return models;
+        }
+
+        public static FrameworkAgreementPillarItemModel Transform(FrameworkAgreementPillarItemModel model, FrameworkAgreementPillarItemDataContract dataContract)
+        {
+            if (dataContract == null)
+                return model;
+            model = model ?? new FrameworkAgreementPillarItemModel();
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.ExternalID.Value = dataContract.ExternalID;
+            model.Description.Value = dataContract.Description == null ? null : dataContract.Description.CurrentValue;
+            return model;
+        }
+
+        public static NodeBase<FrameworkAgreementPillarItemModelValueNode> Transform(NodeBase<FrameworkAgreementPillarItemModelValueNode> models, CustomListDataContract<FrameworkAgreementPillarItemDataContract> dataContracts)
+        {
+            if (dataContracts == null)
+                return models;
+            models = models ?? new NodeBase<FrameworkAgreementPillarItemModelValueNode>();
+            foreach (FrameworkAgreementPillarItemDataContract dataContract in dataContracts.Items)
+                models.Add(new FrameworkAgreementPillarItemModelValueNode(Transform((FrameworkAgreementPillarItemModel)null, dataContract)));
+            return models;
+        }
+
         public static UnitOfMeasurementModel Transform(UnitOfMeasurementModel model, UnitOfMeasurementDataContract dataContract)
         {
             if (dataContract == null)

@@ -147,6 +147,8 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
                 property.DefaultValue.Value = p.DefaultValue;
                 property.RequiredConditions.Value = Conditions(p.RequiredConditions);
                 property.VisibleConditions.Value = Conditions(p.VisibleConditions);
+                if (p.RestrictListValues != null && p.RestrictListValues.Items != null)
+                    property.RestrictListValues.SetValueFromSelectionList(p.RestrictListValues.Items);
                 if (p.SpecificRules != null)
                 {
                     var rules = new StepMetaDataSpecificRulesModel();

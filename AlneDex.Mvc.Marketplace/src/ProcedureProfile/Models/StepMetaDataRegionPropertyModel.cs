@@ -25,6 +25,8 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             AddChildNode(RequiredConditions);
             VisibleConditions = new StepMetaDataConditionModelValueNodeCollectionValueNode();
             AddChildNode(VisibleConditions);
+            RestrictListValues = new StringValueNodeCollection();
+            AddChildNode(RestrictListValues);
             SpecificRules = new StepMetaDataSpecificRulesModelValueNode();
             AddChildNode(SpecificRules);
             DefaultValueRules = new StepMetaDataDefaultValueRuleModelValueNodeCollectionValueNode();
@@ -46,6 +48,9 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
         public virtual StepMetaDataConditionModelValueNodeCollectionValueNode RequiredConditions { get; protected set; }
 
         public virtual StepMetaDataConditionModelValueNodeCollectionValueNode VisibleConditions { get; protected set; }
+
+        /// <summary>The only values (codes) the property may take; none: any value.</summary>
+        public virtual StringValueNodeCollection RestrictListValues { get; protected set; }
 
         public virtual StepMetaDataSpecificRulesModelValueNode SpecificRules { get; protected set; }
 

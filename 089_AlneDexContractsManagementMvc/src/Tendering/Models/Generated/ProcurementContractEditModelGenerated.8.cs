@@ -1,15 +1,11 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.GridLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.DataContracts;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Models.Extensions;
 using System.Xml.Serialization;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Services;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
 
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
