@@ -2,8 +2,6 @@ using System.Web.Mvc;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewInstructions.Elements;
 
 namespace AlneDex.DataSheetManager.DataSheet.ViewElementInstructions
 {

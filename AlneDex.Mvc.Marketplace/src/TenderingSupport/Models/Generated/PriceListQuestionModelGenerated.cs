@@ -33,6 +33,16 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
 
         public BusinessItemLineModelValueNode TotalLine { get; set; }
 
+        public StringValueNode FirstChildLine { get; set; }
+
+        public StringValueNode LastChildLine { get; set; }
+
+        public Int32ValueNode ChildLineCount { get; set; }
+
+        public StringValueNode ConfigurationName { get; set; }
+
+        public StringValueNode ScreenConfigurationName { get; set; }
+
         public override object Clone()
         {
             return MemberwiseClone();
