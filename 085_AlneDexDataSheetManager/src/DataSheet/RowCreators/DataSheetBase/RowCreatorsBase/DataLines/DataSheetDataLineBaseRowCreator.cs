@@ -100,7 +100,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
                 {
                     MVCViewSelect lotSelect = CreateLotSelectList(lotColumn.Controller, Model.Lots);
 
-                    CreateLotSelectOnChangeTriggers(lotSelect);
+                    lotSelect.OnChange.Add(CreateLotSelectOnChangeTriggers(lotSelect));
 
                     lotColumn.ChildElements.Add(lotSelect);
                 }
@@ -139,6 +139,24 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
                 text = string.Format("{0} {1}", TranslatorManager.GetSentenceValue("BusinessLine.Tendering.TenderingMessages.FlatTreeRowCreatorsLotText", SentenceTypeDataContract.Label, "Lot"), lotNumber.Value.ToString());
             }
             return new StringValueWrapper(text);
+        }
+
+        /// <summary>
+        /// The trigger of the lot list's change; the outline and line row creators call their screen's
+        /// lot change action. None here.
+        /// </summary>
+        protected virtual MVCViewElementTrigger CreateLotSelectOnChangeTriggers(MVCViewSelect lotSelect)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// The trigger of the budget group list's change; the outline and line row creators call their
+        /// screen's budget group change action. None here.
+        /// </summary>
+        protected virtual MVCViewElementTrigger CreateBudgetGroupSelectOnChangeTriggers(MVCViewSelect budgetGroupSelect)
+        {
+            return null;
         }
 
         /// <summary>
