@@ -2,14 +2,12 @@ using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using System.Linq;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MvcLib.Extentions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.ContractsManagement.Mvc.Helpers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.BLTemplate.Mvc.Helpers;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

@@ -13,11 +13,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Jig;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Javascript;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
@@ -25,19 +21,11 @@ using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Controllers;
 
-using AlneDex.ContractsManagement.Services.Contracts.EntityData.OperationContracts.Actions.AcceptContract;
-using AlneDex.ContractsManagement.Services.Contracts.EntityData.DataContracts.AcceptContract;
-using Fenlalio.CommonLibrary.Constants.Common;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ContractsManagement;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using AlneDex.BLTemplate.Mvc.Utils;
 using AlneDex.PaymentGateway.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.EntityData.OperationContracts.Actions.CustomActionWithApproval;
 using AlneDex.ContractsManagement.Mvc.Helpers;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.BLTemplate.Mvc.Helpers;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 

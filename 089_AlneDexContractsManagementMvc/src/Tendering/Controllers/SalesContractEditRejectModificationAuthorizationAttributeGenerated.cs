@@ -1,5 +1,4 @@
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Authorization;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 

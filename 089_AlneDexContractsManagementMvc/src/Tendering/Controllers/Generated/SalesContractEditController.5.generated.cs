@@ -8,22 +8,17 @@ using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.ContractsManagement.MetaModel;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using NW.Resources.Entities;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Documents.MetaModel;
 using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.MetaModel.Tendering;
 using Fenlalio.CommonLibrary.MetaModels;
-using AlneDex.ProcurementProcedureProfile.Engine.MetaModel;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.ContractsManagement.Entities;
-using AlneDex.ProcurementProcedure.Engine.MetaModel.Constants;
 using System.Linq.Expressions;
 using System.Web.Mvc;
+using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -11,14 +11,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Exceptions;
-    using AlneDex.ContractsManagement.Entities.Enums;
-    using Fenlalio.ReferenceData.Entities.Enums;
-    using OrganizationalEntity = Fenlalio.CommonLibrary.MvcBase.Entities.OrganizationalEntity;
-    using UserProfile = Fenlalio.CommonLibrary.MvcBase.Entities.UserProfile;
-    using Instance = AlneDex.ProcurementProcedureProfile.Engine.Entities.Instance;
-    using Process = AlneDex.ProcurementProcedureProfile.Engine.Entities.Process;
-    using Change = AlneDex.ProcurementProcedureProfile.Engine.Entities.Change;
-    using Contract = AlneDex.Entities.Marketplace.Contract;
     using AlneDex.ContractsManagement.Entities;
     public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
     {

@@ -2,15 +2,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Controllers;
-    using Fenlalio.CommonLibrary.Expressions;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.ViewElements;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using EnableableList = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<MVCViewEnableElement>;
     using VisibleList = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<MVCViewVisibleElement>;
