@@ -7,40 +7,18 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System.Web;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.Core;
-    using Fenlalio.CommonLibrary.Logging;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.MvcLib.Validation;
     using Fenlalio.CommonLibrary.MetaModels.Helpers;
-    using Fenlalio.CommonLibrary.CommonUtility;
 
-    using Fenlalio.CommonLibrary.MvcLib.Authorization.Filters;
 
-    using Fenlalio.CommonLibrary.MvcLib.Security;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
     using Fenlalio.CommonLibrary.Helpers;
 
-    using Fenlalio.CommonLibrary.MvcLib.ViewActions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewActions.Actions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewActions.NavigationParameters;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Data;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Graphs;
-    using Fenlalio.CommonLibrary.MvcLib.VendorControls;
-    using Fenlalio.CommonLibrary.MvcLib.VendorControls.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.VendorControls.Graphs;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ActionModels.Validation;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ActionModels.Documents;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ActionModels.Workflows;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes;
-    using Fenlalio.CommonLibrary.EntitiesBase.Collections;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ActionModels.BusinessItems;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ActionModels.Baselines;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ActionModels.Problems;
     using Fenlalio.CommonLibrary.MvcLib.Resources;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     

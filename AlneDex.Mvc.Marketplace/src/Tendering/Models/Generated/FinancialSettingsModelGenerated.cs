@@ -72,6 +72,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(ComplianceWages);
             ComplianceOther = new BooleanValueNode();
             AddChildNode(ComplianceOther);
+            ComplianceOtherDescription = new StringValueNode();
+            AddChildNode(ComplianceOtherDescription);
         }
 
         public virtual BooleanValueNode AdvancePayments { get; protected set; }
@@ -135,5 +137,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public virtual BooleanValueNode ComplianceWages { get; protected set; }
 
         public virtual BooleanValueNode ComplianceOther { get; protected set; }
+
+        public virtual StringValueNode ComplianceOtherDescription { get; protected set; }
     }
 }

@@ -12,9 +12,14 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         {
             Reference = new StringValueNode();
             AddChildNode(Reference);
+            FinancialSettings = new FinancialSettingsModelValueNode();
+            AddChildNode(FinancialSettings);
         }
 
         /// <summary>The contract's reference; the standalone edit model makes it required.</summary>
         public virtual StringValueNode Reference { get; protected set; }
+
+        /// <summary>The contract's financial settings (the edit screen's compliance boxes read them).</summary>
+        public virtual FinancialSettingsModelValueNode FinancialSettings { get; protected set; }
     }
 }
