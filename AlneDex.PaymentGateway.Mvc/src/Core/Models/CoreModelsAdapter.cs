@@ -1,4 +1,5 @@
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.PaymentGateway.Services.Contracts.Core;
 
@@ -15,9 +16,14 @@ namespace AlneDex.PaymentGateway.Mvc.Core.Models
             if (source == null)
                 return target;
             target = target ?? new PaymentNoteModel();
+            target.Read = source;
+            target.Id.Value = source.Id;
             target.CurrencyCode.Value = source.CurrencyCode;
             target.ExpirationDate.Value = source.ExpirationDate;
             target.Value.Value = source.Value;
+            target.ProofDocumentIds.Value = new NodeBase<Int64ValueNode>();
+            foreach (long id in PaymentNoteModel.ProofDocumentIdsOf(source))
+                target.ProofDocumentIds.Value.AddChildNode(new Int64ValueNode { Value = id });
             return target;
         }
 

@@ -457,6 +457,25 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         }
 
         /// <summary>
+        /// Sends the user to the common error page (Common/ErrorPage/Index) with the error code (its ErrorCode
+        /// argument) and, when given, the message and the values the page presents with it; an Ajax request gets
+        /// the page's address as a RedirectToAction tag for the client script (it cannot follow a redirect).
+        /// </summary>
+        public void RedirectToErrorPage(string errorCode, string errorMessage = null, string presentationValues = null)
+        {
+            var parameters = new Dictionary<string, object> { { "ErrorCode", errorCode } };
+            if (!string.IsNullOrEmpty(errorMessage))
+                parameters.Add("ErrorMessage", errorMessage);
+            if (!string.IsNullOrEmpty(presentationValues))
+                parameters.Add("PresentationValues", presentationValues);
+            string url = Helpers.MVCHelper.CreateUrl(string.Empty, "Common", "ErrorPage", "Index", parameters);
+            if (Request.IsAjaxRequest())
+                Response.Write("<RedirectToAction value=\"" + url + "\"/>");
+            else
+                Response.Redirect(url, false);
+        }
+
+        /// <summary>
         /// Answers with a redirect to the action of the given screen with the company code as its companyCode
         /// argument, so that the screen is built again from the company's stored data.
         /// </summary>

@@ -26,6 +26,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences
             get { return Message("DocumentUploadFileSuccess", "The file was uploaded."); }
         }
 
+        public static TranslatorValueWrapper DocumentSelectionValidation
+        {
+            get { return Message("DocumentSelectionValidation", "No document selected."); }
+        }
+
         public static TranslatorValueWrapper DocumentDeleteDocumentSuccess
         {
             get { return Message("DocumentDeleteDocumentSuccess", "The document was deleted."); }
