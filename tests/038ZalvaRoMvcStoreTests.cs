@@ -99,5 +99,23 @@ namespace AlneDex.Tests
                 StringAssert.Contains("id=\"btnTopAddToCart\"", html);
             }
         }
+
+        [Test]
+        public void SignedInShoppingCartDetail_IsRefusedByTheCreditsCheckBeforeAskingTheStoreService()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("038_AlneDexZalvaRoMvcStore"))
+            {
+                site.SignIn();
+                // The cart detail's Index checks the credits of "ShoppingCartDetail.Index" before IndexInternal (which
+                // asks the store service); the billing stand-in answers unpaid, so Index renders the element tree of
+                // the empty model, whose payment note currency element reads the missing payment note: 500.
+                HttpResponseMessage page = site.Get("/Store/ShoppingCartDetail/Index?id=1");
+                string html = page.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.InternalServerError, page.StatusCode, html);
+                StringAssert.Contains("ShoppingCartDetailControllerGenerated.Index", html);
+                StringAssert.DoesNotContain("IndexInternal", html);
+                StringAssert.DoesNotContain("StoreServiceClient", html);
+            }
+        }
     }
 }
