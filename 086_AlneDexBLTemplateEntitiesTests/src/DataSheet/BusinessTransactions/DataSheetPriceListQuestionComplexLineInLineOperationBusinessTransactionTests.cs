@@ -3,9 +3,7 @@ using System;
 using AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using CodeMadeSimple.Common.Tests;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Entities.Operations;
 
 namespace AlneDex.BLTemplate.Entities.Tests.DataSheet.BusinessTransactions
 {
