@@ -182,6 +182,120 @@ namespace AlneDex.Mvc.Marketplace.Helpers
             }
 
             private static string _RealPercentageMandatory_DefaultValue = "The real percentage of execution is mandatory.";
+
+            private static string _QuantityToReceiveMandatory = "Marketplace.Tendering.TenderingMessages.QuantityToReceiveMandatory";
+            /// <summary>
+            /// The translatable sentence wrapper for the message shown when the quantity to receive of a contract execution item is missing.
+            /// </summary>
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper QuantityToReceiveMandatory
+            {
+                get
+                {
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
+                    {
+                        ScreenCode = _QuantityToReceiveMandatory,
+                        ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
+                        DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(_QuantityToReceiveMandatory_DefaultValue)
+                    };
+                }
+            }
+
+            private static string _QuantityToReceiveMandatory_DefaultValue = "The quantity to receive is mandatory.";
+
+            private static string _QuantityToReceiveGreaterThanZero = "Marketplace.Tendering.TenderingMessages.QuantityToReceiveGreaterThanZero";
+            /// <summary>
+            /// The translatable sentence wrapper for the message shown when the quantity to receive of a contract execution item is zero.
+            /// </summary>
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper QuantityToReceiveGreaterThanZero
+            {
+                get
+                {
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
+                    {
+                        ScreenCode = _QuantityToReceiveGreaterThanZero,
+                        ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
+                        DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(_QuantityToReceiveGreaterThanZero_DefaultValue)
+                    };
+                }
+            }
+
+            private static string _QuantityToReceiveGreaterThanZero_DefaultValue = "The quantity to receive must be greater than zero.";
+
+            private static string _QuantityToReceiveLowerThanMissingQuantity = "Marketplace.Tendering.TenderingMessages.QuantityToReceiveLowerThanMissingQuantity";
+            /// <summary>
+            /// The translatable sentence wrapper for the message shown when the quantity to receive is above the line's quantity still to receive.
+            /// </summary>
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper QuantityToReceiveLowerThanMissingQuantity
+            {
+                get
+                {
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
+                    {
+                        ScreenCode = _QuantityToReceiveLowerThanMissingQuantity,
+                        ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
+                        DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(_QuantityToReceiveLowerThanMissingQuantity_DefaultValue)
+                    };
+                }
+            }
+
+            private static string _QuantityToReceiveLowerThanMissingQuantity_DefaultValue = "The quantity to receive must not exceed the quantity still to receive.";
+
+            private static string _QuantityReceivedLowerThanMissingQuantity = "Marketplace.Tendering.TenderingMessages.QuantityReceivedLowerThanMissingQuantity";
+            /// <summary>
+            /// The translatable sentence wrapper for the message shown when the received quantity is above the line's quantity still to receive.
+            /// </summary>
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper QuantityReceivedLowerThanMissingQuantity
+            {
+                get
+                {
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
+                    {
+                        ScreenCode = _QuantityReceivedLowerThanMissingQuantity,
+                        ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
+                        DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(_QuantityReceivedLowerThanMissingQuantity_DefaultValue)
+                    };
+                }
+            }
+
+            private static string _QuantityReceivedLowerThanMissingQuantity_DefaultValue = "The received quantity must not exceed the quantity still to receive.";
+
+            private static string _ItemMandatory = "Marketplace.Tendering.TenderingMessages.ItemMandatory";
+            /// <summary>
+            /// The translatable sentence wrapper for the message shown when no business item line is chosen for a contract execution item.
+            /// </summary>
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ItemMandatory
+            {
+                get
+                {
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
+                    {
+                        ScreenCode = _ItemMandatory,
+                        ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
+                        DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(_ItemMandatory_DefaultValue)
+                    };
+                }
+            }
+
+            private static string _ItemMandatory_DefaultValue = "The item is mandatory.";
+
+            private static string _ReceivedQuantityForAllItems = "Marketplace.Tendering.TenderingMessages.ReceivedQuantityForAllItems";
+            /// <summary>
+            /// The translatable sentence wrapper for the message shown when a selected line of an execution plan has no received quantity.
+            /// </summary>
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ReceivedQuantityForAllItems
+            {
+                get
+                {
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
+                    {
+                        ScreenCode = _ReceivedQuantityForAllItems,
+                        ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
+                        DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(_ReceivedQuantityForAllItems_DefaultValue)
+                    };
+                }
+            }
+
+            private static string _ReceivedQuantityForAllItems_DefaultValue = "The received quantity is mandatory for all items.";
         }
 
         /// <summary>

@@ -1,4 +1,5 @@
 using System;
+using AlneDex.Mvc.Marketplace.Helpers;
 using AlneDex.DataSheetManager.DataSheet.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;

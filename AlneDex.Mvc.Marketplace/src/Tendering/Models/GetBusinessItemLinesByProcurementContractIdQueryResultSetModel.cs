@@ -8,5 +8,15 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     [Serializable]
     public class GetBusinessItemLinesByProcurementContractIdQueryResultSetModel : MVCModelBase
     {
+        public GetBusinessItemLinesByProcurementContractIdQueryResultSetModel()
+        {
+            AddChildNode(BusinessItemLineQuantity = new DecimalValueNode());
+            AddChildNode(ReceivedQuantity = new DecimalValueNode());
+            AddChildNode(TotalReceivedQuantity = new DecimalValueNode());
+        }
+
+        public virtual DecimalValueNode BusinessItemLineQuantity { get; protected set; }
+        public virtual DecimalValueNode ReceivedQuantity { get; protected set; }
+        public virtual DecimalValueNode TotalReceivedQuantity { get; protected set; }
     }
 }

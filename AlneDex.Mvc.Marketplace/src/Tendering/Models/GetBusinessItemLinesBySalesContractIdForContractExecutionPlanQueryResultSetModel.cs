@@ -8,5 +8,13 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     [Serializable]
     public class GetBusinessItemLinesBySalesContractIdForContractExecutionPlanQueryResultSetModel : MVCModelBase
     {
+        public GetBusinessItemLinesBySalesContractIdForContractExecutionPlanQueryResultSetModel()
+        {
+            AddChildNode(BusinessItemLineQuantity = new DecimalValueNode());
+            AddChildNode(ReceivedQuantity = new DecimalValueNode());
+        }
+
+        public virtual DecimalValueNode BusinessItemLineQuantity { get; protected set; }
+        public virtual DecimalValueNode ReceivedQuantity { get; protected set; }
     }
 }

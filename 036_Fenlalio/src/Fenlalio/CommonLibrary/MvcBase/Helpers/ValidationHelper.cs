@@ -37,6 +37,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
                     return string.Format("{0} is not valid.", fieldName);
                 case ValidationMessagesTypeEnum.DateRelation:
                     return string.Format("{0} is out of order with the date it is compared to.", fieldName);
+                case ValidationMessagesTypeEnum.GreaterThan:
+                    return string.Format("{0} is too small.", fieldName);
+                case ValidationMessagesTypeEnum.LesserThan:
+                case ValidationMessagesTypeEnum.QuantityLessThanOrEqual:
+                    return string.Format("{0} is too big.", fieldName);
                 case ValidationMessagesTypeEnum.Custom:
                 case ValidationMessagesTypeEnum.Error:
                 case ValidationMessagesTypeEnum.Warning:

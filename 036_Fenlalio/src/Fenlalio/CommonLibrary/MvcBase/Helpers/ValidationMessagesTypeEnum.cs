@@ -21,7 +21,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         Warning,
         /// <summary>A date out of its order with another date (or today).</summary>
         DateRelation,
+        /// <summary>A value not above the bound it must exceed.</summary>
+        GreaterThan,
+        /// <summary>A value not below the bound it must stay under.</summary>
+        LesserThan,
+        /// <summary>A quantity above the most it may be.</summary>
+        QuantityLessThanOrEqual,
         Required = IsRequired,
-        Mandatory = IsRequired
+        Mandatory = IsRequired,
+        MandatoryNonEmptyString = IsRequired,
+        DateGreaterThanDate = DateRelation
     }
 }
