@@ -53,6 +53,9 @@ namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
         InitSingleDateTimeQuestionBuyerModelResponseMessage InitSingleDateTimeQuestionBuyerModel(InitSingleDateTimeQuestionBuyerModelRequestMessage request);
 
         [OperationContract]
+        InitMatrixChoiceQuestionBuyerModelResponseMessage InitMatrixChoiceQuestionBuyerModel(InitMatrixChoiceQuestionBuyerModelRequestMessage request);
+
+        [OperationContract]
         CheckIfImportLotsHasEndedResponseMessage CheckIfImportLotsHasEnded(CheckIfImportLotsHasEndedRequestMessage request);
 
         [OperationContract]

@@ -108,6 +108,11 @@ namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
             return Call("InitSingleDateTimeQuestionBuyerModel", request, s => s.InitSingleDateTimeQuestionBuyerModel(request));
         }
 
+        public InitMatrixChoiceQuestionBuyerModelResponseMessage InitMatrixChoiceQuestionBuyerModel(InitMatrixChoiceQuestionBuyerModelRequestMessage request)
+        {
+            return Call("InitMatrixChoiceQuestionBuyerModel", request, s => s.InitMatrixChoiceQuestionBuyerModel(request));
+        }
+
         public CheckIfImportLotsHasEndedResponseMessage CheckIfImportLotsHasEnded(CheckIfImportLotsHasEndedRequestMessage request)
         {
             return Call("CheckIfImportLotsHasEnded", request, s => s.CheckIfImportLotsHasEnded(request));

@@ -6,30 +6,17 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.IOC;
-using Fenlalio.CommonLibrary.MvcLib.StepsNavigator;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SentenceTemplates;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Helpers.Queries;
-using Fenlalio.CommonLibrary.MvcBase.Translator.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.ReferenceData.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Envisioning;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcBase.Models.CRUD;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValidationRules;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 using AlneDex.DataSheetManager.TenderingSupport.Models.Generated;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using Fenlalio.CommonLibrary.Common.Utils;
-using Fenlalio.CommonLibrary.MvcBase.Archive.Controllers;
 
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
@@ -147,7 +134,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             {
                 #region #MVCViewForm; Type: AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.MatrixChoiceQuestionBuyerModelGenerated.MainForm
 
-                _frmMainForm = new MVCViewForm(code: null)
+                _frmMainForm = new MVCViewForm(null)
                 {
                     Controller = this,
                     
@@ -219,7 +206,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             {
                 #region #MVCViewTable; Type: AlneDex.DataSheetManager.TenderingSupport.Models.MatrixChoiceQuestionBuyerModel.tblTableEditChoice
 
-                _frmMainFormTblTableEditChoice = new MVCViewTable(code: null)
+                _frmMainFormTblTableEditChoice = new MVCViewTable(null)
                 {
                     Controller = this,
                     
@@ -284,7 +271,7 @@ _frmMainFormTblTableEditChoice.OnKeyPress.Add(new MVCViewElementFormEnterKeyPres
             {
                 #region #MVCViewTableRow; Type: AlneDex.DataSheetManager.TenderingSupport.Models.MatrixChoiceQuestionBuyerModel.tblTableEditChoice.trRow1
 
-                _frmMainFormTblTableEditChoiceTrRow1 = new MVCViewTableRow(code: null)
+                _frmMainFormTblTableEditChoiceTrRow1 = new MVCViewTableRow(null)
                 {
                     Controller = this,
                     Cells = new MVCViewTableCellCollection(),
@@ -329,7 +316,7 @@ _frmMainFormTblTableEditChoice.OnKeyPress.Add(new MVCViewElementFormEnterKeyPres
             {
                 #region #MVCViewTableCell; Type: AlneDex.DataSheetManager.TenderingSupport.Models.MatrixChoiceQuestionBuyerModel.tblTableEditChoice.trRow1.tdCell1
 
-                _frmMainFormTblTableEditChoiceTrRow1TdCell1 = new MVCViewTableCell(code: null)
+                _frmMainFormTblTableEditChoiceTrRow1TdCell1 = new MVCViewTableCell(null)
                 {
                     Controller = this,
                     
@@ -376,7 +363,7 @@ _frmMainFormTblTableEditChoice.OnKeyPress.Add(new MVCViewElementFormEnterKeyPres
             {
                 #region #MVCViewFieldSet; Type: AlneDex.DataSheetManager.TenderingSupport.Models.MatrixChoiceQuestionBuyerModel.tblTableEditChoice.trRow1.tdCell1.fdsFieldsetChoices
 
-                _frmMainFormTblTableEditChoiceTrRow1TdCell1FdsFieldsetChoices = new MVCViewFieldSet(code: null)
+                _frmMainFormTblTableEditChoiceTrRow1TdCell1FdsFieldsetChoices = new MVCViewFieldSet(null)
                 {
                     Controller = this,
                     
@@ -426,7 +413,7 @@ _frmMainFormTblTableEditChoice.OnKeyPress.Add(new MVCViewElementFormEnterKeyPres
             {
                 #region #MVCViewTable; Type: AlneDex.DataSheetManager.TenderingSupport.Models.MatrixChoiceQuestionBuyerModel.tblTableEditChoice.trRow1.tdCell1.fdsFieldsetChoices.tblTable1
 
-                _frmMainFormTblTableEditChoiceTrRow1TdCell1FdsFieldsetChoicesTblTable1 = new MVCViewTable(code: null)
+                _frmMainFormTblTableEditChoiceTrRow1TdCell1FdsFieldsetChoicesTblTable1 = new MVCViewTable(null)
                 {
                     Controller = this,
                     
@@ -477,7 +464,7 @@ _frmMainFormTblTableEditChoice.OnKeyPress.Add(new MVCViewElementFormEnterKeyPres
             {
                 #region #MVCViewTableRow; Type: AlneDex.DataSheetManager.TenderingSupport.Models.MatrixChoiceQuestionBuyerModel.tblTableEditChoice.trRow1.tdCell1.fdsFieldsetChoices.tblTable1.trRow2
 
-                _frmMainFormTblTableEditChoiceTrRow1TdCell1FdsFieldsetChoicesTblTable1TrRow2 = new MVCViewTableRow(code: null)
+                _frmMainFormTblTableEditChoiceTrRow1TdCell1FdsFieldsetChoicesTblTable1TrRow2 = new MVCViewTableRow(null)
                 {
                     Controller = this,
                     Cells = new MVCViewTableCellCollection(),
@@ -530,7 +517,7 @@ _frmMainFormTblTableEditChoice.OnKeyPress.Add(new MVCViewElementFormEnterKeyPres
             {
                 #region #MVCViewTableCell; Type: AlneDex.DataSheetManager.TenderingSupport.Models.MatrixChoiceQuestionBuyerModel.tblTableEditChoice.trRow1.tdCell1.fdsFieldsetChoices.tblTable1.trRow2.tdCell1
 
-                _frmMainFormTblTableEditChoiceTrRow1TdCell1FdsFieldsetChoicesTblTable1TrRow2TdCell1 = new MVCViewTableCell(code: null)
+                _frmMainFormTblTableEditChoiceTrRow1TdCell1FdsFieldsetChoicesTblTable1TrRow2TdCell1 = new MVCViewTableCell(null)
                 {
                     Controller = this,
                     
@@ -580,7 +567,7 @@ _frmMainFormTblTableEditChoice.OnKeyPress.Add(new MVCViewElementFormEnterKeyPres
                 #region #MVCViewLabel; Type: AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.MatrixChoiceQuestionBuyerModelValueNodeGenerated.ChoiceLabelGen
 
                 var commonExpressionCollapser0 = new StringValueWrapper("Choice Label");
-                _lblChoiceLabelGen = new MVCViewLabel(code: "BusinessLine.TenderingSupport.AddMatrixChoice.lblChoiceLabelGen")
+                _lblChoiceLabelGen = new MVCViewLabel("BusinessLine.TenderingSupport.AddMatrixChoice.lblChoiceLabelGen")
                 {
                     Controller = this,
                     
@@ -643,7 +630,7 @@ _frmMainFormTblTableEditChoice.OnKeyPress.Add(new MVCViewElementFormEnterKeyPres
             {
                 #region #MVCViewTableCell; Type: AlneDex.DataSheetManager.TenderingSupport.Models.MatrixChoiceQuestionBuyerModel.tblTableEditChoice.trRow1.tdCell1.fdsFieldsetChoices.tblTable1.trRow2.tdCell2
 
-                _frmMainFormTblTableEditChoiceTrRow1TdCell1FdsFieldsetChoicesTblTable1TrRow2TdCell2 = new MVCViewTableCell(code: null)
+                _frmMainFormTblTableEditChoiceTrRow1TdCell1FdsFieldsetChoicesTblTable1TrRow2TdCell2 = new MVCViewTableCell(null)
                 {
                     Controller = this,
                     
@@ -693,7 +680,7 @@ _frmMainFormTblTableEditChoice.OnKeyPress.Add(new MVCViewElementFormEnterKeyPres
                 #region #MVCViewTextBox; Type: AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.MultipleChoiceQuestionChoiceModelGenerated.Description
 
                 var commonExpressionCollapser0 =                 new StringValueWrapper("");
-                _txtDescriptionGen = new MVCViewTextBox(code: "BusinessLine.TenderingSupport.AddMatrixChoice.txtDescriptionGen")
+                _txtDescriptionGen = new MVCViewTextBox("BusinessLine.TenderingSupport.AddMatrixChoice.txtDescriptionGen")
                 {
                     Controller = this,
                     
@@ -774,7 +761,7 @@ _frmMainFormTblTableEditChoice.OnKeyPress.Add(new MVCViewElementFormEnterKeyPres
             {
                 #region #MVCViewTableCell; Type: AlneDex.DataSheetManager.TenderingSupport.Models.MatrixChoiceQuestionBuyerModel.tblTableEditChoice.trRow1.tdCell1.fdsFieldsetChoices.tblTable1.trRow2.tdCell3
 
-                _frmMainFormTblTableEditChoiceTrRow1TdCell1FdsFieldsetChoicesTblTable1TrRow2TdCell3 = new MVCViewTableCell(code: null)
+                _frmMainFormTblTableEditChoiceTrRow1TdCell1FdsFieldsetChoicesTblTable1TrRow2TdCell3 = new MVCViewTableCell(null)
                 {
                     Controller = this,
                     
@@ -819,7 +806,7 @@ _frmMainFormTblTableEditChoice.OnKeyPress.Add(new MVCViewElementFormEnterKeyPres
             {
                 #region #MVCViewTableRow; Type: AlneDex.DataSheetManager.TenderingSupport.Models.MatrixChoiceQuestionBuyerModel.tblTableEditChoice.trRow2
 
-                _frmMainFormTblTableEditChoiceTrRow2 = new MVCViewTableRow(code: null)
+                _frmMainFormTblTableEditChoiceTrRow2 = new MVCViewTableRow(null)
                 {
                     Controller = this,
                     Cells = new MVCViewTableCellCollection(),
@@ -864,7 +851,7 @@ _frmMainFormTblTableEditChoice.OnKeyPress.Add(new MVCViewElementFormEnterKeyPres
             {
                 #region #MVCViewTableCell; Type: AlneDex.DataSheetManager.TenderingSupport.Models.MatrixChoiceQuestionBuyerModel.tblTableEditChoice.trRow2.tdCell1
 
-                _frmMainFormTblTableEditChoiceTrRow2TdCell1 = new MVCViewTableCell(code: null)
+                _frmMainFormTblTableEditChoiceTrRow2TdCell1 = new MVCViewTableCell(null)
                 {
                     Controller = this,
                     
@@ -911,7 +898,7 @@ _frmMainFormTblTableEditChoice.OnKeyPress.Add(new MVCViewElementFormEnterKeyPres
             {
                 #region #MVCViewDiv; Type: AlneDex.DataSheetManager.TenderingSupport.Models.MatrixChoiceQuestionBuyerModel.tblTableEditChoice.trRow2.tdCell1.divDivButtons
 
-                _frmMainFormTblTableEditChoiceTrRow2TdCell1DivDivButtons = new MVCViewDiv(code: null)
+                _frmMainFormTblTableEditChoiceTrRow2TdCell1DivDivButtons = new MVCViewDiv(null)
                 {
                     Controller = this,
                     
@@ -974,7 +961,7 @@ _frmMainFormTblTableEditChoice.OnKeyPress.Add(new MVCViewElementFormEnterKeyPres
                 #region #MVCViewButton; Type: AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.MatrixChoiceQuestionBuyerModelValueNodeGenerated.AddAndClose1Gen
 
                 var commonExpressionCollapser0 = new StringValueWrapper("Add and Close");
-                _btnAddAndClose1Gen = new MVCViewButton(code: "BusinessLine.TenderingSupport.AddMatrixChoice.btnAddAndClose1Gen")
+                _btnAddAndClose1Gen = new MVCViewButton("BusinessLine.TenderingSupport.AddMatrixChoice.btnAddAndClose1Gen")
                 {
                     Controller = this,
                     
@@ -1048,7 +1035,7 @@ _frmMainFormTblTableEditChoice.OnKeyPress.Add(new MVCViewElementFormEnterKeyPres
                 #region #MVCViewButton; Type: AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.MatrixChoiceQuestionBuyerModelValueNodeGenerated.ConfirmAndClose1Gen
 
                 var commonExpressionCollapser0 = new StringValueWrapper("Confirm and Close");
-                _btnConfirmAndClose1Gen = new MVCViewButton(code: "BusinessLine.TenderingSupport.AddMatrixChoice.btnConfirmAndClose1Gen")
+                _btnConfirmAndClose1Gen = new MVCViewButton("BusinessLine.TenderingSupport.AddMatrixChoice.btnConfirmAndClose1Gen")
                 {
                     Controller = this,
                     
@@ -1122,7 +1109,7 @@ _frmMainFormTblTableEditChoice.OnKeyPress.Add(new MVCViewElementFormEnterKeyPres
                 #region #MVCViewButton; Type: AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.MatrixChoiceQuestionBuyerModelValueNodeGenerated.Cancel1Gen
 
                 var commonExpressionCollapser0 = new StringValueWrapper("Cancel");
-                _btnCancel1Gen = new MVCViewButton(code: "BusinessLine.TenderingSupport.AddMatrixChoice.btnCancel1Gen")
+                _btnCancel1Gen = new MVCViewButton("BusinessLine.TenderingSupport.AddMatrixChoice.btnCancel1Gen")
                 {
                     Controller = this,
                     
@@ -1330,10 +1317,10 @@ _frmMainFormTblTableEditChoice.OnKeyPress.Add(new MVCViewElementFormEnterKeyPres
             Model.MatrixChoiceQuestionInEdition.Value.Questions.Value = new NodeBase<MatrixChoiceQuestionLineModelValueNode>();
             // The selection trees are created and have their child nodes initialized before any
             // choice or question is selected.
-            Model.SelectedChoices.Value = new NodeBase<NodeBase<Int64ValueNode>>();
+            Model.SelectedChoices.Value = new NodeBase<Int64ValueNode>();
             Model.SelectedChoices.Value.InitializeChildNodes();
 
-            Model.SelectedQuestions.Value = new NodeBase<NodeBase<Int64ValueNode>>();
+            Model.SelectedQuestions.Value = new NodeBase<Int64ValueNode>();
             Model.SelectedQuestions.Value.InitializeChildNodes();
 
 

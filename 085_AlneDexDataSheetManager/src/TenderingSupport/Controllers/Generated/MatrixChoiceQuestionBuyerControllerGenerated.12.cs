@@ -8,6 +8,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using Fenlalio.CommonLibrary.Common.Helpers;
+using AlneDex.BLTemplate.Services.Contracts.TenderingSupport;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {    
@@ -381,6 +382,11 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
         {
             return new EmptyResult();
 		}
+
+        protected virtual ActionResult QuestionsGridGoToPageInternal(int startIdx, int endIdx, int pageNumber)
+        {
+            return new EmptyResult();
+        }
 		
 
 		#endregion QuestionsGrid Actions
@@ -418,6 +424,11 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
         {
             return new EmptyResult();
 		}
+
+        protected virtual ActionResult ChoicesGridGoToPageInternal(int startIdx, int endIdx, int pageNumber)
+        {
+            return new EmptyResult();
+        }
 		
 
 		#endregion ChoicesGrid Actions

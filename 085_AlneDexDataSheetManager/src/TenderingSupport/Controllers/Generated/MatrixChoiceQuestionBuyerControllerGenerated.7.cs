@@ -4,6 +4,7 @@ using AlneDex.DataSheetManager.TenderingSupport.Models;
 using AlneDex.BLTemplate.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated

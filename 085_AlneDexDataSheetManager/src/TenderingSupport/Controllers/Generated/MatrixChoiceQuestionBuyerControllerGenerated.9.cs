@@ -8,7 +8,9 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
+	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
+	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;

@@ -7,6 +7,7 @@ using System.Text;
 using System.ServiceModel;
 
 using Fenlalio.CommonLibrary.SOA;
+using AlneDex.BLTemplate.Services.Contracts.TenderingSupport;
 using Fenlalio.CommonLibrary.Common;
 
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
@@ -188,7 +189,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             string pageId = null;
             if (Model != null)
             {
-                if (Model.CurrentPerspective == MultipleChoiceQuestionBuyerEditPerspectiveEnum.Main) 
+                if (Model.CurrentPerspective == MultipleChoiceQuestionBuyerEditPerspectiveEnum.Default) 
                 {
                     pageId = "10001761";
                 }
@@ -221,7 +222,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             string packageId = null;
             if (Model != null)
             {
-                if (Model.CurrentPerspective == MultipleChoiceQuestionBuyerEditPerspectiveEnum.Main) 
+                if (Model.CurrentPerspective == MultipleChoiceQuestionBuyerEditPerspectiveEnum.Default) 
                 {
                     packageId = "tendering.support.10001761";
                 }
@@ -590,6 +591,11 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
         {
             return new EmptyResult();
         }
+
+        protected virtual ActionResult ChoicesGridGoToPageInternal(int startIdx, int endIdx, int pageNumber)
+        {
+            return new EmptyResult();
+        }
         #endregion
 
 
@@ -618,6 +624,57 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 // cannot replace it.
                 Model.CurrentPageName = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "MultipleChoiceQuestionBuyerEdit"));
             }
+        }
+
+        /// <summary>
+        /// Copies the init response into the model; a part the response does not carry leaves the model's as it was.
+        /// </summary>
+        protected virtual void FillModel(InitMultipleChoiceQuestionBuyerEditModelResponseMessage resp)
+        {
+            if (resp.MultipleChoiceQuestionInEdition != null)
+            {
+                Model.MultipleChoiceQuestionInEdition.Value = AlneDex.Mvc.Marketplace.TenderingSupport.Models.TenderingSupportModelsAdapter.Transform(Model.MultipleChoiceQuestionInEdition.Value, resp.MultipleChoiceQuestionInEdition);
+                Model.MultipleChoiceQuestionInEdition.OriginalValue = Model.MultipleChoiceQuestionInEdition.Value;
+            }
+            if (resp.ChoiceInEdition != null)
+            {
+                Model.ChoiceInEdition.Value = AlneDex.Mvc.Marketplace.TenderingSupport.Models.TenderingSupportModelsAdapter.Transform(Model.ChoiceInEdition.Value, resp.ChoiceInEdition);
+                Model.ChoiceInEdition.OriginalValue = Model.ChoiceInEdition.Value;
+            }
+            if (resp.SelectedChoices != null && resp.SelectedChoices.Count > 0)
+            {
+                Model.SelectedChoices.Value = new NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode>();
+                Model.SelectedChoices.OriginalValue = Model.SelectedChoices.Value;
+                foreach (var item in resp.SelectedChoices.Items)
+                {
+                    Model.SelectedChoices.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode(item));
+                }
+            }
+            if (resp.PageNumber.HasValue)
+            {
+                Model.PageNumber.Value = resp.PageNumber;
+                Model.PageNumber.OriginalValue = Model.PageNumber.Value;
+            }
+            if (resp.StartIndex.HasValue)
+            {
+                Model.StartIndex.Value = resp.StartIndex;
+                Model.StartIndex.OriginalValue = Model.StartIndex.Value;
+            }
+            if (resp.EndIndex.HasValue)
+            {
+                Model.EndIndex.Value = resp.EndIndex;
+                Model.EndIndex.OriginalValue = Model.EndIndex.Value;
+            }
+            OnAfterFillModel();
+        }
+
+        /// <summary>
+        /// For Update the request carries the question's PIM id and the action's name; CreateAlternative only the name.
+        /// </summary>
+        protected virtual void FillInitModelRequestMessage(InitMultipleChoiceQuestionBuyerEditModelRequestMessage req)
+        {
+            if (Model.InitAction == MultipleChoiceQuestionBuyerEditInitActionEnum.Update) { req.PIMId = _updatePimId; req.ControllerInitActionName = MultipleChoiceQuestionBuyerEditInitActionEnum.Update.ToString(); }
+            if (Model.InitAction == MultipleChoiceQuestionBuyerEditInitActionEnum.CreateAlternative) { req.ControllerInitActionName = MultipleChoiceQuestionBuyerEditInitActionEnum.CreateAlternative.ToString(); }
         }
 
         #endregion 

@@ -27,6 +27,10 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
 
         public BooleanValueNode IsExtra { get; set; }
 
+        public BooleanValueNode IsMandatory { get; set; }
+
+        public BooleanValueNode IsOtherOptionEnabled { get; set; }
+
         public BooleanValueNode AcceptMultipleAnswers { get; set; }
 
         public MultipleChoiceQuestionChoiceModelValueNodeCollectionValueNode Choices { get; set; }

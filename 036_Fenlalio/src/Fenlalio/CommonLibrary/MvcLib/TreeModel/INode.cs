@@ -11,6 +11,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         bool IsSemiRequired { get; set; }
 
+        /// <summary>Names the node for the screen element bound to it (the posted field's name).</summary>
+        INodeIdentifier NodeId { get; set; }
+
         ValueNodes.DecimalValueNode MaxValue { get; set; }
 
         ValueNodes.DecimalValueNode MinValue { get; set; }

@@ -95,6 +95,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             base.ChildNodes.Remove(node);
         }
 
+        /// <summary>Sorts the child nodes in place by the key of each (equal keys keep their order).</summary>
+        public void OrderChildNodesBy<TKey>(Func<T, TKey> keySelector)
+        {
+            List<T> ordered = ChildNodes.OrderBy(keySelector).ToList();
+            base.ChildNodes.Clear();
+            foreach (T node in ordered)
+                base.ChildNodes.Add(node);
+        }
+
         /// <summary>Puts a child node at that position of the list.</summary>
         public void InsertChildNode(int index, T node)
         {
