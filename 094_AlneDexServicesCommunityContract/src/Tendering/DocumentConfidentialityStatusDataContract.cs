@@ -20,5 +20,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         [System.Runtime.Serialization.EnumMember] Data = 5,
         [System.Runtime.Serialization.EnumMember] IdData = 6,
         [System.Runtime.Serialization.EnumMember] TechnicalData = 7,
+        [System.Runtime.Serialization.EnumMember] TRUE = 8,
+        [System.Runtime.Serialization.EnumMember] FALSE = 9,
+        [System.Runtime.Serialization.EnumMember] Protected = 10,
+        [System.Runtime.Serialization.EnumMember] Unprotected = 11,
     }
 }

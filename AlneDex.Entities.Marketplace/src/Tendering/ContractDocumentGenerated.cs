@@ -19,8 +19,9 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual bool IsPublic { get { return _IsPublic; } set { SetValue(ref _IsPublic, value); } }
         private bool? _AddedOnAmendment;
         public virtual bool? AddedOnAmendment { get { return _AddedOnAmendment; } set { SetValue(ref _AddedOnAmendment, value); } }
-        private long? _OriginalDocumentId;
-        public virtual long? OriginalDocumentId { get { return _OriginalDocumentId; } set { SetValue(ref _OriginalDocumentId, value); } }
+        private long _OriginalDocumentId;
+        /// <summary>The document the contract document is cloned from.</summary>
+        public virtual long OriginalDocumentId { get { return _OriginalDocumentId; } set { SetValue(ref _OriginalDocumentId, value); } }
         private long? _DocumentId;
         public virtual long? DocumentId { get { return _DocumentId; } set { SetValue(ref _DocumentId, value); } }
         private string _DocumentDescription;

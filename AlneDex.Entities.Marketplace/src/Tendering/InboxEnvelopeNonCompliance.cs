@@ -36,5 +36,20 @@ namespace AlneDex.Entities.Marketplace.Tendering
             }
             set { _User = value; UserId = value == null ? (long?)null : value.Id; }
         }
+        private long? _InboxEnvelopeNonCompliancesId;
+        /// <summary>The id of the inbox envelope whose non-compliance this is.</summary>
+        public virtual long? InboxEnvelopeNonCompliancesId { get { return _InboxEnvelopeNonCompliances != null ? _InboxEnvelopeNonCompliances.Id : _InboxEnvelopeNonCompliancesId; } set { SetValue(ref _InboxEnvelopeNonCompliancesId, value); } }
+        private InboxEnvelope _InboxEnvelopeNonCompliances;
+        /// <summary>The inbox envelope whose non-compliance this is, loaded by InboxEnvelopeNonCompliancesId on first use.</summary>
+        public virtual InboxEnvelope InboxEnvelopeNonCompliances
+        {
+            get
+            {
+                if (_InboxEnvelopeNonCompliances == null && _InboxEnvelopeNonCompliancesId.HasValue && _InboxEnvelopeNonCompliancesId.Value > 0)
+                    _InboxEnvelopeNonCompliances = InboxEnvelope.Repository.GetById(_InboxEnvelopeNonCompliancesId.Value);
+                return _InboxEnvelopeNonCompliances;
+            }
+            set { _InboxEnvelopeNonCompliances = value; InboxEnvelopeNonCompliancesId = value == null ? (long?)null : value.Id; }
+        }
     }
 }

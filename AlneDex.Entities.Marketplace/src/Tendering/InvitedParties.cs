@@ -31,6 +31,9 @@ namespace AlneDex.Entities.Marketplace.Tendering
         {
             return Removed == true;
         }
+        private int? _Order;
+        /// <summary>The party's place in the invitation list.</summary>
+        public virtual int? Order { get { return _Order; } set { SetValue(ref _Order, value); } }
         private string _RemovedBy;
         public virtual string RemovedBy { get { return _RemovedBy; } set { SetValue(ref _RemovedBy, value); } }
     }

@@ -26,5 +26,11 @@ namespace AlneDex.Entities.Marketplace.Tendering
             get { return Children(ref _Lots, () => AlneDex.Entities.Marketplace.Tendering.Lot.Repository.GetByRelation("QualifiedCntAuthLots", Id)); }
             set { _Lots = value; }
         }
+        private long? _PartyId;
+        /// <summary>The id of the qualified party.</summary>
+        public virtual long? PartyId { get { return _PartyId; } set { SetValue(ref _PartyId, value); } }
+        private long? _BuyerCatalogQualifiedCntAuthId;
+        /// <summary>The id of the buyer catalog the qualification belongs to.</summary>
+        public virtual long? BuyerCatalogQualifiedCntAuthId { get { return _BuyerCatalogQualifiedCntAuthId; } set { SetValue(ref _BuyerCatalogQualifiedCntAuthId, value); } }
     }
 }

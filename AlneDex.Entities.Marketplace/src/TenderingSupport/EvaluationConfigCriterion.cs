@@ -25,5 +25,8 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         public virtual string Level { get { return _Level; } set { SetValue(ref _Level, value); } }
         private decimal? _WeightPercentage;
         public virtual decimal? WeightPercentage { get { return _WeightPercentage; } set { SetValue(ref _WeightPercentage, value); } }
+        private long? _EvaluationConfigItemCriteriaId;
+        /// <summary>The id of the evaluation config item whose criterion this is.</summary>
+        public virtual long? EvaluationConfigItemCriteriaId { get { return _EvaluationConfigItemCriteriaId; } set { SetValue(ref _EvaluationConfigItemCriteriaId, value); } }
     }
 }

@@ -14,5 +14,8 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         public virtual bool? AllowManualIntervention { get { return _AllowManualIntervention; } set { SetValue(ref _AllowManualIntervention, value); } }
         private string _QuestionPimId;
         public virtual string QuestionPimId { get { return _QuestionPimId; } set { SetValue(ref _QuestionPimId, value); } }
+        private long? _EvaluationConfigCriterionAssociatedQuestionsId;
+        /// <summary>The id of the evaluation config criterion the question is associated with.</summary>
+        public virtual long? EvaluationConfigCriterionAssociatedQuestionsId { get { return _EvaluationConfigCriterionAssociatedQuestionsId; } set { SetValue(ref _EvaluationConfigCriterionAssociatedQuestionsId, value); } }
     }
 }

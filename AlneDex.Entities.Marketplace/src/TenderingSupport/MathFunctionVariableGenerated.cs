@@ -60,5 +60,11 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         public virtual string GivenValueText { get { return _GivenValueText; } set { SetValue(ref _GivenValueText, value); } }
         private string _ValueMappingID;
         public virtual string ValueMappingID { get { return _ValueMappingID; } set { SetValue(ref _ValueMappingID, value); } }
+        private decimal? _GivenValue;
+        /// <summary>The number given to the variable.</summary>
+        public virtual decimal? GivenValue { get { return _GivenValue; } set { SetValue(ref _GivenValue, value); } }
+        private long? _EvaluationConfigItemVariablesId;
+        /// <summary>The id of the evaluation config item whose variable this is.</summary>
+        public virtual long? EvaluationConfigItemVariablesId { get { return _EvaluationConfigItemVariablesId; } set { SetValue(ref _EvaluationConfigItemVariablesId, value); } }
     }
 }

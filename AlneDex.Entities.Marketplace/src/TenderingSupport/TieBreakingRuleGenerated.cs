@@ -26,6 +26,10 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         private long? _CriteriaId;
         public virtual long? CriteriaId { get { return _CriteriaId; } set { SetValue(ref _CriteriaId, value); } }
 
+        private long? _EvaluationConfigItemTieBreakingRulesId;
+        /// <summary>The id of the evaluation config item whose tie breaking rule this is.</summary>
+        public virtual long? EvaluationConfigItemTieBreakingRulesId { get { return _EvaluationConfigItemTieBreakingRulesId; } set { SetValue(ref _EvaluationConfigItemTieBreakingRulesId, value); } }
+
         private string _Description;
         public virtual string Description { get { return _Description; } set { SetValue(ref _Description, value); } }
         private long? _CriterionId;

@@ -21,6 +21,9 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 
         public bool IsEncrypted { get; set; }
 
+        /// <summary>The unique identifier of the document's classification.</summary>
+        public string DocClassificationUI { get; set; }
+
         /// <summary>Also the file's archive id and name and whether it is signed, where the row has them (as the migration search gives them).</summary>
         protected override void FillInternal(System.Data.IDataReader dr)
         {
@@ -31,6 +34,8 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
                 Name = GetString(dr, "Name");
             if (DataRecordValues.HasColumn(dr, "IsSigned") && !dr.IsDBNull(dr.GetOrdinal("IsSigned")))
                 IsSigned = GetBoolean(dr, "IsSigned");
+            if (DataRecordValues.HasColumn(dr, "DocClassificationUI") && !dr.IsDBNull(dr.GetOrdinal("DocClassificationUI")))
+                DocClassificationUI = GetString(dr, "DocClassificationUI");
         }
 
         /// <summary>

@@ -33,6 +33,13 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers
             return elements.Split(MessageHelper.separators, StringSplitOptions.None)[0];
         }
 
+        /// <summary>The elements of an address after its type prefix, split by the separators.</summary>
+        public static string[] GetAddressPartsFromAddressString(string address)
+        {
+            int colon = address.IndexOf(':');
+            return address.Substring(colon + 1).Split(MessageHelper.separators, StringSplitOptions.None);
+        }
+
         /// <summary>
         /// A process box's address: "MP:" then the market place, the owner (PPI), the document's unique
         /// identifier and the message types, split by the separators; given only an owner code, the
