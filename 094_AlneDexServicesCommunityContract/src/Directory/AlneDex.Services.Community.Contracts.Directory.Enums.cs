@@ -280,6 +280,9 @@ namespace AlneDex.Services.Community.Contracts.Directory
 		Distance,
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		Relevance,
+		// The network screen's order by company name (its default order).
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		OrderByCompanyName,
 	}
 	
 	/// <summary>

@@ -175,7 +175,7 @@ ParentElement = parent,
 				Model.EndIdx.Value = 5;
 			}
 			if (!Model.FindByOrder.HasValue) {
-				Model.FindByOrder.Value = DirectoryOrderOptionsDataContract.Name;
+				Model.FindByOrder.Value = DirectoryOrderOptionsDataContract.OrderByCompanyName;
 			}
 			if (!Model.CurrentCompanyCode.HasValue) {
 				// With no company code supplied, the network shown is that of the signed-in user's

@@ -440,5 +440,24 @@ namespace AlneDex.Mvc.Community.Companies.Models
                 target.AddChildNode(new PartnerTypeEnumValueNode(item));
             return target;
         }
+
+        public static DirectoryCompanySearchQueryQueryResultSetModel Transform(DirectoryCompanySearchQueryQueryResultSetModel target, DirectoryCompanySearchQueryQueryResultSetDataContract source)
+        {
+            if (source == null)
+                return target;
+            target = target ?? new DirectoryCompanySearchQueryQueryResultSetModel();
+            target.CompanyCode.Value = source.CompanyCode;
+            return target;
+        }
+
+        public static NodeBase<DirectoryCompanySearchQueryQueryResultSetModelValueNode> Transform(NodeBase<DirectoryCompanySearchQueryQueryResultSetModelValueNode> target, CustomListDataContract<DirectoryCompanySearchQueryQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<DirectoryCompanySearchQueryQueryResultSetModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+                target.AddChildNode(new DirectoryCompanySearchQueryQueryResultSetModelValueNode(Transform(null, item)));
+            return target;
+        }
     }
 }

@@ -21,5 +21,11 @@ namespace Fenlalio.CommonLibrary.Common
         {
             return string.Format(format, args);
         }
+
+        /// <summary>string.Format of the format with the arguments (the generated element ids' indexes).</summary>
+        public static string With(this string format, params object[] args)
+        {
+            return string.Format(format, args);
+        }
     }
 }

@@ -289,9 +289,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         {
         }
 
-        /// <summary>Applies the configuration of the given service actions to an element; without one the element stays as it is.</summary>
-        public virtual void GetServiceActionConfiguration(IEnumerable<string> serviceActions, MVCViewElement element)
+        /// <summary>
+        /// Applies the configuration of the given service actions to an element and gives the element back; without one
+        /// the element stays as it is.
+        /// </summary>
+        public virtual MVCViewElement GetServiceActionConfiguration(IEnumerable<string> serviceActions, MVCViewElement element)
         {
+            return element;
         }
 
         /// <summary>

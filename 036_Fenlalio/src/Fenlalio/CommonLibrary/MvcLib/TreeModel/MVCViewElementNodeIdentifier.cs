@@ -7,7 +7,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
     /// the key of the posted form field.
     /// </summary>
     [Serializable]
-    public class MVCViewElementNodeIdentifier : NodeIdentifier, INodeIdentifier
+    public class MVCViewElementNodeIdentifier : ValueNodeIdentifier, INodeIdentifier
     {
         public MVCViewElementNodeIdentifier(INode owner)
         {

@@ -22,6 +22,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         /// <summary>In ByCode mode, the content (HTML) of the content item the zone shows.</summary>
         public Expressions.IValueWrapper<string> ItemCode { get; set; }
 
+        /// <summary>The zone's height (its content is shown within it).</summary>
+        public System.Web.UI.WebControls.Unit Height { get; set; }
+
+        protected override void WriteAttributes(System.IO.TextWriter writer)
+        {
+            base.WriteAttributes(writer);
+            if (!Height.IsEmpty && Display != MVCViewElementDisplay.Hidden)
+                WriteAttribute(writer, "style", "height:" + Height);
+        }
+
         protected override void RenderContent(System.IO.TextWriter writer)
         {
             if (Mode == ContentZoneModeEnum.ByCode && ItemCode != null && ItemCode.HasValue)

@@ -49,6 +49,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewElement ChangePagingStyleButton { get; set; }
 
+        /// <summary>When true, the grid's header row is not shown (its columns still stand for the rows' cells).</summary>
+        public Expressions.IValueWrapper<bool?> HideGridHeader { get; set; }
+
         protected override string TagName
         {
             get { return "div"; }
@@ -59,11 +62,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             writer.Write("<table");
             WriteAttribute(writer, "class", TableCssClass);
             WriteAttribute(writer, "width", Width.IsEmpty ? null : Width.ToString());
-            writer.Write("><thead><tr>");
-            if (IsSelectable)
-                writer.Write("<th></th>");
-            RenderAll(writer, HeaderColumns);
-            writer.Write("</tr></thead><tbody>");
+            writer.Write(">");
+            if (HideGridHeader == null || HideGridHeader.Value != true)
+            {
+                writer.Write("<thead><tr>");
+                if (IsSelectable)
+                    writer.Write("<th></th>");
+                RenderAll(writer, HeaderColumns);
+                writer.Write("</tr></thead>");
+            }
+            writer.Write("<tbody>");
             if (RowCreator != null)
                 RenderAll(writer, RowCreator.CreateRows());
             writer.Write("</tbody></table>");

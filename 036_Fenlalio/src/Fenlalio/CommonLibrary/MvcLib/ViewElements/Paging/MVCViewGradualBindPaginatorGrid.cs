@@ -6,7 +6,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
     /// <summary>
     /// A pager that adds the next page's items to those shown ("more") while more exist.
     /// </summary>
-    public class MVCViewGradualBindPaginatorGrid : MVCViewPaginatorGridBase
+    public class MVCViewGradualBindPaginatorGrid : MvcViewPaginatorGrid
     {
         public MVCViewGradualBindPaginatorGrid(int itemsCount, bool hasMoreItems, MVCViewElement grid) : base(itemsCount, hasMoreItems, grid)
         {

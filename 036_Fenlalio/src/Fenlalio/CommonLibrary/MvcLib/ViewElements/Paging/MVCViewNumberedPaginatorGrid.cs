@@ -6,7 +6,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
     /// <summary>
     /// A pager with a link per page up to the current one, and the next page when more exist.
     /// </summary>
-    public class MVCViewNumberedPaginatorGrid : MVCViewPaginatorGridBase
+    public class MVCViewNumberedPaginatorGrid : MvcViewPaginatorGrid
     {
         public MVCViewNumberedPaginatorGrid(int itemsCount, bool hasMoreItems, MVCViewElement grid) : base(itemsCount, hasMoreItems, grid)
         {
