@@ -53,6 +53,20 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual string ContractUniqueIdentifer { get { return _ContractUniqueIdentifer; } set { SetValue(ref _ContractUniqueIdentifer, value); } }
         private EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> _BuyerAttachments;
         public virtual EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> BuyerAttachments { get { return _BuyerAttachments; } set { SetValue(ref _BuyerAttachments, value); } }
+        private EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> _InvoiceBuyerAttachments;
+        /// <summary>The buyer's attachments stored with the invoice.</summary>
+        public virtual EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> InvoiceBuyerAttachments
+        {
+            get { return Children(ref _InvoiceBuyerAttachments, () => Repository.ByContractInvoiceInvoiceBuyerAttachments(Id)); }
+            set { _InvoiceBuyerAttachments = value; }
+        }
+        private EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> _InvoiceSupplierAttachments;
+        /// <summary>The supplier's attachments stored with the invoice.</summary>
+        public virtual EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> InvoiceSupplierAttachments
+        {
+            get { return Children(ref _InvoiceSupplierAttachments, () => Repository.ByContractInvoiceInvoiceSupplierAttachments(Id)); }
+            set { _InvoiceSupplierAttachments = value; }
+        }
         private decimal? _AmortizationPercentage;
         public virtual decimal? AmortizationPercentage { get { return _AmortizationPercentage; } set { SetValue(ref _AmortizationPercentage, value); } }
         private int? _OriginalPaymentId;
@@ -67,8 +81,10 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual string AuthorizationCode { get { return _AuthorizationCode; } set { SetValue(ref _AuthorizationCode, value); } }
         private string _AssociatedBudgetItemCode;
         public virtual string AssociatedBudgetItemCode { get { return _AssociatedBudgetItemCode; } set { SetValue(ref _AssociatedBudgetItemCode, value); } }
-        private AlneDex.Entities.Marketplace.Tendering.ApprovalStateEnum? _ApprovalState;
-        public virtual AlneDex.Entities.Marketplace.Tendering.ApprovalStateEnum? ApprovalState { get { return _ApprovalState; } set { SetValue(ref _ApprovalState, value); } }
+        private AlneDex.Entities.Marketplace.Tendering.InvoiceApprovalStateEnum? _ApprovalState;
+        public virtual AlneDex.Entities.Marketplace.Tendering.InvoiceApprovalStateEnum? ApprovalState { get { return _ApprovalState; } set { SetValue(ref _ApprovalState, value); } }
+        private decimal? _TotalValue;
+        public virtual decimal? TotalValue { get { return _TotalValue; } set { SetValue(ref _TotalValue, value); } }
         private decimal? _ValueToPay;
         public virtual decimal? ValueToPay { get { return _ValueToPay; } set { SetValue(ref _ValueToPay, value); } }
         private string _RejectReason;
@@ -112,7 +128,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private DateTime? _IssueDate;
         public virtual DateTime? IssueDate { get { return _IssueDate; } set { SetValue(ref _IssueDate, value); } }
 
-        private bool _IsPaid;
-        public virtual bool IsPaid { get { return _IsPaid; } set { SetValue(ref _IsPaid, value); } }
+        private bool? _IsPaid;
+        public virtual bool? IsPaid { get { return _IsPaid; } set { SetValue(ref _IsPaid, value); } }
     }
 }

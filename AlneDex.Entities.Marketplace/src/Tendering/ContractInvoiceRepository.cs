@@ -2,6 +2,7 @@ using System.Data;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Documents;
 
 namespace AlneDex.Entities.Marketplace.Tendering
 {
@@ -22,6 +23,44 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public EntityList<GetContractInvoiceUniqueIdentifierWhereStateIsSentToBuyerOrSentBySupplierQueryResultSet> GetContractInvoiceUniqueIdentifierWhereStateIsSentToBuyerOrSentBySupplier()
         {
             return GetCustomList<GetContractInvoiceUniqueIdentifierWhereStateIsSentToBuyerOrSentBySupplierQueryResultSet>("[dbo].[ContractInvoiceGetContractInvoiceUniqueIdentifierWhereStateIsSentToBuyerOrSentBySupplier]", false);
+        }
+
+        /// <summary>
+        /// The invoices of one contract's buyer or supplier side:
+        /// [dbo].[ContractInvoiceGetContractInvoicesByContractUniqueIdentifierAndSide] with @ContractUniqueIdentifier
+        /// and @IsBuyerSide.
+        /// </summary>
+        public EntityList<ContractInvoice> GetContractInvoicesByContractUniqueIdentifierAndSide(string contractUniqueIdentifier, bool isBuyerSide)
+        {
+            return GetContractInvoicesByContractUniqueIdentifierAndSide(contractUniqueIdentifier, isBuyerSide, false, false);
+        }
+
+        /// <summary>
+        /// The invoices of one contract's buyer or supplier side, past the caches if asked, with
+        /// their audit fields if asked.
+        /// </summary>
+        public EntityList<ContractInvoice> GetContractInvoicesByContractUniqueIdentifierAndSide(string contractUniqueIdentifier, bool isBuyerSide, bool ignoreCaches, bool getAuditFields)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("ContractUniqueIdentifier", DbType.String, contractUniqueIdentifier);
+            parameters.AddInParameter("IsBuyerSide", DbType.Boolean, isBuyerSide);
+            return GetCustomList(parameters, "[dbo].[ContractInvoiceGetContractInvoicesByContractUniqueIdentifierAndSide]", ignoreCaches, getAuditFields);
+        }
+
+        /// <summary>The buyer's attachments of one invoice: [dbo].[ContractInvoiceInvoiceBuyerAttachments] with @Id.</summary>
+        public EntityList<Document> ByContractInvoiceInvoiceBuyerAttachments(long contractInvoiceId)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Id", DbType.Int64, contractInvoiceId);
+            return GetCustomList<Document>(parameters, "[dbo].[ContractInvoiceInvoiceBuyerAttachments]", false, false);
+        }
+
+        /// <summary>The supplier's attachments of one invoice: [dbo].[ContractInvoiceInvoiceSupplierAttachments] with @Id.</summary>
+        public EntityList<Document> ByContractInvoiceInvoiceSupplierAttachments(long contractInvoiceId)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Id", DbType.Int64, contractInvoiceId);
+            return GetCustomList<Document>(parameters, "[dbo].[ContractInvoiceInvoiceSupplierAttachments]", false, false);
         }
 
         /// <summary>
