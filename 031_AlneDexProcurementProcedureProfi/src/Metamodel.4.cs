@@ -1253,6 +1253,9 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
         
         /// <remarks/>
         Mode,
+        
+        /// <remarks/>
+        OperationCode,
     }
     
     /// <remarks/>

@@ -15,6 +15,8 @@ using AlneDex.Entities.Marketplace.ExternalIntegration;
 using Fenlalio.CommonLibrary.Entities.Common;
 using ProcurementContract = AlneDex.Entities.Marketplace.Tendering.ProcurementContract;
 using ProcurementContractModification = AlneDex.Entities.Marketplace.Tendering.ProcurementContractModification;
+using Document = Fenlalio.CommonLibrary.Entities.Documents.Document;
+using TenderingMessages = AlneDex.ContractsManagement.Entities.Helpers.ContractsManagementSentences.TenderingMessages;
 
 namespace AlneDex.ContractsManagement.Entities.Helpers
 {
@@ -361,7 +363,7 @@ namespace AlneDex.ContractsManagement.Entities.Helpers
         /// no integrations with an OperationCode parameter.
         /// </summary>
         internal static List<CustomValidation> GetIntegrationValidations(
-            ProcedureProfileInstance ppi, ProcurementContract contractMetaModel, EventNameEnum eventNameEnum
+            ProcedureProfileInstance ppi, AlneDex.ProcurementProcedureProfile.MetaModel.ProcurementContract contractMetaModel, EventNameEnum eventNameEnum
             )
         {
             #region Get CustomValidations

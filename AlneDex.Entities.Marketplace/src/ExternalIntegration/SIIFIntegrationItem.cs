@@ -9,7 +9,7 @@ namespace AlneDex.Entities.Marketplace.ExternalIntegration
     {
 
         public string Code { get; set; }
-        public AlneDex.Entities.Marketplace.TenderingSupport.ItemLineTypeEnum? ItemType { get; set; }
+        public Fenlalio.CommonLibrary.Entities.Common.ItemTypeEnumEnum? ItemType { get; set; }
         public string UniqueIdentifier { get; set; }
     }
 }

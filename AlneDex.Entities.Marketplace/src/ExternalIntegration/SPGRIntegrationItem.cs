@@ -1,14 +1,15 @@
 using System;
+using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Marketplace.ExternalIntegration
 {
     [Serializable]
-    public class SPGRIntegrationItem
+    public class SPGRIntegrationItem : MarketplaceEntity<SPGRIntegrationItem, SPGRIntegrationItemRepository>
     {
-
         public string BPINCode { get; set; }
-        public AlneDex.Entities.Marketplace.TenderingSupport.ItemLineTypeEnum? ItemType { get; set; }
+        public Fenlalio.CommonLibrary.Entities.Common.ItemTypeEnumEnum? ItemType { get; set; }
         public bool IsValid { get; set; }
-        public string UniqueIdentifier { get; set; }
+        public string CDPCode { get; set; }
+        public string PCICode { get; set; }
     }
 }

@@ -420,5 +420,48 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private string _QuestionnaireHTMLHash;
         /// <summary>The hash of the contract's questionnaire as HTML.</summary>
         public virtual string QuestionnaireHTMLHash { get { return _QuestionnaireHTMLHash; } set { SetValue(ref _QuestionnaireHTMLHash, value); } }
+            private EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> _Attachments;
+        /// <summary>The contract's attachments (their ids in AttachmentsIds).</summary>
+        public virtual EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> Attachments
+        {
+            get { return Children(ref _Attachments, () => Repository.ByProcurementContractAttachments(Id)); }
+            set { _Attachments = value; }
+        }
+        private long? _ContractTemplateId;
+        public virtual long? ContractTemplateId { get { return _ContractTemplate != null ? _ContractTemplate.Id : _ContractTemplateId; } set { SetValue(ref _ContractTemplateId, value); } }
+
+        private Fenlalio.CommonLibrary.Entities.Documents.Document _ContractTemplate;
+        /// <summary>Loaded by ContractTemplateId on first use.</summary>
+        public virtual Fenlalio.CommonLibrary.Entities.Documents.Document ContractTemplate
+        {
+            get
+            {
+                if (_ContractTemplate == null && _ContractTemplateId.HasValue && _ContractTemplateId.Value > 0)
+                    _ContractTemplate = Fenlalio.CommonLibrary.Entities.Documents.Document.Repository.GetById(_ContractTemplateId.Value);
+                return _ContractTemplate;
+            }
+            set { _ContractTemplate = value; ContractTemplateId = value == null ? (long?)null : value.Id; }
+        }
+        private bool? _ContractCession;
+        /// <summary>Whether the contract was ceded to another supplier.</summary>
+        public virtual bool? ContractCession { get { return _ContractCession; } set { SetValue(ref _ContractCession, value); } }
+        private int? _CatalogVersion;
+        /// <summary>The version of the procedure profile catalog of the contract's procedure.</summary>
+        public virtual int? CatalogVersion { get { return _CatalogVersion; } set { SetValue(ref _CatalogVersion, value); } }
+        private long? _SPGRIntegrationId;
+        public virtual long? SPGRIntegrationId { get { return _SPGRIntegration != null ? _SPGRIntegration.Id : _SPGRIntegrationId; } set { SetValue(ref _SPGRIntegrationId, value); } }
+
+        private AlneDex.Entities.Marketplace.ExternalIntegration.SPGRIntegration _SPGRIntegration;
+        /// <summary>Loaded by SPGRIntegrationId on first use.</summary>
+        public virtual AlneDex.Entities.Marketplace.ExternalIntegration.SPGRIntegration SPGRIntegration
+        {
+            get
+            {
+                if (_SPGRIntegration == null && _SPGRIntegrationId.HasValue && _SPGRIntegrationId.Value > 0)
+                    _SPGRIntegration = AlneDex.Entities.Marketplace.ExternalIntegration.SPGRIntegration.Repository.GetById(_SPGRIntegrationId.Value);
+                return _SPGRIntegration;
+            }
+            set { _SPGRIntegration = value; SPGRIntegrationId = value == null ? (long?)null : value.Id; }
+        }
     }
 }

@@ -59,5 +59,72 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> _FinalDocuments;
         /// <summary>The contract's final documents.</summary>
         public virtual EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> FinalDocuments { get { return _FinalDocuments; } set { SetValue(ref _FinalDocuments, value); } }
+            private EntityList<ContractSupplierBankInformation> _ContractSupplierBankInformation;
+        /// <summary>The supplier's bank accounts for the contract's payments.</summary>
+        public virtual EntityList<ContractSupplierBankInformation> ContractSupplierBankInformation
+        {
+            get { return Children(ref _ContractSupplierBankInformation, () => AlneDex.Entities.Marketplace.Tendering.ContractSupplierBankInformation.Repository.GetByRelation("SalesContract", Id)); }
+            set { _ContractSupplierBankInformation = value; }
+        }
+        private long? _FinancialSettingsId;
+        public virtual long? FinancialSettingsId { get { return _FinancialSettings != null ? _FinancialSettings.Id : _FinancialSettingsId; } set { SetValue(ref _FinancialSettingsId, value); } }
+
+        private FinancialSettings _FinancialSettings;
+        /// <summary>Loaded by FinancialSettingsId on first use.</summary>
+        public virtual FinancialSettings FinancialSettings
+        {
+            get
+            {
+                if (_FinancialSettings == null && _FinancialSettingsId.HasValue && _FinancialSettingsId.Value > 0)
+                    _FinancialSettings = FinancialSettings.Repository.GetById(_FinancialSettingsId.Value);
+                return _FinancialSettings;
+            }
+            set { _FinancialSettings = value; FinancialSettingsId = value == null ? (long?)null : value.Id; }
+        }
+        private long? _SIIFIntegrationId;
+        public virtual long? SIIFIntegrationId { get { return _SIIFIntegration != null ? _SIIFIntegration.Id : _SIIFIntegrationId; } set { SetValue(ref _SIIFIntegrationId, value); } }
+
+        private AlneDex.Entities.Marketplace.ExternalIntegration.SIIFIntegration _SIIFIntegration;
+        /// <summary>Loaded by SIIFIntegrationId on first use.</summary>
+        public virtual AlneDex.Entities.Marketplace.ExternalIntegration.SIIFIntegration SIIFIntegration
+        {
+            get
+            {
+                if (_SIIFIntegration == null && _SIIFIntegrationId.HasValue && _SIIFIntegrationId.Value > 0)
+                    _SIIFIntegration = AlneDex.Entities.Marketplace.ExternalIntegration.SIIFIntegration.Repository.GetById(_SIIFIntegrationId.Value);
+                return _SIIFIntegration;
+            }
+            set { _SIIFIntegration = value; SIIFIntegrationId = value == null ? (long?)null : value.Id; }
+        }
+        private long? _SIIFCommitmentIntegrationId;
+        public virtual long? SIIFCommitmentIntegrationId { get { return _SIIFCommitmentIntegration != null ? _SIIFCommitmentIntegration.Id : _SIIFCommitmentIntegrationId; } set { SetValue(ref _SIIFCommitmentIntegrationId, value); } }
+
+        private AlneDex.Entities.Marketplace.ExternalIntegration.SIIFCommitmentIntegration _SIIFCommitmentIntegration;
+        /// <summary>Loaded by SIIFCommitmentIntegrationId on first use.</summary>
+        public virtual AlneDex.Entities.Marketplace.ExternalIntegration.SIIFCommitmentIntegration SIIFCommitmentIntegration
+        {
+            get
+            {
+                if (_SIIFCommitmentIntegration == null && _SIIFCommitmentIntegrationId.HasValue && _SIIFCommitmentIntegrationId.Value > 0)
+                    _SIIFCommitmentIntegration = AlneDex.Entities.Marketplace.ExternalIntegration.SIIFCommitmentIntegration.Repository.GetById(_SIIFCommitmentIntegrationId.Value);
+                return _SIIFCommitmentIntegration;
+            }
+            set { _SIIFCommitmentIntegration = value; SIIFCommitmentIntegrationId = value == null ? (long?)null : value.Id; }
+        }
+        private long? _SPGRIntegrationId;
+        public virtual long? SPGRIntegrationId { get { return _SPGRIntegration != null ? _SPGRIntegration.Id : _SPGRIntegrationId; } set { SetValue(ref _SPGRIntegrationId, value); } }
+
+        private AlneDex.Entities.Marketplace.ExternalIntegration.SPGRIntegration _SPGRIntegration;
+        /// <summary>Loaded by SPGRIntegrationId on first use.</summary>
+        public virtual AlneDex.Entities.Marketplace.ExternalIntegration.SPGRIntegration SPGRIntegration
+        {
+            get
+            {
+                if (_SPGRIntegration == null && _SPGRIntegrationId.HasValue && _SPGRIntegrationId.Value > 0)
+                    _SPGRIntegration = AlneDex.Entities.Marketplace.ExternalIntegration.SPGRIntegration.Repository.GetById(_SPGRIntegrationId.Value);
+                return _SPGRIntegration;
+            }
+            set { _SPGRIntegration = value; SPGRIntegrationId = value == null ? (long?)null : value.Id; }
+        }
     }
 }

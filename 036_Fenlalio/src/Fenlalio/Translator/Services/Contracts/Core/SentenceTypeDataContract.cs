@@ -183,5 +183,6 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Client,
         InterfaceElement,
         Source,
+        GUI,
     }
 }
