@@ -23,6 +23,7 @@ using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
 using Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver;
 using Fenlalio.ReferenceData.Entities.Core;
+using AlneDex.Entities.Marketplace.References.BusinessTransactions;
 
 namespace AlneDex.ContractsManagement.Entities.Helpers
 {

@@ -53,5 +53,21 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual bool? IsCounterProposal { get { return _IsCounterProposal; } set { SetValue(ref _IsCounterProposal, value); } }
         private string _CreatedByUserCode;
         public virtual string CreatedByUserCode { get { return _CreatedByUserCode; } set { SetValue(ref _CreatedByUserCode, value); } }
+
+        private long? _SalesContractContractReplyEnvelopesId;
+        public virtual long? SalesContractContractReplyEnvelopesId { get { return _SalesContractContractReplyEnvelopes != null ? _SalesContractContractReplyEnvelopes.Id : _SalesContractContractReplyEnvelopesId; } set { SetValue(ref _SalesContractContractReplyEnvelopesId, value); } }
+
+        private SalesContract _SalesContractContractReplyEnvelopes;
+        /// <summary>The sales contract whose reply envelope this is; loaded by SalesContractContractReplyEnvelopesId on first use.</summary>
+        public virtual SalesContract SalesContractContractReplyEnvelopes
+        {
+            get
+            {
+                if (_SalesContractContractReplyEnvelopes == null && _SalesContractContractReplyEnvelopesId.HasValue && _SalesContractContractReplyEnvelopesId.Value > 0)
+                    _SalesContractContractReplyEnvelopes = SalesContract.Repository.GetById(_SalesContractContractReplyEnvelopesId.Value);
+                return _SalesContractContractReplyEnvelopes;
+            }
+            set { _SalesContractContractReplyEnvelopes = value; SalesContractContractReplyEnvelopesId = value == null ? (long?)null : value.Id; }
+        }
     }
 }

@@ -126,5 +126,23 @@ namespace AlneDex.Entities.Marketplace.Tendering
             }
             set { _SPGRIntegration = value; SPGRIntegrationId = value == null ? (long?)null : value.Id; }
         }
+            private long? _AccountId;
+        public virtual long? AccountId { get { return _Account != null ? _Account.Id : _AccountId; } set { SetValue(ref _AccountId, value); } }
+
+        private AlneDex.Entities.Marketplace.Crm.Account _Account;
+        /// <summary>Loaded by AccountId on first use.</summary>
+        public virtual AlneDex.Entities.Marketplace.Crm.Account Account
+        {
+            get
+            {
+                if (_Account == null && _AccountId.HasValue && _AccountId.Value > 0)
+                    _Account = AlneDex.Entities.Marketplace.Crm.Account.Repository.GetById(_AccountId.Value);
+                return _Account;
+            }
+            set { _Account = value; AccountId = value == null ? (long?)null : value.Id; }
+        }
+        private string _RequestUniqueIdentifier;
+        /// <summary>The unique identifier of the procedure request the contract comes from, if any.</summary>
+        public virtual string RequestUniqueIdentifier { get { return _RequestUniqueIdentifier; } set { SetValue(ref _RequestUniqueIdentifier, value); } }
     }
 }

@@ -41,6 +41,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         UserCode,
         MailAddress,
         ActorId,
-        EndpointReferenceUrl
+        EndpointReferenceUrl,
+        Identifier,
     }
 }

@@ -43,6 +43,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         Defaults,
         GenericAddress,
         Soapmetacommunication,
-        poAddress
+        poAddress,
+        Organization,
     }
 }

@@ -24,6 +24,9 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
         Primary_document = 16,
         ItemId = 17,
         _7,
-        _8
+        _8,
+        Container,
+        Documents,
+        Companies,
     }
 }

@@ -36,6 +36,8 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
         XML = 28,
         ProcurementContract = 29,
         _6,
-        VTX
+        VTX,
+        ContractCommunication,
+        CandidatesPresentation,
     }
 }

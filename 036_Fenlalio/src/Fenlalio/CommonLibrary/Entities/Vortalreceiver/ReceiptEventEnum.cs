@@ -35,6 +35,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
         Emited = 27,
         QueueToDocument = 28,
         Created = 29,
-        _8
+        _8,
+        AwardProposal,
     }
 }

@@ -17,6 +17,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
         Buyer = 7,
         CommunityScope = 8,
         Federal = 9,
-        _0
+        _0,
+        Own,
     }
 }
