@@ -4,21 +4,14 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Html;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.ContractsManagement.Mvc.Html;
-using Fenlalio.CommonLibrary.Attachments.RO;
-using Fenlalio.CommonLibrary.Attachments.Services.Contracts;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using AlneDex.Mvc.Marketplace.Attachments.Enums;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Exception;
-using Fenlalio.CommonLibrary.ValidationRule;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

@@ -1,11 +1,11 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.Models;
+using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
-    /// <summary>A financial dossier, as a contract names it.</summary>
+    /// <summary>A financial dossier, as a contract names it (the members are the generated base's).</summary>
     [Serializable]
-    public class FinancialDossierModel : MVCModelBase
+    public class FinancialDossierModel : FinancialDossierModelGenerated
     {
     }
 }

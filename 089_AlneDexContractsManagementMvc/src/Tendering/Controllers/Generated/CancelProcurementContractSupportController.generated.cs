@@ -1,3 +1,5 @@
+using System.Web.Mvc;
+
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     
     

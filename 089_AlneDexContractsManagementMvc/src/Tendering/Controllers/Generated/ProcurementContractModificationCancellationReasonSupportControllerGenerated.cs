@@ -7,8 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Services.Contracts.Directives.Operations;
-using Fenlalio.CommonLibrary.MvcBase.Directives;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
@@ -24,7 +22,6 @@ using AlneDex.Mvc.Marketplace.Office.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Workspace.Helpers;
 
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

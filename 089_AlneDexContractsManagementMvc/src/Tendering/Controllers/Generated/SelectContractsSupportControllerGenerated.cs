@@ -5,50 +5,38 @@ using System.Web.Mvc;
 using System.Web.UI.WebControls;
 
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Common.Logging;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-using Fenlalio.CommonLibrary.MvcLib.Editors.Models;
-using Fenlalio.CommonLibrary.MvcLib.Modals;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.ContainerElements;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.Print;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Elements.KeyValue;
 
-using Fenlalio.CommonLibrary.Services.Contracts.Import;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Management;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
+using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
-using Fenlalio.CommonLibrary.Services.Contracts.Archive;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.Boards;
 using AlneDex.Services.Marketplace.Contracts.Guaranting;
 using AlneDex.Mvc.Marketplace.Guaranting.Models;
 using AlneDex.Mvc.Marketplace.Guaranting.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.References;
 using AlneDex.Mvc.Marketplace.References.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.Notifications;
 using AlneDex.Mvc.Marketplace.Office.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

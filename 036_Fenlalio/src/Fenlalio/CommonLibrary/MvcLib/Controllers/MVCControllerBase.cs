@@ -521,6 +521,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         /// <summary>
         /// Closes the modal dialog and has the screen that opened it (the model of modelKey) run an action with the
+        /// given route values.
+        /// </summary>
+        public ActionResult CloseModalAndCallOpenerAction(string areaName, string controllerName, string actionName, string modelKey, IDictionary<string, object> routeValues)
+        {
+            return CloseAndCallOpenerAction(areaName, controllerName, actionName, modelKey, routeValues);
+        }
+
+        /// <summary>
+        /// Closes the modal dialog and has the screen that opened it (the model of modelKey) run an action with the
         /// given route values; the script is written to the response. contextNamingSupportRequired adds the opener's
         /// model key to the action's URL.
         /// </summary>

@@ -1,18 +1,18 @@
 using System;
-using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 {
     /// <summary>The format of a generated document, as a model node.</summary>
     [Serializable]
-    public class DocumentFormatValueNode : EnumValueNodeBase<DocumentFormatEnum>
+    public class DocumentFormatValueNode : EnumValueNodeBase<DocumentFormatDataContract>
     {
         public DocumentFormatValueNode()
         {
         }
 
-        public DocumentFormatValueNode(DocumentFormatEnum value) : base(value)
+        public DocumentFormatValueNode(DocumentFormatDataContract value) : base(value)
         {
         }
     }

@@ -1,11 +1,11 @@
 using System;
-using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 {
     [Serializable]
-    public class DocumentFormatValueNodeCollection : PrimitiveValueNodeCollectionBase<DocumentFormatValueNode, DocumentFormatEnum?>
+    public class DocumentFormatValueNodeCollection : PrimitiveValueNodeCollectionBase<DocumentFormatValueNode, DocumentFormatDataContract?>
     {
     }
 }

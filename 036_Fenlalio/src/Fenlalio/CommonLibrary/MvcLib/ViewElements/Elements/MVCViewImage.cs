@@ -17,6 +17,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<string> Alt { get; set; }
 
+        /// <summary>The image's height (its width is the element's <see cref="MVCViewElement.Width"/>).</summary>
+        public System.Web.UI.WebControls.Unit Height { get; set; }
+
         public override void Render(TextWriter writer)
         {
             if (!Visible)
@@ -24,6 +27,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             writer.Write("<img");
             WriteAttribute(writer, "src", TextOf(Source));
             WriteAttribute(writer, "alt", TextOf(Alt));
+            WriteAttribute(writer, "width", Width);
+            WriteAttribute(writer, "height", Height);
             WriteAttributes(writer);
             writer.Write(" />");
         }

@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Common
+{
+    /// <summary>The format of a generated document, as the services carry it (the entities' <c>DocumentFormatEnum</c>).</summary>
+    [DataContract(Namespace = "http://www.alnedex.pt/commonlibrary/services/contracts/common")]
+    [Serializable]
+    public enum DocumentFormatDataContract
+    {
+        [EnumMember]
+        Pdf
+    }
+}
