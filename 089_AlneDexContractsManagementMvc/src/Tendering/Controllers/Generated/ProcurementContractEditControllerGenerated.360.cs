@@ -10,19 +10,8 @@ using AlneDex.ContractsManagement.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Application;
-using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 
-using AlneDex.ContractsManagement.Services.Contracts.DataStates.PublicProcurement;
-using AlneDex.Services.Marketplace.Contracts.DataStates.ProcurementProcedure;
-using AlneDex.Entities.Marketplace.DataStates.ProcedureDocuments;
-
-using AlneDex.ContractsManagement.Entities.DataStates.ProcurementContract;
-
-using AlneDex.Entities.Community.DataStates.Company;
-using AlneDex.Entities.Community.DataStates.Profiles.BuyerProfile;
-using AlneDex.Entities.Marketplace.DataStates.Catalogue;
 
 
 
@@ -32,17 +21,10 @@ using AlneDex.Entities.Marketplace.DataStates.Catalogue;
 
 
 
-using AlneDex.ContractsManagement.Entities.DataStates.Reference;
 
-using AlneDex.Services.Marketplace.Contracts.DataStates.RealisationPhases;
-using Fenlalio.ReferenceData.Services.Contracts.Models;
 
-using AlneDex.Entities.Marketplace.DataStates.ProcurementProcedures.PublicProcurementProcedure;
-using AlneDex.Entities.Marketplace.DataStates.Catalogue.ProcurementProcedureCatalogue;
-using AlneDex.ContractsManagement.Entities.DataStates.PublicProcurement;
-using AlneDex.Entities.Marketplace.DataStates.ProcedureDocuments.PublicProcurement;
-using AlneDex.Entities.Marketplace.DataStates.ProcurementProcedures;
-using AlneDex.Services.Community.Contracts.DataStates.Buyer;
+
+
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -3,15 +3,8 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using System.Web.Mvc;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.Marketplaces;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.QualityScoreFwk;
-using Fenlalio.CommonLibrary.Services.Contracts.Metadata;
-using Fenlalio.CommonLibrary.MvcLib.Authorization;
-using Fenlalio.CommonLibrary.Common.Utils;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ContractsManagement.Entities.Abstract;
-using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
