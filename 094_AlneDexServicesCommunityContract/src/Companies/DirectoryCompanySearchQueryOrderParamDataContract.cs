@@ -69,6 +69,18 @@ namespace AlneDex.Services.Community.Contracts.Companies
     Member_website_ASC,
     [EnumMember()]
     Member_website_DESC,
+    [EnumMember()]
+    OrderByProfile,
+    [EnumMember()]
+    OrderByCategoryAndProfile,
+    [EnumMember()]
+    OrderByCountryAndProfile,
+    [EnumMember()]
+    OrderByMarketAndProfile,
+    [EnumMember()]
+    OrderByTrustAndProfile,
+    [EnumMember()]
+    OrderByNameAndProfile,
   }
   #endregion
 }

@@ -283,6 +283,16 @@ namespace AlneDex.Services.Community.Contracts.Directory
 		// The network screen's order by company name (its default order).
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		OrderByCompanyName,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		OrderByProfile,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		OrderByCategory,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		OrderByCountry,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		OrderByMarket,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		OrderByTrust,
 	}
 	
 	/// <summary>

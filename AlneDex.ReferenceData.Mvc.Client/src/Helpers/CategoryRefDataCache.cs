@@ -47,6 +47,23 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
         }
 
         /// <summary>
+        /// The categories themselves (not the ancestors a tree would show them under) of the current version of the
+        /// categorization system's catalogue that match the text, at most maxResults of them: with exactMatch, those whose
+        /// code or description equals the text; otherwise those whose code starts with it or whose description holds it.
+        /// </summary>
+        public List<CategoryRefDataModel> SearchTreeNodesWithoutAncestorsCurrentCatalogVersion(string text, string categorizationSystemCode, CategorizationRulesDataContract rules, int maxResults, bool exactMatch)
+        {
+            IEnumerable<CategoryRefData> found = EntitiesCache.Instance.SearchTreeNodesCurrentCatalogVersion(text, categorizationSystemCode, rules);
+            if (exactMatch)
+            {
+                string term = text.Trim();
+                found = found.Where(x => string.Equals(x.Code, term, StringComparison.OrdinalIgnoreCase)
+                    || (x.Description != null && x.Description.Values.Values.Any(d => string.Equals(d, term, StringComparison.OrdinalIgnoreCase))));
+            }
+            return found.Take(maxResults).Select(ToModel).ToList();
+        }
+
+        /// <summary>
         /// The categories of that version of the catalogue (norm) whose code starts with the text or
         /// whose description, in any language, holds it; at most maxResults of them. The reference
         /// data carries no marks of the categorization rules, so every rule searches the whole

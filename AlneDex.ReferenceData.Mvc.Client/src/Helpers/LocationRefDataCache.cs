@@ -56,6 +56,15 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
             return countries;
         }
 
+        /// <summary>All the locations of the reference data, as nodes.</summary>
+        public NodeBase<LocationRefDataModelValueNode> GetAllAsNodeList()
+        {
+            var locations = new NodeBase<LocationRefDataModelValueNode>();
+            foreach (LocationRefData location in EntitiesCache.Instance.GetAll().Values)
+                locations.AddChildNode(new LocationRefDataModelValueNode(ToModel(location)));
+            return locations;
+        }
+
         private static LocationRefDataModel ToModel(LocationRefData location)
         {
             if (location == null)

@@ -200,6 +200,12 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration
             get { return HasActiveFeature(features => features.EvaluationModel); }
         }
 
+        /// <summary>Whether one of the resources hides the Fenlalio Trust (its HideFenlalioTrust feature); false when none does.</summary>
+        public bool FenlalioTrustIsHidden
+        {
+            get { return HasActiveFeature(features => features.HideFenlalioTrust); }
+        }
+
         private bool HasActiveFeature(System.Func<ResourceFeatures, ResourceFeature> feature)
         {
             foreach (Resource resource in _resources)

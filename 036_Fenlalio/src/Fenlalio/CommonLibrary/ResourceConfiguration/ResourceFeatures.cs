@@ -26,5 +26,8 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration
         public ResourceFeature AdvancedContractManagement { get; set; }
 
         public ResourceFeature EvaluationModel { get; set; }
+
+        /// <summary>The Fenlalio Trust of the companies is hidden from the company's users.</summary>
+        public ResourceFeature HideFenlalioTrust { get; set; }
     }
 }

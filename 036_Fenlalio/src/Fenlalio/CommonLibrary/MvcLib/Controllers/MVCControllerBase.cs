@@ -367,6 +367,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return BuildEntitiesSuccessMessages(entityScreenCode, entityName, (int)actionType);
         }
 
+        /// <summary>The message that an action on entities went well, with no action named: it reads as saved.</summary>
+        public string BuildEntitiesSuccessMessages(string entityScreenCode, string entityName)
+        {
+            return BuildEntitiesSuccessMessages(entityScreenCode, entityName, -1);
+        }
+
         /// <summary>The message that one of the framework's entities was saved.</summary>
         public string BuildEntitiesSuccessMessages(string entityScreenCode, string entityName, Common.CommonLibraryEntity entity)
         {
