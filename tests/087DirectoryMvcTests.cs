@@ -108,5 +108,22 @@ namespace AlneDex.Tests
                 StringAssert.Contains("Justification of rejection", html);
             }
         }
+
+        [Test]
+        public void SignedInNetworkScreen_RendersItsSearchUnderTheCreditsMessage()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("087_AlneDexDirectoryMvcCompanyProfil"))
+            {
+                site.SignIn();
+                // CompanyProfiles1 routes to NetworkController; MvcLib's credits check refuses its init,
+                // so it renders its elements with the message, the search box with the controller's placeholder.
+                HttpResponseMessage page = site.Get("/CompanyProfiles/Network/Index");
+                string html = page.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, page.StatusCode, html);
+                StringAssert.Contains("There are not enough credits to perform this action.", html);
+                StringAssert.Contains("id=\"txtSearchBox\"", html);
+                StringAssert.Contains("placeholder=\"Find on network...\"", html);
+            }
+        }
     }
 }
