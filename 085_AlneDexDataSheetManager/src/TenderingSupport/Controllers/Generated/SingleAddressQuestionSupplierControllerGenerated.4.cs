@@ -19,17 +19,6 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {
     public abstract partial class SingleAddressQuestionSupplierControllerGenerated : DataSheetControllerBase<SingleAddressQuestionSupplierModel>
     {
-        protected MVCViewTable _tblQuestionInnerContainer;
-        protected MVCViewTableRow _tblQuestionInnerContainerTrStreetNameAnswerContainer;
-        protected MVCViewTableCell _tblQuestionInnerContainerTrStreetNameAnswerContainerTdCell2;
-        protected MVCViewTextBox _txtStreetNameAnswerField;
-        protected MVCViewTableCell _tblQuestionInnerContainerTrStreetNameAnswerContainerTdCell3;
-        protected MVCViewTableRow _tblQuestionInnerContainerTrAdditionalStreetNameAnswerContainer;
-        protected MVCViewTableCell _tblQuestionInnerContainerTrAdditionalStreetNameAnswerContainerTdCell1;
-        protected MVCViewLabel _lblAddressLine2Gen;
-        protected MVCViewTableCell _tblQuestionInnerContainerTrAdditionalStreetNameAnswerContainerTdCell2;
-        protected MVCViewTextBox _txtAdditionalStreetNameAnswerField;
-        protected MVCViewTableCell _tblQuestionInnerContainerTrAdditionalStreetNameAnswerContainerTdCell3;
 
         public virtual void InitializeQuestionInnerContainerStreetNameAnswerContainerCell2Element()
         {

@@ -10,10 +10,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using AlneDex.DataSheetManager.TenderingSupport.Models.Generated;
-using ModelsebfdnamespacegeneratebyVortal = AlneDex.DataSheetManager.TenderingSupport.Models.Generated;
+using ModelsebfdnamespacegeneratebyVortal = AlneDex.DataSheetManager.TenderingSupport.Models;
 
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
@@ -75,7 +77,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 // The node id is attached only when the question holds a value and the answer node
                 // exists and is enabled, so a disabled or missing answer never gets an identifier;
                 // without the null check the NodeId assignment would throw.
-                if( Model.SingleAddressQuestionInEdition.Value.HasValue &&
+                if( Model.SingleAddressQuestionInEdition.HasValue &&
                     Model.SingleAddressQuestionInEdition.Value.AddressCountrySubentity2ndLevelAnswer != null &&
                     Model.SingleAddressQuestionInEdition.Value.AddressCountrySubentity2ndLevelAnswer.IsEnabled)
                 {

@@ -4,76 +4,13 @@ using System.Web.Mvc;
 using System.Web.Mvc.Ajax;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Functions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Translator.Settings;
-using Fenlalio.CommonLibrary.MvcLib.ValidationAttributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Factories;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Organizers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.Services.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Base;
-using Fenlalio.CommonLibrary.Services.Contracts.ReferenceData;
-using Fenlalio.CommonLibrary.Settings;
-using Fenlalio.ReferenceData.Services.Contracts.ClassificationTypes;
-using Fenlalio.ReferenceData.Services.Contracts.LocationTypes;
-using Fenlalio.ReferenceData.Services.Contracts.ReferenceDataEntities;
-using Fenlalio.ReferenceData.Services.Contracts.VocabularyTypes;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.BusinessItemLibrary.MVC.Models;
-using AlneDex.CommonBusiness.Mvc.Models.BusinessItemLibrary;
-using AlneDex.CommonBusiness.Mvc.Models.BusinessLine;
-using AlneDex.CommonBusiness.Mvc.Models.Community;
-using AlneDex.CommonBusiness.Mvc.Models.Persons;
-using AlneDex.CommonBusiness.Mvc.Models.ServiceLine;
-using AlneDex.CommonBusiness.Services.Common.Authorization;
-using AlneDex.CommonBusiness.Services.Common.BusinessEvents;
-using AlneDex.CommonBusiness.Services.Common.BusinessEvents.Functionalities;
-using AlneDex.CommonBusiness.Services.Common.BusinessEvents.Models;
-using AlneDex.CommonBusiness.Services.Common.BusinessEvents.PreProcessors.CustomFunctionality;
-using AlneDex.CommonBusiness.Services.Common.BusinessEvents.ReferenceData.Enums;
-using AlneDex.CommonBusiness.Services.Common.BusinessLine;
-using AlneDex.CommonBusiness.Services.Common.ClientRequests;
-using AlneDex.CommonBusiness.Services.Common.Communication.Enums.Contacts;
-using AlneDex.CommonBusiness.Services.Common.TenderingSupport;
-using AlneDex.CommonBusiness.Services.Common.Translator.Categories;
-using AlneDex.CommonBusiness.Services.Contracts.BusinessEvents;
-using AlneDex.CommonBusiness.Services.Contracts.BusinessEvents.Functionalities;
-using AlneDex.CommonBusiness.Services.Contracts.BusinessItemLibrary;
-using AlneDex.CommonBusiness.Services.Contracts.BusinessLine;
-using AlneDex.CommonBusiness.Services.Contracts.Community;
-using AlneDex.CommonBusiness.Services.Contracts.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Datasheet;
-using AlneDex.CommonBusiness.Services.Contracts.Negotiations;
-using AlneDex.CommonBusiness.Services.Contracts.Negotiations.BidEvaluation.BidApprovalTask;
-using AlneDex.CommonBusiness.Services.Contracts.Negotiations.BidEvaluation.BidSummary;
-using AlneDex.CommonBusiness.Services.Contracts.Negotiations.BusinessProcessPhases;
-using AlneDex.CommonBusiness.Services.Contracts.Negotiations.ReferenceData;
-using AlneDex.CommonBusiness.Services.Contracts.Negotiations.OfferComparison;
-using AlneDex.CommonBusiness.Services.Contracts.Negotiations.TenderQuestionnaire;
-using AlneDex.CommonBusiness.Services.Contracts.Negotiations.TenderQuestionnaire.SupplierResponse;
-using AlneDex.CommonBusiness.Services.Contracts.Persons;
-using AlneDex.CommonBusiness.Services.Contracts.ServiceLine;
-using AlneDex.CommonBusiness.Services.Contracts.Validation;
-using AlneDex.DataSheetManager.TenderingSupport.Models.BuyerRequests;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
-using AlneDex.DataSheetManager.Common.Translator.Categories;
-using AlneDex.DataSheetManager.Common.Models;
-using AlneDex.DataSheetManager.Common.SupplierPortal.Models;
-using AlneDex.Mvc.Marketplace.Models.BusinessLine;
-using AlneDex.Mvc.Marketplace.Models.Marketplaces;
-using AlneDex.Mvc.Marketplace.Models.Negotiations;
-using AlneDex.Mvc.Marketplace.Models.Negotiations.TenderQuestionnaire;
-using AlneDex.Mvc.Marketplace.Models.Negotiations.TenderQuestionnaire.QuestionApprovalTask.Marketplace;
-using AlneDex.Services.Marketplace.Contracts.BusinessLine;
-using AlneDex.Services.Marketplace.Contracts.Marketplaces;
-using AlneDex.Services.Marketplace.Contracts.Negotiations;
-using AlneDex.Services.Marketplace.Contracts.Negotiations.TenderQuestionnaire.QuestionApprovalTask;
-using AlneDex.Services.Marketplace.Contracts.Translator.Categories;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {
@@ -100,7 +37,6 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 		#region Variables
 
 		//Private variables.
-		private SingleAddressQuestionSupplierPerspectiveEnum? _currentPerspective = null;
 		/// <summary>
 		/// Both nullable fields start as null, meaning no perspective or init action has been
 		/// chosen yet.
@@ -201,13 +137,10 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 		#region Properties
 
 		//Save to view model for different ActionNames
-		private bool? _createSaveToViewModel = null;
 		/// <summary>
 		/// Tri-state flag: null means the setting has not been decided for the update action, which
 		/// is different from an explicit false.
 		/// </summary>
-		private bool? _updateSaveToViewModel = null;
-		private bool? _viewSaveToViewModel = null;
 
 		#endregion
 
@@ -241,21 +174,6 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 			}
 		}
 
-		public override string ViewName
-		{
-			get
-			{
-				return VIEW_NAME;
-			}
-		}
-
-		public override string ScreenCode
-		{
-			// Screen code in the form release.area.controller, built from "BusinessLine",
-			// AREA_NAME and CONTROLLER_NAME. It must change together with those constants if
-			// either is renamed.
-			get { return "BusinessLine.TenderingSupport.SingleAddressQuestionSupplier"; }
-		}
 		#region Available screen codes
 
 		private List<string> availableScreenCodes;

@@ -31,6 +31,20 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
 
         public StringValueNode AddressStreetNameAnswer { get; set; }
 
+        public Int64ValueNode AddressStreetNameAnswerBusinessItemId { get; set; } = new Int64ValueNode();
+
+        public StringValueNode AddressAdditionalStreetNameAnswer { get; set; } = new StringValueNode();
+
+        public Int64ValueNode AddressAdditionalStreetNameAnswerBusinessItemId { get; set; } = new Int64ValueNode();
+
+        public StringValueNode AddressCityNameAnswer { get; set; } = new StringValueNode();
+
+        public Int64ValueNode AddressCityNameAnswerBusinessItemId { get; set; } = new Int64ValueNode();
+
+        public StringValueNode AddressCountryCodeAnswer { get; set; } = new StringValueNode();
+
+        public Int64ValueNode AddressCountryCodeAnswerBusinessItemId { get; set; } = new Int64ValueNode();
+
         public BooleanValueNode IsEditable { get; set; } = new BooleanValueNode();
 
         public Int64ValueNode AnswerBusinessItemId { get; set; } = new Int64ValueNode();
@@ -38,6 +52,14 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
         public StringValueNode AddressCountrySubentityAnswer { get; set; } = new StringValueNode();
 
         public Int64ValueNode AddressCountrySubentityAnswerBusinessItemId { get; set; } = new Int64ValueNode();
+
+        public StringValueNode AddressCountrySubentity2ndLevelAnswer { get; set; } = new StringValueNode();
+
+        public Int64ValueNode AddressCountrySubentity2ndLevelAnswerBusinessItemId { get; set; } = new Int64ValueNode();
+
+        public StringValueNode AddressPostalZoneAnswer { get; set; } = new StringValueNode();
+
+        public Int64ValueNode AddressPostalZoneAnswerBusinessItemId { get; set; } = new Int64ValueNode();
 
         public override object Clone()
         {

@@ -40,6 +40,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         CurrencyWithNoSymbol,
         UniqueIdentifier,
         AdressCountryCode,
+        Text_Alpha_And_Spaces,
         SIIFIntegrationItemCode
     }
 }
