@@ -55,5 +55,22 @@ namespace AlneDex.Tests
                 StringAssert.Contains("id=\"tblQuestionInnerContainer\"", html);
             }
         }
+
+        [Test]
+        public void SignedInSingleAddressQuestionSupplier_RendersItsAddressAnswerFieldsWithTheCreditsMessage()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("044_AlneDexContractsManagementWeb"))
+            {
+                site.SignIn();
+                // 044's TenderingSupport route reaches 085's supplier single address question screen; unpaid, it
+                // renders the address answer rows (street down to postal zone) with the credits message.
+                HttpResponseMessage page = site.Get("/TenderingSupport/SingleAddressQuestionSupplier/Create");
+                string html = page.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, page.StatusCode, html);
+                StringAssert.Contains("There are not enough credits to perform this action.", html);
+                StringAssert.Contains("id=\"txtStreetNameAnswerField\"", html);
+                StringAssert.Contains("id=\"txtPostalZoneAnswerField\"", html);
+            }
+        }
     }
 }
