@@ -1,8 +1,6 @@
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Views.Tendering.ProcurementContractEdit.Lookup.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.ContractsManagement.Mvc.Helpers;
-using AlneDex.ContractsManagement.Mvc.Html;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using System;
 using System.Linq;
@@ -11,7 +9,6 @@ using System.Web.Mvc;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using Fenlalio.CommonLibrary.MvcLib.Util;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Translator.Services.Contracts.Core;

@@ -10,6 +10,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
     {
         protected ProcurementContractModelGenerated()
         {
+            UniqueIdentifier = new StringValueNode();
+            AddChildNode(UniqueIdentifier);
+            ParentUniqueIdentifier = new StringValueNode();
+            AddChildNode(ParentUniqueIdentifier);
             Reference = new StringValueNode();
             AddChildNode(Reference);
             ContractSaleDate = new DateTimeValueNode();
@@ -77,6 +81,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             SIIFIntegration = new AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModelValueNode();
             AddChildNode(SIIFIntegration);
         }
+
+        public virtual StringValueNode UniqueIdentifier { get; protected set; }
+
+        public virtual StringValueNode ParentUniqueIdentifier { get; protected set; }
 
         public virtual StringValueNode Reference { get; protected set; }
 
