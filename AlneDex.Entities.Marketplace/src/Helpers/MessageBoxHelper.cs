@@ -30,8 +30,7 @@ namespace AlneDex.Entities.Marketplace.Helpers
         /// <summary>The elements of an address after its type prefix, split by the separators.</summary>
         public static string[] GetAddressPartsFromAddressString(string address)
         {
-            int colon = address.IndexOf(':');
-            return address.Substring(colon + 1).Split(MessageHelper.separators, StringSplitOptions.None);
+            return FenlalioMessageBoxHelper.GetAddressPartsFromAddressString(address);
         }
 
         /// <summary>The address of the box of that message type on the document of a procedure's standard box address.</summary>
