@@ -1,14 +1,8 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DocumentsManager.Attributes;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.MvcLib.ActionInvokers.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tables;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FileUpload;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -17,18 +11,12 @@ using Fenlalio.Translator.Services.Contracts;
 using G = AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using DM = AlneDex.DataSheetManager;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Results;
 using sm = AlneDex.BLTemplate.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Orders.Models;
-using AlneDex.DataSheetManager.MutableBusinessItem;
 using pCBSC = AlneDex.CommonBusiness.Services.Contracts;
 using cms = AlneDex.ContractsManagement.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Boolean;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Predicates;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.ContractsManagement.Mvc.Tendering.Extenders;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering
@@ -37,7 +25,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering
     {
         namespace Generated
         {
-            public abstract partial class SalesContractModificationViewControllerGenerated : ContractsManagement.Mvc.Tendering.Controllers.ContractsManagementControllerBase<ContractsManagement.Mvc.Tendering.Models.SalesContractModificationViewModel>
+            public abstract partial class SalesContractModificationViewControllerGenerated : ContractsManagement.Mvc.ContractsManagementControllerBase<ContractsManagement.Mvc.Tendering.Models.SalesContractModificationViewModel>
             {
                 /// <summary>
                 /// Every Initialize method builds its element only while the backing field is null,

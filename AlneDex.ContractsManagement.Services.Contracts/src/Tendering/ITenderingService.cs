@@ -43,6 +43,18 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
         [OperationContract]
         InitLocationSelectViewInContractsManagementModelResponseMessage InitLocationSelectViewInContractsManagementModel(InitLocationSelectViewInContractsManagementModelRequestMessage request);
 
+        /// <summary>The initial model of the location edit dialog.</summary>
+        [OperationContract]
+        InitLocationEditInContractsManagementModelResponseMessage InitLocationEditInContractsManagementModel(InitLocationEditInContractsManagementModelRequestMessage request);
+
+        /// <summary>The initial model of the sales contract non-compliance dialog.</summary>
+        [OperationContract]
+        InitSalesContractNonCompliancesEditModelResponseMessage InitSalesContractNonCompliancesEditModel(InitSalesContractNonCompliancesEditModelRequestMessage request);
+
+        /// <summary>The initial model of the sales contract modification view.</summary>
+        [OperationContract]
+        InitSalesContractModificationViewModelResponseMessage InitSalesContractModificationViewModel(InitSalesContractModificationViewModelRequestMessage request);
+
         /// <summary>The initial model of the procurement contract management screen.</summary>
         [OperationContract]
         InitProcurementContractManagementModelResponseMessage InitProcurementContractManagementModel(InitProcurementContractManagementModelRequestMessage request);

@@ -198,6 +198,60 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
             }
         }
 
+        public InitLocationEditInContractsManagementModelResponseMessage InitLocationEditInContractsManagementModel(InitLocationEditInContractsManagementModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitLocationEditInContractsManagementModel", request);
+            try
+            {
+                return Channel.Service.InitLocationEditInContractsManagementModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitLocationEditInContractsManagementModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitLocationEditInContractsManagementModel", request);
+            }
+        }
+
+        public InitSalesContractNonCompliancesEditModelResponseMessage InitSalesContractNonCompliancesEditModel(InitSalesContractNonCompliancesEditModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitSalesContractNonCompliancesEditModel", request);
+            try
+            {
+                return Channel.Service.InitSalesContractNonCompliancesEditModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitSalesContractNonCompliancesEditModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitSalesContractNonCompliancesEditModel", request);
+            }
+        }
+
+        public InitSalesContractModificationViewModelResponseMessage InitSalesContractModificationViewModel(InitSalesContractModificationViewModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitSalesContractModificationViewModel", request);
+            try
+            {
+                return Channel.Service.InitSalesContractModificationViewModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitSalesContractModificationViewModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitSalesContractModificationViewModel", request);
+            }
+        }
+
         public InitProcurementContractManagementModelResponseMessage InitProcurementContractManagementModel(InitProcurementContractManagementModelRequestMessage request)
         {
             Channel.BeforeRequest("InitProcurementContractManagementModel", request);

@@ -11,9 +11,6 @@ using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
-    using BLTemplate.Mvc.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Base;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Inputs;
 
     public partial class SalesContractModificationViewController : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated.SalesContractModificationViewControllerGenerated
     {

@@ -2,34 +2,18 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
 	using System;
 	using System.Linq;
-	using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
-	using AlneDex.ContractsManagement.Mvc.Shared.Core;
 	using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
-	using AlneDex.Mvc.Marketplace.Components;
-	using AlneDex.Mvc.Marketplace.ExchangeRateSupport.Models;
-	using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
-	using AlneDex.Mvc.Marketplace.Tendering.Resources;
-	using AlneDex.Mvc.Marketplace.Tendering.ViewBuilders;
 	using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-	using AlneDex.Services.BLTemplate.Contracts.Core;
 	using AlneDex.Services.Community.Contracts.SupportData;
-	using AlneDex.Services.Marketplace.Contracts.Archive;
-	using AlneDex.Services.Marketplace.Contracts.Core;
-	using AlneDex.Services.Marketplace.Contracts.ExchangeRateSupport;
 	using AlneDex.Services.Marketplace.Contracts.Tendering;
 	using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.MvcLib.Components.Tables;
-	using Fenlalio.CommonLibrary.MvcLib.Components.Tables.Objects;
-	using Fenlalio.CommonLibrary.MvcLib.ControllerCommands;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
-	using Fenlalio.CommonLibrary.MvcLib.Patterns.Actions;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
-	using Fenlalio.CommonLibrary.Services.Contracts.Core;
 	using Fenlalio.Translator.Services.Contracts.Core;
 
 	public partial class SalesContractModificationViewController

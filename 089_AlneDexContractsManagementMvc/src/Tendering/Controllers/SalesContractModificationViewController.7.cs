@@ -12,11 +12,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.GroupedElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.TextBased;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.Translator.Services.Contracts.Core;
-    using AlneDex.BLTemplate.Mvc.Helpers;
     using AlneDex.ContractsManagement.Mvc.Helpers;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;

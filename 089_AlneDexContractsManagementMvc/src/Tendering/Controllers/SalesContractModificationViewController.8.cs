@@ -3,7 +3,6 @@ using System.Web;
 using System.Web.Mvc;
 using AlneDex.ContractsManagement.Mvc;
 using AlneDex.ContractsManagement.Mvc.Tendering;
-using Fenlalio.CommonLibrary.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
@@ -13,9 +12,7 @@ using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.Tendering;
 using AlneDex.PaymentGateway.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Vendor;
 using Fenlalio.Translator.Services.Contracts.Core;
-using AlneDex.Mvc.Marketplace.Vendor;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

@@ -9,11 +9,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.Translator.Services.Contracts.Core;
-using InheritedGenViewElementsMethods = AlneDex.BLTemplate.Mvc.Controllers.GeneratedClassInheritanceHelper;
-using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.Gateway;
-using AlneDex.ContractsManagement.Mvc.Models;
 
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers

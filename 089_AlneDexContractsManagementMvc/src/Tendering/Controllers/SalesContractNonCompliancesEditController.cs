@@ -4,23 +4,15 @@ using System.Web.Mvc;
 using System.Web.UI;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Behaviors;
-using Fenlalio.CommonLibrary.MvcLib.Handlers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using ILabel = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ILabel;
-using IButton = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.IButton;
-using RadioButton = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.RadioButton;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Validations;
 using Fenlalio.CommonLibrary.Collections;
 
 // __LLBLGENPRO_USER_CODE_REGION_START AdditionalUsings
-using AlneDex.ContractsManagement.Services.Contracts.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.InstanceMessenger.Messages;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.SOA;

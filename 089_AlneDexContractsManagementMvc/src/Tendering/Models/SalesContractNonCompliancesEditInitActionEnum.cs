@@ -7,5 +7,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
         Create,
         Update,
         View,
+        // The controller's request filling names New (sent to the service as Create).
+        New,
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
@@ -7,5 +8,20 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     [Serializable]
     public class SalesContractNonComplianceModel : MVCModelBase
     {
+        public SalesContractNonComplianceModel()
+        {
+            DueDate = new DateTimeValueNode();
+            AddChildNode(DueDate);
+            Type = new NonCompliancesTypeValueNode();
+            AddChildNode(Type);
+            Value = new DecimalValueNode();
+            AddChildNode(Value);
+        }
+
+        public virtual DateTimeValueNode DueDate { get; protected set; }
+
+        public virtual NonCompliancesTypeValueNode Type { get; protected set; }
+
+        public virtual DecimalValueNode Value { get; protected set; }
     }
 }

@@ -7,7 +7,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     /// <summary>
     /// Fills the tendering screens' models from the service's data contracts.
     /// </summary>
-    public static class TenderingModelsAdapter
+    public static partial class TenderingModelsAdapter
     {
         public static UserTaskModel Transform(UserTaskModel target, UserTaskDataContract source)
         {

@@ -10,8 +10,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Common.Managers;
-	using Fenlalio.CommonLibrary.Common.WrapperObjects;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;

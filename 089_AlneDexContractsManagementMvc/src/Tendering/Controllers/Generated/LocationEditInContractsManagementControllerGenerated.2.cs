@@ -1,44 +1,26 @@
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Grids;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Virtualization;
-using Fenlalio.CommonLibrary.Traits;
-using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Data.EntityFramework;
-using Fenlalio.CommonLibrary.Validations;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations.Rules;
-using Fenlalio.CommonLibrary.MvcLib.Data.EntityFramework;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Entities.Common;
-using AlneDex.ContractsManagement.Entities.Common.QParams;
 using AlneDex.Entities.Marketplace.Common;
-using AlneDex.Entities.Marketplace.Common.QParams;
-using AlneDex.Mvc.Marketplace.Common.Controllers;
 using AlneDex.Mvc.Marketplace.Common.Models;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.Common;
-using AlneDex.Entities.Community.Common.QParams;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Common.QParams;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Common;
 using AlneDex.ReferenceData.Mvc.Client;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-    public abstract partial class LocationEditInContractsManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.LocationEditInContractsManagementModel>
+    public abstract partial class LocationEditInContractsManagementControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.LocationEditInContractsManagementModel>
     {
 
         /// <summary>

@@ -7,7 +7,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using PerspectiveEnum = AlneDex.ContractsManagement.Mvc.Tendering.Models.LocationEditInContractsManagementPerspectiveEnum;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-    public abstract partial class LocationEditInContractsManagementControllerGenerated : global::AlneDex.ContractsManagement.Mvc.Tendering.Controllers.ContractsManagementControllerBase<global::AlneDex.ContractsManagement.Mvc.Tendering.Models.LocationEditInContractsManagementModel>
+    public abstract partial class LocationEditInContractsManagementControllerGenerated : global::AlneDex.ContractsManagement.Mvc.ContractsManagementControllerBase<global::AlneDex.ContractsManagement.Mvc.Tendering.Models.LocationEditInContractsManagementModel>
     {
         #region Elements Initialize methods
         [GeneratedCode("CommonLibrary Template", "1.0")]

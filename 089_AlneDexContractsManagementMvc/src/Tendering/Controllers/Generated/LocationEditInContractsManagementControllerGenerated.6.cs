@@ -13,7 +13,6 @@
 #endregion
 using System;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Basic;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -27,7 +26,7 @@ using AlneDex.Mvc.Community.Common.Models.Generated;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class LocationEditInContractsManagementControllerGenerated : 
-		ContractsManagement.Mvc.Tendering.Controllers.ContractsManagementControllerBase<ContractsManagement.Mvc.Tendering.Models.LocationEditInContractsManagementModel>
+		ContractsManagement.Mvc.ContractsManagementControllerBase<ContractsManagement.Mvc.Tendering.Models.LocationEditInContractsManagementModel>
 	{
 		/// <summary>
 		/// This builds the ZIP code textbox inside the second cell of the ZIP code row and binds it

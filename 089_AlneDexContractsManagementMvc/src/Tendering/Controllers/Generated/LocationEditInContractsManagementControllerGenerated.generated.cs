@@ -6,30 +6,20 @@ using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations;
 using System.Collections.Generic;
 
-using Fenlalio.CommonLibrary.Presentation;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Common.ObjectModel.DynamicProperties;
-using Fenlalio.CommonLibrary.Entities.QueryConditions;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.IoC;
-using Fenlalio.CommonLibrary.MvcLib.Ajax;
-using Fenlalio.CommonLibrary.MvcLib.Client;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Lookup;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Layout;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 
 
-using AlneDex.ContractsManagement.Entities.Generated;
 using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.ContractsManagement.Implementation.Services;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -4,7 +4,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System.Web;
     using System.Web.Mvc;
     
-    using Fenlalio.CommonLibrary.MvcLib.Actions;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -13,9 +12,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Collections;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using Fenlalio.ReferenceData.Mvc.Search.Models;
     
-    public abstract partial class SalesContractModificationViewControllerGenerated : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractModificationViewModel>
+    public abstract partial class SalesContractModificationViewControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractModificationViewModel>
     {
         /// <summary>
         /// Builds the second cell of a removed-other-field row, which holds only the caption span.

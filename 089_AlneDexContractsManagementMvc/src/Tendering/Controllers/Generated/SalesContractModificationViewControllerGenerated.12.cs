@@ -5,53 +5,18 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System.Xml.Serialization;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Services.Contracts.ProcurementProcedureProfile;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Action;
-    using Fenlalio.CommonLibrary.MvcLib.Action.Arguments;
-    using Fenlalio.CommonLibrary.MvcLib.Action.Arguments.Builders;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enumerations;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Services.Contracts.Community;
-    using Fenlalio.CommonLibrary.Services.Contracts.DocumentsManager;
-    using Fenlalio.CommonLibrary.Services.Contracts.Elastic;
-    using Fenlalio.CommonLibrary.Services.Contracts.Administration;
-    using Fenlalio.CommonLibrary.Entities.Blocks;
-    using Fenlalio.CommonLibrary.Entities.Community;
-    using Fenlalio.CommonLibrary.Entities.Community.Paginations;
-    using Fenlalio.CommonLibrary.Entities.Translator;
-    using Fenlalio.CommonLibrary.Entities.Parameter;
-    using Fenlalio.CommonLibrary.Entities.Portal;
-    using Fenlalio.CommonLibrary.Entities.Entity;
-    using Fenlalio.CommonLibrary.Entities.ExpressionModels;
-    using Fenlalio.CommonLibrary.Entities.Extended;
-    using Fenlalio.CommonLibrary.Services.Contracts.Processes;
-    using Fenlalio.CommonLibrary.Entities.Community.Sections;
-    using Fenlalio.CommonLibrary.Entities.Enumerations;
-    using Fenlalio.CommonLibrary.Services.Contracts.ReferenceData;
-    using Fenlalio.CommonLibrary.Entities.Reflection;
-    using Fenlalio.CommonLibrary.Entities.Enumerations.Processes;
-    using Fenlalio.CommonLibrary.Services.Contracts.Community.Economic;
-    using Fenlalio.CommonLibrary.Services.Contracts.Social;
-    using Fenlalio.CommonLibrary.Services.Contracts.Process;
     using AlneDex.Entities.Community;
-    using AlneDex.Entities.Community.Process;
-    using AlneDex.Entities.Community.Social;
     using AlneDex.Entities.Marketplace;
-    using AlneDex.Entities.Marketplace.Parameters;
-    using AlneDex.Entities.Marketplace.Procurement;
-    using AlneDex.Entities.Marketplace.Procurement.Lookups;
-    using AlneDex.Entities.Marketplace.Procurement.Enumerations;
-    using AlneDex.Entities.Marketplace.Tendering.Requests;
     using System.Web;
     using System.Web.Mvc;
     using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.HtmlEditorElements;
-    public abstract partial class SalesContractModificationViewControllerGenerated : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractModificationViewModel>
+    public abstract partial class SalesContractModificationViewControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractModificationViewModel>
     {
         #region Partial methods
         #region rpteRemovedFieldDocument

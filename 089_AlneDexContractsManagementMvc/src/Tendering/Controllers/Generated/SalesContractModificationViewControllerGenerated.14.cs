@@ -1,22 +1,13 @@
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.ContractsManagement.Entities.Ariba;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.DataSheetManager;
 using AlneDex.Mvc.Marketplace.Helpers;
-using AlneDex.Mvc.Marketplace.ProcurementProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.ProcurementProcedureProfile.Helpers;
-using AlneDex.Mvc.ProcurementProcedureProfile.Models;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureProfile.Entities;
-using AlneDex.ProcurementProcedureProfile.Services.Contracts;
-using AlneDex.ProcurementProcedureProfile.Services.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.CatalogForms;
-using AlneDex.Services.Marketplace.Contracts.InterchangeModels;
 using Newtonsoft.Json;
 using System;
 using System.Xml.Serialization;
@@ -24,9 +15,7 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementsInterfaces;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.Services.Contracts.Documents.MetadataValues;
 using Fenlalio.ReferenceData.Services.Contracts;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

@@ -9,7 +9,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.ReferenceData.Mvc;
 
-    public abstract partial class SalesContractModificationViewControllerGenerated : ContractsManagement.Mvc.Tendering.Controllers.ContractsManagementControllerBase<ContractsManagement.Mvc.Tendering.Models.SalesContractModificationViewModel>
+    public abstract partial class SalesContractModificationViewControllerGenerated : ContractsManagement.Mvc.ContractsManagementControllerBase<ContractsManagement.Mvc.Tendering.Models.SalesContractModificationViewModel>
     {
         /// <summary>
         /// This builds the row for an added date in one supplier modification detail. The detail's

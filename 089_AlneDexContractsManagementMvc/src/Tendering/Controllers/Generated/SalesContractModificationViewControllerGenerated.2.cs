@@ -2,7 +2,6 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
-using AlneDex.ContractsManagement.Services.Contracts.ContractWS;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
 using System.Collections.Generic;
@@ -10,17 +9,11 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.ReferenceData.Mvc.Generated;
-using AlneDex.CommonBusiness.MetaModels;
-using Fenlalio.ReferenceData.Entities.Meta;
-using AlneDex.PaymentGateway.Services.Contracts.PaymentsWs;
 using AlneDex.Services.Marketplace.Contracts;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -2,25 +2,16 @@ using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
 
 using System.Web.Routing;
-using Fenlalio.CommonLibrary.Common.Cache;
-using AlneDex.ContractsManagement.Mvc.Generic.Controllers;
 using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.ContractsManagement.Entities.Generics;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Services.Contracts.Services.BookmarkableRedirectService;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Services.BannerService;
-using Fenlalio.CommonLibrary.Services.Contracts.BannerService;
-using Fenlalio.CommonLibrary.Services.Contracts.BookmarkableURLService;
-using AlneDex.DocumentsManagement;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-    public abstract partial class SalesContractModificationViewControllerGenerated : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractModificationViewModel>
+    public abstract partial class SalesContractModificationViewControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractModificationViewModel>
     {
 
         [AcceptVerbs(HttpVerbs.Get)]

@@ -2,31 +2,15 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     using System.Linq.Expressions;    
     using System.Web;    
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.Common.ExpressionsLib;
-    using Fenlalio.CommonLibrary.DocumentsManager.Model;
-    using Fenlalio.CommonLibrary.MetaModels.Generated.AlneDex.ContractsManagement.Entities.Tendering;
     using Fenlalio.CommonLibrary.MvcBase.Common;
-    using Fenlalio.CommonLibrary.MvcBase.ViewControllerTriggers;
-    using AlneDex.ContractsManagement.Tendering.MetaModelValueProvider;
-    using AlneDex.ContractsManagement.Tendering.MetaModelValueProvider.Generated;
-    using AlneDex.ContractsManagement.Tendering.ViewModelManagers.WithMetaModel.Generated;
     using AlneDex.ContractsManagement.Services.Contracts;
     using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-    using AlneDex.ContractsManagement.Entities.Tendering.Marshaling;
-    using AlneDex.ContractsManagement.Entities.Tendering.Generated;
     using AlneDex.ContractsManagement.Entities.Tendering;
-    using AlneDex.ContractsManagement.Tendering.ViewModelManagers.WithMetaModel;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcBase;
-    using Fenlalio.CommonLibrary.MvcBase.TreeModel;
-    using Fenlalio.CommonLibrary.MvcBase.AsyncImplementation;
-    using Fenlalio.CommonLibrary.MvcBase.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.MvcBase.DataModelProcessingProcessor;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.OutputMessages;
     using MetaModels = Fenlalio.CommonLibrary.MetaModels;
     
     

@@ -7,23 +7,10 @@ using System.Web.UI;
 using System.Collections.Generic;
 using System.Web.UI.HtmlControls;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using Microsoft.VisualBasic.CompilerServices;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Mvc.Models;
-using Fenlalio.CommonLibrary.Mvc.Binding.Models;
-using Fenlalio.CommonLibrary.Mvc.RuleEngine.Validation;
-using Fenlalio.CommonLibrary.Mvc.Rules;
-using Fenlalio.CommonLibrary.BusinessModel.Classes;
-using Fenlalio.CommonLibrary.Mvc.Menu;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Mvc.ConfigurationManager.Client;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.DocumentsManager;
-using AlneDex.Archive.Contracts;
 using AlneDex.Archive.Client;
-using Fenlalio.CommonLibrary.ServiceModel;
-using Fenlalio.CommonLibrary.BusinessOperations.EntityFramework;
-using Fenlalio.CommonLibrary.Log;
 using Fenlalio.CommonLibrary.Serialization;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

@@ -11,20 +11,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.JSON;
-    using Fenlalio.CommonLibrary.MvcBase.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Models.Plugin;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bookmarks;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Common;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewStructure;
-    using Fenlalio.CommonLibrary.MvcLib.JSON;
-    using Fenlalio.CommonLibrary.MvcLib.ReOrderList;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Plugin;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     public abstract partial class SalesContractModificationViewControllerGenerated : ContractsManagementControllerBase<SalesContractModificationViewModel>
     {

@@ -6,15 +6,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System.Web.Mvc;
     using System.Web.UI.WebControls;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Helpers.Validation;
-    using Fenlalio.CommonLibrary.IoC;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;

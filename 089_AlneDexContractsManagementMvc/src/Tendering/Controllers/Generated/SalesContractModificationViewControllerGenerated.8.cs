@@ -5,61 +5,25 @@ using System.Web.Mvc;
 using System.Web.Security;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.Communication.Client;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.DocumentsManager.Services.Contracts;
-using Fenlalio.CommonLibrary.DocumentsManager.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Common;
-using Fenlalio.CommonLibrary.MetaModels.Entities;
-using Fenlalio.CommonLibrary.MetaModels.ReferenceDataTypes;
-using Fenlalio.CommonLibrary.MetaModels.Services.Contracts.Metadata;
-using Fenlalio.CommonLibrary.MetaModels.Services.Contracts.ReferenceDataTypes;
-using Fenlalio.CommonLibrary.Mvc.Session;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Mappings;
-using Fenlalio.CommonLibrary.MvcBase.Navigation;
-using Vortal.Translator.Services.Contracts.Translation;
-using Fenlalio.CommonLibrary.MvcLib.ActionFilters;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Cookies;
-using Fenlalio.CommonLibrary.MvcLib.Cookies.EventArgs;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Navigation;
-using Fenlalio.CommonLibrary.MvcLib.Notification;
-using Fenlalio.CommonLibrary.MvcLib.Reporting;
-using Fenlalio.CommonLibrary.MvcLib.Services;
-using Fenlalio.CommonLibrary.MvcLib.Session;
-using Fenlalio.CommonLibrary.MvcLib.Session.EventArgs;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewControllers;
-using Fenlalio.CommonLibrary.Services.Community.Contracts.Authentication;
-using Fenlalio.CommonLibrary.Services.Community.Contracts.Authorization;
-using Fenlalio.CommonLibrary.Services.Community.Contracts.Workspace;
-using Vortal.ReferenceData.Mvc.Client.cs.Helpers.Generated;
-using Vortal.ReferenceData.Mvc.Client.cs.Expressions.Generated;
-using AlneDex.ContractsManagement.Entities.Common;
 using AlneDex.ContractsManagement.Entities;
-using AlneDex.ContractsManagement.Entities.Services;
 using AlneDex.ContractsManagement.Services;
 using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.ContractsManagement.Services.Requests;
-using AlneDex.ContractsManagement.Services.Responses;
 using AlneDex.ContractsManagement.Mvc.Tendering;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using Vortal.ReferenceData.Services.Contracts;
-using Vortal.ReferenceData.Mvc.Client.cs;
-using Vortal.ReferenceData.Mvc.Client.cs.Expressions;
-using Vortal.ReferenceData.Mvc.Client.cs.Helpers;
-using Vortal.ReferenceData.Mvc.Client.cs.MetaObjectHelper;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-	public abstract partial class SalesContractModificationViewControllerGenerated : AlneDex.ContractsManagement.Mvc.Common.ContractsManagementControllerBase<SalesContractModificationViewModel>
+	public abstract partial class SalesContractModificationViewControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementControllerBase<SalesContractModificationViewModel>
 	{
 		#region automatic generated elements definition
 		/// <summary>

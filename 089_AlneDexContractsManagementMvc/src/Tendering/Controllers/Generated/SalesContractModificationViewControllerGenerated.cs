@@ -5,7 +5,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using AlneDex.ContractsManagement.Services.Contracts;
     using AlneDex.PaymentGateway.Services.Contracts;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Services.CompanyBuyersInvitation.Contracts;
     using AlneDex.Services.Marketplace.Contracts;
     using System;
     using System.Collections.Generic;
@@ -15,31 +14,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Utils;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
-    using Fenlalio.CommonLibrary.MvcLib.ServerControlElements.HtmlServerControlElements;
-    using Fenlalio.CommonLibrary.MvcLib.Html.Attributes;
-    using AlneDex.ContractsManagement.Services.Contracts.Criteria;
-    using AlneDex.ContractsManagement.Entities.Enums;
     using AlneDex.Entities.Community;
-    using Fenlalio.CommonLibrary.EntitiesBase.Criteria;
-    using Fenlalio.CommonLibrary.MvcLib.DynamicFields;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Newtonsoft.Json;
-    using Fenlalio.CommonLibrary.MvcLib.DTOs;
-    using Fenlalio.CommonLibrary.ServiceRuntime;
-    using Microsoft.Office.Interop.Word;
     using System.Web.UI.HtmlControls;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using AlneDex.BusinessItemLibrary.MetaModel.BusinessItem.User_Controls;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
     using System.Resources;
-    using AlneDex.ListOfItemsToBePurchased.Bundles.BusinessItem.Distributable.BusinessItemLibrary.Mvc.General.Controllers;
-    using AlneDex.ListOfItemsToBePurchased.Bundles.BusinessItem.Distributable.BusinessItemLibrary.Mvc.General.Models;
-    using AlneDex.ListOfItemsToBePurchased.Bundles.BusinessItem.Distributable.BusinessItemLibrary.Mvc.General.ViewElements;
-    using AlneDex.ListOfItemsToBePurchased.Bundles.BusinessItem.Distributable.BusinessItemLibrary.Mvc.General.ViewElements.Elements;
-    using AlneDex.ListOfItemsToBePurchased.Bundles.BusinessItem.Distributable.BusinessItemLibrary.Services.Contracts;
     public abstract partial class SalesContractModificationViewControllerGenerated : ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractModificationViewModel>
     {
         private const string AREA_NAME = "Tendering";

@@ -9,7 +9,6 @@ using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.ContractsManagement.Services.Contracts.Models;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;

@@ -1,16 +1,10 @@
 using System.Collections.Generic;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Forms;
-using Fenlalio.CommonLibrary.MvcLib.Modals;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.HierarchicalASPXViewModels.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ServiceProxies;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

@@ -8,31 +8,18 @@ using System.Resources;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.MetaModel;
-using AlneDex.Mvc.UI.Partner.Main.Models;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Reflection;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ResourceLib;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MVC.ExpressionsLibrary;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewEditorModels;
-using Fenlalio.CommonLibrary.EntityMetadataLib;
-using Fenlalio.CommonLibrary.MvcLib.ResourceLib.Attributes;
-using AlneDex.Entities.Marketplace.Enums;
-using AlneDex.Entities.Marketplace.Monitoring;
-using AlneDex.Entities.Marketplace.ProcedureEval;
 using AlneDex.Mvc.Community;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.ContractsLibrary.Errors;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.UserContext;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -3,19 +3,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Linq;
-    using Fenlalio.CommonLibrary.MvcLib.ComponentModel;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.WebApi.Controllers;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Entities;
     using Fenlalio.ReferenceData.Mvc;
     using Fenlalio.ReferenceData.Services.Contracts;
     using Fenlalio.Translator.Services.Contracts;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-    using AlneDex.Mvc.Community.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using System;
     
@@ -23,7 +18,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Generated base class for the SalesContractNonCompliancesEditController
     /// </summary>
-    public abstract partial class SalesContractNonCompliancesEditControllerGenerated : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractNonCompliancesEditModel>
+    public abstract partial class SalesContractNonCompliancesEditControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractNonCompliancesEditModel>
     {
         
         public virtual void InitializePenalizationValueElement()

@@ -9,25 +9,18 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common.Extensions;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.MvcLib.BaseObjects;
-    using Fenlalio.CommonLibrary.MvcLib.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.ReferenceData;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-    using Fenlalio.CommonLibrary.Services.Contracts.Arguments;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib;
     using System.Web;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-    using AlneDex.ContractsManagement.Mvc.Tendering.ModelFillers;
-    using Fenlalio.CommonLibrary.Common.Cache;
-    using Fenlalio.CommonLibrary.Helpers.MetaProperties;
     using Newtonsoft.Json;
 
     public abstract partial class SalesContractNonCompliancesEditControllerGenerated : ContractsManagementControllerBase<SalesContractNonCompliancesEditModel>

@@ -6,23 +6,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	using System.Web;
 	using System.Web.Mvc;
 	using System.Web.UI;
-	using Fenlalio.CommonLibrary.Common.Document;
-	using Fenlalio.CommonLibrary.Common.Message;
-	using Fenlalio.CommonLibrary.Navigation;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
-	using Fenlalio.CommonLibrary.MvcLib.Business;
-	using Fenlalio.CommonLibrary.MvcLib.Constants;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.Controls;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.UIRule;
-	using Fenlalio.CommonLibrary.MvcLib.Utils;
-	using Fenlalio.CommonLibrary.MvcLib.Utils.Attributes;
-	using Fenlalio.CommonLibrary.Services.Contracts.Data;
-	using Fenlalio.CommonLibrary.Services.Contracts.Document;
-	using Fenlalio.CommonLibrary.Services.Contracts.Document.Data;
 
 	using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 

@@ -1,25 +1,12 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-    using AlneDex.DocumentsManagement.Mvc.Models;
     using System;
-    using Fenlalio.CommonLibrary.MvcBase.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using System.Collections.Generic;
-    using AlneDex.Mvc.BusinessItemLibrary.ViewElements.Elements;
-    using AlneDex.Mvc.ReportSheet.ViewElements.Elements;
-    using AlneDex.Mvc.ReportSheet.ViewElements;
-    using AlneDex.Mvc.ProcurementProcedure.ViewElements.Elements;
-    using AlneDex.Mvc.ProcurementProcedure.ViewElements;
-    using AlneDex.Mvc.ReferenceData.ViewElements.Elements;
-    using AlneDex.Mvc.ReferenceData.ViewElements;
-    using AlneDex.Mvc.ContractsManagement.ViewElements.Elements;
-    using AlneDex.Mvc.ContractsManagement.ViewElements;
-    using AlneDex.Mvc.DocumentsManagement.ViewElements.Elements;
-    using AlneDex.Mvc.DocumentsManagement.ViewElements;
     
     
     public abstract partial class SalesContractNonCompliancesEditControllerGenerated : ContractsManagementControllerBase<SalesContractNonCompliancesEditModel>

@@ -26,6 +26,16 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(AcquireEnvironmentalRequirements);
             ModificationPurpose = new StringValueNode();
             AddChildNode(ModificationPurpose);
+            UniqueIdentifier = new StringValueNode();
+            AddChildNode(UniqueIdentifier);
+            ProcurementContractUniqueIdentifier = new StringValueNode();
+            AddChildNode(ProcurementContractUniqueIdentifier);
+            State = new StringValueNode();
+            AddChildNode(State);
+            Type = new ProcurementContractModificationTypeValueNode();
+            AddChildNode(Type);
+            ApprovalDate = new DateTimeValueNode();
+            AddChildNode(ApprovalDate);
         }
 
         public virtual DateTimeValueNode ContractEndDate { get; protected set; }
@@ -43,5 +53,16 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public virtual BooleanValueNode AcquireEnvironmentalRequirements { get; protected set; }
 
         public virtual StringValueNode ModificationPurpose { get; protected set; }
+
+        public virtual StringValueNode UniqueIdentifier { get; protected set; }
+
+        public virtual StringValueNode ProcurementContractUniqueIdentifier { get; protected set; }
+
+        /// <summary>The modification's state as the screens show it (the state's name).</summary>
+        public virtual StringValueNode State { get; protected set; }
+
+        public virtual ProcurementContractModificationTypeValueNode Type { get; protected set; }
+
+        public virtual DateTimeValueNode ApprovalDate { get; protected set; }
     }
 }

@@ -1,0 +1,44 @@
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Mvc.Marketplace.Tendering.Models
+{
+    /// <summary>
+    /// The transforms of the sales contract edit screens' dialogs (non-compliances, modifications).
+    /// </summary>
+    public static partial class TenderingModelsAdapter
+    {
+        /// <summary>A sales contract's non-compliance: its due date, type and value.</summary>
+        public static SalesContractNonComplianceModel Transform(SalesContractNonComplianceModel target, SalesContractNonComplianceDataContract source)
+        {
+            target = target ?? new SalesContractNonComplianceModel();
+            target.DueDate.Value = source.DueDate;
+            target.Type.Value = source.Type;
+            target.Value.Value = source.Value;
+            return target;
+        }
+
+        /// <summary>The non-compliance types a screen offers (its list of values).</summary>
+        public static NodeBase<NonCompliancesTypeValueNode> Transform(NodeBase<NonCompliancesTypeValueNode> target, CustomListDataContract<NonCompliancesTypeDataContract> source)
+        {
+            target = target ?? new NodeBase<NonCompliancesTypeValueNode>();
+            if (source != null)
+                foreach (var item in source)
+                    target.AddChildNode(new NonCompliancesTypeValueNode(item));
+            return target;
+        }
+
+        /// <summary>A contract modification: its identifiers, state, type and approval date.</summary>
+        public static ProcurementContractModificationModel Transform(ProcurementContractModificationModel target, ProcurementContractModificationDataContract source)
+        {
+            target = target ?? new ProcurementContractModificationModel();
+            target.UniqueIdentifier.Value = source.UniqueIdentifier;
+            target.ProcurementContractUniqueIdentifier.Value = source.ProcurementContractUniqueIdentifier;
+            target.State.Value = source.State;
+            target.Type.Value = source.Type;
+            target.ApprovalDate.Value = source.ApprovalDate;
+            return target;
+        }
+    }
+}
