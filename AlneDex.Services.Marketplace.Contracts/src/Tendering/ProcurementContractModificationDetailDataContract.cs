@@ -7,5 +7,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class ProcurementContractModificationDetailDataContract : EntityDataContract
     {
+        [DataMember]
+        public ProcurementContractModificationDetailChangeTypeDataContract? ChangeType { get; set; }
+
+        [DataMember]
+        public Fenlalio.CommonLibrary.Services.Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract? TargetFieldName { get; set; }
     }
 }

@@ -1,11 +1,10 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.Models;
 
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     /// <summary>A detail line of a contract modification (the buyer's or the supplier's), as the modification views list them.</summary>
     [Serializable]
-    public class ProcurementContractModificationDetailModel : MVCModelBase
+    public class ProcurementContractModificationDetailModel : Generated.ProcurementContractModificationDetailModelGenerated
     {
     }
 }

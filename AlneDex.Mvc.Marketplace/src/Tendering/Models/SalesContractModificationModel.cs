@@ -1,5 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
@@ -7,5 +8,38 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     [Serializable]
     public class SalesContractModificationModel : MVCModelBase
     {
+        public SalesContractModificationModel()
+        {
+            UniqueIdentifier = new StringValueNode();
+            AddChildNode(UniqueIdentifier);
+            SalesContractUniqueIdentifier = new StringValueNode();
+            AddChildNode(SalesContractUniqueIdentifier);
+            State = new StringValueNode();
+            AddChildNode(State);
+            Type = new ProcurementContractModificationTypeValueNode();
+            AddChildNode(Type);
+            ModificationPurpose = new StringValueNode();
+            AddChildNode(ModificationPurpose);
+            ApprovalDate = new DateTimeValueNode();
+            AddChildNode(ApprovalDate);
+            HasSupplierWorkflow = new BooleanValueNode();
+            AddChildNode(HasSupplierWorkflow);
+        }
+
+        public virtual StringValueNode UniqueIdentifier { get; protected set; }
+
+        public virtual StringValueNode SalesContractUniqueIdentifier { get; protected set; }
+
+        /// <summary>The modification's state as the view shows it (the state's name).</summary>
+        public virtual StringValueNode State { get; protected set; }
+
+        public virtual ProcurementContractModificationTypeValueNode Type { get; protected set; }
+
+        public virtual StringValueNode ModificationPurpose { get; protected set; }
+
+        public virtual DateTimeValueNode ApprovalDate { get; protected set; }
+
+        /// <summary>Whether the supplier takes part in the modification's workflow (acknowledges or rejects it).</summary>
+        public virtual BooleanValueNode HasSupplierWorkflow { get; protected set; }
     }
 }

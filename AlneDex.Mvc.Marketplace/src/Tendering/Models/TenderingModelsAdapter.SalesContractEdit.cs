@@ -40,5 +40,38 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             target.ApprovalDate.Value = source.ApprovalDate;
             return target;
         }
+
+        /// <summary>A sales contract modification: its identifiers, state, type, purpose, approval date and whether the supplier takes part.</summary>
+        public static SalesContractModificationModel Transform(SalesContractModificationModel target, SalesContractModificationDataContract source)
+        {
+            target = target ?? new SalesContractModificationModel();
+            target.UniqueIdentifier.Value = source.UniqueIdentifier;
+            target.SalesContractUniqueIdentifier.Value = source.SalesContractUniqueIdentifier;
+            target.State.Value = source.State;
+            target.Type.Value = source.Type;
+            target.ModificationPurpose.Value = source.ModificationPurpose;
+            target.ApprovalDate.Value = source.ApprovalDate;
+            target.HasSupplierWorkflow.Value = source.HasSupplierWorkflow;
+            return target;
+        }
+
+        /// <summary>A contract modification's detail: how it changes which field.</summary>
+        public static ProcurementContractModificationDetailModel Transform(ProcurementContractModificationDetailModel target, ProcurementContractModificationDetailDataContract source)
+        {
+            target = target ?? new ProcurementContractModificationDetailModel();
+            target.ChangeType.Value = source.ChangeType;
+            target.TargetFieldName.Value = source.TargetFieldName;
+            return target;
+        }
+
+        /// <summary>The details of a contract modification (the buyer's or the supplier's).</summary>
+        public static NodeBase<ProcurementContractModificationDetailModelValueNode> Transform(NodeBase<ProcurementContractModificationDetailModelValueNode> target, CustomListDataContract<ProcurementContractModificationDetailDataContract> source)
+        {
+            target = target ?? new NodeBase<ProcurementContractModificationDetailModelValueNode>();
+            if (source != null)
+                foreach (var item in source)
+                    target.AddChildNode(new ProcurementContractModificationDetailModelValueNode(Transform(null, item)));
+            return target;
+        }
     }
 }

@@ -33,7 +33,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			{
 				_trUniqueIdentifierRowTdCell1	=	new	MVCViewTableCell
 				(
-					parameterFieldName:	null
+					screenCode:	null
 				)
 				
 				{
@@ -67,7 +67,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				
 				_lblUniqueIdentifierLabel	=	new	MVCViewLabel
 				(
-					idPath:	"ContractsManagement.Tendering.SalesContractModificationView.lblUniqueIdentifierLabel"
+					locKey:	"ContractsManagement.Tendering.SalesContractModificationView.lblUniqueIdentifierLabel"
 				)
 				
 				{
@@ -120,7 +120,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			{
 				_trUniqueIdentifierRowTdCell2	=	new	MVCViewTableCell
 				(
-					parameterFieldName:	null
+					screenCode:	null
 				)
 				
 				{
@@ -154,7 +154,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				
 				_txtUniqueIdentifierValue	=	new	MVCViewTextBox
 				(
-					idPath:	"ContractsManagement.Tendering.SalesContractModificationView.txtUniqueIdentifierValue"
+					locKey:	"ContractsManagement.Tendering.SalesContractModificationView.txtUniqueIdentifierValue"
 				)
 				
 				{
@@ -196,7 +196,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			{
 				_trUniqueIdentifierRowTdCell3	=	new	MVCViewTableCell
 				(
-					parameterFieldName:	null
+					screenCode:	null
 				)
 				
 				{
@@ -218,7 +218,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			{
 				_trContractUniqueIdentifierRow	=	new	MVCViewTableRow
 				(
-					parameterFieldName:	null
+					screenCode:	null
 				)
 				
 				{
@@ -257,7 +257,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			{
 				_trContractUniqueIdentifierRowTdCell1	=	new	MVCViewTableCell
 				(
-					parameterFieldName:	null
+					screenCode:	null
 				)
 				
 				{
@@ -288,7 +288,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				
 				_lblContractUniqueIdentifierLabel	=	new	MVCViewLabel
 				(
-					idPath:	"ContractsManagement.Tendering.SalesContractModificationView.lblContractUniqueIdentifierLabel"
+					locKey:	"ContractsManagement.Tendering.SalesContractModificationView.lblContractUniqueIdentifierLabel"
 				)
 				
 				{
@@ -340,7 +340,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			{
 				_trContractUniqueIdentifierRowTdCell2	=	new	MVCViewTableCell
 				(
-					parameterFieldName:	null
+					screenCode:	null
 				)
 				
 				{
@@ -373,7 +373,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				
 				_txtContractUniqueIdentifierValue	=	new	MVCViewTextBox
 				(
-					idPath:	"ContractsManagement.Tendering.SalesContractModificationView.txtContractUniqueIdentifierValue"
+					locKey:	"ContractsManagement.Tendering.SalesContractModificationView.txtContractUniqueIdentifierValue"
 				)
 				
 				{

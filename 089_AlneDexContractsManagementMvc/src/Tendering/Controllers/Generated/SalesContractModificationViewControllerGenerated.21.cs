@@ -480,7 +480,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if(this.Model!=null)
             {
                 // Only the default perspective has a page id. Any other perspective returns null.
-                if(this.Model.CurrentPerspective==SalesContractModificationViewPerspectiveEnum.SalesContractModificationViewDefaultPerspective)
+                if(this.Model.CurrentPerspective==SalesContractModificationViewPerspectiveEnum.Default)
                 {
                     result = "23001594";
                 }
@@ -500,7 +500,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if(this.Model!=null)
             {
                 // Unlike GetPageId, a null model gives a null package id here.
-                if(this.Model.CurrentPerspective==SalesContractModificationViewPerspectiveEnum.SalesContractModificationViewDefaultPerspective)
+                if(this.Model.CurrentPerspective==SalesContractModificationViewPerspectiveEnum.Default)
                 {
                     result = "tendering.23001594";
                 }
