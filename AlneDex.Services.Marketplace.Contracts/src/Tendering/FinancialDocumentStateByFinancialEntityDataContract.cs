@@ -23,5 +23,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [EnumMember]
         DEBT_REPAID,
+
+        /// <summary>Approved by the financial entity: the supplier's documents sent for payment and ready to be paid.</summary>
+        PaymentReady = APPROVED,
     }
 }

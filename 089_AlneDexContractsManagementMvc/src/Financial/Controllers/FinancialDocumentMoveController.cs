@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.ContractsManagement.Services.Contracts.Financial;
 using System.Web.UI;
 using System;
-using Fenlalio.CommonLibrary.MvcLib.Util;
 using AlneDex.ContractsManagement.Mvc.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;

@@ -6,24 +6,14 @@ using System.Web;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ScreensAlarms;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.ReferenceDataContext;
-using Fenlalio.CommonLibrary.MvcLib.TemplateManagement;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Handlers;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Common.Entities;
-using Fenlalio.CommonLibrary.Common.CommonContexts;
-using Fenlalio.CommonLibrary.DataAccessContracts;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Contracts.DictionaryLocalization;
-using Fenlalio.CommonLibrary.DataAccessObjectTransfer;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Graphics;
 using Newtonsoft.Json;
 using Fenlalio.Translator.Services.Contracts;
 

@@ -3,20 +3,15 @@ using System.Linq;
 
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 
-using Fenlalio.CommonLibrary.Common.ErrorManager.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ClientSide;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ServerSide;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.TreeBuilders;
 
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-using AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FilterViews;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 

@@ -5,22 +5,12 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.MetaModels.Extensions;
-using Fenlalio.CommonLibrary.MetaModels.Dictionary;
-using Fenlalio.CommonLibrary.MetaModels.Structure;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Validation.Validators;
-using Fenlalio.CommonLibrary.Services.Process.Contracts;
 using PS = Fenlalio.CommonLibrary.MvcLib.Expressions.PropertySelector;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Mapping;
-using Fenlalio.CommonLibrary.MvcLib.Paginator;
-using Fenlalio.CommonLibrary.Entities.QueryResources;
-using Fenlalio.CommonLibrary.MvcLib.TableBuilder;
 
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated

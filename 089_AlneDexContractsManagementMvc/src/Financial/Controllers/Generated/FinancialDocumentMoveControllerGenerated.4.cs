@@ -4,11 +4,9 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ControllerAssets;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Web.UI.WebControls;
-using CommonLibrary.EntitiesBase;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated

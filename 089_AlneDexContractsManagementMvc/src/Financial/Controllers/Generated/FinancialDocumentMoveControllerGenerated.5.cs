@@ -4,12 +4,7 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.Localization;
-using Fenlalio.CommonLibrary.MvcLib.Localization.Constants;
-using Fenlalio.CommonLibrary.MvcLib.Services.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using MetaModelBase = Fenlalio.CommonLibrary.Common.MetaModels.MetaModelBase;
 using AddReferencesMetaModel = Fenlalio.CommonLibrary.Common.MetaModels.AddReferences.AddReferencesMetaModel;
@@ -20,26 +15,6 @@ using ItemActionParameterDto = Fenlalio.CommonLibrary.Common.MetaModels.ItemActi
 using AlneDex.ContractsManagement.Entities.Financial;
 using AlneDex.ContractsManagement.Mvc.Financial.Controllers;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
-using AlneDex.ReferenceData.Mvc.Client.Financial;
-using AlneDex.ReferenceData.Mvc.Client.Finantial;
-using AlneDex.ReferenceData.Mvc.Client.ReferenceData;
-using AlneDex.ReferenceData.Mvc.Client.Users;
-using AlneDex.Services.Contracts.Financial;
-using AlneDex.Services.Contracts.ReferenceData;
-using AlneDex.Services.Contracts.Users;
-using AlneDex.ContractsManagement.Entities.BalanceManagement;
-using AlneDex.ContractsManagement.Mvc.BalanceManagement.Controllers;
-using AlneDex.ContractsManagement.Mvc.BalanceManagement.Models;
-using AlneDex.ReferenceData.Mvc.Client.Budgeting;
-using AlneDex.ReferenceData.Mvc.Client.Guarantees;
-using AlneDex.Services.Contracts.Budgeting;
-using AlneDex.Services.Contracts.BalanceManagement;
-using AlneDex.ContractsManagement.Entities.Guarantees;
-using AlneDex.ContractsManagement.Mvc.Guarantees.Controllers;
-using AlneDex.ContractsManagement.Mvc.Guarantees.Models;
-using AlneDex.ReferenceData.Mvc.Client.Owasp;
-using AlneDex.ReferenceData.Mvc.Client.WFManager;
-using AlneDex.Services.Contracts.Guarantees;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {

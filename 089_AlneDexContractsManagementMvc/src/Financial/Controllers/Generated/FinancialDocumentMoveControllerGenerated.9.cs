@@ -3,13 +3,8 @@
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Actions;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Csv;
-using Fenlalio.CommonLibrary.MvcLib.OutputModel.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.ContractsManagement.Mvc.Financial.Controllers;
@@ -17,14 +12,8 @@ using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using AlneDex.ContractsManagement.Mvc.Financial.Models.Generated;
 using AlneDex.ContractsManagement.Mvc.Financial.Resources.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Items;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Converters;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Results;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Providers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Accessibility;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Service.Attributes;
 
 #endregion
 

@@ -12,10 +12,5 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         public DecimalValueNode(decimal? value) : base(value)
         {
         }
-
-        /// <summary>The bounds the value is checked against, when set.</summary>
-        public decimal? MinValue { get; set; }
-
-        public decimal? MaxValue { get; set; }
     }
 }

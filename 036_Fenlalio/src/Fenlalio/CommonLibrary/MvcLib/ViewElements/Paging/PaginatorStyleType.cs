@@ -75,5 +75,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         IndexedPaginator = Numeric,
         // The contracts management location picker: back and forward through rows fetched on demand.
         BackForward = Infinite,
+        // The supplier's financial documents screen: paging style 0 is PAGINATION and 1 SCROLLING, by the paging
+        // style's number as the buyer's screen has it (0 rows on demand, 1 numbered pages).
+        PAGINATION = Infinite,
+        SCROLLING = Numeric,
     }
 }

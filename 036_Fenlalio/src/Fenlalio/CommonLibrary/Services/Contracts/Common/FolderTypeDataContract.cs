@@ -48,5 +48,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // (CustomerDefined).
         Archive = SearchFolder,
         CustomerDefined = Custom,
+        /// <summary>A saved search of the supplier's financial document management screen (as the buyer's screen saves
+        /// them, SYSTEM: the folder that resets the whole screen).</summary>
+        User = System,
     }
 }

@@ -31,5 +31,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         COMPANY = Company,
         /// <summary>The store's shopping cart management's name of a folder owned by one person.</summary>
         Person = Individual,
+        /// <summary>The supplier's financial document management's name of a folder owned by the user's company.</summary>
+        Supplier = Company,
     }
 }
