@@ -3,10 +3,9 @@ using System;
 namespace AlneDex.Entities.Marketplace.Operations
 {
     [Serializable]
-    public class Operation
+    public class Operation : OperationGenerated
     {
 
-        public long Id { get; set; }
         public string OperationTypeCode { get; set; }
         public string LocationUniqueIdentifier { get; set; }
         public string Reference { get; set; }
@@ -21,7 +20,6 @@ namespace AlneDex.Entities.Marketplace.Operations
         public AlneDex.Entities.Marketplace.Common.Contact Contact { get; set; }
         public bool IsSalesOperation { get; set; }
         public bool IsPurchasesOperation { get; set; }
-        public string UniqueIdentifier { get; set; }
         /// <summary>The public operation the operation stands for (its code), if any.</summary>
         public PublicOperation PublicOperation { get; set; }
     }

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Marketplace.ProcedureProfile
@@ -21,5 +22,16 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
         public EntityList<StepMetaDataRegion> Regions { get; set; }
 
         public EntityList<StepMetaDataOption> Options { get; set; }
+
+        /// <summary>
+        /// The value of the named parameter of the step's action of that type; the default value
+        /// when the step has no such action or the action no such parameter.
+        /// </summary>
+        public string GetActionParameterValue(AlneDex.ProcurementProcedureDocuments.MetaModel.ActionTypeName actionName, string parameterName, string defaultValue = null)
+        {
+            StepMetaDataAction action = Actions != null ? Actions.FirstOrDefault(a => a.Name == actionName.ToString()) : null;
+            StepMetaDataActionParam param = action != null && action.Parameters != null ? action.Parameters.FirstOrDefault(p => p.Name == parameterName) : null;
+            return param != null ? param.ParamValue : defaultValue;
+        }
     }
 }

@@ -10,5 +10,6 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public string SourceIdentifier { get; set; }
         public string LotIdentifier { get; set; }
         public string LineIdentifier { get; set; }
+        public long LineId { get; set; }
     }
 }

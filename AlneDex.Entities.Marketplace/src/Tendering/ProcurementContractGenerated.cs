@@ -264,6 +264,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual DateTime? ContractStartDate { get { return _ContractStartDate; } set { SetValue(ref _ContractStartDate, value); } }
         private string _InternalCommentsOwner;
         public virtual string InternalCommentsOwner { get { return _InternalCommentsOwner; } set { SetValue(ref _InternalCommentsOwner, value); } }
+        private DateTime? _InternalCommentDate;
+        public virtual DateTime? InternalCommentDate { get { return _InternalCommentDate; } set { SetValue(ref _InternalCommentDate, value); } }
         private AlneDex.Entities.Marketplace.Tendering.ProcurementContractTypeEnum? _Type;
         public virtual AlneDex.Entities.Marketplace.Tendering.ProcurementContractTypeEnum? Type { get { return _Type; } set { SetValue(ref _Type, value); } }
         private string _PaymentTerm;

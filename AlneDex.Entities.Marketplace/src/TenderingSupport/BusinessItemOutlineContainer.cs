@@ -33,6 +33,16 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         }
 
         /// <summary>
+        /// One page of the chain of outlines that starts at the given line: the page number counts
+        /// from 1, each page holding pageSize outlines.
+        /// </summary>
+        public Fenlalio.CommonLibrary.Collections.CustomList<BusinessItemOutline> GetOrderedLines(string firstLineIdentifier, int pageNumber, int pageSize)
+        {
+            return new Fenlalio.CommonLibrary.Collections.CustomList<BusinessItemOutline>(new DataLineContainerOperationManager<BusinessItemOutline>(this).GetOrderedLines(firstLineIdentifier)
+                .Skip((pageNumber - 1) * pageSize).Take(pageSize));
+        }
+
+        /// <summary>
         /// Sets aside the buyer-specific values of the division's price list questions before the division is serialized.
         /// The outlines here hold business items and their attachments only, no price list question values, so there is
         /// nothing to set aside yet.

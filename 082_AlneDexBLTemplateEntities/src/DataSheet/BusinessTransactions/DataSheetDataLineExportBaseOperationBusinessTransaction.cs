@@ -8,6 +8,7 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions{
     using Fenlalio.CommonLibrary.Exceptions;
 
     // Additional imports
+    using AlneDex.Entities.Marketplace.Helpers;
     using static AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
     using Fenlalio.Translator.Services.Contracts.Core;
     using AlneDex.Archive.Client.Exceptions;

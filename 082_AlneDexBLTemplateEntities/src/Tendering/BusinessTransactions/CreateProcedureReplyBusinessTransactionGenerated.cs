@@ -33,7 +33,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 		protected override void CreditQueueManagement()
 		{
 			EventCreditManagementHelper.CreditEventAction(GetCreditParameterization()
-			 , GetCompanyCode(), GetUserCode(), Name + nameof(CreateProcedureReplyBusinessTransactionGenerated.Event)
+			 , GetCompanyCode(), GetUserCode(), Name + "Event"
 			 , Name, String.IsNullOrWhiteSpace(CreditInfoDetail) ? UniqueId.ToString() : CreditInfoDetail);
 		}
 

@@ -46,7 +46,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 		protected override void ExecuteInternal()
 		{
 			Output = new GetBusinessOperationByIdBusinessTransactionOuput();
-            Output.Operation = OperationGenerated.Repository.GetById(Input.Id);
+            Output.Operation = AlneDex.Entities.Marketplace.Operations.OperationGenerated.Repository.GetById(Input.Id);
 		}
 	}
 }

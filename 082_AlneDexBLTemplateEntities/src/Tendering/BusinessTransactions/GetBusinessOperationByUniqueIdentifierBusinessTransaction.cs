@@ -46,7 +46,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 		protected override void ExecuteInternal()
 		{
 			Output = new GetBusinessOperationByUniqueIdentifierBusinessTransactionOuput();
-            Output.Operation = OperationGenerated.Repository.GetByUniqueIdentifier(Input.UniqueIdentifier);
+            Output.Operation = AlneDex.Entities.Marketplace.Operations.OperationGenerated.Repository.GetByUniqueIdentifier(Input.UniqueIdentifier);
 		}
 	}
 }

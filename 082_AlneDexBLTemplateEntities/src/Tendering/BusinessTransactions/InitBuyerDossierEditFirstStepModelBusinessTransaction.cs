@@ -36,7 +36,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
             // The custom transaction runs inside the current context and is disposed when the
             // block ends, including when Execute throws.
-            using (InitBuyerDossierEditFirstStepCustomBusinessTransaction initBuyerDossierEditFirstStepCustomBusinessTransaction = new InitBuyerDossierEditFirstStepCustomBusinessTransaction(BusinessTransaction.CurrentContext))
+            using (InitBuyerDossierEditFirstStepCustomBusinessTransaction initBuyerDossierEditFirstStepCustomBusinessTransaction = new InitBuyerDossierEditFirstStepCustomBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext))
             {
                 initBuyerDossierEditFirstStepCustomBusinessTransaction.Input = new InitBuyerDossierEditFirstStepCustomBusinessTransactionInput();
                 // Only the document identifier is passed on; the other input fields are not used

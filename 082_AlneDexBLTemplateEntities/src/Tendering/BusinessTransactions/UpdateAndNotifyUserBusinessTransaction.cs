@@ -92,7 +92,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 				// The market code comes from the metamodel of the catalog of the contract's
 				// procedure, and is passed to the notification.
 				var market = canal.Catalog.MetaModel.MarketCode.ToString();
-				var user = UserRefGenerated.Repository.GetUserRefByCode(responsabilityCode);
+				var user = AlneDex.Entities.Marketplace.References.UserRefGenerated.Repository.GetUserRefByCode(responsabilityCode);
 
 				// The event description names the user who is newly assigned to the role, not the
 				// previous one.

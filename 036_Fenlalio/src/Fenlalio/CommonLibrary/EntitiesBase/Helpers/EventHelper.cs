@@ -66,6 +66,19 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers
         }
 
         /// <summary>
+        /// Tags the transaction with the process of a procedure (its PPI as the process code), the
+        /// document the event is about (its unique identifier) and that document's type.
+        /// </summary>
+        public static void FillBusinessTransactionProcessInfo(BusinessTransaction context, string processCode, string processUniqueIdentifier = null, string fatherTypeFullName = null)
+        {
+            if (context == null)
+                return;
+            context.ProcessInfo.ProcessCode = processCode;
+            context.ProcessInfo.DocumentIdentifier = processUniqueIdentifier;
+            context.ProcessInfo.DocumentType = fatherTypeFullName;
+        }
+
+        /// <summary>
         /// Tags the transaction with the source its event is about: the source reference (code and
         /// description) or, with no code, the free-text reference becomes the process's document.
         /// The icon and the registering IP are shown by the event viewers only and are not kept in
