@@ -109,7 +109,7 @@ namespace  AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
             }
 			else if (Input.DataSheetIdentifier.Contains(Counter.Types[CounterName.BudgetData]))
             {
-                DataSheet = BudgetData.Repository.GetById(Input.DataSheetId.Value);
+                DataSheet = AlneDex.Entities.Marketplace.OpportunityBudget.BudgetData.Repository.GetById(Input.DataSheetId.Value);
             }
             else
             {

@@ -3,6 +3,7 @@ using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
 using AlneDex.Services.Community.Contracts.Categories;
 using System.Collections.Generic;
+using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 

@@ -34,6 +34,12 @@ namespace Fenlalio.CommonLibrary.Helpers
             get { return ConfigurationManager.AppSettings["MasterLanguageCode"]; }
         }
 
+        /// <summary>The platform's time zone, as CommonSettings.MasterTimeZoneCode reads it.</summary>
+        public static string MasterTimeZoneCode
+        {
+            get { return Fenlalio.CommonLibrary.Common.CommonSettings.MasterTimeZoneCode; }
+        }
+
         /// <summary>
         /// The language of a culture code: the code itself for a neutral culture ("pt"), its parent
         /// for a specific one ("pt-PT" gives "pt"). Null or empty stays as it is.

@@ -1,0 +1,50 @@
+using System.Collections.Generic;
+using System.Linq;
+using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.Entities.Marketplace.TenderingSupport;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace AlneDex.Entities.Marketplace.DataSheet
+{
+    /// <summary>
+    /// What the data sheet screens show of a sheet's divisions, and the lot code that stands for
+    /// all the lots of a procedure.
+    /// </summary>
+    public static class IDataSheetHelper
+    {
+        /// <summary>The lot code of the outlines and totals that belong to every lot.</summary>
+        public const string AllLotsCode = ".AllLots";
+
+        /// <summary>
+        /// One information per division of the sheet, in the sheet's order: its identifier, id, first
+        /// line and description, and how many of its outlines hold a question. With lots given, only
+        /// the questions of those lots (or of all lots) are counted.
+        /// </summary>
+        public static CustomList<DataSheetDivisionInformation> CreateDataSheetDivisionInformations(IDataSheet dataSheet, IEnumerable<Lot> lots, DataSheetTypeEnum type)
+        {
+            CustomList<DataSheetDivisionInformation> informations = new CustomList<DataSheetDivisionInformation>();
+            if (dataSheet == null || dataSheet.DataSheetDivisions == null)
+                return informations;
+
+            HashSet<string> lotCodes = lots != null ? new HashSet<string>(lots.Select(l => l.Identifier)) : null;
+            foreach (BusinessItemOutlineContainer division in dataSheet.DataSheetDivisions)
+            {
+                IEnumerable<BusinessItemOutline> questions = division.Outlines != null
+                    ? division.Outlines.Where(o => o.BusinessItemId.HasValue)
+                    : Enumerable.Empty<BusinessItemOutline>();
+                if (lotCodes != null)
+                    questions = questions.Where(o => string.IsNullOrEmpty(o.LotCode) || o.LotCode == AllLotsCode || lotCodes.Contains(o.LotCode));
+
+                informations.Add(new DataSheetDivisionInformation
+                {
+                    Identifier = division.Identifier,
+                    Id = division.Id,
+                    FirstChildLine = division.FirstChildLine,
+                    Description = division.Description,
+                    QuestionsInformation = new DataSheetDivisionQuestionsInformation { TotalQuestions = questions.Count() }
+                });
+            }
+            return informations;
+        }
+    }
+}
