@@ -66,13 +66,13 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 
             // Both section titles are blanked, and every top-section field is hidden below, so
             // only the bottom-section filters stay visible.
-            _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.TopSectionTitle = "";
-            _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.BottomSectionTitle = "";
+            _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.TopSectionTitle = new StringValueWrapper("");
+            _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.BottomSectionTitle = new StringValueWrapper("");
 
             List<MVCViewElement> element = _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.TopSectionFields;
             foreach(MVCViewElement el in element)
             {
-                el.IsVisible = false;
+                el.IsVisible = BooleanValueWrapper.FALSE;
             }
         }
 
@@ -82,7 +82,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 
             // The save-search link is hidden but its trigger is still updated, so any caller that
             // shows it again gets the same date argument handling.
-            _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch.IsVisible = false;
+            _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch.IsVisible = BooleanValueWrapper.FALSE;
 
             // First() throws if the link has no click trigger, and the cast throws if that trigger
             // is not a modal dialog trigger.
@@ -95,14 +95,14 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
         {
             base.InitializeMainTableRowTopElement();
 
-            this._tblMainTableTrRowTop.IsVisible = false;
+            this._tblMainTableTrRowTop.IsVisible = BooleanValueWrapper.FALSE;
         }
 
         public override void InitializeMainTableRowBottomElement()
         {
             base.InitializeMainTableRowBottomElement();
 
-            this._tblMainTableTrRowBottom.IsVisible = false;
+            this._tblMainTableTrRowBottom.IsVisible = BooleanValueWrapper.FALSE;
         }
 
         protected override string GetContractNoticeLink(object contractNoticeUniqueIdentifier)
@@ -128,7 +128,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
         {
             MVCViewSpan spn = base.InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListAwardDateColMatchingResultAwardDateElement(awardDateColColumn, item, rowIdxResultList);
             // Rows with no award date show "-" instead of an empty cell.
-            spn.Text = "-";
+            spn.Text = new StringValueWrapper("-");
 
             if (item.Value.AwardDate != null && item.Value.AwardDate.HasValue)
                 spn.Text = DateHelper.ConvertToTimeZoneToStringValueWrapper(item.Value.AwardDate.Value); 
@@ -189,7 +189,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
             }
         }
 
-        private void UpdateArguments(List<IMVCViewPaginator> paginators)
+        private void UpdateArguments(IEnumerable<IMVCViewPaginator> paginators)
         {
             // A grid without paginators passes null, and that is ignored.
             if (paginators == null)

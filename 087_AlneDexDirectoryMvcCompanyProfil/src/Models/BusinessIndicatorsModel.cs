@@ -28,6 +28,16 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
             AddChildNode(SupplierCode = new StringValueNode());
         }
 
+        /// <summary>
+        /// The model of an action: a null init action is Index and a null perspective Default.
+        /// </summary>
+        public BusinessIndicatorsModel(BusinessIndicatorsInitActionEnum? initAction, BusinessIndicatorsPerspectiveEnum? initPerspective)
+            : this()
+        {
+            InitAction = initAction ?? BusinessIndicatorsInitActionEnum.Index;
+            CurrentPerspective = initPerspective ?? BusinessIndicatorsPerspectiveEnum.Default;
+        }
+
         public virtual Int32ValueNode CurrentPagingStyle { get; protected set; }
         public virtual QueryResultColumnModelValueNodeCollectionValueNode CustomQueryColumns { get; protected set; }
         public virtual QueryResultRowModelValueNodeCollectionValueNode CustomQueryResult { get; protected set; }

@@ -19,6 +19,8 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         OrderDateDESC = 1,
         [EnumMember] HasContact = 2,
         [EnumMember] Unknown = 3,
+        /// <summary>The business indicators screen's folders sort by the date the reply was made, ascending (no EnumMember: the wire keeps OrderDateASC).</summary>
+        CreatedDateAsc = OrderDateASC,
     }
 
 }

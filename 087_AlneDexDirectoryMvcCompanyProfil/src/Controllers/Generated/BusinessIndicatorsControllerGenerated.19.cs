@@ -154,7 +154,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             {
                 switch (Model.InitAction)
                 {
-                    case MVCManController<BusinessIndicatorsModel>.ManAction.Index:
+                    case BusinessIndicatorsInitActionEnum.Index:
                         returnValue = GetIndexHyperLink();
                         break;
                 }
@@ -176,7 +176,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             string returnValue = null;
             if (Model != null)
             {
-                if (Model.CurrentPerspective == BusinessIndicatorsPerspectiveEnum.AllTenders)
+                if (Model.CurrentPerspective == BusinessIndicatorsPerspectiveEnum.Default)
                 {
                     returnValue = "22000561";
                 }
@@ -202,7 +202,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             string returnValue = null;
             if (Model != null)
             {
-                if (Model.CurrentPerspective == BusinessIndicatorsPerspectiveEnum.AllTenders)
+                if (Model.CurrentPerspective == BusinessIndicatorsPerspectiveEnum.Default)
                 {
                     returnValue = "company.profiles.22000561";
                 }

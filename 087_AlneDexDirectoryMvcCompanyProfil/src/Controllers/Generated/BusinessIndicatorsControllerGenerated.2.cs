@@ -37,11 +37,11 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 				// When this screen is nested, the bulk-action screen is registered on the parent
 				// so the outer page includes it. AddIfNew keeps repeated initialization from
 				// adding the code twice.
-				CollectionExtensions.AddIfNew(ParentController.IncludedScreenCodes, "Directory.CompanyProfiles.BusinessIndicatorsBulkAction");
+				System.Collections.Generic.CollectionExtensions.AddIfNew(ParentController.IncludedScreenCodes, "Directory.CompanyProfiles.BusinessIndicatorsBulkAction");
 			}
 			else
 			{
-				CollectionExtensions.AddIfNew(this.IncludedScreenCodes, "Directory.CompanyProfiles.BusinessIndicatorsBulkAction");
+				System.Collections.Generic.CollectionExtensions.AddIfNew(this.IncludedScreenCodes, "Directory.CompanyProfiles.BusinessIndicatorsBulkAction");
 			}
 		}
 		
@@ -178,8 +178,8 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 					SentenceCode = "Directory.CompanyProfiles.BusinessIndicators.tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_fldrLastPresentedReplies",
 				});
 				
-				((MVCViewFolderWidget)_tblMainTableTrRowTopTdCell1TbPerpectiveFolders).LeftElements = new MVCViewElementCollection();
-				((MVCViewFolderWidget)_tblMainTableTrRowTopTdCell1TbPerpectiveFolders).RightElements = new MVCViewElementCollection();
+				_tblMainTableTrRowTopTdCell1TbPerpectiveFolders.LeftElements = new MVCViewElementCollection();
+				_tblMainTableTrRowTopTdCell1TbPerpectiveFolders.RightElements = new MVCViewElementCollection();
 
 				InitializeMainTableRowTopCell1PerpectiveFoldersClosePopUpElement();
 				_tblMainTableTrRowTopTdCell1TbPerpectiveFolders.RightElements.Add(_tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp);

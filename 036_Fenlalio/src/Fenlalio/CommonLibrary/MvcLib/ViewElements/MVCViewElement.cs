@@ -16,7 +16,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
     /// title, attributes and triggers (onclick, onchange, onkeypress), its text and then its
     /// instructions (scripts after the tag). A hidden element (IsVisible false) renders nothing.
     /// </summary>
-    public class MVCViewElement
+    public class MVCViewElement : MVCLocalizableViewElement
     {
         public MVCViewElement()
         {
@@ -80,8 +80,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         public IValueWrapper<bool?> UseSpanEllipsisWhenDisabled { get; set; }
 
         public IValueWrapper<int> DisabledElemNumOfCharsToDisplay { get; set; }
-
-        public IValueWrapper<string> Text { get; set; }
 
         public IValueWrapper<string> Title { get; set; }
 

@@ -1,6 +1,8 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
@@ -52,6 +54,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         /// <summary>When true, the grid's header row is not shown (its columns still stand for the rows' cells).</summary>
         public Expressions.IValueWrapper<bool?> HideGridHeader { get; set; }
 
+        /// <summary>The text shown in the grid's body when it has no rows (none when null).</summary>
+        public string EmptyGridMessage { get; set; }
+
         protected override string TagName
         {
             get { return "div"; }
@@ -72,8 +77,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 writer.Write("</tr></thead>");
             }
             writer.Write("<tbody>");
-            if (RowCreator != null)
-                RenderAll(writer, RowCreator.CreateRows());
+            List<MVCViewGridRow> rows = RowCreator == null ? new List<MVCViewGridRow>() : RowCreator.CreateRows().ToList();
+            RenderAll(writer, rows);
+            if (rows.Count == 0 && !string.IsNullOrEmpty(EmptyGridMessage))
+            {
+                writer.Write("<tr><td colspan=\"" + Math.Max(HeaderColumns.Count + (IsSelectable ? 1 : 0), 1) + "\">");
+                writer.Write(HttpUtility.HtmlEncode(EmptyGridMessage));
+                writer.Write("</td></tr>");
+            }
             writer.Write("</tbody></table>");
             if (ActivePaginator != null)
                 ActivePaginator.Render(writer);

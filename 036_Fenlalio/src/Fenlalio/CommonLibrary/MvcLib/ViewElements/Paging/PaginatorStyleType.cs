@@ -75,5 +75,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         IndexedPaginator = Numeric,
         // The contracts management location picker: back and forward through rows fetched on demand.
         BackForward = Infinite,
+        // The directory's business indicators: paging style 0 is SimpleList (rows on demand) and 1
+        // PageNumbers (numbered pages).
+        SimpleList = Infinite,
+        PageNumbers = Numeric,
     }
 }

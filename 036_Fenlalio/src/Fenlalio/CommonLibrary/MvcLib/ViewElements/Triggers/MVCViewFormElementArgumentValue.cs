@@ -18,6 +18,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
         public Func<MVCViewElement> Element { get; set; }
 
+        /// <summary>Whether the element is found in the page by its client id when the trigger runs (the
+        /// date boxes of a search form, which the page may write again). ToScript reads every form element
+        /// argument that way, so the flag states it for the callers that ask for it.</summary>
+        public bool QueryClientId { get; set; }
+
         public override string ToScript()
         {
             MVCViewElement element = Element == null ? null : Element();

@@ -48,5 +48,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // (CustomerDefined).
         Archive = SearchFolder,
         CustomerDefined = Custom,
+        /// <summary>A folder the user made (the directory's business indicators take the query builder path for it).</summary>
+        UserFolder = Custom,
     }
 }
