@@ -180,5 +180,15 @@ namespace AlneDex.Mvc.Community.Directory.Models
                 target.AddChildNode(new NetworkProfileOptionsValueNode(item));
             return target;
         }
+
+        public static NodeBase<DirectorySearchOptionsValueNode> Transform(NodeBase<DirectorySearchOptionsValueNode> target, CustomListDataContract<DirectorySearchOptionsDataContract> source)
+        {
+            target = target ?? new NodeBase<DirectorySearchOptionsValueNode>();
+            if (source == null)
+                return target;
+            foreach (DirectorySearchOptionsDataContract item in source)
+                target.AddChildNode(new DirectorySearchOptionsValueNode(item));
+            return target;
+        }
     }
 }

@@ -209,10 +209,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             ViewData["ElementData." + key] = data;
         }
 
-        /// <summary>The element data kept under the key, or null.</summary>
+        /// <summary>The element data kept under the key for this request, else the one the page's model keeps, or null.</summary>
         public object GetElementData(string key)
         {
-            return ViewData["ElementData." + key];
+            object data = ViewData["ElementData." + key];
+            if (data != null)
+                return data;
+            var instance = this as MVCInstanceControllerBase;
+            var model = instance == null ? null : instance.UntypedModel as Models.MVCInstanceModelBase;
+            return model == null ? null : model.GetElementData(key);
         }
 
         /// <summary>The screen codes the bread crumb may show.</summary>

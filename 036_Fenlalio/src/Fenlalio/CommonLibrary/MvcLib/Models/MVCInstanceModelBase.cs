@@ -84,5 +84,34 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         {
             model.ParentModel = this;
         }
+        private System.Collections.Generic.Dictionary<string, object> elementData;
+
+        /// <summary>Keeps an element's data (a wall's rows ...) with the page's model, so later requests on the page find it.</summary>
+        public void AddElementData(string key, object data)
+        {
+            if (elementData == null)
+                elementData = new System.Collections.Generic.Dictionary<string, object>();
+            elementData[key] = data;
+        }
+
+        /// <summary>Whether the model keeps element data under the key.</summary>
+        public bool HasElementData(string key)
+        {
+            return elementData != null && elementData.ContainsKey(key);
+        }
+
+        /// <summary>The element data the model keeps under the key, or null.</summary>
+        public object GetElementData(string key)
+        {
+            object data;
+            return elementData != null && elementData.TryGetValue(key, out data) ? data : null;
+        }
+
+        /// <summary>Drops the element data kept under the key (the element then makes it again).</summary>
+        public void RemoveElementData(string key)
+        {
+            if (elementData != null)
+                elementData.Remove(key);
+        }
     }
 }

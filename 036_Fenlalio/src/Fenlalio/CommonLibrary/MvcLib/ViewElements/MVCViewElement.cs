@@ -24,6 +24,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
             OnClick = new MVCViewElementTriggerCollection();
             OnChange = new MVCViewElementTriggerCollection();
             OnKeyPress = new MVCViewElementTriggerCollection();
+            OnMouseHover = new MVCViewElementTriggerCollection();
             Instructions = new MVCViewElementCollection();
         }
 
@@ -114,6 +115,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
 
         public MVCViewElementTriggerCollection OnKeyPress { get; private set; }
 
+        /// <summary>What the element does when the pointer comes over it (a quick preview).</summary>
+        public MVCViewElementTriggerCollection OnMouseHover { get; private set; }
+
         public MVCViewElementCollection Instructions { get; private set; }
 
         protected virtual string TagName
@@ -169,6 +173,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
             WriteAttribute(writer, "onclick", OnClick.ToScript());
             WriteAttribute(writer, "onchange", OnChange.ToScript());
             WriteAttribute(writer, "onkeypress", OnKeyPress.ToScript());
+            WriteAttribute(writer, "onmouseover", OnMouseHover.ToScript());
             WriteAttribute(writer, "data-contextvar", ContextVarId);
             WriteAttribute(writer, "data-context", ContextId);
             if (Display == MVCViewElementDisplay.Hidden)

@@ -1,4 +1,5 @@
 using System;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
 {
@@ -6,5 +7,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
     [Serializable]
     public class MVCViewFlatTreeInfiniteScrollData : IMVCViewFlatTreePagingData
     {
+        public IValueWrapper<bool?> UsePaging { get; set; }
+
+        /// <summary>The count of child rows loaded so far.</summary>
+        public int EndIndex { get; set; }
+
+        public int GetEndIndex()
+        {
+            return EndIndex;
+        }
     }
 }
