@@ -22,7 +22,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
         {
             base.InitializeNonCompliancesTypeFilterContextMenuElement();
             // Defaults to the None label when no filter is set, so the button always has a title.
-            string currentFilterString = AlneDex.Services.Community.Contracts.Directory.CompanyFeedbackTypeFilterDataContract.None.ToString();
+            string currentFilterString = AlneDex.Services.Community.Contracts.Directory.CompanyFeedbackTypeFilterDataContract.All.ToString();
             // Both the wrapper and its nullable value are checked, because either can be empty.
             if (Model.CurrentNonComplianceTypeFilter.HasValue && Model.CurrentNonComplianceTypeFilter.Value.HasValue)
             {
@@ -77,7 +77,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
         {
             base.InitializeNonCompliancesStateFilterContextMenuElement();
             // Defaults to the None label when no filter is set, so the button always has a title.
-            string currentFilterString = AlneDex.Services.Community.Contracts.Directory.CompanyFeedbackStateFilterDataContract.None.ToString();
+            string currentFilterString = AlneDex.Services.Community.Contracts.Directory.CompanyFeedbackStateFilterDataContract.All.ToString();
             if (Model.CurrentNonComplianceStateFilter.HasValue && Model.CurrentNonComplianceStateFilter.Value.HasValue)
             {
                 currentFilterString = Model.CurrentNonComplianceStateFilter.Value.Value.ToString();
@@ -139,7 +139,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
             // below is still sent with the unchanged member list.
             if (localCompany != null)
             {
-                localCompany.Value.ApprovalState.Value = AlneDex.Services.Community.Contracts.Companies.GroupShareApprovalStatesDataContract.Approved;
+                localCompany.Value.ApprovalState.Value = AlneDex.Services.Community.Contracts.Companies.GroupShareApprovalStatesDataContract.Confirmed;
             }
             using (AlneDex.Services.Community.Contracts.Directory.DirectoryServiceClient client = new AlneDex.Services.Community.Contracts.Directory.DirectoryServiceClient())
             {

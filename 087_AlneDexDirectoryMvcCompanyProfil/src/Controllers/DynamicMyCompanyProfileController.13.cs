@@ -86,7 +86,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
             if (Model.CompaniesInGroup == null || Model.CompaniesInGroup.Value == null || CurrentUserContext == null) return;
 
             GetCompaniesFromCompanyGroupByIdQueryResultSetModelValueNode current = Model.CompaniesInGroup.Value.FirstOrDefault(x => x != null && x.Value != null && x.Value.CompanyCode == CurrentUserContext.CurrentCompanyCode);
-            if (current != null && current.Value.ApprovalState.Value == GroupShareApprovalStatesDataContract.Invited)
+            if (current != null && current.Value.ApprovalState.Value == GroupShareApprovalStatesDataContract.Pending)
                 AddMessageToPanel(MessageType.Warning, DirectorySentences.CompanyProfiles.AcceptParticipationInCompanyGroup.Value);
         }
 

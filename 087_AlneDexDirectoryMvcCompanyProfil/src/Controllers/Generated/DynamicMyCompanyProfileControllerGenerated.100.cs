@@ -39,7 +39,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 				// because the grid reads it as its ParentElement; swapping the order would leave
 				// the grid with a null parent.
 				this._trNonCompliancesGridRowTdGridCell = 
-								new MVCViewTableCell(id: null) 
+								new MVCViewTableCell(screenCode: null) 
 				{
 					Controller = this, Id = "trNonCompliancesGridRow_tdGridCell", ParentElement = this._trNonCompliancesGridRow,
 
@@ -79,7 +79,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 				var tooltip = new StringValueWrapper(string.Empty);
 				
 				this._grdNonCompliancesGrid = 
-								new MVCViewGrid(id: "Directory.CompanyProfiles.DynamicMyCompanyProfile.grdNonCompliancesGrid") 
+								new MVCViewGrid(screenCode: "Directory.CompanyProfiles.DynamicMyCompanyProfile.grdNonCompliancesGrid") 
 				{
 					Controller = this, Id = "grdNonCompliancesGrid", ValueNode = () => 
 					{
@@ -96,7 +96,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 				// Each header Id must equal the HeaderId of the matching row column built in the
 				// row creator. Headers are added in the same order as the row columns, so a column
 				// added, removed or moved here must change in both places.
-				this._grdNonCompliancesGrid.HeaderColumns.Add(new MVCViewGridHeaderColumn(id: 
+				this._grdNonCompliancesGrid.HeaderColumns.Add(new MVCViewGridHeaderColumn(screenCode: 
 					"Directory.CompanyProfiles.DynamicMyCompanyProfile.tdNonCompliancesGridActDateColumn@")
 					{
 					
@@ -109,7 +109,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 
 				// The Due Date header pairs with a row column that holds only a box element, with
 				// no empty span before it.
-				this._grdNonCompliancesGrid.HeaderColumns.Add(new MVCViewGridHeaderColumn(id: 
+				this._grdNonCompliancesGrid.HeaderColumns.Add(new MVCViewGridHeaderColumn(screenCode: 
 					"Directory.CompanyProfiles.DynamicMyCompanyProfile.tdNonCompliancesGridEndDateColumn@")
 					{
 					
@@ -120,7 +120,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 
 
 
-				this._grdNonCompliancesGrid.HeaderColumns.Add(new MVCViewGridHeaderColumn(id: 
+				this._grdNonCompliancesGrid.HeaderColumns.Add(new MVCViewGridHeaderColumn(screenCode: 
 					"Directory.CompanyProfiles.DynamicMyCompanyProfile.tdNonCompliancesGridTypeColumn@")
 					{
 					
@@ -131,7 +131,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 
 
 
-				this._grdNonCompliancesGrid.HeaderColumns.Add(new MVCViewGridHeaderColumn(id: 
+				this._grdNonCompliancesGrid.HeaderColumns.Add(new MVCViewGridHeaderColumn(screenCode: 
 					"Directory.CompanyProfiles.DynamicMyCompanyProfile.tdNonCompliancesGridAdministrativeActIdColumn@")
 					{
 					
@@ -142,7 +142,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 
 
 
-				this._grdNonCompliancesGrid.HeaderColumns.Add(new MVCViewGridHeaderColumn(id: 
+				this._grdNonCompliancesGrid.HeaderColumns.Add(new MVCViewGridHeaderColumn(screenCode: 
 					"Directory.CompanyProfiles.DynamicMyCompanyProfile.tdNonCompliancesGridProcedureReferenceColumn@")
 					{
 					
@@ -153,7 +153,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 
 
 
-				this._grdNonCompliancesGrid.HeaderColumns.Add(new MVCViewGridHeaderColumn(id: 
+				this._grdNonCompliancesGrid.HeaderColumns.Add(new MVCViewGridHeaderColumn(screenCode: 
 					"Directory.CompanyProfiles.DynamicMyCompanyProfile.tdNonCompliancesGridProcurementContractIdColumn@")
 					{
 					
@@ -164,7 +164,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 
 
 
-				this._grdNonCompliancesGrid.HeaderColumns.Add(new MVCViewGridHeaderColumn(id: 
+				this._grdNonCompliancesGrid.HeaderColumns.Add(new MVCViewGridHeaderColumn(screenCode: 
 					"Directory.CompanyProfiles.DynamicMyCompanyProfile.tdNonCompliancesGridEntityColumn@")
 					{
 					
@@ -175,7 +175,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 
 
 
-				this._grdNonCompliancesGrid.HeaderColumns.Add(new MVCViewGridHeaderColumn(id: 
+				this._grdNonCompliancesGrid.HeaderColumns.Add(new MVCViewGridHeaderColumn(screenCode: 
 					"Directory.CompanyProfiles.DynamicMyCompanyProfile.tdNonCompliancesGridStateColumn@")
 					{
 					
@@ -188,7 +188,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 
 				// The actions header has a null id and empty text. Its row column holds the detail
 				// link.
-				this._grdNonCompliancesGrid.HeaderColumns.Add(new MVCViewGridHeaderColumn(id: null) 
+				this._grdNonCompliancesGrid.HeaderColumns.Add(new MVCViewGridHeaderColumn(screenCode: null) 
 				{
 					Id = "grdNonCompliancesGrid_thNonCompliancesGridActionsCol", Text = new StringValueWrapper(string.Empty), DisplayOrderBy = false,
 				});
@@ -206,7 +206,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 					// The row takes the grid's visibility when it is created, so a later change to
 					// the grid's IsVisible does not reach rows already built.
 					var @__NonCompliancesGridRow = 
-									new MVCViewGridRow(grid: this._grdNonCompliancesGrid, rowIdx: rowIdxNonCompliancesGrid, id: null) 
+									new MVCViewGridRow(grid: this._grdNonCompliancesGrid, rowIndex: rowIdxNonCompliancesGrid, rowData: null) 
 					{
 						Controller = this,
 						IsVisible = this._grdNonCompliancesGrid.IsVisible
@@ -216,7 +216,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 					// This Id and HeaderId tie the cell to the Issue Date header; the HeaderId
 					// must match the header Id exactly.
 					var __grdNonCompliancesGridtd_thNonCompliancesGridActDateColumn = 
-									new MVCViewGridColumn(row: @__NonCompliancesGridRow, id: null)
+									new MVCViewGridColumn(row: @__NonCompliancesGridRow, columnData: null)
 					{
 						Id = "grdNonCompliancesGridtd_thNonCompliancesGridActDateColumn",
 						HeaderId = "grdNonCompliancesGrid_thNonCompliancesGridActDateColumn"
@@ -238,7 +238,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 
 					
 					var __grdNonCompliancesGridtd_thNonCompliancesGridEndDateColumn = 
-									new MVCViewGridColumn(row: @__NonCompliancesGridRow, id: null)
+									new MVCViewGridColumn(row: @__NonCompliancesGridRow, columnData: null)
 					{
 						Id = "grdNonCompliancesGridtd_thNonCompliancesGridEndDateColumn",
 						HeaderId = "grdNonCompliancesGrid_thNonCompliancesGridEndDateColumn"
@@ -250,7 +250,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 
 					
 					var __grdNonCompliancesGridtd_thNonCompliancesGridTypeColumn = 
-									new MVCViewGridColumn(row: @__NonCompliancesGridRow, id: null)
+									new MVCViewGridColumn(row: @__NonCompliancesGridRow, columnData: null)
 					{
 						Id = "grdNonCompliancesGridtd_thNonCompliancesGridTypeColumn",
 						HeaderId = "grdNonCompliancesGrid_thNonCompliancesGridTypeColumn"
@@ -262,7 +262,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 
 					
 					var __grdNonCompliancesGridtd_thNonCompliancesGridAdministrativeActIdColumn = 
-									new MVCViewGridColumn(row: @__NonCompliancesGridRow, id: null)
+									new MVCViewGridColumn(row: @__NonCompliancesGridRow, columnData: null)
 					{
 						Id = "grdNonCompliancesGridtd_thNonCompliancesGridAdministrativeActIdColumn",
 						HeaderId = "grdNonCompliancesGrid_thNonCompliancesGridAdministrativeActIdColumn"
@@ -279,7 +279,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 
 					
 					var __grdNonCompliancesGridtd_thNonCompliancesGridProcedureReferenceColumn = 
-									new MVCViewGridColumn(row: @__NonCompliancesGridRow, id: null)
+									new MVCViewGridColumn(row: @__NonCompliancesGridRow, columnData: null)
 					{
 						Id = "grdNonCompliancesGridtd_thNonCompliancesGridProcedureReferenceColumn",
 						HeaderId = "grdNonCompliancesGrid_thNonCompliancesGridProcedureReferenceColumn"
@@ -295,7 +295,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 
 					
 					var __grdNonCompliancesGridtd_thNonCompliancesGridProcurementContractIdColumn = 
-									new MVCViewGridColumn(row: @__NonCompliancesGridRow, id: null)
+									new MVCViewGridColumn(row: @__NonCompliancesGridRow, columnData: null)
 					{
 						Id = "grdNonCompliancesGridtd_thNonCompliancesGridProcurementContractIdColumn",
 						HeaderId = "grdNonCompliancesGrid_thNonCompliancesGridProcurementContractIdColumn"
@@ -311,7 +311,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 
 					
 					var __grdNonCompliancesGridtd_thNonCompliancesGridEntityColumn = 
-									new MVCViewGridColumn(row: @__NonCompliancesGridRow, id: null)
+									new MVCViewGridColumn(row: @__NonCompliancesGridRow, columnData: null)
 					{
 						Id = "grdNonCompliancesGridtd_thNonCompliancesGridEntityColumn",
 						HeaderId = "grdNonCompliancesGrid_thNonCompliancesGridEntityColumn"
@@ -324,7 +324,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 
 					
 					var __grdNonCompliancesGridtd_thNonCompliancesGridStateColumn = 
-									new MVCViewGridColumn(row: @__NonCompliancesGridRow, id: null)
+									new MVCViewGridColumn(row: @__NonCompliancesGridRow, columnData: null)
 					{
 						Id = "grdNonCompliancesGridtd_thNonCompliancesGridStateColumn",
 						HeaderId = "grdNonCompliancesGrid_thNonCompliancesGridStateColumn"
@@ -336,7 +336,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 
 					
 					var __grdNonCompliancesGridtd_thNonCompliancesGridActionsCol = 
-									new MVCViewGridColumn(row: @__NonCompliancesGridRow, id: null)
+									new MVCViewGridColumn(row: @__NonCompliancesGridRow, columnData: null)
 					{
 						Id = "grdNonCompliancesGridtd_thNonCompliancesGridActionsCol",
 						HeaderId = "grdNonCompliancesGrid_thNonCompliancesGridActionsCol"

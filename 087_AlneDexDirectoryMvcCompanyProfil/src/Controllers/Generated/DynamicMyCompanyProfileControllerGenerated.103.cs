@@ -105,7 +105,7 @@ IncludedScreenCodes.AddIfNew("Community.Directory.CompanyFeedbackState");
 // The span key is built from item.Value before any HasValue check, so this row's state is read
 // even when the row has no value; the key combines the state screen code with the state, e.g.
 // "Community.Directory.CompanyFeedbackState.<state>".
-var result = new MVCViewSpan(key: $"Community.Directory.CompanyFeedbackState.{((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).State}") {
+var result = new MVCViewSpan($"Community.Directory.CompanyFeedbackState.{((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).State}") {
  Controller = this,
 Id = $"spnNonCompliancesGridStateSpan_{rowIdxNonCompliancesGrid}"};
 result.ValueNode = (() => ((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).State);
@@ -136,7 +136,7 @@ return result;
 public virtual MVCViewLink InitializeNonCompliancesGridDetailLinkElement(MVCViewElement nonCompliancesGridActionsColColumn, GetCompanyFeedbacksByCompanyQueryResultSetModelValueNode item, int rowIdxNonCompliancesGrid){
 // One wrapper backs help text, title and visible text, so changing it changes all three.
 var helpText = new StringValueWrapper("Detail");
-var result = new MVCViewLink(key: "Directory.CompanyProfiles.DynamicMyCompanyProfile.lnkNonCompliancesGridDetailLink@") {
+var result = new MVCViewLink("Directory.CompanyProfiles.DynamicMyCompanyProfile.lnkNonCompliancesGridDetailLink@") {
  Controller = this,
 Id = $"lnkNonCompliancesGridDetailLink_{rowIdxNonCompliancesGrid}",
 ParentElement = nonCompliancesGridActionsColColumn,

@@ -193,7 +193,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated{
 							},
 							new MVCViewArgument(){
 								Name="messageItem",
-								Value=new Fenlalio.CommonLibrary.MvcLib.Expressions.EnumValueWrapper<LatestTimePeriodDataContract>(LatestTimePeriodDataContract._30Days)
+								Value=new Fenlalio.CommonLibrary.MvcLib.Expressions.EnumValueWrapper<LatestTimePeriodDataContract>(LatestTimePeriodDataContract.L1)
 							},
 							new MVCViewArgument(){
 								Name="prevCtxUrl",

@@ -43,13 +43,13 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
         /// on each call, unlike the cached table members.
         /// </summary>
         public virtual MVCViewLink InitializeIsNotGroupConditionalSpanElement(MVCViewElement parent, CompanyModelValueNode  item, int rowIdxIsNotGroupRepeater) {
-            MVCViewLink result = new MVCViewLink(id: null) {
+            MVCViewLink result = new MVCViewLink(screenCode: null) {
                 Controller = this,
                 Id = string.Format("lnkIsNotGroupConditionalSpan_{0}", rowIdxIsNotGroupRepeater),
                 CssClass = "MyCompanyProfileDetailsContentLink",
                 ParentElement = parent,
                 Text = (item.Value as AlneDex.Mvc.Community.Companies.Models.Generated.CompanyModelGenerated).Name,
-                OpenInNewWindow = new DelegateValueWrapper<bool>(funcSource: () => {
+                OpenInNewWindow = new DelegateValueWrapper<bool>(function: () => {
                     return false;
                 })
             };
@@ -74,7 +74,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
         /// nothing is cached.
         /// </summary>
         public virtual MVCViewBreakline InitializeMainFormFormContainerContentRowLeftColumnViewProfilePerspectiveProfileDetailsIsNotGroupContentRowTitleCellIsNotGroupRepeaterIsNotGroupConditionalElementsIsNotGroupConditionalBrElement(MVCViewElement parent, CompanyModelValueNode  item, int rowIdxIsNotGroupRepeater) {
-            MVCViewBreakline result = new MVCViewBreakline(id: null) {
+            MVCViewBreakline result = new MVCViewBreakline(screenCode: null) {
                 Controller = this,
                 Id = string.Format("frmMainForm_tblFormContainer_trContentRow_tdLeftColumn_divViewProfilePerspective_tblProfileDetails_trIsNotGroupContentRow_tdTitleCell_rptIsNotGroupRepeater_rpteIsNotGroupConditionalElements_brkIsNotGroupConditionalBr_{0}" , rowIdxIsNotGroupRepeater),
                 ParentElement = parent
@@ -89,7 +89,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
         /// </summary>
         public virtual void InitializeMainFormFormContainerContentRowLeftColumnViewProfilePerspectiveProfileDetailsSeparatorRow1Element() {
             if(_frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrSeparatorRow1 == null) {
-                _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrSeparatorRow1 = new MVCViewTableRow(id: null) {
+                _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrSeparatorRow1 = new MVCViewTableRow(screenCode: null) {
                     Controller = this,
                     Id = "frmMainForm_tblFormContainer_trContentRow_tdLeftColumn_divViewProfilePerspective_tblProfileDetails_trSeparatorRow1",
                     ParentElement = _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetails
@@ -108,7 +108,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
         /// </summary>
         public virtual void InitializeMainFormFormContainerContentRowLeftColumnViewProfilePerspectiveProfileDetailsSeparatorRow1SeparatorCellElement() {
             if(_frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrSeparatorRow1TdSeparatorCell == null) {
-                _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrSeparatorRow1TdSeparatorCell = new MVCViewTableCell(id: null) {
+                _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrSeparatorRow1TdSeparatorCell = new MVCViewTableCell(screenCode: null) {
                     Controller = this,
                     Id = "frmMainForm_tblFormContainer_trContentRow_tdLeftColumn_divViewProfilePerspective_tblProfileDetails_trSeparatorRow1_tdSeparatorCell",
                     CssClass = "MyCompanyProfileSeparator",
@@ -125,7 +125,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
         /// </summary>
         public virtual void InitializeMainFormFormContainerContentRowLeftColumnViewProfilePerspectiveProfileDetailsDynamicCompanyRegistryFieldGroupElement() {
             if(_frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrDynamicCompanyRegistryFieldGroup == null) {
-                _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrDynamicCompanyRegistryFieldGroup = new MVCViewTableRow(id: null) {
+                _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrDynamicCompanyRegistryFieldGroup = new MVCViewTableRow(screenCode: null) {
                     Controller = this,
                     Id = "frmMainForm_tblFormContainer_trContentRow_tdLeftColumn_divViewProfilePerspective_tblProfileDetails_trDynamicCompanyRegistryFieldGroup",
                     ParentElement = _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetails
@@ -142,7 +142,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
         /// </summary>
         public virtual void InitializeMainFormFormContainerContentRowLeftColumnViewProfilePerspectiveProfileDetailsDynamicCompanyRegistryFieldGroupCell1Element() {
             if(_frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrDynamicCompanyRegistryFieldGroupTdCell1 == null) {
-                _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrDynamicCompanyRegistryFieldGroupTdCell1 = new MVCViewTableCell(id: null) {
+                _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrDynamicCompanyRegistryFieldGroupTdCell1 = new MVCViewTableCell(screenCode: null) {
                     Controller = this,
                     Id = "frmMainForm_tblFormContainer_trContentRow_tdLeftColumn_divViewProfilePerspective_tblProfileDetails_trDynamicCompanyRegistryFieldGroup_tdCell1",
                     ParentElement = _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrDynamicCompanyRegistryFieldGroup,
@@ -163,7 +163,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
         /// </summary>
         public virtual void InitializeFieldGroupsRepeaterElement() {
             if (_rptFieldGroupsRepeater == null) {
-                _rptFieldGroupsRepeater = new MVCViewRepeater(id: null) {
+                _rptFieldGroupsRepeater = new MVCViewRepeater(screenCode: null) {
                     Controller = this,
                     Id = "rptFieldGroupsRepeater",
                     ValueNode = () => { return Model.CompanyRegistryConfig.Value.FieldGroups; },
@@ -204,7 +204,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
                 if (Model.CompanyRegistryConfig.HasValue && Model.CompanyRegistryConfig.Value.FieldGroups != null && Model.CompanyRegistryConfig.Value.FieldGroups.IsEnabled) {
                     // The identifier is rooted at the FieldGroups node and named after the
                     // repeater id, so it must stay equal to the repeater's Id string.
-                    var updaterElementNodeId = new MVCViewElementNodeIdentifier(rootNode: Model.CompanyRegistryConfig.Value.FieldGroups); 
+                    var updaterElementNodeId = new MVCViewElementNodeIdentifier(owner: Model.CompanyRegistryConfig.Value.FieldGroups); 
                     updaterElementNodeId.Name = "rptFieldGroupsRepeater";
                     Model.CompanyRegistryConfig.Value.FieldGroups.NodeId = updaterElementNodeId;
                 }
@@ -217,7 +217,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
         /// </summary>
         public virtual MVCViewTable InitializeFieldGroupsRepeaterFieldGroupsRepeaterContentFieldsTableElement(MVCViewElement parent,
             CompanyRegistryFieldGroupModelValueNode  item, int rowIdxFieldGroupsRepeater) {
-            MVCViewTable result = new MVCViewTable(id: null) {
+            MVCViewTable result = new MVCViewTable(screenCode: null) {
                 Controller = this,
                 Id = string.Format("rptFieldGroupsRepeater_rpteFieldGroupsRepeaterContent_tblFieldsTable_{0}", rowIdxFieldGroupsRepeater),
                 CssClass = "FullWidth",
@@ -236,7 +236,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
         /// </summary>
         public virtual MVCViewTableRow InitializeFieldGroupsRepeaterFieldGroupsRepeaterContentFieldsTableRow1Element(MVCViewElement parent,
             CompanyRegistryFieldGroupModelValueNode  item, int rowIdxFieldGroupsRepeater) {
-            MVCViewTableRow result = new MVCViewTableRow(id: null) {
+            MVCViewTableRow result = new MVCViewTableRow(screenCode: null) {
                 Controller = this,
                 Id = string.Format("rptFieldGroupsRepeater_rpteFieldGroupsRepeaterContent_tblFieldsTable_{0}_trRow1" , rowIdxFieldGroupsRepeater),
                 CssClass = "FullWidth",

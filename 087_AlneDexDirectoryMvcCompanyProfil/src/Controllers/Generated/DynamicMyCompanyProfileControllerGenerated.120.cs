@@ -81,8 +81,8 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 // string above: Order first for {0}, then AuthorName for {1}. A missing value is
                 // written as an empty string rather than skipped, so each position in the JSON
                 // still matches its placeholder.
-                items.Add(new KeyValueItem<string, string>(string.Empty, item.Value.Order.HasValue ? item.Value.Order.Value.ToString() : string.Empty));
-                items.Add(new KeyValueItem<string, string>(string.Empty, item.Value.AuthorName.HasValue ? item.Value.AuthorName.Value.ToString() : string.Empty));
+                items.Add(global::Fenlalio.CommonLibrary.Helpers.StringHelper.Tuple(string.Empty, item.Value.Order.HasValue ? item.Value.Order.Value.ToString() : string.Empty));
+                items.Add(global::Fenlalio.CommonLibrary.Helpers.StringHelper.Tuple(string.Empty, item.Value.AuthorName.HasValue ? item.Value.AuthorName.Value.ToString() : string.Empty));
                 // Every entry uses an empty key, so client code can only tell the values apart by
                 // their position in the array.
                 pageElement8.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(items);
@@ -119,7 +119,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 // keeps the count equal to the number of placeholders.
                 foreach (IValueWrapper<string> value in formatWrapper.Values)
                 {
-                    items.Add(new KeyValueItem<string, string>(string.Empty, value.HasValue ? value.Value : string.Empty));
+                    items.Add(global::Fenlalio.CommonLibrary.Helpers.StringHelper.Tuple(string.Empty, value.HasValue ? value.Value : string.Empty));
                 }
                 pageElement9.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(items);
             }
@@ -168,9 +168,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 // The order is Content, DisplayName, JobTitle, matching {0}, {1} and {2} of the
                 // format string. A missing value is written as an empty string so the positions
                 // stay aligned.
-                items.Add(new KeyValueItem<string, string>(string.Empty, item.Value.Content.HasValue ? item.Value.Content.Value.ToString() : string.Empty));
-                items.Add(new KeyValueItem<string, string>(string.Empty, item.Value.DisplayName.HasValue ? item.Value.DisplayName.Value.ToString() : string.Empty));
-                items.Add(new KeyValueItem<string, string>(string.Empty, item.Value.JobTitle.HasValue ? item.Value.JobTitle.Value.ToString() : string.Empty));
+                items.Add(global::Fenlalio.CommonLibrary.Helpers.StringHelper.Tuple(string.Empty, item.Value.Content.HasValue ? item.Value.Content.Value.ToString() : string.Empty));
+                items.Add(global::Fenlalio.CommonLibrary.Helpers.StringHelper.Tuple(string.Empty, item.Value.DisplayName.HasValue ? item.Value.DisplayName.Value.ToString() : string.Empty));
+                items.Add(global::Fenlalio.CommonLibrary.Helpers.StringHelper.Tuple(string.Empty, item.Value.JobTitle.HasValue ? item.Value.JobTitle.Value.ToString() : string.Empty));
                 pageElement11.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(items);
             }
             

@@ -379,7 +379,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			{
 				this.BeforeModelInstanciation();
 				// With no perspective chosen, the profile opens in CompanyConfiguration.
-				Model = new Models.DynamicMyCompanyProfileModel(Models.DynamicMyCompanyProfileInitActionEnum.ViewProfile, _currentPerspective.HasValue ? _currentPerspective.Value : Models.DynamicMyCompanyProfilePerspectiveEnum.CompanyConfiguration);
+				Model = new Models.DynamicMyCompanyProfileModel(Models.DynamicMyCompanyProfileInitActionEnum.ViewProfile, _currentPerspective.HasValue ? _currentPerspective.Value : Models.DynamicMyCompanyProfilePerspectiveEnum.CompanySettings);
 				this.AfterModelInstanciation();
 				InitializeModelAttributes();
 				ProcessViewProfileBoundArguments();
@@ -488,7 +488,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			{
 				this.BeforeModelInstanciation();
 				// Unlike ViewProfile, the fallback perspective here is PerspectiveRecommendations.
-				Model = new Models.DynamicMyCompanyProfileModel(Models.DynamicMyCompanyProfileInitActionEnum.ViewRecommendations, _currentPerspective.HasValue ? _currentPerspective.Value : Models.DynamicMyCompanyProfilePerspectiveEnum.PerspectiveRecommendations);
+				Model = new Models.DynamicMyCompanyProfileModel(Models.DynamicMyCompanyProfileInitActionEnum.ViewRecommendations, _currentPerspective.HasValue ? _currentPerspective.Value : Models.DynamicMyCompanyProfilePerspectiveEnum.Recommendations);
 				this.AfterModelInstanciation();
 				InitializeModelAttributes();
 				ProcessViewRecommendationsBoundArguments();

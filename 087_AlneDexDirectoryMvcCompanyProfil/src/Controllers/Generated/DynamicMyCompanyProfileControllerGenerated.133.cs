@@ -38,7 +38,7 @@ public abstract partial class DynamicMyCompanyProfileControllerGenerated : Direc
       if(Model != null) {
         // A model with none of these perspectives returns null, so a new perspective needs its own
         // branch here and in GetPackageId.
-        if(Model.CurrentPerspective == DynamicMyCompanyProfilePerspectiveEnum.AllBusinessFields) {
+        if(Model.CurrentPerspective == DynamicMyCompanyProfilePerspectiveEnum.Default) {
           pageId = "22000473";
         } else if(Model.CurrentPerspective == DynamicMyCompanyProfilePerspectiveEnum.ViewProfile) {
           pageId = "22000482";
@@ -72,7 +72,7 @@ public abstract partial class DynamicMyCompanyProfileControllerGenerated : Direc
       string packageId = null;
       
       if(Model != null) {
-        if(Model.CurrentPerspective == DynamicMyCompanyProfilePerspectiveEnum.AllBusinessFields) {
+        if(Model.CurrentPerspective == DynamicMyCompanyProfilePerspectiveEnum.Default) {
           // Each package id is "company.profiles." plus the page id chosen in GetPageId for the
           // same perspective. For example, Certifications gives "22000507" there and
           // "company.profiles.22000507" here. Change both methods together so they stay in step.

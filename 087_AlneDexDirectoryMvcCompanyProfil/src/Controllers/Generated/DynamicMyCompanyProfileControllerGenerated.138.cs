@@ -273,7 +273,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             {
                 // The HasValue checks run before any .Value read, so an incomplete row yields
                 // false instead of throwing.
-                return new bool?((item.Value.ApprovalState.HasValue && item.Value.ApprovalState.Value.HasValue && item.Value.CompanyCode.HasValue) && object.Equals((object)item.Value.ApprovalState.Value, (object)GroupShareApprovalStatesDataContract.Approved) ? object.Equals((object)item.Value.CompanyCode.Value, (object)controller.CurrentUserContext.CurrentCompanyCode) : false);
+                return new bool?((item.Value.ApprovalState.HasValue && item.Value.ApprovalState.Value.HasValue && item.Value.CompanyCode.HasValue) && object.Equals((object)item.Value.ApprovalState.Value, (object)GroupShareApprovalStatesDataContract.Confirmed) ? object.Equals((object)item.Value.CompanyCode.Value, (object)controller.CurrentUserContext.CurrentCompanyCode) : false);
             }
         }
 
@@ -284,7 +284,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 
             public bool? Evaluate()
             {
-                return new bool?((item.Value.ApprovalState.HasValue && item.Value.ApprovalState.Value.HasValue && item.Value.CompanyCode.HasValue) && object.Equals((object)item.Value.ApprovalState.Value, (object)GroupShareApprovalStatesDataContract.Approved) ? object.Equals((object)item.Value.CompanyCode.Value, (object)controller.CurrentUserContext.CurrentCompanyCode) : false);
+                return new bool?((item.Value.ApprovalState.HasValue && item.Value.ApprovalState.Value.HasValue && item.Value.CompanyCode.HasValue) && object.Equals((object)item.Value.ApprovalState.Value, (object)GroupShareApprovalStatesDataContract.Confirmed) ? object.Equals((object)item.Value.CompanyCode.Value, (object)controller.CurrentUserContext.CurrentCompanyCode) : false);
             }
         }
     }

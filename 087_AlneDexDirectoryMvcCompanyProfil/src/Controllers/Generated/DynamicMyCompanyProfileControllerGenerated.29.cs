@@ -29,7 +29,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan mvcViewElementsMVCViewSpan = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(null)
 			{
 				Controller = this,
-				Id = @$"spnCompanyResponsibleJobTitle_{rowIdxFieldGroupsRepeater}_{rowIdxFieldsRepeater}",
+				Id = $@"spnCompanyResponsibleJobTitle_{rowIdxFieldGroupsRepeater}_{rowIdxFieldsRepeater}",
 				ValueNode = (() => { return Model.ResponsibleUser.Value.JobTitle; }), 
 				ParentElement = parent
 			};
@@ -58,7 +58,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			{
 				var mvcViewElementNodeIdentifier = new MVCViewElementNodeIdentifier(Model.ResponsibleUser.Value.JobTitle)
 				{
-					Name = @$"spnCompanyResponsibleJobTitle_{rowIdxFieldGroupsRepeater}_{rowIdxFieldsRepeater}",
+					Name = $@"spnCompanyResponsibleJobTitle_{rowIdxFieldGroupsRepeater}_{rowIdxFieldsRepeater}",
 				};
 				Model.ResponsibleUser.Value.JobTitle.NodeId = mvcViewElementNodeIdentifier;
 			}
@@ -72,7 +72,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow tableRow = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(null)
 			{
 				Controller = this,
-				Id = @$"trRowCompanyResponsibleTitle_{rowIdxFieldGroupsRepeater}_{rowIdxFieldsRepeater}",
+				Id = $@"trRowCompanyResponsibleTitle_{rowIdxFieldGroupsRepeater}_{rowIdxFieldsRepeater}",
 				ParentElement = parent
 			};
 			// The cell collection is created here before adding, since the row is built without
@@ -93,7 +93,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell mvcViewElementsMVCViewTableCell = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null)
 			{
 				Controller = this,
-				Id = @$"trRowCompanyResponsibleTitle_{rowIdxFieldGroupsRepeater}_{rowIdxFieldsRepeater}_tdCellLabel",
+				Id = $@"trRowCompanyResponsibleTitle_{rowIdxFieldGroupsRepeater}_{rowIdxFieldsRepeater}_tdCellLabel",
 				CssClass = @"VerticalAlignTop",
 				ParentElement = parent
 			};
@@ -114,7 +114,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel mvcViewElementsMVCViewLabel = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel(null)
 			{
 				Controller = this,
-				Id = @$"lblCompanyResponsibleTitleLabel_{rowIdxFieldGroupsRepeater}_{rowIdxFieldsRepeater}",
+				Id = $@"lblCompanyResponsibleTitleLabel_{rowIdxFieldGroupsRepeater}_{rowIdxFieldsRepeater}",
 				CssClass = @"Bold",
 				ParentElement = parent
 			};
@@ -151,7 +151,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan mvcViewElementsMVCViewSpan = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(@"Community.Users.Titles." + Model.ResponsibleUser.Value.Title.Value.ToString())
 			{
 				Controller = this,
-				Id = @$"spnCompanyResponsibleTitle_{rowIdxFieldGroupsRepeater}_{rowIdxFieldsRepeater}",
+				Id = $@"spnCompanyResponsibleTitle_{rowIdxFieldGroupsRepeater}_{rowIdxFieldsRepeater}",
 				ValueNode = (() => { return Model.ResponsibleUser.Value.Title; }), 
 				ParentElement = parent
 			};
@@ -182,7 +182,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			{
 				var mvcViewElementNodeIdentifier = new MVCViewElementNodeIdentifier(Model.ResponsibleUser.Value.Title)
 				{
-					Name = @$"spnCompanyResponsibleTitle_{rowIdxFieldGroupsRepeater}_{rowIdxFieldsRepeater}",
+					Name = $@"spnCompanyResponsibleTitle_{rowIdxFieldGroupsRepeater}_{rowIdxFieldsRepeater}",
 				};
 				// The node id name repeats the span's Id exactly, so the rendered element and the
 				// model node can be matched by that one string; keep both formats in step if
@@ -204,7 +204,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow tableRow = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(null)
 			{
 				Controller = this,
-				Id = @$"trRowResponsibleEmail_{rowIdxFieldGroupsRepeater}_{rowIdxFieldsRepeater}",
+				Id = $@"trRowResponsibleEmail_{rowIdxFieldGroupsRepeater}_{rowIdxFieldsRepeater}",
 				ParentElement = parent
 			};
 			tableRow.Cells = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCellCollection();
@@ -224,7 +224,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell mvcViewElementsMVCViewTableCell = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null)
 			{
 				Controller = this,
-				Id = @$"trRowResponsibleEmail_{rowIdxFieldGroupsRepeater}_{rowIdxFieldsRepeater}_tdCellLabel",
+				Id = $@"trRowResponsibleEmail_{rowIdxFieldGroupsRepeater}_{rowIdxFieldsRepeater}_tdCellLabel",
 				CssClass = @"VerticalAlignTop",
 				ParentElement = parent
 			};

@@ -8,6 +8,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Validation;
 
     using Fenlalio.CommonLibrary.Helpers;
@@ -79,7 +80,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 // The label's single format value goes into data-sentencevalues so page scripts
                 // can rebuild the text; a label without a value is sent as an empty string rather
                 // than left out.
-                List <object> sentenceValues = new List<object> { new EasySimpleEntry<string, string>(string.Empty, fieldsRepeaterItem.Value.CurrentFieldLabel.HasValue ? fieldsRepeaterItem.Value.CurrentFieldLabel.Value.ToString() : string.Empty) };
+                List <object> sentenceValues = new List<object> { global::Fenlalio.CommonLibrary.Helpers.StringHelper.Tuple(string.Empty, fieldsRepeaterItem.Value.CurrentFieldLabel.HasValue ? fieldsRepeaterItem.Value.CurrentFieldLabel.Value.ToString() : string.Empty) };
                 lblLinkedinUrlLabel.Attributes["data-sentencevalues"] = sentenceValues.SerializeToHtmlAttribute();
             }
             return lblLinkedinUrlLabel;
@@ -104,7 +105,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 var multipartData = spnLinkedinUrl.Text as StringFormatValueWrapper;
                 foreach (var sentenceValue in multipartData.Values)
                 {
-                    sentenceValues.Add(new EasySimpleEntry<string, string>(string.Empty, sentenceValue.HasValue ? sentenceValue.Value : string.Empty));
+                    sentenceValues.Add(global::Fenlalio.CommonLibrary.Helpers.StringHelper.Tuple(string.Empty, sentenceValue.HasValue ? sentenceValue.Value : string.Empty));
                 }
                 spnLinkedinUrl.Attributes["data-sentencevalues"] = sentenceValues.SerializeToHtmlAttribute();
             }
@@ -170,7 +171,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             {
                 // The one format value is recorded for page scripts, as an empty string when the
                 // label has no value.
-                List <object> sentenceValues = new List<object> { new EasySimpleEntry<string, string>(string.Empty, fieldsRepeaterItem.Value.CurrentFieldLabel.HasValue ? fieldsRepeaterItem.Value.CurrentFieldLabel.Value.ToString() : string.Empty) };
+                List <object> sentenceValues = new List<object> { global::Fenlalio.CommonLibrary.Helpers.StringHelper.Tuple(string.Empty, fieldsRepeaterItem.Value.CurrentFieldLabel.HasValue ? fieldsRepeaterItem.Value.CurrentFieldLabel.Value.ToString() : string.Empty) };
                 lblYouTubeUrlLabel.Attributes["data-sentencevalues"] = sentenceValues.SerializeToHtmlAttribute();
             }
             return lblYouTubeUrlLabel;

@@ -43,7 +43,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                     // Each format argument becomes one entry, and an argument without a value is
                     // written as an empty string rather than null. The entry count therefore
                     // always equals formatProvider.Values.Count.
-                    sentenceValues.Add(new SentenceValueHelper<string, string>(string.Empty, value.HasValue ? value.Value : string.Empty));
+                    sentenceValues.Add(global::Fenlalio.CommonLibrary.Helpers.StringHelper.Tuple(string.Empty, value.HasValue ? value.Value : string.Empty));
                 }
                 result.Attributes["data-sentencevalues"] = global::Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);
             }
@@ -144,7 +144,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             {
                 // The single entry corresponds to the single "{0}" argument. A field label without
                 // a value is sent as an empty string, not as null.
-                global::System.Collections.Generic.List<object> sentenceValues = new global::System.Collections.Generic.List<object>() { new SentenceValueHelper<string, string>(string.Empty, fieldsRepeaterItem.Value.CurrentFieldLabel.HasValue? fieldsRepeaterItem.Value.CurrentFieldLabel.Value.ToString(): string.Empty) };
+                global::System.Collections.Generic.List<object> sentenceValues = new global::System.Collections.Generic.List<object>() { global::Fenlalio.CommonLibrary.Helpers.StringHelper.Tuple(string.Empty, fieldsRepeaterItem.Value.CurrentFieldLabel.HasValue? fieldsRepeaterItem.Value.CurrentFieldLabel.Value.ToString(): string.Empty) };
                 lblTwitterUrlLabelId.Attributes["data-sentencevalues"] = global::Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);
             }
             return result;
@@ -182,7 +182,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 {
                     // Missing argument values are written as empty strings, which keeps the list
                     // the same length as Values.
-                    sentenceValues.Add(new SentenceValueHelper<string, string>(string.Empty, value.HasValue ? value.Value : string.Empty));
+                    sentenceValues.Add(global::Fenlalio.CommonLibrary.Helpers.StringHelper.Tuple(string.Empty, value.HasValue ? value.Value : string.Empty));
                 }
                 result.Attributes["data-sentencevalues"] = global::Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);
             }

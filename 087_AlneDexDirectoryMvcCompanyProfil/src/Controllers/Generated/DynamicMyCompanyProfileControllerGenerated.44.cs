@@ -44,7 +44,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 // label without a value is sent as an empty string, not as null.
                 List<object> _sentenceValues = new List<object>()
                 {
-                new MVCTagCompletitionItemOrSentenceValue<string, string>(string.Empty,
+                global::Fenlalio.CommonLibrary.Helpers.StringHelper.Tuple(string.Empty,
                     fieldsRepeaterItem.Value.CurrentFieldLabel.HasValue ? fieldsRepeaterItem.Value.CurrentFieldLabel.Value.ToString() : string.Empty
                 )
                 };
@@ -89,7 +89,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 {
 
                     _sentenceValues.Add(
-                    new MVCTagCompletitionItemOrSentenceValue<string, string>(string.Empty,
+                    global::Fenlalio.CommonLibrary.Helpers.StringHelper.Tuple(string.Empty,
                         _wrapperValue.HasValue ? _wrapperValue.Value : string.Empty)
                     );
                 }
@@ -190,7 +190,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 // label without a value is sent as an empty string, not as null.
                 List<object> _sentenceValues = new List<object>()
                 {
-                new MVCTagCompletitionItemOrSentenceValue<string, string>(string.Empty,
+                global::Fenlalio.CommonLibrary.Helpers.StringHelper.Tuple(string.Empty,
                     fieldsRepeaterItem.Value.CurrentFieldLabel.HasValue ? fieldsRepeaterItem.Value.CurrentFieldLabel.Value.ToString() : string.Empty
                 )
                 };
@@ -235,7 +235,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 {
 
                     _sentenceValues.Add(
-                    new MVCTagCompletitionItemOrSentenceValue<string, string>(string.Empty,
+                    global::Fenlalio.CommonLibrary.Helpers.StringHelper.Tuple(string.Empty,
                         _wrapperValue.HasValue ? _wrapperValue.Value : string.Empty)
                     );
                 }

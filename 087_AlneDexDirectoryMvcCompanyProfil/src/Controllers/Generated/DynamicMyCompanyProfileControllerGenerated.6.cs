@@ -33,7 +33,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                     , Width=Unit.Parse("80%")
                     , ParentElement=_frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrBusinessCardRow
                 };
-                _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrBusinessCardRowTdBusinessCardCell.AddAttributes["style"] = "padding-bottom:10px";
+                _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrBusinessCardRowTdBusinessCardCell.AddAttributes["style".ToValue()] = "padding-bottom:10px".ToValue();
                 _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrBusinessCardRowTdBusinessCardCell.ChildElements = new MVCViewElementCollection<MVCViewElement>();                 
                 // The content zone must be built before this Add. Otherwise a null field would be
                 // added as the cell's child.
@@ -111,7 +111,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                     , Width=Unit.Parse("20%")
                     , ParentElement=_frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrBusinessCardRow
                 };
-                _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrBusinessCardRowTdProfileInfoCell.AddAttributes["style"] = "padding-bottom:10px";
+                _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrBusinessCardRowTdProfileInfoCell.AddAttributes["style".ToValue()] = "padding-bottom:10px".ToValue();
                 _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrBusinessCardRowTdProfileInfoCell.ChildElements = new MVCViewElementCollection<MVCViewElement>();                 
                 InitializeDUNSGenElement();                            
                 _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrBusinessCardRowTdProfileInfoCell.ChildElements.Add(this._spnDUNSGen);

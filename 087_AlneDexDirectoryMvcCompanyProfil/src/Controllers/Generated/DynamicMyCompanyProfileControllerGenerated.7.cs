@@ -144,9 +144,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 CssClass = "MyCompanyProfileSeparator", 
                 Controller = this, 
                 ParentElement = _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrSeparatorRow0, 
-                ColumnSpan = ((IValueWrapper<Nullable<Int32>>)new IntValueWrapper(2))
+                ColumnSpan = new IntValueWrapper(2)
             };
-            _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrSeparatorRow0TdSeparatorCell.ColumnSpan = ((IValueWrapper<Nullable<Int32>>)new IntValueWrapper(2));
+            _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrSeparatorRow0TdSeparatorCell.ColumnSpan = new IntValueWrapper(2);
         }
     }
     
@@ -190,7 +190,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 Id = "frmMainForm_tblFormContainer_trContentRow_tdLeftColumn_divViewProfilePerspective_tblProfileDetails_trShowCompanyProfileURLRow_tdShowCell", 
                 Controller = this, 
                 ParentElement = _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrShowCompanyProfileURLRow, 
-                ColumnSpan = ((IValueWrapper<Nullable<Int32>>)new IntValueWrapper(2)), 
+                ColumnSpan = new IntValueWrapper(2), 
                 ChildElements = new MVCViewElementCollection<MVCViewElement>()
             };
             // Buttons are added to the cell in this order, so this is the order they render in:
@@ -206,7 +206,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 
             // ColumnSpan is also set in the object initializer above. Both assignments use 2, so
             // changing the span means changing both.
-            _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrShowCompanyProfileURLRowTdShowCell.ColumnSpan = ((IValueWrapper<Nullable<Int32>>)new IntValueWrapper(2));
+            _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrShowCompanyProfileURLRowTdShowCell.ColumnSpan = new IntValueWrapper(2);
         }
     }
     

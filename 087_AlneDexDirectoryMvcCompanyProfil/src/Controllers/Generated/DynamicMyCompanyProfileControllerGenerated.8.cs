@@ -179,7 +179,7 @@ using HtmlAgilityPack;
 				// IValueNode<bool?>; otherwise the "as" cast yields null and reading .Value
 				// throws. HelpText, Title and Text share one wrapper, so changing it changes all
 				// three.
-				_btnShowRUPButton = new MVCViewButton("Directory.CompanyProfiles.DynamicMyCompanyProfile.btnShowRUPButton") { Controller = this, Id = "btnShowRUPButton", CssClass = "btn btn-sm btn-main", IsVisible=new DelegateValueWrapper<bool?>(() => (Model.ShouldDisplayRUES as IValueNode<bool?>).Value) , HelpText = sButtonHelpText, Title = sButtonHelpText, Text = sButtonHelpText};
+				_btnShowRUPButton = new MVCViewButton("Directory.CompanyProfiles.DynamicMyCompanyProfile.btnShowRUPButton") { Controller = this, Id = "btnShowRUPButton", CssClass = "btn btn-sm btn-main", IsVisible=new DelegateValueWrapper<bool?>(() => (Model.ShouldDisplayRUES as Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ValueNodeBase<bool?>).Value) , HelpText = sButtonHelpText, Title = sButtonHelpText, Text = sButtonHelpText};
 				// This branch only runs when Text is a format wrapper. It turns the format
 				// arguments into client-readable pairs for the data-sentencevalues attribute.
 				if(_btnShowRUPButton.Text is StringFormatValueWrapper)
@@ -232,7 +232,7 @@ using HtmlAgilityPack;
 			    _trCompanyProfileURLRow = new MVCViewTableRow()  { Controller = this, Id = "trCompanyProfileURLRow", ParentElement = _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetails };
 				// The row is rendered hidden, so the URL and copy instructions stay out of sight
 				// until something on the page changes this style.
-				_trCompanyProfileURLRow.AddAttributes[ "style" ] = "display:none";
+				_trCompanyProfileURLRow.AddAttributes["style".ToValue()] = "display:none".ToValue();
 				
 				_trCompanyProfileURLRow.Cells = new MVCViewTableCellCollection();
 
@@ -347,7 +347,7 @@ using HtmlAgilityPack;
 			    
 			    _trCompanyProfileURLRowTdURLCellDivURLHelpWrapper = new MVCViewDiv()  { Controller = this, Id = "trCompanyProfileURLRow_tdURLCell_divURLHelpWrapper", ParentElement = _trCompanyProfileURLRowTdURLCell };
 				// The top padding separates the instructions from the URL box above them.
-				_trCompanyProfileURLRowTdURLCellDivURLHelpWrapper.AddAttributes[ "style" ] = "padding-top:10px;";
+				_trCompanyProfileURLRowTdURLCellDivURLHelpWrapper.AddAttributes["style".ToValue()] = "padding-top:10px;".ToValue();
 				
 				_trCompanyProfileURLRowTdURLCellDivURLHelpWrapper.ChildElements = new MVCViewElementCollection< MVCViewElement >();
 

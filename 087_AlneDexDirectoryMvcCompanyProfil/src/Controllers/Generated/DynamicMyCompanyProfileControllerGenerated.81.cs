@@ -37,7 +37,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 		{
 			Controller = this,
 			Id = "frmMainForm_tblFormContainer_trContentRow_tdLeftColumn_divCompanySettingsPerspective_fdsGeneralSettingsFieldSet_tblGeneralSettingsTable_trRow3",
-			IsVisible = new DelegateValueWrapper<bool?>(() => { return (this.Model.CanChangeProfile as ValueNodeBase<bool?>).Value.Value; }),
+			IsVisible = new DelegateValueWrapper<bool?>(() => { return (this.Model.CanChangeProfile as Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ValueNodeBase<bool?>).Value.Value; }),
 			ParentElement = this._frmMainFormTblFormContainerTrContentRowTdLeftColumnDivCompanySettingsPerspectiveFdsGeneralSettingsFieldSetTblGeneralSettingsTable,
 		};
 				// The collection must exist before the cells are added below. Each cell is

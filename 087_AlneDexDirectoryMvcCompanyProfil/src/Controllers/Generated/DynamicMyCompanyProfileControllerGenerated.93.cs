@@ -264,7 +264,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 				Id = string.Format("tdTitleColP2Gen_spnTitleSpan_{0}", rowIdxNewsGrid),
 				ParentElement = titleColColumn,
 				
-				Text = item.HasValue && item.Value.Title.HasValue ? item.Value.Title : default(StringValueWrapper)
+				Text = item.HasValue && item.Value.Title.HasValue ? (IValueWrapper<string>)item.Value.Title : default(StringValueWrapper)
 			};
 			// A formatted title also carries its arguments as a JSON attribute; arguments without
 			// a value are written as empty strings, and every name is empty.

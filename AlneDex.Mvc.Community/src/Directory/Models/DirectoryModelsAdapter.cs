@@ -20,6 +20,20 @@ namespace AlneDex.Mvc.Community.Directory.Models
             target.ExpertiseInfo.Value = source.ExpertiseInfo;
             target.SelectedFiscalYearId.Value = source.SelectedFiscalYearId;
             target.ViewsCounter.Value = source.ViewsCounter;
+            if (source.Ratings != null)
+                target.Ratings.Value = Transform(target.Ratings.Value, source.Ratings);
+            return target;
+        }
+
+        public static CompanyRatingsModel Transform(CompanyRatingsModel target, CompanyRatingsDataContract source)
+        {
+            target = target ?? new CompanyRatingsModel();
+            if (source == null)
+                return target;
+            target.CompanyRating.Value = source.CompanyRating;
+            target.BusinessIndicatorsEnabled.Value = source.BusinessIndicatorsEnabled;
+            target.LatestSubmittedProposal.Value = source.LatestSubmittedProposal;
+            target.LatestAward.Value = source.LatestAward;
             return target;
         }
 
@@ -188,6 +202,199 @@ namespace AlneDex.Mvc.Community.Directory.Models
                 return target;
             foreach (DirectorySearchOptionsDataContract item in source)
                 target.AddChildNode(new DirectorySearchOptionsValueNode(item));
+            return target;
+        }
+
+        public static GetAskForARecommendationPossibleCompaniesFromNetworkQueryResultSetModel Transform(GetAskForARecommendationPossibleCompaniesFromNetworkQueryResultSetModel target, GetAskForARecommendationPossibleCompaniesFromNetworkQueryResultSetDataContract source)
+        {
+            target = target ?? new GetAskForARecommendationPossibleCompaniesFromNetworkQueryResultSetModel();
+            if (source == null)
+                return target;
+            target.CompanyCode.Value = source.CompanyCode;
+            target.CompanyDUNS.Value = source.CompanyDUNS;
+            target.CompanyName.Value = source.CompanyName;
+            target.CompanyVAT.Value = source.CompanyVAT;
+            return target;
+        }
+
+        public static NodeBase<GetAskForARecommendationPossibleCompaniesFromNetworkQueryResultSetModelValueNode> Transform(NodeBase<GetAskForARecommendationPossibleCompaniesFromNetworkQueryResultSetModelValueNode> target, CustomListDataContract<GetAskForARecommendationPossibleCompaniesFromNetworkQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<GetAskForARecommendationPossibleCompaniesFromNetworkQueryResultSetModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+                target.AddChildNode(new GetAskForARecommendationPossibleCompaniesFromNetworkQueryResultSetModelValueNode(Transform(null, item)));
+            target.HasMoreChildNodes = source.HasMoreEntities;
+            return target;
+        }
+
+        public static CompanyProfileGetTopRecomendationsQueryResultSetModel Transform(CompanyProfileGetTopRecomendationsQueryResultSetModel target, CompanyProfileGetTopRecomendationsQueryResultSetDataContract source)
+        {
+            target = target ?? new CompanyProfileGetTopRecomendationsQueryResultSetModel();
+            if (source == null)
+                return target;
+            target.AuthorName.Value = source.AuthorName;
+            target.Content.Value = source.Content;
+            target.DisplayName.Value = source.DisplayName;
+            target.IssueDate.Value = source.IssueDate;
+            target.JobTitle.Value = source.JobTitle;
+            target.Order.Value = source.Order;
+            return target;
+        }
+
+        public static NodeBase<CompanyProfileGetTopRecomendationsQueryResultSetModelValueNode> Transform(NodeBase<CompanyProfileGetTopRecomendationsQueryResultSetModelValueNode> target, CustomListDataContract<CompanyProfileGetTopRecomendationsQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<CompanyProfileGetTopRecomendationsQueryResultSetModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+                target.AddChildNode(new CompanyProfileGetTopRecomendationsQueryResultSetModelValueNode(Transform(null, item)));
+            target.HasMoreChildNodes = source.HasMoreEntities;
+            return target;
+        }
+
+        public static GetCompanyRecommendationsQueryResultSetModel Transform(GetCompanyRecommendationsQueryResultSetModel target, GetCompanyRecommendationsQueryResultSetDataContract source)
+        {
+            target = target ?? new GetCompanyRecommendationsQueryResultSetModel();
+            if (source == null)
+                return target;
+            target.CompanyName.Value = source.CompanyName;
+            target.Content.Value = source.Content;
+            target.DisplayName.Value = source.DisplayName;
+            target.Id.Value = source.Id;
+            target.IsHidden.Value = source.IsHidden;
+            target.IssueDate.Value = source.IssueDate;
+            target.JobTitle.Value = source.JobTitle;
+            return target;
+        }
+
+        public static NodeBase<GetCompanyRecommendationsQueryResultSetModelValueNode> Transform(NodeBase<GetCompanyRecommendationsQueryResultSetModelValueNode> target, CustomListDataContract<GetCompanyRecommendationsQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<GetCompanyRecommendationsQueryResultSetModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+                target.AddChildNode(new GetCompanyRecommendationsQueryResultSetModelValueNode(Transform(null, item)));
+            target.HasMoreChildNodes = source.HasMoreEntities;
+            return target;
+        }
+
+        public static GetCompanyNewsQueryResultSetModel Transform(GetCompanyNewsQueryResultSetModel target, GetCompanyNewsQueryResultSetDataContract source)
+        {
+            target = target ?? new GetCompanyNewsQueryResultSetModel();
+            if (source == null)
+                return target;
+            target.AttachedFileKey.Value = source.AttachedFileKey;
+            target.AttachedFileName.Value = source.AttachedFileName;
+            target.Content.Value = source.Content;
+            target.Id.Value = source.Id;
+            target.PublishDate.Value = source.PublishDate;
+            target.Title.Value = source.Title;
+            target.Type.Value = source.Type;
+            return target;
+        }
+
+        public static NodeBase<GetCompanyNewsQueryResultSetModelValueNode> Transform(NodeBase<GetCompanyNewsQueryResultSetModelValueNode> target, CustomListDataContract<GetCompanyNewsQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<GetCompanyNewsQueryResultSetModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+                target.AddChildNode(new GetCompanyNewsQueryResultSetModelValueNode(Transform(null, item)));
+            target.HasMoreChildNodes = source.HasMoreEntities;
+            return target;
+        }
+
+        public static GetCompanyFeedbacksByCompanyQueryResultSetModel Transform(GetCompanyFeedbacksByCompanyQueryResultSetModel target, GetCompanyFeedbacksByCompanyQueryResultSetDataContract source)
+        {
+            target = target ?? new GetCompanyFeedbacksByCompanyQueryResultSetModel();
+            if (source == null)
+                return target;
+            target.ActNumber.Value = source.ActNumber;
+            target.CompanyAuthorCode.Value = source.CompanyAuthorCode;
+            target.EndDate.Value = source.EndDate;
+            target.Id.Value = source.Id;
+            target.IssueDate.Value = source.IssueDate;
+            target.ProcedureRequestReference.Value = source.ProcedureRequestReference;
+            target.ProcurementContractReference.Value = source.ProcurementContractReference;
+            target.State.Value = source.State;
+            target.Type.Value = source.Type;
+            return target;
+        }
+
+        public static NodeBase<GetCompanyFeedbacksByCompanyQueryResultSetModelValueNode> Transform(NodeBase<GetCompanyFeedbacksByCompanyQueryResultSetModelValueNode> target, CustomListDataContract<GetCompanyFeedbacksByCompanyQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<GetCompanyFeedbacksByCompanyQueryResultSetModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+                target.AddChildNode(new GetCompanyFeedbacksByCompanyQueryResultSetModelValueNode(Transform(null, item)));
+            target.HasMoreChildNodes = source.HasMoreEntities;
+            return target;
+        }
+
+        public static NewsModel Transform(NewsModel target, NewsDataContract source)
+        {
+            target = target ?? new NewsModel();
+            if (source == null)
+                return target;
+            target.Id.Value = source.Id;
+            target.VersionNumber.Value = source.VersionNumber;
+            target.AttachedFileKey.Value = source.AttachedFileKey;
+            target.AttachedFileName.Value = source.AttachedFileName;
+            target.Content.Value = source.Content;
+            target.ProfileId.Value = source.ProfileId;
+            target.PublishDate.Value = source.PublishDate;
+            target.Title.Value = source.Title;
+            target.Type.Value = source.Type;
+            return target;
+        }
+
+        public static NodeBase<NewsModelValueNode> Transform(NodeBase<NewsModelValueNode> target, CustomListDataContract<NewsDataContract> source)
+        {
+            target = target ?? new NodeBase<NewsModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+                target.AddChildNode(new NewsModelValueNode(Transform(null, item)));
+            target.HasMoreChildNodes = source.HasMoreEntities;
+            return target;
+        }
+
+        public static CertificationModel Transform(CertificationModel target, CertificationDataContract source)
+        {
+            target = target ?? new CertificationModel();
+            if (source == null)
+                return target;
+            target.Id.Value = source.Id;
+            target.VersionNumber.Value = source.VersionNumber;
+            target.IssuedBy.Value = source.IssuedBy;
+            target.LogoImageKey.Value = source.LogoImageKey;
+            target.LogoImageName.Value = source.LogoImageName;
+            target.Name.Value = source.Name;
+            target.ProfileId.Value = source.ProfileId;
+            target.ValidTo.Value = source.ValidTo;
+            return target;
+        }
+
+        public static NodeBase<CertificationModelValueNode> Transform(NodeBase<CertificationModelValueNode> target, CustomListDataContract<CertificationDataContract> source)
+        {
+            target = target ?? new NodeBase<CertificationModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+                target.AddChildNode(new CertificationModelValueNode(Transform(null, item)));
+            target.HasMoreChildNodes = source.HasMoreEntities;
+            return target;
+        }
+
+        public static NodeBase<CompanyNewsTypeValueNode> Transform(NodeBase<CompanyNewsTypeValueNode> target, CustomListDataContract<CompanyNewsTypeDataContract> source)
+        {
+            target = target ?? new NodeBase<CompanyNewsTypeValueNode>();
+            if (source == null)
+                return target;
+            foreach (CompanyNewsTypeDataContract item in source)
+                target.AddChildNode(new CompanyNewsTypeValueNode(item));
             return target;
         }
     }

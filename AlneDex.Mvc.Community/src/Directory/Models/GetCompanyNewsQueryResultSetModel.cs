@@ -10,6 +10,8 @@ namespace AlneDex.Mvc.Community.Directory.Models
         public GetCompanyNewsQueryResultSetModel()
         {
             AddChildNode(AttachedFileKey = new StringValueNode());
+            AddChildNode(AttachedFileName = new StringValueNode());
+            AddChildNode(Content = new StringValueNode());
             AddChildNode(Id = new Int64ValueNode());
             AddChildNode(PublishDate = new DateTimeValueNode());
             AddChildNode(Title = new StringValueNode());
@@ -17,6 +19,8 @@ namespace AlneDex.Mvc.Community.Directory.Models
         }
 
         public virtual StringValueNode AttachedFileKey { get; protected set; }
+        public virtual StringValueNode AttachedFileName { get; protected set; }
+        public virtual StringValueNode Content { get; protected set; }
         public virtual Int64ValueNode Id { get; protected set; }
         public virtual DateTimeValueNode PublishDate { get; protected set; }
         public virtual StringValueNode Title { get; protected set; }

@@ -51,5 +51,29 @@ namespace AlneDex.Mvc.Community.Tendering.Models
             target.OrderParam.Value = source.OrderParam;
             return target;
         }
+
+        public static GetAssociatedProceduresByCompanyGroupCodeQueryResultSetModel Transform(GetAssociatedProceduresByCompanyGroupCodeQueryResultSetModel target, GetAssociatedProceduresByCompanyGroupCodeQueryResultSetDataContract source)
+        {
+            target = target ?? new GetAssociatedProceduresByCompanyGroupCodeQueryResultSetModel();
+            if (source == null)
+                return target;
+            target.Reference.Value = source.Reference;
+            target.Description.Value = source.Description;
+            target.Buyer.Value = source.Buyer;
+            target.Type.Value = source.Type;
+            target.ContractNoticeUniqueIdentifier.Value = source.ContractNoticeUniqueIdentifier;
+            return target;
+        }
+
+        public static NodeBase<GetAssociatedProceduresByCompanyGroupCodeQueryResultSetModelValueNode> Transform(NodeBase<GetAssociatedProceduresByCompanyGroupCodeQueryResultSetModelValueNode> target, CustomListDataContract<GetAssociatedProceduresByCompanyGroupCodeQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<GetAssociatedProceduresByCompanyGroupCodeQueryResultSetModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+                target.AddChildNode(new GetAssociatedProceduresByCompanyGroupCodeQueryResultSetModelValueNode(Transform(null, item)));
+            target.HasMoreChildNodes = source.HasMoreEntities;
+            return target;
+        }
     }
 }

@@ -44,5 +44,7 @@ namespace Fenlalio.CommonLibrary.Messages
         GLOBAL_INFO = Info,
         // The contract execution plan dialog's own checks (a date taken, a percentage out of order).
         InternalValidation = Validation,
+        // The my company profile's notices (the company not yet active ...).
+        Notice = Info,
     }
 }

@@ -14,6 +14,7 @@ namespace AlneDex.Mvc.Community.Directory.Models.Generated
             AddChildNode(ExpertiseInfo = new StringValueNode());
             AddChildNode(Id = new Int64ValueNode());
             AddChildNode(News = new NewsModelValueNodeCollectionValueNode());
+            AddChildNode(Ratings = new CompanyRatingsModelValueNode());
             AddChildNode(SelectedFiscalYearId = new Int64ValueNode());
             AddChildNode(ViewsCounter = new Int32ValueNode());
         }
@@ -22,6 +23,7 @@ namespace AlneDex.Mvc.Community.Directory.Models.Generated
         public virtual StringValueNode ExpertiseInfo { get; protected set; }
         public virtual Int64ValueNode Id { get; protected set; }
         public virtual NewsModelValueNodeCollectionValueNode News { get; protected set; }
+        public virtual CompanyRatingsModelValueNode Ratings { get; protected set; }
         public virtual Int64ValueNode SelectedFiscalYearId { get; protected set; }
         public virtual Int32ValueNode ViewsCounter { get; protected set; }
     }

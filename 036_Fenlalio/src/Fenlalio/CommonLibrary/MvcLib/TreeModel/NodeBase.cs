@@ -19,6 +19,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         public INodeIdentifier NodeId { get; set; }
 
+        /// <summary>A new identifier of this node for a view element (the caller names it after the element and sets it as NodeId).</summary>
+        public MVCViewElementNodeIdentifier CreateNodeIdentifier()
+        {
+            return new MVCViewElementNodeIdentifier(this);
+        }
+
         public NodeBase ParentNode { get; set; }
 
         public List<INode> ChildNodes

@@ -36,6 +36,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Automatic = Auto,
         // Opens below or above its select, as the room allows.
         DropDownOrDropUp = Auto,
+        // The my company profile's partner type list opens downwards.
+        TopToBottom = Down,
         // A plain list opening where the browser puts it.
         Normal = Default,
         Undefined = Default,

@@ -11,7 +11,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             /// <summary>A coloured block (the page's style gives the colour).</summary>
             FillColor,
             /// <summary>An image repeated across the filled part.</summary>
-            FillImage
+            FillImage,
+            /// <summary>The my company profile's completeness bar: filled with the colour up to its percentage.</summary>
+            FILLUP = FillColor
         }
 
         public MVCViewPercentageBar()

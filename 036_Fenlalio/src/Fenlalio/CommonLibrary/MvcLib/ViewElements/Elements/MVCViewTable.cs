@@ -43,10 +43,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public override System.Web.UI.WebControls.Unit Width { get; set; }
 
+        /// <summary>The table's height (none when empty).</summary>
+        public System.Web.UI.WebControls.Unit Height { get; set; }
+
         protected override void WriteAttributes(System.IO.TextWriter writer)
         {
             base.WriteAttributes(writer);
             WriteAttribute(writer, "width", Width.IsEmpty ? null : Width.ToString());
+            WriteAttribute(writer, "height", Height.IsEmpty ? null : Height.ToString());
         }
     }
 }

@@ -9,6 +9,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        public MVCViewTableHeaderRow(string screenCode) : base(screenCode)
+        {
+        }
+
         public MVCViewTableHeaderRow(MVCViewTable table, string screenCode) : base(screenCode)
         {
             Table = table;

@@ -184,5 +184,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         InterfaceElement,
         Source,
         GUI,
+        // The my company profile's sub menu folders: their captions are labels.
+        Caption = Label,
     }
 }
