@@ -16,7 +16,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
     /// title, attributes and triggers (onclick, onchange, onkeypress), its text and then its
     /// instructions (scripts after the tag). A hidden element (IsVisible false) renders nothing.
     /// </summary>
-    public class MVCViewElement
+    public class MVCViewElement : MVCLocalizableViewElement
     {
         public MVCViewElement()
         {
@@ -24,6 +24,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
             OnClick = new MVCViewElementTriggerCollection();
             OnChange = new MVCViewElementTriggerCollection();
             OnKeyPress = new MVCViewElementTriggerCollection();
+            OnMouseHover = new MVCViewElementTriggerCollection();
             Instructions = new MVCViewElementCollection();
         }
 
@@ -81,8 +82,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
 
         public IValueWrapper<int> DisabledElemNumOfCharsToDisplay { get; set; }
 
-        public IValueWrapper<string> Text { get; set; }
-
         public IValueWrapper<string> Title { get; set; }
 
         public IValueWrapper<string> HelpText { get; set; }
@@ -115,6 +114,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         public MVCViewElementTriggerCollection OnChange { get; private set; }
 
         public MVCViewElementTriggerCollection OnKeyPress { get; private set; }
+
+        /// <summary>What the element does when the pointer comes over it (a quick preview).</summary>
+        public MVCViewElementTriggerCollection OnMouseHover { get; private set; }
 
         public MVCViewElementCollection Instructions { get; private set; }
 
@@ -171,6 +173,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
             WriteAttribute(writer, "onclick", OnClick.ToScript());
             WriteAttribute(writer, "onchange", OnChange.ToScript());
             WriteAttribute(writer, "onkeypress", OnKeyPress.ToScript());
+            WriteAttribute(writer, "onmouseover", OnMouseHover.ToScript());
             WriteAttribute(writer, "data-contextvar", ContextVarId);
             WriteAttribute(writer, "data-context", ContextId);
             if (Display == MVCViewElementDisplay.Hidden)

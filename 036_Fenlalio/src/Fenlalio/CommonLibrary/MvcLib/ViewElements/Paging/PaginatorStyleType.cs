@@ -79,5 +79,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // style's number as the buyer's screen has it (0 rows on demand, 1 numbered pages).
         PAGINATION = Infinite,
         SCROLLING = Numeric,
+        // The directory's business indicators: paging style 0 is SimpleList (rows on demand) and 1
+        // PageNumbers (numbered pages).
+        SimpleList = Infinite,
+        PageNumbers = Numeric,
     }
 }

@@ -51,5 +51,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         /// <summary>A saved search of the supplier's financial document management screen (as the buyer's screen saves
         /// them, SYSTEM: the folder that resets the whole screen).</summary>
         User = System,
+        /// <summary>A folder the user made (the directory's business indicators take the query builder path for it).</summary>
+        UserFolder = Custom,
     }
 }
