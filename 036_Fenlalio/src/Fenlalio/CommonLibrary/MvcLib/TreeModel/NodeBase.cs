@@ -62,9 +62,23 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         /// <summary>Asked for, but not blocking when empty.</summary>
         public bool IsSemiRequired { get; set; }
 
-        public ValueNodes.DecimalValueNode MaxValue { get; set; }
+        private ValueNodes.DecimalValueNode _maxValue;
 
-        public ValueNodes.DecimalValueNode MinValue { get; set; }
+        private ValueNodes.DecimalValueNode _minValue;
+
+        /// <summary>The bounds the value is checked against: an empty node (no value) until one is set, as the screens
+        /// ask a node's bound for HasValue.</summary>
+        public ValueNodes.DecimalValueNode MaxValue
+        {
+            get { return _maxValue ?? (_maxValue = new ValueNodes.DecimalValueNode(null)); }
+            set { _maxValue = value; }
+        }
+
+        public ValueNodes.DecimalValueNode MinValue
+        {
+            get { return _minValue ?? (_minValue = new ValueNodes.DecimalValueNode(null)); }
+            set { _minValue = value; }
+        }
 
         public INodeValidator Validator { get; set; }
 
