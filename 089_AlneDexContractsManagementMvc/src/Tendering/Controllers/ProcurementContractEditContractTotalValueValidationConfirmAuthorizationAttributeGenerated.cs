@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.MvcLib.Authorization;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Services.Authorization;
 using Fenlalio.CommonLibrary.MvcLib;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;

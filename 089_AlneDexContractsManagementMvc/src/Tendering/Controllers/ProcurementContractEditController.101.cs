@@ -7,23 +7,14 @@ using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.ContractsManagement.Entities;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.ContractsManagement.Services.Contracts.DataContracts;
 using AlneDex.DataSheetManager;
-using AlneDex.Mvc.Business.Common;
-using AlneDex.Mvc.Community.Services.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
-using AlneDex.Mvc.Marketplace.Services.Controllers.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.DataContracts;
 using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Common;
-using Fenlalio.CommonLibrary.MvcLib.DataExpressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Internal;
 using Fenlalio.ReferenceData.Entities;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers

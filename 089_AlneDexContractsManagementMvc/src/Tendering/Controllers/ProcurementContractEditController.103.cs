@@ -6,11 +6,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     using System.Web.Mvc;
     using System.Web.UI;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.MvcCommon;
     using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.SubTreeModel;
-    using Mvc.SubTreeModel.SubTreeControls;
 
     /* This code is provided as a one-time generation optimized for user modification.
      * To re-generate the base, please remove the ProcurementContractEditController's function contents. */ 

@@ -1,9 +1,6 @@
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcBase.BaseControllers;
-using Fenlalio.CommonLibrary.MvcBase.Results;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using AlneDex.Services.Marketplace.Contracts;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

@@ -1,26 +1,18 @@
-using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.DataSheetManager.MVC;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Mvc.Marketplace.Helpers;
-using AlneDex.Services.Contracts.Helpers;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.ReferenceData.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Documents.Models;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Documents.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Documents.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Documents.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
@@ -28,14 +20,10 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using System;
-using Fenlalio.CommonLibrary.MvcLib.GridModel.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Links;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Views;
 using System.Collections.Generic;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

@@ -17,7 +17,6 @@ using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.Helpers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.ContractsManagement.Mvc.Tendering.Models.ReferenceData;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

@@ -6,32 +6,20 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 	using System.Web.Mvc;
 	using AlneDex.ContractsManagement.Mvc.Helpers;
 	using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
-	using AlneDex.ContractsManagement.Mvc.Tendering.MVCModels;
 	using AlneDex.ContractsManagement.Services.Contracts.Tendering;
 	using AlneDex.Mvc.Marketplace.Helpers;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
 	using AlneDex.Services.Community.Contracts;
 	using AlneDex.Services.Marketplace.Contracts;
 	using AlneDex.Services.Marketplace.Contracts.Tendering;
-	using Fenlalio.CommonLibrary.DataContracts;
-	using Fenlalio.CommonLibrary.Logging;
 	using Fenlalio.CommonLibrary.Messages;
-	using Fenlalio.CommonLibrary.MVCModel.NodeOperations;
 	using Fenlalio.CommonLibrary.MvcLib;
-	using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
-	using Fenlalio.CommonLibrary.MvcLib.ModelBinders.Providers;
-	using Fenlalio.CommonLibrary.MvcLib.ModelBinders.Validation;
-	using Fenlalio.CommonLibrary.MvcLib.NLogger;
-	using Fenlalio.CommonLibrary.MvcLib.Security.Authorization;
-	using Fenlalio.CommonLibrary.MvcLib.Security.MapperResults;
-	using Fenlalio.CommonLibrary.MvcLib.ServicesConfiguration;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.MvcLib.Web.Controllers;
 	using Fenlalio.CommonLibrary.SOA;
 
 	/// <summary>

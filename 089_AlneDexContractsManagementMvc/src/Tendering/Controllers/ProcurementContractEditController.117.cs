@@ -10,15 +10,9 @@ using System;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.PaymentGateway.Services.Contracts;
-using AlneDex.Services.Marketplace.Contracts.SupplierManagement;
-using Fenlalio.CommonLibrary.MVCLib;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.Services.Community.Contracts.Marketplace;
 using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.Mvc.Community.Marketplace.Models;
-using Fenlalio.ReferenceData.Mvc.Controllers;
 using AlneDex.ContractsManagement.Entities.Tendering;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers

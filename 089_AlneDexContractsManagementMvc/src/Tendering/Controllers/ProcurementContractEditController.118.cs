@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Fenlalio.CommonLibrary.MvcLib.Base;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
@@ -16,8 +13,6 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AmortizationPlan = AlneDex.Mvc.Marketplace.Tendering.Models.AmortizationPlanModelValueNode;
 using ContractInvoice = AlneDex.Mvc.Marketplace.Tendering.Models.ContractInvoiceModelValueNode;
-using AlneDex.BLTemplate.Mvc.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
     public partial class ProcurementContractEditController : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated.ProcurementContractEditControllerGenerated

@@ -1,7 +1,5 @@
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Comparers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;

@@ -1,7 +1,6 @@
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-using AlneDex.Mvc.Marketplace.Models.Tendering.StepManager;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

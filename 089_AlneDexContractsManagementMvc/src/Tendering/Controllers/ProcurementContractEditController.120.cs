@@ -3,30 +3,17 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.ContractsManagement.Mvc.BLTemplates.Settings.Tendering;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
 using AlneDex.Mvc.Community.SupportData.Models;
-using AlneDex.Mvc.Marketplace.Documents.Settings;
-using AlneDex.Mvc.Marketplace.Procurement;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.BuyerContractController;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Community.Contracts.SupportData;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Procedures;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Procedures.Exceptions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Options;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
-using Fenlalio.CommonLibrary.Services.Contracts.Util;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Exceptions;
-using Fenlalio.CommonLibrary.SOA.Util;
-using Config = Fenlalio.CommonLibrary.MvcBase.Configuration.Config;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

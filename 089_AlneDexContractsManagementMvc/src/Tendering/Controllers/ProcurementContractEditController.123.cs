@@ -12,9 +12,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.ExpressionsMetaModel.Enumerations;
-	using Fenlalio.CommonLibrary.MvcLib.ExpressionsMetaModel.Interfaces;
-	using Fenlalio.CommonLibrary.MvcLib.Providers;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;

@@ -3,27 +3,18 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 
-using Fenlalio.CommonLibrary.MvcBase.ViewModels;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.MetaModel.MetaModelLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.RequestContexts;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewTempModel;
-using Fenlalio.CommonLibrary.MvcLib.Models.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
 
-using Expr = Fenlalio.CommonLibrary.MvcLib.Models.Expressions.Expr;
-using ElementAccessor = Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementAccessor;
-using MVCSelectElementBase = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Base.MVCSelectElementBase<long?>;
 using BPINModel = AlneDex.Mvc.Marketplace.ExternalIntegration.Models.BPINItemModel;
 using BPINModelValueNode = AlneDex.Mvc.Marketplace.ExternalIntegration.Models.BPINItemModelValueNode;
 using ContractBPINItemsNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Marketplace.ExternalIntegration.Models.BPINItemModelValueNode>;
-using ApplicationContext = Fenlalio.CommonLibrary.MvcLib.RequestContexts.ApplicationContext;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

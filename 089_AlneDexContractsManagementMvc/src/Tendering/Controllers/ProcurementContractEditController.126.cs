@@ -2,16 +2,12 @@ using System;
 using System.Linq;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.PluginModels;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
-using AlneDex.ContractsManagement.Mvc.Tendering.Helpers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
-using AlneDex.ContractsManagement.Mvc.Plugins;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers

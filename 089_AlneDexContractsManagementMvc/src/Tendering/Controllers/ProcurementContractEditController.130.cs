@@ -4,7 +4,6 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Attributes;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using AlneDex.ContractsManagement.Entities.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
@@ -12,8 +11,6 @@ using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.ContractsManagement.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibraryQueryComposer;
-using Fenlalio.CommonLibrary.ReferenceDataModule.ReferenceDataModuleService;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers

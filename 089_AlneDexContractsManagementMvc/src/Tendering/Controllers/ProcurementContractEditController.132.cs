@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ExampleBasic;
 using System.Web.Mvc;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
@@ -8,25 +7,13 @@ using System.Web.UI;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-using Fenlalio.CommonLibrary.Common.Utils;
 using AlneDex.ContractsManagement.Entities;
-using Fenlalio.CommonLibrary.DocumentsManager.MetaModels.Json;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
-using Fenlalio.Archive.Client;
-using Fenlalio.CommonLibrary.Services.Contracts.Submission;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ExampleBasic.AbstractClasses;
-using Fenlalio.Translator.Mvc.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Validators;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.ReferenceData.Services.Contracts.ReferenceData;
 using Fenlalio.CommonLibrary.MvcLib;
-using AlneDex.Services.Marketplace.Contracts.TenderingSupport.Reports;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using AlneDex.ContractsManagement.Services.Contracts.BlTemplates;
 
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers

@@ -1,36 +1,27 @@
-using AlneDex.ContractsManagement.Entities.Tendering.General;
 using AlneDex.ContractsManagement.Mvc.Helpers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Tendering.ViewElements;
 using AlneDex.ContractsManagement.Services.Contracts.Financial;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Guaranting.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.References.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.ReferenceData.Mvc.Models;
 using System;
-using Fenlalio.CommonLibrary.Common.Base;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Messages;
 using System.Collections.Generic;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
-using AlneDex.CommonBusiness.Mvc.Controls;
 using Fenlalio.CommonLibrary.MvcLib;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
 using Newtonsoft.Json;
-using AlneDex.ContractsManagement.Mvc.Tendering.Initializers;
-using AlneDex.ContractsManagement.Mvc.Helpers.FormModels;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using System.Web.UI;
 using AlneDex.ContractsManagement.Services.Contracts.Financial.Generated;
-using AlneDex.BLTemplate.Services.Contracts.Financial;
 using System.ServiceModel;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering.Generated;
-using AlneDex.ContractsManagement.Mvc.Finance.ViewElements.AiForm;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

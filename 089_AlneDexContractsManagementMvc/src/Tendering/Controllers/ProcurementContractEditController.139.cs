@@ -13,7 +13,6 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.MvcLib.Caching;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers

@@ -2,19 +2,10 @@ using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
 using System;
-using System.Web.Http;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.ComponentModel.Factories;
-using Fenlalio.CommonLibrary.MvcLib.ControllerFilters;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ModelBindingHelper;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.PageModel;
-using Fenlalio.CommonLibrary.MvcLib.Resourceful.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.Services.Contracts.Localization;
-using IHttpController = System.Web.Http.Controllers.IHttpController;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

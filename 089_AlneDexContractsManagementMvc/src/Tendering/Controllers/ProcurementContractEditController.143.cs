@@ -10,34 +10,21 @@ using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using System.Web.Mvc;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
-using AlneDex.Services.Marketplace.Contracts.DataContracts.Tendering.XmlContracts;
-using AlneDex.Mvc.Marketplace.Enums;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Services.Marketplace.Contracts.DataContracts.Tendering;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using System.Xml.Serialization;
-using AlneDex.Services.Marketplace.Contracts.Enums;
 using System.Web;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using AlneDex.Mvc.Marketplace.ExternalIntegration.Controllers.Generated;
-using Fenlalio.Translator.Services.Contracts.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Scenarios;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.UpdtateProfile;
-using AlneDex.Services.Marketplace.Contracts.DataContracts.Tendering.Filters;
 using System.Dynamic;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.DataContracts;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.CollectionViews;
-using AlneDex.Mvc.Marketplace.Components;
-using AlneDex.Archive.Client.Controllers;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers {
     #region ProcurementContractEditController
 	public partial class ProcurementContractEditController : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated.ProcurementContractEditControllerGenerated {

@@ -1,4 +1,3 @@
-using AlneDex.ContractsManagement.Entities.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
@@ -11,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using AlneDex.Mvc.Marketplace.Models.Procedure;
 using AlneDex.ContractsManagement.Entities;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers

@@ -2,8 +2,6 @@ using AlneDex.Services.Community.Contracts.SimpleQuestionnaire;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.Security;
-using AlneDex.Services.Community.Contracts.Certificate;
 using System;
 using System.Linq;
 using System.Web.UI;

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ServicesAccessLayer;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -8,8 +7,6 @@ using Generated = AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generate
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.PortalFramework;
-using Fenlalio.CommonLibrary.DotNetExtensions;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers

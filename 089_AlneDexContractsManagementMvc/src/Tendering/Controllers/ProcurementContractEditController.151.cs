@@ -5,35 +5,22 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     using System.Web.UI;
 
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.ValueWrappers;
-    using AlneDex.Mvc.Tendering.Converters.ValueWrappers;
-    using AlneDex.Services.Marketplace.Contracts.Tendering.EnvelopeOpenings;
-    using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
     using AlneDex.ContractsManagement.Mvc.Helpers;
     using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-    using Fenlalio.CommonLibrary.Common.Logging;
-    using Fenlalio.CommonLibrary.Common.ValueWrappers;
     using Fenlalio.CommonLibrary.Messages;
-    using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Documents.MetaModel;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.Localization;
     using Fenlalio.ReferenceData.Mvc.Core.Models;
     using Fenlalio.Translator.Services.Contracts.Core;
-    using AlneDex.ContractsManagement.Mvc.Tendering.Models.ValueWrappers;
     using AlneDex.ContractsManagement.Services.Contracts.Tendering;
     using Fenlalio.ReferenceData.Services.Contracts.Core;
-    using Fenlalio.Translator.Services.Contracts.Core.Models;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
-    using AlneDex.Services.Marketplace.Contracts.Tendering.Payments;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
 
     /// <summary>

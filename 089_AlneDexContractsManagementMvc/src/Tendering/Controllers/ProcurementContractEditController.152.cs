@@ -3,18 +3,12 @@ using System.Web;
 using System.Web.Mvc;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-using Fenlalio.CommonLibrary.Mvc.BaseLogic.Attributes;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.ContractsManagement.Services.Contracts.Tendering.FilesBase.Upload;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Services.Contracts.Tendering.ContractBL;
 using System.Security.Cryptography;
-using AlneDex.ContractsManagement.Services.Contracts.Tendering.DataContract.ExternalIntegration;
 using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
-using AlneDex.Mvc.Marketplace.Controllers;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using System.Linq.Expressions;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers

@@ -2,7 +2,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers {
     using System.Linq;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Messages;
-    using AlneDex.BLTemplate.Mvc.Helpers;
     using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
     using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 

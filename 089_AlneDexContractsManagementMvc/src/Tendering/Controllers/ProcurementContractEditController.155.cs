@@ -1,13 +1,7 @@
-using AutoMapper;
 using Newtonsoft.Json;
-using AlneDex.BLTemplate.Mvc.Controllers.Tendering;
 using AlneDex.ContractsManagement.Mvc.Helpers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Services.Contracts.Commands;
-using AlneDex.ContractsManagement.Services.Contracts.Dtos;
-using AlneDex.ContractsManagement.Services.Contracts.Dtos.Generated;
-using AlneDex.ContractsManagement.Services.Contracts.Queries;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
 using System.Linq;

@@ -2,7 +2,6 @@ using System.Linq;
 using System.Web.Mvc;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.Common.Utility;
 using Fenlalio.CommonLibrary.Messages;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
@@ -10,8 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.BLTemplate.Mvc.Helpers;
-using Fenlalio.CommonLibrary.Messages.Localization;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers

@@ -5,28 +5,17 @@ using System.Web;
 using System.Web.Mvc;
 using Newtonsoft.Json;
 using AlneDex.Archive.Client;
-using AlneDex.BLTemplate.Mvc.Services;
-using AlneDex.CommonBusiness.Mvc.Services;
-using AlneDex.CommonBusiness.Mvc.Services.Events;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.Entities.Community.Community;
-using AlneDex.Entities.Marketplace.Marketplace;
-using AlneDex.Entities.Marketplace.ProcurementProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.PaymentGateway.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Common;
-using AlneDex.Services.Marketplace.Contracts.ProcurementProcedureProfile;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.Guard;
-using Fenlalio.CommonLibrary.MvcLib.Interfaces.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.ReferenceData.Entities.API.Content;
-using Fenlalio.ReferenceData.Services.Contracts.API.Content;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

@@ -1,77 +1,24 @@
-using Fenlalio.CommonLibrary.Common.Exceptions;
 
 #region
 
 using System.Web.Mvc;
-using AlneDex.ContractsManagement.Mvc.Common.Controllers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using System.Linq;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.EventArguments.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generated;
-using AlneDex.BLTemplate.Mvc.Helpers;
-using Fenlalio.CommonLibrary.Common.BusinessFlowEngine.Context;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.StoredProcedureExecutor;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Common.Providers;
-using Fenlalio.CommonLibrary.MvcBase.SecurityManager;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.EnumerationUtilities;
-using Fenlalio.CommonLibrary.MvcLib.ExecutableInvocation;
-using Fenlalio.CommonLibrary.MvcLib.ExecutableInvocation.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ExecutableInvocation.InvocationParameters;
-using Fenlalio.CommonLibrary.MvcLib.ExecutableInvocation.InvocationParameters.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ExecutableInvocation.InvocationRequests;
-using Fenlalio.CommonLibrary.MvcLib.ExecutableInvocation.InvocationRequests.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ExecutableInvocation.InvocationResults;
-using Fenlalio.CommonLibrary.MvcLib.ExecutableInvocation.InvocationResults.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Context;
-using Fenlalio.CommonLibrary.MvcLib.ModalComponents;
-using Fenlalio.CommonLibrary.MvcLib.ModelForward;
-using Fenlalio.CommonLibrary.MvcLib.PortingUtilities;
-using Fenlalio.CommonLibrary.MvcLib.ResultSetModels;
-using Fenlalio.CommonLibrary.MvcLib.SelectionList;
-using Fenlalio.CommonLibrary.MvcLib.ValidationMetadata;
-using Fenlalio.CommonLibrary.MvcLib.ViewComponents;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.EventArguments;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Groups.TabGroups;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Client;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.Services.Contracts.Foundation.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.Foundation.Models.FilterOperator;
-using Fenlalio.CommonLibrary.Services.Contracts.Search;
-using Fenlalio.ReferenceData.Mvc.Common.Controllers;
 using System;
-using Fenlalio.CommonLibrary.MetaModels.BasePType;
-using Fenlalio.ReferenceData.Mvc.Common.Utilities;
-using SW.Exceptions;
-using Fenlalio.ReferenceData.Mvc.Common.Providers;
-using Fenlalio.CommonLibrary.DocumentsManager.Common;
-using AlneDex.ContractsManagement.Mvc.Common.Pages;
-using AlneDex.ContractsManagement.Mvc.Common.ViewComponents;
-using AlneDex.ContractsManagement.Mvc.Common.ViewComponents.Generated;
-using AlneDex.ContractsManagement.Mvc.Tendering.Pages.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Buyer;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Buyer.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Contracts;
-using SW.Extensions.Core.Extensions;
-using SW.Logger;
-using Fenlalio.CommonLibrary.Common.Extensions.Core.Extensions;
-using Fenlalio.CommonLibrary.Services.Contracts.Documents.ObjectTypes;
-using AlneDex.BLTemplate.Mvc.Helpers.Generated;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Contracts.Generated;
 
 #endregion
 

@@ -2,24 +2,18 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
 	using System.Web;
 	using System.Web.Mvc;
-	using Fenlalio.CommonLibrary.MvcLib.Factories;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
 	using AlneDex.ContractsManagement.Services.Contracts;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Common.Tokens;
 	using System.Security.Authentication;
 	using System.Security.Principal;
-	using Fenlalio.CommonLibrary.Common.Utils;
-	using AlneDex.Mvc.Marketplace.Models;
-	using System.ComponentModel.DataAnnotations;
 	using Newtonsoft.Json;
 	using AlneDex.Mvc.Marketplace;
     using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
     using AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions;
     using AlneDex.ContractsManagement.Mvc.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.Documents.Factories;
 
 	public partial class ProcurementContractEditController : ProcurementContractEditControllerGenerated
 	{

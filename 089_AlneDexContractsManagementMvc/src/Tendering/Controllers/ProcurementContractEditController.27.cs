@@ -3,21 +3,13 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using AlneDex.Services.Community.Contracts.Users;
-using AlneDex.Services.Marketplace.Contracts.Procedures.Generated;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Services.Archive.Contracts.Documents;
-using AlneDex.Services.Marketplace.Contracts.Procedures;
-using AlneDex.ContractsManagement.Entities.ProcurementContract.States;
-using Fenlalio.CommonLibrary.Enums.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities.Generated;
 using MessageType = Fenlalio.CommonLibrary.Messages.MessageType;
 using TreeModel = Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Web.Mvc;
 
-using AlneDex.Mvc.Marketplace.Marketplace.Controllers.Generated;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.Common.List;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

@@ -11,15 +11,11 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Mvc.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using AlneDex.DataSheetManager.Mvc.Flow;
-using AlneDex.BLTemplate.Mvc.Helpers;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

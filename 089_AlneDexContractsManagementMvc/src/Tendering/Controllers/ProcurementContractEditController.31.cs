@@ -3,43 +3,19 @@ using System.Web.Mvc;
 using System.Linq;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.CommonBusiness;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Contract;
 
 using Fenlalio.CommonLibrary.MvcBase;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Messages;
 using AlneDex.CommonBusiness.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-using AlneDex.Mvc.Marketplace.Tendering.Models.CTab;
-using AlneDex.Mvc.Marketplace.Tendering.Models.RPTab;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Common.ORM;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Common.DataContracts;
-using AlneDex.Services.BLTemplate.Contracts;
-using AlneDex.Mvc.BLTemplate;
 using AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.Services.CommonBusiness.Contracts.DataSheet;
 using AlneDex.Services.Marketplace.Contracts.Common;
-using AlneDex.Services.ReferenceData.Contracts;
-using AlneDex.Mvc.ReferenceData;
-using AlneDex.ProcurementProcedureProfile.Mvc;
-using AlneDex.ProcurementProcedureProfile.Mvc.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.LanguageSchemaRepository;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.DataSheetManager.Services.Contracts.DataSheet;
 using AlneDex.PaymentGateway.Services.Contracts;
-using AlneDex.Mvc.Marketplace.Contracts.Models.EnquiryManagement;
-using AlneDex.Contract.Entities.DataSheets.Invoice;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Invoice;
-using AlneDex.Services.Marketplace.Contracts.Common.ValidationFailures;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
-using AlneDex.Services.Marketplace.Contracts.Common.Generated;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

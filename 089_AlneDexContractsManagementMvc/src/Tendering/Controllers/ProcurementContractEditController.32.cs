@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
     using System;
@@ -5,22 +6,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     using System.Web.Mvc;
 
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-    using Fenlalio.CommonLibrary.MvcLib.CustomAttributes;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.WidgetAttachment;
 
-    using AlneDex.BLTemplate.Mvc.Helpers;
-    using AlneDex.BusinessItemLibrary.MVC.Models;
-    using AlneDex.BusinessItemLibrary.MVC.Services;
-    using AlneDex.ContractsManagement.Entities.Enums;
     using AlneDex.ContractsManagement.Mvc.Helpers;
     using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.ProcurementProcedureDocuments.DomainObjects.Base;
-    using AlneDex.Services.Marketplace.Contracts.CommonTypes;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
 
     /// <summary>

@@ -1,10 +1,7 @@
-using AlneDex.ContractsManagement.Mvc.Sharepoint;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using AlneDex.ContractsManagement.Mvc.Helpers;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-using AlneDex.Entities.Tendering;
 using AlneDex.Mvc.Community;
-using AlneDex.Mvc.Marketplace.Tendering.DataTransferModels;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using System;
 using System.Linq;
@@ -12,26 +9,14 @@ using System.Web.Mvc;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.ExceptionManagement;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MvcLib.Core;
-using Fenlalio.CommonLibrary.MvcLib.Core.Records;
-using Fenlalio.CommonLibrary.MvcLib.Entities;
-using Fenlalio.CommonLibrary.MvcLib.ModelLoaders;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Themes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.Services.Contracts.Workflow;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Buttons;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Fields;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Models.Popup;
-using Fenlalio.CommonLibrary.ReferenceData;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers

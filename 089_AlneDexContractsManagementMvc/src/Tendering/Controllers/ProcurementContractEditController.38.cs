@@ -2,20 +2,16 @@ using System;
 using System.Linq;
 using System.Web.Mvc;
 using AlneDex.Archive.Client;
-using AlneDex.BLTemplate.Services.Contracts.Documents;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.ContractsManagement.Mvc.Helpers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Tendering.RouteRequests.Enums;
 using AlneDex.DataSheetManager;
-using AlneDex.Mvc.Marketplace.Helpers.Enums;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MvcBase.Attributes;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
@@ -25,13 +21,8 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Extensions;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Files.Generated;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.Services.Contracts.Documents.Extensions;
-using Fenlalio.CommonLibrary.Services.Contracts.Documents.Generated;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Translator.MVC;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

@@ -7,37 +7,16 @@ using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Common;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Validations;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.SOA.Queries.Messages;
-using Fenlalio.ReferenceData.SOA.Queries.Messages.Common;
-using AlneDex.ContractsManagement.Entities.BusinessManager.Tendering;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-using AlneDex.ContractsManagement.Services.Contracts.Tendering.Messages;
-using AlneDex.Mvc.Community.Marketplace.Tendering.Controllers.Generated;
-using AlneDex.Mvc.Community.Marketplace.Tendering.Views.Generated;
-using AlneDex.Mvc.Marketplace.Common.Controllers;
 using AlneDex.Mvc.Marketplace.Helpers;
-using AlneDex.Mvc.Marketplace.ModalDialogBoxes;
 using AlneDex.Mvc.Marketplace.Office.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Constants;
-using AlneDex.Mvc.Marketplace.Tendering.Factories.Modals;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Validations;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Entities;
-using AlneDex.Services.Community.Contracts.Messages;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Messages;
-using AlneDex.Services.Marketplace.Contracts.Validations;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Generated;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

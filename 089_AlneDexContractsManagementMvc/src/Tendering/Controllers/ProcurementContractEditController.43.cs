@@ -1,35 +1,22 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
-	using AlneDex.Archive.Entities.Core;
-	using AlneDex.BLTemplate.Mvc.Helpers;
-	using AlneDex.BusinessItemLibrary.MVC.Models;
-	using AlneDex.BusinessItemLibrary.MVC.ValueNodes;
 	using AlneDex.ContractsManagement.Mvc.Helpers;
 	using AlneDex.DataSheetManager;
-	using AlneDex.Helpers.PaymentGateway;
 	using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 	using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
 	using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 	using AlneDex.ProcurementProcedureDocuments.MetaModel;
-	using AlneDex.Services.Common.Entities.PaymentGateway;
 	using AlneDex.Services.Marketplace.Contracts.Tendering;
-	using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
 	using Fenlalio.CommonLibrary.EntitiesBase;
 	using Fenlalio.CommonLibrary.Messages;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
-	using Fenlalio.CommonLibrary.MvcBase.ReferenceData;
-	using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
-	using Fenlalio.CommonLibrary.MvcBase.ViewModels.ExceptionHandling;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.ObjectsRestoring;
-	using Fenlalio.CommonLibrary.MvcLib.Security;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.SOA;
 	using Fenlalio.ReferenceData.Mvc;
 	using Fenlalio.ReferenceData.Services.Contracts;
-	using Fenlalio.ReferenceData.Services.Contracts.Configuration;
 	using Fenlalio.Translator.Services.Contracts.Core;
 	using System;
 	using System.Collections.Generic;
@@ -41,8 +28,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 	using AlneDex.ContractsManagement.Entities.Helpers;
 	using System.Web.UI;
 	using AlneDex.Services.Marketplace.Contracts;
-	using Fenlalio.CommonLibrary.MvcLib.Extensions;
-	using Fenlalio.SEI;
 
 	// BEGIN USER CODE: imports
 	// END USER CODE

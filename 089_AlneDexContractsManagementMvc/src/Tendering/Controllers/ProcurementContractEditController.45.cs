@@ -27,9 +27,7 @@ using AlneDex.Services.Marketplace.Contracts.Tendering;
 #endregion
 
 #region Entities
-using AlneDex.CommonBusiness.Entities.Currency;
 using AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions;
-using AlneDex.Mvc.Marketplace.PublicProcedures.Viewmodels.ConfirmedSuppliersProposals;
 #endregion
 
 #region Meta Model
@@ -57,14 +55,10 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MvcBase.HtmlRenderings;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.ReferenceData.Exceptions;
 using AlneDex.ContractsManagement.Services.Contracts;
 
-using Fenlalio.CommonLibrary.Sars.BasicLogic;
 #endregion
 
 #region Services Contracts
@@ -76,35 +70,17 @@ using Fenlalio.Translator.Services.Contracts;
 
 #region Entities
 using System.Web.Mvc;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.WebServices;
 using AlneDex.ContractsManagement.Entities.Tendering;
 using AlneDex.DataSheetManager;
-using AlneDex.DataSheetManager.DataModel;
-using AlneDex.Mvc.Marketplace.Tendering.Models.FormPartial.Templates;
-using AlneDex.Services.Marketplace.Contracts.BudgetCommit;
-using AlneDex.Services.Marketplace.Contracts.Forecast;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Warranty;
 #endregion
 
 #region MVC Hepers
-using Fenlalio.CommonLibrary.MvcLib.Utils.ExtensionMethods;
 using AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions;
-using Fenlalio.ReferenceData.Entities.Dictionary;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Catalogue.Viewmodels.Catalogue.Generated;
-using Fenlalio.ReferenceData.Entities.Dictionary.WfItem;
-using AlneDex.Mvc.Marketplace.Catalogue.Viewmodels.WfItem;
-using AlneDex.Mvc.Marketplace.Catalogue.Viewmodels.WfCatalogue;
-using AlneDex.Mvc.Marketplace.Catalogue.Viewmodels.WfCatalogue.Generated;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
 using AlneDex.Services.Community;
 using AlneDex.Entities.Community;
-using AlneDex.Entities.Community.Partners;
-using AlneDex.Mvc.Marketplace.Tendering.Models.SupplierModels.Generated;
-using AlneDex.Services.Marketplace.Contracts.ManagementRule;
-using AlneDex.BusinessItemLibrary.MVC.HtmlControls.Controls.BusinessItemTree;
-using AlneDex.Mvc.Marketplace.ExternalIntegration.BusinessTransactions;
 using AlneDex.ContractsManagement.Mvc.Tendering.Views;
 using Fenlalio.CommonLibrary.EntitiesBase;
 #endregion

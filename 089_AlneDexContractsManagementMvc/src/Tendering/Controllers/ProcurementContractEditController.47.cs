@@ -7,24 +7,13 @@ using AlneDex.ContractsManagement.Mvc.Helpers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Entities.Community;
-using AlneDex.Mvc.Community.Models;
 using System;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using AlneDex.DataSheetManager.ViewElements;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Mvc.Marketplace.Tendering.Models.ViewParts;
-using Fenlalio.CommonLibrary.Entities.Enums;
-using AlneDex.Entities.BusinessItemLibrary.Extensions;
-using Fenlalio.CommonLibrary.Security.SecurityScopes;
 using AlneDex.ContractsManagement.Entities;
-using Fenlalio.ReferenceData.Mvc.ViewParts;
-using AlneDex.ContractsManagement.Mvc.Helpers.ClosureReasons;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewParts;
-using Fenlalio.CommonLibrary.Entities.Mvc.Engine.QueryModels;
-using Fenlalio.CommonLibrary.Entities.Mvc.ViewParts.Common.DependableDropdown;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

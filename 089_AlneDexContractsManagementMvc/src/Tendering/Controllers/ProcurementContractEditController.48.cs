@@ -7,14 +7,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Messages;
     using System.Web.Configuration;
-    using Fenlalio.CommonLibrary.Translator;
-    using Fenlalio.CommonLibrary.Diagnostics;
-    using Fenlalio.CommonLibrary.CommonEntities;
-    using AlneDex.BLTemplate.Mvc.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using View = Fenlalio.CommonLibrary.MvcLib.View;
-	using LibResources = AlneDex.ContractsManagement.Mvc.Properties.Resources;
-    using AdapterLib = Fenlalio.CommonLibrary.ServiceProxyLib;
     using AlneDex.ContractsManagement.Services.Contracts.Tendering;
     using BusinessLineSentences = AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
     using ContractsManagementSentences = AlneDex.ContractsManagement.Mvc.Helpers.ContractsManagementSentences;

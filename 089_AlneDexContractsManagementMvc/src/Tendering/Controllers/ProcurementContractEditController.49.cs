@@ -2,10 +2,7 @@ using System.Linq;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.Localization;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.DeclarativeValidation;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.DeclarativeValidation.ValidationBase;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

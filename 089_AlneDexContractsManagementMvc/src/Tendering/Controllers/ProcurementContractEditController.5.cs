@@ -4,29 +4,19 @@ using System.Linq;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Integration;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.DataRepresentationRules;
-using Fenlalio.CommonLibrary.Services.Contracts.DocumentsManager.DataContracts;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.ReferenceData.Mvc;
-using AlneDex.BLTemplate.Mvc.QuestionsAndAnswers.MarketplaceTransactionSpecificForms.Models;
 using AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Services.Contracts.Tendering.Common;
-using AlneDex.ContractsManagement.Services.Contracts.Tendering.Enums;
-using AlneDex.Mvc.Marketplace.BaseMarketplace.Models;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Modules;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

@@ -1,23 +1,16 @@
 using System;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Common.Qualifier;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.BaseElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.Services.Contracts.Resource;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.ContractsManagement.Entities.Procurement;
 using AlneDex.ContractsManagement.Mvc.Helpers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Services.Contracts.Procurement;
 using AlneDex.Mvc.Marketplace.Helpers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Integrator;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Procurement;
 using System.Web;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 

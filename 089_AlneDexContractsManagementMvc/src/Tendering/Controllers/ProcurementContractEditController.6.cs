@@ -6,15 +6,8 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.TableModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
-using AlneDex.ContractsManagement.Services.Contracts.Core.Commands;
-using AlneDex.ContractsManagement.Services.Contracts.Core.DataContracts;
-using AlneDex.ContractsManagement.Services.Contracts.Core.Exceptions;
-using AlneDex.ContractsManagement.Services.Contracts.Core.Services;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
-using AlneDex.Entities.Marketplace.Core.DataConstants;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 
 // <Custom using statements/>

@@ -4,12 +4,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     using System.Linq;
     using System.Web.Mvc;
     using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
-    using AlneDex.BLTemplate.Services.Contracts.MvcBase;
-    using AlneDex.BLTemplate.Mvc.Helpers;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.Extensions.Helper;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
     using Fenlalio.CommonLibrary.Messages;

@@ -6,15 +6,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.View;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.AbstractModel.Common;
-    using Fenlalio.CommonLibrary.MvcLib.ClientModel;
-    using Fenlalio.CommonLibrary.MvcLib.HelperExtensions;
     using Newtonsoft.Json;
     
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.Services.Marketplace.Consumer.Tendering;
     using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
     
     

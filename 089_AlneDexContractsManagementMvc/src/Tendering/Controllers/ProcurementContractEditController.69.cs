@@ -2,19 +2,11 @@ using System;
 using System.Web;
 using System.Web.Mvc;
 
-using Fenlalio.CommonLibrary.MvcLib.LayoutDescriptors;
-using Fenlalio.CommonLibrary.MvcLib.Authentication;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Behaviours;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Layouts;
-using Fenlalio.CommonLibrary.MvcLib.Notifications;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Utils;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Generated;
 
-using AlneDex.Mvc.Marketplace.Tendering.Models.Authentication;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;

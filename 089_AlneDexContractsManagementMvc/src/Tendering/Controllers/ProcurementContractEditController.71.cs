@@ -5,38 +5,16 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.Additions.SentenceProvider;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Mvc;
-    using AlneDex.Mvc.Marketplace.Tendering.Enums;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.MetaObjectForms.MetaObjectFormProperties;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.Translator.WebUI.Controllers;
-    using AlneDex.Mvc.Common.Controllers;
-    using AlneDex.Mvc.Common.Models;
-    using AlneDex.Mvc.Common.TableSeparators;
-    using AlneDex.Mvc.Common.TableSeparators.Demands;
-    using AlneDex.Mvc.Marketplace.Tendering.DynamicViews;
-    using AlneDex.Services.Common.Contracts;
-    using AlneDex.Services.Common.Contracts.Statistics;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.MetaObjectForms;
-    using Fenlalio.CommonLibrary.MvcLib.Additions.ProcessingInformation;
-    using Fenlalio.CommonLibrary.MvcLib.Additions.ProcessingInformation.Models;
     using System.Web;
-    using AlneDex.Mvc.Common.ActionResults;
-    using AlneDex.Mvc.Common.Extensions;
-    using AlneDex.Mvc.Common.Ws;
-    using AlneDex.Mvc.Marketplace.Tendering.Ws;
-    using AlneDex.Mvc.Common.Statistics;
-    using BusinessItemLibrary.MVC.Controllers;
-    using Core.Data.Client.MetaModel;
 
 	public partial class ProcurementContractEditController: Generated.ProcurementContractEditControllerGenerated
 	{

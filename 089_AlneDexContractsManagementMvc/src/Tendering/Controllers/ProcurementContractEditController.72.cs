@@ -1,10 +1,8 @@
-using AlneDex.ContractsManagement.Entities.Enumerations;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

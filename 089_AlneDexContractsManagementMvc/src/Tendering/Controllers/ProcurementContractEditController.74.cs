@@ -1,9 +1,6 @@
 using System.Web.Mvc;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
-using Fenlalio.CommonLibrary.Common.Site;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewHandlers.Methods;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;

@@ -1,43 +1,19 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
-    using AlneDex.Entities.Community.Contracts.Core;
-    using AlneDex.ContractsManagement.Entities.Contracts.Core;
     using AlneDex.ContractsManagement.Services.Contracts;
     using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 
-    using Fenlalio.CommonLibrary.MvcBase.Plugins.ActionResults;
-    using Fenlalio.CommonLibrary.MvcLib.Configuration;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Core;
-    using Fenlalio.CommonLibrary.MvcLib.Binders;
-    using Fenlalio.CommonLibrary.Base.Models.DataSource;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.Enumerations;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.ReferenceData;
     using Fenlalio.ReferenceData.Services.Contracts;
-    using Fenlalio.ReferenceData.Services.Contracts.DataContracts.SystemTables;
-    using Fenlalio.ReferenceData.Services.Contracts.DataContracts;
-    using Fenlalio.ReferenceData.Services.Contracts.DataContracts.MasterTables;
-    using Fenlalio.ReferenceData.Entities.Contracts.Core;
-    using Fenlalio.ReferenceData.Entities.Contracts.Core.MasterTables;
-    using Fenlalio.ReferenceData.Entities.Contracts.Core.SystemTables;
-    using AlneDex.BusinessItemLibrary.MVC.Models;
-    using AlneDex.BusinessItemLibrary.MVC.Trees;
-    using AlneDex.BusinessItemLibrary.Services.Contracts.Core;
-    using AlneDex.BusinessItemLibrary.Services.Contracts.Core.DataSheets;
 
-    using AlneDex.Mvc.Community.Identity.BusinessFlow.Action;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.Mvc.Marketplace.Tendering.ModelBinders;
-	using AlneDex.Mvc.Marketplace.Tendering.Trees;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using AlneDex.BLTemplate.Services;
 
-    using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
-    using ValueWrapper = AlneDex.BusinessItemLibrary.ValueWrapper.ValueWrapper;
     using Fenlalio.Translator.Services.Contracts;
 
     /// <summary>

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.ValueWrappers.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
@@ -9,18 +8,9 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Goods;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.Translator.Services.Contracts.Core;
-using AlneDex.ContractsManagement.Mvc.Tendering.Utils;
 using Newtonsoft.Json;
-using Fenlalio.CommonLibrary.Services.Contracts.Core;
-using AlneDex.BLTemplate.Services.Contracts.BLTemplate;
-using AlneDex.BLTemplate.Services.Contracts.BLTemplate.Behaviors;
-using AlneDex.BusinessItemLibrary.MVC.Controllers.Tendering;
-using AlneDex.CommonBusiness.Mvc.Localization;
-using AlneDex.PaymentGateway.Services.Contracts.PaymentGateway;
-using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

@@ -3,35 +3,19 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MVCBase.ReferenceData;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
-using AlneDex.ContractsManagement.Mvc.Tendering.FormProcesses;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
-using AlneDex.ContractsManagement.Mvc.Tendering.ViewModels;
-using Fenlalio.CommonLibrary.MvcBase.Results;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-using AlneDex.ContractsManagement.Mvc.Tendering.ViewModels.Generated;
-using AlneDex.ContractsManagement.Mvc.Tendering.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Mvc.Marketplace.Helpers;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.Service;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ControlResults;
-using Fenlalio.CommonLibrary.MvcLib.TransferObjects;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Results;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.Mvc.Marketplace.Planification.Models;
-using AlneDex.Mvc.Marketplace.Planification.Models.Generated;
-using AlneDex.CommonBusiness.Services.Contracts.Planification;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using AlneDex.ContractsManagement.Mvc.Tendering.State;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

@@ -2,28 +2,20 @@ using System.Web.UI;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
-    using Helpers.Tendering;
-    using Models.Tendering;
     using Mvc.Tendering.Controllers;
-    using Models.Tendering.ModelFactories;
     using AlneDex.ContractsManagement.Services.Contracts.Tendering;
     using AlneDex.Mvc.Marketplace.Helpers;
-    using AlneDex.Mvc.Marketplace.Tendering.Controllers;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using AlneDex.Services.Marketplace.Implementation.Tendering;
     using System;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Cultures;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Messaging;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Event;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.ReferenceData.Entities;
-    using Fenlalio.ReferenceData.Mvc.ModelFactories;
 
     public partial class ProcurementContractEditController : Generated.ProcurementContractEditControllerGenerated
     {

@@ -10,7 +10,6 @@ using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers

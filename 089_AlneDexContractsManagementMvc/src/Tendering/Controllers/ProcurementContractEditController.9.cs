@@ -1,6 +1,5 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers {
     using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
-    using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.Translator.Services.Contracts.Core;
     

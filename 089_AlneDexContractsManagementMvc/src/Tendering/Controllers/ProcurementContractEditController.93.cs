@@ -8,7 +8,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
     using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
     using TenderingMessages = AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages;
-    using Fenlalio.CommonLibrary.MvcLib.CommonDescriptors;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.Messages;
     

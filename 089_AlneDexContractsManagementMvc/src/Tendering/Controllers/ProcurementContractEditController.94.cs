@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Messages;
-using AlneDex.BLTemplate.Mvc.Helpers;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

@@ -1,4 +1,3 @@
-using AlneDex.ContractsManagement.Entities.BusinessObjectMetamodel.Generated;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers

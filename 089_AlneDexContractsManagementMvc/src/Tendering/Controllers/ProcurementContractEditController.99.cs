@@ -1,13 +1,9 @@
 using System;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Bases;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Ninject;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.EditPageHandlers;
 using Fenlalio.CommonLibrary.MvcLib;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
-using AlneDex.Mvc.Marketplace.ExternalIntegration.Controllers.Handlers;
 using System.Web.UI;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers

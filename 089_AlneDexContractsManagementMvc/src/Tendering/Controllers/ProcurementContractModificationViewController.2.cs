@@ -7,7 +7,6 @@ using CommunityServices = AlneDex.Services.Community.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.Translator.Services.Contracts.Core;
-using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
 using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;

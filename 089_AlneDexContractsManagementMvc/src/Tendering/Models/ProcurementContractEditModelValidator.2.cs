@@ -3,7 +3,6 @@ using System.Linq;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.Translator.Services.Contracts;
@@ -14,7 +13,6 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 using AlneDex.Services.Community.Contracts.Directory;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Models

@@ -1,12 +1,7 @@
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.CommonBusiness.Mvc.Util;
-using Fenlalio.CommonLibrary.MvcLib.ActiveElements.ActiveElementsLib;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Commands;
-using AlneDex.ContractsManagement.Mvc.Common.Models;
-using AlneDex.ContractsManagement.Mvc.Common.ActiveElements;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Views.Generated;
 

@@ -1,26 +1,13 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Expressions;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.RequestModel;
-    using Fenlalio.CommonLibrary.MvcLib.ControllerResults;
-    using Fenlalio.CommonLibrary.MvcLib.EntitySearcher;
-    using Fenlalio.CommonLibrary.MvcLib.SearchItemBehavior;
-    using Fenlalio.CommonLibrary.Server;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.Services.Contracts.Server;
-    using Fenlalio.CommonLibrary.Factories;
-    using AlneDex.Mvc.Marketplace.Shared.Models;
-    using AlneDex.Mvc.Marketplace.Shared;
-    using AlneDex.Mvc.Marketplace.Shared.Models.Generated;
     using AlneDex.Mvc.Marketplace.ExternalIntegration;
     using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
     using AlneDex.Services.Marketplace.Contracts;

@@ -4,28 +4,19 @@ using System.Web;
 using System.Web.Security;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.MvcBase.Elements.Common.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Conditions;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Translations;
-using Fenlalio.ReferenceData.Client;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Services.Contracts;
 
-using AlneDex.ContractsManagement.Entities.Constants;
 using AlneDex.ReferenceData.Mvc;
 using AlneDex.ReferenceData.Mvc.Client;
 
 
-using Fenlalio.CommonLibrary.Ex;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.MvcLib.WebControllerResult;
 using Fenlalio.CommonLibrary.EntitiesBase;
 
 
@@ -34,9 +25,7 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.DocumentsManager;
 
 using AlneDex.DataSheetManager;
-using AlneDex.DataSheetManager.Services;
 using AlneDex.Archive.Client;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Helpers;
 
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 
@@ -45,10 +34,6 @@ using Fenlalio.CommonLibrary.MvcBase.Controllers;
 
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.BLTemplate.Mvc.Helpers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Helpers.RuleEngine;
-using Fenlalio.CommonLibrary.DocumentsManager.Expressions;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.FormProcessor.Processors.Document;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {  

@@ -2,25 +2,18 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Base.Enums;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Composite;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 
-using AlneDex.Mvc.Community.Controllers;
-using AlneDex.Mvc.Community.Enums;
-using AlneDex.Mvc.Community.Managers;
-using AlneDex.Mvc.Community.Models.References;
 using AlneDex.Mvc.Marketplace.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 
-using AlneDex.Services.Community.Contracts.Enums;
 
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

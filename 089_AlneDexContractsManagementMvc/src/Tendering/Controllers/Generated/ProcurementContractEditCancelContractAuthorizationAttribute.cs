@@ -1,11 +1,8 @@
 using System;
-using Fenlalio.CommonLibrary.MvcBase.Authorizations;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Reference;
 using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Authorizations;
 
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

@@ -3,34 +3,13 @@ using AlneDex.DataSheetManager.DataSheet.Controllers;
 using AlneDex.DataSheetManager.DataSheet.Controllers.Generated;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.DataSheetManager.DataSheet.Models.Generated;
-using AlneDex.DataSheetManager.DataSheet.Resx;
-using AlneDex.DataSheetManager.DataSheet.Settings;
-using AlneDex.DataSheetManager.DataSheet.Translator;
-using AlneDex.DataSheetManager.DataSheet.Translator.Generated;
-using Fenlalio.CommonLibrary.MetaModels.Common;
-using Fenlalio.CommonLibrary.MVCBase.Extension;
-using Fenlalio.CommonLibrary.MVCBase.Filters;
-using Fenlalio.CommonLibrary.MVCBase.Interfaces;
-using Fenlalio.CommonLibrary.MVCBase.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
-using AlneDex.ContractsManagement.Mvc.Tendering.PopUps;
-using AlneDex.ContractsManagement.Mvc.Tendering.PopUps.Generated;
-using AlneDex.ContractsManagement.Mvc.Tendering.Resx;
-using AlneDex.ContractsManagement.Mvc.Tendering.Settings;
-using AlneDex.ContractsManagement.Mvc.Tendering.Translator;
-using AlneDex.ContractsManagement.Mvc.Tendering.Translator.Generated;
-using AlneDex.ContractsManagement.Services.Library.Tendering;
-using AlneDex.ContractsManagement.Services.Library.Tendering.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.ContractsManagement.Services.Library.Rfx;
-using AlneDex.ContractsManagement.Services.Library.Rfx.Generated;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
-using AlneDex.Mvc.Marketplace.Rfx.Models;
-using AlneDex.Services.Marketplace.Contracts.Rfx;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     using System;
@@ -46,12 +25,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     using AlneDex.DataSheetManager.DataSheet.Models.Generated;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
-    using AlneDex.ContractsManagement.Mvc.Tendering.PopUps;
-    using AlneDex.ContractsManagement.Mvc.Tendering.PopUps.Generated;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using AlneDex.Mvc.Marketplace.DataSheet.Models;
-    using AlneDex.Mvc.Marketplace.Rfx.Models.Generated;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
     using AlneDex.Services.Marketplace.Contracts.DataSheet;
     

@@ -9,7 +9,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.DocumentsManager;
-    using Fenlalio.CommonLibrary.DocumentsManager.Client;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MetaModels;
@@ -17,47 +16,24 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Common;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ObjectPickers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.Validation;
-    using Fenlalio.CommonLibrary.MvcLib.ControllerModel.ServiceActions;
-    using Fenlalio.CommonLibrary.MvcLib.ModelSerialization;
     using FenlalioService = Fenlalio.CommonLibrary.Services;
-    using Fenlalio.CommonLibrary.MvcLib.Routing;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ObjectPicking;
-    using Fenlalio.ReferenceData.Mvc.Models;
     using Fenlalio.ReferenceData.Services.Contracts;
-    using Fenlalio.ReferenceData.Services.Contracts.Model;
     using Fenlalio.ReferenceData.Entities;
-    using Fenlalio.ReferenceData.Entities.Model;
-    using Fenlalio.ReferenceData.Entities.Services;
     using Services;
     using AlneDex.Services.Marketplace;
     using AlneDex.Services.Marketplace.Contracts;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using Fenlalio.CommonLibrary.Services;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Model;
-    using Fenlalio.CommonLibrary.Services.Contracts.ObjectPicking;
-    using Fenlalio.CommonLibrary.Services.Contracts.ObjectPicking.Model;
     using Fenlalio.Translator.Services.Contracts;
-    using Fenlalio.Translator.Services.Contracts.Model;
-    using Fenlalio.Translator.MvcLib.Controllers;
-    using Fenlalio.Translator.MvcLib.Models;
-    using Fenlalio.Translator.MvcLib.ViewElements.Elements;
-    using Fenlalio.Translator.MvcLib.Models.Legacy;
     using Fenlalio.Translator.Services;
 
     using AlneDex.ContractsManagement.Services;
     using AlneDex.ContractsManagement.Services.Contracts;
-    using AlneDex.ContractsManagement.Services.Contracts.Model;
-    using AlneDex.ContractsManagement.Implementation;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using AlneDex.ContractsManagement.Entities;
-    using AlneDex.ContractsManagement.Entities.Served;
-    using AlneDex.ContractsManagement.Entities.Repositories.Identifiers;
 
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {

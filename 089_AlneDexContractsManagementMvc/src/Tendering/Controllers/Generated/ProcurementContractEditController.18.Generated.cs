@@ -1,28 +1,19 @@
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Localization;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Docs.DocProviders;
 using Fenlalio.CommonLibrary.Collections;
 #region Custom Code
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Renderers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Validations.Validations;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
-using Fenlalio.CommonLibrary.Common.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Entities.Marketplace;
-using AlneDex.ReferenceData.Mvc.Client.Models;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.ReferenceData.Mvc.Models;
 #endregion
-using AlneDex.Mvc.Community.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

@@ -8,18 +8,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Log;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Binding;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Web;
-    using Fenlalio.CommonLibrary.Web.Controls;
-    using Fenlalio.CommonLibrary.Web.Controls.Composite;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.Entities.Enums;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;

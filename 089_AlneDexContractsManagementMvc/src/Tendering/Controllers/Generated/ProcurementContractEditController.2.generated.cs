@@ -5,20 +5,12 @@ using System.Web.Mvc;
 using System.Web.Routing;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Membership;
-using Fenlalio.CommonLibrary.MvcLib.Controls;
-using Fenlalio.CommonLibrary.MvcLib.Controls.Navigators;
-using Fenlalio.CommonLibrary.MvcLib.DataView;
-using Fenlalio.CommonLibrary.MvcLib.DataView.ViewModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Modes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Modes.EditModes;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcBase.WYSIWYGModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -1,49 +1,22 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     using Services.Contracts;
-    using Services.Contracts.Interfaces;
-    using Services.Contracts.Constants;
-    using Services.Contracts.Parameters;
-    using Services.Contracts.Returns;
-    using Fenlalio.CommonLibrary.EntitiesBase.Response;
-    using Entities.Community;
-    using Entities.Community.Returns;
-    using Services.Community.Contracts;
-    using Services.Community.Contracts.Filters;
-    using Fenlalio.ReferenceData.Services.Contracts.Parameters;
-    using Fenlalio.ReferenceData.Services.Contracts.Returns;
-    using Services.Marketplace.Contracts.Filters;
-    using Services.Marketplace.Contracts.Parameters;
-    using Services.Marketplace.Contracts.Returns;
-    using Entities.Marketplace;
-    using Fenlalio.CommonLibrary.Common.Constants.Attributes;
-    using Fenlalio.CommonLibrary.Common.Constants;
     using Fenlalio.CommonLibrary.Common.Extensions;
-    using Fenlalio.CommonLibrary.DocumentsManager.Interfaces;
-    using Fenlalio.CommonLibrary.DocumentsManager.Readers;
-    using Entities.Marketplace.Returns.Tendering;
-    using Fenlalio.CommonLibrary.Common.Resources;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Services.ProcurementProcedureDocuments.MetaModel;
     using System.Collections.Generic;
     using System.Web;
     using System.Web.Mvc;
     using System.Web.SessionState;
     using System.Xml.Serialization;
-    using Fenlalio.CommonLibrary.Common.Attributes;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Extensions.Wrappers;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-    using Fenlalio.ReferenceData.Mvc.Controllers;
-    using Fenlalio.ReferenceData.Mvc.Models;
-    using Fenlalio.CommonLibrary.Common.Constants.Uri;
     
     
     /// <summary>

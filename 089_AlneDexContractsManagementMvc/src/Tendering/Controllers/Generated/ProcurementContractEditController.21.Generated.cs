@@ -3,37 +3,22 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
 
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementData;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.JSPlugins;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Constants;
-using AlneDex.ContractsManagement.Mvc.Tendering.Settings;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Services.Exceptions;
 using Fenlalio.ReferenceData.Services;
 using AlneDex.ContractsManagement.Services;
-using AlneDex.ContractsManagement.Services.Exceptions;
-using AlneDex.BusinessItemLibrary.Services;
 using AlneDex.BLTemplate.Services;
-using AlneDex.ProcurementProcedureDocuments.Services;
-using AlneDex.DataSheetManagement.Services;
 
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.ContractsManagement.Entities;
-using AlneDex.ContractsManagement.Lib.Constants;
-using AlneDex.ContractsManagement.Lib.Types.FilterTypes;
 using AlneDex.BLTemplate.Entities;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Entities;
-using Fenlalio.Archive.Marketplace;
-using Fenlalio.CommonLibrary.Types;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

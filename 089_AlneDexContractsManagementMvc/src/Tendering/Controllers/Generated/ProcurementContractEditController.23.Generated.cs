@@ -1,39 +1,13 @@
-using Fenlalio.CommonLibrary.DocumentsManager.Models;
-using Fenlalio.CommonLibrary.MvcBase.Attributes;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewModelInterface.ViewModels;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Mappings.Types;
-using Fenlalio.CommonLibrary.Services.Contracts.Mappings.ValueTypes;
-using Fenlalio.CommonLibrary.Services.Contracts.Types;
-using AlneDex.ContractsManagement.Services.Contracts.Api.Model;
-using AlneDex.ContractsManagement.Services.Contracts.Model;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Sort;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.DocumentModelEngine;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.DocumentModelEngine.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.DocumentModelEngine.Models.Files;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Tendering.Controllers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Tendering.Controllers.Generated;
-using AlneDex.Services.Marketplace.Contracts.Account;
-using AlneDex.Services.Marketplace.Contracts.Accounting;
-using AlneDex.Services.Marketplace.Contracts.BusinessItemLibrary;
-using AlneDex.Services.Marketplace.Contracts.CPV;
-using AlneDex.Services.Marketplace.Contracts.CustomAttribute;
-using AlneDex.Services.Marketplace.Contracts.Organization;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.BidFoundings;
-using AlneDex.Services.Marketplace.Contracts.Tendering.CallForTenders;
-using AlneDex.Services.Marketplace.Contracts.Tendering.CallForTenders.ProcurementContracts;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Common;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Extraction;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Tenders;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 	#pragma warning disable 162

@@ -2,40 +2,21 @@ using System;
 using System.CodeDom.Compiler;
 using System.Security.Principal;
 using System.Web.Routing;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcListBox;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcTabs;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.RequestAccess;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
-using AlneDex.Services.Marketplace.Contracts.Tendering.Planning;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Summary;
-using AlneDex.Services.Marketplace.Contracts.DataEntryForm;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Requests;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
-using AlneDex.Services.Marketplace.Contracts.AuditLog;
-using AlneDex.ContractsManagement.Mvc.Tendering.Models.Requests;
-using AlneDex.Services.Marketplace.Contracts.Tendering.BusinessItemLines;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Query;
-using AlneDex.Services.Marketplace.Contracts.PriceListGenerator;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Tendering.Models.ModelSelectors;
 
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.DataEntryForm.Models;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Elements.ProcurementContractProgressingReview;
-using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Constraints;
-using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.ModelSelectors;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -6,23 +6,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.Activities;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.ModelElements;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.UICommands;
-    using Fenlalio.CommonLibrary.MvcLib.Utils;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extenders;
-    using Fenlalio.CommonLibrary.MvcLib.Master;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElementsRender;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Helpers.ValidationHelpers;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.FilterAndSort;
     using Fenlalio.CommonLibrary.Entities;
-    using static Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementUtils;
     using Fenlalio.Translator.Services.Contracts;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
 

@@ -1,17 +1,9 @@
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.Mvc.Extensions;
-using Fenlalio.CommonLibrary.Localization.Extensions;
 using ViewModel = AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Localization;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.DataRetrievers.Criteria;
-using Fenlalio.CommonLibrary.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Request;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

@@ -1,36 +1,18 @@
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using System;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Resolver;
-using Fenlalio.CommonLibrary.MvcLib.Queries;
-using Fenlalio.CommonLibrary.MvcLib.Queries.DataHolders.Inputs;
 using Fenlalio.CommonLibrary.Common;
 using System.Collections.Generic;
-using AlneDex.Mvc.Community.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Debug;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Services.StepServices.Step;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using Fenlalio.ReferenceData.Mvc.Models;
 using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using Fenlalio.ReferenceData.Entities.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ClientExtender;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Customization.BusinessItems;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.Services.Marketplace.Contracts.Core;
 using System.Web;
 using AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.BusinessItemLibrary.MVC.ValuesAdapters.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Customization.FilterModel;
-using Fenlalio.CommonLibrary.MvcLib.Queries.DataHolders;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Objects;
-using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

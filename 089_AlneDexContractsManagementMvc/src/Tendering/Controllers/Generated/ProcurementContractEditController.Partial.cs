@@ -7,50 +7,31 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extender;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 
-using AlneDex.ContractsManagement.Entities.ContractDocumentData;
 using AlneDex.ContractsManagement.Entities;
-using AlneDex.ContractsManagement.Entities.Generated;
 using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.ContractsManagement.Services.Contracts.Context;
 
 using AlneDex.Entities.Marketplace;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Context;
 
 using AlneDex.Entities.Community;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Context;
 
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Context;
 
-using Fenlalio.CommonLibrary.Services.Contracts.ArchiveManager;
-using Fenlalio.CommonLibrary.Services.Contracts.NotificationManager;
-using Fenlalio.CommonLibrary.Services.Contracts.NotificationManager.Context;
 using Fenlalio.Translator.Services.Contracts;
 
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Security.Roles;
-using Fenlalio.CommonLibrary.Localization.Contract;
-using Fenlalio.CommonLibrary.Services.Contracts.FileSystem;
-using Fenlalio.CommonLibrary.MvcLib.Notifications;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Views;
-using Fenlalio.CommonLibrary.Security.Constraints;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.Security.SiteMapEditor;
 
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {

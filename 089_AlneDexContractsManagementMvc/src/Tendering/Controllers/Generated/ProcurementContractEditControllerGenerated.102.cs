@@ -4,26 +4,18 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.Mvc;
 
-using Fenlalio.CommonLibrary.Util;
-using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.Translator.Tools;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.UserManagement;
-using Fenlalio.CommonLibrary.DAO;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Linq;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.MvcBase.Overridables;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 
 
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
@@ -39,17 +31,11 @@ using AlneDex.Services.Marketplace.Contracts.Tendering;
 
 
 
-using AlneDex.ContractsManagement.Services.Contracts.Tendering.Pagination;
-using AlneDex.Mvc.Marketplace.Tendering.Search.Controllers;
-
-using AlneDex.Services.Marketplace.Contracts.Tendering.Pagination;
 
 
 
-using AlneDex.ReferenceData.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Pagination;
+
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.Services.Community.Contracts.Assets;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
 

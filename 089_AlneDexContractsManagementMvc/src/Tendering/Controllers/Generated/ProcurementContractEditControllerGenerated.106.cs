@@ -4,48 +4,15 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.ActionExpressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.DependencyTree;
-    using Fenlalio.CommonLibrary.MvcLib.Validations;
-    using Fenlalio.CommonLibrary.MvcLib.Validations.Configurations;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Common.Globalization;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.Helpers;
-    using AlneDex.Entities.Marketplace.Tendering.ReferenceData;
-    using AlneDex.Entities.Marketplace.ReferenceData;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.DataSelectors;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.Fields;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.Grids;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.Mvc.Marketplace.Tendering.SearchModels;
-    using AlneDex.Mvc.Marketplace.Tendering.ViewModels;
-    using AlneDex.Mvc.Marketplace.Models;
-    using AlneDex.Mvc.Marketplace.Models.DataSelectors;
-    using AlneDex.Mvc.Marketplace.Models.Fields;
-    using AlneDex.Mvc.Marketplace.Models.Grids;
-    using AlneDex.Mvc.Marketplace.SearchModels;
-    using AlneDex.Mvc.Marketplace.ViewModels;
-    using AlneDex.Mvc.Marketplace.ProcurementProcedures.ServiceArguments.Tendering;
-    using AlneDex.Services.Marketplace.Contracts.Tendering.Services;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
-    using AlneDex.Mvc.Marketplace.Tendering.Commands.ProcurementContracts;
-    using AlneDex.Mvc.Marketplace.Tendering.Commands.ProcurementContractModifications;
-    using AlneDex.Mvc.Marketplace.Tendering.Commands.TechnicalSpecifications;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContracts.Generated;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContracts.Generated.DataSelectors;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContracts.Generated.Fields;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContracts.Generated.Grids;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContracts.Generated.SearchModels;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContracts.Generated.ViewModels;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContracts.Generated.Commands;
-    using AlneDex.Mvc.Marketplace.Tendering.ViewModels.ProcurementContracts;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContracts;
-    using AlneDex.Mvc.Marketplace.Tendering.Controllers;
     
     
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel> {

@@ -4,75 +4,38 @@ using Fenlalio.CommonLibrary.Common;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ExceptionHandling;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
 using Fenlalio.CommonLibrary.MvcLib.Models;
 
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 
-using Fenlalio.Mvc.Community.ControllersLib.Tendering;
 
 using AlneDex.Mvc.Community.Tendering.Models;
 
-using Fenlalio.ReferenceData.Mvc.Resources.Code;
-
-using AlneDex.Mvc.Community.ControllersLib.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Community;
-
-using AlneDex.Mvc.Marketplace.Contracts.Models;
-
-using AlneDex.Mvc.Model.Generated.Tendering;
 
 
-using Fenlalio.CommonLibrary.Common.Validation;
-using Fenlalio.CommonLibrary.Common.Exceptions;
+
+
+
 using Fenlalio.CommonLibrary.MvcLib.Views;
-using Fenlalio.CommonLibrary.MvcBase.Resources.Code;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.Services.Marketplace.Contracts.Base;
 
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 using Fenlalio.CommonLibrary.Collections;
 
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Server;
-using AlneDex.Mvc.Marketplace.Contracts.Controllers.Server;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Mappers;
-using Fenlalio.CommonLibrary.MvcLib.Mappers.Extensions;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcBase.Model;
-using AlneDex.Services.Marketplace.Contracts.Bundle;
-using Fenlalio.Translator.Services.Contract;
-using AlneDex.Services.Contracts.DataSheetProcess;
-using AlneDex.Manager.DataSheet;
-using Fenlalio.CommonLibrary.Services.Contract;
 using System.Web.SessionState;
 using System.Web;
-using Fenlalio.CommonLibrary.MvcMobile;
-using AlneDex.Mvc.Marketplace.Tendering.Resources.Views;
-using AlneDex.Mvc.ReferenceData.Resources;
-using AlneDex.Entities.EntitiesMarketplace;
 using AlneDex.Mvc.Marketplace.Tendering;
 using AlneDex.Mvc.Community;
-using AlneDex.Entities.EntitiesCommunity;
-using AlneDex.Services.Community.Contracts.Co.Tendering;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Mvc.Marketplace.Module;
-using AlneDex.Mvc.Marketplace.Tendering.IO.ReferenceJson;
-using AlneDex.Mvc.Marketplace.Tendering.Resources.Code;
-using AlneDex.Entities.EntitiesReferenceData.Tendering;
-using AlneDex.Services.Common.Contracts.Base;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Portal.Model;
-using AlneDex.Mvc.Marketplace.Contracts.Controllers;
-using AlneDex.Entities.EntitiesContracts;
 using AlneDex.DataSheetManager;
-using Fenlalio.CommonLibrary.Common.Xml;
-using AlneDex.Mvc.Marketplace.Reference.Controllers;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -1,7 +1,6 @@
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Communication.Responses;
 using System.Web.Mvc;
 using AlneDex.ContractsManagement.Entities;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

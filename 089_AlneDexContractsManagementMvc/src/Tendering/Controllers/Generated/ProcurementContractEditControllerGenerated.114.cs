@@ -5,18 +5,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     	using System.Collections.Generic;
     	using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    	using Fenlalio.CommonLibrary.DataObjects;
-    	using Fenlalio.CommonLibrary.PersistenceHelpers;
     	using AlneDex.Mvc.Marketplace.Tendering.Models;
-    	using AlneDex.Mvc.Community.Profile.Models;
-    	using AlneDex.Mvc.Marketplace.Models;
     	using Fenlalio.CommonLibrary.MvcLib.Expressions;
     	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     	using Newtonsoft.Json;
     	using Fenlalio.CommonLibrary.Helpers;
     	using Fenlalio.CommonLibrary.Common.Helpers;
-    	using Fenlalio.CommonLibrary.SupportedFileTypes;
     	using ViewElement = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement;
 
     	using AlneDex.ContractsManagement.Mvc.Tendering.Models;

@@ -9,16 +9,10 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Actions;
-using Fenlalio.CommonLibrary.MvcLib.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.BaseControllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.ViewComponentContainers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 using AlneDex.Services.Marketplace.Contracts;
@@ -26,11 +20,8 @@ using AlneDex.Services.Community.Contracts;
 using AlneDex.PaymentGateway.Services.Contracts;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.Tendering;
-using AlneDex.Services.Marketplace.Models;
 
-using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.ViewModels.Contracts;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 

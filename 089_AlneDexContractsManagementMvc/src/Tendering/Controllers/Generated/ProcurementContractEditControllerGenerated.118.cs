@@ -6,7 +6,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System.Web.Mvc;
     using System.Web.Routing;
     using Fenlalio.CommonLibrary;
-    using Fenlalio.CommonLibrary.Enumerations;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -14,7 +13,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ScriptBlocks;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.Services.Contracts;
@@ -27,15 +25,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.ReferenceData.Entities;
     using AlneDex.ContractsManagement.Entities;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.Common.Entities;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Common.Binders.Filters;
-    using Fenlalio.CommonLibrary.Common.Services;
-    using AlneDex.CommonBusiness.Entities.Generated;
-    using Fenlalio.CommonLibrary.Common.Binders.Filters.Generated;
     using Fenlalio.ReferenceData.Mvc;
-    using Fenlalio.CommonLibrary.MvcLib.ControllersBase;
-    using AlneDex.Mvc.Marketplace.ControllersBase;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 

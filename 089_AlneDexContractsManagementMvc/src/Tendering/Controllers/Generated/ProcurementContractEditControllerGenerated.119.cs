@@ -1,38 +1,19 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-    using AlneDex.ContractsManagement.Entities.Constants.Generated;
-    using AlneDex.ContractsManagement.Mvc.Controllers;
-    using AlneDex.ContractsManagement.Mvc.Tendering.Constants;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-    using AlneDex.Entities.Marketplace.Constants.Enums;
-    using AlneDex.Mvc.Marketplace.Tendering.Controllers;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-    using AlneDex.Mvc.PPP.Controllers;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Generic.Controllers;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Generic.Extensions;
     using AlneDex.Services.Marketplace.Contracts;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Expression.Engine.Entities;
-    using Fenlalio.CommonLibrary.Expressions;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcBase;
-    using Fenlalio.CommonLibrary.MvcBase.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Models.GridModels;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.Readers;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.ValuesWrappers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValuesWrappers;
-    using Fenlalio.CommonLibrary.Result;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.ReferenceData.Entities.Generated.ReferenceData;
-    using Fenlalio.ReferenceData.Services.Contracts.Generated;
-    using FenlalioDocumentsManager.Processes;
     using System;
     using System.Collections.Generic;
     using System.Web;

@@ -10,8 +10,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	using AlneDex.Mvc.Marketplace;
 	using AlneDex.ContractsManagement.Entities;
 	using AlneDex.ProcurementProcedureDocuments.MetaModel;
-	using AlneDex.ProcurementProcedureProfile.Engine.Constants;
-	using AlneDex.ContractsManagement.Mvc.Tendering.Extensions;
 	using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 	
 	

@@ -1,61 +1,26 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     using Newtonsoft.Json;
-    using AlneDex.BLTemplate.Mvc.BOBusinessItemDocument.WebUI.Models;
-    using AlneDex.CommonBusiness.Mvc.Identifiers;
-    using AlneDex.ContractsManagement.MetaModel.Implementation.BaseObjects;
-    using AlneDex.ContractsManagement.MetaModel.Implementation.ContractForm;
-    using AlneDex.ContractsManagement.Mvc.Tendering.Infrastructure;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
-    using AlneDex.ContractsManagement.Services.Contracts.Definitions;
-    using AlneDex.DataSheetManager.Services.Contracts;
-    using AlneDex.DataSheetManager.Services.Contracts.Definitions;
-    using AlneDex.DataSheetManager.Services.DataContracts;
-    using AlneDex.DataSheetManager.Services.DataContracts.EntityMetaModel.Definitions;
-    using AlneDex.DataSheetManager.Services.DataContracts.EntityMetaModel.Entries;
     using AlneDex.Entities.Marketplace;
-    using AlneDex.Entities.Marketplace.Enums;
-    using AlneDex.Entities.Marketplace.Metadata;
-    using AlneDex.Entities.Marketplace.ProcurementPlanning.BudgetPlanning;
-    using AlneDex.Entities.Marketplace.Translator.Enums;
-    using AlneDex.Mvc.Community.Common.Controls;
-    using AlneDex.Mvc.Community.Helpers;
-    using AlneDex.Mvc.Community.Utils;
-    using AlneDex.Mvc.Marketplace.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.ProcurementDocuments.MetaModel.Implementation.SystemManaged.ProcurementContract;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using AlneDex.ReferenceData.Mvc.Client;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Services.Marketplace.Contracts.Criterias;
-    using AlneDex.Services.Marketplace.Contracts.Filters;
-    using AlneDex.Services.Marketplace.Contracts.ProjectAggregate;
     using System.Web.Routing;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.MetaModels.Model;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Navigation;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.ImageUploaderModels;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.HelpGenerator;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.PopUpWindow;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Definitions;
-    using Fenlalio.CommonLibrary.Services.DataContracts;
-    using Fenlalio.CommonLibrary.Services.DataContracts.Definitions;
-    using Fenlalio.CommonLibrary.Services.DataContracts.Reporting;
-    using Fenlalio.DocumentsManager.Services.Contracts.Definitions;
     using Fenlalio.ReferenceData.Mvc;
     using Fenlalio.ReferenceData.Services.Contracts;
-    using LotGenericModel = AlneDex.Mvc.Marketplace.Models.LotGenericModel;
-    using SectionFormModelSpecific = AlneDex.ProcurementDocuments.MetaModel.Implementation.SystemManaged.ProjectContract.SectionFormModel;
 
     
     /// <summary>

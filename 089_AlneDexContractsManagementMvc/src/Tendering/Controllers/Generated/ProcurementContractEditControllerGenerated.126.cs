@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -11,21 +9,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.NonGeneric;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Lists;
-using Fenlalio.CommonLibrary.MvcLib.Services.Configurations;
-using Fenlalio.CommonLibrary.MvcLib.Providers;
-using Fenlalio.CommonLibrary.Services.ClientTypes;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.DataGeneration;
-using Fenlalio.CommonLibrary.ClientTypes.Collections;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Validation;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.TreeModel.ValueNodes;
-using AlneDex.Mvc.Marketplace.Tendering.TreeModel.ValueNodes;
 using IProcurementContractEditModelGenerated=AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated.ProcurementContractEditModelGenerated;
-using IValidationMessageProvider=Fenlalio.CommonLibrary.MvcLib.Services.Configurations.IValidationMessageProvider;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>

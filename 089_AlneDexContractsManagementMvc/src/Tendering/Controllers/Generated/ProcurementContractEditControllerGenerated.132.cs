@@ -1,33 +1,21 @@
 #region Auto Generated Code
 using System;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Controllers.Attributes;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.EnumExtensions;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Log;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Dialogs;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ServiceInvokation;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataSource;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.UserManager.Mvc.Models.AccessControl;
-using Fenlalio.ReferenceData.Mvc.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
-using AlneDex.ContractsManagement.Mvc.Tendering.Models.Scoring;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Navigation;
 using System.Web.Mvc;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

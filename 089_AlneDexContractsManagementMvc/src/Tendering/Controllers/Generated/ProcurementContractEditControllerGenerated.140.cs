@@ -1,11 +1,9 @@
-using Fenlalio.CommonLibrary.MvcLib.Renderers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;using System;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.ProcurementProcedureDocuments.ProfileReporting;
 
 using Fenlalio.CommonLibrary.Attributes;
 
@@ -20,22 +18,10 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.Mvc.Marketplace.Helpers.Controllers;
 
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Builders;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Configuration;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Tendering.MessageBuilders;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.TenderPublication;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Tendering;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Tendering.Work;
 
 using System.Web.Routing;
-using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.ReferenceData.MetaModels.Generated;
-using Fenlalio.ReferenceData.References.Generated;
-using Fenlalio.ReferenceData.ModelHelpers;
 
-using Fenlalio.ReferenceData.Mvc.Controller;
 
 using System.Web.UI.WebControls;
 
@@ -47,35 +33,21 @@ using AlneDex.Entities.Marketplace;
 
 using AlneDex.Mvc.Community;
 
-using AlneDex.Mvc.Community.Models;
 
-using AlneDex.Mvc.Community.Profiles;
 
-using AlneDex.Mvc.Community.Mapping;
-using AlneDex.Mvc.Community.Helpers;
-using AlneDex.Mvc.Community.Helpers.Controllers;
 
-using AlneDex.Mvc.Community.Controllers;
 
-using AlneDex.Mvc.Community.Controllers.Generated;
 
-using AlneDex.Mvc.Community.Common.Builders;
-using AlneDex.Mvc.Community.Controllers.Helpers.Performance;
 
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 
-using AlneDex.ReferenceData.Mvc.Language;
 
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Helpers;
-using AlneDex.ProcurementProcedureDocuments.ProfileReporting.Contracts;
 
-using AlneDex.DataSheetManager.MVC;
 
 using AlneDex.ContractsManagement.Services.Contracts;
 
-using Fenlalio.CommonLibrary.DocumentsManager.DocumentSets;
 
 using Fenlalio.CommonLibrary.DocumentsManager;
 
@@ -83,13 +55,10 @@ using Fenlalio.CommonLibrary.Caching;
 
 using System.Net.Mail;
 
-using Fenlalio.CommonLibrary.Utilities.EncryptionLib;
 
-using AlneDex.Mvc.Community.Controllers.Generated;
 
 using AlneDex.ReferenceData.Mvc.Client;
 
-using AlneDex.Entities.Marketplace.Common.Common;
 
 using Fenlalio.ReferenceData.Entities;
 
@@ -101,39 +70,18 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 
 using AlneDex.Entities.Community.Common;
 
-using AlneDex.ReferenceData.References;
 using AlneDex.ContractsManagement.Entities;
-using AlneDex.ContractsManagement.Entities.Generated;
 
-using Fenlalio.ReferenceData.Services.Utilities;
-using Fenlalio.ReferenceData.Entities.Common.References;
-using AlneDex.Entities.Marketplace.Financial;
-using AlneDex.Entities.Marketplace.Financial.Generated;
-using AlneDex.Services.Marketplace.Implementation.Generated;
 
-using AlneDex.ReferenceData.Mvc.Tendering.Generated;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using System.Web.Mvc.Html;
 
-using AlneDex.BLTemplate.Mvc.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
 
-using Fenlalio.CommonLibrary.DocumentsManager.Exceptions;
 
-using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Contracts.Generated;
 
-using AlneDex.BLTemplate.Mvc.Controllers;
 
-using AlneDex.Services.Productivita.Contracts;
-using AlneDex.Mvc.Marketplace.Helpers.ContentRenderers;
-using AlneDex.Mvc.Marketplace.Controllers;
-using AlneDex.Mvc.Marketplace.Controllers.Messages;
-using AlneDex.Mvc.Marketplace.Controllers.PublicCommunication;
-using AlneDex.Services.Marketplace.Contracts.Performance;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Models;
-using Fenlalio.ReferenceData.Mvc.Models;
-using Fenlalio.CommonLibrary.Utilities.Predicates;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 

@@ -11,10 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Enums;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Interfaces;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentMetaObject;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.AmendmentMetaObject;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;

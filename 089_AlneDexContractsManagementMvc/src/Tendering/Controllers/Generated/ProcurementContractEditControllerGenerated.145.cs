@@ -4,29 +4,17 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using Fenlalio.Translator.Mvc.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.JavaScript;
-using Fenlalio.CommonLibrary.MvcLib.JavaScript.Statements;
-using Fenlalio.CommonLibrary.MvcLib.JavaScript.Declarations;
-using Fenlalio.CommonLibrary.MvcLib.JavaScript.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.AptExpression;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.ReferenceData.Entities.Queries;
-using AptExpressionWebControlDataSource = Fenlalio.ReferenceData.Entities.Queries.AptExpressionWebControlDataSource;
-using Fenlalio.ReferenceData.Entities.MetaModel;
-using Fenlalio.ReferenceData.Entities.MetaModel.Query;
-using Fenlalio.ReferenceData.Entities.MetaModel.DataSourceParameter;
-using Fenlalio.ReferenceData.Entities.MetaModel.Services;
 using AlneDex.DataSheetManager;
-using AlneDex.DataSheetManager.Entities;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -33,9 +33,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Base;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
@@ -50,26 +48,19 @@ using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-using AlneDex.ContractsManagement.Services.Contracts.Tendering.Messages.ProcurementContractEdit;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.BLTemplate;
 
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.ProcurementProcedureDocument;
 
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Messages.Tendering.OfferBase;
 
-using AlneDex.CommonBusiness.Services.Contracts.ProcurementProcedureDocument.OfferBase.Message;
 
-using AlneDex.CommonBusiness.Services.Contracts.TenderingCommon.Message;
 
 using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Messages;
 
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

@@ -1,13 +1,11 @@
 using System;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.ComponentModel.DataAnnotations;
@@ -16,7 +14,6 @@ using Fenlalio.CommonLibrary.Collections;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ContractsManagement.Services.Contracts.TenderingSpecifics;
 using Fenlalio.CommonLibrary.MvcLib.Authorization;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

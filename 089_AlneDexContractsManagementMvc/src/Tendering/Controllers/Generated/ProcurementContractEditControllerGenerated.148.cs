@@ -1,25 +1,10 @@
 using AlneDex.ContractsManagement.Mvc.Tendering;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Services.Contracts.Client;
-using AlneDex.ContractsManagement.Services.Contracts.Client.Caches;
-using AlneDex.ContractsManagement.Services.Contracts.Client.Proxies;
-using AlneDex.ContractsManagement.Services.Contracts.Client.Services;
-using AlneDex.ContractsManagement.Services.Contracts.Client.Services.ServiceContracts;
-using AlneDex.ContractsManagement.Services.Contracts.Client.Services.ServiceExtensions;
 using System.Collections.Generic;
 using AlneDex.ContractsManagement.Entities;
-using AlneDex.ContractsManagement.Entities.Contract.Entities;
-using AlneDex.ContractsManagement.Services.Contracts.Cache;
-using AlneDex.ContractsManagement.Services.Contracts.Services.DataContracts;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.ContractsManagement.Mvc.Tendering.Models.Helpers;
-using AlneDex.ContractsManagement.Mvc.Tendering.Views.Elements;
 using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Helpers;
-using AlneDex.DataSheetManager.Services.Contracts.Client;
-using AlneDex.DataSheetManager.Services.Contracts.Data;
-using Fenlalio.CommonLibrary.MvcLib.Caching;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -4,17 +4,12 @@ using System.Configuration.Assemblies;
 using System.Web;
 using System.Web.SessionState;
 using System.Xml.Xsl;
-using AlneDex.Mvc.Marketplace.Tendering.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.ContractsManagement.Services.Contracts.Configuration;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Generated;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.ContractsManagement.Entities;
 using AlneDex.DataSheetManager;
-using AlneDex.Mvc.Marketplace.DataSheets.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -11,27 +11,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Views;
-    using Fenlalio.CommonLibrary.MvcLib.Views.Messages;
-    using Fenlalio.CommonLibrary.Common.Context;
-    using Fenlalio.ReferenceData.Mvc.Models;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-    using AlneDex.CommonBusiness.Mvc.Items;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Documents;
-    using AlneDex.Mvc.Marketplace.Tendering.Controllers;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     using System.Web.Mvc;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.Documents.UploadControl;
     using AlneDex.Services.Marketplace.Contracts;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
-    using AlneDex.Services.Marketplace.Contracts.Tendering.Documents;
-    using Fenlalio.ReferenceData.Mvc.Models.Processes;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.Lots;
     using Fenlalio.CommonLibrary.Common;
-    using AlneDex.PaymentGateway.Services.Contracts.Models;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.Generated.Processes;
-    using Service = AlneDex.Services.Marketplace.Contracts.Tendering.Service;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.Documents;
     
     #pragma warning disable 1591
 

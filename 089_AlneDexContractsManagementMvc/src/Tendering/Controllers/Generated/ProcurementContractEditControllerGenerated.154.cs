@@ -10,30 +10,17 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	using System.Collections.Generic;
 	using System.Web;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.MvcLib.Controllers.Input;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Options;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Exceptions;
-	using Fenlalio.CommonLibrary.Exceptions.Users;
 	using Fenlalio.CommonLibrary.Extensions;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.Extensions;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MvcLib.Models.Fetching;
-	using Fenlalio.CommonLibrary.MvcLib.Models.InMemory.DisplayMode;
-	using Fenlalio.CommonLibrary.MvcLib.Models.Fields;
-	using Fenlalio.CommonLibrary.MvcLib.Models.Fields.Formatters;
-	using Fenlalio.CommonLibrary.MvcLib.Models.Fields.Validators;
-	using Fenlalio.CommonLibrary.MvcLib.Models.Paging;
-	using Fenlalio.CommonLibrary.MvcLib.Models.Sorting;
-	using Fenlalio.CommonLibrary.MvcLib.Models.State;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Profile = Fenlalio.CommonLibrary.Profile;
 
 	public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
 	{

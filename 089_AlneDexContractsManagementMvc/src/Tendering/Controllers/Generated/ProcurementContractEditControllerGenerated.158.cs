@@ -6,20 +6,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 	using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-	using AlneDex.Mvc.Marketplace.Tendering.Models.Generated.DropDown;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.MvcBase;
-	using Fenlalio.CommonLibrary.MvcBase.Common.Constants;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
-	using Fenlalio.CommonLibrary.MvcBase.Controls.Generated;
-	using Fenlalio.CommonLibrary.MvcBase.WizardControl.Controls.Generated;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generated;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Enumerations = Fenlalio.CommonLibrary.Common.Enumerations;
 	
 	public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel> 
 	{

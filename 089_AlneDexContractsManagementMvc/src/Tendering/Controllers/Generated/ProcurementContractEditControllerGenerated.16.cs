@@ -3,37 +3,22 @@ using System.Linq;
 using System.Web.Mvc;
 using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-using AlneDex.ContractsManagement.Services.Contracts.Tendering.DTO;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Framework;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Helpers.MimeMapping;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Actions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities.MetaModel;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities.References;
-using Fenlalio.CommonLibrary.Services.Contracts.Requests;
-using Fenlalio.CommonLibrary.Services.Contracts.Responses;
-using Fenlalio.CommonLibrary.Services.Contracts.Converters;
 using Fenlalio.ReferenceData.Services.Contracts;
  
 
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Operations;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Services.Contracts.Providers;
 
 using Fenlalio.ReferenceData.Mvc;
 
@@ -42,27 +27,15 @@ using AlneDex.ContractsManagement.Entities;
 using AlneDex.Entities.Marketplace;
 using Newtonsoft.Json;
 
-using AlneDex.ContractsManagement.Entities.Common;
 using AlneDex.Entities.Marketplace.Common;
 using ReferenceData = Fenlalio.ReferenceData.Entities;
 using Marketplace = AlneDex.Entities.Marketplace.Common;
 
 
-using Archive = Fenlalio.CommonLibrary.Entities.Archive;
 using AlneDex.ContractsManagement.Services.Implementation.Tendering;
-using AlneDex.ContractsManagement.Services.Contracts.Identifiers;
-using Newtonsoft.Json.Linq;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Entities.Marketplace.Common.Requests;
 using AlneDex.Entities.Community;
-using Fenlalio.ReferenceData.Services.Contracts.Entities;
-using AlneDex.ContractsManagement.Services.Contracts.ContractExecution;
-using AlneDex.ContractsManagement.Services.Implementation.ContractExecution.Common;
-using AlneDex.Services.Community.Contracts.Affiliations;
 using AlneDex.Entities.Community.Common;
-using AlneDex.ContractsManagement.Entities.Common.MetaModels;
-using AlneDex.CommonBusiness.Services.Contracts.Fees;
-using AlneDex.Services.Community.Contracts.ConfigurationParameter;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -2,21 +2,14 @@ using System.Collections.Generic;
 using System.Data.SqlTypes;
 using System.Web.UI.WebControls;
 
-using Fenlalio.CommonLibrary.Common.Entities;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.GridList;
-using Fenlalio.CommonLibrary.MvcLib.Enums;
-using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ControlSettings;
-using DataFieldAccessibility = Fenlalio.CommonLibrary.Common.Entities.DataFieldAccessibility;
 using StringFormatValueWrapper = Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using SPMK = AlneDex.ContractsManagement.MetaModel.StaticMetaModel.Constants.SpecialProcurementModuleGridDef.MetaKeys;
 
 #region AdditionalUsings Section
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;

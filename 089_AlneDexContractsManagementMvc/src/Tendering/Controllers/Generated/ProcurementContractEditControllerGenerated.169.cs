@@ -5,22 +5,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.BindingConfigurations;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Styling;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Module.ViewElements.Containers;
-    using Fenlalio.CommonLibrary.MvcLib.ReportingServices.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.MvcLib.Workflow;
-    using Fenlalio.CommonLibrary.MvcLib.WorkflowViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.WorkflowViewElements.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.WorkflowViewElements.Templates;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using ContractsManagement.Services.Contracts;
     using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
@@ -28,9 +19,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using AlneDex.Services.Marketplace.Contracts;
     using BLTemplate.Services.Contracts;
-    using PaymentGateway.Services.Contracts.PaymentService;
     using Fenlalio.ReferenceData.Services.Contracts;
-    using Fenlalio.ReferenceData.Mvc.ClientServices;
 
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {

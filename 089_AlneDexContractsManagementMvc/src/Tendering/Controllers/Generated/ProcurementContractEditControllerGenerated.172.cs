@@ -7,8 +7,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.Logging;
-    using Fenlalio.CommonLibrary.MvcLib.UI;
     using System.Collections.Generic;
     
     

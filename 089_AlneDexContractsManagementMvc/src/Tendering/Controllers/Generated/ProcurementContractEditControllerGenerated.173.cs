@@ -5,31 +5,17 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Security.Services.Contracts;
-    using Fenlalio.CommonLibrary.MvcLib.ReferenceData;
-    using Fenlalio.CommonLibrary.MvcLib.ReferenceData.Requests;
-    using Fenlalio.CommonLibrary.MvcLib.Localization;
-    using Fenlalio.CommonLibrary.MvcLib.Navigation;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.Structures;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.Services;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Locators;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.ArgumentValues;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.Common.Utilities;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.ArgumentCreators;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataSource;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using System.Web.UI.WebControls;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.ArgumentEncoders;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
     using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Utilities;
     
     
     public abstract partial class ProcurementContractEditControllerGenerated :

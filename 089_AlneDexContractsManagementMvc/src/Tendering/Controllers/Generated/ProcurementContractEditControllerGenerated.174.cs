@@ -8,24 +8,13 @@ using System.Web.UI.WebControls;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Extensions.Hashed;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.GridView;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.UploadDocumentPanelAction;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
-using Fenlalio.CommonLibrary.Common.Utils;
-using Fenlalio.CommonLibrary.MetaModels.ViewSetMetaModel;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Models;
 using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.ContractsManagement.Services.Contracts.Models;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
-using AlneDex.BusinessItemLibrary.MVC.BusinessItemLibrary.ViewModels;
-using AlneDex.BusinessItemLibrary.MVC.BusinessItemLibrary.ViewModels.UCIViewWrapper;
 								
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated 
 {

@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.DocumentsManager.Model;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

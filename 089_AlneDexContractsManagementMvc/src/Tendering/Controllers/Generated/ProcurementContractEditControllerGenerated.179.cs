@@ -2,13 +2,10 @@ using System.Web;
 using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Common.Resource;
 
-using Fenlalio.CommonLibrary.MvcLib.Api;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -16,22 +13,12 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.CouchDb;
-using Fenlalio.CommonLibrary.DocumentsManager.FileSystem;
 
-using Fenlalio.CommonLibrary.Api.Exceptions;
-using Fenlalio.CommonLibrary.Api.EntityFramework;
-using Fenlalio.CommonLibrary.Services.Enums;
-using Fenlalio.CommonLibrary.Services.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Helper;
-using Fenlalio.CommonLibrary.Common.Validations;
-using Fenlalio.CommonLibrary.Common.Validations.DataAnnotations;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Entities;
-using checkList = AlneDex.Entities.Marketplace.CheckList;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Entities.Marketplace;
@@ -39,26 +26,11 @@ using AlneDex.BusinessItemLibrary;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.Services.Marketplace.Contracts.URNHandlers;
 using CommonBusiness=AlneDex.CommonBusiness;
 using AlneDex.DataSheetManager;
 
-using AlneDexBusinessProcessUse = AlneDex.BusinessItemLibrary.BusinessProcessUse;
-using AlneDexBusinessProcessInclusion = AlneDex.BusinessItemLibrary.BusinessProcessInclusion;
-using AlneDexBusinessProcessGuarantee = AlneDex.BusinessItemLibrary.BusinessProcessGuarantee;
-using AlneDexBusinessOrganisationUsage = AlneDex.BusinessItemLibrary.BusinessOrganisationUsage;
 
 
-using AttributeFValue = AlneDex.Entities.Marketplace.AttributeFValue;
-using AttributeFHValue=AlneDex.Entities.Marketplace.AttributeFHValue;
-using AttributeFLValue=AlneDex.Entities.Marketplace.AttributeFLValue;
-using AttributeFLPValue = AlneDex.Entities.Marketplace.AttributeFLPValue;
-using AttributeFLGValue = AlneDex.Entities.Marketplace.AttributeFLGValue;
-using ReferenceDataCatalog=AlneDex.Entities.Marketplace.ReferenceDataCatalog;
-using QuestionLot = AlneDex.Entities.Marketplace.QuestionLot;
-using CriterionType = AlneDex.Entities.Marketplace.Enumerations.CriterionType;
-using AlneDex.Services.Marketplace.Contracts.VMs;
-using ServiceContract = AlneDex.BusinessItemLibrary.ServiceContract;
 
 
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;

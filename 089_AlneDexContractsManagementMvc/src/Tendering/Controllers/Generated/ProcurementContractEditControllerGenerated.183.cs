@@ -5,21 +5,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System.Web.Mvc;
     using System.Web.UI.WebControls;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Collections.Specialized;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcBase.Ajax;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Security;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ARIAWidgets;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ARIAWidgets.Controls;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ARIAWidgets.SectionRenderers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ExtJsViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.Translator.Services.Contracts;
@@ -47,13 +39,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
-    using AlneDex.ContractsManagement.MVC.Contract.Models.Generated;
-    using AlneDex.Mvc.Marketplace.BudgetSettingsManagement.Models;
     using AlneDex.DataSheetManager;
     using AlneDex.PaymentGateway.Services.Contracts;
-    using AlneDex.Mvc.Marketplace.PaymentIntegration.Models;
     using AlneDex.BLTemplate.Entities;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.ViewModels;
     
     /// <summary>
     /// ProcurementContractEdit Generated controller class

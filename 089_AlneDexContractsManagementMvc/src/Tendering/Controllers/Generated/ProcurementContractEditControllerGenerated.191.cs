@@ -12,16 +12,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ControlActions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators.Results;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewSettings;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wizard;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wizard.WizardEntry;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-    using MetaModelViewElement = global::Fenlalio.CommonLibrary.MetaModels.ViewElements;
     public abstract partial class ProcurementContractEditControllerGenerated : global::AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<global::AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
 

@@ -1,29 +1,18 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Tracing;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Translation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using System.Collections.Generic;
 using System.Web.UI.WebControls;
-using ContractsManagement.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Tendering.PartialModels;
-using Fenlalio.CommonLibrary.Exceptions.WarningExceptions;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.MvcLib.Validation.Resources;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewData;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

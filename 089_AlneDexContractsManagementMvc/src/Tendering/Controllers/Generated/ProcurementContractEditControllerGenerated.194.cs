@@ -3,36 +3,19 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.UI.WebControls;
 
-using Fenlalio.CommonLibrary.Common.Classes;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.MetaDataProviders;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
-using Fenlalio.CommonLibrary.Common.TreeModel;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine;
-using AlneDex.Mvc.Marketplace.Documents.Attributes;
-using AlneDex.ContractsManagement.Entities.Tendering.MetaModel;
-using AlneDex.ContractsManagement.Mvc.Tendering.Entities;
-using AlneDex.ContractsManagement.Mvc.Tendering.Enumerators;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Tendering.ServerActions;
-using AlneDex.ContractsManagement.Mvc.Tendering.ViewModels;
-using AlneDex.ContractsManagement.Mvc.Tendering.CssClasses;
-using AlneDex.ContractsManagement.Mvc.Tendering.ClientActions;
-using AlneDex.Mvc.Community.Controllers;
 
-using FenlalioAngularExtensions = Fenlalio.CommonLibrary.MvcLib.ExtensionMethods.Angular.ExtensionMethodProvider;
-using FenlalioExtensions = Fenlalio.CommonLibrary.MvcLib.ExtensionMethods.ExtensionMethodProvider;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -6,7 +6,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System.Web.UI.WebControls;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.EntitiesBase.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;

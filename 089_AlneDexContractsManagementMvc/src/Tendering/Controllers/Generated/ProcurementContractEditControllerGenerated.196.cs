@@ -2,30 +2,17 @@ using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
 using System.Web.UI.WebControls;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Actions;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Filters;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Dropdowns;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.CommonBusiness.Services.Contracts.Client;
-using AlneDex.ReferenceData.Mvc.Client.Dropdowns;
-using AlneDex.Mvc.Community.Dropdowns;
-using AlneDex.Mvc.Marketplace.Dropdowns;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ModelOperations;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Contracts.Responses;
-using Fenlalio.CommonLibrary.Common.Enums;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.BLTemplate.Mvc.Helpers;
-using AlneDex.ReferenceData.Mvc.Client.Controls;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

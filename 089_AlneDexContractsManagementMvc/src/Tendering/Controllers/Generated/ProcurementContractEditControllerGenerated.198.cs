@@ -10,52 +10,21 @@ using System.Resources;
 using Newtonsoft.Json;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Encoders.Html;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Context;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Dispatchers;
-using Fenlalio.CommonLibrary.MvcLib.Events;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcLib.History;
-using Fenlalio.CommonLibrary.MvcLib.HtmlRenderers;
-using Fenlalio.CommonLibrary.MvcLib.Message;
-using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.Security.Perspectives;
-using Fenlalio.CommonLibrary.MvcLib.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Configurations;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Conditions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Transitions;
-using Fenlalio.CommonLibrary.MvcLib.ViewFilters;
-using Fenlalio.CommonLibrary.MvcLib.ViewStateManager;
-using Fenlalio.CommonLibrary.MvcLib.WorkflowManager;
-using Fenlalio.CommonLibrary.Payload;
-using Fenlalio.CommonLibrary.Security.Authentication;
-using Fenlalio.CommonLibrary.Security.Authorization;
-using Fenlalio.CommonLibrary.Security.Identity;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.UIResources.ValidationManager;
 
-using AlneDex.BLTemplate.Mvc.Tendering.CaseManagement.Models.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.DocumentTypesManagement.Models.Generated;
-using AlneDex.CommonBusiness.Mvc.Models.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
-using AlneDex.ContractsManagement.Mvc.Tendering.ProcurementContractEntry.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
-using AlneDex.Mvc.Marketplace.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.QuestionnaireComponent.Models.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.Generated;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

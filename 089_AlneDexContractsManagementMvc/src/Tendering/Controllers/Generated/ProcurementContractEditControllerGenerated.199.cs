@@ -5,38 +5,20 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ApplicationContextUtilities.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Data;
-using Fenlalio.CommonLibrary.MvcLib.Dialogs.MessageBoxes;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.ContextStates;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.ContractsManagement.Entities.Tendering.BudgetAffectationDetails;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
 using System.Web;
-using ResourcePath = Fenlalio.CommonLibrary.MvcLib.Helpers.WebResourceHeaderHelper.ResourcePath;
-using AlneDex.ContractsManagement.Entities.Tendering.ReceiptProductService;
 using static AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Tendering;
 using AlneDex.ContractsManagement.Entities.Tendering;
-using AlneDex.ContractsManagement.Entities.Tendering.BudgetContractDetails;
-using AlneDex.BusinessItemLibrary.MVC.BusinessItemManagement.Controllers;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.FrameworkContract;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Tendering.FrameworkContract;
-using AlneDex.Mvc.Marketplace.FrameworkContractProduct.Controllers;
-using AlneDex.BusinessItemLibrary.MVC.BusinessItemManagement.Models;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Entities.Marketplace;
 using System.Web.Routing;
-using AlneDex.ContractsManagement.Mvc.Tendering.Models.BudgetCommitment;
 using AlneDex.Entities.Community;
-using AlneDex.ContractsManagement.Entities.Tendering.BudgetDistribuition;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

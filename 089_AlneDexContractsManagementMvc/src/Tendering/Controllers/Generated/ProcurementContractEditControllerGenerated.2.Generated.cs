@@ -6,25 +6,15 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.ReferenceData;
-    using Fenlalio.CommonLibrary.Security;
-    using Fenlalio.CommonLibrary.ServiceClient;
-    using Fenlalio.CommonLibrary.ServiceContracts;
     using Fenlalio.CommonLibrary.Validation;
-    using Fenlalio.CommonLibrary.Markup;
-    using Fenlalio.CommonLibrary.MvcBase.Base;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.PartialViewGeneration;
-    using Fenlalio.CommonLibrary.MvcLib.Templating;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Views;
-    using Fenlalio.CommonLibrary.MvcLib.WorkflowEngine;
-    using AlneDex.ContractsManagement.Mvc.Tendering.Constants;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     

@@ -7,7 +7,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Newtonsoft.Json;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Controllers;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.Helpers;
@@ -20,14 +19,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Implementation;
-    using AlneDex.ContractsManagement.Services.Contracts.Generated;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using Translator = Fenlalio.Translator;
     using ServicesClasses = AlneDex.ContractsManagement.Services.Contracts;
     using WargoModels = Fenlalio.CommonLibrary.MvcLib.Models;
     using Wargo = Fenlalio.CommonLibrary.MvcLib;
     using BusinessLogic = Fenlalio.CommonLibrary.Services.Contracts;
-    using WargoRoles = Fenlalio.CommonLibrary.Roles;
 
 
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>

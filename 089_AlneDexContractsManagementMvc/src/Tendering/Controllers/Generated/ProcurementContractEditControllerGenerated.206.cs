@@ -3,7 +3,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	using System;
 	using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-	using AlneDex.Mvc.Marketplace.ExternalIntegration.Controllers.Generated;
 	using AlneDex.Entities.Marketplace;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using System.Web.Mvc;

@@ -9,31 +9,18 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Routing;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.PagerLib;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.DocumentsManager;
-    using Lucene.Net.Documents;
     using System.Web;
     using Newtonsoft.Json.Linq;
     using Newtonsoft.Json;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Security;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Process;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Utils;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
-    using AlneDex.BLTemplate.Mvc.IBL.Models;
-    using AlneDex.BLTemplate.Mvc.IBL;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-    using CALBETOR.Unite.Mvc.LicensingModule.Web.Tendering.Models;
-    using AlneDex.CommonBusiness.Services.Contracts.Entities.ProcurementProcedureProfile;
-    using Fenlalio.CommonLibrary.Services.Contracts.Entities.Views;
-    using AlneDex.BLTemplate.Services.Contracts.Entities;
     
     
     /// <summary>

@@ -1,34 +1,20 @@
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.ContractsManagement.Entities.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
-using AlneDex.Mvc.Community.Controllers.Base;
-using AlneDex.Mvc.Marketplace.Controllers.Base;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Events;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Html;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Commands;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Authorization;
-using Fenlalio.CommonLibrary.Services.Contracts.DataAccess.Operations;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.Services.Contracts.Translation;
-using Fenlalio.ReferenceData.Mvc.Client;
 using Fenlalio.ReferenceData.Services.Contracts;
-using MetaModelClassConstants = AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated.MetaModelClassConstantsGenerated;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

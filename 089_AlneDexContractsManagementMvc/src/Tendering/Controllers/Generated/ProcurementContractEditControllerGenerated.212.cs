@@ -3,14 +3,8 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Analytics;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.CustomCode;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataSheet;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DragAndTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.OrganizationalLotSupport;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widget;
 using System.Collections.Generic;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

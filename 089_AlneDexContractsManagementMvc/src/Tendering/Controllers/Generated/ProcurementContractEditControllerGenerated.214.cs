@@ -1,33 +1,23 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-    using AlneDex.ContractsManagement.Entities.Generated;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-    using AlneDex.ContractsManagement.Mvc.Tendering.Models.Sections;
     using AlneDex.ContractsManagement.Services.Contracts;
     using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
-    using AlneDex.ProcurementDocuments.Mvc.Common.Models;
-    using AlneDex.ProcurementDocuments.Mvc.Common.Models.Sections;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using System;
     using System.Web.Mvc;
     using System.Web.UI.WebControls;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Constants;
-    using Fenlalio.CommonLibrary.Engine.Modular.Core.Controllers;
-    using Fenlalio.CommonLibrary.Expressions;
-    using Fenlalio.CommonLibrary.Modular.ViewElements;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Sections;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.ReferenceData.Entities.DataObjects;
     
     
     /// <summary>

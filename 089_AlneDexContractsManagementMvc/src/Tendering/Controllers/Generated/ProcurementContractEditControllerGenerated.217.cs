@@ -9,15 +9,9 @@ using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.Services.Contracts.Base;
-using AlneDex.Services.Contracts;
-using AlneDex.Services.Common.Base;
 using AlneDex.Entities;
-using Fenlalio.CommonLibrary.MvcLib.SessionNodes;
-using AlneDex.Mvc.CBRGenerated.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Mvc.Marketplace;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

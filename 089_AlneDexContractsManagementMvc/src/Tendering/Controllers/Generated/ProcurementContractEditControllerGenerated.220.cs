@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.Tendering;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
@@ -11,12 +10,7 @@ using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panels;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Grids;
-using Fenlalio.CommonLibrary.MvcLib.Trees;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PathExpressionProperties;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.ReferenceData.Mvc;
 using AlneDex.CommonBusiness.Mvc;

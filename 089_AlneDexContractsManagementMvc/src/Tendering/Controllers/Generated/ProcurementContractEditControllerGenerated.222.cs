@@ -1,8 +1,6 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-    using Fenlalio.CommonLibrary.Common.EnumUtils;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Factory;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -15,8 +13,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.AJAX;
     using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;

@@ -3,48 +3,27 @@ using System.Web;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collectors;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataGrid;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PresentationFeatures;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
-using Fenlalio.ReferenceData.Mvc.Models.Generated;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
-using AlneDex.Mvc.Archiving.Models.Archive.Cabinet.Generated;
-using AlneDex.Mvc.Archiving.Models.Reports.SourceRequest.Generated;
 
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 
-using AlneDex.DataSheetManager.Entities.Generated;
-using AlneDex.Services.Entities.DataSheetManager.Generated;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.PaymentGateway.Mvc.Models.Generated;
 
-using AlneDex.Mvc.BusinessItemLibrary.Models;
-using AlneDex.Mvc.BusinessItemLibrary.Models.Generated;
-using AlneDex.ContractsManagement.MetaModel.Entities.Generated;
-using AlneDex.MarketPlace.ProcurementAgreementProfile.Metamodel.Entities.Generated;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Entities.Generated;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Entities.Models;
-using AlneDex.Services.Entities.DataSheetManager.Models;
 
-using AlneDex.DataSheetManager.Mvc.Models;
-using AlneDex.Services.Entities.DataSheetManager.Models.Generated;
-using AlneDex.Mvc.Common.Models.Generated;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Entities.Models.Generated;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {		

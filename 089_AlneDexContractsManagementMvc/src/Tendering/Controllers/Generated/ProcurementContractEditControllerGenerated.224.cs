@@ -3,28 +3,13 @@ using System.Web;
 using System.Web.Mvc;
 
 //VTP
-using Fenlalio.CommonLibrary.Mvc.Menus;
-using Fenlalio.CommonLibrary.MvcBase.RefData.RenderHelpers;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menus;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Specific;
-using Fenlalio.CommonLibrary.MvcLib.DisplayModes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MetaModels.Presets;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Validation;
-using Fenlalio.CommonLibrary.Services.Contracts.ErrorHandling;
-using Fenlalio.CommonLibrary.Services.Contracts.Messaging;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.DataModel;
-using Fenlalio.CommonLibrary.MvcLib.DataModel.Contexts;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Builders;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Common;
 
@@ -35,19 +20,9 @@ using Fenlalio.CommonLibrary.Helpers;
 
 using Fenlalio.CommonLibrary.MvcBase;
 
-using AlneDex.Mvc.Community.Controllers.Generated;
-using AlneDex.Mvc.Community.Models.Generated;
-using AlneDex.Mvc.Community.MvcToPA.Controllers;
-using AlneDex.Mvc.Community.MvcToPA.Controllers.Generated;
 
-using AlneDex.Mvc.Community.Services.Context;
-using AlneDex.Mvc.Marketplace.CPV.Models.Services.Strategies.Generated;
-using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Services.Strategies.Generated;
 using AlneDex.Entities.Marketplace.ExternalIntegration;
 using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
-using Fenlalio.CommonLibrary.MetaModels.MVC;
-using AlneDex.Mvc.Community.ViewModels.Controllers;
-using AlneDex.Entities.Marketplace.ExternalIntegration.SPGRIntegrationItem;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
 

@@ -1,28 +1,20 @@
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Actions;
-using Fenlalio.CommonLibrary.MvcLib.Actions.Default;
-using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
-using AlneDex.Mvc.Marketplace.Models;
 using System.Web.UI;
 using FenlalioCLM = Fenlalio.CommonLibrary.MvcLib;
 using System.Web.UI.WebControls;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.Services.Marketplace.Contracts.Admin;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.JSActions;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using System;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Services.Contracts.Translation;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

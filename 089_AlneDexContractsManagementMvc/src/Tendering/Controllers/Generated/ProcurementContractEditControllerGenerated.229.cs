@@ -1,47 +1,20 @@
 using System;
 using System.Collections.Generic;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Services.Marketplace.Contracts.Contracts.Models.ProcurementContract;
-using AlneDex.Services.Marketplace.Contracts.Services.Procurement.Common;
-using AlneDex.Services.Marketplace.Contracts.DataContracts.Offers;
-using Fenlalio.CommonLibrary.Repository;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
-using AlneDex.Services.Marketplace.Contracts.DataContracts;
-using AlneDex.Providers;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Criteria.Operators;
-using Fenlalio.CommonLibrary.TreeModel;
-using AlneDex.Mvc.Marketplace.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.Identification;
-using Fenlalio.CommonLibrary.Security;
-using AlneDex.Services.Marketplace.Contracts.DataContracts.PowerBi;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using Fenlalio.CommonLibrary.ExceptionHandling.DataContracts;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Security.ClientSecurityToken;
-using AlneDex.Mvc.Marketplace.ExternalProviders.TICached;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.ContractsManagement.Entities;
 using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.DataAccess;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.Services.Marketplace.Contracts.Criterias;
-using AlneDex.ReferenceData.Mvc.Client.DataProviders;
-using AlneDex.ReferenceData.Services.Contracts.Criterias;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using AlneDex.ContractsManagement.Services.DataContracts.ProcurementContract;
-using static AlneDex.Services.Marketplace.Contracts.InvoiceConstants;
-using AlneDex.Services.Marketplace.Contracts.DataContracts.Tendering;
-using AlneDex.ReferenceData.Services.DataContracts;
-using AlneDex.Mvc.Marketplace.Treemodel;
-using AlneDex.Services.Marketplace.Contracts.ActivityIdEnums.ProcurementContracts;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcurementContractEditControllerGenerated: AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<ProcurementContractEditModel>

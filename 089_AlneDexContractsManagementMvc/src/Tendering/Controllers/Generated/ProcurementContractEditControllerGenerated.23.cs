@@ -10,18 +10,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-    using Fenlalio.CommonLibrary.MvcBase.DataSource.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Assets;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.Arithmetics;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.Conditions;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.Logics;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.Strings;
-    using Fenlalio.CommonLibrary.MvcLib.Toolbar;
     using Fenlalio.CommonLibrary.MvcLib.Resources;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.Models.Entities;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     
     

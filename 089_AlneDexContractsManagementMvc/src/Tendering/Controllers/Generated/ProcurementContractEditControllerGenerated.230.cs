@@ -7,35 +7,20 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System.Web.UI;
     
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-    using AlneDex.ContractsManagement.Services.Contracts.Camel;
     
     using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
-    using AlneDex.Mvc.Marketplace.ExternalIntegration.Validation;
-    using AlneDex.Services.Marketplace.Contracts.Camel;
     
-    using Fenlalio.CommonLibrary.Common.Enums;
-    using Fenlalio.CommonLibrary.DocumentsManager.Utils;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.Common;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events.ScrollTo;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events.SetValue;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Actions;
     using Fenlalio.ReferenceData.Mvc;
-    using Fenlalio.ReferenceData.Services.Contracts.Camel;
-    using Fenlalio.Translator.Services.Contracts.Camel;
     
     using AlneDex.ContractsManagement.Entities;
     using AlneDex.Entities.Marketplace;
     using AlneDex.Services.Marketplace.Contracts;
-    using AlneDex.ContractsManagement.Mvc.Archive;
-    using AlneDex.CommonBusiness.Mvc.Controls;
     #endregion
     
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>

@@ -36,7 +36,6 @@ using System.Web.Security;
 using System.Web.Profile;
 using System.Web.UI.HtmlControls;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Security.Authentication;
 using System.Net.Mime;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using AlneDex.Services.Marketplace.Contracts;
@@ -47,17 +46,12 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Archive.Client;
 using AlneDex.Mvc.Marketplace;
 using Fenlalio.ReferenceData.Services.Implementation;
-using AlneDex.Services.Marketplace.Implementation.ValueNodes;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Errors;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.DataSheetManager;
-using Fenlalio.CommonLibrary.Services.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.Filters.Strict;
 using System.Web.Routing;
-using Fenlalio.CommonLibrary.MetaModels.Filters;
 using Fenlalio.CommonLibrary.MetaModels;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

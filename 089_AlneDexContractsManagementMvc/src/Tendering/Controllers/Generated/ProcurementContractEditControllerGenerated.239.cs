@@ -4,13 +4,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	using System.Collections.Generic;
 	using System.Web.Mvc;
 	
-	using Fenlalio.CommonLibrary.Expressions;
-	using Fenlalio.CommonLibrary.Constants;
 	
-	using Fenlalio.CommonLibrary.MvcLib.ClientResources;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enumerations;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementValueObject;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 

@@ -5,7 +5,6 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
@@ -17,7 +16,6 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.ProcurementProcedureDocuments.Services.Contracts.Enumerations;
 using AlneDex.Entities.Community;
 using AlneDex.ContractsManagement.Entities;
 using AlneDex.Entities.Marketplace;
@@ -30,7 +28,6 @@ using AlneDex.ContractsManagement.Entities.Helpers;
 
 
 // Import the namespace where the models that represent the Backend responses are defined.
-using AlneDex.Mvc.Marketplace.Models;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;

@@ -5,40 +5,23 @@ using System.Web;
 using System.Web.Mvc;
 
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Management.Models.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Caching;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Contracts;
-using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.MvcBase.ValidationEnums;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.BaseClasses;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements._ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Delegates;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Results;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.CommonControllers;
 
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.ReferenceData.Entities.Marketplace;
-using Fenlalio.ReferenceData.Mvc.Filters;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Configuration = AlneDex.DataSheetManager.Configuration;
 using AlneDex.BLTemplate.Services.Contracts;
-using BtlLinkEntity = AlneDex.BLTemplate.Services.Contracts.BtlLinkEntity;
-using AlneDex.BLTemplate.Services.Contracts.Templates.Procurement;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

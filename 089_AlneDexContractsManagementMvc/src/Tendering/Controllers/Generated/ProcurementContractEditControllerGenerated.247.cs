@@ -11,27 +11,13 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewTypes;
-using Fenlalio.CommonLibrary.MvcLib.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.DataContext;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Resources;
-using Fenlalio.CommonLibrary.Security.Authorization.Helpers;
 using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.Linq;
-using LinqKit;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.DataProviders;
-using Fenlalio.CommonLibrary.MvcLib.Reference.Providers;
-using Fenlalio.CommonLibrary.MvcBase.Header.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
-using AlneDex.Mvc.Marketplace.ExternalIntegration.ViewElements;
-using AlneDex.Mvc.Marketplace.Bindings;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Tendering.ItemValues;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

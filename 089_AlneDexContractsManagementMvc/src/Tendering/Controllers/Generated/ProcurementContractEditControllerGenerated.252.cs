@@ -3,32 +3,18 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 	using System;
-	using Fenlalio.CommonLibrary.MvcLib.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.Utils;
-	using Fenlalio.CommonLibrary.MvcLib.Utils.Location;
-	using Fenlalio.CommonLibrary.MvcLib.Utils.Serialization;
 	using Fenlalio.CommonLibrary.Exceptions;
-	using Fenlalio.CommonLibrary.MvcLib.Results;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-	using Fenlalio.CommonLibrary.Utils;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.Configuration;
-	using Fenlalio.CommonLibrary.Distributed;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.ConfigItems;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Options;
-	using Fenlalio.CommonLibrary.MvcLib.Routing;
 	using System.Web.Mvc;
 	using System.Collections.Generic;
 	using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-	using Fenlalio.CommonLibrary.MvcLib.Utils.Client;
-	using Fenlalio.CommonLibrary.MvcLib.Results.Messages;
-	using Fenlalio.CommonLibrary.MvcLib.Wrappers;
 
     /// <summary>
     /// Controller for ProcurementContractEdit view.

@@ -1,49 +1,25 @@
 #region ALNEDEX: Imports
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Calendar;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Attearchdocument;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grid;
-using Fenlalio.CommonLibrary.MvcLib.Templates;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.Common.Security;
-using Fenlalio.CommonLibrary.Common.Test;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Entities.Asset;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Helpers.AssetHelpers;
-using Fenlalio.CommonLibrary.DocumentsManager.Models;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Archive.Client;
-using AlneDex.Entities.Marketplace.FAQ;
 using AlneDex.Services.Marketplace.Implementation;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Mvc.Marketplace.ExternalIntegration.ContentProcess;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Mvc.Marketplace.Models;
-using AlneDex.Mvc.Marketplace.ReferenceData.Models;
-using AlneDex.Mvc.Marketplace.Services;
-using AlneDex.Services.Marketplace.DomainContext;
-using AlneDex.BusinessItemLibrary.MVC.BusinessItems;
-using AlneDex.BusinessItemLibrary.MVC.BusinessItems.Indexes;
-using AlneDex.BusinessItemLibrary.MVC.Models.Generated;
-using AlneDex.BLTemplate.Mvc.Models.Generated;
-using AlneDex.BLTemplate.Services.Contracts.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Views;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
-using AlneDex.ProcurementProcedureImplementation;
-using AlneDex.ProcurementDocumentPackage;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureDocuments.MvcBase;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
 
 using System.Web.Mvc;
 

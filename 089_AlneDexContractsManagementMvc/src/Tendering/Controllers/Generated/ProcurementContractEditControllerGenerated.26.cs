@@ -2,22 +2,15 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Event.Delegates;
     using System.Web.Mvc;
     using System.Web;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.Utils;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Collections;
     using System.Net.Mail;
-    using Fenlalio.CommonLibrary.Documents;
     using Newtonsoft.Json;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Iterators;
-    using Fenlalio.CommonLibrary.Exceptions.Repositories.General;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Iterators.Grids;
-    using AlneDex.CommonBusiness.Services.Witnesses;
     using Fenlalio.CommonLibrary.Helpers;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     

@@ -3,104 +3,30 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Serialization;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
-using Fenlalio.CommonLibrary.MvcLib.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Binding;
-using Fenlalio.CommonLibrary.MvcLib.Http;
-using Fenlalio.CommonLibrary.MvcLib.Options;
 using MvcVC = Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.JS;
-using Fenlalio.CommonLibrary.Mvc.Http;
 
 //custom usings -- START
-using NW.Services.Common.Contracts;
-using NW.CommunityProfile.MvcHelpers.Extensions;
-using AlneDex.Mvc.Marketplace.Tendering.Models.ViewModels;
-using Fenlalio.CommonLibrary.Common.MetaModels.Elements;
-using Fenlalio.CommonLibrary.Common.MetaModels.Elements.Attributes.Items;
-using Fenlalio.Translator.MvcLib;
 
 //custom usings -- END
 
-using AlneDex.Mvc.Marketplace.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.I18n;
-using Microsoft.Practices.Unity;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.Translator.Services.Contracts.Translation;
-using Fenlalio.CommonLibrary.Services.Contracts.Localization;
-using Fenlalio.Translator.Services.Contracts.Utils;
-using Fenlalio.CommonLibrary.MvcBase.ExtendedValueWrappers;
-using Fenlalio.CommonLibrary.Services.Implementation.Persistency;
-using Fenlalio.CommonLibrary.Common.Filtering;
-using Fenlalio.CommonLibrary.Common.Filtering.Generic;
-using Fenlalio.CommonLibrary.Common.MetaModels.Elements.Attributes;
-using Fenlalio.CommonLibrary.Common.I18n;
-using Fenlalio.Translator.Services.Contracts.Binding;
-using Fenlalio.CommonLibrary.Common.Mapping;
-using Fenlalio.CommonLibrary.MetaData.Elements;
-using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
-using Fenlalio.CommonLibrary.Common.Forms;
-using Fenlalio.CommonLibrary.MetaData.MetaModel;
-using AlneDex.Services.Marketplace.Contracts.Procurement.Sourcing.RegularProcurement;
-using Translator = Fenlalio.CommonLibrary.MvcLib.I18n.Translator;
-using Fenlalio.CommonLibrary.Services.Contracts.Data;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Persistency;
-using Fenlalio.CommonLibrary.Common.ValidationResults;
-using Fenlalio.CommonLibrary.Common.Filtering.Generic.Definitions;
-using Fenlalio.CommonLibrary.Common.Filtering.Definitions;
-using Fenlalio.CommonLibrary.Common.Filtering.Definitions.QueryOptions;
-using Fenlalio.CommonLibrary.Common.Filtering.ResultsProcessing;
-using Fenlalio.CommonLibrary.Mvc.Versioning;
-using Fenlalio.CommonLibrary.Common.Persistency;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.ReferenceData.MvcLib;
-using Fenlalio.CommonLibrary.Common.ValidationResults.ComparisionResults;
-using Fenlalio.CommonLibrary.Services.Contracts.Persistency.Context;
-using Fenlalio.ReferenceData.Services.Contracts.Reference;
-using Fenlalio.ReferenceData.Common.MetaModels;
-using Fenlalio.CommonLibrary.Common.MetaModels.Elements.Attributes.Sorting;
-using Fenlalio.CommonLibrary.Common.Security;
-using Fenlalio.CommonLibrary.Services.Contracts.Authorization;
 //custom usings -- END
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     using global::AlneDex.Mvc.Marketplace.Tendering.Models;
     using global::AlneDex.ContractsManagement.Mvc.Tendering.Models;
-    using global::AlneDex.Mvc.Marketplace.Controllers;
     using global::AlneDex.Services.Marketplace.Contracts;
-    using global::AlneDex.Services.Marketplace.Contracts.DataContracts;
-    using global::AlneDex.Services.Marketplace.Contracts.DataContracts.Actions;
-    using global::AlneDex.Services.Marketplace.Contracts.EntitiesDataContracts;
-    using global::AlneDex.Services.Marketplace.Contracts.Procurement;
-    using global::AlneDex.Services.Marketplace.Contracts.Procurement.Concluding;
-    using global::AlneDex.Services.Marketplace.Contracts.EntitiesDataContracts.POSynchronization;
-    using global::AlneDex.Services.Marketplace.Contracts.ExtendedTender;
-    using global::AlneDex.Services.Marketplace.Contracts.DataContracts.Evaluation;
-    using global::AlneDex.Services.Marketplace.Contracts.EntitiesDataContracts.Documents;
-    using global::AlneDex.Services.Marketplace.Contracts.POSynchronization;
-    using global::AlneDex.Services.Marketplace.Contracts.Procurement.Sourcing;
-    using global::AlneDex.Services.Marketplace.Contracts.Procurement.Others;
-    using global::AlneDex.Services.Marketplace.Contracts.Grs;
-    using global::AlneDex.Services.Marketplace.Contracts.Galileu;
     using global::AlneDex.Services.Community.Contracts;
-    using global::AlneDex.Services.Community.Contracts.DataContracts;
-    using global::AlneDex.Mvc.Community.Controllers;
-    using global::AlneDex.Mvc.Community.Models;
-    using global::AlneDex.Services.Community.Contracts.DataContracts.Entity;
     using global::Fenlalio.ReferenceData.Services.Contracts;
-    using global::NW.SaleProposal.Services.Contracts;
-    using global::NW.SaleProposal.Services.Contracts.EntitiesDataContracts.Commands;
     using global::AlneDex.ContractsManagement.Services.Contracts;
-    using global::AlneDex.ContractsManagement.Services.Contracts.DataContracts;
     using global::AlneDex.BLTemplate.Services.Contracts;
 
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<global::AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel> {

@@ -1,18 +1,13 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-	using Fenlalio.CommonLibrary.Utilities;
 	using Fenlalio.CommonLibrary.Serialization;
 	using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.MvcLib.Common.Navigation;
-    using Fenlalio.CommonLibrary.MvcLib.Common.ServiceActions;
     using System.Web;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.EnclosingBlocks;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.EnclosingBlocks.Generated;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.Helpers;
     /// <remarks>

@@ -7,10 +7,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using AlneDex.SpecificSharedObjects.Enumerators;
-    using AlneDex.Mvc.Marketplace.TenderingSupport.Helpers;
     using System.Web.Mvc;
-    using AlneDex.SpecificSharedObjects.Enumerators.ContractsManagement.Rest;
 
     /// <summary>
     /// The ProcurementContractEdit controller generated class.

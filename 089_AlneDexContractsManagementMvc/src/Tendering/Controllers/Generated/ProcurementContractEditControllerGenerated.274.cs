@@ -1,22 +1,15 @@
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.RenderingEngine;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.PostBackModels;
 
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
-using AlneDex.ContractsManagement.Services.Contracts.BusinessObjects;
 using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.ContractsManagement.Entities;
-using AlneDex.CommonBusiness.Services.Contracts.BusinessObjects;
 using AlneDex.CommonBusiness.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.BusinessObjects;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.Services.Marketplace.Contracts.BusinessObjects;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 

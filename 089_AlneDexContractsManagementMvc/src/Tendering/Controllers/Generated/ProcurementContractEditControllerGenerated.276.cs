@@ -1,42 +1,21 @@
-using AlneDex.Common;
 using AlneDex.ContractsManagement.Entities;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.DataSheetManager;
-using AlneDex.DataSheetManager.QueryManager.Filtering;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.MetaModels.ProcurementProcedureProfile;
-using AlneDex.ProcurementProcedureProfile.Services.Contracts.ProcurementProcedureProfile;
-using AlneDex.Services.Contracts;
-using AlneDex.Services.Contracts.DataContracts;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ResourcesProvider;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Services.Exceptions;
-using Fenlalio.ReferenceData.MetaModels;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.BLTemplate.Contracts.MetaModels;
 
 #region Generated Code
 
-using AlneDex.CommonBusiness.MVC.ViewElements.Items;
-using AlneDex.CommonBusiness.Models.MetaModels;
-using AlneDex.DataSheetManager.Generators;
-using AlneDex.DataSheetManager.QueryManager.Filtering.Concrete;
-using AlneDex.DataSheetManager.QueryManager.Filtering.Concrete.Generated;
-using AlneDex.DataSheetManager.Reference;
-using AlneDex.Mvc.Community.Controllers;
-using AlneDex.Mvc.Community.ViewElements.Items;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.ViewElements.Items;
-using AlneDex.Services.Community.Contracts.DataContracts;
-using AlneDex.Services.Marketplace.Contracts.DataContracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 
 #endregion // Generated Code

@@ -1,11 +1,8 @@
 using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Mvc.Marketplace.EventArgs;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers.SubElements;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 

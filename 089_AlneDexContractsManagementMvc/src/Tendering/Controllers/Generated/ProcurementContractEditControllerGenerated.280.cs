@@ -3,26 +3,16 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System.Collections.Generic;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.DLFiles.Metadata;
-    using Fenlalio.CommonLibrary.MetaModels.DBMetaData;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ClientFormHandlers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ServerFormHandlers;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Response;
     using Fenlalio.Translator.Services.Contracts;
-    using AlneDex.ContractsManagement.Entities.Metadata;
-    using AlneDex.ContractsManagement.Mvc.Tendering.Helpers;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-    using AlneDex.ContractsManagement.Mvc.Tendering.Settings;
-    using AlneDex.ContractsManagement.Services.Contracts.ContractInvoice.Request;
     using AlneDex.DataSheetManager;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
 	/// <summary>
 	/// This class represents a controller interface for the <c>ProcurementContractEdit</c> MVC view, as specified in the related M-template.

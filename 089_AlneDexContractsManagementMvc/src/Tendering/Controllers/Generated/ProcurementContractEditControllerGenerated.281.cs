@@ -6,19 +6,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.EntitiesBase;
-	using Fenlalio.CommonLibrary.Helpers.String;
 	using V = Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using VE = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using VC = Fenlalio.CommonLibrary.MvcLib.ViewConstants;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using AlneDex.Entities.Community.Community;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.Helpers;
 	using System.Collections.Generic;
-	using Fenlalio.CommonLibrary.SpecificationEngine;
-	using M = AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
 	using ME = AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 	using Fenlalio.CommonLibrary.DocumentsManager;
 

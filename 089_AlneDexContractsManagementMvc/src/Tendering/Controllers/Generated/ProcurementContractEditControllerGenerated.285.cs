@@ -1,26 +1,12 @@
 using System.Collections.Generic;
 using System.Web;
-using Fenlalio.CommonLibrary.DocumentsManager.Documents;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-using Fenlalio.CommonLibrary.MvcLib.Annotations;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModelBinding;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Artifacts.MainContent;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Artifacts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Builders;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates.Master;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utilities;
 
-using AlneDex.ContractsManagement.Mvc.Shared.Business;
 using AlneDex.ContractsManagement.Mvc.Tendering;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Tendering.Enums;
-using AlneDex.ContractsManagement.Mvc.Tendering.Bundles.Tendering.Root;
 using AlneDex.ContractsManagement.Entities.Tendering;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
 

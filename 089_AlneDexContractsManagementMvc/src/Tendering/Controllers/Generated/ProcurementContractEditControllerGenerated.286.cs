@@ -7,23 +7,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 
-    using Fenlalio.CommonLibrary.MvcLib.Actions;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Events;
-    using Fenlalio.CommonLibrary.Common.AttributesLib;
-    using Fenlalio.CommonLibrary.Common.Sorting.Elements;
-    using Fenlalio.CommonLibrary.Common.Filtering.Elements;
-    using Fenlalio.CommonLibrary.Common.Formatting.Elements;
-    using Fenlalio.CommonLibrary.Common.UtilLib.Pager;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Events;
-    using Fenlalio.CommonLibrary.Common.Actions;
-    using Fenlalio.CommonLibrary.Common.Events.Elements;
-    using Fenlalio.CommonLibrary.Common.Actions.Elements;
 
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 

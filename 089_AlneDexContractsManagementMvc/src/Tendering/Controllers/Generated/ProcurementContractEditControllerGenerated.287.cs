@@ -1,34 +1,19 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using AlneDex.Mvc.HelpDataProvider.Presentation;
 	using System.Web;
 	using System.Web.Mvc;
 	using System.Web.Routing;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.Expressions;
 	using Fenlalio.CommonLibrary.DocumentsManager;
-	using Fenlalio.CommonLibrary.Common.Exceptions;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Targets;
-	using Fenlalio.CommonLibrary.MvcLib.WebComponents.SideMenu;
-	using Fenlalio.CommonLibrary.MvcLib.WebComponents.Features;
-	using Fenlalio.CommonLibrary.MvcLib.WebComponents.FilterOptions;
-	using Fenlalio.CommonLibrary.MvcLib.WebComponents.Header;
-	using Fenlalio.CommonLibrary.MvcLib.WebComponents.Footer;
-	using Fenlalio.CommonLibrary.MvcLib.WebComponents.Authentication;
-	using Fenlalio.CommonLibrary.MvcLib.WebComponents.DataGrids;
-	using Fenlalio.CommonLibrary.MvcLib.WebComponents.ProcessTracking;
-	using Fenlalio.CommonLibrary.MvcLib.WebComponents.TreeViews;
-	using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.Common.Extensions;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-	using AlneDex.ProcurementProcedureProfile.Engine.Models;
 	using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 	using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 	

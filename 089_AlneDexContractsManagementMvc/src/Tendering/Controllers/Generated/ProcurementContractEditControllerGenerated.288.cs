@@ -1,21 +1,12 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.DocumentsManager.Services.Contracts;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Drawing.Charts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Drawing.Markers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Drawing.Series;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValuePickerDecorations.Criteria;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ClientActions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
@@ -24,15 +15,11 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Extensions;
 
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.InterchangeObjects;
 
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 
-using AlneDex.DataSheetManager.MetaModel;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.MetaModel;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
@@ -40,13 +27,6 @@ using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.BLTemplate.Mvc;
 using Fenlalio.CommonLibrary.Services;
 using AlneDex.BLTemplate.MetaModel;
-using AlneDex.BLTemplate.MetaModel.Definition;
-using AlneDex.BLTemplate.MetaModel.BLItems;
-using AlneDex.BLTemplate.MetaModel.BLItemsServices;
-using AlneDex.BLTemplate.MetaModel.BLItemsUsers;
-using AlneDex.BLTemplate.MetaModel.BLTemplate;
-using AlneDex.BLTemplate.MetaModel.Security;
-using AlneDex.BLTemplate.MetaModel.WebPage;
 
 using AlneDex.ContractsManagement.Entities;
 
@@ -54,28 +34,10 @@ using AlneDex.ContractsManagement.Entities;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.ObjectMapper;
-using Fenlalio.CommonLibrary.MvcBase.Common.Interfaces.Themes;
-using Fenlalio.CommonLibrary.EntitiesBase.Common.Exceptions;
-using Fenlalio.CommonLibrary.MvcBase.Common.Exceptions;
 
-using Fenlalio.ReferenceData.MVC.Models;
-using Fenlalio.ReferenceData.MVC.Models.Generated;
-using Fenlalio.ReferenceData.MVC.Controllers;
 
-using AlneDex.Mvc.Community.Models;
-using AlneDex.Mvc.Community.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Common.ViewElementEvents;
-using Fenlalio.CommonLibrary.MvcBase.Common.Extensions;
-using Fenlalio.CommonLibrary.MvcBase.Common.ClientActions;
-using Fenlalio.CommonLibrary.MvcBase.Common.ViewElementDecorations.Validations;
-using Fenlalio.CommonLibrary.MvcBase.Common.Extensions.HtmlHelper;
-using Fenlalio.CommonLibrary.MvcBase.Common.Themes.DefaultTheme;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.Shared;
 using AlneDex.CommonBusiness.Mvc;
 
-using AlneDex.Mvc.Marketplace.Models;
-using AlneDex.Mvc.Marketplace.Models.Generated;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;

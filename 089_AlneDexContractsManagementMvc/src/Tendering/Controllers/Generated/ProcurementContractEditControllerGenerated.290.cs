@@ -8,37 +8,19 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.MovementObjects;
-	using Fenlalio.CommonLibrary.MovementObjects.SearchObjects;
 	using Fenlalio.CommonLibrary.MvcBase.Common;
-	using Fenlalio.CommonLibrary.MvcLib.Common;
-	using Fenlalio.CommonLibrary.MvcLib.Constants.NamedStrings;
-	using Fenlalio.CommonLibrary.MvcLib.Constants.SentenceValues;
-	using Fenlalio.CommonLibrary.MvcLib.Constants.ViewTags;
-	using Fenlalio.CommonLibrary.MvcLib.Constants.WindowPlaceholders;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.Validation;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ScrollableElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewTags;
-	using Fenlalio.CommonLibrary.MvcLib.Web;
-	using Fenlalio.CommonLibrary.MvcLib.Web.PreRequisites;
-	using Fenlalio.CommonLibrary.MvcLib.Web.Security;
-	using Fenlalio.CommonLibrary.MvcLib.WindowsExecution;
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using Fenlalio.CommonLibrary.Services.Contracts.SearchObjects;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 	using System.Linq.Expressions;
 	using System.Web.Mvc;
-	using Fenlalio.CommonLibrary.MvcBase.Common.Resources;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
-	using AlneDex.Mvc.Marketplace.Tendering.Resources;
-	using AlneDex.ContractsManagement.Facades;
 	using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
 	#endregion

@@ -5,14 +5,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System;
     using System.Web.Mvc;
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.MvcLib.Filters;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.MessageBar;
     using AlneDex.Services.Marketplace.Contracts;
 
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>

@@ -4,30 +4,16 @@ using System.Web.SessionState;
 using System.Web.UI.WebControls;
 using System.Xml.XPath;
 
-using Fenlalio.Common;
-using Fenlalio.Common.Collections;
-using Fenlalio.Common.Configuration;
-using Fenlalio.Common.Utilities;
-using Fenlalio.Common.Data;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.DataTable;
-using Fenlalio.CommonLibrary.Data.Entity;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Designer;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Session;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.CommonLibrary.Workflow;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ModelMapping;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 

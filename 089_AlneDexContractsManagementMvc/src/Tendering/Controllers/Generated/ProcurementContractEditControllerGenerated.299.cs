@@ -1,69 +1,40 @@
 using System.Collections.Generic;
 
-using Fenlalio.CommonLibrary.MvcBase.Common.Permissions;
-using Fenlalio.ReferenceData.Mvc.Client;
 using Fenlalio.CommonLibrary.Helpers;
 
 using Fenlalio.CommonLibrary.Caching;
 
 using Fenlalio.CommonLibrary.MvcBase.Common;
-using Fenlalio.CommonLibrary.MvcBase.Common.ActionResults;
-using Fenlalio.CommonLibrary.MvcBase.Common.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Common.ViewModels;
 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.CellExpressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ChartPointEvents;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ChartSeries;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Conditions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcBase.Common.Expressions;
 
-using Fenlalio.CommonLibrary.MvcBase.Common.ViewModels.Attributes;
-using Fenlalio.CommonLibrary.MvcBase.Common.ViewModels.Sidebar;
-using Fenlalio.CommonLibrary.MvcBase.Common.ViewModels.QuickSearch;
 
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Collections;
 
-using Fenlalio.CommonLibrary.EntitiesMetaData;
 
-using Fenlalio.CommonLibrary.Contracts;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DataManager;
-using Fenlalio.CommonLibrary.DataManager.PropertyBase;
-using Fenlalio.CommonLibrary.Context;
-using Fenlalio.CommonLibrary.Permissions;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Extensions;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.References;
-using Fenlalio.ReferenceData.Attributes;
 
-using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.Expressions.FilterOperators;
-using Fenlalio.CommonLibrary.Helpers.ConvertUtils;
 
 using Fenlalio.Translator.Services.Contracts;
 
 
-using Fenlalio.ReferenceData.Mvc.Controllers;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -5,38 +5,19 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     using System.Xml.Serialization;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Extensions;
-    using Fenlalio.CommonLibrary.Common.Types;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Entities.Enums;
-    using Fenlalio.CommonLibrary.Entities.Contracts;
-    using Fenlalio.CommonLibrary.Entities.Identifiers;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.Services.Contracts.Parameters;
-    using Fenlalio.CommonLibrary.Services.Contracts.Responses;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MetaModels.Models;
-    using Fenlalio.CommonLibrary.MetaModels.Types.Primitives;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.PageLayoutEngine.Html.LayoutElements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.OnWebControls;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Association;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementsSelectors;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu.Helper;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.SecurityTrimming;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templating;
     using Fenlalio.Translator.Services.Contracts;
     using Fenlalio.ReferenceData.Services.Contracts;
-    using Fenlalio.ReferenceData.Mvc.Services.Contracts;
-    using Fenlalio.ReferenceData.Mvc.Services.Contracts.Parameters.ReferenceData.ReferenceDataMetaModel;
     using AlneDex.Services.Marketplace.Contracts;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.CommonBusiness.Services.Contracts;
@@ -45,8 +26,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
     using AlneDex.ReferenceData.Mvc.Client;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
-    using AlneDex.BusinessItemLibrary.MVC.Controllers;
-    using AlneDex.BusinessItemLibrary.MVC.Models;
     
     
     /// <summary>

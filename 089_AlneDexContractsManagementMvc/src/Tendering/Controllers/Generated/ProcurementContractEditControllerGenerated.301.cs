@@ -5,69 +5,37 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System.Web.Mvc;
 
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Actions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Builders;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.Common.Enums;
-    using Fenlalio.CommonLibrary.Services.Contracts.Security;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Exceptions;
     using Fenlalio.CommonLibrary.Common.Extensions;
-    using Fenlalio.CommonLibrary.Common.Linq;
-    using Fenlalio.CommonLibrary.Common.MetaModel;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Services.Contracts.Integration;
     using Fenlalio.CommonLibrary.Services.Implementation;
-    using Fenlalio.CommonLibrary.Services.Implementation.DataManagers.MetaObjects;
-    using Fenlalio.CommonLibrary.Services.Implementation.DataManagers.Common;
-    using Fenlalio.CommonLibrary.Services.Implementation.DataAccess;
-    using Fenlalio.CommonLibrary.Services.Contracts.DataAccess;
-    using Fenlalio.CommonLibrary.Services.Contracts.DataManagers.MetaObjects;
-    using Fenlalio.CommonLibrary.Services.Contracts.Integration.Classes;
-    using Fenlalio.CommonLibrary.Services.Contracts.Security.DataTransferObjects;
-    using Fenlalio.CommonLibrary.Services.Contracts.Security.Enums;
 
-    using Fenlalio.CommonLibrary.MvcLib.Processor;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-    using Fenlalio.CommonLibrary.Entities.Integration.JsonModel;
-    using Fenlalio.CommonLibrary.Entities.Integration.JsonModel.Common;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.DocumentsManager;
-    using Fenlalio.CommonLibrary.DocumentsManager.Contracts;
 
     using AlneDex.ContractsManagement.Services.Contracts;
     using AlneDex.ContractsManagement.Services.Implementation;
-    using AlneDex.ContractsManagement.Services.Implementation.MetaModel;
-    using AlneDex.ContractsManagement.Services.Contracts.DataAccess;
-    using AlneDex.ContractsManagement.Services.Contracts.DataManagers;
-    using AlneDex.ContractsManagement.Services.Contracts.MetaModel;
     using AlneDex.ContractsManagement.Entities;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Services.Community.Contracts.DataAccess;
-    using AlneDex.Services.Community.Contracts.DataManagers;
-    using AlneDex.Services.Community.Contracts.MetaModel;
     using AlneDex.Entities.Community;
 
     using Fenlalio.ReferenceData.Services.Contracts;
     using Fenlalio.ReferenceData.Entities;
-    using Fenlalio.ReferenceData.Services.Contracts.DataAccess;
-    using Fenlalio.ReferenceData.Services.Contracts.DataManagers;
-    using Fenlalio.ReferenceData.Services.Contracts.MetaModel;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
     using AlneDex.Entities.Marketplace;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Community;
     using AlneDex.Services.Marketplace;
 
-    using HiddenInput = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewHiddenInput;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
 	/// <summary>

@@ -3,89 +3,40 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 
-using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.Notifications;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.TreeModel;
-using Fenlalio.CommonLibrary.TreeModel.General;
-using Fenlalio.CommonLibrary.ServiceModel;
-using Fenlalio.CommonLibrary.ViewElements;
-using Fenlalio.CommonLibrary.ViewElements.Interfaces;
-using Fenlalio.CommonLibrary.Globalization;
-using Fenlalio.CommonLibrary.Controllers;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Results;
-using Fenlalio.CommonLibrary.Trees;
-using Fenlalio.CommonLibrary.ViewElementEvents;
-using Fenlalio.CommonLibrary.ViewElements.Interfaces;
-using Fenlalio.CommonLibrary.ViewElements.ViewElements_1_0;
-using Fenlalio.CommonLibrary.ViewElements.Resources;
-using Fenlalio.CommonLibrary.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.ApplicationContextService;
-using Fenlalio.CommonLibrary.ReportManagement.Models;
-using Fenlalio.CommonLibrary.ViewElements.Interfaces.Resources;
-using Fenlalio.CommonLibrary.Security.Entities;
-using Fenlalio.CommonLibrary.Linq;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Images;
 using CommonLibrarycommon = Fenlalio.CommonLibrary.Common;
-using CommonLibraryviewElements = Fenlalio.CommonLibrary.ViewElements;
 using CommonLibraryHelpers = Fenlalio.CommonLibrary.Helpers;
-using CommonLibraryvrtSteering = Fenlalio.CommonLibrary.ViewElements.Interfaces.VrtSteering;
-using CommonLibrarygeneral = Fenlalio.CommonLibrary.TreeModel.General;
-using CommonLibraryLinq = Fenlalio.CommonLibrary.Linq;
-using CommonLibraryresources = Fenlalio.CommonLibrary.ViewElements.Interfaces.Resources;
 using CommonLibraryelements = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 using AlneDex.ContractsManagement.Entities;
 
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Definitions;
-using AlneDex.ArchiveClient;
 
 
-using AlneDex.CommonBusinessMvc.Tender.Models;
 using AlneDex.ContractsManagement.Entities.Helpers;
-using AlneDex.ContractsManagement.Entities.Targets;
-using AlneDex.ContractsManagement.Mvc.Client.Tendering.Models;
 
 using AlneDex.PaymentGateway.Services.Contracts;
 
-using AlneDex.ReferenceDataMvcClient;
 
 using AlneDex.Entities.Community;
 
-using AlneDex.ProcurementProcedureProfile.Entities;
-using AlneDex.ProcurementProcedureProfile.Entities.Definitions;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-using AlneDex.ProcurementProcedureProfile.Engine.Entities.Definitions;
 
-using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts;
-using AlneDex.ProcurementProcedureProfile.Engine.Services.Definitions.Contracts;
 
 //event arguments
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Entities.Security;
-using Fenlalio.CommonLibrary.Entities.EventArgsModels;
 using Fenlalio.CommonLibrary.Services;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Tendering.Models.Readonly;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
 using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.ContractsManagement.Entities;
 
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Common;
 
 
-using AlneDex.CommonBusinessMvc.ProcurementProcedure.Models;
-using AlneDex.CommonBusinessMvc.ProcurementProcedure.Models.Generated;
-using AlneDex.CommonBusinessMvc.Tender.Models;
-using AlneDex.CommonBusinessMvc.Tender.Models.Readonly;
-using AlneDex.CommonBusinessMvc.Tender.Models.Generated;
-using AlneDex.ContractsManagement.Mvc.Client.Tendering.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Tendering.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

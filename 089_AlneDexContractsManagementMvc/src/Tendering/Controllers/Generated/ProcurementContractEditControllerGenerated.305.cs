@@ -5,8 +5,6 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 

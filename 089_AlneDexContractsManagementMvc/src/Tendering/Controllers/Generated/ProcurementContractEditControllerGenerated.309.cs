@@ -9,17 +9,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.RuleExpressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Mvc.Navigator;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Linq.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Charts;
-using Fenlalio.CommonLibrary.MvcLib.MetaData.ApplicationState;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Heatmap;
-using Fenlalio.CommonLibrary.Reporting;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     /// <summary>

@@ -2,32 +2,18 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
   using System.Collections.Generic;
   using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-  using AlneDex.ContractsManagement.Services.Contracts.Tendering.MetaModel.Generated;
   using AlneDex.ContractsManagement.Entities.Tendering;
-  using AlneDex.ContractsManagement.MetaModel.Tendering.Generated;
   using AlneDex.ContractsManagement.Mvc.Tendering.Models;
   using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
   using Fenlalio.CommonLibrary.Collections;
   using Fenlalio.CommonLibrary.MvcLib.Controllers;
-  using Fenlalio.CommonLibrary.MvcLib.Dynamism;
-  using Fenlalio.CommonLibrary.MvcLib.Events;
   using Fenlalio.CommonLibrary.MvcLib.Expressions;
-  using Fenlalio.CommonLibrary.MvcLib.FilterBindingModel;
   using Fenlalio.CommonLibrary.MvcLib.Models;
-  using Fenlalio.CommonLibrary.MvcLib.Results;
-  using Fenlalio.CommonLibrary.MvcLib.Security;
   using Fenlalio.CommonLibrary.MvcLib.TreeModel;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-  using Fenlalio.CommonLibrary.MvcLib.Visitors;
-  using AlneDex.BLTemplate.Mvc.Tendering.BusinessItem.BusinessItemValue;
-  using AlneDex.BLTemplate.Mvc.Tendering.BusinessItem.BusinessValueItem;
-  using AlneDex.BLTemplate.Mvc.Tendering.HelperEntities.BLTemplate;
-  using AlneDex.BLTemplate.Mvc.Tendering.HelperEntities.ProcurementOpinions;
-  using AlneDex.ContractsManagement.Mvc.Tendering.ModelDefinitions.Generated;
   using AlneDex.Mvc.Marketplace.Tendering.Models;
   using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-  using AlneDex.Mvc.Marketplace.Tendering.ModelDefinitions;
 
   public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
   {

@@ -6,14 +6,11 @@ using Fenlalio.CommonLibrary.Common;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
 
-using AlneDex.CommonBusiness.Mvc.Filters;
-using AlneDex.CommonBusiness.Mvc.Models;
 using System.Web.Mvc;
 using System.Web;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -21,8 +18,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 
-using ErrorCode = Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerActionActionResult.ErrorCode;
-using Fenlalio.CommonLibrary.Common.ExceptionsHandling;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
@@ -31,18 +26,9 @@ using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.ContractsManagement.Entities;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.Services.Community.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.DocumentsManager;
-using AlneDex.Services.Community.Contracts.Models;
-using Fenlalio.CommonLibrary.MvcBase.Filters;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
-using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Filters;
-using AlneDex.DataSheetManager.Reports;
-using AlneDex.Mvc.Marketplace.Models.Custom;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Filters;
-using AlneDex.CommonBusiness.Services.Contracts.Extensions;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Constants;
 using System.Collections.Concurrent;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

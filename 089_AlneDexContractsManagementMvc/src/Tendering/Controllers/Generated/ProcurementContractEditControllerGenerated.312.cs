@@ -3,20 +3,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System.Collections.Generic;
     using System.Security.Principal;
 
-    using Fenlalio.CommonLibrary.Collections.AsyncLoading;
-    using Fenlalio.CommonLibrary.Collections.DataBinding;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Javascript;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Interactivity;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.Services.AuditService;
-    using Fenlalio.CommonLibrary.ServicesCommonEntities.Queries;
 
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-    using AlneDex.ContractsManagement.Mvc.Tendering.ViewModels;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
     using AlneDex.Mvc.Community.Directory.Models;

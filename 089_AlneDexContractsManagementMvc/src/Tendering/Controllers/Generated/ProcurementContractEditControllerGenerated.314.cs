@@ -3,13 +3,10 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     using System;
-    using Fenlalio.CommonLibrary.Collections.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.ActionResults;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Instructions;
     
     
     /// <summary>

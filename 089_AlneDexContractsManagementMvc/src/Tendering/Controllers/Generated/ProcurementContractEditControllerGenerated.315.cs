@@ -3,61 +3,21 @@ using System.Web;
 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.AccessControl;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.MetaModel;
-using Fenlalio.CommonLibrary.Entities.MetaModel.MetaModels;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Helpers.Files;
-using Fenlalio.CommonLibrary.Helpers.PropertyHelpers;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Converters;
-using Fenlalio.CommonLibrary.MvcLib.ViewsModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewConfigurations;
-using Fenlalio.CommonLibrary.MvcLib.Charts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.EntityFramework;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generation;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.AttributeSerializers;
-using Fenlalio.CommonLibrary.MvcLib.Charts.Customizing;
-using Fenlalio.CommonLibrary.MvcLib.Charts.Processing;
-using Fenlalio.CommonLibrary.MvcLib.MenuItems;
-using Fenlalio.CommonLibrary.MvcLib.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
-using Fenlalio.CommonLibrary.MvcLib.SideComponents.SideList;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
-using Fenlalio.CommonLibrary.MvcLib.ViewBuilders;
-using Fenlalio.CommonLibrary.MvcLib.ViewConfigurations.Content;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ColumnCells;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Converters.Text;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataTable;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FormFields;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SurveyQuestions;
-using Fenlalio.CommonLibrary.MvcLib.Wizards.Steps;
 using Fenlalio.CommonLibrary.Services;
 
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.MetaModel;
-using AlneDex.Entities.Marketplace.MetaModel.MetaMethod;
-using AlneDex.Entities.Marketplace.MetaModel.MetaModels;
-using AlneDex.Entities.Marketplace.MetaModel.Searching;
-using AlneDex.Mvc.Community.Controllers;
-using AlneDex.Mvc.Community.EntityFramework;
-using AlneDex.Mvc.Community.Utils;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Tendering.ViewElements.Blocks;
-using AlneDex.ContractsManagement.Mvc.Tendering.ViewElements.Wizards;
-using AlneDex.ContractsManagement.Mvc.Utils;
-using AlneDex.ContractsManagement.Services.Contracts.Integration;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Resources;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

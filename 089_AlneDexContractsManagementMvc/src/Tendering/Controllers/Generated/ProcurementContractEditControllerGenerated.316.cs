@@ -2,62 +2,25 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 #pragma warning disable 109
 
-    using AlneDex.BusinessItemLibrary.BLL;
-    using AlneDex.BusinessItemLibrary.Entities;
-    using AlneDex.BusinessItemLibrary.MetaModel;
     using AlneDex.CommonBusiness.Entities;
-    using AlneDex.CommonBusiness.Entities.CommodityExchange;
-    using AlneDex.CommonBusiness.Entities.File;
-    using AlneDex.CommonBusiness.Notices.Entities;
     using AlneDex.ContractsManagement.Entities;
     using AlneDex.Entities.Marketplace;
-    using AlneDex.Entities.Marketplace.Enums;
-    using AlneDex.Marketplace.BL.Notices.MetaModels;
-    using AlneDex.Marketplace.BL.Notices.MetaModels.ProcedureNotices;
-    using AlneDex.Marketplace.BL.Tendering.MetaModels;
-    using AlneDex.Marketplace.Common.Entities.Contracts;
-    using AlneDex.ReferenceData.Entities.Core;
-    using AlneDex.ReferenceData.Entities.Exceptions;
     using AlneDex.Services.Marketplace.Contracts;
     using System;
     using System.Web;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.Builders;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Containers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-    using AlneDex.CommonBusiness.Remote.Services.Contracts.Community.Models;
-    using ContractManagementRelease = AlneDex.ContractsManagement.Mvc.ContractManagementRelease;
-    using AlneDex.Marketplace.BL.Tendering.MetaModels.ProcurementContractModel;
-    using AlneDex.CommonBusiness.Enums;
-    using AlneDex.ContractsManagement.BL.Contracts.MetaModels;
-    using AlneDex.ContractsManagement.BL.Contracts.MetaModels.ProcurementContractModel;
-    using AlneDex.DataSheetManager.Entities;
-    using AlneDex.DataSheetManager.Entities.CatalogIntegration;
-    using AlneDex.DataSheetManager.Entities.CatalogIntegration.Catalog;
-    using AlneDex.DataSheetManager.Entities.CatalogIntegration.Products;
-    using AlneDex.DataSheetManager.Remote.Services.Contracts.Helmsman;
-    using AlneDex.Entities.Community.BL.CatalogIntegration.MetaModels.CatalogProductModel;
-    using AlneDex.Entities.Community.CatalogIntegration.Catalog;
-    using AlneDex.Entities.Community.CatalogIntegration.Products;
-    using AlneDex.Entities.Community.Enums;
-    using AlneDex.Marketplace.BL.DataSheet.MetaModels.DataSheetTemplateModel;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.Documents;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-    using AlneDex.Mvc.Marketplace.Mvc.BL.DataSheet.MetaModels.ProcurementDataSheetModel;
-    using AlneDex.Services.Marketplace.Contracts.DataSheet.Templates;
-    using AlneDex.Services.Marketplace.Contracts.Marketplace;
 
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {

@@ -3,27 +3,19 @@ using System.Collections.Generic;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
 using AlneDex.ContractsManagement.Mvc;
-using AlneDex.ContractsManagement.Mvc.Tendering.Helpers;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.Services.Documents;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.AutoComplete;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLibLocal.Controllers;
-using Fenlalio.CommonLibrary.MvcLibLocal.Documents;
-using AlneDex.Core.Framework.Helpers;
 using AlneDex.ContractsManagement.Entities.Tendering;
-using Fenlalio.Translator.Mvc.ViewElements;
-using Fenlalio.CommonLibrary.Common.Enums;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
   public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>

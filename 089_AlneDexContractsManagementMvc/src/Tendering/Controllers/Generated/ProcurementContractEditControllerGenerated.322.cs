@@ -4,25 +4,15 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Builders;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.EmailElements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Sources;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.MvcLib.Views.Razor;
 	using System;
 	using System.Web;
 	using System.Web.Mvc;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MvcLib.Validation;
     using System.Web.UI.WebControls;
     using System.Security.Cryptography.X509Certificates;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ChartJSElements.Factory;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ChartJSElements.Models.Abstract;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Util;
-    using Fenlalio.CommonLibrary.MvcLib.Themes.Generator;
-    using Fenlalio.CommonLibrary.DocumentsManager.Documents;
 
     /// <summary>
     /// ProcurementContractEditControllerGenerated, Type

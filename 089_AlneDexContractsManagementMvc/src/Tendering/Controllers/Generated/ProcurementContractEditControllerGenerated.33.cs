@@ -2,33 +2,24 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.EntitiesManager;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.Response;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MVC.ReferenceData.Models;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.Services.Marketplace.Contracts;
-using EnumParam= Fenlalio.CommonLibrary.Common.Param;
-using Attribute= Fenlalio.CommonLibrary.Common.Attribute;
-using ConstValues = Fenlalio.CommonLibrary.Common.Values;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Entities.Marketplace;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Mvc.Marketplace.Tendering;
 using AlneDex.Services.Marketplace.Implementation;
 using AlneDex.Mvc.Marketplace;
-using Fenlalio.CommonLibrary.ServerConfiguration;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcLib.CMWebPart.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

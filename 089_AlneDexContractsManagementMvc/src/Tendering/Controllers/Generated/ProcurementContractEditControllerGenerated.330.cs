@@ -9,9 +9,7 @@ using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.ContractsManagement.Mvc.Tendering.LocalizedControls;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.DataModels;
 
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

@@ -3,25 +3,17 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controls;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcLib.Renderer;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.InputsPreprocessor;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base;
- using Fenlalio.CommonLibrary.MvcLib.CssControl;
-using Fenlalio.CommonLibrary.MvcLib.Configurations;
  using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using System.ServiceModel;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-  using Fenlalio.CommonLibrary.MetaModels.Types;
 using Fenlalio.CommonLibrary.MetaModels;
  
 

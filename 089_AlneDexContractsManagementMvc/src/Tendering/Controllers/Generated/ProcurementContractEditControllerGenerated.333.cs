@@ -3,12 +3,7 @@ using System.Linq.Expressions;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.Messaging;
-using Fenlalio.CommonLibrary.MvcBase.Controls;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ModelViews;
-using Fenlalio.CommonLibrary.MvcLib.Mvc.Grids;
-using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.ReferenceData.Services.Contracts;
 

@@ -1,41 +1,22 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-    using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.EntitiesBase.Meta;
     using AlneDex.ExternalIntegration;
-    using AlneDex.Mvc.Community.Models;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using System.Web.Mvc;
-    using AlneDex.ProcurementProcedureDocuments.ByProcurementRule.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Components;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.InternalFiles;
     using AlneDex.Services.Marketplace.Contracts;
-    using AlneDex.Mvc.Marketplace.Tendering.ViewModels;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.DynamicGrid;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.DynamicGrid.Generated;
     using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
     using System.Web;
-    using AlneDex.Mvc.Marketplace.ProcurementProcedure.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-    using AlneDex.Mvc.Marketplace.Notifications.Models;
     using System;
-    using System.Web.Script.Serialization;
     using System.Web.UI.HtmlControls;
-    using Fenlalio.CommonLibrary.Services.Contracts.Managers;
-    using AlneDex.Services.Marketplace.Contracts.Managers;
-    using AlneDex.Services.Community.Contracts.Managers;
-    using AlneDex.ProcurementProcedureDocuments.ByProcurementRule;
     using AlneDex.ProcurementProcedureProfile.MetaModel;
-    using AlneDex.BLTemplate.Services.Contracts.Managers;
-    using Fenlalio.ReferenceData.Services.Contracts.Managers;
-    using AlneDex.ContractsManagement.Services.Contracts.Managers;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>

@@ -1,13 +1,10 @@
 using System;
 using System.Web;
 using System.Xml.Serialization;
-using AlneDex.ContractsManagement.Mvc.Tendering.Helpers.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.ContractsManagement.Services.Contracts.Generated;
 using AlneDex.ContractsManagement.Entities;
 using System.Web.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Contracts;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.Entities;

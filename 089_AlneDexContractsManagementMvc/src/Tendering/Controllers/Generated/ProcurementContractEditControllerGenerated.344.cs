@@ -5,16 +5,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 	using System;
 	using System.Web.Mvc;
-	using Fenlalio.ReferenceData.Mvc.Client.ReferenceDataProxy;
-	using AlneDex.DataSheetManager.Models;
-	using AlneDex.Mvc.Marketplace.Tendering.RuleActions;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Newtonsoft.Json;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
-	using Fenlalio.ReferenceData.Mvc.Client.Models;
-	using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
-	using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Helpers;
-	using AlneDex.DataSheetManager.Models.ViewModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using AlneDex.ProcurementProcedureDocuments.MetaModel;
 	

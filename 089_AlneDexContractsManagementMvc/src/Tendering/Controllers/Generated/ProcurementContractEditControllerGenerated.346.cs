@@ -9,31 +9,16 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.DocumentsManager.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using System.Web.Script.Serialization;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Controllers;
 
-using Fenlalio.CommonLibrary.MvcBase.Attributes;
-using Fenlalio.CommonLibrary.MVCBase.Attributes;
-using AlneDex.Mvc.Marketplace.Tendering.Models.BusinessRule;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
-using AlneDex.Mvc.Marketplace.LiquidAttachments.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.BusinessItemLibrary.MVC.Controls;
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services;
-using Fenlalio.CommonLibrary.EntitiesBase.Paging;
-using Fenlalio.CommonLibrary.ServiceBase;
-using Fenlalio.CommonLibrary.Services.Contracts.Request.Base;
-using Fenlalio.CommonLibrary.Services.Business;
-using Fenlalio.CommonLibrary.ServiceBase.Helpers;
-using Fenlalio.CommonLibrary.Services.Contracts.Response.Base;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -4,7 +4,6 @@ using System.Web.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Views;
-using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.Mvc.Marketplace.Helpers;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

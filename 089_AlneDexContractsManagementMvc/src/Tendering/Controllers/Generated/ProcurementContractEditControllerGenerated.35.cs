@@ -6,23 +6,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-    using Fenlalio.CommonLibrary.FrontEnd.RequestProcessor;
     using System.Web;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.Mvc.Utilities;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcLib.Interfaces;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.SentenceVariables;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.Context;
-    using Fenlalio.CommonLibrary.MvcLib.Net;
-    using Fenlalio.CommonLibrary.MvcLib.Statistics;
-    using Fenlalio.CommonLibrary.MvcLib.Filtering;
-    using Fenlalio.CommonLibrary.MvcLib.Rendering.Bootstrap;
-    using security=Fenlalio.CommonLibrary.FrontEnd.Security;
-    using Fenlalio.CommonLibrary.Security;
     
     
     /// <summary>

@@ -3,23 +3,9 @@ using System.Web;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Services.Contracts.Interfaces;
-using Fenlalio.CommonLibrary.MvcBase.Controls;
-using Fenlalio.CommonLibrary.Services.Contracts.Interfaces;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.Translator.Services.Contracts.Interfaces;
-using Fenlalio.CommonLibrary.MvcBase.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Workflow;
-using Fenlalio.ReferenceData.Services.Contracts.Interfaces;
-using Fenlalio.ProcedureDocumentsDesigner.DocumentsGenerator;
-using AlneDex.DocumentItemLibrary.Services.Contracts.Interfaces;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Interfaces;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Logic;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Logic.Actions;
-using AlneDex.ContractsManagement.Mvc.Tendering.Helpers;
 using System.Web.Mvc;
 using AlneDex.BLTemplate.Entities;
-using AlneDex.ContractsManagement.MvcLib.Controllers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

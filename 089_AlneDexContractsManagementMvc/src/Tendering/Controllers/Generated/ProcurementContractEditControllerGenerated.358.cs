@@ -2,41 +2,20 @@ using System;
 using System.Web;
 using System.Web.Mvc;
 using AlneDex.Archive.Client;
-using AlneDex.Archive.Client.Models;
-using AlneDex.BLTemplate.Mvc.BusinessLogic;
-using AlneDex.BLTemplate.Mvc.Models.Generated;
 using AlneDex.ContractsManagement.Entities;
-using AlneDex.ContractsManagement.Mvc.Tendering.Helpers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Services.Contracts.Documents;
-using AlneDex.ContractsManagement.Services.Contracts.Entities;
-using AlneDex.DataSheetManager.Client.Models.Generated;
-using AlneDex.Mvc.Community.Infra;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Commands;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.Generated;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Validation;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Entities;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.DocumentsManager.MetaModels.Models;
-using Fenlalio.CommonLibrary.Entities.Statics;
 
-using Fenlalio.CommonLibrary.MetaModels.Ressources;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.MetaModel.ActionHelpers;
-using Fenlalio.CommonLibrary.MvcLib.Routing;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.UI.Ressources;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.Translator.Services.Contracts.Common;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

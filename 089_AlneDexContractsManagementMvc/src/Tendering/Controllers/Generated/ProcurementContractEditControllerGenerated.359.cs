@@ -5,34 +5,18 @@ using System.Linq;
 
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.DataSheetManager.Services.Contracts.MessageTypes;
-using AlneDex.DataSheetManager.Services.Contracts.MessageTypes.Admin;
-using AlneDex.PaymentGateway.Services.Contracts.MessageTypes;
-using AlneDex.Services.Marketplace.Contracts.MessageTypes.Common;
-using AlneDex.Services.Marketplace.Contracts.MessageTypes.NoticeBoard;
-using AlneDex.Services.Marketplace.Contracts.MessageTypes.Tendering;
 using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Pagers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.CrossCutting.PopupMessages;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Services.Contracts.MessageTypes.Common;
-using Fenlalio.ReferenceData.Services.Contracts.MessageTypes.RBAC;
-using Fenlalio.ReferenceData.Services.Contracts.MessageTypes;
 using System.Web.Mvc;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.MetaModels;
-using AlneDex.ContractsManagement.Entities.References;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SpecialColumns;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Interfaces;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewElements.Tiles;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 #endregion

@@ -9,14 +9,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Common.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
-	using Fenlalio.CommonLibrary.MvcLib.UI.HtmlHelpers;
-	using Vortal.ReferenceData.Mvc.Helpers;
-	using Vortal.ReferenceData.Mvc.UIElements;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
-	using Fenlalio.CommonLibrary.MvcLib.UI.DataGrid;
-	using Vortal.ReferenceData.Mvc.Models;
 	using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-	using AlneDex.ContractsManagement.Entities.Globals;
 
 	public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
 	{

@@ -3,7 +3,6 @@ using System.Globalization;
 using System.Web;
 using System.Web.Mvc;
 using AlneDex.ContractsManagement.Entities;
-using AlneDex.ContractsManagement.Mvc.Services;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.DataSheetManager;
@@ -13,19 +12,9 @@ using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Services.Marketplace.Contracts;
 using Newtonsoft.Json;
-using Fenlalio.CommonLibrary.Mvc.Lib.Models.Lists;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Enums;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Lib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Lib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.SecondaryModels;
-using Fenlalio.CommonLibrary.MvcLib.Models.Storage;
-using Fenlalio.CommonLibrary.MvcLib.Storage;
-using Fenlalio.CommonLibrary.Common.GlobalEventData;
-using Fenlalio.CommonLibrary.Common.Services;
 using Fenlalio.CommonLibrary.Common;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -2,30 +2,18 @@ using System;
 using System.Linq;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Filters.Action;
 
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ModelEditing;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Meta.Models;
-using Fenlalio.CommonLibrary.MvcLib.Meta.Interaction;
 using Fenlalio.CommonLibrary.MvcBase;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Tendering.ViewModels;
-using AlneDex.ContractsManagement.Mvc.Models.SelectListItems.Static;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
-using AlneDex.Mvc.Marketplace.ExternalIntegration.ViewModels;
-using AlneDex.ContractsManagement.Mvc.Models.SelectListItems.SelectList;
-using AlneDex.CommonBusiness.Mvc.Models.ReferenceDataItem;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.Mvc.Marketplace.ProcurementProcedureReporting.Controllers;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

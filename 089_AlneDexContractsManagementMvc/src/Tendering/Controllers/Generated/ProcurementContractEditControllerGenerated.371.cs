@@ -1,19 +1,12 @@
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.Common.ClientCaller;
-using Fenlalio.CommonLibrary.Common.SiteMap;
-using Fenlalio.CommonLibrary.Common.Services;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.ReferenceData.Mvc.Client.MvcImplementation;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
 using Newtonsoft.Json;
-using AlneDex.DataSheetManager.InProcure;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated 
 

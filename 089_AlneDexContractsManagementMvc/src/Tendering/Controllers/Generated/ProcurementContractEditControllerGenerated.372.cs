@@ -9,8 +9,6 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-using Fenlalio.ReferenceData.Mvc.ViewModels;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.ContractsManagement.Entities.Tendering;
 

@@ -1,21 +1,8 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.Conventions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using AutoMapper;
-    using Fenlalio.CommonLibrary.Common.Mapper;
-    using Fenlalio.CommonLibrary.MvcBase.Services;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using Fenlalio.CommonLibrary.MvcBase.Extensions;
-    using Fenlalio.CommonLibrary.MvcBase.XmlUtils;
-    using Fenlalio.CommonLibrary.Common.Extension;
-    using Fenlalio.CommonLibrary.MvcBase.XmlUtils.AddRule;
-    using Fenlalio.CommonLibrary.MvcBase.XmlUtils.ShowRule;
-    using Fenlalio.CommonLibrary.MetaModels.Enums;
-    using Fenlalio.CommonLibrary.MvcBase.XmlUtils.RequiredRule;
     using System.Xml.Serialization;
-    using Fenlalio.CommonLibrary.MvcBase.Extensions.XmlToApply;
-    using Fenlalio.CommonLibrary.MvcBase.XmlUtils.ApplyRules;
     
     
     /// <summary>

@@ -2,28 +2,16 @@ using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using AlneDex.ContractsManagement.Mvc.Tendering.Localization;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.CommonBusiness.Mvc.Models;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.ContractsManagement.Mvc.Tendering.Extensions.Views;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Mvc.Marketplace.Common.Tendering;
-using Fenlalio.CommonLibrary.DocumentsManager.MvcModels;
-using AlneDex.Mvc.Marketplace.Progress;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Mvc.Contracts;
-using AlneDex.CommonBusiness.Mvc.Engine.Models;
 using Newtonsoft.Json;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.UiModels;
-using AlneDex.Mvc.Marketplace.Tendering.NaturalComponent;
-using AlneDex.Mvc.Marketplace.Tendering.Modules.StatisticalData;
-using Fenlalio.CommonLibrary.DocumentsManager.MvcModels.MetaModels;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -5,30 +5,17 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Utils;
-    using Fenlalio.CommonLibrary.MvcLib.Utils.Generated;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.Operators;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.Operators.Generated;
-    using Fenlalio.CommonLibrary.MvcBase.Relationship.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Relationship.Models.Generated;
-    using Fenlalio.CommonLibrary.MvcBase.Command.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Command.Models.Generated;
     using System.Web.UI.WebControls;
     using System.Linq;
     using System;
-    using AlneDex.Mvc.Community.Models.Generated;
-    using AlneDex.Mvc.Community.Models;
     using AlneDex.ReferenceData.Mvc.Client;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.Mvc.Marketplace.Tendering.Controllers.Generated;
-    using AlneDex.Mvc.Community.Controllers.Generated;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.Enums.Generated;
     
     
     /// <summary>

@@ -3,32 +3,12 @@ using System.Web;
 using System.ServiceModel;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-using Fenlalio.CommonLibrary.MvcLib.Cache;
-using Fenlalio.CommonLibrary.MvcLib.Controls;
-using Fenlalio.CommonLibrary.MvcLib.Globalization;
-using Fenlalio.CommonLibrary.MvcLib.RemoteConnections;
-using Fenlalio.CommonLibrary.MvcLib.RemoteConnections.Connection;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.ContractsManagement.Mvc.Generated.AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
-using AlneDex.ContractsManagement.Mvc.Generated.AlneDex.ContractsManagement.Mvc.Tendering.Models.TextDocuments.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Tendering.Models.TextDocuments;
-using AlneDex.ContractsManagement.Services.Contracts.ProcurementContract;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.Mvc.Marketplace.Models;
-using AlneDex.Mvc.Marketplace.Controllers.Interfaces;
-using AlneDex.Services.Marketplace.Contracts.Auction;
-using AlneDex.Mvc.Marketplace.Logic.TaskListHandlerLogic;
-using AlneDex.Mvc.Marketplace.Logic;
-using AlneDex.Mvc.Marketplace.Models.Filters;
-using AlneDex.Mvc.Marketplace.Models.Tendering;
-using AlneDex.Mvc.Marketplace.Models.WorkflowProccess;
-using AlneDex.Mvc.Marketplace.Logic.Filters.FilterCreatorPresenters.TenderFiltersCreator;
-using Fenlalio.CommonLibrary.Common.Cache;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -4,25 +4,18 @@ using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.ReferenceData.Mvc.Client;
 using System;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.DMP;
-using ContractsManagement.Contracts;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Tendering.Models.Impl;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.ReferenceData.Mvc.Client;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.ReferenceData.Mvc.Controllers;
 using AlneDex.Entities.Marketplace;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Helpers;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.TreeModel;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcurementContractEditControllerGenerated

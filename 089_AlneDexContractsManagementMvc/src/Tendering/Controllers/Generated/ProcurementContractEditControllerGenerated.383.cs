@@ -4,15 +4,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System.Web.Mvc;
     using System.Web;
     
-    using Fenlalio.CommonLibrary.Utilities;
-    using Fenlalio.CommonLibrary.MetaModel;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     
-    using AlneDex.ContractsManagement.Mvc.Tendering.ViewModels;
     using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;

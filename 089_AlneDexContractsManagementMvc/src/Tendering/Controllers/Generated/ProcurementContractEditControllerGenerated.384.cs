@@ -1,33 +1,15 @@
 using Newtonsoft.Json;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.ManualTest;
-using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.Attributes;
 using Fenlalio.CommonLibrary.MvcBase.Documents;
-using Fenlalio.CommonLibrary.MvcBase.GenericData;
-using Fenlalio.CommonLibrary.MvcBase.Grids;
-using Fenlalio.CommonLibrary.MvcBase.Routing.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
 using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Utils.TranslatableText;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Request;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Request.SinglePersonalization;
-using Fenlalio.CommonLibrary.Services.Common;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-using AlneDex.ContractsManagement.Services.Contracts.Tendering.DataContracts.Request;
-using AlneDex.ContractsManagement.Services.Contracts.Tendering.DataContracts.Request.ProcurementContractVersion;
-using AlneDex.ContractsManagement.Services.Contracts.Tendering.DataContracts.Request.ProcurementContract;
-using AlneDex.ContractsManagement.Services.Contracts.Tendering.DataContracts.Response;
-using AlneDex.ContractsManagement.Services.Contracts.Tendering.DataContracts.Response.ProcurementContractVersion;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering;
-using AlneDex.Mvc.UIComponents.UtilModels;
-using AlneDex.Mvc.UIComponents.UtilModels.Enums;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -6,7 +6,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.STS;
     using AlneDex.ContractsManagement.Mvc;
-    using AlneDex.ContractsManagement.Mvc.Tendering.ViewModels;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using CommonLibrary = Fenlalio.CommonLibrary;
     

@@ -10,7 +10,6 @@ using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using System;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using System.Linq;
-using AlneDex.ContractsManagement.Entities.Persistent;
 using AlneDex.ContractsManagement.Services.Contracts;
 using System.Linq.Expressions;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;

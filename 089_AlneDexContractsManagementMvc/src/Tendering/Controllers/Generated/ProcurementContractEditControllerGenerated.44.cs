@@ -2,37 +2,22 @@ using System;
 using System.Collections.Generic;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Execution;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Bars;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grids;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Media;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Lists;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Entities.Enumerations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
-using AlneDex.ContractsManagement.Entities.Tendering.ContractManagement;
-using AlneDex.BusinessItemLibrary.MVC.Controllers;
 using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Enumarations;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-using AlneDex.ReferenceData.Services.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Enumerations;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Mvc.Marketplace.Factories;
-using AlneDex.ReferenceData.Mvc.Client.Controllers;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Mvc.Community.Factories;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.ContractsManagement.Services.Contracts;
 

@@ -1,17 +1,13 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 	using System.Collections.Generic;
-	using Fenlalio.CommonLibrary.Common.ExtendedTypes;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-	using Fenlalio.CommonLibrary.MvcLib.Attributes;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using AlneDex.ContractsManagement.Entities.Tendering;
 	using System.Web.Mvc;
-	using Fenlalio.CommonLibrary.Common.Messaging;
 	using Fenlalio.ReferenceData;
 	using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-	using AlneDex.ContractsManagement.Services.Tendering.AdditionalLogics;
 
 	public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
 	{

@@ -1,41 +1,17 @@
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Models.Marketplace;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using System.Linq.Expressions;
-using Fenlalio.CommonLibrary.Constants;
-using Fenlalio.CommonLibrary.EntitiesBase.Enums;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Owin;
-using Fenlalio.CommonLibrary.MvcLib.Models.HistorySnapshots;
-using Fenlalio.CommonLibrary.Localizations.Entities;
-using Fenlalio.CommonLibrary.MvcLib.ViewConfiguration;
-using Fenlalio.CommonLibrary.MvcLib.ViewConfiguration.Common;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enumerations;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Instructions;
-using Fenlalio.CommonLibrary.MvcLib.Configurations;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.MVCCommands;
-using Fenlalio.CommonLibrary.MvcLib.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.MVCCommandsExecutors;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Configurations.Instructions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tags;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PreRenderCommands;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewDataCommands;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Structs;
 using ViewArgument = Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument;
-using Fenlalio.CommonLibrary.MvcLib.Repository;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Reflection;
-using Fenlalio.CommonLibrary.MvcLib.Reflection.Mvc;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -3,14 +3,9 @@
 using System.Collections.Generic;
 using System.Web.UI.WebControls;
 
-using AlneDex.ContractsManagement.Services.Contracts.Enums;
-using AlneDex.ContractsManagement.Services.Contracts.Interfaces;
-using AlneDex.Mvc.Marketplace.Tendering.Helpers.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Objects;
-using AlneDex.Services.Marketplace.Contracts.Objects.Generated;
 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -24,27 +19,14 @@ using Fenlalio.CommonLibrary.Common;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
 
-using Fenlalio.Translator.Services.Contracts.Objects;
 
-using ReferenceDataTranslator=Fenlalio.ReferenceData.Services.Contracts.Objects.Translator;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects;
-using Fenlalio.CommonLibrary.MvcBase.Expressions.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Navigation;
-using Fenlalio.CommonLibrary.MvcLib.Navigation.Steps;
-using Fenlalio.CommonLibrary.MvcLib.Niches;
 
 
-using Fenlalio.CommonLibrary.MvcBase.Expressions;
-using Fenlalio.CommonLibrary.MvcBase.Messages;
-using Fenlalio.CommonLibrary.MvcBase.Paging;
-using Fenlalio.CommonLibrary.MvcBase.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 
-using Fenlalio.ReferenceData.Mvc.Client;
 
 #endregion
 

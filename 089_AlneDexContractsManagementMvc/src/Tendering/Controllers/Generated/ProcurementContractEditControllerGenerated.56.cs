@@ -2,37 +2,22 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
-using System.Web.Script.Serialization;
 using System.Web.UI.WebControls;
 using System.Web.Mvc;
-using AlneDex.Mvc.Community.Shared.Models;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Translator;
-using Fenlalio.CommonLibrary.MvcLib.ActionControllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Html;
-using Fenlalio.CommonLibrary.MvcLib.HtmlTags;
-using Fenlalio.CommonLibrary.MvcLib.Menu;
-using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Util;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Programmatic;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.Logging;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
-using AlneDex.ContractsManagement.Mvc.Tendering.WorkFlow;
-using AlneDex.ProcurementProcedureProfile.Mvc.Tendering.Controllers.Generated;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -1,21 +1,14 @@
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Messaging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Debug;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Factories;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using System.Web.Mvc;
 using System.Web;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Configs;
-using Fenlalio.CommonLibrary.Services.Contracts.Reporting;
-using Fenlalio.CommonLibrary.Services.Contracts.Reporting.Data;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Translation;
 
 // define the project's namespace
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

@@ -8,60 +8,39 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.Routing;
 
-using Fenlalio.CommonLibrary.DocumentsManager.Helpers;
-using Fenlalio.CommonLibrary.DocumentsManager.Services.Contracts;
-using Fenlalio.CommonLibrary.DocumentsManager.Models;
 
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Exceptions;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
-using RefData = Fenlalio.ReferenceData.Mvc.ReferenceData;
 
-using AlneDex.BLTemplate.Mvc.BusinessLogic;
-using AlneDex.BLTemplate.Mvc.Models;
 
-using BLTcommonModels = AlneDex.BLTemplate.Mvc.Models.Common;
 
-using AlneDex.Mvc.Common.SingleLineEditorInputList;
-using AlneDex.Mvc.Common.SingleLineEditorInputList.SingleTable;
-using Fenlalio.CommonLibrary.MetaModels.DataGridColumns;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
 
-using AlneDex.Mvc.Community.Common.Reference;
 using AlneDex.Mvc.Community.SupportData.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Common.Reference;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
 
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 
-using Fenlalio.ResourceReferences;
 using Fenlalio.CommonLibrary.MetaModels;
 
 using Fenlalio.CommonLibrary.MvcBase;
 
 
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.Mvc.Community.SupportData.Services;
-using AccountModel = AlneDex.ContractsManagement.Mvc.ContractsManagement.Models.AccountModel;
-using Account = AlneDex.ContractsManagement.Mvc.ContractsManagement.Models.Account;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.Helpers.Enums;
 
 #endregion
 

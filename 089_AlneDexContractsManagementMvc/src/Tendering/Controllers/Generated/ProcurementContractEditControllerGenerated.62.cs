@@ -4,20 +4,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System.Collections.Generic;
 
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.MvcLib.Interfaces;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.ReferenceData.Mvc.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Generated;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ActionResults.ModelGlobal;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.NavigationData;
-    using Fenlalio.CommonLibrary.MvcLib.NavigationData.NavigationItems;
 
-    using AlneDex.ContractsManagement.Mvc.ViewElements.Elements;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
 

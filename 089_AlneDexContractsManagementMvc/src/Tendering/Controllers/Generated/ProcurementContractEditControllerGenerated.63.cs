@@ -2,32 +2,19 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MVCLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Facilities.Notifications;
-using Fenlalio.CommonLibrary.MvcLib.Facilities.Persistance;
-using Fenlalio.CommonLibrary.MvcLib.Facilities.Search;
-using Fenlalio.CommonLibrary.MvcLib.Facilities.Session;
-using Fenlalio.CommonLibrary.MvcLib.Facilities.Sorting;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Mvc.Marketplace.Common.Services.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using ViewElements = Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Definitions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MVCLib.Helpers;
-using Fenlalio.CommonLibrary.MVCLib.BPM;
-using Fenlalio.CommonLibrary.MVCLib.Messaging;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Operations;
 
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

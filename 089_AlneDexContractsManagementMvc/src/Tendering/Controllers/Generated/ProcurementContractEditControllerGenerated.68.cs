@@ -7,13 +7,8 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Generic;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.ModelState;
-using IVCController = AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Interfaces.IVCProcurementContractEditController;
 using VCController = AlneDex.ContractsManagement.Mvc.Tendering.Controllers.ProcurementContractEditController;
 using VCModel = AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel;
-using MVCViewElementCreators = AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Helpers.MVCViewElementCreators;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     /// <summary>

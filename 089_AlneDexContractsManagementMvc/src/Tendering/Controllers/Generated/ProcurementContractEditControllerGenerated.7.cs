@@ -2,21 +2,16 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     using System;
     using global::AlneDex.ContractsManagement.Mvc.Tendering.Models;
-    using global::AlneDex.ContractsManagement.Mvc.Tendering.Common;
     using System.Collections.Generic;
     using global::AlneDex.ContractsManagement.Services.Contracts;
-    using global::AlneDex.ContractsManagement.Services.Contracts.Common;
     using global::AlneDex.Services.Marketplace.Contracts;
     using global::AlneDex.Services.Marketplace.Contracts.Common;
     using global::AlneDex.Services.Community.Contracts;
-    using global::AlneDex.Services.Common.Contracts;
     using global::AlneDex.ContractsManagement.Entities;
     using global::AlneDex.Entities.Marketplace;
     using global::AlneDex.Entities.Marketplace.Common;
     using global::AlneDex.Entities.Community;
-    using global::AlneDex.Entities.Common;
     using global::AlneDex.ProcurementProcedureDocuments.MetaModel;
-    using global::AlneDex.Services.Community.Contracts.Questions.Public;
     using global::Fenlalio.CommonLibrary.Collections;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

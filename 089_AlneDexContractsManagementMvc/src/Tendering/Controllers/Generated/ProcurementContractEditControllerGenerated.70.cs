@@ -5,7 +5,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System.Collections.Generic;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Common.Exceptions;
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Helpers;
@@ -13,11 +12,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCFilters;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCFilters.Operations;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewExtensions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.SearchElements;
 
     
     /// <summary> 

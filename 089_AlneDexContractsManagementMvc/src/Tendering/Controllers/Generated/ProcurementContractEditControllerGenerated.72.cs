@@ -15,7 +15,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DropDown;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
@@ -24,80 +23,42 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.PaymentGateway.Entities;
 using AlneDex.PaymentGateway.Services.Contracts;
 
-using AlneDex.ContractsManagement.Mvc.Notifications;
 
-using AlneDex.Entities.Common.Community;
 
-using AlneDex.ContractsManagement.Services.Contracts.Tender;
 
-using AlneDex.Common.Entities.Legislations;
 
-using AlneDex.Services.Common.Contracts.Notifications;
 
-using Fenlalio.CommonLibrary.NotificationsLib;
 
-using AlneDex.ContractsManagement.Mvc.Common.Controllers.GeneratedTemporal;
 
-using Fenlalio.CommonLibrary.Services.Contracts.MetaModels;
-using Fenlalio.CommonLibrary.Services.Contracts.DocumentsManager;
 
-using AlneDex.Entities.Common.Currencies;
 
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Tags;
 
 using AlneDex.CommonBusiness.Services.Contracts.Common;
 
-using AlneDex.Entities.Common.Legislations;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Input.CommonInput;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Media;
 
-using AlneDex.Services.Common.Implementation.Legislations.Social;
 
-using AlneDex.ContractsManagement.Services.Contracts.Common;
 
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 
-using AlneDex.ProcurementProcedureProfile.Services.Contracts;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
 using Fenlalio.ReferenceData.Entities.Common;
 
-using AlneDex.CommonBusiness.Mvc.OrgStructure;
 
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.ReferenceData.Mvc.Client.Web;
 
-using Fenlalio.ReferenceData.Services.Contracts.ReferenceData;
-using Fenlalio.Translator.Services.Contracts.Service;
 
 using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.Common.Entities.Contracts.Tender;
-using AlneDex.Common.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using AlneDex.Services.Common.Contracts.Contracts;
-using AlneDex.Services.Common.Contracts;
-using AlneDex.Services.Common.Contracts.Resources;
-using AlneDex.ProcurementProcedureProfile.Services.Contracts.Contracts;
-using AlneDex.ProcurementProcedureDocuments.Documents;
 
-using AlneDex.Entities.Common;
 using AlneDex.Archive.Client;
-using AlneDex.Services.Contracts.ControlDataSheetManager;
 
 
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Input;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Input.CommonInput.Generic;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Input.Customized;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Navigation;
 
-using Fenlalio.CommonLibrary.MvcLib.Enums;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Input.Customized.DateTime;
 
 #endregion
 

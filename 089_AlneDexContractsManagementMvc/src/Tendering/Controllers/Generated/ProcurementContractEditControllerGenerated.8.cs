@@ -4,18 +4,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MetaModels.MetaAttributeTypes;
-    using Fenlalio.CommonLibrary.MvcLib.Actions;
-    using Fenlalio.CommonLibrary.MvcLib.ClientSide;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Views;
-    using Fenlalio.CommonLibrary.MvcLib.Views.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Views.ServerSide;
-    using Fenlalio.CommonLibrary.MvcLib.Views.ViewModelDefinition;
     using Fenlalio.CommonLibrary.Services;
     using Fenlalio.CommonLibrary.Services.Contracts;
 
@@ -25,7 +19,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.ReferenceData.Services.Contracts;
     using AlneDex.BLTemplate.Services.Contracts;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.EntitiesBase.MetaData;
     using Fenlalio.Translator.Services.Contracts;
     using AlneDex.Entities;
     using Fenlalio.ReferenceData.Entities;
@@ -38,27 +31,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     using AlneDex.Entities.Marketplace;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     
-    using AlneDex.Mvc.Marketplace.Portfolio.Controllers;
-    using AlneDex.Mvc.Marketplace.Portfolio.Models;
-    using AlneDex.Mvc.Marketplace.Marketplace.Controllers;
-    using AlneDex.Mvc.Marketplace.Marketplace.Models;
-    using AlneDex.Mvc.Marketplace.Project.Controllers;
-    using AlneDex.Mvc.Marketplace.Project.Models;
-    using AlneDex.Mvc.Marketplace.Supplier.Controllers;
-    using AlneDex.Mvc.Marketplace.Supplier.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.Mvc.Marketplace.Project.Models;
-    using AlneDex.BLTemplate.Mvc.Models;
-    using AlneDex.Mvc.Marketplace.Marketplace.Models;
-    using AlneDex.Mvc.Marketplace.Marketplace.Controllers;
-    using AlneDex.Mvc.Community.Controllers;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
-    using AlneDex.ReferenceData.Mvc.Client.Models;
     using AlneDex.CommonBusiness.Mvc;
-    using AlneDex.BusinessItemLibrary.MVC.Controllers;
     using Fenlalio.CommonLibrary.DocumentsManager;
-    using AlneDex.Archive.Client.Models;
     
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 

@@ -5,23 +5,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     using System.Web;
     using System.Web.Mvc;
     using System.Web.Routing;
-    using Fenlalio.CommonLibrary.Base;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Extensions;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Expressions;
-    using Fenlalio.ReferenceData.Mvc.Client.ReferenceDataServiceAgent;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using System.ComponentModel.DataAnnotations;
     using global::AlneDex.ContractsManagement.Entities;
-    using global::Fenlalio.CommonLibrary.MvcLib.UIControlHelpers;
-    using global::Fenlalio.CommonLibrary.MvcLib.Base;
-    using global::AlneDex.Mvc.Community.WebControlHelpers;
-    using global::AlneDex.Mvc.Marketplace.WebControlHelpers;
     using global::Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using global::Fenlalio.ReferenceData.Mvc.CoreExtensions;
-    using global::AlneDex.ContractsManagement.Mvc.Tendering.WebControlHelpers;
     
     
     /// <summary>

@@ -3,19 +3,11 @@
 using System;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MetaModels.Enums;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.AjaxActions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ServicesCallHelper;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NavigationBar;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.ReferenceData.Mvc.MetaModels;
-using Fenlalio.ReferenceData.Mvc.Nomenclature;
-using AlneDex.ContractsManagement.Entities.Metamodel;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcBase.ExpressionControls;
 
 #endregion
 

@@ -1,35 +1,20 @@
 using System;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Render;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModalComponent;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
-using AlneDex.ContractsManagement.Mvc.Tendering.UI.Components.ReferenceData;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
-using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Management.Base;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.UI.Components;
-using AlneDex.Mvc.Marketplace.Tendering.UI.Components.ReferenceData;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Common;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Enums;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Managements;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Operations;
-using AlneDex.Services.Marketplace.Exceptions;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

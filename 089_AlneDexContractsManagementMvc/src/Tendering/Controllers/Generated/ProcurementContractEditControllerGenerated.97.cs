@@ -4,34 +4,15 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ExceptionHandling;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.CustomValidators;
-    using Fenlalio.CommonLibrary.MvcLib.ValidationHelpers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.SearchModelTools;
-    using Fenlalio.CommonLibrary.MvcLib.ViewExtenders;
-    using Fenlalio.CommonLibrary.MvcLib.ViewExtenders.Conditions;
-    using Fenlalio.CommonLibrary.Managers;
-    using Fenlalio.CommonLibrary.Managers.Impl;
-    using Fenlalio.CommonLibrary.InfrastructureManagers;
-    using Fenlalio.CommonLibrary.ConfigurationManagers;
-    using Fenlalio.CommonLibrary.Services.Contracts.Caching;
-    using Fenlalio.CommonLibrary.Services.Contracts.Security;
     using Fenlalio.CommonLibrary.Services.Contracts.Configuration;
-    using Fenlalio.CommonLibrary.BusinessMetadata.Model;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
-    using AlneDex.Mvc.Marketplace.Tendering.Controllers;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.ListItems;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
-    using AlneDex.Services.Marketplace.Contracts.Supplier;
-    using AlneDex.Services.Marketplace.Contracts.Address;
-    using AlneDex.Services.Marketplace.Contracts.DataAccess;
-    using AlneDex.Mvc.Marketplace.Tendering.ViewExtenders.Conditions;
 
     /// <summary>
     /// Controller class generated for the model type <see cref="AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel" />. Instances of this class are controllers (in the MVC pattern) responsible for

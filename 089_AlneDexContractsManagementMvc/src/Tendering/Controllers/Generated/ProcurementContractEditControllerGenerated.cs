@@ -7,144 +7,49 @@ using System.Web.Mvc;
 using System.Web.Routing;
 using System.Web.UI;
 
-using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
-using Fenlalio.CommonLibrary.Services.Contracts.Exceptions.Common;
-using Fenlalio.CommonLibrary.MvcBase.Lib;
-using Fenlalio.CommonLibrary.Services.Contracts.WSAPI;
-using Fenlalio.ReferenceData.Mvc.Metamodel;
-using Fenlalio.ReferenceData.Mvc.WebModelTypeHelpers;
 
-using Fenlalio.CommonLibrary.MetaModels.MetaModel;
 
-using Ex = Fenlalio.CommonLibrary.Common.EntityExtensions;
-using Fenlalio.CommonLibrary.MvcLib.HTML;
-using Fenlalio.CommonLibrary.MvcLib.JQuery.WebGrid;
-using Fenlalio.CommonLibrary.MvcLib.JQuery.WebGrid.ColumnDefinitions;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.WSAPI;
 
-using Fenlalio.CommonLibrary.Services.Contracts.Data;
 using Fenlalio.CommonLibrary.Common;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.Mvc.WebModelTypeHelpers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.Mvc.Metamodel;
-using Fenlalio.CommonLibrary.Mvc.WebGrid.ColumnDefinitions;
-using Fenlalio.CommonLibrary.Mvc.MessageBox;
-
-
-using Fenlalio.CommonLibrary.MvcLib.HTML.Common;
-using Fenlalio.CommonLibrary.Mvc.WebModelTypeHelpers.Common;
-
-using Fenlalio.CommonLibrary.Mvc.WebModelTypeHelpers.Reference;
-using Fenlalio.CommonLibrary.Mvc.WebModelTypeHelpers.DocumentsManager;
-using Fenlalio.CommonLibrary.Mvc.WebModelTypeHelpers.DDMS;
-using Fenlalio.ReferenceData.Mvc.WebModelConverters;
-using Fenlalio.ReferenceData.Mvc.WebModelConverters.Common;
-using Fenlalio.ReferenceData.Mvc.WebModelTypeHelpers.Common;
-using Fenlalio.ReferenceData.Mvc.WebModelTypeHelpers.Reference;
-using Fenlalio.ReferenceData.Mvc.WebModelTypeHelpers.DocumentsManager;
-using Fenlalio.ReferenceData.Mvc.WebModelTypeHelpers.DDMS;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Cache;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Tendering.Templates;
-using AlneDex.BLTemplate.Services.Contracts.WSAPI;
-using AlneDex.ProcurementProcedureDocuments.Entities.Common;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Mvc.Metamodel;
-using AlneDex.ProcurementProcedureDocuments.Services.Contracts.Data;
-using AlneDex.SupplierQualification.Services.Contracts.WSAPI;
-using AlneDex.BLTemplate.Entities.Common;
-using Fenlalio.CommonLibrary.Mvc.WebModelTypeHelpers.Profile;
-using Fenlalio.CommonLibrary.Mvc.WebGrid;
-using AlneDex.CompanyProfile.Mvc.Common.WebModelTypeHelpers;
+
+
+
+using AlneDex.BLTemplate.Entities;
+using AlneDex.ContractsManagement.Services;
+using AlneDex.Mvc.Marketplace.Tendering.Models;
+using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using System.Linq.Expressions;
 
-using AlneDex.Mvc.Marketplace.Tendering.Helpers;
-using AlneDex.ContractsManagement.Mvc.Tendering.ActionFilters;
-
-using AlneDex.ProcurementProcedureDocuments.Mvc.Screens.ProcurementContractEdit;
-
-using AlneDex.Mvc.Marketplace.Tendering.WebTypeModelHelpers;
-using AlneDex.Mvc.Marketplace.Tendering.NestedModelsValidationFilters; // NestedModelsValidationFilters
 
 
 
-using AlneDex.Mvc.Marketplace.Tendering.WebGrid.ColumnDefinitions;
-using AlneDex.Mvc.Marketplace.Tendering.Tables;
-using AlneDex.ContractsManagement.MetaModel.Mvc.Tendering.Metamodel;
-using AlneDex.CommonBusiness.Services.Contracts.WSAPI;
-using AlneDex.BLTemplate.Constants.Generated;
-using AlneDex.BLTemplate.Mvc.WebModelConverters;
-using AlneDex.BLTemplate.Mvc.WebModelTypeHelpers.Common;
-using AlneDex.BLTemplate.Mvc.TemplateEngine.JQuery;
-using AlneDex.BLTemplate.Mvc.TemplateEngine;
-using AlneDex.ProcurementProcedureDocuments.Mvc.WebModelConverters;
-using AlneDex.ProcurementProcedureDocuments.Mvc.Models;
-using AlneDex.ProcurementProcedureDocuments.Mvc.WebModelTypeHelpers;
-using AlneDex.ProcurementProcedureDocuments.Mvc.WebModelTypeHelpers.Common;
-using AlneDex.BLTemplate.Mvc.WebModelTypeHelpers.DocumentsManager;
-using AlneDex.ProcurementProcedureDocuments.Entities.Common;
+
+
 using AlneDex.BLTemplate.Entities;
-using AlneDex.ContractsManagement.Mvc.Services;
 using AlneDex.ContractsManagement.Services;
-using AlneDex.CommonBusiness.Mvc.Services;
-using AlneDex.SupplierQualification.Mvc.Services.Company;
-
-using AlneDex.ContractsManagement.Entities.Enriched;
-
-using AlneDex.ContractsManagement.Mvc.Tendering.Screens.ProcurementContractEdit;
 
 
-using AlneDex.BusinessItemLibrary.MVC.Tables;
-using AlneDex.BusinessItemLibrary.MVC.WebGrid.ColumnDefinitions;
-using AlneDex.Mvc.Marketplace.Tendering.Lib;
-using AlneDex.ProcurementProcedureProfile.Services.Contracts.Data;
-using AlneDex.DataSheetManager.MVC.Services.BLTemplate;
-using AlneDex.DataSheetManager.MVC.Services.Developed;
-using AlneDex.Mvc.Marketplace.Tendering.HelperControls;
-using AlneDex.Mvc.Marketplace.Tendering.Helpers;
 
-using AlneDex.ProcurementProcedureProfile.Mvc.Helpers.Common;
-using AlneDex.ProcurementProcedureProfile.TableModels.Helper;
 
-using AlneDex.BLTemplate.Mvc.Validation.Services.WebModelTypeHelpers.Enriched;
 
-using AlneDex.Mvc.Community.WebTypeModelHelpers;
 
-using AlneDex.Mvc.Community.Tendering.Tables;
-using AlneDex.Mvc.Community.Tendering.NestedModelsValidationFilters; // NestedModelsValidationFilters
-using AlneDex.ProcurementProcedureDocuments.Mvc.MetaModel.Mvc.Metamodel;
-using AlneDex.ProcurementProcedureProfile.Mvc.Helpers;
-using AlneDex.ProcurementProcedureProfile.Mvc.Templates;
-using AlneDex.ProcurementProcedureProfile.Mvc.TemplateEngine;
-using AlneDex.BLTemplate.Mvc.Validation.Engine.JQuery;
-using AlneDex.ProcurementProcedureDocuments.Mvc.Models.Common;
-using AlneDex.ProcurementProcedureProfile.Mvc.WebModelTypeHelpers;
-using AlneDex.ProcurementProcedureProfile.Mvc.WebModelConverters;
-using AlneDex.ProcurementProcedureProfile.Mvc.WebModelTypeHelpers.Common;
-using Fenlalio.CommonLibrary.Mvc.WebTypeModelHelpers.Common;
-using Fenlalio.CommonLibrary.Mvc.WebTypeModelHelpers.ProfileInstance;
-using AlneDex.ProcurementProcedureProfile.Mvc.MetaModel.Mvc.Metamodel;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Mvc.Metamodel;
+
+
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
-using AlneDex.ProcurementProcedureProfile.Mvc.MetaModel;
-using AlneDex.ContractsManagement.Mvc.Common.Models;
 using AlneDex.Archive.Client;
 
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.ContractsManagement.Common;
-using AlneDex.ReferenceData.Services.Marketplace.WSAPI.DataContracts.Common;
-using AlneDex.PaymentGateway.Mvc.Models;
-using AlneDex.PaymentGateway.Mvc.Services;
-using AlneDex.PaymentGateway.Common;
 using AlneDex.PaymentGateway.Entities;
-using AlneDex.PaymentGateway.Mvc.Models.Enriched;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -1,12 +1,9 @@
 using Fenlalio.CommonLibrary.MvcLib.Authorization;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.BusinessItemLibrary.MVC.TemplateDecorator.ActionResults;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-using AlneDex.Services.Marketplace.Contracts.Resource;
-using ClickHandlerData;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -14,13 +14,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using Fenlalio.CommonLibrary.MvcLib.ModelComponents;
-    using Fenlalio.CommonLibrary.MvcLib.Downloads;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DynamicComponents;
-	using Fenlalio.CommonLibrary.MvcLib.WorkflowSessionManagement;
 	using Fenlalio.ReferenceData.Entities;
-	using Fenlalio.CommonLibrary.DocumentsManager.Entities;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 	using AlneDex.ContractsManagement.Mvc;
 	using AlneDex.ContractsManagement.Mvc.Tendering;
@@ -33,9 +28,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	using AlneDex.ContractsManagement.Services.Contracts;
 	using AlneDex.Archive.Client;
 	using AlneDex.ProcurementProcedureProfile.Engine;
-	using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts;
 	using DSManager = AlneDex.DataSheetManager;
-	using AlneDex.BLTemplate.Services.API.Contracts;
 	using AlneDex.ProcurementProcedureDocuments.MetaModel;
 	using AlneDex.Mvc.Community;
 	using AlneDex.Entities.Community;
@@ -47,10 +40,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	using AlneDex.Services.Marketplace.Implementation;
 	using AlneDex.Mvc.Marketplace;
 	using AlneDex.BusinessItemLibrary.MVC;
-    using AlneDex.DataSheetManager.Models;
-	using AlneDex.DataSheetManager.Entities;
 	using AlneDex.CommonBusiness.Entities;
-	using AlneDex.ProcurementProcedureDocuments.Entities;
 
 	#endregion
 

@@ -5,9 +5,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System;
     using System.Collections.Generic;
     using System.Web.Mvc;
-    using System.Web.Script.Serialization;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Logging;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib;

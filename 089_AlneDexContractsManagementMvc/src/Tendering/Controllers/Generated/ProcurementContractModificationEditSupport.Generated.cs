@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

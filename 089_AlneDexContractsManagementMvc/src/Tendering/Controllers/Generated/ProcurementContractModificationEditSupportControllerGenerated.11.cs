@@ -10,33 +10,20 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	using AlneDex.ContractsManagement.Services.Contracts.Tendering;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 	using AlneDex.Services.Marketplace.Contracts.Tendering;
-	using AlneDex.Services.Marketplace.Contracts.Generated.Tendering;
-	using ApiEndpoint;
-	using Filters;
 	using Models;
 	using Newtonsoft.Json;
-	using AlneDex.Mvc.Marketplace.Generated.Tendering;
 	using ReferenceData;
-	using Translator;
-	using SecurityContext;
 	using Fenlalio;
-	using Fenlalio.Api.Generated;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.Config;
 	using Fenlalio.CommonLibrary.Exceptions;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.MvcBase.CustomControllerAttributes;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.ReferenceData.Mvc.Services;
-	using Fenlalio.Main.Common.MvcLib.ViewElements;
-	using Fenlalio.Main.Common.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MetaModels;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.CustomElements;
 	using AlneDex.ProcurementProcedureDocuments.MetaModel;
 
 	public abstract partial class ProcurementContractModificationEditSupportControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>

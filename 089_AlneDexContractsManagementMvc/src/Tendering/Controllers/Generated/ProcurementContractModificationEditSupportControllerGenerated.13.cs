@@ -10,41 +10,21 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Extendible;
-using Fenlalio.CommonLibrary.EntitiesBase.Translation;
-using Fenlalio.CommonLibrary.EntitiesBase.Workflow;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Brokers;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.UI;
-using Fenlalio.CommonLibrary.MvcBase.ExportImport;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Collections;
-using Fenlalio.CommonLibrary.MvcLib.ExportImport;
-using Fenlalio.CommonLibrary.MvcLib.ExportImport.JSONMappings;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.FlowModel;
-using Fenlalio.CommonLibrary.MvcLib.Formatters;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.DataCollection;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Authorization;
-using Fenlalio.CommonLibrary.Services.Contracts.Workflow;
 
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Importer;
-using Fenlalio.ReferenceData.Mvc.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.ReferenceData.Services.Contracts.Integration;
-using Fenlalio.ReferenceData.Mvc.Client;
-using Fenlalio.ReferenceData.Processors;
-using Fenlalio.ReferenceData.Reflection;
 
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
@@ -55,12 +35,10 @@ using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.Tendering;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Sections;
 using AlneDex.BLTemplate.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Tendering;
 
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.Tendering;
@@ -70,7 +48,6 @@ using AlneDex.Mvc.Community.Tendering;
 
 using AlneDex.Mvc.Community.Tendering.Models;
 
-using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 

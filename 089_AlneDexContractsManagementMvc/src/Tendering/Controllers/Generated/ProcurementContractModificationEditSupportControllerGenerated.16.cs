@@ -2,24 +2,18 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-    using AlneDex.Mvc.Marketplace.Tendering.Attributes;
-    using AlneDex.Mvc.Marketplace.Tendering.Helpers;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using System;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Controls.Models;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ModelElements;
-    using Fenlalio.CommonLibrary.MvcLib.ResultStates;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.Utilities;
 
     public abstract partial class ProcurementContractModificationEditSupportControllerGenerated
             : ProcedureDocumentControllerBase<ProcurementContractEditModel> {

@@ -9,11 +9,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.ResourceDataCacheLib;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.Logs;
-    using Fenlalio.CommonLibrary.MvcBase.Authentication;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -21,33 +18,17 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.ReferenceData.Entities;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using AlneDex.Services.Marketplace.Contracts.Common;
-    using AlneDex.Base.Mvc.Common.Models;
     using Fenlalio.ReferenceData.Mvc;
-    using AlneDex.BLTemplate.Mvc.ActionFiltering;
-    using AlneDex.Translator.Mvc.Translator.ActionFiltering;
-    using AlneDex.Mvc.Marketplace.Company;
-    using AlneDex.Services.Marketplace.Contracts.Company;
-    using AlneDex.Mvc.Marketplace.Administration.Controllers;
-    using AlneDex.Mvc.Marketplace.Controllers;
-    using AlneDex.Base.Mvc.Controllers;
 
     using AlneDex.ContractsManagement.Services.Contracts;
     using AlneDex.ContractsManagement.Mvc;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
-    using AlneDex.ContractsManagement.Services.Proxies;
-    using AlneDex.Base.Mvc.Models;
-    using AlneDex.DataSheetManager.ProcurementProcedureDocuments.ProcurementContractModification;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.ProcurementContractModification;
-    using AlneDex.ProcurementProcedureProfile.Dataviews.Generated;
     
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.ArchiveService.Mvc.Helpers;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
     
     using AlneDex.Services.Marketplace.Contracts.Tendering;    
     
-    using AlneDex.FileFormats.Services.Contracts.Common;
     
     
     public abstract partial class ProcurementContractModificationEditSupportControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>    

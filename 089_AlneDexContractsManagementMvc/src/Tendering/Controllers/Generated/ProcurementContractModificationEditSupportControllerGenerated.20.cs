@@ -1,7 +1,5 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-    using AlneDex.ContractsManagement.Mvc.Base.Controllers;
-    using AlneDex.ContractsManagement.Mvc.Base.Models;
     using System;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -13,24 +11,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.NodeIdentifiers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcBase.Translations;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.Translations.ReferenceIdentifiers;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
-    using Fenlalio.CommonLibrary.MvcBase.Translations.DataTransferObjects;
-    using Fenlalio.CommonLibrary.MvcBase.Infrastructure.Servicing;
     using Fenlalio.CommonLibrary.Common.Helpers;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
     using System.Web.UI.WebControls;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Adapters.Documents;
-    using Fenlalio.CommonLibrary.MvcBase.Recovery;
-    using Fenlalio.CommonLibrary.MvcBase.HelpEntries.Models;
-    using AlneDex.ContractsManagement.Mvc.Tendering.Models.Documents;
-    using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Documents;
-    using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Documents.Generated;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
     
     

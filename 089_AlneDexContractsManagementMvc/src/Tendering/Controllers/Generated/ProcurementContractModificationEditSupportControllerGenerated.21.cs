@@ -6,8 +6,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using AlneDex.BusinessItemLibrary.MVC;
-    using AlneDex.BusinessItemLibrary.MVC.Models;
-    using AlneDex.BusinessItemLibrary.MVC.Notifications;
     using AlneDex.CommonBusiness.Mvc;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.DataSheet.Models;
@@ -15,8 +13,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using AlneDex.ContractsManagement.Entities;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-    using Fenlalio.CommonLibrary.Services.Contracts.Preferences;
-    using Fenlalio.CommonLibrary.Services.Contracts.ReferenceData;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Guaranting.Models;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;

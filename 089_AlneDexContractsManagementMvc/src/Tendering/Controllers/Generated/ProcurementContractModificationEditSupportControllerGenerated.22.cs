@@ -1,47 +1,19 @@
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Mvc;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Extensions.MVCController;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaData;
-using Fenlalio.CommonLibrary.MetaModels.ModelMetadataInfos;
-using Fenlalio.CommonLibrary.MvcBase.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewModel.TypialFormMetaModel.ActionButtons;
-using Fenlalio.CommonLibrary.Services.Contracts.Types.Authentication;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.ViewManager.ViewModel;
-using Fenlalio.ServiceModelling.Contracts.Security;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.ViewManager.ViewModel.MenuNavigation;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Response;
-using Fenlalio.CommonLibrary.MvcLib.ViewModel.TypialFormMetaModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewModel.StandardFormMetaModel;
-using Fenlalio.CommonLibrary.Services.Contracts.Enumerations;
 
-using Fenlalio.ReferenceData.Mvc.Client.Helpers;
-using Fenlalio.ReferenceData.Common;
 using Fenlalio.ReferenceData.Entities;
 
 
-using Fenlalio.CommonLibrary.Translator;
 
-using AlneDex.Entities.Marketplace.Contract;
-using AlneDex.Entities.Marketplace.Common.Enumerations;
-using AlneDex.Entities.Community.Common.Enumerations;
-using AlneDex.Entities.Community.Managerial;
-using AlneDex.Entities.Community.People;
-using AlneDex.Entities.Community.Projects;
 
-using AlneDex.Mvc.Marketplace.Models.Common;
-using AlneDex.Mvc.Marketplace.Controllers;
-using AlneDex.Mvc.Marketplace.Utils;
 
-using AlneDex.Mvc.Marketplace.Models.Helpers;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 
@@ -50,11 +22,7 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 
 
 
-using AlneDex.Mvc.Marketplace.Models.Controls;
-using AlneDex.ProcurementProcedureProfile.Common;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
-using AlneDex.BLTemplate.Shared.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

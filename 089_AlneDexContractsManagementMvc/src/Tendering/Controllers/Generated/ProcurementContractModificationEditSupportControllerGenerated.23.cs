@@ -5,18 +5,10 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Services.Contracts.Baseline;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ContractsManagement.Services.Contracts.Support;
-using AlneDex.ContractsManagement.Services.Contracts.Cooperation;
-using AlneDex.Services.Marketplace.Contracts.Operations;
-using AlneDex.Services.Marketplace.Contracts.Ordering;
 using AlneDex.BLTemplate.Mvc;
 using AlneDex.Mvc.Community;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Settings;
-using AlneDex.ContractsManagement.Services.Contracts.Operations;
-using Fenlalio.CommonLibrary.MvcLib.CustomDataSourceItems;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.ReferenceData.Mvc.Client;
 #endregion

@@ -10,20 +10,15 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Validation;
-    using Fenlalio.CommonLibrary.MvcLib.ViewResults;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.Reflection;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using Fenlalio.CommonLibrary.Enums;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.TypeResolving;
     using Fenlalio.CommonLibrary.Validation;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.Mvc.Tendering.Models.Generated;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 
     /// <summary>

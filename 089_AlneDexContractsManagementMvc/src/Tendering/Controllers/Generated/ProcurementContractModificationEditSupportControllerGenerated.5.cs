@@ -6,28 +6,19 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.Navigation;
-    using Fenlalio.CommonLibrary.MvcLib.Context;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Factories;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Navigation;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-    using Fenlalio.CommonLibrary.Services.Contracts.Tenants;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
     using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
-    using AlneDex.Mvc.Marketplace.Tendering.Controllers.Generated;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-    using AlneDex.ProcurementProcedureProfile.Engine.Context;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.ProcurementProcedureProfile.Engine.ViewElements;
     using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-    using AlneDex.ProcurementProcedureProfile.Engine.Models.TreeNodes;
     using AlneDex.Services.Marketplace.Contracts;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     

@@ -9,11 +9,7 @@ using System.Web.Mvc;
 using System.Web.UI;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Configurations;
-using Fenlalio.CommonLibrary.Enumerations;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.Extensions.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Extensions.MvcLib.ViewElements.Views;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -21,7 +17,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Views;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

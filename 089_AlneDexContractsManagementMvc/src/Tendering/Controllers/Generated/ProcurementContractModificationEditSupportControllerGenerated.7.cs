@@ -1,20 +1,16 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
-    using Resources;
     using System;
     using System.Collections.Generic;
     using System.Web.Mvc;
     using System.Web.Routing;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Common.Entities.Base;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Message;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.ReferenceData.Services.Contracts.Common;
 
     /// <summary>
     /// Generated class for all controllers which contain MVC model supporting the edit of ProcurementContractModification.

@@ -3,8 +3,6 @@ using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.ContractsManagement.Mvc.Models.Generated;
-using AlneDex.ContractsManagement.Mvc.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -17,10 +15,6 @@ using AlneDex.Mvc.Marketplace.Tendering;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ComplexTypeElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Parts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ExtensionMethods;
 
 
 

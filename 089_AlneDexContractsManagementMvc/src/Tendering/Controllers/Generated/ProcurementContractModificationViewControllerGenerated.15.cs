@@ -1,23 +1,15 @@
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Extensions.Str;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ViewControllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Enums;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Tendering.App_LocalResources.Controllers.Views;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Collections.Generic;
-using AlneDex.Mvc.Marketplace.Extensions.Str;
 using System.Web.Mvc;
-using AlneDex.BusinessItemLibrary.Common.BusinessItems;
-using AlneDex.Common;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -1,8 +1,6 @@
-using Fenlalio.CommonLibrary.Services.Contracts.Entities;
 
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Collections.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
@@ -11,12 +9,8 @@ using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
 using Fenlalio.CommonLibrary.MvcLib;
 
-using AlneDex.Mvc.Marketplace.Documents.Models;
 
-using AlneDex.Services.Contracts;
 
-using Fenlalio.CommonLibrary.Common.Translator;
-using Fenlalio.CommonLibrary.Common.Translator.Extensions;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

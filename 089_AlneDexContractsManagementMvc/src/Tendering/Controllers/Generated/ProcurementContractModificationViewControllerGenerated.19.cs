@@ -6,10 +6,7 @@ using System.Web.Mvc;
 
 using AlneDex.ContractsManagement.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Platform;
-using AlneDex.Mvc.Common;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
@@ -20,24 +17,10 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.Navigation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.Common;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.Inputs;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.Inputs.SubmitButtons;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.Inputs.TextInputs;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.DatePickers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.Common.DropDownLists;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.Grids;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms.Modals;
-using Vortal.ReferenceData.Mvc;
-using Vortal.Translator.Services.Contracts;
 
 using AlneDex.ContractsManagement.Entities.Tendering;
-using AlneDex.Mvc.Marketplace.Tendering.Models.ModelNodes;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Tendering;
 #endregion
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

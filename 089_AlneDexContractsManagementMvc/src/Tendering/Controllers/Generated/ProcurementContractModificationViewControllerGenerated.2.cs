@@ -3,20 +3,13 @@ using System.Collections.Generic;
 using System.Web.Mvc;
 using System.Web;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Mvc.Marketplace.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Confirmations;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Attribute = Fenlalio.CommonLibrary.MvcLib.ViewElements.Attribute;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.ReferenceData.Mvc.Client.Lists;
-using Fenlalio.ReferenceData.Mvc.Client.Trees;
-using Fenlalio.CommonLibrary.MvcLib.Helper;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Descriptors;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 

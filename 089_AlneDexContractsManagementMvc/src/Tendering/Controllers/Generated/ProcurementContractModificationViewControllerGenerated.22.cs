@@ -1,5 +1,4 @@
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Helper;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using System;
@@ -8,7 +7,6 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.MetaData.Attributes;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

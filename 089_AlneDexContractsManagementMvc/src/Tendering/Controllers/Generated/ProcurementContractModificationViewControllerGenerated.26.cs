@@ -11,7 +11,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
     using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-    using Fenlalio.CommonLibrary.Localization;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
 

@@ -5,19 +5,11 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Events;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ResourceManager;
-using Fenlalio.CommonLibrary.MvcLib.Routing;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Composite;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Injection;
 
 using AlneDex.ContractsManagement.Entities;
 using Fenlalio.CommonLibrary.Common;
@@ -27,18 +19,14 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.MvcBase;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Difference;
-using Fenlalio.CommonLibrary.MvcLib.Controls;
 using System.Reflection.Emit;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.DataSheetManager;
 
 
 
-using AlneDex.ArticleLibrary.Entities;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Entities;
-using AlneDex.BLTemplate.Engine;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 using Fenlalio.CommonLibrary.MetaModels;
@@ -51,26 +39,17 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine;
-using Fenlalio.CommonLibrary.Common.Procurement;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Meta.MetaModels;
-using ContractsManagement.Server.Tendering.Managers.Contract;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary;
 using AlneDex.Entities.Marketplace;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.CommonBusiness.Services.Contracts.Managers;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.CommonBusiness.Mvc.TypedReferenceData;
 using AlneDex.BLTemplate.Entities;
-using AlneDex.MeasurementUnits.Entities;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BusinessItemLibrary.MVC.Projects;
-using AlneDex.BusinessItemLibrary.MVC.Terms;
 using AlneDex.PaymentGateway.Services.Contracts;
-using AlneDex.ArticleLibrary.Entities;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Entities;
@@ -85,21 +64,16 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.MvcBase;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Difference;
-using Fenlalio.CommonLibrary.MvcLib.Controls;
 using System.Reflection.Emit;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.DataSheetManager;
-using AlneDex.ArticleLibrary.Entities;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Entities;
-using AlneDex.BLTemplate.Engine;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using AlneDex.ContractsManagement.Entities;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.TypedReferenceData;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

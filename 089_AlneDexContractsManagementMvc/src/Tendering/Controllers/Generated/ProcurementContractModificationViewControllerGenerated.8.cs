@@ -7,57 +7,28 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     
     using Newtonsoft.Json;
 
-    using Fenlalio.CommonLibrary.Core;
     using AlneDex.ContractsManagement.Services;
     using AlneDex.ContractsManagement.Entities;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using Fenlalio.CommonLibrary.Attributes;
-    using Fenlalio.CommonLibrary.Constants;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.Mvc.Models;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.Services.Contracts;        
     using Fenlalio.ReferenceData.Services.Contracts;   
-    using Fenlalio.ReferenceData.Services.Contracts.References;     
-    using Fenlalio.CommonLibrary.MvcLib.Params;
-    using Fenlalio.CommonLibrary.MvcLib.Filters;
     using Fenlalio.ReferenceData.Entities;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.ReferenceData.Constants;
-    using Fenlalio.CommonLibrary.Attributes.Enums;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Constants.Security;
-    using Fenlalio.CommonLibrary.Constants.Security.Views;
-    using Fenlalio.CommonLibrary.Strings;
-    using Fenlalio.CommonLibrary.Expressions.Basics;
-    using Fenlalio.CommonLibrary.Expressions.Strings;
-    using Fenlalio.CommonLibrary.Common.Configuration;
-    using Fenlalio.ReferenceData.Mvc.Common;
-    using Fenlalio.ReferenceData.Mvc.Common.Helpers;
-    using Fenlalio.ReferenceData.Mvc.Common.WrapperElements;
-    using Fenlalio.ReferenceData.Mvc.Common.Dictionaries;
-    using Fenlalio.ReferenceData.Mvc.Common.Tree;
-    using AlneDex.ProcurementConfiguration.Constants;             
-    using AlneDex.ProcurementProcedureProfile.Constants;          
-    using AlneDex.ProcurementProcedureProfile.Entities;           
 
     using AlneDex.ContractsManagement.Mvc;
     using AlneDex.ContractsManagement.Mvc.Tendering;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Common;
-    using Fenlalio.CommonLibrary.MvcLib.Validation;
-    using Fenlalio.CommonLibrary.Strings.ValidationMessages;
-    using Fenlalio.CommonLibrary.MvcLib.Translations;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Translations;    
-    using Fenlalio.CommonLibrary.Services.Core;    
-    using Fenlalio.CommonLibrary.MvcLib.ViewModels;
     
     public abstract partial class ProcurementContractModificationViewControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractModificationViewModel>
     {

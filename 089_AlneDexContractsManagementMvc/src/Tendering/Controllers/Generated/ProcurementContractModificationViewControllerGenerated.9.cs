@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.ServiceBase.Entities;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 

@@ -1,14 +1,9 @@
 using System;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.CommonBusiness.Mvc.Util;
-using Fenlalio.CommonLibrary.MvcLib.ActiveElements.ActiveElementsLib;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Commands;
-using AlneDex.ContractsManagement.Mvc.Common.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Common.ActiveElements;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Views.Generated
 {

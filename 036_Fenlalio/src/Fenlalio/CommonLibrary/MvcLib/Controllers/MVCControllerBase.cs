@@ -30,7 +30,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             _messagesPanel = new ViewElements.Elements.MVCViewMessagesPanel { Controller = this, Id = "messagesPanel" };
         }
 
-        private Collections.CustomList<string> includedScreenCodes;
+        private Fenlalio.CommonLibrary.Collections.CustomList<string> includedScreenCodes;
 
         public virtual string ReleaseName
         {
@@ -67,9 +67,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         }
 
         /// <summary>The screen codes whose sentences the page uses besides its own.</summary>
-        public Collections.CustomList<string> IncludedScreenCodes
+        public Fenlalio.CommonLibrary.Collections.CustomList<string> IncludedScreenCodes
         {
-            get { return includedScreenCodes ?? (includedScreenCodes = new Collections.CustomList<string> { ScreenCode }); }
+            get { return includedScreenCodes ?? (includedScreenCodes = new Fenlalio.CommonLibrary.Collections.CustomList<string> { ScreenCode }); }
         }
 
         /// <summary>The controller whose page includes this one; null for a page of its own.</summary>
@@ -626,8 +626,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return current as TreeModel.INode;
         }
 
-        /// <summary>The elements the print version of the screen is made of.</summary>
-        public List<MVCViewElement> PrintElements { get; } = new List<MVCViewElement>();
+        private readonly Fenlalio.CommonLibrary.Collections.CustomList<MVCViewElement> printElements = new Fenlalio.CommonLibrary.Collections.CustomList<MVCViewElement>();
+
+        /// <summary>The elements the print version of the screen is made of; a screen builds its own list by overriding.</summary>
+        public virtual Fenlalio.CommonLibrary.Collections.CustomList<MVCViewElement> PrintElements
+        {
+            get { return printElements; }
+        }
 
         /// <summary>The print version of the screen: its print elements as a PDF.</summary>
         protected virtual byte[] PrintVersion()
@@ -751,12 +756,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         }
 
         /// <summary>The view models the page posted back as a JSON array (see MVCViewModelBase); null for no text.</summary>
-        protected Collections.CustomList<TViewModel> GetViewModels<TViewModel>(string json) where TViewModel : Models.MVCViewModelBase
+        protected Fenlalio.CommonLibrary.Collections.CustomList<TViewModel> GetViewModels<TViewModel>(string json) where TViewModel : Models.MVCViewModelBase
         {
             if (string.IsNullOrEmpty(json))
                 return null;
             var items = new System.Web.Script.Serialization.JavaScriptSerializer { MaxJsonLength = int.MaxValue }.Deserialize<List<TViewModel>>(json);
-            var result = new Collections.CustomList<TViewModel>();
+            var result = new Fenlalio.CommonLibrary.Collections.CustomList<TViewModel>();
             if (items != null)
                 foreach (TViewModel item in items)
                     result.Add(item);
