@@ -77,5 +77,9 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
         /// <summary>The initial model of the percentage execution plan dialog.</summary>
         [OperationContract]
         InitContractExecutionPlanEditByPercentageModelResponseMessage InitContractExecutionPlanEditByPercentageModel(InitContractExecutionPlanEditByPercentageModelRequestMessage request);
+
+        /// <summary>Changes a contract modification's schedule (obligations, reversion, liquidation, end dates).</summary>
+        [OperationContract]
+        ChangeProcurementContractScheduleContractModificationResponseMessage ChangeProcurementContractScheduleContractModification(ChangeProcurementContractScheduleContractModificationRequestMessage request);
     }
 }

@@ -323,5 +323,23 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
                 Channel.AfterRequest("InitContractExecutionPlanEditByPercentageModel", request);
             }
         }
+
+        public ChangeProcurementContractScheduleContractModificationResponseMessage ChangeProcurementContractScheduleContractModification(ChangeProcurementContractScheduleContractModificationRequestMessage request)
+        {
+            Channel.BeforeRequest("ChangeProcurementContractScheduleContractModification", request);
+            try
+            {
+                return Channel.Service.ChangeProcurementContractScheduleContractModification(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("ChangeProcurementContractScheduleContractModification", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("ChangeProcurementContractScheduleContractModification", request);
+            }
+        }
     }
 }

@@ -19,6 +19,10 @@ namespace AlneDex.Services.Marketplace.Contracts.DataSheet
         Local,
 
         [EnumMember]
-        External
+        External,
+
+        /// <summary>A document of the contract (a contract modification's default origin).</summary>
+        [EnumMember]
+        Document
     }
 }

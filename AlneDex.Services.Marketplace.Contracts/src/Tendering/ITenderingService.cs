@@ -43,5 +43,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         /// <summary>Searches the financial documents (069's TenderingService implements it).</summary>
         [OperationContract]
         FinancialDocumentSearchResponseMessage FinancialDocumentSearch(FinancialDocumentSearchRequestMessage request);
+
+        /// <summary>The stored obligation, liquidation and reversion values of a contract modification to terminate.</summary>
+        [OperationContract]
+        ProcurementContractModificationGetContractModificationForTerminateContractResponseMessage ProcurementContractModificationGetContractModificationForTerminateContract(ProcurementContractModificationGetContractModificationForTerminateContractRequestMessage request);
     }
 }

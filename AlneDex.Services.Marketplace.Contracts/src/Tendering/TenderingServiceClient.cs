@@ -195,5 +195,23 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
                 Channel.AfterRequest("FinancialDocumentSearch", request);
             }
         }
+
+        public ProcurementContractModificationGetContractModificationForTerminateContractResponseMessage ProcurementContractModificationGetContractModificationForTerminateContract(ProcurementContractModificationGetContractModificationForTerminateContractRequestMessage request)
+        {
+            Channel.BeforeRequest("ProcurementContractModificationGetContractModificationForTerminateContract", request);
+            try
+            {
+                return Channel.Service.ProcurementContractModificationGetContractModificationForTerminateContract(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("ProcurementContractModificationGetContractModificationForTerminateContract", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("ProcurementContractModificationGetContractModificationForTerminateContract", request);
+            }
+        }
     }
 }

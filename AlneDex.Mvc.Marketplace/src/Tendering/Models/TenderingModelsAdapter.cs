@@ -498,5 +498,34 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
                     target.Add(new GetOperationsSupportProposalByRequestUniqueIdentifierQueryResultSetModelValueNode(Transform(null, item)));
             return target;
         }
+
+        /// <summary>
+        /// Fills a contract modification's model from the service's answer: its kind, the end dates and the
+        /// obligation, reversion and liquidation values as stored.
+        /// </summary>
+        public static ProcurementContractModificationModel Transform(ProcurementContractModificationModel target, ProcurementContractModificationDataContract source)
+        {
+            target = target ?? new ProcurementContractModificationModel();
+            target.UniqueIdentifier.Value = source.UniqueIdentifier;
+            target.Type.Value = source.Type;
+            target.ContractEndDate.Value = source.ContractEndDate;
+            target.DeliverEndDate.Value = source.DeliverEndDate;
+            target.PostConsumptionObligation.Value = source.PostConsumptionObligation;
+            target.PostConsumptionObligationStartDate.Value = source.PostConsumptionObligationStartDate;
+            target.PostConsumptionObligationEndDate.Value = source.PostConsumptionObligationEndDate;
+            target.PostConsumptionObligationReason.Value = source.PostConsumptionObligationReason;
+            target.EnvironmentObligation.Value = source.EnvironmentObligation;
+            target.EnvironmentObligationStartDate.Value = source.EnvironmentObligationStartDate;
+            target.EnvironmentObligationEndDate.Value = source.EnvironmentObligationEndDate;
+            target.EnvironmentObligationReason.Value = source.EnvironmentObligationReason;
+            target.Reversion.Value = source.Reversion;
+            target.ReversionStartDate.Value = source.ReversionStartDate;
+            target.ReversionEndDate.Value = source.ReversionEndDate;
+            target.ReversionReason.Value = source.ReversionReason;
+            target.Liquidation.Value = source.Liquidation;
+            target.LiquidationStartDate.Value = source.LiquidationStartDate;
+            target.LiquidationEndDate.Value = source.LiquidationEndDate;
+            return target;
+        }
     }
 }

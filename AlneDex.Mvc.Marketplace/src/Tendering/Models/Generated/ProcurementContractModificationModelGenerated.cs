@@ -4,7 +4,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 {
-    /// <summary>The generated part of a procurement contract modification: the contract values it changes.</summary>
+    /// <summary>The generated part of a procurement contract modification: its kind and the contract values, dates and obligations it changes.</summary>
     [Serializable]
     public abstract class ProcurementContractModificationModelGenerated : MVCModelBase
     {
@@ -26,6 +26,50 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(AcquireEnvironmentalRequirements);
             ModificationPurpose = new StringValueNode();
             AddChildNode(ModificationPurpose);
+            UniqueIdentifier = new StringValueNode();
+            AddChildNode(UniqueIdentifier);
+            Type = new ProcurementContractModificationTypeValueNode();
+            AddChildNode(Type);
+            ContractStartDate = new DateTimeValueNode();
+            AddChildNode(ContractStartDate);
+            ContractSignatureDate = new DateTimeValueNode();
+            AddChildNode(ContractSignatureDate);
+            ContractSaleDate = new DateTimeValueNode();
+            AddChildNode(ContractSaleDate);
+            DeliverStartDate = new DateTimeValueNode();
+            AddChildNode(DeliverStartDate);
+            DeliverEndDate = new DateTimeValueNode();
+            AddChildNode(DeliverEndDate);
+            EnvironmentObligationStartDate = new DateTimeValueNode();
+            AddChildNode(EnvironmentObligationStartDate);
+            EnvironmentObligationEndDate = new DateTimeValueNode();
+            AddChildNode(EnvironmentObligationEndDate);
+            EnvironmentObligationReason = new StringValueNode();
+            AddChildNode(EnvironmentObligationReason);
+            PostConsumptionObligation = new BooleanValueNode();
+            AddChildNode(PostConsumptionObligation);
+            PostConsumptionObligationStartDate = new DateTimeValueNode();
+            AddChildNode(PostConsumptionObligationStartDate);
+            PostConsumptionObligationEndDate = new DateTimeValueNode();
+            AddChildNode(PostConsumptionObligationEndDate);
+            PostConsumptionObligationReason = new StringValueNode();
+            AddChildNode(PostConsumptionObligationReason);
+            Liquidation = new BooleanValueNode();
+            AddChildNode(Liquidation);
+            LiquidationStartDate = new DateTimeValueNode();
+            AddChildNode(LiquidationStartDate);
+            LiquidationEndDate = new DateTimeValueNode();
+            AddChildNode(LiquidationEndDate);
+            LiquidationMinuteId = new Int64ValueNode();
+            AddChildNode(LiquidationMinuteId);
+            Reversion = new BooleanValueNode();
+            AddChildNode(Reversion);
+            ReversionStartDate = new DateTimeValueNode();
+            AddChildNode(ReversionStartDate);
+            ReversionEndDate = new DateTimeValueNode();
+            AddChildNode(ReversionEndDate);
+            ReversionReason = new StringValueNode();
+            AddChildNode(ReversionReason);
         }
 
         public virtual DateTimeValueNode ContractEndDate { get; protected set; }
@@ -43,5 +87,50 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public virtual BooleanValueNode AcquireEnvironmentalRequirements { get; protected set; }
 
         public virtual StringValueNode ModificationPurpose { get; protected set; }
+
+        public virtual StringValueNode UniqueIdentifier { get; protected set; }
+
+        public virtual ProcurementContractModificationTypeValueNode Type { get; protected set; }
+
+        public virtual DateTimeValueNode ContractStartDate { get; protected set; }
+
+        public virtual DateTimeValueNode ContractSignatureDate { get; protected set; }
+
+        public virtual DateTimeValueNode ContractSaleDate { get; protected set; }
+
+        public virtual DateTimeValueNode DeliverStartDate { get; protected set; }
+
+        public virtual DateTimeValueNode DeliverEndDate { get; protected set; }
+
+        public virtual DateTimeValueNode EnvironmentObligationStartDate { get; protected set; }
+
+        public virtual DateTimeValueNode EnvironmentObligationEndDate { get; protected set; }
+
+        public virtual StringValueNode EnvironmentObligationReason { get; protected set; }
+
+        public virtual BooleanValueNode PostConsumptionObligation { get; protected set; }
+
+        public virtual DateTimeValueNode PostConsumptionObligationStartDate { get; protected set; }
+
+        public virtual DateTimeValueNode PostConsumptionObligationEndDate { get; protected set; }
+
+        public virtual StringValueNode PostConsumptionObligationReason { get; protected set; }
+
+        public virtual BooleanValueNode Liquidation { get; protected set; }
+
+        public virtual DateTimeValueNode LiquidationStartDate { get; protected set; }
+
+        public virtual DateTimeValueNode LiquidationEndDate { get; protected set; }
+
+        /// <summary>The id of the signed minute that supports the liquidation.</summary>
+        public virtual Int64ValueNode LiquidationMinuteId { get; protected set; }
+
+        public virtual BooleanValueNode Reversion { get; protected set; }
+
+        public virtual DateTimeValueNode ReversionStartDate { get; protected set; }
+
+        public virtual DateTimeValueNode ReversionEndDate { get; protected set; }
+
+        public virtual StringValueNode ReversionReason { get; protected set; }
     }
 }

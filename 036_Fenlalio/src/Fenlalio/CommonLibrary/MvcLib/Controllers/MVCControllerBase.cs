@@ -672,6 +672,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             viewElementInstances[id] = element;
         }
 
+        /// <summary>Keeps an element handed as its interface (an MVCViewElement) under an id.</summary>
+        public void AddViewElementInstance(string id, IMVCViewElement element)
+        {
+            AddViewElementInstance(id, (MVCViewElement)element);
+        }
+
         /// <summary>The element kept under that id; null when there is none or it is of another type.</summary>
         public T GetViewElementInstance<T>(string id) where T : MVCViewElement
         {
@@ -727,6 +733,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         public T GetModelInstance<T>(string modelKey) where T : class
         {
             return string.IsNullOrEmpty(modelKey) || Session == null ? null : Session["Model:" + modelKey] as T;
+        }
+
+        /// <summary>The screen model kept under that key, whatever its type; null when none is.</summary>
+        public Fenlalio.CommonLibrary.MvcLib.Models.MVCInstanceModelBase GetModelInstance(string modelKey)
+        {
+            return GetModelInstance<Fenlalio.CommonLibrary.MvcLib.Models.MVCInstanceModelBase>(modelKey);
         }
 
         private readonly List<JavaScript.Elements.MVCViewJavaScriptItem> javaScriptActionItems = new List<JavaScript.Elements.MVCViewJavaScriptItem>();

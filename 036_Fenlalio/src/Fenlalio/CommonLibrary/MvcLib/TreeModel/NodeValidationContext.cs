@@ -70,6 +70,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
                 nodeRules.Remove(node);
         }
 
+        /// <summary>Adds nodes to check, each once.</summary>
+        public void AddNodes(IEnumerable<INode> nodesToAdd)
+        {
+            if (nodesToAdd == null)
+                return;
+            foreach (INode node in nodesToAdd)
+                AddNode(node);
+        }
+
         /// <summary>Adds a node to check by the named rule only (unless it is, or comes to be, added for all rules).</summary>
         public void AddNode(INode node, string ruleName)
         {

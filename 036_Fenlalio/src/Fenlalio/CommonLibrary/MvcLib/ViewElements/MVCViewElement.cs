@@ -16,7 +16,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
     /// title, attributes and triggers (onclick, onchange, onkeypress), its text and then its
     /// instructions (scripts after the tag). A hidden element (IsVisible false) renders nothing.
     /// </summary>
-    public class MVCViewElement
+    public class MVCViewElement : IMVCViewElement
     {
         public MVCViewElement()
         {

@@ -9,6 +9,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     public enum DocumentFormatDataContract
     {
         [EnumMember]
-        Pdf
+        Pdf,
+
+        /// <summary>No format chosen yet (a screen's starting value).</summary>
+        [EnumMember]
+        Undefined
     }
 }

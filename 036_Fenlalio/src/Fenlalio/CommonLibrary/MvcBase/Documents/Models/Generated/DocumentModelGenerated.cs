@@ -6,12 +6,10 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
 {
     [Serializable]
-    public abstract class DocumentModelGenerated : MVCModelBase
+    public abstract class DocumentModelGenerated : MVCEntityModelBase
     {
         protected DocumentModelGenerated()
         {
-            Id = new Int64ValueNode();
-            AddChildNode(Id);
             Name = new StringValueNode();
             AddChildNode(Name);
             Description = new StringValueNode();
@@ -32,8 +30,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
             AddChildNode(Size);
         }
 
-        public virtual Int64ValueNode Id { get; protected set; }
-
         public virtual StringValueNode Name { get; protected set; }
 
         public virtual StringValueNode Description { get; protected set; }
@@ -53,5 +49,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
         public virtual OwnerModelValueNodeCollectionValueNode Owners { get; protected set; }
 
         public virtual Int64ValueNode Size { get; protected set; }
+
+        public override object Clone()
+        {
+            return MemberwiseClone();
+        }
     }
 }

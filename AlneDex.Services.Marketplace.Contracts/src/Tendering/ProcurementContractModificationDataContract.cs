@@ -1,0 +1,71 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    /// <summary>
+    /// A procurement contract modification on the wire: its kind, the contract and delivery end dates it sets
+    /// and its post-consumption obligation, environmental obligation, reversion and liquidation (each a flag
+    /// with its start and end dates and, but for the liquidation, its reason).
+    /// </summary>
+    [DataContract]
+    public class ProcurementContractModificationDataContract
+    {
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public ProcurementContractModificationTypeDataContract? Type { get; set; }
+
+        [DataMember]
+        public DateTime? ContractEndDate { get; set; }
+
+        [DataMember]
+        public DateTime? DeliverEndDate { get; set; }
+
+        [DataMember]
+        public bool? PostConsumptionObligation { get; set; }
+
+        [DataMember]
+        public DateTime? PostConsumptionObligationStartDate { get; set; }
+
+        [DataMember]
+        public DateTime? PostConsumptionObligationEndDate { get; set; }
+
+        [DataMember]
+        public string PostConsumptionObligationReason { get; set; }
+
+        [DataMember]
+        public bool? EnvironmentObligation { get; set; }
+
+        [DataMember]
+        public DateTime? EnvironmentObligationStartDate { get; set; }
+
+        [DataMember]
+        public DateTime? EnvironmentObligationEndDate { get; set; }
+
+        [DataMember]
+        public string EnvironmentObligationReason { get; set; }
+
+        [DataMember]
+        public bool? Reversion { get; set; }
+
+        [DataMember]
+        public DateTime? ReversionStartDate { get; set; }
+
+        [DataMember]
+        public DateTime? ReversionEndDate { get; set; }
+
+        [DataMember]
+        public string ReversionReason { get; set; }
+
+        [DataMember]
+        public bool? Liquidation { get; set; }
+
+        [DataMember]
+        public DateTime? LiquidationStartDate { get; set; }
+
+        [DataMember]
+        public DateTime? LiquidationEndDate { get; set; }
+    }
+}
