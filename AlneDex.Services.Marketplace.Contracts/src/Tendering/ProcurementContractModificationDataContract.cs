@@ -1,9 +1,15 @@
+using System;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Services.Marketplace.Contracts.Tendering
 {
-    /// <summary>A modification of a contract (the one a sales contract's non-compliance is recorded against).</summary>
+    /// <summary>
+    /// A procurement contract modification on the wire (also the one a sales contract's non-compliance is recorded
+    /// against): its kind, the contract and delivery end dates it sets and its post-consumption obligation,
+    /// environmental obligation, reversion and liquidation (each a flag with its start and end dates and, but for the
+    /// liquidation, its reason).
+    /// </summary>
     [DataContract]
     public class ProcurementContractModificationDataContract : EntityDataContract
     {
@@ -21,5 +27,56 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public System.DateTime? ApprovalDate { get; set; }
+
+        [DataMember]
+        public DateTime? ContractEndDate { get; set; }
+
+        [DataMember]
+        public DateTime? DeliverEndDate { get; set; }
+
+        [DataMember]
+        public bool? PostConsumptionObligation { get; set; }
+
+        [DataMember]
+        public DateTime? PostConsumptionObligationStartDate { get; set; }
+
+        [DataMember]
+        public DateTime? PostConsumptionObligationEndDate { get; set; }
+
+        [DataMember]
+        public string PostConsumptionObligationReason { get; set; }
+
+        [DataMember]
+        public bool? EnvironmentObligation { get; set; }
+
+        [DataMember]
+        public DateTime? EnvironmentObligationStartDate { get; set; }
+
+        [DataMember]
+        public DateTime? EnvironmentObligationEndDate { get; set; }
+
+        [DataMember]
+        public string EnvironmentObligationReason { get; set; }
+
+        [DataMember]
+        public bool? Reversion { get; set; }
+
+        [DataMember]
+        public DateTime? ReversionStartDate { get; set; }
+
+        [DataMember]
+        public DateTime? ReversionEndDate { get; set; }
+
+        [DataMember]
+        public string ReversionReason { get; set; }
+
+        [DataMember]
+        public bool? Liquidation { get; set; }
+
+        [DataMember]
+        public DateTime? LiquidationStartDate { get; set; }
+
+        [DataMember]
+        public DateTime? LiquidationEndDate { get; set; }
     }
 }
