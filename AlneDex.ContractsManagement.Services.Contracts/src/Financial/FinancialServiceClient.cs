@@ -254,6 +254,42 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Financial
             }
         }
 
+        public InitFinancialDocumentManagementBulkActionModelResponseMessage InitFinancialDocumentManagementBulkActionModel(InitFinancialDocumentManagementBulkActionModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitFinancialDocumentManagementBulkActionModel", request);
+            try
+            {
+                return Channel.Service.InitFinancialDocumentManagementBulkActionModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitFinancialDocumentManagementBulkActionModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitFinancialDocumentManagementBulkActionModel", request);
+            }
+        }
+
+        public InitFinancialDocumentSupplierManagementBulkActionModelResponseMessage InitFinancialDocumentSupplierManagementBulkActionModel(InitFinancialDocumentSupplierManagementBulkActionModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitFinancialDocumentSupplierManagementBulkActionModel", request);
+            try
+            {
+                return Channel.Service.InitFinancialDocumentSupplierManagementBulkActionModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitFinancialDocumentSupplierManagementBulkActionModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitFinancialDocumentSupplierManagementBulkActionModel", request);
+            }
+        }
+
         public InitFinancialDocumentSupplierManagementModelResponseMessage InitFinancialDocumentSupplierManagementModel(InitFinancialDocumentSupplierManagementModelRequestMessage request)
         {
             Channel.BeforeRequest("InitFinancialDocumentSupplierManagementModel", request);

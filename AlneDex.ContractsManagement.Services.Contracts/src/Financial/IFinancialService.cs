@@ -63,6 +63,14 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Financial
         [OperationContract]
         InitFinancialDocumentManagementModelResponseMessage InitFinancialDocumentManagementModel(InitFinancialDocumentManagementModelRequestMessage request);
 
+        /// <summary>The initial model of the financial document management bulk action screen.</summary>
+        [OperationContract]
+        InitFinancialDocumentManagementBulkActionModelResponseMessage InitFinancialDocumentManagementBulkActionModel(InitFinancialDocumentManagementBulkActionModelRequestMessage request);
+
+        /// <summary>The initial model of the supplier's financial document management bulk action screen.</summary>
+        [OperationContract]
+        InitFinancialDocumentSupplierManagementBulkActionModelResponseMessage InitFinancialDocumentSupplierManagementBulkActionModel(InitFinancialDocumentSupplierManagementBulkActionModelRequestMessage request);
+
         /// <summary>The initial model of the supplier's financial document management screen.</summary>
         [OperationContract]
         InitFinancialDocumentSupplierManagementModelResponseMessage InitFinancialDocumentSupplierManagementModel(InitFinancialDocumentSupplierManagementModelRequestMessage request);

@@ -5,9 +5,6 @@ using AlneDex.ContractsManagement.Services.Contracts.Financial;
 using AlneDex.ContractsManagement.Mvc.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using Fenlalio.CommonLibrary.Common.Metamodel.IdGeneration;
-using AlneDex.BusinessItemLibrary.Client.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Helper;
 using System;
 using System.Web.UI;
 

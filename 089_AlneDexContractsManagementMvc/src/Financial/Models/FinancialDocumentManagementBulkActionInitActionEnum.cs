@@ -6,6 +6,8 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Models
 		
 		FinancialDocumentConfirm,
 		FinancialDocumentReject,
-		FinancialDocumentCancel
+		FinancialDocumentCancel,
+		/// <summary>A post that names no bulk action: the screen goes on from the model it holds.</summary>
+		HasModelObject
 	}
 }

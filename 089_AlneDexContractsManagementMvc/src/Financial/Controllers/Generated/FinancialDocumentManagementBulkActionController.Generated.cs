@@ -6,27 +6,16 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Actions;
-    using Fenlalio.CommonLibrary.MvcLib.Actions.Results;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Helpers.Configuration.WindowConfiguration;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ClientElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ClientElements.ExportElement;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ClientElements.HighChart;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Base;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.Serialization.Json;
 
     using AlneDex.ContractsManagement.Mvc.Financial.Models;
-    using AlneDex.ContractsManagement.Mvc.Financial.Tables;
     using AlneDex.DataSheetManager;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.Base;
     using AlneDex.PaymentGateway.Services.Contracts;
 
     public abstract partial class FinancialDocumentManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<FinancialDocumentManagementBulkActionModel>

@@ -8,23 +8,14 @@ using System.Web.UI;
 
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Validations;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Authentication;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Localization;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.RouteHandlers;
-using Fenlalio.CommonLibrary.MvcLib.Session;
-using Fenlalio.CommonLibrary.MvcLib.Session.Handlers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ListView;
-using Fenlalio.CommonLibrary.SearchQueryModel;
-using Fenlalio.CommonLibrary.MvcLib.Serialization;
 
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 

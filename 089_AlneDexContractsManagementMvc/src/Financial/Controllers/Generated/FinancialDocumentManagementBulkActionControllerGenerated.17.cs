@@ -5,21 +5,14 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.Services.Marketplace.Contracts.Enums;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using AlneDex.Mvc.Marketplace.Tendering.Fragments.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using System.Security.Cryptography;
-using Fenlalio.CommonLibrary.Helpers.Collections;
-using AlneDex.ContractsManagement.Mvc.Financial.Fragments.Generated;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
 using AlneDex.ContractsManagement.Mvc.Financial.Models.Generated;
-using AlneDex.CommonBusiness.Client.Core.Classes;
-using AlneDex.Mvc.Marketplace.Tendering.Fragments;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.MvcLib.Customization;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated

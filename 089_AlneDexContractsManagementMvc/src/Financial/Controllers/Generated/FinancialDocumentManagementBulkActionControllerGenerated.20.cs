@@ -9,25 +9,11 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.DocumentsManager.Enums;
-	using Fenlalio.CommonLibrary.MetaModels.Dto.Permissions;
-	using Fenlalio.CommonLibrary.Common.Enums;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Common.Contracts;
 	using Fenlalio.CommonLibrary.Exceptions;
-	using Fenlalio.CommonLibrary.Common.Contracts.Entities;
-	using Fenlalio.CommonLibrary.Commons;
-	using Fenlalio.CommonLibrary.Services.Contracts.Query;
-	using Fenlalio.CommonLibrary.Services.Contracts.ServiceContracts;
-	using Fenlalio.CommonLibrary.Common.Contracts.DataTransfer;
-	using Fenlalio.CommonLibrary.Common.Contracts.DataTransfer.Results;
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using Fenlalio.CommonLibrary.Services.Requests;
-	using Fenlalio.CommonLibrary.MetaModels.Enum;
-	using AlneDex.BLTemplate.Mvc.Controllers.Base;
 	using AlneDex.ContractsManagement.Mvc.Financial.Models;
-	using Fenlalio.ReferenceData.Mvc.Contracts;
 	/// <summary>
 	/// Controller generated definition for FinancialDocumentManagementBulkAction.
 	/// </summary>

@@ -10,16 +10,11 @@ using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.MvcBase;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Messaging;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.ReferenceData.Mvc.Models;
 using Fenlalio.ReferenceData.Entities;
-using AlneDex.ProcurementProcedureDocuments.Implementation.Eforms;
-using AlneDex.DataSheetManager.Models;
 using AlneDex.DataSheetManager;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Constants;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {

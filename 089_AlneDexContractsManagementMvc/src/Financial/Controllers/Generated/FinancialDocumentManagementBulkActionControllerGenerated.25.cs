@@ -6,31 +6,15 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     using System.Web.Mvc;
     using System.Web.Security;
     
-    using Fenlalio.CommonLibrary.Builders;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Helpers;
-    using Fenlalio.CommonLibrary.DocumentManager;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Inspector;
-    using Fenlalio.CommonLibrary.MvcLib.Menu;
-    using Fenlalio.CommonLibrary.MvcLib.ModelAssemblers;
-    using Fenlalio.CommonLibrary.MvcLib.Providers;
-    using Fenlalio.ReferenceData.Mvc.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.SortFilter;
-    using Fenlalio.CommonLibrary.MvcLib.Utils;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-    using Fenlalio.CommonLibrary.MvcLib.Utils.Json;
-    using Fenlalio.CommonLibrary.MvcLib.Utils.Paging.PagingStyle;
-    using Fenlalio.CommonLibrary.MvcLib.TableFetchingDataStrategies;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Classifiers;
-    using AlneDex.ContractsManagement.Mvc.Financial.Helpers;
     using AlneDex.ContractsManagement.Mvc.Financial.Models;
-    using AlneDex.ContractsManagement.Mvc.Financial.ViewModels;
     
     using AlneDex.Entities.Marketplace;
     using AlneDex.ReferenceData.Mvc.Client;

@@ -7,13 +7,10 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Results;
 
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
-using AlneDex.ContractsManagement.Mvc.Financial.Results;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.ContractsManagement.Services.Contracts.Models;
 using AlneDex.ContractsManagement.Services.Contracts;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated

@@ -1,7 +1,4 @@
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.MvcBase.Exceptions;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.ContractsManagement.Mvc.Financial.Controllers;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;

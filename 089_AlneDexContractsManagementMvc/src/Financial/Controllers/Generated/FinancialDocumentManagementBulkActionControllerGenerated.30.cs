@@ -1,20 +1,14 @@
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.DynamicExtensions;
-    using Fenlalio.CommonLibrary.MvcLib.Localization;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Results;
     using AlneDex.ContractsManagement.Mvc.Financial.Models;
     using System.Web;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.Localization;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ModelBuilder;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     #region Generated Using Statements

@@ -4,18 +4,13 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.Security;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.MetaModels.Action;
-    using Fenlalio.CommonLibrary.MetaModels.MetaModelNavigation;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using AlneDex.ContractsManagement.Mvc.Financial.Controllers;
     using AlneDex.ContractsManagement.Services.Contracts.Financial;
     using AlneDex.ContractsManagement.Mvc.Financial.Models;
-    using Fenlalio.ReferenceData.Mvc.Client.Instance;
-    using Fenlalio.Translator.Services.Contracts.Text;
     
     
     public abstract partial class FinancialDocumentManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<FinancialDocumentManagementBulkActionModel>

@@ -1,26 +1,19 @@
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.MvcLib.PresentationController;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.Reflection;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.ContractsManagement.Services.Contracts.Financial;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using Fenlalio.CommonLibrary.Log;
 using System.Web;
-using AlneDex.Mvc.Community.Extensions;
 using AlneDex.Services.Community.Contracts;
-using Fenlalio.CommonLibrary.SelectionFiltering;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Configuration;
 using AlneDex.Mvc.Community;
-using Fenlalio.CommonLibrary.Logging;
 using System.Web.UI;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated

@@ -3,42 +3,28 @@ using System.Linq;
 
 using System.Web.UI;
 
-using Fenlalio.CommonLibrary.Enumerations.Extensions;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Content;
 
-using Fenlalio.CommonLibrary.MvcBase.Expressions.DataBinding;
 
-using Fenlalio.CommonLibrary.Enumerations;
 using Fenlalio.CommonLibrary.Collections;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.UIExceptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enumerations;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.InnerDataControls;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.CustomDataControls;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewParts;
 
 using System.Configuration;
 
 using Fenlalio.CommonLibrary.MvcLib.Models;
 
-using Fenlalio.CommonLibrary.Context;
 
-using Fenlalio.CommonLibrary.MvcBase.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.DataBinding;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
-using Fenlalio.CommonLibrary.MvcLib.STS.UserContext;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Marketplace.Contracts.Tendering;

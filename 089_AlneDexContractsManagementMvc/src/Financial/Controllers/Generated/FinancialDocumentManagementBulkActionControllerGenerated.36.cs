@@ -1,20 +1,14 @@
 using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.TaskManagement;
-using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.StandardEvents;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Views;
-using Fenlalio.CommonLibrary.MvcLib.Views.Generated;
-using Fenlalio.CommonLibrary.MvcLib.StandardEvents;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using ViewElementStyle = Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementStyle;
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated 
 {
-    public abstract partial class FinancialDocumentManagementBulkActionControllerGenerated : ContractsManagement.Mvc.Financial.Controllers.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDocumentManagementBulkActionModel> 
+    public abstract partial class FinancialDocumentManagementBulkActionControllerGenerated : ContractsManagement.Mvc.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDocumentManagementBulkActionModel> 
     {
         
         /// <summary>

@@ -6,7 +6,6 @@ using AlneDex.Mvc.Marketplace.Guaranting.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.STS;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.SOA;

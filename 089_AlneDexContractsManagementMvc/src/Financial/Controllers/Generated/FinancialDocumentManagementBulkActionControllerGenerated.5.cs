@@ -11,21 +11,12 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib;
 	using AlneDex.Mvc.Marketplace;
 	using Fenlalio.CommonLibrary.MvcBase;
-	using Fenlalio.CommonLibrary.MvcBase.View;
-	using Fenlalio.CommonLibrary.Business.MetaModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.Mapping.MetaModel;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.ConfigurationTools;
-	using Fenlalio.CommonLibrary.Business.Entities.MetaModel;
-	using Fenlalio.CommonLibrary.Business.Services.Entities.BLL;
-	using Fenlalio.CommonLibrary.Managers.MetaModel.ProceduralSystemElements;
-	using AlneDex.ContractsManagement.Mvc.Financial.Controllers.Base;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using AlneDex.ContractsManagement.Services.Contracts.Entities.Binding.Financial;
 	using AlneDex.ContractsManagement.Mvc.Financial.Models;
 	
 	public abstract partial class FinancialDocumentManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<FinancialDocumentManagementBulkActionModel>

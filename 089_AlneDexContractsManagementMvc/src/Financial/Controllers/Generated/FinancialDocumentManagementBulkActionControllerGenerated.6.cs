@@ -3,36 +3,18 @@ using System.Web.Mvc;
 using System.Web.UI;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Logging;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Companies;
-using Fenlalio.CommonLibrary.EntitiesBase.Authentication;
-using Fenlalio.CommonLibrary.Notifications;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Wizards;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Routing;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Validation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewControls;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewControls.Modals;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewControls.TabControls;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcLib.Mappers;
-using Fenlalio.CommonLibrary.MvcLib.Pagination;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.ContextNavigation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.SortingSupport;
-using Fenlalio.Common;
 
 using AlneDex.ContractsManagement.Entities;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
-using AlneDex.Mvc.CA.Tender.Models;
-using AlneDex.Mvc.Marketplace.Errors;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated

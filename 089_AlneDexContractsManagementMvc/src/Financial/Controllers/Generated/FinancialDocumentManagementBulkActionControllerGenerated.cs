@@ -4,18 +4,12 @@ using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib;
 using AlneDex.ContractsManagement.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcTools;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.FilterAttribute;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.PopUps;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.ActionFilterAttributes;
-using System.Web.Http;
 using System.Web.SessionState;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using AlneDex.ContractsManagement.Mvc.Financial.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataContractGrids;
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {
 /// <summary>

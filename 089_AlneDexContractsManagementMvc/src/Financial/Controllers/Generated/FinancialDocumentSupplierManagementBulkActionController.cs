@@ -1,18 +1,11 @@
 using System.Linq;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.CoreLib.CommonInterfaces;
-using Fenlalio.CommonLibrary.CoreLib.Validation;
-using Fenlalio.CommonLibrary.MvcLib.API;
-using Fenlalio.CommonLibrary.MvcLib.CommonMenuElement;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.XML.Workflow;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Vortal.ReferenceData.Mvc;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
-using AlneDex.ContractsManagement.Mvc.Generated.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated

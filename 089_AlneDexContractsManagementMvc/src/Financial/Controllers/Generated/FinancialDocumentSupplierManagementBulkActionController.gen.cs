@@ -1,16 +1,8 @@
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcBase.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Community.Community.Models;
-using AlneDex.Mvc.Marketplace.Models;
-using Fenlalio.CommonLibrary.MvcBase.Mvc.Websockets;
-using AlneDex.Mvc.Marketplace.Handlers;
-using AlneDex.Mvc.Marketplace.Tendering.ViewModels;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
-using AlneDex.BusinessItemLibrary.MVC.Commons.Models;
 using System;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 

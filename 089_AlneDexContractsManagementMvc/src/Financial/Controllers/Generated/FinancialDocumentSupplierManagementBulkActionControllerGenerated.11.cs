@@ -1,35 +1,14 @@
 using System.Collections.Generic;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Controls;
-using Fenlalio.CommonLibrary.Controls.Socket;
-using Fenlalio.CommonLibrary.Controls.Socket.Objects;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Layout;
-using Fenlalio.CommonLibrary.MvcLib.Pagination;
-using Fenlalio.CommonLibrary.MvcLib.TemplateModels;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.AreaControlElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Communication;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using AlneDex.BLTemplate.Mvc.MvcLib.ViewElements.AreaControlElements;
-using AlneDex.CommonBusiness.Mvc.MvcLib.ViewElements.AreaControlElements;
-using AlneDex.ContractsManagement.Mvc.Controllers;
-using AlneDex.Community.Mvc.Controllers;
-using AlneDex.Mvc.Community.TemplateModels;
-using AlneDex.Mvc.Community.ViewElements.AreaControlElements;
 using AlneDex.ContractsManagement.Mvc;
-using AlneDex.ContractsManagement.Mvc.TemplateModels;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Mvc.Marketplace.ViewElements.AreaControlElements;
-using Fenlalio.ReferenceData.Mvc.ViewElements.Elements;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {

@@ -8,28 +8,18 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Generic;
-using Fenlalio.CommonLibrary.Models;
-using Fenlalio.CommonLibrary.Models.CriteriaPicker;
-using Fenlalio.CommonLibrary.Models.MvcMessage;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.UrlHelperExtension;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.WindowsManager;
-using Fenlalio.Ref;
-using Fenlalio.Ref.Constants;
 #region usings
 
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Feedback.Controllers;
-using AlneDex.ContractsManagement.Mvc.Feedback.Models;
 using AlneDex.ContractsManagement.Mvc.Financial.Controllers;
 
 #endregion

@@ -6,26 +6,18 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.Mvc.Localization;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Security.Entities;
 using AlneDex.ContractsManagement.Entities;
-using Fenlalio.CommonLibrary.Services.Contracts.Utils;
 using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.DocumentsManager.Entities;
-using Fenlalio.CommonLibrary.Services.Contracts.Files;
-using Fenlalio.CommonLibrary.Services.Contracts.Files.@enum;
 using System.Configuration;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Services.Marketplace.Contracts.Models;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Translations.Models;
 using Fenlalio.CommonLibrary.Messages;
 
 #endregion

@@ -1,30 +1,16 @@
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {
-    using AlneDex.BLTemplate.Mvc.Controllers;
-    using AlneDex.BLTemplate.Mvc.Managers;
     using AlneDex.ContractsManagement.Entities.Financial;
     using AlneDex.ContractsManagement.Mvc.Financial.Models;
-    using AlneDex.ContractsManagement.Services.Contracts.Generated;
-    using AlneDex.Entities.Marketplace.Generated;
-    using AlneDex.Mvc.Community.Managers;
-    using AlneDex.Mvc.Marketplace.Managers;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Services.Community.Contracts.Generated;
-    using AlneDex.Services.Marketplace.Contracts.Generated;
     using System;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Actions;
-    using Fenlalio.CommonLibrary.MvcLib.Managers;
-    using Fenlalio.CommonLibrary.MvcLib.TableGenerators;
-    using Fenlalio.CommonLibrary.MvcLib.TableGenerators.Columns;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.ReferenceData.Mvc.Managers;
     using Fenlalio.ReferenceData.Services.Contracts;
-    using ModelMapper;
     using AlneDex.CommonBusiness.Mvc;
 
 //    GENERATED METHODS - DO NOT DELETE

@@ -10,7 +10,7 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
-    public abstract partial class FinancialDocumentSupplierManagementBulkActionControllerGenerated : AlneDex.ContractsManagement.Mvc.Financial.Controllers.ContractsManagementManagementControllerBase<FinancialDocumentSupplierManagementBulkActionModel> {
+    public abstract partial class FinancialDocumentSupplierManagementBulkActionControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementManagementControllerBase<FinancialDocumentSupplierManagementBulkActionModel> {
 
         /// <summary>
         /// Action responsible for the 'FinancialDocumentRequestAdvancement Bulk Action' Bulk Action. It has an advanced optional parameter.

@@ -3,23 +3,17 @@ using System.Web;
 using System.Web.Mvc;
 using System.Globalization;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Models.Core;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.CommonBusiness.Contracts;
-using Fenlalio.CommonLibrary.MvcBase.Environment;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.ComponentModel.DataAnnotations;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Core;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.Services.Contracts.Metadata;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Telerik;
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {	
 	public abstract partial class FinancialDocumentSupplierManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<FinancialDocumentSupplierManagementBulkActionModel>

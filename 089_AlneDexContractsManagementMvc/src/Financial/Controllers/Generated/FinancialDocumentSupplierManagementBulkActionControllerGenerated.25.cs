@@ -1,6 +1,5 @@
 using System;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcBase.Models.ActionView;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

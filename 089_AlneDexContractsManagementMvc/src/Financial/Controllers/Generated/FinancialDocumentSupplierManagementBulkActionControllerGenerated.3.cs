@@ -10,25 +10,11 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Toolbar;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Grid.EditWidget;
-using Fenlalio.CommonLibrary.MvcLib.Manager;
-using Fenlalio.CommonLibrary.MvcLib.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Static;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Criteria;
-using Fenlalio.CommonLibrary.Services.Parameters;
-using Fenlalio.CommonLibrary.Services.Results;
-using Fenlalio.CommonLibrary.MvcLib.Configuration.BIExporter;
 
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using AlneDex.ReferenceData.Mvc.Client;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Toolbar.Factory;
-using Fenlalio.CommonLibrary.Translator.Services.Contracts;
-using AlneDex.CommonBusiness.Mvc.Models;
 
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated 

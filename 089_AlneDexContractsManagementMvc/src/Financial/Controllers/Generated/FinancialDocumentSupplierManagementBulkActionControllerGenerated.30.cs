@@ -1,4 +1,3 @@
-using ECA = Fenlalio.CommonLibrary.MvcLib.ExternalControllerActivation;
 using System.Collections.Generic;
 using System.Web.Mvc;
 using System.Web;
@@ -10,20 +9,10 @@ using System.Configuration;
 using AlneDex.Services.Marketplace.Contracts.Administration;
 using Fenlalio.CommonLibrary.Messages;
 using AlneDex.ContractsManagement.Services.Contracts.Financial;
-using AlneDex.ContractsManagement.Services.Contracts.Supplier;
-using AlneDex.Services.Marketplace.Contracts.BackGroundProcesses;
-using AlneDex.Services.Marketplace.Contracts.Notifications;
-using MarketplaceMetaLib = AlneDex.Services.Marketplace.MetaModels;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using Fenlalio.CommonLibrary.ProcessControl;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.ProcessControl.Errors;
-using Fenlalio.CommonLibrary.Services.Contracts.Generated;
-using CommonLibWorkflow = Fenlalio.CommonLibrary.MVCWorkFlowManager;
-using MVCManLib = Fenlalio.CommonLibrary.MvcLib.ViewElements.WorkflowManagers.ManServices;
 using CommonLibServices = Fenlalio.CommonLibrary.Services.Contracts;
-using MVCManBaseLib = Fenlalio.CommonLibrary.MvcLib.ViewElements.BaseElements;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {

@@ -15,12 +15,8 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     using AlneDex.ContractsManagement.Mvc.Financial.Controllers;
     using AlneDex.ContractsManagement.Mvc.Financial.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Actions;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.DataSources;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.SiteMap;
-    using Fenlalio.CommonLibrary.MvcLib.ViewData;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     

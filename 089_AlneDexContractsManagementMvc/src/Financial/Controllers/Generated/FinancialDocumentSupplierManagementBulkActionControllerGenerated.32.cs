@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.Common.Metamodel.IdGeneration;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.ContractsManagement.Services.Contracts.Financial;
@@ -11,7 +10,6 @@ using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Guaranting.Models;
 using AlneDex.ContractsManagement.Services.Contracts.Financial.Generated;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {

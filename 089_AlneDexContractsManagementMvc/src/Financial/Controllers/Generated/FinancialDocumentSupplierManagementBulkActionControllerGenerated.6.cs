@@ -7,12 +7,10 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Marketplace = AlneDex.Mvc.Marketplace;
 using MarketplaceTendering = AlneDex.Mvc.Marketplace.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Values;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 

@@ -5,51 +5,15 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 	using System.Linq;
 
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.Common.Types;
-	using Fenlalio.CommonLibrary.Entities.ModelClasses;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.MvcLib.Components;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.DataTables;
-	using Fenlalio.CommonLibrary.MvcLib.ExeContext;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.Html;
-	using Fenlalio.CommonLibrary.MvcLib.JavascriptModels;
-	using Fenlalio.CommonLibrary.MvcLib.JavascriptServices;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.UrlTemplates;
-	using Fenlalio.CommonLibrary.MvcLib.Userfield;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
-	using AlneDex.BLTemplate.Mvc.StandardPages.Controller;
-	using AlneDex.BLTemplate.Services.Contracts.DTO;
-	using AlneDex.BLTemplate.Services.Contracts.Interfaces;
-	using AlneDex.BusinessItemLibrary.MVC.Providers;
-	using AlneDex.BusinessModelEntities.DTO;
-	using AlneDex.CommonBusiness.Enums;
-	using AlneDex.CommonBusiness.Mvc.Providers;
-	using AlneDex.CommonBusiness.Services.Contracts.DTO;
-	using AlneDex.CommonBusiness.Services.Contracts.Interfaces;
-	using AlneDex.ContractsManagement.Mvc.Financial.Controllers.Extended;
 	using AlneDex.ContractsManagement.Mvc.Financial.Models;
-	using AlneDex.ContractsManagement.Services.Contracts.DTO;
-	using AlneDex.ContractsManagement.Services.Contracts.Interfaces;
-	using AlneDex.Mvc.Community.Controllers.Extended;
-	using AlneDex.Mvc.Community.Models;
-	using AlneDex.Mvc.Marketplace.Controllers;
-	using AlneDex.Mvc.Marketplace.Models;
-	using AlneDex.ProcurementProcedureDocuments.MetaModel.ProcurementDocument.DataContract;
-	using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ControllerExtensions.Templating;
-	using AlneDex.ReferenceData.Mvc.Client.Provider;
-	using AlneDex.Services.Community.Contracts.DTO;
-	using AlneDex.Services.Community.Contracts.Interfaces;
-	using AlneDex.Services.Marketplace.Contracts.DTO;
-	using AlneDex.Services.Marketplace.Contracts.Interfaces;
-	using AlneDex.Translator;
-	using AlneDex.Translator.DynamicContent;
-	using Fenlalio.CommonLibrary.Services.Contracts.DTO;
 
 	/// <summary>
 	/// Class holding the generated partial controller code for FinancialDocumentSupplierManagementBulkActionController.

@@ -9,29 +9,20 @@ using AlneDex.ContractsManagement.Services.Contracts.Financial;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Propagation;
-using AlneDex.Mvc.Marketplace.Models;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.ExceptionHandling;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.MvcLib.MetaModels;
 using System;
 using System.Configuration;
 using System.Linq;
 using System.Web.Security;
-using Fenlalio.CommonLibrary.MextControlsLib.ViewElements.Enums;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.FavoriteFilters;
-using Fenlalio.CommonLibrary.MvcLib.I18N;
 using AlneDex.BLTemplate.Mvc;
-using AlneDex.DataSheetManager.ValueNodes;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using Fenlalio.CommonLibrary.MvcBase.I18N;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {
