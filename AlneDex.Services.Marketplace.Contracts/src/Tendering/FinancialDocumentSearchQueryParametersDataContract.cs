@@ -63,6 +63,14 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         [DataMember]
         public bool? MoveMode { get; set; }
 
+        /// <summary>Only the documents that can be cancelled (the bulk cancel's list).</summary>
+        [DataMember]
+        public bool? CancelMode { get; set; }
+
+        /// <summary>Only the documents whose advancement can be requested (the supplier's bulk request's list).</summary>
+        [DataMember]
+        public bool? RequestAdvancementMode { get; set; }
+
         [DataMember]
         public FinancialDocumentSearchOrderParamDataContract? OrderParam { get; set; }
 

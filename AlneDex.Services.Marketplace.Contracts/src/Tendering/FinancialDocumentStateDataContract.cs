@@ -29,5 +29,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [EnumMember]
         NO_EFFECT,
+
+        /// <summary>A document still to be confirmed or rejected (the bulk confirm's and reject's lists).</summary>
+        Valid = WAITING_CONFIRMATION,
     }
 }

@@ -11,6 +11,8 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Models
 		Default,
 		FinancialDocumentConfirm,
 		FinancialDocumentReject,
-		FinancialDocumentCancel
+		FinancialDocumentCancel,
+		/// <summary>The documents' finalization, a perspective of its own (its page id) with no init action.</summary>
+		FinancialDocumentFinalization
 	}
 }

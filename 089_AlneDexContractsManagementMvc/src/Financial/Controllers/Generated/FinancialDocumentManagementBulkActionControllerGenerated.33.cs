@@ -22,7 +22,7 @@ using Fenlalio.CommonLibrary.Common.Helpers;
 using System.Dynamic;
 using System.Web.Mvc.Html;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
+using CommonLibrarySentences = Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

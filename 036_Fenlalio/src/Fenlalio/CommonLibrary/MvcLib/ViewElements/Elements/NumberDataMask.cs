@@ -37,6 +37,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Percentage = Percent,
         // The contract execution plan by percentage dialog's boxes: a percentage, at most 100 with two decimals.
         PercentageNumbers = Percent,
-        InferiorOrEqualInterior100WithTwoDigits = Percent
+        InferiorOrEqualInterior100WithTwoDigits = Percent,
+        // The financial document bulk action screens' amount boxes, as their management screens' (the buyer's Currency,
+        // the supplier's Double).
+        NumericAmount = Money,
+        Default = DoubleToTwoPrecision
     }
 }

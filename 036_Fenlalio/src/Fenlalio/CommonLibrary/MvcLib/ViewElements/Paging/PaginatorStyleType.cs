@@ -79,5 +79,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // style's number as the buyer's screen has it (0 rows on demand, 1 numbered pages).
         PAGINATION = Infinite,
         SCROLLING = Numeric,
+        // The financial document bulk action screens: paging style 0 is Link (the supplier's: PageNumbers) and 1
+        // Compressed (the supplier's: DynamicPaging), by the paging style's number as their management screens have it.
+        Link = Infinite,
+        Compressed = Numeric,
+        PageNumbers = Infinite,
+        DynamicPaging = Numeric,
     }
 }
