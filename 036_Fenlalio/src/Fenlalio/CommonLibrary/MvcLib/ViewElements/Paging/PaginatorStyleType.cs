@@ -83,5 +83,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // PageNumbers (numbered pages).
         SimpleList = Infinite,
         PageNumbers = Numeric,
+        // The financial document bulk action screens: paging style 0 is Link and 1 Compressed (the supplier's:
+        // DynamicPaging), by the paging style's number as their management screens have it.
+        Link = Infinite,
+        Compressed = Numeric,
+        DynamicPaging = Numeric,
     }
 }
