@@ -1,8 +1,6 @@
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.ContractProcess;
 using AlneDex.DataSheetManager.DataSheet.Controllers.Generated;
 using AlneDex.DataSheetManager.DataSheet.Models;
-using AlneDex.Mvc.Marketplace.MaterialReception.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
@@ -25,9 +23,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using WebAdmin.Helpers;
-using AlneDex.Mvc.Community.Models;
-using AlneDex.Mvc.Community.Models.RefDataMdl;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
@@ -9,20 +8,9 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using AlneDex.DataSheetManager.DataSheet.Controllers.Generated;
-using Fenlalio.ReferenceData.Services.Contracts.Translations;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Notification;
-using Fenlalio.ReferenceData.Services.Contracts.Generated;
-using AlneDex.ReferenceData.Mvc.Models.Contracts;
 using System.Xml.Serialization;
-using AlneDex.Mvc.Community.SME.CategoryClassification.Models;
-using AlneDex.Mvc.Community.SME.CategoryClassification.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Models.Controls;
-using AlneDex.Mvc.Community.Organization.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using AlneDex.BLTemplate.Services.Contracts.IntegrationPackages;
-using AlneDex.BLTemplate.Services.Contracts.ConnectorHandlerDataSheet;
-using Fenlalio.CommonLibrary.MvcLib.Models.Lists;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers {
     public partial class DataSheetLineEditController : DataSheetLineEditControllerGenerated {

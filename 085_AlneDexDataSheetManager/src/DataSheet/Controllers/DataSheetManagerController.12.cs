@@ -2,18 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.MVCControllers;
 using Mkp = AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using Dk = AlneDex.Mvc.Marketplace.DataKnowledge.Models;
 using Cmmn = Fenlalio.CommonLibrary.Messages;
-using Fenlalio.Translator.Services.Contracts.Bll.Localization.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.MVCViewElements;
 using Fenlalio.CommonLibrary.MvcLib;
 using AlneDex.Mvc.Marketplace.Helpers;
 using Dto = AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using  AlneDex.Services.Marketplace.Contracts;
-using  AlneDex.Services.Marketplace.Contracts.Archive;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Msg = AlneDex.Mvc.Marketplace.Helpers.MarketplaceSentences;
 using FlatTree = Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
@@ -23,8 +19,6 @@ using PSPSNodeModel = AlneDex.Mvc.Marketplace.TenderingSupport.Models.BusinessIt
 using BPSNode = Fenlalio.CommonLibrary.MvcLib.ViewElements.Trees.MVCViewSyncTreeNodeKey<AlneDex.Mvc.Marketplace.TenderingSupport.Models.BusinessItemProductSearchNodeModel>;
 using PSPSNode = Fenlalio.CommonLibrary.MvcLib.ViewElements.Trees.MVCViewSyncTreeNodeKey<AlneDex.Mvc.Marketplace.TenderingSupport.Models.BusinessItemProductMatrixSearchNodeModel>;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
-using AlneDex.Services.Marketplace.Contracts.Archive;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Decorators.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using System.Configuration;
@@ -32,16 +26,12 @@ using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using System.IO;
 using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using AlneDex.Services.Marketplace.Contracts.Marketplace;
-using AlneDex.Mvc.Community.BusinessItemTenderingSupportView.Controllers;
 
 using Permissions = AlneDex.Services.Marketplace.Contracts.TenderingSupport.DataSheetPermissions;
 using TenderingPermissions = AlneDex.Services.Marketplace.Contracts.TenderingSupport.TenderingSupportPermission;
 
 using Spreadsheet = Fenlalio.CommonLibrary.MvcBase.Documents.Models.Spreadsheet;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using AlneDex.Mvc.Marketplace.TenderingSupport.DataSheet.Models;
-using AlneDex.Services.Marketplace.Contracts.TenderingSupport.DataSheet;
 using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers

@@ -1,16 +1,8 @@
 using AlneDex.DataSheetManager.DataSheet.Controllers.Generated;
 using AlneDex.DataSheetManager.DataSheet.Models;
-using AlneDex.Mvc.Marketplace.Cache;
-using AlneDex.Mvc.Marketplace.DataSheet.Component;
-using AlneDex.Mvc.Marketplace.Helpers.MarketplaceSentences;
-using AlneDex.Mvc.Marketplace.Questions.Models;
-using AlneDex.Mvc.Marketplace.Questions.Models.Summary;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Summary;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using AlneDex.Mvc.Marketplace.WorkItem.Models;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
-using AlneDex.Services.Marketplace.Contracts.Questions;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using System;
@@ -25,11 +17,9 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.ReferenceData.Services.Contracts.ProcessType;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers
 {

@@ -1,8 +1,6 @@
 using AlneDex.DataSheetManager.DataSheet.Controllers.Generated;
 using AlneDex.DataSheetManager.DataSheet.FlatTree;
-using AlneDex.DataSheetManager.DataSheet.RowCreators.BusinessItemBase.RowCreator;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.Interfaces;
-using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetGroupsBase.RowCreators.Interfaces;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.LinesModel;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
@@ -11,16 +9,13 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using System.Collections.Generic;
 using AlneDex.BusinessItemLibrary.MVC.DocumentsMathEngine;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Models.BusinessItemSheetData;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
-using AlneDex.Services.Marketplace.Contracts.TenderingSupport.SmartTableValuationModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.RowCreator;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers
 {

@@ -4,15 +4,12 @@ using System.Linq;
 using System.Web;
 using System.Web.UI;
 using AlneDex.DataSheetManager.DataSheet.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.StandardElements.Buttons;
 using System.Web.Mvc;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
 using AlneDex.DataSheetManager.DataSheet.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.StandardElements;
 using Fenlalio.CommonLibrary.MvcLib.JavaScript.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -24,11 +21,8 @@ using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Messages;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel;
 using AlneDex.Mvc.Marketplace.Helpers;
-using System.Web.Script.Serialization;
 using AlneDex.BusinessItemLibrary.MVC.DocumentsMathEngine;
-using Fenlalio.CommonLibrary.MvcLib.Menu;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
-using Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.jQuery;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers
 {

@@ -9,36 +9,13 @@ using Fenlalio.CommonLibrary.Common;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.Services.Marketplace.Contracts.Archive.Request;
-using Fenlalio.CommonLibrary.MvcLib.SmartForms;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.UserNotification.Models;
-using Fenlalio.CommonLibrary.MvcLib.Messages;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.AttachmentBrowser;
-using Fenlalio.CommonLibrary.NamedEntity.DataContract;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using AlneDex.Archive.Client;
-using Fenlalio.CommonLibrary.Archive.Request;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Libraries;
-using Vortal.Translator.Services.Contracts.Translations;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ControllerLifecycle;
-using Fenlalio.CommonLibrary.MvcLib.ContainerModel;
 using AlneDex.Mvc.Community;
-using AlneDex.Services.Marketplace.Contracts.Community;
-using AlneDex.Mvc.AlneDexCommon.Member;
-using AlneDex.Services.Marketplace.Contracts.AlneDexCommon;
-using AlneDex.Services.Marketplace.Contracts.AlneDexCommon.Member;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.Models;
-using Fenlalio.CommonLibrary.MvcLib.OperationResponse;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
-using AlneDex.BusinessItemLibrary.MVC.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.OperationResponse.EntityState;
-using static Vortal.CommonLibrary.MvcLib.OperationResponse.EntityState.EntityStateResponse;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers
 {

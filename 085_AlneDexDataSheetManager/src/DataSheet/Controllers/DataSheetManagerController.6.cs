@@ -1,7 +1,5 @@
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using System;
@@ -10,15 +8,12 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using AlneDex.Services.Marketplace.Contracts.Operations;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.DataSheet;
-using AlneDex.Mvc.Marketplace.Operations.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Controllers;
 using AlneDex.Services.Marketplace.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Models;
 using AlneDex.Mvc.Marketplace;
 using dt = AlneDex.DataSheetManager.DataSheet.Views.ResourceTableIdentifiers;
 using Fenlalio.CommonLibrary.Common;
@@ -28,16 +23,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
 using dd = AlneDex.DataSheetManager.DataSheet.Views;
 using eoc = AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.Mvc.Marketplace.Operations.Models.Generated;
 using AlneDex.DataSheetManager.DataSheet.Controllers.Generated;
-using AlneDex.Services.Marketplace.Contracts.Datasheet.Generated;
-using AlneDex.BLTemplate.Services.Contracts.DataSheet.Generated;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
-using AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated;
 using AlneDex.Mvc.Marketplace.DataSheet.Models.Generated;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
-using AlneDex.BusinessItemLibrary.MVC.Models.Generated;
 
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers

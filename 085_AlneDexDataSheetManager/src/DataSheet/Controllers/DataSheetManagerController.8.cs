@@ -1,14 +1,5 @@
 using AlneDex.BLTemplate.Mvc.DataSheet.Models;
-using AlneDex.BLTemplate.Services.Contracts.CustomControls;
-using AlneDex.CommonBusiness.Mvc.CompaniesManagement;
-using AlneDex.CommonBusiness.Mvc.PIMR;
-using AlneDex.CommonBusiness.Mvc.PIMR.Models;
-using AlneDex.CommonBusiness.Services.Contracts.PIMR;
-using AlneDex.DataSheetManager.Resources;
-using AlneDex.Mvc.Community.Helpers;
-using AlneDex.Mvc.Marketplace.Areas.SignatureConfiguration.Models;
 using AlneDex.Mvc.Marketplace.Helpers;
-using AlneDex.Services.Community.Contracts.Roles;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using System;
@@ -19,26 +10,17 @@ using System.Linq;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Button;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.MvcBase.Pagination;
-using Fenlalio.CommonLibrary.Collections.SimpleValues;
-using Fenlalio.CommonLibrary.Translate;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcBase.Common;
-using Fenlalio.CommonLibrary.MvcBase.SharedViews.ListsImport;
 using AlneDex.ReferenceData.Mvc;
-using Fenlalio.ReferenceData.Mvc.Grid.Filters;
-using AlneDex.Mvc.Marketplace.Helpers.DataSheet;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers
 {

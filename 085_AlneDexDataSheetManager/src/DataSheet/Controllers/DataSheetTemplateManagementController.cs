@@ -2,14 +2,10 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
 {
     using System.Web;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.Utils;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib.STS;
-    using Fenlalio.CommonLibrary.MvcLib.Utils;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Querybuilder;
     using Fenlalio.ReferenceData.Services.Contracts;
-    using Fenlalio.CommonLibrary.MvcLib.ContentActions;
     using global::AlneDex.DataSheetManager.DataSheet.Models;
     using global::AlneDex.DataSheetManager.DataSheet.Controllers.Contracts;
     using global::AlneDex.Services.Marketplace.Contracts.DataSheet;

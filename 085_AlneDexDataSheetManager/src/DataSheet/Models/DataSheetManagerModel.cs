@@ -51,7 +51,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
             {
                 if (!base.SupplierSideCommentOwnerLabel.HasValue)
                 {
-                    base.SupplierSideCommentOwnerLabel.Value = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper()
+                    base.SupplierSideCommentOwnerLabel.Value = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper()
                     {
                         ScreenCode = "Global.Actions.SupplierSideCommentLabel",
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.SystemTranslations,
@@ -72,7 +72,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
             {
                 if (!base.BuyerSideCommentOwnerLabel.HasValue)
                 {
-                    base.BuyerSideCommentOwnerLabel.Value = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper()
+                    base.BuyerSideCommentOwnerLabel.Value = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper()
                     {
                         ScreenCode = "Global.Actions.BuyerSideCommentLabel",
                         ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.SystemTranslations,

@@ -5,16 +5,9 @@ using System.Web;
 using System.Web.Mvc;
 using System.Xml.Serialization;
 
-using Microsoft.KServiceAgent.HostedServiceClient.Contracts.ServiceContract.Assignment;
 
-using AlneDex.FileManager.Client;
-using AlneDex.FileManager.Contracts;
 
-using Fenlalio.CommonLibrary.Common.ConfigurationSystem;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.DataTransferObjects;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.Logging;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -23,52 +16,26 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Collections;
-using Fenlalio.CommonLibrary.MvcLib.ValueTransferObjects;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.ChangeManagement;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Security;
-using Fenlalio.CommonLibrary.Services.Contracts.Translator;
 
-using Fenlalio.ReferenceData.Mvc.ValueTransferObjects;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.MetaData;
-using Fenlalio.ReferenceData.Services.Contracts.Values;
 
-using Fenlalio.Security.Client;
 
-using Fenlalio.Translator.Services.Contracts.Translator;
-using Fenlalio.Translator.Services.Contracts.Translator.DataContracts;
 
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.Community;
-using AlneDex.BLTemplate.Services.Contracts.Marketplace;
-using AlneDex.BLTemplate.Services.Contracts.Marketplace.Enums;
-using AlneDex.Mvc.Community.Helpers;
-using AlneDex.CommonBusiness.Client.Services.Community;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.AutoMapperModels;
-using AlneDex.CommonBusiness.Services.Contracts.DataContracts;
-using AlneDex.CommonBusiness.Mvc.Helpers;
-using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.BusinessItemLibrary.MVC.Controllers;
-using AlneDex.BusinessItemLibrary.MVC.Models;
 using AlneDex.Mvc.Marketplace.Helpers;
 
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.DataSheetManager.DataSheet.Controllers;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Controllers;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Services;
-using AlneDex.Mvc.Marketplace.Ordering.Models;
-using AlneDex.Mvc.Marketplace.Ordering.Controllers;
-using AlneDex.Mvc.Marketplace.Ordering.Services;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 #endregion
 
 

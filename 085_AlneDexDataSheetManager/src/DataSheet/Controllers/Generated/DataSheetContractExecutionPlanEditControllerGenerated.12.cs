@@ -11,22 +11,8 @@ using AlneDex.Mvc.Marketplace.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.DocumentsManager.Documents;
-using AlneDex.Mvc.Marketplace.Models.BLTemplate;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using AlneDex.Mvc.Marketplace.Services.BLTemplate;
-using AlneDex.Mvc.Marketplace.Models.DataSheet;
-using Fenlalio.CommonLibrary.MvcBase.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcBase.Models;
-using AlneDex.Services.Marketplace.Core.Contracts.DataSheet;
-using AlneDex.Mvc.Marketplace.Services.DataSheet;
-using AlneDex.Mvc.Marketplace.Services;
-using AlneDex.Mvc.Marketplace.Models;
-using AlneDex.Services.Marketplace.Core.Contracts.Contract;
-using AlneDex.Services.Marketplace.Core.Contracts.BLTemplate;
-using AlneDex.Mvc.Marketplace.Models.MarketplaceBLItemLibrary;
-using AlneDex.Mvc.Marketplace.Services.MarketplaceBLItemLibrary;
 using Fenlalio.CommonLibrary.Common;
 
 

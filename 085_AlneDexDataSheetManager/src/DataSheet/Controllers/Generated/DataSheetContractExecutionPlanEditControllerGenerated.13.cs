@@ -9,21 +9,14 @@ using System.Resources;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Grid;
-using Fenlalio.CommonLibrary.MvcLib.Tools;
 using Fenlalio.CommonLibrary.MvcLib.Views;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.MetaAction;
 
-using AlneDex.CommonBusiness.Services.Contracts.Organization;
 
 using AlneDex.DataSheetManager.DataSheet.Models;
 
 using System.Web.Mvc.Ajax;
-using Fenlalio.CommonLibrary.MvcLib.Model;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.GlobalFilters;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 #endregion

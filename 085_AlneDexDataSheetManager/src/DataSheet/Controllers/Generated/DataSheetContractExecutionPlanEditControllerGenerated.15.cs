@@ -2,17 +2,13 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 {
     using System.Web.Mvc;
     using AlneDex.DataSheetManager.DataSheet.Models;
-    using AlneDex.DataSheetManager.Global.Controllers;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using System;
 
     public abstract partial class DataSheetContractExecutionPlanEditControllerGenerated : DataSheetControllerBase<DataSheetContractExecutionPlanEditModel>
     {
-        private bool? IsEditablePerspective()
-        {
-            // True for any perspective other than View and Confirm, including ReceiveAddHoc.
-            return new bool?(!object.Equals(base.Model.CurrentPerspective, DataSheetContractExecutionPlanEditPerspectiveEnum.View) && !object.Equals(base.Model.CurrentPerspective, DataSheetContractExecutionPlanEditPerspectiveEnum.Confirm));
-        }
+        /// <summary>Whether the ad hoc receipt mode is on; the controller decides from the plan state and perspective.</summary>
+        protected abstract bool CheckIfAddhocModeIsActive();
         private static bool AlwaysFalse()
         {
             return false;

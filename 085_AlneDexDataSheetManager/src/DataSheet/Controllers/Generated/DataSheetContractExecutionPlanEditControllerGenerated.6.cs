@@ -4,44 +4,20 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.Configuration;
-using Fenlalio.CommonLibrary.Objects;
-using Fenlalio.CommonLibrary.Diagnostics;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.ServiceLocation;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Factories;
-using Fenlalio.CommonLibrary.MvcLib.FormFlow;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
-using Fenlalio.CommonLibrary.MvcLib.Templates;
-using Fenlalio.CommonLibrary.MvcLib.Calculators;
-using Fenlalio.CommonLibrary.MvcLib.Caching;
-using Fenlalio.CommonLibrary.MvcBase.Exceptions;
-using Fenlalio.CommonLibrary.MvcBase.Security;
-using Fenlalio.CommonLibrary.MvcBase.Navigation;
-using Fenlalio.CommonLibrary.MvcBase.ViewModels;
-using Fenlalio.CommonLibrary.MvcBase.Alerts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Table;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bar;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ContentPanel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Verification.Alerts.Abstractions;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.UIServices;
 
 using AlneDex.DataSheetManager.DataSheet.Models;
-using AlneDex.Mvc.Community.ExchangeSheetDataManager;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Media;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated {
     /// <summary>

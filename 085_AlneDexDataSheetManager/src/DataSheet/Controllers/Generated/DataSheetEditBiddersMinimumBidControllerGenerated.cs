@@ -386,7 +386,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
                     };
                     gridRow.Columns.Add(columnCompanyMinimumBidColumn);
 		    
-                    MVCViewNumericBox companyMinimumBidColumnBidderMinimumBidElement = InitializeBidderMinimumBidElement(columnCompanyMinimumBidColumn, item, rowIdxSuppliers);
+                    MvcViewNumericBox companyMinimumBidColumnBidderMinimumBidElement = InitializeBidderMinimumBidElement(columnCompanyMinimumBidColumn, item, rowIdxSuppliers);
                     columnCompanyMinimumBidColumn.Elements.Add(companyMinimumBidColumnBidderMinimumBidElement);
 
                     return gridRow;
@@ -416,11 +416,11 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
             return companyBusinessCardColumnSuppliersBusinessCardInclude;
         }
 
-        public virtual MVCViewNumericBox InitializeBidderMinimumBidElement(MVCViewElement companyMinimumBidColumnColumn, EAuctionBiddersMinimumBidModelValueNode item, int rowIdxSuppliers)
+        public virtual MvcViewNumericBox InitializeBidderMinimumBidElement(MVCViewElement companyMinimumBidColumnColumn, EAuctionBiddersMinimumBidModelValueNode item, int rowIdxSuppliers)
         {
             StringValueWrapper empty = new StringValueWrapper("");
 
-            MVCViewNumericBox companyMinimumBidColumnBidderMinimumBidElement = new MVCViewNumericBox("BusinessLine.DataSheet.DataSheetEditBiddersMinimumBid.txtBidderMinimumBid@")
+            MvcViewNumericBox companyMinimumBidColumnBidderMinimumBidElement = new MvcViewNumericBox("BusinessLine.DataSheet.DataSheetEditBiddersMinimumBid.txtBidderMinimumBid@")
             {
                 Controller = this,
                 Id = string.Format("txtBidderMinimumBid_{0}", rowIdxSuppliers),

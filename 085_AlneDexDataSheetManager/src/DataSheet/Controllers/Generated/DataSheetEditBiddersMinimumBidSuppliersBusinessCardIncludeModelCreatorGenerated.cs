@@ -8,11 +8,8 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     
-    using Fenlalio.CommonLibrary.MvcBase.Businesscards;
 
     using AlneDex.DataSheetManager.DataSheet.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.Businesscards.Models;
     using AlneDex.Mvc.Marketplace.Eauctions.Models;
 
     /// <summary>

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.DataSheetManager.DataSheet.Models;
@@ -13,7 +12,6 @@ using AlneDex.Mvc.Marketplace.Common.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using AlneDex.Mvc.Marketplace.Common.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Generated;            
         
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated {        

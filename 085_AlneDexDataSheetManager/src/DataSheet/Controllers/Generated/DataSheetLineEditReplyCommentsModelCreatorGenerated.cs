@@ -2,21 +2,13 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 {
     using System;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.DocumentsManager.ViewModels;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ExKeyValue;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Initializers;
-    using Fenlalio.CommonLibrary.MvcLib.JavascriptContainer;
-    using Fenlalio.CommonLibrary.MvcLib.ModelBinding;
-    using Fenlalio.CommonLibrary.MvcLib.ModelCloning;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewModelElements;
-    using static Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums.ViewRenderPhaseEnum;
     
     
     /// <summary>

@@ -4,13 +4,9 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 
     using System;
     using System.Linq;
-    using Fenlalio.CommonLibrary.MvcBase.Attributes;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.FormModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.Serializers;
     using AlneDex.DataSheetManager.DataSheet.Models;
 
     #endregion //Inherited Usings

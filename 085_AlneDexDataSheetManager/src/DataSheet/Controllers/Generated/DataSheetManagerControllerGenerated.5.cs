@@ -1,18 +1,11 @@
 using System;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Services.Contracts.Parameters;
-using Fenlalio.CommonLibrary.Localization;
-using Fenlalio.CommonLibrary.Services.Contracts.Parameters.Actions;
-using Fenlalio.CommonLibrary.Common.Utils.Files;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
-using Fenlalio.CommonLibrary.MvcLib.ValueProviders;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.DataSheetManager.DataSheet.Models;
 

@@ -5,41 +5,17 @@ using System.Web.Mvc;
 using System.Web.Routing;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Popups;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.Setup;
-using Fenlalio.CommonLibrary.MvcLib.Model;
-using Fenlalio.CommonLibrary.MvcLib.Util;
-using Fenlalio.CommonLibrary.MvcLib.Util.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewModel;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.ScreenTracker.Domain;
-using Fenlalio.ReferenceData.Mvc.Domain;
-using Fenlalio.ReferenceData.Mvc.Client.Domain;
-using Fenlalio.ReferenceData.Services.Contracts.Enums;
-using AlneDex.ReferenceData.Mvc.Util;
 using DataSheet = AlneDex.DataSheetManager.DataSheet.Models;
 using DataSheetValidator = AlneDex.DataSheetManager.Business.Validators;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.ModelState;
-using Fenlalio.CommonLibrary.Common.CustomAttribute;
-using Fenlalio.DocumentsManager.Services.Contracts.Domain.Document;
-using Fenlalio.CommonLibrary.MvcLib.Exportation;
-using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
 using FenlalioDomain = Fenlalio.CommonLibrary.MvcLib.Domain;
-using Fenlalio.CommonLibrary.MvcLib.Model.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Model.Menu;
-using Fenlalio.CommonLibrary.MvcLib.Model.Tabs;
-using Fenlalio.CommonLibrary.MvcLib.Model.Layout;
-using Fenlalio.CommonLibrary.MvcLib.Model.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using AlneDex.Mvc.Community.Community.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Configuration;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.Metadata;
 
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 {
-    public abstract partial class DataSheetManagerControllerGenerated : DataSheetControllerBase<DataSheet.DataSheetManagerModel>
+    public abstract partial class DataSheetManagerControllerGenerated : DataSheetControllerBase<DataSheet.Models.DataSheetManagerModel>
     {
         [AcceptVerbs(HttpVerbs.Get)]
         public ActionResult Edit()

@@ -4,29 +4,18 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.DocumentManagement.Model;
-using Fenlalio.CommonLibrary.Common.DocumentManagement.Storage;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.ReferenceData.Services.Contracts.DTO;
-using AlneDex.DataSheetManager.BusinessItemData.Controllers.VersionedBusinessItem;
-using AlneDex.DataSheetManager.BusinessItemData.Models.VersionedBusinessItem;
-using AlneDex.DataSheetManager.DataSheet.Controllers.DataSheetSumary;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Common;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Entities;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ElementAttributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.ElementAttributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.ElementAttributes.Cell;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.Flags;
 
 
 

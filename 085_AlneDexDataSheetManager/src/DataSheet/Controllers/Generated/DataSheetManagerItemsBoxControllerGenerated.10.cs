@@ -5,43 +5,28 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Logging;
     using Fenlalio.CommonLibrary.Services;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Validation;
-    using Fenlalio.CommonLibrary.DataProcessing;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.LINQ;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.PopupContainers;
-    using Fenlalio.CommonLibrary.Utilities;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.Translator.Services.Contracts;
     using Fenlalio.ReferenceData.Services.Contracts;
     using Fenlalio.ReferenceData.Mvc;
     using AlneDex.BLTemplate.Services.Contracts;
     using AlneDex.BLTemplate.Services.Contracts.DataSheet;
-    using AlneDex.BLTemplate.Services.Contracts.DataDictionary;
     using AlneDex.CommonBusiness.Services.Contracts;
     using AlneDex.Archive.Client;
     using AlneDex.Services.Marketplace.Contracts;
     using AlneDex.Services.Marketplace.Contracts.DataSheet;
-    using AlneDex.Mvc.Marketplace.Resources;
-    using AlneDex.Mvc.Marketplace.Base.Helpers;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-    using AlneDex.Mvc.Marketplace.TenderingSupport.ViewElements;
-    using AlneDex.Mvc.Marketplace.TenderingSupport.Controllers.PopupContainers;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Controllers;
-    using AlneDex.Mvc.Community.BusinessItem.Controllers.PopupContainers;
-    using AlneDex.Mvc.Community.BusinessItem.Relationship.Controllers.Picker;
-    using AlneDex.DataSheetManager.DataSheet.ViewElements.Elements;
-    using AlneDex.DataSheetManager.DataSheet.ViewElements.Widgets;
     using AlneDex.DataSheetManager.DataSheet.Models;
-    using AlneDex.DataSheetManager.DataSheet.ViewElements.Pages;
     
     /// <summary>
     /// Represents the generated base class for the DataSheetManagerItemsBoxController.

@@ -7,14 +7,7 @@ using System.Security.Cryptography;
 using System.Web;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Core.Convertors;
-using Fenlalio.CommonLibrary.DataStructures;
-using Fenlalio.CommonLibrary.DocumentsManager.ServiceReference;
-using Fenlalio.CommonLibrary.IO;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.VActionProviders;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.ViewProviders;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Http;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -22,30 +15,19 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.DataStructures;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.VEntityProviders;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.QueryProviders;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.VEntityWidgetProviders;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Selector;
 
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.ReferenceData;
 using Rq = global::Fenlalio.ReferenceData.Services.Contracts;
 using Sq = global::Fenlalio.ReferenceData.Services.Contracts.ReferenceData;
 
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.Common;
-using Fenlalio.Translator.Services.Contracts.Main;
 using Tq = global::Fenlalio.Translator.Services.Contracts;
 
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Selector;
 
 
 using AlneDex.Mvc.Marketplace.Common;
-using AlneDex.Mvc.Marketplace.General;
 using AlneDex.Mvc.Marketplace.TenderingSupport;
-using AlneDex.Mvc.Marketplace.Accounting.ReferenceData;
 using Mp = global::AlneDex.Mvc.Marketplace.Common;
 using Ce = global::AlneDex.Mvc.Marketplace.General;
 using Rp = global::AlneDex.Mvc.Marketplace.TenderingSupport;
@@ -54,9 +36,6 @@ using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
 using Mq = global::AlneDex.Services.Marketplace.Contracts;
-using AlneDex.ReferenceData.Mvc.Client.Models.ControlModels.Common;
-using AlneDex.ReferenceData.Mvc.Client.RequestingModels;
-using AlneDex.ReferenceData.Mvc.Client.Models.ControlModels.DropDowns;
 
 using Bq = global::AlneDex.BusinessItemLibrary.Services.Contracts;
 using Df = global::AlneDex.BusinessItemLibrary.Services.Contracts.DataStructures;
@@ -64,14 +43,8 @@ using Dsq = global::AlneDex.BusinessItemLibrary.Services.Contracts.Queries;
 
 using AlneDex.BLTemplate.Mvc;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Filters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Models.Rows;
-using Fenlalio.CommonLibrary.Services.Contracts.Workflow.DataStructures.Action;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.EntityListBox;
 using Rb = global::AlneDex.Services.Marketplace.Contracts;
 using Mt = global::AlneDex.Mvc.Marketplace.TenderingSupport;
 using Mm = global::AlneDex.Mvc.Marketplace.DataSheet;

@@ -6,18 +6,8 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
     using System.Linq;
     using System.Web;    
     using AlneDex.Mvc.Marketplace;
-	using AlneDex.Mvc.Marketplace.Actions;
-	using AlneDex.Mvc.Marketplace.ViewElements;
-	using AlneDex.Mvc.Marketplace.Triggers;
-	using AlneDex.Mvc.Marketplace.MVC;
 	using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-	using AlneDex.Services.Marketplace.Contracts.AddressBook;
-	using AlneDex.ReferenceData.Mvc.Client.Tools;
-	using AlneDex.ReferenceData.Mvc.Client.Reader;
-	using AlneDex.ReferenceData.Mvc.Client.Services;
-	using AlneDex.Services.Marketplace.Contracts.ReferenceData.Criteria;
 	using MvcLibTemplateManager = Fenlalio.CommonLibrary.MvcLib.Helpers.TemplateManager;
-	using AlneDex.Marketplace;
 	using Fenlalio.CommonLibrary.Messages;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -27,7 +17,6 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.Exceptions;
-	using Fenlalio.CommonLibrary.Ensure;
     using AlneDex.DataSheetManager.DataSheet.Models;
     
     

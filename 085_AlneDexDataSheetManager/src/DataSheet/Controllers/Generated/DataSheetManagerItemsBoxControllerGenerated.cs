@@ -6,30 +6,17 @@ using Fenlalio.CommonLibrary.Collections;
 using CommonLib = Fenlalio.CommonLibrary;
 
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.Common.Services.ServiceProxyBase;
-using Fenlalio.CommonLibrary.Services.Common.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Community.Search.DataContract;
-using Fenlalio.CommonLibrary.Services.Contracts.Community.Search.DataContract.Criteria;
 
-using Fenlalio.CommonLibrary.Services.Client.Publisher.Generic;
-using Fenlalio.CommonLibrary.Services.Client.Subscriber.Generic;
 
 using AlneDex.DataSheetManager.DataSheet.Models;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ModelBinder;
 
-using Fenlalio.CommonLibrary.MvcLib.Controls.LayoutManagement;
 
-using Fenlalio.CommonLibrary.MvcLib.Config;
 
 using CommonContracts = Fenlalio.CommonLibrary.Services.Contracts;
 
-using Fenlalio.CommonLibrary.Services.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Search.DataContract;
-using Fenlalio.CommonLibrary.Services.Contracts.Search.DataContract.Facets;
-using Fenlalio.CommonLibrary.Services.Contracts.Search.DataContract.Criteria;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -46,7 +33,6 @@ using BLTemplateResources = AlneDex.BLTemplate.Resources.Contracts.Resources;
 
 using VisibilityHelper = Fenlalio.CommonLibrary.Common.Helpers.VisibilityHelper;
 
-using Fenlalio.CommonLibrary.Resources.Contracts;
 
 using DataSheetModel = AlneDex.DataSheetManager.DataSheet.Models.DataSheetManagerItemsBoxModel;
 

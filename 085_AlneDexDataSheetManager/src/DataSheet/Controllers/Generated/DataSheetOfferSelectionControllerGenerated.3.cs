@@ -2,18 +2,11 @@ using AlneDex.DataSheetManager.DataSheet.Models;
 using System;
 using System.Collections.Generic;
 using System.Web;
-using System.Web.Helpers;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.JsonObjects;
-using Fenlalio.CommonLibrary.MvcLib.MvcUtils;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Results;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using AlneDex.Mvc.CommonBusiness.Attributes;
-using AlneDex.Mvc.CommonBusiness.Controllers;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated {
     #region Controller

@@ -9,30 +9,14 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 	using System.Web.Mvc;
 
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.Constants;
-	using Fenlalio.CommonLibrary.Expressions;
-	using Fenlalio.CommonLibrary.Expressions.Operators;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.Mappings;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.DataPagination;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.ViewData;
-	using Fenlalio.CommonLibrary.MvcLib.ViewData.Filters;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Configurations;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Charts;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grids;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tabs;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.Services.Criteria;
-	using Fenlalio.CommonLibrary.StaticData;
-	using Fenlalio.CommonLibrary.StaticData.Enums.Operators;
-	using Fenlalio.CommonLibrary.StaticData.Enums.Sql;
 
-	using AlneDex.Library;
 
 	/// <summary>
 	/// DataSheetOfferSelection controller class

@@ -5,37 +5,20 @@ using System.Text;
 using System.Web.Mvc;
 using System.Web.Mvc.Ajax;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Log;
-using Fenlalio.CommonLibrary.Log.Contracts;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.WebApp.Common;
 using AlneDex.DataSheetManager.DataSheet.Models;
-using Fenlalio.CommonLibrary.Energizer.MvcClient.EnergyBoosterPointCollectedLogic;
 using AlneDex.ReferenceData.Mvc.Client;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.CommonLibrary.ReferenceData.LocalReferenceData;
-using Fenlalio.CommonLibrary.ReferenceData;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.CommonBusiness.Mvc.Auxiliary.LOBSupport;
-using AlneDex.Services.Community.Contracts.Participant;
 using ParticipantContracts = AlneDex.Services.Community.Contracts.Participant;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
-using AlneDex.Services.Marketplace.Contracts.Message.DataSheet;
-using AlneDex.Services.Marketplace.Contracts.ModifiedContent;
-using AlneDex.DataSheetManager.RecipientDecisionBoard.Models;
-using Fenlalio.CommonLibrary.MvcLib.Auxiliary;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Archive.Client;
-using AlneDex.Archive.Contract;
 using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 using AlneDex.Mvc.Community;
-using AlneDex.Services.Community.Contracts.Management;
-using AlneDex.BusinessItemLibrary.MVC.WorkingOnBehalfOf;
-using AlneDex.WebApp.Common.Middleware;
-using Fenlalio.CommonLibrary.Encode;
 
 #endregion
 

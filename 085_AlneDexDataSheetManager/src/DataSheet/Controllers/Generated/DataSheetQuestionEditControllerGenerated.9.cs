@@ -2,15 +2,9 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Navigation;
-using Fenlalio.CommonLibrary.MvcLib.DialogUtilities;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.MvcLib.Reporting;
 
 using AlneDex.DataSheetManager.DataSheet.Models;
-using AlneDex.BusinessItemLibrary.MVC.Helpers;
-using AlneDex.DataSheetManager.DataSheet.Helpers.Generated;
 using AlneDex.Archive.Client;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 

@@ -6,36 +6,24 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Restrictions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.State;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewSection.Grid;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.ReferenceData.Mvc.Models;
 using Fenlalio.ReferenceData.Services.Contracts;
 
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Mvc.Community;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Generated;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.BusinessItemLibrary.MVC.Controllers;
-using AlneDex.DataSheetManager.DataSheet.Helpers;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 using AlneDex.DataSheetManager.TenderingSupport.Controllers;
-using AlneDex.DataSheetManager.ServicesEvaluationProject.Helpers;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 {

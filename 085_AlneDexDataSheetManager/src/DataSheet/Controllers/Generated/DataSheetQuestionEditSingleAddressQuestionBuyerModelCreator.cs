@@ -59,7 +59,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated {
             includeElement.IncludedController.Model.IsEnabled = ParentModel.IsEnabled;
             // The cast requires the question in edition to be an address question, otherwise it
             // throws.
-            includeElement.IncludedController.Model.SingleAddressQuestionInEdition.SetAttributeValue((SingleAddressQuestionModel)ParentModel.QuestionInEdition.Value, forceChange: true, avoidCallOnSetValue: false);
+            includeElement.IncludedController.Model.SingleAddressQuestionInEdition.SetAttributeValue((SingleAddressQuestionModel)ParentModel.QuestionInEdition.Value, true, false);
             // Element setup happens here in this order because it was deferred when the model was
             // created.
             includeElement.IncludedController.OnAfterModelBinds();

@@ -58,7 +58,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated {
             // current question.
             includeElement.IncludedController.Model.IsEnabled = ParentModel.IsEnabled;
             // The cast requires an e-mail question in edition; any other type throws.
-            includeElement.IncludedController.Model.SingleEmailQuestionInEdition.SetAttributeValue((SingleEmailQuestionModel)ParentModel.QuestionInEdition.Value, forceChange: true, avoidCallOnSetValue: false);
+            includeElement.IncludedController.Model.SingleEmailQuestionInEdition.SetAttributeValue((SingleEmailQuestionModel)ParentModel.QuestionInEdition.Value, true, false);
             // Runs the element setup that AvoidInitializingElements deferred, keeping this hook
             // order.
             includeElement.IncludedController.OnAfterModelBinds();

@@ -103,7 +103,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
             // SingleLogicalQuestionModel. The caller must pick this creator to match the question
             // type.
             includeElement.IncludedController.Model.     SingleLogicalQuestionInEdition.SetAttributeValue((SingleLogicalQuestionModel)this.ParentModel.QuestionInEdition.Value,
-                                                   isSynchronizeAttributeActived: true);
+                                                   true);
 
             // Perform the Include Operations prior to the BindingModel                                                  
             includeElement.IncludedController.OnAfterModelBinds();

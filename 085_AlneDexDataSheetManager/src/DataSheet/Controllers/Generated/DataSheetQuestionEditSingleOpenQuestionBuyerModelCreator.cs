@@ -61,7 +61,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated {
             includeElement.IncludedController.Model.IsEnabled = ParentModel.IsEnabled;
             // The cast assumes the question in edition is an open question; any other question
             // type throws here.
-            includeElement.IncludedController.Model.SingleOpenQuestionInEdition.SetAttributeValue((SingleOpenQuestionModel)ParentModel.QuestionInEdition.Value, forceChange: true, avoidCallOnSetValue: false);
+            includeElement.IncludedController.Model.SingleOpenQuestionInEdition.SetAttributeValue((SingleOpenQuestionModel)ParentModel.QuestionInEdition.Value, true, false);
             // These hooks run in this order on every load, replacing the element setup that was
             // deferred by AvoidInitializingElements above.
             includeElement.IncludedController.OnAfterModelBinds();

@@ -95,7 +95,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
             // The cast fails at run time unless the question in edition is a
             // SingleTimeDurationQuestionModel; the creator must match the question type.
             includeElement.IncludedController.Model.     SingleTimeDurationQuestionInEdition.SetAttributeValue((SingleTimeDurationQuestionModel)this.ParentModel.QuestionInEdition.Value,
-                                                   isSynchronizeAttributeActived: true);
+                                                   true);
 
             // Perform the Include Operations prior to the BindingModel                                                  
             includeElement.IncludedController.OnAfterModelBinds();

@@ -10,22 +10,13 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers.DataTables;
-using Fenlalio.CommonLibrary.ExceptionHandling;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Types;
-using Fenlalio.CommonLibrary.Helpers.HtmlHelpers;
-using System.Web.Script.Serialization;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.Services.Contracts.BaseContracts;
-using Fenlalio.CommonLibrary.Helpers.DropDownHelpers;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers.Navigations;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
 
@@ -34,7 +25,6 @@ using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 //Create Parameters
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 //Model for get
-using AlneDex.BLTemplate.Services.Contracts.DataSheet.Generated;
 //Mapping 
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
 

@@ -9,27 +9,18 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.Mvc.Marketplace.Shared.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.Validation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Validation;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
-using AlneDex.Services.Community.Contracts.Forefront;
 using AlneDex.Archive.Client;
-using AlneDex.Services.Marketplace.Contracts.Shared;
-using AlneDex.Services.Marketplace.Contracts.DataSheet.Generated;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.DataSheetManager.DataSheet.Controllers;
-using AlneDex.DataSheetManager.Shared.Models;
-using AlneDex.DataSheetManager.Shared.Controllers;
 namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated {
 	/// <summary>
 	/// Controller that allows to view, edit or create 'Data Sheet Sumary'.

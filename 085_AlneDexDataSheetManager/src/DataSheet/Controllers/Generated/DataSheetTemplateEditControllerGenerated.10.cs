@@ -1,15 +1,7 @@
 using AlneDex.Archive.Client;
-using AlneDex.DataSheetManager.DataSheet.Assemblers;
 using AlneDex.DataSheetManager.DataSheet.Controllers.Generated;
-using AlneDex.DataSheetManager.DataSheet.Controls.Django.Fields.Ext;
-using AlneDex.DataSheetManager.DataSheet.Controls.Django.Fields;
-using AlneDex.DataSheetManager.DataSheet.Managers;
 using AlneDex.DataSheetManager.DataSheet.Models;
-using AlneDex.DataSheetManager.DataSheet.Properties;
-using AlneDex.Services.Administration.Interfaces;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Metadata;
-using AlneDex.Mvc.Helpers;
 using AlneDex.ReferenceData.Mvc.Client;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Helpers;
@@ -18,51 +10,20 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 
 using System.Linq.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Diagnostics;
-using Fenlalio.CommonLibrary.MvcLib.Enumerations;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System.Collections.Generic;
 
-using AlneDex.Mvc.Marketplace.DataSheet.FormData;
 
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
-using Fenlalio.CommonLibrary.MvcLib.Routing;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.AreaRegistration;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.ReferenceData.Services.Contracts.JoinKeys;
-using Fenlalio.Translator.Services.Contracts.Sentences;
-using Fenlalio.Translator.Services.Contracts.QueryResults;
-using Fenlalio.ReferenceData.Mvc.Models.Terms;
-using Fenlalio.ReferenceData.Services.Contracts.QueryResults;
-using Fenlalio.CommonLibrary.Managers.Server.DocumentsManager;
-using Fenlalio.CommonLibrary.Managers.Server.DocumentsManager.TransferOut;
 
-using AlneDex.BusinessItemLibrary.MVC.DialogMasters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Cache;
-using AlneDex.Mvc.Marketplace.BusinessItem.Controls.DialogMasters.Configurations;
-using Fenlalio.ReferenceData.Mvc.Controllers.Terms;
-using AlneDex.Mvc.Marketplace.Marketplace.Controllers.Addressing.Country;
-using AlneDex.Mvc.Marketplace.Controls.DialogMasters.Configurations;
-using AlneDex.BLTemplate.Controllers.ServerAuthenticatedID;
-using AlneDex.BLTemplate.Mvc.Controllers.BuyerOwnerCompany;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Controls.DialogMasters.Configurations;
-using AlneDex.BLTemplate.Mvc.Controls.DialogMasters.Configurations;
-using AlneDex.Mvc.Community.DialogMasters.Configurations.Generated;
-using AlneDex.Mvc.Community.Subscriptions.DialogMasters.Configurations;
-using AlneDex.Mvc.Community.Tags.DialogMasters.Configurations;
-using AlneDex.Mvc.Marketplace.DataSheets.Controls.DialogMasters.Configurations;
 
 
 

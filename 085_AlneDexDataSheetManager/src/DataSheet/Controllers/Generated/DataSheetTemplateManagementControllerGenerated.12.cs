@@ -9,11 +9,6 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
     using AlneDex.Mvc.Marketplace.DataSheet.Models.Generated;
     using AlneDex.Services.Marketplace.Contracts.DataSheet;
     using AlneDex.DataSheetManager.DataSheet.Models;
-    using AlneDex.Services.Marketplace.Contracts.DataSheet.Messages;
-    using AlneDex.Services.Marketplace.Contracts.DataSheet.Messages.Generated;
-    using AlneDex.Services.Marketplace.Contracts.DataSheet.RelationRequests;
-    using AlneDex.Services.Marketplace.Contracts.DataSheet.RelationRequests.Generated;
-    using AlneDex.Services.Marketplace.Contracts.DataSheet.Generated;
     using AlneDex.Services.Marketplace.Contracts.DataSheet;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -21,38 +16,12 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Common.Entities.Generated;
-    using Fenlalio.CommonLibrary.Common.Entities;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcLib.BlockUI;
-    using Fenlalio.CommonLibrary.MvcLib.Navigation;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ControllerComposition;
-    using Fenlalio.CommonLibrary.Services.Contracts.Resources;
-    using Fenlalio.CommonLibrary.Services.Contracts.Resources.Generated;
-    using Fenlalio.CommonLibrary.Services.Contracts.Users;
-    using Fenlalio.CommonLibrary.Services.Contracts.ReferenceData;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.DocumentsManager.Models;
     using AlneDex.Services.Marketplace.Contracts;
-    using Microsoft.Practices.Unity;
-    using AlneDex.ReferenceData.Services.Contracts;
-    using AlneDex.CommonBusiness.Services.Contracts.Users;
-    using Fenlalio.ReferenceData.Common.Utilities;
     using AlneDex.Services.Marketplace.Contracts;
-    using AlneDex.Services.Community.Contracts.Models;
-    using AlneDex.Services.Community.Contracts.Models.Generated;
-    using AlneDex.Services.Community.Contracts.Navigation;
-    using AlneDex.Services.Marketplace.Contracts.Models.RelationIndex;
-    using AlneDex.Services.Marketplace.Contracts.Models.RelationIndex.Generated;
-    using AlneDex.Services.Marketplace.Contracts.Models.EditProcess;
-    using AlneDex.Services.Marketplace.Contracts.Models.EditProcess.Generated;
     using AlneDex.Services.Marketplace.Contracts;
-    using AlneDex.BusinessItemLibrary.MVC.Controllers.Generated;
-    using AlneDex.BusinessItemLibrary.MVC.Controllers;
-    using AlneDex.DataSheetManager.DataSheet.Utilities;
-    using AlneDex.Services.Marketplace.Contracts.DataSheet.Models;
-    using AlneDex.Services.Marketplace.Contracts.DataSheet.DataContracts;
 
     public abstract partial class DataSheetTemplateManagementControllerGenerated : AlneDexMVCManagementControllerBase<DataSheetTemplateManagementModel> {
         

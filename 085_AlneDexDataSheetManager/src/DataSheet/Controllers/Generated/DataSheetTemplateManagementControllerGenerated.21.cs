@@ -2,19 +2,11 @@ using System;
 using System.Web;
 using System.Web.Mvc;
 
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Base;
-using Fenlalio.CommonLibrary.MvcLib.ComplexViewModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.UI.Constants;
-using Fenlalio.CommonLibrary.MvcLib.UI.ControlRepository;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Language.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.UI.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Common.AlertData;
 
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.DataSheetManager.DataSheet.Models.Generated;
@@ -24,18 +16,6 @@ using AlneDex.DataSheetManager.DataSheet.Controllers;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
 using AlneDex.Mvc.Marketplace.DataSheet.Models.Generated;
-using AlneDex.Services.Community.Contracts.Enums;
-using AlneDex.Mvc.Community.Models;
-using AlneDex.Mvc.Community.Models.Generated;
-using AlneDex.Services.Marketplace.Contracts.BuyerProductLine;
-using AlneDex.BusinessItemLibrary.MVC.Models;
-using AlneDex.BusinessItemLibrary.MVC.Models.Generated;
-using AlneDex.Mvc.Marketplace.BusinessProfile.Models;
-using AlneDex.Mvc.Marketplace.BusinessProfile.Models.Generated;
-using AlneDex.Services.Community.Contracts.HierarchizedObject;
-using AlneDex.ReferenceData.Mvc.Client.Models;
-using AlneDex.ReferenceData.Mvc.Client.Models.Generated;
-using AlneDex.Mvc.Community.Helpers;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 {

@@ -5,49 +5,32 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
     using System.Web.Mvc;
     using System.Web.UI;
     using Fenlalio.CommonLibrary.Common.Helpers;
-    using Fenlalio.CommonLibrary.Mvc;
     using AlneDex.DataSheetManager.DataSheet.Models;
     using AlneDex.DataSheetManager.DataSheet.Controllers;
-    using AlneDex.DataSheetManager.DataSheet.BusinessServices;
-    using AlneDex.DataSheetManager.DataSheet.Configuration;
-    using AlneDex.DataSheetManager.DataSheet.Configuration.Diagnostics;
-    using AlneDex.Mvc.Marketplace.Controllers;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Common.Providers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.DataStructures;
-    using Fenlalio.CommonLibrary.ServicesAccess;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     
     using AlneDex.Services.Marketplace.Contracts.DataSheet;
     
-    using AlneDex.Services.Community.Contracts.InformalGroup;
     
     using AlneDex.BLTemplate.Services.Contracts;
     
     using AlneDex.ReferenceData.Mvc.Client.Helpers;
     
-    using AlneDex.CommonBusiness.Mvc.Helpers;
     
-    using AlneDex.Mvc.Community.Helpers.FollowedBusinesses;
     
-    using AlneDex.Mvc.Community.Helpers.FollowedBusinessesCustomer;
     
-    using AlneDex.Mvc.Community.Helpers.FollowedBusinessesSupplier;
     
-    using AlneDex.Mvc.Community.Helpers.Interactions;
     
-    using AlneDex.Mvc.Marketplace.Helpers.Consultancy;
     
-    using AlneDex.Mvc.Marketplace.Helpers.DataSheet;
     
-    using AlneDex.Mvc.Marketplace.Helpers.Item;
     
     using System.Web.Compilation;
     

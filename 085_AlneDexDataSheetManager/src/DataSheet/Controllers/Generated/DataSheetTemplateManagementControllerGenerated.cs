@@ -5,31 +5,17 @@ using System.Dynamic;
 using System.Linq.Expressions;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.BaseEntityData;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.ExtensionMethods;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.ViewModel;
-using Fenlalio.CommonLibrary.MvcBase.ViewModel.Helper;
-using Fenlalio.CommonLibrary.MvcLib.Enumerations;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.MVCDialogActions;
-using Fenlalio.CommonLibrary.MvcLib.Models.ProcessoExpression;
 
-using Fenlalio.CommonLibrary.MvcLib.ExternalAttachments;
-using Fenlalio.CommonLibrary.MvcLib.Models.JsonModels;
-using Fenlalio.CommonLibrary.MvcLib.Models.JsonModels.Grid;
-using Fenlalio.CommonLibrary.MvcLib.Models.JsonModels.Tree;
-using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcProcesso;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
-using Fenlalio.CommonLibrary.MvcLib.Enumerations.ViewElements.Widgets;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 {

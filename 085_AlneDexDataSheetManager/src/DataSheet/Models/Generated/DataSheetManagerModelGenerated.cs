@@ -3,29 +3,17 @@
  */
 using System;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Validators;
 using  Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.BusinessLogic.Objects;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.ReferenceData.Services.Contracts.Query.Objects;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
-using Fenlalio.ReferenceData.Mvc.Clients;
-using AlneDex.Services.Marketplace.Contracts.Query.Objects;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.OpportunityBudget.Models;
-using AlneDex.Mvc.Marketplace.OpportunityBudget.Mocks;
-using Fenlalio.CommonLibrary.BusinessLogic.Commands.ReferenceData.Interactions;
-using AlneDex.BusinessItemLibrary.Service.Contracts.Query.Interactions;
-using AlneDex.Services.CommonBusiness.Contracts.Query.Interactions;
-using AlneDex.Services.Marketplace.Contracts.Query.Interactions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
-using Fenlalio.CommonLibrary.Common.Util;
 namespace AlneDex.DataSheetManager.DataSheet.Models.Generated
 {
 	/// <summary>

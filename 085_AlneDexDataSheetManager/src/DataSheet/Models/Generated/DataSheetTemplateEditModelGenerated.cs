@@ -1,11 +1,6 @@
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.Logging;
-using Fenlalio.CommonLibrary.Common.Resources;
-using Fenlalio.CommonLibrary.MvcLib.BaseModels;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.Services.Contracts.BaseClasses;
 
 namespace AlneDex.DataSheetManager.DataSheet.Models.Generated
 {

@@ -7,9 +7,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Web.Mvc;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ModelEntry;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ModelEntry.Binders;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.View;
 
 namespace AlneDex.DataSheetManager.DataSheet.Views.Generated
 {

@@ -26,6 +26,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
             return new CustomList<IMVCViewFlatTreeRowCreator>();
         }
 
+        /// <summary>The rows that come before this row (a header, a total line); none here.</summary>
+        public virtual CustomList<IMVCViewFlatTreeRowCreator> GetHeaderNodes(MVCViewFlatTreeRowData rowData)
+        {
+            return new CustomList<IMVCViewFlatTreeRowCreator>();
+        }
+
         public virtual void ConfigureRowPagingData(IMVCViewFlatTreePagingData paginationData)
         {
         }

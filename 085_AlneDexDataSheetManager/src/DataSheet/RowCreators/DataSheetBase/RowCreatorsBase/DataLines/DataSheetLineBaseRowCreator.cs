@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.Interfaces;
-using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.LinesModel;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
-using Fenlalio.CommonLibrary.MvcLib.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
@@ -18,8 +16,6 @@ using System.Web.Mvc;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.Base;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.DataSheetManager.DataSheet.Models;
-using AlneDex.Services.Marketplace.Contracts.DataSheet.Generated;
-using AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 
 namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.DataLines
@@ -38,15 +34,15 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
         /// <summary>
         /// The wrapper is static, so it is built once and shared by every row creator of this type.
         /// </summary>
-        private static Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper _editLine;
+        private static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper _editLine;
 		
-		public Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper EditLine 
+		public Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper EditLine 
 		{ 
 			get 
 			{
 				if (_editLine == null)
 				{
-					_editLine = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+					_editLine = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
 		            {
 		                ScreenCode = "BusinessLine.Tendering.FlatTreeRowCreators.EditLine",
 		                ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.MvcScreenControl,

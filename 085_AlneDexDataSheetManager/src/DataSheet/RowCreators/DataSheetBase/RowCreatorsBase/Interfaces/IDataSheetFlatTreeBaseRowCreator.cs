@@ -1,15 +1,11 @@
-using AlneDex.CommonBusiness.Marketplace.Models.DataSheet;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using System;
-using Fenlalio.CommonLibrary.Common.Utils.Attribute;
-using Fenlalio.CommonLibrary.Common.Utils.Behavior;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.UIElements.Containers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.Interfaces

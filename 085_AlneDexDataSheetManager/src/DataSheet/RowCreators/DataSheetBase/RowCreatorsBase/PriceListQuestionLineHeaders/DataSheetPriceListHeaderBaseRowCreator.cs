@@ -2,7 +2,6 @@ using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.Interfaces;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.LinesHeaderModel;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.LinesModel;
-using AlneDex.Mvc.Marketplace.CacheManager;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

@@ -1,4 +1,3 @@
-using AlneDex.BusinessItemLibrary.MVC.Headers;
 using System;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;

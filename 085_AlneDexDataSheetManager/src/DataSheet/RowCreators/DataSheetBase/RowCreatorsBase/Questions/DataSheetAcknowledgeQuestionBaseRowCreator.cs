@@ -1,17 +1,11 @@
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.Interfaces;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.QuestionsModel;
-using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.MenuModel;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using System;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ContextMenu;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Context;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using static Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.MVCViewFlatTreeControlSettings;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Models.MenuModels;
-using Fenlalio.Translator.Services.ServiceContracts;
 using AlneDex.DataSheetManager.DataSheet.Models;
 
 namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.Questions

@@ -3,7 +3,6 @@ using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using static Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.MVCViewFlatTreeControlSettings;
 
 namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.Questions
 {

@@ -2,32 +2,18 @@
 
 using System;
 using AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.DataSheetControllers.DataSheetDataLineItemsLIstControllers;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.Interfaces;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.QuestionsHeaderModel;
-using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.QuestionsIncludeModel;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.QuestionsModel;
-using AlneDex.DataSheetManager.DataSheet.ViewElements.Elements.DataSheetTenderingQuestionnaireLineItemsList;
-using AlneDex.DataSheetManager.DataSheet.ViewElements.Elements.DataSheetTenderingQuestionnaireLinksPanel;
-using AlneDex.Mvc.Marketplace.CacheManager;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
-using AlneDex.Mvc.Marketplace.Localization;
-using AlneDex.Mvc.Marketplace.ViewHelpers;
-using AlneDex.Mvc.Marketplace.ViewHelpers.ScreenHelpers;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
-using Fenlalio.CommonLibrary.BaseTypes.EnhancedObjectModel;
 using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.Utility;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Themes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.Translator.Client.Utility;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 #endregion

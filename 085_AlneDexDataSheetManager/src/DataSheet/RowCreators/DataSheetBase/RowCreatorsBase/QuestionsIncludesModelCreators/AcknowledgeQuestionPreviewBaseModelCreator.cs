@@ -96,5 +96,12 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
             }
             includeElement.IncludedController.OnAfterInitializeElements();
         }
+
+        protected virtual void InitIncludeModel(
+            MVCViewInclude<AcknowledgeQuestionSupplierController, AlneDex.DataSheetManager.TenderingSupport.Models.AcknowledgeQuestionSupplierModel, DataSheetManagerModel>
+                includeElement)
+        {
+            throw new NotImplementedException("InitIncludeModel");
+        }
     }
 }

@@ -87,5 +87,12 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
             }
             includeElement.IncludedController.OnAfterInitializeElements();
         }
+
+        protected virtual void InitIncludeModel(
+            MVCViewInclude<BidCodeQuestionSupplierController, AlneDex.DataSheetManager.TenderingSupport.Models.BidCodeQuestionSupplierModel, DataSheetManagerModel>
+                includeElement)
+        {
+            throw new NotImplementedException("InitIncludeModel");
+        }
     }
 }

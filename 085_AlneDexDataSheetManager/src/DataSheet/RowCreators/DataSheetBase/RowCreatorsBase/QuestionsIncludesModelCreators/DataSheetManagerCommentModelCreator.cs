@@ -13,36 +13,13 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.PairsCollections;
     using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
-    using Fenlalio.CommonLibrary.DocumentsManager.HtmlHelpers;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-    using Fenlalio.CommonLibrary.DocumentsManager.DataContracts.Common;
-    using Fenlalio.CommonLibrary.Common.DateManipulation;
-    using Fenlalio.CommonLibrary.Common.Json;
-    using Fenlalio.CommonLibrary.Services.Contracts.Filters;
-    using Fenlalio.CommonLibrary.Services.Contracts.Filters.Constraints;
-    using Fenlalio.CommonLibrary.Services.Contracts.Security;
-    using Fenlalio.CommonLibrary.Exceptions.Common;
-    using Fenlalio.CommonLibrary.Exceptions.DataValidation;
-    using Fenlalio.CommonLibrary.Exceptions.Translation;
-    using Fenlalio.CommonLibrary.Services.Contracts.Security.Exceptions;
-    using AlneDex.CommonBusiness.Services.Contracts.CommonExceptions;
-    using AlneDex.Services.Marketplace.Contracts.OrganizationManagement.Exceptions;
-    using Fenlalio.CommonLibrary.Exceptions.Translation.ExtendedExceptionPacks;
-    using Fenlalio.Translator.Services.Contracts.Exceptions;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.AnonymousPorts;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Services.Community.Contracts.Invitation.Exceptions;
-    using Fenlalio.ReferenceData.Services.Contracts.Exceptions;
     using Fenlalio.Translator.Services.Contracts;
     using AlneDex.Mvc.Community;
-    using AlneDex.Services.Marketplace.Contracts.OrganizationManagement;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.SpecificValue;
-    using Fenlalio.CommonLibrary.Common.Exceptions;
     using AlneDex.Archive.Client;
-    using AlneDex.Archive.Client.Model;
 
     /// <summary>
     /// A class that helps include DataSheetManagerComment

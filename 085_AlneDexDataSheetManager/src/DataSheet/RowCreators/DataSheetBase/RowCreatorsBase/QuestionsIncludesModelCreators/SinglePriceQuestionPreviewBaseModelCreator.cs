@@ -1,50 +1,19 @@
 using System;
 using System.Web.Mvc;
-using AlneDex.DataSheetManager.DataSheet.Models.Main;
 using AlneDex.DataSheetManager;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.DataSheetManager.TenderingSupport.Controllers;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 using AlneDex.DataSheetManager.DataSheet.RowCreators;
-using AlneDex.DataSheetManager.Constants;
-using AlneDex.DataSheetManager.Mvc;
-using AlneDex.DataSheetManager.DataSheet.Models.View;
-using AlneDex.DataSheetManager.TenderingSupport.Controllers.Questions.Numbers;
-using AlneDex.DataSheetManager.Enumerations;
 using AlneDex.DataSheetManager.DataSheet.Models;
-using AlneDex.DataSheetManager.DataSheet.Models.Commodities;
-using AlneDex.DataSheetManager.Enumerations.Tendering;
-using AlneDex.DataSheetManager.TenderingSupport.Constants;
-using AlneDex.DataSheetManager.DataSheet.Models.Questionnaire.Commodities;
-using AlneDex.DataSheetManager.DataSheet.Models.RowCreator.Commodities;
-using AlneDex.DataSheetManager.DataSheet.Models.Questionnaire.RowCreator.Commodities;
-using AlneDex.DataSheetManager.Enumerations.Tendering.MassAward;
 
-using AlneDex.DataSheetManager.DataSheet.ContractsItems.Models.QuestionnaireRowCreators;
-using AlneDex.DataSheetManager.RowCreator.Constants.Questions;
-using AlneDex.DataSheetManager.DataSheet.RowCreators.Questionnaire.Calculation;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Questions.Numbers;
 using MassAwardSupplierQuestionnaireController=
     AlneDex.DataSheetManager.TenderingSupport.Controllers.MassAwardSupplierQuestionnaireController;
 using System.Security.Cryptography;
-using AlneDex.DataSheetManager.DataSheet.Models.RowCreator.Questions.Common;
-using AlneDex.CommonBusiness.Mvc.Helpers.Rows;
-using AlneDex.CommonBusiness.Mvc.Rows;
-using AlneDex.DataSheetManager.DataSheet.SpendAnalysis;
-using AlneDex.DataSheetManager.DataSheet.SpendAnalysis.Rows;
-using AlneDex.DataSheetManager.DataSheet.ContractsItems.Models.BuyerSide;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Calculations;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Questions.Common;
-using AlneDex.DataSheetManager.TenderingSupport.Models.Supplier;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.DateTimeKeyLocator;
-using Fenlalio.CommonLibrary.Data.Helpers.Int.Time;
-using AlneDex.ReferenceData.Mvc.Client.Models;
-using AlneDex.CommonBusiness.Mvc.Client.Models.Lov;
-using AlneDex.ReferenceData.Mvc.Client.Includes.Supplier;
 // ReSharper disable RedundantOverridenMember
 // ReSharper disable RedundantNameQualifier
 // ReSharper disable RedundantCast

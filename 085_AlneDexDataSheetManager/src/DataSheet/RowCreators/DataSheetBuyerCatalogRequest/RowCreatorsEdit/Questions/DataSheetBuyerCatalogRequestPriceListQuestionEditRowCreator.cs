@@ -1,24 +1,18 @@
-using AlneDex.DataSheetManager.DataSheet.Resources;
 using AlneDex.DataSheetManager.DataSheet.Controllers;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsEdit.Questions;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBuyerRequest.RowCreatorsEdit.Questions;
-using AlneDex.DataSheetManager.DataSheet.Views.DataSheetBase;
-using AlneDex.DataSheetManager.TenderingSupport.MessageParameters;
 using AlneDex.Mvc.Marketplace.Helpers;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using System;
-using Fenlalio.CommonLibrary.MvcLib.RouteManagement;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Common;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBuyerCatalogRequest.RowCreatorsEdit.Questions
 {

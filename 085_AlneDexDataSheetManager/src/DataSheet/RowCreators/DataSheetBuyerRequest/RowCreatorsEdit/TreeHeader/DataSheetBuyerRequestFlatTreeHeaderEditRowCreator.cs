@@ -1,9 +1,7 @@
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.TreeHeader;
-using AlneDex.DataSheetManager.DataSheet.Views.DataSheetBase;
 using System;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBuyerRequest.RowCreatorsEdit.TreeHeader
 {

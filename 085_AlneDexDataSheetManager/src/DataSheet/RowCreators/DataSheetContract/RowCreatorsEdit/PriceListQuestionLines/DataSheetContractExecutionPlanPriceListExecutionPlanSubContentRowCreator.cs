@@ -11,6 +11,7 @@ using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsEdit.PriceListQuestionLines;
+using AlneDex.Services.Community.Contracts.Tendering;
 
 namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetContract.RowCreatorsEdit.PriceListQuestionLines
 {
@@ -183,7 +184,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetContract.RowCr
             MVCViewLink link = new MVCViewLink(null)
             {
                 Controller = optionsCell.Controller,
-                Text = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                 {
                     ScreenCode = "BusinessLine.Tendering.TenderingMessages.FlatTreeRowCreatorsCancelPlan",
                     ScopeCode = SentenceTypeDataContract.Message,
@@ -222,7 +223,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetContract.RowCr
             MVCViewLink link = new MVCViewLink(null)
             {
                 Controller = optionsCell.Controller,
-                Text = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                 {
                     ScreenCode = "BusinessLine.Tendering.TenderingMessages.FlatTreeRowCreatorsViewPlan",
                     ScopeCode = SentenceTypeDataContract.Message,
@@ -285,7 +286,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetContract.RowCr
             MVCViewLink link = new MVCViewLink(null)
             {
                 Controller = optionsCell.Controller,
-                Text = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper
+                Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
                 {
                     ScreenCode = "BusinessLine.Tendering.TenderingMessages.FlatTreeRowCreatorsConfirmPlan",
                     ScopeCode = SentenceTypeDataContract.Message,

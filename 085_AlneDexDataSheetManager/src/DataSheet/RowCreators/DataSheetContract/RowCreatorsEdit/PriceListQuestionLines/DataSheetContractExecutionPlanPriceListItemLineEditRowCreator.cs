@@ -1,11 +1,9 @@
 using System;
 using System.Globalization;
 using System.Web.UI.WebControls;
-using AlneDex.DataSheetManager.DataSheet.ModelCreatorFilter;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsEdit.PriceListQuestionLines;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetContract.RowCreatorsEdit.QuestionsHeaders;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.LinesModel;
-using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.LinesModel.ExecutionPlan;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Caching;
@@ -20,6 +18,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.Translator.Services.Contracts.Core;
+using AlneDex.Services.Community.Contracts.Tendering;
 
 namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetContract.RowCreatorsEdit.PriceListQuestionLines
 {

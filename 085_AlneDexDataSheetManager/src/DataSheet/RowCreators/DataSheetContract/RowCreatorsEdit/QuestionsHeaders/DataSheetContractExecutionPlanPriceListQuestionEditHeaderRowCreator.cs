@@ -1,27 +1,16 @@
-using AlneDex.BusinessItemLibrary.UIObjects;
-using AlneDex.Mvc.Marketplace.Controllers.Sys;
 using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsEdit.QuestionsHeaders;
-using AlneDex.Mvc.Marketplace.Models.Shared.ControlModels.Sorter;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using AlneDex.BusinessItemLibrary.MVC;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Mvc.Marketplace.Helpers;
-using AlneDex.Services.Community.Contracts.UserManagement;
-using AlneDex.BusinessItemLibrary.MVC.PropertyTypes;
 using static AlneDex.Mvc.Marketplace.Helpers.MarketplaceSentences;
-using AlneDex.Mvc.Marketplace.Controllers.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.HttpExecutionContext;
-using AlneDex.Mvc.Marketplace.Models.Shared.ControlModels.Search.Filters.Filter;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.TimeFilter;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TimeFilter;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Calendar;
 
 namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetContract.RowCreatorsEdit.QuestionsHeaders
 {

@@ -1,20 +1,15 @@
-using AlneDex.BusinessItemLibrary.UIObjects;
-using AlneDex.Mvc.Marketplace.Controllers.Sys;
 using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsEdit.Sections;
-using AlneDex.Mvc.Marketplace.Models.Shared.ControlModels.Sorter;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using AlneDex.BusinessItemLibrary.MVC;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Mvc.Marketplace.Helpers;
-using AlneDex.Services.Community.Contracts.UserManagement;
-using AlneDex.BusinessItemLibrary.MVC.PropertyTypes;
 using static AlneDex.Mvc.Marketplace.Helpers.MarketplaceSentences;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 

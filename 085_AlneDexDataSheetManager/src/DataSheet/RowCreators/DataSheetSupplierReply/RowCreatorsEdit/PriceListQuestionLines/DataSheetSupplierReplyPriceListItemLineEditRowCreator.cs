@@ -1,21 +1,15 @@
 using AlneDex.DataSheetManager.DataSheet.Controllers;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsEdit.PriceListQuestionLines;
-using AlneDex.DataSheetManager.DataSheet.Views.DataSheetBase;
 using AlneDex.Mvc.Marketplace.Helpers;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using System;
-using Fenlalio.CommonLibrary.MvcLib.RouteManagement;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Common;
-using Fenlalio.CommonLibrary.SharedTypes;
-using Fenlalio.CommonLibrary.MvcLib.Theme;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetSupplierReply.RowCreatorsEdit.PriceListQuestionLines
 {
