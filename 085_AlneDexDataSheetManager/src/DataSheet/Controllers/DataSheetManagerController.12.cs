@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web.Mvc;
 using Mkp = AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using Dk = AlneDex.Mvc.Marketplace.DataKnowledge.Models;
 using Cmmn = Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib;
@@ -13,11 +12,6 @@ using  AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Msg = AlneDex.Mvc.Marketplace.Helpers.MarketplaceSentences;
 using FlatTree = Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using BPSNodeModel = AlneDex.Mvc.Marketplace.TenderingSupport.Models.BusinessItemProductSearchNodeModel;
-using PSPBaseSearchParameters = AlneDex.Services.Marketplace.Contracts.TenderingSupport.BusinessItemProductMatrixSearchParameterBaseDataContract;
-using PSPSNodeModel = AlneDex.Mvc.Marketplace.TenderingSupport.Models.BusinessItemProductMatrixSearchNodeModel;
-using BPSNode = Fenlalio.CommonLibrary.MvcLib.ViewElements.Trees.MVCViewSyncTreeNodeKey<AlneDex.Mvc.Marketplace.TenderingSupport.Models.BusinessItemProductSearchNodeModel>;
-using PSPSNode = Fenlalio.CommonLibrary.MvcLib.ViewElements.Trees.MVCViewSyncTreeNodeKey<AlneDex.Mvc.Marketplace.TenderingSupport.Models.BusinessItemProductMatrixSearchNodeModel>;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
@@ -27,10 +21,7 @@ using System.IO;
 using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 
-using Permissions = AlneDex.Services.Marketplace.Contracts.TenderingSupport.DataSheetPermissions;
-using TenderingPermissions = AlneDex.Services.Marketplace.Contracts.TenderingSupport.TenderingSupportPermission;
 
-using Spreadsheet = Fenlalio.CommonLibrary.MvcBase.Documents.Models.Spreadsheet;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 

@@ -15,7 +15,6 @@ using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Controllers;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Mvc.Marketplace;
-using dt = AlneDex.DataSheetManager.DataSheet.Views.ResourceTableIdentifiers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;

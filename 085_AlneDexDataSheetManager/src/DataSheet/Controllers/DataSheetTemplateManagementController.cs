@@ -7,7 +7,6 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.ReferenceData.Services.Contracts;
     using global::AlneDex.DataSheetManager.DataSheet.Models;
-    using global::AlneDex.DataSheetManager.DataSheet.Controllers.Contracts;
     using global::AlneDex.Services.Marketplace.Contracts.DataSheet;
     using global::AlneDex.DataSheetManager.DataSheet.Controllers.Generated;
     

@@ -7,8 +7,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using DataSheet = AlneDex.DataSheetManager.DataSheet.Models;
-using DataSheetValidator = AlneDex.DataSheetManager.Business.Validators;
-using FenlalioDomain = Fenlalio.CommonLibrary.MvcLib.Domain;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 

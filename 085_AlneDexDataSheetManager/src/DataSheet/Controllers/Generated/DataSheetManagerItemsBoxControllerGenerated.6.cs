@@ -18,7 +18,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 using Fenlalio.ReferenceData.Services.Contracts;
 using Rq = global::Fenlalio.ReferenceData.Services.Contracts;
-using Sq = global::Fenlalio.ReferenceData.Services.Contracts.ReferenceData;
 
 using Fenlalio.Translator.Services.Contracts;
 using Tq = global::Fenlalio.Translator.Services.Contracts;
@@ -29,17 +28,12 @@ using AlneDex.Services.Community.Contracts;
 using AlneDex.Mvc.Marketplace.Common;
 using AlneDex.Mvc.Marketplace.TenderingSupport;
 using Mp = global::AlneDex.Mvc.Marketplace.Common;
-using Ce = global::AlneDex.Mvc.Marketplace.General;
 using Rp = global::AlneDex.Mvc.Marketplace.TenderingSupport;
-using Mr = global::AlneDex.Mvc.Marketplace.Accounting.ReferenceData;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
 using Mq = global::AlneDex.Services.Marketplace.Contracts;
 
-using Bq = global::AlneDex.BusinessItemLibrary.Services.Contracts;
-using Df = global::AlneDex.BusinessItemLibrary.Services.Contracts.DataStructures;
-using Dsq = global::AlneDex.BusinessItemLibrary.Services.Contracts.Queries;
 
 using AlneDex.BLTemplate.Mvc;
 using AlneDex.BLTemplate.Services.Contracts;

@@ -7,7 +7,6 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
     using System.Web;    
     using AlneDex.Mvc.Marketplace;
 	using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-	using MvcLibTemplateManager = Fenlalio.CommonLibrary.MvcLib.Helpers.TemplateManager;
 	using Fenlalio.CommonLibrary.Messages;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;

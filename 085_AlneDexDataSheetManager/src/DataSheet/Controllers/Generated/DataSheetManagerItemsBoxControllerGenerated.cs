@@ -22,16 +22,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using TreeModelBase = Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using CommonLibResources = Fenlalio.CommonLibrary.Resources.Contracts.Resources;
 
-using CommonController = AlneDex.Mvc.Community.Controllers;
 
-using CommonModel = AlneDex.CommonBusiness.MVC.Model;
 
-using BusinessLineModel = AlneDex.BusinessItemLibrary.MVC.BusinessLineModel;
-using BLTemplateResources = AlneDex.BLTemplate.Resources.Contracts.Resources;
 
-using VisibilityHelper = Fenlalio.CommonLibrary.Common.Helpers.VisibilityHelper;
 
 
 using DataSheetModel = AlneDex.DataSheetManager.DataSheet.Models.DataSheetManagerItemsBoxModel;

@@ -119,7 +119,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated {
                     Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper helpText = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Offer Name");
                     // The English text "Offer Name" serves as the help text, title and visible
                     // text. The sentence code is what allows that text to be translated.
-                    _spnOfferNameGen = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(sentenceCode: "BusinessLine.DataSheet.DataSheetOfferSelection.spnOfferNameGen")
+                    _spnOfferNameGen = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("BusinessLine.DataSheet.DataSheetOfferSelection.spnOfferNameGen")
                     {
                         Controller = this,Id = "spnOfferNameGen",ParentElement = _trOfferNameRowTdOfferNameLabelCell,HelpText = helpText,Title = helpText,Text = helpText
                     };
@@ -194,7 +194,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated {
                     // The Value is read from Model.OfferName once, when the element is built,
                     // while ValueNode keeps a delegate that reads the property again each time it
                     // is called. The Model must therefore be set before this method runs.
-                    _txtOfferNameTextValue = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox(sentenceCode: "BusinessLine.DataSheet.DataSheetOfferSelection.txtOfferNameTextValue") 
+                    _txtOfferNameTextValue = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox("BusinessLine.DataSheet.DataSheetOfferSelection.txtOfferNameTextValue") 
                     {
                         Controller = this,Id = "txtOfferNameTextValue",Name = "txtOfferNameTextValue",ValueNode = () => this.Model.OfferName,ParentElement = _trOfferNameRowTdOfferNameTypeCell,HelpText = helpText,Title = helpText,Value = this.Model.OfferName
                     };
@@ -403,7 +403,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated {
                     Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper helpText = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Search");
                     // The sentence code "btnSearch" lets the caption "Search" be translated, and
                     // the same wrapper also serves as the tooltip.
-                    _btnSearch = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton(sentenceCode: "BusinessLine.DataSheet.DataSheetOfferSelection.btnSearch")
+                    _btnSearch = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton("BusinessLine.DataSheet.DataSheetOfferSelection.btnSearch")
                     {
                         Controller = this,Id = "btnSearch",CssClass = "btn btn-sm btn-main",ParentElement = _trButtonFilterRowTdButtonCellDivButtons,HelpText = helpText,Title = helpText,Text = helpText
                     };
@@ -515,7 +515,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated {
                 #region fds_offerSelection_area_p2_gen declaration
                 {
                     Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper helpText = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Offers Selection");
-                    _fdsOfferSelectionAreaP2Gen = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet(sentenceCode: "BusinessLine.DataSheet.DataSheetOfferSelection.fdsOfferSelectionAreaP2Gen")
+                    _fdsOfferSelectionAreaP2Gen = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet("BusinessLine.DataSheet.DataSheetOfferSelection.fdsOfferSelectionAreaP2Gen")
                     {
                         Controller = this,Id = "fdsOfferSelectionAreaP2Gen",ParentElement = _trOfferSelectionGridTdCatalogSelectionCell,HelpText = helpText,Title = helpText,Legend = helpText
                     };

@@ -128,6 +128,15 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
             return OffersFilterGoToPageInternal(startIdx, endIdx, pageNumber);
         }
 
+        /// <summary>
+        /// By default paging is not handled and returns an empty response. Derived controllers
+        /// override this to show the page.
+        /// </summary>
+        protected virtual ActionResult OffersFilterGoToPageInternal(int startIdx, int endIdx, int pageNumber)
+        {
+            return new EmptyResult();
+        }
+
         [AcceptVerbs(HttpVerbs.Get)]
         public ActionResult OffersFilterOrderBy(string columnId, string sort, string grdOffersFilterSelection)
         {

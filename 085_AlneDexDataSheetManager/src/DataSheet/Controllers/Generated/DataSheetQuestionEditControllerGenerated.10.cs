@@ -13,7 +13,6 @@ using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.ReferenceData.Mvc.Client;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.Mvc.Marketplace;
-using ParticipantContracts = AlneDex.Services.Community.Contracts.Participant;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Archive.Client;

@@ -19,11 +19,8 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using global::AlneDex.DataSheetManager.DataSheet.Collections;
     using global::AlneDex.DataSheetManager.DataSheet.Models;
-    using global::AlneDex.DataSheetManager.DataSheet.Models.Collections;
     using global::AlneDex.DataSheetManager.DataSheet.Controllers;
-    using global::AlneDex.DataSheetManager.DataSheet.Controllers.Contracts;
     
     
     /// <summary>

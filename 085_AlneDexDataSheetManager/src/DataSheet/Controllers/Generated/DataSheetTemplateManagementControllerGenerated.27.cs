@@ -6,36 +6,20 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 	using System.Web;
 	using System.Web.Mvc;
 
-	using global::Fenlalio.CommonLibrary.Common.Constants;
-	using global::Fenlalio.CommonLibrary.Common.Context;
-	using global::Fenlalio.CommonLibrary.Common.Exceptions;
-	using global::Fenlalio.CommonLibrary.Common.TreeModel;
-	using global::Fenlalio.CommonLibrary.Common.TypeBinding;
-	using global::Fenlalio.CommonLibrary.DataCommon.Constants;
-	using global::Fenlalio.CommonLibrary.DataCommon.DataContracts;
-	using global::Fenlalio.CommonLibrary.MvcBase.Binding;
-	using global::Fenlalio.CommonLibrary.MvcBase.Common.DataContracts;
-	using global::Fenlalio.CommonLibrary.MvcBase.Common.DataContracts.Constants;
 	using global::Fenlalio.CommonLibrary.MvcBase.Common.Models;
 	using global::Fenlalio.CommonLibrary.MvcBase.Controllers;
-	using global::Fenlalio.CommonLibrary.MvcBase.Querybuilder.DataContracts;
 	using global::Fenlalio.CommonLibrary.MvcLib;
 	using global::Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using global::Fenlalio.CommonLibrary.MvcLib.Helpers;
-	using global::Fenlalio.CommonLibrary.MvcLib.Helpers.Constants;
 	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-	using global::Fenlalio.ReferenceData.Common.DataContracts;
-	using global::Fenlalio.ReferenceData.Mvc.Helpers.ViewSections;
 	using global::Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 
 	using global::AlneDex.Mvc.Marketplace.DataSheet.Models;
-	using global::AlneDex.Archive.Client.Models;
 
 	using global::AlneDex.BLTemplate.Services.Contracts.DataSheet;
 	using global::AlneDex.DataSheetManager.DataSheet.Models;
-	using global::Fenlalio.CommonLibrary.Common.CriteriaRelatedClasses;
 	
 	public abstract partial class DataSheetTemplateManagementControllerGenerated : AlneDexMVCManagementControllerBase<DataSheetTemplateManagementModel>
 	{

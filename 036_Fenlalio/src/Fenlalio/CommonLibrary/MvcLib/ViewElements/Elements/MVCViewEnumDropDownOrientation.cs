@@ -25,6 +25,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Bellow = Down,
         Downwards = Down,
         Vertical = Down,
+        DOWN = Down,
         // A list that opens above its select.
         Up = Top,
         TopLeft = Top,
