@@ -7,7 +7,6 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated {
     using Fenlalio.ReferenceData.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using PagedList;
     using AlneDex.DataSheetManager.TenderingSupport.Models;
     using AlneDex.DataSheetManager.TenderingSupport.Controllers;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;

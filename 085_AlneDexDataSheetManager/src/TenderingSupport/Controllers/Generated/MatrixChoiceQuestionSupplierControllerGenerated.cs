@@ -6,26 +6,14 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Ajax;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Documents;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Html;
-using Fenlalio.CommonLibrary.MvcLib.ModelBuilders;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grids;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grids.Utils;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Utils;
-using Fenlalio.CommonLibrary.Paging;
-using Fenlalio.CommonLibrary.Resources;
 
 using AlneDex.Mvc;
-using AlneDex.Mvc.Marketplace.Common.Controllers;
-using AlneDex.Mvc.Marketplace.Common.Helpers;
 using AlneDex.Mvc.Marketplace.Common.Models;
 
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;

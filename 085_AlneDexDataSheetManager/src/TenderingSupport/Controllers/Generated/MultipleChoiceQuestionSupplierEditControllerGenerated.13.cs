@@ -4,7 +4,6 @@ using System.Web;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Dates;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -13,22 +12,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.Templates;
-using Fenlalio.CommonLibrary.TypeExtensions;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.CommonLibrary.Widgets;
-using Fenlalio.Translator.Services.Contracts.TranslatorLibraryService;
-using AlneDex.Archive.Client.ArchiveApplicationService;
-using AlneDex.CommonBusiness.Services.Contracts.CommonBusinessLibraryService;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
-using AlneDex.Mvc.Marketplace.BusinessLine.Exceptions;
-using AlneDex.Mvc.Marketplace.BusinessLine.Helpers;
-using AlneDex.Mvc.Marketplace.Common.Helpers;
-using AlneDex.Mvc.Marketplace.DocumentManagement.Helpers;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
-using AlneDex.Services.Marketplace.Contracts.BusinessLineService.DataContracts;
-using AlneDex.Services.Marketplace.Contracts.TenderingSupportService.DataContracts;
-using AlneDex.ReferenceData.Mvc.Client.ReferenceDataService;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {

@@ -1,15 +1,10 @@
 using AlneDex.DataSheetManager.TenderingSupport.Controllers;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
-using AlneDex.DataTemplate.TenderingSupport.Services;
-using AlneDex.DataTemplate.TenderingSupport.Services.Contracts;
-using AlneDex.DataTemplate.TenderingSupport.Services.Contracts.Client;
-using AlneDex.DataTemplate.TenderingSupport.Services.Contracts.Host;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using System;
 using System.Collections.Generic;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -18,7 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.ReferenceData.Services.Contracts;
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {        

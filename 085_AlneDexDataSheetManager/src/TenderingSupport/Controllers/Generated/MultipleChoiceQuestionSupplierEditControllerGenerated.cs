@@ -1,23 +1,16 @@
 using System.Collections.Generic;
 using System.Diagnostics;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DataContext;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Breadcrumb;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Forms;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 using FenlalioReferenceData = Fenlalio.ReferenceData;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Breadcrumb.BreadcrumbElements;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
@@ -27,21 +20,9 @@ using Unit = System.Web.UI.WebControls.Unit;
 using System.Web.UI;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.Mvc.Community.Common.Models.PartyRelationshipModels;
-using AlneDex.Mvc.Community.ViewElements.Widget;
-using AlneDex.Mvc.Marketplace.Services.Contracts.DataSheetWorkFlow;
 using AlneDex.BLTemplate.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.DataSheetManager.Common.Constants;
-using AlneDex.DataSheetManager.TenderingSupport.Models.ServiceModels.QuestionsConfigureControllerViewModels;
-using Fenlalio.CommonLibrary.MvcLib.Html.Helpers;
-using AlneDex.CommonBusiness.Mvc.Models.Vendor.Indicators;
-using AlneDex.Mvc.Marketplace.BL.TenderingSupport.Models;
-using AlneDex.Mvc.Marketplace.BL.TenderingSupport.Controllers.Configure.Services;
-using AlneDex.CommonBusiness.Services.Contracts.Common.Models;
-using Fenlalio.ReferenceData.ReferenceDataEntities;
-using AlneDex.CommonBusiness.Services.Contracts.Community.Models.Supplier;
 
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {

@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewData.Tables;
 using CommonBusinessMVC = AlneDex.CommonBusiness.Mvc;
 using CommunityMVC = AlneDex.Mvc.Community;
 

@@ -32,7 +32,6 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 	using System;
 	using System.Web.Routing;
 	using Helper = AlneDex.DataSheetManager.TenderingSupport.Models.Helper;
-	using BaseHelper = AlneDex.DataSheetManager.TenderingSupport.Models.Base.Helper;
 	using System.Web.UI;
 	
 	#region Controller

@@ -6,19 +6,15 @@ using System.Web.Mvc;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Ui;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewStructures;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rendering;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using AlneDex.DataSheetManager.TenderingSupport.ViewActions;
 
 #endregion
 

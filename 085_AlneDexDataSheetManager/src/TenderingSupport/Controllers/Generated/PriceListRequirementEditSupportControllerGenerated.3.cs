@@ -11,28 +11,15 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 	using global::AlneDex.DataSheetManager.TenderingSupport.Models;
 	using global::AlneDex.CommonBusiness.Mvc;
 	using global::AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-	using global::Fenlalio.CommonLibrary.Mvc;
 	using global::Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using global::AlneDex.Services.Marketplace.Contracts.TenderingSupport;
-	using global::AlneDex.BLTemplate.Services.Contracts.Models.BLSupport;
-	using global::Fenlalio.CommonLibrary.MvcLib.ViewControls;
 	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using global::Fenlalio.CommonLibrary.MvcLib.ContextualActions;
 	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using global::Fenlalio.CommonLibrary.Helpers;
 	using global::Fenlalio.CommonLibrary.Collections;
 	using global::AlneDex.Mvc.Marketplace.TenderingSupport;
-	using global::AlneDex.CommonBusiness.Mvc.Models.DocumentManager;
-	using global::AlneDex.Services.Marketplace.Contracts.TenderingSupport.PriceListRepository;
 	using global::Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using global::AlneDex.CommonBusiness.Services.Contracts.DataContracts.Enums;
-	using global::Fenlalio.ReferenceData.Mvc.Extensions;
-	using global::AlneDex.Mvc.Community.Models.MPNegotiation;
-	using global::AlneDex.CommonBusiness.Mvc.Models.Tenders;
-	using global::AlneDex.Mvc.Marketplace.Models.TenderingSupport;
-	using global::AlneDex.Services.Community.Contracts.DataContracts;
-	using global::Fenlalio.ReferenceData.Mvc.Relations;
 	using global::AlneDex.Services.Marketplace.Contracts;
 	
 	#endregion
