@@ -24,6 +24,9 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
 
         public StringValueNode LastChildLine { get; set; }
 
+        /// <summary>The question the outline holds (none for a section).</summary>
+        public IQuestionModelValueNode Question { get; set; }
+
         /// <summary>The key the outline is kept under in the screen's model storage.</summary>
         public string GetModelKey()
         {
