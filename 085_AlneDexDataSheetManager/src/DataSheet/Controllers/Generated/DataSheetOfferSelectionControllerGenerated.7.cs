@@ -4,34 +4,18 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.ReferenceData.Services.Contracts.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.SOA.DataContracts;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Translator;
-using Fenlalio.ReferenceData.Mvc.Client;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Support;
-using Fenlalio.CommonLibrary.SOA.DataContracts.Filter;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
-using AlneDex.Mvc.Community.Common.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Modifier;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Sort;
-using Fenlalio.CommonLibrary.MvcLib.Metadata;
-using AlneDex.Services.Marketplace.Contracts.Generated;
 using AlneDex.Mvc.Marketplace.Catalogs.Models;
-using AlneDex.BLTemplate.Services.Contracts.Marketplace.OfferManagement.Misc;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.Archive;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using Fenlalio.ReferenceData.Services.Contracts;
@@ -142,6 +126,15 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 
 
             return OffersFilterGoToPageInternal(startIdx, endIdx, pageNumber);
+        }
+
+        /// <summary>
+        /// By default paging is not handled and returns an empty response. Derived controllers
+        /// override this to show the page.
+        /// </summary>
+        protected virtual ActionResult OffersFilterGoToPageInternal(int startIdx, int endIdx, int pageNumber)
+        {
+            return new EmptyResult();
         }
 
         [AcceptVerbs(HttpVerbs.Get)]
