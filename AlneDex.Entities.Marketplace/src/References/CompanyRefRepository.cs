@@ -29,6 +29,17 @@ namespace AlneDex.Entities.Marketplace.References
         }
     
 
+        /// <summary>
+        /// The name of the company with this code and whether it is active
+        /// ([dbo].[CompanyRefGetCompanyNameAndActivationStateByCode]), or null.
+        /// </summary>
+        public GetCompanyNameAndActivationStateByCodeQueryResultSet GetCompanyNameAndActivationStateByCode(string companyCode)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("CompanyCode", DbType.String, companyCode);
+            return GetCustom<GetCompanyNameAndActivationStateByCodeQueryResultSet>(parameters, "[dbo].[CompanyRefGetCompanyNameAndActivationStateByCode]", false);
+        }
+
         /// <summary>The VAT number of the company with this code ([dbo].[CompanyRefGetVATByCode]), or null.</summary>
         public GetCompanyVATByCodeQueryResultSet GetCompanyVATByCode(string companyCode)
         {

@@ -13,5 +13,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private DateTime? _OpeningDateTime;
         public virtual DateTime? OpeningDateTime { get { return _OpeningDateTime; } set { SetValue(ref _OpeningDateTime, value); } }
+        private string _Comments;
+        public virtual string Comments { get { return _Comments; } set { SetValue(ref _Comments, value); } }
     }
 }

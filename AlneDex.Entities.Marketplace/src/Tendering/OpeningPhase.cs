@@ -1,4 +1,5 @@
 using System;
+using AlneDex.Entities.Marketplace.References;
 
 namespace AlneDex.Entities.Marketplace.Tendering
 {
@@ -8,5 +9,17 @@ namespace AlneDex.Entities.Marketplace.Tendering
     [Serializable]
     public class OpeningPhase : OpeningPhaseGenerated
     {
+        /// <summary>
+        /// Records an opening of the phase by that user, now, with the user's comments.
+        /// </summary>
+        public void AddOpeningDetail(string comments, UserRef user)
+        {
+            EffectiveOpeningDetails.Add(new OpeningDetail
+            {
+                UserCode = user != null ? user.Code : null,
+                OpeningDateTime = DateTime.UtcNow,
+                Comments = comments
+            });
+        }
     }
 }

@@ -7,7 +7,7 @@ namespace Fenlalio.CommonLibrary.Entities.Alerts
     /// event box, with the alert groups it is sent to.
     /// </summary>
     [Serializable]
-    public class AlertEventSubscription : BaseEntity
+    public class AlertEventSubscription : AlertEventSubscriptionGenerated
     {
         public string OwnerCode { get; set; }
 

@@ -9,5 +9,8 @@ namespace Fenlalio.CommonLibrary.Entities.Alerts
     public class AlertEventSubscriptionDestination : BaseEntity
     {
         public string AlertGroupUniqueIdentifier { get; set; }
+
+        /// <summary>The subscription the destination belongs to.</summary>
+        public long? AlertEventSubscriptionSubscriptionDestinationsId { get; set; }
     }
 }

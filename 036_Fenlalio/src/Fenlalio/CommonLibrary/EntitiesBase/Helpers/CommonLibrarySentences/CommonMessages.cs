@@ -12,5 +12,7 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers.CommonLibrarySentences
         public static string SendEmailSubject_DefaultValue = "Sample e-mail";
         public static string ContentErrorMessage = "CommonLibrary.CommonMessages.ContentErrorMessage";
         public static string ContentErrorMessage_DefaultValue = "The content could not be shown.";
+        public static string ErrorPageErrorCodeGeneral = "CommonLibrary.CommonMessages.ErrorPageErrorCodeGeneral";
+        public static string ErrorPageErrorCodeGeneral_DefaultValue = "An error occurred.";
     }
 }

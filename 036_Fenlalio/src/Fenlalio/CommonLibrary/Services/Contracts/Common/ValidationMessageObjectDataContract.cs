@@ -8,5 +8,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     [Serializable]
     public class ValidationMessageObjectDataContract : EntityDataContract
     {
+        /// <summary>The text of the validation message.</summary>
+        [DataMember]
+        public string MessageText { get; set; }
     }
 }
