@@ -46,5 +46,32 @@ namespace AlneDex.Entities.Marketplace.DataSheet
             }
             return informations;
         }
+
+        /// <summary>
+        /// Gives each outline of the sheet that holds a business item the item's question, read on the
+        /// buyer's side (without the answer members) or on the supplier's side.
+        /// </summary>
+        internal static void ConvertItemsToQuestions(IDataSheet dataSheet, bool buyerSide)
+        {
+            foreach (BusinessItemOutline outline in GetOutlines(dataSheet).Where(o => o.BusinessItem != null))
+                outline.Question = buyerSide ? outline.BusinessItem.ConvertToQuestionBuyerSide() : outline.BusinessItem.ConvertToQuestionSupplierSide();
+        }
+
+        /// <summary>
+        /// Writes each outline's question back into its business item, on the buyer's side or on the
+        /// supplier's side (the side it was read on).
+        /// </summary>
+        internal static void ConvertQuestionsToItems(IDataSheet dataSheet, bool buyerSide)
+        {
+            foreach (BusinessItemOutline outline in GetOutlines(dataSheet).Where(o => o.Question != null))
+                outline.BusinessItem = buyerSide ? Helpers.PimHelper.ConvertFromQuestionBuyerSide(outline.Question) : Helpers.PimHelper.ConvertFromQuestionSupplierSide(outline.Question);
+        }
+
+        private static IEnumerable<BusinessItemOutline> GetOutlines(IDataSheet dataSheet)
+        {
+            if (dataSheet == null || dataSheet.DataSheetDivisions == null)
+                return Enumerable.Empty<BusinessItemOutline>();
+            return dataSheet.DataSheetDivisions.Where(d => d.Outlines != null).SelectMany(d => d.Outlines);
+        }
     }
 }

@@ -26,5 +26,17 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private int? _TotalPriceListQuestions;
         public virtual int? TotalPriceListQuestions { get { return _TotalPriceListQuestions; } set { SetValue(ref _TotalPriceListQuestions, value); } }
+
+        /// <summary>Reads the questions of the sheet's business items, on the supplier's side.</summary>
+        public void ConvertItemsToQuestions()
+        {
+            AlneDex.Entities.Marketplace.DataSheet.IDataSheetHelper.ConvertItemsToQuestions(this, false);
+        }
+
+        /// <summary>Writes the sheet's questions back into their business items, on the supplier's side.</summary>
+        public void ConvertQuestionsToItems()
+        {
+            AlneDex.Entities.Marketplace.DataSheet.IDataSheetHelper.ConvertQuestionsToItems(this, false);
+        }
     }
 }

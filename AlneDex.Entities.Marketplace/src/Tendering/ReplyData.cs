@@ -28,5 +28,17 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual int? TotalQuestions { get { return _TotalQuestions; } set { SetValue(ref _TotalQuestions, value); } }
         private int? _TotalPriceListQuestions;
         public virtual int? TotalPriceListQuestions { get { return _TotalPriceListQuestions; } set { SetValue(ref _TotalPriceListQuestions, value); } }
+
+        /// <summary>Reads the questions of the sheet's business items, on the supplier's side.</summary>
+        public void ConvertItemsToQuestions()
+        {
+            AlneDex.Entities.Marketplace.DataSheet.IDataSheetHelper.ConvertItemsToQuestions(this, false);
+        }
+
+        /// <summary>Writes the sheet's questions back into their business items, on the supplier's side.</summary>
+        public void ConvertQuestionsToItems()
+        {
+            AlneDex.Entities.Marketplace.DataSheet.IDataSheetHelper.ConvertQuestionsToItems(this, false);
+        }
     }
 }
