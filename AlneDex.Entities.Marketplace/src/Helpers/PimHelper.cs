@@ -11,6 +11,18 @@ namespace AlneDex.Entities.Marketplace.Helpers
             return QuestionConverter.QuestionClassNamed(questionType.ToString());
         }
 
+        /// <summary>The business item's question as the buyer reads it (without the answers).</summary>
+        public static IQuestion ConvertToQuestionBuyerSide(BusinessItem item)
+        {
+            return item.ConvertToQuestionBuyerSide();
+        }
+
+        /// <summary>The business item's question as the supplier reads it, answers included.</summary>
+        public static IQuestion ConvertToQuestionSupplierSide(BusinessItem item)
+        {
+            return item.ConvertToQuestionSupplierSide();
+        }
+
         /// <summary>The question's business item as the buyer writes it (the answers stay as stored).</summary>
         public static BusinessItem ConvertFromQuestionBuyerSide(IQuestion question)
         {

@@ -23,6 +23,9 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual bool IsSigned { get { return _IsSigned; } set { SetValue(ref _IsSigned, value); } }
         private string _Label;
         public virtual string Label { get { return _Label; } set { SetValue(ref _Label, value); } }
+        private string _InternalName;
+        /// <summary>The envelope's name without special characters, taken from its label.</summary>
+        public virtual string InternalName { get { return _InternalName; } set { SetValue(ref _InternalName, value); } }
 
         private bool? _IsEncrypted;
         public virtual bool? IsEncrypted { get { return _IsEncrypted; } set { SetValue(ref _IsEncrypted, value); } }

@@ -23,5 +23,17 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
             parameters.AddInParameter("ReplyDataId", DbType.Int64, GetDbValue(replyDataId));
             return GetCustom(parameters, "[dbo].[BusinessItemGetByPimId]", false);
         }
+
+        /// <summary>
+        /// The business items that store the question of that PIM id, only the requests' ones when
+        /// asked ([dbo].[BusinessItemByPimId] with @PimId, @OnlyRequestChildren).
+        /// </summary>
+        public virtual EntityList<BusinessItem> BusinessItemByPimId(BusinessItemByPimIdQueryParameters queryParameters)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("PimId", DbType.String, GetDbValue(queryParameters.PimId));
+            parameters.AddInParameter("OnlyRequestChildren", DbType.Boolean, GetDbValue(queryParameters.OnlyRequestChildren));
+            return GetCustomList(parameters, "[dbo].[BusinessItemByPimId]", false);
+        }
     }
 }

@@ -27,6 +27,25 @@ namespace Fenlalio.CommonLibrary.Helpers
             return false;
         }
 
+        /// <summary>
+        /// The text as a plain name: accented letters replaced by their base letters, white space by
+        /// underscores, and the other characters that are neither letters, digits nor underscores removed.
+        /// </summary>
+        public static string RemoveAndReplaceSpecialCharacters(string value)
+        {
+            if (string.IsNullOrEmpty(value))
+                return value;
+            var result = new System.Text.StringBuilder(value.Length);
+            foreach (char c in value.Normalize(System.Text.NormalizationForm.FormD))
+            {
+                if (char.IsWhiteSpace(c))
+                    result.Append('_');
+                else if (char.IsLetterOrDigit(c) || c == '_')
+                    result.Append(c);
+            }
+            return result.ToString().Normalize(System.Text.NormalizationForm.FormC);
+        }
+
         /// <summary>The text without the invalid special characters CheckSpecialCharactersCCE finds.</summary>
         public static string RemoveSpecialCharactersCCE(this string value)
         {
