@@ -67,8 +67,13 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private int? _EnvelopeIndex;
         public virtual int? EnvelopeIndex { get { return _EnvelopeIndex; } set { SetValue(ref _EnvelopeIndex, value); } }
 
-        private string _Notes;
-        public virtual string Notes { get { return _Notes; } set { SetValue(ref _Notes, value); } }
+        private EntityList<AlneDex.Entities.Marketplace.Tendering.InboxEnvelopeNote> _Notes;
+        /// <summary>The notes written on the envelope.</summary>
+        public virtual EntityList<AlneDex.Entities.Marketplace.Tendering.InboxEnvelopeNote> Notes
+        {
+            get { return Children(ref _Notes, () => AlneDex.Entities.Marketplace.Tendering.InboxEnvelopeNote.Repository.GetByRelation("InboxEnvelope", Id)); }
+            set { _Notes = value; }
+        }
         private long _ReceiptId;
         public virtual long ReceiptId { get { return _ReceiptId; } set { SetValue(ref _ReceiptId, value); } }
         private string _BuyerDossierUniqueIdentifier;
