@@ -25,5 +25,13 @@ namespace AlneDex.Entities.Marketplace.DataSheet
             get { return Children(ref _DataSheetDivisions, () => AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutlineContainer.Repository.GetByRelation("DataSheetTemplate", Id)); }
             set { _DataSheetDivisions = value; }
         }
+
+        private EntityList<Fenlalio.CommonLibrary.Entities.Common.Owner> _TemplateOwners;
+        /// <summary>The companies the template belongs to (loaded by [dbo].[OwnerByDataSheetTemplate]).</summary>
+        public virtual EntityList<Fenlalio.CommonLibrary.Entities.Common.Owner> TemplateOwners
+        {
+            get { return Children(ref _TemplateOwners, () => Fenlalio.CommonLibrary.Entities.Common.Owner.Repository.GetByRelation("DataSheetTemplate", Id)); }
+            set { _TemplateOwners = value; }
+        }
     }
 }

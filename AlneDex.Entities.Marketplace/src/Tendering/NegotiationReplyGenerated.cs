@@ -67,6 +67,9 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual string OpportunityDossierUniqueIdentifier { get { return _OpportunityDossierUniqueIdentifier; } set { SetValue(ref _OpportunityDossierUniqueIdentifier, value); } }
         private DateTime? _SubmissionDateTime;
         public virtual DateTime? SubmissionDateTime { get { return _SubmissionDateTime; } set { SetValue(ref _SubmissionDateTime, value); } }
+        private int? _RoundNumber;
+        /// <summary>The negotiation round the reply answers.</summary>
+        public virtual int? RoundNumber { get { return _RoundNumber; } set { SetValue(ref _RoundNumber, value); } }
         private bool? _InvitationAccepted;
         /// <summary>Whether the supplier accepted the negotiation invitation; null while undecided.</summary>
         public virtual bool? InvitationAccepted { get { return _InvitationAccepted; } set { SetValue(ref _InvitationAccepted, value); } }

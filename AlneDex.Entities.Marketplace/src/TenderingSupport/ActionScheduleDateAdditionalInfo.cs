@@ -56,7 +56,9 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         public AlneDex.Entities.Marketplace.Tendering.WarrantyTypeEnum? WarrantyType { get; set; }
         public string AwardUniqueIdentifier { get; set; }
         public string ProcedureUniqueIdentifier { get; set; }
-        public bool Approved { get; set; }
+        public bool? Approved { get; set; }
+        /// <summary>The negotiation round the event is about.</summary>
+        public int? NegotiationRound { get; set; }
         public string InvoiceUniqueIdentifier { get; set; }
 
         /// <summary>The additional info read back from the XML that SerializeToXml wrote.</summary>

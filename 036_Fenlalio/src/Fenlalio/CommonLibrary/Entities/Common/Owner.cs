@@ -7,7 +7,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
     /// identifier ...) and the kind of owner it names ("User", "ContractNotice", "ProcedureRequest" ...).
     /// </summary>
     [Serializable]
-    public class Owner : BaseEntity
+    public class Owner : OwnerGenerated
     {
         public string Code { get; set; }
 
