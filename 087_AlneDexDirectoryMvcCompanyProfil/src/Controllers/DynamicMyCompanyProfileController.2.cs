@@ -22,9 +22,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
             base.InitializeActivateCompanyButtonElement();
             // The activation dialog replaces the normal click action only for an inactive company
             // that is a group; IsActive is read with .Value, so a null IsActive throws here.
-            if (!base.Model.CurrentCompany.Value.IsActive.Value)
+            if (!base.Model.CurrentCompany.Value.IsActive.Value.Value)
             {
-                if (base.Model.CurrentCompany.Value.IsGroup.HasValue && base.Model.CurrentCompany.Value.IsGroup.Value)
+                if (base.Model.CurrentCompany.Value.IsGroup.HasValue && base.Model.CurrentCompany.Value.IsGroup.Value.Value)
                 {
                     // A group with fewer than two child companies gets the group-activation
                     // dialog; otherwise the dialog is used only when the group has no leader.
@@ -55,9 +55,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
             base.InitializeCompanyGroupActivationDialogContentElement();
             // These conditions must stay in step with InitializeActivateCompanyButtonElement, or
             // the dialog would open with the wrong message or with no message set.
-            if (!base.Model.CurrentCompany.Value.IsActive.Value)
+            if (!base.Model.CurrentCompany.Value.IsActive.Value.Value)
             {
-                if (base.Model.CurrentCompany.Value.IsGroup.HasValue && base.Model.CurrentCompany.Value.IsGroup.Value)
+                if (base.Model.CurrentCompany.Value.IsGroup.HasValue && base.Model.CurrentCompany.Value.IsGroup.Value.Value)
                 {
                     if (base.Model.CompaniesInGroup.Value != null && base.Model.CompaniesInGroup.Value.ChildNodesCount < 2)
                     {
@@ -186,7 +186,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
         {
             // A value that is not a PrimitiveValueNodeBase<decimal?> yields null through "as", so
             // any other node type produces no quota text instead of an exception.
-            Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.PrimitiveValueNodeBase<decimal?> quota = value != null ? value as Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.PrimitiveValueNodeBase<decimal?> : null;
+            Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ValueNodeBase<decimal?> quota = value != null ? value as Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ValueNodeBase<decimal?> : null;
             if (quota != null)
             {
                 if (quota.Value.HasValue)

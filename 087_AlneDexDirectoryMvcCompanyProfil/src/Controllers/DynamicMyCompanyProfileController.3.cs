@@ -92,7 +92,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 
                 if (isNew)
                 {
-                    AddMessageToPanel(MessageType.Success, base.BuildEntitiesSuccessMessages(EntityType.Entity, AppLocalizeTaxonomy.CommunityDirectoryCertification_Name, AppLocalizeTaxonomy.CommunityDirectoryCertification_EntityName, OperationType.Added));
+                    AddMessageToPanel(MessageType.Success, base.BuildEntitiesSuccessMessages("Community.Directory.Certification", "Certification", Fenlalio.CommonLibrary.MvcLib.SuccessMessageActionType.Create));
 
                     // A profile loaded with no certifications has no list yet, so one is created
                     // before the first add.
@@ -110,7 +110,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
                     var item = Model.CurrentProfile.Value.Certifications.Value.Single(o => o.Value.Id.Value == Model.CertificationItem.Value.Id.Value);
                     item.Value = Model.CertificationItem.Value;
 
-                    AddMessageToPanel(MessageType.Success, base.BuildEntitiesSuccessMessages(EntityType.Entity, AppLocalizeTaxonomy.CommunityDirectoryCertification_Name, AppLocalizeTaxonomy.CommunityDirectoryCertification_EntityName, OperationType.Updated));
+                    AddMessageToPanel(MessageType.Success, base.BuildEntitiesSuccessMessages("Community.Directory.Certification", "Certification", Fenlalio.CommonLibrary.MvcLib.SuccessMessageActionType.Update));
                 }
 
             }
@@ -128,7 +128,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 
                     Model.CurrentProfile.Value.Certifications.Value.RemoveChildNode(x);
                 }
-                AddMessageToPanel(MessageType.Success, base.BuildEntitiesSuccessMessages(EntityType.Entity, AppLocalizeTaxonomy.CommunityDirectoryCertification_Name, AppLocalizeTaxonomy.CommunityDirectoryCertification_EntityName, OperationType.Deleted));
+                AddMessageToPanel(MessageType.Success, base.BuildEntitiesSuccessMessages("Community.Directory.Certification", "Certification", Fenlalio.CommonLibrary.MvcLib.SuccessMessageActionType.Delete));
             }
             else
             {

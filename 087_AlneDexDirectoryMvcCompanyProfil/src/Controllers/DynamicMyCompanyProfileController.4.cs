@@ -48,7 +48,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
             //Insert or Update the news to the news
             if( isNew )
             {
-               AddMessageToPanel( MessageType.SUCCESS, BuildEntitiesSuccessMessages( "Community.Directory.News", "News", ModificationType.CREATE ) );
+               AddMessageToPanel( MessageType.SUCCESS, BuildEntitiesSuccessMessages( "Community.Directory.News", "News", SuccessMessageActionType.Create ) );
 
                //Insert the news to the search list
                GetCompanyNewsQueryResultSetDataContract getCompanyNewsQueryResultSetDataContract = new GetCompanyNewsQueryResultSetDataContract();
@@ -73,7 +73,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
             }
             else
             {
-               AddMessageToPanel( MessageType.SUCCESS, BuildEntitiesSuccessMessages( "Community.Directory.News", "News", ModificationType.UPDATE ) );
+               AddMessageToPanel( MessageType.SUCCESS, BuildEntitiesSuccessMessages( "Community.Directory.News", "News", SuccessMessageActionType.Update ) );
 
                //Update the news to the search list
                GetCompanyNewsQueryResultSetModel news =
@@ -102,7 +102,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
                Model.CurrentProfile.Value.News.Value.RemoveChildNode( Model.CurrentProfile.Value.News.Value.Single( o => o.Value.Id.Value == item.Value ) );
             }
 
-            AddMessageToPanel( MessageType.SUCCESS, BuildEntitiesSuccessMessages( "Community.Directory.News", "News", ModificationType.DELETE ) );
+            AddMessageToPanel( MessageType.SUCCESS, BuildEntitiesSuccessMessages( "Community.Directory.News", "News", SuccessMessageActionType.Delete ) );
          }
          else
          {

@@ -1,5 +1,6 @@
 using System;
 using System.Web.Mvc;
+using System.Web.UI;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;

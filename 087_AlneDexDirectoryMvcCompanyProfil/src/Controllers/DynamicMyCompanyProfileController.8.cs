@@ -1,6 +1,7 @@
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated;
 using System.ServiceModel;
 using AlneDex.Directory.Services.Contracts.CompanyProfiles;
@@ -30,13 +31,13 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 		{
 			bool isGroup = Model.CurrentCompany.Value.IsGroup.HasValue ? Model.CurrentCompany.Value.IsGroup.Value.Value : false;
 
-			_frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrIsGroupTitleRow.IsVisible = isGroup && Model.CompaniesInGroup.ChildNodesCount > 0;
-			_frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrIsGroupContentRow.IsVisible = isGroup && Model.CompaniesInGroup.ChildNodesCount > 0;
+			_frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrIsGroupTitleRow.IsVisible = new BooleanValueWrapper(isGroup && Model.CompaniesInGroup.ChildNodesCount > 0);
+			_frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrIsGroupContentRow.IsVisible = new BooleanValueWrapper(isGroup && Model.CompaniesInGroup.ChildNodesCount > 0);
 
-			_frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrIsNotGroupTitleRow.IsVisible = !isGroup && Model.GroupsOfCompany.ChildNodesCount > 0;
-			_frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrIsNotGroupContentRow.IsVisible = !isGroup && Model.GroupsOfCompany.ChildNodesCount > 0;
+			_frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrIsNotGroupTitleRow.IsVisible = new BooleanValueWrapper(!isGroup && Model.GroupsOfCompany.ChildNodesCount > 0);
+			_frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrIsNotGroupContentRow.IsVisible = new BooleanValueWrapper(!isGroup && Model.GroupsOfCompany.ChildNodesCount > 0);
 
-			_frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrSeparatorRowConditional.IsVisible = _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrIsGroupTitleRow.IsVisible.Value.Value && _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrIsNotGroupTitleRow.IsVisible.Value.Value;
+			_frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrSeparatorRowConditional.IsVisible = new BooleanValueWrapper(_frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrIsGroupTitleRow.IsVisible.Value.Value && _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrIsNotGroupTitleRow.IsVisible.Value.Value);
 		}
 
 		public override void InitializeElements()

@@ -46,7 +46,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
                 if (!_companyBannerServiceActive.HasValue)
                 {
                     _companyBannerServiceActive = this.Model.CurrentCompany.HasValue &&
-                        this.Model.CurrentCompany.Value.BannerIsActive.GetValueOrDefault(false);
+                        this.Model.CurrentCompany.Value.BannerIsActive.Value.GetValueOrDefault(false);
                 }
 
                 return _companyBannerServiceActive.Value;
@@ -287,9 +287,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
             result.ValueNode = null;
 
             var industrialClassification = IndustrialClassificationRefDataCache.Instance.Get(
-                industrialClassificationItem.IndClassificationCode.Value,
-                industrialClassificationItem.IndClassificationVersion.Value,
-                industrialClassificationItem.IndClassificationNorm.Value);
+                industrialClassificationItem.Value.IndClassificationCode.Value,
+                industrialClassificationItem.Value.IndClassificationVersion.Value,
+                industrialClassificationItem.Value.IndClassificationNorm.Value);
 
             // The norm of the entry itself heads the full path. It is read before the loop walks
             // up and replaces the variable.
@@ -332,9 +332,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
             result.ValueNode = null;
 
             var industrialClassification = IndustrialClassificationRefDataCache.Instance.Get(
-                industrialClassificationItem.IndClassificationCode.Value,
-                industrialClassificationItem.IndClassificationVersion.Value,
-                industrialClassificationItem.IndClassificationNorm.Value);
+                industrialClassificationItem.Value.IndClassificationCode.Value,
+                industrialClassificationItem.Value.IndClassificationVersion.Value,
+                industrialClassificationItem.Value.IndClassificationNorm.Value);
 
             // The most specific code present is shown. Class code is used first, then group code,
             // then division code. If all three are empty, the text is empty.

@@ -231,7 +231,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
                 {
                     using (HtmlTextWriter writer = CreateHtmlTextWriter())
                     {
-                        WriteRedirectToUrl(writer, ArchiveHelper.GetRetrieveFileURL(response.DocumentID, false, false), true, false, false);
+                        WriteRedirectToUrl(writer, ArchiveHelper.GetRetrieveFileURL(response.DocumentID.Value, false, false), true, false, false);
                     }
                 }
             }

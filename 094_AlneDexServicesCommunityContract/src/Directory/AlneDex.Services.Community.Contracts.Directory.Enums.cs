@@ -96,6 +96,11 @@ namespace AlneDex.Services.Community.Contracts.Directory
 		Approved,
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		Withdrawn,
+		// A feedback still open, and one closed.
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Open,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Closed,
 	}
 	
 	/// <summary>
@@ -115,6 +120,11 @@ namespace AlneDex.Services.Community.Contracts.Directory
 		
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		Modified = 3,
+		// The non compliances list of the my company profile: feedbacks still open, and those closed.
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Draft,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Sent,
 	}
 	
 	/// <summary>
@@ -134,6 +144,11 @@ namespace AlneDex.Services.Community.Contracts.Directory
 		
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		Warning = 10,
+		// A feedback that waits for the company's answer, and the company's answer.
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		PendingResponse,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Answer,
 	}
 	
 	[System.Serializable()]
@@ -153,6 +168,11 @@ namespace AlneDex.Services.Community.Contracts.Directory
 		OnlyNegative,
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		OnlyPositive,
+		// The non compliances list of the my company profile: feedbacks waiting for the company's answer, and the others.
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Pending,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		NotPending,
 	}
 	
 	/// <summary>

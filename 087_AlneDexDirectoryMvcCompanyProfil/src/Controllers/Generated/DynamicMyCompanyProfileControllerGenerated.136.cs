@@ -123,7 +123,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 // round-trip. Paging only needs a model shell, not a fresh load of the whole
                 // profile.
                 base.AvoidCallingInitTransaction = true;
-                base.InitializeModel(modelStalenessCallback:null);
+                base.InitializeModel(interceptInitialize: null);
             }
 
             // The paging override is not declared in this part of the class, so a derived or

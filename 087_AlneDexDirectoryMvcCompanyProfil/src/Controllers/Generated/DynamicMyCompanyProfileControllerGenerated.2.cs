@@ -56,7 +56,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 				// Support controllers and pages shown as popups use the "ProfileSupport" master
 				// page. A null popup flag counts as false, so only an explicit true switches to
 				// the popup master page.
-				if (IsSupportController || DisplayViewAsPopup.Value.GetValueOrDefault(false))
+				if (IsSupportController || Model.DisplayViewAsPopup.Value.GetValueOrDefault(false))
 				{
 					return "ProfileSupport";
 				}

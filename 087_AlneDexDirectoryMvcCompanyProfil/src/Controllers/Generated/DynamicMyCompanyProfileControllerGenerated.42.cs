@@ -60,7 +60,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             {
                 FormatString = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("{0}: "),
                 Values = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>>(new Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>[] {
-                        ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Companies.Models.CompanyRegistryFieldModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(fieldsRepeaterItem)).Value).CurrentFieldLabel)))})
+                        ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Companies.Models.CompanyRegistryFieldModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(fieldsRepeaterItem)).Value)).CurrentFieldLabel))})
             };
             // This check always holds here because Text was just set to a format wrapper, so the
             // sentence values attribute is always written for this label.
@@ -201,7 +201,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             {
                 FormatString = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("{0}: "),
                 Values = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>>(new Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>[] {
-                        ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Companies.Models.CompanyRegistryFieldModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(fieldsRepeaterItem)).Value).CurrentFieldLabel)))})
+                        ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Companies.Models.CompanyRegistryFieldModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(fieldsRepeaterItem)).Value)).CurrentFieldLabel))})
             };
             // This check always holds because Text was just set to a format wrapper, so the single
             // label value is always recorded.

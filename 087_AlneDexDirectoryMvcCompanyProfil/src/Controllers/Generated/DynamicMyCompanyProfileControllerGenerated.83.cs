@@ -85,13 +85,13 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                                         Value = new StringValueWrapper("true")},
                                     new MVCViewArgument {
                                         Name = "storageType",
-                                        Value = new StringValueWrapper(DocumentStorageTypesEnum.Public.ToString())},
+                                        Value = new StringValueWrapper("Public")},
                                     new MVCViewArgument {
                                         Name = "customOwnerCodes",
                                         Value = this.Model.CurrentCompanyCode},
                                     new MVCViewArgument {
                                         Name = "customOwnerTypes",
-                                        Value = new StringValueWrapper(DocumentOwnerTypesEnum.Company.ToString())}}),
+                                        Value = new StringValueWrapper("Company")}}),
                             CallBackUrl = MVCHelper.CreateUrl(this.Model.ModelKey.Value, AREA_NAME, "DynamicMyCompanyProfile", "SelectCompanyBanner", false)});
                 // The button's action settings come from the AddSingleDocument.Index service
                 // action, the same action the pop-up opens.

@@ -111,7 +111,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 				#region Grid Initialization RowCreator
 				// Runs once per news item with its row index; every cell is rebuilt for each row,
 				// so element ids carry the index wherever they must be unique.
-				var rowsCreator = new MVCViewGridRowCreator<Mvc.Community.Directory.Models.GetCompanyNewsQueryResultSetModelValueNode>((rowIdxNewsGrid, item) =>
+				var rowsCreator = new MVCViewGridRowCreator<global::AlneDex.Mvc.Community.Directory.Models.GetCompanyNewsQueryResultSetModelValueNode>((rowIdxNewsGrid, item) =>
 				{
 					var row = new MVCViewGridRow(_grdNewsGrid, rowIdxNewsGrid)
 					{
@@ -232,7 +232,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 				
 				// Rows come from the News collection node in the model; each value node in it is
 				// handed to rowsCreator.
-				_grdNewsGrid.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<Mvc.Community.Directory.Models.GetCompanyNewsQueryResultSetModelValueNode, Mvc.Community.Directory.Models.GetCompanyNewsQueryResultSetModel>(Model.News, rowsCreator);
+				_grdNewsGrid.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<global::AlneDex.Mvc.Community.Directory.Models.GetCompanyNewsQueryResultSetModelValueNode, global::AlneDex.Mvc.Community.Directory.Models.GetCompanyNewsQueryResultSetModel>(Model.News, rowsCreator);
 				
 				
 				

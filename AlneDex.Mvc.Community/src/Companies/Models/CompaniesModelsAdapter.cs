@@ -276,6 +276,7 @@ namespace AlneDex.Mvc.Community.Companies.Models
                             field.IsEditable.Value = sourceField.IsEditable;
                             field.NumberOfCharacters.Value = sourceField.NumberOfCharacters;
                             field.OneLineQuestion.Value = sourceField.OneLineQuestion;
+                            field.DisplayInDirectoryProfile.Value = sourceField.DisplayInDirectoryProfile;
                             if (sourceField.Options != null && sourceField.Options.ExistingEntities != null)
                             {
                                 var options = new NodeBase<CompanyRegistryFieldOptionModelValueNode>();
@@ -318,7 +319,7 @@ namespace AlneDex.Mvc.Community.Companies.Models
         }
 
         /// <summary>A company group's members as the community service takes them (the group's persist).</summary>
-        public static CustomListDataContract<GetCompaniesFromCompanyGroupByIdQueryResultSetDataContract> Transform(NodeBase<GetCompaniesFromCompanyGroupByIdQueryResultSetModelValueNode> source)
+        public static CustomListDataContract<GetCompaniesFromCompanyGroupByIdQueryResultSetDataContract> Transform(this NodeBase<GetCompaniesFromCompanyGroupByIdQueryResultSetModelValueNode> source)
         {
             if (source == null)
                 return null;
@@ -415,7 +416,7 @@ namespace AlneDex.Mvc.Community.Companies.Models
         }
 
         /// <summary>The company the partner company screen fills (names, type, VAT and contact), as the directory service takes it.</summary>
-        public static CompanyDataContract Transform(CompanyModel source)
+        public static CompanyDataContract Transform(this CompanyModel source)
         {
             if (source == null)
                 return null;

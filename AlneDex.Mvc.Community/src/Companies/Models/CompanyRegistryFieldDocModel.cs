@@ -10,7 +10,7 @@ namespace AlneDex.Mvc.Community.Companies.Models
         public CompanyRegistryFieldDocModel()
         {
             AddChildNode(AdministrativeDocumentTemplateCode = new StringValueNode());
-            AddChildNode(CustomDocName = new StringValueNode());
+            AddChildNode(CustomDocName = new MultiLanguageStringValueNode());
             AddChildNode(Id = new Int64ValueNode());
             AddChildNode(IsMandatory = new BooleanValueNode());
             AddChildNode(Name = new StringValueNode());
@@ -18,7 +18,7 @@ namespace AlneDex.Mvc.Community.Companies.Models
         }
 
         public virtual StringValueNode AdministrativeDocumentTemplateCode { get; protected set; }
-        public virtual StringValueNode CustomDocName { get; protected set; }
+        public virtual MultiLanguageStringValueNode CustomDocName { get; protected set; }
         public virtual Int64ValueNode Id { get; protected set; }
         public virtual BooleanValueNode IsMandatory { get; protected set; }
         public virtual StringValueNode Name { get; protected set; }

@@ -22,6 +22,19 @@ namespace AlneDex.Mvc.Community.Directory.Models
             target.ViewsCounter.Value = source.ViewsCounter;
             if (source.Ratings != null)
                 target.Ratings.Value = Transform(target.Ratings.Value, source.Ratings);
+            target.OwnerId.Value = source.OwnerId;
+            target.VersionNumber.Value = source.VersionNumber;
+            if (source.Recomendations != null && source.Recomendations.ExistingEntities != null)
+            {
+                var recomendations = new NodeBase<RecomendationModelValueNode>();
+                foreach (var item in source.Recomendations.ExistingEntities)
+                {
+                    var recomendation = new RecomendationModel();
+                    recomendation.Id.Value = item.Id;
+                    recomendations.AddChildNode(new RecomendationModelValueNode(recomendation));
+                }
+                target.Recomendations.Value = recomendations;
+            }
             return target;
         }
 

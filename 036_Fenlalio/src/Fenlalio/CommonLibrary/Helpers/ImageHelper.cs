@@ -13,6 +13,17 @@ namespace Fenlalio.CommonLibrary.Helpers
     public static class ImageHelper
     {
         /// <summary>
+        /// The height an image of originalWidth x originalHeight takes when shown newWidth wide, keeping its aspect
+        /// ratio; null when the original size is not known (a width or height of 0 or less).
+        /// </summary>
+        public static int? GetNewImageHeight(int originalWidth, int originalHeight, int newWidth)
+        {
+            if (originalWidth <= 0 || originalHeight <= 0)
+                return null;
+            return (int)Math.Round((double)originalHeight * newWidth / originalWidth);
+        }
+
+        /// <summary>
         /// The logo box of a location, from the "CompanyLogoSize.{location}" setting (else
         /// "CompanyLogoSize.Default"), written "width x height" (e.g. "120x60"). Without a setting
         /// both are 0, which keeps the original size.

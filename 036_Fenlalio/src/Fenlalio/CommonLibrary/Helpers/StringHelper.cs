@@ -54,6 +54,16 @@ namespace Fenlalio.CommonLibrary.Helpers
         }
 
         /// <summary>The text followed by the others, a null part adding nothing ("a".ConcatWithoutNull(null, "b") is "ab").</summary>
+        /// <summary>The text cut to length characters, its last three "..." when it was longer; null stays null.</summary>
+        public static string TruncateWithEllipsis(string value, int length)
+        {
+            if (value == null || value.Length <= length)
+                return value;
+            if (length <= 3)
+                return value.Substring(0, System.Math.Max(length, 0));
+            return value.Substring(0, length - 3) + "...";
+        }
+
         public static string ConcatWithoutNull(this string value, params string[] values)
         {
             var result = new System.Text.StringBuilder(value ?? Empty);

@@ -6,6 +6,7 @@ namespace Fenlalio.CommonLibrary.MvcLib
     /// </summary>
     public enum SuccessMessageActionType
     {
+        Delete = 4,
         Create = 5,
         Update = 6
     }

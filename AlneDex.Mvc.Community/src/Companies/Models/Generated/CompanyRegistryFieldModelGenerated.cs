@@ -12,6 +12,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
         {
             AddChildNode(CurrentFieldLabel = new StringValueNode());
             AddChildNode(DataType = new CompanyRegistryFieldDataTypeValueNode());
+            AddChildNode(DisplayInDirectoryProfile = new BooleanValueNode());
             AddChildNode(FieldName = new StringValueNode());
             AddChildNode(Id = new Int64ValueNode());
             AddChildNode(IsEditable = new BooleanValueNode());
@@ -24,6 +25,8 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 
         public virtual StringValueNode CurrentFieldLabel { get; protected set; }
         public virtual CompanyRegistryFieldDataTypeValueNode DataType { get; protected set; }
+        /// <summary>Whether the field shows on the company's directory profile.</summary>
+        public virtual BooleanValueNode DisplayInDirectoryProfile { get; protected set; }
         public virtual StringValueNode FieldName { get; protected set; }
         public virtual Int64ValueNode Id { get; protected set; }
         public virtual BooleanValueNode IsEditable { get; protected set; }

@@ -15,6 +15,9 @@ namespace AlneDex.Mvc.Community.Directory.Models.Generated
             AddChildNode(Id = new Int64ValueNode());
             AddChildNode(News = new NewsModelValueNodeCollectionValueNode());
             AddChildNode(Ratings = new CompanyRatingsModelValueNode());
+            AddChildNode(Recomendations = new RecomendationModelValueNodeCollectionValueNode());
+            AddChildNode(OwnerId = new Int64ValueNode());
+            AddChildNode(VersionNumber = new Int32ValueNode());
             AddChildNode(SelectedFiscalYearId = new Int64ValueNode());
             AddChildNode(ViewsCounter = new Int32ValueNode());
         }
@@ -24,6 +27,10 @@ namespace AlneDex.Mvc.Community.Directory.Models.Generated
         public virtual Int64ValueNode Id { get; protected set; }
         public virtual NewsModelValueNodeCollectionValueNode News { get; protected set; }
         public virtual CompanyRatingsModelValueNode Ratings { get; protected set; }
+        public virtual RecomendationModelValueNodeCollectionValueNode Recomendations { get; protected set; }
+        /// <summary>The profile's company (its id) and the stored profile's version, which its update sends back.</summary>
+        public virtual Int64ValueNode OwnerId { get; protected set; }
+        public virtual Int32ValueNode VersionNumber { get; protected set; }
         public virtual Int64ValueNode SelectedFiscalYearId { get; protected set; }
         public virtual Int32ValueNode ViewsCounter { get; protected set; }
     }

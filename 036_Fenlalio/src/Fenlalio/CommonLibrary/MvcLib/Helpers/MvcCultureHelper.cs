@@ -18,6 +18,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             get { return CultureInfo.CurrentCulture; }
         }
 
+        /// <summary>The date pattern of the request's culture (its short date pattern), as dates are written to the user.</summary>
+        public static string GetDatePattern()
+        {
+            return Current.DateTimeFormat.ShortDatePattern;
+        }
+
         /// <summary>The browser's first accepted language; null when it sends none or an unknown one.</summary>
         public static CultureInfo ResolveBrowserLanguage()
         {

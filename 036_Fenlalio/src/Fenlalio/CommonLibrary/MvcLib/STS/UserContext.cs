@@ -52,6 +52,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
 
         public string DefaultLanguage { get; set; }
 
+        /// <summary>The language the user works in: the current one, else the default one.</summary>
+        public string GetLanguageCode()
+        {
+            return string.IsNullOrEmpty(CurrentLanguage) ? DefaultLanguage : CurrentLanguage;
+        }
+
         /// <summary>The market of the company the user works for (its code).</summary>
         public string CurrentMarket { get; set; }
 

@@ -107,6 +107,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         /// <summary>What the last check found wrong (its validator adds them); null when it found nothing to say.</summary>
         public List<ViewElements.MVCViewMessage> ValidationMessages { get; set; }
 
+        /// <summary>Forgets what the last check found, on this node and its children: they are valid again until checked.</summary>
+        public void ResetValidation()
+        {
+            isValid = true;
+            ValidationMessages = null;
+            foreach (NodeBase child in childNodes.OfType<NodeBase>())
+                child.ResetValidation();
+        }
+
         /// <summary>Adds a message to what the check found wrong.</summary>
         public void AddValidationMessage(ViewElements.MVCViewMessage message)
         {
