@@ -10,6 +10,7 @@ using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
+using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
@@ -112,7 +113,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 
                     // Every configured document Id is sent, so the templates returned are those
                     // for this company's registry fields.
-                    Model.CompanyRegistryConfig.Value.Documents.Value.Each(t => reqDoc.Ids.Add(t.Value.Id.Value));
+                    Model.CompanyRegistryConfig.Value.Documents.Value.Each(t => reqDoc.Ids.Add(t.Value.Id.Value.ToString()));
 
                     GetAdministrativeDocumentTemplateByCompanyRegistryFieldDocsResponseMessage respDoc = serviceClient.GetAdministrativeDocumentTemplateByCompanyRegistryFieldDocs(reqDoc);
 

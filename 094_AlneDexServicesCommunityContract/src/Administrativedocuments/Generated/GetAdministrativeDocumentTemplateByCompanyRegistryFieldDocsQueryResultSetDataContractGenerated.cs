@@ -26,6 +26,12 @@ namespace AlneDex.Services.Community.Contracts.Administrativedocuments.Generated
         private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
         
         /// <summary>
+        /// Id field: the registry field document the template is for (the id the request sent).
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long Id { get; set; }
+
+        /// <summary>
         /// Code field.&lt;par /&gt;
         /// Note: When validating whether some element is contained in this collection, if code is set then just code is used for validation otherwise Id is used to validate.
         /// </summary>

@@ -460,5 +460,32 @@ namespace AlneDex.Mvc.Community.Companies.Models
                 target.AddChildNode(new DirectoryCompanySearchQueryQueryResultSetModelValueNode(Transform(null, item)));
             return target;
         }
+
+        public static GetCompaniesFromCompanyGroupByIdUnfilteredQueryResultSetModel Transform(GetCompaniesFromCompanyGroupByIdUnfilteredQueryResultSetModel target, GetCompaniesFromCompanyGroupByIdUnfilteredQueryResultSetDataContract source)
+        {
+            target = target ?? new GetCompaniesFromCompanyGroupByIdUnfilteredQueryResultSetModel();
+            if (source == null)
+                return target;
+            target.CompanyId.Value = source.CompanyId;
+            target.CompanyCode.Value = source.CompanyCode;
+            target.CompanyName.Value = source.CompanyName;
+            target.IsActive.Value = source.IsActive;
+            target.IsLeader.Value = source.IsLeader;
+            target.GroupQuota.Value = source.GroupQuota;
+            target.Country.Value = source.Country;
+            target.VAT.Value = source.VAT;
+            return target;
+        }
+
+        public static NodeBase<GetCompaniesFromCompanyGroupByIdUnfilteredQueryResultSetModelValueNode> Transform(NodeBase<GetCompaniesFromCompanyGroupByIdUnfilteredQueryResultSetModelValueNode> target, CustomListDataContract<GetCompaniesFromCompanyGroupByIdUnfilteredQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<GetCompaniesFromCompanyGroupByIdUnfilteredQueryResultSetModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+                target.AddChildNode(new GetCompaniesFromCompanyGroupByIdUnfilteredQueryResultSetModelValueNode(Transform(null, item)));
+            target.HasMoreChildNodes = source.HasMoreEntities;
+            return target;
+        }
     }
 }

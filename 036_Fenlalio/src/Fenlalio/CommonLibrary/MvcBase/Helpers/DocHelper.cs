@@ -59,6 +59,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             return false;
         }
 
+        /// <summary>
+        /// The same check for a caller that also says how it opens the file (in a new window, inline): whether a
+        /// document is available does not depend on that.
+        /// </summary>
+        public static bool DocumentAvailableWithMessage(long? documentId, string fileId, out MessageType messageType, out string message, bool forceNewWindow, bool inline = false)
+        {
+            return DocumentAvailableWithMessage(documentId, fileId, out messageType, out message);
+        }
+
         /// <summary>The name shown for a document's owner: the owner's code.</summary>
         public static string GetOwner(string ownerType, string ownerCode)
         {

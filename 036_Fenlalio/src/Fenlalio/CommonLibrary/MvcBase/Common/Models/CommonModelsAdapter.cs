@@ -25,6 +25,17 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             return target;
         }
 
+        /// <summary>A key and its value, as a data contract, as the screen's model (the given one, a new one when null).</summary>
+        public static KeyValuePairModel Transform(KeyValuePairModel target, KeyValuePairDataContract source)
+        {
+            target = target ?? new KeyValuePairModel();
+            if (source == null)
+                return target;
+            target.Key.Value = source.Key;
+            target.Value.Value = source.Value;
+            return target;
+        }
+
         /// <summary>A key and its value, as a service answered the entity, as the screen's model (the given one, a new one when null).</summary>
         public static KeyValuePairModel Transform(KeyValuePairModel target, KeyValuePair source)
         {

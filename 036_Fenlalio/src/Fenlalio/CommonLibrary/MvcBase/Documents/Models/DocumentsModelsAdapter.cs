@@ -61,5 +61,26 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
                     target.Add(Transform(item.Value));
             return target;
         }
+
+        public static GetCompanyRegistryFieldDocsByCompanyRegistryConfigQueryResultSetModel Transform(GetCompanyRegistryFieldDocsByCompanyRegistryConfigQueryResultSetModel target, GetCompanyRegistryFieldDocsByCompanyRegistryConfigQueryResultSetDataContract source)
+        {
+            target = target ?? new GetCompanyRegistryFieldDocsByCompanyRegistryConfigQueryResultSetModel();
+            if (source == null)
+                return target;
+            target.Id.Value = source.Id;
+            target.FieldDocId.Value = source.FieldDocId;
+            return target;
+        }
+
+        public static NodeBase<GetCompanyRegistryFieldDocsByCompanyRegistryConfigQueryResultSetModelValueNode> Transform(NodeBase<GetCompanyRegistryFieldDocsByCompanyRegistryConfigQueryResultSetModelValueNode> target, CustomListDataContract<GetCompanyRegistryFieldDocsByCompanyRegistryConfigQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<GetCompanyRegistryFieldDocsByCompanyRegistryConfigQueryResultSetModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+                target.AddChildNode(new GetCompanyRegistryFieldDocsByCompanyRegistryConfigQueryResultSetModelValueNode(Transform(null, item)));
+            target.HasMoreChildNodes = source.HasMoreEntities;
+            return target;
+        }
     }
 }

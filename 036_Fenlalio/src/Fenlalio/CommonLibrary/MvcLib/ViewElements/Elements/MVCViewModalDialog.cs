@@ -49,9 +49,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         }
 
         /// <summary>A trigger that hides the dialog.</summary>
-        public MVCViewElementTrigger CreateCloseModalDialogTrigger()
+        public MVCViewElementCloseModalDialogBoxTrigger CreateCloseModalDialogTrigger()
         {
-            return new MVCViewElementJavascriptMethodCallTrigger { MethodName = "(function(){document.getElementById(" + MVCViewArgumentValue.Quote(Id ?? string.Empty) + ").style.display='none';})" };
+            return new MVCViewElementCloseModalDialogBoxTrigger { ModalDialogId = Id };
         }
 
         protected override string TagName

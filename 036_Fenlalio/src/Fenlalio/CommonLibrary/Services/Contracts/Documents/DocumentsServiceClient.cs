@@ -88,5 +88,41 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
                 Channel.AfterRequest("DocumentSetArchivedState", request);
             }
         }
+
+        public GetCompanyRegistryFieldDocsByCompanyRegistryConfigResponseMessage GetCompanyRegistryFieldDocsByCompanyRegistryConfig(GetCompanyRegistryFieldDocsByCompanyRegistryConfigRequestMessage request)
+        {
+            Channel.BeforeRequest("GetCompanyRegistryFieldDocsByCompanyRegistryConfig", request);
+            try
+            {
+                return Channel.Service.GetCompanyRegistryFieldDocsByCompanyRegistryConfig(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("GetCompanyRegistryFieldDocsByCompanyRegistryConfig", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("GetCompanyRegistryFieldDocsByCompanyRegistryConfig", request);
+            }
+        }
+
+        public GetDocumentsByIdResponseMessage GetDocumentsById(GetDocumentsByIdRequestMessage request)
+        {
+            Channel.BeforeRequest("GetDocumentsById", request);
+            try
+            {
+                return Channel.Service.GetDocumentsById(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("GetDocumentsById", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("GetDocumentsById", request);
+            }
+        }
     }
 }

@@ -12,5 +12,12 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
     [Serializable]
     public class GetCompanyRegistryFieldDocsByCompanyRegistryConfigQueryResultSetDataContract : EntityDataContract
     {
+        /// <summary>The stored document's id.</summary>
+        [DataMember]
+        public long Id { get; set; }
+
+        /// <summary>The registry field document (of the company's registry configuration) it is for.</summary>
+        [DataMember]
+        public long? FieldDocId { get; set; }
     }
 }

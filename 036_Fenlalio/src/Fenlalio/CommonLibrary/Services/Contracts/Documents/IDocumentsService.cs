@@ -19,5 +19,13 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
 
         [OperationContract]
         DocumentSetArchivedStateResponseMessage DocumentSetArchivedState(DocumentSetArchivedStateRequestMessage request);
+
+        /// <summary>The support documents a company stored for its registry fields.</summary>
+        [OperationContract]
+        GetCompanyRegistryFieldDocsByCompanyRegistryConfigResponseMessage GetCompanyRegistryFieldDocsByCompanyRegistryConfig(GetCompanyRegistryFieldDocsByCompanyRegistryConfigRequestMessage request);
+
+        /// <summary>The stored documents of the ids.</summary>
+        [OperationContract]
+        GetDocumentsByIdResponseMessage GetDocumentsById(GetDocumentsByIdRequestMessage request);
     }
 }

@@ -1,7 +1,7 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 
-namespace AlneDex.Mvc.Community.Companies.Models
+namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
 {
     [Serializable]
     public class GetCompanyRegistryFieldDocsByCompanyRegistryConfigQueryResultSetModelValueNodeCollectionValueNode : MVCModelValueNodeCollectionBase<GetCompanyRegistryFieldDocsByCompanyRegistryConfigQueryResultSetModelValueNode, GetCompanyRegistryFieldDocsByCompanyRegistryConfigQueryResultSetModel>
