@@ -10,6 +10,12 @@ namespace Fenlalio.CommonLibrary.Helpers
     /// </summary>
     public class CryptoHelper
     {
+        /// <summary>The platform's own encryption of data passed between its applications (Common.CryptoHelper's: one body, not two).</summary>
+        public static byte[] FenlalioCustomEncryptBytes(byte[] data)
+        {
+            return Fenlalio.CommonLibrary.Common.CryptoHelper.FenlalioCustomEncryptBytes(data);
+        }
+
         public string OpenSSLEncrypt(string plainText, string passphrase)
         {
             byte[] salt = new byte[8];
