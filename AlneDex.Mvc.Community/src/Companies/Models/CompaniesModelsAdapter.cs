@@ -276,6 +276,7 @@ namespace AlneDex.Mvc.Community.Companies.Models
                             field.IsEditable.Value = sourceField.IsEditable;
                             field.NumberOfCharacters.Value = sourceField.NumberOfCharacters;
                             field.OneLineQuestion.Value = sourceField.OneLineQuestion;
+                            field.DisplayInDirectoryProfile.Value = sourceField.DisplayInDirectoryProfile;
                             if (sourceField.Options != null && sourceField.Options.ExistingEntities != null)
                             {
                                 var options = new NodeBase<CompanyRegistryFieldOptionModelValueNode>();
@@ -318,7 +319,7 @@ namespace AlneDex.Mvc.Community.Companies.Models
         }
 
         /// <summary>A company group's members as the community service takes them (the group's persist).</summary>
-        public static CustomListDataContract<GetCompaniesFromCompanyGroupByIdQueryResultSetDataContract> Transform(NodeBase<GetCompaniesFromCompanyGroupByIdQueryResultSetModelValueNode> source)
+        public static CustomListDataContract<GetCompaniesFromCompanyGroupByIdQueryResultSetDataContract> Transform(this NodeBase<GetCompaniesFromCompanyGroupByIdQueryResultSetModelValueNode> source)
         {
             if (source == null)
                 return null;
@@ -415,7 +416,7 @@ namespace AlneDex.Mvc.Community.Companies.Models
         }
 
         /// <summary>The company the partner company screen fills (names, type, VAT and contact), as the directory service takes it.</summary>
-        public static CompanyDataContract Transform(CompanyModel source)
+        public static CompanyDataContract Transform(this CompanyModel source)
         {
             if (source == null)
                 return null;
@@ -457,6 +458,33 @@ namespace AlneDex.Mvc.Community.Companies.Models
                 return target;
             foreach (var item in source)
                 target.AddChildNode(new DirectoryCompanySearchQueryQueryResultSetModelValueNode(Transform(null, item)));
+            return target;
+        }
+
+        public static GetCompaniesFromCompanyGroupByIdUnfilteredQueryResultSetModel Transform(GetCompaniesFromCompanyGroupByIdUnfilteredQueryResultSetModel target, GetCompaniesFromCompanyGroupByIdUnfilteredQueryResultSetDataContract source)
+        {
+            target = target ?? new GetCompaniesFromCompanyGroupByIdUnfilteredQueryResultSetModel();
+            if (source == null)
+                return target;
+            target.CompanyId.Value = source.CompanyId;
+            target.CompanyCode.Value = source.CompanyCode;
+            target.CompanyName.Value = source.CompanyName;
+            target.IsActive.Value = source.IsActive;
+            target.IsLeader.Value = source.IsLeader;
+            target.GroupQuota.Value = source.GroupQuota;
+            target.Country.Value = source.Country;
+            target.VAT.Value = source.VAT;
+            return target;
+        }
+
+        public static NodeBase<GetCompaniesFromCompanyGroupByIdUnfilteredQueryResultSetModelValueNode> Transform(NodeBase<GetCompaniesFromCompanyGroupByIdUnfilteredQueryResultSetModelValueNode> target, CustomListDataContract<GetCompaniesFromCompanyGroupByIdUnfilteredQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<GetCompaniesFromCompanyGroupByIdUnfilteredQueryResultSetModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+                target.AddChildNode(new GetCompaniesFromCompanyGroupByIdUnfilteredQueryResultSetModelValueNode(Transform(null, item)));
+            target.HasMoreChildNodes = source.HasMoreEntities;
             return target;
         }
     }
