@@ -29,18 +29,6 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             return target;
         }
 
-        /// <summary>A contract modification: its identifiers, state, type and approval date.</summary>
-        public static ProcurementContractModificationModel Transform(ProcurementContractModificationModel target, ProcurementContractModificationDataContract source)
-        {
-            target = target ?? new ProcurementContractModificationModel();
-            target.UniqueIdentifier.Value = source.UniqueIdentifier;
-            target.ProcurementContractUniqueIdentifier.Value = source.ProcurementContractUniqueIdentifier;
-            target.State.Value = source.State;
-            target.Type.Value = source.Type;
-            target.ApprovalDate.Value = source.ApprovalDate;
-            return target;
-        }
-
         /// <summary>A sales contract modification: its identifiers, state, type, purpose, approval date and whether the supplier takes part.</summary>
         public static SalesContractModificationModel Transform(SalesContractModificationModel target, SalesContractModificationDataContract source)
         {

@@ -500,13 +500,16 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         }
 
         /// <summary>
-        /// Fills a contract modification's model from the service's answer: its kind, the end dates and the
-        /// obligation, reversion and liquidation values as stored.
+        /// Fills a contract modification's model from the service's answer: its identifiers, state, kind, approval
+        /// date, the end dates and the obligation, reversion and liquidation values as stored.
         /// </summary>
         public static ProcurementContractModificationModel Transform(ProcurementContractModificationModel target, ProcurementContractModificationDataContract source)
         {
             target = target ?? new ProcurementContractModificationModel();
             target.UniqueIdentifier.Value = source.UniqueIdentifier;
+            target.ProcurementContractUniqueIdentifier.Value = source.ProcurementContractUniqueIdentifier;
+            target.State.Value = source.State;
+            target.ApprovalDate.Value = source.ApprovalDate;
             target.Type.Value = source.Type;
             target.ContractEndDate.Value = source.ContractEndDate;
             target.DeliverEndDate.Value = source.DeliverEndDate;
