@@ -22,6 +22,7 @@ using AlneDex.Mvc.Marketplace.DataSheet.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using AlneDex.DataSheetManager.DataSheet.Models;
+using DataSheetServiceClient = AlneDex.BLTemplate.Services.Contracts.DataSheet.DataSheetServiceClient;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 {
