@@ -1,12 +1,11 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using AlneDex.Mvc.Marketplace.DataSheet.Models.Generated;
 
 namespace AlneDex.Mvc.Marketplace.DataSheet.Models
 {
     /// <summary>What a data sheet's division holds of questions, shown by the data sheet manager.</summary>
     [Serializable]
-    public class DataSheetDivisionQuestionsInformationModel : MVCModelBase
+    public class DataSheetDivisionQuestionsInformationModel : DataSheetDivisionQuestionsInformationModelGenerated
     {
     }
 }
