@@ -70,6 +70,22 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void SignedInBusinessIndicators_RendersItsSupplierSearchUnderTheCreditsMessage()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("087_AlneDexDirectoryMvcCompanyProfil"))
+            {
+                site.SignIn();
+                // The screen's init is refused by MvcLib's credits check; its search form (the buyer filters of the
+                // supplier's replies) still renders.
+                HttpResponseMessage page = site.Get("/CompanyProfiles/BusinessIndicators/Index");
+                string html = page.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, page.StatusCode, html);
+                StringAssert.Contains("There are not enough credits to perform this action.", html);
+                StringAssert.Contains("id=\"txtBuyerVat\"", html);
+            }
+        }
+
+        [Test]
         public void SignedInEditCompanyProfile_ReachesItsController_WhoseElementsReadTheCompanyTheRefusedInitLeavesEmpty()
         {
             using (StandInWebHost site = StandInWebHost.Start("087_AlneDexDirectoryMvcCompanyProfil"))
