@@ -187,7 +187,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             // one, leaves it unchecked. With an empty selection Any never runs the lambda, so
             // Id.Value is not read. Equals compares both type and value, so the selection values
             // must have the same type as Id.Value to match.
-            var _newMatchingResultTdCheckColChkCheck = new MVCViewCheckBox { Id = string.Format(@"tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_chkCheck_{0}", rowIdxResultList), IsVisible = StandardBooleans.TRUE, Name = @"tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_chkCheck", IsChecked = (base.Model.FinancialDocumentsSelected.HasValue ? base.Model.FinancialDocumentsSelected.Value.Any(obj=>obj.Value.Equals(item.Value.Id.Value)) : false) }            ;             _newMatchingResultTdCheckColChkCheck.Controller = this;
+            var _newMatchingResultTdCheckColChkCheck = new MVCViewCheckBox { Id = string.Format(@"tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_chkCheck_{0}", rowIdxResultList), IsVisible = Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.TRUE, Name = @"tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_chkCheck", IsChecked = (base.Model.FinancialDocumentsSelected.HasValue ? base.Model.FinancialDocumentsSelected.Value.Any(obj=>obj.Value.Equals(item.Value.Id.Value)) : false) }            ;             _newMatchingResultTdCheckColChkCheck.Controller = this;
             
             _newMatchingResultTdCheckCol.Elements.Add(_newMatchingResultTdCheckColChkCheck);
             
