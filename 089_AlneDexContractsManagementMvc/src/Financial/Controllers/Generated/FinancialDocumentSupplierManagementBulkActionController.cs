@@ -195,7 +195,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             ValueNode=(() => Model.SearchCriteria.Value.AmountMin),
             HelpText = descriptionOpt,
             Title = descriptionOpt,
-            MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.Amount_2_Ah,
+            MaskType = NumberDataMask.Amount_2_Ah,
             Value = Model.SearchCriteria.Value.AmountMin,
             MinValue = Model.SearchCriteria.Value.AmountMin!=null && Model.SearchCriteria.Value.AmountMin.MinValue != null && Model.SearchCriteria.Value.AmountMin.MinValue.HasValue  ? Model.SearchCriteria.Value.AmountMin.MinValue : null,
             MaxValue = Model.SearchCriteria.Value.AmountMin!=null && Model.SearchCriteria.Value.AmountMin.MaxValue != null && Model.SearchCriteria.Value.AmountMin.MaxValue.HasValue  ? Model.SearchCriteria.Value.AmountMin.MaxValue : null,

@@ -41,6 +41,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The financial document bulk action screens' amount boxes, as their management screens' (the buyer's Currency,
         // the supplier's Double).
         NumericAmount = Money,
-        Default = DoubleToTwoPrecision
+        Default = DoubleToTwoPrecision,
+        // The supplier's financial document bulk action's amount box built by hand: an amount with two decimals.
+        Amount_2_Ah = DoubleToTwoPrecision
     }
 }
