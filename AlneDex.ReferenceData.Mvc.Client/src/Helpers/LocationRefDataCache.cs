@@ -47,6 +47,26 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
             return result;
         }
 
+        /// <summary>
+        /// The locations found by <see cref="SearchTreeNodes(string)"/> that lie in the given country (the country itself or a
+        /// location under it); with no country, all of them.
+        /// </summary>
+        public List<LocationRefDataModel> SearchTreeNodes(string text, string countryCode)
+        {
+            if (string.IsNullOrEmpty(countryCode))
+                return SearchTreeNodes(text);
+            var result = new List<LocationRefDataModel>();
+            foreach (LocationRefDataModel location in SearchTreeNodes(text))
+            {
+                LocationRefDataModel country = location;
+                while (country.ParentLocation.HasValue)
+                    country = country.ParentLocation.Value;
+                if (string.Equals(country.Code.Value, countryCode, StringComparison.OrdinalIgnoreCase))
+                    result.Add(location);
+            }
+            return result;
+        }
+
         /// <summary>The countries: the locations without a parent.</summary>
         public NodeBase<LocationRefDataModelValueNode> GetAllCountries()
         {

@@ -7,6 +7,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
 		Default,
 		CreateLocation,
 		UpdateLocation,
-		ViewLocation
+		ViewLocation,
+		// The perspective the controller's page and package ids name.
+		Location
 	}
 }

@@ -8,7 +8,7 @@ namespace AlneDex.Mvc.Community.Common.Models
     /// Turns the community common service's data contracts into the screens' models; a list is
     /// added to the given node (a new one when null).
     /// </summary>
-    public static class CommonModelsAdapter
+    public static partial class CommonModelsAdapter
     {
         public static NodeBase<ErrorMessageSearchQueryResultSetModelValueNode> Transform(NodeBase<ErrorMessageSearchQueryResultSetModelValueNode> target, CustomListDataContract<ErrorMessageSearchQueryResultSetDataContract> source)
         {

@@ -225,7 +225,7 @@ UseAjax = true,
             {
                 var lkpLocationMVCNodeIdentifier = new MVCViewElementNodeIdentifier(this.Model.SelectedLocationName);
                 lkpLocationMVCNodeIdentifier.Name = "txtLocationText";
-                lkpLocationMVCNodeIdentifier.Label = "Location";
+                lkpLocationMVCNodeIdentifier.Label = new StringValueWrapper("Location");
                 lkpLocationMVCNodeIdentifier.SentenceCode = "ContractsManagement.Tendering.LocationEditInContractsManagement.lblLocationLabel";
                 this.Model.SelectedLocationName.NodeId = lkpLocationMVCNodeIdentifier;
             }
