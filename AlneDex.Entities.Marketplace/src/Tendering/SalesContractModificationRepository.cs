@@ -8,5 +8,13 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public SalesContractModificationRepository(string databaseName) : base(databaseName)
         {
         }
+
+        /// <summary>The modification with this unique identifier, or null: [dbo].[SalesContractModificationGetByUniqueIdentifier].</summary>
+        public SalesContractModification GetByUniqueIdentifier(string uniqueIdentifier)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("UniqueIdentifier", System.Data.DbType.String, uniqueIdentifier);
+            return GetCustom(parameters, "[dbo].[SalesContractModificationGetByUniqueIdentifier]", false);
+        }
     }
 }

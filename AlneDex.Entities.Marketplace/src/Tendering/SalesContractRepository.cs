@@ -11,6 +11,12 @@ namespace AlneDex.Entities.Marketplace.Tendering
         {
         }
 
+        /// <summary>The sales contract with this unique identifier, or null.</summary>
+        public SalesContract GetSalesContractByUniqueIdentifier(string uniqueIdentifier)
+        {
+            return GetByUniqueIdentifier(uniqueIdentifier);
+        }
+
         /// <summary>The supplier's sales contract of the procurement contract with that unique identifier, or null.</summary>
         public SalesContract GetSalesContractByProcurementContractUniqueIdentifier(string procurementContractUniqueIdentifier)
         {
