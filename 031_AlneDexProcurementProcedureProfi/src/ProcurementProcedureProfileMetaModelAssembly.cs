@@ -158,6 +158,10 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
         LowestPrice,
 
         MostEconomicallyAdvantageousTender,
+
+        ASSIGN_TO_SYSTEM_CODE,
+
+        MANUAL_DEFINITION,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]

@@ -1,4 +1,6 @@
 using System;
+using AlneDex.Entities.Marketplace.ProcedureProfile;
+using MM = AlneDex.ProcurementProcedureProfile.MetaModel;
 
 namespace AlneDex.Entities.Marketplace.Tendering
 {
@@ -8,5 +10,32 @@ namespace AlneDex.Entities.Marketplace.Tendering
     [Serializable]
     public class ProcedureRequest : ProcedureRequestGenerated
     {
+        private const string LowestPriceEvaluationSystemCode = "LOWEST_PRICE";
+
+        /// <summary>
+        /// The evaluation system a new evaluation item of the procedure gets: the system code the
+        /// profile's request document names when its default guideline is to assign that code, else
+        /// the lowest price system (LOWEST_PRICE). The request document is the one of that unique
+        /// name, or the profile's request document when no name is given.
+        /// </summary>
+        public static string GetDefaultLowestPriceEvaluationSystemCode(string ppiUniqueIdentifier, string profileDocUniqueName = null)
+        {
+            ProcedureProfileInstance ppi = string.IsNullOrEmpty(ppiUniqueIdentifier) ? null
+                : ProcedureProfileInstance.Repository.GetProcedureProfileInstanceByUniqueIdentifier(ppiUniqueIdentifier);
+            if (ppi == null || ppi.Catalog == null || ppi.Catalog.MetaModel == null)
+                return LowestPriceEvaluationSystemCode;
+
+            MM.Request reqDoc = (string.IsNullOrEmpty(profileDocUniqueName)
+                ? ppi.Catalog.MetaModel.Documents.Find(o => o is MM.Request)
+                : ppi.Catalog.MetaModel.GetDocumentByUniqueName(profileDocUniqueName)) as MM.Request;
+            if (reqDoc != null && reqDoc.Evaluation != null
+                && reqDoc.Evaluation.DefaultGuidelineSpecified
+                && reqDoc.Evaluation.DefaultGuideline == MM.EvaluationGuidelineEnum.ASSIGN_TO_SYSTEM_CODE
+                && !string.IsNullOrEmpty(reqDoc.Evaluation.AssignToSystemCode))
+            {
+                return reqDoc.Evaluation.AssignToSystemCode;
+            }
+            return LowestPriceEvaluationSystemCode;
+        }
     }
 }
