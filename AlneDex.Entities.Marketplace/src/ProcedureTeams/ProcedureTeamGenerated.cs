@@ -34,6 +34,14 @@ namespace AlneDex.Entities.Marketplace.ProcedureTeams
             set { _ProcedureDocuments = value; }
         }
 
+        private EntityList<UsersDocumentAccess> _UsersDocumentAccess;
+        /// <summary>The users who may download all the documents when not all the team's users may (AllUsersAccessDownloadAll false).</summary>
+        public virtual EntityList<UsersDocumentAccess> UsersDocumentAccess
+        {
+            get { return Children(ref _UsersDocumentAccess, () => AlneDex.Entities.Marketplace.ProcedureTeams.UsersDocumentAccess.Repository.GetByRelation("ProcedureTeam", Id)); }
+            set { _UsersDocumentAccess = value; }
+        }
+
         private EntityList<ProcedureWorkflowHook> _ApprovalWorkflowHooks;
         /// <summary>The procedure's workflow hooks, each with the workflow the team set for it.</summary>
         public virtual EntityList<ProcedureWorkflowHook> ApprovalWorkflowHooks
