@@ -56,6 +56,9 @@ namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
         InitMatrixChoiceQuestionBuyerModelResponseMessage InitMatrixChoiceQuestionBuyerModel(InitMatrixChoiceQuestionBuyerModelRequestMessage request);
 
         [OperationContract]
+        InitMatrixChoiceQuestionSupplierModelResponseMessage InitMatrixChoiceQuestionSupplierModel(InitMatrixChoiceQuestionSupplierModelRequestMessage request);
+
+        [OperationContract]
         CheckIfImportLotsHasEndedResponseMessage CheckIfImportLotsHasEnded(CheckIfImportLotsHasEndedRequestMessage request);
 
         [OperationContract]

@@ -5,12 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
 {
     [MessageContract]
-    public class InitMatrixChoiceQuestionSupplierModelResponseMessage : ResponseMessageDataContract
+    public class InitMatrixChoiceQuestionSupplierModelResponseMessage : Generated.InitMatrixChoiceQuestionSupplierModelResponseMessageGenerated
     {
-        [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.TenderingSupport.MatrixChoiceQuestion MatrixChoiceQuestionInEdition { get; set; }
-
-        [MessageBodyMember]
-        public bool? SaveToViewModel { get; set; }
     }
 }

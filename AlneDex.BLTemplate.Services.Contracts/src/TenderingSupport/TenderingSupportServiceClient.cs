@@ -113,6 +113,11 @@ namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
             return Call("InitMatrixChoiceQuestionBuyerModel", request, s => s.InitMatrixChoiceQuestionBuyerModel(request));
         }
 
+        public InitMatrixChoiceQuestionSupplierModelResponseMessage InitMatrixChoiceQuestionSupplierModel(InitMatrixChoiceQuestionSupplierModelRequestMessage request)
+        {
+            return Call("InitMatrixChoiceQuestionSupplierModel", request, s => s.InitMatrixChoiceQuestionSupplierModel(request));
+        }
+
         public CheckIfImportLotsHasEndedResponseMessage CheckIfImportLotsHasEnded(CheckIfImportLotsHasEndedRequestMessage request)
         {
             return Call("CheckIfImportLotsHasEnded", request, s => s.CheckIfImportLotsHasEnded(request));

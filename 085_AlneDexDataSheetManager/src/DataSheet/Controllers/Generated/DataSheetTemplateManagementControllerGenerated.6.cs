@@ -116,7 +116,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 					HelpText = helpTextWrapper,
 					Title = helpTextWrapper,
 					LoadMSDropdownScript = false,
-					DropDownOrientation = MVCViewEnumDropDownOrientation.down,
+					DropDownOrientation = MVCViewEnumDropDownOrientation.Down,
 					ItemCreator = new MVCViewOptionPrimitiveValueNodeCollectionCreator<Fenlalio.CommonLibrary.MvcBase.Common.Models.BaseStateValueNode, Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract?>(this.Model.BaseStates, new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewOptionCreator<Fenlalio.CommonLibrary.MvcBase.Common.Models.BaseStateValueNode>((itemState) => new MVCViewOption(("CommonLibrary.Common.BaseState." + itemState.Value.ToString()))
 					{
 						// The option text is the raw enum name, while the posted value is the

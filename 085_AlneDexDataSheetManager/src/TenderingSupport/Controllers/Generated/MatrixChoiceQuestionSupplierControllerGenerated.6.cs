@@ -12,11 +12,8 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {
     public abstract partial class MatrixChoiceQuestionSupplierControllerGenerated : DataSheetControllerBase<MatrixChoiceQuestionSupplierModel>
     {
-        protected MVCViewTable _tblQuestionInnerContainerBuyerSide;
 
-        protected MVCViewTableRow _tblQuestionInnerContainerBuyerSideTrRowMultipleAnswer;
 
-        protected MVCViewRepeater _tblQuestionInnerContainerBuyerSideTrRowMultipleAnswerRptChoicesMultiple;
 
         /// <summary>
         /// Builds the label that shows one question line's text. The Id includes the line index, so
@@ -35,7 +32,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             };
             // Text stays null when the line or its label has no value, so the label renders empty
             // instead of failing.
-            _tblQuestionInnerContainerBuyerSideTrRowSingleAnswerRptChoicesSingleBuyerSideRpteQuestionsSingleAnswerTrRowItemTdCellQuestionLblQuestion.Text = item.HasValue && item.Value.Label.HasValue ? item.Value.Label : (string)null;
+            _tblQuestionInnerContainerBuyerSideTrRowSingleAnswerRptChoicesSingleBuyerSideRpteQuestionsSingleAnswerTrRowItemTdCellQuestionLblQuestion.Text = item.HasValue && item.Value.Label.HasValue ? item.Value.Label : (IValueWrapper<string>)null;
             // Sentence values are exported only when the text is a format wrapper. Each argument
             // becomes an entry with an empty key, and an argument without a value becomes an empty
             // string, so the list keeps one entry per argument.

@@ -29,8 +29,6 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 		/// This is the outer row containing the question repeater. It must be set before the
 		/// repeater is initialized, because it becomes the repeater's parent.
 		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblQuestionInnerContainerBuyerSideTrRowMultipleAnswer;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeater _tblQuestionInnerContainerBuyerSideTrRowMultipleAnswerRptChoicesMultiple;
 	
 		
 		public virtual void InitializeQuestionInnerContainerBuyerSideRowMultipleAnswerChoicesMultipleElement()

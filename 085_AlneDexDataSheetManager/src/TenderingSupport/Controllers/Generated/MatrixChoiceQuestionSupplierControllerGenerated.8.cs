@@ -12,6 +12,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.ReferenceData.Services.Contracts;
+using AlneDex.BLTemplate.Services.Contracts.TenderingSupport;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 

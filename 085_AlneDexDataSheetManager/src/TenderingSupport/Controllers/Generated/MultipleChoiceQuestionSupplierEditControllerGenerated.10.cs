@@ -41,12 +41,10 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {
 	public abstract partial class MultipleChoiceQuestionSupplierEditControllerGenerated : DataSheetControllerBase<AlneDex.DataSheetManager.TenderingSupport.Models.MultipleChoiceQuestionSupplierEditModel>
 	{
-		protected MVCViewTable _tblQuestionInnerContainerBuyerSideTrRowChoicesTdCell1TblChoicesRegularMultipleAnswer;
 		/// <summary>
 		/// The repeater field doubles as the "already built" flag: the initializer only builds the
 		/// repeater while this is null, so it is created at most once per controller instance.
 		/// </summary>
-		protected MVCViewRepeater _tblQuestionInnerContainerBuyerSideTrRowChoicesTdCell1TblChoicesRegularMultipleAnswerRptRepeaterRegularQuestionMultipleAnswer;
 		
 	/// <summary>
 	/// Builds the repeater that renders one table row per choice of the question in edition. It

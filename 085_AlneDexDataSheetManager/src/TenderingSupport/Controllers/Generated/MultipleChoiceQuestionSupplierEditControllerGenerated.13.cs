@@ -21,31 +21,12 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
     public abstract partial class MultipleChoiceQuestionSupplierEditControllerGenerated : DataSheetControllerBase<MultipleChoiceQuestionSupplierEditModel>
     {
         //FIELDS
-        protected MVCViewTable _frmMainFormTblContainer;
-        protected MVCViewToolBarWidget<ToolBarEnum> _frmMainFormTblContainerTrRow1TdCell1TblSubMenuTrRow1TdCell1TbToolBar;
-        protected MVCViewTable _frmMainFormTblContainerTrRow2TdCell1TblForm;
-        protected MVCViewTableRow _tblOtherOptionContainerBuyerSideTrRow1;
-        protected MVCViewTableCell _tblOtherAnswerContainerBuyerSideTrRow1TdCell1;
-        protected MVCViewTextBox _txtOtherChoiceDescriptionBuyerSide;
-        protected MVCViewTableCell _tblOtherOptionContainerBuyerSideTrRow1TdCell3;
-        protected MVCViewTableRow _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow5;
-        protected MVCViewTableCell _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow5TdCell1;
-        protected MVCViewTableRow _frmMainFormTblContainerTrRow3;
-        protected MVCViewTableCell _frmMainFormTblContainerTrRow3TdCell1;
-        protected MVCViewToolBarWidget<ToolBarEnum> _frmMainFormTblContainerTrRow3TdCell1TbToolBarPlaceHolder;
-        protected MVCViewButton _frmMainFormTblContainerTrRow3TdCell1TbToolBarPlaceHolderBtnCreateButton;
-        protected MVCViewButton _frmMainFormTblContainerTrRow3TdCell1TbToolBarPlaceHolderBtnFinishTask;
-        protected MVCViewButton _frmMainFormTblContainerTrRow3TdCell1TbToolBarPlaceHolderBtnClosePopUp;
-        protected MVCViewLink _frmMainFormTblContainerTrRow3TdCell1TbToolBarPlaceHolderLnkBack;
 
         //METHODS
-        public override string ReleaseName { get { return "BusinessLine"; } }
         /// <summary>
         /// Area and controller names are read by the postback triggers below; renaming either
         /// changes the URL that the buttons post to.
         /// </summary>
-        public override string AreaName { get { return "TenderingSupport"; } }
-        public override string ControllerName { get { return "MultipleChoiceQuestionSupplierEdit"; } }
         /// <summary>
         /// Built only once per controller instance: the null check makes a repeat call a no-op. The
         /// box is disabled and AvoidValueBinding is TRUE, so it only shows the description and

@@ -18,15 +18,10 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {        
     public abstract partial class MultipleChoiceQuestionSupplierEditControllerGenerated : DataSheetControllerBase<AlneDex.DataSheetManager.TenderingSupport.Models.MultipleChoiceQuestionSupplierEditModel>
     {
-          protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblQuestionInnerContainerTrRowChoicesTdCell1;
         
-          protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblQuestionInnerContainerTrRowChoicesTdCell1TblChoicesRegular;
         
-          protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeater _tblQuestionInnerContainerTrRowChoicesTdCell1TblChoicesRegularRptRepeaterRegularQuestion;
         
-          protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblQuestionInnerContainerTrRowChoicesTdCell1TblChoicesRegularMultipleAnswer;
         
-          protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeater _tblQuestionInnerContainerTrRowChoicesTdCell1TblChoicesRegularMultipleAnswerRptRepeaterRegularQuestionMultipleAnswer;
         public virtual void InitializeQuestionInnerContainerRowChoicesCell1ChoicesRegularRepeaterRegularQuestionElement()
         {
             // The repeater is built lazily, only once per controller instance. Later calls keep

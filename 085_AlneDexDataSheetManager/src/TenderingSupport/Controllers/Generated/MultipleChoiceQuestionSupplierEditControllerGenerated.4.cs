@@ -23,8 +23,6 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 #region Generated code
 public abstract partial class MultipleChoiceQuestionSupplierEditControllerGenerated : DataSheetControllerBase<AlneDex.DataSheetManager.TenderingSupport.Models.MultipleChoiceQuestionSupplierEditModel>
 {
-    protected MVCViewTable _tblQuestionInnerContainerTrRowChoicesTdCell1TblChoicesRegularMultipleAnswer;
-    protected MVCViewRepeater _tblQuestionInnerContainerTrRowChoicesTdCell1TblChoicesRegularMultipleAnswerRptRepeaterRegularQuestionMultipleAnswer;
 
     /// <summary>
     /// Instantiate the column rptRepeaterRegularQuestionMultipleAnswer within table tblChoicesRegularMultipleAnswer on page tblQuestionInnerContainer

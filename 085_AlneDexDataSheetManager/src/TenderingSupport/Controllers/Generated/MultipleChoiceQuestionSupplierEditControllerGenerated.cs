@@ -153,6 +153,13 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             return null;
             #endregion
         }
+
+        /// <summary>
+        /// The sub-menu toolbar's items: the screen's sub-menu holds none.
+        /// </summary>
+        protected enum ToolBarEnum
+        {
+        }
         #endregion
 
         #region Override MKTController Controller methods

@@ -19,7 +19,6 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 
 		#region _trRowExtraSpecsTdCell1Controls
 
-		protected MVCViewTableCell _trRowExtraSpecsTdCell1;
 
         /// <summary>
         /// Every Initialize method here is idempotent: it builds its element only while the backing

@@ -17,29 +17,17 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
     public abstract partial class PriceListRequirementEditSupportControllerGenerated : AlneDex.DataSheetManager.DataSheetSupportControllerBase<AlneDex.DataSheetManager.TenderingSupport.Models.PriceListQuestionBuyerModel>
     {
         
-        protected MVCViewTable _tblRequirementsTable;
 
-        protected MVCViewTableRow _tblRequirementsTableTrRowObligatoriness;
 
-        protected MVCViewLabel _lblObligatorinessGen;
 
-        protected MVCViewTableCell _tblRequirementsTableTrRowObligatorinessTdCell2;
 
-        protected MVCViewSelect _selObligatoriness;
 
-        protected MVCViewTableCell _tblRequirementsTableTrRowObligatorinessTdCell3;
 
-        protected MVCViewTableRow _trRowHasRestrictions;
 
-        protected MVCViewTableCell _trRowHasRestrictionsTdCell1;
 
-        protected MVCViewLabel _lblDefineRestrictionsToTheAnswerGen;
 
-        protected MVCViewTableCell _trRowHasRestrictionsTdCell2;
 
-        protected MVCViewCheckBox _chkHasRestrictions;
 
-        protected MVCViewTableCell _trRowHasRestrictionsTdCell3;
 
 
         /// <summary>

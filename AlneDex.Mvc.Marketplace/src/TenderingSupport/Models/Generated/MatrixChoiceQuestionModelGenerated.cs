@@ -33,6 +33,8 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
 
         public BooleanValueNode AcceptMultipleAnswers { get; set; }
 
+        public BooleanValueNode IsEditable { get; set; } = new BooleanValueNode();
+
         public MultipleChoiceQuestionChoiceModelValueNodeCollectionValueNode Choices { get; set; }
 
         public MatrixChoiceQuestionLineModelValueNodeCollectionValueNode Questions { get; set; }

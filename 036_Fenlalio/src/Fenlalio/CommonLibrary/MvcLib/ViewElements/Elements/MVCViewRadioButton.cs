@@ -6,7 +6,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     /// <summary>
     /// A radio button of a group: its value, its text and whether it is checked.
     /// </summary>
-    public class MVCViewRadioButton : MVCViewElement
+    public class MVCViewRadioButton : MVCViewEnableElement
     {
         public MVCViewRadioButton()
         {
@@ -28,6 +28,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             WriteAttribute(writer, "value", Value);
             if (Checked)
                 WriteAttribute(writer, "checked", "checked");
+            if (!IsEnabled)
+                WriteAttribute(writer, "disabled", "disabled");
             WriteAttribute(writer, "onclick", OnClick.ToScript());
             writer.Write(" />" + HttpUtility.HtmlEncode(TextOf(Text)) + "</label>");
         }

@@ -7,6 +7,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         public MVCViewTableRow()
         {
             Cells = new MVCViewTableCellCollection();
+            ChildElements = new MVCViewElementCollection();
         }
 
         public MVCViewTableRow(string screenCode) : this()
@@ -25,6 +26,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewTableCellCollection Cells { get; set; }
 
+        /// <summary>Elements the row holds besides its cells (a repeater of cells): written after the cells.</summary>
+        public MVCViewElementCollection<MVCViewElement> ChildElements { get; set; }
+
         protected override string TagName
         {
             get { return "tr"; }
@@ -33,6 +37,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         protected override void WriteChildren(HtmlTextWriter writer)
         {
             RenderAll(writer, Cells);
+            RenderAll(writer, ChildElements);
         }
     }
 }
