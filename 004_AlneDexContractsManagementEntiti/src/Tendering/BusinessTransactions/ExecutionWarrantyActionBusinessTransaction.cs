@@ -1,6 +1,5 @@
 using System;
 using System.Net.Mail;
-using System.Workflow.Activities;
 
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;

@@ -1,7 +1,6 @@
 using System;
 using System.Net.Mail;
 using System.Xml;
-using System.Workflow.Activities;
 
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
@@ -63,10 +62,8 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
     	}
 	}
 	
-	public class FinishProcurementContratModificationBusinessTransactionInputGenerated
+	public partial class FinishProcurementContratModificationBusinessTransactionInputGenerated
 	{
-		public StepMetaData CurrentStep { get; set; }
-
 		/// <summary>
 		/// Identifier of the procurement contract whose modification is being finished.
 		/// </summary>
@@ -78,25 +75,11 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 
 	}
 
-	public class FinishProcurementContratModificationBusinessTransactionInput : FinishProcurementContratModificationBusinessTransactionInputGenerated
-	{
-
-        public FinishProcurementContratModificationBusinessTransactionInput()
-        {            
-        }
-	}
-
-	public class FinishProcurementContratModificationBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	public partial class FinishProcurementContratModificationBusinessTransactionOuputGenerated : BusinessTransactionOutput
 	{
 		public FinishProcurementContratModificationBusinessTransactionOuputGenerated()
 		{
     	}
-
-		public StepMetaData DorviFen { get; set; }
-
-		public Boolean NeedsRedirectToDorviFen { get; set; }
-
-		public String ErrorMessage { get; set; }
 
 		public String ResultMessage { get; set; }
 
@@ -110,13 +93,5 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 		/// Error details returned as one string, separate from ErrorMessage.
 		/// </summary>
 		public String ErrorListInfo { get; set; }
-	}
-
-	public class FinishProcurementContratModificationBusinessTransactionOuput : FinishProcurementContratModificationBusinessTransactionOuputGenerated
-	{
-
-        public FinishProcurementContratModificationBusinessTransactionOuput()
-        {            
-        }
 	}
 }

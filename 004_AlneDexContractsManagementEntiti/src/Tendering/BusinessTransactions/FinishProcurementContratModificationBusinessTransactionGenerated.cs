@@ -2,7 +2,6 @@ using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Medicine_ApplicationReportingHelper = AlneDex.CommonBusiness.Services.Helpers.ApplicationReportingHelper;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {
@@ -10,7 +9,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
     /// Request for finishing a contract modification: the modification, the current step, the
     /// questionnaire with its hash, and the budget and commitment settings markup.
     /// </summary>
-    public class FinishProcurementContratModificationBusinessTransactionInputGenerated : object
+    public partial class FinishProcurementContratModificationBusinessTransactionInputGenerated : object
     {
         public ProcurementContractModification ContractModification { get; set; }
         public StepMetaData CurrentStep { get; set; }
@@ -25,7 +24,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
     /// Result of the finish step. The three has...Changes flags say which integrations were
     /// affected; NeedsRedirectToDorviFen with DorviFen drives navigation.
     /// </summary>
-    public class FinishProcurementContratModificationBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    public partial class FinishProcurementContratModificationBusinessTransactionOuputGenerated : BusinessTransactionOutput
     {
         public AlneDex.Entities.Marketplace.ProcedureProfile.StepMetaData DorviFen { get; set; }
         public Boolean NeedsRedirectToDorviFen { get; set; }
