@@ -122,5 +122,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [EnumMember]
         dateDescending,
+
+        [EnumMember]
+        FinancialEntityIdDesc,
     }
 }

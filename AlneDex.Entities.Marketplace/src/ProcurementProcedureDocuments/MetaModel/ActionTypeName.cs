@@ -87,6 +87,7 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         initializeSecondFaseRequest,
         iterateToFinalRequest,
         negotiationRequest,
-        publishInterestedList
+        publishInterestedList,
+        SaveReceiptConfirmation,
     }
 }

@@ -374,5 +374,11 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
         {
             get { return this; }
         }
+
+        /// <summary>The portal the application serves (its PortalCode setting).</summary>
+        public string CurrentPortalCode
+        {
+            get { return System.Configuration.ConfigurationManager.AppSettings["PortalCode"]; }
+        }
     }
 }

@@ -39,5 +39,8 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
         VTX,
         ContractCommunication,
         CandidatesPresentation,
+        Xml,
+        XmlData,
+        BINARY,
     }
 }

@@ -37,5 +37,6 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
         Created = 29,
         _8,
         AwardProposal,
+        RaisingEvent,
     }
 }

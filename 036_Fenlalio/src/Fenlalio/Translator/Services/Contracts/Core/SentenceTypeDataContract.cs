@@ -184,6 +184,9 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         InterfaceElement,
         Source,
         GUI,
+        BusinessObject,
+        UserInterfaceAttribute,
+        TenderingMessages,
         // The my company profile's sub menu folders: their captions are labels.
         Caption = Label,
     }
