@@ -125,5 +125,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [EnumMember]
         FinancialEntityIdDesc,
+
+        [EnumMember]
+        OrderByIdDesc,
     }
 }

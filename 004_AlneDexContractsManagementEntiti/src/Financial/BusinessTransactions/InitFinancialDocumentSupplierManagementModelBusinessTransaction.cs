@@ -24,7 +24,6 @@ using AlneDex.ProcurementProcedureProfile.Engine;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.CommonBusiness.Services.Implementation;
 using AlneDex.ReferenceData.Entities.Client;
-using AlneDex.Services.Marketplace.Implementation;
 using System.Transactions;
 namespace AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions
 {

@@ -17,7 +17,6 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 	using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 	using reference_data = AlneDex.ReferenceData.Entities;
 	using Fenlalio.CommonLibrary.Common;
-	using AlneDex.Services.Marketplace.Implementation;
 	using AlneDex.Services.Marketplace.Contracts;
 	using System.Transactions;
 	using System.Linq;

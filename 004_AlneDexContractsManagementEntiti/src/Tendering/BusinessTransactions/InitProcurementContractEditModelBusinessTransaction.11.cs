@@ -21,7 +21,7 @@ using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {
-    public partial class InitProcurementContractEditModelBusinessTransaction : Generated.InitProcurementContractEditModelBusinessTransactionGenerated
+    public partial class InitProcurementContractEditModelBusinessTransaction : InitProcurementContractEditModelBusinessTransactionGenerated
     {
         /// <summary>
         /// Fills DocClassificationDesc on each warranty document from the support service, with one

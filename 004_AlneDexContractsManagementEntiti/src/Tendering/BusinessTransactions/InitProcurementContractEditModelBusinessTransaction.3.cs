@@ -42,7 +42,6 @@ using AlneDex.ReferenceData.Entities.Client;
 using System.Xml.XPath;
 using Aspose.Cells;
 using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
-using static AlneDex.Marketplace.Entities.Helpers.CountryHelper;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

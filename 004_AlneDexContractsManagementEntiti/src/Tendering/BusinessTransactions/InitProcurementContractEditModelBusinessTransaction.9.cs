@@ -19,8 +19,6 @@ using AlneDex.Entities.Marketplace.ExternalIntegration;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 
-using AlneDexHumanTaskTypeEnum = Fenlalio.Translator.Services.Contracts.Core.HumanTaskAlneDexMetaTypeEnum;
-using AlneDexOrganization = AlneDex.Services.Community.Contracts.SupportData.OrganizationDataContract;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

@@ -15,7 +15,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
     /// Info about this Business Transaction.
     /// </summary>
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public partial class InitProcurementContractEditModelBusinessTransactionOuput : AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions.Generated.InitProcurementContractEditModelBusinessTransactionOuputGenerated
+    public partial class InitProcurementContractEditModelBusinessTransactionOuput : AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions.InitProcurementContractEditModelBusinessTransactionOuputGenerated
     {
 
     }

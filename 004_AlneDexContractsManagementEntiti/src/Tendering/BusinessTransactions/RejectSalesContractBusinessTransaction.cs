@@ -11,8 +11,6 @@ using Fenlalio.CommonLibrary.Entities;
 using AlneDex.ContractsManagement.Entities;
 using AlneDex.CommonBusiness.Entities.Events;
 using AlneDex.Entities.Marketplace.Tendering;
-using
-ContractsManagement = AlneDex.Services.Community.Contracts.Tendering.ContractsManagement;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Entities;

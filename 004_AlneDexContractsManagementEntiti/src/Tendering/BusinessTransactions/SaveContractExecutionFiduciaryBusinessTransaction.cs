@@ -11,7 +11,6 @@ using AlneDex.ContractsManagement.Entities;
 using AlneDex.ContractsManagement.Entities.Helpers;
 using AlneDex.CommonBusiness.Entities.Events;
 using AlneDex.Entities.Marketplace.Tendering;
-using ContractsManagement = AlneDex.Services.Community.Contracts.Tendering.ContractsManagement;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Entities;

@@ -4,7 +4,6 @@ using AlneDex.CommonBusiness.Services.Contracts.Events;
 using AlneDex.ContractsManagement.Entities.Helpers;
 using AlneDex.ContractsManagement.Entities.Tendering;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Services.Marketplace.Implementation.TenderingSupport;
 using System;
 using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.BusinessTransactions;
