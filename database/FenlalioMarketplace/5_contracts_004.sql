@@ -23,4 +23,12 @@ CREATE PROCEDURE ContractExecutionPlanGetByIdWithoutAuditFields(Id BIGINT)
     p.DeliveryObservations, p.ContractExecutionType
   FROM ContractExecutionPlan p WHERE p.Id = Id;;
 
+-- The plans of one unique identifier on one procurement contract (004's SendContractExecutionPlanUpdateToSupplier).
+CREATE PROCEDURE ContractExecutionPlanGetContractExecutionPlansByUniqueIdentifier(UniqueIdentifier VARCHAR(64), ProcurementContractUniqueIdentifier VARCHAR(64))
+  SELECT p.Id, p.VersionNumber, p.UniqueIdentifier, p.ProcurementContractUniqueIdentifier, p.PlanReference,
+    p.ExpectedDeliveryDate, p.RealDeliveryDate, p.ExpectedPercentageOfExecution, p.RealPercentageOfExecution,
+    p.DeliveryObservations, p.ContractExecutionType
+  FROM ContractExecutionPlan p
+  WHERE p.UniqueIdentifier = UniqueIdentifier AND p.ProcurementContractUniqueIdentifier = ProcurementContractUniqueIdentifier;;
+
 DELIMITER ;

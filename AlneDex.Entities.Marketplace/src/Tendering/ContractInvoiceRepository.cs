@@ -1,4 +1,5 @@
 using System.Data;
+using System.Linq;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
@@ -72,6 +73,43 @@ namespace AlneDex.Entities.Marketplace.Tendering
             RepositoryParameterCollection parameters = new RepositoryParameterCollection();
             parameters.AddInParameter("UniqueIdentifiers", DbType.Object, uniqueIdentifiers);
             ExecuteNonQuery(parameters, "[dbo].[ContractInvoiceUpdateContractInvoiceStateRejected]");
+        }
+
+        /// <summary>
+        /// The invoice of one payment of a contract's plan, on the buyer's side (the procurement contract) or the
+        /// supplier's (the sales contract): [dbo].[ContractInvoiceGetContractInvoiceByPaymentIdAndContractUniqueIdentifier]
+        /// with @PaymentId, @ContractUniqueIdentifier and @IsBuyerSide; null when there is none.
+        /// </summary>
+        public ContractInvoice GetContractInvoiceByPaymentIdAndContractUniqueIdentifier(int paymentId, string contractUniqueIdentifier, bool isBuyerSide)
+        {
+            return GetContractInvoiceByPaymentIdAndContractUniqueIdentifier(paymentId, contractUniqueIdentifier, isBuyerSide, false, false);
+        }
+
+        /// <summary>
+        /// The invoice of one payment of a contract's plan, past the caches if asked, with its audit fields if asked.
+        /// </summary>
+        public ContractInvoice GetContractInvoiceByPaymentIdAndContractUniqueIdentifier(int paymentId, string contractUniqueIdentifier, bool isBuyerSide, bool ignoreCaches, bool getAuditFields)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("PaymentId", DbType.Int32, paymentId);
+            parameters.AddInParameter("ContractUniqueIdentifier", DbType.String, contractUniqueIdentifier);
+            parameters.AddInParameter("IsBuyerSide", DbType.Boolean, isBuyerSide);
+            return GetCustomList(parameters, "[dbo].[ContractInvoiceGetContractInvoiceByPaymentIdAndContractUniqueIdentifier]", ignoreCaches, getAuditFields).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// The invoice of one payment of a contract's plan by the payment's original id (the id it had before a
+        /// modification renumbered the plan), on the buyer's side (the procurement contract) or the supplier's:
+        /// [dbo].[ContractInvoiceGetContractInvoiceByOriginalPaymentIdAndContractUniqueIdentifier] with @OriginalPaymentId,
+        /// @ContractUniqueIdentifier and @IsBuyerSide; null when there is none.
+        /// </summary>
+        public ContractInvoice GetContractInvoiceByOriginalPaymentIdAndContractUniqueIdentifier(int originalPaymentId, string contractUniqueIdentifier, bool isBuyerSide)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("OriginalPaymentId", DbType.Int32, originalPaymentId);
+            parameters.AddInParameter("ContractUniqueIdentifier", DbType.String, contractUniqueIdentifier);
+            parameters.AddInParameter("IsBuyerSide", DbType.Boolean, isBuyerSide);
+            return GetCustomList(parameters, "[dbo].[ContractInvoiceGetContractInvoiceByOriginalPaymentIdAndContractUniqueIdentifier]", false, false).FirstOrDefault();
         }
     }
 }
