@@ -22,6 +22,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 	using System.Linq;
 	using AlneDex.Entities.Marketplace.Tendering;
     using AlneDex.Entities.Marketplace.TenderingSupport;
+    using AlneDex.Entities.Marketplace.Catalogs;
 
 	/// <summary>
 	/// Deactivates the company platform resources behind the selected offers and asks the central

@@ -75,5 +75,13 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
             parameters.AddInParameter("OrderParam", DbType.Int32, GetDbValue(OrderParam));
             return GetCustomList(parameters, "[dbo].[DocumentDocumentSearchForMigration]", false, false);
         }
+
+        /// <summary>Sets the documents with these ids to Archived: [dbo].[DocumentSetArchivedState] with @DocumentIds.</summary>
+        public virtual void DocumentSetArchivedState(Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord documentIds)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("DocumentIds", DbType.Object, documentIds);
+            ExecuteNonQuery(parameters, "[dbo].[DocumentSetArchivedState]");
+        }
     }
 }
