@@ -122,5 +122,11 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [EnumMember]
         dateDescending,
+
+        [EnumMember]
+        FinancialEntityIdDesc,
+
+        [EnumMember]
+        OrderByIdDesc,
     }
 }

@@ -17,12 +17,12 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 	using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 	using reference_data = AlneDex.ReferenceData.Entities;
 	using Fenlalio.CommonLibrary.Common;
-	using AlneDex.Services.Marketplace.Implementation;
 	using AlneDex.Services.Marketplace.Contracts;
 	using System.Transactions;
 	using System.Linq;
 	using AlneDex.Entities.Marketplace.Tendering;
     using AlneDex.Entities.Marketplace.TenderingSupport;
+    using AlneDex.Entities.Marketplace.Catalogs;
 
 	/// <summary>
 	/// Deactivates the company platform resources behind the selected offers and asks the central
