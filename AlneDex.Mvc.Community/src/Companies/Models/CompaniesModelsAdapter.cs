@@ -27,7 +27,7 @@ namespace AlneDex.Mvc.Community.Companies.Models
             return target;
         }
 
-        /// <summary>The company's own fields and its contact (its lists are not read here).</summary>
+        /// <summary>The company's own fields, its contact and its group shares (its other lists are not read here).</summary>
         public static CompanyModel Transform(CompanyModel target, CompanyDataContract source)
         {
             target = target ?? new CompanyModel();
@@ -119,7 +119,34 @@ namespace AlneDex.Mvc.Community.Companies.Models
             target.WebAddress.Value = source.WebAddress;
             target.YouTubeUrl.Value = source.YouTubeUrl;
             target.Contact.Value = AlneDex.Mvc.Community.Common.Models.CommonModelsAdapter.Transform(target.Contact.Value, source.Contact);
+            target.GroupCompanies.Value = GroupShares(source.GroupCompanies);
             return target;
+        }
+
+        // The company's shares in its groups, stored (existing) and not yet stored (new) alike.
+        private static NodeBase<GroupShareModelValueNode> GroupShares(GroupShareCUDListDataContract source)
+        {
+            var shares = new NodeBase<GroupShareModelValueNode>();
+            if (source == null)
+                return shares;
+            if (source.ExistingEntities != null)
+                foreach (var item in source.ExistingEntities)
+                    shares.AddChildNode(GroupShare(item.Id, item.CompanyGroupCompaniesId, item.CompanyGroupId, item.GroupQuota, item.IsLeader));
+            if (source.NewEntities != null)
+                foreach (var item in source.NewEntities)
+                    shares.AddChildNode(GroupShare(item.Id, item.CompanyGroupCompaniesId, item.CompanyGroupId, item.GroupQuota, item.IsLeader));
+            return shares;
+        }
+
+        private static GroupShareModelValueNode GroupShare(long id, long? companyGroupCompaniesId, long companyGroupId, decimal groupQuota, bool isLeader)
+        {
+            var share = new GroupShareModel();
+            share.Id.Value = id;
+            share.CompanyGroupCompaniesId.Value = companyGroupCompaniesId;
+            share.CompanyGroupId.Value = companyGroupId;
+            share.GroupQuota.Value = groupQuota;
+            share.IsLeader.Value = isLeader;
+            return new GroupShareModelValueNode(share);
         }
 
         // The ids an aggregation list holds (those it had and those it adds), as the value of an id collection node.

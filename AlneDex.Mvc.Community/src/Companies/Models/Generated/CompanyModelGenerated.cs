@@ -54,6 +54,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
             AddChildNode(FenlalioTrustEndDate = new DateTimeValueNode());
             AddChildNode(FenlalioTrustStartDate = new DateTimeValueNode());
             AddChildNode(FinancialRecords = new FinancialModelValueNodeCollectionValueNode());
+            AddChildNode(GroupCompanies = new GroupShareModelValueNodeCollectionValueNode());
             AddChildNode(HasDisabilities = new BooleanValueNode());
             AddChildNode(IBAN = new StringValueNode());
             AddChildNode(Id = new Int64ValueNode());
@@ -143,6 +144,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
         public virtual DateTimeValueNode FenlalioTrustEndDate { get; protected set; }
         public virtual DateTimeValueNode FenlalioTrustStartDate { get; protected set; }
         public virtual FinancialModelValueNodeCollectionValueNode FinancialRecords { get; protected set; }
+        public virtual GroupShareModelValueNodeCollectionValueNode GroupCompanies { get; protected set; }
         public virtual BooleanValueNode HasDisabilities { get; protected set; }
         public virtual StringValueNode IBAN { get; protected set; }
         public virtual Int64ValueNode Id { get; protected set; }
