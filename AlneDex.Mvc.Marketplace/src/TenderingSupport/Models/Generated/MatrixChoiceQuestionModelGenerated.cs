@@ -39,6 +39,9 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
 
         public MatrixChoiceQuestionLineModelValueNodeCollectionValueNode Questions { get; set; }
 
+        /// <summary>The supplier's answer lines, one a question line.</summary>
+        public MatrixChoiceAnswerLineModelValueNodeCollectionValueNode Answers { get; set; }
+
         public override object Clone()
         {
             return MemberwiseClone();
