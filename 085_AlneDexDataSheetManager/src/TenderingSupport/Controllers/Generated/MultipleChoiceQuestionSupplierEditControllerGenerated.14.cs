@@ -835,7 +835,7 @@ validationContext.AddNode(((MultipleChoiceQuestionModelGenerated)(Model.Multiple
 
 			if (Model != null)
 			{
-				if (Model.CurrentPerspective ==  MultipleChoiceQuestionSupplierEditPerspectiveEnum.None)
+				if (Model.CurrentPerspective ==  MultipleChoiceQuestionSupplierEditPerspectiveEnum.Default)
 				{
 					pageId = "10002317";
 				}
@@ -880,7 +880,7 @@ validationContext.AddNode(((MultipleChoiceQuestionModelGenerated)(Model.Multiple
 
 			if (Model != null)
 			{
-				if (Model.CurrentPerspective ==  MultipleChoiceQuestionSupplierEditPerspectiveEnum.None)
+				if (Model.CurrentPerspective ==  MultipleChoiceQuestionSupplierEditPerspectiveEnum.Default)
 				{
 					packageid = "tendering.support.10002317";
 				}

@@ -101,11 +101,11 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 {
                     _rdbOtherChoiceRadio.OnClick.Add(new MVCViewElementUpdateViewModelTrigger()
                     {
-                        ViewModelName = "BusinessItemValues",
-                        PropertyName = "DictionaryBusinessItemValues",
+                        ViewModelName = new StringValueWrapper("BusinessItemValues"),
+                        PropertyName = new StringValueWrapper("DictionaryBusinessItemValues"),
                         PropertyKey = (new StringFormatValueWrapper()
                         {
-                            FormatString = "{0}@{1}",
+                            FormatString = new StringValueWrapper("{0}@{1}"),
                             Values = new CustomList<IValueWrapper<string>>()
                                     {  
                                         Model.MultipleChoiceQuestionInEdition.Value.Id,
@@ -149,7 +149,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 
                 // A node id is set only when the question has a value and its answer node exists
                 // and is enabled, so disabled answers keep their current NodeId.
-                if (Model.MultipleChoiceQuestionInEdition.Value.HasValue && Model.MultipleChoiceQuestionInEdition.Value.SingleAnswer != null
+                if (Model.MultipleChoiceQuestionInEdition.HasValue && Model.MultipleChoiceQuestionInEdition.Value.SingleAnswer != null
                    && Model.MultipleChoiceQuestionInEdition.Value.SingleAnswer.IsEnabled)
                 {
                     MVCViewElementNodeIdentifier nodeOtherChoiceRadio = new MVCViewElementNodeIdentifier(Model.MultipleChoiceQuestionInEdition.Value.SingleAnswer);

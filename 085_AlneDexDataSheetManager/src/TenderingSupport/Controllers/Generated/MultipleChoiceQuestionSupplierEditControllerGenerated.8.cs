@@ -127,7 +127,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
           });
         }
        //  Service Call: SF000209 - END
-        if (this.Model.MultipleChoiceQuestionInEdition.Value.HasValue && this.Model.MultipleChoiceQuestionInEdition.Value.OtherChoice.HasValue && this.Model.MultipleChoiceQuestionInEdition.Value.OtherChoice.Value.Description != null && this.Model.MultipleChoiceQuestionInEdition.Value.OtherChoice.Value.Description.IsEnabled)
+        if (this.Model.MultipleChoiceQuestionInEdition.HasValue && this.Model.MultipleChoiceQuestionInEdition.Value.OtherChoice.HasValue && this.Model.MultipleChoiceQuestionInEdition.Value.OtherChoice.Value.Description != null && this.Model.MultipleChoiceQuestionInEdition.Value.OtherChoice.Value.Description.IsEnabled)
         {
           // The description node gets a node id named after the text box, so posted values and
           // validation can find their way back to this element. This only happens when the
