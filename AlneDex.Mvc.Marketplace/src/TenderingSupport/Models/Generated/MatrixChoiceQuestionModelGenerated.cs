@@ -40,7 +40,7 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
         public MatrixChoiceQuestionLineModelValueNodeCollectionValueNode Questions { get; set; }
 
         /// <summary>The supplier's answer lines, one a question line.</summary>
-        public MatrixChoiceAnswerLineModelValueNodeCollectionValueNode Answers { get; set; }
+        public MatrixChoiceAnswerLineModelValueNodeCollectionValueNode Answers { get; set; } = new MatrixChoiceAnswerLineModelValueNodeCollectionValueNode();
 
         public override object Clone()
         {
