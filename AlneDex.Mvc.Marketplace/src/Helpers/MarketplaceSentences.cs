@@ -5,7 +5,7 @@ namespace AlneDex.Mvc.Marketplace.Helpers
     /// sentences of one area; every sentence is a static property that gives a translator wrapper
     /// whose key is "Marketplace." + area + "." + bundle + "." + property name.
     /// </summary>
-    public static class MarketplaceSentences
+    public static partial class MarketplaceSentences
     {
         /// <summary>
         /// The TenderingMessages translatable sentence bundle
@@ -296,6 +296,120 @@ namespace AlneDex.Mvc.Marketplace.Helpers
             }
 
             private static string _ReceivedQuantityForAllItems_DefaultValue = "The received quantity is mandatory for all items.";
+
+            private static string _BusinessItemLineExtra = "Marketplace.Tendering.TenderingMessages.BusinessItemLineExtra";
+            /// <summary>
+            /// The translatable sentence wrapper for the help text of a price list line the supplier added as an extra item.
+            /// </summary>
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper BusinessItemLineExtra
+            {
+                get
+                {
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
+                    {
+                        ScreenCode = _BusinessItemLineExtra,
+                        ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
+                        DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(_BusinessItemLineExtra_DefaultValue)
+                    };
+                }
+            }
+
+            private static string _BusinessItemLineExtra_DefaultValue = "This is an extra item, added by the supplier to its reply.";
+
+            private static string _BusinessItemLineAlternative = "Marketplace.Tendering.TenderingMessages.BusinessItemLineAlternative";
+            /// <summary>
+            /// The translatable sentence wrapper for the help text of a price list line the supplier offered as an alternative item.
+            /// </summary>
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper BusinessItemLineAlternative
+            {
+                get
+                {
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
+                    {
+                        ScreenCode = _BusinessItemLineAlternative,
+                        ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
+                        DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(_BusinessItemLineAlternative_DefaultValue)
+                    };
+                }
+            }
+
+            private static string _BusinessItemLineAlternative_DefaultValue = "This is an alternative item, offered by the supplier in place of the requested one.";
+
+            private static string _ValidateeAuctionParticipants = "Marketplace.Tendering.TenderingMessages.ValidateeAuctionParticipants";
+            /// <summary>
+            /// The translatable sentence wrapper for the message shown when an eAuction has no participants.
+            /// </summary>
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ValidateeAuctionParticipants
+            {
+                get
+                {
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
+                    {
+                        ScreenCode = _ValidateeAuctionParticipants,
+                        ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
+                        DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(_ValidateeAuctionParticipants_DefaultValue)
+                    };
+                }
+            }
+
+            private static string _ValidateeAuctionParticipants_DefaultValue = "The eAuction needs at least one participant.";
+
+            private static string _ValidateeAuctionDiferentiatedValuesAsZero = "Marketplace.Tendering.TenderingMessages.ValidateeAuctionDiferentiatedValuesAsZero";
+            /// <summary>
+            /// The translatable sentence wrapper for the message shown when an eAuction's differentiated values are zero.
+            /// </summary>
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ValidateeAuctionDiferentiatedValuesAsZero
+            {
+                get
+                {
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
+                    {
+                        ScreenCode = _ValidateeAuctionDiferentiatedValuesAsZero,
+                        ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
+                        DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(_ValidateeAuctionDiferentiatedValuesAsZero_DefaultValue)
+                    };
+                }
+            }
+
+            private static string _ValidateeAuctionDiferentiatedValuesAsZero_DefaultValue = "The differentiated values of the eAuction cannot be zero.";
+
+            private static string _QuestionRequiresEvidence = "Marketplace.Tendering.TenderingMessages.QuestionRequiresEvidence";
+            /// <summary>
+            /// The translatable sentence wrapper for the message shown when a question requires evidence.
+            /// </summary>
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper QuestionRequiresEvidence
+            {
+                get
+                {
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
+                    {
+                        ScreenCode = _QuestionRequiresEvidence,
+                        ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
+                        DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(_QuestionRequiresEvidence_DefaultValue)
+                    };
+                }
+            }
+
+            private static string _QuestionRequiresEvidence_DefaultValue = "This question requires evidence.";
+
+            private static string _ArchiveStoringFileGenericError = "Marketplace.Tendering.TenderingMessages.ArchiveStoringFileGenericError";
+            /// <summary>
+            /// The translatable sentence wrapper for the message shown when storing a file in the archive fails.
+            /// </summary>
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper ArchiveStoringFileGenericError
+            {
+                get
+                {
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
+                    {
+                        ScreenCode = _ArchiveStoringFileGenericError,
+                        ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
+                        DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(_ArchiveStoringFileGenericError_DefaultValue)
+                    };
+                }
+            }
+
+            private static string _ArchiveStoringFileGenericError_DefaultValue = "The file could not be stored in the archive.";
         }
 
         /// <summary>

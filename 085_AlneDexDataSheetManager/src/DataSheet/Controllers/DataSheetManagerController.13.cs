@@ -319,7 +319,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
         /// <param name="newLot">The new lot</param>
         /// <param name="removedQuestions">The list of removed questions</param>
         /// <param name="addedQuestions">The list of added questions</param>
-        public void AddNewLot(LotModel newLot, CustomListDataContract<String> removedQuestions, CustomListDataContract<QuestionHelperDataContract> addedQuestions)
+        public void AddNewLot(LotModel newLot, CustomListDataContract<String> removedQuestions, Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.TenderingSupport.QuestionHelper> addedQuestions)
         {
             // Removes the questions
             RemoveQuestionsList(removedQuestions);
@@ -351,7 +351,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
         /// <param name="removedLots">The ids of the removed lots</param>
         /// <param name="removedQuestions">The list of removed questions</param>
         /// <param name="addedQuestions">The list of auto-generated questions</param>
-        public void RemoveLots(IList<string> removedLots, CustomListDataContract<string> removedQuestions, CustomListDataContract<QuestionHelperDataContract> addedQuestions)
+        public void RemoveLots(IList<string> removedLots, CustomListDataContract<string> removedQuestions, Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.TenderingSupport.QuestionHelper> addedQuestions)
         {
             // Removes the questions
             RemoveQuestionsList(removedQuestions);

@@ -229,9 +229,9 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
         #endregion
 
         #region Selection methods
-        private DataSheetSelectionItemDataContract CreateSelectionItem(MVCViewFlatTreeRowData rowData)
+        private AlneDex.Entities.Marketplace.DataSheet.DataSheetSelectionItem CreateSelectionItem(MVCViewFlatTreeRowData rowData)
         {
-            DataSheetSelectionItemDataContract selectionItem = new DataSheetSelectionItemDataContract();
+            AlneDex.Entities.Marketplace.DataSheet.DataSheetSelectionItem selectionItem = new AlneDex.Entities.Marketplace.DataSheet.DataSheetSelectionItem();
             // Assumes IsChecked holds a value on the row that raised the check event; an empty
             // nullable here throws InvalidOperationException rather than falling back to REMOVE.
             selectionItem.Type = rowData.IsChecked.Value.Value ? SelectionTypeDataContract.ADD : SelectionTypeDataContract.REMOVE;
@@ -423,7 +423,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
             // otherwise the check state stays on the client and nothing is recorded.
             if (this.Model.CurrentDataSheetSelection.HasValue)
             {
-                DataSheetSelectionItemDataContract item = this.CreateSelectionItem(rowData);
+                AlneDex.Entities.Marketplace.DataSheet.DataSheetSelectionItem item = this.CreateSelectionItem(rowData);
 
                 DataSheetSelectionAddItemResponseMessage selectionResponse = this.CallAddSelectionItem(item);
 

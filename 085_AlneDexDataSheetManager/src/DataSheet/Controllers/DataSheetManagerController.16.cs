@@ -101,7 +101,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
 
         #endregion
 
-        private void UpdateRowTag(BusinessItemOutlineSimpleUpdateDataContract outlineModel)
+        private void UpdateRowTag(AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutline outlineModel)
         {
             if (outlineModel != null)
             {
@@ -152,7 +152,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
         }
        
         private void UpdateRowTags(
-            SOA.CustomListDataContract<BusinessItemOutlineSimpleUpdateDataContract> modelUpdates)
+            Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutline> modelUpdates)
         {
             if (modelUpdates != null && modelUpdates.Count > 0)
             {
@@ -166,7 +166,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
             }
         }
         private void UpdateRowTags(
-            SOA.CustomListDataContract<BusinessItemLineSimpleUpdateDataContract> modelUpdates)
+            Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemLine> modelUpdates)
         {
             if (modelUpdates != null && modelUpdates.Count > 0)
             {
@@ -228,7 +228,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
         }
 
         private void UpdateRowTag(
-          PriceListQuestionSimpleUpdateDataContract modelUpdates, string outlineIdentifier)
+          AlneDex.Entities.Marketplace.TenderingSupport.PriceListQuestion modelUpdates, string outlineIdentifier)
         {
             // Price questions are looked up by the owning outline's identifier, not by the
             // question itself. An empty identifier makes this a no-op.

@@ -201,7 +201,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers {
 
 		/// <summary />
 		/// <param name="modelsToRemove"></param>
-		private void RemoveJsonModels(CustomListDataContract<Services.Marketplace.Contracts.TenderingSupport.BusinessItemLineSimpleUpdateDataContract> modelsToRemove) {
+		private void RemoveJsonModels(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemLine> modelsToRemove) {
 			var engine = JsMathEngine.GetEngine(this.Model.DataSheetType.Value.Value);
 
 			// Without an engine for this sheet type nothing is removed, not even the checkbox
@@ -248,7 +248,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers {
 		/// <summary />
 		/// <param name="valuesToAdd"></param>
 		/// <exception cref="ArgumentNullException"></exception>
-		private void AppendAddValuesToModels(CustomListDataContract<DataSheetTotalValuesDataContract> valuesToAdd, JsMathEngine mathEngine) {
+		private void AppendAddValuesToModels(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.DataSheet.DataSheetTotalValues> valuesToAdd, JsMathEngine mathEngine) {
 			if (mathEngine is null) {
 				throw new ArgumentNullException(nameof(mathEngine));
 			}

@@ -117,7 +117,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
       }
     }
 
-    private void OnDivisionUpdated(BusinessItemOutlineContainerSimpleUpdateDataContract divisionUpdate)
+    private void OnDivisionUpdated(AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutlineContainer divisionUpdate)
     {
         // A null update from the service means nothing changed. It is ignored rather than clearing
         // the division.

@@ -25,7 +25,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
 		/// </summary>
 		/// <param name="divisionIdentifier">The identifier of the division that was updated.</param>
 		/// <param name="questionsInformation">The data contract with information about questions of the updated division.</param>
-		private void RefreshSummaryQuestionsInfo(string divisionIdentifier, DataSheetDivisionQuestionsInformationDataContract questionsInformation)
+		private void RefreshSummaryQuestionsInfo(string divisionIdentifier, AlneDex.Entities.Marketplace.DataSheet.DataSheetDivisionQuestionsInformation questionsInformation)
 		{
 			// Both overloads check the summary flag and null, so callers may pass a null contract;
 			// nothing reaches the summary when the summary is turned off.
@@ -178,7 +178,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
 		/// <summary>
 		/// Appends the questions list from the data contract to the view model.
 		/// </summary>
-		private void AppendQuestionsList(CustomListDataContract<QuestionHelperDataContract> questionsList)
+		private void AppendQuestionsList(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.TenderingSupport.QuestionHelper> questionsList)
 		{
 			if (questionsList != null && questionsList.Count > 0)
 			{
@@ -274,7 +274,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
 		/// Appends a selection items to the current selection.
 		/// </summary>
 		/// <param name="itemToAdd">The item that should be appended.</param>
-		private void AppendSelectionItem(DataSheetSelectionItemDataContract itemToAdd)
+		private void AppendSelectionItem(AlneDex.Entities.Marketplace.DataSheet.DataSheetSelectionItem itemToAdd)
 		{
 			if (itemToAdd != null)
 			{

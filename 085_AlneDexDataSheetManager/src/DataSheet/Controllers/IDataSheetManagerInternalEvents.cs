@@ -74,7 +74,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
         /// This event is raised when a lot is the removed to the datasheet, the lots can be removed by using the lot selection step
         /// </summary>
         /// <param name="removedLots">The lots that were removed</param>
-        void OnLotsRemoved(CustomList<LotSimpleViewDataContract> removedLots);
+        void OnLotsRemoved(CustomList<AlneDex.Entities.Marketplace.Tendering.Lot> removedLots);
 
         /// <summary>
         /// This event is raised when a questions template is the added to the datasheet, the questions templates can be added by using the datasheet templates

@@ -19,6 +19,7 @@ using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using AlneDex.BLTemplate.Services.Contracts.DataSheet;
+using AlneDex.BLTemplate.Services.Contracts.DataSheet.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
