@@ -8,6 +8,20 @@ namespace AlneDex.Mvc.Marketplace.DataSheet.Models.Generated
     [Serializable]
     public abstract class DataSheetDivisionInformationModelGenerated : MVCEntityModelBase, IMVCViewFlatTreeNode
     {
+        protected DataSheetDivisionInformationModelGenerated()
+        {
+            Identifier = new StringValueNode();
+            AddChildNode(Identifier);
+            QuestionsInformation = new DataSheetDivisionQuestionsInformationModelValueNode(new DataSheetDivisionQuestionsInformationModel());
+            AddChildNode(QuestionsInformation);
+        }
+
+        /// <summary>The division's identifier, by which the summary finds its row.</summary>
+        public virtual StringValueNode Identifier { get; protected set; }
+
+        /// <summary>What the division holds of questions (totals, and per lot), shown in the summary.</summary>
+        public virtual DataSheetDivisionQuestionsInformationModelValueNode QuestionsInformation { get; protected set; }
+
         /// <summary>The division's first line, by which the screen finds the lines under it.</summary>
         public StringValueNode FirstChildLine { get; set; }
 
