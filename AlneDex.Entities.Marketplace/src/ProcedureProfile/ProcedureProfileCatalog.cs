@@ -21,6 +21,18 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
             return catalogVersion.HasValue ? GetCatalog(catalogName, catalogVersion.Value) : Repository.GetActiveByUniqueName(catalogName);
         }
 
+        /// <summary>
+        /// Whether the profile (this name and version, the active one when no version is given) asks for sign-in
+        /// with a certificate; never when the setting BypassCertificateLoginValidation is true.
+        /// </summary>
+        public static bool CheckIfCertificateIsMandatory(string catalogName, int? catalogVersion)
+        {
+            string bypass = System.Configuration.ConfigurationManager.AppSettings["BypassCertificateLoginValidation"];
+            if (!string.IsNullOrEmpty(bypass) && Convert.ToBoolean(bypass))
+                return false;
+            return GetCatalog(catalogName, catalogVersion).MetaModel.CertificateMandatoryAuthentication;
+        }
+
         /// <summary>The active version's catalog of this profile, or null.</summary>
         public static ProcedureProfileCatalog GetCatalog(string catalogName)
         {

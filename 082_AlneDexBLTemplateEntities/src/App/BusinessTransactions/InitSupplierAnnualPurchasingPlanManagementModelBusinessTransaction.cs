@@ -105,7 +105,7 @@ namespace AlneDex.BLTemplate.Entities.App.BusinessTransactions
             Output.SearchForList = LovHelper.LoadLov<SupplierSearchForDataContract>();
 
             // The search starts out covering both plans and acquisition needs.
-            Output.SelectedSearchFor = SupplierSearchForDataContract.BothAPP;
+            Output.SelectedSearchFor = SupplierSearchForDataContract.Both;
 
             // The page count starts at zero so that no acquisition page counts as loaded before
             // the first search.

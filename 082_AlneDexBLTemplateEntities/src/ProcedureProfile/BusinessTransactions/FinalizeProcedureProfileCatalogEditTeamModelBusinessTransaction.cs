@@ -9,5 +9,9 @@ namespace AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions
 	/// </summary>
 	public class FinalizeProcedureProfileCatalogEditTeamModelBusinessTransaction: FinalizeProcedureProfileCatalogEditTeamModelBusinessTransactionGenerated
 	{
+		public FinalizeProcedureProfileCatalogEditTeamModelBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+			: base(applicationInfo, sessionInfo, processInfo)
+		{
+		}
 	}
 }

@@ -122,6 +122,9 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
 
         public string CultureCode { get { return SessionInfo.CultureCode; } }
 
+        /// <summary>How the session's user signed in (the claim URI of the authentication method), from the session.</summary>
+        public string AuthenticationMethod { get { return SessionInfo.AuthenticationMethod; } }
+
         public Fenlalio.CommonLibrary.Common.ApplicationNamesEnum ClientApplicationName { get { return ApplicationInfo.ClientApplicationName; } }
 
         public DateTime ClientApplicationDateTime { get { return ApplicationInfo.ClientApplicationDateTime; } }

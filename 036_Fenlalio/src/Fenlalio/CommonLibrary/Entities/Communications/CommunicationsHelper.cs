@@ -40,7 +40,8 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
             CopyFileToPublicFolder,
             Move,
             MoveFile,
-            ChangeKeyLocation
+            ChangeKeyLocation,
+            MarkFilesAsUnused
         }
 
         public enum ElectronicBillingOperationEnum

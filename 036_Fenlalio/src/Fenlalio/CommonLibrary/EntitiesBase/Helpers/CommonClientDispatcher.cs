@@ -62,6 +62,29 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers
         }
 
         /// <summary>
+        /// Asks the "Archive" agent to mark these stored files as no longer used (so that its clean-up may drop
+        /// them); the reason is kept with the request for tracing. Nothing is sent for an empty list.
+        /// </summary>
+        public static void MarkFilesAsUnusedInArchive(string companyCode, System.Collections.Generic.List<string> fileIds, string reason)
+        {
+            if (fileIds == null || fileIds.Count == 0)
+                return;
+            StringBuilder dataFields = new StringBuilder();
+            using (XmlWriter writer = XmlWriter.Create(dataFields, new XmlWriterSettings { OmitXmlDeclaration = true, ConformanceLevel = ConformanceLevel.Fragment }))
+            {
+                writer.WriteStartElement("DataFields");
+                writer.WriteStartElement("fileHashNames");
+                foreach (string fileId in fileIds)
+                    writer.WriteElementString("fileHashName", fileId);
+                writer.WriteEndElement();
+                writer.WriteElementString("companycode", companyCode);
+                writer.WriteElementString("reason", reason);
+                writer.WriteEndElement();
+            }
+            SendToArchive(companyCode, CommunicationsHelper.ArchiveOperationEnum.MarkFilesAsUnused, dataFields.ToString(), false);
+        }
+
+        /// <summary>
         /// Puts a message in the outbox for the "Message" agent, to be delivered from the sender's
         /// box to the boxes of the recipients, ahead of the normal items of the queue.
         /// </summary>
