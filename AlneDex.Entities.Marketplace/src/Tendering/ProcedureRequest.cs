@@ -37,5 +37,24 @@ namespace AlneDex.Entities.Marketplace.Tendering
             }
             return LowestPriceEvaluationSystemCode;
         }
+
+        /// <summary>
+        /// Whether the evaluation of this request may make one reply's score depend on the other replies: the
+        /// evaluation rules' variables of the request document its profile names (by this request's profile document
+        /// name, else the profile's request document); false when the profile says nothing.
+        /// </summary>
+        public bool EvaluationAllowDependencyOnOtherReplies()
+        {
+            ProcedureProfileInstance ppi = string.IsNullOrEmpty(PPI) ? null
+                : ProcedureProfileInstance.Repository.GetProcedureProfileInstanceByUniqueIdentifier(PPI);
+            if (ppi == null || ppi.Catalog == null || ppi.Catalog.MetaModel == null)
+                return false;
+
+            MM.Request reqDoc = (string.IsNullOrEmpty(ProfileDocUniqueName)
+                ? ppi.Catalog.MetaModel.Documents.Find(o => o is MM.Request)
+                : ppi.Catalog.MetaModel.GetDocumentByUniqueName(ProfileDocUniqueName)) as MM.Request;
+            return reqDoc != null && reqDoc.Evaluation != null && reqDoc.Evaluation.Rules != null
+                && reqDoc.Evaluation.Rules.Variables != null && reqDoc.Evaluation.Rules.Variables.AllowDependencyOnOtherReplies;
+        }
     }
 }
