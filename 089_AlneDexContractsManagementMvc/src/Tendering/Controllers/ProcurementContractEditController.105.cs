@@ -4,12 +4,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     using System;
     using System.Collections.Generic;
     using AlneDex.ContractsManagement.Services.Contracts;
-    using AlneDex.ContractsManagement.Services.Implementation;
     using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Services.Marketplace.Contracts;
     using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
-    using AlneDex.Services.Marketplace.Implementation.ExternalIntegration;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Helpers;

@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.MVC.Helpers;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering.Generated;
 using AlneDex.Mvc.Marketplace;

@@ -7,7 +7,7 @@ using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.Translator.Services.Contracts.Core;
-using TranslatorValueWrapper = Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper;
+using TranslatorValueWrapper = Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

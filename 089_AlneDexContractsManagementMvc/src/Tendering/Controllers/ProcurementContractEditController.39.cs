@@ -30,7 +30,6 @@ using AlneDex.Archive.Client;
 using AlneDex.BLTemplate.Entities.Tendering;
 using AlneDex.BLTemplate.Mvc.DataSheet.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.Services.Community.Contracts.Documents;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers {
     /// <summary>

@@ -19,7 +19,6 @@ using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using MvcLib = Fenlalio.CommonLibrary.MvcLib;
 using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.ContractsManagement.MVC.Helpers;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Mvc.Community;
 

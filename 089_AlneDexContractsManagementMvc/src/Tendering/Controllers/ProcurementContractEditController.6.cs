@@ -135,7 +135,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 							// over this one. The label is looked up as a Label sentence under this
 							// step's screen code, with "General Information" as the fallback text
 							// when no translation exists.
-							this.Model.CurrentContract.Value.DocumentDateTime.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.DocumentDateTime.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						// AddNode runs whether or not StepName was just assigned. The order of the
 						// AddNode calls is the order in which fields are registered on the real
@@ -147,7 +147,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 						// of this method.
 						if (string.IsNullOrEmpty(this.Model.HasParentContract.StepName))
 						{
-							this.Model.HasParentContract.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.HasParentContract.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.HasParentContract);
 
@@ -155,25 +155,25 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 						// HasParentContract; no condition is applied here.
 						if (string.IsNullOrEmpty(this.Model.CurrentContract.Value.ParentUniqueIdentifier.StepName))
 						{
-							this.Model.CurrentContract.Value.ParentUniqueIdentifier.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.ParentUniqueIdentifier.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContract.Value.ParentUniqueIdentifier);
 
 						if (string.IsNullOrEmpty(this.Model.CurrentContract.Value.Reference.StepName))
 						{
-							this.Model.CurrentContract.Value.Reference.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.Reference.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContract.Value.Reference);
 
 						if (string.IsNullOrEmpty(this.Model.CurrentContract.Value.Description.StepName))
 						{
-							this.Model.CurrentContract.Value.Description.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.Description.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContract.Value.Description);
 
 						if (string.IsNullOrEmpty(this.Model.CurrentContract.Value.Type.StepName))
 						{
-							this.Model.CurrentContract.Value.Type.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.Type.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContract.Value.Type);
 
@@ -181,19 +181,19 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 						// and registered separately from the contract's own Type field above.
 						if (string.IsNullOrEmpty(this.Model.BuyerDossierTypeOfContract.StepName))
 						{
-							this.Model.BuyerDossierTypeOfContract.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.BuyerDossierTypeOfContract.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.BuyerDossierTypeOfContract);
 
 						if (string.IsNullOrEmpty(this.Model.CurrentContract.Value.ContractSaleDate.StepName))
 						{
-							this.Model.CurrentContract.Value.ContractSaleDate.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.ContractSaleDate.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContract.Value.ContractSaleDate);
 
 						if (string.IsNullOrEmpty(this.Model.CurrentContract.Value.AssociatedToOtherContract.StepName))
 						{
-							this.Model.CurrentContract.Value.AssociatedToOtherContract.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.AssociatedToOtherContract.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContract.Value.AssociatedToOtherContract);
 
@@ -201,49 +201,49 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 						// the pair together in node order.
 						if (string.IsNullOrEmpty(this.Model.CurrentContract.Value.Duration.StepName))
 						{
-							this.Model.CurrentContract.Value.Duration.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.Duration.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContract.Value.Duration);
 
 						if (string.IsNullOrEmpty(this.Model.CurrentContract.Value.DurationType.StepName))
 						{
-							this.Model.CurrentContract.Value.DurationType.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.DurationType.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContract.Value.DurationType);
 
 						if (string.IsNullOrEmpty(this.Model.CurrentContract.Value.AssociationPurpose.StepName))
 						{
-							this.Model.CurrentContract.Value.AssociationPurpose.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.AssociationPurpose.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContract.Value.AssociationPurpose);
 
 						if (string.IsNullOrEmpty(this.Model.CurrentContract.Value.ContractStartDate.StepName))
 						{
-							this.Model.CurrentContract.Value.ContractStartDate.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.ContractStartDate.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContract.Value.ContractStartDate);
 
 						if (string.IsNullOrEmpty(this.Model.CurrentContract.Value.ContractEndDate.StepName))
 						{
-							this.Model.CurrentContract.Value.ContractEndDate.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.ContractEndDate.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContract.Value.ContractEndDate);
 
 						if (string.IsNullOrEmpty(this.Model.CurrentContract.Value.HasLegalBinding.StepName))
 						{
-							this.Model.CurrentContract.Value.HasLegalBinding.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.HasLegalBinding.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContract.Value.HasLegalBinding);
 
 						if (string.IsNullOrEmpty(this.Model.CurrentContract.Value.DeferredSend.StepName))
 						{
-							this.Model.CurrentContract.Value.DeferredSend.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.DeferredSend.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContract.Value.DeferredSend);
 
 						if (string.IsNullOrEmpty(this.Model.CurrentContract.Value.SuspendFromIntegration.StepName))
 						{
-							this.Model.CurrentContract.Value.SuspendFromIntegration.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.SuspendFromIntegration.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContract.Value.SuspendFromIntegration);
 
@@ -252,121 +252,121 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 						// end date and, where present, reason.
 						if (string.IsNullOrEmpty(this.Model.CurrentContract.Value.Liquidation.StepName))
 						{
-							this.Model.CurrentContract.Value.Liquidation.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.Liquidation.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContract.Value.Liquidation);
 
 						if (string.IsNullOrEmpty(this.Model.CurrentContract.Value.LiquidationStartDate.StepName))
 						{
-							this.Model.CurrentContract.Value.LiquidationStartDate.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.LiquidationStartDate.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContract.Value.LiquidationStartDate);
 
 						if (string.IsNullOrEmpty(this.Model.CurrentContract.Value.LiquidationEndDate.StepName))
 						{
-							this.Model.CurrentContract.Value.LiquidationEndDate.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.LiquidationEndDate.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContract.Value.LiquidationEndDate);
 
 						if (string.IsNullOrEmpty(this.Model.CurrentContract.Value.EnvironmentObligation.StepName))
 						{
-							this.Model.CurrentContract.Value.EnvironmentObligation.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.EnvironmentObligation.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContract.Value.EnvironmentObligation);
 
 						if (string.IsNullOrEmpty(this.Model.CurrentContract.Value.EnvironmentObligationStartDate.StepName))
 						{
-							this.Model.CurrentContract.Value.EnvironmentObligationStartDate.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.EnvironmentObligationStartDate.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContract.Value.EnvironmentObligationStartDate);
 
 						if (string.IsNullOrEmpty(this.Model.CurrentContract.Value.EnvironmentObligationEndDate.StepName))
 						{
-							this.Model.CurrentContract.Value.EnvironmentObligationEndDate.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.EnvironmentObligationEndDate.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContract.Value.EnvironmentObligationEndDate);
 
 						if (string.IsNullOrEmpty(this.Model.CurrentContract.Value.EnvironmentObligationReason.StepName))
 						{
-							this.Model.CurrentContract.Value.EnvironmentObligationReason.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.EnvironmentObligationReason.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContract.Value.EnvironmentObligationReason);
 
 						if (string.IsNullOrEmpty(this.Model.CurrentContract.Value.EnvironmentalSustainability.StepName))
 						{
-							this.Model.CurrentContract.Value.EnvironmentalSustainability.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.EnvironmentalSustainability.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContract.Value.EnvironmentalSustainability);
 
 						if (string.IsNullOrEmpty(this.Model.CurrentContract.Value.AcquireEnvironmentalRequirements.StepName))
 						{
-							this.Model.CurrentContract.Value.AcquireEnvironmentalRequirements.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.AcquireEnvironmentalRequirements.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContract.Value.AcquireEnvironmentalRequirements);
 
 						if (string.IsNullOrEmpty(this.Model.CurrentContract.Value.BidEvaluationCriteriaAssociated.StepName))
 						{
-							this.Model.CurrentContract.Value.BidEvaluationCriteriaAssociated.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.BidEvaluationCriteriaAssociated.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContract.Value.BidEvaluationCriteriaAssociated);
 
 						if (string.IsNullOrEmpty(this.Model.CurrentContract.Value.ContractualObligationsAssociated.StepName))
 						{
-							this.Model.CurrentContract.Value.ContractualObligationsAssociated.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.ContractualObligationsAssociated.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContract.Value.ContractualObligationsAssociated);
 
 						if (string.IsNullOrEmpty(this.Model.CurrentContract.Value.EcoLabelingUsed.StepName))
 						{
-							this.Model.CurrentContract.Value.EcoLabelingUsed.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.EcoLabelingUsed.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContract.Value.EcoLabelingUsed);
 
 						if (string.IsNullOrEmpty(this.Model.CurrentContract.Value.PostConsumptionObligation.StepName))
 						{
-							this.Model.CurrentContract.Value.PostConsumptionObligation.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.PostConsumptionObligation.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContract.Value.PostConsumptionObligation);
 
 						if (string.IsNullOrEmpty(this.Model.CurrentContract.Value.PostConsumptionObligationStartDate.StepName))
 						{
-							this.Model.CurrentContract.Value.PostConsumptionObligationStartDate.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.PostConsumptionObligationStartDate.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContract.Value.PostConsumptionObligationStartDate);
 
 						if (string.IsNullOrEmpty(this.Model.CurrentContract.Value.PostConsumptionObligationEndDate.StepName))
 						{
-							this.Model.CurrentContract.Value.PostConsumptionObligationEndDate.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.PostConsumptionObligationEndDate.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContract.Value.PostConsumptionObligationEndDate);
 
 						if (string.IsNullOrEmpty(this.Model.CurrentContract.Value.PostConsumptionObligationReason.StepName))
 						{
-							this.Model.CurrentContract.Value.PostConsumptionObligationReason.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.PostConsumptionObligationReason.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContract.Value.PostConsumptionObligationReason);
 
 						if (string.IsNullOrEmpty(this.Model.CurrentContract.Value.Reversion.StepName))
 						{
-							this.Model.CurrentContract.Value.Reversion.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.Reversion.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContract.Value.Reversion);
 
 						if (string.IsNullOrEmpty(this.Model.CurrentContract.Value.ReversionStartDate.StepName))
 						{
-							this.Model.CurrentContract.Value.ReversionStartDate.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.ReversionStartDate.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContract.Value.ReversionStartDate);
 
 						if (string.IsNullOrEmpty(this.Model.CurrentContract.Value.ReversionEndDate.StepName))
 						{
-							this.Model.CurrentContract.Value.ReversionEndDate.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.ReversionEndDate.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContract.Value.ReversionEndDate);
 
 						if (string.IsNullOrEmpty(this.Model.CurrentContract.Value.ReversionReason.StepName))
 						{
-							this.Model.CurrentContract.Value.ReversionReason.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.ReversionReason.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContract.Value.ReversionReason);
 
@@ -375,37 +375,37 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 						// JOUE entry.
 						if (string.IsNullOrEmpty(this.Model.CurrentContract.Value.ExternalPublication.StepName))
 						{
-							this.Model.CurrentContract.Value.ExternalPublication.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.ExternalPublication.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContract.Value.ExternalPublication);
 
 						if (string.IsNullOrEmpty(this.Model.CurrentContract.Value.ExternalNationalPublication.StepName))
 						{
-							this.Model.CurrentContract.Value.ExternalNationalPublication.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.ExternalNationalPublication.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContract.Value.ExternalNationalPublication);
 
 						if (string.IsNullOrEmpty(this.Model.CurrentContract.Value.ExternalJOUEPublication.StepName))
 						{
-							this.Model.CurrentContract.Value.ExternalJOUEPublication.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.ExternalJOUEPublication.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContract.Value.ExternalJOUEPublication);
 
 						if (string.IsNullOrEmpty(this.Model.CurrentContract.Value.ExternalFormalizationPublication.StepName))
 						{
-							this.Model.CurrentContract.Value.ExternalFormalizationPublication.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.ExternalFormalizationPublication.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContract.Value.ExternalFormalizationPublication);
 
 						if (string.IsNullOrEmpty(this.Model.CurrentContract.Value.ExternalFormalizationNationalPublication.StepName))
 						{
-							this.Model.CurrentContract.Value.ExternalFormalizationNationalPublication.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.ExternalFormalizationNationalPublication.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContract.Value.ExternalFormalizationNationalPublication);
 
 						if (string.IsNullOrEmpty(this.Model.CurrentContract.Value.ExternalFormalizationJOUEPublication.StepName))
 						{
-							this.Model.CurrentContract.Value.ExternalFormalizationJOUEPublication.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.ExternalFormalizationJOUEPublication.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContract.Value.ExternalFormalizationJOUEPublication);
 
@@ -413,7 +413,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 						// plain binding before the component instance bindings.
 						if (string.IsNullOrEmpty(this.Model.ShowGroupedCompanyInformation.StepName))
 						{
-							this.Model.ShowGroupedCompanyInformation.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.ShowGroupedCompanyInformation.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.ShowGroupedCompanyInformation);
 					
@@ -424,13 +424,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 							// These approval dates belong to CurrentContractUserApproval, a
 							// separate component from CurrentContract. It must be loaded before
 							// this step renders, because its Value is read directly.
-							this.Model.CurrentContractUserApproval.Value.SupplierApprovalDate.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContractUserApproval.Value.SupplierApprovalDate.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContractUserApproval.Value.SupplierApprovalDate);
 
 						if (string.IsNullOrEmpty(this.Model.CurrentContractUserApproval.Value.BuyerApprovalDate.StepName))
 						{
-							this.Model.CurrentContractUserApproval.Value.BuyerApprovalDate.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContractUserApproval.Value.BuyerApprovalDate.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContractUserApproval.Value.BuyerApprovalDate);
 
@@ -440,14 +440,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 						// field on this step.
 						if (string.IsNullOrEmpty(this.Model.LegalFrameworkName.StepName))
 						{
-							this.Model.LegalFrameworkName.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.LegalFrameworkName.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.LegalFrameworkName);
 
 						// ContractValue is the final node registered on the real step.
 						if (string.IsNullOrEmpty(this.Model.CurrentContract.Value.ContractValue.StepName))
 						{
-							this.Model.CurrentContract.Value.ContractValue.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
+							this.Model.CurrentContract.Value.ContractValue.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper {ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpGeneralInfoStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("General Information")}.Value;
 						}
 						this._stpGeneralInfoStep.RealStep.AddNode(this.Model.CurrentContract.Value.ContractValue);
 				}

@@ -1,4 +1,3 @@
-using AlneDex.ContractsManagement.MVC.Helpers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Views.Generated;
 using AlneDex.ContractsManagement.Services.Contracts;

@@ -30,7 +30,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 if (string.IsNullOrEmpty(Model.ModificationMaxChangePercentage.StepName))
                 {
 
-                    Model.ModificationMaxChangePercentage.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper { ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpContractCatalogueStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.RuntimeWrappers, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Catalog") }.Value;
+                    Model.ModificationMaxChangePercentage.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper { ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpContractCatalogueStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.RuntimeWrappers, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Catalog") }.Value;
 
                 }
 
@@ -40,7 +40,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 if (string.IsNullOrEmpty(Model.ModificationMinChangePercentage.StepName))
                 {
 
-                    Model.ModificationMinChangePercentage.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper { ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpContractCatalogueStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.RuntimeWrappers, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Catalog") }.Value;
+                    Model.ModificationMinChangePercentage.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper { ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpContractCatalogueStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.RuntimeWrappers, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Catalog") }.Value;
 
                 }
 
@@ -50,7 +50,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 if (string.IsNullOrEmpty(Model.CurrentContract.Value.InitialContractValue.StepName))
                 {
 
-                    Model.CurrentContract.Value.InitialContractValue.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper { ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpContractCatalogueStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.RuntimeWrappers, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Catalog") }.Value;
+                    Model.CurrentContract.Value.InitialContractValue.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper { ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpContractCatalogueStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.RuntimeWrappers, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Catalog") }.Value;
 
                 }
 
@@ -60,7 +60,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 if (string.IsNullOrEmpty(Model.NewContractValue.StepName))
                 {
 
-                    Model.NewContractValue.StepName = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper { ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpContractCatalogueStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.RuntimeWrappers, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Catalog") }.Value;
+                    Model.NewContractValue.StepName = new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper { ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.stpContractCatalogueStep", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.RuntimeWrappers, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Catalog") }.Value;
 
                 }
 

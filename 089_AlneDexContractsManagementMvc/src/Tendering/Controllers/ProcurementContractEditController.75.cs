@@ -23,13 +23,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 _rdbgAcquireEnvironmentalRequirementsValue.ItemCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonBooleanCreator(
                         _rdbgAcquireEnvironmentalRequirementsValue, 
                         Model.CurrentProcurementContractModification.Value.AcquireEnvironmentalRequirements, 
-                        new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper()
+                        new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper()
 						{
 						    ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.rdbgAcquireEnvironmentalRequirementsValueTrueText",
 						    ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.LabelEStore,
 						    DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Yes")
 						},
-						new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper()
+						new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper()
 						{
 						    ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.rdbgAcquireEnvironmentalRequirementsValueFalseText",
 						    ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.LabelEStore,
@@ -102,13 +102,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 _rdbgBidEvaluationCriteriaAssociatedValue.ItemCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonBooleanCreator(
                         _rdbgBidEvaluationCriteriaAssociatedValue, 
                         Model.CurrentProcurementContractModification.Value.BidEvaluationCriteriaAssociated, 
-                        new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper()
+                        new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper()
 						{
 						    ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.rdbgBidEvaluationCriteriaAssociatedValueTrueText",
 						    ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.LabelEStore,
 						    DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Yes")
 						},
-						new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper()
+						new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper()
 						{
 						    ScreenCode = "ContractsManagement.Tendering.ProcurementContractEdit.rdbgBidEvaluationCriteriaAssociatedValueFalseText",
 						    ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.LabelEStore,

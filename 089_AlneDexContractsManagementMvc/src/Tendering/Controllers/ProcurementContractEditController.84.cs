@@ -7,7 +7,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     using AlneDex.Mvc.Marketplace.Helpers;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
-    using AlneDex.Services.Marketplace.Implementation.Tendering;
     using System;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;

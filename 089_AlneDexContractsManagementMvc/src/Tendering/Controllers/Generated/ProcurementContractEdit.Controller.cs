@@ -45,10 +45,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		protected MVCViewTableCell _mdboxRemoveAssociatedContractValidationDialogTblmodalContentTableTrrow1Tdcell1;
 		protected MVCViewDiv _mdboxRemoveAssociatedContractValidationDialogTblmodalContentTableTrrow1Tdcell1DivWarning1;
 		protected MVCViewSpan _spnRemoveAssociatedContractSpan;
-		protected MVCViewModalDialog _mdboxAssociatedContractWarningDialog;
-		protected MVCViewTable _mdboxAssociatedContractWarningDialogTblmodalContentTable;
-		protected MVCViewTableRow _mdboxAssociatedContractWarningDialogTblmodalContentTableTrrow1;
-		protected MVCViewButton _btnAssociatedContractWarningCloseDialogModal;
 
         
 		/// <summary>							

@@ -13,12 +13,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
   public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
   {
-    protected MVCViewModalDialog _mdboxInvoicesWarningDialog;
-    protected MVCViewTableCell _mdboxInvoicesWarningDialogTblmodalContentTableTrrow1Tdcell1;
-    protected MVCViewDiv _mdboxInvoicesWarningDialogTblmodalContentTableTrrow1Tdcell1DivWarning1;
     protected MVCViewSpan _spnInvoicesWarningSpan;
-    protected MVCViewButton _btnInvoicesWarningCloseDialogModal;
-    protected MVCViewButton _btnConfirmInvoicesWarningButton;
     protected MVCViewModalDialog _mdboxInvoicesPreWarningDialog;
     protected MVCViewTable _mdboxInvoicesPreWarningDialogTblmodalContentTable;
     protected MVCViewTableRow _mdboxInvoicesPreWarningDialogTblmodalContentTableTrrow1;

@@ -14,7 +14,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 
 	public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel> {
 
-		protected MVCViewRadioButtonGroup _rdbgEnvironmentObligationValue;
 		protected MVCViewRadioButtonGroup _rdbgEnvironmentalSustainabilityValue;
 		protected MVCViewRadioButtonGroup _rdbgPostConsumptionObligationValue;
 		protected MVCViewRadioButtonGroup _rdbgReversionValue;
@@ -27,7 +26,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 		protected MVCViewRadioButtonGroup _rdbgGroupedCompanyRadio;
 		protected MVCViewRadioButtonGroup _rdbgComplyWithMinimalPurchaseValue;
 		protected MVCViewRadioButtonGroup _rdbgHasItemsNotRelatedValue;
-		protected MVCViewRadioButtonGroup _rdbgProcessAssociatedWithSentenceT302Value;
 
 		/// <summary>
 		/// Reads a yes/no field of the current contract. Model.CurrentContract.Value must be a

@@ -16,7 +16,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         //<summary>
         // ViewElement: (TableRowElement) _trComplianceOtherPercentageRow; ID=trComplianceOtherPercentageRow; viewId=ContractsManagement.Tendering.ProcurementContractEdit
         //</summary>
-        protected MVCViewTableRow _trComplianceOtherPercentageRow;
 
         //<summary>
         // ViewElement: (HTMLLabelElement) _lblComplianceOtherStartDateLabel; ID=lblComplianceOtherStartDateLabel; viewId=ContractsManagement.Tendering.ProcurementContractEdit
@@ -26,7 +25,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         //<summary>
         // ViewElement: (HTMLTableCellElement) _tdComplianceOtherStartDateFieldCell; ID=tdComplianceOtherStartDateFieldCell; viewId=ContractsManagement.Tendering.ProcurementContractEdit
         //</summary>
-        protected MVCViewTableCell _tdComplianceOtherStartDateFieldCell;
 
         //<summary>
         // ViewElement: (MVCViewDateTimeBox) _dtmbComplianceOtherStartDateBox; ID=dtmbComplianceOtherStartDateBox; viewId=ContractsManagement.Tendering.ProcurementContractEdit
@@ -36,7 +34,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         //<summary>
         // ViewElement: (HTMLTableCellElement) _trComplianceOtherPercentageRowTdCell3; ID=trComplianceOtherPercentageRow_tdCell3; viewId=ContractsManagement.Tendering.ProcurementContractEdit
         //</summary>
-        protected MVCViewTableCell _trComplianceOtherPercentageRowTdCell3;
 
         //<summary>
         // ViewElement: (MVCViewTableRow) _trComplianceOtherValueRow; ID=trComplianceOtherValueRow; viewId=ContractsManagement.Tendering.ProcurementContractEdit

@@ -58,7 +58,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         protected MVCViewTableRow _trRowContractCessionMainTdCell1TbltblModificationCessionTrRowContractCessionValueMsg;
         protected MVCViewTableCell _trRowContractCessionMainTdCell1TbltblModificationCessionTrRowContractCessionValueMsgTdCellContractCessionMsg;
         protected MVCViewTableRow _trRowContractCessionMainTdCell1TbltblModificationCessionTrRowContractCessionCurrentSupplier;
-        protected MVCViewTableRow _trRowContractCessionMainTdCell1TbltblModificationCessionTrRowContractCessionNewSupplier;
         
         #endregion
         

@@ -22,7 +22,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
 		#region Protected Fields
 
-	        protected MVCViewStep _stpContractConditionsStep;
 	        protected MVCViewDiv _divWarrantiesActionsDiv;
 	        protected MVCViewButton _btnAddSupplierWarranty;
 	        protected MVCViewButton _btnWarrantiesRemoveButton;

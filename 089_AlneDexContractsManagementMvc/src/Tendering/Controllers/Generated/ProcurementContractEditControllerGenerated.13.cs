@@ -64,7 +64,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// <summary>
         /// Table cell containing the New Supplier Modification Cession row.
         /// </summary>
-        protected MVCViewTableCell _trRowContractCessionMainTdCell1TbltblModificationCessionTrRowContractCessionNewSupplierTdCell1;
         
         #endregion
     

@@ -44,7 +44,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// <summary>
         /// Controls element tblConditionsTable1
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsGuarantingConditionsTblConditionsTable1;
 
         /// <summary>
         /// Controls element trRow1
@@ -95,17 +94,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// <summary>
         /// Controls element trRow6
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsGuarantingConditionsTblConditionsTable1TrRow6;
 
         /// <summary>
         /// Controls element trRow7
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsGuarantingConditionsTblConditionsTable1TrRow7;
 
         /// <summary>
         /// Controls element trRow8
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsGuarantingConditionsTblConditionsTable1TrRow8;
 
         #endregion // ViewElements fields
 

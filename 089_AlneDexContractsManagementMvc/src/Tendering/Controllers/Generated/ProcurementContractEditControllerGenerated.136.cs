@@ -16,7 +16,6 @@ using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Implementation;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Implementation;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.MvcBase.Logging;

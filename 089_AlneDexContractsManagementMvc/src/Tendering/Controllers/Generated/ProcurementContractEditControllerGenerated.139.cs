@@ -26,7 +26,6 @@ using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.DataSheetManager;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.Services.Marketplace.Implementation;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 	/// <summary>
@@ -37,8 +36,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		#region Controls
 		protected MVCViewTableCell _fdsGuarantingConditionsTblConditionsTable1TrRow8TdCell1;
 		protected MVCViewLabel _lblEstimatedInvoiceConfirmationGen;
-		protected MVCViewTableCell _fdsGuarantingConditionsTblConditionsTable1TrRow8TdCell2;
-		protected MVCViewTableCell _fdsGuarantingConditionsTblConditionsTable1TrRow8TdCell3;		
 		#endregion
 
 		#region GuarantingReservedValue

@@ -97,40 +97,29 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         ///Contract conditions Step for the Tender
         ///
         /// </summary>
-        protected MVCViewStep _stpContractConditionsStep;
 
-        protected MVCViewTableRow _fdsGuarantingConditionsTblConditionsTable1TrRow8;
 
-        protected MVCViewTableCell _fdsGuarantingConditionsTblConditionsTable1TrRow8TdCell2;
 
-        protected MVCViewTable _fdsGuarantingConditionsTblConditionsTable1TrRow8TdCell2TblTable1;
 
-        protected MVCViewTableRow _fdsGuarantingConditionsTblConditionsTable1TrRow8TdCell2TblTable1TrRow1;
 
-        protected MVCViewTableCell _fdsGuarantingConditionsTblConditionsTable1TrRow8TdCell2TblTable1TrRow1TdCell1;
 
         /// <summary>
         /// Estimated invoice confirmation
         ///
         /// </summary>
-        protected MVCViewTextBox _txtEstimatedInvoiceConfirmation1Gen;
 
-        protected MVCViewTableCell _fdsGuarantingConditionsTblConditionsTable1TrRow8TdCell2TblTable1TrRow1TdCell2;
 
         /// <summary>
         /// Days1
         ///
         /// </summary>
-        protected MVCViewSpan _spnDays1Gen;
 
-        protected MVCViewTableCell _fdsGuarantingConditionsTblConditionsTable1TrRow8TdCell3;
 
         /// <summary>
         /// Guaranting Conditions Brkline
         ///The Guaranting Conditions Breakline
         ///
         /// </summary>
-        protected MVCViewBreakline _stpContractConditionsStepBrkGuarantingConditionsBreak;
         #endregion
 
 

@@ -24,7 +24,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
     {
 
-        protected MVCViewTable _trRowContractExtensionMainGenTdCell1TbltblModificationContractExtension;
         protected MVCViewTableRow _trRowContractExtensionMainGenTdCell1TbltblModificationContractExtensionTrRowContractExtension;
         protected MVCViewTableCell _trRowContractExtensionMainGenTdCell1TbltblModificationContractExtensionTrRowContractExtensionTdCell1;
         protected MVCViewLink _lnkContractExtensionLink;

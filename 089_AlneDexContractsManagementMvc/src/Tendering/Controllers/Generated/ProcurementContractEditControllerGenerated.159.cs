@@ -31,7 +31,6 @@ using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Web.Caching;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using AlneDex.Services.Marketplace.Implementation;
 using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.Entities.Community;
 using AlneDex.BLTemplate.Services.Contracts;

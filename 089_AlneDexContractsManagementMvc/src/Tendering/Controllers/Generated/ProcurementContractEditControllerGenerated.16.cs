@@ -32,7 +32,6 @@ using ReferenceData = Fenlalio.ReferenceData.Entities;
 using Marketplace = AlneDex.Entities.Marketplace.Common;
 
 
-using AlneDex.ContractsManagement.Services.Implementation.Tendering;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.Common;

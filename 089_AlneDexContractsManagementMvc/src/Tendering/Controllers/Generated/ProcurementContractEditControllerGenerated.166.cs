@@ -22,7 +22,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
 	{
 		protected MVCViewFieldSet _fdsBudgetSettings;
-		protected MVCViewTable _fdsBudgetSettingsTblBugetSettingsTable;
 		protected MVCViewTableRow _trFrameworkAgreementRow;
 		protected MVCViewTableCell _trFrameworkAgreementRowTdCell1;
 		protected MVCViewLabel _lblFrameworkAgreementLabel;
@@ -33,8 +32,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		protected MVCViewTableCell _trFrameworkAgreementRowTdCell3;
 		protected MVCViewTableRow _trFrameworkAgreementPointsRow;
 		protected MVCViewTableRow _trFrameworkAgreementPillarsRow;
-		protected MVCViewTableRow _trExpenseTypeRow;
-		protected MVCViewTableRow _trBudgetOriginRow;
 		protected MVCViewTableRow _trBudgetOriginFieldsRow;
 		protected MVCViewTableRow _trBPINCodeRow;
 		protected MVCViewTableRow _trBPINStateRow;

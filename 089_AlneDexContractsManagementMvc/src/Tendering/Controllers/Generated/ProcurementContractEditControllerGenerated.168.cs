@@ -33,8 +33,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
         protected MVCViewTableCell _trFrameworkAgreementPillarsRowTdCell3;
         protected MVCViewTableCell _trExpenseTypeRowTdCell1;
         protected MVCViewLabel _lblExpenseTypeLabel;
-        protected MVCViewTableCell _trExpenseTypeRowTdCell2;
-        protected MVCViewTableCell _trExpenseTypeRowTdCell3;
         
         
         

@@ -32,15 +32,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         
         
         
-        protected MVCViewTableCell _trBudgetOriginRowTdCell1;
         
-        protected MVCViewLabel _lblBudgetOriginLabel;
         
-        protected MVCViewTableCell _trBudgetOriginRowTdCell2;
         
         protected MVCViewSelect _selBudgetOriginSelect;
         
-        protected MVCViewTableCell _trBudgetOriginRowTdCell3;
         
         
         protected MVCViewTableCell _trBudgetOriginFieldsRowTdCell1;

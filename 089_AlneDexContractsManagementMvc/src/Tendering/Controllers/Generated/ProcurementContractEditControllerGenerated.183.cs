@@ -32,7 +32,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using AlneDex.ContractsManagement.Services.Contracts;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.Services.Marketplace.Implementation;
     using AlneDex.Services.Community.Contracts.Tendering;
     using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
     using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;

@@ -26,7 +26,6 @@ using AlneDex.Mvc.Marketplace;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Implementation;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
@@ -52,62 +51,50 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		/// Each budget-origin total below is nullable, so null means no value was posted and is
 		/// distinct from zero.
 		/// </summary>
-		private decimal? _updateBudgetOriginPFEValueTotalBudgetOriginPFEValue;
 		public decimal? UpdateBudgetOriginPFEValueTotalBudgetOriginPFEValue {
 			get { return this._updateBudgetOriginPFEValueTotalBudgetOriginPFEValue; }
 			set { this._updateBudgetOriginPFEValueTotalBudgetOriginPFEValue = value; }
 		}
-		private decimal? _updateBudgetOriginPFHValueTotalBudgetOriginPFHValue;
 		public decimal? UpdateBudgetOriginPFHValueTotalBudgetOriginPFHValue {
 			get { return this._updateBudgetOriginPFHValueTotalBudgetOriginPFHValue; }
 			set { this._updateBudgetOriginPFHValueTotalBudgetOriginPFHValue = value; }
 		}
-		private decimal? _updateBudgetOriginGPPValueTotalBudgetOriginGPPValue;
 		public decimal? UpdateBudgetOriginGPPValueTotalBudgetOriginGPPValue {
 			get { return this._updateBudgetOriginGPPValueTotalBudgetOriginGPPValue; }
 			set { this._updateBudgetOriginGPPValueTotalBudgetOriginGPPValue = value; }
 		}
-		private decimal? _updateBudgetOriginSARValueTotalBudgetOriginSARValue;
 		public decimal? UpdateBudgetOriginSARValueTotalBudgetOriginSARValue {
 			get { return this._updateBudgetOriginSARValueTotalBudgetOriginSARValue; }
 			set { this._updateBudgetOriginSARValueTotalBudgetOriginSARValue = value; }
 		}
-		private decimal? _updateBudgetOriginCultureValueTotalBudgetOriginCultureValue;
 		public decimal? UpdateBudgetOriginCultureValueTotalBudgetOriginCultureValue {
 			get { return this._updateBudgetOriginCultureValueTotalBudgetOriginCultureValue; }
 			set { this._updateBudgetOriginCultureValueTotalBudgetOriginCultureValue = value; }
 		}
-		private decimal? _updateBudgetOriginGPFIValueTotalBudgetOriginGPFIValue;
 		public decimal? UpdateBudgetOriginGPFIValueTotalBudgetOriginGPFIValue {
 			get { return this._updateBudgetOriginGPFIValueTotalBudgetOriginGPFIValue; }
 			set { this._updateBudgetOriginGPFIValueTotalBudgetOriginGPFIValue = value; }
 		}
-		private decimal? _updateBudgetOriginGPUCValueTotalBudgetOriginGPUCValue;
 		public decimal? UpdateBudgetOriginGPUCValueTotalBudgetOriginGPUCValue {
 			get { return this._updateBudgetOriginGPUCValueTotalBudgetOriginGPUCValue; }
 			set { this._updateBudgetOriginGPUCValueTotalBudgetOriginGPUCValue = value; }
 		}
-		private decimal? _updateBudgetOriginSAValueTotalBudgetOriginSAValue;
 		public decimal? UpdateBudgetOriginSAValueTotalBudgetOriginSAValue {
 			get { return this._updateBudgetOriginSAValueTotalBudgetOriginSAValue; }
 			set { this._updateBudgetOriginSAValueTotalBudgetOriginSAValue = value; }
 		}
-		private decimal? _updateBudgetOriginIRValueTotalBudgetOriginIRValue;
 		public decimal? UpdateBudgetOriginIRValueTotalBudgetOriginIRValue {
 			get { return this._updateBudgetOriginIRValueTotalBudgetOriginIRValue; }
 			set { this._updateBudgetOriginIRValueTotalBudgetOriginIRValue = value; }
 		}
-		private decimal? _updateBudgetOriginSFPValueTotalBudgetOriginSFPValue;
 		public decimal? UpdateBudgetOriginSFPValueTotalBudgetOriginSFPValue {
 			get { return this._updateBudgetOriginSFPValueTotalBudgetOriginSFPValue; }
 			set { this._updateBudgetOriginSFPValueTotalBudgetOriginSFPValue = value; }
 		}
-		private decimal? _updateBudgetOriginMBMRValueTotalBudgetOriginMBMRValue;
 		public decimal? UpdateBudgetOriginMBMRValueTotalBudgetOriginMBMRValue {
 			get { return this._updateBudgetOriginMBMRValueTotalBudgetOriginMBMRValue; }
 			set { this._updateBudgetOriginMBMRValueTotalBudgetOriginMBMRValue = value; }
 		}
-		private decimal? _updateBudgetOriginDWBSValueTotalBudgetOriginDWBSValue;
 		public decimal? UpdateBudgetOriginDWBSValueTotalBudgetOriginDWBSValue {
 			get { return this._updateBudgetOriginDWBSValueTotalBudgetOriginDWBSValue; }
 			set { this._updateBudgetOriginDWBSValueTotalBudgetOriginDWBSValue = value; }

@@ -12,7 +12,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using AlneDex.CommonBusiness.Services.Contracts;
     using AlneDex.Entities.Marketplace;
     using AlneDex.Services.Marketplace.Contracts;
-    using AlneDex.PaymentGateway.Entities;
     using AlneDex.PaymentGateway.Services.Contracts;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using AlneDex.Services.Community.Contracts;

@@ -15,7 +15,6 @@ using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
 using AlneDex.ContractsManagement.Entities;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Marketplace;
-using AlneDex.PaymentGateway.Entities;
 using System.Net.Mime;
 using System.Web.Mvc;
 using System.Xml.XPath;

@@ -78,7 +78,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
         /// <summary>
         /// Specifies the <see cref="MVCViewTable"/> that represents ModificationModificationFilesTable
         /// </summary>
-        protected MVCViewTable _stpModificationTblModificationFiles;
         
         /// <summary>
         /// Specifies the <see cref="MVCViewTableRow"/> that represents ModificationModificationFilesTableModificationFilesRowModificationFilesRow
@@ -98,12 +97,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
         /// <summary>
         /// Specifies the <see cref="MVCViewTableRow"/> that represents ModificationModificationFilesTableModificationFilesRowHeaderModificationFilesRowHeader
         /// </summary>
-        protected MVCViewTableRow _stpModificationTblModificationFilesTrRowHeader;
         
         /// <summary>
         /// Specifies the <see cref="MVCViewTableRow"/> that represents ModificationModificationFilesTableModificationFilesRowRepeaterRow
         /// </summary>
-        protected MVCViewTableRow _stpModificationTblModificationFilesTrModificationFilesRepeater;
         
         /// <summary>
         /// Specifies the <see cref="MVCViewTableRow"/> that represents ModificationModificationFilesTableModificationFilesRowModificationFilesTitleAreaRow

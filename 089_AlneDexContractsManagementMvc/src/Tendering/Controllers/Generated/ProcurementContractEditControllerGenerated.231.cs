@@ -40,7 +40,6 @@ using System.Net.Mime;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.ReferenceData.Mvc;
-using AlneDex.Services.Marketplace.Implementation;
 using AlneDex.BLTemplate.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Archive.Client;

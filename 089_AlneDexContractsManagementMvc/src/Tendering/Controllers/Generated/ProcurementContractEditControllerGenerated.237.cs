@@ -20,7 +20,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Common;
 using System.Linq.Expressions;
-using AlneDex.Services.Marketplace.Implementation;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.ReferenceData.Services.Contracts;

@@ -51,7 +51,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
 		protected  MVCViewDiv _divCommitmentActionsDiv;
 
-		protected  MVCViewTable _fdsBudgetCommitmentSettingsTblCommitmentSIIFIntegrationTable;
 
 		/// <summary>
 		/// Builds the budget commitment fieldset under the budget information step. Children are

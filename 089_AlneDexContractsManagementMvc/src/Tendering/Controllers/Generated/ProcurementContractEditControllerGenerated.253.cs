@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Archive.Client;
-using AlneDex.Services.Marketplace.Implementation;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Mvc.Marketplace;

@@ -17,7 +17,6 @@ using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.PaymentGateway.Entities;
 using AlneDex.PaymentGateway.Services.Contracts;
 using AlneDex.ContractsManagement.Entities;
 using AlneDex.ContractsManagement.Services.Contracts;

@@ -24,7 +24,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
 
 
-        protected MVCViewTable _fdsPaymentsBalanceFieldsetTblPaymentsBalanceTable;
 
         protected MVCViewTableRow _trContractValueRow;
 

@@ -23,7 +23,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.DocumentsManager;
 
     using AlneDex.ContractsManagement.Services.Contracts;
-    using AlneDex.ContractsManagement.Services.Implementation;
     using AlneDex.ContractsManagement.Entities;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.Entities.Community;

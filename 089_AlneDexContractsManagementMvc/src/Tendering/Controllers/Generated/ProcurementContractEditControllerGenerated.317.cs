@@ -240,7 +240,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		/// <summary>
 		/// TbToolBarPlaceHolder
 		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewToolBarWidget<ContractToolbarEnum> _tbToolBarPlaceHolder;
 		/// <summary>
 		/// TbToolBarPlaceHolderCancelContractAndAward
 		/// </summary>

@@ -15,7 +15,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
  using AlneDex.Entities.Community;
  using AlneDex.Entities.Marketplace;
  using AlneDex.Mvc.Marketplace.Helpers;
- using AlneDex.PaymentGateway.Entities;
  using AlneDex.PaymentGateway.Services;
  using AlneDex.ProcurementProcedureDocuments.MetaModel;
  using AlneDex.ProcurementProcedureProfile.Engine.Mvc;

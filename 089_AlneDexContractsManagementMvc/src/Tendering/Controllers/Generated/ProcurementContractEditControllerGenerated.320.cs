@@ -26,11 +26,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         ///<summary>
         ///Modal Dialog.
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewModalDialog _mdboxAmortizationPlanRemoval;
         ///<summary>
         ///Table.
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _mdboxAmortizationPlanRemovalTblmodalContentTable;
         ///<summary>
         ///Table Row.
         /// </summary>
@@ -46,11 +44,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         ///<summary>
         ///Button.
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnConfirmAmortizationPlanRemoval;
         ///<summary>
         ///Button.
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnCancelAmortizationPlanRemoval;
         ///<summary>
         ///Modal Dialog.
         /// </summary>

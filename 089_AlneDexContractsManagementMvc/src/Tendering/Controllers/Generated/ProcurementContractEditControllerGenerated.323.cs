@@ -25,34 +25,24 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     {
         /// <summary>
         /// Underlying MVCViewTableCell mdboxCancelContractAndAward_dialogTbl_modalContentTable_tr1_tdcell1.  </summary>
-        protected MVCViewTableCell _mdboxCancelContractAndAwardDialogTblmodalContentTableTrrow1Tdcell1;
         /// <summary>
         /// Underlying MVCViewDiv divCancelContractAndAwardDIV.  </summary>
-        protected MVCViewDiv _divCancelContractAndAwardDIV;
         /// <summary>
         /// Underlying MVCViewLabel lblCancelContractAndAwardlbl.  </summary>
-        protected MVCViewLabel _lblCancelContractAndAwardlbl;
         /// <summary>
         /// Underlying MVCViewRadioButtonGroup rdbgShouldCreatePartialAward.  </summary>
-        protected MVCViewRadioButtonGroup _rdbgShouldCreatePartialAward;
         /// <summary>
         /// Underlying MVCViewTable cancelTextAreaTable.  </summary>
-        protected MVCViewTable _tblcancelTextAreaTable;
         /// <summary>
         /// Underlying MVCViewTableRow cancelTextAreaTable_tr1.  </summary>
-        protected MVCViewTableRow _tblcancelTextAreaTableTrRow1;
         /// <summary>
         /// Underlying MVCViewTableCell cancelTextAreaTable_tr1_tdCell1.  </summary>
-        protected MVCViewTableCell _tblcancelTextAreaTableTrRow1TdCell1;
         /// <summary>
         /// Underlying MVCViewSpan CancelContractReasonsLbl.  </summary>
-        protected MVCViewSpan _spnCancelContractReasonsLbl;
         /// <summary>
         /// Underlying MVCViewTableCell cancelTextAreaTable_tr1_tdCell2.  </summary>
-        protected MVCViewTableCell _tblcancelTextAreaTableTrRow1TdCell2;
         /// <summary>
         /// Underlying MVCViewTextArea txaCancelContractReasons.  </summary>
-        protected MVCViewTextArea _txaCancelContractReasons;
         [System.Diagnostics.DebuggerStepThrough]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Alnedex Javascript generator", "1.0.0.0")]
         /// <summary>

@@ -89,22 +89,18 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// <summary>
         /// MdboxContractTotalValueValidationDialogTblmodalContentTableTrrow1Tdcell1 element declaration
         /// </summary>
-        protected MVCViewTableCell _mdboxContractTotalValueValidationDialogTblmodalContentTableTrrow1Tdcell1;
 
         /// <summary>
         /// MdboxContractTotalValueValidationDialogTblmodalContentTableTrrow1Tdcell1DivWarning1 element declaration
         /// </summary>
-        protected MVCViewDiv _mdboxContractTotalValueValidationDialogTblmodalContentTableTrrow1Tdcell1DivWarning1;
 
         /// <summary>
         /// MdboxContractTotalValueValidationDialogTblmodalContentTableTrrow1Tdcell1DivWarning2 element declaration
         /// </summary>
-        protected MVCViewDiv _mdboxContractTotalValueValidationDialogTblmodalContentTableTrrow1Tdcell1DivWarning2;
 
         /// <summary>
         /// DivAgreeTerms element declaration
         /// </summary>
-        protected MVCViewDiv _divAgreeTerms;
 
         /// <summary>
         /// BtnContractTotalValueValidationCancelDialogModal element declaration

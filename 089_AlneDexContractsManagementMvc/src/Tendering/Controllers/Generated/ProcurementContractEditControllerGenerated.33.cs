@@ -15,7 +15,6 @@ using Fenlalio.CommonLibrary.Common;
 using AlneDex.Entities.Marketplace;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Mvc.Marketplace.Tendering;
-using AlneDex.Services.Marketplace.Implementation;
 using AlneDex.Mvc.Marketplace;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib;
@@ -26,7 +25,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	public abstract partial class ProcurementContractEditControllerGenerated : ProcedureDocumentControllerBase<ProcurementContractEditModel>
 	{
 		//HTML Elements
-        protected MVCViewTable _tblContractOptionsTable;
         protected MVCViewTableRow _trLiquidationRow;
         protected MVCViewTableCell _trLiquidationRowTdCell1;
         protected MVCViewLabel _lblLiquidationLabel;

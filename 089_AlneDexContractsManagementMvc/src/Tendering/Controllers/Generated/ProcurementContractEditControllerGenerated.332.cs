@@ -20,7 +20,6 @@ using Fenlalio.CommonLibrary.MetaModels;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
  public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>    { 
-     protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewStepsPlaceHolder _stphStepsPlaceHolder;
  /// <summary>
  /// Ajax step change: writes only the re-rendered step manager plus CSS class switches, and returns
  /// an empty result instead of a view.

@@ -30,7 +30,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
-        [AlneDex.ContractsManagement.Mvc.Models.CustomAttributes.ProcurementContractEditStartExecutionAuthorization]
+        [AlneDex.ContractsManagement.Mvc.Tendering.Controllers.ProcurementContractEditStartExecutionAuthorization]
         public System.Web.Mvc.ActionResult StartExecution(System.Web.Mvc.FormCollection frmData)
         {
             // gather all the data inside the model

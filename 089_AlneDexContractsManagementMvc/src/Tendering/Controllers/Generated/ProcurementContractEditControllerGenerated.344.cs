@@ -13,7 +13,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	
     public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
     {
-        [AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Config.ProcurementContractEditFinishModificationAuthorizationAttribute()]
+        [AlneDex.ContractsManagement.Mvc.Tendering.Controllers.ProcurementContractEditFinishModificationAuthorizationAttribute()]
         public ActionResult FinishModification(FormCollection frmData)
         {
 

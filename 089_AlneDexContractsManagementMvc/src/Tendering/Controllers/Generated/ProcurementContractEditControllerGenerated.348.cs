@@ -27,8 +27,6 @@ using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Implementation.ExternalIntegration;
-using AlneDex.Services.Marketplace.Implementation.Tendering;
 using Fenlalio.ReferenceData.Entities;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

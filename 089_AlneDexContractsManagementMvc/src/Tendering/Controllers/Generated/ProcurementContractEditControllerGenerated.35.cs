@@ -23,14 +23,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         
         
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trEnvironmentObligationRow;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblEnvironmentObligationLabel;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trEnvironmentObligationRowTdCell2;
         
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trEnvironmentObligationRowTdCell3;
+        
+        
         
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trEnvironmentObligationStartDateRow;
         

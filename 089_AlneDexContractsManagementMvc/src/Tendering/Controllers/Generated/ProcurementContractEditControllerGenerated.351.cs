@@ -20,7 +20,6 @@ using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.CommonBusiness.Services;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Services.Marketplace;
-using AlneDex.Services.Marketplace.Implementation;
 using AlneDex.Services.Community.Implementation;
 using Fenlalio.ReferenceData.Services.Implementation;
 using AlneDex.ContractsManagement.Entities;

@@ -22,7 +22,6 @@ using AlneDex.ContractsManagement.Entities;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.CommonBusiness.Services.Implementation;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Implementation;
 using System.Web.UI;
 using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.Entities.Marketplace;

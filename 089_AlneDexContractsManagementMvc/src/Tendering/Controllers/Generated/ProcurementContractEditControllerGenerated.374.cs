@@ -43,13 +43,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
 	{
 
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup _rdbgAssociatedToOtherContract;
 
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup _rdbgLegalNature;
 
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup _rdbgLiquidationValue;
 
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewInclude<AlneDex.ContractsManagement.Mvc.Tendering.Controllers.LocationEditInContractsManagementController, AlneDex.ContractsManagement.Mvc.Tendering.Models.LocationEditInContractsManagementModel, AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel> _tblSameAddressOfOperationDetailsTablePCTrRow3TdCell1IncDossierLocationDetails;
 
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewInclude<AlneDex.DataSheetManager.DataSheet.Controllers.DataSheetManagerController, AlneDex.DataSheetManager.DataSheet.Models.DataSheetManagerModel, AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel> _incCatalogueItems;
 

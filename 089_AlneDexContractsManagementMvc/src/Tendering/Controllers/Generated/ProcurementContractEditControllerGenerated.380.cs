@@ -125,7 +125,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selFrameworkAgreementPointsSelect;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selExpenseTypeSelect;
         /// <summary>
         /// Returns the check node whose answer decides whether the national budget amount shows
         /// when budget settings details exist.

@@ -28,8 +28,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// <summary>
         /// Type is FenlalioMVCViewFieldset
         /// </summary>
-        protected MVCViewFieldSet _fdsOptionsP2Gen;
-        protected MVCViewTable _fdsOptionsP2GenTblOptionsTable;
         protected MVCViewTableRow _trRowSuspendContractMainGen;
         protected MVCViewTableCell _trRowSuspendContractMainGenTdCell1;
         protected MVCViewTable _trRowSuspendContractMainGenTdCell1TbltblSuspendContract;
@@ -40,15 +38,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         protected MVCViewTableRow _trRowSuspendContractMainGenTdCell1TbltblSuspendContractTrRowSuspendContractMsg;
         protected MVCViewHidden _hdnSuspendContractProperty;
         protected MVCViewTableRow _trRowReactivateContractMainGen;
-        protected MVCViewTableRow _trRowModifyContractGeneralMainGen;
         protected MVCViewTableRow _trRowModificationContractAddValueMainGen;
         protected MVCViewTableRow _trRowModificationContractReduceValueMainGen;
         protected MVCViewTableRow _trRowContractCessionMain;
-        protected MVCViewTableRow _trRowContractExtensionMainGen;
-        protected MVCViewTableRow _trRowTerminateContractMainGen;
         protected MVCViewTableRow _trRowExpireContractMainGen;
         protected MVCViewTableRow _trRowCloseContractMainGen;
-        protected MVCViewTableRow _trRowNonComplianceMainGen;
 
         #endregion
 

@@ -45,7 +45,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// <summary>
         /// The '_fdsSentenceT302TblSentenceT302Table' element.
         /// </summary>
-        protected MVCViewTable _fdsSentenceT302TblSentenceT302Table;
 
 
 

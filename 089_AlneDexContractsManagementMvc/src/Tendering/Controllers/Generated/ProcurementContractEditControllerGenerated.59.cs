@@ -33,36 +33,30 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		/// <summary>
 		/// _trProcessAssociatedWithSentenceT302TableRow field
 		/// </summary>
-		protected MVCViewTableRow _trProcessAssociatedWithSentenceT302TableRow;
 	
 		/// <summary>
 		/// Label associated to the trProcessAssociatedWithSentenceT302TableRow table row.
 		/// _lblProcessAssociatedWithSentenceT302TableRowLabel field
 		/// </summary>
-		protected MVCViewLabel _lblProcessAssociatedWithSentenceT302TableRowLabel;
 	
 		/// <summary>
 		/// _trProcessAssociatedWithSentenceT302TableRowTdCell2 field
 		/// </summary>
-		protected MVCViewTableCell _trProcessAssociatedWithSentenceT302TableRowTdCell2;
 	
 		/// <summary>
 		/// Div holding the processAssociatedWithSentenceT302 radio buttons.
 		/// _divProcessAssociatedWithSentenceT302RBDiv field
 		/// </summary>
-		protected MVCViewDiv _divProcessAssociatedWithSentenceT302RBDiv;
 	
 	
 		/// <summary>
 		/// Help text span of the processAssociatedWithSentenceT302 field.
 		/// _spnProcessAssociatedWithSentenceT302InfoHelpTextSpan field
 		/// </summary>
-		protected MVCViewSpan _spnProcessAssociatedWithSentenceT302InfoHelpTextSpan;
 	
 		/// <summary>
 		/// _trProcessAssociatedWithSentenceT302TableRowTdCell3 field
 		/// </summary>
-		protected MVCViewTableCell _trProcessAssociatedWithSentenceT302TableRowTdCell3;
 	
 		/// <summary>
 		/// _stpContractConditionsStepBrkSentenceT302Break field

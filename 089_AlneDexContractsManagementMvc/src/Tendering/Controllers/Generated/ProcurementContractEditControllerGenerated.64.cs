@@ -54,8 +54,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
         #region FieldSetElements
 
-        protected MVCViewFieldSet _fdsFinancialSettingsWarranties;
-        protected MVCViewBreakline _fdsFinancialSettingsWarrantiesBrkSupplierWarrantiesListBreak;
         #endregion // FieldSetElements
 
 
@@ -76,11 +74,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
         #region TableElements
 
-        protected MVCViewTable _tblFinancialSettingsWarrantiesTable;
-        protected MVCViewTableRow _trRegistrationNeddedRow;
-        protected MVCViewTableCell _trRegistrationNeddedRowTdRegistrationNeddedLabelCell;
-        protected MVCViewTableCell _tdRegistrationNeddedFieldCell;
-        protected MVCViewTableCell _trRegistrationNeddedRowTdCell3;
         #endregion // TableElements
 
 
@@ -131,7 +124,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
         #region RadioButtonGroupElements
 
-        protected MVCViewRadioButtonGroup _rdbgRegistrationNeddedField;
         #endregion // RadioButtonGroupElements
 
 
@@ -147,7 +139,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
         #region LabelElements
 
-        protected MVCViewLabel _lblRegistrationNeddedLabel;
         #endregion // LabelElements
 
 
@@ -158,11 +149,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
         #region GenericElements
 
-        protected MVCViewBreakline _stpContractConditionsStepBrkFinancialSettingsGeneralBreak;
-        protected MVCViewLabel _lblWarrantyDocsGridTitleLabel;
-        protected MVCViewDiv _divWarrantyDocumentsDiv;
-        protected MVCViewLabel _lblSupplierWarrantiesLabel;
-        protected MVCViewDiv _divSupplierWarrantiesListDiv;
         #endregion // GenericElements
         #endregion // Elements
 

@@ -20,7 +20,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 
-using AlneDex.PaymentGateway.Entities;
 using AlneDex.PaymentGateway.Services.Contracts;
 
 

@@ -1,150 +1,743 @@
-using System;
-using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+// Added piece: the element fields that the ProcurementContractEdit pieces use and that no piece of the first commit declares
+// (their declaring pieces are missing). Each is typed by its name's last element prefix, as the generator names them
+// (fds: field set, tbl: table, tr: row, td: cell, lbl: label, spn: span, btn/tb: button, ...), as the pieces that declare fields do. The action arguments
+// read from the form are strings.
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-    /// <summary>
-    /// ProcurementContractEditControllerGenerated - MVC Controller
-    /// </summary>
-    public abstract partial class ProcurementContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
+    public abstract partial class ProcurementContractEditControllerGenerated
     {
-        #region Elements
-        #region tblBudgetOriginTable
-        #endregion
-        #region BudgetOriginDWBSValue
+        // The action arguments read from the posted form (Request.Form) and kept for their properties.
+        protected string _changeDocStateContractViewModelsDataJSONStringBusinessItemValues;
+        protected string _changeDocStateContractViewModelsDataJSONStringPricelistLineValues;
+        protected string _changedPaymentMethodPaymentMethod;
+        protected string _confirmContractViewModelsDataJSONStringBusinessItemValues;
+        protected string _confirmContractViewModelsDataJSONStringPriceListLineValues;
+        protected string _contractTotalValueValidationConfirmChangeDocStatePostbackArguments;
+        protected string _contractTotalValueValidationConfirmViewModelsDataJSONStringBusinessItemValues;
+        protected string _contractTotalValueValidationConfirmViewModelsDataJSONStringPriceListLineValues;
+        protected string _saveModificationViewModelsDataJSONStringPricelistLineValues;
+        protected string _saveViewModelsDataJSONStringBusinessItemValues;
+        protected string _saveViewModelsDataJSONStringPriceListLineValues;
+        protected string _sendContractViewModelsDataJSONStringBusinessItemValues;
+        protected string _sendContractViewModelsDataJSONStringPriceListLineValues;
+        protected string _sendModificationToSupplierViewModelsDataJSONStringPricelistLineValues;
 
-        public virtual void InitializeBudgetOriginDWBSValueElement()
-        {
-            // Runs only once per controller instance, so repeated calls reuse the box already
-            // built and do not register it twice.
-            if (_cbxBudgetOriginDWBSValue == null)
-            {
-                StringValueWrapper viewElementToolTip = new StringValueWrapper("");
-                var element = new MvcViewCurrencyBox("ContractsManagement.Tendering.ProcurementContractEdit.cbxBudgetOriginDWBSValue");
-                element.Controller = this;
-                element.Id = "cbxBudgetOriginDWBSValue";
-                element.Name = "cbxBudgetOriginDWBSValue";
-                element.ValueNode = () => Model.SIIFIntegration.Value.DrinkingWaterAndBasicSanitation;
-                // The delegate is re-evaluated on each read. The box shows only while the amount
-                // node is visible and its check holds a value of true; a null check keeps it
-                // hidden.
-                element.IsVisible = new DelegateValueWrapper<bool?>(() => Model.SIIFIntegration.Value.DrinkingWaterAndBasicSanitation.IsVisible && Model.SIIFIntegration.Value.DrinkingWaterAndBasicSanitationCheck.HasValue && Model.SIIFIntegration.Value.DrinkingWaterAndBasicSanitationCheck.Value.Value == true);
-                // Unlike IsVisible, this is computed once here. A null IsEnabled on the node
-                // counts as enabled. A null BudgetSettingsEditable or the View perspective
-                // disables the box.
-                element.IsEnabled = Model.SIIFIntegration.Value.DrinkingWaterAndBasicSanitation.IsEnabled != false &&
-                    Model.BudgetSettingsEditable != null && Model.BudgetSettingsEditable.Value == true &&
-                    object.Equals(Model.CurrentPerspective, AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditPerspectiveEnum.View) == false;
-                element.ParentElement = _trBudgetOriginDWBSRowTdCell3;
-                element.HelpText = viewElementToolTip;
-                element.Title = viewElementToolTip;
-                // The field is set before the trigger is built; the argument at 64 reads it
-                // through a lambda when the change fires.
-                _cbxBudgetOriginDWBSValue = element;
-                _cbxBudgetOriginDWBSValue.Value = Model.SIIFIntegration.Value.DrinkingWaterAndBasicSanitation;
-                // Bounds are copied only when the model supplies them; otherwise the box keeps its
-                // own defaults.
-                if ((Model.SIIFIntegration.Value.DrinkingWaterAndBasicSanitation != null) && Model.SIIFIntegration.Value.DrinkingWaterAndBasicSanitation.MinValue != null && (Model.SIIFIntegration.Value.DrinkingWaterAndBasicSanitation.MinValue).HasValue)
-                {
-                    _cbxBudgetOriginDWBSValue.MinValue = Model.SIIFIntegration.Value.DrinkingWaterAndBasicSanitation.MinValue;
-                }
-                if ((Model.SIIFIntegration.Value.DrinkingWaterAndBasicSanitation != null) && Model.SIIFIntegration.Value.DrinkingWaterAndBasicSanitation.MaxValue != null && (Model.SIIFIntegration.Value.DrinkingWaterAndBasicSanitation.MaxValue).HasValue)
-                {
-                    _cbxBudgetOriginDWBSValue.MaxValue = Model.SIIFIntegration.Value.DrinkingWaterAndBasicSanitation.MaxValue;
-                }
-                // Matches the contract's total precision, so the entered amount rounds the same
-                // way as the totals it feeds.
-                _cbxBudgetOriginDWBSValue.DecimalDigits = Model.CurrentContract.Value.TotalDecimalPlaces;
-                // The GET call sends the box's current value under this name, URI-encoded, and the
-                // form is blocked until the recalculation returns.
-                var onChangeArg__cbxBudgetOriginDWBSValue = new MVCViewArgument();
-                    onChangeArg__cbxBudgetOriginDWBSValue.Name = "budgetOriginDWBSValue";
-                    var onChangeArg__cbxBudgetOriginDWBSValueValue = new MVCViewFormElementArgumentValue();
-                    onChangeArg__cbxBudgetOriginDWBSValueValue.Element = () => _cbxBudgetOriginDWBSValue;
-                    onChangeArg__cbxBudgetOriginDWBSValueValue.AddEncodeUri = true;
-                    onChangeArg__cbxBudgetOriginDWBSValue.Value = onChangeArg__cbxBudgetOriginDWBSValueValue;
-                _cbxBudgetOriginDWBSValue.OnChange.Add(new MVCViewElementCallActionTrigger()
-                {
-                    AreaName = AREA_NAME, ControllerName = "ProcurementContractEdit", ActionName = "UpdateBudgetOriginDWBSValueTotal",
+        protected MVCViewSpan _acplParentContractNameTextSpnItemContractName;
+        protected MVCViewButton _btnAddGen;
+        protected MVCViewButton _btnAddLocationGenPC;
+        protected MVCViewButton _btnApproveContract;
+        protected MVCViewButton _btnAwardNoticeIntegrationConfirmed;
+        protected MVCViewButton _btnAwardNoticeIntegrationFailed;
+        protected MVCViewButton _btnCancelContract;
+        protected MVCViewButton _btnCancelContractAndAward;
+        protected MVCViewButton _btnCancelModification;
+        protected MVCViewButton _btnCancelPlanButton;
+        protected MVCViewButton _btnCloseEvaluationIsNeededAlertModal;
+        protected MVCViewButton _btnConfirm;
+        protected MVCViewButton _btnConfirmSIIFCodeValidationWarningButton;
+        protected MVCViewButton _btnCreatePlanButton;
+        protected MVCViewButton _btnCreateTemplateGen;
+        protected MVCViewButton _btnDorviFenButton;
+        protected MVCViewButton _btnEdit;
+        protected MVCViewButton _btnEditModification;
+        protected MVCViewButton _btnEvaluateSupplier;
+        protected MVCViewButton _btnIntegrateAwardNotice;
+        protected MVCViewButton _btnIntegrateContractFormalization;
+        protected MVCViewButton _btnIntegrationConfirmed;
+        protected MVCViewButton _btnIntegrationFailed;
+        protected MVCViewButton _btnMakeModification;
+        protected MVCViewButton _btnParentContractButton;
+        protected MVCViewButton _btnPreviousStepButton;
+        protected MVCViewButton _btnPrint;
+        protected MVCViewButton _btnReceiveAddHocButton;
+        protected MVCViewButton _btnRejectModification;
+        protected MVCViewButton _btnRemoveButton;
+        protected MVCViewButton _btnRemoveContractExecutionDocumentItems;
+        protected MVCViewButton _btnRemoveDoc;
+        protected MVCViewButton _btnRemoveGen;
+        protected MVCViewButton _btnRemoveSelectedGenPC;
+        protected MVCViewButton _btnSIIFCodeValidationWarningCloseDialogModal;
+        protected MVCViewButton _btnSaveContract;
+        protected MVCViewButton _btnSelectAwardedSupplier;
+        protected MVCViewButton _btnSendToSupplier;
+        protected MVCViewButton _btnStartExecution;
+        protected MVCViewButton _btnSupplierEvaluation;
+        protected MVCViewButton _btnUploadContractDocument;
+        protected MVCViewButton _btnUploadContractExecutionDocument;
+        protected MVCViewButton _btnUploadDocumentGen;
+        protected MvcViewCurrencyBox _cbxAcceptedValueField;
+        protected MvcViewCurrencyBox _cbxAdvancePaymentsValueField;
+        protected MvcViewCurrencyBox _cbxBudgetOriginTotalValue;
+        protected MvcViewCurrencyBox _cbxCivilLiabilityValueField;
+        protected MvcViewCurrencyBox _cbxContractValueField;
+        protected MvcViewCurrencyBox _cbxNewContractValueCurrency;
+        protected MvcViewCurrencyBox _cbxOriginalContractValueCurrency;
+        protected MvcViewCurrencyBox _cbxPaymentValue;
+        protected MVCViewCheckBox _chkSuspendFromIntegrationcb;
+        protected MVCViewContentZone _ctzSupplierBusinessCard;
+        protected MVCViewDiv _divAttachmentsActions;
+        protected MVCViewDiv _divCancelContractAndAwardDIV;
+        protected MVCViewDiv _divCatalogueItemsArea;
+        protected MVCViewHidden _divCatalogueItemsAreaHdnHiddenModificationMaxMultiplierValue;
+        protected MVCViewHidden _divCatalogueItemsAreaHdnHiddenModificationMinMultiplierValue;
+        protected MVCViewDiv _divDismissExternalFormalizationIntegrationPanel;
+        protected MVCViewDiv _divDismissExternalIntegrationPanel;
+        protected MVCViewDiv _divDismissExternalInternationalIntegrationPanel;
+        protected MVCViewDiv _divExecutionDocButton;
+        protected MVCViewBreakline _divExecutionFlattreeDivBrkFlatTreeSeparator;
+        protected MVCViewBreakline _divExecutionGridDivBrkActionsSeparator;
+        protected MVCViewBreakline _divExecutionGridDivBrkGridSeparator;
+        protected MVCViewBreakline _divExecutionGridDivBrkGridSeparator2;
+        protected MVCViewBreakline _divExecutionGridDivBrkGridSeparator3;
+        protected MVCViewDiv _divExecutionPlanGridActionsDiv;
+        protected MVCViewDiv _divIntegrationConfirmingPanel;
+        protected MVCViewDiv _divIntegrationFailedPanel;
+        protected MVCViewDiv _divLocationsButtonsLine;
+        protected MVCViewDiv _divOriginalContractValue;
+        protected MVCViewDiv _divRemoveDocButton;
+        protected MVCViewDiv _divSelectAwardedSupplierArea;
+        protected MVCViewBreakline _divSelectAwardedSupplierAreaBrkSelectAwardedSupplierBreak;
+        protected MVCViewDiv _divSupplierWarrantiesListDiv;
+        protected MVCViewTableCell _divWarnigApprovalPanel2TblWarnigApprovalTable2TrWarnigApprovalRow2TdWarnigRow2ApprovalCell;
+        protected MVCViewTableCell _divWarnigApprovalPanel2TblWarnigApprovalTable2TrWarnigApprovalRow2TdWarnigRow2ApprovalCell2;
+        protected MVCViewDiv _divWarrantyDocumentsDiv;
+        protected MVCViewDateTimeBox _dtmbCommentDatelblValueGen;
+        protected MVCViewDateTimeBox _dtmbComplianceContractEndDateBox;
+        protected MVCViewDateTimeBox _dtmbComplianceContractStartDateBox;
+        protected MVCViewDateTimeBox _dtmbComplianceGoodsEndDateBox;
+        protected MVCViewDateTimeBox _dtmbComplianceInvestEndDateBox;
+        protected MVCViewDateTimeBox _dtmbComplianceOtherEndDateBox;
+        protected MVCViewDateTimeBox _dtmbComplianceRepayEndDateBox;
+        protected MVCViewDateTimeBox _dtmbComplianceWagesEndDateBox;
+        protected MVCViewDateTimeBox _dtmbContractEnd;
+        protected MVCViewDateTimeBox _dtmbContractSignatureDate;
+        protected MVCViewDateTimeBox _dtmbContractStateDate;
+        protected MVCViewDateTimeBox _dtmbDeliverEndDateGen;
+        protected MVCViewDateTimeBox _dtmbEnvironmentObligationEndDateValue;
+        protected MVCViewDateTimeBox _dtmbLiquidationEndDateValue;
+        protected MVCViewDateTimeBox _dtmbLiquidationStartDateValue;
+        protected MVCViewDateTimeBox _dtmbPostConsumptionObligationEndDateValue;
+        protected MVCViewDateTimeBox _dtmbPostConsumptionObligationStartDateValue;
+        protected MVCViewDateTimeBox _dtmbReversionEndDateValue;
+        protected MVCViewFieldSet _fdsAddNonCompliancesFieldset;
+        protected MVCViewTableCell _fdsAdditionalLocationPCTblAdditionalLocationsTableTrRow2TdCell1;
+        protected MVCViewTableRow _fdsApprovalIntervenientsSectionTblApprovalIntervenientsTableTrApprovalBySupplierHeaderRow;
+        protected MVCViewTableCell _fdsApprovalIntervenientsSectionTblApprovalIntervenientsTableTrApprovalBySupplierHeaderRowTdApprovalBySupplierHeaderCell;
+        protected MVCViewBreakline _fdsAwardedSupplierBankInformationSectionBrkGroupSeparator;
+        protected MVCViewFieldSet _fdsAwardedSupplierSection;
+        protected MVCViewFieldSet _fdsCatalogueItemsSectionP2Gen;
+        protected MVCViewTableCell _fdsContractAttachmentsSectionTblContractAttachmentsTableTrContractAttachmentsActionsRowTdContractAttachmentsActionsCell;
+        protected MVCViewFieldSet _fdsContractDocumentSectionP2Gen;
+        protected MVCViewFieldSet _fdsContractInfoSection;
+        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrBuyerDossierContractTypeRowTdBuyerDossierContractTypeLabelCell;
+        protected MVCViewTableRow _fdsContractInfoSectionTblGenericContractInformationTrContractDescriptionRow;
+        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractDescriptionRowTdContractDescriptionCell;
+        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractDescriptionRowTdContractDescriptionLabelCell;
+        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractDescriptionRowTdValidation;
+        protected MVCViewTableRow _fdsContractInfoSectionTblGenericContractInformationTrContractEndRow;
+        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractEndRowTdContractEndCell;
+        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractEndRowTdContractEndLabelCell;
+        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractEndRowTdValidation;
+        protected MVCViewTableRow _fdsContractInfoSectionTblGenericContractInformationTrContractReferenceRow;
+        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractReferenceRowTdContractReferenceCell;
+        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractReferenceRowTdContractReferenceLabelCell;
+        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractReferenceRowTdValidation;
+        protected MVCViewTableRow _fdsContractInfoSectionTblGenericContractInformationTrContractStateDateRow;
+        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractStateDateRowTdContractStateDateCell;
+        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractStateDateRowTdContractStateDateLabelCell;
+        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractStateDateRowTdValidation;
+        protected MVCViewTableRow _fdsContractInfoSectionTblGenericContractInformationTrContractStateRow;
+        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractStateRowTdContractStateCell;
+        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractStateRowTdContractStateLabelCell;
+        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractStateRowTdValidation;
+        protected MVCViewTableRow _fdsContractInfoSectionTblGenericContractInformationTrContractTypeRow;
+        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractTypeRowTdContractTypeCell;
+        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractTypeRowTdContractTypeLabelCell;
+        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractTypeRowTdValidation;
+        protected MVCViewTableRow _fdsContractInfoSectionTblGenericContractInformationTrContractUniqueIdentifierRow;
+        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractUniqueIdentifierRowTdContractUniqueIdentifierCell;
+        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractUniqueIdentifierRowTdContractUniqueIdentifierLabelCell;
+        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractUniqueIdentifierRowTdValidation;
+        protected MVCViewTableRow _fdsContractInfoSectionTblGenericContractInformationTrContractVersionRow;
+        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractVersionRowTdContractVersionCell;
+        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractVersionRowTdContractVersionLabelCell;
+        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrContractVersionRowTdValidation;
+        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrExtendedDaysModificationRowTdExtendedDaysModificationCell;
+        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrExtendedDaysModificationRowTdExtendedDaysModificationLabelCell;
+        protected MVCViewTableCell _fdsContractInfoSectionTblGenericContractInformationTrHasParentContractRowTdHasParentContractLabelCell;
+        protected MVCViewFieldSet _fdsExternalIntegrationFS;
+        protected MVCViewFieldSet _fdsFinancialSettingsGeneral;
+        protected MVCViewTable _fdsFinancialSettingsGeneralTblFinancialSettingsGeneralTable;
+        protected MVCViewFieldSet _fdsFinancialSettingsWarranties;
+        protected MVCViewBreakline _fdsFinancialSettingsWarrantiesBrkSupplierWarrantiesListBreak;
+        protected MVCViewFieldSet _fdsFollowUpResponsabilities;
+        protected MVCViewSpan _fdsGuarantingConditionsTblConditionsTable1TrRow4TdCell2TblTable1TrRow1TdCell2SpnValueAddedTaxPercent;
+        protected MVCViewTableCell _fdsGuarantingConditionsTblConditionsTable1TrRow5TdCell1;
+        protected MVCViewTableCell _fdsGuarantingConditionsTblConditionsTable1TrRow5TdCell2;
+        protected MVCViewTableCell _fdsGuarantingConditionsTblConditionsTable1TrRow5TdCell3;
+        protected MVCViewTableCell _fdsGuarantingConditionsTblConditionsTable1TrRow6TdCell1;
+        protected MVCViewTableCell _fdsGuarantingConditionsTblConditionsTable1TrRow6TdCell2;
+        protected MVCViewTable _fdsGuarantingConditionsTblConditionsTable1TrRow8TdCell2TblTable1;
+        protected MVCViewTableRow _fdsGuarantingConditionsTblConditionsTable1TrRow8TdCell2TblTable1TrRow1;
+        protected MVCViewTableCell _fdsGuarantingConditionsTblConditionsTable1TrRow8TdCell2TblTable1TrRow1TdCell1;
+        protected MVCViewTableCell _fdsGuarantingConditionsTblConditionsTable1TrRow8TdCell2TblTable1TrRow1TdCell2;
+        protected MVCViewFieldSet _fdsManagingAuthoritySection;
+        protected MVCViewTable _fdsManagingAuthoritySectionTblManagingAuthorityTable;
+        protected MVCViewTableRow _fdsManagingAuthoritySectionTblManagingAuthorityTableTrManagingAuthorityBusinessCardRow;
+        protected MVCViewTableCell _fdsManagingAuthoritySectionTblManagingAuthorityTableTrManagingAuthorityBusinessCardRowTdManagingAuthorityBusinessCardCell;
+        protected MVCViewContentZone _fdsManagingAuthoritySectionTblManagingAuthorityTableTrManagingAuthorityBusinessCardRowTdManagingAuthorityBusinessCardCellCtzManagingAuthorityBusinessCard;
+        protected MVCViewFieldSet _fdsNoDocsField;
+        protected MVCViewTableCell _fdsObjectInfoSectionP2GenTblObjectInfoTableTrBusinessOperationRowTdCell1;
+        protected MVCViewTableCell _fdsObjectInfoSectionP2GenTblObjectInfoTableTrBusinessOperationRowTdCell2;
+        protected MVCViewSpan _fdsObjectInfoSectionP2GenTblObjectInfoTableTrBusinessOperationRowTdCell2SpnBusinessOperation;
+        protected MVCViewTableCell _fdsObjectInfoSectionP2GenTblObjectInfoTableTrBusinessOperationRowTdCell3;
+        protected MVCViewTableCell _fdsObjectInfoSectionP2GenTblObjectInfoTableTrBuyerDossierReferenceRowTdCell1;
+        protected MVCViewTableCell _fdsObjectInfoSectionP2GenTblObjectInfoTableTrBuyerDossierReferenceRowTdCell2;
+        protected MVCViewSpan _fdsObjectInfoSectionP2GenTblObjectInfoTableTrBuyerDossierReferenceRowTdCell2SpnBuyerDossierReference;
+        protected MVCViewTableCell _fdsObjectInfoSectionP2GenTblObjectInfoTableTrBuyerDossierReferenceRowTdCell3;
+        protected MVCViewTableCell _fdsObjectInfoSectionP2GenTblObjectInfoTableTrReplyReferenceRowTdCell1;
+        protected MVCViewTableRow _fdsPaymentConditionsSectionP2GenTblPaymentConditionsTableTrPaymentMethodRow;
+        protected MVCViewTableCell _fdsPaymentConditionsSectionP2GenTblPaymentConditionsTableTrPaymentMethodRowTdPaymentMethodCell;
+        protected MVCViewTableCell _fdsPaymentConditionsSectionP2GenTblPaymentConditionsTableTrPaymentMethodRowTdPaymentMethodLabelCell;
+        protected MVCViewTableCell _fdsPaymentConditionsSectionP2GenTblPaymentConditionsTableTrPaymentMethodRowTdValidation;
+        protected MVCViewTableRow _fdsPaymentConditionsSectionP2GenTblPaymentConditionsTableTrPaymentTermRow;
+        protected MVCViewTableCell _fdsPaymentConditionsSectionP2GenTblPaymentConditionsTableTrPaymentTermRowTdPaymentTermCell;
+        protected MVCViewTableCell _fdsPaymentConditionsSectionP2GenTblPaymentConditionsTableTrPaymentTermRowTdPaymentTermLabelCell;
+        protected MVCViewTableCell _fdsPaymentConditionsSectionP2GenTblPaymentConditionsTableTrPaymentTermRowTdValidation;
+        protected MVCViewFieldSet _fdsPaymentsBalanceFieldset;
+        protected MVCViewTableRow _fdsPaymentsBalanceFieldsetTblPaymentsBalanceTableTrHeaderRow;
+        protected MVCViewTableCell _fdsPaymentsBalanceFieldsetTblPaymentsBalanceTableTrHeaderRowTdCell1;
+        protected MVCViewTableCell _fdsPaymentsBalanceFieldsetTblPaymentsBalanceTableTrHeaderRowTdCell2;
+        protected MVCViewForm _frmMainForm;
+        protected MVCViewGrid _grdAmortizantionPlanGrid;
+        protected MVCViewHidden _hdnParentContractHidden;
+        protected MVCViewImage _imgAddCompanyButton;
+        protected MVCViewImage _imgWaningApproval2P2Gen;
+        protected MVCViewLabel _lblAcceptedLabel;
+        protected MVCViewLabel _lblAdvancePaymentsPercentageLabel;
+        protected MVCViewLabel _lblAdvancePaymentsValueLabel;
+        protected MVCViewLabel _lblAdvancedPercentageLabel;
+        protected MVCViewLabel _lblApprovalBySupplierHeaderLabel;
+        protected MVCViewLabel _lblBPINCodeLabel;
+        protected MVCViewLabel _lblBidEvaluationCriteriaAssociatedLabel;
+        protected MVCViewLabel _lblBudgetOriginTotalLabel;
+        protected MVCViewLabel _lblBusinessOperationGen;
+        protected MVCViewLabel _lblBuyerDossierGen;
+        protected MVCViewLabel _lblCancelContractAndAwardlbl;
+        protected MVCViewLabel _lblCommentDatelblGen;
+        protected MVCViewLabel _lblCommentOwnerValuelblGen;
+        protected MVCViewLabel _lblCommentOwnerlbl;
+        protected MVCViewLabel _lblCommentlblGen;
+        protected MVCViewLabel _lblComplianceContractEndDateLabel;
+        protected MVCViewLabel _lblComplianceContractStartDateLabel;
+        protected MVCViewLabel _lblComplianceGoodsEndDateLabel;
+        protected MVCViewLabel _lblComplianceInvestEndDateLabel;
+        protected MVCViewLabel _lblComplianceOtherEndDateLabel;
+        protected MVCViewLabel _lblComplianceRepayEndDateLabel;
+        protected MVCViewLabel _lblComplianceWagesEndDateLabel;
+        protected MVCViewLabel _lblContractDocumentRequiredLabel;
+        protected MVCViewLabel _lblContractEndGen;
+        protected MVCViewLabel _lblContractPercentageLabel;
+        protected MVCViewLabel _lblContractReferenceGen;
+        protected MVCViewLabel _lblContractSignatureDateLabel;
+        protected MVCViewLabel _lblContractValueLabel;
+        protected MVCViewLabel _lblContractualObligationsAssociatedLabel;
+        protected MVCViewLabel _lblDocumentsSignedLabel;
+        protected MVCViewLabel _lblEcoLabelingUsedLabel;
+        protected MVCViewLabel _lblEnvironmentObligationEndDateLabel;
+        protected MVCViewLabel _lblEnvironmentObligationReasonLabel;
+        protected MVCViewLabel _lblExpectedDurationOfContractGen;
+        protected MVCViewLabel _lblExpenditureApproverLabel;
+        protected MVCViewLabel _lblExternalIntegrationLabel;
+        protected MVCViewLabel _lblHasItemsNotRelatedLabel;
+        protected MVCViewLabel _lblInvoicesRegisteredBySupplierLabel;
+        protected MVCViewLabel _lblLegalFrameworkGen;
+        protected MVCViewLabel _lblLiquidationEndDateLabel;
+        protected MVCViewLabel _lblLiquidationMinuteLabel;
+        protected MVCViewLabel _lblLiquidationStartDateLabel;
+        protected MVCViewLabel _lblMainSiteOrLocationOfWorksPlaceGen;
+        protected MVCViewLabel _lblNewContractValueLabel;
+        protected MVCViewLabel _lblNewSupplierLabel;
+        protected MVCViewLabel _lblNewSupplierNoValue;
+        protected MVCViewLabel _lblNewSupplierValue;
+        protected MVCViewLabel _lblOriginalContractValueLabel;
+        protected MVCViewLabel _lblPaymentValueGen;
+        protected MVCViewLabel _lblPostConsumptionObligationEndDateLabel;
+        protected MVCViewLabel _lblPostConsumptionObligationLabel;
+        protected MVCViewLabel _lblPostConsumptionObligationReasonLabel;
+        protected MVCViewLabel _lblPostConsumptionObligationStartDateLabel;
+        protected MVCViewLabel _lblProofOfDepositContractLabel;
+        protected MVCViewLabel _lblRegistrationNeddedLabel;
+        protected MVCViewLabel _lblRenewableContractLabel;
+        protected MVCViewLabel _lblReplyReferenceGen;
+        protected MVCViewLabel _lblReservePlafondModifierGen;
+        protected MVCViewLabel _lblReversionEndDateLabel;
+        protected MVCViewLabel _lblReversionReasonLabel;
+        protected MVCViewLabel _lblRowCloseContractMsg;
+        protected MVCViewLabel _lblRowReactivateContractMsg;
+        protected MVCViewLabel _lblSupervisorDocumentNumberLabel;
+        protected MVCViewLabel _lblSupervisorTypeOfDocumentLabel;
+        protected MVCViewLabel _lblSupplierWarrantiesLabel;
+        protected MVCViewLabel _lblWarrantiesManagedbySupplierLabel;
+        protected MVCViewLabel _lblWarrantyDocsGridTitleLabel;
+        protected MVCViewSpan _lkpDossierLocationPCAcplAutoCompleteLocationSpnItemStreetAddress;
+        protected MVCViewLookup _lkpExpenditureApprover;
+        protected MVCViewLink _lnkAddResponsibleForPaymentAuthorizationLink;
+        protected MVCViewLink _lnkAdvancePayOtherDownloadDocumentLink;
+        protected MVCViewLink _lnkCloseContractLink;
+        protected MVCViewLink _lnkExpireContractLink;
+        protected MVCViewLink _lnkItemViewLink;
+        protected MVCViewLink _lnkPlanViewLink;
+        protected MVCViewTableCell _mdboxAssociatedContractWarningDialogTblmodalContentTableTrrow1Tdcell1;
+        protected MVCViewDiv _mdboxAssociatedContractWarningDialogTblmodalContentTableTrrow1Tdcell1DivWarning1;
+        protected MVCViewTableCell _mdboxCancelContractAndAwardDialogTblmodalContentTableTrrow1Tdcell1;
+        protected MVCViewModalDialog _mdboxEvaluationIsNeededAlertModal;
+        protected MVCViewTable _mdboxEvaluationIsNeededAlertModalTblmodalContentTable;
+        protected MVCViewTableRow _mdboxEvaluationIsNeededAlertModalTblmodalContentTableTrrow1;
+        protected MVCViewTableCell _mdboxEvaluationIsNeededAlertModalTblmodalContentTableTrrow1Tdcell1;
+        protected MVCViewTable _mdboxInvoicesWarningDialogTblmodalContentTable;
+        protected MVCViewTableRow _mdboxInvoicesWarningDialogTblmodalContentTableTrrow1;
+        protected MVCViewTable _mdboxSIIFCodeRegistrationWarningDialogTblmodalContentTable;
+        protected MVCViewTableRow _mdboxSIIFCodeRegistrationWarningDialogTblmodalContentTableTrrow1;
+        protected MVCViewModalDialog _mdboxSIIFCodeValidationWarningDialog;
+        protected MVCViewTable _mdboxSIIFCodeValidationWarningDialogTblmodalContentTable;
+        protected MVCViewTableRow _mdboxSIIFCodeValidationWarningDialogTblmodalContentTableTrrow1;
+        protected MVCViewTableCell _mdboxSIIFCodeValidationWarningDialogTblmodalContentTableTrrow1Tdcell1;
+        protected MVCViewDiv _mdboxSIIFCodeValidationWarningDialogTblmodalContentTableTrrow1Tdcell1DivWarning1;
+        protected MvcViewNumericBox _nbxAdvancePaymentsPercentageField;
+        protected MvcViewNumericBox _nbxComplianceContractValueField;
+        protected MvcViewNumericBox _nbxComplianceGoodsValueField;
+        protected MvcViewNumericBox _nbxComplianceInvestPercentageField;
+        protected MvcViewNumericBox _nbxComplianceOtherValueField;
+        protected MvcViewNumericBox _nbxDurationGen;
+        protected MvcViewNumericBox _nbxSeriousnessPercentageField;
+        protected MVCViewRadioButtonGroup _rdbgAdvancePaymentsField;
+        protected MVCViewRadioButtonGroup _rdbgAssociatedToOtherContract;
+        protected MVCViewRadioButtonGroup _rdbgBidEvaluationCriteriaAssociatedValue;
+        protected MVCViewRadioButtonGroup _rdbgContractualObligationsAssociatedValue;
+        protected MVCViewRadioButtonGroup _rdbgDeferredSend;
+        protected MVCViewRadioButtonGroup _rdbgEcoLabelingUsedValue;
+        protected MVCViewRadioButtonGroup _rdbgInvoicesRegisteredBySupplierField;
+        protected MVCViewRadioButtonGroup _rdbgLegalNature;
+        protected MVCViewRadioButtonGroup _rdbgLiquidationValue;
+        protected MVCViewRadioButtonGroup _rdbgProofOfDepositContractRadio;
+        protected MVCViewRadioButtonGroup _rdbgRegistrationNeddedField;
+        protected MVCViewRadioButtonGroup _rdbgRenewableContractRadio;
+        protected MVCViewRadioButtonGroup _rdbgShouldCreatePartialAward;
+        protected MVCViewRadioButtonGroup _rdbgWarrantiesManagedbySupplierField;
+        protected MVCViewSelect _selContractTypeP2Gen;
+        protected MVCViewSelect _selDurationTypeP2Gen;
+        protected MVCViewSpan _spnAdvancePayFiduciaryEntityNitValue;
+        protected MVCViewSpan _spnAmortizationPlanSpan;
+        protected MVCViewSpan _spnAssociatedContractWarningSpan;
+        protected MVCViewSpan _spnAssociatedContractsGen;
+        protected MVCViewSpan _spnAssociatedToOtherContractGen;
+        protected MVCViewSpan _spnBreakableContractGen;
+        protected MVCViewSpan _spnBuyerDossierTypeOfContractGen;
+        protected MVCViewSpan _spnCancelContractReasonsLbl;
+        protected MVCViewSpan _spnContractDescriptionGen;
+        protected MVCViewSpan _spnContractState;
+        protected MVCViewSpan _spnContractStateDateGen;
+        protected MVCViewSpan _spnContractStateGen;
+        protected MVCViewSpan _spnContractUniqueIdentifier;
+        protected MVCViewSpan _spnContractUniqueIdentifierGen;
+        protected MVCViewSpan _spnContractVersion;
+        protected MVCViewSpan _spnContractVersionGen;
+        protected MVCViewSpan _spnCreatedFromExistingContractGen;
+        protected MVCViewSpan _spnDays1Gen;
+        protected MVCViewSpan _spnDeferSendGen;
+        protected MVCViewSpan _spnDeliveryExecutionEndDateGen;
+        protected MVCViewSpan _spnDismissExternalFormalizationIntegrationMessage;
+        protected MVCViewSpan _spnDismissExternalIntegrationMessage;
+        protected MVCViewSpan _spnDismissExternalInternationalIntegrationMessage;
+        protected MVCViewSpan _spnEvaluationIsNeededAlertModalContent;
+        protected MVCViewSpan _spnExtendedDaysModification;
+        protected MVCViewSpan _spnExtendedDaysModificationGen;
+        protected MVCViewSpan _spnIntegrationConfirmingMessage;
+        protected MVCViewSpan _spnIntegrationFailedMessage;
+        protected MVCViewSpan _spnInvoicePaymentDeadlineGen;
+        protected MVCViewSpan _spnInvoicesPreWarningSpan;
+        protected MVCViewSpan _spnNoDocsLabel;
+        protected MVCViewSpan _spnPaymentMethodGen;
+        protected MVCViewSpan _spnRenewableContractGen;
+        protected MVCViewSpan _spnRow2DescCloseContract;
+        protected MVCViewSpan _spnRow2DescExpireContract;
+        protected MVCViewSpan _spnSIIFCodeValidationWarningSpan;
+        protected MVCViewSpan _spnSuspendFromIntegration;
+        protected MVCViewSpan _spnTypeOfContractGen;
+        protected MVCViewSpan _spnWarnigApprovalMessage2;
+        protected MVCViewStep _stpAddNonCompliancesStep;
+        protected MVCViewDiv _stpAttestationDocumentsDivAttestationDocumentsHistoryDiv;
+        protected MVCViewTable _stpAttestationDocumentsDivAttestationDocumentsHistoryDivTblAttestationDocumentsHistoryTable;
+        protected MVCViewTableRow _stpAttestationDocumentsDivAttestationDocumentsHistoryDivTblAttestationDocumentsHistoryTableTrRow1;
+        protected MVCViewTableCell _stpAttestationDocumentsDivAttestationDocumentsHistoryDivTblAttestationDocumentsHistoryTableTrRow1TdCell1;
+        protected MVCViewDiv _stpAttestationDocumentsDivAttestationDocumentsInclude;
+        protected MVCViewDiv _stpAttestationDocumentsDivReplyEnvelopeInclude;
+        protected MVCViewStep _stpContractCatalogueStep;
+        protected MVCViewBreakline _stpContractConditionsStepBrkFinancialSettingsGeneralBreak;
+        protected MVCViewBreakline _stpContractConditionsStepBrkFinancialSettingsProofsBreak;
+        protected MVCViewBreakline _stpContractConditionsStepBrkGuarantingConditionsBreak;
+        protected MVCViewBreakline _stpContractConditionsStepBrkPaymentConditionsBreak;
+        protected MVCViewStep _stpContractDocumentStep;
+        protected MVCViewBreakline _stpContractDocumentStepBrkContractDocumentBreak;
+        protected MVCViewBreakline _stpContractExecutionStepBrkContractInvoicesBreak;
+        protected MVCViewStep _stpContractVersionsStep;
+        protected MVCViewBreakline _stpContractVersionsStepBrkContractVersionsBreak;
+        protected MVCViewBreakline _stpGeneralInfoStepBrkAwardedSupplierBankInformationBreak;
+        protected MVCViewBreakline _stpGeneralInfoStepBrkAwardedSupplierBreak;
+        protected MVCViewBreakline _stpGeneralInfoStepBrkContractInfoBreak;
+        protected MVCViewBreakline _stpGeneralInfoStepBrkManagingAuthorityBreak;
+        protected MVCViewStepsPlaceHolder _stphStepsPlaceHolder;
+        protected MVCViewButton _tbContractToolbarBtnClosePopUp;
+        protected MVCViewLink _tbContractToolbarLnkBack;
+        protected MVCViewButton _tbToolBarPlaceHolderBtnApproveContract;
+        protected MVCViewButton _tbToolBarPlaceHolderBtnAwardNoticeIntegrationConfirmed;
+        protected MVCViewButton _tbToolBarPlaceHolderBtnAwardNoticeIntegrationFailed;
+        protected MVCViewButton _tbToolBarPlaceHolderBtnCancelContract;
+        protected MVCViewButton _tbToolBarPlaceHolderBtnCancelModification;
+        protected MVCViewButton _tbToolBarPlaceHolderBtnClosePopUp;
+        protected MVCViewButton _tbToolBarPlaceHolderBtnDorviFenButton;
+        protected MVCViewButton _tbToolBarPlaceHolderBtnFinishContract;
+        protected MVCViewButton _tbToolBarPlaceHolderBtnIntegrateAwardNotice;
+        protected MVCViewButton _tbToolBarPlaceHolderBtnIntegrateContractFormalization;
+        protected MVCViewButton _tbToolBarPlaceHolderBtnIntegrationConfirmed;
+        protected MVCViewButton _tbToolBarPlaceHolderBtnIntegrationFailed;
+        protected MVCViewButton _tbToolBarPlaceHolderBtnMakeModification;
+        protected MVCViewButton _tbToolBarPlaceHolderBtnPreviousStepButton;
+        protected MVCViewButton _tbToolBarPlaceHolderBtnPrint;
+        protected MVCViewButton _tbToolBarPlaceHolderBtnSendToSupplier;
+        protected MVCViewButton _tbToolBarPlaceHolderBtnSupplierEvaluation;
+        protected MVCViewButton _tbToolBarPlaceHolderBtnViewModification;
+        protected MVCViewLink _tbToolBarPlaceHolderLnkBack;
+        protected MVCViewTableRow _tblAddResponsibleForPaymentAuthorizationTableTrAddResponsibleForPaymentAuthorizationBreakRow;
+        protected MVCViewTableCell _tblAddResponsibleForPaymentAuthorizationTableTrAddResponsibleForPaymentAuthorizationBreakRowTdAddResponsibleForPaymentAuthorizationBreakCell;
+        protected MVCViewBreakline _tblAddResponsibleForPaymentAuthorizationTableTrAddResponsibleForPaymentAuthorizationBreakRowTdAddResponsibleForPaymentAuthorizationBreakCellBrkAddResponsibleForPaymentAuthorizationBreak;
+        protected MVCViewTable _tblAwardedSupplierTable;
+        protected MVCViewTableRow _tblAwardedSupplierTableTrSupplierBusinessCardRow;
+        protected MVCViewTableCell _tblAwardedSupplierTableTrSupplierBusinessCardRowTdSupplierBusinessCardCell;
+        protected MVCViewTableRow _tblContractDocumentTableTrContractSignatureRow;
+        protected MVCViewTableCell _tblContractDocumentTableTrContractSignatureRowTdContractSignatureCell1;
+        protected MVCViewTableCell _tblContractDocumentTableTrContractSignatureRowTdContractSignatureCell2;
+        protected MVCViewTableCell _tblContractDocumentTableTrContractSignatureRowTdContractSignatureCell3;
+        protected MVCViewTableRow _tblContractDocumentTableTrContractTemplateBreakRow2;
+        protected MVCViewTableCell _tblContractDocumentTableTrContractTemplateBreakRow2TdContractTemplateBreakCell2;
+        protected MVCViewBreakline _tblContractDocumentTableTrContractTemplateBreakRow2TdContractTemplateBreakCell2BrkContractTemplateBreak2;
+        protected MVCViewTableRow _tblContractDocumentTableTrDocButtonRow;
+        protected MVCViewTableCell _tblContractDocumentTableTrDocButtonRowTdDocButtonCell;
+        protected MVCViewTableRow _tblContractDocumentTableTrDocumentsSignedRow;
+        protected MVCViewTableCell _tblContractDocumentTableTrDocumentsSignedRowTdDocumentsSignedCell1;
+        protected MVCViewTableCell _tblContractDocumentTableTrDocumentsSignedRowTdDocumentsSignedCell2;
+        protected MVCViewTableCell _tblContractDocumentTableTrDocumentsSignedRowTdDocumentsSignedCell3;
+        protected MVCViewTableRow _tblContractDocumentTableTrRequiredContractDocumentRow;
+        protected MVCViewTableCell _tblContractDocumentTableTrRequiredContractDocumentRowTdCell1;
+        protected MVCViewTableCell _tblContractDocumentTableTrRequiredContractDocumentRowTdCell2;
+        protected MVCViewRadioButtonGroup _tblContractDocumentTableTrRequiredContractDocumentRowTdCell2RdbgSelectContractDocumentRequired;
+        protected MVCViewTableCell _tblContractExecutionDocumentTableTrExecutionDocButtonRowTdExecutionDocButtonCell;
+        protected MVCViewTable _tblContractForm;
+        protected MVCViewTableRow _tblContractFormTrRow1;
+        protected MVCViewTableCell _tblContractFormTrRow1TdCell1;
+        protected MVCViewTableRow _tblContractFormTrRow2;
+        protected MVCViewTableCell _tblContractFormTrRow2TdCell1;
+        protected MVCViewTable _tblContractFormTrRow2TdCell1TblContent;
+        protected MVCViewTableRow _tblContractFormTrRow2TdCell1TblContentTrMain;
+        protected MVCViewTableCell _tblContractFormTrRow2TdCell1TblContentTrMainTdCell1;
+        protected MVCViewTableRow _tblContractFormTrRow4;
+        protected MVCViewTableCell _tblContractFormTrRow4TdCell1;
+        protected MVCViewTable _tblContractValueTable;
+        protected MVCViewTableCell _tblExternalIntegrationTableTrExternalIntegrationRowTdCell1;
+        protected MVCViewTable _tblFollowUpResponsabilitiesTable;
+        protected MVCViewTable _tblcancelTextAreaTable;
+        protected MVCViewTableRow _tblcancelTextAreaTableTrRow1;
+        protected MVCViewTableCell _tblcancelTextAreaTableTrRow1TdCell1;
+        protected MVCViewTableCell _tblcancelTextAreaTableTrRow1TdCell2;
+        protected MVCViewTableCell _tdAcceptedLabelCell;
+        protected MVCViewTableCell _tdAcceptedValueFieldCell;
+        protected MVCViewTableCell _tdAdvancePayIndependentPropertyLabelCell;
+        protected MVCViewTableCell _tdAdvancePaymentsPercentageFieldCell;
+        protected MVCViewTableCell _tdAdvancePaymentsPercentageLabelCell;
+        protected MVCViewTableCell _tdAdvancePaymentsValueFieldCell;
+        protected MVCViewTableCell _tdAdvancePaymentsValueLabelCell;
+        protected MVCViewTableCell _tdAdvancedPercentageLabelCell;
+        protected MVCViewTableCell _tdCivilLiabilityValueCurrencyCell;
+        protected MVCViewTableCell _tdCivilLiabilityValueFieldCell;
+        protected MVCViewTableCell _tdCivilLiabilityValueRBCell;
+        protected MVCViewRadioButton _tdCivilLiabilityValueRBCellRdbCivilLiabilityValueRB;
+        protected MVCViewTableCell _tdCommentCell;
+        protected MVCViewTableCell _tdCommentDateCell;
+        protected MVCViewTableCell _tdCommentDateValueCell;
+        protected MVCViewTableCell _tdCommentOwnerCell;
+        protected MVCViewTableCell _tdCommentOwnerValueCellGen;
+        protected MVCViewTableCell _tdComplianceContractEndDateFieldCell;
+        protected MVCViewTableCell _tdComplianceContractEndDateLabelCell;
+        protected MVCViewTableCell _tdComplianceContractValueFieldCell;
+        protected MVCViewTable _tdComplianceContractValueFieldCellTblComplianceContractValueTable;
+        protected MVCViewTableRow _tdComplianceContractValueFieldCellTblComplianceContractValueTableTrRow1;
+        protected MVCViewTableCell _tdComplianceContractValueFieldCellTblComplianceContractValueTableTrRow1TdCell1;
+        protected MVCViewTableCell _tdComplianceContractValueFieldCellTblComplianceContractValueTableTrRow1TdCell2;
+        protected MVCViewTableCell _tdComplianceContractValueRBCell;
+        protected MVCViewDiv _tdComplianceContractValueRBCellDivComplianceContractValueRBDiv;
+        protected MVCViewRadioButton _tdComplianceContractValueRBCellDivComplianceContractValueRBDivRdbComplianceContractValueRB;
+        protected MVCViewTable _tdComplianceOtherValueFieldCellTblComplianceOtherValueTable;
+        protected MVCViewTableRow _tdComplianceOtherValueFieldCellTblComplianceOtherValueTableTrRow1;
+        protected MVCViewTableCell _tdComplianceOtherValueFieldCellTblComplianceOtherValueTableTrRow1TdCell1;
+        protected MVCViewTableCell _tdComplianceOtherValueFieldCellTblComplianceOtherValueTableTrRow1TdCell2;
+        protected MVCViewTableCell _tdContractPercentageLabelCell;
+        protected MVCViewTableCell _tdContractValueFieldCell;
+        protected MVCViewTableCell _tdHasItemsNotRelatedLabelCell;
+        protected MVCViewTableCell _tdInvoicesRegisteredBySupplierFieldCell;
+        protected MVCViewTableCell _tdRegistrationNeddedFieldCell;
+        protected MVCViewTableCell _tdWarrantiesLabelCell;
+        protected MVCViewTableCell _tdWarrantiesManagedbySupplierFieldCell;
+        protected MVCViewTableRow _trAddResponsibleForPaymentAuthorizationRow;
+        protected MVCViewTableCell _trAddResponsibleForPaymentAuthorizationRowTdCell1;
+        protected MVCViewTableCell _trAdvancePayFiduciaryEntityDocumentRowTdCell1;
+        protected MVCViewTableCell _trAdvancePayFiduciaryEntityDocumentRowTdCell2;
+        protected MVCViewTableCell _trAdvancePayOtherDocumentRowTdCell1;
+        protected MVCViewTableCell _trAdvancePayOtherDocumentRowTdCell2;
+        protected MVCViewTable _trAdvancePayOtherDocumentRowTdCell2TbltableAdvPayOtherLink;
+        protected MVCViewTable _trAdvancePayOtherDocumentRowTdCell2TbltableAdvPayOtherLinkTrtableAdvPayOtherLinkRow;
+        protected MVCViewTable _trAdvancePayOtherDocumentRowTdCell2TbltableAdvPayOtherLinkTrtableAdvPayOtherLinkRowTdtableAdvPayOtherLinkCell1;
+        protected MVCViewTableCell _trAdvancePayOtherDocumentRowTdCell3;
+        protected MVCViewTableCell _trAdvancePaymentsPercentageRowTdCell3;
+        protected MVCViewTableCell _trAdvancePaymentsValueRowTdCell3;
+        protected MVCViewTableCell _trAmortizationPlanRowTdAmortizationPlanCell1;
+        protected MVCViewTableCell _trAssociatedContractsRowTdAssociatedContractsCell;
+        protected MVCViewTableCell _trAssociatedContractsRowTdAssociationContractsLabelCell;
+        protected MVCViewTableRow _trAssociatedToOtherContractRow;
+        protected MVCViewTableCell _trAssociatedToOtherContractRowTdAssociatedToOtherContractCell;
+        protected MVCViewTableCell _trAssociatedToOtherContractRowTdAssociatedToOtherContractLabelCell;
+        protected MVCViewTableCell _trAssociatedToOtherContractRowTdValidation;
+        protected MVCViewTableCell _trBPINCodeRowTdCell1;
+        protected MVCViewTableCell _trBPINCodeRowTdCell2;
+        protected MVCViewTable _trBPINCodeRowTdCell2TblBPINSubTable;
+        protected MVCViewTableRow _trBidEvaluationCriteriaAssociatedRow;
+        protected MVCViewTableCell _trBidEvaluationCriteriaAssociatedRowTdCell1;
+        protected MVCViewTableCell _trBidEvaluationCriteriaAssociatedRowTdCell2;
+        protected MVCViewTableCell _trBidEvaluationCriteriaAssociatedRowTdCell3;
+        protected MVCViewTableCell _trBreakableContractRowTdBreakableContractLabelCell;
+        protected MVCViewTableRow _trBudgetOriginTotalRow;
+        protected MVCViewTableCell _trBudgetOriginTotalRowTdCell1;
+        protected MVCViewTableCell _trBudgetOriginTotalRowTdCell2;
+        protected MVCViewTableCell _trBudgetOriginValueRowTdCell1;
+        protected MVCViewTableCell _trBudgetOriginValueRowTdCell2;
+        protected MVCViewTableRow _trCivilLiabilityValueRow;
+        protected MVCViewTableCell _trCivilLiabilityValueRowTdCell3;
+        protected MVCViewTableCell _trCivilLiabilityValueRowTdEmptyCell1;
+        protected MVCViewTableRow _trComplianceContractValueRow;
+        protected MVCViewTableCell _trComplianceContractValueRowTdCell3;
+        protected MVCViewTableCell _trComplianceContractValueRowTdEmptyCell1;
+        protected MVCViewTableCell _trContractValueRowTdContractValueLabelCell;
+        protected MVCViewTableRow _trContractualObligationsAssociatedRow;
+        protected MVCViewTableCell _trContractualObligationsAssociatedRowTdCell1;
+        protected MVCViewTableCell _trContractualObligationsAssociatedRowTdCell2;
+        protected MVCViewTableCell _trContractualObligationsAssociatedRowTdCell3;
+        protected MVCViewTableCell _trDeliverEndDateRowTdDeliverEndDateCell;
+        protected MVCViewTableCell _trDeliverEndDateRowTdDeliverEndDateLabelCell;
+        protected MVCViewTableCell _trDeliverEndDateRowTdValidation;
+        protected MVCViewTableRow _trEcoLabelingUsedRow;
+        protected MVCViewTableCell _trEcoLabelingUsedRowTdCell1;
+        protected MVCViewTableCell _trEcoLabelingUsedRowTdCell2;
+        protected MVCViewTableCell _trEcoLabelingUsedRowTdCell3;
+        protected MVCViewTableRow _trEnvironmentObligationEndDateRow;
+        protected MVCViewTableCell _trEnvironmentObligationEndDateRowTdCell1;
+        protected MVCViewTableCell _trEnvironmentObligationEndDateRowTdCell2;
+        protected MVCViewTableCell _trEnvironmentObligationEndDateRowTdCell3;
+        protected MVCViewTableRow _trEnvironmentObligationReasonRow;
+        protected MVCViewTableCell _trEnvironmentObligationReasonRowTdCell1;
+        protected MVCViewTableCell _trEnvironmentObligationReasonRowTdCell2;
+        protected MVCViewTableCell _trEnvironmentObligationReasonRowTdValidation;
+        protected MVCViewTableCell _trEnvironmentalSustainabilityRowTdCell1;
+        protected MVCViewTableRow _trExpenditureApproverRow;
+        protected MVCViewTableCell _trExpenditureApproverRowTdCell1;
+        protected MVCViewTableCell _trExpenditureApproverRowTdCell2;
+        protected MVCViewTableCell _trExpenditureApproverRowTdCell3;
+        protected MVCViewTableCell _trExpenditureApproverRowTdCell4;
+        protected MVCViewTableCell _trExpenditureApproverRowTdCell5;
+        protected MVCViewTableCell _trExpenditureApproverRowTdCell6;
+        protected MVCViewTableCell _trExpenditureApproverRowTdCell7;
+        protected MVCViewTableCell _trExpenditureApproverRowTdCell8;
+        protected MVCViewTableRow _trInvoicesRegisteredBySupplierRow;
+        protected MVCViewTableCell _trInvoicesRegisteredBySupplierRowTdCell3;
+        protected MVCViewTableCell _trInvoicesRegisteredBySupplierRowTdInvoicesRegisteredBySupplierLabelCell;
+        protected MVCViewTableRow _trLiquidationEndDateRow;
+        protected MVCViewTableCell _trLiquidationEndDateRowTdCell1;
+        protected MVCViewTableCell _trLiquidationEndDateRowTdCell2;
+        protected MVCViewTableCell _trLiquidationEndDateRowTdCell3;
+        protected MVCViewTableCell _trLiquidationMinuteRowTdCell1;
+        protected MVCViewTableCell _trMainAddressRowTdCell3;
+        protected MVCViewTableCell _trMainAddressRowTdMainAddressCell;
+        protected MVCViewTableCell _trMainAddressRowTdMainAddressLabelCell;
+        protected MVCViewTableRow _trNewContractValueRow;
+        protected MVCViewTableCell _trNewContractValueRowTdCell1;
+        protected MVCViewTableCell _trNewContractValueRowTdCell2;
+        protected MVCViewTableRow _trOriginalContractValueRow;
+        protected MVCViewTableCell _trOriginalContractValueRowTdCell1;
+        protected MVCViewTableCell _trOriginalContractValueRowTdCell2;
+        protected MVCViewTableRow _trPostConsumptionObligationEndDateRow;
+        protected MVCViewTableCell _trPostConsumptionObligationEndDateRowTdCell1;
+        protected MVCViewTableCell _trPostConsumptionObligationEndDateRowTdCell2;
+        protected MVCViewTableCell _trPostConsumptionObligationEndDateRowTdCell3;
+        protected MVCViewTableRow _trPostConsumptionObligationReasonRow;
+        protected MVCViewTableCell _trPostConsumptionObligationReasonRowTdCell1;
+        protected MVCViewTableCell _trPostConsumptionObligationReasonRowTdCell2;
+        protected MVCViewTableCell _trPostConsumptionObligationReasonRowTdValidation;
+        protected MVCViewTableRow _trPostConsumptionObligationRow;
+        protected MVCViewTableCell _trPostConsumptionObligationRowTdCell1;
+        protected MVCViewTableCell _trPostConsumptionObligationRowTdCell2;
+        protected MVCViewTableCell _trPostConsumptionObligationRowTdCell3;
+        protected MVCViewTableRow _trPostConsumptionObligationStartDateRow;
+        protected MVCViewTableCell _trPostConsumptionObligationStartDateRowTdCell1;
+        protected MVCViewTableCell _trPostConsumptionObligationStartDateRowTdCell2;
+        protected MVCViewTableCell _trPostConsumptionObligationStartDateRowTdCell3;
+        protected MVCViewTableRow _trRegistrationNeddedRow;
+        protected MVCViewTableCell _trRegistrationNeddedRowTdCell3;
+        protected MVCViewTableCell _trRegistrationNeddedRowTdRegistrationNeddedLabelCell;
+        protected MVCViewTableCell _trRenewableContractRowTdRenewableContractLabelCell;
+        protected MVCViewTableRow _trReversionEndDateRow;
+        protected MVCViewTableCell _trReversionEndDateRowTdCell1;
+        protected MVCViewTableCell _trReversionEndDateRowTdCell2;
+        protected MVCViewTableCell _trReversionEndDateRowTdCell3;
+        protected MVCViewTableRow _trReversionReasonRow;
+        protected MVCViewTableCell _trReversionReasonRowTdCell1;
+        protected MVCViewTableCell _trReversionReasonRowTdCell2;
+        protected MVCViewTableCell _trReversionReasonRowTdValidation;
+        protected MVCViewTableCell _trReversionRowTdCell1;
+        protected MVCViewTableRow _trRowApprovalWarnig;
+        protected MVCViewTableCell _trRowCloseContractMainGenTdCell1TbltblCloseContractTrRow2TdCell1;
+        protected MVCViewTableCell _trRowCloseContractMainGenTdCell1TbltblCloseContractTrRowCloseContractMsgTdCellCloseContractMsg;
+        protected MVCViewTableRow _trRowDuration;
+        protected MVCViewTableCell _trRowDurationTdCell1;
+        protected MVCViewTableCell _trRowDurationTdCell2;
+        protected MVCViewTableCell _trRowDurationTdCell3;
+        protected MVCViewTableRow _trRowExpireContractMainGenTdCell1TbltblExpireContractTrRow2;
+        protected MVCViewTableCell _trRowExpireContractMainGenTdCell1TbltblExpireContractTrRow2TdCell1;
+        protected MVCViewTableRow _trRowExpireContractMainGenTdCell1TbltblExpireContractTrRowExpireContract;
+        protected MVCViewTableCell _trRowExpireContractMainGenTdCell1TbltblExpireContractTrRowExpireContractTdCell1;
+        protected MVCViewTableCell _trRowReactivateContractMainGenTdCell1TbltblReactivateContractTrRowReactivateContractMsgTdCellReactivateContractMsg;
+        protected MVCViewTableCell _trRowRenewableContractTdCell1;
+        protected MVCViewTableCell _trRowRenewableContractTdCell2;
+        protected MVCViewTableCell _trRowRenewableContractTdCell3;
+        protected MVCViewTableCell _trSeriousnessValueRowTdCell3;
+        protected MVCViewTableCell _trSeriousnessValueRowTdEmptyCell1;
+        protected MVCViewTableRow _trSupervisorRow;
+        protected MVCViewTableRow _trSuspendFromIntegrationRow;
+        protected MVCViewTableCell _trSuspendFromIntegrationRowTdSuspendFromIntegrationCell;
+        protected MVCViewTableCell _trSuspendFromIntegrationRowTdSuspendFromIntegrationLabelCell;
+        protected MVCViewTableCell _trSuspendFromIntegrationRowTdValidation;
+        protected MVCViewTableRow _trWarrantiesManagedbySupplierRow;
+        protected MVCViewTableCell _trWarrantiesManagedbySupplierRowTdCell3;
+        protected MVCViewTableCell _trWarrantiesManagedbySupplierRowTdWarrantiesManagedbySupplierLabelCell;
+        protected MVCViewTextArea _txaCancelContractReasons;
+        protected MVCViewTextArea _txaContractDescription1Gen;
+        protected MVCViewTextArea _txaEnvironmentObligationReason;
+        protected MVCViewTextArea _txaMainAddressGen;
+        protected MVCViewTextArea _txaPostConsumptionObligationReason;
+        protected MVCViewTextArea _txaReversionReason;
+        protected MVCViewTextBox _txtCivilLiabilityValueCurrency;
+        protected MVCViewTextBox _txtComplianceContractValueCurrencyP3Gen;
+        protected MVCViewTextBox _txtComplianceGoodsValueCurrencyP3Gen;
+        protected MVCViewTextBox _txtComplianceInvestValueCurrencyP3Gen;
+        protected MVCViewTextBox _txtComplianceOtherValueCurrencyP3Gen;
+        protected MVCViewTextBox _txtComplianceRepayValueCurrencyP3Gen;
+        protected MVCViewTextBox _txtComplianceWagesValueCurrencyP3Gen;
+        protected MVCViewTextBox _txtContractReference1Gen;
+        protected MVCViewTextBox _txtEstimatedInvoiceConfirmation1Gen;
+        protected MVCViewTextBox _txtLegalFramework;
+        protected MVCViewTextBox _txtParentContractText;
+        protected MVCViewTextBox _txtSeriousnessValueCurrencyP3Gen;
+        protected MVCViewTextBox _txtSupervisorTypeOfDocumentTextBox;
+        // Declared here, not in the pieces that are still left out (moved from them, one declaration each).
+        protected MVCViewTableRow _fdsGuarantingConditionsTblConditionsTable1TrRow8;
+        protected MVCViewTableCell _fdsGuarantingConditionsTblConditionsTable1TrRow8TdCell2;
+        protected MVCViewTableCell _fdsGuarantingConditionsTblConditionsTable1TrRow8TdCell3;
+        protected MVCViewButton _btnAssociatedContractWarningCloseDialogModal;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnCancelAmortizationPlanRemoval;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnConfirmAmortizationPlanRemoval;
+        protected MVCViewButton _btnConfirmInvoicesWarningButton;
+        protected MVCViewButton _btnInvoicesWarningCloseDialogModal;
+        protected MVCViewDiv _divProcessAssociatedWithSentenceT302RBDiv;
+        protected  MVCViewTable _fdsBudgetCommitmentSettingsTblCommitmentSIIFIntegrationTable;
+        protected MVCViewTable _fdsBudgetSettingsTblBugetSettingsTable;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsGuarantingConditionsTblConditionsTable1;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsGuarantingConditionsTblConditionsTable1TrRow6;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsGuarantingConditionsTblConditionsTable1TrRow7;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsObjectInfoSectionP2GenTblObjectInfoTableTrReplyReferenceRowTdCell2;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsObjectInfoSectionP2GenTblObjectInfoTableTrReplyReferenceRowTdCell3;
+        protected MVCViewFieldSet _fdsOptionsP2Gen;
+        protected MVCViewTable _fdsOptionsP2GenTblOptionsTable;
+        protected MVCViewTable _fdsPaymentsBalanceFieldsetTblPaymentsBalanceTable;
+        protected MVCViewTable _fdsSentenceT302TblSentenceT302Table;
+        protected MVCViewLabel _lblBudgetOriginLabel;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblEnvironmentObligationLabel;
+        protected MVCViewLabel _lblProcessAssociatedWithSentenceT302TableRowLabel;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewModalDialog _mdboxAmortizationPlanRemoval;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _mdboxAmortizationPlanRemovalTblmodalContentTable;
+        protected MVCViewModalDialog _mdboxAssociatedContractWarningDialog;
+        protected MVCViewTable _mdboxAssociatedContractWarningDialogTblmodalContentTable;
+        protected MVCViewTableRow _mdboxAssociatedContractWarningDialogTblmodalContentTableTrrow1;
+        protected MVCViewModalDialog _mdboxInvoicesWarningDialog;
+        protected MVCViewTableCell _mdboxInvoicesWarningDialogTblmodalContentTableTrrow1Tdcell1;
+        protected MVCViewDiv _mdboxInvoicesWarningDialogTblmodalContentTableTrrow1Tdcell1DivWarning1;
+        protected MVCViewRadioButtonGroup _rdbgEnvironmentObligationValue;
+        protected MVCViewRadioButtonGroup _rdbgProcessAssociatedWithSentenceT302Value;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selExpenseTypeSelect;
+        protected MVCViewSpan _spnProcessAssociatedWithSentenceT302InfoHelpTextSpan;
+        protected MVCViewStep _stpContractConditionsStep;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewToolBarWidget<ContractToolbarEnum> _tbToolBarPlaceHolder;
+        protected MVCViewTable _tblContractOptionsTable;
+        protected MVCViewTableCell _tdComplianceOtherStartDateFieldCell;
+        protected MVCViewTableCell _tdPendingExecutionContractPercentageFieldCell;
+        protected MVCViewTableRow _trBudgetOriginRow;
+        protected MVCViewTableCell _trBudgetOriginRowTdCell1;
+        protected MVCViewTableCell _trBudgetOriginRowTdCell2;
+        protected MVCViewTableCell _trBudgetOriginRowTdCell3;
+        protected MVCViewTableRow _trComplianceOtherPercentageRow;
+        protected MVCViewTableCell _trComplianceOtherPercentageRowTdCell3;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trEnvironmentObligationRow;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trEnvironmentObligationRowTdCell2;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trEnvironmentObligationRowTdCell3;
+        protected MVCViewTableRow _trExpenseTypeRow;
+        protected MVCViewTableCell _trExpenseTypeRowTdCell2;
+        protected MVCViewTableCell _trExpenseTypeRowTdCell3;
+        protected MVCViewTableRow _trPendingExecutionRow;
+        protected MVCViewTableCell _trPendingExecutionRowTdCell4;
+        protected MVCViewTableCell _trPendingExecutionRowTdCell5;
+        protected MVCViewTableRow _trProcessAssociatedWithSentenceT302TableRow;
+        protected MVCViewTableCell _trProcessAssociatedWithSentenceT302TableRowTdCell2;
+        protected MVCViewTableCell _trProcessAssociatedWithSentenceT302TableRowTdCell3;
+        protected MVCViewTableRow _trRowContractCessionMainTdCell1TbltblModificationCessionTrRowContractCessionNewSupplier;
+        protected MVCViewTableCell _trRowContractCessionMainTdCell1TbltblModificationCessionTrRowContractCessionNewSupplierTdCell1;
+        protected MVCViewTableRow _trRowContractExtensionMainGen;
+        protected MVCViewTable _trRowContractExtensionMainGenTdCell1TbltblModificationContractExtension;
+        protected MVCViewTableRow _trRowModifyContractGeneralMainGen;
+        protected MVCViewTableRow _trRowNonComplianceMainGen;
+        protected MVCViewTableRow _trRowTerminateContractMainGen;
+        protected decimal? _updateBudgetOriginCultureValueTotalBudgetOriginCultureValue;
+        protected decimal? _updateBudgetOriginDWBSValueTotalBudgetOriginDWBSValue;
+        protected decimal? _updateBudgetOriginGPFIValueTotalBudgetOriginGPFIValue;
+        protected decimal? _updateBudgetOriginGPPValueTotalBudgetOriginGPPValue;
+        protected decimal? _updateBudgetOriginGPUCValueTotalBudgetOriginGPUCValue;
+        protected decimal? _updateBudgetOriginIRValueTotalBudgetOriginIRValue;
+        protected decimal? _updateBudgetOriginMBMRValueTotalBudgetOriginMBMRValue;
+        protected decimal? _updateBudgetOriginPFEValueTotalBudgetOriginPFEValue;
+        protected decimal? _updateBudgetOriginPFHValueTotalBudgetOriginPFHValue;
+        protected decimal? _updateBudgetOriginSARValueTotalBudgetOriginSARValue;
+        protected decimal? _updateBudgetOriginSAValueTotalBudgetOriginSAValue;
+        protected decimal? _updateBudgetOriginSFPValueTotalBudgetOriginSFPValue;
+        // Declared here, not in the pieces that are still left out (moved from them, one declaration each).
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewInclude<AlneDex.ContractsManagement.Mvc.Tendering.Controllers.LocationEditInContractsManagementController, AlneDex.ContractsManagement.Mvc.Tendering.Models.LocationEditInContractsManagementModel, AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel> _tblSameAddressOfOperationDetailsTablePCTrRow3TdCell1IncDossierLocationDetails;
+        // Declared here, not in the pieces that are still left out (moved from them, one declaration each).
+        // Declared here, not in the pieces that are still left out (moved from them, one declaration each).
 
-                    UseAjax = true,
-                    BlockForm = true,
-                    Method = System.Web.Mvc.HttpVerbs.Get,
-                    Arguments = new MVCViewArgumentCollection(onChangeArg__cbxBudgetOriginDWBSValue)
-                });
-
-                // Only an enabled node gets a NodeId tying it to this element's name. A disabled
-                // node keeps whatever NodeId it had.
-                if (Model.SIIFIntegration.HasValue && Model.SIIFIntegration.Value.DrinkingWaterAndBasicSanitation != null && Model.SIIFIntegration.Value.DrinkingWaterAndBasicSanitation.IsEnabled == true)
-                {
-                MVCViewElementNodeIdentifier _nodeIdOfDrinkingWaterAndBasicSanitationTemp = new MVCViewElementNodeIdentifier(Model.SIIFIntegration.Value.DrinkingWaterAndBasicSanitation);
-                _nodeIdOfDrinkingWaterAndBasicSanitationTemp.Name = "cbxBudgetOriginDWBSValue";
-                Model.SIIFIntegration.Value.DrinkingWaterAndBasicSanitation.NodeId = _nodeIdOfDrinkingWaterAndBasicSanitationTemp;
-                }
-                GetServiceActionConfiguration(new[] { "ProcurementContractEdit.UpdateBudgetOriginDWBSValueTotal" }, _cbxBudgetOriginDWBSValue);
-                AddViewElementInstance("BudgetOriginDWBSValue", _cbxBudgetOriginDWBSValue);
-            }
-        }
-        #endregion
-        #region BudgetOriginCECCRow
-
-        public virtual void InitializeBudgetOriginCECCRowElement()
-        {
-            if (_trBudgetOriginCECCRow == null)
-            {
-                var element = new MVCViewTableRow(null);
-                element.Controller = this;
-                element.Id = "trBudgetOriginCECCRow";
-                // The row needs a functional expense, budget details switched on, a visible
-                // early-childhood node, and GeneralSystemOfParticipationsCheck set to true. A null
-                // anywhere in the checked flags hides it.
-                element.IsVisible = new DelegateValueWrapper<bool?>(() => Model.SIIFIntegration.Value.ExpenseType.HasValue && Model.SIIFIntegration.Value.ExpenseType.Value == AlneDex.Services.Marketplace.Contracts.ExternalIntegration.ExpenseTypeEnumDataContract.FunctionalExpense && Model.HasBudgetSettingsDetails.HasValue && Model.HasBudgetSettingsDetails.Value.Value == true && Model.SIIFIntegration.Value.ComprehensiveEarlyChildhoodCare.IsVisible && Model.SIIFIntegration.Value.GeneralSystemOfParticipationsCheck.HasValue && Model.SIIFIntegration.Value.GeneralSystemOfParticipationsCheck.Value.Value == true);
-                element.ParentElement = _tblBudgetOriginTable;
-                // The row is stored before its cells are built, so each cell's ParentElement picks
-                // up this row rather than null.
-                _trBudgetOriginCECCRow = element;
-                // Cells are added in call order, which fixes the column order: label, then cells 2
-                // and 3.
-                _trBudgetOriginCECCRow.Cells = new MVCViewTableCellCollection();
-                InitializeBudgetOriginCECCRowCell1Element();
-                _trBudgetOriginCECCRow.Cells.Add(_trBudgetOriginCECCRowTdCell1);
-                InitializeBudgetOriginCECCRowCell2Element();
-                _trBudgetOriginCECCRow.Cells.Add(_trBudgetOriginCECCRowTdCell2);
-                InitializeBudgetOriginCECCRowCell3Element();
-                _trBudgetOriginCECCRow.Cells.Add(_trBudgetOriginCECCRowTdCell3);
-                AddViewElementInstance("BudgetOriginCECCRow", _trBudgetOriginCECCRow);
-            }
-        }
-
-        public virtual void InitializeBudgetOriginCECCRowCell1Element()
-        {
-            if (_trBudgetOriginCECCRowTdCell1 == null)
-            {
-                var element = new MVCViewTableCell(null);
-                element.Controller = this;
-                element.Id = "trBudgetOriginCECCRow_tdCell1";
-                element.CssClass = "Label";
-                element.Width = new System.Web.UI.WebControls.Unit("100%");
-                element.PaddingLeft = new System.Web.UI.WebControls.Unit("20px");
-                element.ParentElement = _trBudgetOriginCECCRow;
-                // The cell is stored before the label is built, for the same parent-link reason as
-                // the row.
-                _trBudgetOriginCECCRowTdCell1 = element;
-                _trBudgetOriginCECCRowTdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
-
-                InitializeBudgetOriginCECCLabelElement();
-                _trBudgetOriginCECCRowTdCell1.ChildElements.Add(_lblBudgetOriginCECCLabel);
-
-                AddViewElementInstance("BudgetOriginCECCRowCell1", _trBudgetOriginCECCRowTdCell1);
-            }
-        }
-        #endregion
-        #endregion
+        // Declared here, not in the pieces that are still left out (moved from them, one declaration each).
+        protected MVCViewDiv _divAgreeTerms;
+        protected MVCViewTableCell _mdboxContractTotalValueValidationDialogTblmodalContentTableTrrow1Tdcell1;
+        protected MVCViewDiv _mdboxContractTotalValueValidationDialogTblmodalContentTableTrrow1Tdcell1DivWarning1;
+        protected MVCViewDiv _mdboxContractTotalValueValidationDialogTblmodalContentTableTrrow1Tdcell1DivWarning2;
+        protected MVCViewTable _stpModificationTblModificationFiles;
+        protected MVCViewTableRow _stpModificationTblModificationFilesTrModificationFilesRepeater;
+        protected MVCViewTableRow _stpModificationTblModificationFilesTrRowHeader;
     }
 }

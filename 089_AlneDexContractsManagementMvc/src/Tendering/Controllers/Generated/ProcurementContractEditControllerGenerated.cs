@@ -49,7 +49,6 @@ using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
 using AlneDex.Archive.Client;
 
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.PaymentGateway.Entities;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -25,9 +25,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
 
 
-		protected MVCViewTableRow _trPendingExecutionRow;
 		
-		protected MVCViewTableCell _tdPendingExecutionContractPercentageFieldCell;
 
 		protected MvcViewNumericBox _nbxPendingExecutionContractPercentageField;
 
@@ -132,7 +130,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             }
         }
 
-		protected MVCViewTableCell _trPendingExecutionRowTdCell4;
 
 		protected MVCViewLabel _lblPendingExecutionCell4Label;
 
@@ -196,7 +193,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             }
         }
 
-		protected MVCViewTableCell _trPendingExecutionRowTdCell5;
 
         /// <summary>
         /// The fifth cell has no children here; its "Validation" class marks where the row's

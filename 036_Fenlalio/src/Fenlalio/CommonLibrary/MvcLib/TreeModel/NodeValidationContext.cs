@@ -19,6 +19,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         private readonly NodeValidationContext previous;
 
+        // The rules taken off a node: not checked while this context is open.
+        private readonly Dictionary<INode, HashSet<string>> removedRules = new Dictionary<INode, HashSet<string>>();
+
         public NodeValidationContext()
         {
             previous = current;
@@ -51,6 +54,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             if (!ShouldValidateNode(node))
                 return false;
             HashSet<string> rules;
+            if (current != null && current.removedRules.TryGetValue(node, out rules) && rules.Contains(ruleName))
+                return false;
             if (current == null || !current.nodeRules.TryGetValue(node, out rules))
                 return true;
             return rules.Contains(ruleName);
@@ -92,6 +97,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             }
             else if (!nodeRules.TryGetValue(node, out rules))
                 return;
+            rules.Add(ruleName);
+        }
+
+        /// <summary>Takes the named rule of the node off this context's checks (the screen skips it, e.g. a date not required now).</summary>
+        public void RemoveNode(INode node, string ruleName)
+        {
+            if (node == null)
+                return;
+            HashSet<string> rules;
+            if (!removedRules.TryGetValue(node, out rules))
+                removedRules[node] = rules = new HashSet<string>();
             rules.Add(ruleName);
         }
 

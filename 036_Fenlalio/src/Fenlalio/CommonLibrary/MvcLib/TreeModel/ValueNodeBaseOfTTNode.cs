@@ -26,6 +26,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         public T OriginalValue { get; set; }
 
+        /// <summary>The caption of the screen step where the node is edited, named in the node's validation messages.</summary>
+        public string StepName { get; set; }
+
         /// <summary>The node's value (a node is also a text wrapper, so the wrapper extension cannot tell which value is meant).</summary>
         public T GetValue()
         {

@@ -189,5 +189,9 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         TenderingMessages,
         // The my company profile's sub menu folders: their captions are labels.
         Caption = Label,
+        // The scope of a screen's labels (steps' captions) and of the business items' definitions, and descriptions.
+        LabelScope,
+        BUSINESS_ITEM_DEFINITION,
+        Description,
     }
 }
