@@ -2,10 +2,8 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.Services.Contracts.Documents.Deprecated;
 using Fenlalio.CommonLibrary.MvcLib.Authorization;
 
-using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated.Deprecated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers

@@ -7,40 +7,27 @@ using System.Web.Mvc;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 
-using Fenlalio.CommonLibrary.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.Translator.Services.Contracts.Implementations;
 using Fenlalio.ReferenceData.Services.Contracts;
 
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.BLTemplate.Mvc.Models;
-using AlneDex.BLTemplate.Services.Contracts.Implementations;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Services.Marketplace.Implementations;
 using AlneDex.PaymentGateway.Services.Contracts;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.ContractsManagement.Services.Contracts.Implementations;
 using Fenlalio.ReferenceData.Entities;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
 using AlneDex.ContractsManagement.Entities;
-using AlneDex.ContractsManagement.Entities.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-using AlneDex.Mvc.Marketplace.ContractualAmendments.Controllers;
-using AlneDex.Mvc.Marketplace.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 
 

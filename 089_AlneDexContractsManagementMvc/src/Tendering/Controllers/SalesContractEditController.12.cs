@@ -1,33 +1,21 @@
 using AlneDex.Mvc.Community.SupportData.Models;
 using System;
 using System.Linq;
-using Fenlalio.CommonLibrary.MvcLib.Model;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using System.IO;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
-using AlneDex.ContractsManagement.Mvc.Common;
 using AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using AlneDex.ContractsManagement.Entities.Common.Finance;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Archive;
-using AlneDex.ContractsManagement.Entities.Tendering.Events;
-using AlneDex.ContractsManagement.Entities.Tendering.Events.Generated;
-using AlneDex.ContractsManagement.Entities.Tendering.ComunitaryPublication;
 #region "Task: T5877"
-using AlneDex.ContractsManagement.Services.Contracts.Tendering.Archive;
-using AlneDex.ContractsManagement.Services.Contracts.Common;
 #endregion
 using AlneDex.Services.Community.Contracts.Directory;
 using AlneDex.Mvc.Community.Directory.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.Base;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 

@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.Services.Contracts.Cache;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using System.Linq;
 using System.Web;

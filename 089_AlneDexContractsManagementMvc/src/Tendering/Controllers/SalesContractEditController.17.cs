@@ -3,12 +3,9 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
-using AlneDex.ContractsManagement.Mvc.Tendering.HtmlHelpers;
 using AlneDex.ContractsManagement.Mvc.Helpers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using Fenlalio.CommonLibrary.DataFilter.SingleFilter;
-using Fenlalio.CommonLibrary.MvcBase.Adapters;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -16,7 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.ValueAdapters.Adapters;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

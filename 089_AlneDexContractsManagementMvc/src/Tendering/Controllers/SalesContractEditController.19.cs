@@ -1,15 +1,10 @@
-using AlneDex.BusinessItemLibrary.MVC.Settings;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
-using AlneDex.Mvc.Marketplace.ModelConfiguration.PortalSettingsComponent;
-using AlneDex.Mvc.Marketplace.MVCConfiguration.PortalSettingsComponent;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.MetaModels;
 using System;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.Documents;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.Services.Implementation.Documents;

@@ -2,7 +2,6 @@ using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using System.Linq;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MvcLib.Extentions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.ContractsManagement.Mvc.Helpers;

@@ -1,13 +1,8 @@
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Services.Contracts.Tendering.DataContracts.ProcurementProcedure;
-using AlneDex.ContractsManagement.Services.Contracts.Tendering.Messages.ProcurementProcedure;
-using AlneDex.Mvc.Community.Companies.GridElements;
-using AlneDex.Mvc.Marketplace.Procurements.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Community.Contracts.Companies;
-using AlneDex.ServicesClientProvider.Marketplace;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;

@@ -5,44 +5,26 @@ using System.Web.Mvc;
 using System.Web.UI;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.DataManagement;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcBase.Documents;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Renderers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.Services.Contracts.Proxies;
-using Fenlalio.CommonLibrary.Services.Contracts.Proxies.Entities;
-using Fenlalio.CommonLibrary.Services.Contracts.Proxies.Files;
-using Fenlalio.ReferenceData.Services.Contracts.Proxies;
-using Fenlalio.ReferenceData.Services.Contracts.Proxies.Lists;
 
 using AlneDex.ContractsManagement.Mvc.Helpers;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Views.SalesContractEdit;
 using AlneDex.Services.Community.Contracts.Companies;
-using AlneDex.Services.Community.Contracts.Proxies.Entities.Companies;
-using AlneDex.Services.Marketplace.Contracts.Proxies.Entities.AcceptanceCertificates;
-using AlneDex.Services.Marketplace.Contracts.Proxies.Entities.BankGuarantees;
-using AlneDex.Services.Marketplace.Contracts.Proxies.Entities.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Proxies.Entities.ProcurementDocuments;
-using AlneDex.Services.Marketplace.Contracts.Proxies.WebSite;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.PaymentGateway.Services.Contracts.Proxies.Entities;
 using AlneDex.Entities.Marketplace;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Tendering.Views.SalesContractEdit;
-using AlneDex.Services.Marketplace.Contracts.Proxies.Entities.TenderStates;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using AlneDex.Services.Community.Contracts.Proxies.Entities.AddressBook;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

@@ -13,7 +13,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
     using System.Web.UI;
     using AlneDex.DataSheetManager.DataSheet.Controllers;
-    using Fenlalio.CommonLibrary.Integrator;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
 
     public partial class SalesContractEditController : Generated.SalesContractEditControllerGenerated

@@ -4,31 +4,19 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.Enitities;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.EntityControls.FormviewControls;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.DataContracts;
-using Fenlalio.CommonLibrary.Utils;
-using Fenlalio.ReferenceData.Mvc.ViewElements.Enumerations;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Enumerations;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.CommonBusiness.Services.Contracts.Enumerations;
 using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.ViewElements;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Entities.Marketplace.Tendering;
-using Fenlalio.CommonLibrary.MetaModel.DataTypes.DataTypeImplementations;
-using Fenlalio.CommonLibrary.DocumentsManager.Engine.Interfaces;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

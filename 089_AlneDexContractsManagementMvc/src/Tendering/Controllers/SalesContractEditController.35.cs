@@ -6,8 +6,6 @@ using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using System.Linq;
 using System.Web.Mvc;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Common;
-using AlneDex.ContractsManagement.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;

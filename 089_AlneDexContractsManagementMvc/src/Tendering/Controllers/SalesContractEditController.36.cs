@@ -4,10 +4,8 @@ using System.Linq.Expressions;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Mapping;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
-using AlneDex.ContractsManagement.Mvc.Tendering.Mappers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers

@@ -10,32 +10,17 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     using System.Web.UI;
 
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.TypeDescription;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Enums;
-    using Fenlalio.CommonLibrary.MvcLib.Errors;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ModelsManager;
-    using Fenlalio.CommonLibrary.MvcLib.ModelsManager.ContentTransform;
-    using Fenlalio.CommonLibrary.MvcLib.Tools;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.FileInputView;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.FileInputView.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grid;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout.Generated;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Filter;
-    using Fenlalio.CommonLibrary.Services.Contracts.Post.ServiceMessages;
     using Fenlalio.ReferenceData.Entities;
     using Fenlalio.ReferenceData.Services.Contracts;
 

@@ -1,19 +1,13 @@
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.ContractsManagement.Mvc.Tendering.Commands;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
-using AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractModels.Generated;
-using AlneDex.ContractsManagement.Mvc.Services;
 using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.ContractsManagement.Services.Contracts.Financial;
 using AlneDex.Mvc.Community.SimpleQuestionnaire.Models;
-using AlneDex.Mvc.Marketplace.Contacts;
-using AlneDex.Mvc.Marketplace.Contracts;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.PaymentGateway.Services.Contracts;
 using AlneDex.Services.Community.Contracts.SimpleQuestionnaire;
-using AlneDex.Services.Marketplace.Contracts.Organization;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -22,10 +16,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.ContractsManagement.Mvc.Helpers;
 using AlneDex.ContractsManagement.Services;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.ContractsManagement.Services.Contracts.Generic;
-using AlneDex.ContractsManagement.Services.Contracts.Contracts;
-using AlneDex.ContractsManagement.Entities.Contracts;
-using AlneDex.Services.Community.Contracts.EvaluationDocuments;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

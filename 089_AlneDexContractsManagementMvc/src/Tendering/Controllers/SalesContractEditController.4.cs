@@ -2,12 +2,8 @@ using System;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcBase.ApplicationControllers;
-using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
-using Fenlalio.CommonLibrary.MvcLib.HtmlEditor;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Vortal.Translator.Services.Contracts.Core;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers {
     public partial class SalesContractEditController : SalesContractEditControllerGenerated {

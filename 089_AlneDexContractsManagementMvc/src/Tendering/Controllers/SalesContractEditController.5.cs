@@ -2,7 +2,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
     using System.Collections.Generic;
 
-    using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.Translator.Services.Contracts.Core;
 

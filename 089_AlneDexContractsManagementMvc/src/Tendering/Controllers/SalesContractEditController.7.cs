@@ -5,14 +5,8 @@ using System.Web;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Validators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Collections;
-using Fenlalio.CommonLibrary.MvcLib.MasterPage.Blocks;
-using Fenlalio.CommonLibrary.MvcLib.FormManipulation.Tree;
-using Fenlalio.CommonLibrary.MvcLib.FormManipulation.UpdateExpression;
-using Fenlalio.CommonLibrary.MvcLib.FormManipulation.Dynamic;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
@@ -22,27 +16,12 @@ using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.ContractsManagement.Mvc.Helpers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Buyer;
-using AlneDex.Services.Community.Contracts.Seller;
-using AlneDex.Services.Community.Contracts.Exceptions;
 using AlneDex.Services.Community.Contracts.Common;
-using AlneDex.Services.Community.Contracts.Buyer.Type;
-using AlneDex.Mvc.Community.Models.Buyer;
-using AlneDex.Mvc.Community.Models.Base;
-using AlneDex.Mvc.Community.Api;
-using AlneDex.Entities.Community.Buyer;
-using AlneDex.Services.Marketplace.Contracts.Procurement;
-using AlneDex.Mvc.Marketplace.ProcurementProcedure.Models;
-using AlneDex.Mvc.Marketplace.ProcurementProcedureRequest.Models;
-using AlneDex.Common.Envelopes;
 using AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions;
-using AlneDex.ContractsManagement.Entities.Tendering.BusinessEntities;
-using AlneDex.ContractsManagement.Entities.Tendering.Filters;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.Translator.Services.Contracts;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.Application;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 

@@ -1,15 +1,12 @@
 using System.Collections.Generic;
 using System.Web;
-using Fenlalio.CommonLibrary.Common.CommonEnumsLib;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Common.CommonEnumsLib;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using HtmlAgilityPack;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using System.ComponentModel.DataAnnotations;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
-using AlneDex.Mvc.Marketplace.BLTemplates.Models;
 
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using Fenlalio.CommonLibrary.Common;
@@ -20,8 +17,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-using Fenlalio.CommonLibrary.MvcLib.ServiceModels;
-using Fenlalio.CommonLibrary.Common.CommonEnumsLib;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

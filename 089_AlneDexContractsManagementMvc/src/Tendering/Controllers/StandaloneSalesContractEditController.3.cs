@@ -12,7 +12,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions.Messages;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using AlneDex.Mvc.Marketplace.Common.Models;

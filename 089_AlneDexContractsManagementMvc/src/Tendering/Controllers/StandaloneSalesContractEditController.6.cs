@@ -1,8 +1,5 @@
-using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
-using AlneDex.BusinessItemLibrary.MVC.Common.Models;
-using AlneDex.Common.Community.ViewElements.MVCViewElements;
 using AlneDex.ContractsManagement.Entities;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
@@ -13,7 +10,6 @@ using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Mvc.Community.Common.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Generated;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Crm;
 using Newtonsoft.Json;
@@ -25,11 +21,7 @@ using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Buttons;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.ReferenceData.Entities.MarketplaceReferenceData;
-using Fenlalio.ReferenceData.Mvc.MarketplaceReferenceData.Models;
-using Fenlalio.ReferenceData.Services.Contracts.MarketplaceReferenceData.Generated;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

@@ -5,7 +5,6 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
 using AlneDex.ContractsManagement.Mvc.Helpers;
-using AlneDex.ContractsManagement.Mvc.Tendering.ViewModels;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Marketplace.Contracts.Tendering;

@@ -3,35 +3,19 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Elements;
-using Fenlalio.CommonLibrary.MvcLib.EntityViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModelBinder;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Mvc.Marketplace.Common;
-using AlneDex.Mvc.Marketplace.Common.Controllers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Elements;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.EntityViewElements.Elements;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-using Fenlalio.ReferenceData.Mvc.Configurator;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Components.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
-using AlneDex.Mvc.Marketplace.Components.Controllers;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.Generated;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers.Generated;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

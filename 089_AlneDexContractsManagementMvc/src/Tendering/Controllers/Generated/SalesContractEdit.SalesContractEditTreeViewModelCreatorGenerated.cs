@@ -1,10 +1,10 @@
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
-using Fenlalio.CommonLibrary.MvcLib.Expressions.HashValidator;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 using AlneDex.Mvc.Marketplace.TenderingSupport.Controllers;
+using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

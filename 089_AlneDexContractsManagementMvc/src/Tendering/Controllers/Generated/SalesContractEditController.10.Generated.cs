@@ -3,37 +3,19 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-using Fenlalio.CommonLibrary.MvcLib.Context;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
-using Fenlalio.CommonLibrary.MvcLib.ModelState;
-using Fenlalio.CommonLibrary.MvcLib.ModelState.Filters;
-using Fenlalio.CommonLibrary.MvcLib.ModelState.Persistors;
-using Fenlalio.CommonLibrary.MvcLib.ModelState.Persistors.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.ModelState.Providers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.BaseElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Handlers;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Media;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generic;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.BaseEngine;
-using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.BaseEngine;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Mvc.Marketplace.Providers.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ContainerElements;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib;
@@ -10,37 +9,19 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.ReferenceData.Services;
 using System.Web.Security;
 using System.Security.Principal;
-using AlneDex.Archive.Structures.TransferObjects;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Marketplace;
 using System.Linq.Expressions;
 using AlneDex.Archive.Client;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.PaymentGateway.Client;
-using AlneDex.PaymentGateway.Services.Contracts.DTOs;
-using AlneDex.Portal.ReferenceData.Mvc.Client;
-using AlneDex.ContractsManagement.Mvc.Tendering.PageHelpers;
-using AlneDex.Mvc.Community.Models.Generated;
-using AlneDex.Entities.Marketplace.Flags;
-using AlneDex.Mvc.Marketplace.Mix.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.PageHelpers;
-using AlneDex.BLTemplate.Mvc.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Tendering.PageHelpers.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.ExtensionMethods;
-using AlneDex.Mvc.Marketplace.Mix.Models.Generated;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.Generated;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.PageHelpers.Generated;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers.Generated;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -4,24 +4,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System.Web;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Commons;
-    using Fenlalio.CommonLibrary.Commons.Initializations;
-    using Fenlalio.CommonLibrary.CommonLibraryCore.Common;
-    using Fenlalio.CommonLibrary.Constants;
-    using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
-    using Fenlalio.CommonLibrary.EntitiesBase.View;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Actions;
-    using Fenlalio.CommonLibrary.MvcLib.Actions.Messaging;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Controls;
-    using Fenlalio.CommonLibrary.MvcLib.DragulaDragAndDrop;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Validation;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using AlneDex.ContractsManagement.Mvc.Common;
 
     ///<summary>
     /// This class represents the controller for the View SalesContractEdit.

@@ -19,18 +19,13 @@ using AlneDex.Services.Marketplace.Contracts;
 //ReferenceData
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Mvc.Client;
 
 //BLTemplate
-using AlneDex.BLTemplate.Services.Contracts.Base;
-using AlneDex.BLTemplate.Services.Contracts.WebHelper;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.TemplateReader;
 
 //ContractsManagement
 using AlneDex.ContractsManagement.Entities;
 using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.ContractsManagement.Services.Contracts.Contract;
 using AlneDex.ContractsManagement.Mvc.Tendering;
 
 //CommonBusiness
@@ -40,11 +35,9 @@ using AlneDex.CommonBusiness.Services.Contracts;
 // CommonLibrary
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Ext;
 
 // ContractsManagement
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Tendering.ViewModels;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

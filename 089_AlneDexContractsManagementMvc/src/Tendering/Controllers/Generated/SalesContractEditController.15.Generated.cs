@@ -6,51 +6,25 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using AlneDex.Services.Community.Contracts.Producers;
-using AlneDex.Services.Marketplace.Contracts.Producers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Producers;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Producers;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.PaymentGateway.Services.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Consumers;
-using Fenlalio.CommonLibrary.Services.Contracts.Consumers;
 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Forms;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Render;
-using Fenlalio.CommonLibrary.MvcLib.Validators;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Forms.Actions;
-using Fenlalio.CommonLibrary.MvcLib.Forms.Actions.Dialogs;
-using Fenlalio.CommonLibrary.MvcLib.Forms.Actions.Panels;
-using Fenlalio.CommonLibrary.MvcLib.Forms.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Forms.Actions.Navigate;
-using Fenlalio.CommonLibrary.MvcLib.Forms.Actions.ValueModificators;
-using Fenlalio.CommonLibrary.MvcLib.Forms.Actions.Validators;
 
-using AlneDex.BLTemplate.Mvc.Render.BLTemplate;
-using AlneDex.BLTemplate.Services.Contracts.Model;
-using AlneDex.CommonBusiness.Mvc.CommonBusiness;
-using AlneDex.CommonBusiness.Services.Contracts.Model;
-using Fenlalio.ReferenceData.Mvc.ReferenceData;
-using Fenlalio.ReferenceData.Services.Contracts.Model;
-using Fenlalio.Translator.Services.Contracts.Model;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Entities;
-using AlneDex.Mvc.Community.Providers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Services.Community.Contracts.Model;
-using AlneDex.Services.Marketplace.Contracts.Model;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -6,7 +6,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Vwt;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     
     

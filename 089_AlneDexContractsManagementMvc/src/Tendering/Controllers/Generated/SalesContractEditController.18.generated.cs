@@ -13,7 +13,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
 	using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 	using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
-	using AlneDex.ContractsManagement.Mvc.Tendering.ViewModels.SalesContractEdit;
 	using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 	using AlneDex.Entities.Marketplace;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

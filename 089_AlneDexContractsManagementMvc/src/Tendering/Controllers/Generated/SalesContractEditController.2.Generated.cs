@@ -5,21 +5,16 @@ using System.Web;
 using System.Web.UI;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.Context;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Base;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Identifiers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.MVC;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
@@ -27,11 +22,6 @@ using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace;
-using Fenlalio.CommonLibrary.MvcLib.MasterPages;
-using Fenlalio.CommonLibrary.MvcLib.AccessRights;
-using AlneDex.ProcurementProcedureProfile.Engine.MvcClasses.Templates;
-using AlneDex.ProcurementProcedureProfile.Engine.MvcClasses;
-using AlneDex.ProcurementProcedureProfile.Engine.Services;
 
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

@@ -8,16 +8,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.NodeComponent;
-    using Fenlalio.CommonLibrary.MvcLib.StorageApproaches;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Interfaces.V2;
-    using Fenlalio.CommonLibrary.MvcLib.UIElement;
-    using Fenlalio.CommonLibrary.MvcLib.UIElement.Components;
-    using Fenlalio.CommonLibrary.MvcLib.UIElement.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.UIElement.Messages;
     using Fenlalio.Translator.Services.Contracts;
-    using Fenlalio.Translator.Translation.Operations;
     
     
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>

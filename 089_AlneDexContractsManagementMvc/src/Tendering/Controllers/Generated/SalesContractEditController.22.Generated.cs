@@ -14,47 +14,17 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.Api.Helpers;
-using Fenlalio.CommonLibrary.Translator;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 using Fenlalio.CommonLibrary.Enums;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.DocumentsManager.Enums;
-using Fenlalio.CommonLibrary.DocumentsManager.Interfaces;
-using Fenlalio.CommonLibrary.DocumentsManager.Entities;
-using Fenlalio.CommonLibrary.Helper;
 
-using AlneDex.ProcurementProcedureProfile.Engine.Interfaces;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.BLTemplate.Mvc.Constants;
-using AlneDex.BLTemplate.Mvc.Controllers;
-using AlneDex.BLTemplate.Mvc.Service;
-using AlneDex.BLTemplate.Mvc.Service.Exceptions;
-using AlneDex.BLTemplate.Mvc.Service.Model;
-using AlneDex.Community.Mvc.Models.BusinessLineExtended;
-using AlneDex.CommonBusiness.Service.Contracts.Data.BusinessItem;
-using AlneDex.CommonBusiness.Service.Contracts.Data.Marketplace;
 using AlneDex.ContractsManagement.Mvc.Tendering;
-using AlneDex.ContractsManagement.Mvc.Tendering.Helpers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Service.Contracts.Entities;
-using AlneDex.Marketplace.Mvc.Controllers;
-using AlneDex.Marketplace.Mvc.Entities;
-using AlneDex.Marketplace.Mvc.Helpers;
-using AlneDex.Marketplace.Mvc.Models;
-using AlneDex.Marketplace.Mvc.Service.Marketplace;
-using AlneDex.Marketplace.Mvc.Service.Marketplace.ServiceBased;
-using AlneDex.Marketplace.Service.Contracts;
-using AlneDex.Marketplace.Service.Contracts.Json;
-using AlneDex.Marketplace.Service.Contracts.Json.Marketplace;
-using AlneDex.MarketPlace.Service.Contracts.Json.BusinesItem;
-using AlneDex.Archive.Client.Entities;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated 
 {
@@ -192,7 +162,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		/// Null means the argument was missing, empty or not a number in the current MVC culture,
 		/// so an override that reads it must handle null as well as a legitimate zero.
 		/// </summary>
-		private decimal? _updateBudgetOriginGNBValueTotalBudgetOriginGNBValue;		/// <summary>
+		/// <summary>
 		/// This action is called internally by the front-end Action, if the cached data is valid or when the data is retrieved from the back-end.
 		/// </summary>
 		/// <returns>The Action result</returns>
@@ -282,7 +252,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			
 			return mainActionResult;
 		}
-		private decimal? _updateBudgetOriginGSPValueTotalBudgetOriginGSPValue;		/// <summary>
+		/// <summary>
 		/// This action is called internally by the front-end Action, if the cached data is valid or when the data is retrieved from the back-end.
 		/// </summary>
 		/// <returns>The Action result</returns>
@@ -365,7 +335,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			
 			return mainActionResult;
 		}
-		private decimal? _updateBudgetOriginGRSValueTotalBudgetOriginGRSValue;		/// <summary>
+		/// <summary>
 		/// This action is called internally by the front-end Action, if the cached data is valid or when the data is retrieved from the back-end.
 		/// </summary>
 		/// <returns>The Action result</returns>
@@ -449,7 +419,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			
 			return mainActionResult;
 		}
-		private decimal? _updateBudgetOriginOwnResourcesAGRIValueTotalOwnResourcesAGRIValue;		/// <summary>
+		/// <summary>
 		/// This action is called internally by the front-end Action, if the cached data is valid or when the data is retrieved from the back-end.
 		/// </summary>
 		/// <returns>The Action result</returns>
@@ -532,7 +502,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			
 			return mainActionResult;
 		}
-		private decimal? _updateBudgetOriginCreditResourcesValueTotalBudgetOriginCreditResourcesValue;		/// <summary>
+		/// <summary>
 		/// This action is called internally by the front-end Action, if the cached data is valid or when the data is retrieved from the back-end.
 		/// </summary>
 		/// <returns>The Action result</returns>
@@ -615,7 +585,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			
 			return mainActionResult;
 		}
-		private decimal? _updateBudgetOriginOwnResourcesValueTotalBudgetOriginOwnResourcesValue;		/// <summary>
+		/// <summary>
 		/// This action is called internally by the front-end Action, if the cached data is valid or when the data is retrieved from the back-end.
 		/// </summary>
 		/// <returns>The Action result</returns>
@@ -698,7 +668,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			
 			return mainActionResult;
 		}
-		private decimal? _updateBudgetOriginPFEValueTotalBudgetOriginPFEValue;		/// <summary>
+		/// <summary>
 		/// This action is called internally by the front-end Action, if the cached data is valid or when the data is retrieved from the back-end.
 		/// </summary>
 		/// <returns>The Action result</returns>
@@ -781,7 +751,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			
 			return mainActionResult;
 		}
-		private decimal? _updateBudgetOriginPFHValueTotalBudgetOriginPFHValue;		/// <summary>
+		/// <summary>
 		/// This action is called internally by the front-end Action, if the cached data is valid or when the data is retrieved from the back-end.
 		/// </summary>
 		/// <returns>The Action result</returns>
@@ -864,7 +834,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			
 			return mainActionResult;
 		}
-		private decimal? _updateBudgetOriginGPPValueTotalBudgetOriginGPPValue;		/// <summary>
+		/// <summary>
 		/// This action is called internally by the front-end Action, if the cached data is valid or when the data is retrieved from the back-end.
 		/// </summary>
 		/// <returns>The Action result</returns>

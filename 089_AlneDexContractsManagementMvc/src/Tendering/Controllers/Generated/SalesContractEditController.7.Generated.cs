@@ -7,26 +7,16 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.JsModules;
-using Fenlalio.CommonLibrary.Mvc.Objects.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Files.Images;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Files;
 
 //tabs
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.ViewElements.Generated;
-using AlneDex.Marketplace.Resources.Site;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Tabs;
-using AlneDex.Mvc.Marketplace.Controllers.Generated;
-using AlneDex.Mvc.Marketplace.Navigation;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>

@@ -31,7 +31,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// </summary>
         public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink InitializeNonCompliancesGridDetailLinkElement(
             Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement nonCompliancesGridActionsColColumn,
-            AlneDex.Mvc.Community.Directory.Models.GetCompanyFeedbacksByContractByCompanyQueryResultSetModelValueNode item,
+            AlneDex.Mvc.Marketplace.Tendering.Models.GetCompanyFeedbacksByContractByCompanyQueryResultSetModelValueNode item,
             int rowIdxNonCompliancesGrid
         )
         {

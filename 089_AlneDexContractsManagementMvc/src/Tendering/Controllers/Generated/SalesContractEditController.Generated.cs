@@ -3,25 +3,15 @@ using System.Collections.Generic;
 using System.ServiceModel;
 using System.Web;
 using System.Web.Mvc;
-using Resources = Fenlalio.CommonLibrary.Framework.Resources;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Helpers.ExceptionsHelper;
-using Fenlalio.CommonLibrary.Translator.ServiceHost.Core;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using CommonLibTranslationExtensions = Fenlalio.CommonLibrary.Translator.ServiceHost.Core.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.CriticalErrors.Models;
-using Fenlalio.CommonLibrary.MvcLib.Translator;
-using Fenlalio.CommonLibrary.MvcLib.Security;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Core;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using AlneDex.Mvc.Marketplace.Base;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

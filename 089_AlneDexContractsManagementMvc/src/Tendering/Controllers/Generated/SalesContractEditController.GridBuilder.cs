@@ -1,14 +1,10 @@
 using System;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Session;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Session.Model;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FilterTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Sorting;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

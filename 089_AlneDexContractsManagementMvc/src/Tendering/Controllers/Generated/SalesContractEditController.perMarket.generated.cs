@@ -13,23 +13,16 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using global::AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
     using global::AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using global::Fenlalio.CommonLibrary.DocumentsManager;
-    using global::Fenlalio.CommonLibrary.Targets;
-    using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Targets;
     using global::Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using global::Fenlalio.CommonLibrary.MvcLib.Extensions;
-    using global::Fenlalio.CommonLibrary.Common.DocumentTree;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using global::Fenlalio.CommonLibrary.MetaModels;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using global::AlneDex.Mvc.Marketplace.Tendering.Models;
     using global::AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-    using global::AlneDex.Mvc.Marketplace.Client.Tendering.Models;
     using global::AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ModalPopups;
     using global::Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Newtonsoft.Json;
     using global::Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using global::AlneDex.Mvc.Marketplace.Tendering.Controllers;
     using global::Fenlalio.CommonLibrary.MvcLib;
     #endregion
     

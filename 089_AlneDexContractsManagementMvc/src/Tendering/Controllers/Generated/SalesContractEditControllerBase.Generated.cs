@@ -7,30 +7,18 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	using System.Web.UI.WebControls;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Documents;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.ControllerViewData;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MvcLib.MvcHelpers;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Codes;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.StatusSchemes;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
 	using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
-	using AlneDex.ContractsManagement.Mvc.Tendering.Filters;
 	using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-	using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.FooterElement;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
 	
 	public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
 	{

@@ -2,25 +2,16 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.UI.WebControls;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-using AlneDex.Mvc.Marketplace.Tendering.CustomViewElementModel;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.ControlActions;
-using Fenlalio.CommonLibrary.MvcLib.Display;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Rendered;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Wizard;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Composite;
-using Fenlalio.CommonLibrary.MvcLib.Navigation;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

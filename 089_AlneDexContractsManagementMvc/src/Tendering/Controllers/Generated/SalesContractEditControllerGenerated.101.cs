@@ -1,36 +1,20 @@
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Factories;
-using AlneDex.Mvc.Marketplace.Controllers.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewStates;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Messages;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.CommonTypes;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.HashSecurity;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcLib.ViewContract;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using System.Web.UI.HtmlControls;
-using Fenlalio.CommonLibrary.Common.Traversal;
-using Fenlalio.CommonLibrary.Common.EntityInfo;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Common.Validation;
-using Fenlalio.CommonLibrary.MvcBase.DataValidation;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Tendering.Tabs;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.BundleConfig;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.TemplatesEngineLib.Application;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

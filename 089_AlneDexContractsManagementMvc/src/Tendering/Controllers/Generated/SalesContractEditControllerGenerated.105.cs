@@ -1,32 +1,21 @@
 using System.Collections.Generic;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.Entities.Generated;
 using AlneDex.Entities;
 using AlneDex.Archive.Client;
-using AlneDex.Entities.Shared.ARM;
-using AlneDex.Entities.ARM;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.CommonBusiness.Helpers;
 using AlneDex.ContractsManagement.Services.Contracts;
 using System.Linq.Expressions;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.CustomActions;
-using Fenlalio.CommonLibrary.MvcLib.CustomActions.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.ModelsGeneric;
-using Fenlalio.CommonLibrary.MvcLib.Models.ModelsValueObjects;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Base;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated 
 {

@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Response.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

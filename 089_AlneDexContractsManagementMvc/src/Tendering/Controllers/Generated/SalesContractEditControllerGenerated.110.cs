@@ -1,8 +1,6 @@
-using Fenlalio.CommonLibrary.Expressions;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcBase;
-using AlneDex.ProcurementProcedureDocuments.Mvc.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using System;
 using System.Collections.Generic;
@@ -13,17 +11,12 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Mvc.Builders;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.SaveHandler;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModelContainers;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Js;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

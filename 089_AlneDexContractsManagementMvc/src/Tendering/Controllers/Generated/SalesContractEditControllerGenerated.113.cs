@@ -1,20 +1,14 @@
 using System.Collections.Generic;
 using System.Linq.Expressions;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Datatypes;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModelValidation;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ValueSelection;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Model;
 using Newtonsoft.Json;
 using System.Web;
 using System.Web.Mvc;
@@ -30,19 +24,13 @@ using AlneDex.ContractsManagement.Entities;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.MetaModel.Interfaces;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.MetaModels;
 using AlneDex.CommonBusiness.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.BLTemplate.DataSheet;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.PaymentGateway.Services.Contracts;
-using AlneDex.Client.ReferenceData.Search;
-using AlneDex.Client.Util;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.Bll.BusinessItemLibrary.MVC.Utils;
-using Fenlalio.CommonLibrary.MvcLib.LabelsManager;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>

@@ -7,26 +7,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.Views;
     using Fenlalio.CommonLibrary.MvcLib.Resources;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Utils;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.PageElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Toolbar;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Support;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids.GridModel;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabs;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Contexts;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using AlneDex.Mvc.Marketplace.Tendering.Controllers;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-    using AlneDex.BusinessItemLibrary.MVC.Models;
-    using AlneDex.BusinessItemLibrary.MVC.PartialViews;
-    using AlneDex.BusinessItemLibrary.MVC.Controllers;
     
     
     

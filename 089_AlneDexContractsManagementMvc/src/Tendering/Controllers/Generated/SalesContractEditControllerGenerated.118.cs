@@ -1,26 +1,11 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Model;
-using Fenlalio.CommonLibrary.MetaModel;
-using Fenlalio.CommonLibrary.Paging;
-using Fenlalio.CommonLibrary.Services.Contracts.Context;
-using Fenlalio.CommonLibrary.Services.Contracts.User;
-using Fenlalio.CommonLibrary.Services.Contracts.ExceptionManagement;
-using Fenlalio.CommonLibrary.Context;
-using Fenlalio.CommonLibrary.Operations;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Routing;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MetaModels.Client.Database;
-using Fenlalio.CommonLibrary.MetaModels.Client.Database.Templates;
 
-using AlneDex.ProcurementProcedureDocuments.Entities;
-using AlneDex.ProcurementProcedureDocuments.Services.Contracts;
-using AlneDex.ProcurementProcedureProfile.Services.Contracts;
-using AlneDex.ProcurementProcedureProfile.Entities;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Entities.Marketplace;
@@ -29,8 +14,6 @@ using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Contractsmanagement.Mvc.Tendering;
-using AlneDex.Mvc.Marketplace.Marketplace.Models.Generated;
 
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

@@ -3,15 +3,11 @@ using System.Web.Mvc;
 using System.Collections.Generic;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Cryptography;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ServiceBase;
 using Fenlalio.CommonLibrary.MetaModels;
 
-using Fenlalio.CommonLibrary.EntitiesBase.SearchCriteria;
 using Fenlalio.CommonLibrary.EntitiesBase;
 
 using Fenlalio.CommonLibrary.MvcBase;
@@ -19,44 +15,25 @@ using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ReportElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ToDoList;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Router;
-using Fenlalio.CommonLibrary.MvcLib.LicenseManager;
-using Fenlalio.CommonLibrary.MvcLib.EventBroadcasting;
-using Fenlalio.CommonLibrary.MvcLib.Diagram;
-using Fenlalio.CommonLibrary.MvcLib.Builders;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.ReferenceData.Services.Contracts;
 
-using Product;
-using Product.Services.Contracts;
-using Product.Services.Contracts.Factories;
-using Product.Entities;
-using Product.Entities.VO;
-using Product.Entities.BO;
-using Product.Entities.SearchCriteria;
-using Product.MetaModel.CacheHandling;
 
 using AlneDex.CommonBusiness.Services.Contracts;
 
 using AlneDex.ReferenceData.Mvc.Client;
 
-using AlneDex.BusinessItemLibrary.Common;
 
 using AlneDex.Archive.Client;
-using AlneDex.BusinessItemLibrary.MVC.Attachments;
 
 using AlneDex.Entities.Community;
 using AlneDex.Services.Community.Contracts;
 
-using AlneDex.Entities.Community.Search;
 using AlneDex.Entities.Community.Users;
 
 using AlneDex.PaymentGateway.Services.Contracts;
@@ -64,45 +41,26 @@ using AlneDex.PaymentGateway.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Entities.Marketplace;
 
-using AlneDex.Mvc.Marketplace.Public.Client;
-using AlneDex.Mvc.Marketplace.Contracts;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 
 using AlneDex.Mvc.Community;
 
-using ContractsManagement.Services.Contracts;
-using ContractsManagement.Entities;
 
-using AlneDex.BusinessItemLibrary.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
-using Fenlalio.CommonLibrary.Business;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using ContractsManagement.Service.Implementation;
 
-using Fenlalio.CommonLibrary.Database;
 
-using AlneDex.Services.Marketplace.Implementation;
 
-using AlneDex.Services.CPM.Contracts;
-using AlneDex.Entities.CPM;
-using AlneDex.Entities.CPM.VO;
-using AlneDex.Entities.CPM.BO;
-using AlneDex.Entities.CPM.Search;
 
 using Fenlalio.ReferenceData.Services.Implementation;
 
 using Fenlalio.Translator.Services.Contracts;
 
-using AlneDex.ViewContracts.DataScienceReporting;
 
-using Fenlalio.ElectronicDocumentsMessaging.Client;
-using Fenlalio.ElectronicDocumentsMessaging.Contracts.BOs;
 
-using AlneDex.Mvc.Marketplace.Services.Contracts;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated 
 {
     /// <summary>

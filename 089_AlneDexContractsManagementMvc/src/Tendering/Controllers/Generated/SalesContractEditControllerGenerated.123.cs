@@ -4,22 +4,12 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Decorators;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Service;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.JSPopup;
-using Fenlalio.CommonLibrary.MvcLib.Menu;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
-using Fenlalio.CommonLibrary.MvcLib.Processor;
-using Fenlalio.CommonLibrary.MvcLib.Processor.Objects;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.JsFunctions;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.FileProcessors;
-using Fenlalio.CommonLibrary.Validation.Objects;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

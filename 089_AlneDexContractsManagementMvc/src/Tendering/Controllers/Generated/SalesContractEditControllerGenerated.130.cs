@@ -5,31 +5,16 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	using System.Xml.XPath;
 	using System.Xml.Serialization;
 	
-	using Fenlalio.CommonLibrary.Utilities;
-	using Fenlalio.CommonLibrary.Expressions;
-	using Fenlalio.CommonLibrary.Expressions.Extensions;
 	using Fenlalio.CommonLibrary.MvcLib;
-	using Fenlalio.CommonLibrary.MvcLib.Html;
-	using Fenlalio.CommonLibrary.MvcLib.Ioc;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-	using Fenlalio.CommonLibrary.MvcLib.OptionResolvers;
-	using Fenlalio.CommonLibrary.MvcLib.Rendering;
-	using Fenlalio.CommonLibrary.MvcLib.Controls;
-	using Fenlalio.CommonLibrary.MVCResources;
-	using Fenlalio.CommonLibrary.MvcLib.Security;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.Extensions;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Serialization;
-	using Fenlalio.CommonLibrary.MvcLib.Serialization;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Collections;
 	using AlneDex.ContractsManagement.Services.Contracts;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
-	using AlneDex.ContractsManagement.Mvc.Contracts.Models;
-	using ViewElements.Elements;
 	using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 	
     /// <summary>

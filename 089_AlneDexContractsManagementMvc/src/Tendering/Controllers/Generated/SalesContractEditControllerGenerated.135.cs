@@ -1,19 +1,12 @@
 using System.Collections.Generic;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Services.Facade.Contracts;
-using AlneDex.DataSheets.ReferenceModel.MainContracts.Module;
-using AlneDex.DataSheets.ReferenceModel.MainContracts.FullSlot;
-using AlneDex.DataSheetManager.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.OperationActions;
-using AlneDex.Mvc.Community.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.ContractsManagement.Mvc.Contracts.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -7,28 +7,14 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ExpressionObjects;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using ProcedureDocumentIndexControllerBase = Fenlalio.CommonLibrary.MvcLib.Controllers.TreeModelProcedureDocumentsIndexControllerBase;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.LinkedElements;
-using Fenlalio.CommonLibrary.MvcLib.Common.InvisibleElements.Pager;
-using Fenlalio.CommonLibrary.MvcLib.Common.InvisibleElements.OrderBy;
-using Fenlalio.CommonLibrary.MvcLib.ProcedureDocuments.Bases;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ExpressionObjects.DelegateValueWrapperObjects;
-using FenlalioGovernment.CommonLibrary.MvcLib.FenlalioJoin;
-using Fenlalio.Translator.MvcLib.Common;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Mvc.Marketplace.Configurations;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.ReferenceData.Core;
 using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
-using Fenlalio.CommonLibrary.Translator.Common;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

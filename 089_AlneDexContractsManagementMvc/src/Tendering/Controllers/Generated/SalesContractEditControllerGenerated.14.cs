@@ -4,27 +4,16 @@ using System.Web.Mvc;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.General;
-using Fenlalio.CommonLibrary.Common.Security;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Services.Contracts.DataStoreDBModels;
-using Fenlalio.CommonLibrary.Services.Contracts.DataStoreDBModels.Partial;
 using Fenlalio.ReferenceData.Mvc;
-using AlneDex.Mvc.Community.Attributes;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using Newtonsoft.Json;
-using AlneDex.CommonBusiness.Mvc.InMemoryAdapters;
-using AlneDex.CommonBusiness.Mvc.ModelConverter.Base;
-using AlneDex.CommonBusiness.Mvc.ModelConverter.Mapper;
-using AlneDex.CommonBusiness.Services.Contracts.Metamodel;
 using AlneDex.DataSheetManager;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Shared;
 
 
 

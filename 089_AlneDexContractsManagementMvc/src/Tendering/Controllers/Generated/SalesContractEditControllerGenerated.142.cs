@@ -1,33 +1,19 @@
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewModel.JavascriptModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewModel.Controls;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Table;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.JavascriptLibrary.JExpressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.JavascriptLibrary;
-using Fenlalio.CommonLibrary.Services.Contracts.FileManager;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Services.Contracts.FileManager.DataModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Extensions;
 using Newtonsoft.Json;
-using Fenlalio.CommonLibrary.Utilities;
-using Fenlalio.CommonLibrary.Common.Messages;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Contracts;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.JavascriptLibrary.JavaScriptWrappers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.JavascriptLibrary.HtmlAttributeWrappers;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

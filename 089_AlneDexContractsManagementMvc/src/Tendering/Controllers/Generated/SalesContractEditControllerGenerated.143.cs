@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Parsers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Common;
@@ -11,7 +10,6 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-  using AlneDex.Mvc.Marketplace.Tendering.Blocks;
   using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
 	public abstract partial class SalesContractEditControllerGenerated : 

@@ -1,12 +1,7 @@
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Routing;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
-using Fenlalio.CommonLibrary.Common.IOC;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Routing.RoutesMap;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Routing.PostActions;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
@@ -14,21 +9,9 @@ using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.ContractsManagement.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-using AlneDex.DataSheetManager.Services.Contracts.Metadata;
-using Fenlalio.CommonLibrary.MvcLib.Binding;
-using IDocumentSession = Fenlalio.CommonLibrary.Services.Contracts.Session.ICommonSession;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-using AlneDex.ProcurementProcedureDocuments.Model;
-using AlneDex.ContractsManagement.Mvc.Tendering.Actions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
-using AlneDex.ContractsManagement.Mvc.Tendering.Actions.Generated;
-using Fenlalio.CommonLibrary.Translator.Services.Contracts;
 using AlneDex.Entities.Marketplace;
 using AlneDex.ContractsManagement.Entities;
-using AlneDex.ContractsManagement.Entities.Enums.Tendering;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

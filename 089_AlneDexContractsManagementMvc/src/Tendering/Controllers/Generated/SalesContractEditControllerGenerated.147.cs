@@ -5,48 +5,22 @@ using System.Web;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.FieldExtension.Entities;
-using Fenlalio.CommonLibrary.MvcBaseComponents.Extensions;
-using Fenlalio.CommonLibrary.MvcBaseComponents.ListViewModels;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.IdentifierComponents;
-using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Abstract;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ExtendedElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ExtendedElements.TableElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ExtendedElements.TableRows;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.TableElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.HelpersElements;
 
 
-using Fenlalio.CommonLibrary.MetaModel;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Mvc.Marketplace.Tendering.Models.SupplierCommunication;
-using AlneDex.ContractsManagement.MetaModel;
-using Fenlalio.CommonLibrary.Helpers.Composition;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Services.Factories;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.BLTemplate.Mvc.Tendering.Common;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering;
-using AlneDex.Mvc.Marketplace.Tendering.Common;
-using AlneDex.ContractsManagement.Mvc.Tendering.Models.KpiImplementationIndicator;
 using AlneDex.ContractsManagement;
-using AlneDex.ContractsManagement.Services.Contracts.Contracts;
 using AlneDex.ContractsManagement.Entities;
-using AlneDex.Mvc.Marketplace.Tendering.Models.CollectiveProcedure;
-using Fenlalio.CommonLibrary.DocumentsManager.Mvc;
-using AlneDex.CommonBusiness.Mvc.Tendering;
-using AlneDex.Mvc.Marketplace.Tendering.Models.CollectiveProcedure.ServicesContract;
-using AlneDex.Mvc.Marketplace.Tendering.Models.SupplierCommunication.Generated;
-using Fenlalio.Translator.Mvc.Translations;
 
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

@@ -21,20 +21,14 @@ using Fenlalio.CommonLibrary.Collections ;
 using Fenlalio.CommonLibrary.Common ;
 using Fenlalio.CommonLibrary.EntitiesBase ;
 using Fenlalio.CommonLibrary.Entities ;
-using Fenlalio.CommonLibrary.Expressions ;
-using Fenlalio.CommonLibrary.MVC ;
-using Fenlalio.CommonLibrary.Mvc ;
 using Fenlalio.CommonLibrary.MvcBase ;
 using Fenlalio.CommonLibrary.MvcLib ;
-using Fenlalio.CommonLibrary.TreeModel ;
-using Fenlalio.CommonLibrary.ViewElements ;
 using Fenlalio.CommonLibrary.Services ;
 using Fenlalio.CommonLibrary.Services.Contracts ;
 using Fenlalio.ReferenceData.Mvc ;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Tendering.Views.SalesContractEdit;
 
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

@@ -3,45 +3,23 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Common.Infrastructor;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.DataContracts;
-using Fenlalio.CommonLibrary.Common.Enumerators;
-using Fenlalio.CommonLibrary.MvcBase.Attributes;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.ReferenceData.Common.Enumerations;
-using Fenlalio.ReferenceData.Mvc.ViewElements.Elements;
-using Fenlalio.ReferenceData.Mvc.ViewElements.Triggers;
 using Fenlalio.ReferenceData.Services.Contracts;
 using System.ServiceModel;
 using System.Web.Configuration;
-using Fenlalio.CommonLibrary.Services.Contracts.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MetaModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MetaModels.LayoutTypes;
-using Fenlalio.CommonLibrary.Common.DataContracts.Criterias;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Authorization;
-using Fenlalio.Confidentiality.Common.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Configuration;
-using Fenlalio.Confidentiality.Common.Exceptions;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.Archive.Common.CustomExceptions;
-using Fenlalio.CommonLibrary.Common.DataContracts.Base;
 
-using AlneDex.Services.Community.Contracts.Permissions;
-using AlneDex.ReferenceData.Entities.MigratedTypes;
-using Fenlalio.ReferenceData.Common.Entities;
 using AlneDex.Services.Marketplace.Contracts.Common;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts;
@@ -53,15 +31,10 @@ using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.Mvc.Marketplace.Common.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BLTemplate.Mvc;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Elements.MarketplaceElements;
-using AlneDex.ProcurementProcedureDocuments.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.PaymentGateway.Services.Contracts;
-using AlneDex.CommonBusiness.Mvc.Controllers;
 
 
-using AlneDex.Entities.Marketplace.Tendering.Transactional;
-using AlneDex.ContractsManagement.Entities.Base;
 
 
 
@@ -71,13 +44,10 @@ using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Mvc.Marketplace.Common.Models.Generated;
-using AlneDex.Mvc.Community.Models;
-using Fenlalio.ReferenceData.Mvc.ViewElements;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Mvc.Marketplace.Common.Models;
-using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.Services.Marketplace.Contracts.Common;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

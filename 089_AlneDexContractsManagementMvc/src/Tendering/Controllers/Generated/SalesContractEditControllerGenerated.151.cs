@@ -7,20 +7,14 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.Mvc.Marketplace.Repositories;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using AlneDex.Mvc.Marketplace.Badges;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Enums;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.ContractsManagement.Entities;
-using AlneDex.ContractsManagement.Entities.Interfaces;
-using AlneDex.ContractsManagement.Editors;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Badges;
 
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

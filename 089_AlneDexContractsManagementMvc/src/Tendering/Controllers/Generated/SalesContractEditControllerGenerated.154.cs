@@ -1,5 +1,3 @@
-using AlneDex.ContractsManagement.Mvc.Tendering.Views.EntryComponents.SalesContractEdit;
-using AlneDex.Mvc.Marketplace.Procedure.DataManagement;
 using AlneDex.Mvc.Community.SupportData.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using System;

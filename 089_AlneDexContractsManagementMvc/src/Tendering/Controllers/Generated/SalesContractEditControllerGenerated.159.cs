@@ -5,31 +5,20 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Models;
     using Fenlalio.CommonLibrary.Common;
     using System;
-    using Fenlalio.CommonLibrary.Common.Attributes;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.MvcBase.ControllerHelper;
-    using Fenlalio.CommonLibrary.Web;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.Configuration;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModels;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCButton;
-    using Fenlalio.CommonLibrary.MvcLib.NewsFeed;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCList;
     using Fenlalio.CommonLibrary.Messages;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ValidationDefinitions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using System.Collections.Generic;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     using Fenlalio.CommonLibrary.Common.Helpers;
     using AlneDex.Mvc.Marketplace.Guaranting.Models.Generated;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
-    using Fenlalio.CommonLibrary.MVCContracts.Mapping;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     
     

@@ -6,16 +6,12 @@ using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.AJAXSupport;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using AlneDex.DataSheetManager.Services.Contracts;
 using AlneDex.DataSheetManager;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.ReferenceData.Mvc.Client.REST;
-using AlneDex.DataSheetManager.Client.REST;
 
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

@@ -1,22 +1,12 @@
 using System;
 using System.Collections.Generic;
 using AlneDex.Mvc.Marketplace.Guaranting.Models;
-using AlneDex.Mvc.Marketplace.Guaranting.Services;
-using AlneDex.Mvc.Marketplace.Services;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Button;
-using Fenlalio.CommonLibrary.MvcLib.Context;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ImageService;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout.Panels;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout.Placeholders;
-using Fenlalio.CommonLibrary.MvcLib.Identifiers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Services.Documents;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 

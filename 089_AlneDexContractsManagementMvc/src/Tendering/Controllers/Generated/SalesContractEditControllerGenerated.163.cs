@@ -11,32 +11,15 @@ using System.Web.Helpers;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
-using Fenlalio.CommonExceptions;
-using Fenlalio.CommonExceptions.BusinessLogicException;
-using Fenlalio.CommonExceptions.ContractException;
-using Fenlalio.CommonExceptions.DataAccessException;
-using Fenlalio.CommonExceptions.IntegratedWebServiceException;
-using Fenlalio.CommonExceptions.NotAuthorizedException;
-using Fenlalio.CommonExceptions.RecordNotFoundException;
-using Fenlalio.CommonExceptions.ValidationException;
-using Fenlalio.CommonExceptions.ObjectReferencedException;
-using Fenlalio.CommonExceptions.ObjectCreationException;
-using Fenlalio.CommonExceptions.ObjectOperationException;
-using Fenlalio.CommonExceptions.CustomException;
 
-using Fenlalio.CommonExceptions;
 using Fenlalio.CommonLibrary.MvcBase;
 
-using System.Web.Http;
-using System.Web.Http.Controllers;
 using System.Net.Http;
 using System.Runtime.Serialization.Json;
 
 
 using Fenlalio.CommonLibrary.MvcBase;
 
-using System.Web.Http;
-using System.Web.Http.Controllers;
 using System.Net.Http;
 using System.Runtime.Serialization.Json;
 
@@ -44,44 +27,25 @@ using System.Runtime.Serialization.Json;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using System.Web.Http.Results;
-
-using Fenlalio.CommonLibrary.BusinessLogicBase.Results;
 
 
-using AlneDex.Services.Community.Contracts.Result;
-using AlneDex.Services.Community.Contracts.Payloads;
+
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 
-using AlneDex.Mvc.Marketplace.Companies.Models;
 				
-using AlneDex.Mvc.Marketplace.Companies.Models.InnerModels;
 				
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ModelTypes;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 
-using AlneDex.BusinessItemLibrary.MVC.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MVCLib.ViewProviders;
-using Fenlalio.CommonLibrary.DocumentsManager.Entities;
-using Fenlalio.CommonLibrary.DocumentsManager.Services.Contracts;
-using Fenlalio.CommonLibrary.Common.DocumentsManager;
-using Fenlalio.CommonLibrary.DataTransfer.Mvc;
-using AlneDex.CommonBusiness.Mvc.Filters;
-using AlneDex.DataSheetManager.Mvc.Data;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
 
-using Fenlalio.CommonLibrary.MvcLib.Routes;
 
-using Fenlalio.CommonLibrary.MvcLib.Filter;
 
 
 

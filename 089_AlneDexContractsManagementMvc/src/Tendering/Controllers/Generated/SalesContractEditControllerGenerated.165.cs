@@ -1,10 +1,8 @@
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Periphery;
 using MVCViewElementCollection = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>;
 using System.Web.UI.WebControls;
 /*Resources*/
-using AlneDex.ContractsManagement.Mvc.Tendering.Resources;
 /*!Resources*/
 //<Custom-Header-Start>
 //</Custom-Header-Start>
@@ -12,25 +10,12 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Attributes;
-using Fenlalio.CommonLibrary.Entities.Values;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.Common.Sorting;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-using Fenlalio.CommonLibrary.Encryption;
-using Fenlalio.CommonLibrary.MvcBase.Navigation;
 using Fenlalio.CommonLibrary.MetaModels.Attributes;
-using Fenlalio.CommonLibrary.MetaModels.Entities;
-using Fenlalio.CommonLibrary.MetaModels.Exceptions;
 using Newtonsoft.Json;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Providers;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Files;
-using Fenlalio.CommonLibrary.MvcBase.Files.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Context;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.CommonLibrary.EntitiesBase;
 
 /*<!Custom-Header-End>*/

@@ -6,24 +6,15 @@ using System.Web.UI.WebControls;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers;
-using Fenlalio.CommonLibrary.MvcLib.Instrumentation;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Common.CriteriaElements;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.PaymentGateway.Services.Entities;
-using AlneDex.DataSheetManager.Entities;
 using AlneDex.ContractsManagement.Entities;
-using AlneDex.BusinessItemLibrary.Entities.Tendering;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Community;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Mvc.Marketplace.MasterArea;
-using AlneDex.Mvc.Community.MasterArea;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.Translator.Services.Entities;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -6,27 +6,18 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.DocumentsManager.Entities;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Enums;
-using Fenlalio.CommonLibrary.MvcLib.Forms.Elements;
-using Fenlalio.CommonLibrary.MetaModels.Entities.Enum;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MetaModels.Entities.MetaClass;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.BaseElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Lists.Elements;
 using Fenlalio.CommonLibrary.Collections;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Resources;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -2,51 +2,22 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
-    using AlneDex.ContractsManagement.Mvc.Tendering.Util;
     using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-    using AlneDex.ContractsManagement.Services.Contracts.Tendering.Context;
-    using AlneDex.ContractsManagement.Services.Contracts.Tendering.DataContracts;
     using AlneDex.Mvc.Community.Administrativedocuments.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.MetaModel;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using System.Collections.Generic;
     using System.Web;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Common.ExceptionService;
-    using Fenlalio.CommonLibrary.Configuration;
-    using Fenlalio.CommonLibrary.DataContract.Core;
-    using Fenlalio.CommonLibrary.DataContract.DataServices;
-    using Fenlalio.CommonLibrary.DataContract.Images;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Logging;
-    using Fenlalio.CommonLibrary.MvcBase.Base.CVFramework;
-    using Fenlalio.CommonLibrary.MvcBase.Controllers.Base;
-    using Fenlalio.CommonLibrary.MvcBase.Models.Auth;
-    using Fenlalio.CommonLibrary.MvcBase.Models.MasterPage;
-    using Fenlalio.CommonLibrary.MvcBase.Models.TemporaryItem;
-    using Fenlalio.CommonLibrary.MvcBase.Localization;
-    using Fenlalio.CommonLibrary.MvcBase.Models.Base;
-    using Fenlalio.CommonLibrary.MvcBase.Services;
-    using Fenlalio.CommonLibrary.MvcBase.Validation;
-    using Fenlalio.CommonLibrary.MvcBase.Models;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
-    using Fenlalio.CommonLibrary.MetaModel.Services;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.RoutingBase;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Docs;
-    using Fenlalio.CommonLibrary.MvcLib.Docs.Arguments;
-    using Fenlalio.CommonLibrary.MvcLib.Docs.Results;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.Base;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using RIVados = Fenlalio.CommonLibrary.DataContract.DataServices.IValueAndDisplayObject;
     
     
     /// <summary>

@@ -11,8 +11,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Exceptions;
-    using AlneDex.ContractsManagement.Entities.Enums;
-    using Fenlalio.ReferenceData.Entities.Enums;
     using OrganizationalEntity = Fenlalio.CommonLibrary.MvcBase.Entities.OrganizationalEntity;
     using UserProfile = Fenlalio.CommonLibrary.MvcBase.Entities.UserProfile;
     using Instance = AlneDex.ProcurementProcedureProfile.Engine.Entities.Instance;

@@ -6,23 +6,15 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Commands;
-using Fenlalio.CommonLibrary.MvcLib.Commands.Windows;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Web;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Security;
 using Fenlalio.ReferenceData.Mvc;
-using AlneDex.ContractsManagement.Mvc.Constants;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ReferenceData.Mvc.Client.Exceptions;
 using AlneDex.ContractsManagement.Services.Contracts;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {    

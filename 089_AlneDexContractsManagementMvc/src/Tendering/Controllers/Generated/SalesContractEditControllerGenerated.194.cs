@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.ReferenceData.Mvc.Client;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;

@@ -3,25 +3,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Expressions;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.FilterEngine;
-    using Fenlalio.CommonLibrary.MvcLib.ReportBuilding;
-    using Fenlalio.CommonLibrary.MvcLib.ReportBuilding.Enums;
     using System.Web;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.UsageTracking;
-    using Fenlalio.CommonLibrary.FilterEngine.Logic;
-    using Fenlalio.CommonLibrary.ReportBuilder.ReportElements;
-    using Fenlalio.CommonLibrary.ReportBuilder.Definitions;
-    using Fenlalio.CommonLibrary.ReportBuilder.Models;
-    using Fenlalio.CommonLibrary.ReportBuilder.Contracts;
-    using Fenlalio.CommonLibrary.ReportBuilder.Models.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     
     /// <summary>

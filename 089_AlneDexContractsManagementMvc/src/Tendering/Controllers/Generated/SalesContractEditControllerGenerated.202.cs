@@ -2,9 +2,6 @@
 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Interaction;
-using Fenlalio.CommonLibrary.MvcLib.Permissions;
-using Fenlalio.CommonLibrary.MvcLib.Rendering;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -23,7 +20,6 @@ using System.Web;
 using System.Web.UI.WebControls;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.EntitiesBase.Rendering;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 #endregion
 

@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Navigation;
 using Newtonsoft.Json;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;

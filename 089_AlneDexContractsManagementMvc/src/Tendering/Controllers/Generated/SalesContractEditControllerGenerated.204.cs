@@ -8,83 +8,38 @@ using System.Web.UI.WebControls;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Interfaces;
-using Fenlalio.CommonLibrary.Common.Descriptors;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
 
-using Fenlalio.CommonLibrary.EntitiesBase.Descriptors;
-using Fenlalio.CommonLibrary.EntitiesBase.DescriptorContainers;
-using Fenlalio.CommonLibrary.EntitiesBase.Converters;
-using Fenlalio.CommonLibrary.EntitiesBase.Definitions;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities.Interfaces;
-using Fenlalio.CommonLibrary.EntitiesBase.CriteriaBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Criteria.Builders;
-using Fenlalio.CommonLibrary.EntitiesBase.Criteria;
-using Fenlalio.CommonLibrary.EntitiesBase.EntitySerialization;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitySerialization.Json;
 
-using Fenlalio.CommonLibrary.Resources.Messages;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.ObjectResizer;
-using Fenlalio.CommonLibrary.Common.Interfaces;
-using Fenlalio.CommonLibrary.Common.Descriptors;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
 
-using Fenlalio.CommonLibrary.Common.Data;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Factories;
-using Fenlalio.CommonLibrary.MvcLib.Data;
-using Fenlalio.CommonLibrary.MvcLib.Factories;
-using Fenlalio.CommonLibrary.MvcLib.HtmlFactories;
-using Fenlalio.CommonLibrary.MvcLib.BackController;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Parameters;
-
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-
-using Fenlalio.CommonLibrary.MvcLib.Client.Adapter;
-
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation.Definitions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation.DescriptorsMode;
 
 
-using AlneDex.ContractsManagement.Entities.Generated;
+
+
+
 using AlneDex.ContractsManagement.Services.Contracts;
 
 using AlneDex.ContractsManagement.Mvc;
-using AlneDex.ContractsManagement.Mvc.Contracts;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
-using AlneDex.ContractsManagement.Mvc.Tendering.Services.Generated;
 
-using Fenlalio.CommonLibrary.MvcBase.EntityLink.Models;
-using AlneDex.Mvc.Community.Models;
-using AlneDex.Entities.Community.Entities.Generated;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Mvc.Marketplace.Contracts.Services.External;
-using AlneDex.Mvc.Marketplace.Models;
-using AlneDex.Entities.Marketplace.Entities.Generated;
-using AlneDex.Mvc.Marketplace.ExternalIntegration.Services.Contracts;
-using AlneDex.Mvc.Marketplace.ExternalIntegration.Adapters.Contracts;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Mvc.Marketplace.ExternalIntegration;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;

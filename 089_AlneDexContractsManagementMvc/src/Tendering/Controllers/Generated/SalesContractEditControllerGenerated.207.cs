@@ -3,26 +3,17 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.Utils;
 
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Enums;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Criteria;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Results;
-using AlneDex.Services.Marketplace.Contracts.Tendering.DataContracts;
-using AlneDex.Services.Community.Contracts.Entities;
-using AlneDex.Services.Community.Contracts.Entities.DataContracts;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.Mvc.Marketplace.Tendering;
 

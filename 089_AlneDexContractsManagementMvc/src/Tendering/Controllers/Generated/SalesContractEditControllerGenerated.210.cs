@@ -1,52 +1,26 @@
 using System.Collections.Generic;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using AlneDex.Entities.Assets;
-using AlneDex.Entities.Contracts;
-using AlneDex.Entities.Financial;
-using AlneDex.Entities.Infrastructure.Log;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Tendering;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
-using AlneDex.Services.Assets.Contracts;
-using AlneDex.Services.Contracts.Tendering;
-using AlneDex.Services.Financial.Contracts;
-using AlneDex.Services.Infrastructure.Contracts;
-using AlneDex.Services.ReferenceData;
-using AlneDex.Services.Tendering.Requests;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Enumerations;
 using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
-using Fenlalio.CommonLibrary.EntitiesBase.Model.Structure;
-using Fenlalio.CommonLibrary.EntitiesBase.Model.Validation.Attributes;
-using Fenlalio.CommonLibrary.EntitiesBase.Model.Validation.ValidationEntries;
-using Fenlalio.CommonLibrary.EntitiesBase.Structure;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Http;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.States;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Styles;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Styles.CssClasses;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Javascript;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Events;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DockingMenu;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Infotip;
 using Fenlalio.Translator.Services.Contracts;
 
 using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.ContractsManagement.Entities;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
-using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Helpers;
-using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Infotip;
 
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

@@ -11,16 +11,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	using System.Web.Mvc;	
 	using System.Web.Routing;	
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;	
-	using Fenlalio.CommonLibrary.MvcLib.ActionResults;	
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;	
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;	
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;	
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ToolTip;	
 	using Fenlalio.CommonLibrary.MvcLib.Resources;
 	using AlneDex.Services.Marketplace.Contracts;
 	using AlneDex.Services.Marketplace.Contracts.Tendering;
 	using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
-	using AlneDex.ContractsManagement.Entities.Marketplace.Tendering.Enums;
     using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>

@@ -14,17 +14,11 @@ using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FilterControls;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FilterControls.Filters;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
 
-using AlneDex.Services.ContractManagement.Contracts;
-using System.Web.Script.Serialization;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
-using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Validation;
 #endregion
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

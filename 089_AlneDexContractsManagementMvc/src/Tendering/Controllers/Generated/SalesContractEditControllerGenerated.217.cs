@@ -1,37 +1,17 @@
-using AlneDex.ContractsManagement.Mvc.Tendering.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.AccessConditions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Images;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Narratives;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panels;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Resource;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using System;
-using Fenlalio.CommonLibrary.MvcLib.Helper;
-using Fenlalio.CommonLibrary.MvcLib.Configuration.Generated.Elements;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.Configuration.Generated.Views;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.EntitiesBase.Abstraction;
-using AlneDex.ProcurementProcedureProfile.Entities.ProcedureDocuments;
-using AlneDex.ProcurementProcedureProfile.Entities.Framework.ProcurementProcedures;
-using Fenlalio.CommonLibrary.MvcLib.Routing;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.BusinessProcess.Nodes;
-using AlneDex.ContractsManagement.Mvc.Tendering.BusinessProcess.Generated.Steps;
-using Fenlalio.CommonLibrary.MvcLib.BusinessProcess.States.Generated;
 using AlneDex.ContractsManagement.Entities.Tendering;
-using Fenlalio.CommonLibrary.MvcLib.BusinessProcess.Operations;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -15,15 +15,8 @@ using System.Web.UI.WebControls;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.DocumentsManager.MetaModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using AlneDex.DataSheetManager.Templates;
-using Fenlalio.Services.Contracts.Attachments;
-using AlneDex.CommonBusiness.Entities.Configuration.Generated;
-using AlneDex.ProcurementProcedure.Entities.Generated;
-using AlneDex.ProcurementProcedureProfile.Engine.Entities.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers.Generated;
 
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

@@ -1,23 +1,14 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.DataFormExtensionAction;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.DataFormExtensionAction.Parameters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.JsAction;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.JsFunction;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MvcAction;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MvcFunction;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ContentElements;
-using Fenlalio.CommonLibrary.DocumentsManager.Webpart;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
 
 

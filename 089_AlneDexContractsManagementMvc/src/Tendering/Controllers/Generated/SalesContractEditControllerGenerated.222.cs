@@ -2,52 +2,26 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     using System.Collections.Generic;
     using System.Web.Mvc;
-    using AlneDex.ContractsManagement.CommonDefinitions;
-    using AlneDex.ContractsManagement.CommonDefinitions.Proxies;
     using AlneDex.ContractsManagement.Entities;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-    using AlneDex.ContractsManagement.MvcClient;
-    using AlneDex.ContractsManagement.MvcClient.Proxies;
-    using AlneDex.ContractsManagement.MvcClient.ViewElements;
-    using AlneDex.ContractsManagement.MvcClient.ViewElements.Proxies;
-    using AlneDex.ContractsManagement.Proxies;
-    using AlneDex.ContractsManagement.MetaModel.Resources;
     using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-    using AlneDex.Jobs.Mvc;
     using AlneDex.BusinessItemLibrary.MVC;
-    using AlneDex.BusinessItemLibrary.MVC.EnumHandling;
     using AlneDex.CommonBusiness.Mvc;
-    using AlneDex.Mvc.Marketplace.ExternalIntegration.Controllers;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.Mvc.Archive.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.Configuration;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Handlers;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Providers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.Mvc.Factory;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.EntitiesBase.Entities;
-    using Fenlalio.CommonLibrary.EntitiesBase.Filters;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
-    using Fenlalio.CommonLibrary.Permissions;
-    using Fenlalio.CommonLibrary.Services.Common;
     using Fenlalio.ReferenceData.Entities;
     using CommonConstants = AlneDex.ContractsManagement.Constants.CommonConstants;
-    using AlneDex.ContractsManagement.Constants;
     using AlneDex.Mvc.Marketplace.Helpers;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.DocumentModels;
     using ReferenceDataModule = AlneDex.ContractsManagement.Constants.Modules.ReferenceDataModule;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.MVCLibrary.Attributes;
 
     public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
     {

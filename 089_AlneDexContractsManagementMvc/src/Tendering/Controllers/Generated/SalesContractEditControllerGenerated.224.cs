@@ -10,16 +10,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.Controllers.Views;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.JavaScript;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements;
-    using VMB = Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements;
     using VMLBL = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using VML = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.Exceptions;
     using Model = Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 

@@ -2,17 +2,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     using System.Collections.Generic;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.Mvc.Marketplace.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Managers;
-    using Fenlalio.CommonLibrary.MvcLib.Types;
     using System.Web.Mvc;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.AjaxCalls;
-    using Fenlalio.CommonLibrary.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Navigation;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;

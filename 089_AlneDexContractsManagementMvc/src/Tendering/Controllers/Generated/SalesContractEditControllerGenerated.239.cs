@@ -1,6 +1,3 @@
-using AlneDex.ContractsManagement.Mvc.Tendering.InternalViews;
-using AlneDex.ContractsManagement.ServiceContract.DataContracts.Tendering;
-using AlneDex.Mvc.Common.Integration.Models.Generated;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using System;
@@ -9,26 +6,17 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.ViewHolders;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Validation.Rules;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewHolders;
-using Fenlalio.CommonLibrary.MvcLib.ViewNavigations;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Validation;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
-using AlneDex.ContractsManagement.Mvc.Tendering.ViewHolders.Generated;
-using AlneDex.ContractsManagement.Mvc.Tendering.ViewHolders;
-using AlneDex.Contracts.Client;
-using AlneDex.DataContracts.Marketplace;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -1,27 +1,18 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Dependency;
-    using Fenlalio.CommonLibrary.Enumerations;
     using Fenlalio.CommonLibrary.MvcBase;
-    using Fenlalio.CommonLibrary.MvcLib.ContextMenu;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.ReferenceData.Entities;
-    using Fenlalio.ReferenceData.Mvc.Managers;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-    using AlneDex.DataSheetManager.Metamodel.Interface;
-    using AlneDex.DataSheetManager.Model.Generated.Submission;
-    using AlneDex.Mvc.Marketplace.UI.Controllers.SpecificationBuilder;
     
     /// <summary>
     /// Represents the generated controller base for &quot;SalesContractEdit&quot; Controller view.

@@ -5,37 +5,18 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Enumerations;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.PageStateManager;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using AlneDex.BusinessItemLibrary.Common.Enumerations;
-using AlneDex.BusinessItemLibrary.Common.Enumerations.DocumentProcedure;
-using AlneDex.Marketplace.Common.Enumerations;
-using AlneDex.Marketplace.MetaModel.Container;
-using AlneDex.Marketplace.MetaModel.Interfaces.Toolbar;
-using AlneDex.Marketplace.MetaModel.ValueList;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Marketplace.MetaModel.Interfaces.ViewModel;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ReferenceData.MetaModel.ValueList;
-using AlneDex.Marketplace.Common.Enumerations.TreeModels;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Renderers;
-using AlneDex.ProcurementProcedureProfile.Common.Enumerations.EventsHandling;
-using AlneDex.DSM.Entities;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.DocumentsManager;
-using Fenlalio.CommonLibrary.MvcLib.DocumentsManager.Wrappers;
-using AlneDex.ReferenceData.MetaModel.ValueList.ValueListItems;
-using AlneDex.ReferenceData.MetaModel.ValueList.ValueListItems.GroupedValueListItems;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>

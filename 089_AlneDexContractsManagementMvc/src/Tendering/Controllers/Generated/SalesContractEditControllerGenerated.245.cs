@@ -1,25 +1,14 @@
-using AlneDex.ContractsManagement.Entities.Contracts;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Services.Contracts.Tendering.DataContracts;
-using AlneDex.ContractsManagement.Services.Contracts.Tendering.RequestResponse;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using System.Web.Mvc;
 using System.ComponentModel.DataAnnotations;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.TemplateGenerator;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Common;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Query;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.Mvc.Marketplace.ProcurmentProceduresProfile.Models;
-using AlneDex.Mvc.Marketplace.ProcurmentProceduresProfile.Data;
-using AlneDex.Mvc.Community.References.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Common;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class SalesContractEditControllerGenerated:ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>

@@ -5,7 +5,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	using System.Collections.Generic;
 	using System.Linq.Expressions;
 	using System.ComponentModel.DataAnnotations;
-	using System.Web.Script.Serialization;
 	using System.Xml.Serialization;
 	using AlneDex.ContractsManagement.Mvc.Tendering;
 	using AlneDex.ContractsManagement.Mvc.Tendering.Models;
@@ -21,16 +20,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.EntitiesBase;
-	using Fenlalio.CommonLibrary.MvcLib.Rest;
 	using System.ServiceModel;
 	using Fenlalio.ReferenceData.Entities;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 	using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-	using AlneDex.ProcurementProcedureProfile.Engine.Implementation;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-	using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Tabs;
 #endregion
 
 	///<summary>

@@ -1,15 +1,10 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     using System;
     using System.Web.UI;
-    using Fenlalio.CommonLibrary.Controls;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Controls.General;
-    using Fenlalio.CommonLibrary.Collections.Generic;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.Controls.Validation;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
     
     
     /// <summary>

@@ -1,18 +1,11 @@
 using AlneDex.ContractsManagement.Entities;
-using Fenlalio.CommonLibrary.MvcLib.ControllerActions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ModelMembers;
-using Fenlalio.CommonLibrary.MvcLib.ModelViews;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Tendering.ModelViews;
-using AlneDex.ContractsManagement.Mvc.Tendering.Models.MemebersActions;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ContractsManagement.Mvc.Tendering.Models.AspectProperties;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
   /// <summary>

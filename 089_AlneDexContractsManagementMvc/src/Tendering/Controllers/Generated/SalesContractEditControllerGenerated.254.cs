@@ -1,66 +1,24 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.Common.Transliteration;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.FlowFramework.TransitionStateMachine.TransitionFinalizers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using AlneDex.Archive.Client.Controllers;
-    using AlneDex.BLTemplate.Mvc.Base.Controllers;
     using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
-    using AlneDex.Mvc.Marketplace.MarketPlace.Providers;
     using AlneDex.Services.Marketplace.Contracts;
     using Fenlalio.CommonLibrary.Helpers;
-    using AlneDex.ContractsManagement.Mvc.Common.Constants;
-    using AlneDex.ContractsManagement.Mvc.Common.Models.ProcedureDocumentEdit.ProcedureDocumentEditStages;
-    using AlneDex.ContractsManagement.Mvc.Common.Models.ProcedureDocumentEdit.ReferenceTenderingAgreementCode;
-    using AlneDex.ContractsManagement.Mvc.Common.Models.ReferenceControllerModels;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-    using AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEdit;
-    using AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEdit.EditTabs;
     using AlneDex.Entities.Community;
     using AlneDex.Entities.Marketplace;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
-    using AlneDex.ProcurementProcedureProfile.Engine.Framework;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.ProcurementProcedureProfile.Engine.Common.Constants;
-    using AlneDex.ProcurementProcedureProfile.Engine.Common.Models.CustomItems;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.OverView;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.ProcurementProcedure;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.SharedModels;
-    using AlneDex.Services.Marketplace.Contracts.Dto.Tendering;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.FlowExecution;
-    using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts;
-    using AlneDex.ProcurementProcedureProfile.Engine.Common.Models.DocumentConfiguration;
-    using Fenlalio.ReferenceData.Mvc.Controllers;
-    using Fenlalio.ReferenceData.Mvc.Models;
-    using Fenlalio.ReferenceData.Services.Dto;
-    using AlneDex.CommonBusiness.Mvc.Helpers;
-    using AlneDex.CommonBusiness.Mvc.Models.Address;
-    using AlneDex.Services.Marketplace.Contracts.Dto.Community;
-    using AlneDex.Services.Marketplace.Contracts.Dto.Marketplace;
-    using AlneDex.Services.Marketplace.Contracts.Interfaces;
-    using AlneDex.ContractsManagement.Mvc.Tendering.Models.ArchiveModels;
     using AlneDex.ContractsManagement.MVC.Helpers;
     using AlneDex.ContractsManagement.Services.Contracts;
-    using AlneDex.ProcurementProcedureProfile.Engine.Common.Models.ProcurementProcedure;
-    using AlneDex.Entities.Constants;
-    using AlneDex.ExternalServices.RestClients.Constants;
-    using Fenlalio.CommonLibrary.MvcLib.Definitions;
-    using AlneDex.CommonBusiness.Mvc.Models.ContactInfo;
     using System.Web.Mvc;
-    using Fenlalio.ReferenceData.Mvc.ViewModels;
-    using AlneDex.ContractsManagement.Mvc.Common.Constants.GeneratedConstants.LocalizationProperties;
-    using AlneDex.ContractsManagement.Mvc.Common.Constants.GeneratedConstants.ViewElementsIDs;
     using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
     using AlneDex.ContractsManagement.Mvc.Tendering.Views;
-    using AlneDex.ExternalServices.RestClients.PortalSIIF;
-    using AlneDex.ExternalServices.DtoContracts.PortalSIIF;
     
     
     /// <summary>

@@ -2,23 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.UI.WebControls;
-using Fenlalio.CommonLibrary.MvcLib.AjaxResponses;
-using Fenlalio.CommonLibrary.MvcLib.Cache;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Properties;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementEvents.Args;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementEvents.Args.Events;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementEvents.Event;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementEvents.EventAbilities;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementEvents.EventHandlers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementEvents.EventReturns;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.MVCBundles;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementEvents.Types;
-using Fenlalio.CommonLibrary.Cache.MetadataBundles;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
@@ -30,7 +18,6 @@ using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Enums;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

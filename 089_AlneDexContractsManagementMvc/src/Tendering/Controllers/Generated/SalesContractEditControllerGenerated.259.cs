@@ -3,17 +3,11 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Adapters;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Extentions;
-using Fenlalio.CommonLibrary.Validations;
-using Fenlalio.CommonLibrary.Validations.Rules;
-using Fenlalio.CommonLibrary.Validations.DataTypes;
-using Fenlalio.CommonLibrary.Services.Contracts.MetaModels;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     /// <summary>

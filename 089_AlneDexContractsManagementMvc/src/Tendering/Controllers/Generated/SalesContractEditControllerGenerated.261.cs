@@ -4,15 +4,11 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.Routing;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ContractsManagement.Mvc.Common;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Scope;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

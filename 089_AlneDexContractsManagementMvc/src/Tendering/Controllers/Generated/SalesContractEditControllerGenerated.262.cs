@@ -7,22 +7,13 @@ using AlneDex.Mvc.Community.SupportData.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Html.Elements.Controls;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-using Fenlalio.CommonLibrary.MvcLib.Authorization.Providers.Base;
-using Fenlalio.CommonLibrary.MvcLib.Context;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Forms;
-using Fenlalio.CommonLibrary.MvcLib.Preferences;
-using Fenlalio.CommonLibrary.MvcLib.ReferenceValues;
-using Fenlalio.CommonLibrary.MvcLib.TranslationStrategy;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -18,14 +18,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using global::Fenlalio.CommonLibrary.Common;
     using global::Fenlalio.CommonLibrary.MvcBase;
     using global::Fenlalio.CommonLibrary.MvcBase.ViewElements;
-    using global::Fenlalio.CommonLibrary.MvcLib.ErrorHandling;
     using global::Fenlalio.CommonLibrary.MvcLib.Expressions;
     using global::Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using global::Fenlalio.CommonLibrary.Services.Contracts;
     using global::Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using global::Fenlalio.ReferenceData.Mvc.Helpers;
     
     
     /// <summary>

@@ -2,42 +2,30 @@ using System;
 using System.Web;
 using System.Web.Mvc;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.MvcLib.Streams;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Calls;
-using Fenlalio.CommonLibrary.Controllers.Pagging;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Controllers.Sorting;
 using System.Linq.Expressions;
-using Fenlalio.CommonLibrary.Validations.Rules;
 using Newtonsoft.Json;
-using Fenlalio.CommonLibrary.MvcLib.Links;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.FilesManager;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.ModelConfigurations;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.ContractsManagement.Functionalities.UserInterface;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.PaymentGateway.Services.Contracts;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
-using AlneDex.ContractsManagement.Mvc.Tendering.SalesContractEdit.Controllers;
 
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

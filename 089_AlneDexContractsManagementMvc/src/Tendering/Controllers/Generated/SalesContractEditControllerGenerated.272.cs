@@ -6,25 +6,11 @@ using System.Security.Claims;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using AlneDex.Mvc.BusinessItemLibrary.ActionElements;
-using Fenlalio.CommonLibrary.SecurityModel.SecurityClaims;
-using Fenlalio.CommonLibrary.SecurityModel.Services;
-using Fenlalio.CommonLibrary.MvcLib.OptionsProviders;
 using Fenlalio.CommonLibrary.Helpers;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using ContractsManagement.Tendering.Models;
-using AlneDex.Mvc.Archive.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using AlneDex.Mvc.Marketplace.Configuration.Models;
-using ProcedureDocuments.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.ViewModels;
-using Contracts.Tendering.ViewModels;
-using Invoices.Tendering;
-using AlneDex.Mvc.Marketplace.Tendering.PackingLists;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.Mvc.Community.Resources;
-using AlneDex.ReferenceData.Mvc.Currencies.Client;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     /// <summary>

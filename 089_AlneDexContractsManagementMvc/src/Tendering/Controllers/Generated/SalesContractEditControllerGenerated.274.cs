@@ -10,19 +10,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewMessages;
     using Fenlalio.CommonLibrary.MvcLib;
-    using AlneDex.Mvc.Marketplace.Tendering.Expressions;
-    using AlneDex.ContractsManagement.MvcConfig;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-    using AlneDex.CommonBusiness.Mvc.Tendering.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.MetaModel.MetaModels;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
-    using Fenlalio.CommonLibrary.Common.Constants;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using Fenlalio.CommonLibrary.Translator.Entities;
-    using Fenlalio.CommonLibrary.Common.Session;
     
     
     /// <summary>

@@ -11,8 +11,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ActionsElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;

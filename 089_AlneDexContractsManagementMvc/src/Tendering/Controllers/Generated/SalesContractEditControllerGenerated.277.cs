@@ -8,43 +8,32 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Services;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.ServiceModel;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.ServiceModel.DataContracts;
 using System.Runtime.CompilerServices;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
+using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Entities.Marketplace;
 
 using AlneDex.ReferenceData.Entities;
 using AlneDex.ContractsManagement.Entities;
 using AlneDex.Entities;
-using AlneDex.Services.ReferenceData.Contracts;
 using AlneDex.ContractsManagement.Services;
 using AlneDex.Services.Marketplace.Contracts;
 
-using AlneDex.Common.Profile.Entities;
 
 using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.Mvc.Analytics.Core.Models;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.DataEntry.Contracts;
-using AlneDex.Services.Entities.Objects.Security;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Mvc;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Entities.Community;
-using AlneDex.Services.Entities.Objects;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Common.Profile.Mvc;
-using AlneDex.ContractsManagement.Services.Client;
-using AlneDex.ContractsManagement.Services.Client.ServiceResults;
 using JsonSerializer = AlneDex.Services.DataEntry.Contracts.JsonSerializer;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
 

@@ -4,37 +4,22 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MvcLib.Model.Paths;
-    using Fenlalio.ReferenceData.Mvc.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using AlneDex.ReferenceData.Mvc.Client;
-    using AlneDex.Services.Community.Contracts.Cms;
-    using AlneDex.Mvc.Community.Models.Cms;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Eventing;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.ServiceBase.Routing;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Handlers;
-    using Fenlalio.CommonLibrary.MvcLib.RenderProperties;
-    using Fenlalio.CommonLibrary.Translator;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Translator;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.ServiceBase.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.Collections;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.MvcLib.Security;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
-    using Fenlalio.CommonLibrary.ServiceBase;
     using Fenlalio.CommonLibrary.DocumentsManager;
 
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>

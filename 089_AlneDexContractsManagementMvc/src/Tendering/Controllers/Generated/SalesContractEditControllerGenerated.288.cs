@@ -6,22 +6,15 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.GridsVariables;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ModelErrors;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Query;
-    using Fenlalio.CommonLibrary.MvcLib.RoutingFramework;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.Patterns.Helpers;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.UserMgmt;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewElements;
     using MV = AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using AlneDex.Mvc.Community.Directory.Models;
-    using AlneDex.Mvc.Marketplace.Commodity.Models;
+    using AlneDex.Mvc.Marketplace.Tendering.Models;
     
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
     {

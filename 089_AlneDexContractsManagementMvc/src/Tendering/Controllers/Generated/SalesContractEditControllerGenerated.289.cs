@@ -4,60 +4,32 @@ using System.ComponentModel.DataAnnotations;
 
 using System.Web;
 using System.Web.Mvc;
-using System.Web.Script.Serialization;
 
-using Fenlalio.CommonLibrary.ServicesBase;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Enumerations;
-using Fenlalio.CommonLibrary.MvcLib.Models.Grids;
-using Fenlalio.CommonLibrary.Common.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Base;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.MVCEntities;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Annotations;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
-using AlneDex.Mvc.Marketplace.Negotiations.Models;
-using AlneDex.Mvc.Marketplace.Negotiations.Models.Generated;
 
-using AlneDex.Mvc.Marketplace.Base.Models;
-using AlneDex.Mvc.Marketplace.Base.Models.Generated;
 
-using AlneDex.ContractsManagement.Services.Contracts.Common;
 
 using AlneDex.Mvc.Community.Directory.Models;
+using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Community.Directory.Models.Generated;
-using AlneDex.BLTemplate.Mvc.ReferenceData.Client.Models;
-using AlneDex.BLTemplate.Mvc.ReferenceData.Client.Models.Generated;
 
-using Fenlalio.CommonLibrary.Services.Contracts.ReferenceData;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-using AlneDex.BLTemplate.Services.Contracts.ReferenceData;
-using Fenlalio.CommonLibrary.DocumentsManager.MetaModels.Interfaces;
 
-using Fenlalio.CommonLibrary.MvcLib.Expressions.GridRow;
 
-using Fenlalio.CommonLibrary.Services.Contracts.Environment;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.DocumentCreator.Entities;
-using AlneDex.Mvc.Directory.Models;
-using Fenlalio.CommonLibrary.Entities.Security;
-using AlneDex.BLTemplate.Services.Messages;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.BLTemplate.Services.Contracts.Calendar;
-using AlneDex.Mvc.Environment.Models;
-using AlneDex.Mvc.Environment.Models.Generated;
 
 using System.Web.UI.WebControls;
 
-using AlneDex.BusinessItemLibrary.MVC.Models;
-using AlneDex.DataSheetManager.BILs.Responses;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -28,39 +28,14 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.States;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Processors;
 using Fenlalio.CommonLibrary.Common;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grids;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grids.DataSourcesNS.AutoCompleteDataSourceNS;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grids.Formatters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grids.Formatters.FormattersNew;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grids.Actions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grids.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grids.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Order;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grids.Columns;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grids.Columns.FilterTypes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grids.Columns.Sorting;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grids.DownloadTypesBase;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grids.Exporter;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grids.Footer;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.CustomTypes.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Controllers;using Fenlalio.CommonLibrary.MvcLib.Attributes;using Fenlalio.CommonLibrary.Filtering;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Tendering.Formatters;
-using AlneDex.ContractsManagement.Mvc.Tendering.Providers;
-using AlneDex.ContractsManagement.Mvc.Tendering.Helpers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Helpers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Processors;
-using AlneDex.Mvc.Community.Helpers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.GridFormatters;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     /// <summary>

@@ -7,26 +7,17 @@ using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
-using AlneDex.DataSheetManager.MetaModel;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Who;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.What;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ControllerTasks;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.OfflineMode;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Modals;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Field;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.OfflineConfigurator;
 
-using AlneDex.ContractsManagement.Mvc.Tendering.Models.Widgets;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated 
 
 {

@@ -398,5 +398,5 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		protected MVCViewSpan _trPageTopRowTdCell1SpnActionTitle;		
 		protected MVCViewTableRow _tblContractFormTrRow2TdCell1TblContentTrMain;		
 		protected MVCViewTableCell _tblContractFormTrRow2TdCell1TblContentTrMainTdCell1;		
-		protected MVCViewStepsPlaceHolder _stphStepsPlaceHolder;	}
+		}
 }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 
-using Fenlalio.CommonLibrary.MvcBase.STS;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.STS;
@@ -12,13 +11,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Parameters;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Mvc.Marketplace.Tendering.Proxies;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using ReferenceData.Mvc.Models.Widgets;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
 using AlneDex.ContractsManagement.Services.Contracts;

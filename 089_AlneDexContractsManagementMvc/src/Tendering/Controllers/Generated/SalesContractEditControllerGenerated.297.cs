@@ -10,32 +10,16 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.AppSettings;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Connectivity;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.CommonVocabulary;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using Fenlalio.CommonLibrary.Security;
-    using Fenlalio.CommonLibrary.Bpm.Runtime.Logic.Configurator;
-    using Fenlalio.SharedObjects.Localization;
     using Fenlalio.CommonLibrary.MvcLib.STS;
-    using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.ModuleProvider;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grids;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Lists;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Trees;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Exports;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.ReferenceData.Mvc.Controls;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-    using AlneDex.Mvc.Marketplace.Controls;
-using System.Web.Mvc.Filters;
     
     #endregion Using Declarations
     

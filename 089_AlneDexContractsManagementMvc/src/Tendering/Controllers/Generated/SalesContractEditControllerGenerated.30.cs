@@ -1,7 +1,5 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.BLTemplate.Mvc.ModelItems.Models;
-    using AlneDex.CommonBusiness.Mvc.Atoms.Models;
     using AlneDex.Mvc.Community.Tendering.Models;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     

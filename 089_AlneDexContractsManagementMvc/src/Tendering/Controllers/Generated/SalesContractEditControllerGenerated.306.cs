@@ -7,17 +7,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Filters;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Mapping;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.MetaModels;
     using Fenlalio.CommonLibrary.Services.Implementation;
     using Fenlalio.ReferenceData.Entities;
     using Fenlalio.ReferenceData.Services.Contracts;
     using Fenlalio.ReferenceData.Services.Implementation;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using AlneDex.ContractsManagement.Entities.Tendering;
 

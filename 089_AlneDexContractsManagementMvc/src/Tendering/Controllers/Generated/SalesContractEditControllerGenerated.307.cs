@@ -1,28 +1,15 @@
 #pragma warning disable
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-    using AlneDex.ContractsManagement.DataServices.Tendering.Models;
-    using AlneDex.ContractsManagement.Entities.Model.EntitiesForSerialization.Tendering;
-    using AlneDex.ContractsManagement.Entities.Requests.Tendering;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using AlneDex.ContractsManagement.Services.Contracts.Tendering;
     using AlneDex.ContractsManagement.Services.Contracts.Tendering.Generated;
-    using AlneDex.ContractsManagement.Services.Contracts.Tendering.Models;
-    using AlneDex.ContractsManagement.Services.Contracts.Tendering.Models.Generated;
-    using AlneDex.ProcurementProcedureProfile.Engine.Helpers;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts;
     using Newtonsoft.Json;
     using System.Web;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MetaModels.Lookups;
-    using Fenlalio.CommonLibrary.Services.Contracts.Binding;
-    using Fenlalio.CommonLibrary.Services.Contracts.Json.ExtensionObject;
     using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-    using Fenlalio.CommonLibrary.Services.Contracts.Serialization;
-    using Fenlalio.CommonLibrary.Services.Contracts.WebServices.Messages.Syndication;
-    using Fenlalio.ProcurementProcedures.DataServices.Models.Documents;
 
     /// <summary>
     /// Generated <see cref="Controller"/> implementation for contract.

@@ -3,14 +3,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     #region Usings
 
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-    using AlneDex.DataSheetManager.Mvc.Models;
-    using AlneDex.Mvc.Marketplace.CpaBudget.Models;
     using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
     using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Documents.Controllers;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using System.Linq;
     using System.Web;
@@ -19,17 +16,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.FileTransferHub.Objects;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ReferenceData.Mvc.Client;
-    using Fenlalio.CommonLibrary.MvcLib.Runtime;
-    using Fenlalio.CommonLibrary.MvcLib.Services;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.CustomModels;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.InterfaceBase;
     using Fenlalio.CommonLibrary.Services.Contracts;
 
     #endregion

@@ -1,31 +1,17 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-    using AlneDex.ContractsManagement.Entities.Generated;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using AlneDex.DataSheetManager;
-    using AlneDex.Mvc.Marketplace.BaseControllers;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.ValidatorsSummary;
-    using Fenlalio.CommonLibrary.Common.WorkflowActions;
-    using Fenlalio.CommonLibrary.Common.XmlLoader;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Entities.Files;
-    using Fenlalio.CommonLibrary.Entities.Generated;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.Mvc;
-    using Fenlalio.CommonLibrary.Mvc.Core;
     using Fenlalio.CommonLibrary.MvcBase;
-    using Fenlalio.CommonLibrary.MvcBase.Models;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Core.Authentication;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementsNode;
-    using Fenlalio.ReferenceData.Mvc.Controller;
     using Fenlalio.ReferenceData.Services.Contracts;
-    using Fenlalio.ReferenceData.Services.Contracts.Generated;
     using Core = Fenlalio.CommonLibrary.Common.Core;
 
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>

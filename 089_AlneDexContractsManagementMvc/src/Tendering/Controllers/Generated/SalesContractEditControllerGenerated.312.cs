@@ -8,7 +8,6 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ProcurementProcedureProfile.Contracts.Models;
 using AlneDex.ContractsManagement.Entities;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

@@ -1,47 +1,14 @@
 using System;
-using AlneDex.ContractsManagement.Mvc.Models.Tendering.ContractObject;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.Mvc.Community.SupportData.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using Fenlalio.CommonLibrary.MvcBase.Access;
-using Fenlalio.CommonLibrary.MvcBase.Crud;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.DynamicForms;
-using Fenlalio.CommonLibrary.MvcBase.DynamicForms.Display;
-using Fenlalio.CommonLibrary.MvcBase.DynamicForms.Edit;
-using Fenlalio.CommonLibrary.MvcBase.DynamicForms.ListToFilter;
-using Fenlalio.CommonLibrary.MvcLib.ToDicts;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Model.ColumnValueAccess.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Model.ColumnValueAccess.ModelValueTransformer;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Model.ColumnValueAccess.ModelValueTransformer.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Model.Context;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Model.Context.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Model.Context.Service;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Model.Notify;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Model.Paging;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Model.Sorting;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Model.Sorting.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Services;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utils;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utils.Validation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utils.Validation.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewModel.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewModel.Service.Privileges;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewModel.Utils;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewModel.Utils.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Views.PageDescriptionNet;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Views.PageDescriptionNet.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Views.PageDescriptionNet.GridConfig;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Views.PageDescriptionNet.GridConfig.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Views.PageDescriptionNet.NetPagedGrid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Views.PageDescriptionNet.NetPagedGrid.Generated;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 

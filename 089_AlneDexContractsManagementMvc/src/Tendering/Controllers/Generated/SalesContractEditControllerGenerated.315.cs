@@ -1,11 +1,9 @@
 using System.Web;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Mvc;
 using System.Web.Mvc;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.STS.UserContext;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 
@@ -13,16 +11,13 @@ using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.ReferenceData.Mvc.Client;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Mvc.Community;
 using AlneDex.Entities.Community;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.CommonBusiness.Mvc.ProcedureHeadPackage;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.SupplierRegistration;
 using AlneDex.Entities.Marketplace;
 using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.BusinessItemLibrary.MVC;
@@ -30,21 +25,13 @@ using Fenlalio.CommonLibrary.MetaModels;
 using AlneDex.Archive.Client;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
-using Fenlalio.CommonLibrary.MvcLib.BaseSecurity.Lock;
 using Newtonsoft.Json;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Mvc.Marketplace.Tendering.Resources;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Tendering.Resources;
-using AlneDex.ContractsManagement.Mvc.Tendering.ModelViews;
 using AlneDex.ContractsManagement.Mvc.Tendering.Views;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Widgets;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.Mvc.Marketplace.Reports;
 
 
 

@@ -5,12 +5,10 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Mapping;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using Models = AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Tendering.Mappers.Generated;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 	/// <summary>

@@ -4,22 +4,14 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.VASS;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Mvc.Models;
-using Fenlalio.CommonLibrary.MvcLib.Components;
-using Fenlalio.CommonLibrary.MvcLib.MVCSpecificModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Bases;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -4,12 +4,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using AlneDex.ContractsManagement.Services.Contracts;
     using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-    using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts;
-    using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts.Communication;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers.Generated;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Implementation;
     using System;
     using System.Collections.Generic;
     using System.Linq;
@@ -20,38 +16,19 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.ActionResultFactories;
-    using Fenlalio.CommonLibrary.MvcLib.Annotations;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Effects;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Implementation;
-    using Fenlalio.CommonLibrary.MvcLib.ObjectRepresentation.Collections;
-    using Fenlalio.CommonLibrary.MvcLib.ObjectRepresentation.Enums;
-    using Fenlalio.CommonLibrary.MvcLib.ObjectRepresentation.Types;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Effects;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModel;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModel.Components;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModel.Components.EditableGrid;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModel.LoadingStrategies;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModel.Serialization;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModel.Trees;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModel.ViewEventParameters;
     using Newtonsoft.Json;
-    using AlneDex.CommonBusiness.Services.Contracts.DataSheetDescriptors;
     using AlneDex.BLTemplate.Services.Contracts;
     using AlneDex.ReferenceData.Mvc.Client;
     using AlneDex.Mvc.Community;
     using AlneDex.Mvc.Marketplace;
     using AlneDex.BLTemplate.Mvc;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Tendering.Controllers;
-    using Fenlalio.Translator.Services.Contracts.Resources;
-    using AlneDex.ContractsManagement.Services.Contracts.DataContracts;
     
     
     /// <summary>

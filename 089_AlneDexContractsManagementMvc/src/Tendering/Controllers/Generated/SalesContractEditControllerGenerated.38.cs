@@ -7,12 +7,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.Selectors;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcBase;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-    using AlneDex.ContractsManagement.Mvc.Tendering.Routing;
     using AlneDex.Services.Marketplace.Contracts;
     using AlneDex.Entities.Marketplace;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;

@@ -1,32 +1,20 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Entities;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.EntityFrameworkBase.Utilities;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Mvc;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Components.Form;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Grids.Columns;
-using Fenlalio.CommonLibrary.MvcLib.ExpressionManipulators;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.LayoutControls;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewGroups;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities;
 using AlneDex.ContractsManagement.Entities;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ReferenceData.Mvc.Client;
 using Fenlalio.ReferenceData.Mvc;
-using WebSource.Fenlalio.ReferenceData.Mvc;
 
 #region Namespace aliases
 using CommonText = Fenlalio.CommonLibrary.Resources.CommonText;
-using CommonConstants = Fenlalio.CommonLibrary.Constants;
 #endregion
     
     

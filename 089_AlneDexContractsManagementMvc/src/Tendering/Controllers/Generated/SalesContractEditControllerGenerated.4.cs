@@ -5,35 +5,18 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System.Web;
     using System.Web.Mvc;
     using Newtonsoft.Json;
-    using AlneDex.Services.Contracts.Common;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Configuration;
-    using Fenlalio.CommonLibrary.MvcLib.Composition.Interfaces;
-    using Fenlalio.CommonLibrary.MvcLib.Validators.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.ActionResults;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Routing.Urls;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Properties;
-    using AlneDex.ContractsManagement.Mvc.Properties;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-    using AlneDex.Services.Marketplace.Contracts.Entities.Profile.Procedure;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
-    using AlneDex.Services.ContractsManagement.Contracts.Operations;
-    using AlneDex.Services.Contracts.FieldOperations;
-    using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.TreeDataElements;
-    using AlneDex.Mvc.Community.Models;
     using AlneDex.Services;
-    using AlneDex.Services.Logging;
-    using AlneDex.Services.Contracts.Localization;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.UIPickers;
 
 
     

@@ -10,25 +10,19 @@ using System.Runtime.CompilerServices;
 using Newtonsoft.Json;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Objects;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.ReferenceData.Entities.Marketplace;
 
-using Fenlalio.CommonLibrary.DocumentsManager.Mvc.Models;
-using Fenlalio.CommonLibrary.DocumentsManager.Mvc.Controllers;
 
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.MvcLib.Util.Expressions;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.UI.Util;
 
 #endregion
 

@@ -8,18 +8,10 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Sections;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Models;
-using AlneDex.Services.Marketplace.Contracts.StaticSettings;
-using AlneDex.Services.Marketplace.Contracts.StaticSorting;
-using AlneDex.Services.Marketplace.Contracts.MsgParams;
-using AlneDex.Services.Marketplace.Contracts.Seeders;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.ModelHelpers;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.StaticText;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 

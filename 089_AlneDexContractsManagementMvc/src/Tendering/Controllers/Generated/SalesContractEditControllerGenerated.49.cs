@@ -8,18 +8,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.CondExpressions;
-    using Fenlalio.CommonLibrary.MvcLib.ExtensionMethods;
-    using Fenlalio.CommonLibrary.MvcLib.GridModel;
-    using Fenlalio.CommonLibrary.MvcLib.GridModel.Implementation;
-    using Fenlalio.CommonLibrary.MvcLib.Repositories;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Forms;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Forms.Styles;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Styles;
-    using Fenlalio.CommonLibrary.Services.Contracts.Querying;
     using Fenlalio.Translator.Services.Contracts;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using AlneDex.ContractsManagement.Entities;

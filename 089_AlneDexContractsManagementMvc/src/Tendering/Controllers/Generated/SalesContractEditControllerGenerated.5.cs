@@ -15,17 +15,10 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MVCLib.Validations;
-using Fenlalio.CommonLibrary.MVCLib.Expressions;
-using Fenlalio.CommonLibrary.MVCLib.Attributes;
-using Fenlalio.CommonLibrary.MVCLib.Services;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-using AlneDex.DataSheetManager.Mvc.Models;
-using AlneDex.DataSheetManager.Mvc.Controllers;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -1,17 +1,8 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     using AlneDex.ContractsManagement.Entities;
-    using AlneDex.ContractsManagement.Entities.Generated;
-    using AlneDex.ContractsManagement.MetaModel.Contracts;
-    using AlneDex.ContractsManagement.MetaModel.Generated;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using AlneDex.ContractsManagement.Services.Contracts;
-    using AlneDex.ContractsManagement.Services.Contracts.Generated;
-    using AlneDex.ContractsManagement.Services.Dto;
-    using AlneDex.ContractsManagement.Services.Dto.Generated;
-    using AlneDex.DataSheetManager.Services.Contracts;
-    using AlneDex.DataSheetManager.Services.Dto;
     using AlneDex.Entities.Marketplace;
-    using AlneDex.Entities.Marketplace.Criterias;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;

@@ -4,26 +4,15 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System.Web.Mvc;
 
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Configuration;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Configuration;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Binders;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Binders.Users;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Links;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menus;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Managers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tools;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Viewers;
-    using Fenlalio.CommonLibrary.Services.Model;
     using Fenlalio.CommonLibrary.Services.Implementation;
     
     using AlneDex.Mvc.Marketplace.Tendering;
-    using AlneDex.Mvc.ReferenceData;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     

@@ -1,31 +1,18 @@
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcLib.ClientServices;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Actions;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Actions.Results;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Localization;
-using Fenlalio.CommonLibrary.MvcLib.Providers;
-using Fenlalio.CommonLibrary.MvcLib.Routing;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TypeConversion;
-using Fenlalio.CommonLibrary.MvcLib.TypeConversion.Generic;
-using Fenlalio.CommonLibrary.MvcLib.TypeConverters;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utils;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Vortal.Translator.Services.Contracts;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

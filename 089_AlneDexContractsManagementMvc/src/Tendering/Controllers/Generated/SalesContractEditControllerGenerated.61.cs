@@ -5,18 +5,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     
-    using Fenlalio.CommonLibrary.MvcLib.ModelDependency;
-    using Fenlalio.CommonLibrary.MvcLib.ModelPreparation;
-    using Fenlalio.CommonLibrary.MvcLib.Profiles;
-    using AlneDex.Mvc.Community.Profiles;
-    using AlneDex.CommonBusiness.Mvc.Profiles;
-    using AlneDex.BusinessItemLibrary.MVC.Profiles;
-    using AlneDex.DataSheetManager.Profiles;
-    using AlneDex.Mvc.Marketplace.Profiles;
-    using AlneDex.BLTemplate.Mvc.Profiles;
-    using AlneDex.ContractsManagement.Mvc.Profiles;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Profiles;
-    using AlneDex.ReferenceData.Mvc.Client.Profiles;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -26,12 +14,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.Helpers;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.MvcLib.Enums;
-    using Fenlalio.CommonLibrary.Common.Interfaces;
-    using Fenlalio.CommonLibrary.MvcLib.BusinessLogic;
-    using Fenlalio.CommonLibrary.DataModel;
-    using Fenlalio.CommonLibrary.MvcLib.Caching;
-    using Fenlalio.CommonLibrary.MvcLib.HelperClasses;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     

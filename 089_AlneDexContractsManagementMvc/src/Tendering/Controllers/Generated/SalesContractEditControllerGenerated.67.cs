@@ -1,16 +1,12 @@
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Enumerators;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.References;
-using Fenlalio.CommonLibrary.MvcLib.Requests;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Services.Contracts.Implementation;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using System.Web;
@@ -19,7 +15,6 @@ using System.Xml
 ;
 using System.Xml.Serialization;
 using MetaModel = Fenlalio.CommonLibrary.MetaModels.MetaModel;
-using BaseMetaModelObject = Fenlalio.CommonLibrary.MetaModels.AbstractMetaModelObject;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -2,22 +2,13 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.Common;
-using Fenlalio.CommonLibrary.MvcLib.Common.Managers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ToolkitExtensions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.HtmlAttributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.StyleAttributes;
-using Fenlalio.CommonLibrary.Toolkit.ExtensionMethods;
-using AlneDex.Mvc.Common;
-using AlneDex.Mvc.Common.User;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ContractsManagement.Entities.Contract;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -7,12 +7,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using AlneDex.ContractsManagement.Services.Contracts;
     using AlneDex.Services.Marketplace.Contracts;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.Mvc.Marketplace.Models.TreeIdentifiers;
     using Fenlalio.CommonLibrary.Common;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     using AlneDex.ContractsManagement.Entities;
     using Fenlalio.ReferenceData.Services.Contracts;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Generated;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.Services.Contracts;

@@ -7,17 +7,11 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.BinaryOperators;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Predicates;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.DataAccess;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Interfaces;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Helpers;
-using AlneDex.ProcurementProcedureProfile.Engine.Models.Archive;
 using AlneDex.ProcurementProcedureProfile.Engine;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -4,31 +4,17 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Database.Entities;
-using Fenlalio.CommonLibrary.Database.Services;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.MenuModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Cache;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Validation;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.ReferenceData.Services;
-using AlneDex.ReferenceData.Mvc.Client.Factory;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Requests;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Requests.Requests;
-using Fenlalio.CommonLibrary.MvcLib.ViewResponse.Factory;
-using Fenlalio.CommonLibrary.MvcLib.ViewResponse;
-using Fenlalio.CommonLibrary.MvcLib.States;
-using Fenlalio.Common.MetaModel.Procedures.Enums;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.Mvc.Marketplace.Tendering.ProcedureTypes;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Entities.Marketplace;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
   /// <summary>

@@ -8,19 +8,12 @@ using Fenlalio.CommonLibrary.Helpers;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ModelXmlImporter;
-using Fenlalio.CommonLibrary.MvcLib.Context;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.PropertyEditors;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Shortcuts;
 
-using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
 
 using Fenlalio.Translator.Services.Contracts;
 
@@ -28,21 +21,11 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
 using AlneDex.DataSheetManager;
 
-using AlneDex.ContractsManagement.Mvc.MDMR.Controllers;
-using AlneDex.ContractsManagement.Mvc.MDMR.Models;
-using AlneDex.ContractsManagement.Mvc.ViewModels;
-using AlneDex.ContractsManagement.Mvc.Controllers;
-using AlneDex.ContractsManagement.Mvc.Controllers.PP;
-using AlneDex.ContractsManagement.Mvc.DataSources.ContractsManagement.Tender.SalesContractEdit;
 
-using AlneDex.Services.Marketplace.Contracts.Knockout;
-using AlneDex.ContractsManagement.Mvc.ViewModels.ContractsManagement;
 
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.ReferenceData.Mvc.Client;
 
-using Fenlalio.Translator.Services.Contracts.Messages;
-using AlneDex.CommonBusiness.Services.Contracts.Messages;
 using System.Web.UI;
 
 using System.Web.UI.WebControls;
@@ -50,7 +33,6 @@ using System.Web.UI.WebControls;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Tendering.Models;
 
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;

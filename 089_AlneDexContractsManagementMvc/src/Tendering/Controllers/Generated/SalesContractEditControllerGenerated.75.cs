@@ -2,35 +2,22 @@ using System;
 using System.Collections.Generic;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Attributes;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Services.Common;
-using Fenlalio.CommonLibrary.DownTime;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ContextManager;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
-using Fenlalio.CommonLibrary.MvcLib.IoC;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.InteractionVms;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 using AlneDex.ContractsManagement.Entities;
 using AlneDex.ContractsManagement.Services;
 using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.Infrastructure.TransactionMonitoring;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ContractsManagement.Services.Contracts.Criterias;
-using AlneDex.ContractsManagement.Services.Contracts.Results;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Tendering.Models.CriteriaModels;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
-using AlneDex.ContractsManagement.Mvc.Tendering.ViewModels;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

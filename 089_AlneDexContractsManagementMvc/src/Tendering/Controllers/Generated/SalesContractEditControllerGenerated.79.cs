@@ -5,16 +5,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Messaging;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.Services.Contracts;
 
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
-    using AlneDex.ContractsManagement.Mvc.GenericPanelModels;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-    using AlneDex.ContractsManagement.Mvc.Tendering.Models.Helpers;
 
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {

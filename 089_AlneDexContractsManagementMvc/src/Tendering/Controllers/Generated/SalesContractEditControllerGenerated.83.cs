@@ -4,21 +4,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System.Collections.Generic;
     using System.Web.UI.WebControls;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Adapters;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Filters;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewModel;
-    using Fenlalio.CommonLibrary.MvcLib.ViewMediator.Actions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewMediator.ValidationFilters;
-    using Fenlalio.CommonLibrary.MvcLib.ViewMediator.ViewModelAdapter;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MetaModels.Adapter;
     using Fenlalio.CommonLibrary.MetaModels;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Tendering;
 
     public abstract partial class SalesContractEditControllerGenerated :
         ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>

@@ -5,62 +5,28 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.EntitiesBase.MetaModels;
-    using Fenlalio.CommonLibrary.EntitiesBase.ServiceRequest;
-    using Fenlalio.CommonLibrary.EntitiesBase.Types;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MetaModels.EntityProperties;
-    using Fenlalio.CommonLibrary.MvcHelpers;
-    using Fenlalio.CommonLibrary.MvcLib.ClientScripts;
-    using Fenlalio.CommonLibrary.MvcLib.ClientScripts.Adapters;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Markdown;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.RESTful;
-    using Fenlalio.CommonLibrary.MvcLib.ServiceCallUnifier;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.AbstractClasses;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Requests;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.WebApiControllers;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.Portal.Common;
     using Fenlalio.ReferenceData.Entities;
-    using Fenlalio.ReferenceData.Mvc.Controllers.Generated.Helpers;
-    using Fenlalio.ReferenceData.Mvc.Models.Generated.Helpers;
     using Fenlalio.ReferenceData.Services.Contracts;
 
-    using AlneDex.Archive.MetaModel;
     using AlneDex.BLTemplate;
-    using AlneDex.BLTemplate.Contracts;
-    using AlneDex.BusinessItemLibrary.MetaModel;
-    using AlneDex.BusinessItemLibrary.Util;
-    using AlneDex.Clients.Interfaces.Events;
-    using AlneDex.CommonBusiness.Models;
     using AlneDex.Entities.Community;
-    using AlneDex.Entities.DataSheet;
-    using AlneDex.ServicesContracts.CommunityConfigurationSections.SummaryView.Request;
-    using AlneDex.DataSheets.MetaModels;
-    using AlneDex.DataSheetsManager;
-    using AlneDex.DataSheets.Util.Contracts;
-    using AlneDex.Entities.DataSheet.Util.Contracts;
-    using AlneDex.DataSheets.Services.Requests;
-    using AlneDex.DataSheets.Services.Responses;
-    using AlneDex.Entities.Marketplace.Definitions;
     using AlneDex.Mvc.Community;
     using AlneDex.Mvc.Marketplace;
-    using AlneDex.Mvc.Marketplace.Settings;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     using AlneDex.ContractsManagement.Entities.Tendering;
-    using AlneDex.ContractsManagement.Enums;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.MvcHelpers;
 
     public abstract partial class SalesContractEditControllerGenerated : ProcedureDocumentControllerBase<SalesContractEditModel>
     {

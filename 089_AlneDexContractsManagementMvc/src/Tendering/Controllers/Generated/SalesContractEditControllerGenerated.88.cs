@@ -2,24 +2,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Controllers;
-    using Fenlalio.CommonLibrary.Expressions;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.ViewElements;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-    using EnableableList = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<MVCViewEnableElement>;
-    using VisibleList = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<MVCViewVisibleElement>;
-    using ActionableList = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<MVCViewActionElement>;
-    using MarkableList = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<MVCViewMarkableElement>;
-    using SelectableList = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<MVCViewSelectableElement>;
-    using NavigableList = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<MVCViewNavigableElement>;
-    using BindableList = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<MVCViewValueSelectedElement>;
-    using ValidableList = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<MVCViewValidatableElement>;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using System;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;

@@ -1,16 +1,10 @@
 using System.Collections.Generic;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.MvcBase.JavaScript;
-using Fenlalio.CommonLibrary.MvcLib.Application;
-using Fenlalio.CommonLibrary.MvcLib.ControlExtenders;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.JsActions;
-using Fenlalio.CommonLibrary.MvcLib.Filter;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;

@@ -1,46 +1,14 @@
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Contexts.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Contexts;
-using AlneDex.Mvc.Marketplace.Tendering.ModelAccess.Filters.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModelAccess.Filters.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.ModelAccess.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.OperationResultsConditions;
-using Fenlalio.CommonLibrary.MvcLib.OperationResultsConditions.Generated;
-using Fenlalio.CommonLibrary.Services.Modules.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Services.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Services.OperationResults.Generated;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.ReferenceData.Mvc.Entities.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using AlneDex.Mvc.Marketplace.Tendering.ViewElements.Elements.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.ViewElements.Generated;
-using Fenlalio.CommonLibrary.Common.Generated;
-using Fenlalio.CommonLibrary.Collections.Generated;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
-using AlneDex.ContractsManagement.Mvc.Tendering.ModelAccess;
-using AlneDex.BusinessItemLibrary.MVC.ModelAccess;
-using Fenlalio.ReferenceData.Mvc.ModelAccess;
-using AlneDex.BusinessItemLibrary.ModelAccess;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
-using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Contracts;
-using AlneDex.BusinessItemLibrary.MVC.ViewElements.Elements;
-using AlneDex.ContractsManagement.Mvc.Tendering.OperationResultsConditions;
-using AlneDex.ContractsManagement.Mvc.Tendering.Services;
-using AlneDex.ContractsManagement.Mvc.Tendering.ViewElements.Elements;
-using AlneDex.BusinessItemLibrary.MVC.Controllers;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     

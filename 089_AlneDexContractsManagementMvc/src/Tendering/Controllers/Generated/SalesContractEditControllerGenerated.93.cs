@@ -1,52 +1,31 @@
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Interaction.Navigation;
-using Fenlalio.CommonLibrary.MvcBase.Interaction.Requests;
-using Fenlalio.CommonLibrary.MvcBase.Interaction.Rules;
-using Fenlalio.CommonLibrary.MvcBase.Log;
-using Fenlalio.CommonLibrary.MvcBase.PagedData;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Application;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
-using Fenlalio.CommonLibrary.MvcLib.Validations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewAdapters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewAdapters.Button;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewAdapters.Dialog;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewAdapters.TextItem;
 
-using AlneDex.BusinessItemLibrary.Entities;
 using AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Community;
-using AlneDex.Mvc.Community.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
-using AlneDex.ContractsManagement.Mvc.Shared.Controllers;
-using AlneDex.ContractsManagement.Mvc.Shared.Html.HtmlParser.Tendering;
 using AlneDex.ProcurementProcedureDocuments;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 
 
-using AlneDex.Archive.Texts;
 using Fenlalio.CommonLibrary.DocumentsManager;
 
 using Fenlalio.CommonLibrary;
 using Fenlalio.Translator;
 
 using System.Collections.Generic;
-using TD.ContractsManagement.Mvc.Models;
-using AlneDex.ContractsManagement.Mvc.Tendering.Html.HtmlParser;
 using AlneDex.CommonBusiness.Services;
 
 

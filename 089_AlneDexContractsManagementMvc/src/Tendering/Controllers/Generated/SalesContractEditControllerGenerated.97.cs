@@ -1,6 +1,5 @@
 #pragma warning disable 109
 
-using DocumentsManager.CoreLib.DataSheet;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.Linq.Expressions;
@@ -11,66 +10,14 @@ using System.Xml.XPath;
 using System.Runtime.Versioning;
 
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.BusinessDefinition;
-using Fenlalio.CommonLibrary.EntitiesBase.DialogDefinition;
-using Fenlalio.CommonLibrary.EntitiesBase.ElementGroups;
-using Fenlalio.CommonLibrary.EntitiesBase.Enums;
-using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.Common;
 
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Document;
 
-using AlneDex.Mvc.BLTemplate.Tendering.Models.Generated;
-using AlneDex.Mvc.BLTemplate.Tendering.Controllers;
-using AlneDex.Mvc.BLTemplate;
-using AlneDex.Mvc.BLTemplate.Tendering;
-using AlneDex.Mvc.BLTemplate.Tendering.Models;
-using AlneDex.Mvc.BLTemplate.Navigation;
-using AlneDex.Mvc.BLTemplate.Validations;
-using AlneDex.Mvc.BLTemplate.ItemHistory;
-using AlneDex.Mvc.BLTemplate.OperationList;
-using AlneDex.Mvc.BLTemplate.Controllers;
-using AlneDex.Mvc.BLTemplate.Items.Common;
-using AlneDex.Mvc.BLTemplate.Items.Controllers;
-using AlneDex.Mvc.BLTemplate.Items.Models;
-using AlneDex.Mvc.BLTemplate.Items.Models.Generated;
-using AlneDex.Mvc.BLTemplate.Items.ShortcutResolver;
-using AlneDex.Mvc.BLTemplate.Items.UserLayer.LayerModels;
-using AlneDex.Mvc.BLTemplate.Data.Models;
-using AlneDex.ContractsManagement.Entities.Common;
-using AlneDex.Entities.Common;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.Catalogues;
-using AlneDex.Entities.Marketplace.Procurement;
-using AlneDex.Entities.Marketplace.Procurement.MarketAnalysis;
-using AlneDex.Entities.Marketplace.Procurement.PublicProcurement;
-using AlneDex.Entities.Marketplace.Procurement.PublicProcurement.ProcedureDocument;
-using AlneDex.Entities.Marketplace.Registration;
-using AlneDex.ProcurementProcedureProfile.Entities.ProcedureDocument;
-using AlneDex.ContractsManagement.Entities.Tendering.Contracts;
-using AlneDex.ContractsManagement.Entities.Tendering.Documents;
-using AlneDex.ContractsManagement.Entities.Tendering.Procurement.PublicProcurement;
-using AlneDex.ContractsManagement.Services.Tendering.Contracts;
-using AlneDex.Mvc.Community.Sustainability.Models.OnHover;
-using AlneDex.Mvc.ContractsManagement.Tendering.Controllers.Generated;
-using AlneDex.Mvc.ContractsManagement.Tendering.Models.Generated;
-using AlneDex.Mvc.ContractsManagement.Tendering.Templates.Generated;
-using AlneDex.Mvc.ContractsManagement.Tendering.ViewElements.Elements;
-using AlneDex.Mvc.Common;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.ContractsManagement.Tendering.Models;
-using AlneDex.Mvc.ContractsManagement.Tendering.ViewElements;
-using AlneDex.Mvc.ContractsManagement.Tendering.Controllers;
-using AlneDex.Mvc.ContractsManagement.Tendering.Search.Controllers.Generated;
-using AlneDex.Mvc.ContractsManagement.Tendering.Search.Models.Generated;
-using AlneDex.Mvc.ContractsManagement.Tendering.Search.UserLayer.ViewElements.Generated;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.ContractsManagement.Mvc.Common;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
-using AlneDex.ContractsManagement.Mvc.Search;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

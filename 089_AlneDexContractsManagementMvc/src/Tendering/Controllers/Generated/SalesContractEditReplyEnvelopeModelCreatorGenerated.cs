@@ -3,28 +3,16 @@ using System.Web;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.DocumentsManager.Model;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Reflection;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.BLTemplate.Mvc.Tendering.Integration.Models;
-using AlneDex.BLTemplate.Services.Contracts.Integration;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using AlneDex.Services.Marketplace.Contracts.Tendering.TenderStatus;
-using Fenlalio.CommonLibrary.Common.Utils;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-using Fenlalio.CommonLibrary.MvcLib.ModelBuilders;
-using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public partial class SalesContractEditReplyEnvelopeModelCreatorGenerated : Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.IMVCIncludeModelCreator<AlneDex.BLTemplate.Mvc.Tendering.Controllers.ReplyEnvelopeController, AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel, AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>

@@ -1,22 +1,17 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using System.Collections.Generic;
     
-    using AlneDex.ContractsManagement.Mvc.Tendering.TablePreInitialize;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ActionResults;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using AlneDex.ContractsManagement.Mvc.Tendering.Tables;
     using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
-    using AlneDex.ContractsManagement.Mvc.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     
-    public abstract partial class StandaloneSalesContractEditControllerGenerated : AlneDex.ContractsManagement.Mvc.Controllers.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.StandaloneSalesContractEditModel>
+    public abstract partial class StandaloneSalesContractEditControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.StandaloneSalesContractEditModel>
     {
         #region Gen :: 0 :: aid = WIC_Marketplace_Contract_Related, name = RelatedProposalAutoComplete
         /// <summary>

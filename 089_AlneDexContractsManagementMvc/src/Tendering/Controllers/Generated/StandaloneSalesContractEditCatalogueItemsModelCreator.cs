@@ -6,7 +6,6 @@ using Newtonsoft.Json.Linq;
 using System.Web;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Utility;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

@@ -8,7 +8,6 @@ using System;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Utility;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -16,11 +15,7 @@ using AlneDex.Entities.Community;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MetaModels;
-using AlneDex.ReferenceData.Client.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ClientModel;
-using Fenlalio.CommonLibrary.MvcLib.AjaxModel;
-using Fenlalio.CommonLibrary.MvcLib.Utility.Constants;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

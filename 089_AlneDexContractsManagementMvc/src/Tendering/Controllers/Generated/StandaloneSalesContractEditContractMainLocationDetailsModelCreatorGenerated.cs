@@ -1,6 +1,4 @@
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Common.Controllers;
-using AlneDex.Mvc.Marketplace.Common.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.Common.Models;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -9,16 +7,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.Entities.Community;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.CommonLibrary.MvcLib.Utility;
-using Fenlalio.ReferenceData.Common;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MetaModels;
-using AlneDex.ReferenceData.Client.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ClientModel;
-using Fenlalio.CommonLibrary.MvcLib.AjaxModel;
-using Fenlalio.CommonLibrary.MvcLib.Utility.Constants;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

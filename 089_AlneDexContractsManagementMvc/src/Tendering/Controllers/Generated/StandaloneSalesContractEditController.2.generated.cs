@@ -3,42 +3,23 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System.Collections.Generic;
 
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Diagnostics;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Metadata;
-    using Fenlalio.CommonLibrary.Metadata.Hardwired.Entities.Common;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Datacontracts;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.STS;
-    using Fenlalio.CommonLibrary.MvcLib.STS.UserContext;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.TagComposition;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.TagComposition.Presets;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.Search.Criteria;
-    using Fenlalio.CommonLibrary.Service.Common.Base;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.SOA;
 
     using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.Services.Marketplace.Common;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
-    using AlneDex.Services.Marketplace.Contracts.Tendering.Search;
-    using AlneDex.ContractsManagement.Mvc.Tendering.Resources;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
-    using AlneDex.Mvc.Marketplace.MyCompanies;
-    using AlneDex.Mvc.Marketplace.MyCompanies.Models;
-    using AlneDex.Mvc.Marketplace.MyCompanies.Models.Generated;
-    using AlneDex.ContractsManagement.Mvc.Tendering.Models.Jsonifier;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-    using AlneDex.Services.Marketplace.Types;
-    using AlneDex.ContractsManagement.Mvc.Tendering.Resources.Generated;
 
     /// <summary>
     /// Represents the StandaloneSalesContractEdit controller class.

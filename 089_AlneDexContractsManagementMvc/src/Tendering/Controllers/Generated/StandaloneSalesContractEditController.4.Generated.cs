@@ -15,7 +15,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     /// Generated part of the StandaloneSalesContractEditController controller.
     /// 
     /// </summary>
-    public abstract partial class StandaloneSalesContractEditControllerGenerated : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.StandaloneSalesContractEditModel>
+    public abstract partial class StandaloneSalesContractEditControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.StandaloneSalesContractEditModel>
     {
         #region Table: tblAdditionalLocationsSectionTable
 

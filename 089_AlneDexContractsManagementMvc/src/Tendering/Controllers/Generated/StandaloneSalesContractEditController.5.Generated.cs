@@ -3,10 +3,7 @@
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Business;
-using Fenlalio.CommonLibrary.Services.Contracts.Security;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.DataSources;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -15,23 +12,13 @@ using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 
-using AlneDex.ContractsManagement.Services.Contracts.Controlling;
-using AlneDex.ContractsManagement.Services.Contracts.Estimating;
-using AlneDex.ContractsManagement.Services.Contracts.Infrastructure;
-using AlneDex.ContractsManagement.Services.Contracts.Processing;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Tendering.ValueTypes;
-using AlneDex.Entities.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Processing;
-using AlneDex.Fenlalio.ReferenceData.Models.Shared;
-using AlneDex.Fenlalio.ReferenceData.Models.Provided;
 
 using ProfileEngine = AlneDex.ProcurementProcedureProfile.Engine;
 using ContractsManagement = AlneDex.ContractsManagement;
-using Constant = AlneDex.ContractsManagement.Mvc.Constants;
 using MetaModel = AlneDex.ProcurementProcedureDocuments.MetaModel;
 
 #endregion

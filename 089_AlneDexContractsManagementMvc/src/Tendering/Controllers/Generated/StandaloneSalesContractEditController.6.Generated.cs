@@ -8,46 +8,23 @@ using Newtonsoft.Json;
 using AlneDex;
 using AlneDex.Archive.Client;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.CommonBusiness.Models;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.ContractManagement.Services.Contracts.CommandData;
-using AlneDex.ContractManagement.Services.Contracts.QueryData;
 using AlneDex.ContractsManagement.Entities;
-using AlneDex.ContractsManagement.Entities.MetaModel;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.ContractsManagement.Services.Contracts.CommandData;
-using AlneDex.ContractsManagement.Services.Contracts.DTO;
-using AlneDex.ContractsManagement.Services.Contracts.QueryData;
 using AlneDex.DataSheetManager;
 using AlneDex.Entities.Community;
-using AlneDex.Entities.Common;
 using AlneDex.Mvc;
-using AlneDex.Mvc.ActionFilters;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.PaymentGateway.Services.Contracts;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.Services.Community.Contracts.CommandData;
-using AlneDex.Services.Community.Contracts.QueryData;
-using AlneDex.Services.Marketplace.Contracts.CommandData;
-using AlneDex.Services.Marketplace.Contracts.QueryData;
-using AlneDex.Translator;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.Mvc.Controls;
-using Fenlalio.CommonLibrary.Mvc.Controls.Elements;
-using Fenlalio.CommonLibrary.Mvc.Controls.JsControls;
-using Fenlalio.CommonLibrary.Mvc.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.DTO;
-using Fenlalio.CommonLibrary.Services.Contracts.DTO.Search;
-using Fenlalio.CommonLibrary.Services.Contracts.QueryData;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.CommandData;
-using Fenlalio.ReferenceData.Services.Contracts.QueryData;
 
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

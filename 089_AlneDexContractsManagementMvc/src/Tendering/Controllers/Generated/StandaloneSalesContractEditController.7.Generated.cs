@@ -4,17 +4,14 @@ using System.Text;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.UIRules;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.ContractsManagement.Entities;
-using AlneDex.ContractsManagement.Entities.Contracts;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.ContractsManagement.Services.Contracts.EntityData;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

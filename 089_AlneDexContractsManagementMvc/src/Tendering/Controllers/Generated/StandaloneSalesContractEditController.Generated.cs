@@ -1,15 +1,9 @@
-using Fenlalio.CommonLibrary.MvcLib.Model;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.EventDispatcher;
-using AlneDex.Mvc.Marketplace.Tendering.Events;
-using AlneDex.Mvc.Marketplace.Tendering.ViewEvents;
-using AlneDex.Generic.Mvc.Core;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Events;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 

@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Tendering.Views.StandaloneSalesContractEdit;
 using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
@@ -15,16 +14,9 @@ using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Messages;
-using Fenlalio.CommonLibrary.MvcLib.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Model;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.GridView;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.GridView.Columns.StateColors;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.GridView.Columns.Totalizers;
 using Fenlalio.CommonLibrary.MvcLib;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -13,28 +13,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Helpers;
 
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ClientCommand.Commands;
-    using Fenlalio.CommonLibrary.MvcLib.ClientCommand.ClientCommands;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
-    using Fenlalio.CommonLibrary.MVCModel.MetaModelExtention.DevExtremePivotGrid;
-    using Fenlalio.CommonLibrary.MVCModel.MetaModelExtention.DevExtremeUiWidgets.DxGrid;
-    using Fenlalio.CommonLibrary.MVCModel.MetaModelExtention.DevExtremeUiWidgets.FileManager;
-    using Fenlalio.CommonLibrary.MVCModel.MetaModelExtention.DevExtremeUiWidgets.Chart;
-    using Fenlalio.CommonLibrary.MVCModel.MetaModelExtention.SpecialMvc;
-    using Fenlalio.ReferenceData.Services.Contracts.Enum;
     using Fenlalio.CommonLibrary.Common.Helpers;
-    using Fenlalio.ReferenceData.Services.Contracts.Data;
     using AlneDex.ContractsManagement.Entities;
-    using AlneDex.ContractsManagement.Entities.DataCollections;
-    using AlneDex.Services.Marketplace.Contracts.DataCollections;
-    using AlneDex.Services.Marketplace.Contracts.Data;
-    using Fenlalio.CommonLibrary.Services.Contracts.Data;
-    using AlneDex.Mvc.BusinessItemManagement;
     public abstract partial class StandaloneSalesContractEditControllerGenerated :
-        AlneDex.ContractsManagement.Mvc.Tendering.Controllers.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.StandaloneSalesContractEditModel>
+        AlneDex.ContractsManagement.Mvc.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.StandaloneSalesContractEditModel>
     {
         #region Controls
 

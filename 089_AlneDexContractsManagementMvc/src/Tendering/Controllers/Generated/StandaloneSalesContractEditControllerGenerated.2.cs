@@ -2,25 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Client;
-using Fenlalio.CommonLibrary.Client.UI;
-using AlneDex.ContractsManagement.Services.Contracts.ProfileInfos;
-using AlneDex.ContractsManagement.Services.Contracts.SalesContracts;
-using AlneDex.ContractsManagement.Services.Contracts.SalesContracts.Queries;
-using Fenlalio.CommonLibrary.MvcLib.ModelBindingContext;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filtering.Queries;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.ReferenceData.Entities;
-using Fenlalio.CommonLibrary.Entities.Extensions;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panels;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

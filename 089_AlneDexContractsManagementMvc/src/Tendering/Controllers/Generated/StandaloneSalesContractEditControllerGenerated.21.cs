@@ -9,34 +9,18 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataContainers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.UrlElements;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Utils;
-using Fenlalio.CommonLibrary.Utils.ValidationAttributes;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.ContractsManagement.Entities;
 using AlneDex.ContractsManagement.Entities.Helpers;
-using AlneDex.ContractsManagement.Entities.MessageDataEntity;
-using AlneDex.ContractsManagement.Entities.MessageDataEntity.Document;
-using AlneDex.ContractsManagement.Entities.Requests;
-using AlneDex.ContractsManagement.Mvc.Tendering.EventGenerators;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Entities.Marketplace.Consts;
-using AlneDex.Entities.Marketplace.MessageDataEntity;
-using AlneDex.Entities.Marketplace.Objects;
-using AlneDex.Marketplace.TenderingUtils;
 using AlneDexMarketplaceCommon = AlneDex.Entities.Marketplace.Common;
-using AlneDex.PaymentGateway.Entities.Method;
 using AlneDex.PaymentGateway.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Requests;
 using Fenlalio.CommonLibrary.MetaModels.Elements;
-using AlneDex.Entities.Common.Attributes;
-using AlneDex.ProcurementProcedureDocuments.Services.Contracts.Generated;
 
     public abstract partial class StandaloneSalesContractEditControllerGenerated : ContractsManagementControllerBase<StandaloneSalesContractEditModel>
     {

@@ -4,7 +4,6 @@ using System.Web;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -18,7 +17,6 @@ using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
-using AlneDex.ContractsManagement.Mvc.Controllers;
 using AlneDex.Mvc.Community.Common.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 

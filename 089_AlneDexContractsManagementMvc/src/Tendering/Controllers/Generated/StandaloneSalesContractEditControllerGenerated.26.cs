@@ -6,68 +6,34 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Exceptions.Base;
 	using Fenlalio.CommonLibrary.Extensions;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcBase;
-	using Fenlalio.CommonLibrary.MvcBase.Attributes;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.Extensions;
-	using Fenlalio.CommonLibrary.MvcLib.State;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.MvcLib.Response;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.EntitiesBase;
-	using AlneDex.Entities.ContractManagement;
-	using AlneDex.Services.ContractsManagement.Contracts;
 	using Fenlalio.CommonLibrary.Entities;
-	using AlneDex.Entities.BLTemplate;
-	using AlneDex.Services.BLTemplate.Contracts;
-	using AlneDex.Entities.Details;
 	using AlneDex.Entities.Marketplace;
-	using AlneDex.Entities.ProcurementProcedureProfile;
-	using AlneDex.Services.ProcurementProcedureProfile.Contracts;
-	using AlneDex.Entities.ProcurementProcedureDocuments.ProcurementProcedureDocuments;
-	using AlneDex.Mvc.Marketplace.Common.Controllers;
 	using AlneDex.Mvc.Marketplace.Common.Models;
-	using AlneDex.Mvc.Marketplace.Common.Tables;
-	using AlneDex.Mvc.Marketplace.MarketResearch.Controllers;
-	using AlneDex.Mvc.Marketplace.MarketResearch.Models;
 	using AlneDex.Entities.Community;
-	using AlneDex.Entities.BLTemplate;
-	using AlneDex.Services.BLTemplate.Contracts;
 	using AlneDex.Mvc.Community.Common.Models;
-	using AlneDex.Entities.Versatile;
 	using Fenlalio.ReferenceData.Entities;
 	using Fenlalio.ReferenceData.Services.Contracts;
 	using Fenlalio.ReferenceData.Mvc;
 	using AlneDex.DataSheetManager;
-	using Fenlalio.CommonLibrary.MvcLib.Documents;
-	using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-	using Fenlalio.CommonLibrary.Collections.AttachmentCollection;
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using AlneDex.Services.ContractsManagement.Contracts;
-	using Fenlalio.CommonLibrary.Mvc;
 	using AlneDex.CommonBusiness.Services.Contracts;
 	using AlneDex.Entities.Community;
 	using AlneDex.Services.Community.Contracts;
-	using AlneDex.Mvc.Marketplace.MarketResearch.Controllers;
-	using AlneDex.Mvc.Marketplace.MarketResearch.Models;
-	using AlneDex.Services.BLTemplate.Contracts;
 	using Fenlalio.ReferenceData.Services.Contracts;
-	using AlneDex.Entities.ProcurementProcedureProfile;
 	using AlneDex.ContractsManagement.Entities;
-	using AlneDex.Entities.Details;
-	using AlneDex.Entities.Versatile;
-	using AlneDex.Entities.BLTemplate;
-	using AlneDex.Entities.ProcurementProcedureDocuments.ProcurementProcedureDocuments;
-	using AlneDex.Entities.Accounting;
 	using AlneDex.Services.Community.Contracts;
 
-	public abstract partial class StandaloneSalesContractEditControllerGenerated : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.StandaloneSalesContractEditModel>
+	public abstract partial class StandaloneSalesContractEditControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.StandaloneSalesContractEditModel>
 	{
 	
     	#region Methods

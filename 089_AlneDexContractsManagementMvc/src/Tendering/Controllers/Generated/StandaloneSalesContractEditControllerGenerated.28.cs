@@ -4,30 +4,14 @@
  using Fenlalio.CommonLibrary.Collections;
  using Fenlalio.CommonLibrary.EntitiesBase;
  using Fenlalio.CommonLibrary.Helpers;
- using Fenlalio.CommonLibrary.JQuery;
  using Fenlalio.CommonLibrary.MvcLib.Controllers;
- using Fenlalio.CommonLibrary.MvcLib.Common;
- using Fenlalio.CommonLibrary.Security.User;
- using Fenlalio.CommonLibrary.ServiceApi;
 
  using Fenlalio.CommonLibrary.MvcLib.Expressions;
- using Fenlalio.CommonLibrary.MvcLib.Annotations;
- using Fenlalio.CommonLibrary.MvcLib.CustomValidators;
- using Fenlalio.CommonLibrary.MvcLib.Extensions;
- using Fenlalio.CommonLibrary.MvcLib.FilterModels;
  using Fenlalio.CommonLibrary.MvcLib.Helpers;
  using Fenlalio.CommonLibrary.MvcLib.TreeModel;
  using Fenlalio.CommonLibrary.MvcLib.ViewElements;
- using Fenlalio.CommonLibrary.MvcLib.ViewElements.ContextActions;
- using Fenlalio.CommonLibrary.MvcLib.ViewElements.ContextMenu;
  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
- using Fenlalio.CommonLibrary.MvcLib.ViewElements.Navigation;
- using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rules;
  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
- using Fenlalio.CommonLibrary.MvcLib.Download;
- using Fenlalio.CommonLibrary.Services.EncryptService;
- using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
- using Fenlalio.CommonLibrary.Common.Files;
 
  using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 

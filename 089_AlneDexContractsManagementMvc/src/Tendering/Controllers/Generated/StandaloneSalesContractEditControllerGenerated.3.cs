@@ -4,22 +4,14 @@ using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ObjectValueReferences;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-using AlneDex.BLTemplate.Mvc.Models;
-using Fenlalio.CommonLibrary.MvcLib.Security;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.Collections.Generic;
-using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Custom;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using AlneDex.BusinessItemLibrary.MVC.ViewElements;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

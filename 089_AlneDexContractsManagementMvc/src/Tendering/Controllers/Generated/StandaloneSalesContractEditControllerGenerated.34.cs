@@ -10,27 +10,14 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DataTransferObjects;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.FileAccessModule;
-using Fenlalio.CommonLibrary.MvcLib.FileAccessModule.DataTransferObjects;
-using Fenlalio.CommonLibrary.MvcLib.FileAccessModule.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.MVCModelValidation;
-using Fenlalio.CommonLibrary.MvcLib.ProcedureContextModule;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.DataTransferObjects;
-using Fenlalio.CommonLibrary.Services.Contracts.DataTransferObjects.FilterModel;
-using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
-using Fenlalio.CommonLibrary.Services.Contracts.Interaction;
-using Fenlalio.ReferenceData.Mvc.Models;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.DataTransferObjects;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

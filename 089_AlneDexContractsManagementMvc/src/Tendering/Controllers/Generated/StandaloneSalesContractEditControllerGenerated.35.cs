@@ -2,45 +2,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     using System.Collections.Generic;
     using AlneDex.Mvc.Marketplace.Crm.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.Constants.Roles;
-    using Fenlalio.CommonLibrary.Common.Exceptions;
-    using Fenlalio.CommonLibrary.Common.Filters;
-    using Fenlalio.CommonLibrary.Common.Interfaces;
-    using Fenlalio.CommonLibrary.Common.Models;
-    using AlneDex.ContractsManagement.Services.Contracts.Contracts;
-    using AlneDex.ContractsManagement.Services.Contracts.Models;
-    using AlneDex.Mvc.Community.Community.Models;
     using AlneDex.Mvc.Marketplace.Crm.Models;
-    using AlneDex.Mvc.Marketplace.Editor.Models;
-    using AlneDex.Mvc.Marketplace.General.Models;
-    using AlneDex.Mvc.Marketplace.Sourcing.Models;
-    using AlneDex.Mvc.ProcurementProcedures.Models.Evaluation;
-    using AlneDex.Mvc.ProcurementProcedures.Models;
-    using AlneDex.Mvc.ProfessionalGroups.Models;
-    using AlneDex.Mvc.ReferenceData.Models;
-    using AlneDex.Mvc.Setup;
-    using AlneDex.Mvc.Setup.Core.Models;
-    using AlneDex.Mvc.Setup.Models;
-    using AlneDex.Mvc.Supplier.Models;
-    using AlneDex.Mvc.Users.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Nodes.EnumerationBased;
-    using Fenlalio.CommonLibrary.MvcLib.UpdateModel.Merger;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.BusinessItemModel;
-    using Fenlalio.CommonLibrary.Entities.MetaModels.Search.Enums;
-    using Fenlalio.CommonLibrary.Caching.Attributes;
-    using Fenlalio.CommonLibrary.ValueObject.Container;
-    using Fenlalio.CommonLibrary.UserInterface.Enums.Menu;
-    using Fenlalio.CommonLibrary.Common.Utils;
-    using AlneDex.CommonBusiness.Constants;
-    using AlneDex.ContractsManagement.Constants;
     
     
     public abstract partial class StandaloneSalesContractEditControllerGenerated : ContractsManagementControllerBase<StandaloneSalesContractEditModel>

@@ -8,37 +8,22 @@ using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Communication;
-using Fenlalio.CommonLibrary.MvcLib.ContextHandlers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.JavaScript.EventHandling;
-using Fenlalio.CommonLibrary.MvcLib.Misc;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModelDecorator;
-using Fenlalio.CommonLibrary.MvcLib.TreeModelDecorator.PartialValueDecorator;
-using Fenlalio.CommonLibrary.MvcLib.TreeModelDecorator.PartialValueDecorator.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewContextHandlers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewContextRenderer;
 using System.Linq.Expressions;
 using System.Web.UI.WebControls;
 using AlneDex.ContractsManagement.Entities;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.ContractsManagement.Services.Contracts.ProductManagement;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-using AlneDex.ReferenceData.Mvc.Client.Translations.Tendering;
-using AlneDex.ReferenceData.Mvc.Client.Translations.Workflow;
 using Fenlalio.CommonLibrary.Exceptions;
-using AlneDex.Mvc.Marketplace.ReferenceData;
 using AlneDex.Mvc.Marketplace.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Entities;
-using Fenlalio.CommonLibrary.MvcLib.TreeModelDecorator.ColumnDecorator.Contracts;
 
 // ReSharper disable once CheckNamespace
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

@@ -1,21 +1,16 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-    using Fenlalio.CommonLibrary.MvcLib.Translations;
     
     
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
-    using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated.TreeModel;
     using AlneDex.Mvc.Marketplace.Crm.Models;
-    using AlneDex.Mvc.Marketplace.Crm.Models.TreeModel;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.Generated.TreeModel;
     using AlneDex.Services.Marketplace.Contracts.Crm;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using System;
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.MvcLib.ContentProviders;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;

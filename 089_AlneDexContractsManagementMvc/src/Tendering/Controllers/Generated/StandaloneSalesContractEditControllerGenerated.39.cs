@@ -1,20 +1,14 @@
 using System;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Actions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.EntitiesBase.MetaModels.UniqueIdentifiers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using DataItemCreatorAliases = AlneDex.ContractsManagement.Mvc.Tendering.Models.Creators.Generated;
-using DataItemModelAliases = AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
-using NameSpaceModelAliases = AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Tendering.Models.Creators;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 
 namespace  AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated 

@@ -6,29 +6,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	using System.Collections.Generic;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.MvcLib.Breadcrumbs;
-	using Fenlalio.CommonLibrary.MvcLib.Context;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.DataTable;
-	using Fenlalio.CommonLibrary.MvcLib.ElementValidation;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
-	using Fenlalio.CommonLibrary.MvcLib.Input;
-	using Fenlalio.CommonLibrary.MvcLib.Input.Events;
-	using Fenlalio.CommonLibrary.MvcLib.Options.Models;
-	using Fenlalio.CommonLibrary.MvcLib.Session;
-	using Fenlalio.CommonLibrary.MvcLib.Tasks;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.TreeModel.Templates;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Popups;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabs;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.TreeView;
-	using Fenlalio.CommonLibrary.MvcLib.ViewResults;
-	using Fenlalio.CommonLibrary.MvcLib.Wrappers;
 
 	public abstract partial class StandaloneSalesContractEditControllerGenerated : ContractsManagementControllerBase<StandaloneSalesContractEditModel>
 	{

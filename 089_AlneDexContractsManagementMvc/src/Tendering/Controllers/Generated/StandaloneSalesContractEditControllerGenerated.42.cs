@@ -7,32 +7,17 @@ using System.Linq;
 using System.Web.UI.HtmlControls;
 using System.Collections.Generic;
 
-using Fenlalio.CommonLibrary.Auth;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Web.UI;
-using Fenlalio.CommonLibrary.MvcLib.FileStore;
-using Fenlalio.CommonLibrary.MvcLib.Converters;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Generated;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Auxiliaries;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
-using Csla;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Models.Table;
-using Fenlalio.CommonLibrary.MvcLib.Data.MetaData;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Translations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ReportElements;
-using Fenlalio.CommonLibrary.MvcLib.WebExceptions;
-using Fenlalio.CommonLibrary.MvcLib.ReportElements.Formats;
-using Fenlalio.CommonLibrary.MvcLib.ReportElements.Columns;
-using Fenlalio.CommonLibrary.Services.Proxies.CommonService;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -13,7 +13,6 @@ using System.Collections.Generic;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Routing;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -22,11 +21,10 @@ using Fenlalio.CommonLibrary.Helpers;
 using System.Web.UI.WebControls;
 using Newtonsoft.Json.Linq;
 using UnitDataType = System.Web.UI.WebControls.Unit;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Contexts;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-    public abstract partial class StandaloneSalesContractEditControllerGenerated : ContractsManagement.Mvc.Controllers.ContractsManagementControllerBase<StandaloneSalesContractEditModel>
+    public abstract partial class StandaloneSalesContractEditControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementControllerBase<StandaloneSalesContractEditModel>
 
     {
         #region ViewElement declarations

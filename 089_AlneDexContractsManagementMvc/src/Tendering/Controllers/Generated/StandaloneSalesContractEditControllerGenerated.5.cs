@@ -8,19 +8,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Exceptions.DataExceptions;
-using Fenlalio.CommonLibrary.ExceptionHandling;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.ViewComponents;
-using Fenlalio.CommonLibrary.Services.Contracts.DataTypes;
-using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Constants;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
-using AlneDex.ContractsManagement.Mvc.Tendering.ViewModels;
 using AlneDex.ContractsManagement.Mvc.Tendering;
 #region Dependency Injection
-using Fenlalio.CommonLibrary.Common.Injection;
 using Fenlalio.Translator.Services.Contracts; 
 using System.ComponentModel.DataAnnotations;
 using AlneDex.ContractsManagement.Services.Contracts;
@@ -29,14 +21,9 @@ using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.DataSheetManager;
-using AlneDex.ContractsManagement.Services.DataContracts;
-using AlneDex.BLTemplate.Mvc.Models;
 using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.DataSheetManager.FDS.Models;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.ContractsManagement.Services.Update;
-using AlneDex.ProcurementProcedureProfile.Communication.Mvc;
 #endregion //Dependency Injection
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -1,22 +1,12 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Components;
-using Fenlalio.CommonLibrary.MvcLib.Components.Buttons;
-using Fenlalio.CommonLibrary.MvcLib.Components.Forms;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Messages;
-using Fenlalio.CommonLibrary.MvcLib.MVCEngines;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Messages;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Messages.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.Widgets.ClientTabLib;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.Common;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
@@ -29,15 +19,8 @@ using Newtonsoft.Json;
 
 
 using AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.BLTemplate.Mvc.Tendering.MessageHandler;
-using AlneDex.Mvc.CommonBusiness;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Utils;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Widgets;
-using AlneDex.DataSheetManager.Shared.Mvc.Models.Generated;
-using Fenlalio.CommonLibrary.MVC;
-using Fenlalio.CommonLibrary.MvcLib.Managers;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Community.Contracts;
 

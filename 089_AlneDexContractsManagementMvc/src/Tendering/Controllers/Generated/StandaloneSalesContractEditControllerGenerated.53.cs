@@ -7,48 +7,26 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.ControllerTrees;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;	
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.Controllers.Filters;
-	using Fenlalio.CommonLibrary.MvcLib.Environment;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Services;
-	using Fenlalio.CommonLibrary.MvcLib.Session;
-	using Fenlalio.CommonLibrary.Contracts;
 	using Fenlalio.CommonLibrary.Exceptions;
 	using Helpers;
 	using System.Web;
-	using Session;
 	using System.Web.Mvc;
-	using Resources;
 	using ReferenceData.Mvc.Client;
-	using Fenlalio.CommonLibrary.DocumentsManager.Contracts;
 	using AlneDex.Entities.Community;
 	using AlneDex.Entities.Marketplace;
 	using AlneDex.Services.Marketplace.Contracts.Tendering;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
 	using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-	using AlneDex.Mvc.Community.Navigation.PlaceHolders;
-	using AlneDex.Mvc.Marketplace.Navigation.MarketplaceControllers.Generated;
-	using AlneDex.Mvc.Marketplace.Navigation.PlaceHolders;
 	using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-	using AlneDex.ContractsManagement.Mvc.Contracts.Tendering.Models;
-	using AlneDex.ContractsManagement.Mvc.Tendering.ViewModels;
-	using AlneDex.Services.Marketplace.Contracts.Tendering.MessageContracts;
-	using AlneDex.Services.Marketplace.Contracts.Common.EntityData;
-	using AlneDex.Services.Marketplace.Contracts.Common.MessageContracts;
-	using AlneDex.Mvc.Marketplace.ViewModels;
-	using AlneDex.CommonBusiness.Mvc.Models;
 	using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
-	using AlneDex.ContractsManagement.Mvc.Controllers.Tendering;
 	using AlneDex.ContractsManagement.Mvc;
 	using AlneDex.Services.Marketplace.Contracts.Common;
-	using AlneDex.Services.Common.MessageContracts;
 	
 	public abstract partial class StandaloneSalesContractEditControllerGenerated : ContractsManagementControllerBase<StandaloneSalesContractEditModel>
 	{

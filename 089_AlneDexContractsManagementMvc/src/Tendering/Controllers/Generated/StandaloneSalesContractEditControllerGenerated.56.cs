@@ -1,33 +1,18 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
-    using AlneDex.ContractsManagement.Mvc.Common;
-    using AlneDex.ContractsManagement.Mvc.Extensions;
     using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using AlneDex.ContractsManagement.Services.Contracts.Tendering;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.MetaModel;
     using AlneDex.Services.Marketplace.Contracts;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using System;
     using System.Web;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.Common.DataContracts.Response;
     using Fenlalio.CommonLibrary.MvcBase;
-    using Fenlalio.CommonLibrary.MvcBase.ControllerContexts.Standalone;
-    using Fenlalio.CommonLibrary.MvcBase.Context;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.ControllerContexts;
-    using Fenlalio.CommonLibrary.MvcLib.ControllerContexts.Standalone;
-    using Fenlalio.CommonLibrary.MvcLib.CrossComponentFunctions;
-    using Fenlalio.CommonLibrary.MvcLib.Elements.Actions;
-    using Fenlalio.CommonLibrary.MvcLib.Elements.Containers;
-    using Fenlalio.CommonLibrary.MvcLib.Elements.Screen;
-    using Fenlalio.CommonLibrary.MvcLib.FormComponentHelpers;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Standalone;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.Utility.Common.Ajax;
     
     
     public abstract partial class StandaloneSalesContractEditControllerGenerated : ContractsManagementControllerBase<StandaloneSalesContractEditModel> {

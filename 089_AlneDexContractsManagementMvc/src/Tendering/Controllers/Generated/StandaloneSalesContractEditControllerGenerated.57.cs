@@ -1,22 +1,13 @@
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.ActionResponse;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using AlneDex.BusinessItemLibrary.MVC.Helpers;
-using AlneDex.BusinessItemLibrary.MVC.Models;
-using AlneDex.BusinessItemLibrary.MVC.Models.Generated;
-using AlneDex.CommonBusiness.Mvc.Models;
-using AlneDex.CommonBusiness.Mvc.Models.Generated;
 using AlneDex.ContractsManagement.Mvc;
-using AlneDex.ContractsManagement.Mvc.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.DataSheetManager;
-using AlneDex.Mvc.Community.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 

@@ -6,39 +6,25 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	using Newtonsoft.Json;	
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Collections;		
-	using Fenlalio.CommonLibrary.DataSerializer.CSV;
-	using Fenlalio.CommonLibrary.DataSerializer.Json;
-	using Fenlalio.CommonLibrary.DataSerializer.Xml;
 	using Fenlalio.CommonLibrary.MvcBase;
-	using Fenlalio.CommonLibrary.MVCExtensions;
-	using Fenlalio.CommonLibrary.MvcLib.ErrorHandling;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
-	using Fenlalio.CommonLibrary.MvcLib.ModelValidation;
-	using Fenlalio.CommonLibrary.MvcLib.ModelValidation.Attributes;
-	using Fenlalio.CommonLibrary.MvcLib.ModelValidation.Validators;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 
 	using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-	using Vortal.Translator.Services.Contracts.Requests;
-	using Vortal.Translator.Services.Contracts.Responses;
 	using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using AlneDex.ContractsManagement.Services.Contracts.Tendering.Requests;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-	using AlneDex.Services.Marketplace.Contracts.Requests;
-	using AlneDex.ContractsManagement.Services.Contracts.Tendering.Response;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
-	using AlneDex.ContractsManagement.Models.Tendering;
 
 	/// <summary>
 	/// The controller code provided in this section will contain the methods to initialize the elements.
 	/// Elements can be modified on the method initializing them
 	/// </summary>
-	public abstract partial class StandaloneSalesContractEditControllerGenerated : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.StandaloneSalesContractEditModel>
+	public abstract partial class StandaloneSalesContractEditControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.StandaloneSalesContractEditModel>
 	{		
 		#region Views and view elements
 		#endregion

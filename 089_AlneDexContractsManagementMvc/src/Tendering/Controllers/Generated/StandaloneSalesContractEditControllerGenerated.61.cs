@@ -1,14 +1,11 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     using Newtonsoft.Json;
-    using AlneDex.BLTemplate.Mvc.Models;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using AlneDex.Mvc.Community.Common.Models;
     using AlneDex.Mvc.Community.Common.Models.Generated;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Services.Community.Contracts.FaultExceptions;
-    using AlneDex.Services.Marketplace.Contracts.FaultExceptions;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using System;
     using System.Web;
@@ -17,7 +14,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.CollectionNodes;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

@@ -1,33 +1,18 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-    using Fenlalio.CommonLibrary.Mvc.ViewElements.Elements;
     using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
-    using Fenlalio.ReferenceData.Mvc.Models;
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.Mvc.Controllers;
-    using Fenlalio.CommonLibrary.Mvc;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModels;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Utils;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.MvcLib.IoC;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Commands;
-    using Fenlalio.CommonLibrary.MvcLib.EntityMetaModel.Constraints;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Reflection;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Scripts;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Views;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Extensions.String;
-    using Fenlalio.CommonLibrary.DocumentsManager.Models;
-    using Fenlalio.CommonLibrary.DocumentsManager.Controllers;
     using Fenlalio.CommonLibrary.Extensions;
     using Fenlalio.CommonLibrary.Helpers;
 

@@ -3,17 +3,12 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Utils;
-using Fenlalio.CommonLibrary.Common.Constants;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.Services.Contracts.Parameters;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.ContractsManagement.Entities;
 using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Services.Contracts.Constants;
-using AlneDex.ContractsManagement.Services.Contracts.Enumerations;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

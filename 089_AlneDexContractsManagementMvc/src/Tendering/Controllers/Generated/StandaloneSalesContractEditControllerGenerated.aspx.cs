@@ -7,35 +7,24 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Data;
-using Fenlalio.CommonLibrary.Common.EventArguments;
 
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
 
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcLib.Actions;
-using Fenlalio.CommonLibrary.MvcLib.Actions.Utils;
-using Fenlalio.CommonLibrary.MvcLib.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controls;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ClientActions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
-using Fenlalio.CommonLibrary.WeblibControlsAdapter;
 
 using AlneDex.Entities.Marketplace;
 
 
 using AlneDex.ContractsManagement.Mvc.Tendering;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Tendering.Models.Actions;
-using AlneDex.ContractsManagement.Mvc.Tendering.Models.Actions.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
-using AlneDex.Contract;
 using AlneDex.ContractsManagement.Entities;
 
 
