@@ -187,9 +187,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated{
 		/// <summary>
 		/// Null means no document type was sent. It is not a default enum member.
 		/// </summary>
-		private System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.PlaceDocTypeDataContract> _onEnvelopeChangeMainDocumentType;
+		private System.Nullable<AlneDex.Services.Community.Contracts.Tendering.PlaceDocTypeDataContract> _onEnvelopeChangeMainDocumentType;
 		
-		public System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.PlaceDocTypeDataContract> OnEnvelopeChangeMainDocumentType
+		public System.Nullable<AlneDex.Services.Community.Contracts.Tendering.PlaceDocTypeDataContract> OnEnvelopeChangeMainDocumentType
 		{
 			get
 			{
