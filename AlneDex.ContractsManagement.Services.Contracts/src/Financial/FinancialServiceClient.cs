@@ -307,5 +307,77 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Financial
                 Channel.AfterRequest("InitFinancialDocumentSupplierManagementModel", request);
             }
         }
+
+        public FinancialDocumentConfirmResponseMessage FinancialDocumentConfirm(FinancialDocumentConfirmRequestMessage request)
+        {
+            Channel.BeforeRequest("FinancialDocumentConfirm", request);
+            try
+            {
+                return Channel.Service.FinancialDocumentConfirm(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("FinancialDocumentConfirm", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("FinancialDocumentConfirm", request);
+            }
+        }
+
+        public FinancialDocumentRejectResponseMessage FinancialDocumentReject(FinancialDocumentRejectRequestMessage request)
+        {
+            Channel.BeforeRequest("FinancialDocumentReject", request);
+            try
+            {
+                return Channel.Service.FinancialDocumentReject(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("FinancialDocumentReject", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("FinancialDocumentReject", request);
+            }
+        }
+
+        public FinancialDocumentCancelResponseMessage FinancialDocumentCancel(FinancialDocumentCancelRequestMessage request)
+        {
+            Channel.BeforeRequest("FinancialDocumentCancel", request);
+            try
+            {
+                return Channel.Service.FinancialDocumentCancel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("FinancialDocumentCancel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("FinancialDocumentCancel", request);
+            }
+        }
+
+        public FinancialDocumentBulkRequestAdvancementResponseMessage FinancialDocumentBulkRequestAdvancement(FinancialDocumentBulkRequestAdvancementRequestMessage request)
+        {
+            Channel.BeforeRequest("FinancialDocumentBulkRequestAdvancement", request);
+            try
+            {
+                return Channel.Service.FinancialDocumentBulkRequestAdvancement(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("FinancialDocumentBulkRequestAdvancement", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("FinancialDocumentBulkRequestAdvancement", request);
+            }
+        }
     }
 }

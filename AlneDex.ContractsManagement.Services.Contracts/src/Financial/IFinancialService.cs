@@ -74,5 +74,21 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Financial
         /// <summary>The initial model of the supplier's financial document management screen.</summary>
         [OperationContract]
         InitFinancialDocumentSupplierManagementModelResponseMessage InitFinancialDocumentSupplierManagementModel(InitFinancialDocumentSupplierManagementModelRequestMessage request);
+
+        /// <summary>Confirms the financial documents of the given ids (the buyer confirms advanced documents); the answer counts those finalized.</summary>
+        [OperationContract]
+        FinancialDocumentConfirmResponseMessage FinancialDocumentConfirm(FinancialDocumentConfirmRequestMessage request);
+
+        /// <summary>Rejects the financial documents of the given ids.</summary>
+        [OperationContract]
+        FinancialDocumentRejectResponseMessage FinancialDocumentReject(FinancialDocumentRejectRequestMessage request);
+
+        /// <summary>Cancels the financial documents of the given ids.</summary>
+        [OperationContract]
+        FinancialDocumentCancelResponseMessage FinancialDocumentCancel(FinancialDocumentCancelRequestMessage request);
+
+        /// <summary>Requests the advancement of the financial documents of the given ids (the service forwards it to the marketplace's tendering service).</summary>
+        [OperationContract]
+        FinancialDocumentBulkRequestAdvancementResponseMessage FinancialDocumentBulkRequestAdvancement(FinancialDocumentBulkRequestAdvancementRequestMessage request);
     }
 }

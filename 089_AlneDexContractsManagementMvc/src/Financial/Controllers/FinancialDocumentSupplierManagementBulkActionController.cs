@@ -78,7 +78,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers
 
             // The state is resolved from the supplier's side, so the name shown is the one for the
             // supplier role.
-            return (AlneDex.Mvc.Marketplace.Guaranting.Models.FinancialDocumentStateHelper.GetFinancialDocumentStateByCompanyRole(financialDocumentState, financialDocumentStateByFinancialEntity, AlneDex.Mvc.Marketplace.Guaranting.Models.FinancialDocumentStateHelper.CompanyGuarantingRole.Supplier)).Value;
+            return (AlneDex.Mvc.Marketplace.Tendering.Models.FinancialDocumentStateHelper.GetFinancialDocumentStateByCompanyRole(financialDocumentState, financialDocumentStateByFinancialEntity, AlneDex.Mvc.Marketplace.Tendering.Models.FinancialDocumentStateHelper.CompanyGuarantingRole.Supplier)).Value;
         }
     }
 }

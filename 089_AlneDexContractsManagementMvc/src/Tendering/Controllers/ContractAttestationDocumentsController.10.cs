@@ -1,36 +1,19 @@
 using System.Web.Mvc;
 using System.Web.UI;
 
-using AlneDex.BusinessItemLibrary.MVC.Controllers;
-using AlneDex.BusinessItemLibrary.MVC.Generated.DataSourceGenerated;
-using AlneDex.BusinessItemLibrary.MVC.Generated.FilterComponentGenerated;
-using AlneDex.Bootstrap.MVC.Controls.ContainerElements;
-using AlneDex.DataSheet.Mvc;
 
-using AlneDex.KeyConstants.ProcurementProcedureProfile;
-using Fenlalio.CommonLibrary.Language;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Tender;
-using AlneDex.BLTemplate.Mvc.BLTemplate.BLCommand;
 
-using AlneDex.BLTemplate.Mvc.BLTemplate;
 
 using AlneDex.ContractsManagement.Entities;
 using AlneDex.BLTemplate.Entities;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.ProcurementProcedureProfile.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.CommonLibrary.MetaModels.Common;
-using Fenlalio.CommonLibrary.MetaModels.BusinessItemConfiguration;
-using Fenlalio.CommonLibrary.MetaModels.FormConfiguration;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Common;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.BusinessItemLibrary.MVC;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Common;
-using AlneDex.DataSheet;
 using AlneDex.DataSheetManager;
 using Newtonsoft.Json;
 using Fenlalio.Translator.Services.Contracts;

@@ -1,14 +1,9 @@
 using AlneDex.ContractsManagement.Entities;
-using AlneDex.ContractsManagement.Mvc.Core;
-using AlneDex.ContractsManagement.Mvc.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Utils;
 using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
-using AlneDex.Mvc.Marketplace.Catalogue.Exceptions;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Ticket.Models;
 using AlneDex.Services.Marketplace.Contracts;
 using System.Collections.Generic;
 using System.Linq;
@@ -16,10 +11,7 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Vis;
-using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

@@ -6,21 +6,14 @@ using System.Web.Mvc;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ServiceTasks;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-using AlneDex.ContractsManagement.Mvc.Tendering.Port;
-using Fenlalio.CommonLibrary.MvcLib.EventManager;
 
 
 
-using Fenlalio.CommonLibrary.MvcLib.EventManager.EventDefinition;
-using Fenlalio.CommonLibrary.Core.Utils;
-using Fenlalio.CommonLibrary.Core.Utils.BaseEvents;
-using Fenlalio.CommonLibrary.MvcLib.Plugin;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

@@ -4,7 +4,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     using System.Linq;
     using System.Web.Mvc;
     using AlneDex.BLTemplate.Mvc.Helpers;
-    using Fenlalio.CommonLibrary.Common.Controllers;
 
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.Messages;
@@ -13,14 +12,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
-    using AlneDex.ContractsManagement.Mvc.Tendering.Controls.Generated;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
     using AlneDex.ContractsManagement.Services.Contracts;
     using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
-    using AlneDex.Services.Marketplace.Contracts.Tendering.ExternalIntegration;
     using AlneDex.ContractsManagement.Services.Contracts.Tendering;
     using Entities;
     using TenderingMessages = AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages;

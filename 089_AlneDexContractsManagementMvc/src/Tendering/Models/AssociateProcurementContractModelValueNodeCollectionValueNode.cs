@@ -6,8 +6,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models {
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.AOP;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MetaModels.OData;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
@@ -16,7 +14,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models {
     using Fenlalio.ReferenceData.Services.Contracts;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
-    using AlneDex.ContractsManagement.Mvc.Tendering.Views.AssociateProcurementContract;
     /// <summary>
     /// Editable subclass of the link-contract collection value node, with no behaviour of its own.
     /// </summary>

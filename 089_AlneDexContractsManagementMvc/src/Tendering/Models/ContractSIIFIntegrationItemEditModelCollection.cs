@@ -1,6 +1,5 @@
 using System;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.Reflection.expressions;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Models

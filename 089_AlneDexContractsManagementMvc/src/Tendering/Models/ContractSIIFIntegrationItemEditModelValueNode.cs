@@ -2,12 +2,9 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.Services.Community.Contracts.Entities;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities;
 using System;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Reflection.expressions;
 using System.Web;
 using System.Web.Mvc;
 

@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using System.Linq.Expressions;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
-using Fenlalio.CommonLibrary.Reflection.expressions;
 
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Models

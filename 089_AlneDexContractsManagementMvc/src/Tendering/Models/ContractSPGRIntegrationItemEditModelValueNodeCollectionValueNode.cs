@@ -1,5 +1,4 @@
 using System;
-using Fenlalio.CommonLibrary.Reflection.expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Linq.Expressions;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;

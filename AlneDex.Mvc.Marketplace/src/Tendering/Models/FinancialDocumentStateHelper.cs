@@ -16,6 +16,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             Beneficiary,
             BUYER = Buyer,
             SUPPLIER = Supplier,
+            /// <summary>The contracting company (the buyer's side, as the buyer's document bulk action names it).</summary>
+            CompanyContracting = Buyer,
         }
 
         /// <summary>The name of the state the role sees; a node without a value when neither state is known.</summary>

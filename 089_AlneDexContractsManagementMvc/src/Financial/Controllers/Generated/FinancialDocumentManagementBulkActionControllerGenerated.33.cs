@@ -105,7 +105,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 		//Begin of action model update section for AdvancedSearchAjax.main.1
 	
 		//Search execution
-		PerformSearch();
+		PerformSearch(false);
 	
 	
 		//End of action model update section for AdvancedSearchAjax.main.1
@@ -232,9 +232,9 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 		
 		{
 		var entityValue = this.Model.CurrentPagingStyle;
-		if (entityValue is Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.IntegerValueNode)
+		if (entityValue is Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int32ValueNode)
 		{
-		((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.IntegerValueNode)entityValue).Value = targetValue;
+		((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int32ValueNode)entityValue).Value = targetValue;
 		}
 		else
 		{
@@ -287,9 +287,9 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 		}
 		{
 		var entityValue = this.Model.SearchCriteria.Value.OrderParam;
-		if (entityValue is Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.EnumValueNode<AlneDex.Services.Marketplace.Contracts.Tendering.FinancialDocumentSearchOrderParamDataContract>)
+		if (entityValue is Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.EnumValueNodeBase<AlneDex.Services.Marketplace.Contracts.Tendering.FinancialDocumentSearchOrderParamDataContract>)
 		{
-		((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.EnumValueNode<AlneDex.Services.Marketplace.Contracts.Tendering.FinancialDocumentSearchOrderParamDataContract>)entityValue).Value = targetValue;
+		((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.EnumValueNodeBase<AlneDex.Services.Marketplace.Contracts.Tendering.FinancialDocumentSearchOrderParamDataContract>)entityValue).Value = targetValue;
 		}
 		else
 		{
@@ -332,7 +332,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 		//Begin of action model update section for ResetSearchAjax.main.1
 	
 		//Search execution
-		PerformSearch();
+		PerformSearch(false);
 	
 	
 		//End of action model update section for ResetSearchAjax.main.1
@@ -596,9 +596,9 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			
 			{
 			var entityValue = this.Model.SearchCriteria.Value.OrderParam;
-			if (entityValue is Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.EnumValueNode<AlneDex.Services.Marketplace.Contracts.Tendering.FinancialDocumentSearchOrderParamDataContract>)
+			if (entityValue is Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.EnumValueNodeBase<AlneDex.Services.Marketplace.Contracts.Tendering.FinancialDocumentSearchOrderParamDataContract>)
 			{
-			((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.EnumValueNode<AlneDex.Services.Marketplace.Contracts.Tendering.FinancialDocumentSearchOrderParamDataContract>)entityValue).Value = targetValue;
+			((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.EnumValueNodeBase<AlneDex.Services.Marketplace.Contracts.Tendering.FinancialDocumentSearchOrderParamDataContract>)entityValue).Value = targetValue;
 			}
 			else
 			{
@@ -616,7 +616,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 	
 		//Search execution
 	
-		PerformSearch();
+		PerformSearch(false);
 	
 		//Fields Process
 		this.InitializeFieldsPartial();

@@ -214,7 +214,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 selectedIds.Add(Model.FinancialDocumentsSelected.Value[i].Value.Value);
                 // Removes the first result whose value equals the selected id; if none matches,
                 // FirstOrDefault passes null to RemoveChildNode.
-                remainingResults.RemoveChildNode(remainingResults.FirstOrDefault(r => ((FinancialDocumentSearchQueryResultSetModelValueNode)r).Value == Model.FinancialDocumentsSelected.Value[i].Value));
+                remainingResults.RemoveChildNode(remainingResults.FirstOrDefault(r => ((FinancialDocumentSearchQueryResultSetModelValueNode)r).Value.Id.Value == Model.FinancialDocumentsSelected.Value[i].Value));
             }
         }
         #endregion actions

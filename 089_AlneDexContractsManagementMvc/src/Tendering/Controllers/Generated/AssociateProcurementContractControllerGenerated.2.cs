@@ -1,15 +1,10 @@
 using System.Collections.Generic;
 using System.Linq;
 using Newtonsoft.Json;
-using AlneDex.ContractsManagement.Entities.Contracts;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Contracts.GenericEntities;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Actions;
-using Fenlalio.CommonLibrary.MvcLib.ControllerParents;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.MVCParameters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;

@@ -4,13 +4,10 @@ using System.Web.UI.WebControls;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Header;
-using Fenlalio.CommonLibrary.EntitiesBase.Header.Attributes;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Overrides;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
@@ -21,20 +18,14 @@ using Fenlalio.CommonLibrary.MvcBase.Controllers;
 
 using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.ContractsManagement.Entities;
-using AlneDex.ContractsManagement.Entities.CommandModel;
-using AlneDex.ContractsManagement.Entities.QueryModel;
 
 using Fenlalio.Translator.Services.Contracts;
 
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Entities.Community;
-using AlneDex.Entities.Community.Search;
-using AlneDex.Entities.Community.CommandModel.Onboarding;
 
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.Search;
-using AlneDex.Entities.Marketplace.CommandModel.Onboarding;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
@@ -42,14 +33,8 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewClientSide;
-using AlneDex.ContractsManagement.Mvc.Tendering.Models.Common;
-using AlneDex.ContractsManagement.Mvc.Tendering.Models.OutputMessages;
 
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Enums;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements.Overrides;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.InputMaskRelated;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     /// <summary>

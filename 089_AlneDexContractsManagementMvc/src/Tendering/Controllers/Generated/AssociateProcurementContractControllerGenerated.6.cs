@@ -4,29 +4,18 @@ using System.Linq;
 using System.Web.Mvc;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using AlneDex.ContractsManagement.Mvc.Tendering.Models.Validators;
-using AlneDex.ContractsManagement.Mvc.Tendering.Forms;
-using Fenlalio.CommonLibrary.MvcLib.CrossCutting;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.ContractsManagement.Mvc.Tendering.Views;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-using AlneDex.ContractsManagement.Mvc.Tendering.Models.Tables;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.NodeBuilders;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using System.Text;
-using Fenlalio.CommonLibrary.MvcLib.Grouping;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.ApplicationTermination;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.Tables.Sorting;
-using Fenlalio.CommonLibrary.MvcLib.Tables.PagingDataSource;
 #endregion
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

@@ -6,36 +6,16 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.Routing;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.DefaultTemplates.UILogic;
-using Fenlalio.CommonLibrary.MvcLib.UI.TemplateApplier;
-using Fenlalio.CommonLibrary.MvcLib.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.HelpTexts;
-using Fenlalio.CommonLibrary.MvcLib.DefaultTemplates.ScreenCode;
-using Fenlalio.CommonLibrary.MvcLib.DefaultTemplates.RoleAssignment;
-using Fenlalio.CommonLibrary.MvcLib.DefaultTemplates.FieldsValidation;
-using Fenlalio.CommonLibrary.MvcLib.DefaultTemplates.MainElements;
-using Fenlalio.CommonLibrary.MvcLib.FieldsValidation;
-using Fenlalio.CommonLibrary.MvcLib.DefaultTemplates.InternalEvents;
-using Fenlalio.CommonLibrary.MvcLib.DefaultTemplates.UILogicManagement;
-using Fenlalio.CommonLibrary.MvcLib.DefaultTemplates.OperationalLogging;
-using Fenlalio.CommonLibrary.MvcLib.DefaultTemplates.CommonElements;
-using Fenlalio.CommonLibrary.MvcLib.DefaultTemplates.InputActions;
-using Fenlalio.CommonLibrary.MvcLib.Editor;
-using Fenlalio.CommonLibrary.MvcLib.DefaultTemplates.CompleteInputForm;
-using Fenlalio.CommonLibrary.MvcLib.Common;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.ContractsManagement.Mvc.Implementation.Extensions;
 using LbsData = Fenlalio.CommonLibrary.MvcLib.DefaultTemplates.UILogic.Models.LbsData;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
@@ -47,44 +27,18 @@ using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.Common;
 
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.Converters;
 
-using Fenlalio.ReferenceData.Entities.Enums;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.CommonLibrary.Services.Contracts.Security;
 
-using Fenlalio.CommonLibrary.Services.Contracts.ExpressionManagement;
-using Fenlalio.CommonLibrary.Services.Contracts.SearchOrder;
-using Fenlalio.CommonLibrary.Services.Contracts.Reflection;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Logging;
-using Fenlalio.CommonLibrary.Services.Contracts.EntityManager;
-using Fenlalio.CommonLibrary.Services.Contracts.Localization;
-using Fenlalio.CommonLibrary.Services.Contracts.Meta;
-using Fenlalio.CommonLibrary.Services.Contracts.Email;
 using AlneDex.DataSheetManager;
-using AlneDex.Services.Marketplace.Contracts.DTO;
-using Fenlalio.CommonLibrary.Services.Contracts.Abstract;
 using AlneDex.ContractsManagement.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.HTML;
-using Fenlalio.CommonLibrary.Services.Contracts.EntityRules;
-using Fenlalio.CommonLibrary.Services.Contracts.Excel;
-using Fenlalio.CommonLibrary.Services.Contracts.Session;
-using Fenlalio.CommonLibrary.Services.Contracts.DynamicExpression;
-using Fenlalio.CommonLibrary.Services.Contracts.Attachments;
-using Fenlalio.CommonLibrary.Services.Contracts.Order;
-using Fenlalio.CommonLibrary.Services.Contracts.Paging;
 
-using AlneDex.ContractsManagement.Mvc.Common.Extensions;
 
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 
-using Fenlalio.CommonLibrary.MetaModels.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.UI.TemplateApplier.LayoutPicker;
-using Fenlalio.CommonLibrary.Services.Contracts.Invoker;
 using AlneDex.Archive.Client;
 
-using Fenlalio.CommonLibrary.MvcLib.Common.ViewHelpers;
 using Fenlalio.CommonLibrary.DocumentsManager;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

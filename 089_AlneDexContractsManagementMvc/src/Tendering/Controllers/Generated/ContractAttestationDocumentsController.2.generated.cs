@@ -4,7 +4,7 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-	public abstract partial class ContractAttestationDocumentsControllerGenerated : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ContractAttestationDocumentsModel>
+	public abstract partial class ContractAttestationDocumentsControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ContractAttestationDocumentsModel>
 	{
 		
 		/// <summary>

@@ -6,52 +6,26 @@ using System.Web.Mvc;
 using System.Text;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ViewDefinition;
-using Fenlalio.CommonLibrary.MvcLib.Component.Models;
-using Fenlalio.CommonLibrary.MvcLib.Component.DocumentsManager;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.Common.MetaModel;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Exceptions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.DataUnification;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.Models;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.FetchBinding;
-using Fenlalio.CommonLibrary.Services.Contracts.ServiceContracts;
-using Fenlalio.CommonLibrary.Services.Contracts.ServiceContracts.Internal;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MetaModels;
 
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Services.Contracts.DataContracts.FetchBinding;
-using Fenlalio.ReferenceData.Services.Contracts.ServiceContracts;
-using Fenlalio.ReferenceData.Services.Contracts.ServiceContracts.Internal;
-using Fenlalio.ReferenceData.Helpers;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
-using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Config;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Tendering.Tasks;
-using AlneDex.ContractsManagement.Services.Contracts.Agents;
 using AlneDex.ContractsManagement.Entities;
-using AlneDex.ContractsManagement.Services.Contracts.DataContracts.FetchBinding;
-using AlneDex.ContractsManagement.Services.Contracts.ServiceContracts.Internal;
-using AlneDex.ContractsManagement.Services.Mvc.Helpers;
 
 using AlneDex.Entities.Marketplace;
-using AlneDex.Services.Marketplace.Contracts.DataContracts.FetchBinding;
-using AlneDex.Services.Marketplace.Contracts.ServiceContracts.Internal;
 
 using AlneDex.Mvc.Marketplace;
 using AlneDex.BusinessItemLibrary.MVC;
 
-using AlneDex.ReferenceData.Mvc.Client.Controls.FServicingControls;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -5,30 +5,19 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Mvc.Marketplace.Workflow;
 using AlneDex.Mvc.Marketplace.Workflow.Models;
-using Fenlalio.CommonLibrary.MvcLib.State;
-using AlneDex.Mvc.Marketplace.Tendering.State;
-using Fenlalio.CommonLibrary.MvcLib.State.Middleware;
-using AlneDex.Mvc.Marketplace.Tendering.Middleware;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Models.Tabs;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Common.Config;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Common.WrapperClasses;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Tables;
-using Fenlalio.CommonLibrary.MvcLib.Tables.Columns;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Filtering;
-using AlneDex.Mvc.Marketplace.Controllers;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -1,4 +1,3 @@
-using AlneDex.ContractsManagement.Mvc.Tendering.Templates;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Common;
@@ -6,34 +5,13 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using AlneDex.ContractsManagement.Services.Contracts.Tendering.Proxies;
-using Fenlalio.CommonLibrary.ServicesBase.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Proxies;
-using Fenlalio.ReferenceData.Services.Contracts.Proxies;
-using Fenlalio.Translator.Services.Contracts.Proxies;
-using AlneDex.Services.Community.Contracts.Proxies;
-using AlneDex.Services.Marketplace.Contracts.Proxies;
-using AlneDex.ContractsManagement.Services.Contracts.Proxies;
-using AlneDex.ReferenceData.Mvc.Client.Proxies;
-using AlneDex.Marketplace.Lists.Mvc.Client.Proxies;
-using AlneDex.Community.Administrativedocuments.Mvc.Client.Proxies;
-using AlneDex.Marketplace.Tendering.Mvc.Client.Proxies;
-using AlneDex.Entities.Marketplace.Tendering.DataContracts;
-using AlneDex.ProcurementProcedureDocuments.Services.Contracts.Proxies;
-using AlneDex.DataSheetManager.Services.Contracts;
-using AlneDex.DataSheetManager.Services.Contracts.Proxies;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
-using AlneDex.Marketplace.Accreditation.Mvc.Client.Proxies;
-using AlneDex.Marketplace.Common.Mvc.Client.Proxies;
-using AlneDex.Marketplace.ProcedureProfile.Mvc.Client.Proxies;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Common.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
 using AlneDex.Services.Marketplace.Contracts.Common;
-using AlneDex.Services.Marketplace.Contracts.Common.Proxies;
 using AlneDex.Services.Marketplace.Implementation;
-using AlneDex.Services.Marketplace.Implementation.Common.Services;
 
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

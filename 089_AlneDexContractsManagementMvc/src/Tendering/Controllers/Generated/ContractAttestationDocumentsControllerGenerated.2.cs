@@ -18,7 +18,6 @@ using MvcModelCollection = Fenlalio.CommonLibrary.MvcLib.Models.MVCModelValueNod
 
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
 
-using AlneDex.Mvc.Community.Administrativedocuments.Models.Generated;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 

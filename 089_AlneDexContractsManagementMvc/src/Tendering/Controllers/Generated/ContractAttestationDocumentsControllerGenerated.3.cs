@@ -1,6 +1,6 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 { /// <summary>Generic form</summary>
-	public abstract partial class ContractAttestationDocumentsControllerGenerated : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ContractAttestationDocumentsModel> 
+	public abstract partial class ContractAttestationDocumentsControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ContractAttestationDocumentsModel> 
 	{ 
 		/// <summary>Initializes all view tree and value node elements registered in InitializeAdministrativeDocumentTemplateGridElement</summary>
 		public virtual void InitializeAdministrativeDocumentTemplateGridElement()

@@ -1,26 +1,13 @@
 using Newtonsoft.Json.Linq;
-using AlneDex.ContractsManagement.Enums;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.Core.Components;
-using AlneDex.Core.Components.Configuration;
-using AlneDex.Mvc.Community.Administrativedocuments.Controllers;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
-using AlneDex.Services.Company.Contracts;
 using System;
 using System.Web;
 using System.Web.Mvc;
 using System.Collections.Generic;
 using AlneDex.Services.Community.Contracts;
-using Fenlalio.CommonLibrary.Common.Configuration;                      
-using Fenlalio.CommonLibrary.Common.ReturnWrappers;
-using Fenlalio.CommonLibrary.Common.ReturnWrappers.Messages;
-using Fenlalio.CommonLibrary.DocumentsManager.Classes;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.Generic;
-using Fenlalio.CommonLibrary.MvcBase.Resources;
-using Fenlalio.CommonLibrary.MvcLib.Command;
-using Fenlalio.CommonLibrary.MvcLib.DocumentExtensions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -28,51 +15,20 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.Core.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Application;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.SchemaTreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Criteria;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Core.Helpers.ContractsManagement;
-using AlneDex.Services.BusinessItemLibrary.Contracts.XmlSchemas;
-using AlneDex.BusinessItemLibrary.MVC.CommandArgs;
-using AlneDex.Services.BusinessItemLibrary.Contracts;
-using Fenlalio.CommonLibrary.Common.Constants;
-using Fenlalio.CommonLibrary.Notifications.Contracts.Models;
-using Fenlalio.CommonLibrary.Notifications.Contracts.Models.Enumerations;
-using Fenlalio.CommonLibrary.Notifications.SystemContracts;
-using AlneDex.Services.ContractsManagement.Contracts.Models;
-using Fenlalio.CommonLibrary.MvcLib.LogicExpressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Visitors;
-using AlneDex.Core.Security;
 using AlneDex.Entities.Community;
-using AlneDex.Entities.ContractsManagement;
 using AlneDex.Mvc.Community;
-using AlneDex.ReferenceData.Mvc.Client.ContractsManagement;
-using AlneDex.ReferenceData.Mvc.Client.Location;
-using AlneDex.Services.BusinessItemLibrary.Contracts.QueryResultModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewDataTransferObjects;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Notifications;
-using Fenlalio.CommonLibrary.MvcLib.ViewConfiguration;
 using AlneDex.Mvc.Marketplace;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-using AlneDex.Services.Marketplace.Contracts.QueryResultModels;
-using AlneDex.Services.ProcurementProcedureDocuments.Contracts;
-using AlneDex.ContractsManagement.Mvc.Tendering.QueryResultModels;
-using AlneDex.ContractsManagement.Mvc.Tendering.CommandArgs;
 using AlneDex.ContractsManagement.Services.Implementation;
-using AlneDex.Entities.MetaModels;
-using AlneDex.ContractsManagement.MetaModels;
-using AlneDex.Services.ContractsManagement.Contracts.QueryResultModels;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     /// <summary>
     /// Base class for the <see cref="ContractAttestationDocumentsController"/>.
     /// </summary>
-    public abstract partial class ContractAttestationDocumentsControllerGenerated:AlneDex.ContractsManagement.Mvc.Tendering.Controllers.ContractsManagementControllerBase<ContractAttestationDocumentsModel>
+    public abstract partial class ContractAttestationDocumentsControllerGenerated:AlneDex.ContractsManagement.Mvc.ContractsManagementControllerBase<ContractAttestationDocumentsModel>
     {
         /// <summary>
         /// Builds the check icon for one document row. The icon shows only when

@@ -18,20 +18,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
   using Fenlalio.CommonLibrary.MvcLib.TreeModel;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enumerations;
   	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.Bundling;
-	using Fenlalio.CommonLibrary.MvcLib.DTOs;
-	using Fenlalio.CommonLibrary.MvcLib.DataSourceProviders;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
-	using Fenlalio.CommonLibrary.MvcLib.Localization;
-	using Fenlalio.CommonLibrary.MvcLib.Validation;
 	using Fenlalio.CommonLibrary.MvcLib.Views;
-	using Fenlalio.CommonLibrary.MvcLib.UserInterface;
-	using Fenlalio.CommonLibrary.MvcLib.Verticality;
-	using Fenlalio.CommonLibrary.MvcLib.Verticality.WebServices;
-	using Fenlalio.CommonLibrary.MvcLib.Verticality.DTOs;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.Extensions;
 	using Fenlalio.CommonLibrary.Common;
@@ -41,7 +31,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
 	using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 	using AlneDex.ContractsManagement.Services.Contracts;
-	using AlneDex.ContractsManagement.Mvc.Controllers;
 	using AlneDex.ContractsManagement.Entities;
 
 	public abstract partial class ContractAttestationDocumentsControllerGenerated : ContractsManagementControllerBase<ContractAttestationDocumentsModel>

@@ -8,12 +8,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.UIRules;
-using Fenlalio.CommonLibrary.MvcLib.ClientModels;
-using Fenlalio.CommonLibrary.MvcLib.ModelVirtualization;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
-using Fenlalio.CommonLibrary.MvcLib.Resources.Js;
-using Fenlalio.CommonLibrary.CustomExceptions.Services;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 

@@ -10,7 +10,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     
     
-    public abstract partial class ContractAttestationDocumentsControllerGenerated : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ContractAttestationDocumentsModel> {
+    public abstract partial class ContractAttestationDocumentsControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ContractAttestationDocumentsModel> {
         
         /// <summary>
         ///  Generated method to initialize the _grdGridOtherDocuments

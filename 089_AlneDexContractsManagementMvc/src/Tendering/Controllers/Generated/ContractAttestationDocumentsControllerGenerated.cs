@@ -7,26 +7,18 @@ using System.ServiceModel;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Helpers.UI;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Localize;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using System.Collections.Generic;
 //AlneDex code using directives and user code using directives
-using AlneDex.Entities.Client;
-using AlneDex.Mvc.Base.Helpers;
-using Fenlalio.CommonLibrary.MVC;
-using Fenlalio.CommonLibrary.MVC.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
-using Fenlalio.ReferenceData.Mvc.Toolbox;
-using Fenlalio.Translator.Model;
 
 
 

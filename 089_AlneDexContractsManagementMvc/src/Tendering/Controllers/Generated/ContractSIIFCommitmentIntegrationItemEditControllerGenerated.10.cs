@@ -5,17 +5,13 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Services.Contracts.Data.Metadata;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-using AlneDex.Mvc.Marketplace.Marketplace.Models;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Resources;
-using AlneDex.ContractsManagement.Mvc.Tendering.Models.Resources;
 
 
 

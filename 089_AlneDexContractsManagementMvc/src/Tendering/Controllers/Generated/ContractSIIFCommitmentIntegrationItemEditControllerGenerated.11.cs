@@ -2,7 +2,7 @@
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-	public abstract partial class ContractSIIFCommitmentIntegrationItemEditControllerGenerated : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ContractSIIFCommitmentIntegrationItemEditModel>
+	public abstract partial class ContractSIIFCommitmentIntegrationItemEditControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ContractSIIFCommitmentIntegrationItemEditModel>
 	{
 		
 		

@@ -1,16 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
-using AlneDex.ContractsManagement.Mvc.Tendering.Models.ViewHelper;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.ReferenceData.Mvc.DataContext;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

@@ -7,11 +7,9 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.ContractsManagement.Entities;
-using AlneDex.ContractsManagement.Mvc.TemplateExtensions;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.ContractsManagement.Services.Contracts.LegalArea;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

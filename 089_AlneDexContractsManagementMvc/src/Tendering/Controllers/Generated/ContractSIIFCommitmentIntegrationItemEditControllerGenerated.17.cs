@@ -4,30 +4,17 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System.Linq;
     using System.Text;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.MvcLib.Custom;
-    using Fenlalio.CommonLibrary.Common.Logging;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
     using AlneDex.ContractsManagement.Services.Contracts;
     using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-    using AlneDex.ContractsManagement.Mvc.Resources.Tendering;
     using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
     using System.Web.Mvc.Html;
     using System.Web.Mvc.Ajax;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Binding;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Helpers.Grid;
     using System.ServiceModel;
-    using Fenlalio.CommonLibrary.MvcLib.Helpers.Messaging;
-    using Fenlalio.CommonLibrary.MvcLib.Report;
-    using Fenlalio.CommonLibrary.MvcLib.Helpers.MetaActions;
-    using Fenlalio.CommonLibrary.MvcLib.ServiceRequestors;
-    using Fenlalio.CommonLibrary.MvcLib.Services;
-    using Fenlalio.CommonLibrary.MvcLib.Services.External;
 	using Newtonsoft.Json;
     
     public abstract partial class ContractSIIFCommitmentIntegrationItemEditControllerGenerated : ContractsManagementControllerBase<ContractSIIFCommitmentIntegrationItemEditModel>

@@ -18,7 +18,6 @@ using FenlalioExceptions = Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Domains.Implementations;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -34,8 +33,6 @@ using ContractsManagementEntities = AlneDex.ContractsManagement.Entities;
 using ContractsManagementApi = AlneDex.ContractsManagement.Api.Tendering;
 using CommonBusinessApi = AlneDex.CommonBusiness.Api.Marketplace;
 using CommonBusinessEntities = AlneDex.CommonBusiness.Entities;
-using Fenlalio.Translator.Api;
-using AlneDex.BusinessItemLibrary.MVC.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 	public abstract partial class ContractSIIFCommitmentIntegrationItemEditControllerGenerated : ContractsManagementControllerBase<ContractSIIFCommitmentIntegrationItemEditModel> {

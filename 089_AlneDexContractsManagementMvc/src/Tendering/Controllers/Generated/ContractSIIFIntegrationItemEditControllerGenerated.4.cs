@@ -1,5 +1,4 @@
 using System;
-using System.Web.Script.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -9,34 +8,14 @@ using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Expressions;
-using AlneDex.Archive.Common;
-using AlneDex.BusinessItemLibrary.Common;
-using AlneDex.BusinessItemLibrary.Common.Helpers;
-using AlneDex.BusinessItemLibrary.Common.MVC;
-using AlneDex.BusinessItemLibrary.Common.Services;
-using AlneDex.BusinessItemLibrary.Common.TreeModel;
-using AlneDex.BusinessItemLibrary.Common.ViewElements;
-using AlneDex.BusinessItemLibrary.Common.ViewElements.Elements;
-using AlneDex.BusinessItemLibrary.Common.WebAnalyticsTracking;
-using AlneDex.CommonBusiness.Common;
-using AlneDex.ContractsManagement.Common.Common;
-using AlneDex.ContractsManagement.Common.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.DataSheetManager.Common;
-using AlneDex.IntelligentClient.Web.Common;
 using AlneDex.Mvc.Community.Common;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using AlneDex.ContractsManagement.Services.Contracts.Lib.DataContract;
-using AlneDex.ContractsManagement.Services.Contracts.ServiceInterfaces;
-using AlneDex.ContractsManagement.Services.Contracts.Common;
-using AlneDex.ContractsManagement.Entities.Common;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {	

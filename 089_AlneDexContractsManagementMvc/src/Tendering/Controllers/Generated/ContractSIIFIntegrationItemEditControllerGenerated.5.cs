@@ -2,15 +2,11 @@ using System.Collections.Generic;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Arithmetics;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Events;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tree;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Log;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 

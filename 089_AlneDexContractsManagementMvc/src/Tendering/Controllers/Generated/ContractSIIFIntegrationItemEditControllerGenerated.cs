@@ -5,26 +5,12 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Responses;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Display;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Documents;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.GridDefinition;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.GridDefinition.Grids;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.GridDefinition.Grids.AjaxGrids;
-using Fenlalio.CommonLibrary.MvcLib.Services.Implementation;
-using Fenlalio.CommonLibrary.MvcLib.Services.Implementation.RequestProcessing;
-using Fenlalio.CommonLibrary.MvcLib.Services.Implementation.RequestProcessing.Actions;
-using Fenlalio.CommonLibrary.MvcLib.Services.Implementation.RequestProcessing.Forms;
-using Fenlalio.CommonLibrary.MvcLib.Services.Implementation.RequestProcessing.Grids;
 
-using AlneDex.ContractsManagement.Mvc.Tendering.Resources;
-using AlneDex.ContractsManagement.Mvc.Tendering.ViewModels;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
 

@@ -21,15 +21,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using AlneDex.CommonBusiness.Mvc;
     #endregion
     #region Generated using AlneDex.DataSheetManager
-    using AlneDex.DataSheetManager.WorkSheets.StructuredItems;
     #endregion
     #region 1_Models
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     #endregion
-    using Fenlalio.OD.MvcLib.Controllers.Generated;
     #region Controllers
-    using Fenlalio.CommonLibrary.MvcLib.Models.Buttons;
     #endregion
     #region 2_Views
     #endregion
@@ -44,7 +41,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     #region NotificationsDashboardTranslations
     #endregion
     #region Generated using Fenlalio.CommonLibrary.MvcLib.ViewModels
-    using Fenlalio.CommonLibrary.MvcLib.ViewModels;
     #endregion
     #region Generated using Fenlalio.CommonLibrary.MvcLib.Services
     #endregion
@@ -72,16 +68,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Grids;
     using Newtonsoft.Json;
-    using Fenlalio.ReferenceData.Mvc.Client;
-    using Fenlalio.ReferenceData.Mvc.Client.Models;
-    using AlneDex.CommonBusiness.Services.Contracts.Translator;
     using AlneDex.Mvc.Marketplace;
-    using AlneDex.Services.Marketplace.Contracts.Marketplace;
-    using AlneDex.Services.Marketplace.Contracts.Marketplace.Models;
     using AlneDex.Entities.Marketplace;
-    using AlneDex.DataSheetManager.Model;
     #endregion
     #region ActionResultUsings
     using AlneDex.ContractsManagement.Services.Contracts.Tendering;
@@ -92,17 +81,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     #endregion
     #region MergedCustomUsings
     using AlneDex.DataSheetManager;
-    using AlneDex.DataSheetManager.Model;
-    using AlneDex.DataSheetManager.WorkSheets.StructuredItems;
-    using AlneDex.DataSheetManager.WorkSheets.StructuredItems.ControllerHelpers;
     using Newtonsoft.Json;
-    using Fenlalio.BLTemplate.Mvc.Components;
-    using Fenlalio.ReferenceData.Mvc.Client;
-    using Fenlalio.ReferenceData.Mvc.Client.Models;
     using AlneDex.ContractsManagement.Services.Contracts.Tendering;
     using Fenlalio.CommonLibrary.DocumentsManager;
-    using AlneDex.CommonBusiness.Services.Contracts.Archive;
-    using AlneDex.CommonBusiness.Services.Contracts.ProcurementProcedureDocuments;
     #endregion
     #region Other usings
     using System.Web.Mvc;

@@ -1,14 +1,7 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
-using Fenlalio.CommonLibrary.ServicesContracts;
-using Fenlalio.CommonLibrary.MvcLib.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.ServicesContracts.Generated;
-using Fenlalio.CommonLibrary.MvcLib.CommonTreeModelHelpers;
-    using Fenlalio.CommonLibrary.MvcLib.SliceModel;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering.Generated;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
@@ -16,12 +9,8 @@ using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.CommonTreeModelHelpers.Generated;
 using Newtonsoft.Json;
     using System.Xml.Serialization;
-    using Fenlalio.Metasystem.InfraLibrary.SecurityServicesContracts.Generated;
-    using Fenlalio.Metasystem.InfraLibrary.SecurityServicesContracts;
-    using Fenlalio.Metasystem.InfraLibrary.MvcTreeModel.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
     
 /// <summary>

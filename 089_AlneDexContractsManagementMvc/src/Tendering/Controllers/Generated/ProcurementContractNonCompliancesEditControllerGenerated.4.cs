@@ -3,45 +3,15 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System;
     using System.Collections.Generic;
     using System.Linq.Expressions;
-    using Com.Vortal.Apps.Glx.ContractsManagement.MetaModel;
-    using AlneDex.ContractsManagement.Constants;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-    using AlneDex.ContractsManagement.Models;
-    using AlneDex.ContractsManagement.Mvc.MetaModel;
-    using Fenlalio.CommonLibrary.Business.MetaModel;
-    using Fenlalio.CommonLibrary.Business.Constants;
-    using Fenlalio.CommonLibrary.Business.MetaModel.Data;
-    using Fenlalio.CommonLibrary.Business.MetaModel.DataSetting;
-    using Fenlalio.CommonLibrary.Business.MetaModel.Enums;
-    using Fenlalio.CommonLibrary.Business.MetaModel.Ui;
-    using Fenlalio.CommonLibrary.Business.ModelNodes;
-    using Fenlalio.CommonLibrary.Business.ModelNodes.Notifications;
-    using Fenlalio.CommonLibrary.Business.MetaModel.Ui.Button.Collections;
-    using AlneDex.ContractsManagement.MetaModel;
-    using AlneDex.ContractsManagement.Constants.Collections;
     using AlneDex.ContractsManagement.Services.Contracts;
-    using AlneDex.ContractsManagement.Services.Contracts.AuctionManagement;
-    using AlneDex.ContractsManagement.Services.Contracts.Emonitoring;
-    using AlneDex.ContractsManagement.Services.Contracts.Emonitoring.Data;
     using AlneDex.ContractsManagement.Entities;
-    using AlneDex.ContractsManagement.Entities.Collections;
-    using AlneDex.ContractsManagement.Entities.Emonitoring.Collections;
-    using AlneDex.ContractsManagement.Entities.Emonitoring;
     using AlneDex.Services.Marketplace.Contracts;
-    using AlneDex.Services.Marketplace.Contracts.Cloning;
     using AlneDex.Entities.Community;
     using AlneDex.Services.Community.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Email;
-    using Vortal.Translator.Services.Contracts;
-    using Vortal.ReferenceData.Services.Contracts.Client;
-    using AlneDex.CommonBusiness.Services.Contracts.LinkHandler;
-    using AlneDex.CommonBusiness.Services.Contracts.Logging;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Enums;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Consts;
-    using Fenlalio.CommonLibrary.MvcLib.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -49,7 +19,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
 
     /// <summary>Controller class for view "ProcurementContractNonCompliancesEdit"</summary>
-    public abstract partial class ProcurementContractNonCompliancesEditControllerGenerated : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractNonCompliancesEditModel>
+    public abstract partial class ProcurementContractNonCompliancesEditControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractNonCompliancesEditModel>
     {
         #region Methods
 

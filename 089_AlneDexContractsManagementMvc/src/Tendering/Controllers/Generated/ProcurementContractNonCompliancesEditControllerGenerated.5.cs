@@ -4,28 +4,19 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using Newtonsoft.Json;
-using Fenlalio.CommonLibrary.MvcLib.Application;
-using Fenlalio.CommonLibrary.Common.MetaModels;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Entities.CosignDocumentManager;
-using Fenlalio.CommonLibrary.Services.Contracts.CosignDocumentManager;
-using Fenlalio.CommonLibrary.MvcLib.BusinessFile;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ResultWrappers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Security;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Marketplace;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.Common.FilePayload;
-using Fenlalio.CommonLibrary.Common.FilePayload.Exceptions;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -1,4 +1,3 @@
-using AlneDex.ContractsManagement.Mvc.Commom;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using System.Collections.Generic;
 using System.Web.Mvc;

@@ -5,24 +5,19 @@ using System.Text;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Services.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
-using Fenlalio.CommonLibrary.Expressions;
 using AlneDex.ContractsManagement.Mvc.Tendering;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-using Fenlalio.CommonBusiness.MetaModelManager;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Enumerations;
 using IntelliSenseInformationDataContract = Fenlalio.CommonLibrary.SOA.IntelliSenseInformationDataContract;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 

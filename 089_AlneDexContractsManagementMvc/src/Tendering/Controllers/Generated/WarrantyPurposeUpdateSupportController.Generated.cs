@@ -1,7 +1,6 @@
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Content;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Collections;

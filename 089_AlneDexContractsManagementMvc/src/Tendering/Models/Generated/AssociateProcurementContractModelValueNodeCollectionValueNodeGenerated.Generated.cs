@@ -6,8 +6,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated {
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.AOP;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MetaModels.OData;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
@@ -16,7 +14,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated {
     using Fenlalio.ReferenceData.Services.Contracts;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-    using AlneDex.ContractsManagement.Mvc.Tendering.Views.AssociateProcurementContract;
     /// <summary>
     /// Base for a value node that holds a collection of AssociateProcurementContractModelValueNode
     /// items. It adds nothing to the base class.

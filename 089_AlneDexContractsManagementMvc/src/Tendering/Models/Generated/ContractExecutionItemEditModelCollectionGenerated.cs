@@ -4,7 +4,6 @@ using System;
 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Filters;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

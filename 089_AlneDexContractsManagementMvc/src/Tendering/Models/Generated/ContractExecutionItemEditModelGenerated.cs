@@ -4,16 +4,12 @@ using System;
 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Common;
-using Fenlalio.CommonLibrary.MvcLib.Models.Filters;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.FilterModels;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Tendering.Validators;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated

@@ -1,14 +1,10 @@
 using System;
-using AlneDex.Services.Community.Contracts.Entities;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities;
 using AlneDex.ContractsManagement.Mvc.Tendering;
-using Fenlalio.CommonLibrary.Reflection.expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
-using AlneDex.CommonLibrary.Mvc.CustomProfile;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 

@@ -4,10 +4,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MvcBase.Translator.Models;
-using Fenlalio.CommonLibrary.MvcBase.Links.Models;
-using Fenlalio.CommonLibrary.MvcBase.DynamicFields.Models;
-using Fenlalio.CommonLibrary.MvcBase.Api.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated {
 	/// <summary>

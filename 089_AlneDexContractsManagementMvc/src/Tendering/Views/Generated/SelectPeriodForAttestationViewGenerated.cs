@@ -2,8 +2,6 @@ using System;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Commons;
-using AlneDex.ContractsManagement.Services.Contracts.Tendering.Metamodel;
 using System.Web.Mvc;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Views.Generated
