@@ -46,5 +46,7 @@ namespace Fenlalio.CommonLibrary.Messages
         InternalValidation = Validation,
         // The my company profile's notices (the company not yet active ...).
         Notice = Info,
+        // The warranty purpose update dialog: a purpose without value or end date keeps the dialog open.
+        Critical = BlockingError,
     }
 }

@@ -1,6 +1,7 @@
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Services.Community.Contracts;
+using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Collections;
