@@ -137,7 +137,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
 				// referer, it goes to FinancialDocumentManagement Index instead.
 				this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivLnkBack.OnClick.Add(new MVCViewElementRedirectToRefererTrigger() {
 					Controller = this,
-					Referer = new DelegateValueWrapper<Fenlalio.CommonLibrary.MvcLib.Expressions.UrlValueWrapper>(() => {
+					Referer = new Func<IValueWrapper<string>>(() => {
 						return this.Model.PreviousContextUrl;
 					}),
 					FallBackAction = new MVCViewElementRedirectToActionTrigger() {

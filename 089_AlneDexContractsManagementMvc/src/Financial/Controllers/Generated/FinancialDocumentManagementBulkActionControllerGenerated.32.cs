@@ -82,7 +82,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 {
                     ProcessFinancialDocumentConfirmFinancialDocumentsSelectionArguments(tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection);
                 });
-                this.Model.CurrentPageName.Value = GetScreenLabelSentenceValue(ScreenCode, "FinancialDocument Bulk Action");
+                this.Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "FinancialDocument Bulk Action"));
             }
 
             // The default result stays an empty body: an Ajax request that fails the credit check
@@ -173,7 +173,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 {
                     ProcessFinancialDocumentRejectFinancialDocumentsSelectionArguments(tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection);
                 });
-                this.Model.CurrentPageName.Value = GetScreenLabelSentenceValue(ScreenCode, "FinancialDocument Bulk Action");
+                this.Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "FinancialDocument Bulk Action"));
             }
 
             ActionResult result = new EmptyResult();
@@ -245,7 +245,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 {
                     ProcessFinancialDocumentCancelFinancialDocumentsSelectionArguments(tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection);
                 });
-                this.Model.CurrentPageName.Value = GetScreenLabelSentenceValue(ScreenCode, "FinancialDocument Bulk Action");
+                this.Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "FinancialDocument Bulk Action"));
             }
 
             ActionResult result = new EmptyResult();
