@@ -41,7 +41,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public string RequestAmendmentIdentifier { get; set; }
 
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.DataSheet.DataSheetDocumentTypeEnum? SheetDocumentType { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetDocumentTypeDataContract? SheetDocumentType { get; set; }
 
         [MessageBodyMember]
         public long? SheetId { get; set; }
@@ -53,7 +53,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public long? SheetOwnerId { get; set; }
 
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.DataSheet.DataSheetTypeEnum? SheetType { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetTypeDataContract? SheetType { get; set; }
 
         [MessageBodyMember]
         public short? TotalsDecimalPlaces { get; set; }

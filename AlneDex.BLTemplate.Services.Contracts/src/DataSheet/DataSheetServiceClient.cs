@@ -183,6 +183,16 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
             return Call("InitDataSheetDivisionQuestionsInformationViewModel", request, s => s.InitDataSheetDivisionQuestionsInformationViewModel(request));
         }
 
+        public DataSheetDivisionEditOperationResponseMessage DataSheetDivisionEditOperation(DataSheetDivisionEditOperationRequestMessage request)
+        {
+            return Call("DataSheetDivisionEditOperation", request, s => s.DataSheetDivisionEditOperation(request));
+        }
+
+        public InitDataSheetDivisionEditModelResponseMessage InitDataSheetDivisionEditModel(InitDataSheetDivisionEditModelRequestMessage request)
+        {
+            return Call("InitDataSheetDivisionEditModel", request, s => s.InitDataSheetDivisionEditModel(request));
+        }
+
         public DataSheetDataLineExportBaseOperationResponseMessage DataSheetDataLineExportBaseOperation(DataSheetDataLineExportBaseOperationRequestMessage request)
         {
             return Call("DataSheetDataLineExportBaseOperation", request, s => s.DataSheetDataLineExportBaseOperation(request));

@@ -98,6 +98,12 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         InitDataSheetDivisionQuestionsInformationViewModelResponseMessage InitDataSheetDivisionQuestionsInformationViewModel(InitDataSheetDivisionQuestionsInformationViewModelRequestMessage request);
 
         [OperationContract]
+        DataSheetDivisionEditOperationResponseMessage DataSheetDivisionEditOperation(DataSheetDivisionEditOperationRequestMessage request);
+
+        [OperationContract]
+        InitDataSheetDivisionEditModelResponseMessage InitDataSheetDivisionEditModel(InitDataSheetDivisionEditModelRequestMessage request);
+
+        [OperationContract]
         DataSheetDataLineExportBaseOperationResponseMessage DataSheetDataLineExportBaseOperation(DataSheetDataLineExportBaseOperationRequestMessage request);
 
         [OperationContract]

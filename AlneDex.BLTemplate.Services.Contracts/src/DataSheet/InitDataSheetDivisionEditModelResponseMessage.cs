@@ -17,7 +17,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public string DataSheetIdentifier { get; set; }
 
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.DataSheet.DataSheetTypeEnum? DataSheetType { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetTypeDataContract? DataSheetType { get; set; }
 
         [MessageBodyMember]
         public AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutlineContainer DivisionInEdition { get; set; }
@@ -26,6 +26,6 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public AlneDex.Entities.Marketplace.DataSheet.DataSheetDivisionInformation DivisionInformation { get; set; }
 
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.DataSheet.DataSheetDocumentTypeEnum? DocumentType { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetDocumentTypeDataContract? DocumentType { get; set; }
     }
 }

@@ -2,6 +2,7 @@ using AlneDex.DataSheetManager.DataSheet.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using System.Web.Mvc;
+using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers

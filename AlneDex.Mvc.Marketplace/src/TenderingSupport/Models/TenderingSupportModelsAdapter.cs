@@ -39,6 +39,36 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
             return model;
         }
 
+        /// <summary>
+        /// The division (outline container) in its simple view, as the data sheet service takes it to save: a new
+        /// entity whose plain members (names, labels, ids, enums, dates ...) take the values of the model's value
+        /// nodes of the same name; its outlines and other linked entities are not sent. Null for a null model.
+        /// </summary>
+        public static AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutlineContainer TransformToSimpleView(BusinessItemOutlineContainerModel model)
+        {
+            if (model == null)
+                return null;
+            var entity = new AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutlineContainer();
+            foreach (PropertyInfo property in entity.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+            {
+                Type type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+                if (!property.CanWrite || property.GetIndexParameters().Length > 0
+                    || !(type.IsPrimitive || type.IsEnum || type == typeof(string) || type == typeof(decimal) || type == typeof(DateTime)))
+                    continue;
+                PropertyInfo nodeProperty = model.GetType().GetProperty(property.Name, BindingFlags.Public | BindingFlags.Instance);
+                if (nodeProperty == null || !typeof(INode).IsAssignableFrom(nodeProperty.PropertyType) || nodeProperty.GetIndexParameters().Length > 0)
+                    continue;
+                object node = nodeProperty.GetValue(model, null);
+                PropertyInfo valueProperty = node == null ? null : node.GetType().GetProperty("Value", BindingFlags.Public | BindingFlags.Instance);
+                if (valueProperty == null || !valueProperty.CanRead)
+                    continue;
+                object converted;
+                if (TryConvert(valueProperty.GetValue(node, null), property.PropertyType, out converted))
+                    property.SetValue(entity, converted, null);
+            }
+            return entity;
+        }
+
         private static object Fill(Type modelType, object model, object source, int depth)
         {
             if (source == null || depth > MaxDepth)
