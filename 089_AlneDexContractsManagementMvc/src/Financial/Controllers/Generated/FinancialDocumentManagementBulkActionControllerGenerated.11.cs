@@ -58,7 +58,7 @@ _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver = spnFil
                                 // A missing value becomes an empty string, so the list always has
                                 // one entry per format argument. For example, two arguments with
                                 // the second unset give [("", "a"), ("", "")].
-                                values.Add(new c<string, string>(string.Empty, item.HasValue ? item.Value : string.Empty));
+                                values.Add(new { nullableId = string.Empty, value = (item.HasValue ? item.Value : string.Empty) });
                             }
                             _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(values);
                         }
@@ -113,7 +113,7 @@ _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd = spnGrid
                             var sfvw = _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd.Text as StringFormatValueWrapper;
                             foreach (IValueWrapper<string> item in sfvw.Values)
                             {
-                                values.Add(new c<string, string>(string.Empty, item.HasValue ? item.Value : string.Empty));
+                                values.Add(new { nullableId = string.Empty, value = (item.HasValue ? item.Value : string.Empty) });
                             }
                             _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(values);
                         }
@@ -261,7 +261,7 @@ _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySear
                             var sfvw = _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyTextSpnSearchResultText.Text as StringFormatValueWrapper;
                             foreach (IValueWrapper<string> item in sfvw.Values)
                             {
-                                values.Add(new c<string, string>(string.Empty, item.HasValue ? item.Value : string.Empty));
+                                values.Add(new { nullableId = string.Empty, value = (item.HasValue ? item.Value : string.Empty) });
                             }
                             _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyTextSpnSearchResultText.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(values);
                         }

@@ -19,18 +19,5 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
         {
             return CreateResultListRow(rowIdxResultList, item);
         }
-
-        protected class c<TNullableId, TValue>
-        {
-            public c(TNullableId nullableId, TValue value)
-            {
-                this.nullableId = nullableId;
-                this.value = value;
-            }
-
-            public TNullableId nullableId { get; private set; }
-
-            public TValue value { get; private set; }
-        }
     }
 }
