@@ -141,5 +141,23 @@ namespace AlneDex.Tests
                 StringAssert.Contains("placeholder=\"Find on network...\"", html);
             }
         }
+
+        [Test]
+        public void SignedInAskForARecommendationDialog_OpenedFromTheNetworkScreen_RendersItsRequestBox()
+        {
+            // Its model is the my company profile model, which reads the company's tax systems from the community host.
+            using (StandInWebHost.Start("033_AlneDexServicesCommunityHost", 8081))
+            using (StandInWebHost site = StandInWebHost.Start("087_AlneDexDirectoryMvcCompanyProfil"))
+            {
+                site.SignIn();
+                // The network screen's recommendation button opens AskForARecommendationSupport/Index.
+                HttpResponseMessage page = site.Get("/CompanyProfiles/AskForARecommendationSupport/Index?companyCode=C-NET&companyName=Net%20Co");
+                string html = page.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, page.StatusCode, html);
+                StringAssert.Contains("txaRecommendationRequestMessageTeGen", html);
+                StringAssert.Contains("asked for a recommendation", html);
+                StringAssert.Contains("/CompanyProfiles/AskForARecommendationSupport/RequestRecommendation", html);
+            }
+        }
     }
 }
