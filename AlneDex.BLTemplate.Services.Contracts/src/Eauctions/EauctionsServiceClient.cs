@@ -42,5 +42,10 @@ namespace AlneDex.BLTemplate.Services.Contracts.Eauctions
         {
             return Call("PauseEAuctionRequest", request, s => s.PauseEAuctionRequest(request));
         }
+
+        public CreateEAuctionRequestResponseMessage CreateEAuctionRequest(CreateEAuctionRequestRequestMessage request)
+        {
+            return Call("CreateEAuctionRequest", request, s => s.CreateEAuctionRequest(request));
+        }
     }
 }

@@ -12,5 +12,8 @@ namespace AlneDex.BLTemplate.Services.Contracts.Eauctions
 
         [OperationContract]
         PauseEAuctionRequestResponseMessage PauseEAuctionRequest(PauseEAuctionRequestRequestMessage request);
+
+        [OperationContract]
+        CreateEAuctionRequestResponseMessage CreateEAuctionRequest(CreateEAuctionRequestRequestMessage request);
     }
 }

@@ -33,5 +33,23 @@ namespace AlneDex.BLTemplate.Services.Contracts.ProcedureProfile
                 Channel.AfterRequest("ManagementConsoleGetDocumentDetail", request);
             }
         }
+
+        public CommitDocumentInstanceChangeResponseMessage CommitDocumentInstanceChange(CommitDocumentInstanceChangeRequestMessage request)
+        {
+            Channel.BeforeRequest("CommitDocumentInstanceChange", request);
+            try
+            {
+                return Channel.Service.CommitDocumentInstanceChange(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("CommitDocumentInstanceChange", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("CommitDocumentInstanceChange", request);
+            }
+        }
     }
 }

@@ -26,7 +26,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public string BuyerPPI { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> CompaniesRecipients { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> CompaniesRecipients { get; set; }
 
         [MessageBodyMember]
         public string CompanyCode { get; set; }

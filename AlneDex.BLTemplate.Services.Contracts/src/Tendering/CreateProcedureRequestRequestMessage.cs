@@ -18,5 +18,17 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public CreateProcedureRequestRequestMessage(RequestMessageInfo info) : base(info)
         {
         }
+
+        [MessageBodyMember]
+        public string BuyerDossierUniqueIdentifier { get; set; }
+
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.ProcedureProfile.StepMetaData CurrentStep { get; set; }
+
+        [MessageBodyMember]
+        public string DocUniqueName { get; set; }
+
+        [MessageBodyMember]
+        public string PPI { get; set; }
     }
 }

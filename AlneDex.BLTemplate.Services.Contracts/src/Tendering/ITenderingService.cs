@@ -17,6 +17,21 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         CommitRequestChangesResponseMessage CommitRequestChanges(CommitRequestChangesRequestMessage request);
 
         [OperationContract]
+        CreateMessageFromBuyerDossierWorkAreaResponseMessage CreateMessageFromBuyerDossierWorkArea(CreateMessageFromBuyerDossierWorkAreaRequestMessage request);
+
+        [OperationContract]
+        CreateRequestAmendmentResponseMessage CreateRequestAmendment(CreateRequestAmendmentRequestMessage request);
+
+        [OperationContract]
+        CreateProcedureRequestResponseMessage CreateProcedureRequest(CreateProcedureRequestRequestMessage request);
+
+        [OperationContract]
+        CreateAwardFromProcedureRequestResponseMessage CreateAwardFromProcedureRequest(CreateAwardFromProcedureRequestRequestMessage request);
+
+        [OperationContract]
+        BuyerDossierWorkAreaCreateGeneralMessageResponseMessage BuyerDossierWorkAreaCreateGeneralMessage(BuyerDossierWorkAreaCreateGeneralMessageRequestMessage request);
+
+        [OperationContract]
         InitSPGRIntegrationItemEditModelResponseMessage InitSPGRIntegrationItemEditModel(InitSPGRIntegrationItemEditModelRequestMessage request);
 
         [OperationContract]

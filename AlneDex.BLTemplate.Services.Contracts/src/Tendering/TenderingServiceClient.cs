@@ -48,6 +48,31 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
             return Call("CommitRequestChanges", request, s => s.CommitRequestChanges(request));
         }
 
+        public CreateMessageFromBuyerDossierWorkAreaResponseMessage CreateMessageFromBuyerDossierWorkArea(CreateMessageFromBuyerDossierWorkAreaRequestMessage request)
+        {
+            return Call("CreateMessageFromBuyerDossierWorkArea", request, s => s.CreateMessageFromBuyerDossierWorkArea(request));
+        }
+
+        public CreateRequestAmendmentResponseMessage CreateRequestAmendment(CreateRequestAmendmentRequestMessage request)
+        {
+            return Call("CreateRequestAmendment", request, s => s.CreateRequestAmendment(request));
+        }
+
+        public CreateProcedureRequestResponseMessage CreateProcedureRequest(CreateProcedureRequestRequestMessage request)
+        {
+            return Call("CreateProcedureRequest", request, s => s.CreateProcedureRequest(request));
+        }
+
+        public CreateAwardFromProcedureRequestResponseMessage CreateAwardFromProcedureRequest(CreateAwardFromProcedureRequestRequestMessage request)
+        {
+            return Call("CreateAwardFromProcedureRequest", request, s => s.CreateAwardFromProcedureRequest(request));
+        }
+
+        public BuyerDossierWorkAreaCreateGeneralMessageResponseMessage BuyerDossierWorkAreaCreateGeneralMessage(BuyerDossierWorkAreaCreateGeneralMessageRequestMessage request)
+        {
+            return Call("BuyerDossierWorkAreaCreateGeneralMessage", request, s => s.BuyerDossierWorkAreaCreateGeneralMessage(request));
+        }
+
         public InitSPGRIntegrationItemEditModelResponseMessage InitSPGRIntegrationItemEditModel(InitSPGRIntegrationItemEditModelRequestMessage request)
         {
             return Call("InitSPGRIntegrationItemEditModel", request, s => s.InitSPGRIntegrationItemEditModel(request));

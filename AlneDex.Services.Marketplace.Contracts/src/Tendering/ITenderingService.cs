@@ -12,6 +12,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         GetAwardSupplierReportsResponseMessage GetAwardSupplierReports(GetAwardSupplierReportsRequestMessage request);
 
         [OperationContract]
+        GetProcedureRequestByBuyerDossierUniqueIdentifierResponseMessage GetProcedureRequestByBuyerDossierUniqueIdentifier(GetProcedureRequestByBuyerDossierUniqueIdentifierRequestMessage request);
+
+        [OperationContract]
         GetAwardsDocumentListResponseMessage GetAwardsDocumentList(GetAwardsDocumentListRequestMessage request);
 
         [OperationContract]

@@ -34,6 +34,24 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
             }
         }
 
+        public GetProcedureRequestByBuyerDossierUniqueIdentifierResponseMessage GetProcedureRequestByBuyerDossierUniqueIdentifier(GetProcedureRequestByBuyerDossierUniqueIdentifierRequestMessage request)
+        {
+            Channel.BeforeRequest("GetProcedureRequestByBuyerDossierUniqueIdentifier", request);
+            try
+            {
+                return Channel.Service.GetProcedureRequestByBuyerDossierUniqueIdentifier(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("GetProcedureRequestByBuyerDossierUniqueIdentifier", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("GetProcedureRequestByBuyerDossierUniqueIdentifier", request);
+            }
+        }
+
         public GetAwardsDocumentListResponseMessage GetAwardsDocumentList(GetAwardsDocumentListRequestMessage request)
         {
             Channel.BeforeRequest("GetAwardsDocumentList", request);

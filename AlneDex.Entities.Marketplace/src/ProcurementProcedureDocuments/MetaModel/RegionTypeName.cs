@@ -7,6 +7,7 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         Awards,
         BoActions,
         BuyerIssueMessages,
+        CEauction,
         ComparativeAnalysis,
         Confirmation,
         CreateErrorsAndOmissions,

@@ -89,6 +89,73 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             target.DocMvcRootInitAction.Value = source.DocMvcRootInitAction;
             target.ExecutedActionName.Value = source.ExecutedActionName;
             target.ExecutedOptionName.Value = source.ExecutedOptionName;
+            if (source.Actions != null)
+            {
+                // The actions with their parameters, which the screens read (GetActionParameterValue).
+                var actions = new NodeBase<StepMetaDataActionModelValueNode>();
+                foreach (var a in source.Actions)
+                {
+                    var action = new StepMetaDataActionModel();
+                    action.Name.Value = a.Name;
+                    action.Enabled.Value = a.Enabled;
+                    action.ExecutedByJob.Value = a.ExecutedByJob;
+                    if (a.Parameters != null)
+                    {
+                        var parameters = new NodeBase<StepMetaDataActionParamModelValueNode>();
+                        foreach (var p in a.Parameters)
+                        {
+                            var parameter = new StepMetaDataActionParamModel();
+                            parameter.Name.Value = p.Name;
+                            parameter.ParamValue.Value = p.ParamValue;
+                            parameters.Add(new StepMetaDataActionParamModelValueNode(parameter));
+                        }
+                        action.Parameters.Value = parameters;
+                    }
+                    actions.Add(new StepMetaDataActionModelValueNode(action));
+                }
+                target.Actions.Value = actions;
+            }
+            if (source.Regions != null)
+            {
+                var regions = new NodeBase<StepMetaDataRegionModelValueNode>();
+                foreach (var r in source.Regions)
+                {
+                    var region = new StepMetaDataRegionModel();
+                    region.Name.Value = r.Name;
+                    region.Visible.Value = r.Visible;
+                    region.IsApprovalRegion.Value = r.IsApprovalRegion;
+                    regions.Add(new StepMetaDataRegionModelValueNode(region));
+                }
+                target.Regions.Value = regions;
+            }
+            return target;
+        }
+
+        /// <summary>
+        /// The step of a screen as the business line's services take it (its entity): the step's names,
+        /// document, MVC and the executed action or option, by which the service commits the document.
+        /// </summary>
+        public static AlneDex.Entities.Marketplace.ProcedureProfile.StepMetaData Transform(StepMetaDataModel source)
+        {
+            if (source == null)
+                return null;
+            var target = new AlneDex.Entities.Marketplace.ProcedureProfile.StepMetaData();
+            target.PPI = source.PPI.Value;
+            target.ProfileName = source.ProfileName.Value;
+            target.ProfileVersion = source.ProfileVersion.Value ?? 0;
+            target.DocumentsCatalogVersion = source.DocumentsCatalogVersion.Value ?? 0;
+            target.DocModeName = source.DocModeName.Value;
+            target.DocState = source.DocState.Value;
+            target.DocTypeName = source.DocTypeName.Value;
+            target.DocUniqueName = source.DocUniqueName.Value;
+            target.StepUniqueName = source.StepUniqueName.Value;
+            AlneDex.Entities.Marketplace.ProcedureProfile.StepSideEnum stepSide;
+            if (source.StepSide.Value.HasValue && System.Enum.TryParse(source.StepSide.Value.Value.ToString(), out stepSide))
+                target.StepSide = stepSide;
+            target.DocMvcRootName = source.DocMvcRootName.Value;
+            target.DocMvcRootInitAction = source.DocMvcRootInitAction.Value;
+            target.ExecutedActionName = source.ExecutedActionName.Value;
+            target.ExecutedOptionName = source.ExecutedOptionName.Value;
             return target;
         }
 

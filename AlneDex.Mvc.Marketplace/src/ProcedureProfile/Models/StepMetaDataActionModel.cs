@@ -19,6 +19,8 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             AddChildNode(Validations);
             WorkflowHook = new StepMetaDataWorkflowHookModelValueNode();
             AddChildNode(WorkflowHook);
+            Parameters = new StepMetaDataActionParamModelValueNodeCollectionValueNode();
+            AddChildNode(Parameters);
         }
 
         public virtual StringValueNode Name { get; protected set; }
@@ -30,5 +32,7 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
         public virtual StepMetaDataValidationModelValueNodeCollectionValueNode Validations { get; protected set; }
 
         public virtual StepMetaDataWorkflowHookModelValueNode WorkflowHook { get; protected set; }
+
+        public virtual StepMetaDataActionParamModelValueNodeCollectionValueNode Parameters { get; protected set; }
     }
 }

@@ -89,6 +89,31 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             return Actions.Value.First(a => a.Value.Name.Value == actionName.ToString()).Value;
         }
 
+        /// <summary>
+        /// The value of the named parameter of the step's action of that type; the default value
+        /// when the step has no such action or the action no such parameter.
+        /// </summary>
+        public string GetActionParameterValue(ActionTypeName actionName, string parameterName, string defaultValue = null)
+        {
+            var action = Actions.Value == null ? null : Actions.Value.Select(a => a.Value).FirstOrDefault(a => a != null && a.Name.Value == actionName.ToString());
+            var parameter = action == null || action.Parameters.Value == null ? null : action.Parameters.Value.Select(p => p.Value).FirstOrDefault(p => p != null && p.Name.Value == parameterName);
+            return parameter != null ? parameter.ParamValue.Value : defaultValue;
+        }
+
+        /// <summary>How the step shows the region of that name (its visibility); null when the step has no such region.</summary>
+        public AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataRegionDataContract GetRegionByName(RegionTypeName regionName)
+        {
+            var region = Regions.Value == null ? null : Regions.Value.Select(r => r.Value).FirstOrDefault(r => r != null && r.Name.Value == regionName.ToString());
+            if (region == null)
+                return null;
+            return new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataRegionDataContract
+            {
+                Name = region.Name.Value,
+                Visible = region.Visible.Value,
+                IsApprovalRegion = region.IsApprovalRegion.Value
+            };
+        }
+
         public virtual StringValueNode StepUniqueName { get; protected set; }
     }
 }

@@ -2,11 +2,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
 {
     public class StringValueWrapper : ValueWrapper<string>
     {
-        private string text;
-
         public StringValueWrapper(string value) : base(value)
         {
-            text = value;
         }
 
         public StringValueWrapper() : this(null)
@@ -21,13 +18,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
         /// <summary>The text, settable after the wrapper is made.</summary>
         public string String
         {
-            get { return text; }
-            set { text = value; }
+            get { return Value; }
+            set { Value = value; }
         }
 
-        public override string Value
+        /// <summary>The text, settable after the wrapper is made.</summary>
+        public new string Value
         {
-            get { return text; }
+            get { return base.Value; }
+            set { SetValue(value); }
         }
     }
 }

@@ -5,7 +5,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
     /// </summary>
     public class ValueWrapper<T> : ValueWrapperBase<T>
     {
-        private readonly T value;
+        private T value;
 
         public ValueWrapper(T value)
         {
@@ -15,6 +15,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
         public override T Value
         {
             get { return value; }
+        }
+
+        /// <summary>Replaces the value (for the wrappers a screen keeps and changes, such as its previous context).</summary>
+        protected void SetValue(T value)
+        {
+            this.value = value;
         }
     }
 }

@@ -31,7 +31,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
 
         public ValueWrapper<bool?> DisplayViewAsPopup { get; set; }
 
-        public IValueWrapper<string> PreviousContextLabel { get; set; }
+        public StringValueWrapper PreviousContextLabel { get; set; }
 
         public UrlValueWrapper PreviousContextUrl { get; set; }
 
