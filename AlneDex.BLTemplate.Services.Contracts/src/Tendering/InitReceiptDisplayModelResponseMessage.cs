@@ -98,7 +98,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public System.DateTime? DocumentValidUntil { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Documents.Document> Documents { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentDataContract> Documents { get; set; }
 
         [MessageBodyMember]
         public string EnvelopeLabel { get; set; }

@@ -20,7 +20,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> DocumentsToRemove { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> DocumentsToRemove { get; set; }
 
         [MessageBodyMember]
         public string PreliminaryReportUniqueIdentifier { get; set; }
