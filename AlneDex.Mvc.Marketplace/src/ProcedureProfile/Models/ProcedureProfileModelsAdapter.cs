@@ -69,7 +69,7 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             return target;
         }
 
-        /// <summary>The step of a service's answer (its entity): the step's names, document and MVC, without its lists.</summary>
+        /// <summary>The step of a service's answer (its entity): the step's names, document and MVC, its actions (with their parameters) and regions.</summary>
         public static StepMetaDataModel Transform(StepMetaDataModel target, AlneDex.Entities.Marketplace.ProcedureProfile.StepMetaData source)
         {
             target = target ?? new StepMetaDataModel();
