@@ -90,6 +90,24 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Financial
             }
         }
 
+        public InitFinancialDossierDisplayModelResponseMessage InitFinancialDossierDisplayModel(InitFinancialDossierDisplayModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitFinancialDossierDisplayModel", request);
+            try
+            {
+                return Channel.Service.InitFinancialDossierDisplayModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitFinancialDossierDisplayModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitFinancialDossierDisplayModel", request);
+            }
+        }
+
         public InitFinancialDossierManagementModelResponseMessage InitFinancialDossierManagementModel(InitFinancialDossierManagementModelRequestMessage request)
         {
             Channel.BeforeRequest("InitFinancialDossierManagementModel", request);

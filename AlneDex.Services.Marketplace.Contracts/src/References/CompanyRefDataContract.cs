@@ -5,5 +5,13 @@ namespace AlneDex.Services.Marketplace.Contracts.References
     [DataContract]
     public class CompanyRefDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string Code { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
     }
 }

@@ -1,12 +1,8 @@
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers
 {
-    using AlneDex.BLTemplate.Mvc.Expressions;
-    using AlneDex.BLTemplate.Mvc.StepWizard.SupportClasses;
-    using AlneDex.ContractsManagement.Entities.Services.FinDossierFE;
     using AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated;
     using AlneDex.ContractsManagement.Mvc.Financial.Models;
     using AlneDex.ContractsManagement.Services.Contracts.Financial;
-    using AlneDex.Mvc.Marketplace.Documents.Models;
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
     using AlneDex.Mvc.Marketplace.References.Models;
     using AlneDex.Mvc.Marketplace.Guaranting.Models;
@@ -15,7 +11,6 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Messages;
     using Fenlalio.CommonLibrary.MvcBase;
     using AlneDex.DataSheetManager;
 

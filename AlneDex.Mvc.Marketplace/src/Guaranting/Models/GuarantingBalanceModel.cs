@@ -1,28 +1,15 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using AlneDex.Mvc.Marketplace.Guaranting.Models.Generated;
 
 namespace AlneDex.Mvc.Marketplace.Guaranting.Models
 {
-    /// <summary>A guaranting balance: the plafond reserved, the reserve used and the amount consumed beyond it.</summary>
+    /// <summary>A guaranting balance: the plafond reserved, the reserve used and the amount consumed beyond it (the members are the generated base's).</summary>
     [Serializable]
-    public class GuarantingBalanceModel : MVCEntityModelBase
+    public class GuarantingBalanceModel : GuarantingBalanceModelGenerated
     {
         public GuarantingBalanceModel()
         {
-            ReservedPlafondAmount = new DecimalValueNode();
-            AddChildNode(ReservedPlafondAmount);
-            UsedReserveAmout = new DecimalValueNode();
-            AddChildNode(UsedReserveAmout);
-            ExtraConsumedAmount = new DecimalValueNode();
-            AddChildNode(ExtraConsumedAmount);
         }
-
-        public virtual DecimalValueNode ReservedPlafondAmount { get; protected set; }
-
-        public virtual DecimalValueNode UsedReserveAmout { get; protected set; }
-
-        public virtual DecimalValueNode ExtraConsumedAmount { get; protected set; }
 
         public override object Clone()
         {

@@ -1,5 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 namespace AlneDex.Mvc.Marketplace.References.Models
 {
@@ -7,5 +8,14 @@ namespace AlneDex.Mvc.Marketplace.References.Models
     [Serializable]
     public class CompanyRefModel : MVCModelBase
     {
+        public CompanyRefModel()
+        {
+            AddChildNode(Code = new StringValueNode());
+            AddChildNode(Name = new StringValueNode());
+        }
+
+        public virtual StringValueNode Code { get; protected set; }
+
+        public virtual StringValueNode Name { get; protected set; }
     }
 }

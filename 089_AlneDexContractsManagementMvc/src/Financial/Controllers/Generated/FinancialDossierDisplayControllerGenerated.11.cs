@@ -1,12 +1,10 @@
 using System.Collections.Generic;
 using System;
 using Fenlalio.ReferenceData.Entities;
-using AlneDex.ProcurementProcedureProfile.Mvc;
 using Fenlalio.ReferenceData.Mvc;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib;
-using AlneDex.Mvc.Community.Controllers;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts.References;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
@@ -14,16 +12,10 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Resources;
-using Fenlalio.CommonLibrary.Gui.Container;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Properties;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.ReferenceData.Mvc.Client;
-using Fenlalio.ReferenceData.MvcBase.Validations;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {

@@ -1,4 +1,3 @@
-using AlneDex.CommonBusiness.MvcModels;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using AlneDex.ContractsManagement.Services.Contracts.Financial;
 using AlneDex.Mvc.Marketplace.References.Models;
@@ -6,20 +5,12 @@ using AlneDex.Mvc.Marketplace.References.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Logger;
-using Fenlalio.CommonLibrary.Common.ServicesLocator;
-using Fenlalio.CommonLibrary.Common.UserProfile;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Commands;
-using Fenlalio.CommonLibrary.MvcLib.Commands.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Parameters;
-using AlneDex.ContractsManagement.Mvc.Controllers;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 

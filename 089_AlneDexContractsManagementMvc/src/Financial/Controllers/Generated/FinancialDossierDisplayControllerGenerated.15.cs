@@ -6,75 +6,33 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.Security;
 using System.Web.UI.WebControls.WebParts;
-using AlneDex.CommonBusiness.Mvc.Authorization;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.ContractsManagement.Entities;
-using AlneDex.ContractsManagement.Mvc.Common.Configuration;
-using AlneDex.ContractsManagement.Mvc.Common.Controllers;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using AlneDex.ContractsManagement.Services.Contracts;
 
 using AlneDex.Entities.Marketplace;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Mvc.Marketplace.Application.Authorization;
-using AlneDex.Mvc.Marketplace.Controllers.OfferStatusProducts.Dialogs;
-using AlneDex.Mvc.Marketplace.Controllers.Profile.Dialogs.Claims;
 
-using AlneDex.Core.Common.Extensions;
 using AlneDex.ReferenceData.Mvc.Client;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.Components;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.Mvc.Calendar;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Actions;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ActionTiles;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ActionTiles.Actions;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.MessageContainers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Pages;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.PropertyContainers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.PropertyElements;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Wizard;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Composite;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.CustomElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Explorer;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PropertySheet;
-using Fenlalio.CommonLibrary.MvcLib.ViewElementsWizards;
-using Fenlalio.CommonLibrary.MvcLib.ViewElementsWizards.ActiveWizards;
-using Fenlalio.CommonLibrary.MvcLib.ViewElementsWizards.ActiveWizards.Actions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElementsWizards.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElementsWizards.Steps;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.PropertySheet;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Transformers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Mvc.Controllers;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.Mvc.Community.Controllers;
-using AlneDex.DataSheetManager.Common.Model;
-using AlneDex.DataSheetManager.Common.Model.PSTMaps;
-using AlneDex.DataSheetManager.PSTModel;
-using AlneDex.ContractsManagement.Mvc.Common.Models;
-using Fenlalio.CommonLibrary.DocumentsManager.Client;
-using AlneDex.DataSheetManager.Common.Model.Documents;
 using AlneDex.DataSheetManager;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
-using Fenlalio.CommonLibrary.DocumentsManager.Client.MetaModels;
-using Fenlalio.ReferenceData.Entities.Consts;
-using AlneDex.Core.Common.Consts;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {
-    public abstract partial class FinancialDossierDisplayControllerGenerated : AlneDex.ContractsManagement.Mvc.Common.Controllers.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDossierDisplayModel>
+    public abstract partial class FinancialDossierDisplayControllerGenerated : ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDossierDisplayModel>
     {
         /// <summary>
         /// Builds the fifth row of the inner conditions table, holding the payment value label, its

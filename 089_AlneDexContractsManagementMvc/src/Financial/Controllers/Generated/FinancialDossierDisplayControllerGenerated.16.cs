@@ -2,22 +2,15 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.JsonResults;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.Filters.ActionInterception;
-using Fenlalio.CommonLibrary.MvcLib.Filters.ExceptionHandling;
-using Fenlalio.CommonLibrary.Common.Reflection;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {

@@ -2,23 +2,15 @@
 
 using System.Security.Claims;
 using System.Collections.Generic;
-using System.Web.Script.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Common.Objects;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataGrids;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.EditorExtendedProperties;
 
 using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.ContractsManagement.Mvc.Financial.ReferenceData;
-using AlneDex.ContractsManagement.Mvc.Financial.ViewModels;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
-using AlneDex.CommonBusiness.Services.Contracts.WebApi.Models;
-using AlneDex.CommonBusiness.Services.Contracts.WebApi.Requests;
 
 #endregion
 

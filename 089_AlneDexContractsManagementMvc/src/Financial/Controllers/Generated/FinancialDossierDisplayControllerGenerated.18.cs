@@ -2,32 +2,22 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.RequestHandlers;
-    using Fenlalio.CommonLibrary.MvcLib.SecurityManager;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-    using Fenlalio.ReferenceData.Mvc.Xml;
     using System;
     using System.Web;
     using AlneDex.ContractsManagement.Mvc.Financial.Models;
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModels.Sorting;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModels.ReadServers;
-    using AlneDex.ReferenceData.Mvc.Client.References;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using AlneDex.DataSheetManager.MVC.DataSheetManager.References;
     using Newtonsoft.Json;
-    using Fenlalio.CommonLibrary.MvcLib.DescribedConfigurations.Page;
-    using global::AlneDex.BLTemplate.Mvc.Helper;
     using global::AlneDex.CommonBusiness.Mvc;
     using global::AlneDex.CommonBusiness.Services.Contracts;
     using global::AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     
     
-    public abstract partial class FinancialDossierDisplayControllerGenerated : global::AlneDex.ContractsManagement.Mvc.Financial.Controllers.ContractsManagementControllerBase<FinancialDossierDisplayModel>
+    public abstract partial class FinancialDossierDisplayControllerGenerated : ContractsManagementControllerBase<FinancialDossierDisplayModel>
     {
 
         /// <summary>

@@ -3,30 +3,18 @@ using System.Web;
 using System.Web.Mvc;
 using System.Security.Cryptography;
 
-using Fenlalio.CommonLibrary.EntitiesBase.SystemException;
-using Fenlalio.CommonLibrary.Common.Logging;
-using Fenlalio.CommonLibrary.ServicesContracts;
 
-using AlneDex.CommonBusiness.Mvc.BusinessItemLibrary.MvcWrappers;
-using AlneDex.ProcurementProcedure.MvcWrappers;
 
-using AlneDex.Mvc.Marketplace.Controllers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Helpers;
 
 using AlneDex.CommonBusiness.Services.Contracts;
 
 using Fenlalio.Translator.Services.Contracts;
 
 
-using AlneDex.CommonBusiness.MetaModel.MetaElements;
-using AlneDex.CommonBusiness.MetaModel.MetaElements.Plugins;
 
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
-using AlneDex.ContractsManagement.General.Project;
-using AlneDex.ContractsManagement.Mvc.Financial.Plugins;
 using AlneDex.ContractsManagement.Mvc.Financial.Controllers;
-using AlneDex.ContractsManagement.General;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using System.Linq.Expressions;
 
@@ -36,9 +24,6 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.HelperClasses;
-using AlneDex.ContractsManagement.Mvc.Actions;
-using AlneDex.ContractsManagement.Mvc.Actions.Views;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Common;
 

@@ -1,52 +1,18 @@
 using System.Web;
 using System.Web.UI.WebControls;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Utils;
-using Fenlalio.CommonLibrary.MvcBase.Managers;
-using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcLib.FormHandlers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Arguments;
-using Fenlalio.CommonLibrary.Services.Contracts.Core;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.ReferenceData.Mvc;
-using AlneDex.BLTemplate.Mvc.Controllers;
-using AlneDex.BusinessItemLibrary.MVC.Models;
-using AlneDex.BusinessItemLibrary.MVC.Models.Generated;
-using AlneDex.CommonBusiness.Mvc.Managers;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using AlneDex.ContractsManagement.Mvc.Financial.Models.Generated;
-using AlneDex.ContractsManagement.Mvc.Financial.PresentationLogic;
-using AlneDex.ContractsManagement.Mvc.Financial.PresentationLogic.Generated;
-using AlneDex.ContractsManagement.Mvc.Mvc.Utilities;
-using AlneDex.DataSheetManager.Components.Menu.Enums;
-using AlneDex.DataSheetManager.Components.Menu.MenuCommands;
-using AlneDex.DataSheetManager.Extensions;
-using AlneDex.DataSheetManager.Views;
-using AlneDex.Mvc.Community.Documents.Interfaces;
-using AlneDex.Mvc.Community.Documents.Models;
-using AlneDex.Mvc.Marketplace.CommonModule.Helpers;
 using AlneDex.Mvc.Marketplace.Guaranting.Models;
-using AlneDex.Mvc.Marketplace.Contracts.Models;
-using AlneDex.Mvc.Marketplace.Financial.Managers;
-using AlneDex.Mvc.Marketplace.Financial.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.ProcurementDocuments.Managers;
-using AlneDex.Mvc.ProcurementDocuments.MetaModels.Controls;
-using AlneDex.Mvc.ProcurementDocuments.MetaModels.Controls.Layouts;
-using AlneDex.Mvc.ProcurementDocuments.MetaModels.Controls.Templates;
-using AlneDex.Mvc.ProcurementDocuments.MetaModels.Controls.Templates.Generated;
-using AlneDex.Mvc.ProcurementDocuments.MetaModels.Enums;
-using AlneDex.ReferenceData.Mvc.Client.Converters;
-using AlneDex.ReferenceData.Mvc.Client.EnumMapping;
-using AlneDex.ReferenceData.Mvc.Client.HelperModelClasses;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.ContractsManagement.Mvc.Mvc.Utilities.CodeSummary;
 
 #region "Controller: FinancialDossierDisplayController"
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
@@ -126,9 +92,9 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                     // A step name already set on the amount is kept. Only an empty or null name is
                     // replaced by the translated step title, whose default is "Financial Doc. &
                     // Balance".
-                    if (string.IsNullOrEmpty(Model.CurrentDossier.Balance.ReservedPlafondAmount.StepName))
+                    if (string.IsNullOrEmpty(Model.CurrentDossier.Value.Balance.Value.ReservedPlafondAmount.StepName))
                     {
-                        Model.CurrentDossier.Balance.ReservedPlafondAmount.StepName = new TranslatorValueWrapper()
+                        Model.CurrentDossier.Value.Balance.Value.ReservedPlafondAmount.StepName = new TranslatorValueWrapper()
                         {
                             ScreenCode = "ContractsManagement.Financial.FinancialDossierDisplay.frmMainForm_tblMainTable_trRow2_tdCell1_tblContent_trMain_tdCell1_stphStepPlace_stpFinancialDocuments",
                             ScopeCode = SentenceTypeDataContract.RDT_ELEMENTS,
@@ -137,29 +103,29 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                     }
                     // All three amounts use the same screen code and default text, so each gets
                     // the same step title unless a name was already set on it.
-                    _frmMainFormTblMainTableTrRow2TdCell1TblContentTrMainTdCell1StphStepPlaceStpFinancialDocuments.RealStep.AddNode(Model.CurrentDossier.Balance.ReservedPlafondAmount);
+                    _frmMainFormTblMainTableTrRow2TdCell1TblContentTrMainTdCell1StphStepPlaceStpFinancialDocuments.RealStep.AddNode(Model.CurrentDossier.Value.Balance.Value.ReservedPlafondAmount);
 
-                    if (string.IsNullOrEmpty(Model.CurrentDossier.Balance.ExtraConsumedAmount.StepName))
+                    if (string.IsNullOrEmpty(Model.CurrentDossier.Value.Balance.Value.ExtraConsumedAmount.StepName))
                     {
-                        Model.CurrentDossier.Balance.ExtraConsumedAmount.StepName = new TranslatorValueWrapper()
+                        Model.CurrentDossier.Value.Balance.Value.ExtraConsumedAmount.StepName = new TranslatorValueWrapper()
                         {
                             ScreenCode = "ContractsManagement.Financial.FinancialDossierDisplay.frmMainForm_tblMainTable_trRow2_tdCell1_tblContent_trMain_tdCell1_stphStepPlace_stpFinancialDocuments",
                             ScopeCode = SentenceTypeDataContract.RDT_ELEMENTS,
                             DefaultValue = new StringValueWrapper("Financial Doc. & Balance")
                         }.Value;
                     }
-                    _frmMainFormTblMainTableTrRow2TdCell1TblContentTrMainTdCell1StphStepPlaceStpFinancialDocuments.RealStep.AddNode(Model.CurrentDossier.Balance.ExtraConsumedAmount);
+                    _frmMainFormTblMainTableTrRow2TdCell1TblContentTrMainTdCell1StphStepPlaceStpFinancialDocuments.RealStep.AddNode(Model.CurrentDossier.Value.Balance.Value.ExtraConsumedAmount);
 
-                    if (string.IsNullOrEmpty(Model.CurrentDossier.Balance.UsedReserveAmout.StepName))
+                    if (string.IsNullOrEmpty(Model.CurrentDossier.Value.Balance.Value.UsedReserveAmout.StepName))
                     {
-                        Model.CurrentDossier.Balance.UsedReserveAmout.StepName = new TranslatorValueWrapper()
+                        Model.CurrentDossier.Value.Balance.Value.UsedReserveAmout.StepName = new TranslatorValueWrapper()
                         {
                             ScreenCode = "ContractsManagement.Financial.FinancialDossierDisplay.frmMainForm_tblMainTable_trRow2_tdCell1_tblContent_trMain_tdCell1_stphStepPlace_stpFinancialDocuments",
                             ScopeCode = SentenceTypeDataContract.RDT_ELEMENTS,
                             DefaultValue = new StringValueWrapper("Financial Doc. & Balance")
                         }.Value;
                     }
-                    _frmMainFormTblMainTableTrRow2TdCell1TblContentTrMainTdCell1StphStepPlaceStpFinancialDocuments.RealStep.AddNode(Model.CurrentDossier.Balance.UsedReserveAmout);
+                    _frmMainFormTblMainTableTrRow2TdCell1TblContentTrMainTdCell1StphStepPlaceStpFinancialDocuments.RealStep.AddNode(Model.CurrentDossier.Value.Balance.Value.UsedReserveAmout);
                 }
 
                 // The service action configuration for this step's go-to action can set

@@ -8,10 +8,7 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.LiteralElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.CommandElementsForms;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
-using Fenlalio.ReferenceData.Mvc.ReferenceData;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Helpers;
 #endregion

@@ -1,33 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Binding;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Attributes;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Validation.Commands;
-using Fenlalio.CommonLibrary.MvcLib.Validation.Parameters;
-using Fenlalio.CommonLibrary.MvcLib.Validation.ParameterValues;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Services.Contracts.ServiceBodies;
-using Fenlalio.CommonLibrary.Utilities.Download;
-using Fenlalio.CommonLibrary.Utilities.Validation;
-using AlneDex.ContractsManagement.Entities.Constants;
-using AlneDex.ContractsManagement.Entities.Datasheets;
-using AlneDex.ContractsManagement.Entities.Domain;
-using AlneDex.ContractsManagement.Entities.ServiceBodies;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
-using AlneDex.ContractsManagement.Mvc.Financial.Validation.ParameterValues;
-using AlneDex.ContractsManagement.Mvc.Models;
-using AlneDex.ContractsManagement.Services.Contracts.ServiceBodies;
-using AlneDex.Mvc.Community.Models.Generated;
-using AlneDex.ReferenceData.Entities.Domain;
-using AlneDex.ReferenceData.Mvc.Models.Generated;
-using Resources.Contract;
 
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated

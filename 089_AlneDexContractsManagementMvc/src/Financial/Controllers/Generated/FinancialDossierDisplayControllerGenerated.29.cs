@@ -2,7 +2,6 @@
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {
-	using Fenlalio.CommonLibrary.MvcLib.Attributes;
 	
 	
 	public abstract partial class FinancialDossierDisplayControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDossierDisplayModel>

@@ -5,31 +5,19 @@ using System.Web.UI;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Handlers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.Authentication;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.ContractsManagement.Entities;
-using AlneDex.ContractsManagement.Entities.MetaModel;
-using AlneDex.ContractsManagement.Entities.MetaModel.Services;
-using AlneDex.ContractsManagement.Mvc.Controllers;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
-using AlneDex.ContractsManagement.Mvc.Financial.ViewModels;
-using AlneDex.ContractsManagement.Mvc.ProcurementProcedures.Controllers;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
-using AlneDex.ReferenceData.Mvc.Client.Services;
-using AlneDex.ReferenceData.Mvc.Client.ViewModels;
-using AlneDex.ReferenceData.Mvc.Client.ViewModels.Items;
-using AlneDex.CommonBusiness.Client.Services;
-using AlneDex.ContractsManagement.Entities.Security;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {
-	public abstract partial class FinancialDossierDisplayControllerGenerated: AlneDex.ContractsManagement.Mvc.Controllers.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDossierDisplayModel>
+	public abstract partial class FinancialDossierDisplayControllerGenerated: ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDossierDisplayModel>
 	{
 		#region Properties
 

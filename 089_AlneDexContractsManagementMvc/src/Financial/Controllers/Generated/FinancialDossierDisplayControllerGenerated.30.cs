@@ -2,25 +2,16 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Linq;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.ClientApi;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.PostBack;
-using Fenlalio.CommonLibrary.MvcLib.Grid;
-using Fenlalio.CommonLibrary.Metadata.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Grid.Popup;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ClientApi.Localization;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using Fenlalio.CommonLibrary.MvcLib.PostBack.Navigation;
 
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {

@@ -1,18 +1,13 @@
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {
-    using AlneDex.BLTemplate.Mvc.Expressions;
-    using AlneDex.ContractsManagement.Entities.Services.FinDossierCommon;
-    using AlneDex.ContractsManagement.Entities.Services.FinDossierFE;
     using AlneDex.ContractsManagement.Mvc;
     using AlneDex.ContractsManagement.Mvc.Financial.Controllers;
     using AlneDex.ContractsManagement.Mvc.Financial.Models;
     using AlneDex.ContractsManagement.Services.Contracts.Financial;
-    using AlneDex.Mvc.Marketplace.Documents.Models;
     using AlneDex.Mvc.Marketplace.Guaranting.Models;
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
     using AlneDex.Mvc.Marketplace.References.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.ReferenceData.Mvc.Client.Expressions;
     using System;
     using System.Linq;
     using System.Text;
@@ -26,14 +21,8 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.Elements.Listing;
-    using Fenlalio.CommonLibrary.MvcLib.Elements.RadioGroup;
-    using Fenlalio.CommonLibrary.MvcLib.Elements.SelectList;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Helpers.Menu;
-    using Fenlalio.CommonLibrary.MvcLib.JQuery.Validator.Constants;
     using Fenlalio.CommonLibrary.SOA;
 
     public abstract partial class FinancialDossierDisplayControllerGenerated : ContractsManagementControllerBase<FinancialDossierDisplayModel>

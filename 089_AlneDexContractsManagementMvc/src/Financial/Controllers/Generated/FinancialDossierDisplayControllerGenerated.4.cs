@@ -4,22 +4,16 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {
     using AlneDex.ContractsManagement.Services.Contracts;
     using AlneDex.ContractsManagement.Entities;
-    using AlneDex.ContractsManagement.Services.Contracts.Data;
     using Fenlalio.CommonLibrary.Common;
-    using AlneDex.ContractsManagement.Entities.Base;
     using Fenlalio.CommonLibrary.MvcBase;
     using System;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.Services.Contracts.Data;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataWidgets;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
-    using Fenlalio.CommonLibrary.MvcLib.ViewStates;
     using Fenlalio.CommonLibrary.Helpers;
 
     public abstract partial class FinancialDossierDisplayControllerGenerated : ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDossierDisplayModel>

@@ -4,26 +4,14 @@ using System.Web.Mvc;
 using System.Web.Mvc.Ajax;
 using System.Web.Routing;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Core.ModelBase;
-using Fenlalio.CommonLibrary.Core.ModelBase.Expressions;
-using Fenlalio.CommonLibrary.Core.Utils;
-using Fenlalio.CommonLibrary.Core.Utils.Diagnostics;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Models;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using AlneDex.Services.Marketplace.Implementation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Compound;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Compound.ElementCollections;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ElementCollections.LanguageButtons;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rendering;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
-using ValidationResult = Fenlalio.CommonLibrary.Core.Utils.Validation.ValidationResult;
 using AlneDex.ContractsManagement.Mvc.Financial.Controllers;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated

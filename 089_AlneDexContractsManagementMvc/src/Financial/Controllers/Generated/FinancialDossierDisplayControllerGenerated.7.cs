@@ -176,7 +176,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                         // a value contributes an empty string, so the list always has one entry
                         // per argument and positions stay aligned. For example, two arguments
                         // where the second has no value give ["x", ""].
-                        sentenceValues16.Add(new SentenceValuePair<System.String, System.String>(string.Empty, formatSentenceField18.HasValue ? formatSentenceField18.Value : string.Empty));
+                        sentenceValues16.Add(new { nullableId = string.Empty, value = (formatSentenceField18.HasValue ? formatSentenceField18.Value : string.Empty) });
                     }
                     // The values are serialized for an HTML attribute so client-side translation
                     // can refill the sentence placeholders. The key "data-sentencevalues" is read
@@ -244,7 +244,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                     formatSentenceFields25 = ((Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)(this._fdsContractIdentificationP2GenTblContractIdentificationTableTrRow1TdCell2SpnReference.Text));
                     foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<System.String> formatSentenceField26 in formatSentenceFields25.Values)
                     {
-                        sentenceValues24.Add(new SentenceValuePair<System.String, System.String>(string.Empty, formatSentenceField26.HasValue ? formatSentenceField26.Value : string.Empty));
+                        sentenceValues24.Add(new { nullableId = string.Empty, value = (formatSentenceField26.HasValue ? formatSentenceField26.Value : string.Empty) });
                     }
                     this._fdsContractIdentificationP2GenTblContractIdentificationTableTrRow1TdCell2SpnReference.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<System.Collections.Generic.List<System.Object>>(sentenceValues24);
                 }

@@ -724,11 +724,28 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             get { return _messagesPanel; }
         }
 
-        /// <summary>Writes the message panel (the validation errors added so far) straight into the response.</summary>
+        /// <summary>Writes the message panel (the validation errors added so far) straight into the response, unless AvoidValidationSummary is set.</summary>
         public void RenderValidationSummary()
         {
+            if (AvoidValidationSummary)
+                return;
             using (var writer = CreateHtmlTextWriter())
                 _messagesPanel.Render(writer);
+        }
+
+        /// <summary>Set by a partial postback (a wizard's step change) whose answer leaves the validation summary out.</summary>
+        public bool AvoidValidationSummary { get; set; }
+
+        /// <summary>The argument the post back trigger sent with the request (its CommandArguments, posted as "commandArgument").</summary>
+        public string PostBackArguments
+        {
+            get { return Request == null ? null : Request["commandArgument"]; }
+        }
+
+        /// <summary>Writes a script that sets the CSS class of the page's element of the given id.</summary>
+        public void WriteSetCssClass(string elementId, string cssClass, TextWriter writer)
+        {
+            WriteScript("$(" + ViewElements.Triggers.MVCViewArgumentValue.Quote("#" + elementId) + ").attr('class', " + ViewElements.Triggers.MVCViewArgumentValue.Quote(cssClass) + ");", writer);
         }
 
         /// <summary>True for a screen shown inside another one (an include).</summary>

@@ -19,6 +19,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
 
         public bool IsVisible { get; set; } = true;
 
+        /// <summary>Set when the user's resources disable or hide the step: the manager passes over it when moving.</summary>
+        public bool StepOver { get; set; }
+
         public IEnumerable<INode> Nodes
         {
             get { return nodes; }

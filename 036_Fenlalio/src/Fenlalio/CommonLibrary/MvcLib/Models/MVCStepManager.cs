@@ -20,6 +20,42 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
 
         public MVCStep CurrentStep { get; set; }
 
+        /// <summary>The screen's model whose nodes the steps hold.</summary>
+        public object Model { get; set; }
+
+        /// <summary>The step of the given id (null when none has it).</summary>
+        public MVCStep GetStepById(string id)
+        {
+            return steps.FirstOrDefault(s => s.Id == id);
+        }
+
+        /// <summary>Makes the step of the given id the current one, unless none has it or it is hidden or passed over.</summary>
+        public bool GoToStep(string id)
+        {
+            var step = GetStepById(id);
+            if (step == null || !step.IsVisible || step.StepOver)
+                return false;
+            CurrentStep = step;
+            return true;
+        }
+
+        /// <summary>Goes back to the nearest shown step before the current one (stays when there is none).</summary>
+        public bool GoToPreviousStep()
+        {
+            var previous = steps.Take(Math.Max(steps.IndexOf(CurrentStep), 0)).LastOrDefault(s => s.IsVisible && !s.StepOver);
+            if (previous == null)
+                return false;
+            CurrentStep = previous;
+            return true;
+        }
+
+        /// <summary>Whether the nodes of the step of the given id are valid (false when none has it).</summary>
+        public bool Validate(string stepId)
+        {
+            var step = GetStepById(stepId);
+            return step != null && step.Validate();
+        }
+
         public void AddStep(MVCStep step)
         {
             step.Manager = this;
@@ -32,7 +68,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         {
             if (validate && CurrentStep != null && !CurrentStep.Validate())
                 return false;
-            var next = steps.Skip(steps.IndexOf(CurrentStep) + 1).FirstOrDefault(s => s.IsVisible);
+            var next = steps.Skip(steps.IndexOf(CurrentStep) + 1).FirstOrDefault(s => s.IsVisible && !s.StepOver);
             if (next == null)
                 return false;
             CurrentStep = next;

@@ -21,6 +21,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         /// <summary>The zone's content is its MVC instance's action, named by the zone's instance and action name.</summary>
         Links,
         /// <summary>The zone's content is the content item named by the zone's item code.</summary>
-        ByCode
+        ByCode,
+        /// <summary>The zone's content is its MVC instance's action, loaded as a control of the page (the financial dossier display's business cards).</summary>
+        MVC_Control
     }
 }

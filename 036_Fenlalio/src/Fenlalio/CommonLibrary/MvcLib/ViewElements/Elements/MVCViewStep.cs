@@ -33,6 +33,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         /// <summary>Set when the user's resources (permissions) hide the step.</summary>
         public bool? InvisibleByResource { get; set; }
 
+        /// <summary>The step block's id on the page.</summary>
+        public string ClientId
+        {
+            get { return Id; }
+        }
+
         protected override string TagName
         {
             get { return "div"; }

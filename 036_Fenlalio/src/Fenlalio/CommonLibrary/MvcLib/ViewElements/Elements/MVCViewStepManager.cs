@@ -20,7 +20,41 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        private readonly System.Collections.Generic.List<MVCViewStep> steps = new System.Collections.Generic.List<MVCViewStep>();
+
         public MVCStepManager RealManager { get; set; }
+
+        /// <summary>The step blocks added, in order.</summary>
+        public System.Collections.Generic.IList<MVCViewStep> Steps
+        {
+            get { return steps; }
+        }
+
+        /// <summary>The step block of the model's current step (null when none).</summary>
+        public MVCViewStep CurrentStep
+        {
+            get { return RealManager == null ? null : steps.FirstOrDefault(s => s.RealStep != null && s.RealStep == RealManager.CurrentStep); }
+        }
+
+        /// <summary>
+        /// Adds a step block, tied to the model's step of the same id (a new step of that id when the model has
+        /// none, added to the model's manager when there is one).
+        /// </summary>
+        public void AddStep(MVCViewStep step)
+        {
+            if (step.RealStep == null)
+            {
+                step.RealStep = RealManager == null ? null : RealManager.GetStepById(step.Id);
+                if (step.RealStep == null)
+                {
+                    step.RealStep = new MVCStep { Id = step.Id };
+                    if (RealManager != null)
+                        RealManager.AddStep(step.RealStep);
+                }
+            }
+            if (!steps.Contains(step))
+                steps.Add(step);
+        }
 
         /// <summary>The screen's model the steps' nodes belong to.</summary>
         public object Model { get; set; }

@@ -13,6 +13,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        /// <summary>The id of the step manager element whose steps the block holds.</summary>
+        public string AssociatedStepManagerId { get; set; }
+
+        /// <summary>The block's id on the page.</summary>
+        public string ClientId
+        {
+            get { return Id; }
+        }
+
         protected override string TagName
         {
             get { return "div"; }

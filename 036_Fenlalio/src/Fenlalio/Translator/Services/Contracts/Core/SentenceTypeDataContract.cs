@@ -193,5 +193,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         LabelScope,
         BUSINESS_ITEM_DEFINITION,
         Description,
+        // The scope of a screen's elements' texts (the financial dossier display's step titles).
+        RDT_ELEMENTS,
     }
 }
