@@ -1,9 +1,7 @@
-using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using AlneDex.ContractsManagement.Mvc.Helpers;
 using AlneDex.ContractsManagement.Services.Contracts.Financial;
-using AlneDex.Mvc.Community.CommunityUsers.Handlers;
 using AlneDex.Mvc.Community.SupportData.Models;
 using AlneDex.Mvc.Marketplace.Guaranting.Models;
 using AlneDex.Mvc.Marketplace.References.Models;
@@ -25,7 +23,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Threading;
-using Fenlalio.ReferenceData.Mvc.Client;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers
 {

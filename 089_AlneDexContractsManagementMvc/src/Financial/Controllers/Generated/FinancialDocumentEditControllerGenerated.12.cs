@@ -7,7 +7,6 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -16,18 +15,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 // Application specific
 using AlneDex.ContractsManagement.Mvc.Financial.Models.Generated;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
-using AlneDex.ContractsManagement.Mvc.Financial.Services;
 using AlneDex.ContractsManagement.Mvc.Financial.Controllers;
-using AlneDex.Services.Marketplace.Contracts.BusinessObjects;
-using AlneDex.BusinessItemLibrary.MVC.Models;
-using AlneDex.CommonBusiness.Mvc.Models;
-using AlneDex.CommonBusiness.Mvc.Models.Filters;
-using AlneDex.CommonBusiness.Services.Contracts.BusinessObjects.Filters;
-using AlneDex.Mvc.Marketplace.Models;
-using AlneDex.CommonBusiness.Services.Contracts.Services;
-using AlneDex.BusinessItemLibrary.MVC.Common.Filters;
-using AlneDex.BusinessItemLibrary.MVC.Common.Filters.Triggers;
-using AlneDex.PaymentGateway.Services.Contracts.Filters;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {

@@ -4,11 +4,8 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 	using System.Web;
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Expressions;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.Model;
 	using Fenlalio.CommonLibrary.MvcBase;
-	using Fenlalio.CommonLibrary.MvcBase.Actions;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -17,7 +14,6 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.Services;
-	using Fenlalio.CommonLibrary.Translations;
 	using AlneDex.Mvc.Marketplace.Tendering;
 	using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 

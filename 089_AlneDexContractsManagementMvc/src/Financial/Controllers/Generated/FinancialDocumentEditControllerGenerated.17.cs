@@ -5,14 +5,6 @@ using System.Collections.Generic;
 using System.Web.Mvc;
 using System.ComponentModel.Design;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Objects;
-using Fenlalio.CommonLibrary.MvcLib.Controls.Dialogs;
-using Fenlalio.CommonLibrary.MvcLib.FormatHandlers;
-using Fenlalio.CommonLibrary.MvcLib.Validations;
-using Fenlalio.CommonLibrary.MvcLib.Generators;
-using Fenlalio.CommonLibrary.MvcLib.ViewActions;
-using Fenlalio.CommonLibrary.MvcLib.ViewDesigners;
-using Fenlalio.CommonLibrary.MvcLib.Structure;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 
@@ -21,7 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Logging;
 
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;

@@ -3,25 +3,16 @@ using System.Linq;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.MasterPages;
-using Fenlalio.CommonLibrary.MvcLib.Styling;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Web.Mvc;
 using System.Web;
-using Fenlalio.CommonLibrary.MvcBase.ControllerContentDecorator;
-using AlneDex.ContractsManagement.Appearances.Utils;
-using CommonLibWebUtil = Fenlalio.CommonLibrary.MvcLib.Utilities.WebControllerUtilities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
-using Vortal.ReferenceData.Mvc.Utils;
 using System.Text;
-using Fenlalio.CommonLibrary.MvcLib.MetaModels;
 
 using AlneDex.Entities;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using Fenlalio.CommonLibrary.SearchEngineEntities;
-using Fenlalio.CommonLibrary.MvcLib.Controls;
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {
     /// <summary>

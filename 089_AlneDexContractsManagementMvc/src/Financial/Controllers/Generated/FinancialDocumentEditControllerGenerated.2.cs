@@ -12,19 +12,13 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 	using AlneDex.ContractsManagement.Mvc.Financial.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.Filters;
 	using AlneDex.ReferenceData.Mvc.Client;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menus;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ReportModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 	using Fenlalio.CommonLibrary.MvcLib.STS;
-	using Fenlalio.CommonLibrary.MvcLib.Security;
-	using Fenlalio.CommonLibrary.MvcLib.Execution;
 	using System.Dynamic;
 	
 	/// <summary>

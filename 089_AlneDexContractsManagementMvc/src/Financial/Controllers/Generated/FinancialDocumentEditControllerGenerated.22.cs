@@ -1,54 +1,20 @@
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Controllers.Common;
-using Fenlalio.CommonLibrary.Controllers.Common.Mvc;
-using Fenlalio.CommonLibrary.Controllers.Common.Mvc.MediaAdapters;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Binding;
-using Fenlalio.CommonLibrary.MvcLib.Framework;
-using Fenlalio.CommonLibrary.MvcLib.ModelState;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-using AlneDex.BusinessItemLibrary.MetaModel;
-using AlneDex.BusinessItemLibrary.Mvc.BOQ.Controllers;
-using AlneDex.BusinessItemLibrary.Mvc.BOQ.Models.Tree;
-using AlneDex.BusinessItemLibrary.Mvc.Utilities;
-using AlneDex.CommonBusiness.Mvc.Components;
-using AlneDex.CommonBusiness.Mvc.Framework.Alerts;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts.Common;
-using AlneDex.CommonBusiness.Services.Contracts.Factories;
 using AlneDex.ContractsManagement.Entities;
 using AlneDex.ContractsManagement.Entities.Financial;
 using AlneDex.ContractsManagement.Mvc.Financial.Controllers;
-using AlneDex.ContractsManagement.Mvc.Financial.Controllers.Logic;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using AlneDex.ContractsManagement.Services.Contracts.Financial;
 using Messages = AlneDex.ContractsManagement.Services.Contracts.Financial.Generated;
 
 using System.ComponentModel.DataAnnotations;
-using Fenlalio.CommonLibrary.Controllers.Common.Frontend.ModelStateHelpers;
 
-using AlneDex.BLTemplate.Entities.Models;
-using AlneDex.ContractsManagement.Entities.Generated;
-using AlneDex.ContractsManagement.Entities.Purchase;
-using AlneDex.ContractsManagement.Entities.Sale;
-using AlneDex.ContractsManagement.Mvc.Framework.RequestMessageAssemblers;
-using AlneDex.ContractsManagement.Services.Contracts.ContractGuaranteePayment;
-using AlneDex.ContractsManagement.Services.Contracts.ContractPerformanceGuarantee;
-using AlneDex.ContractsManagement.Services.Contracts.ContractPolicyCoverage;
-using AlneDex.ContractsManagement.Services.Contracts.ContractPurchaseOrder;
-using AlneDex.ContractsManagement.Services.Contracts.ContractPurchasePreferences;
-using AlneDex.ContractsManagement.Services.Contracts.ContractSaleOrder;
-using AlneDex.ContractsManagement.Services.Contracts.ContractSalePreferences;
-using AlneDex.ContractsManagement.Services.Contracts.Purchase;
-using AlneDex.ContractsManagement.Services.Contracts.PurchaseContract;
-using AlneDex.ContractsManagement.Services.Contracts.PurchaseContract.Generated;
-using AlneDex.ContractsManagement.Services.Contracts.Sale;
-using AlneDex.ContractsManagement.Services.Contracts.SaleContract;
-using AlneDex.ContractsManagement.Services.Contracts.SaleContract.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Logic;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated

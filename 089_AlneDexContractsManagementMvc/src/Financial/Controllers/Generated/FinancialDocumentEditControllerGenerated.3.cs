@@ -6,31 +6,17 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     using System.Linq.Expressions;
     using System.Web.Mvc;
 
-    using AlneDex.BLTemplate.Entities.State;
     using AlneDex.ContractsManagement.Entities;
-    using AlneDex.ContractsManagement.Entities.Types;
     using AlneDex.ContractsManagement.Mvc.Financial.Models;
-    using AlneDex.ContractsManagement.Mvc.Models.Editors.Datasheet;
     using AlneDex.ContractsManagement.Services.Contracts;
-    using AlneDex.Entities.Marketplace.Types;
-    using AlneDex.Mvc.Community.Components;
-    using AlneDex.ProcurementProcedureDocuments.Entities;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.Entities;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.Modal;
     using AlneDex.ReferenceData.Mvc.Client;
     using AlneDex.Services.Marketplace.Contracts;
-    using AlneDex.Services.Marketplace.Contracts.Generated;
-    using AlneDex.Services.Marketplace.Messages;
 
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Types;
-    using Fenlalio.CommonLibrary.Entities.Base.Types;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.Services.Contracts.DataManagement;
-    using Fenlalio.CommonLibrary.Services.Contracts.Messaging;
     using Fenlalio.ReferenceData.Entities;
 
     /// <summary>

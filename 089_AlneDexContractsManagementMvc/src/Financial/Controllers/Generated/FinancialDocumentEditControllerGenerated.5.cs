@@ -9,46 +9,18 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Models.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Services.Contracts.DocumentManager.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.DocumentTransformManager.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.UserLanguage;
-using Fenlalio.CommonLibrary.Services.Facades;
-using Fenlalio.CommonLibrary.Services.Facades.Client;
-using AlneDex.ContractsManagement.Mvc.Common;
 using AlneDex.Mvc.Marketplace.Common;
-using AlneDex.Mvc.Marketplace.CpvItems.Models;
-using AlneDex.Mvc.Marketplace.Customers.Models;
-using AlneDex.Mvc.Marketplace.Financial.Models;
-using AlneDex.Mvc.Marketplace.FinancialDossierCompanies.Controllers.Abnormals;
-using AlneDex.Mvc.Marketplace.FinancialDossierCompanies.Models;
-using AlneDex.Mvc.Marketplace.FinancialDossierCompanies.Models.Abnormals;
-using AlneDex.Mvc.Marketplace.ReferenceData.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 
-using AlneDex.ContractsManagement.Mvc.Models;
-using AlneDex.CommonMvc;
-using AlneDex.CommonMvc.Archive;
-using AlneDex.CommonMvc.Common;
 using AlneDex.ContractsManagement.Entities;
-using AlneDex.ContractsManagement.Entities.Marketplace;
-using AlneDex.ContractsManagement.Entities.Common;
-using AlneDex.ContractsManagement.Services.Contracts.UIService;
-using AlneDex.ContractsManagement.Services.Contracts.Marketplace;
-using AlneDex.ContractsManagement.Services.Contracts.Notification;
-using AlneDex.CommonBusiness.Services.Contracts.Lookup;
 using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.ContractsManagement.Services.Contracts.Marketplace.DataContracts;
-using AlneDex.Mvc.Community.Models;
-using AlneDex.Mvc.Marketplace.Users.Models;
 #endregion
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated

@@ -1,6 +1,5 @@
 #region Using directives 
 
-using Fenlalio.CommonLibrary.Base.Main;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -11,27 +10,15 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.DataSheetManager;
 using AlneDex.BLTemplate.Mvc;
 using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.ContractsManagement.Services.Contracts.Working;
-using Fenlalio.CommonLibrary.Numerics;
 using AlneDex.Services.Community.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Working.GetQueryResult;
-using Fenlalio.ReferenceData.Services.Contracts.Working.GetQuery;
 using System;
 using System.Linq;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
-using AlneDex.Mvc.Community.Vendor.Models;
-using AlneDex.Mvc.Community.Vendor.Models.StoredQueryResultSet.CompanySearch;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.ReferenceData.Mvc.Models;
-using Fenlalio.Translator.MvcHelpers;
-using Fenlalio.CommonLibrary.Services.Contracts.Working.Validation;
-using AlneDex.ContractsManagement.Mvc.Financial.Models.ViewPage;
-using Fenlalio.CommonLibrary.MetaModels.Processing.Validation;
 using AlneDex.Entities.Marketplace;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.Entities.Community;
@@ -39,30 +26,10 @@ using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.ContractsManagement.Entities;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.Mvc.Marketplace.References.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.Working.GenerateKey;
-using AlneDex.Services.Marketplace.Contracts.Working;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Services.Contracts.Working.GenerateField;
-using AlneDex.ContractsManagement.Mvc.Financial.Models.StoredQueryResultSet.AdvancedSearch;
-using AlneDex.DataSheetManager.Entities;
 using Fenlalio.CommonLibrary.Enums;
 using System.Linq.Expressions;
-using AlneDex.ContractsManagement.Mvc.Financial.Models.StoredQueryResultSet;
 using Fenlalio.ReferenceData.Entities;
-using AlneDex.Mvc.Marketplace.References.Models.StoredQueryResultSet;
-using AlneDex.Services.Marketplace.Contracts.Working.GetQueryResult;
-using Fenlalio.ReferenceData.Mvc.Models.StoredQueryResultSet;
-using AlneDex.ContractsManagement.Services.Contracts.Working.GetQuery;
-using AlneDex.Services.Contracts.Marketplace.Working;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Grids;
-using AlneDex.Entities.Community.Vendor.VendorCatalog;
-using AlneDex.Mvc.Community.Vendor.Models.StoredQueryResultSet.VendorCatalog;
-using AlneDex.Entities.Community.Vendor;
-using AlneDex.Entities.Community.Base;
-using AlneDex.Mvc.Community.Vendor.Models.ViewElement.VendorValidation;
-using AlneDex.Services.Community.Contracts.Vendor;
-using Fenlalio.ReferenceData.Services.Contracts.Validation;
-using Fenlalio.ReferenceData.MetaModels.Entities.String;
 
 #endregion
 

@@ -5,17 +5,12 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
     using System.Web.UI;
     using System.Web.UI.HtmlControls;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.EntitiesBase.Filters;
-    using Fenlalio.CommonLibrary.EntitiesBase.Filters.MetaModels;
     using Fenlalio.CommonLibrary.MvcLib.STS.UserContext;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.DataTreeViewModels;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.XMLProviders;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.SubmitTypes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using AlneDex.ContractsManagement.Services.Contracts.Financial;
     using Fenlalio.CommonLibrary.Common;

@@ -3,19 +3,10 @@ using System.Collections.Generic;
 using System.Linq.Expressions;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Controls;
-using Fenlalio.CommonLibrary.MvcLib.Controls.ModelView;
-using Fenlalio.CommonLibrary.MvcLib.Controls.PopUp;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.BinaryOperations;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.UnaryOperations;
-using Fenlalio.CommonLibrary.MvcLib.Handlers;
-using Fenlalio.CommonLibrary.MvcLib.Handlers.ResultHandling;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Relays;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using AlneDex.ContractsManagement.Mvc.Financial.Controllers;
-using AlneDex.ContractsManagement.Mvc.Controllers;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {

@@ -4,21 +4,11 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.ReferenceData.Mvc.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.ActiveGuaranting.Models;
 using AlneDex.Mvc.Marketplace.Guaranting.Models;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using AlneDex.Mvc.Marketplace.References.Models;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
-using AlneDex.Mvc.Marketplace.PaymentGateway.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Wrappers;
-using Fenlalio.CommonLibrary.MvcLib.Models.Wrappers;
-using Fenlalio.CommonLibrary.MvcLib.Models.Wrappers;
-using Fenlalio.CommonLibrary.MvcLib.Models.Wrappers;
-using Fenlalio.CommonLibrary.MvcLib.Models.Wrappers;
-using Fenlalio.CommonLibrary.MvcLib.Models.Wrappers;
 
 namespace AlneDex.ContractsManagement.Mvc.Financial.Models.Generated
 {

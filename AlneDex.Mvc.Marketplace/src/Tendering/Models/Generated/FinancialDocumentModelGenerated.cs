@@ -7,7 +7,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 {
     /// <summary>
     /// The generated part of a financial document of a dossier (an invoice, a credit note ...): its name, issue
-    /// date, amount and currency, type, states and the supplier company that issued it (the id is the entity base's).
+    /// date, amount and currency, type, states, the supplier company that issued it and the buyer's, its description, payment terms (advance
+    /// payment, period in days, deadline) and invoice conditions (the id is the entity base's).
     /// </summary>
     [Serializable]
     public abstract class FinancialDocumentModelGenerated : MVCEntityModelBase
@@ -30,6 +31,18 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(StateByFinancialEntity);
             SupplierCompanyId = new Int64ValueNode();
             AddChildNode(SupplierCompanyId);
+            BuyerCompanyId = new Int64ValueNode();
+            AddChildNode(BuyerCompanyId);
+            Description = new StringValueNode();
+            AddChildNode(Description);
+            AdvancePayment = new BooleanValueNode();
+            AddChildNode(AdvancePayment);
+            PaymentPeriodInDays = new Int32ValueNode();
+            AddChildNode(PaymentPeriodInDays);
+            PaymentDeadline = new DateTimeValueNode();
+            AddChildNode(PaymentDeadline);
+            InvoiceConditions = new FinancialConditionsValueNode();
+            AddChildNode(InvoiceConditions);
         }
 
         public virtual StringValueNode Name { get; protected set; }
@@ -47,6 +60,18 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public virtual FinancialDocumentStateByFinancialEntityValueNode StateByFinancialEntity { get; protected set; }
 
         public virtual Int64ValueNode SupplierCompanyId { get; protected set; }
+
+        public virtual Int64ValueNode BuyerCompanyId { get; protected set; }
+
+        public virtual StringValueNode Description { get; protected set; }
+
+        public virtual BooleanValueNode AdvancePayment { get; protected set; }
+
+        public virtual Int32ValueNode PaymentPeriodInDays { get; protected set; }
+
+        public virtual DateTimeValueNode PaymentDeadline { get; protected set; }
+
+        public virtual FinancialConditionsValueNode InvoiceConditions { get; protected set; }
 
         public override object Clone()
         {

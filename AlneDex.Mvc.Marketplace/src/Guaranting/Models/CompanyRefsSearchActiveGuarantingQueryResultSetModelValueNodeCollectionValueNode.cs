@@ -1,0 +1,10 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+namespace AlneDex.Mvc.Marketplace.Guaranting.Models
+{
+    [Serializable]
+    public class CompanyRefsSearchActiveGuarantingQueryResultSetModelValueNodeCollectionValueNode : MVCModelValueNodeCollectionBase<CompanyRefsSearchActiveGuarantingQueryResultSetModelValueNode, CompanyRefsSearchActiveGuarantingQueryResultSetModel>
+    {
+    }
+}

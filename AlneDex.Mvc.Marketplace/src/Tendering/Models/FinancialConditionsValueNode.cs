@@ -1,0 +1,18 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+
+namespace AlneDex.Mvc.Marketplace.Tendering.Models
+{
+    [Serializable]
+    public class FinancialConditionsValueNode : EnumValueNodeBase<FinancialConditionsDataContract>
+    {
+        public FinancialConditionsValueNode()
+        {
+        }
+
+        public FinancialConditionsValueNode(FinancialConditionsDataContract value) : base(value)
+        {
+        }
+    }
+}
