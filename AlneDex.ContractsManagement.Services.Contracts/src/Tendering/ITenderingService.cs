@@ -86,6 +86,10 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
         [OperationContract]
         InitContractExecutionPlanEditModelResponseMessage InitContractExecutionPlanEditModel(InitContractExecutionPlanEditModelRequestMessage request);
 
+        /// <summary>The initial model of the contract execution item dialog.</summary>
+        [OperationContract]
+        InitContractExecutionItemEditModelResponseMessage InitContractExecutionItemEditModel(InitContractExecutionItemEditModelRequestMessage request);
+
         /// <summary>The initial model of the percentage execution plan dialog.</summary>
         [OperationContract]
         InitContractExecutionPlanEditByPercentageModelResponseMessage InitContractExecutionPlanEditByPercentageModel(InitContractExecutionPlanEditByPercentageModelRequestMessage request);

@@ -360,6 +360,24 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
             }
         }
 
+        public InitContractExecutionItemEditModelResponseMessage InitContractExecutionItemEditModel(InitContractExecutionItemEditModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitContractExecutionItemEditModel", request);
+            try
+            {
+                return Channel.Service.InitContractExecutionItemEditModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitContractExecutionItemEditModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitContractExecutionItemEditModel", request);
+            }
+        }
+
         public InitContractExecutionPlanEditByPercentageModelResponseMessage InitContractExecutionPlanEditByPercentageModel(InitContractExecutionPlanEditByPercentageModelRequestMessage request)
         {
             Channel.BeforeRequest("InitContractExecutionPlanEditByPercentageModel", request);

@@ -259,6 +259,25 @@ namespace AlneDex.Mvc.Marketplace.Helpers
 
             private static string _QuantityReceivedLowerThanMissingQuantity_DefaultValue = "The received quantity must not exceed the quantity still to receive.";
 
+            private static string _QuantityReceivedMandatory = "Marketplace.Tendering.TenderingMessages.QuantityReceivedMandatory";
+            /// <summary>
+            /// The translatable sentence wrapper for the message shown when the received quantity of a contract execution item is missing.
+            /// </summary>
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper QuantityReceivedMandatory
+            {
+                get
+                {
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
+                    {
+                        ScreenCode = _QuantityReceivedMandatory,
+                        ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
+                        DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(_QuantityReceivedMandatory_DefaultValue)
+                    };
+                }
+            }
+
+            private static string _QuantityReceivedMandatory_DefaultValue = "The received quantity is mandatory.";
+
             private static string _ItemMandatory = "Marketplace.Tendering.TenderingMessages.ItemMandatory";
             /// <summary>
             /// The translatable sentence wrapper for the message shown when no business item line is chosen for a contract execution item.

@@ -5,5 +5,22 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class GetBusinessItemLinesByProcurementContractIdQueryResultSetDataContract
     {
+        [DataMember]
+        public long? BusinessItemLineId { get; set; }
+
+        [DataMember]
+        public string BusinessItemLineItemCode { get; set; }
+
+        [DataMember]
+        public string BusinessItemLineDescription { get; set; }
+
+        [DataMember]
+        public decimal? BusinessItemLineQuantity { get; set; }
+
+        [DataMember]
+        public decimal? QuantityToReceive { get; set; }
+
+        [DataMember]
+        public decimal? ReceivedQuantity { get; set; }
     }
 }

@@ -9,6 +9,29 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     /// </summary>
     public static partial class TenderingModelsAdapter
     {
+        /// <summary>A business item line of a procurement contract: its id, code, description, quantity and the quantities to receive and received.</summary>
+        public static GetBusinessItemLinesByProcurementContractIdQueryResultSetModel Transform(GetBusinessItemLinesByProcurementContractIdQueryResultSetModel target, GetBusinessItemLinesByProcurementContractIdQueryResultSetDataContract source)
+        {
+            target = target ?? new GetBusinessItemLinesByProcurementContractIdQueryResultSetModel();
+            target.BusinessItemLineId.Value = source.BusinessItemLineId;
+            target.BusinessItemLineItemCode.Value = source.BusinessItemLineItemCode;
+            target.BusinessItemLineDescription.Value = source.BusinessItemLineDescription;
+            target.BusinessItemLineQuantity.Value = source.BusinessItemLineQuantity;
+            target.QuantityToReceive.Value = source.QuantityToReceive;
+            target.ReceivedQuantity.Value = source.ReceivedQuantity;
+            return target;
+        }
+
+        /// <summary>The business item lines of a procurement contract.</summary>
+        public static NodeBase<GetBusinessItemLinesByProcurementContractIdQueryResultSetModelValueNode> Transform(NodeBase<GetBusinessItemLinesByProcurementContractIdQueryResultSetModelValueNode> target, CustomListDataContract<GetBusinessItemLinesByProcurementContractIdQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<GetBusinessItemLinesByProcurementContractIdQueryResultSetModelValueNode>();
+            if (source != null)
+                foreach (var item in source)
+                    target.AddChildNode(new GetBusinessItemLinesByProcurementContractIdQueryResultSetModelValueNode(Transform((GetBusinessItemLinesByProcurementContractIdQueryResultSetModel)null, item)));
+            return target;
+        }
+
         /// <summary>A sales contract's non-compliance: its due date, type and value.</summary>
         public static SalesContractNonComplianceModel Transform(SalesContractNonComplianceModel target, SalesContractNonComplianceDataContract source)
         {

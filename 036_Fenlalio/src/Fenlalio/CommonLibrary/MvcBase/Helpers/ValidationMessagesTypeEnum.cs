@@ -30,6 +30,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         Required = IsRequired,
         Mandatory = IsRequired,
         MandatoryNonEmptyString = IsRequired,
-        DateGreaterThanDate = DateRelation
+        DateGreaterThanDate = DateRelation,
+        NullOrEmptyString = IsRequired,
+        /// <summary>A zero where the value must be above zero.</summary>
+        ValueWith0NotValid = GreaterThan,
+        /// <summary>A received quantity above what the contract still has to deliver.</summary>
+        QUANTITY_RECEIVED_MAJOR_THAN_CONTRACT = QuantityLessThanOrEqual
     }
 }

@@ -22,6 +22,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             get { return new NodeBase<T>(); }
         }
 
+        /// <summary>Runs the action on each child node (over a copy of the list, so the action may move the nodes elsewhere).</summary>
+        public void Each(Action<T> action)
+        {
+            foreach (T item in ChildNodes.ToList())
+            {
+                action(item);
+            }
+        }
+
         public int Count
         {
             get { return base.ChildNodes.Count; }
