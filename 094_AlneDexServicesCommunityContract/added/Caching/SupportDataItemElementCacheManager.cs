@@ -12,6 +12,21 @@ namespace AlneDex.Services.Community.Contracts.Caching
     {
         public static readonly SupportDataItemElementCacheManager Instance = new SupportDataItemElementCacheManager();
 
+        /// <summary>
+        /// The support data item of that list and unique identifier; null when unknown or when the list is not one
+        /// the cache holds (units of measurement).
+        /// </summary>
+        public ISupportDataItemDataContract Get(SupportDataTypeDataContract type, string uniqueIdentifier)
+        {
+            switch (type)
+            {
+                case SupportDataTypeDataContract.UnitsOfMeasurement:
+                    return GetUnitOfMeasurement(uniqueIdentifier);
+                default:
+                    return null;
+            }
+        }
+
         /// <summary>The unit of measurement of that unique identifier; null when unknown.</summary>
         public UnitOfMeasurementDataContract GetUnitOfMeasurement(string uniqueIdentifier)
         {

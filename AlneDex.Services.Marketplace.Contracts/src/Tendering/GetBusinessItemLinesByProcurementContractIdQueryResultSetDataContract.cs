@@ -14,6 +14,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         [DataMember]
         public string BusinessItemLineDescription { get; set; }
 
+        /// <summary>The unique identifier of the line's unit of measurement.</summary>
+        [DataMember]
+        public string BusinessItemLineUnit { get; set; }
+
         [DataMember]
         public decimal? BusinessItemLineQuantity { get; set; }
 

@@ -223,6 +223,60 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
             }
         }
 
+        public SaveContractExecutionPlanResponseMessage SaveContractExecutionPlan(SaveContractExecutionPlanRequestMessage request)
+        {
+            Channel.BeforeRequest("SaveContractExecutionPlan", request);
+            try
+            {
+                return Channel.Service.SaveContractExecutionPlan(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("SaveContractExecutionPlan", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("SaveContractExecutionPlan", request);
+            }
+        }
+
+        public HasContractExecutionPlanWithSameExpectedDeliveryDateResponseMessage HasContractExecutionPlanWithSameExpectedDeliveryDate(HasContractExecutionPlanWithSameExpectedDeliveryDateRequestMessage request)
+        {
+            Channel.BeforeRequest("HasContractExecutionPlanWithSameExpectedDeliveryDate", request);
+            try
+            {
+                return Channel.Service.HasContractExecutionPlanWithSameExpectedDeliveryDate(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("HasContractExecutionPlanWithSameExpectedDeliveryDate", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("HasContractExecutionPlanWithSameExpectedDeliveryDate", request);
+            }
+        }
+
+        public HasContractExecutionPlanWithSameRealDeliveryDateResponseMessage HasContractExecutionPlanWithSameRealDeliveryDate(HasContractExecutionPlanWithSameRealDeliveryDateRequestMessage request)
+        {
+            Channel.BeforeRequest("HasContractExecutionPlanWithSameRealDeliveryDate", request);
+            try
+            {
+                return Channel.Service.HasContractExecutionPlanWithSameRealDeliveryDate(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("HasContractExecutionPlanWithSameRealDeliveryDate", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("HasContractExecutionPlanWithSameRealDeliveryDate", request);
+            }
+        }
+
         public SaveContractExecutionPlanByPercentageResponseMessage SaveContractExecutionPlanByPercentage(SaveContractExecutionPlanByPercentageRequestMessage request)
         {
             Channel.BeforeRequest("SaveContractExecutionPlanByPercentage", request);

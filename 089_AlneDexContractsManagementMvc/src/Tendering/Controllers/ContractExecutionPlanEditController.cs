@@ -22,6 +22,8 @@ using AlneDex.Services.Community.Contracts.Caching;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using CommonLibrarySentences = Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
 
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
@@ -405,7 +407,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             var btnInitializebilItemUnitElement = base.InitializebilItemUnitElement(unitColColumn, item, rowIdxPlannedItemReception);
 
             // show the unit symbol when it is known 
-            var unitSymbolData = SupportDataItemElementCacheManager.Instance.Get(SupportDataTypeDataContract.UnitOfMeasurements,
+            var unitSymbolData = SupportDataItemElementCacheManager.Instance.Get(SupportDataTypeDataContract.UnitsOfMeasurement,
                                                                                     item.Value.BusinessItemLineUnit.Value) as UnitOfMeasurementDataContract;
             if (unitSymbolData != null)
             {

@@ -23,7 +23,7 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Tendering.Generated
         public System.Nullable<long> DataContainerId { get; set; }
 
         [System.ServiceModel.MessageBodyMemberAttribute()]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Marketplace.Contracts.Tendering.GetBusinessItemLinesByProcurementContractIdQueryResultSetDataContract> SelectedBusinessItemLines { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Tendering.GetBusinessItemLinesByProcurementContractIdQueryResultSetDataContract> SelectedBusinessItemLines { get; set; }
 
         [System.ServiceModel.MessageBodyMemberAttribute()]
         public System.Nullable<System.DateTime> ExpectedDeliveryDate { get; set; }
@@ -35,10 +35,10 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Tendering.Generated
         public string ContractModelKey { get; set; }
 
         [System.ServiceModel.MessageBodyMemberAttribute()]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Marketplace.Contracts.TenderingSupport.BusinessItemLineDataContract> UpdatedLines { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Marketplace.Contracts.TenderingSupport.BusinessItemLineDataContract> UpdatedLines { get; set; }
 
         [System.ServiceModel.MessageBodyMemberAttribute()]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> RemoveIds { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> RemoveIds { get; set; }
 
         [System.ServiceModel.MessageBodyMemberAttribute()]
         public string Description { get; set; }

@@ -16,6 +16,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             target.BusinessItemLineId.Value = source.BusinessItemLineId;
             target.BusinessItemLineItemCode.Value = source.BusinessItemLineItemCode;
             target.BusinessItemLineDescription.Value = source.BusinessItemLineDescription;
+            target.BusinessItemLineUnit.Value = source.BusinessItemLineUnit;
             target.BusinessItemLineQuantity.Value = source.BusinessItemLineQuantity;
             target.QuantityToReceive.Value = source.QuantityToReceive;
             target.ReceivedQuantity.Value = source.ReceivedQuantity;
@@ -30,6 +31,31 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
                 foreach (var item in source)
                     target.AddChildNode(new GetBusinessItemLinesByProcurementContractIdQueryResultSetModelValueNode(Transform((GetBusinessItemLinesByProcurementContractIdQueryResultSetModel)null, item)));
             return target;
+        }
+
+        /// <summary>The business item lines of a procurement contract as the services take them (a plan's lines to save); null for no list.</summary>
+        public static CustomListDataContract<GetBusinessItemLinesByProcurementContractIdQueryResultSetDataContract> Transform(NodeBase<GetBusinessItemLinesByProcurementContractIdQueryResultSetModelValueNode> source)
+        {
+            if (source == null)
+                return null;
+            var result = new CustomListDataContract<GetBusinessItemLinesByProcurementContractIdQueryResultSetDataContract>();
+            foreach (var node in source)
+            {
+                if (node == null || !node.HasValue)
+                    continue;
+                var line = node.Value;
+                result.Add(new GetBusinessItemLinesByProcurementContractIdQueryResultSetDataContract
+                {
+                    BusinessItemLineId = line.BusinessItemLineId.Value,
+                    BusinessItemLineItemCode = line.BusinessItemLineItemCode.Value,
+                    BusinessItemLineDescription = line.BusinessItemLineDescription.Value,
+                    BusinessItemLineUnit = line.BusinessItemLineUnit.Value,
+                    BusinessItemLineQuantity = line.BusinessItemLineQuantity.Value,
+                    QuantityToReceive = line.QuantityToReceive.Value,
+                    ReceivedQuantity = line.ReceivedQuantity.Value
+                });
+            }
+            return result;
         }
 
         /// <summary>A sales contract's non-compliance: its due date, type and value.</summary>

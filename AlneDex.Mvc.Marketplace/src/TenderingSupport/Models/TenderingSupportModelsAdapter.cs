@@ -40,6 +40,14 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
         }
 
         /// <summary>
+        /// The business item lines (a new list when null) filled from the service's lines.
+        /// </summary>
+        public static NodeBase<BusinessItemLineModelValueNode> Transform(NodeBase<BusinessItemLineModelValueNode> model, CustomListDataContract<BusinessItemLineDataContract> source)
+        {
+            return Transform<NodeBase<BusinessItemLineModelValueNode>>(model ?? new NodeBase<BusinessItemLineModelValueNode>(), (object)source);
+        }
+
+        /// <summary>
         /// The division (outline container) in its simple view, as the data sheet service takes it to save: a new
         /// entity whose plain members (names, labels, ids, enums, dates ...) take the values of the model's value
         /// nodes of the same name; its outlines and other linked entities are not sent. Null for a null model.

@@ -40,5 +40,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences
         {
             get { return Message("ContractExecutionSubmissionDateError", "The contract already has an execution plan entry with this date."); }
         }
+
+        /// <summary>A contract execution plan submitted with no lines or without its required date.</summary>
+        public static TranslatorValueWrapper ContractExecutionSubmissionItemsError
+        {
+            get { return Message("ContractExecutionSubmissionItemsError", "The execution plan needs at least one line and its delivery date."); }
+        }
     }
 }
