@@ -1,4 +1,3 @@
-using AlneDex.ContractsManagement.Mvc.Tendering.ViewElements.ComponentElements;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.Crm.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
@@ -6,9 +5,7 @@ using AlneDex.Services.Community.Contracts.SupportData;
 using AlneDex.Services.Marketplace.Contracts.Crm;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Datasets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using System;
 using System.Collections.Generic;

@@ -1,34 +1,16 @@
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using System.Web.Mvc;
-using AlneDex.ContractsManagement.Mvc.Tendering.Models.ViewGenerators.Generated;
-using AlneDex.ContractsManagement.Services.Contracts.Marketplace;
-using Fenlalio.CommonLibrary.Enumerations;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.ViewElements.Helpers;
 using AlneDex.CommonBusiness.Services.Contracts;
 using System.Linq;
 using AlneDex.ContractsManagement.Mvc.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Marketplace.Constants;
-using Fenlalio.CommonLibrary.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Contracts.Tendering;
-using Fenlalio.CommonLibrary.Helpers.Document;
-using Fenlalio.CommonLibrary.Helpers.Document.Contracts;
-using Fenlalio.CommonLibrary.Helpers.Document.Exceptions;
 using Fenlalio.CommonLibrary.Data;
-using Fenlalio.ReferenceData.Mvc.Services;
-using Fenlalio.CommonLibrary.DocumentsManager.Contracts.Enumerations;
-using Fenlalio.CommonLibrary.DocumentsManager.Contracts.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Engine;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Engine.Items;
-using Fenlalio.CommonLibrary.UploadFiles.Controls;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Mvc.Marketplace.Tendering.Models.ViewGenerators.Generated;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {   

@@ -13,12 +13,7 @@ using Fenlalio.CommonLibrary.SOA;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Tendering.ViewElements;
 using AlneDex.Services.Community.Contracts.Users;
-using AlneDex.DataSheetManager.Services.Contracts.Helpers;
-using AlneDex.DataSheetManager.Services.Contracts.ViewLayout;
-using AlneDex.Entities.Marketplace.DataContracts.Columns;
-using AlneDex.Mvc.Community.CompanyProfile.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

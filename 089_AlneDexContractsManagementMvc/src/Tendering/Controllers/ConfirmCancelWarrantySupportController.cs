@@ -8,7 +8,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Messages;
-    using Fenlalio.CommonLibrary.SOA.WCF;
     
     /// <summary>
     /// Modal dialog that confirms cancelling a supplier warranty through the tendering service and

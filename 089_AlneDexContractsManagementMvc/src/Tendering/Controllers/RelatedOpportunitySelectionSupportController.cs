@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Base;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers

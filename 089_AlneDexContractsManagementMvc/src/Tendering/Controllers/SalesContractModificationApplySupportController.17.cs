@@ -3,8 +3,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     using System;
     using System.Linq;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.Models;
-    using Fenlalio.CommonLibrary.Services.Proxies;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using Fenlalio.CommonLibrary.MvcLib;
 

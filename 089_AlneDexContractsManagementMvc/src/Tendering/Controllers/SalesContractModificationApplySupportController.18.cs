@@ -2,14 +2,9 @@ using System.Linq;
 using System.Web.Mvc;
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated.Deprecated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Validation.Models;
-using AlneDex.ContractsManagement.Mvc.Validation.Models.Generated;
-using AlneDex.ContractsManagement.Mvc.Validation.Models.Generated.Deprecated;
 using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-using AlneDex.ContractsManagement.Services.Contracts.Tendering.Generated.Deprecated;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

@@ -2,27 +2,16 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
-using AlneDex.BLTemplate.Mvc.BusinessItemLibrary.QueryControls;
 using AlneDex.ContractsManagement.Mvc.Helpers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Community.Contracts.Companies;
-using AlneDex.Services.Marketplace.Contracts.ReferenceData;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MvcBase.Translator;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.MvcHtmlAttributes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.RowIterators;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Validators;
-using Fenlalio.CommonLibrary.WebClient.Client.MessageHandler;
-using Fenlalio.CommonLibrary.XRef.CompanySizeType;
-using Fenlalio.ReferenceData.Entities.GeographicAreas;
-using Fenlalio.ReferenceData.Entities.GeographicAreas.Enums;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

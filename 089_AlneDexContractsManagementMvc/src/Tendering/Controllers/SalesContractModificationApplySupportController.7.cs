@@ -2,31 +2,21 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.Mvc.Marketplace.Tendering.Extensions;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Constants;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using Fenlalio.CommonLibrary.MVC.Toolkit.Extensions;
 using AlneDex.ContractsManagement.Entities.Tendering;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-using AlneDex.Utilities;
 using AlneDex.ContractsManagement.Mvc.Helpers;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering.Generated;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.MvcLib.Helper;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using AlneDex.Mvc.Marketplace.Tendering.Filters;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.ContractsManagement.Mvc.Extensions;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
     public partial class SalesContractModificationApplySupportController

@@ -6,28 +6,10 @@ using AlneDex.BLTemplate.Mvc;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.Mvc.BusinessItemLibrary.Server.Models;
-using AlneDex.Mvc.Common;
-using AlneDex.Mvc.Common.Helpers;
-using AlneDex.Mvc.Common.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.PaymentGateway.Entities;
-using AlneDex.PaymentGateway.Services.Contracts.Communication.Contract;
-using AlneDex.ProcurementProcedureProfile.Entities;
-using AlneDex.Services.Marketplace.Contracts.Enums;
-using AlneDex.Services.Marketplace.Implementation.Services.Tender;
-using AlneDex.Services.Marketplace.Implementation.Services.Workflow;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.Security;
-using Fenlalio.CommonLibrary.Services.Contracts.Security.Auth;
-using Fenlalio.CommonLibrary.Services.Implementation.Services.Security;
-using Fenlalio.CommonLibrary.Services.Implementation.Services.Security.Auth;
-using Fenlalio.ReferenceData.Services.Contracts.Enums;
-using Fenlalio.ReferenceData.Services.Contracts.Integration.Dto;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers {
     public partial class SalesContractModificationApplySupportController : SalesContractModificationApplySupportControllerGenerated {

@@ -1,40 +1,13 @@
 using System.Linq.Expressions;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcBase.MetaModels.Translator;
-using Fenlalio.CommonLibrary.MvcBase.MetaModels.Helper.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Ajax;
-using Fenlalio.CommonLibrary.MvcLib.ScreenElementInvoke;
-using Fenlalio.CommonLibrary.MvcLib.Models.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Models.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.ScreenElementInfoModels;
-using Fenlalio.CommonLibrary.MvcLib.Translator;
-using Fenlalio.CommonLibrary.MvcLib.MetaModels;
-using Fenlalio.CommonLibrary.MvcLib.Models.ScreenRendering;
-using Fenlalio.CommonLibrary.MvcLib.Models.Generated.Deprecated;
-using Fenlalio.CommonLibrary.MvcLib.Translator.Util;
-using Fenlalio.CommonLibrary.SpecialTypes.IO.Files;
-using Fenlalio.CommonLibrary.MvcLib.ErrorHandling;
-using AlneDex.ContractsManagement.Mvc.Controllers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Purchase.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
-using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated.Deprecated;
 using IConstants = AlneDex.ContractsManagement.Mvc.Constants.IConstants;
-using AlneDex.ContractsManagement.Services.Contracts.Tendering.Generated.Deprecated;
-using AlneDex.ContractsManagement.Services.Contracts.Tendering.Requests;
-using AlneDex.ContractsManagement.Mvc.Validation.Models;
-using AlneDex.ContractsManagement.Mvc.Validation.Models.Generated;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureDocuments.MVC;
-using AlneDex.Mvc.Marketplace.Models;
-using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated.Deprecated;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Generated.Deprecated;
-using AlneDex.Mvc.Marketplace.Common.Models.Generated.Deprecated;
-using AlneDex.CommonBusiness.Model.Controls.Generated.Deprecated;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

@@ -4,8 +4,6 @@ using System.Web.Mvc;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-using Fenlalio.CommonLibrary.Types;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers {
 	

@@ -4,8 +4,6 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ActionInvokers;
-using Fenlalio.CommonLibrary.MvcLib.Contexts;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
@@ -14,11 +12,8 @@ using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.Helpers;
 using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
-using Fenlalio.CommonLibrary.Controllers.Reflection;
 using AlneDex.ContractsManagement.Entities;
 using AlneDex.Mvc.Marketplace.Workflow.Models;
-using AlneDex.Mvc.Marketplace.Mappers;
-using AlneDex.ContractsManagement.Services.Contracts.ProcurementPublication;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
 

@@ -1,10 +1,6 @@
-using AlneDex.Entities.Community.Models;
-using AlneDex.ContractsManagement.Entities.Enumerations;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.EnumerationHelpers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Tendering.ModelMethods.Helpers;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using Newtonsoft.Json;
 using System;
@@ -18,7 +14,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using ReferenceDataServices = Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.Entities.Common.EntityExtensions;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using System;
 using System.Web.Mvc;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.Services.Contracts.Log;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.ViewElements.ViewElementsToBeAutomated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using System.Web;
 using System.Web.UI;

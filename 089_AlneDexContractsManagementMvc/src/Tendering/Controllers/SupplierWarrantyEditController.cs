@@ -1,14 +1,9 @@
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.SOA.Exception;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Invocations;
-using Fenlalio.CommonLibrary.DocumentsManager.Entities.Metadata;
-using Fenlalio.CommonLibrary.DocumentsManager.Entities;
 using DataSheetManager;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 

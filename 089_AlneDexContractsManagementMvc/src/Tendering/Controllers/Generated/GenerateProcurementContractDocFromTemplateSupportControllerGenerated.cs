@@ -1,7 +1,6 @@
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Controllers;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
@@ -15,39 +14,22 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Functions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Marketplace.Contracts.EnumTables;
-using AlneDex.Services.Marketplace.Contracts.Search;
-using AlneDex.ContractsManagement.Services.Contracts.Tendering.Internals;
-using AlneDex.Mvc.Community.Controllers;
-using AlneDex.Mvc.Marketplace.Buyer.Controllers;
-using AlneDex.Mvc.Marketplace.Common.Controllers;
-using AlneDex.Mvc.Marketplace.Community.Controllers;
-using AlneDex.Mvc.Marketplace.Community.Models;
-using AlneDex.Mvc.Marketplace.DataSheet.Controllers;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
-using AlneDex.Mvc.Marketplace.Guaranting.Controllers;
 using AlneDex.Mvc.Marketplace.Guaranting.Models;
-using AlneDex.Mvc.Marketplace.Office.Controllers;
 using AlneDex.Mvc.Marketplace.Office.Models;
-using AlneDex.Mvc.Marketplace.References.Controllers;
 using AlneDex.Mvc.Marketplace.References.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Repositories;
-using AlneDex.Services.Marketplace.Contracts.Buyer;
 using AlneDex.Services.Marketplace.Contracts.Common;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using AlneDex.Services.Marketplace.Contracts.Guaranting;
 using AlneDex.Services.Marketplace.Contracts.References;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Internals;
-using Fenlalio.CommonLibrary.ReferenceData.Mvc.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -2,7 +2,6 @@ using System;
 using System.Web.Mvc;
 using System.Web.UI.WebControls;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Tendering.ViewElements.Generated;
 using AlneDex.Mvc.Marketplace.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;

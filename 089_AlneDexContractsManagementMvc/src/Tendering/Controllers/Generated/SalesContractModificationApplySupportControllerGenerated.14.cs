@@ -1,22 +1,10 @@
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Mvc.Tendering.Providers;
-using AlneDex.ContractsManagement.Mvc.Tendering.TagHelpers;
 using System.Runtime.CompilerServices;
-using Fenlalio.CommonLibrary.MvcLib.Bundling;
-using Fenlalio.CommonLibrary.MvcLib.Results;
-using Fenlalio.CommonLibrary.MvcLib.Translations.Base;
-using Fenlalio.CommonLibrary.MvcLib.Translations.Implementation;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Routing;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.TagHelpers;
-using Fenlalio.CommonLibrary.MvcLib.Validation.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Traits;
-using AlneDex.ContractsManagement.Services.Contracts.Tendering.DataContracts;
-using AlneDex.ContractsManagement.Services.Contracts.Tendering.OperationContracts;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

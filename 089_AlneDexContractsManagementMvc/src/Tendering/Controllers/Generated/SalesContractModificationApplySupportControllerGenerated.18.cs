@@ -7,22 +7,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System.Web.Mvc;
     using System.Web.UI;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Actions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.Services;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.DocumentsManager.Helpers;
-    using Fenlalio.CommonLibrary.DocumentsManager.Lib.Constants;
-    using Fenlalio.CommonLibrary.MvcBase.Controllers.Actions;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-    using Fenlalio.CommonLibrary.Services.Service.Exceptions;
-    using Fenlalio.ReferenceData.Mvc.Client.Controllers.Actions;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
 

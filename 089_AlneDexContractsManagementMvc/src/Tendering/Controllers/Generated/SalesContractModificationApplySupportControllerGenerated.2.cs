@@ -5,12 +5,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System.Web.Mvc;
 
     using Fenlalio.CommonLibrary.Attributes;
-    using Fenlalio.CommonLibrary.CustomExceptions;
-    using Fenlalio.CommonLibrary.MvcBase.ViewModels;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Resources;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 

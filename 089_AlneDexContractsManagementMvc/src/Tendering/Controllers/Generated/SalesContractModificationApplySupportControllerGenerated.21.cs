@@ -3,11 +3,8 @@ using System.Data.SqlTypes;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.ListItemsFactories;
-using Fenlalio.CommonLibrary.MvcLib.MvcInterface;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
@@ -20,18 +17,13 @@ using Nw.CE.File;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Guaranting.Models;
 using Nw.CE.Ip.Restrictions;
-using AlneDex.Mvc.Marketplace.Contracts.Inventory.Models;
 using Nw.Security.De;
-using AlneDex.BLTemplate.Ssf;
 using AlneDex.Mvc.Marketplace.References.Models;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
 using Nw.CE.Ip.Differences;
-using AlneDex.Mvc.Community.Shared.Models;
-using AlneDex.Contracts.Management.Document.GenerationService;
 using Nw.Core;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using Nw.Security;
-using Fenlalio.Exception;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     public abstract partial class SalesContractModificationApplySupportControllerGenerated: ProcedureDocumentControllerBase<SalesContractEditModel> {
         

@@ -6,27 +6,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     using System.Net.Mail;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.DocumentsManager;
-    using Fenlalio.CommonLibrary.EntitiesBase.Enums.DocumentsManager;
-    using Fenlalio.CommonLibrary.EntitiesBase.Enums.MetaAction;
-    using Fenlalio.CommonLibrary.EntitiesBase.Enums.ScreenElements;
-    using Fenlalio.CommonLibrary.EntitiesBase.Interfaces.Contexts.Interfaces;
-    using Fenlalio.CommonLibrary.EntitiesBase.Interfaces.MetaActionManager;
-    using Fenlalio.CommonLibrary.MetaActionManager.Annotations;
-    using Fenlalio.CommonLibrary.MvcBase.Attributes;
-    using Fenlalio.CommonLibrary.MvcBase.Controllers.ActionResults;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.Interfaces;
-    using Fenlalio.CommonLibrary.MvcBase.Interfaces.ModelObjects;
-    using AlneDex.ContractsManagement.Mvc.Tendering.Attributes;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ScreenElements.Tables.Builders.Columns;
-    using Fenlalio.CommonLibrary.MvcLib.ScreenElements.Tables.Builders.Columns.Custom;
-    using Fenlalio.CommonLibrary.MvcLib.ScreenElements.Tables.Builders.Columns.Custom.ColumnCheckBox;
-    using Fenlalio.CommonLibrary.MvcLib.ScreenElements.Validators;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using AlneDex.ContractsManagement.Mvc.Tendering.AppCode.Controllers;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
 

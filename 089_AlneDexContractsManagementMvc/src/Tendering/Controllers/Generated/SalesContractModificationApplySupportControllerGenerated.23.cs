@@ -1,34 +1,16 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     using System.Web.Mvc;
     using AlneDex.Mvc.Marketplace.Tendering;
-    using AlneDex.Mvc.Marketplace.Tendering.Conditions;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-    using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-    using AlneDex.BusinessItemLibrary.MVC.Controllers;
-    using AlneDex.BusinessItemLibrary.MVC.Models;
     using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-    using AlneDex.DataSheetManager.Mvc.Controllers;
-    using AlneDex.DataSheetManager.Mvc.Models;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
     using AlneDex.Mvc.Community;
-    using AlneDex.Mvc.Community.Controllers;
-    using AlneDex.Mvc.Community.Models;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.Languages.Attributes;
-    using Fenlalio.CommonLibrary.MvcBase.Languages.HTMLHelpers;
-    using Fenlalio.CommonLibrary.MvcLib.Alerts;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Pagination;
-    using Fenlalio.CommonLibrary.MvcLib.Modules;
-    using Fenlalio.CommonLibrary.MvcLib.Popups;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.ViewActions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 

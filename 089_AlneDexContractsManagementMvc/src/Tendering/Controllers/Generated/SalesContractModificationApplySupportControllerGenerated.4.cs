@@ -1,17 +1,7 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.TemplateCore;
-using Fenlalio.CommonLibrary.TemplateCore.TemplateSegments;
-using Fenlalio.CommonLibrary.TemplateCore.Providers;
-using Fenlalio.CommonLibrary.TemplateCore.Expressions.ExpressionProviders;
-using Fenlalio.CommonLibrary.TemplateCore.Expressions;
-using Fenlalio.CommonLibrary.DocumentsManager.Helpers;
-using Fenlalio.CommonLibrary.DocumentsManager.Model;
-using Fenlalio.CommonLibrary.StringTableManager;
-using Fenlalio.CommonLibrary.DataServices.MetaModels;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 using System;
@@ -22,27 +12,11 @@ using MvcModelBinder = System.Web.Mvc.DefaultModelBinder;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.FormResultsProviders;
-using Fenlalio.CommonLibrary.MvcLib.FormResultsProviders.Export;
-using Fenlalio.CommonLibrary.MvcLib.FormResultsProviders.ResultsTypes;
-using Fenlalio.CommonLibrary.MvcLib.FormResultsProviders.ResultsTypes.Conditions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.MvcResults;
-using Fenlalio.CommonLibrary.MvcLib.Plugins;
-using Fenlalio.CommonLibrary.MvcLib.Processor;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.InputElementTypes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Providers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rendering;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Resources;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Themes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Views;
-using Fenlalio.CommonLibrary.MvcLib.Workflow;
-using Fenlalio.ReferenceData.MetaModel.Tendering;
 
 using ModelType = AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel;
 

@@ -2,23 +2,17 @@
 using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.ViewStates;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.RequestAttributes;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.BuiltIn;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Localization;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Services.Contracts.Enums;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BLTemplate.Mvc;
 

@@ -10,21 +10,14 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.AppEntityQueryOptions;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ParameterBuilders;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcessParameterModel;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 
 using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.ContractsManagement.Services.Contracts.OperationParameters;
-using AlneDex.ContractsManagement.Entities.AppEntityQueryOptions;
 using AlneDex.CommonBusiness.Entities;
 
 using AlneDex.Services.Marketplace.Contracts;

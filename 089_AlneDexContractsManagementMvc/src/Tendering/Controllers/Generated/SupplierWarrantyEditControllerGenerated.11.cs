@@ -3,32 +3,17 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DocumentRenders.MvcViewBased;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.DataSources;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Formatters;
-using Fenlalio.CommonLibrary.MvcLib.PlugIns;
-using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.OrganizationCompanies.Models;
-using AlneDex.Mvc.Marketplace.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Codifiers;
-using AlneDex.Mvc.Marketplace.Codifiers;
-using AlneDex.Mvc.Marketplace.PlugIns.MvcMultiRenderer;
-using AlneDex.Mvc.Community.Codifiers;
-using AlneDex.Mvc.Community.Models;
-using AlneDex.Mvc.Community.PlugIns.MvcMultiRenderer;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 using System.Collections.Generic;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.DataSources;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class SupplierWarrantyEditControllerGenerated : ProcedureDocumentControllerBase<SupplierWarrantyEditModel>

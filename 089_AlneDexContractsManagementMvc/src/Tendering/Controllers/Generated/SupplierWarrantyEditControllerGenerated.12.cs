@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 using System.Web.Mvc;
@@ -16,16 +15,11 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Binding;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Web;
-using Fenlalio.CommonLibrary.FileMngMeta;
-using Fenlalio.CommonLibrary.OfflineLogging.Contracts;
-using Fenlalio.CommonLibrary.EntitiesBase.DataContract.MetaModels;
 using MVCModels = AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Service.Contracts;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated 
 {
     /// <summary>

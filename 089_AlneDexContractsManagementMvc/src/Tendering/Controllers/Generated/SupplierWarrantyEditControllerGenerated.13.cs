@@ -4,8 +4,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Helpers;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureEvaluation.Tendering.Reports.Models;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using System.Collections.Generic;
     using System;
@@ -13,22 +11,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System.Web.Routing;
     using System.Web;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Factories;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.ModelParsing;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Actions;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Actions.Models;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Providers;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Refreshers.Actions;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Repositories;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.TemplateActions.FolderItemMenuGroups;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewValidation;
     
     public abstract partial class SupplierWarrantyEditControllerGenerated : ProcedureDocumentControllerBase<SupplierWarrantyEditModel>
     {

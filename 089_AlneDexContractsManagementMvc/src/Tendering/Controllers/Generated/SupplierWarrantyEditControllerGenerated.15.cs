@@ -7,11 +7,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System.Web;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Tracing;
-    using Fenlalio.CommonLibrary.Contracts.Process;
-    using Fenlalio.CommonLibrary.Entities.Process;
-    using Fenlalio.CommonLibrary.Entities.Process.Constraints;
-    using Fenlalio.CommonLibrary.Entities.Structure;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -19,10 +14,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.ReferenceData.Mvc;
     using Fenlalio.ReferenceData.Services.Contracts;
-    using Fenlalio.ReferenceData.Services.Contracts.DataContract;
-    using Fenlalio.ReferenceData.Services.Contracts.ViewContract;
-    using AlneDex.Entities.Marketplace.Validation.Marketplace;
-    using AlneDex.Entities.Marketplace.Validation.Tendering;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using IFormCollection = global::Fenlalio.CommonLibrary.Common.IFormCollection;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;

@@ -2,127 +2,37 @@
 using System;
 using System.Collections.Generic;
 
-using Fenlalio.CommonLibrary.MvcLib.Factory;
-using Fenlalio.CommonLibrary.MvcLib.Renders;
-using Fenlalio.CommonLibrary.MvcLib.Events;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Router;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Views;
-using Fenlalio.CommonLibrary.MvcLib.Views.Dialog;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
-using Fenlalio.CommonLibrary.MvcLib.Services;
-using Fenlalio.CommonLibrary.MvcLib.Localization;
-using Fenlalio.CommonLibrary.MvcLib.Repository;
-using Fenlalio.CommonLibrary.MvcLib.Trees.Container;
-using Fenlalio.CommonLibrary.MvcLib.Views.Base;
-using Fenlalio.CommonLibrary.MvcLib.Views.Base.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Common;
-using Fenlalio.CommonLibrary.MvcLib.Services.Results;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Logging;
-using Fenlalio.CommonLibrary.Common.Localization;
-using Fenlalio.CommonLibrary.Common.Events;
-using Fenlalio.CommonLibrary.Common.Factory;
 
-using Fenlalio.ReferenceData.UiCommon;
 using Fenlalio.ReferenceData.Services;
-using Fenlalio.CommonLibrary.Common.Clustering.Cache;
-using Fenlalio.CommonLibrary.Common.Clustering;
-using Fenlalio.CommonLibrary.Common.Clustering.Messages;
-using Fenlalio.CommonLibrary.Common.Clustering.Messages.Payloads;
 
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 
-using AlneDex.Archive.Client.MVC.Models;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Common;
-using AlneDex.Services.Marketplace.Contracts.Offer;
-using AlneDex.Services.Marketplace.Contracts.PostAwardMessage;
-using AlneDex.Services.Marketplace.Contracts.Sidebar;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.AdvancedEvaluation;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Common;
-using AlneDex.Services.Marketplace.Contracts.Tendering.ManageTenders;
-using AlneDex.Services.Marketplace.Contracts.Tendering.TenderOverview;
-using AlneDex.Services.Marketplace.Contracts.Tendering.TenderResponse;
 
-using AlneDex.Mvc.Marketplace.Deviation.Models;
-using AlneDex.Mvc.Marketplace.Offline.Models;
-using AlneDex.Mvc.Marketplace.Offline.Controllers;
-using AlneDex.Marketplace.Offline.Wrapper.Service;
-using AlneDex.Marketplace.Offline.Wrapper.Service.Models;
-using AlneDex.Marketplace.Offline.Wrapper.Factories;
-using AlneDex.Mvc.Marketplace.Sidebar.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.ControllerServices;
-using AlneDex.Mvc.Marketplace.Tendering.Helpers;
-using AlneDex.Mvc.Marketplace.Tendering.Filters.Generated;
-using AlneDex.Services.Marketplace.Contracts.Tendering.SupplierStatisticTeamBuilding;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.ControllerServices.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Common;
-using AlneDex.Mvc.Marketplace.Tendering.Managers;
-using AlneDex.Services.Marketplace.Contracts.Tendering.TagAwares;
-using AlneDex.Services.Marketplace.Contracts.Tendering.NonSelectionProcedure;
-using AlneDex.Services.Marketplace.Contracts.Logs;
-using AlneDex.Services.Marketplace.Contracts.Tendering.SupplierInterest;
-using AlneDex.Mvc.Marketplace.Tendering.Containers;
-using AlneDex.Services.Marketplace.Contracts.Common.VirtualCategory;
-using AlneDex.Mvc.Marketplace.Tendering.Models.FlowResults;
-using AlneDex.Services.Marketplace.Contracts.Tendering.CurrentSituationOverview;
-using AlneDex.Mvc.Marketplace.Tendering.Models.ProductServices;
-using AlneDex.Services.Marketplace.Contracts.Tendering.QualitativeEvaluationSupplier;
-using AlneDex.Mvc.Marketplace.Tendering.Models.ServicesModel;
-using AlneDex.Mvc.Marketplace.Tendering.Models.ApproveChoiceSelection;
-using AlneDex.Mvc.Marketplace.Tendering.Models.ValueWrapper;
-using AlneDex.Mvc.Marketplace.Tendering.Models.ValueWrapper.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Models.ErrorHandlingModel;
-using AlneDex.Services.Marketplace.Contracts.PreAwardMessage;
-using AlneDex.Services.Marketplace.Contracts.MarketplaceTenderManagement;
-using AlneDex.Services.Marketplace.Contracts.Tendering.ProfessionalsRegistry;
-using AlneDex.Services.Marketplace.Contracts.EcoFinCertificate;
-using AlneDex.Services.Marketplace.Contracts.Tendering.NonSelectionProcedure.ConsortiumTechniqueAndProfExp;
-using AlneDex.Services.Marketplace.Contracts.UsefulInformation;
 
-using AlneDex.ProcurementProcedureDocuments.Mvc.Controllers;
-using AlneDex.ProcurementProcedureDocuments.Mvc.Models.Sidebar;
-using AlneDex.ProcurementProcedureDocuments.Mvc.Models;
-using AlneDex.ProcurementProcedureDocuments.Mvc.Objects;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ContractManagement;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Events;
-using AlneDex.ContractsManagement.Services.Contracts.ProcedureDocument;
-using AlneDex.CommonBusiness.Services.Contracts.CustomExceptions;
 
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.Common.Wrapper;
 
-using AlneDex.PaymentGateway.Services.Contracts.Objects.MarketplaceServices;
 using AlneDex.PaymentGateway.Services.Contracts;
-using AlneDex.PaymentGateway.Services.Contracts.Objects;
 using AlneDex.Entities.Community;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Locations;
-using AlneDex.CommonBusiness.Services.Contracts.PaymentService;
-using AlneDex.CommonBusiness.Services.Contracts.ProcurementProcedureProfile;
-using AlneDex.CommonBusiness.Services.Contracts.MoneyTransfer;
 
-using AlneDex.PaymentGateway.Services.Contracts.Common.PaymentInformation;
-using AlneDex.CommonBusiness.Services.Contracts.BlockedRightsService;
-using AlneDex.ContractsManagement.Services.Contracts.Tendering.Common.Warranties;
-using AlneDex.Services.Community.Contracts.Dashboard;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Settings;
 using Fenlalio.CommonLibrary.Helpers;
 
 

@@ -6,10 +6,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewFactory;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.Mvc.Marketplace.Tendering.Controllers;
     using AlneDex.ContractsManagement.Entities;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using AlneDex.Services.Marketplace.Contracts.Tendering;

@@ -4,20 +4,15 @@ using System.Web.Mvc;
 
 using AlneDex.BLTemplate.Mvc;
 using AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.BusinessItemLibrary.MVC.Helpers;
 using AlneDex.ContractsManagement.Entities.Tendering;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
-using AlneDex.ContractsManagement.Services.Contracts.Tendering.Messages;
 using AlneDex.Entities.Community;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Messages;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Translations;
-using AlneDex.Services.Marketplace.Translations;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
@@ -25,8 +20,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
-using Fenlalio.ReferenceData.Services.Contracts.DataContracts;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated{
     public abstract partial class SupplierWarrantyEditControllerGenerated: ProcedureDocumentControllerBase<SupplierWarrantyEditModel>{

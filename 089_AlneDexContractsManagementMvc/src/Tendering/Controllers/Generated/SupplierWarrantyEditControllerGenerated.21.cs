@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using AlneDex.BLTemplate.Mvc.Models.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;

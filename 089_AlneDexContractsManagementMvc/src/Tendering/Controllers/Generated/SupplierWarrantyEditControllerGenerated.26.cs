@@ -8,15 +8,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System.Web.UI.WebControls;
 
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Common.Translator;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-    using Fenlalio.CommonLibrary.MvcBase.PathServices;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.EntityRights;
 
     using AlneDex.ContractsManagement.Entities;
     using AlneDex.ContractsManagement.Services.Contracts.Tendering;
@@ -24,32 +20,17 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Common;
 
 	using AlneDex.Mvc.Marketplace.Tendering;
-	using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
 	using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
-	using AlneDex.Services.Marketplace.Contracts.ProcurementProcedures;
-    using AlneDex.Services.Marketplace.Contracts.ProcurementProcedures.Enums;
-    using AlneDex.Services.Marketplace.Contracts.ProcurementProcedures.Lists;
 
-    using AlneDex.Services.Marketplace.Contracts.LovLists;
-    using AlneDex.Services.Marketplace.Contracts.LovLists.Enums;
-    using AlneDex.Services.Marketplace.Contracts.LovLists.Lists;
 
     using AlneDex.Services.Marketplace.Contracts.Tendering;
-    using AlneDex.Services.Marketplace.Contracts.Tendering.Enums;
-    using AlneDex.Services.Marketplace.Contracts.Tendering.Lists;
 
-    using AlneDex.Services.Marketplace.Contracts.BusinessDocuments;
-    using AlneDex.Services.Marketplace.Contracts.BusinessDocuments.Enums;
-    using AlneDex.Services.Marketplace.Contracts.BusinessDocuments.Lists;
 
-	using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Tendering.Controllers;
 	
 	using AlneDex.Mvc.Community.Tendering;
-    using AlneDex.Archive.Client.ImageControl;
-    using AlneDex.Mvc.Community.Tendering.Controllers;
     using AlneDex.Mvc.Community.Tendering.Models;
     using ContractsManagementTenderingSupplierWarrantyEdit = AlneDex.ContractsManagement.Mvc.Tendering.Controllers.SupplierWarrantyEditController;
     using ContractsManagement = AlneDex.ContractsManagement;

@@ -3,21 +3,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.Common.Language;
-    using Fenlalio.CommonLibrary.Common.Logging;
-    using Fenlalio.CommonLibrary.EntitiesBase.Common.Contracts;
-    using Fenlalio.CommonLibrary.EntitiesBase.Language;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using AlneDex.Mvc.Community.SupportData.Models;
-    using AlneDex.Mvc.Community.SupportData.ViewModels;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.Mvc.Marketplace.Tendering.ViewModels;
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-    using AlneDex.Mvc.Marketplace.ProcedureProfile.ViewModels;
     using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
-    using AlneDex.Mvc.Marketplace.ProcedureTeams.ViewModels;
     
     
     /// <summary>

@@ -1,51 +1,31 @@
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.ViewProfiling;
-using Fenlalio.CommonLibrary.MVCResults;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ListViews;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ButtonActionInContext;
-using Fenlalio.CommonLibrary.MvcLib.Common;
-using Fenlalio.Community.Mvc.Models;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Security.Principal;
 
-using Fenlalio.Community.Services.Contracts.Models;
 
-using AlneDex.Mvc.Community.Models.Generated;
-using AlneDex.Mvc.Community.Models;
 
 using AlneDex.Mvc.Community;
-using Fenlalio.Community;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Models.Generated;
-using AlneDex.Mvc.Marketplace.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Alerts;
-using Fenlalio.CommonLibrary.Services.Contracts.Models;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.Helpers.Translator;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Models;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Models;
-using Fenlalio.Translator.Services.Contracts.Models.Exchange;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.ContractsManagement.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Locations;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Tendering.Controllers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Tendering.Models;
 using AlneDex.Entities.Marketplace;
 using Fenlalio.Translator.Services.Contracts;
 

@@ -1,36 +1,20 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {    
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.BusinessExceptions;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.ExtensionMethods;
-    using Fenlalio.CommonLibrary.Common.Generals;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Filters;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enum;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.Events;
-    using Fenlalio.CommonLibrary.MvcLib.Events.EventArguments;
-    using Microsoft.Practices.Unity;
-    using AlneDex.Mvc.Marketplace.Hadlers.Services.Contracts;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.Handlers.GetSupplierWarrantyValidationsResponse;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.Fakes;
-    using AlneDex.ContractsManagement.Mvc.Common.Controllers;
-    using AlneDex.ContractsManagement.Common;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-    using AlneDex.ContractsManagement.Mvc.Tendering.Services;
     using AlneDex.ContractsManagement.Services.Contracts.Tendering;
     using AlneDex.Services.Marketplace.Contracts;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Decorators;
-    using AlneDex.ProcurementProcedureProfile.Mvc;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
     public abstract partial class SupplierWarrantyEditControllerGenerated :

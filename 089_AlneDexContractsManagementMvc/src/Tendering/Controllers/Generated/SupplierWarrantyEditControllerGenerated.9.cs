@@ -1,12 +1,8 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Modal.Component;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.UtilityObjects;
-using Fenlalio.CommonLibrary.Common.DevelopingSupport;
-using Fenlalio.CommonLibrary.Common.Authentication;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 

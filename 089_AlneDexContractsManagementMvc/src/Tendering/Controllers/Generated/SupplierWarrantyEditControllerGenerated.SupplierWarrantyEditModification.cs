@@ -6,41 +6,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System.Web;
     using System.Web.Mvc;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-    using AlneDex.ProcurementProcedureProfile.Engine.Helpers;
     using AlneDex.ContractsManagement.Mvc.Tendering;
     using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
-    using Fenlalio.CommonLibrary.Common.EnumUtils;
-    using Fenlalio.CommonLibrary.Common.IOUtils;
-    using Fenlalio.CommonLibrary.Common.Logging;
-    using Fenlalio.CommonLibrary.Common.StringUtils;
-    using Fenlalio.CommonLibrary.DocumentsManager.DocumentFluentExtension;
-    using Fenlalio.CommonLibrary.DocumentsManager.MetaModel;
-    using Fenlalio.CommonLibrary.DocumentsManager.MetaModel.Component;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using Fenlalio.CommonLibrary.Entities.Common.Documents.ReferenceData;
-    using Fenlalio.CommonLibrary.Entities.Common.Documents.SignatureSettings;
-    using Fenlalio.CommonLibrary.Entities.Common.Documents.SignatureValidation;
-    using Fenlalio.CommonLibrary.Entities.Common.InstantSignature;
-    using Fenlalio.CommonLibrary.Entities.Common.UI.FormContainer;
-    using Fenlalio.CommonLibrary.Entities.Common.Users;
-    using Fenlalio.CommonLibrary.MvcBase.Attributes;
-    using Fenlalio.CommonLibrary.MvcBase.DocumentModelBinder;
-    using Fenlalio.CommonLibrary.MvcBase.FlowElement;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Component;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ElementType;
-    using Fenlalio.CommonLibrary.MvcLib.Filter;
-    using Fenlalio.CommonLibrary.MvcLib.MVCComponents;
-    using Fenlalio.CommonLibrary.MvcLib.PageGlobalization;
-    using Fenlalio.CommonLibrary.MvcLib.PanelModel;
-    using Fenlalio.CommonLibrary.MvcLib.PanelModel.ValuePanels;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Urls;
-    using Fenlalio.CommonLibrary.MvcLib.Uscp;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.ProcurementProcedureProfile.Engine.Helpers;
     
     
     public abstract partial class SupplierWarrantyEditControllerGenerated : ProcedureDocumentControllerBase<SupplierWarrantyEditModel>
