@@ -88,5 +88,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Link = Infinite,
         Compressed = Numeric,
         DynamicPaging = Numeric,
+        // The contracts management's company members user selection: "force Jumper to be used for paging" on its grid,
+        // whose paginator is the numbered one.
+        JumperPaging = Numeric,
     }
 }
