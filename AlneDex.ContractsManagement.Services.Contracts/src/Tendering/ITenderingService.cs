@@ -75,6 +75,10 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
         [OperationContract]
         InitCancelServicesModelResponseMessage InitCancelServicesModel(InitCancelServicesModelRequestMessage request);
 
+        /// <summary>Cancels a supplier warranty of a contract (the warranty cancel dialogs).</summary>
+        [OperationContract]
+        CancelWarrantyResponseMessage CancelWarranty(CancelWarrantyRequestMessage request);
+
         /// <summary>Cancels the offers (services) of the given ids.</summary>
         [OperationContract]
         CancelServicesResponseMessage CancelServices(CancelServicesRequestMessage request);

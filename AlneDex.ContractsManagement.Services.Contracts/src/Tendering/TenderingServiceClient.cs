@@ -144,6 +144,24 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
             }
         }
 
+        public CancelWarrantyResponseMessage CancelWarranty(CancelWarrantyRequestMessage request)
+        {
+            Channel.BeforeRequest("CancelWarranty", request);
+            try
+            {
+                return Channel.Service.CancelWarranty(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("CancelWarranty", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("CancelWarranty", request);
+            }
+        }
+
         public CancelServicesResponseMessage CancelServices(CancelServicesRequestMessage request)
         {
             Channel.BeforeRequest("CancelServices", request);

@@ -23,6 +23,9 @@ namespace AlneDex.Services.Marketplace.Contracts.DataSheet
 
         /// <summary>A document of the contract (a contract modification's default origin).</summary>
         [EnumMember]
-        Document
+        Document,
+        /// <summary>A static text (the warranty cancel confirmation's default origin).</summary>
+        [EnumMember]
+        StaticText
     }
 }

@@ -11,6 +11,7 @@ using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
+using TenderingServiceClient = AlneDex.ContractsManagement.Services.Contracts.Tendering.TenderingServiceClient;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {   

@@ -535,6 +535,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         }
 
         /// <summary>
+        /// Closes the modal dialog and has the screen that opened it (the model of modelKey) run an action, with no
+        /// other route values.
+        /// </summary>
+        public ActionResult CloseModalAndCallOpenerAction(string areaName, string controllerName, string actionName, string modelKey)
+        {
+            return CloseModalAndCallOpenerAction(areaName, controllerName, actionName, modelKey, null);
+        }
+
+        /// <summary>
         /// Closes the modal dialog and has the screen that opened it (the model of modelKey) run an action with the
         /// given route values.
         /// </summary>

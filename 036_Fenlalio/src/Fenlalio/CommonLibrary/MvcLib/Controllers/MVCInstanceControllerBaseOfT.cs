@@ -165,6 +165,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             InitializeModel(callInitTransaction, processBoundArguments, processSelectionArguments == null ? (Action)null : () => processSelectionArguments(selection));
         }
 
+        /// <summary>
+        /// Makes the page's model, as the screens call it by name when no model is kept: false makes it whole, as
+        /// InitializeModel() does; true only puts a new model (CreateModel) in the model storage, nothing else run.
+        /// (Nullable so that a positional bool keeps to the overload below.)
+        /// </summary>
+        protected void InitializeModel(bool? overridePersistentStorageOnly)
+        {
+            if (overridePersistentStorageOnly == true)
+                Model = CreateModel();
+            else
+                InitializeModel();
+        }
+
         protected void InitializeModel(bool callInitTransaction = true, Action processBoundArguments = null, Action beforeInit = null, Action afterInit = null)
         {
             BeforeModelInstanciation();

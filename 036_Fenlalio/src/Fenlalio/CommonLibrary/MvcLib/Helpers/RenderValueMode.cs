@@ -7,6 +7,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
     {
         Default,
         Hybrid,
-        Disable
+        Disable,
+        /// <summary>The warranty cancel dialog's reason text area: its value as text, as Default gives it.</summary>
+        Text = Default
     }
 }

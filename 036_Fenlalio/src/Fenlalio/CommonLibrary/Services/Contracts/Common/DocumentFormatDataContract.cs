@@ -13,6 +13,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
 
         /// <summary>No format chosen yet (a screen's starting value).</summary>
         [EnumMember]
-        Undefined
+        Undefined,
+        /// <summary>A Word document (the warranty cancel confirmation's default).</summary>
+        [EnumMember]
+        Doc
     }
 }
