@@ -11,10 +11,10 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public long? CatalogId { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Catalogs.PriceList> CatalogPriceLists { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Catalogs.PriceListDropDownDataContract> CatalogPriceLists { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Catalogs.CatalogGetAllCatalogsByNameAndCompanyCodeQueryResultSet> Catalogs { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Catalogs.CatalogGetAllCatalogsByNameAndCompanyCodeQueryResultSetDataContract> Catalogs { get; set; }
 
         [MessageBodyMember]
         public string CompanyCode { get; set; }
@@ -32,13 +32,13 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public string OfferName { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Catalogs.OffersGetAllOffersByCatalogIdAndCompanyCodeQueryResultSet> Offers { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Catalogs.OffersGetAllOffersByCatalogIdAndCompanyCodeQueryResultSetDataContract> Offers { get; set; }
 
         [MessageBodyMember]
         public long? PriceListId { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Catalogs.PriceList> PriceLists { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Catalogs.PriceListDropDownDataContract> PriceLists { get; set; }
 
         [MessageBodyMember]
         public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> SelectedOffers { get; set; }

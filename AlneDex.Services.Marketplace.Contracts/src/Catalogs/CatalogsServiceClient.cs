@@ -305,5 +305,23 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
                 Channel.AfterRequest("AdvancedZalvaRoOfferSearch", request);
             }
         }
+
+        public OffersGetAllOffersByCatalogIdAndCompanyCodeResponseMessage OffersGetAllOffersByCatalogIdAndCompanyCode(OffersGetAllOffersByCatalogIdAndCompanyCodeRequestMessage request)
+        {
+            Channel.BeforeRequest("OffersGetAllOffersByCatalogIdAndCompanyCode", request);
+            try
+            {
+                return Channel.Service.OffersGetAllOffersByCatalogIdAndCompanyCode(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("OffersGetAllOffersByCatalogIdAndCompanyCode", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("OffersGetAllOffersByCatalogIdAndCompanyCode", request);
+            }
+        }
     }
 }

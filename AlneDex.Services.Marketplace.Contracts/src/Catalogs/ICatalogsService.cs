@@ -22,6 +22,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
         ShoppingCartSearchResponseMessage ShoppingCartSearch(ShoppingCartSearchRequestMessage request);
 
         [OperationContract]
+        OffersGetAllOffersByCatalogIdAndCompanyCodeResponseMessage OffersGetAllOffersByCatalogIdAndCompanyCode(OffersGetAllOffersByCatalogIdAndCompanyCodeRequestMessage request);
+
+        [OperationContract]
         AdvancedZalvaRoOfferSearchResponseMessage AdvancedZalvaRoOfferSearch(AdvancedZalvaRoOfferSearchRequestMessage request);
 
         [OperationContract]

@@ -2,7 +2,7 @@ using System.Runtime.Serialization;
 
 namespace AlneDex.Services.Marketplace.Contracts.Catalogs
 {
-    /// <summary>A price list as a drop-down option: its id and name (what the screens' price list boxes show).</summary>
+    /// <summary>A price list as a drop-down option: its id and name (what the screens' price list boxes show), and the catalog it is tied to.</summary>
     [DataContract]
     public class PriceListDropDownDataContract
     {
@@ -11,5 +11,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
 
         [DataMember]
         public string Name { get; set; }
+
+        [DataMember]
+        public long? AssociatedCatalogId { get; set; }
     }
 }

@@ -387,7 +387,7 @@ namespace AlneDex.Mvc.Marketplace.Catalogs.Models
             return target;
         }
 
-        /// <summary>A price list from its drop-down form (id and name).</summary>
+        /// <summary>A price list from its drop-down form (id, name and the catalog it is tied to).</summary>
         public static PriceListModel Transform(PriceListModel target, PriceListDropDownDataContract source)
         {
             if (source == null)
@@ -395,6 +395,7 @@ namespace AlneDex.Mvc.Marketplace.Catalogs.Models
             target = target ?? new PriceListModel();
             target.Id.Value = source.Id;
             target.Name.Value = source.Name;
+            target.AssociatedCatalogId.Value = source.AssociatedCatalogId;
             return target;
         }
 

@@ -12,9 +12,11 @@ namespace AlneDex.Mvc.Marketplace.Catalogs.Models
         {
             AddChildNode(Id = new Int64ValueNode());
             AddChildNode(Name = new StringValueNode());
+            AddChildNode(AssociatedCatalogId = new Int64ValueNode());
         }
 
         public virtual Int64ValueNode Id { get; protected set; }
         public virtual StringValueNode Name { get; protected set; }
+        public virtual Int64ValueNode AssociatedCatalogId { get; protected set; }
     }
 }

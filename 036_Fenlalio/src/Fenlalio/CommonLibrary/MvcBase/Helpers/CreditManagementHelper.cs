@@ -14,5 +14,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         public static void CreditViewAction(this MVCControllerBase controller, string actionId, string resourceName, string releaseName)
         {
         }
+
+        /// <summary>
+        /// Charges a view action, as <see cref="CreditViewAction(MVCControllerBase, string, string, string)"/>;
+        /// the newer screens' generated code passes two further values of the action (null where it
+        /// has none), which do not change what is charged.
+        /// </summary>
+        public static void CreditViewAction(this MVCControllerBase controller, string actionId, string resourceName, string releaseName, params object[] actionValues)
+        {
+            CreditViewAction(controller, actionId, resourceName, releaseName);
+        }
     }
 }
