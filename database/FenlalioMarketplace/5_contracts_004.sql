@@ -32,3 +32,67 @@ CREATE PROCEDURE ContractExecutionPlanGetContractExecutionPlansByUniqueIdentifie
   WHERE p.UniqueIdentifier = UniqueIdentifier AND p.ProcurementContractUniqueIdentifier = ProcurementContractUniqueIdentifier;;
 
 DELIMITER ;
+
+-- The signatures recorded on the contracts (004's AddBuyerSignatureToContract and AddSupplierSignatureToContract):
+-- links from a procurement contract to its buyer's signatures and from a sales contract to its supplier's, in the
+-- order they were added (the signatures themselves are stored with their documents).
+CREATE TABLE IF NOT EXISTS ProcurementContractBuyerSignature (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  ProcurementContractId BIGINT NOT NULL,
+  SignatureId BIGINT NOT NULL
+);
+
+CREATE TABLE IF NOT EXISTS SalesContractSupplierSignature (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  SalesContractId BIGINT NOT NULL,
+  SignatureId BIGINT NOT NULL
+);
+
+-- The payments balances of the contracts (004's SavePaymentsBalance), stored by the conventions.
+CREATE TABLE IF NOT EXISTS PaymentsBalance (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64)
+);
+
+DELIMITER ;;
+
+CREATE PROCEDURE ProcurementContractBuyerSignatureIds(Id BIGINT)
+  SELECT s.SignatureId AS Id FROM ProcurementContractBuyerSignature s WHERE s.ProcurementContractId = Id ORDER BY s.Id;;
+
+-- Replaces the links of one contract (OwnerId) with the signature ids in Ids (comma separated, in order).
+CREATE PROCEDURE ProcurementContractBuyerSignaturesBulkCUD(OwnerId BIGINT, Ids TEXT, AddedIds TEXT, RemovedIds TEXT)
+BEGIN
+  DECLARE rest TEXT DEFAULT Ids;
+  DELETE FROM ProcurementContractBuyerSignature WHERE ProcurementContractId = OwnerId;
+  WHILE rest IS NOT NULL AND rest <> '' DO
+    INSERT INTO ProcurementContractBuyerSignature (ProcurementContractId, SignatureId) VALUES (OwnerId, CAST(SUBSTRING_INDEX(rest, ',', 1) AS SIGNED));
+    SET rest = IF(LOCATE(',', rest) > 0, SUBSTRING(rest, LOCATE(',', rest) + 1), '');
+  END WHILE;
+END;;
+
+CREATE PROCEDURE SalesContractSupplierSignatureIds(Id BIGINT)
+  SELECT s.SignatureId AS Id FROM SalesContractSupplierSignature s WHERE s.SalesContractId = Id ORDER BY s.Id;;
+
+-- Replaces the links of one sales contract (OwnerId) with the signature ids in Ids (comma separated, in order).
+CREATE PROCEDURE SalesContractSupplierSignaturesBulkCUD(OwnerId BIGINT, Ids TEXT, AddedIds TEXT, RemovedIds TEXT)
+BEGIN
+  DECLARE rest TEXT DEFAULT Ids;
+  DELETE FROM SalesContractSupplierSignature WHERE SalesContractId = OwnerId;
+  WHILE rest IS NOT NULL AND rest <> '' DO
+    INSERT INTO SalesContractSupplierSignature (SalesContractId, SignatureId) VALUES (OwnerId, CAST(SUBSTRING_INDEX(rest, ',', 1) AS SIGNED));
+    SET rest = IF(LOCATE(',', rest) > 0, SUBSTRING(rest, LOCATE(',', rest) + 1), '');
+  END WHILE;
+END;;
+
+CREATE PROCEDURE PaymentsBalanceInsert(UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT)
+BEGIN
+  INSERT INTO PaymentsBalance (UniqueIdentifier) VALUES (UniqueIdentifier);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
+
+CREATE PROCEDURE PaymentsBalanceUpdate(Id BIGINT, UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT)
+  UPDATE PaymentsBalance SET PaymentsBalance.UniqueIdentifier = UniqueIdentifier, VersionNumber = VersionNumber + 1
+  WHERE PaymentsBalance.Id = Id;;
+
+DELIMITER ;

@@ -444,6 +444,15 @@ namespace AlneDex.Entities.Marketplace.Tendering
             }
             set { _ContractTemplate = value; ContractTemplateId = value == null ? (long?)null : value.Id; }
         }
+        private EntityList<Fenlalio.CommonLibrary.Entities.Documents.Signature> _BuyerSignatures;
+        /// <summary>The buyer's signatures of the contract's final document, in the order they were added; stored as links to the signatures.</summary>
+        public virtual EntityList<Fenlalio.CommonLibrary.Entities.Documents.Signature> BuyerSignatures
+        {
+            get { return Children(ref _BuyerSignatures, () => Repository.ByProcurementContractBuyerSignatures(Id)); }
+            set { _BuyerSignatures = value; }
+        }
+        /// <summary>Whether the buyer signatures were loaded (set).</summary>
+        public virtual bool BuyerSignaturesFilled { get { return _BuyerSignatures != null; } }
         private bool? _ContractCession;
         /// <summary>Whether the contract was ceded to another supplier.</summary>
         public virtual bool? ContractCession { get { return _ContractCession; } set { SetValue(ref _ContractCession, value); } }

@@ -65,5 +65,40 @@ namespace AlneDex.Entities.Marketplace.Tendering
         {
             return GetCustomList<GetProcurementContractUniqueIdentifierWhereContractInvoiceStateIsPaidQueryResultSet>("[dbo].[ProcurementContractGetProcurementContractUniqueIdentifierWhereContractInvoiceStateIsPaid]", false);
         }
+
+        /// <summary>
+        /// The buyer signatures of one contract, in the order they were added: their ids from
+        /// [dbo].[ProcurementContractBuyerSignatureIds] with @Id, each signature read by its id.
+        /// </summary>
+        public EntityList<Fenlalio.CommonLibrary.Entities.Documents.Signature> ByProcurementContractBuyerSignatures(long procurementContractId)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Id", DbType.Int64, procurementContractId);
+            EntityList<Fenlalio.CommonLibrary.Entities.Documents.Signature> signatures = new EntityList<Fenlalio.CommonLibrary.Entities.Documents.Signature>();
+            foreach (Fenlalio.CommonLibrary.Entities.Documents.GetAllSignatureIdsQueryResultSet row in GetCustomList<Fenlalio.CommonLibrary.Entities.Documents.GetAllSignatureIdsQueryResultSet>(parameters, "[dbo].[ProcurementContractBuyerSignatureIds]", false))
+            {
+                Fenlalio.CommonLibrary.Entities.Documents.Signature signature = Fenlalio.CommonLibrary.Entities.Documents.Signature.Repository.GetById(row.Id);
+                if (signature != null)
+                    signatures.Add(signature);
+            }
+            return signatures;
+        }
+
+        protected override void InsertChildren(ProcurementContract entity)
+        {
+            SaveBuyerSignatures(entity);
+        }
+
+        protected override void UpdateChildren(ProcurementContract entity)
+        {
+            SaveBuyerSignatures(entity);
+        }
+
+        /// <summary>Stores the links to the loaded (or set) buyer signatures: [dbo].[ProcurementContractBuyerSignaturesBulkCUD].</summary>
+        private void SaveBuyerSignatures(ProcurementContract entity)
+        {
+            if (entity.BuyerSignaturesFilled)
+                SaveAggregationList(entity.Id, entity.BuyerSignatures.Select(signature => signature.Id).ToList(), "[dbo].[ProcurementContractBuyerSignaturesBulkCUD]");
+        }
     }
 }

@@ -144,5 +144,15 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private string _RequestUniqueIdentifier;
         /// <summary>The unique identifier of the procedure request the contract comes from, if any.</summary>
         public virtual string RequestUniqueIdentifier { get { return _RequestUniqueIdentifier; } set { SetValue(ref _RequestUniqueIdentifier, value); } }
+
+        private EntityList<Fenlalio.CommonLibrary.Entities.Documents.Signature> _SupplierSignatures;
+        /// <summary>The supplier's signatures of the contract's final document, in the order they were added; stored as links to the signatures.</summary>
+        public virtual EntityList<Fenlalio.CommonLibrary.Entities.Documents.Signature> SupplierSignatures
+        {
+            get { return Children(ref _SupplierSignatures, () => Repository.BySalesContractSupplierSignatures(Id)); }
+            set { _SupplierSignatures = value; }
+        }
+        /// <summary>Whether the supplier signatures were loaded (set).</summary>
+        public virtual bool SupplierSignaturesFilled { get { return _SupplierSignatures != null; } }
     }
 }

@@ -59,5 +59,40 @@ namespace AlneDex.Entities.Marketplace.Tendering
             return new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Documents.Document>(
                 Fenlalio.CommonLibrary.Entities.Documents.Document.Repository.GetCustomList(parameters, "[dbo].[DocumentBySalesContractFinalDocuments]", false));
         }
+
+        /// <summary>
+        /// The supplier signatures of one sales contract, in the order they were added: their ids from
+        /// [dbo].[SalesContractSupplierSignatureIds] with @Id, each signature read by its id.
+        /// </summary>
+        public Fenlalio.CommonLibrary.Entities.EntityList<Fenlalio.CommonLibrary.Entities.Documents.Signature> BySalesContractSupplierSignatures(long salesContractId)
+        {
+            Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection parameters = new Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection();
+            parameters.AddInParameter("Id", System.Data.DbType.Int64, salesContractId);
+            Fenlalio.CommonLibrary.Entities.EntityList<Fenlalio.CommonLibrary.Entities.Documents.Signature> signatures = new Fenlalio.CommonLibrary.Entities.EntityList<Fenlalio.CommonLibrary.Entities.Documents.Signature>();
+            foreach (Fenlalio.CommonLibrary.Entities.Documents.GetAllSignatureIdsQueryResultSet row in GetCustomList<Fenlalio.CommonLibrary.Entities.Documents.GetAllSignatureIdsQueryResultSet>(parameters, "[dbo].[SalesContractSupplierSignatureIds]", false))
+            {
+                Fenlalio.CommonLibrary.Entities.Documents.Signature signature = Fenlalio.CommonLibrary.Entities.Documents.Signature.Repository.GetById(row.Id);
+                if (signature != null)
+                    signatures.Add(signature);
+            }
+            return signatures;
+        }
+
+        protected override void InsertChildren(SalesContract entity)
+        {
+            SaveSupplierSignatures(entity);
+        }
+
+        protected override void UpdateChildren(SalesContract entity)
+        {
+            SaveSupplierSignatures(entity);
+        }
+
+        /// <summary>Stores the links to the loaded (or set) supplier signatures: [dbo].[SalesContractSupplierSignaturesBulkCUD].</summary>
+        private void SaveSupplierSignatures(SalesContract entity)
+        {
+            if (entity.SupplierSignaturesFilled)
+                SaveAggregationList(entity.Id, System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select(entity.SupplierSignatures, signature => signature.Id)), "[dbo].[SalesContractSupplierSignaturesBulkCUD]");
+        }
     }
 }
