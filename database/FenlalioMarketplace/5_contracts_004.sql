@@ -96,3 +96,61 @@ CREATE PROCEDURE PaymentsBalanceUpdate(Id BIGINT, UniqueIdentifier VARCHAR(64), 
   WHERE PaymentsBalance.Id = Id;;
 
 DELIMITER ;
+
+-- The non-compliances recorded on the contracts' execution (004's InitProcurementContractNonCompliancesEditModel and
+-- InitSalesContractNonCompliancesEditModel read one by id), stored by the conventions.
+CREATE TABLE IF NOT EXISTS ProcurementContractNonCompliance (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64),
+  ProcurementContractModificationUniqueIdentifier VARCHAR(64)
+);
+
+CREATE TABLE IF NOT EXISTS SalesContractNonCompliance (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64),
+  ModificationUniqueIdentifier VARCHAR(64)
+);
+
+DELIMITER ;;
+
+CREATE PROCEDURE ProcurementContractNonComplianceGetByIdWithoutAuditFields(Id BIGINT)
+  SELECT n.Id, n.VersionNumber, n.UniqueIdentifier, n.ProcurementContractModificationUniqueIdentifier
+  FROM ProcurementContractNonCompliance n WHERE n.Id = Id;;
+
+CREATE PROCEDURE ProcurementContractNonComplianceInsert(ProcurementContractModificationUniqueIdentifier VARCHAR(64),
+  UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT)
+BEGIN
+  INSERT INTO ProcurementContractNonCompliance (ProcurementContractModificationUniqueIdentifier, UniqueIdentifier)
+  VALUES (ProcurementContractModificationUniqueIdentifier, UniqueIdentifier);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
+
+CREATE PROCEDURE ProcurementContractNonComplianceUpdate(Id BIGINT, ProcurementContractModificationUniqueIdentifier VARCHAR(64),
+  UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT)
+  UPDATE ProcurementContractNonCompliance SET
+    ProcurementContractNonCompliance.ProcurementContractModificationUniqueIdentifier = ProcurementContractModificationUniqueIdentifier,
+    ProcurementContractNonCompliance.UniqueIdentifier = UniqueIdentifier, VersionNumber = VersionNumber + 1
+  WHERE ProcurementContractNonCompliance.Id = Id;;
+
+CREATE PROCEDURE SalesContractNonComplianceGetByIdWithoutAuditFields(Id BIGINT)
+  SELECT n.Id, n.VersionNumber, n.UniqueIdentifier, n.ModificationUniqueIdentifier
+  FROM SalesContractNonCompliance n WHERE n.Id = Id;;
+
+CREATE PROCEDURE SalesContractNonComplianceInsert(ModificationUniqueIdentifier VARCHAR(64),
+  UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT)
+BEGIN
+  INSERT INTO SalesContractNonCompliance (ModificationUniqueIdentifier, UniqueIdentifier)
+  VALUES (ModificationUniqueIdentifier, UniqueIdentifier);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
+
+CREATE PROCEDURE SalesContractNonComplianceUpdate(Id BIGINT, ModificationUniqueIdentifier VARCHAR(64),
+  UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT)
+  UPDATE SalesContractNonCompliance SET
+    SalesContractNonCompliance.ModificationUniqueIdentifier = ModificationUniqueIdentifier,
+    SalesContractNonCompliance.UniqueIdentifier = UniqueIdentifier, VersionNumber = VersionNumber + 1
+  WHERE SalesContractNonCompliance.Id = Id;;
+
+DELIMITER ;

@@ -34,5 +34,12 @@ namespace AlneDex.Entities.Marketplace.Helpers
         {
             return QuestionConverter.ToBusinessItem(question, true);
         }
+
+        /// <summary>The question's text as shown in messages: the value of the business item's Content property, or null when it has none.</summary>
+        public static string GetQuestionContent(BusinessItem item)
+        {
+            BusinessItem content = item == null ? null : item["Content"];
+            return content == null ? null : content.SimpleValue;
+        }
     }
 }

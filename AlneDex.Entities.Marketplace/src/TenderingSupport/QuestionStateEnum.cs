@@ -9,6 +9,7 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         NotConform,
         StateInvalid,
         StateValid,
-        Valid
+        Valid,
+        Invalidated
     }
 }
