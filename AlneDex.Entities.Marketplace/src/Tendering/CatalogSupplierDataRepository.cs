@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Marketplace.Tendering
@@ -7,6 +8,12 @@ namespace AlneDex.Entities.Marketplace.Tendering
     {
         public CatalogSupplierDataRepository(string databaseName) : base(databaseName)
         {
+        }
+
+        /// <summary>The suppliers' data of one buyer catalog ([dbo].[CatalogSupplierDataByBuyerCatalogCatalogSupplierData]).</summary>
+        public CustomList<CatalogSupplierData> ByBuyerCatalogCatalogSupplierData(long buyerCatalogId)
+        {
+            return new CustomList<CatalogSupplierData>(GetByRelation("BuyerCatalogCatalogSupplierData", buyerCatalogId));
         }
     }
 }

@@ -1,6 +1,7 @@
 using System.Data;
 using System.Linq;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
+using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Marketplace.Tendering
@@ -64,6 +65,14 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public EntityList<GetProcurementContractUniqueIdentifierWhereContractInvoiceStateIsPaidQueryResultSet> GetProcurementContractUniqueIdentifierWhereContractInvoiceStateIsPaid()
         {
             return GetCustomList<GetProcurementContractUniqueIdentifierWhereContractInvoiceStateIsPaidQueryResultSet>("[dbo].[ProcurementContractGetProcurementContractUniqueIdentifierWhereContractInvoiceStateIsPaid]", false);
+        }
+
+        /// <summary>Removes these documents from the procurement contracts' attachments ([dbo].[ProcurementContractDeleteAttachments] with @Ids).</summary>
+        public void DeleteProcurementContractAttachments(EntityIdListDataRecord ids)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Ids", DbType.Object, ids);
+            ExecuteNonQuery(parameters, "[dbo].[ProcurementContractDeleteAttachments]");
         }
     }
 }

@@ -37,7 +37,7 @@ namespace AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions
             // without a loaded catalog.
             if (Input.CatalogVersion != null && Input.CatalogVersion > 0)
             {
-                Output.CurrentCatalog = ProcedureDocumentsCatalogGenerated.Repository.GetProcedureDocumentsCatalogByVersion(Input.CatalogVersion.Value);
+                Output.CurrentCatalog = ProcedureDocumentsCatalogGenerated.Repository.GetByCatalogVersion(Input.CatalogVersion.Value);
             }
 
             // The list is rebuilt on every run, so it always holds exactly these two entries in
