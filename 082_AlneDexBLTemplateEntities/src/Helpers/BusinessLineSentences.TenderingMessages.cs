@@ -210,6 +210,8 @@ namespace AlneDex.BLTemplate.Entities.Helpers
             public static string Questionnaire = "BusinessLine.Tendering.TenderingMessages.Questionnaire";
             public static string RegisterToReplyIsNotAvailable = "BusinessLine.Tendering.TenderingMessages.RegisterToReplyIsNotAvailable";
             public static string RegisterToReplyIsNotAvailable_DefaultValue = "Register to reply is not available";
+            public static string RemoveNoteToProcedureInboxEnvelope = "BusinessLine.Tendering.TenderingMessages.RemoveNoteToProcedureInboxEnvelope";
+            public static string RemoveNoteToProcedureInboxEnvelope_DefaultValue = "Remove note to procedure inbox envelope";
             public static string ReplyAnalysisMergedWith = "BusinessLine.Tendering.TenderingMessages.ReplyAnalysisMergedWith";
             public static string ReplyAnalysisMergedWith_DefaultValue = "Reply analysis merged with";
             public static string ReplyErrorLockingQuestionnaire = "BusinessLine.Tendering.TenderingMessages.ReplyErrorLockingQuestionnaire";

@@ -74,5 +74,18 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("Ids", DbType.Object, ids);
             ExecuteNonQuery(parameters, "[dbo].[ProcurementContractDeleteAttachments]");
         }
+
+        /// <summary>
+        /// The procurement contracts of a request, as the workspace detail lists them:
+        /// [dbo].[GetProcurementContractsByRequestUniqueIdentifierForWorkspaceDetail] with @RequestUniqueIdentifier and @PPI.
+        /// </summary>
+        public PagedList<GetProcurementContractsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSet> GetProcurementContractsByRequestUniqueIdentifierForWorkspaceDetail(string requestUniqueIdentifier, string ppi)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("RequestUniqueIdentifier", DbType.String, requestUniqueIdentifier);
+            parameters.AddInParameter("PPI", DbType.String, ppi);
+            return new PagedList<GetProcurementContractsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSet>(
+                GetCustomList<GetProcurementContractsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSet>(parameters, "[dbo].[GetProcurementContractsByRequestUniqueIdentifierForWorkspaceDetail]", false));
+        }
     }
 }

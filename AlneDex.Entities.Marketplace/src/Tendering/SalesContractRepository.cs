@@ -59,5 +59,20 @@ namespace AlneDex.Entities.Marketplace.Tendering
             return new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Documents.Document>(
                 Fenlalio.CommonLibrary.Entities.Documents.Document.Repository.GetCustomList(parameters, "[dbo].[DocumentBySalesContractFinalDocuments]", false));
         }
+
+        /// <summary>
+        /// The sales contracts of a request that the company holds in that opportunity dossier, with their procedure
+        /// replies' references: [dbo].[GetSalesContractsAndProcedureReplyReferenceByRequestUniqueIdentifier] with
+        /// @RequestUniqueIdentifier, @OpportunityDossierUniqueIdentifier and @CompanyCode.
+        /// </summary>
+        public Fenlalio.CommonLibrary.Collections.CustomList<GetSalesContractsAndProcedureReplyReferenceByRequestUniqueIdentifierQueryResultSet> GetSalesContractsAndProcedureReplyReferenceByRequestUniqueIdentifier(string requestUniqueIdentifier, string opportunityDossierUniqueIdentifier, string companyCode)
+        {
+            Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection parameters = new Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection();
+            parameters.AddInParameter("RequestUniqueIdentifier", System.Data.DbType.String, requestUniqueIdentifier);
+            parameters.AddInParameter("OpportunityDossierUniqueIdentifier", System.Data.DbType.String, opportunityDossierUniqueIdentifier);
+            parameters.AddInParameter("CompanyCode", System.Data.DbType.String, companyCode);
+            return new Fenlalio.CommonLibrary.Collections.CustomList<GetSalesContractsAndProcedureReplyReferenceByRequestUniqueIdentifierQueryResultSet>(
+                GetCustomList<GetSalesContractsAndProcedureReplyReferenceByRequestUniqueIdentifierQueryResultSet>(parameters, "[dbo].[GetSalesContractsAndProcedureReplyReferenceByRequestUniqueIdentifier]", false));
+        }
     }
 }
