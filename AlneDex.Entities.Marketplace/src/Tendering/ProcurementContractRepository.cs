@@ -1,6 +1,7 @@
 using System.Data;
 using System.Linq;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
+using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Marketplace.Tendering
@@ -99,6 +100,27 @@ namespace AlneDex.Entities.Marketplace.Tendering
         {
             if (entity.BuyerSignaturesFilled)
                 SaveAggregationList(entity.Id, entity.BuyerSignatures.Select(signature => signature.Id).ToList(), "[dbo].[ProcurementContractBuyerSignaturesBulkCUD]");
+        }
+
+        /// <summary>Removes these documents from the procurement contracts' attachments ([dbo].[ProcurementContractDeleteAttachments] with @Ids).</summary>
+        public void DeleteProcurementContractAttachments(EntityIdListDataRecord ids)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Ids", DbType.Object, ids);
+            ExecuteNonQuery(parameters, "[dbo].[ProcurementContractDeleteAttachments]");
+        }
+
+        /// <summary>
+        /// The procurement contracts of a request, as the workspace detail lists them:
+        /// [dbo].[GetProcurementContractsByRequestUniqueIdentifierForWorkspaceDetail] with @RequestUniqueIdentifier and @PPI.
+        /// </summary>
+        public PagedList<GetProcurementContractsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSet> GetProcurementContractsByRequestUniqueIdentifierForWorkspaceDetail(string requestUniqueIdentifier, string ppi)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("RequestUniqueIdentifier", DbType.String, requestUniqueIdentifier);
+            parameters.AddInParameter("PPI", DbType.String, ppi);
+            return new PagedList<GetProcurementContractsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSet>(
+                GetCustomList<GetProcurementContractsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSet>(parameters, "[dbo].[GetProcurementContractsByRequestUniqueIdentifierForWorkspaceDetail]", false));
         }
     }
 }
