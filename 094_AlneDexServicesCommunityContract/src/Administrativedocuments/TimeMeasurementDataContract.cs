@@ -58,5 +58,17 @@ namespace AlneDex.Services.Community.Contracts.Administrativedocuments
 		Week,
 		[EnumMember]
 		Year,
+		// The attestation period picker's periodicities (089's SelectPeriodForAttestation): none chosen, periods
+		// entered by hand, and those that need no year fraction.
+		[EnumMember]
+		None,
+		[EnumMember]
+		Adhoc,
+		[EnumMember]
+		Yearly,
+		[EnumMember]
+		BiMonthly,
+		[EnumMember]
+		Daily,
 	}
 }

@@ -378,6 +378,24 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
             }
         }
 
+        public InitSelectPeriodForAttestationModelResponseMessage InitSelectPeriodForAttestationModel(InitSelectPeriodForAttestationModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitSelectPeriodForAttestationModel", request);
+            try
+            {
+                return Channel.Service.InitSelectPeriodForAttestationModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitSelectPeriodForAttestationModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitSelectPeriodForAttestationModel", request);
+            }
+        }
+
         public InitContractExecutionPlanEditByPercentageModelResponseMessage InitContractExecutionPlanEditByPercentageModel(InitContractExecutionPlanEditByPercentageModelRequestMessage request)
         {
             Channel.BeforeRequest("InitContractExecutionPlanEditByPercentageModel", request);

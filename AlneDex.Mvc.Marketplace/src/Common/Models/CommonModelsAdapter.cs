@@ -10,6 +10,17 @@ namespace AlneDex.Mvc.Marketplace.Common.Models
     /// </summary>
     public static class CommonModelsAdapter
     {
+        /// <summary>The year fractions the service offers, added to the list (a new one when null).</summary>
+        public static NodeBase<YearFractionsLovValueNode> Transform(NodeBase<YearFractionsLovValueNode> target, CustomListDataContract<YearFractionsLovDataContract> source)
+        {
+            target = target ?? new NodeBase<YearFractionsLovValueNode>();
+            if (source == null)
+                return target;
+            foreach (var item in source)
+                target.AddChildNode(new YearFractionsLovValueNode(item));
+            return target;
+        }
+
         public static MarketplaceContentItemModel Transform(MarketplaceContentItemModel target, MarketplaceContentItemDataContract source)
         {
             if (source == null)

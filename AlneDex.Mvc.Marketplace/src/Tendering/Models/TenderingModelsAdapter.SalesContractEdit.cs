@@ -58,6 +58,27 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             return result;
         }
 
+        /// <summary>A period an attestation is requested for: its id, year, year fraction and request.</summary>
+        public static RequestAttestationPeriodModel Transform(RequestAttestationPeriodModel target, RequestAttestationPeriodDataContract source)
+        {
+            target = target ?? new RequestAttestationPeriodModel();
+            target.Id.Value = source.Id;
+            target.Year.Value = source.Year;
+            target.YearFraction.Value = source.YearFraction;
+            target.RequestAttestationPeriodsId.Value = source.RequestAttestationPeriodsId;
+            return target;
+        }
+
+        /// <summary>The periods an attestation is requested for.</summary>
+        public static NodeBase<RequestAttestationPeriodModelValueNode> Transform(NodeBase<RequestAttestationPeriodModelValueNode> target, CustomListDataContract<RequestAttestationPeriodDataContract> source)
+        {
+            target = target ?? new NodeBase<RequestAttestationPeriodModelValueNode>();
+            if (source != null)
+                foreach (var item in source)
+                    target.AddChildNode(new RequestAttestationPeriodModelValueNode(Transform((RequestAttestationPeriodModel)null, item)));
+            return target;
+        }
+
         /// <summary>A sales contract's non-compliance: its due date, type and value.</summary>
         public static SalesContractNonComplianceModel Transform(SalesContractNonComplianceModel target, SalesContractNonComplianceDataContract source)
         {

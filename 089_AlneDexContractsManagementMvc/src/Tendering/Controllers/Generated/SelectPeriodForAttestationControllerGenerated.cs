@@ -18,7 +18,6 @@ using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-using IntelliSenseInformationDataContract = Fenlalio.CommonLibrary.SOA.IntelliSenseInformationDataContract;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
 

@@ -6,6 +6,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
     public enum MVCViewElementDisplay
     {
         Default,
-        Hidden
+        Hidden,
+        /// <summary>Not shown (as Hidden).</summary>
+        None = Hidden
     }
 }
