@@ -90,6 +90,10 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
         [OperationContract]
         InitContractExecutionItemEditModelResponseMessage InitContractExecutionItemEditModel(InitContractExecutionItemEditModelRequestMessage request);
 
+        /// <summary>The initial model of the procurement contract non-compliance dialog.</summary>
+        [OperationContract]
+        InitProcurementContractNonCompliancesEditModelResponseMessage InitProcurementContractNonCompliancesEditModel(InitProcurementContractNonCompliancesEditModelRequestMessage request);
+
         /// <summary>The initial model of the attestation period picker.</summary>
         [OperationContract]
         InitSelectPeriodForAttestationModelResponseMessage InitSelectPeriodForAttestationModel(InitSelectPeriodForAttestationModelRequestMessage request);

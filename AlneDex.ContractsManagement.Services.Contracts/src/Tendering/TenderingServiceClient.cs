@@ -396,6 +396,24 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
             }
         }
 
+        public InitProcurementContractNonCompliancesEditModelResponseMessage InitProcurementContractNonCompliancesEditModel(InitProcurementContractNonCompliancesEditModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitProcurementContractNonCompliancesEditModel", request);
+            try
+            {
+                return Channel.Service.InitProcurementContractNonCompliancesEditModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitProcurementContractNonCompliancesEditModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitProcurementContractNonCompliancesEditModel", request);
+            }
+        }
+
         public InitContractExecutionPlanEditByPercentageModelResponseMessage InitContractExecutionPlanEditByPercentageModel(InitContractExecutionPlanEditByPercentageModelRequestMessage request)
         {
             Channel.BeforeRequest("InitContractExecutionPlanEditByPercentageModel", request);

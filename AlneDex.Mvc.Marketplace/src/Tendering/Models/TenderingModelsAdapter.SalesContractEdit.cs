@@ -79,6 +79,16 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             return target;
         }
 
+        /// <summary>A procurement contract's non-compliance: its due date, type and value.</summary>
+        public static ProcurementContractNonComplianceModel Transform(ProcurementContractNonComplianceModel target, ProcurementContractNonComplianceDataContract source)
+        {
+            target = target ?? new ProcurementContractNonComplianceModel();
+            target.DueDate.Value = source.DueDate;
+            target.Type.Value = source.Type;
+            target.Value.Value = source.Value;
+            return target;
+        }
+
         /// <summary>A sales contract's non-compliance: its due date, type and value.</summary>
         public static SalesContractNonComplianceModel Transform(SalesContractNonComplianceModel target, SalesContractNonComplianceDataContract source)
         {

@@ -29,8 +29,6 @@ using Fenlalio.Translator.Services.Contracts;
 using CommunityServices=AlneDex.Services.Community.Contracts;
 using Marketplace = AlneDex.Services.Marketplace.Contracts;
 using Tendering = AlneDex.Services.Marketplace.Contracts.Tendering;
-using Contracts = AlneDex.Services.Marketplace.Contracts.Contracts;
-using Suppliers = AlneDex.Services.Marketplace.Contracts.Suppliers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary;
 

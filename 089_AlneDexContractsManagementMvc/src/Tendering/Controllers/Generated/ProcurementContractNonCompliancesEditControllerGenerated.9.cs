@@ -16,7 +16,6 @@ using AlneDex.Entities.Marketplace;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using FileUploadParametersProgress = AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.FileUploadParametersProgress;
 using System;
 using System.Collections.Generic;
 using System.Linq;
