@@ -94,6 +94,14 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
         [OperationContract]
         InitContractExecutionItemEditModelResponseMessage InitContractExecutionItemEditModel(InitContractExecutionItemEditModelRequestMessage request);
 
+        /// <summary>The initial model of the procurement contract non-compliance dialog.</summary>
+        [OperationContract]
+        InitProcurementContractNonCompliancesEditModelResponseMessage InitProcurementContractNonCompliancesEditModel(InitProcurementContractNonCompliancesEditModelRequestMessage request);
+
+        /// <summary>The initial model of the attestation period picker.</summary>
+        [OperationContract]
+        InitSelectPeriodForAttestationModelResponseMessage InitSelectPeriodForAttestationModel(InitSelectPeriodForAttestationModelRequestMessage request);
+
         /// <summary>The initial model of the percentage execution plan dialog.</summary>
         [OperationContract]
         InitContractExecutionPlanEditByPercentageModelResponseMessage InitContractExecutionPlanEditByPercentageModel(InitContractExecutionPlanEditByPercentageModelRequestMessage request);

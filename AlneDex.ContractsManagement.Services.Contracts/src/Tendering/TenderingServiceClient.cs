@@ -396,6 +396,42 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
             }
         }
 
+        public InitSelectPeriodForAttestationModelResponseMessage InitSelectPeriodForAttestationModel(InitSelectPeriodForAttestationModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitSelectPeriodForAttestationModel", request);
+            try
+            {
+                return Channel.Service.InitSelectPeriodForAttestationModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitSelectPeriodForAttestationModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitSelectPeriodForAttestationModel", request);
+            }
+        }
+
+        public InitProcurementContractNonCompliancesEditModelResponseMessage InitProcurementContractNonCompliancesEditModel(InitProcurementContractNonCompliancesEditModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitProcurementContractNonCompliancesEditModel", request);
+            try
+            {
+                return Channel.Service.InitProcurementContractNonCompliancesEditModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitProcurementContractNonCompliancesEditModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitProcurementContractNonCompliancesEditModel", request);
+            }
+        }
+
         public InitContractExecutionPlanEditByPercentageModelResponseMessage InitContractExecutionPlanEditByPercentageModel(InitContractExecutionPlanEditByPercentageModelRequestMessage request)
         {
             Channel.BeforeRequest("InitContractExecutionPlanEditByPercentageModel", request);
