@@ -4,9 +4,9 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
-using IConstants = AlneDex.ContractsManagement.Mvc.Constants.IConstants;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers

@@ -43,7 +43,6 @@ using Fenlalio.CommonLibrary.Common;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Controllers;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport;
-using IdGenerator = Fenlalio.CommonLibrary.MvcLib.Expressions.IdGenerator;
 using IValueWrapper = Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper;
 using MVCControllerBase = Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;

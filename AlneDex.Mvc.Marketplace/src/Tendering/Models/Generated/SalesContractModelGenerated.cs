@@ -14,6 +14,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(Reference);
             FinancialSettings = new FinancialSettingsModelValueNode();
             AddChildNode(FinancialSettings);
+            ContractRejectionReason = new StringValueNode();
+            AddChildNode(ContractRejectionReason);
         }
 
         /// <summary>The contract's reference; the standalone edit model makes it required.</summary>
@@ -21,5 +23,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         /// <summary>The contract's financial settings (the edit screen's compliance boxes read them).</summary>
         public virtual FinancialSettingsModelValueNode FinancialSettings { get; protected set; }
+
+        /// <summary>Why the contract is rejected (the rejection dialog's reason, which it makes required).</summary>
+        public virtual StringValueNode ContractRejectionReason { get; protected set; }
     }
 }

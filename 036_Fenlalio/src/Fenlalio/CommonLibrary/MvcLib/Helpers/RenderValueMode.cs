@@ -9,6 +9,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         Hybrid,
         Disable,
         /// <summary>The warranty cancel dialog's reason text area: its value as text, as Default gives it.</summary>
-        Text = Default
+        Text = Default,
+        /// <summary>The sales contract rejection dialog's reason text area: the value as typed, as Default gives it.</summary>
+        IgnoreTranslationTags = Default
     }
 }
