@@ -40,6 +40,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         [OperationContract]
         FinancialDossierSearchResponseMessage FinancialDossierSearch(FinancialDossierSearchRequestMessage request);
 
+        /// <summary>Searches the opportunity dossiers (the related opportunity picker of the sales contract edit).</summary>
+        [OperationContract]
+        OpportunityDossierSearchResponseMessage OpportunityDossierSearch(OpportunityDossierSearchRequestMessage request);
+
         /// <summary>Searches the financial documents (069's TenderingService implements it).</summary>
         [OperationContract]
         FinancialDocumentSearchResponseMessage FinancialDocumentSearch(FinancialDocumentSearchRequestMessage request);

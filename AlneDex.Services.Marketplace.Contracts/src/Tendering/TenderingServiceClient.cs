@@ -178,6 +178,24 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
             }
         }
 
+        public OpportunityDossierSearchResponseMessage OpportunityDossierSearch(OpportunityDossierSearchRequestMessage request)
+        {
+            Channel.BeforeRequest("OpportunityDossierSearch", request);
+            try
+            {
+                return Channel.Service.OpportunityDossierSearch(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("OpportunityDossierSearch", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("OpportunityDossierSearch", request);
+            }
+        }
+
         public FinancialDocumentSearchResponseMessage FinancialDocumentSearch(FinancialDocumentSearchRequestMessage request)
         {
             Channel.BeforeRequest("FinancialDocumentSearch", request);

@@ -57,6 +57,26 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             return target;
         }
 
+        /// <summary>A row of an opportunity dossier search: the dossier's unique identifier, reference and name.</summary>
+        public static OpportunityDossierSearchQueryResultSetModel Transform(OpportunityDossierSearchQueryResultSetModel target, OpportunityDossierSearchQueryResultSetDataContract source)
+        {
+            target = target ?? new OpportunityDossierSearchQueryResultSetModel();
+            target.UniqueIdentifier.Value = source.UniqueIdentifier;
+            target.Reference.Value = source.Reference;
+            target.Name.Value = source.Name;
+            return target;
+        }
+
+        /// <summary>The rows of an opportunity dossier search; the service answers no list (null) when it found none.</summary>
+        public static NodeBase<OpportunityDossierSearchQueryResultSetModelValueNode> Transform(NodeBase<OpportunityDossierSearchQueryResultSetModelValueNode> target, CustomListDataContract<OpportunityDossierSearchQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<OpportunityDossierSearchQueryResultSetModelValueNode>();
+            if (source != null)
+                foreach (var item in source)
+                    target.Add(new OpportunityDossierSearchQueryResultSetModelValueNode(Transform(null, item)));
+            return target;
+        }
+
         /// <summary>The search criteria the service answers, on the financial dossier screens' criteria model.</summary>
         public static FinancialDossierSearchQueryParametersModel Transform(FinancialDossierSearchQueryParametersModel target, FinancialDossierSearchQueryParametersDataContract source)
         {

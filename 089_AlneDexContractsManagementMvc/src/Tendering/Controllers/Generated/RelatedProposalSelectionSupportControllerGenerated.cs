@@ -26,7 +26,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using AUI = Fenlalio.CommonLibrary.MvcLib.ViewElements.ScreenElementAssertionsUtility;
     using Fenlalio.CommonLibrary.MvcLib.Views;
     
     

@@ -16,6 +16,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(FinancialSettings);
             ContractRejectionReason = new StringValueNode();
             AddChildNode(ContractRejectionReason);
+            OpportunityDossierUniqueIdentifier = new StringValueNode();
+            AddChildNode(OpportunityDossierUniqueIdentifier);
         }
 
         /// <summary>The contract's reference; the standalone edit model makes it required.</summary>
@@ -26,5 +28,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         /// <summary>Why the contract is rejected (the rejection dialog's reason, which it makes required).</summary>
         public virtual StringValueNode ContractRejectionReason { get; protected set; }
+
+        /// <summary>The unique identifier of the opportunity dossier the contract relates to (the related opportunity picker sets it).</summary>
+        public virtual StringValueNode OpportunityDossierUniqueIdentifier { get; protected set; }
     }
 }
