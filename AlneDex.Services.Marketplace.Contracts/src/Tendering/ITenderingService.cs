@@ -44,6 +44,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         [OperationContract]
         OpportunityDossierSearchResponseMessage OpportunityDossierSearch(OpportunityDossierSearchRequestMessage request);
 
+        /// <summary>Searches the procedure replies (the related proposal picker of the sales contract edit).</summary>
+        [OperationContract]
+        ProcedureReplySearchResponseMessage ProcedureReplySearch(ProcedureReplySearchRequestMessage request);
+
         /// <summary>Searches the financial documents (069's TenderingService implements it).</summary>
         [OperationContract]
         FinancialDocumentSearchResponseMessage FinancialDocumentSearch(FinancialDocumentSearchRequestMessage request);

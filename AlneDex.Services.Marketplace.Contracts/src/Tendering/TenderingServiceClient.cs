@@ -196,6 +196,24 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
             }
         }
 
+        public ProcedureReplySearchResponseMessage ProcedureReplySearch(ProcedureReplySearchRequestMessage request)
+        {
+            Channel.BeforeRequest("ProcedureReplySearch", request);
+            try
+            {
+                return Channel.Service.ProcedureReplySearch(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("ProcedureReplySearch", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("ProcedureReplySearch", request);
+            }
+        }
+
         public FinancialDocumentSearchResponseMessage FinancialDocumentSearch(FinancialDocumentSearchRequestMessage request)
         {
             Channel.BeforeRequest("FinancialDocumentSearch", request);

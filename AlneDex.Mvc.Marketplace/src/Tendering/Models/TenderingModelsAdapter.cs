@@ -77,6 +77,26 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             return target;
         }
 
+        /// <summary>A row of a procedure reply (proposal) search: the reply's unique identifier, reference and name.</summary>
+        public static ProcedureReplySearchQueryResultSetModel Transform(ProcedureReplySearchQueryResultSetModel target, ProcedureReplySearchQueryResultSetDataContract source)
+        {
+            target = target ?? new ProcedureReplySearchQueryResultSetModel();
+            target.UniqueIdentifier.Value = source.UniqueIdentifier;
+            target.Reference.Value = source.Reference;
+            target.Name.Value = source.Name;
+            return target;
+        }
+
+        /// <summary>The rows of a procedure reply search; the service answers no list (null) when it found none.</summary>
+        public static NodeBase<ProcedureReplySearchQueryResultSetModelValueNode> Transform(NodeBase<ProcedureReplySearchQueryResultSetModelValueNode> target, CustomListDataContract<ProcedureReplySearchQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<ProcedureReplySearchQueryResultSetModelValueNode>();
+            if (source != null)
+                foreach (var item in source)
+                    target.Add(new ProcedureReplySearchQueryResultSetModelValueNode(Transform(null, item)));
+            return target;
+        }
+
         /// <summary>The search criteria the service answers, on the financial dossier screens' criteria model.</summary>
         public static FinancialDossierSearchQueryParametersModel Transform(FinancialDossierSearchQueryParametersModel target, FinancialDossierSearchQueryParametersDataContract source)
         {

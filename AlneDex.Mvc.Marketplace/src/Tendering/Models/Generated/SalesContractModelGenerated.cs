@@ -18,6 +18,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(ContractRejectionReason);
             OpportunityDossierUniqueIdentifier = new StringValueNode();
             AddChildNode(OpportunityDossierUniqueIdentifier);
+            ReplyUniqueIdentifier = new StringValueNode();
+            AddChildNode(ReplyUniqueIdentifier);
         }
 
         /// <summary>The contract's reference; the standalone edit model makes it required.</summary>
@@ -31,5 +33,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         /// <summary>The unique identifier of the opportunity dossier the contract relates to (the related opportunity picker sets it).</summary>
         public virtual StringValueNode OpportunityDossierUniqueIdentifier { get; protected set; }
+
+        /// <summary>The unique identifier of the procedure reply (proposal) the contract relates to (the related proposal picker sets it).</summary>
+        public virtual StringValueNode ReplyUniqueIdentifier { get; protected set; }
     }
 }

@@ -91,5 +91,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // The contracts management's company members user selection: "force Jumper to be used for paging" on its grid,
         // whose paginator is the numbered one.
         JumperPaging = Numeric,
+        // The related proposal picker: OneStep, page by page as its sibling opportunity picker's Advanced (numbered).
+        OneStep = Numeric,
     }
 }
