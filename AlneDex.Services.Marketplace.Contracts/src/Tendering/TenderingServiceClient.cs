@@ -196,6 +196,42 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
             }
         }
 
+        public OpportunityDossierSearchResponseMessage OpportunityDossierSearch(OpportunityDossierSearchRequestMessage request)
+        {
+            Channel.BeforeRequest("OpportunityDossierSearch", request);
+            try
+            {
+                return Channel.Service.OpportunityDossierSearch(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("OpportunityDossierSearch", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("OpportunityDossierSearch", request);
+            }
+        }
+
+        public ProcedureReplySearchResponseMessage ProcedureReplySearch(ProcedureReplySearchRequestMessage request)
+        {
+            Channel.BeforeRequest("ProcedureReplySearch", request);
+            try
+            {
+                return Channel.Service.ProcedureReplySearch(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("ProcedureReplySearch", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("ProcedureReplySearch", request);
+            }
+        }
+
         public FinancialDocumentSearchResponseMessage FinancialDocumentSearch(FinancialDocumentSearchRequestMessage request)
         {
             Channel.BeforeRequest("FinancialDocumentSearch", request);

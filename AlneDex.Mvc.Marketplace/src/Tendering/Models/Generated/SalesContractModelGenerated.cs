@@ -14,6 +14,12 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(Reference);
             FinancialSettings = new FinancialSettingsModelValueNode();
             AddChildNode(FinancialSettings);
+            ContractRejectionReason = new StringValueNode();
+            AddChildNode(ContractRejectionReason);
+            OpportunityDossierUniqueIdentifier = new StringValueNode();
+            AddChildNode(OpportunityDossierUniqueIdentifier);
+            ReplyUniqueIdentifier = new StringValueNode();
+            AddChildNode(ReplyUniqueIdentifier);
         }
 
         /// <summary>The contract's reference; the standalone edit model makes it required.</summary>
@@ -21,5 +27,14 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         /// <summary>The contract's financial settings (the edit screen's compliance boxes read them).</summary>
         public virtual FinancialSettingsModelValueNode FinancialSettings { get; protected set; }
+
+        /// <summary>Why the contract is rejected (the rejection dialog's reason, which it makes required).</summary>
+        public virtual StringValueNode ContractRejectionReason { get; protected set; }
+
+        /// <summary>The unique identifier of the opportunity dossier the contract relates to (the related opportunity picker sets it).</summary>
+        public virtual StringValueNode OpportunityDossierUniqueIdentifier { get; protected set; }
+
+        /// <summary>The unique identifier of the procedure reply (proposal) the contract relates to (the related proposal picker sets it).</summary>
+        public virtual StringValueNode ReplyUniqueIdentifier { get; protected set; }
     }
 }
