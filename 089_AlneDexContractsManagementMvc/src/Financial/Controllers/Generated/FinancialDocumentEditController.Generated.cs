@@ -6,7 +6,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     
-    public abstract partial class FinancialDocumentEditControllerGenerated : AlneDex.ContractsManagement.Mvc.Financial.Controllers.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDocumentEditModel>
+    public abstract partial class FinancialDocumentEditControllerGenerated : ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDocumentEditModel>
 	{
         /// <summary>
         /// Builds the supplier lookup once per controller instance; later calls return early

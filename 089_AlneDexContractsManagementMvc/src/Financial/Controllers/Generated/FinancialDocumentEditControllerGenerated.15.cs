@@ -9,7 +9,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     /// <summary>
     ///     Controller responsible for managing and responding to all the actions on the view FinancialDocumentEdit.
     /// </summary>
-    public abstract partial class FinancialDocumentEditControllerGenerated : AlneDex.ContractsManagement.Mvc.Base.ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDocumentEditModel>
+    public abstract partial class FinancialDocumentEditControllerGenerated : ContractsManagementControllerBase<AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDocumentEditModel>
     {
 		
 		

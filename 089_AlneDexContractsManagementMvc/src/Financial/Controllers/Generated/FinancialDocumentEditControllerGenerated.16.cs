@@ -30,22 +30,6 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 {
     public abstract partial class FinancialDocumentEditControllerGenerated : ContractsManagementControllerBase<FinancialDocumentEditModel>
     {
-        public virtual void InitializeDocumentInformationP2GenDocumentInformationTableRow6Cell3Element()
-        {
-            // Every initializer here builds its element only when the backing field is null.
-            // Repeated calls return without rebuilding or re-adding children, so the element tree
-            // is assembled once per controller instance.
-            if (_fdsDocumentInformationP2GenTblDocumentInformationTableTrRow6TdCell3 == null)
-            {
-                _fdsDocumentInformationP2GenTblDocumentInformationTableTrRow6TdCell3 = new MVCViewTableCell(null)
-                {
-                    Controller = this,
-                    Id = "fdsDocumentInformationP2Gen_tblDocumentInformationTable_trRow6_tdCell3",
-                    CssClass = "Validation",
-                    ParentElement = _fdsDocumentInformationP2GenTblDocumentInformationTableTrRow6,
-                };
-            }
-        }
         /// <summary>
         /// Builds the status row and its three cells in one pass. Each cell initializer assigns its
         /// field before the matching Add call.

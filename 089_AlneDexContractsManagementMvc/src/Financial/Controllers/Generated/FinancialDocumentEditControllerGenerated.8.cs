@@ -72,23 +72,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
     return view;
 }
-/// <summary>
-/// This is the validation cell of row 2. It is created once and gets no children here.
-/// </summary>
-public virtual void InitializeFinancialDossierInformationP2GenFinancialDossierInformationTableRow2Cell3Element()        {
-            if (_fdsFinancialDossierInformationP2GenTblFinancialDossierInformationTableTrRow2TdCell3 ==null)
-            {
-                var _this = this;// to allow 'this' to be used in initialization
-                _fdsFinancialDossierInformationP2GenTblFinancialDossierInformationTableTrRow2TdCell3=
-                    new MVCViewTableCell(null)
-                    {
-                        Controller = this,
-                        Id = "fdsFinancialDossierInformationP2Gen_tblFinancialDossierInformationTable_trRow2_tdCell3",
-                        CssClass = "Validation",
-                        ParentElement = _fdsFinancialDossierInformationP2GenTblFinancialDossierInformationTableTrRow2
-                    };
-            }
-        }
 
 /// <summary>
 /// Builds the supplier row only once. A later call finds the field already set and adds nothing, so

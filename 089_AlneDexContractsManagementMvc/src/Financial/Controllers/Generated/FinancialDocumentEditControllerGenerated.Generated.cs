@@ -5,7 +5,6 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
     using System.Web.UI;
     using System.Web.UI.HtmlControls;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.MvcLib.STS.UserContext;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
