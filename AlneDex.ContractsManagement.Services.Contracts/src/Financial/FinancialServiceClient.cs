@@ -90,6 +90,24 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Financial
             }
         }
 
+        public InitFinancialDocumentEditModelResponseMessage InitFinancialDocumentEditModel(InitFinancialDocumentEditModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitFinancialDocumentEditModel", request);
+            try
+            {
+                return Channel.Service.InitFinancialDocumentEditModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitFinancialDocumentEditModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitFinancialDocumentEditModel", request);
+            }
+        }
+
         public InitFinancialDossierDisplayModelResponseMessage InitFinancialDossierDisplayModel(InitFinancialDossierDisplayModelRequestMessage request)
         {
             Channel.BeforeRequest("InitFinancialDossierDisplayModel", request);

@@ -27,6 +27,10 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Financial
         [OperationContract]
         InitFinancialDocumentMoveModelResponseMessage InitFinancialDocumentMoveModel(InitFinancialDocumentMoveModelRequestMessage request);
 
+        /// <summary>The initial model of the financial document edit screen.</summary>
+        [OperationContract]
+        InitFinancialDocumentEditModelResponseMessage InitFinancialDocumentEditModel(InitFinancialDocumentEditModelRequestMessage request);
+
         /// <summary>The initial model of the financial dossier display screen.</summary>
         [OperationContract]
         InitFinancialDossierDisplayModelResponseMessage InitFinancialDossierDisplayModel(InitFinancialDossierDisplayModelRequestMessage request);

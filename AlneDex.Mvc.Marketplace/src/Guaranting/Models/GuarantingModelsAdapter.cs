@@ -36,5 +36,26 @@ namespace AlneDex.Mvc.Marketplace.Guaranting.Models
                 target.MarkOld();
             return target;
         }
+
+        /// <summary>A company with an active guaranting contract the buyer search found: its id and name.</summary>
+        public static CompanyRefsSearchActiveGuarantingQueryResultSetModel Transform(CompanyRefsSearchActiveGuarantingQueryResultSetModel target, CompanyRefsSearchActiveGuarantingQueryResultSetDataContract source)
+        {
+            target = target ?? new CompanyRefsSearchActiveGuarantingQueryResultSetModel();
+            if (source == null)
+                return target;
+            target.Id.Value = source.Id;
+            target.Name.Value = source.Name;
+            return target;
+        }
+
+        /// <summary>The companies the buyer search found (added to the given node, a new one when null).</summary>
+        public static Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<CompanyRefsSearchActiveGuarantingQueryResultSetModelValueNode> Transform(Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<CompanyRefsSearchActiveGuarantingQueryResultSetModelValueNode> target, Fenlalio.CommonLibrary.SOA.CustomListDataContract<CompanyRefsSearchActiveGuarantingQueryResultSetDataContract> source)
+        {
+            target = target ?? new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<CompanyRefsSearchActiveGuarantingQueryResultSetModelValueNode>();
+            if (source != null)
+                foreach (var item in source)
+                    target.AddChildNode(new CompanyRefsSearchActiveGuarantingQueryResultSetModelValueNode(Transform(null, item)));
+            return target;
+        }
     }
 }

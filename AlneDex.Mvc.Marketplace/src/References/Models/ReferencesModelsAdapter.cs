@@ -21,6 +21,27 @@ namespace AlneDex.Mvc.Marketplace.References.Models
             return target;
         }
 
+        /// <summary>A company the company search found: its id and name.</summary>
+        public static CompanyRefSearchQueryQueryResultSetModel Transform(CompanyRefSearchQueryQueryResultSetModel target, CompanyRefSearchQueryQueryResultSetDataContract source)
+        {
+            target = target ?? new CompanyRefSearchQueryQueryResultSetModel();
+            if (source == null)
+                return target;
+            target.Id.Value = source.Id;
+            target.Name.Value = source.Name;
+            return target;
+        }
+
+        /// <summary>The companies the company search found (added to the given node, a new one when null).</summary>
+        public static NodeBase<CompanyRefSearchQueryQueryResultSetModelValueNode> Transform(NodeBase<CompanyRefSearchQueryQueryResultSetModelValueNode> target, CustomListDataContract<CompanyRefSearchQueryQueryResultSetDataContract> source)
+        {
+            target = target ?? new NodeBase<CompanyRefSearchQueryQueryResultSetModelValueNode>();
+            if (source != null)
+                foreach (var item in source)
+                    target.AddChildNode(new CompanyRefSearchQueryQueryResultSetModelValueNode(Transform(null, item)));
+            return target;
+        }
+
         public static MarketRefModel Transform(MarketRefModel target, MarketRefDataContract source)
         {
             if (source == null)

@@ -1,14 +1,25 @@
 using AlneDex.Mvc.Marketplace.Guaranting.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     /// <summary>
-    /// The transforms of the financial dossier display screen.
+    /// The transforms of the financial dossier display and financial document edit screens.
     /// </summary>
     public static partial class TenderingModelsAdapter
     {
+        /// <summary>The financial conditions values a screen offers (its list of values).</summary>
+        public static NodeBase<FinancialConditionsValueNode> Transform(NodeBase<FinancialConditionsValueNode> target, CustomListDataContract<FinancialConditionsDataContract> source)
+        {
+            target = target ?? new NodeBase<FinancialConditionsValueNode>();
+            if (source != null)
+                foreach (var item in source)
+                    target.AddChildNode(new FinancialConditionsValueNode(item));
+            return target;
+        }
+
         /// <summary>
         /// A financial dossier: its identifier and activation state, the contract's identifier, value, tax and dates, the plafond modifier, the invoice
         /// confirmation days, the balance, the documents and the audit fields (the target unchanged when the service sent none).
