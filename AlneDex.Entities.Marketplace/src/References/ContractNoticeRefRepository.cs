@@ -53,5 +53,16 @@ namespace AlneDex.Entities.Marketplace.References
             parameters.AddInParameter("PPI", DbType.String, ppi);
             return GetCustomList(parameters, "[dbo].[ContractNoticeRefGetByPPI]", false, false);
         }
+
+        /// <summary>
+        /// The procedure reference of the contract notice of one procedure request, or null:
+        /// [dbo].[GetRequestReferenceOfContractNoticeRefByRequestUniqueIdentifier] with @RequestUniqueIdentifier.
+        /// </summary>
+        public GetRequestReferenceOfContractNoticeRefByRequestUniqueIdentifierQueryResultSet GetRequestReferenceOfContractNoticeRefByRequestUniqueIdentifier(string requestUniqueIdentifier)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("RequestUniqueIdentifier", DbType.String, requestUniqueIdentifier);
+            return GetCustom<GetRequestReferenceOfContractNoticeRefByRequestUniqueIdentifierQueryResultSet>(parameters, "[dbo].[GetRequestReferenceOfContractNoticeRefByRequestUniqueIdentifier]", false);
+        }
 }
 }

@@ -154,5 +154,13 @@ namespace AlneDex.Entities.Marketplace.Tendering
         }
         /// <summary>Whether the supplier signatures were loaded (set).</summary>
         public virtual bool SupplierSignaturesFilled { get { return _SupplierSignatures != null; } }
+
+        private string _ProcurementContractUniqueIdentifier;
+        /// <summary>The unique identifier of the buyer's procurement contract the sales contract answers.</summary>
+        public virtual string ProcurementContractUniqueIdentifier { get { return _ProcurementContractUniqueIdentifier; } set { SetValue(ref _ProcurementContractUniqueIdentifier, value); } }
+
+        private string _AwardUniqueIdentifier;
+        /// <summary>The unique identifier of the award the contract comes from.</summary>
+        public virtual string AwardUniqueIdentifier { get { return _AwardUniqueIdentifier; } set { SetValue(ref _AwardUniqueIdentifier, value); } }
     }
 }

@@ -70,6 +70,12 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual string CertificateNumber { get { return _CertificateNumber; } set { SetValue(ref _CertificateNumber, value); } }
         private string _CancelReason;
         public virtual string CancelReason { get { return _CancelReason; } set { SetValue(ref _CancelReason, value); } }
+        private DateTime? _CancelDate;
+        /// <summary>When the warranty was cancelled (UTC).</summary>
+        public virtual DateTime? CancelDate { get { return _CancelDate; } set { SetValue(ref _CancelDate, value); } }
+        private string _CancelUserName;
+        /// <summary>The display name of the user who cancelled the warranty.</summary>
+        public virtual string CancelUserName { get { return _CancelUserName; } set { SetValue(ref _CancelUserName, value); } }
         private string _Bank;
         public virtual string Bank { get { return _Bank; } set { SetValue(ref _Bank, value); } }
         private string _ApprovalUserCode;

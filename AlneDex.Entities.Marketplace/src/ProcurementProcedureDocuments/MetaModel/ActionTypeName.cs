@@ -21,6 +21,7 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         CancelContract,
         CancelNegotiationRequest,
         CancelRequestAfterPublish,
+        CancelWarranty,
         ChangeCatalogConfirm,
         ClarificationMessages,
         CopyOfDocument,
