@@ -154,3 +154,37 @@ CREATE PROCEDURE SalesContractNonComplianceUpdate(Id BIGINT, ModificationUniqueI
   WHERE SalesContractNonCompliance.Id = Id;;
 
 DELIMITER ;
+
+-- The supplier warranties' modification logs (004's SendWarranty adds an entry), stored by the conventions under
+-- their warranty (SupplierWarrantiesWarrantyModificationsId).
+CREATE TABLE IF NOT EXISTS WarrantyModification (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64),
+  UserCode VARCHAR(256),
+  Date DATETIME,
+  SupplierWarrantiesWarrantyModificationsId BIGINT
+);
+
+DELIMITER ;;
+
+CREATE PROCEDURE WarrantyModificationBySupplierWarranties(Id BIGINT)
+  SELECT m.Id, m.VersionNumber, m.UniqueIdentifier, m.UserCode, m.Date, m.SupplierWarrantiesWarrantyModificationsId
+  FROM WarrantyModification m WHERE m.SupplierWarrantiesWarrantyModificationsId = Id ORDER BY m.Id;;
+
+CREATE PROCEDURE WarrantyModificationInsert(UserCode VARCHAR(256), Date DATETIME, SupplierWarrantiesWarrantyModificationsId BIGINT,
+  UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT)
+BEGIN
+  INSERT INTO WarrantyModification (UserCode, Date, SupplierWarrantiesWarrantyModificationsId, UniqueIdentifier)
+  VALUES (UserCode, Date, SupplierWarrantiesWarrantyModificationsId, UniqueIdentifier);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
+
+CREATE PROCEDURE WarrantyModificationUpdate(Id BIGINT, UserCode VARCHAR(256), Date DATETIME, SupplierWarrantiesWarrantyModificationsId BIGINT,
+  UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT)
+  UPDATE WarrantyModification SET WarrantyModification.UserCode = UserCode, WarrantyModification.Date = Date,
+    WarrantyModification.SupplierWarrantiesWarrantyModificationsId = SupplierWarrantiesWarrantyModificationsId,
+    WarrantyModification.UniqueIdentifier = UniqueIdentifier, VersionNumber = VersionNumber + 1
+  WHERE WarrantyModification.Id = Id;;
+
+DELIMITER ;

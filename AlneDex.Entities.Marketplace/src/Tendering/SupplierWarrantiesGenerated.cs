@@ -76,6 +76,18 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private string _CancelUserName;
         /// <summary>The display name of the user who cancelled the warranty.</summary>
         public virtual string CancelUserName { get { return _CancelUserName; } set { SetValue(ref _CancelUserName, value); } }
+        private DateTime? _SentDate;
+        /// <summary>When the warranty was last sent to the other side (UTC).</summary>
+        public virtual DateTime? SentDate { get { return _SentDate; } set { SetValue(ref _SentDate, value); } }
+        private EntityList<AlneDex.Entities.Marketplace.Tendering.WarrantyModification> _WarrantyModifications;
+        /// <summary>The warranty's modification log, one entry a change; stored with the warranty.</summary>
+        public virtual EntityList<AlneDex.Entities.Marketplace.Tendering.WarrantyModification> WarrantyModifications
+        {
+            get { return Children(ref _WarrantyModifications, () => AlneDex.Entities.Marketplace.Tendering.WarrantyModification.Repository.GetByRelation("SupplierWarranties", Id)); }
+            set { _WarrantyModifications = value; }
+        }
+        /// <summary>Whether the modification log was loaded (set).</summary>
+        public virtual bool WarrantyModificationsFilled { get { return _WarrantyModifications != null; } }
         private string _Bank;
         public virtual string Bank { get { return _Bank; } set { SetValue(ref _Bank, value); } }
         private string _ApprovalUserCode;

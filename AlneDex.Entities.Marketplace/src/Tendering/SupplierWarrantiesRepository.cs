@@ -19,5 +19,28 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("IsBuyerSide", System.Data.DbType.Boolean, isBuyerSide);
             return GetCustomList(parameters, "[dbo].[SupplierWarrantiesGetByContractUniqueIdentifierAndSide]", false);
         }
+
+        protected override void InsertChildren(SupplierWarranties entity)
+        {
+            SaveWarrantyModifications(entity);
+        }
+
+        protected override void UpdateChildren(SupplierWarranties entity)
+        {
+            SaveWarrantyModifications(entity);
+        }
+
+        /// <summary>Stores the new and changed entries of the loaded (or set) modification log under the warranty.</summary>
+        private void SaveWarrantyModifications(SupplierWarranties entity)
+        {
+            if (!entity.WarrantyModificationsFilled)
+                return;
+            foreach (WarrantyModification modification in entity.WarrantyModifications)
+            {
+                if (modification.SupplierWarrantiesWarrantyModificationsId != entity.Id)
+                    modification.SupplierWarrantiesWarrantyModificationsId = entity.Id;
+                WarrantyModification.Repository.Save(modification);
+            }
+        }
     }
 }

@@ -90,5 +90,6 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         negotiationRequest,
         publishInterestedList,
         SaveReceiptConfirmation,
+        WarrantySend,
     }
 }
