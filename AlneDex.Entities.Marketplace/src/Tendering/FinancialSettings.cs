@@ -8,6 +8,23 @@ namespace AlneDex.Entities.Marketplace.Tendering
     public class FinancialSettings : MarketplaceEntity<FinancialSettings, FinancialSettingsRepository>
     {
 
+        private long? _SalesContractFinancialSettingsId;
+        /// <summary>The id of the sales contract the settings belong to (on the supplier's side).</summary>
+        public virtual long? SalesContractFinancialSettingsId { get { return _SalesContractFinancialSettings != null ? _SalesContractFinancialSettings.Id : _SalesContractFinancialSettingsId; } set { SetValue(ref _SalesContractFinancialSettingsId, value); } }
+
+        private SalesContract _SalesContractFinancialSettings;
+        /// <summary>The sales contract the settings belong to, loaded by SalesContractFinancialSettingsId on first use.</summary>
+        public virtual SalesContract SalesContractFinancialSettings
+        {
+            get
+            {
+                if (_SalesContractFinancialSettings == null && _SalesContractFinancialSettingsId.HasValue && _SalesContractFinancialSettingsId.Value > 0)
+                    _SalesContractFinancialSettings = SalesContract.Repository.GetById(_SalesContractFinancialSettingsId.Value);
+                return _SalesContractFinancialSettings;
+            }
+            set { _SalesContractFinancialSettings = value; SalesContractFinancialSettingsId = value == null ? (long?)null : value.Id; }
+        }
+
         private bool? _AdvancePayBankAccount;
         public virtual bool? AdvancePayBankAccount { get { return _AdvancePayBankAccount; } set { SetValue(ref _AdvancePayBankAccount, value); } }
         private bool? _AdvancePayIndependentProperty;

@@ -29,6 +29,9 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
 
         public string FailureReason { get; set; }
 
+        /// <summary>The failure in full (beside the short FailureReason), when one is kept.</summary>
+        public string DetailedFailureReason { get; set; }
+
         public string CompanyCode { get; set; }
 
         public string UserCode { get; set; }
