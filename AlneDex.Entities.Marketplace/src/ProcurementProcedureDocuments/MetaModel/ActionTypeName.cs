@@ -21,6 +21,7 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         CancelContract,
         CancelNegotiationRequest,
         CancelRequestAfterPublish,
+        CancelWarranty,
         ChangeCatalogConfirm,
         ClarificationMessages,
         CopyOfDocument,
@@ -94,5 +95,6 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         negotiationRequest,
         publishInterestedList,
         SaveReceiptConfirmation,
+        WarrantySend,
     }
 }
