@@ -55,5 +55,15 @@ namespace AlneDex.Entities.Marketplace.References
             parameters.AddInParameter("CompanyCodes", DbType.Object, new Fenlalio.CommonLibrary.Collections.StringListDataRecord(companyCodes));
             return GetCustomList(parameters, "[dbo].[CompanyRefGetByCodes]", false, false);
         }
+
+        /// <summary>One page (StartIdx to EndIdx) of the companies whose name matches the input string ([dbo].[GetCompanyRefByName]).</summary>
+        public PagedList<CompanyRef> GetCompanyRefByName(GetCompanyRefByNameQueryParameters parameters)
+        {
+            RepositoryParameterCollection procedureParameters = new RepositoryParameterCollection();
+            procedureParameters.AddInParameter("InputString", DbType.String, parameters.InputString);
+            procedureParameters.AddInParameter("StartIdx", DbType.Int64, parameters.StartIdx);
+            procedureParameters.AddInParameter("EndIdx", DbType.Int64, parameters.EndIdx);
+            return new PagedList<CompanyRef>(GetCustomList(procedureParameters, "[dbo].[GetCompanyRefByName]", false), parameters.StartIdx ?? 1, parameters.EndIdx ?? 0);
+        }
 }
 }

@@ -24,5 +24,13 @@ namespace AlneDex.Entities.Marketplace.References
             procedureParameters.AddInParameter("PPI", DbType.String, parameters.PPI);
             return GetCustomList<UserKeySecurity>(procedureParameters, "[dbo].[GetUserKeysFromUserCodeAndPPI]", false);
         }
+
+        /// <summary>The keys of the user ([dbo].[GetUserKeysFromUserCode]).</summary>
+        public PagedList<UserKey> GetUserKeysFromUserCode(GetUserKeysFromUserCodeQueryParameters parameters)
+        {
+            RepositoryParameterCollection procedureParameters = new RepositoryParameterCollection();
+            procedureParameters.AddInParameter("UserCode", DbType.String, parameters.UserCode);
+            return new PagedList<UserKey>(GetCustomList(procedureParameters, "[dbo].[GetUserKeysFromUserCode]", false));
+        }
     }
 }

@@ -50,5 +50,30 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("IsQualified", DbType.Boolean, isQualified);
             return GetCustomList(parameters, "[dbo].[ReplyAnalysisGetFullByPPIAndRequestIdentifier]", false);
         }
+
+        /// <summary>
+        /// The company's reply analyses of one ride and budget:
+        /// [dbo].[GetReplyAnalysisByRideAndBudgetUniqueIdentifier] with @CompanyCode, @RideUniqueIdentifier and @BudgetUniqueIdentifier.
+        /// </summary>
+        public PagedList<GetReplyAnalysisByRideAndBudgetUniqueIdentifierQueryResultSet> GetReplyAnalysisByRideAndBudgetUniqueIdentifier(string companyCode, string rideUniqueIdentifier, string budgetUniqueIdentifier)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("CompanyCode", DbType.String, companyCode);
+            parameters.AddInParameter("RideUniqueIdentifier", DbType.String, rideUniqueIdentifier);
+            parameters.AddInParameter("BudgetUniqueIdentifier", DbType.String, budgetUniqueIdentifier);
+            return new PagedList<GetReplyAnalysisByRideAndBudgetUniqueIdentifierQueryResultSet>(
+                GetCustomList<GetReplyAnalysisByRideAndBudgetUniqueIdentifierQueryResultSet>(parameters, "[dbo].[GetReplyAnalysisByRideAndBudgetUniqueIdentifier]", false));
+        }
+
+        /// <summary>
+        /// The profile document name and base state of the reply analysis with this unique identifier:
+        /// [dbo].[GetReplyAnalysisProfileDocUniqueNameByUniqueIdentifier] with @UniqueIdentifier.
+        /// </summary>
+        public ReplyAnalysisDocumentStateLabelView GetReplyAnalysisProfileDocUniqueNameByUniqueIdentifier(string uniqueIdentifier)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("UniqueIdentifier", DbType.String, uniqueIdentifier);
+            return GetCustom<ReplyAnalysisDocumentStateLabelView>(parameters, "[dbo].[GetReplyAnalysisProfileDocUniqueNameByUniqueIdentifier]", false);
+        }
     }
 }
