@@ -35,5 +35,14 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
         {
             return GetCustomList("[dbo].[ProcedureProfileCatalogGetAllActive]", false);
         }
+
+        /// <summary>The catalogs in the searched state ([dbo].[ProcedureProfileCatalogIndexedSearch] with @State).</summary>
+        public Fenlalio.CommonLibrary.Collections.CustomList<ProcedureProfileCatalogIndexedSearchQueryResultSet> ProcedureProfileCatalogIndexedSearch(ProcedureProfileCatalogIndexedSearchQueryParameters queryParameters)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("State", DbType.String, queryParameters.State.HasValue ? queryParameters.State.Value.ToString() : null);
+            return new Fenlalio.CommonLibrary.Collections.CustomList<ProcedureProfileCatalogIndexedSearchQueryResultSet>(
+                GetCustomList<ProcedureProfileCatalogIndexedSearchQueryResultSet>(parameters, "[dbo].[ProcedureProfileCatalogIndexedSearch]", false));
+        }
 }
 }

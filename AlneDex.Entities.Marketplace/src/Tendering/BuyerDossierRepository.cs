@@ -66,5 +66,17 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("UniqueIdentifier", System.Data.DbType.String, buyerDossierUniqueIdentifier);
             return GetCustom<RetroCompatibilityCheckIFProcedureHasManualStateOverrideQueryResultSet>(parameters, "[dbo].[BuyerDossierGetManualStateOverride]", false) ?? new RetroCompatibilityCheckIFProcedureHasManualStateOverrideQueryResultSet();
         }
+
+        /// <summary>
+        /// The recipients of the documents sent from one message box (a buyer dossier's suppliers documents box):
+        /// [dbo].[BuyerDossierGetDocumentsSentRecipient] with @MessageBoxId.
+        /// </summary>
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.References.BuyerDossierGetDocumentsSentRecipientQueryResultSet> BuyerDossierGetDocumentsSentRecipient(AlneDex.Entities.Marketplace.References.BuyerDossierGetDocumentsSentRecipientQueryParameters queryParameters)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("MessageBoxId", DbType.Int32, queryParameters.MessageBoxId);
+            return new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.References.BuyerDossierGetDocumentsSentRecipientQueryResultSet>(
+                GetCustomList<AlneDex.Entities.Marketplace.References.BuyerDossierGetDocumentsSentRecipientQueryResultSet>(parameters, "[dbo].[BuyerDossierGetDocumentsSentRecipient]", false));
+        }
 }
 }

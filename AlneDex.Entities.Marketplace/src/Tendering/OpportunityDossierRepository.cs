@@ -119,5 +119,19 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("CompanyCode", DbType.String, queryParameters.CompanyCode);
             return GetCustomList(parameters, "[dbo].[GetOpportunityDossierByBuyerPPIAndBuyerCompanyCode]", false, false);
         }
+
+        /// <summary>
+        /// The receipts of a procedure profile instance that the company holds, on the buyer's or the supplier's side:
+        /// [dbo].[GeneralReceiptSearch] with @PPI, @CompanyCode and @IsBuyer.
+        /// </summary>
+        public Fenlalio.CommonLibrary.Collections.CustomList<GeneralReceiptSearchQueryResultSet> GeneralReceiptSearch(GeneralReceiptSearchQueryParameters queryParameters)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("PPI", DbType.String, queryParameters.PPI);
+            parameters.AddInParameter("CompanyCode", DbType.String, queryParameters.CompanyCode);
+            parameters.AddInParameter("IsBuyer", DbType.Boolean, queryParameters.IsBuyer);
+            return new Fenlalio.CommonLibrary.Collections.CustomList<GeneralReceiptSearchQueryResultSet>(
+                GetCustomList<GeneralReceiptSearchQueryResultSet>(parameters, "[dbo].[GeneralReceiptSearch]", false));
+        }
 }
 }

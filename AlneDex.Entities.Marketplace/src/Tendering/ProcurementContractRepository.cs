@@ -87,5 +87,19 @@ namespace AlneDex.Entities.Marketplace.Tendering
             return new PagedList<GetProcurementContractsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSet>(
                 GetCustomList<GetProcurementContractsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSet>(parameters, "[dbo].[GetProcurementContractsByRequestUniqueIdentifierForWorkspaceDetail]", false));
         }
+
+        /// <summary>
+        /// One page (StartIdx to EndIdx) of a request's procurement contracts, as the buyer dossier's contracts widget lists them:
+        /// [dbo].[ProcurementContractBuyerDossierWidget] with @RequestUID, @StartIdx and @EndIdx.
+        /// </summary>
+        public PagedList<ProcurementContractBuyerDossierWidgetQueryResultSet> ProcurementContractBuyerDossierWidget(ProcurementContractBuyerDossierWidgetQueryParameters queryParameters)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("RequestUID", DbType.String, queryParameters.RequestUID);
+            parameters.AddInParameter("StartIdx", DbType.Int64, queryParameters.StartIdx);
+            parameters.AddInParameter("EndIdx", DbType.Int64, queryParameters.EndIdx);
+            return new PagedList<ProcurementContractBuyerDossierWidgetQueryResultSet>(
+                GetCustomList<ProcurementContractBuyerDossierWidgetQueryResultSet>(parameters, "[dbo].[ProcurementContractBuyerDossierWidget]", false), queryParameters.StartIdx ?? 1, queryParameters.EndIdx ?? 0);
+        }
     }
 }

@@ -75,5 +75,14 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("UniqueIdentifier", DbType.String, uniqueIdentifier);
             return GetCustom<ReplyAnalysisDocumentStateLabelView>(parameters, "[dbo].[GetReplyAnalysisProfileDocUniqueNameByUniqueIdentifier]", false);
         }
+
+        /// <summary>The reply analyses of a request, as the quick preview lists them ([dbo].[ReplyAnalysisQuickPreviewSearch] with @RequestUniqueIdentifier).</summary>
+        public Fenlalio.CommonLibrary.Collections.CustomList<ReplyAnalysisQuickPreviewSearchQueryResultSet> ReplyAnalysisQuickPreviewSearch(ReplyAnalysisQuickPreviewSearchQueryParameters queryParameters)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("RequestUniqueIdentifier", DbType.String, queryParameters.RequestUniqueIdentifier);
+            return new Fenlalio.CommonLibrary.Collections.CustomList<ReplyAnalysisQuickPreviewSearchQueryResultSet>(
+                GetCustomList<ReplyAnalysisQuickPreviewSearchQueryResultSet>(parameters, "[dbo].[ReplyAnalysisQuickPreviewSearch]", false));
+        }
     }
 }
