@@ -49,5 +49,19 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("OpeningPhaseId", DbType.Int64, openingPhaseId);
             return GetCustom(parameters, "[dbo].[InboxEnvelopeGetByReplyAnalysisIdentifierAndOpeningPhaseId]", false);
         }
+
+        /// <summary>
+        /// The inbox envelopes of a request, as the workspace detail lists them (without the companies' names when hidden):
+        /// [dbo].[GetInboxEnvelopesByRequestUniqueIdentifierWorkspaceDetail] with @RequestUniqueIdentifier, @PPI and @HideCompanyName.
+        /// </summary>
+        public PagedList<GetInboxEnvelopesByRequestUniqueIdentifierWorkspaceDetailQueryResultSet> GetInboxEnvelopesByRequestUniqueIdentifierWorkspaceDetail(string requestUniqueIdentifier, string ppi, bool hideCompanyName)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("RequestUniqueIdentifier", DbType.String, requestUniqueIdentifier);
+            parameters.AddInParameter("PPI", DbType.String, ppi);
+            parameters.AddInParameter("HideCompanyName", DbType.Boolean, hideCompanyName);
+            return new PagedList<GetInboxEnvelopesByRequestUniqueIdentifierWorkspaceDetailQueryResultSet>(
+                GetCustomList<GetInboxEnvelopesByRequestUniqueIdentifierWorkspaceDetailQueryResultSet>(parameters, "[dbo].[GetInboxEnvelopesByRequestUniqueIdentifierWorkspaceDetail]", false));
+        }
     }
 }

@@ -8,5 +8,17 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public InvitedPartiesRepository(string databaseName) : base(databaseName)
         {
         }
+
+        /// <summary>
+        /// The invited parties of a procedure profile instance among the listed company codes:
+        /// [dbo].[GetInvitedPartiesByPPICompCode] with @PPI and @ListCompanyCode.
+        /// </summary>
+        public Fenlalio.CommonLibrary.Collections.CustomList<InvitedParties> GetInvitedPartiesByPPICompCode(GetInvitedPartiesByPPICompCodeQueryParameters queryParameters)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("PPI", System.Data.DbType.String, queryParameters.PPI);
+            parameters.AddInParameter("ListCompanyCode", System.Data.DbType.Object, queryParameters.ListCompanyCode);
+            return new Fenlalio.CommonLibrary.Collections.CustomList<InvitedParties>(GetCustomList(parameters, "[dbo].[GetInvitedPartiesByPPICompCode]", false));
+        }
     }
 }

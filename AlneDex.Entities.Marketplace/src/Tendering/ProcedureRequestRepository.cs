@@ -109,5 +109,13 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("UniqueIdentifier", DbType.String, uniqueIdentifier);
             return GetCustom(parameters, "[dbo].[GetProcedureRequestSummaryDataByUniqueIdentifier]", false);
         }
+
+        /// <summary>The base state of the request with this unique identifier ([dbo].[GetProcedureRequestBaseStateByUniqueIdentifier] with @UniqueIdentifier).</summary>
+        public GetProcedureRequestBaseStateByUniqueIdentifierQueryResultSet GetProcedureRequestBaseStateByUniqueIdentifier(string uniqueIdentifier)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("UniqueIdentifier", DbType.String, uniqueIdentifier);
+            return GetCustom<GetProcedureRequestBaseStateByUniqueIdentifierQueryResultSet>(parameters, "[dbo].[GetProcedureRequestBaseStateByUniqueIdentifier]", false);
+        }
     }
 }

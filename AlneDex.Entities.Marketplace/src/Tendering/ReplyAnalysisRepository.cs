@@ -84,5 +84,18 @@ namespace AlneDex.Entities.Marketplace.Tendering
             return new Fenlalio.CommonLibrary.Collections.CustomList<ReplyAnalysisQuickPreviewSearchQueryResultSet>(
                 GetCustomList<ReplyAnalysisQuickPreviewSearchQueryResultSet>(parameters, "[dbo].[ReplyAnalysisQuickPreviewSearch]", false));
         }
+
+        /// <summary>
+        /// The reply analyses of a request, as the workspace detail lists them:
+        /// [dbo].[ReplyAnalysisGetByRequestUniqueIdentifier] with @RequestUniqueIdentifier and @PPI.
+        /// </summary>
+        public PagedList<ReplyAnalysisGetByRequestUniqueIdentifierQueryResultSet> ReplyAnalysisGetByRequestUniqueIdentifier(string requestUniqueIdentifier, string ppi)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("RequestUniqueIdentifier", DbType.String, requestUniqueIdentifier);
+            parameters.AddInParameter("PPI", DbType.String, ppi);
+            return new PagedList<ReplyAnalysisGetByRequestUniqueIdentifierQueryResultSet>(
+                GetCustomList<ReplyAnalysisGetByRequestUniqueIdentifierQueryResultSet>(parameters, "[dbo].[ReplyAnalysisGetByRequestUniqueIdentifier]", false));
+        }
     }
 }
