@@ -52,5 +52,11 @@ namespace AlneDex.Entities.Marketplace.CacheManager
         {
             Remove(key);
         }
+
+        /// <summary>Empties the cache, so that the next reads load the catalogs again (after a state change).</summary>
+        public void ClearCache()
+        {
+            Clear();
+        }
     }
 }

@@ -44,5 +44,18 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
             return new Fenlalio.CommonLibrary.Collections.CustomList<ProcedureProfileCatalogIndexedSearchQueryResultSet>(
                 GetCustomList<ProcedureProfileCatalogIndexedSearchQueryResultSet>(parameters, "[dbo].[ProcedureProfileCatalogIndexedSearch]", false));
         }
+
+        /// <summary>
+        /// The catalogs of this unique name ([dbo].[ProcedureProfileCatalogGetByName] with @Name, @CatalogVersion and @State):
+        /// of one version when it is given, in one state when it is given.
+        /// </summary>
+        public EntityList<ProcedureProfileCatalog> GetProcedureProfileCatalogByName(string name, int? catalogVersion, ProcedureProfileCatalogStateEnum? state = null)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Name", DbType.String, name);
+            parameters.AddInParameter("CatalogVersion", DbType.Int32, catalogVersion);
+            parameters.AddInParameter("State", DbType.String, state.HasValue ? state.Value.ToString() : null);
+            return GetCustomList(parameters, "[dbo].[ProcedureProfileCatalogGetByName]", false);
+        }
 }
 }

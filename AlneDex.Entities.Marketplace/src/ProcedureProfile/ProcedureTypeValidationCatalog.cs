@@ -6,5 +6,8 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
     [Serializable]
     public class ProcedureTypeValidationCatalog : MarketplaceEntity<ProcedureTypeValidationCatalog, ProcedureTypeValidationCatalogRepository>
     {
+        private ProcedureProfileCatalogStateEnum _State;
+        /// <summary>The version's state (draft, active, inactive ...); one version of a name is active.</summary>
+        public virtual ProcedureProfileCatalogStateEnum State { get { return _State; } set { SetValue(ref _State, value); } }
     }
 }

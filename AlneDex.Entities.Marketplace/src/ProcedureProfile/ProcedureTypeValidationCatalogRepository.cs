@@ -12,12 +12,16 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
         {
         }
 
-        /// <summary>The catalogs of this name and version ([dbo].[ProcedureTypeValidationCatalogGetByName]).</summary>
-        public EntityList<ProcedureTypeValidationCatalog> GetProcedureTypeValidationCatalogByName(string name, int? catalogVersion)
+        /// <summary>
+        /// The catalogs of this name ([dbo].[ProcedureTypeValidationCatalogGetByName] with @Name, @CatalogVersion and @State):
+        /// of one version when it is given, in one state when it is given.
+        /// </summary>
+        public EntityList<ProcedureTypeValidationCatalog> GetProcedureTypeValidationCatalogByName(string name, int? catalogVersion, ProcedureProfileCatalogStateEnum? state = null)
         {
             RepositoryParameterCollection parameters = new RepositoryParameterCollection();
             parameters.AddInParameter("Name", DbType.String, name);
             parameters.AddInParameter("CatalogVersion", DbType.Int32, catalogVersion);
+            parameters.AddInParameter("State", DbType.String, state.HasValue ? state.Value.ToString() : null);
             return GetCustomList(parameters, "[dbo].[ProcedureTypeValidationCatalogGetByName]", false);
         }
     }
