@@ -50,5 +50,52 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("IsQualified", DbType.Boolean, isQualified);
             return GetCustomList(parameters, "[dbo].[ReplyAnalysisGetFullByPPIAndRequestIdentifier]", false);
         }
+
+        /// <summary>
+        /// The company's reply analyses of one ride and budget:
+        /// [dbo].[GetReplyAnalysisByRideAndBudgetUniqueIdentifier] with @CompanyCode, @RideUniqueIdentifier and @BudgetUniqueIdentifier.
+        /// </summary>
+        public PagedList<GetReplyAnalysisByRideAndBudgetUniqueIdentifierQueryResultSet> GetReplyAnalysisByRideAndBudgetUniqueIdentifier(string companyCode, string rideUniqueIdentifier, string budgetUniqueIdentifier)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("CompanyCode", DbType.String, companyCode);
+            parameters.AddInParameter("RideUniqueIdentifier", DbType.String, rideUniqueIdentifier);
+            parameters.AddInParameter("BudgetUniqueIdentifier", DbType.String, budgetUniqueIdentifier);
+            return new PagedList<GetReplyAnalysisByRideAndBudgetUniqueIdentifierQueryResultSet>(
+                GetCustomList<GetReplyAnalysisByRideAndBudgetUniqueIdentifierQueryResultSet>(parameters, "[dbo].[GetReplyAnalysisByRideAndBudgetUniqueIdentifier]", false));
+        }
+
+        /// <summary>
+        /// The profile document name and base state of the reply analysis with this unique identifier:
+        /// [dbo].[GetReplyAnalysisProfileDocUniqueNameByUniqueIdentifier] with @UniqueIdentifier.
+        /// </summary>
+        public ReplyAnalysisDocumentStateLabelView GetReplyAnalysisProfileDocUniqueNameByUniqueIdentifier(string uniqueIdentifier)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("UniqueIdentifier", DbType.String, uniqueIdentifier);
+            return GetCustom<ReplyAnalysisDocumentStateLabelView>(parameters, "[dbo].[GetReplyAnalysisProfileDocUniqueNameByUniqueIdentifier]", false);
+        }
+
+        /// <summary>The reply analyses of a request, as the quick preview lists them ([dbo].[ReplyAnalysisQuickPreviewSearch] with @RequestUniqueIdentifier).</summary>
+        public Fenlalio.CommonLibrary.Collections.CustomList<ReplyAnalysisQuickPreviewSearchQueryResultSet> ReplyAnalysisQuickPreviewSearch(ReplyAnalysisQuickPreviewSearchQueryParameters queryParameters)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("RequestUniqueIdentifier", DbType.String, queryParameters.RequestUniqueIdentifier);
+            return new Fenlalio.CommonLibrary.Collections.CustomList<ReplyAnalysisQuickPreviewSearchQueryResultSet>(
+                GetCustomList<ReplyAnalysisQuickPreviewSearchQueryResultSet>(parameters, "[dbo].[ReplyAnalysisQuickPreviewSearch]", false));
+        }
+
+        /// <summary>
+        /// The reply analyses of a request, as the workspace detail lists them:
+        /// [dbo].[ReplyAnalysisGetByRequestUniqueIdentifier] with @RequestUniqueIdentifier and @PPI.
+        /// </summary>
+        public PagedList<ReplyAnalysisGetByRequestUniqueIdentifierQueryResultSet> ReplyAnalysisGetByRequestUniqueIdentifier(string requestUniqueIdentifier, string ppi)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("RequestUniqueIdentifier", DbType.String, requestUniqueIdentifier);
+            parameters.AddInParameter("PPI", DbType.String, ppi);
+            return new PagedList<ReplyAnalysisGetByRequestUniqueIdentifierQueryResultSet>(
+                GetCustomList<ReplyAnalysisGetByRequestUniqueIdentifierQueryResultSet>(parameters, "[dbo].[ReplyAnalysisGetByRequestUniqueIdentifier]", false));
+        }
     }
 }
