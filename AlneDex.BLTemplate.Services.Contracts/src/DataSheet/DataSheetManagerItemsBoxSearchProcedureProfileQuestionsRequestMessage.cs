@@ -26,6 +26,6 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public string ProfileDocUniqueName { get; set; }
 
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.DataSheet.DataSheetQuestionsAvailabilityModeEnum? QuestionsAvailabilityMode { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetQuestionsAvailabilityModeDataContract? QuestionsAvailabilityMode { get; set; }
     }
 }

@@ -213,6 +213,11 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
             return Call("DataSheetManagerItemsBoxSearchProcedureProfileQuestions", request, s => s.DataSheetManagerItemsBoxSearchProcedureProfileQuestions(request));
         }
 
+        public DataSheetManagerItemsBoxSearchQuestionsResponseMessage DataSheetManagerItemsBoxSearchQuestions(DataSheetManagerItemsBoxSearchQuestionsRequestMessage request)
+        {
+            return Call("DataSheetManagerItemsBoxSearchQuestions", request, s => s.DataSheetManagerItemsBoxSearchQuestions(request));
+        }
+
         public DataSheetLineGetChildLinesOperationResponseMessage DataSheetLineGetChildLinesOperation(DataSheetLineGetChildLinesOperationRequestMessage request)
         {
             return Call("DataSheetLineGetChildLinesOperation", request, s => s.DataSheetLineGetChildLinesOperation(request));

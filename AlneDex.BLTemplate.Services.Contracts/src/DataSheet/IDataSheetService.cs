@@ -116,6 +116,9 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         DataSheetManagerItemsBoxSearchProcedureProfileQuestionsResponseMessage DataSheetManagerItemsBoxSearchProcedureProfileQuestions(DataSheetManagerItemsBoxSearchProcedureProfileQuestionsRequestMessage request);
 
         [OperationContract]
+        DataSheetManagerItemsBoxSearchQuestionsResponseMessage DataSheetManagerItemsBoxSearchQuestions(DataSheetManagerItemsBoxSearchQuestionsRequestMessage request);
+
+        [OperationContract]
         DataSheetLineGetChildLinesOperationResponseMessage DataSheetLineGetChildLinesOperation(DataSheetLineGetChildLinesOperationRequestMessage request);
 
         [OperationContract]

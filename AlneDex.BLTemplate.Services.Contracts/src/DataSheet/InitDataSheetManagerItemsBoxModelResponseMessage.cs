@@ -14,7 +14,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public string BusinessItemConfigurationName { get; set; }
 
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.DataSheet.DataSheetItemsBoxTypesEnum? CurrentVisibleBox { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetItemsBoxTypesDataContract? CurrentVisibleBox { get; set; }
 
         [MessageBodyMember]
         public long? DataContainerId { get; set; }
@@ -29,19 +29,19 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public string DataSheetManagerModelKey { get; set; }
 
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.DataSheet.DataSheetQuestionsAvailabilityModeEnum? DataSheetQuestionsAvailabilityMode { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetQuestionsAvailabilityModeDataContract? DataSheetQuestionsAvailabilityMode { get; set; }
 
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.DataSheet.DataSheetTypeEnum? DataSheetType { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetTypeDataContract? DataSheetType { get; set; }
 
         [MessageBodyMember]
         public string DefaultPriceListScreenConfigurationName { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> DeniedQuestionsNames { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> DeniedQuestionsNames { get; set; }
 
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.DataSheet.DataSheetDocumentTypeEnum? DocumentType { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetDocumentTypeDataContract? DocumentType { get; set; }
 
         [MessageBodyMember]
         public bool? ItemBoxVisible { get; set; }
@@ -77,7 +77,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public bool? RecycleBinBoxActive { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutlineContainer> RecycleBinItems { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Marketplace.Contracts.TenderingSupport.BusinessItemOutlineContainerDataContract> RecycleBinItems { get; set; }
 
         [MessageBodyMember]
         public int? RecycleBinItemsEndIndex { get; set; }
@@ -98,7 +98,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public long? SheetOwnerId { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.TenderingSupport.GetAvailableTemplateItemsByOwnerQueryResultSet> TemplateItems { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Marketplace.Contracts.TenderingSupport.GetAvailableTemplateItemsByOwnerQueryResultSetDataContract> TemplateItems { get; set; }
 
         [MessageBodyMember]
         public int? TemplateItemsPageNumber { get; set; }

@@ -31,6 +31,25 @@ namespace AlneDex.Services.Marketplace.Contracts.DataSheet
         RejectionReasons,
 
         [EnumMember]
-        ValidityDatesAndAward
+        ValidityDatesAndAward,
+
+        // The data sheet manager's items box: the box of questions, that of templates and the recycle bin.
+        [EnumMember]
+        QuestionsBox,
+
+        [EnumMember]
+        Templates,
+
+        [EnumMember]
+        RecycleBin,
+
+        // Other spellings the items box's pieces use for the same three boxes.
+        ItemsList = QuestionsBox,
+        QuestionItems = QuestionsBox,
+        Question = QuestionsBox,
+        QuestionsTemplates = Templates,
+        TemplateItems = Templates,
+        Template = Templates,
+        RecycleBinItems = RecycleBin
     }
 }

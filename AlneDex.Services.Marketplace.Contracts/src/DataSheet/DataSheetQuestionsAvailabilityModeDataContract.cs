@@ -34,6 +34,13 @@ namespace AlneDex.Services.Marketplace.Contracts.DataSheet
         NoProfileUsageMode,
 
         [EnumMember]
-        NormalProfileUsageMode
+        NormalProfileUsageMode,
+
+        // The data sheet items box: all the questions (Default) or those of the templates attached by the procedure profile.
+        [EnumMember]
+        Default,
+
+        [EnumMember]
+        AttachedTemplates
     }
 }

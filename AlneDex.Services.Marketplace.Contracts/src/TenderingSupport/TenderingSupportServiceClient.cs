@@ -294,5 +294,41 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
                 Channel.AfterRequest("ContractExecutionPlanByPercentageHasValidExpectedPercentage", request);
             }
         }
+
+        public GetAvailableTemplateItemsByOwnerResponseMessage GetAvailableTemplateItemsByOwner(GetAvailableTemplateItemsByOwnerRequestMessage request)
+        {
+            Channel.BeforeRequest("GetAvailableTemplateItemsByOwner", request);
+            try
+            {
+                return Channel.Service.GetAvailableTemplateItemsByOwner(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("GetAvailableTemplateItemsByOwner", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("GetAvailableTemplateItemsByOwner", request);
+            }
+        }
+
+        public GetAvailableRecycleBinItemsByOwnerResponseMessage GetAvailableRecycleBinItemsByOwner(GetAvailableRecycleBinItemsByOwnerRequestMessage request)
+        {
+            Channel.BeforeRequest("GetAvailableRecycleBinItemsByOwner", request);
+            try
+            {
+                return Channel.Service.GetAvailableRecycleBinItemsByOwner(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("GetAvailableRecycleBinItemsByOwner", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("GetAvailableRecycleBinItemsByOwner", request);
+            }
+        }
     }
 }

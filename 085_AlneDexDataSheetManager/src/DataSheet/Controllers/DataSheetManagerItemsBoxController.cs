@@ -12,6 +12,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using Fenlalio.CommonLibrary.MvcLib.STS;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 using AlneDex.DataSheetManager.DataSheet.Controllers.Generated;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
@@ -135,7 +136,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
         {
                 var getQuestionsResponseMessage = default(DataSheetManagerItemsBoxSearchQuestionsResponseMessage);
             
-                using (var client = new DataSheetServiceClient())
+                using (var client = new AlneDex.BLTemplate.Services.Contracts.DataSheet.DataSheetServiceClient())
                 {
                     var request = new DataSheetManagerItemsBoxSearchQuestionsRequestMessage(UserContext.CurrentUserContext);
                     FillQuestionItemsDefaultQueryParameters(request, maintainPreviousResults);
@@ -150,7 +151,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
         {
                 var getQuestionsResponseMessage = default(DataSheetManagerItemsBoxSearchProcedureProfileQuestionsResponseMessage);
             
-                using (var client = new DataSheetServiceClient())
+                using (var client = new AlneDex.BLTemplate.Services.Contracts.DataSheet.DataSheetServiceClient())
                 {
                     var request = new DataSheetManagerItemsBoxSearchProcedureProfileQuestionsRequestMessage(UserContext.CurrentUserContext);
                     FillQuestionItemsProcedureProfileQueryParameters(request, maintainPreviousResults);

@@ -26,6 +26,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
         /// Default and Index are the only perspectives for the items box.
         /// </summary>
         Default,
-        Index
+        Index,
+        Factsheet
     }
 }

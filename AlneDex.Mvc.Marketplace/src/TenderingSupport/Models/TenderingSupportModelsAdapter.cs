@@ -39,6 +39,36 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
             return model;
         }
 
+        /// <summary>The questions found (of the data sheet items box), added to the list (a new one when null).</summary>
+        public static NodeBase<PimRegistryModelValueNode> Transform(NodeBase<PimRegistryModelValueNode> model, Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.TenderingSupport.PimRegistry> source)
+        {
+            return Transform<NodeBase<PimRegistryModelValueNode>>(model ?? new NodeBase<PimRegistryModelValueNode>(), (object)source);
+        }
+
+        /// <summary>
+        /// The templates found (of the data sheet items box) added to the list (a new one when null), which says
+        /// whether more rows follow.
+        /// </summary>
+        public static NodeBase<GetAvailableTemplateItemsByOwnerQueryResultSetModelValueNode> Transform(NodeBase<GetAvailableTemplateItemsByOwnerQueryResultSetModelValueNode> model, CustomListDataContract<GetAvailableTemplateItemsByOwnerQueryResultSetDataContract> source)
+        {
+            model = Transform<NodeBase<GetAvailableTemplateItemsByOwnerQueryResultSetModelValueNode>>(model ?? new NodeBase<GetAvailableTemplateItemsByOwnerQueryResultSetModelValueNode>(), (object)source);
+            if (source != null)
+                model.HasMoreChildNodes = source.HasMoreEntities;
+            return model;
+        }
+
+        /// <summary>
+        /// The divisions found in a data sheet's recycle bin added to the list (a new one when null), which says
+        /// whether more rows follow.
+        /// </summary>
+        public static NodeBase<BusinessItemOutlineContainerModelValueNode> Transform(NodeBase<BusinessItemOutlineContainerModelValueNode> model, CustomListDataContract<BusinessItemOutlineContainerDataContract> source)
+        {
+            model = Transform<NodeBase<BusinessItemOutlineContainerModelValueNode>>(model ?? new NodeBase<BusinessItemOutlineContainerModelValueNode>(), (object)source);
+            if (source != null)
+                model.HasMoreChildNodes = source.HasMoreEntities;
+            return model;
+        }
+
         /// <summary>
         /// The division (outline container) in its simple view, as the data sheet service takes it to save: a new
         /// entity whose plain members (names, labels, ids, enums, dates ...) take the values of the model's value

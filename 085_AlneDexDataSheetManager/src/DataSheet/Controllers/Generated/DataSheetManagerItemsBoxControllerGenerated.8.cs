@@ -403,7 +403,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
                 InitDataSheetManagerItemsBoxModelResponseMessage response = null;
                 // The proxy is disposed as soon as the call returns, and the response is applied
                 // to the model only after that, outside the using block.
-                using (DataSheetServiceClient proxy = new DataSheetServiceClient())
+                using (AlneDex.BLTemplate.Services.Contracts.DataSheet.DataSheetServiceClient proxy = new AlneDex.BLTemplate.Services.Contracts.DataSheet.DataSheetServiceClient())
                 {
 	                InitDataSheetManagerItemsBoxModelRequestMessage request = new InitDataSheetManagerItemsBoxModelRequestMessage(this.CurrentUserContext);
 	                FillInitModelRequestMessage(request);

@@ -16,6 +16,8 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
             AddChildNode(Label);
             Description = new StringValueNode();
             AddChildNode(Description);
+            Identifier = new StringValueNode();
+            AddChildNode(Identifier);
         }
 
         /// <summary>The division's name, as the division edit dialog edits it.</summary>
@@ -26,6 +28,9 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
 
         /// <summary>The division's description.</summary>
         public virtual StringValueNode Description { get; protected set; }
+
+        /// <summary>The division's identifier (unique within its data sheet).</summary>
+        public virtual StringValueNode Identifier { get; protected set; }
 
         public override object Clone()
         {

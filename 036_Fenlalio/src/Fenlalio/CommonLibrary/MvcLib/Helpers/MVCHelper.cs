@@ -35,6 +35,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return CreateUrl(modelKey, areaName, controllerName, actionName, (ViewElements.Triggers.MVCViewArgumentCollection)null, addModelKey, anchor);
         }
 
+        /// <summary>The URL of an action of the page whose model key the node holds (as the generated callbacks name it).</summary>
+        public static string CreateUrl(Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode ModelKey, string AreaName, string ControllerName, string ActionName)
+        {
+            return CreateUrl(ModelKey != null ? ModelKey.Value : null, AreaName, ControllerName, ActionName, true);
+        }
+
         /// <summary>The URL of a path under the application's root, followed by a controller and an action.</summary>
         public static string CreateUrl(string path, string controllerName, string actionName)
         {

@@ -30,9 +30,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         /// <summary>The span's height; the page's style decides when empty.</summary>
         public System.Web.UI.WebControls.Unit Height { get; set; }
 
+        /// <summary>The span's alternate text: shown as its tooltip where it has no title or help text.</summary>
+        public Expressions.IValueWrapper<string> Alt { get; set; }
+
         protected override void WriteAttributes(System.IO.TextWriter writer)
         {
             base.WriteAttributes(writer);
+            if (Title == null && HelpText == null)
+                WriteAttribute(writer, "title", TextOf(Alt));
             string width = Width.IsEmpty ? null : "width:" + Width;
             string height = Height.IsEmpty ? null : "height:" + Height;
             WriteAttribute(writer, "style", width != null && height != null ? width + ";" + height : width ?? height);

@@ -28,6 +28,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<int> RowSpan { get; set; }
 
+        /// <summary>The id of the object the cell stands for, which a drag of the cell carries.</summary>
+        public IValueWrapper<string> ObjectId { get; set; }
+
+        /// <summary>The type of the object the cell stands for (what drop targets accept).</summary>
+        public IValueWrapper<string> ObjectType { get; set; }
+
+        /// <summary>Whether the cell can be dragged (the HTML draggable attribute).</summary>
+        public BooleanValueWrapper IsDraggable { get; set; }
+
+        /// <summary>Whether the cell's drag is set up as soon as it is written (data-enabledragonrender).</summary>
+        public BooleanValueWrapper EnableDragOnRender { get; set; }
+
         public System.Web.UI.WebControls.Unit Width { get; set; }
 
         public System.Web.UI.WebControls.Unit Height { get; set; }
@@ -46,6 +58,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 WriteAttribute(writer, "rowspan", RowSpan.Value);
             WriteAttribute(writer, "width", Width.IsEmpty ? null : Width.ToString());
             WriteAttribute(writer, "height", Height.IsEmpty ? null : Height.ToString());
+            WriteAttribute(writer, "data-objectid", TextOf(ObjectId));
+            WriteAttribute(writer, "data-objecttype", TextOf(ObjectType));
+            if (IsDraggable != null && IsDraggable.Value == true)
+                WriteAttribute(writer, "draggable", "true");
+            if (EnableDragOnRender != null && EnableDragOnRender.Value == true)
+                WriteAttribute(writer, "data-enabledragonrender", "true");
         }
     }
 }

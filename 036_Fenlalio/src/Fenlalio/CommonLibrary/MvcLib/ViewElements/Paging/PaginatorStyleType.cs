@@ -88,5 +88,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Link = Infinite,
         Compressed = Numeric,
         DynamicPaging = Numeric,
+        // The data sheet items box: its boxes page with the previous/next pager (no last page).
+        Style02 = Infinite,
     }
 }
