@@ -23,6 +23,6 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public string TemplateName { get; set; }
 
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.DataSheet.DataSheetTemplateTypeEnum? TemplateType { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetTemplateTypeDataContract? TemplateType { get; set; }
     }
 }

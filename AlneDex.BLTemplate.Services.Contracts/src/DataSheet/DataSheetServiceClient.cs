@@ -238,6 +238,11 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
             return Call("DataSheetSaveAsTemplateBaseOperation", request, s => s.DataSheetSaveAsTemplateBaseOperation(request));
         }
 
+        public DataSheetSaveDivisionAsTemplateBaseOperationResponseMessage DataSheetSaveDivisionAsTemplateBaseOperation(DataSheetSaveDivisionAsTemplateBaseOperationRequestMessage request)
+        {
+            return Call("DataSheetSaveDivisionAsTemplateBaseOperation", request, s => s.DataSheetSaveDivisionAsTemplateBaseOperation(request));
+        }
+
         public InitDataSheetQuestionEditModelResponseMessage InitDataSheetQuestionEditModel(InitDataSheetQuestionEditModelRequestMessage request)
         {
             return Call("InitDataSheetQuestionEditModel", request, s => s.InitDataSheetQuestionEditModel(request));

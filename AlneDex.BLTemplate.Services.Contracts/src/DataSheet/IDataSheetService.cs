@@ -131,6 +131,9 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         DataSheetSaveAsTemplateBaseOperationResponseMessage DataSheetSaveAsTemplateBaseOperation(DataSheetSaveAsTemplateBaseOperationRequestMessage request);
 
         [OperationContract]
+        DataSheetSaveDivisionAsTemplateBaseOperationResponseMessage DataSheetSaveDivisionAsTemplateBaseOperation(DataSheetSaveDivisionAsTemplateBaseOperationRequestMessage request);
+
+        [OperationContract]
         InitDataSheetQuestionEditModelResponseMessage InitDataSheetQuestionEditModel(InitDataSheetQuestionEditModelRequestMessage request);
 
         [OperationContract]

@@ -20,24 +20,24 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public string DataSheetIdentifier { get; set; }
 
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.DataSheet.DataSheetTypeEnum? DataSheetType { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetTypeDataContract? DataSheetType { get; set; }
 
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.DataSheet.DataSheetDocumentTypeEnum? DocumentType { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetDocumentTypeDataContract? DocumentType { get; set; }
 
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.DataSheet.DataSheetTemplateSourceEnum? SelectedTemplateSourceType { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetTemplateSourceDataContract? SelectedTemplateSourceType { get; set; }
 
         [MessageBodyMember]
         public string TemplateName { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.DataSheet.DataSheetTemplateSourceEnum> TemplateSourceTypes { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetTemplateSourceDataContract> TemplateSourceTypes { get; set; }
 
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.DataSheet.DataSheetTemplateTypeEnum? TemplateType { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetTemplateTypeDataContract? TemplateType { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.DataSheet.DataSheetTemplateTypeEnum> TemplateTypes { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetTemplateTypeDataContract> TemplateTypes { get; set; }
     }
 }

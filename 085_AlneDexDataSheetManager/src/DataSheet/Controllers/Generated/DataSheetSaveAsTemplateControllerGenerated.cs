@@ -1160,7 +1160,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
                 InitDataSheetSaveAsTemplateModelResponseMessage dataResponse = null;
                 // The service client is disposed before FillModel runs, so FillModel must work
                 // only from the response message and must not call the client.
-                using (var dataClient = new DataSheetServiceClient())
+                using (var dataClient = new AlneDex.BLTemplate.Services.Contracts.DataSheet.DataSheetServiceClient())
                 {
                     InitDataSheetSaveAsTemplateModelRequestMessage dataRequest = new InitDataSheetSaveAsTemplateModelRequestMessage(CurrentUserContext);
                     FillInitModelRequestMessage(dataRequest);
