@@ -213,6 +213,11 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
             return Call("DataSheetManagerItemsBoxSearchProcedureProfileQuestions", request, s => s.DataSheetManagerItemsBoxSearchProcedureProfileQuestions(request));
         }
 
+        public DataSheetManagerItemsBoxSearchQuestionsResponseMessage DataSheetManagerItemsBoxSearchQuestions(DataSheetManagerItemsBoxSearchQuestionsRequestMessage request)
+        {
+            return Call("DataSheetManagerItemsBoxSearchQuestions", request, s => s.DataSheetManagerItemsBoxSearchQuestions(request));
+        }
+
         public DataSheetLineGetChildLinesOperationResponseMessage DataSheetLineGetChildLinesOperation(DataSheetLineGetChildLinesOperationRequestMessage request)
         {
             return Call("DataSheetLineGetChildLinesOperation", request, s => s.DataSheetLineGetChildLinesOperation(request));
@@ -231,6 +236,11 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public DataSheetSaveAsTemplateBaseOperationResponseMessage DataSheetSaveAsTemplateBaseOperation(DataSheetSaveAsTemplateBaseOperationRequestMessage request)
         {
             return Call("DataSheetSaveAsTemplateBaseOperation", request, s => s.DataSheetSaveAsTemplateBaseOperation(request));
+        }
+
+        public DataSheetSaveDivisionAsTemplateBaseOperationResponseMessage DataSheetSaveDivisionAsTemplateBaseOperation(DataSheetSaveDivisionAsTemplateBaseOperationRequestMessage request)
+        {
+            return Call("DataSheetSaveDivisionAsTemplateBaseOperation", request, s => s.DataSheetSaveDivisionAsTemplateBaseOperation(request));
         }
 
         public InitDataSheetQuestionEditModelResponseMessage InitDataSheetQuestionEditModel(InitDataSheetQuestionEditModelRequestMessage request)

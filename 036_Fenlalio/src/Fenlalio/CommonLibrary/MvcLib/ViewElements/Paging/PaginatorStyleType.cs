@@ -93,5 +93,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         JumperPaging = Numeric,
         // The related proposal picker: OneStep, page by page as its sibling opportunity picker's Advanced (numbered).
         OneStep = Numeric,
+        // The data sheet items box: its boxes page with the previous/next pager (no last page).
+        Style02 = Infinite,
     }
 }
