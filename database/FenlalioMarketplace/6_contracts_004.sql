@@ -16,3 +16,26 @@ CREATE PROCEDURE GetRequestReferenceOfContractNoticeRefByRequestUniqueIdentifier
   WHERE c.RequestUniqueIdentifier = RequestUniqueIdentifier ORDER BY c.Id LIMIT 1;;
 
 DELIMITER ;
+
+-- The procurement contract's send date (004's SendAwardContractsToSuppliers skips the contracts already sent) and
+-- the payments of the contract invoices (004's CancelContractInvoice: an invoice whose payment another invoice of
+-- the contract follows up, as its original payment, cannot be cancelled).
+ALTER TABLE ProcurementContract
+  ADD COLUMN IF NOT EXISTS SendToSupplierDate DATETIME;
+
+ALTER TABLE ContractInvoice
+  ADD COLUMN IF NOT EXISTS PaymentId INT,
+  ADD COLUMN IF NOT EXISTS OriginalPaymentId INT;
+
+DELIMITER ;;
+
+-- ContractInvoiceGetCanCancelContractInvoice: the invoices of one contract issued for this payment as their
+-- original payment (none when the invoice of the payment can be cancelled).
+CREATE PROCEDURE ContractInvoiceGetCanCancelContractInvoice(ContractUniqueIdentifier VARCHAR(64), PaymentId INT)
+  SELECT ci.Id, ci.UniqueIdentifier, ci.State, ci.NetValue, ci.ContractUniqueIdentifer, ci.PaymentId,
+    ci.OriginalPaymentId, ci.PersistOrder
+  FROM ContractInvoice ci
+  WHERE ci.ContractUniqueIdentifer = ContractUniqueIdentifier AND ci.OriginalPaymentId = PaymentId
+  ORDER BY ci.Id;;
+
+DELIMITER ;

@@ -12,5 +12,7 @@ namespace AlneDex.Entities.Marketplace.Office
         public long Id { get; set; }
         public string CompanyCode { get; set; }
         public string Name { get; set; }
+        /// <summary>The kind of template (standard, document, letter).</summary>
+        public PDocPrintTemplateTypeEnum? Type { get; set; }
     }
 }

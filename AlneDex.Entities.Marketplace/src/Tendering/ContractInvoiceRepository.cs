@@ -111,5 +111,19 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("IsBuyerSide", DbType.Boolean, isBuyerSide);
             return GetCustomList(parameters, "[dbo].[ContractInvoiceGetContractInvoiceByOriginalPaymentIdAndContractUniqueIdentifier]", false, false).FirstOrDefault();
         }
+
+        /// <summary>
+        /// The invoices that keep one invoice of a contract from being cancelled: the contract's invoices issued for
+        /// that payment as their original payment (the invoices that follow it up):
+        /// [dbo].[ContractInvoiceGetCanCancelContractInvoice] with @ContractUniqueIdentifier and @PaymentId; empty when
+        /// the invoice can be cancelled.
+        /// </summary>
+        public EntityList<ContractInvoice> GetCanCancelContractInvoice(string contractUniqueIdentifier, int paymentId)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("ContractUniqueIdentifier", DbType.String, contractUniqueIdentifier);
+            parameters.AddInParameter("PaymentId", DbType.Int32, paymentId);
+            return GetCustomList(parameters, "[dbo].[ContractInvoiceGetCanCancelContractInvoice]", false, false);
+        }
     }
 }

@@ -18,6 +18,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
         Draft = 10,
         Invoiced,
         Pending,
-        ToBeApproved
+        ToBeApproved,
+        Sent
     }
 }

@@ -119,8 +119,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual bool? ProcessAssociatedWithSentenceT302 { get { return _ProcessAssociatedWithSentenceT302; } set { SetValue(ref _ProcessAssociatedWithSentenceT302, value); } }
         private short? _IntermediumDecimalPlaces;
         public virtual short? IntermediumDecimalPlaces { get { return _IntermediumDecimalPlaces; } set { SetValue(ref _IntermediumDecimalPlaces, value); } }
-        private bool _HasLegalBinding;
-        public virtual bool HasLegalBinding { get { return _HasLegalBinding; } set { SetValue(ref _HasLegalBinding, value); } }
+        private bool? _HasLegalBinding;
+        public virtual bool? HasLegalBinding { get { return _HasLegalBinding; } set { SetValue(ref _HasLegalBinding, value); } }
         private bool? _HasItemsNotRelatedToTheArticle;
         public virtual bool? HasItemsNotRelatedToTheArticle { get { return _HasItemsNotRelatedToTheArticle; } set { SetValue(ref _HasItemsNotRelatedToTheArticle, value); } }
         private bool? _HasDocumentsTypeClass;
@@ -274,6 +274,10 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual bool? AssociatedToOtherContract { get { return _AssociatedToOtherContract; } set { SetValue(ref _AssociatedToOtherContract, value); } }
         private bool _IsDirectOrder;
         public virtual bool IsDirectOrder { get { return _IsDirectOrder; } set { SetValue(ref _IsDirectOrder, value); } }
+        private DateTime? _SendToSupplierDate;
+        /// <summary>When the contract was sent to the supplier; unset while it has not been sent.</summary>
+        public virtual DateTime? SendToSupplierDate { get { return _SendToSupplierDate; } set { SetValue(ref _SendToSupplierDate, value); } }
+
         private bool _DeferredSend;
         public virtual bool DeferredSend { get { return _DeferredSend; } set { SetValue(ref _DeferredSend, value); } }
         private DateTime? _LiquidationStartDate;

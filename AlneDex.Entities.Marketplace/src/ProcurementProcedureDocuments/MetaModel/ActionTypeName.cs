@@ -96,5 +96,6 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         publishInterestedList,
         SaveReceiptConfirmation,
         WarrantySend,
+        CancelInvoice,
     }
 }
