@@ -39,3 +39,10 @@ CREATE PROCEDURE ContractInvoiceGetCanCancelContractInvoice(ContractUniqueIdenti
   ORDER BY ci.Id;;
 
 DELIMITER ;
+
+-- The supplier's reply a sales contract comes from and whether it was a counter proposal (004's RejectSalesContract
+-- warns the buyer when a submitted proposal's contract is rejected). The contract's lots (LotBySalesContract) wait
+-- for a lot table.
+ALTER TABLE SalesContract
+  ADD COLUMN IF NOT EXISTS ReplyUniqueIdentifier VARCHAR(64),
+  ADD COLUMN IF NOT EXISTS IsCounterProposal BIT;

@@ -162,5 +162,21 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private string _AwardUniqueIdentifier;
         /// <summary>The unique identifier of the award the contract comes from.</summary>
         public virtual string AwardUniqueIdentifier { get { return _AwardUniqueIdentifier; } set { SetValue(ref _AwardUniqueIdentifier, value); } }
+
+        private string _ReplyUniqueIdentifier;
+        /// <summary>The unique identifier of the supplier's procedure reply the contract comes from, if any.</summary>
+        public virtual string ReplyUniqueIdentifier { get { return _ReplyUniqueIdentifier; } set { SetValue(ref _ReplyUniqueIdentifier, value); } }
+
+        private bool? _IsCounterProposal;
+        /// <summary>Whether that reply was a counter proposal (not a submitted proposal).</summary>
+        public virtual bool? IsCounterProposal { get { return _IsCounterProposal; } set { SetValue(ref _IsCounterProposal, value); } }
+
+        private EntityList<Lot> _Lots;
+        /// <summary>The lots the contract covers (a lot call off); none for a contract of the whole procedure.</summary>
+        public virtual EntityList<Lot> Lots
+        {
+            get { return Children(ref _Lots, () => Lot.Repository.GetByRelation("SalesContract", Id)); }
+            set { _Lots = value; }
+        }
     }
 }
