@@ -43,7 +43,6 @@ using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using AlneDex.Services.Marketplace.Contracts.Guaranting;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Implementation;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;

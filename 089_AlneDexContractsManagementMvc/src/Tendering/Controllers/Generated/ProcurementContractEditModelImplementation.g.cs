@@ -37,7 +37,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	using AlneDex.Services.Marketplace.Contracts;
 	using AlneDex.ReferenceData.Mvc.Client;
 	using AlneDex.PaymentGateway.Services.Contracts;
-	using AlneDex.Services.Marketplace.Implementation;
 	using AlneDex.Mvc.Marketplace;
 	using AlneDex.BusinessItemLibrary.MVC;
 	using AlneDex.CommonBusiness.Entities;
@@ -48,20 +47,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	{
 		#region View Element Property Declarations
 		
-		protected MVCViewFieldSet _fdsFollowUpResponsabilities;
-		protected MVCViewTable _tblFollowUpResponsabilitiesTable;
-		protected MVCViewTableRow _trExpenditureApproverRow;
-		protected MVCViewTableCell _trExpenditureApproverRowTdCell1;
-		protected MVCViewLabel _lblExpenditureApproverLabel;
-		protected MVCViewTableCell _trExpenditureApproverRowTdCell2;
-		protected MVCViewLookup _lkpExpenditureApprover;
-		protected MVCViewTableCell _trExpenditureApproverRowTdCell3;
-		protected MVCViewTableCell _trExpenditureApproverRowTdCell4;
-		protected MVCViewTableCell _trExpenditureApproverRowTdCell5;
-		protected MVCViewTableCell _trExpenditureApproverRowTdCell6;
-		protected MVCViewTableCell _trExpenditureApproverRowTdCell7;
-		protected MVCViewTableCell _trExpenditureApproverRowTdCell8;
-		protected MVCViewTableRow _trSupervisorRow;
 		#endregion
 		
 		#region View Element Initialization Methods
