@@ -17,7 +17,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // at that moment.
                 this._spnModificationUIDValue.ValueNode = () =>
                     {
-                        return ((AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModificationModel)(this.Model.CurrentContractModification)).UniqueIdentifier;
+                        return ((AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModificationModel)(this.Model.CurrentContractModification.Value)).UniqueIdentifier;
                     };
                 // ParentElement reads the cell field as it is now. If this method runs before the
                 // cell is initialized, the parent stays null.
@@ -25,7 +25,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // Text is null when either the current modification or its UniqueIdentifier has no
                 // value, so the span renders empty instead of failing on an absent modification.
                 // The cast here is evaluated immediately, unlike the one inside ValueNode.
-                this._spnModificationUIDValue.Text = ((this.Model.CurrentContractModification).HasValue && (((AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModificationModel)(this.Model.CurrentContractModification)).UniqueIdentifier).HasValue ? ((AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModificationModel)(this.Model.CurrentContractModification)).UniqueIdentifier : null);
+                this._spnModificationUIDValue.Text = ((this.Model.CurrentContractModification).HasValue && (((AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModificationModel)(this.Model.CurrentContractModification.Value)).UniqueIdentifier).HasValue ? ((AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModificationModel)(this.Model.CurrentContractModification.Value)).UniqueIdentifier : null);
                 // This runs only when Text holds a format wrapper. Each placeholder value is
                 // written into a data-sentencevalues attribute, in the wrapper's Values order.
                 if ((this._spnModificationUIDValue.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper))
@@ -46,13 +46,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // The NodeId is linked only when the modification has a value, the identifier is
                 // not null, and it is enabled. Otherwise the model node keeps whatever NodeId it
                 // already had.
-                if ((((this.Model.CurrentContractModification).HasValue && null != ((AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModificationModel)(this.Model.CurrentContractModification)).UniqueIdentifier) && ((AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModificationModel)(this.Model.CurrentContractModification)).UniqueIdentifier.IsEnabled))
+                if ((((this.Model.CurrentContractModification).HasValue && null != ((AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModificationModel)(this.Model.CurrentContractModification.Value)).UniqueIdentifier) && ((AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModificationModel)(this.Model.CurrentContractModification.Value)).UniqueIdentifier.IsEnabled))
                 {
-                    Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier _nodeIdentifierToAssign = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModificationModel)(this.Model.CurrentContractModification)).UniqueIdentifier);
+                    Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier _nodeIdentifierToAssign = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModificationModel)(this.Model.CurrentContractModification.Value)).UniqueIdentifier);
                     // Name repeats the span Id so the model node and the span can be matched by
                     // the same string. If the Id above changes, change this name with it.
                     _nodeIdentifierToAssign.Name = "spnModificationUIDValue";
-                    ((AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModificationModel)(this.Model.CurrentContractModification)).UniqueIdentifier.NodeId = _nodeIdentifierToAssign;
+                    ((AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModificationModel)(this.Model.CurrentContractModification.Value)).UniqueIdentifier.NodeId = _nodeIdentifierToAssign;
                 }
             }
         }
@@ -177,12 +177,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // happens, not as it is during initialization.
                 this._spnProcurementContractUIDValue.ValueNode = () =>
                     {
-                        return ((AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModificationModel)(this.Model.CurrentContractModification)).ProcurementContractUniqueIdentifier;
+                        return ((AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModificationModel)(this.Model.CurrentContractModification.Value)).ProcurementContractUniqueIdentifier;
                     };
                 this._spnProcurementContractUIDValue.ParentElement = this._trProcurementContractUIDRowTdCell2;
                 // Text is null when the modification or its ProcurementContractUniqueIdentifier
                 // has no value.
-                this._spnProcurementContractUIDValue.Text = ((this.Model.CurrentContractModification).HasValue && (((AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModificationModel)(this.Model.CurrentContractModification)).ProcurementContractUniqueIdentifier).HasValue ? ((AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModificationModel)(this.Model.CurrentContractModification)).ProcurementContractUniqueIdentifier : null);
+                this._spnProcurementContractUIDValue.Text = ((this.Model.CurrentContractModification).HasValue && (((AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModificationModel)(this.Model.CurrentContractModification.Value)).ProcurementContractUniqueIdentifier).HasValue ? ((AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModificationModel)(this.Model.CurrentContractModification.Value)).ProcurementContractUniqueIdentifier : null);
                 if ((this._spnProcurementContractUIDValue.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper))
                 {
                     System.Collections.Generic.List<object> sentenceValues = new System.Collections.Generic.List<object>();
@@ -197,11 +197,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 }
                 // The node is linked only for a present, non-null and enabled identifier. Its Name
                 // is kept equal to the span Id.
-                if ((((this.Model.CurrentContractModification).HasValue && null != ((AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModificationModel)(this.Model.CurrentContractModification)).ProcurementContractUniqueIdentifier) && ((AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModificationModel)(this.Model.CurrentContractModification)).ProcurementContractUniqueIdentifier.IsEnabled))
+                if ((((this.Model.CurrentContractModification).HasValue && null != ((AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModificationModel)(this.Model.CurrentContractModification.Value)).ProcurementContractUniqueIdentifier) && ((AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModificationModel)(this.Model.CurrentContractModification.Value)).ProcurementContractUniqueIdentifier.IsEnabled))
                 {
-                    Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier _nodeIdentifierToAssign = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModificationModel)(this.Model.CurrentContractModification)).ProcurementContractUniqueIdentifier);
+                    Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier _nodeIdentifierToAssign = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModificationModel)(this.Model.CurrentContractModification.Value)).ProcurementContractUniqueIdentifier);
                     _nodeIdentifierToAssign.Name = "spnProcurementContractUIDValue";
-                    ((AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModificationModel)(this.Model.CurrentContractModification)).ProcurementContractUniqueIdentifier.NodeId = _nodeIdentifierToAssign;
+                    ((AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModificationModel)(this.Model.CurrentContractModification.Value)).ProcurementContractUniqueIdentifier.NodeId = _nodeIdentifierToAssign;
                 }
             }
         }

@@ -41,16 +41,16 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             // field back to null so the next InitializeElements call builds it again.
             if (_btnConfirmGen == null)
             {
-                _btnConfirmGen = new MVCViewButton(key: "ContractsManagement.Tendering.ProcurementContractNonCompliancesEdit.btnConfirmGen")
+                _btnConfirmGen = new MVCViewButton("ContractsManagement.Tendering.ProcurementContractNonCompliancesEdit.btnConfirmGen")
                 {
                     Controller = this,
                     Id = "btnConfirmGen",
                     CssClass = "btn btn-secondary btn-small pull-right",
                     IsVisible = new DelegateValueWrapper<bool?>(() => (Model.CurrentPerspective != ProcurementContractNonCompliancesEditPerspectiveEnum.View)),
                     ParentElement = _divActionsDiv,
-                    HelpText = new StringValueWrapper(defaultValue: "Confirm"),
-                    Title = new StringValueWrapper(defaultValue: "Confirm"),
-                    Text = new StringValueWrapper(defaultValue: "Confirm"),
+                    HelpText = new StringValueWrapper("Confirm"),
+                    Title = new StringValueWrapper("Confirm"),
+                    Text = new StringValueWrapper("Confirm"),
                 };
 
                 // The text is a plain StringValueWrapper, so this block applies only when an
@@ -133,7 +133,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                     switch (key)
                     {
                         case "NonComplianceLegend":
-                            stringPlaceholderObj = new StringValueWrapper(defaultValue: "Create non compliance");
+                            stringPlaceholderObj = new StringValueWrapper("Create non compliance");
                             // A null element still returns the default text but sets no sentence
                             // code, so the text is not translated.
                             if (element != null)
@@ -154,7 +154,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                     switch (key)
                     {
                         case "NonComplianceLegend":
-                            stringPlaceholderObj = new StringValueWrapper(defaultValue: "Update non compliance");
+                            stringPlaceholderObj = new StringValueWrapper("Update non compliance");
                             if (element != null)
                             {
                                 element.SetSentenceCode("ContractsManagement.Tendering.ProcurementContractNonCompliancesEdit.Update_NonComplianceLegend");
@@ -173,7 +173,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                     switch (key)
                     {
                         case "NonComplianceLegend":
-                            stringPlaceholderObj = new StringValueWrapper(defaultValue: "View non compliance");
+                            stringPlaceholderObj = new StringValueWrapper("View non compliance");
                             if (element != null)
                             {
                                 element.SetSentenceCode("ContractsManagement.Tendering.ProcurementContractNonCompliancesEdit.View_NonComplianceLegend");
@@ -216,7 +216,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                     switch (key)
                     {
                         case "NonComplianceLegend":
-                            stringPlaceholderObj = new StringValueWrapper(defaultValue: "");
+                            stringPlaceholderObj = new StringValueWrapper("");
                             break;
                     }
                     break;
@@ -230,7 +230,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                     switch (key)
                     {
                         case "NonComplianceLegend":
-                            stringPlaceholderObj = new StringValueWrapper(defaultValue: "");
+                            stringPlaceholderObj = new StringValueWrapper("");
                             break;
                     }
                     break;
@@ -244,7 +244,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                     switch (key)
                     {
                         case "NonComplianceLegend":
-                            stringPlaceholderObj = new StringValueWrapper(defaultValue: "");
+                            stringPlaceholderObj = new StringValueWrapper("");
                             break;
                     }
                     break;
@@ -280,7 +280,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                     switch (key)
                     {
                         case "NonComplianceLegend":
-                            stringPlaceholderObj = new StringValueWrapper(defaultValue: "");
+                            stringPlaceholderObj = new StringValueWrapper("");
                             break;
                     }
                     break;
@@ -294,7 +294,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                     switch (key)
                     {
                         case "NonComplianceLegend":
-                            stringPlaceholderObj = new StringValueWrapper(defaultValue: "");
+                            stringPlaceholderObj = new StringValueWrapper("");
                             break;
                     }
                     break;
@@ -308,7 +308,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                     switch (key)
                     {
                         case "NonComplianceLegend":
-                            stringPlaceholderObj = new StringValueWrapper(defaultValue: "");
+                            stringPlaceholderObj = new StringValueWrapper("");
                             break;
                     }
                     break;
@@ -435,7 +435,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		        // Without model storage the model is rebuilt empty, with repopulateModel false,
 		        // before form values are applied. With storage enabled the persisted model is used
 		        // as is.
-		        InitializeModel(repopulateModel: false, customAction: null, initActionStr: null, currentContextUrl: null);
+		        InitializeModel();
             }
             
             // Form values must be applied before validation, because the checks below read the
@@ -501,7 +501,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             {
                 // The credit check runs before the before-action hook, so a user without credits
                 // never triggers the hook or SaveInternal.
-                if (HasCreditsToPerformAction(actionKey: "ProcurementContractNonCompliancesEdit.Save"))
+                if (HasCreditsToPerformAction("ProcurementContractNonCompliancesEdit.Save"))
                 {
                     if (ExecuteBeforeActionMetaAction("Save"))
                     {
@@ -585,7 +585,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	        //This regions ensures that if this Controller is in Model Storage mode the Model object is equal to the persisted one at all times.
 	        if (!ModelStorageEnabled && this.Model == null)
             {
-		        InitializeModel(repopulateModel: false, customAction: null, initActionStr: null, currentContextUrl: null);
+		        InitializeModel();
             }
             
             UpdateValueNodes(frmData);
@@ -598,7 +598,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	        
             /*end_UpdateSelectedDocuments_pre_custom_code*/
             
-            if (HasCreditsToPerformAction(actionKey: "ProcurementContractNonCompliancesEdit.UpdateSelectedDocuments"))
+            if (HasCreditsToPerformAction("ProcurementContractNonCompliancesEdit.UpdateSelectedDocuments"))
             {
                 if (ExecuteBeforeActionMetaAction("UpdateSelectedDocuments"))
                 {
@@ -673,7 +673,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// </summary>
         protected override ProcurementContractNonCompliancesEditModel CreateModel()
         {
-            return new ProcurementContractNonCompliancesEditModel(actionCode: _currentInitAction, perspective: _currentPerspective);
+            return new ProcurementContractNonCompliancesEditModel(_currentInitAction, _currentPerspective);
         }
 
         /// <summary>
@@ -696,7 +696,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // The int cast carries the stored perspective over into this screen's enum. When
                 // no perspective is stored, Create is used, which selects the "Create non
                 // compliance" legend.
-                this.Model = new ProcurementContractNonCompliancesEditModel(actionCode: ProcurementContractNonCompliancesEditInitActionEnum.Create, perspective: _currentPerspective.HasValue ? (ProcurementContractNonCompliancesEditPerspectiveEnum)(int)_currentPerspective.Value : ProcurementContractNonCompliancesEditPerspectiveEnum.Create);
+                this.Model = new ProcurementContractNonCompliancesEditModel(ProcurementContractNonCompliancesEditInitActionEnum.Create, _currentPerspective.HasValue ? (ProcurementContractNonCompliancesEditPerspectiveEnum)(int)_currentPerspective.Value : ProcurementContractNonCompliancesEditPerspectiveEnum.Create);
                 // The order matters: default values are applied after the bound arguments, so they
                 // can see or override the contract identifiers and currency. The context URL is
                 // updated last, once the model is complete.
@@ -707,7 +707,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		        UpdateCurrentContextUrl();
             }
 
-            if (HasCreditsToPerformAction(actionKey: "ProcurementContractNonCompliancesEdit.Create"))
+            if (HasCreditsToPerformAction("ProcurementContractNonCompliancesEdit.Create"))
             {
                 if (ExecuteBeforeActionMetaAction("Create"))
                 {

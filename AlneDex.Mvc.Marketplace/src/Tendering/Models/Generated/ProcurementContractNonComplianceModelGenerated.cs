@@ -4,7 +4,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 {
-    /// <summary>The generated part of a procurement contract's non-compliance: its due date, type and value.</summary>
+    /// <summary>The generated part of a procurement contract's non-compliance: its due date, type, value and administrative act documents.</summary>
     [Serializable]
     public abstract class ProcurementContractNonComplianceModelGenerated : MVCModelBase
     {
@@ -16,6 +16,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(Type);
             Value = new DecimalValueNode();
             AddChildNode(Value);
+            AdministrativeActFilesIds = new Int64ValueNodeCollection();
+            AddChildNode(AdministrativeActFilesIds);
         }
 
         public virtual DateTimeValueNode DueDate { get; protected set; }
@@ -23,5 +25,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public virtual NonCompliancesTypeValueNode Type { get; protected set; }
 
         public virtual DecimalValueNode Value { get; protected set; }
+
+        /// <summary>The ids of the administrative act documents attached to the non-compliance (the documents picker's selection).</summary>
+        public virtual Int64ValueNodeCollection AdministrativeActFilesIds { get; protected set; }
     }
 }
