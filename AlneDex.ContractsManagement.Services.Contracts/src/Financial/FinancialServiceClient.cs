@@ -415,5 +415,41 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Financial
                 Channel.AfterRequest("FinancialDocumentBulkRequestAdvancement", request);
             }
         }
+
+        public FinancialDocumentMoveToFinancialDossierResponseMessage FinancialDocumentMoveToFinancialDossier(FinancialDocumentMoveToFinancialDossierRequestMessage request)
+        {
+            Channel.BeforeRequest("FinancialDocumentMoveToFinancialDossier", request);
+            try
+            {
+                return Channel.Service.FinancialDocumentMoveToFinancialDossier(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("FinancialDocumentMoveToFinancialDossier", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("FinancialDocumentMoveToFinancialDossier", request);
+            }
+        }
+
+        public FinancialDocumentRemoveFromFinancialDossierResponseMessage FinancialDocumentRemoveFromFinancialDossier(FinancialDocumentRemoveFromFinancialDossierRequestMessage request)
+        {
+            Channel.BeforeRequest("FinancialDocumentRemoveFromFinancialDossier", request);
+            try
+            {
+                return Channel.Service.FinancialDocumentRemoveFromFinancialDossier(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("FinancialDocumentRemoveFromFinancialDossier", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("FinancialDocumentRemoveFromFinancialDossier", request);
+            }
+        }
     }
 }

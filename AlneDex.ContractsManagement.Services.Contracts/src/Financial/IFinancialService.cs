@@ -98,5 +98,13 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Financial
         /// <summary>Requests the advancement of the financial documents of the given ids (the service forwards it to the marketplace's tendering service).</summary>
         [OperationContract]
         FinancialDocumentBulkRequestAdvancementResponseMessage FinancialDocumentBulkRequestAdvancement(FinancialDocumentBulkRequestAdvancementRequestMessage request);
+
+        /// <summary>Moves the financial documents of the given ids to a financial dossier.</summary>
+        [OperationContract]
+        FinancialDocumentMoveToFinancialDossierResponseMessage FinancialDocumentMoveToFinancialDossier(FinancialDocumentMoveToFinancialDossierRequestMessage request);
+
+        /// <summary>Removes the financial documents of the given ids from their financial dossier.</summary>
+        [OperationContract]
+        FinancialDocumentRemoveFromFinancialDossierResponseMessage FinancialDocumentRemoveFromFinancialDossier(FinancialDocumentRemoveFromFinancialDossierRequestMessage request);
     }
 }

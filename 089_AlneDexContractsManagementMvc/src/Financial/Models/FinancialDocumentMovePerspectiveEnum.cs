@@ -4,6 +4,8 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Models
 	public enum FinancialDocumentMovePerspectiveEnum 
 	{
 		
-		Default
+		Default,
+
+		First = Default
 	}
 }

@@ -13,5 +13,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public FinancialDocumentSearchQueryResultSetModelValueNode(FinancialDocumentSearchQueryResultSetModel value) : base(value)
         {
         }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode Id
+        {
+            get { return Value == null ? null : Value.Id; }
+        }
     }
 }

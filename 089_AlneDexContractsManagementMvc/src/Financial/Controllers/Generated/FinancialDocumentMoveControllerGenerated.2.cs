@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using PS = Fenlalio.CommonLibrary.MvcLib.Expressions.PropertySelector;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Security;
 using System.Security.Claims;
 using System.Security.Principal;
-using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;

@@ -14,6 +14,8 @@ using AlneDex.ContractsManagement.Mvc.Financial.Resources.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.Collections;
 
 #endregion
 

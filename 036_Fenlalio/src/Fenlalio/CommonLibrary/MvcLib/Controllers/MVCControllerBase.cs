@@ -303,6 +303,23 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return element;
         }
 
+        /// <summary>GetServiceActionConfiguration for one service action, giving the element back as its own type.</summary>
+        public T GetServiceActionConfiguration<T>(string serviceAction, T element) where T : MVCViewElement
+        {
+            return (T)GetServiceActionConfiguration(new[] { serviceAction }, element);
+        }
+
+        /// <summary>
+        /// Sets an element's default properties (the delegate) and gives it back; the element's key (its constructor's
+        /// argument) names the stored property values, which, where a store holds them, are loaded over the defaults
+        /// (no such store here: the defaults stand).
+        /// </summary>
+        public T InitializeAndLoadPropertyValues<T>(T element, Action<T> initialize) where T : MVCViewElement
+        {
+            initialize?.Invoke(element);
+            return element;
+        }
+
         /// <summary>
         /// The service transactions an action of the screen runs, as GetServiceActionConfiguration
         /// takes them: the action's key ("Controller.Action"), as the screens name them there.

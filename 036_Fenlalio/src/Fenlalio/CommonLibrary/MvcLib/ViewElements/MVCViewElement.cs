@@ -109,7 +109,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         /// <summary>More attributes of the element's tag, names and values as the screens give them.</summary>
         public Dictionary<Expressions.IValueWrapper<string>, Expressions.IValueWrapper<string>> AddAttributes { get; } = new Dictionary<Expressions.IValueWrapper<string>, Expressions.IValueWrapper<string>>();
 
-        public MVCViewElementTriggerCollection OnClick { get; private set; }
+        public MVCViewElementTriggerCollection OnClick { get; set; }
 
         public MVCViewElementTriggerCollection OnChange { get; private set; }
 
