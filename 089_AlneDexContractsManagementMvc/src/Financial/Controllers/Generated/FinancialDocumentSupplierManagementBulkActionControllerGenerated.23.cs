@@ -73,9 +73,9 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
                 InitializeModel(
                     true,
                     ProcessFinancialDocumentRequestAdvancementBoundArguments);
-                Model.CurrentPageName = GetScreenLabelSentenceValue(
+                Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(
                             ScreenCode,
-                            "FinancialDocument Bulk Action");
+                            "FinancialDocument Bulk Action"));
             }
             ActionResult result = new EmptyResult();
             if (HasCreditsToPerformAction("FinancialDocumentSupplierManagementBulkAction.FinancialDocumentRequestAdvancement")) {
@@ -102,25 +102,25 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
         }
 
         protected virtual void ProcessFinancialDocumentRequestAdvancementBoundArguments() {
-            Model.SearchCriteria.Value.Value.AllWords2Search.Value = _financialDocumentRequestAdvancementAllWords2Search;
+            Model.SearchCriteria.Value.AllWords2Search.Value = _financialDocumentRequestAdvancementAllWords2Search;
             Model.PageNumber.Value= this._financialDocumentRequestAdvancementPageNumber;
-            Model.SearchCriteria.Value.Value.StartIdx.Value= this._financialDocumentRequestAdvancementStartIdx;
-            Model.SearchCriteria.Value.Value.EndIdx.Value= this._financialDocumentRequestAdvancementEndIdx;
+            Model.SearchCriteria.Value.StartIdx.Value= this._financialDocumentRequestAdvancementStartIdx;
+            Model.SearchCriteria.Value.EndIdx.Value= this._financialDocumentRequestAdvancementEndIdx;
             Model.CurrentPagingStyle.Value = this._financialDocumentRequestAdvancementCurrentPagingStyle;
             Model.DisplayAdvancedParams.Value= this._financialDocumentRequestAdvancementDisplayAdvancedParams;
-            Model.SearchCriteria.Value.Value.OrderParam.Value= this._financialDocumentRequestAdvancementOrderParam;
+            Model.SearchCriteria.Value.OrderParam.Value= this._financialDocumentRequestAdvancementOrderParam;
             Model.SearchExecuted.Value= this._financialDocumentRequestAdvancementSearchExecuted;
-            Model.SearchCriteria.Value.Value.Name.Value = _financialDocumentRequestAdvancementName;
-            Model.SearchCriteria.Value.Value.IssueDateFrom.Value= this._financialDocumentRequestAdvancementIssueDateFrom;
-            Model.SearchCriteria.Value.Value.IssueDateTo.Value= this._financialDocumentRequestAdvancementIssueDateTo;
-            Model.SearchCriteria.Value.Value.Buyer.Value = _financialDocumentRequestAdvancementBuyer;
-            Model.SearchCriteria.Value.Value.AmountMin.Value= this._financialDocumentRequestAdvancementAmountMin;
-            Model.SearchCriteria.Value.Value.AmountMax.Value= this._financialDocumentRequestAdvancementAmountMax;
-            Model.SearchCriteria.Value.Value.Type.Value= this._financialDocumentRequestAdvancementType;
-            Model.SearchCriteria.Value.Value.FinancialDossierUniqueReference.Value = _financialDocumentRequestAdvancementFinancialDossierUniqueReference;
-            Model.SearchCriteria.Value.Value.State.Value= this._financialDocumentRequestAdvancementState;
-            Model.SearchCriteria.Value.Value.VersionDateFrom.Value= this._financialDocumentRequestAdvancementVersionDateFrom;
-            Model.SearchCriteria.Value.Value.VersionDateTo.Value= this._financialDocumentRequestAdvancementVersionDateTo;
+            Model.SearchCriteria.Value.Name.Value = _financialDocumentRequestAdvancementName;
+            Model.SearchCriteria.Value.IssueDateFrom.Value= this._financialDocumentRequestAdvancementIssueDateFrom;
+            Model.SearchCriteria.Value.IssueDateTo.Value= this._financialDocumentRequestAdvancementIssueDateTo;
+            Model.SearchCriteria.Value.Buyer.Value = _financialDocumentRequestAdvancementBuyer;
+            Model.SearchCriteria.Value.AmountMin.Value= this._financialDocumentRequestAdvancementAmountMin;
+            Model.SearchCriteria.Value.AmountMax.Value= this._financialDocumentRequestAdvancementAmountMax;
+            Model.SearchCriteria.Value.Type.Value= this._financialDocumentRequestAdvancementType;
+            Model.SearchCriteria.Value.FinancialDossierUniqueReference.Value = _financialDocumentRequestAdvancementFinancialDossierUniqueReference;
+            Model.SearchCriteria.Value.State.Value= this._financialDocumentRequestAdvancementState;
+            Model.SearchCriteria.Value.VersionDateFrom.Value= this._financialDocumentRequestAdvancementVersionDateFrom;
+            Model.SearchCriteria.Value.VersionDateTo.Value= this._financialDocumentRequestAdvancementVersionDateTo;
         }
     }
 }
