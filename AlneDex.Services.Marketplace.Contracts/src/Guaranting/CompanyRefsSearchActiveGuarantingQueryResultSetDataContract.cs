@@ -2,7 +2,7 @@ using System.Runtime.Serialization;
 
 namespace AlneDex.Services.Marketplace.Contracts.Guaranting
 {
-    /// <summary>A company with an active guaranting contract the buyer search found: its id and name.</summary>
+    /// <summary>A company with an active guaranting contract the buyer search found: its id, name, code, VAT number, country of origin and whether its suppliers may submit invoices (as 069's adapter copies them).</summary>
     [DataContract]
     public class CompanyRefsSearchActiveGuarantingQueryResultSetDataContract
     {
@@ -11,5 +11,17 @@ namespace AlneDex.Services.Marketplace.Contracts.Guaranting
 
         [DataMember]
         public string Name { get; set; }
+
+        [DataMember]
+        public string Code { get; set; }
+
+        [DataMember]
+        public string VAT { get; set; }
+
+        [DataMember]
+        public string CountryOriginCode { get; set; }
+
+        [DataMember]
+        public bool SuppliersCanSubmitInvoices { get; set; }
     }
 }

@@ -16,5 +16,23 @@ namespace AlneDex.Services.Marketplace.Contracts.Guaranting
             : base(address)
         {
         }
+
+        public CompanyRefsSearchActiveGuarantingResponseMessage CompanyRefsSearchActiveGuaranting(CompanyRefsSearchActiveGuarantingRequestMessage request)
+        {
+            Channel.BeforeRequest("CompanyRefsSearchActiveGuaranting", request);
+            try
+            {
+                return Channel.Service.CompanyRefsSearchActiveGuaranting(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("CompanyRefsSearchActiveGuaranting", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("CompanyRefsSearchActiveGuaranting", request);
+            }
+        }
     }
 }

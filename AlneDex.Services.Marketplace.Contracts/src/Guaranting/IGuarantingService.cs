@@ -9,5 +9,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Guaranting
     [ServiceContract]
     public interface IGuarantingService : IService
     {
+        /// <summary>Searches the companies with an active guaranting contract.</summary>
+        [OperationContract]
+        CompanyRefsSearchActiveGuarantingResponseMessage CompanyRefsSearchActiveGuaranting(CompanyRefsSearchActiveGuarantingRequestMessage request);
     }
 }

@@ -30,6 +30,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         [EnumMember]
         NO_EFFECT,
 
+        /// <summary>A document being written, not yet issued (the state a new document starts in).</summary>
+        [EnumMember]
+        Draft,
+
         /// <summary>A document still to be confirmed or rejected (the bulk confirm's and reject's lists).</summary>
         Valid = WAITING_CONFIRMATION,
     }

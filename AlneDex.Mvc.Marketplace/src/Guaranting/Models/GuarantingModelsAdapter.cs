@@ -45,6 +45,7 @@ namespace AlneDex.Mvc.Marketplace.Guaranting.Models
                 return target;
             target.Id.Value = source.Id;
             target.Name.Value = source.Name;
+            target.SuppliersCanSubmitInvoices.Value = source.SuppliersCanSubmitInvoices;
             return target;
         }
 

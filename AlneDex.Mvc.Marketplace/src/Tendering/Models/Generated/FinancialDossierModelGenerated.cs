@@ -28,6 +28,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(ContractEndDate = new DateTimeValueNode());
             AddChildNode(AuditFields = new AuditFieldsModelValueNode(new AuditFieldsModel()));
             AddChildNode(FinancialDocuments = new FinancialDocumentModelValueNodeCollectionValueNode());
+            AddChildNode(Id = new Int64ValueNode());
+            AddChildNode(Buyer = new PartyReferenceModelValueNode());
+            AddChildNode(Supplier = new PartyReferenceModelValueNode());
         }
 
         public virtual GuarantingBalanceModelValueNode Balance { get; protected set; }
@@ -53,5 +56,13 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public virtual AuditFieldsModelValueNode AuditFields { get; protected set; }
 
         public virtual FinancialDocumentModelValueNodeCollectionValueNode FinancialDocuments { get; protected set; }
+
+        public virtual Int64ValueNode Id { get; protected set; }
+
+        /// <summary>The dossier's buyer (the party its documents are issued to).</summary>
+        public virtual PartyReferenceModelValueNode Buyer { get; protected set; }
+
+        /// <summary>The dossier's supplier (the party that issues its documents).</summary>
+        public virtual PartyReferenceModelValueNode Supplier { get; protected set; }
     }
 }

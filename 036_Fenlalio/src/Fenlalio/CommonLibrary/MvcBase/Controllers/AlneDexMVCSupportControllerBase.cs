@@ -14,6 +14,18 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
             get { return true; }
         }
 
+        /// <summary>Rows per page of a support dialog's result grid (appSetting "DefaultGridPageSize"), as the management screens'.</summary>
+        protected static int DEFAULT_GRID_PAGE_SIZE
+        {
+            get { return Fenlalio.CommonLibrary.Common.CommonSettings.DefaultGridPageSize; }
+        }
+
+        /// <summary>Rows a support dialog's search fetches at a time (appSetting "DefaultGridDatasourceSize").</summary>
+        protected static int DEFAULT_DATASOURCE_SIZE
+        {
+            get { return Fenlalio.CommonLibrary.Common.CommonSettings.DefaultGridDatasourceSize; }
+        }
+
         protected override void IntegrationTestInternal(HtmlTextWriter writer)
         {
         }

@@ -38,6 +38,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // and NORMAL_PAGINATOR.
         StartEnd = Infinite,
         PaginatorBar = Numeric,
+        // The financial document edit screen's buyer picker: a page number box with previous/next (numbered pages).
+        PagesInputAndPreviousNext = Numeric,
         NO_PAGINATOR = Infinite,
         NORMAL_PAGINATOR = Numeric,
         // The procurement contract bulk action: paging style 0 is the long list (rows on demand) and 1
