@@ -935,6 +935,9 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         InitDocumentGroupDetailPreviewModelResponseMessage InitDocumentGroupDetailPreviewModel(InitDocumentGroupDetailPreviewModelRequestMessage request);
 
         [OperationContract]
+        InitDocumentGroupEditModelResponseMessage InitDocumentGroupEditModel(InitDocumentGroupEditModelRequestMessage request);
+
+        [OperationContract]
         GetQuestionnaireDocumentsByReplyDataIDResponseMessage GetQuestionnaireDocumentsByReplyDataID(GetQuestionnaireDocumentsByReplyDataIDRequestMessage request);
 
         [OperationContract]

@@ -1638,6 +1638,11 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
             return Call("ChangeInboxEnvelopeAssessmentState", request, s => s.ChangeInboxEnvelopeAssessmentState(request));
         }
 
+        public InitDocumentGroupEditModelResponseMessage InitDocumentGroupEditModel(InitDocumentGroupEditModelRequestMessage request)
+        {
+            return Call("InitDocumentGroupEditModel", request, s => s.InitDocumentGroupEditModel(request));
+        }
+
         public DocumentGroupSearchResponseMessage DocumentGroupSearch(DocumentGroupSearchRequestMessage request)
         {
             return Call("DocumentGroupSearch", request, s => s.DocumentGroupSearch(request));

@@ -18,5 +18,11 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public long? DocumentId { get; set; }
         public string Name { get; set; }
         public string Description { get; set; }
+
+        /// <summary>The id of the document group's detail (the place) that holds the document.</summary>
+        public long? DetailId { get; set; }
+
+        /// <summary>Whether other documents use the document (its use count is at least 1).</summary>
+        public bool UsedInDocuments { get; set; }
     }
 }

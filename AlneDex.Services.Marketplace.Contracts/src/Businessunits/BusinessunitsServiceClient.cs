@@ -16,5 +16,23 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             : base(address)
         {
         }
+
+        public BusinessUnitGetBusinessUnitsByCompanyAndUserResponseMessage BusinessUnitGetBusinessUnitsByCompanyAndUser(BusinessUnitGetBusinessUnitsByCompanyAndUserRequestMessage request)
+        {
+            Channel.BeforeRequest("BusinessUnitGetBusinessUnitsByCompanyAndUser", request);
+            try
+            {
+                return Channel.Service.BusinessUnitGetBusinessUnitsByCompanyAndUser(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("BusinessUnitGetBusinessUnitsByCompanyAndUser", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("BusinessUnitGetBusinessUnitsByCompanyAndUser", request);
+            }
+        }
     }
 }

@@ -9,5 +9,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
     [ServiceContract]
     public interface IBusinessunitsService : IService
     {
+        /// <summary>The user's business units in the company.</summary>
+        [OperationContract]
+        BusinessUnitGetBusinessUnitsByCompanyAndUserResponseMessage BusinessUnitGetBusinessUnitsByCompanyAndUser(BusinessUnitGetBusinessUnitsByCompanyAndUserRequestMessage request);
     }
 }

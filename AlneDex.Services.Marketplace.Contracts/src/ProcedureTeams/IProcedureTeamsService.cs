@@ -11,5 +11,9 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams
     {
         [OperationContract]
         GetUsersAndGroupsPermissionFromTeamResponseMessage GetUsersAndGroupsPermissionFromTeam(GetUsersAndGroupsPermissionFromTeamRequestMessage request);
+
+        /// <summary>The user's users groups in the company.</summary>
+        [OperationContract]
+        UsersGroupGetUsersGroupsByCompanyAndUserResponseMessage UsersGroupGetUsersGroupsByCompanyAndUser(UsersGroupGetUsersGroupsByCompanyAndUserRequestMessage request);
     }
 }

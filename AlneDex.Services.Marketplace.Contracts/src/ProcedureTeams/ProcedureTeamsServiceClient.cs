@@ -28,5 +28,23 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams
                 Channel.AfterRequest("GetUsersAndGroupsPermissionFromTeam", request);
             }
         }
+
+        public UsersGroupGetUsersGroupsByCompanyAndUserResponseMessage UsersGroupGetUsersGroupsByCompanyAndUser(UsersGroupGetUsersGroupsByCompanyAndUserRequestMessage request)
+        {
+            Channel.BeforeRequest("UsersGroupGetUsersGroupsByCompanyAndUser", request);
+            try
+            {
+                return Channel.Service.UsersGroupGetUsersGroupsByCompanyAndUser(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("UsersGroupGetUsersGroupsByCompanyAndUser", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("UsersGroupGetUsersGroupsByCompanyAndUser", request);
+            }
+        }
     }
 }

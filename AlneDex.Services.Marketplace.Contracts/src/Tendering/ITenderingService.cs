@@ -58,5 +58,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         /// <summary>The stored obligation, liquidation and reversion values of a contract modification to terminate.</summary>
         [OperationContract]
         ProcurementContractModificationGetContractModificationForTerminateContractResponseMessage ProcurementContractModificationGetContractModificationForTerminateContract(ProcurementContractModificationGetContractModificationForTerminateContractRequestMessage request);
+
+        /// <summary>The procedure request of the unique identifier.</summary>
+        [OperationContract]
+        GetProcedureRequestByUniqueIdentifierResponseMessage GetProcedureRequestByUniqueIdentifier(GetProcedureRequestByUniqueIdentifierRequestMessage request);
     }
 }

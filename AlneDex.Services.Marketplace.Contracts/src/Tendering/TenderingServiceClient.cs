@@ -267,5 +267,23 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
                 Channel.AfterRequest("ProcurementContractModificationGetContractModificationForTerminateContract", request);
             }
         }
+
+        public GetProcedureRequestByUniqueIdentifierResponseMessage GetProcedureRequestByUniqueIdentifier(GetProcedureRequestByUniqueIdentifierRequestMessage request)
+        {
+            Channel.BeforeRequest("GetProcedureRequestByUniqueIdentifier", request);
+            try
+            {
+                return Channel.Service.GetProcedureRequestByUniqueIdentifier(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("GetProcedureRequestByUniqueIdentifier", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("GetProcedureRequestByUniqueIdentifier", request);
+            }
+        }
     }
 }

@@ -8,6 +8,7 @@ namespace AlneDex.DataSheetManager.Tendering.Models
         Default,
         Edit,
         SelectSingle,
-        SelectMultiple
+        SelectMultiple,
+        Add
     }
 }

@@ -1,5 +1,6 @@
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.DataSheetManager.Tendering.Models;
+using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

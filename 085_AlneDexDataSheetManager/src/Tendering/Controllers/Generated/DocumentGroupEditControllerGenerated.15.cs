@@ -1,23 +1,13 @@
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.DataSheetManager.Tendering.Models;
-using AlneDex.ReferenceData.Mvc.Client.ViewElements;
 using System;
 using System.Web;
 using System.Web.Mvc;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Archive.Client;
 using AlneDex.Mvc.Community;
-using AlneDex.Mvc.Marketplace.Utils;
-using AlneDex.Archive.Contracts;
-using Fenlalio.CommonLibrary.Common.Utils;
-using Fenlalio.CommonLibrary.Common.Entities;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using AlneDex.Mvc.Marketplace.Utils.MVC.EntityEditControllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.Common.Utils.Document;
-using AlneDex.Utils.NETFramework.Documents;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
 // <custom-code><using/>
 
 namespace AlneDex.DataSheetManager.Tendering.Controllers.Generated

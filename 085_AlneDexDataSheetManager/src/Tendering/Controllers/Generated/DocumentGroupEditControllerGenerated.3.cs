@@ -1,5 +1,4 @@
 using AlneDex.DataSheetManager.Tendering.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -7,12 +6,7 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Comparison;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
-using Fenlalio.CommonLibrary.Services.Contracts.Search;
-using Fenlalio.CommonLibrary.Common.Business;
-using Fenlalio.ReferenceData.Mvc.ValueWrappers;
 using System;
 using System.Collections.Generic;
 using System.Web;
@@ -20,8 +14,6 @@ using System.Web.Mvc;
 using AlneDex.DataSheetManager.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Services.Contracts.ReferenceData.Marketplace;
-using AlneDex.Services.Contracts.ReferenceData.Marketplace.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 
 namespace AlneDex.DataSheetManager.Tendering.Controllers.Generated

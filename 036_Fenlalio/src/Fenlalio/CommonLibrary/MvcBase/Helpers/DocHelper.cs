@@ -68,6 +68,22 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             return DocumentAvailableWithMessage(documentId, fileId, out messageType, out message);
         }
 
+        /// <summary>
+        /// The same check for several documents: true when every one is available; otherwise the message type
+        /// and text of the first that is not.
+        /// </summary>
+        public static bool DocumentsAvailableWithMessage(CustomListDataContract<long> documentIds, out MessageType messageType, out string message, bool forceNewWindow, bool inline = false)
+        {
+            messageType = MessageType.Information;
+            message = null;
+            if (documentIds == null)
+                return true;
+            foreach (long documentId in documentIds)
+                if (!DocumentAvailableWithMessage(documentId, null, out messageType, out message, forceNewWindow, inline))
+                    return false;
+            return true;
+        }
+
         /// <summary>The name shown for a document's owner: the owner's code.</summary>
         public static string GetOwner(string ownerType, string ownerCode)
         {

@@ -1,3 +1,5 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.SOA;
@@ -30,6 +32,44 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
             foreach (DocumentDataContract item in source.Items)
                 target.AddChildNode(new DocumentModelValueNode(Transform((DocumentModel)null, item)));
             target.HasMoreChildNodes = source.HasMoreEntities;
+            return target;
+        }
+
+        /// <summary>Documents read from the archive's entities (a BLTemplate screen's init answer), added to the given node (a new one when null).</summary>
+        public static NodeBase<DocumentModelValueNode> Transform(NodeBase<DocumentModelValueNode> target, CustomList<Document> source)
+        {
+            target = target ?? new NodeBase<DocumentModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (Document item in source)
+            {
+                var model = new DocumentModel();
+                model.Id.Value = item.Id;
+                model.Name.Value = item.Name;
+                model.Description.Value = item.Description;
+                model.FileId.Value = item.FileId;
+                model.KeyLocation.Value = item.KeyLocation;
+                model.Size.Value = item.Size;
+                model.UploadedDateTime.Value = item.UploadedDateTime;
+                target.AddChildNode(new DocumentModelValueNode(model));
+            }
+            return target;
+        }
+
+        /// <summary>Document classification entries, added to the given node (a new one when null).</summary>
+        public static NodeBase<DocClassificationEntryModelValueNode> Transform(NodeBase<DocClassificationEntryModelValueNode> target, CustomList<DocClassificationEntry> source)
+        {
+            target = target ?? new NodeBase<DocClassificationEntryModelValueNode>();
+            if (source == null)
+                return target;
+            foreach (DocClassificationEntry item in source)
+            {
+                var model = new DocClassificationEntryModel();
+                model.Ident.Value = item.Ident;
+                model.Desc.Value = item.Desc;
+                model.UIdent.Value = item.UIdent;
+                target.AddChildNode(new DocClassificationEntryModelValueNode(model));
+            }
             return target;
         }
 

@@ -35,5 +35,20 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences
         {
             get { return Message("DocumentDeleteDocumentSuccess", "The document was deleted."); }
         }
+
+        public static TranslatorValueWrapper DocumentAdded
+        {
+            get { return Message("DocumentAdded", "The document was added."); }
+        }
+
+        public static TranslatorValueWrapper DocumentAlreadyAdded
+        {
+            get { return Message("DocumentAlreadyAdded", "The document was already added."); }
+        }
+
+        public static TranslatorValueWrapper DocumentAddedCompanyDocs
+        {
+            get { return Message("DocumentAddedCompanyDocs", "The document was added to the company's documents."); }
+        }
     }
 }

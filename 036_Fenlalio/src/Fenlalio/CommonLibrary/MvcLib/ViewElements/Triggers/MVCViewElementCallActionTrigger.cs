@@ -16,6 +16,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
             Arguments = new MVCViewArgumentCollection();
         }
 
+        /// <summary>A trigger that calls the action of the area's controller with the arguments.</summary>
+        public MVCViewElementCallActionTrigger(string areaName, string controllerName, string actionName, MVCViewArgument[] arguments, bool useAjax = false, bool blockForm = false, HttpVerbs method = HttpVerbs.Post)
+            : this()
+        {
+            AreaName = areaName;
+            ControllerName = controllerName;
+            ActionName = actionName;
+            Arguments = new MVCViewArgumentCollection(arguments ?? new MVCViewArgument[0]);
+            UseAjax = useAjax;
+            BlockForm = blockForm;
+            Method = method;
+        }
+
         public Controllers.MVCControllerBase Controller { get; set; }
 
         public string AreaName { get; set; }

@@ -35,6 +35,24 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
             }
         }
 
+        public SearchDocumentsResponseMessage SearchDocuments(SearchDocumentsRequestMessage request)
+        {
+            Channel.BeforeRequest("SearchDocuments", request);
+            try
+            {
+                return Channel.Service.SearchDocuments(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("SearchDocuments", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("SearchDocuments", request);
+            }
+        }
+
         public DeleteDocumentsResponseMessage DeleteDocuments(DeleteDocumentsRequestMessage request)
         {
             Channel.BeforeRequest("DeleteDocuments", request);

@@ -15,6 +15,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
         DeleteDocumentsResponseMessage DeleteDocuments(DeleteDocumentsRequestMessage request);
 
         [OperationContract]
+        SearchDocumentsResponseMessage SearchDocuments(SearchDocumentsRequestMessage request);
+
+        [OperationContract]
         CUDDocumentResponseMessage CUDDocument(CUDDocumentRequestMessage request);
 
         [OperationContract]

@@ -1,7 +1,7 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 
-namespace AlneDex.Mvc.Marketplace.Tendering.Models
+namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
 {
     [Serializable]
     public class DocClassificationEntryModelValueNode : MVCModelValueNodeBase<DocClassificationEntryModel>
