@@ -1,4 +1,5 @@
 using System;
+using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using AlneDex.Mvc.Marketplace.Workflow.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
@@ -7,7 +8,7 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
 {
     /// <summary>The model of the tree of one approval workflow instance of a procedure (PPI): the instance and its closed tasks.</summary>
     [Serializable]
-    public class ApprovalWorkflowInstanceTreeViewModel : MVCInstanceModelBase
+    public class ApprovalWorkflowInstanceTreeViewModel : ApprovalWorkflowInstanceTreeViewModelGenerated
     {
         public ApprovalWorkflowInstanceTreeViewModel()
         {

@@ -13,7 +13,6 @@ using Fenlalio.ReferenceData.Services.Implementation;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Entities.Marketplace;
-using ProcurementProcedure = AlneDex.Entities.Marketplace.ProcurementProcedure.ProcurementProcedure;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
@@ -45,8 +44,6 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib;
-using FormContext = AlneDex.Entities.Marketplace.ProcurementProcedureDocuments.Tendering.SalesContract.FormContext;
-using BusinessLicence = AlneDex.Entities.Marketplace.BusinessLicence.BusinessLicence;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -27,9 +27,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using AlneDex.ContractsManagement.Services.Contracts;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using BusinessItemLibrary = AlneDex.BusinessItemLibrary.MVC.BusinessItemLibrary;
-    using EnumerationMetadataLibrary = Fenlalio.ReferenceData.Schema.CollectionTypes.EnumerationMetadataLibrary;
-    using ComponentMetaModel = AlneDex.ProcurementProcedureProfile.ServiceMetaModel.EnterpriseService.ComponentModuleModel.ComponentMetaModel;
-    using ModuleMetaModel = AlneDex.ProcurementProcedureProfile.ServiceMetaModel.EnterpriseService.ComponentModuleModel.ModuleMetaModel;
     
     
     public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<SalesContractEditModel>

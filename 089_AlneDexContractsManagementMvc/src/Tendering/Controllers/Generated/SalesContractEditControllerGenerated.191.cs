@@ -11,8 +11,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Exceptions;
-    using OrganizationalEntity = Fenlalio.CommonLibrary.MvcBase.Entities.OrganizationalEntity;
-    using UserProfile = Fenlalio.CommonLibrary.MvcBase.Entities.UserProfile;
     using Instance = AlneDex.ProcurementProcedureProfile.Engine.Entities.Instance;
     using Process = AlneDex.ProcurementProcedureProfile.Engine.Entities.Process;
     using Change = AlneDex.ProcurementProcedureProfile.Engine.Entities.Change;

@@ -18,9 +18,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.ReferenceData.Entities;
-    using CommonConstants = AlneDex.ContractsManagement.Constants.CommonConstants;
     using AlneDex.Mvc.Marketplace.Helpers;
-    using ReferenceDataModule = AlneDex.ContractsManagement.Constants.Modules.ReferenceDataModule;
     using Fenlalio.CommonLibrary.Services.Contracts;
 
     public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>

@@ -25,7 +25,6 @@ using AlneDex.Mvc.Marketplace;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ContractsManagement.Mvc;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AppConfiguration = Fenlalio.CommonLibrary.MvcLib.Conventions.Configurations.AppConfiguration;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

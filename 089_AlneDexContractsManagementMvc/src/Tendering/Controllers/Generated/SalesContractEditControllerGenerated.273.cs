@@ -20,7 +20,6 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using DataColumn = System.Web.UI.WebControls.DataColumn;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     /// <summary>

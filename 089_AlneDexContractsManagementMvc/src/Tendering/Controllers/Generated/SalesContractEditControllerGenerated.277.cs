@@ -34,7 +34,6 @@ using AlneDex.Mvc;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Entities.Community;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using JsonSerializer = AlneDex.Services.DataEntry.Contracts.JsonSerializer;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
 
 

@@ -14,7 +14,6 @@ using AlneDex.ReferenceData.Mvc.Client;
 using Fenlalio.ReferenceData.Mvc;
 
 #region Namespace aliases
-using CommonText = Fenlalio.CommonLibrary.Resources.CommonText;
 #endregion
     
     

@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
-using Constants = AlneDex.ContractsManagement.Mvc.Tendering.Module.Constants;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

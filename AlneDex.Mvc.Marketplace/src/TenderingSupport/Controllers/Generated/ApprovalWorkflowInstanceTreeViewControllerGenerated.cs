@@ -27,6 +27,21 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Controllers.Generated
             return new EmptyResult();
         }
 
+        /// <summary>Init action of the including screens: the tree of the document's approval workflow of the procedure.</summary>
+        public virtual ActionResult Display(string approvalWorkflowUniqueIdentifier, long ppiId, string procedureHookName, string documentType)
+        {
+            InitializeModel(!AvoidCallingInitTransaction, () =>
+            {
+                Model.ApprovalWorkflowUniqueIdentifier.Value = approvalWorkflowUniqueIdentifier;
+                Model.PPIId.Value = ppiId;
+                Model.ProcedureHookName.Value = procedureHookName;
+                Model.DocumentType.Value = documentType;
+            });
+            if (!AvoidInitializingElements)
+                InitializeWorkflowInstanceElement();
+            return new EmptyResult();
+        }
+
         public virtual void InitializeWorkflowInstanceElement()
         {
             _divWorkflowInstance = new MVCViewDiv { Controller = this, Id = "WorkflowInstance", CssClass = "WorkflowInstanceTree" };
