@@ -39,6 +39,9 @@ namespace Aspose.Cells
             {
                 result.IsTextWrapped = source.IsTextWrapped;
                 result.ForegroundColor = source.ForegroundColor;
+                result.Font.IsBold = source.Font.IsBold;
+                result.HorizontalAlignment = source.HorizontalAlignment;
+                result.VerticalAlignment = source.VerticalAlignment;
             }
             return result;
         }

@@ -10,13 +10,24 @@ namespace Aspose.Cells
         public bool IsLocked { get; set; }
         public bool IsTextWrapped { get; set; }
         public string Name { get; set; }
+        public Font Font { get; private set; }
+        public TextAlignmentType HorizontalAlignment { get; set; }
+        public TextAlignmentType VerticalAlignment { get; set; }
 
-        public Style() { IsLocked = true; }
+        public Style() { IsLocked = true; Font = new Font(); HorizontalAlignment = TextAlignmentType.General; VerticalAlignment = TextAlignmentType.Bottom; }
 
         internal Style Clone()
         {
-            return (Style)MemberwiseClone();
+            Style copy = (Style)MemberwiseClone();
+            copy.Font = new Font { IsBold = Font.IsBold };
+            return copy;
         }
+    }
+
+    /// <summary>The font of a style (only its weight is kept).</summary>
+    public class Font
+    {
+        public bool IsBold { get; set; }
     }
 
     /// <summary>Says which parts of a style ApplyStyle copies.</summary>

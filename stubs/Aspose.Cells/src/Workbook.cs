@@ -110,12 +110,21 @@ namespace Aspose.Cells
         /// <summary>The NPOI cell style for a style, one per distinct look.</summary>
         internal ICellStyle ToNpoi(Style style)
         {
-            string key = style.IsLocked + "|" + style.IsTextWrapped + "|" + style.ForegroundColor.ToArgb();
+            string key = style.IsLocked + "|" + style.IsTextWrapped + "|" + style.ForegroundColor.ToArgb() + "|" + style.Font.IsBold
+                + "|" + style.HorizontalAlignment + "|" + style.VerticalAlignment;
             ICellStyle cs;
             if (npoiStyles.TryGetValue(key, out cs)) return cs;
             cs = Book.CreateCellStyle();
             cs.IsLocked = style.IsLocked;
             cs.WrapText = style.IsTextWrapped;
+            if (style.Font.IsBold)
+            {
+                IFont font = Book.CreateFont();
+                font.IsBold = true;
+                cs.SetFont(font);
+            }
+            cs.Alignment = ToNpoiHorizontal(style.HorizontalAlignment);
+            cs.VerticalAlignment = ToNpoiVertical(style.VerticalAlignment);
             if (!style.ForegroundColor.IsEmpty && style.ForegroundColor.A != 0)
             {
                 var xcs = cs as XSSFCellStyle;
@@ -128,6 +137,32 @@ namespace Aspose.Cells
             }
             npoiStyles[key] = cs;
             return cs;
+        }
+
+        private static HorizontalAlignment ToNpoiHorizontal(TextAlignmentType type)
+        {
+            switch (type)
+            {
+                case TextAlignmentType.Left: return HorizontalAlignment.Left;
+                case TextAlignmentType.Center: return HorizontalAlignment.Center;
+                case TextAlignmentType.Right: return HorizontalAlignment.Right;
+                case TextAlignmentType.Justify: return HorizontalAlignment.Justify;
+                case TextAlignmentType.Fill: return HorizontalAlignment.Fill;
+                case TextAlignmentType.Distributed: return HorizontalAlignment.Distributed;
+                default: return HorizontalAlignment.General;
+            }
+        }
+
+        private static VerticalAlignment ToNpoiVertical(TextAlignmentType type)
+        {
+            switch (type)
+            {
+                case TextAlignmentType.Top: return VerticalAlignment.Top;
+                case TextAlignmentType.Center: return VerticalAlignment.Center;
+                case TextAlignmentType.Justify: return VerticalAlignment.Justify;
+                case TextAlignmentType.Distributed: return VerticalAlignment.Distributed;
+                default: return VerticalAlignment.Bottom;
+            }
         }
 
         public void Dispose()

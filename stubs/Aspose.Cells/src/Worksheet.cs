@@ -53,6 +53,12 @@ namespace Aspose.Cells
                 if (row != null) row.Height = -1;
             }
         }
+
+        /// <summary>Gives every row of the sheet its natural height again (merged cells included or not alike).</summary>
+        public void AutoFitRows(AutoFitterOptions options)
+        {
+            AutoFitRow(Sheet.FirstRowNum, Sheet.LastRowNum, 0, Cells.MaxDataColumn);
+        }
     
         internal Style StyleAt(int row, int column)
         {

@@ -195,5 +195,9 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Description,
         // The scope of a screen's elements' texts (the financial dossier display's step titles).
         RDT_ELEMENTS,
+        // The entities' attribute names, page titles and other sentences (the contract and warranty mails' texts).
+        EntityAttribute,
+        OtherSentences,
+        PageTitle,
     }
 }
