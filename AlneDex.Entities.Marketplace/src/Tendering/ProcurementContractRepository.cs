@@ -136,5 +136,24 @@ namespace AlneDex.Entities.Marketplace.Tendering
             return new PagedList<ProcurementContractBuyerDossierWidgetQueryResultSet>(
                 GetCustomList<ProcurementContractBuyerDossierWidgetQueryResultSet>(parameters, "[dbo].[ProcurementContractBuyerDossierWidget]", false), queryParameters.StartIdx ?? 1, queryParameters.EndIdx ?? 0);
         }
+
+        /// <summary>The final documents of one contract: [dbo].[ProcurementContractFinalDocuments] with @Id.</summary>
+        public EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> ByProcurementContractFinalDocuments(long procurementContractId)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Id", DbType.Int64, procurementContractId);
+            return GetCustomList<Fenlalio.CommonLibrary.Entities.Documents.Document>(parameters, "[dbo].[ProcurementContractFinalDocuments]", false);
+        }
+
+        /// <summary>
+        /// The execution documents of one contract, by its unique identifier:
+        /// [dbo].[GetExecutionDocumentsByProcurementContractUniqueIdentifier] with @ProcurementContractUniqueIdentifier.
+        /// </summary>
+        public CustomList<GetExecutionDocumentsByProcurementContractUniqueIdentifierQueryResultSet> GetExecutionDocumentsByProcurementContractUniqueIdentifier(string procurementContractUniqueIdentifier)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("ProcurementContractUniqueIdentifier", DbType.String, procurementContractUniqueIdentifier);
+            return GetCustomList<GetExecutionDocumentsByProcurementContractUniqueIdentifierQueryResultSet>(parameters, "[dbo].[GetExecutionDocumentsByProcurementContractUniqueIdentifier]", false);
+        }
     }
 }

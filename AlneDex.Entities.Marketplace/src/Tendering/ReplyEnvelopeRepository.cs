@@ -16,5 +16,13 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("Id", System.Data.DbType.Int64, salesContractId);
             return GetCustom(parameters, "[dbo].[ReplyEnvelopeBySalesContractContractReplyEnvelopes]", false);
         }
+
+        /// <summary>The contract request envelopes of one procurement contract: [dbo].[ReplyEnvelopeByProcurementContractContractRequestEnvelopes] with @Id.</summary>
+        public EntityList<ReplyEnvelope> ByProcurementContractContractRequestEnvelopes(long procurementContractId)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Id", System.Data.DbType.Int64, procurementContractId);
+            return GetCustomList(parameters, "[dbo].[ReplyEnvelopeByProcurementContractContractRequestEnvelopes]", false);
+        }
     }
 }
