@@ -155,5 +155,16 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("ProcurementContractUniqueIdentifier", DbType.String, procurementContractUniqueIdentifier);
             return GetCustomList<GetExecutionDocumentsByProcurementContractUniqueIdentifierQueryResultSet>(parameters, "[dbo].[GetExecutionDocumentsByProcurementContractUniqueIdentifier]", false);
         }
+
+        /// <summary>
+        /// The tags of one contract's execution documents, by its unique identifier:
+        /// [dbo].[GetExecutionDocumentsTagsByProcurementContractUniqueIdentifier] with @ProcurementContractUniqueIdentifier.
+        /// </summary>
+        public CustomList<GetExecutionDocumentsTagsByProcurementContractUniqueIdentifierQueryResultSet> GetExecutionDocumentsTagsByProcurementContractUniqueIdentifier(string procurementContractUniqueIdentifier)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("ProcurementContractUniqueIdentifier", DbType.String, procurementContractUniqueIdentifier);
+            return GetCustomList<GetExecutionDocumentsTagsByProcurementContractUniqueIdentifierQueryResultSet>(parameters, "[dbo].[GetExecutionDocumentsTagsByProcurementContractUniqueIdentifier]", false);
+        }
     }
 }
