@@ -55,6 +55,10 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
         [OperationContract]
         InitSalesContractModificationViewModelResponseMessage InitSalesContractModificationViewModel(InitSalesContractModificationViewModelRequestMessage request);
 
+        /// <summary>The initial model of the procurement contract modification view.</summary>
+        [OperationContract]
+        InitProcurementContractModificationViewModelResponseMessage InitProcurementContractModificationViewModel(InitProcurementContractModificationViewModelRequestMessage request);
+
         /// <summary>The initial model of the procurement contract management screen.</summary>
         [OperationContract]
         InitProcurementContractManagementModelResponseMessage InitProcurementContractManagementModel(InitProcurementContractManagementModelRequestMessage request);

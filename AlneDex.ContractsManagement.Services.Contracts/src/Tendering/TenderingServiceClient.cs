@@ -270,6 +270,24 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
             }
         }
 
+        public InitProcurementContractModificationViewModelResponseMessage InitProcurementContractModificationViewModel(InitProcurementContractModificationViewModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitProcurementContractModificationViewModel", request);
+            try
+            {
+                return Channel.Service.InitProcurementContractModificationViewModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitProcurementContractModificationViewModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitProcurementContractModificationViewModel", request);
+            }
+        }
+
         public InitProcurementContractManagementModelResponseMessage InitProcurementContractManagementModel(InitProcurementContractManagementModelRequestMessage request)
         {
             Channel.BeforeRequest("InitProcurementContractManagementModel", request);

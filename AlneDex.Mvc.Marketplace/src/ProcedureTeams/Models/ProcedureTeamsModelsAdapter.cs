@@ -8,6 +8,15 @@ namespace AlneDex.Mvc.Marketplace.ProcedureTeams.Models
     /// <summary>Procedure team models to and from their data contracts.</summary>
     public static class ProcedureTeamsModelsAdapter
     {
+        /// <summary>
+        /// The team model (a new one when null) for a team read from the service; the model holds only the team's workflow
+        /// hooks and documents, which the team's data contract does not carry, so they are left as they are.
+        /// </summary>
+        public static ProcedureTeamModel Transform(ProcedureTeamModel target, ProcedureTeamDataContract source)
+        {
+            return target ?? new ProcedureTeamModel();
+        }
+
         public static CustomListDataContract<ProcedureTeamMemberDataContract> Transform(NodeBase<ProcedureTeamMemberModelValueNode> members)
         {
             return new CustomListDataContract<ProcedureTeamMemberDataContract>((members ?? new NodeBase<ProcedureTeamMemberModelValueNode>())

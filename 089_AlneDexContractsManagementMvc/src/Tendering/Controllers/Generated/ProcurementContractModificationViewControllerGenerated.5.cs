@@ -29,22 +29,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
 
 
-        public virtual void InitializeCancelReasonRowCell3Element()
-        {
-            // This cell only gets its parent link here. It is added to the row's cells elsewhere,
-            // not in this method.
-            if (this._trCancelReasonRowTdCell3 == null)
-            {
-                this._trCancelReasonRowTdCell3 = new MVCViewTableCell()
-                {
-                    Controller = this,
-                    Id = "trCancelReasonRow_tdCell3",
-                    CssClass = "Validation",
-                    ParentElement = this._trCancelReasonRow
-                };
-            }
-        }
-
         /// <summary>
         /// Builds the type row as label, value and validation cells, in that order. The null check
         /// makes repeated calls leave the existing row alone.
