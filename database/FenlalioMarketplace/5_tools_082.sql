@@ -112,3 +112,33 @@ CREATE PROCEDURE GetSalesContractsByRequestUniqueIdentifierForWorkspaceDetail(Re
   ORDER BY s.Id;;
 
 DELIMITER ;
+
+-- What 082's opportunity dossier creation, request publication, approval task commit and workflow
+-- process start/close read: the users by code, the companies' names by code, a process by id.
+CREATE TABLE IF NOT EXISTS ProcessInstance (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64)
+);
+
+CREATE TABLE IF NOT EXISTS UserRef (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  Code VARCHAR(64),
+  DisplayName VARCHAR(256),
+  FullName VARCHAR(256)
+);
+
+DELIMITER ;;
+
+CREATE PROCEDURE ProcessInstanceGetByIdWithoutAuditFields(Id BIGINT)
+  SELECT p.Id, p.VersionNumber, p.UniqueIdentifier FROM ProcessInstance p WHERE p.Id = Id;;
+
+-- UserRefGetByCode: the user with this code.
+CREATE PROCEDURE UserRefGetByCode(UserCode VARCHAR(64))
+  SELECT u.Id, u.Code, u.DisplayName, u.FullName FROM UserRef u WHERE u.Code = UserCode ORDER BY u.Id LIMIT 1;;
+
+-- CompanyRefGetNamesByCodes: the code and name of the companies with these codes (comma separated).
+CREATE PROCEDURE CompanyRefGetNamesByCodes(CompanyCodes TEXT)
+  SELECT c.Code, c.Name FROM CompanyRef c WHERE FIND_IN_SET(c.Code, CompanyCodes) ORDER BY c.Id;;
+
+DELIMITER ;

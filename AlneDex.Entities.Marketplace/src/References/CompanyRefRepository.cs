@@ -56,6 +56,14 @@ namespace AlneDex.Entities.Marketplace.References
             return GetCustomList(parameters, "[dbo].[CompanyRefGetByCodes]", false, false);
         }
 
+        /// <summary>The codes and names of the companies with these codes: [dbo].[CompanyRefGetNamesByCodes] with @CompanyCodes (comma separated).</summary>
+        public PagedList<GetCompanyRefNamesByCodesQueryResultSet> GetCompanyRefNamesByCodes(Fenlalio.CommonLibrary.Collections.StringListDataRecord companyCodes)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("CompanyCodes", DbType.String, string.Join(",", companyCodes));
+            return new PagedList<GetCompanyRefNamesByCodesQueryResultSet>(GetCustomList<GetCompanyRefNamesByCodesQueryResultSet>(parameters, "[dbo].[CompanyRefGetNamesByCodes]", false));
+        }
+
         /// <summary>One page (StartIdx to EndIdx) of the companies whose name matches the input string ([dbo].[GetCompanyRefByName]).</summary>
         public PagedList<CompanyRef> GetCompanyRefByName(GetCompanyRefByNameQueryParameters parameters)
         {

@@ -19,5 +19,12 @@ namespace AlneDex.Entities.Marketplace.References
             parameters.AddInParameter("UserCode", DbType.String, userCode);
             return GetCustom(parameters, "[dbo].[UserRefGetByCode]", false);
         }
+
+        /// <summary>The display name of the user with this code, or null when there is no such user.</summary>
+        public string GetUserRefDisplayNameByCode(string userCode)
+        {
+            UserRef user = GetUserRefByCode(userCode);
+            return user != null ? user.DisplayName : null;
+        }
     }
 }

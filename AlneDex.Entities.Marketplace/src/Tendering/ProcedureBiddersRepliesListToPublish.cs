@@ -40,5 +40,21 @@ namespace AlneDex.Entities.Marketplace.Tendering
             }
             set { _RepliesListDetail = value; RepliesListDetailId = value == null ? (long?)null : value.Id; }
         }
+        private long? _ProcedureRequestBiddersRepliesListId;
+        /// <summary>The id of the request whose bidders and replies lists hold this list.</summary>
+        public virtual long? ProcedureRequestBiddersRepliesListId { get { return _ProcedureRequestBiddersRepliesList != null ? _ProcedureRequestBiddersRepliesList.Id : _ProcedureRequestBiddersRepliesListId; } set { SetValue(ref _ProcedureRequestBiddersRepliesListId, value); } }
+
+        private ProcedureRequest _ProcedureRequestBiddersRepliesList;
+        /// <summary>Loaded by ProcedureRequestBiddersRepliesListId on first use.</summary>
+        public virtual ProcedureRequest ProcedureRequestBiddersRepliesList
+        {
+            get
+            {
+                if (_ProcedureRequestBiddersRepliesList == null && _ProcedureRequestBiddersRepliesListId.HasValue && _ProcedureRequestBiddersRepliesListId.Value > 0)
+                    _ProcedureRequestBiddersRepliesList = ProcedureRequest.Repository.GetById(_ProcedureRequestBiddersRepliesListId.Value);
+                return _ProcedureRequestBiddersRepliesList;
+            }
+            set { _ProcedureRequestBiddersRepliesList = value; ProcedureRequestBiddersRepliesListId = value == null ? (long?)null : value.Id; }
+        }
     }
 }

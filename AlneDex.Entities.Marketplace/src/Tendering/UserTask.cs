@@ -17,5 +17,9 @@ namespace AlneDex.Entities.Marketplace.Tendering
         {
             UserCode = userCode;
         }
+
+        private string _AuthorDisplayName;
+        /// <summary>The display name of the user who performed the task.</summary>
+        public virtual string AuthorDisplayName { get { return _AuthorDisplayName; } set { SetValue(ref _AuthorDisplayName, value); } }
     }
 }

@@ -59,6 +59,20 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers
             return receipt.UniqueIdentifier;
         }
 
+        /// <summary>
+        /// As GetTimeStampReference with the document's signature state as the receiver's enum (signed when Signed)
+        /// and no sales channel. A call with a null signature state picks this one and gets the same receipt.
+        /// </summary>
+        public static string GetTimeStampReference(ApplicationInfo appInfo, SessionInfo sessionInfo, ProcessInfo processInfo,
+            string summaryDocumentId, string docReference, string docDescription, string docAttachmentReference,
+            DocumentTypeEnum? documentType, string signature, Fenlalio.CommonLibrary.Entities.Vortalreceiver.IsSignedEnum? isSigned, bool isTimeStamped, long? timeStamp,
+            string document, string providerName, ReceiptEventEnum? receiptEvent, object scope, bool saveTSA)
+        {
+            return GetTimeStampReference(appInfo, sessionInfo, processInfo, summaryDocumentId, docReference, docDescription, docAttachmentReference,
+                documentType, signature, isSigned.HasValue ? isSigned.Value == Fenlalio.CommonLibrary.Entities.Vortalreceiver.IsSignedEnum.Signed : (bool?)null,
+                isTimeStamped, timeStamp, document, providerName, receiptEvent, scope, saveTSA, null);
+        }
+
         /// <summary>As FillBusinessTransactionProcessInfo with no event description.</summary>
         public static void FillBusinessTransactionProcessInfo(BusinessTransaction context, string processCodeBuyerSide, string processCodeSupplierSide, string documentIdentifier, string documentType)
         {
