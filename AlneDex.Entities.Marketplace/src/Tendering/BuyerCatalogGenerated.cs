@@ -11,6 +11,10 @@ namespace AlneDex.Entities.Marketplace.Tendering
         /// <summary>The unique identifier of the procedure profile instance the document belongs to.</summary>
         public virtual string PPI { get { return _PPI; } set { SetValue(ref _PPI, value); } }
 
+        private string _CompanyCreationCode;
+        /// <summary>The code of the company that created the catalog.</summary>
+        public virtual string CompanyCreationCode { get { return _CompanyCreationCode; } set { SetValue(ref _CompanyCreationCode, value); } }
+
         private string _ProfileDocUniqueName;
         public virtual string ProfileDocUniqueName { get { return _ProfileDocUniqueName; } set { SetValue(ref _ProfileDocUniqueName, value); } }
 

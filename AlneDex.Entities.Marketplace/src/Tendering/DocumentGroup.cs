@@ -13,5 +13,9 @@ namespace AlneDex.Entities.Marketplace.Tendering
             get { return Children(ref _Details, () => DocumentGroupDetail.Repository.GetByRelation("DocumentGroup", Id)); }
             set { _Details = value; }
         }
+
+        private string _OwnerUniqueIdentifier;
+        /// <summary>The unique identifier of the document that owns the group (a catalog, a dossier, a procedure).</summary>
+        public virtual string OwnerUniqueIdentifier { get { return _OwnerUniqueIdentifier; } set { SetValue(ref _OwnerUniqueIdentifier, value); } }
     }
 }

@@ -28,5 +28,11 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         private long? _EvaluationConfigItemCriteriaId;
         /// <summary>The id of the evaluation config item whose criterion this is.</summary>
         public virtual long? EvaluationConfigItemCriteriaId { get { return _EvaluationConfigItemCriteriaId; } set { SetValue(ref _EvaluationConfigItemCriteriaId, value); } }
+        private int? _Depth;
+        /// <summary>How deep the criterion sits in the tree: 0 for a top criterion, its parent's depth plus one for a sub item.</summary>
+        public virtual int? Depth { get { return _Depth; } set { SetValue(ref _Depth, value); } }
+        private long? _EvaluationConfigCriterionSubItemsId;
+        /// <summary>The id of the criterion whose sub item this is.</summary>
+        public virtual long? EvaluationConfigCriterionSubItemsId { get { return _EvaluationConfigCriterionSubItemsId; } set { SetValue(ref _EvaluationConfigCriterionSubItemsId, value); } }
     }
 }
