@@ -76,7 +76,14 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
 
         public string Name { get; protected set; }
 
-        public ApplicationInfo ApplicationInfo { get; private set; }
+        /// <summary>The application the transaction runs in (the field behind ApplicationInfo).</summary>
+        protected ApplicationInfo _applicationInfo;
+
+        public ApplicationInfo ApplicationInfo
+        {
+            get { return _applicationInfo; }
+            private set { _applicationInfo = value; }
+        }
 
         /// <summary>The session the transaction runs in (the field behind SessionInfo).</summary>
         protected SessionInfo _sessionInfo;
@@ -87,7 +94,14 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
             private set { _sessionInfo = value; }
         }
 
-        public ProcessInfo ProcessInfo { get; private set; }
+        /// <summary>The process the transaction belongs to (the field behind ProcessInfo).</summary>
+        protected ProcessInfo _processInfo;
+
+        public ProcessInfo ProcessInfo
+        {
+            get { return _processInfo; }
+            private set { _processInfo = value; }
+        }
 
         public bool IsBillable { get; protected set; }
 
