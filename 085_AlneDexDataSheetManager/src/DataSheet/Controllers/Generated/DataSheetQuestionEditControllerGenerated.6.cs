@@ -18,7 +18,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 	/// one for UI elements and one for methods has no use. So although we need the partial keyword
 	/// it is easier to ignore warnings that to create a unnecessary code file. 
 	/// </summary>
-	public abstract partial class DataSheetQuestionEditControllerGenerated : DataSheetManager.DataSheet.Controllers.DataSheetControllerBase<DataSheetManager.DataSheet.Models.DataSheetQuestionEditModel>
+	public abstract partial class DataSheetQuestionEditControllerGenerated : DataSheetManager.DataSheetControllerBase<DataSheetManager.DataSheet.Models.DataSheetQuestionEditModel>
 	{
 		/// <summary>
 		/// field for Element _tblQuestionEditRegionTrQuestionEditTdCell1

@@ -9,6 +9,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
     {
         public abstract object UntypedModel { get; }
 
+        /// <summary>The view model type of the given name (the class name without "ViewModel", or an item
+        /// collection's Item.TypeName); screens with view models override it, others know none.</summary>
+        protected virtual System.Type GetViewModelType(string viewModelName)
+        {
+            return null;
+        }
+
         /// <summary>Whether the page's model is kept in the session between requests.</summary>
         public virtual bool ModelStorageEnabled
         {

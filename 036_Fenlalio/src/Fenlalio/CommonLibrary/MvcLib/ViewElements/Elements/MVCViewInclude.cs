@@ -5,7 +5,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     /// <summary>
     /// Another screen shown inside this one: its controller, loaded by the model creator.
     /// </summary>
-    public class MVCViewInclude<TController, TModel, TParentModel> : MVCViewElement
+    public class MVCViewInclude<TController, TModel, TParentModel> : MVCViewElement, IMVCViewInclude
     {
         public MVCViewInclude()
         {

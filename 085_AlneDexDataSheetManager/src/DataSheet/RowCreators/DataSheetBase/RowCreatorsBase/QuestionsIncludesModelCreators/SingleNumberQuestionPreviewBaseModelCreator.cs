@@ -7,8 +7,6 @@ using AlneDex.DataSheetManager.TenderingSupport.Models;
 using AlneDex.DataSheetManager.DataSheet.RowCreators;
 using AlneDex.DataSheetManager.DataSheet.Models;
 
-using MassAwardSupplierQuestionnaireController=
-    AlneDex.DataSheetManager.TenderingSupport.Controllers.MassAwardSupplierQuestionnaireController;
 using System.Security.Cryptography;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
