@@ -46,3 +46,74 @@ DELIMITER ;
 ALTER TABLE SalesContract
   ADD COLUMN IF NOT EXISTS ReplyUniqueIdentifier VARCHAR(64),
   ADD COLUMN IF NOT EXISTS IsCounterProposal BIT;
+
+-- The financial documents and dossiers of the buyers' guaranting contracts, stored by the conventions (004's
+-- FinancialDocumentReject and FinancialDossierCancel set the state of several at once).
+CREATE TABLE IF NOT EXISTS FinancialDocument (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64),
+  State INT,
+  Type INT
+);
+
+CREATE TABLE IF NOT EXISTS FinancialDossier (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64),
+  ContractValue DECIMAL(19,4),
+  ActivationState INT,
+  WaitingFirstActivation BIT NOT NULL DEFAULT 0,
+  State INT
+);
+
+DELIMITER ;;
+
+CREATE PROCEDURE FinancialDocumentGetByIdWithoutAuditFields(Id BIGINT)
+  SELECT d.Id, d.VersionNumber, d.UniqueIdentifier, d.State, d.Type FROM FinancialDocument d WHERE d.Id = Id;;
+
+CREATE PROCEDURE FinancialDocumentInsert(State INT, Type INT, UniqueIdentifier VARCHAR(64), InternalUID CHAR(36),
+  PersistOrder INT)
+BEGIN
+  INSERT INTO FinancialDocument (State, Type, UniqueIdentifier) VALUES (State, Type, UniqueIdentifier);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
+
+CREATE PROCEDURE FinancialDocumentUpdate(Id BIGINT, State INT, Type INT, UniqueIdentifier VARCHAR(64),
+  InternalUID CHAR(36), PersistOrder INT)
+  UPDATE FinancialDocument SET FinancialDocument.State = State, FinancialDocument.Type = Type,
+    FinancialDocument.UniqueIdentifier = UniqueIdentifier, VersionNumber = VersionNumber + 1
+  WHERE FinancialDocument.Id = Id;;
+
+-- FinancialDocumentBulkUpdateState: the documents whose ids are in FinancialDocumentIds (comma separated) to State.
+CREATE PROCEDURE FinancialDocumentBulkUpdateState(FinancialDocumentIds TEXT, State INT)
+  UPDATE FinancialDocument SET FinancialDocument.State = State, VersionNumber = VersionNumber + 1
+  WHERE FIND_IN_SET(FinancialDocument.Id, FinancialDocumentIds) > 0;;
+
+CREATE PROCEDURE FinancialDossierGetByIdWithoutAuditFields(Id BIGINT)
+  SELECT f.Id, f.VersionNumber, f.UniqueIdentifier, f.ContractValue, f.ActivationState, f.WaitingFirstActivation,
+    f.State
+  FROM FinancialDossier f WHERE f.Id = Id;;
+
+CREATE PROCEDURE FinancialDossierInsert(ContractValue DECIMAL(19,4), ActivationState INT, WaitingFirstActivation BIT,
+  State INT, UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT)
+BEGIN
+  INSERT INTO FinancialDossier (ContractValue, ActivationState, WaitingFirstActivation, State, UniqueIdentifier)
+  VALUES (ContractValue, ActivationState, WaitingFirstActivation, State, UniqueIdentifier);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
+
+CREATE PROCEDURE FinancialDossierUpdate(Id BIGINT, ContractValue DECIMAL(19,4), ActivationState INT,
+  WaitingFirstActivation BIT, State INT, UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT)
+  UPDATE FinancialDossier SET FinancialDossier.ContractValue = ContractValue,
+    FinancialDossier.ActivationState = ActivationState, FinancialDossier.WaitingFirstActivation = WaitingFirstActivation,
+    FinancialDossier.State = State, FinancialDossier.UniqueIdentifier = UniqueIdentifier,
+    VersionNumber = VersionNumber + 1
+  WHERE FinancialDossier.Id = Id;;
+
+-- FinancialDossierBulkUpdateState: the dossiers whose ids are in FinancialDossierIds (comma separated) to State.
+CREATE PROCEDURE FinancialDossierBulkUpdateState(FinancialDossierIds TEXT, State INT)
+  UPDATE FinancialDossier SET FinancialDossier.State = State, VersionNumber = VersionNumber + 1
+  WHERE FIND_IN_SET(FinancialDossier.Id, FinancialDossierIds) > 0;;
+
+DELIMITER ;
