@@ -117,3 +117,57 @@ CREATE PROCEDURE FinancialDossierBulkUpdateState(FinancialDossierIds TEXT, State
   WHERE FIND_IN_SET(FinancialDossier.Id, FinancialDossierIds) > 0;;
 
 DELIMITER ;
+
+-- The buyers' guaranting contracts (OwnerId: the buyer's CompanyRef id) and their balances, stored by the
+-- conventions (004's InitBuyerGuarantingContractBalanceModel reads the login company's contract and balance).
+CREATE TABLE IF NOT EXISTS BuyerGuarantingContract (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64),
+  PlafondTotal DECIMAL(19,4),
+  PlafondCurrencyCode VARCHAR(16),
+  OwnerId BIGINT
+);
+
+CREATE TABLE IF NOT EXISTS GuarantingBalance (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64),
+  ReservedPlafondAmount DECIMAL(19,4),
+  UsedReserveAmout DECIMAL(19,4),
+  ExtraConsumedAmount DECIMAL(19,4),
+  BuyerGuarantingContractBalanceId BIGINT
+);
+
+DELIMITER ;;
+
+-- CompanyRefGetIdByCodes: the ids of the companies with these codes (comma separated).
+CREATE PROCEDURE CompanyRefGetIdByCodes(Codes TEXT)
+  SELECT c.Id, c.Code FROM CompanyRef c WHERE FIND_IN_SET(c.Code, Codes) > 0 ORDER BY c.Id;;
+
+-- BuyerGuarantingContractGetByOwner: the guaranting contracts of one buyer company (its CompanyRef id).
+CREATE PROCEDURE BuyerGuarantingContractGetByOwner(OwnerId BIGINT)
+  SELECT g.Id, g.VersionNumber, g.UniqueIdentifier, g.PlafondTotal, g.PlafondCurrencyCode
+  FROM BuyerGuarantingContract g WHERE g.OwnerId = OwnerId ORDER BY g.Id;;
+
+CREATE PROCEDURE BuyerGuarantingContractGetByIdWithoutAuditFields(Id BIGINT)
+  SELECT g.Id, g.VersionNumber, g.UniqueIdentifier, g.PlafondTotal, g.PlafondCurrencyCode
+  FROM BuyerGuarantingContract g WHERE g.Id = Id;;
+
+-- GuarantingBalanceByBuyerGuarantingContract: the balance of one guaranting contract.
+CREATE PROCEDURE GuarantingBalanceByBuyerGuarantingContract(Id BIGINT)
+  SELECT b.Id, b.VersionNumber, b.UniqueIdentifier, b.ReservedPlafondAmount, b.UsedReserveAmout, b.ExtraConsumedAmount
+  FROM GuarantingBalance b WHERE b.BuyerGuarantingContractBalanceId = Id ORDER BY b.Id;;
+
+CREATE PROCEDURE GuarantingBalanceGetByIdWithoutAuditFields(Id BIGINT)
+  SELECT b.Id, b.VersionNumber, b.UniqueIdentifier, b.ReservedPlafondAmount, b.UsedReserveAmout, b.ExtraConsumedAmount
+  FROM GuarantingBalance b WHERE b.Id = Id;;
+
+CREATE PROCEDURE GuarantingBalanceUpdate(Id BIGINT, ReservedPlafondAmount DECIMAL(19,4), UsedReserveAmout DECIMAL(19,4),
+  ExtraConsumedAmount DECIMAL(19,4), UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT)
+  UPDATE GuarantingBalance SET GuarantingBalance.ReservedPlafondAmount = ReservedPlafondAmount,
+    GuarantingBalance.UsedReserveAmout = UsedReserveAmout, GuarantingBalance.ExtraConsumedAmount = ExtraConsumedAmount,
+    GuarantingBalance.UniqueIdentifier = UniqueIdentifier, VersionNumber = VersionNumber + 1
+  WHERE GuarantingBalance.Id = Id;;
+
+DELIMITER ;

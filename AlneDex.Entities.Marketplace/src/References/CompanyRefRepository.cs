@@ -73,5 +73,13 @@ namespace AlneDex.Entities.Marketplace.References
             procedureParameters.AddInParameter("EndIdx", DbType.Int64, parameters.EndIdx);
             return new PagedList<CompanyRef>(GetCustomList(procedureParameters, "[dbo].[GetCompanyRefByName]", false), parameters.StartIdx ?? 1, parameters.EndIdx ?? 0);
         }
-}
+
+        /// <summary>The ids of the companies with these codes: [dbo].[CompanyRefGetIdByCodes] with @Codes (comma separated).</summary>
+        public EntityList<CompanyRef> GetCompanyRefIdByCode(GetCompanyRefIdByCodeQueryParameters queryParameters)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Codes", DbType.String, string.Join(",", queryParameters.Codes));
+            return GetCustomList(parameters, "[dbo].[CompanyRefGetIdByCodes]", false, false);
+        }
+    }
 }

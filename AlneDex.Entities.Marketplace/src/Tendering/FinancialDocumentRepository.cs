@@ -19,7 +19,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public void FinancialDocumentBulkUpdateState(FinancialDocumentBulkUpdateStateQueryParameters queryParameters)
         {
             RepositoryParameterCollection parameters = new RepositoryParameterCollection();
-            parameters.AddInParameter("FinancialDocumentIds", DbType.String, string.Join(",", queryParameters.FinancialDocumentIds));
+            parameters.AddInParameter("FinancialDocumentIds", DbType.String, string.Join(",", (System.Collections.Generic.IEnumerable<long>)queryParameters.FinancialDocumentIds));
             parameters.AddInParameter("State", DbType.Int32, GetDbValue(queryParameters.State));
             ExecuteNonQuery(parameters, "[dbo].[FinancialDocumentBulkUpdateState]");
         }

@@ -19,7 +19,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public void FinancialDossierBulkUpdateState(FinancialDossierBulkUpdateStateQueryParameters queryParameters)
         {
             RepositoryParameterCollection parameters = new RepositoryParameterCollection();
-            parameters.AddInParameter("FinancialDossierIds", DbType.String, string.Join(",", queryParameters.FinancialDossierIds));
+            parameters.AddInParameter("FinancialDossierIds", DbType.String, string.Join(",", (System.Collections.Generic.IEnumerable<long>)queryParameters.FinancialDossierIds));
             parameters.AddInParameter("State", DbType.Int32, GetDbValue(queryParameters.State));
             ExecuteNonQuery(parameters, "[dbo].[FinancialDossierBulkUpdateState]");
         }

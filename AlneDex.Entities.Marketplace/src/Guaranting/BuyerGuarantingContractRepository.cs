@@ -1,0 +1,23 @@
+using System.Data;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Marketplace.Guaranting
+{
+    /// <summary>
+    /// Stores and loads the buyers' guaranting contracts by the naming conventions.
+    /// </summary>
+    public class BuyerGuarantingContractRepository : ConventionRepository<BuyerGuarantingContract>
+    {
+        public BuyerGuarantingContractRepository(string databaseName) : base(databaseName)
+        {
+        }
+
+        /// <summary>The guaranting contracts of one buyer company: [dbo].[BuyerGuarantingContractGetByOwner] with @OwnerId (its CompanyRef id).</summary>
+        public EntityList<BuyerGuarantingContract> GetByOwner(long ownerId)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("OwnerId", DbType.Int64, ownerId);
+            return GetCustomList(parameters, "[dbo].[BuyerGuarantingContractGetByOwner]", false, false);
+        }
+    }
+}
