@@ -48,13 +48,17 @@ ALTER TABLE SalesContract
   ADD COLUMN IF NOT EXISTS IsCounterProposal BIT;
 
 -- The financial documents and dossiers of the buyers' guaranting contracts, stored by the conventions (004's
--- FinancialDocumentReject and FinancialDossierCancel set the state of several at once).
+-- FinancialDocumentReject and FinancialDossierCancel set the state of several at once; InitFinancialDocumentEditModel
+-- reads one with its companies and dossier). FinancialDossierSearch waits for the dossier's buyer and supplier.
 CREATE TABLE IF NOT EXISTS FinancialDocument (
   Id BIGINT AUTO_INCREMENT PRIMARY KEY,
   VersionNumber INT NOT NULL DEFAULT 0,
   UniqueIdentifier VARCHAR(64),
   State INT,
-  Type INT
+  Type INT,
+  FinancialDossierFinancialDocumentsId BIGINT,
+  BuyerCompanyId BIGINT,
+  SupplierCompanyId BIGINT
 );
 
 CREATE TABLE IF NOT EXISTS FinancialDossier (
@@ -70,18 +74,29 @@ CREATE TABLE IF NOT EXISTS FinancialDossier (
 DELIMITER ;;
 
 CREATE PROCEDURE FinancialDocumentGetByIdWithoutAuditFields(Id BIGINT)
-  SELECT d.Id, d.VersionNumber, d.UniqueIdentifier, d.State, d.Type FROM FinancialDocument d WHERE d.Id = Id;;
+  SELECT d.Id, d.VersionNumber, d.UniqueIdentifier, d.State, d.Type, d.FinancialDossierFinancialDocumentsId,
+    d.BuyerCompanyId, d.SupplierCompanyId
+  FROM FinancialDocument d WHERE d.Id = Id;;
 
-CREATE PROCEDURE FinancialDocumentInsert(State INT, Type INT, UniqueIdentifier VARCHAR(64), InternalUID CHAR(36),
-  PersistOrder INT)
+CREATE PROCEDURE FinancialDocumentGetById(Id BIGINT)
+  SELECT d.Id, d.VersionNumber, d.UniqueIdentifier, d.State, d.Type, d.FinancialDossierFinancialDocumentsId,
+    d.BuyerCompanyId, d.SupplierCompanyId
+  FROM FinancialDocument d WHERE d.Id = Id;;
+
+CREATE PROCEDURE FinancialDocumentInsert(State INT, Type INT, FinancialDossierFinancialDocumentsId BIGINT,
+  BuyerCompanyId BIGINT, SupplierCompanyId BIGINT, UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT)
 BEGIN
-  INSERT INTO FinancialDocument (State, Type, UniqueIdentifier) VALUES (State, Type, UniqueIdentifier);
+  INSERT INTO FinancialDocument (State, Type, FinancialDossierFinancialDocumentsId, BuyerCompanyId, SupplierCompanyId,
+    UniqueIdentifier)
+  VALUES (State, Type, FinancialDossierFinancialDocumentsId, BuyerCompanyId, SupplierCompanyId, UniqueIdentifier);
   SELECT LAST_INSERT_ID() AS Id;
 END;;
 
-CREATE PROCEDURE FinancialDocumentUpdate(Id BIGINT, State INT, Type INT, UniqueIdentifier VARCHAR(64),
-  InternalUID CHAR(36), PersistOrder INT)
+CREATE PROCEDURE FinancialDocumentUpdate(Id BIGINT, State INT, Type INT, FinancialDossierFinancialDocumentsId BIGINT,
+  BuyerCompanyId BIGINT, SupplierCompanyId BIGINT, UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT)
   UPDATE FinancialDocument SET FinancialDocument.State = State, FinancialDocument.Type = Type,
+    FinancialDocument.FinancialDossierFinancialDocumentsId = FinancialDossierFinancialDocumentsId,
+    FinancialDocument.BuyerCompanyId = BuyerCompanyId, FinancialDocument.SupplierCompanyId = SupplierCompanyId,
     FinancialDocument.UniqueIdentifier = UniqueIdentifier, VersionNumber = VersionNumber + 1
   WHERE FinancialDocument.Id = Id;;
 
@@ -169,5 +184,13 @@ CREATE PROCEDURE GuarantingBalanceUpdate(Id BIGINT, ReservedPlafondAmount DECIMA
     GuarantingBalance.UsedReserveAmout = UsedReserveAmout, GuarantingBalance.ExtraConsumedAmount = ExtraConsumedAmount,
     GuarantingBalance.UniqueIdentifier = UniqueIdentifier, VersionNumber = VersionNumber + 1
   WHERE GuarantingBalance.Id = Id;;
+
+DELIMITER ;
+
+DELIMITER ;;
+
+-- The company of a financial document (004's InitFinancialDocumentEditModel shows its buyer and supplier).
+CREATE PROCEDURE CompanyRefGetByIdWithoutAuditFields(Id BIGINT)
+  SELECT c.Id, c.Code, c.Name FROM CompanyRef c WHERE c.Id = Id;;
 
 DELIMITER ;

@@ -10,5 +10,41 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private FinancialDocumentTypeEnum? _Type;
         public virtual FinancialDocumentTypeEnum? Type { get { return _Type; } set { SetValue(ref _Type, value); } }
+
+        private long? _FinancialDossierFinancialDocumentsId;
+        /// <summary>The id of the financial dossier the document is kept in (none while in no dossier).</summary>
+        public virtual long? FinancialDossierFinancialDocumentsId { get { return _FinancialDossierFinancialDocumentsId; } set { SetValue(ref _FinancialDossierFinancialDocumentsId, value); } }
+
+        private long? _BuyerCompanyId;
+        public virtual long? BuyerCompanyId { get { return _BuyerCompanyId; } set { SetValue(ref _BuyerCompanyId, value); } }
+
+        private long? _SupplierCompanyId;
+        public virtual long? SupplierCompanyId { get { return _SupplierCompanyId; } set { SetValue(ref _SupplierCompanyId, value); } }
+
+        private AlneDex.Entities.Marketplace.References.CompanyRef _BuyerCompany;
+        /// <summary>The buyer company (loaded by BuyerCompanyId on first use).</summary>
+        public virtual AlneDex.Entities.Marketplace.References.CompanyRef BuyerCompany
+        {
+            get
+            {
+                if (_BuyerCompany == null && BuyerCompanyId.HasValue)
+                    _BuyerCompany = AlneDex.Entities.Marketplace.References.CompanyRef.Repository.GetById(BuyerCompanyId.Value);
+                return _BuyerCompany;
+            }
+            set { _BuyerCompany = value; }
+        }
+
+        private AlneDex.Entities.Marketplace.References.CompanyRef _SupplierCompany;
+        /// <summary>The supplier company (loaded by SupplierCompanyId on first use).</summary>
+        public virtual AlneDex.Entities.Marketplace.References.CompanyRef SupplierCompany
+        {
+            get
+            {
+                if (_SupplierCompany == null && SupplierCompanyId.HasValue)
+                    _SupplierCompany = AlneDex.Entities.Marketplace.References.CompanyRef.Repository.GetById(SupplierCompanyId.Value);
+                return _SupplierCompany;
+            }
+            set { _SupplierCompany = value; }
+        }
     }
 }

@@ -23,5 +23,15 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("State", DbType.Int32, GetDbValue(queryParameters.State));
             ExecuteNonQuery(parameters, "[dbo].[FinancialDossierBulkUpdateState]");
         }
+
+        /// <summary>
+        /// The financial dossiers of one company: [dbo].[FinancialDossierSearch] with @CompanyCode.
+        /// </summary>
+        public EntityList<FinancialDossierSearchQueryResultSet> FinancialDossierSearch(FinancialDossierSearchQueryParameters queryParameters)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("CompanyCode", DbType.String, queryParameters.CompanyCode);
+            return GetCustomList<FinancialDossierSearchQueryResultSet>(parameters, "[dbo].[FinancialDossierSearch]", false);
+        }
     }
 }
