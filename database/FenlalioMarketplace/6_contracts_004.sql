@@ -56,6 +56,7 @@ CREATE TABLE IF NOT EXISTS FinancialDocument (
   UniqueIdentifier VARCHAR(64),
   State INT,
   Type INT,
+  Name VARCHAR(256),
   FinancialDossierFinancialDocumentsId BIGINT,
   BuyerCompanyId BIGINT,
   SupplierCompanyId BIGINT
@@ -74,27 +75,27 @@ CREATE TABLE IF NOT EXISTS FinancialDossier (
 DELIMITER ;;
 
 CREATE PROCEDURE FinancialDocumentGetByIdWithoutAuditFields(Id BIGINT)
-  SELECT d.Id, d.VersionNumber, d.UniqueIdentifier, d.State, d.Type, d.FinancialDossierFinancialDocumentsId,
+  SELECT d.Id, d.VersionNumber, d.UniqueIdentifier, d.State, d.Type, d.Name, d.FinancialDossierFinancialDocumentsId,
     d.BuyerCompanyId, d.SupplierCompanyId
   FROM FinancialDocument d WHERE d.Id = Id;;
 
 CREATE PROCEDURE FinancialDocumentGetById(Id BIGINT)
-  SELECT d.Id, d.VersionNumber, d.UniqueIdentifier, d.State, d.Type, d.FinancialDossierFinancialDocumentsId,
+  SELECT d.Id, d.VersionNumber, d.UniqueIdentifier, d.State, d.Type, d.Name, d.FinancialDossierFinancialDocumentsId,
     d.BuyerCompanyId, d.SupplierCompanyId
   FROM FinancialDocument d WHERE d.Id = Id;;
 
-CREATE PROCEDURE FinancialDocumentInsert(State INT, Type INT, FinancialDossierFinancialDocumentsId BIGINT,
+CREATE PROCEDURE FinancialDocumentInsert(State INT, Type INT, Name VARCHAR(256), FinancialDossierFinancialDocumentsId BIGINT,
   BuyerCompanyId BIGINT, SupplierCompanyId BIGINT, UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT)
 BEGIN
-  INSERT INTO FinancialDocument (State, Type, FinancialDossierFinancialDocumentsId, BuyerCompanyId, SupplierCompanyId,
+  INSERT INTO FinancialDocument (State, Type, Name, FinancialDossierFinancialDocumentsId, BuyerCompanyId, SupplierCompanyId,
     UniqueIdentifier)
-  VALUES (State, Type, FinancialDossierFinancialDocumentsId, BuyerCompanyId, SupplierCompanyId, UniqueIdentifier);
+  VALUES (State, Type, Name, FinancialDossierFinancialDocumentsId, BuyerCompanyId, SupplierCompanyId, UniqueIdentifier);
   SELECT LAST_INSERT_ID() AS Id;
 END;;
 
 CREATE PROCEDURE FinancialDocumentUpdate(Id BIGINT, State INT, Type INT, FinancialDossierFinancialDocumentsId BIGINT,
   BuyerCompanyId BIGINT, SupplierCompanyId BIGINT, UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT)
-  UPDATE FinancialDocument SET FinancialDocument.State = State, FinancialDocument.Type = Type,
+  UPDATE FinancialDocument SET FinancialDocument.State = State, FinancialDocument.Type = Type, FinancialDocument.Name = Name,
     FinancialDocument.FinancialDossierFinancialDocumentsId = FinancialDossierFinancialDocumentsId,
     FinancialDocument.BuyerCompanyId = BuyerCompanyId, FinancialDocument.SupplierCompanyId = SupplierCompanyId,
     FinancialDocument.UniqueIdentifier = UniqueIdentifier, VersionNumber = VersionNumber + 1
@@ -192,5 +193,20 @@ DELIMITER ;;
 -- The company of a financial document (004's InitFinancialDocumentEditModel shows its buyer and supplier).
 CREATE PROCEDURE CompanyRefGetByIdWithoutAuditFields(Id BIGINT)
   SELECT c.Id, c.Code, c.Name FROM CompanyRef c WHERE c.Id = Id;;
+
+DELIMITER ;
+
+DELIMITER ;;
+
+-- FinancialDocumentSearch: the financial documents of one company, as buyer or supplier, with this name (either left
+-- null matches all), with their buyer's and supplier's names (004's SaveFinancialDocument refuses a second document of
+-- the same name for a supplier).
+CREATE PROCEDURE FinancialDocumentSearch(CompanyCode VARCHAR(64), Name VARCHAR(256))
+  SELECT d.Id, d.Name, s.Name AS Supplier, b.Name AS Buyer
+  FROM FinancialDocument d
+  LEFT JOIN CompanyRef s ON s.Id = d.SupplierCompanyId
+  LEFT JOIN CompanyRef b ON b.Id = d.BuyerCompanyId
+  WHERE (CompanyCode IS NULL OR s.Code = CompanyCode OR b.Code = CompanyCode) AND (Name IS NULL OR d.Name = Name)
+  ORDER BY d.Id;;
 
 DELIMITER ;

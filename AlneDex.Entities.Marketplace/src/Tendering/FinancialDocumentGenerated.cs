@@ -11,6 +11,9 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private FinancialDocumentTypeEnum? _Type;
         public virtual FinancialDocumentTypeEnum? Type { get { return _Type; } set { SetValue(ref _Type, value); } }
 
+        private string _Name;
+        public virtual string Name { get { return _Name; } set { SetValue(ref _Name, value); } }
+
         private long? _FinancialDossierFinancialDocumentsId;
         /// <summary>The id of the financial dossier the document is kept in (none while in no dossier).</summary>
         public virtual long? FinancialDossierFinancialDocumentsId { get { return _FinancialDossierFinancialDocumentsId; } set { SetValue(ref _FinancialDossierFinancialDocumentsId, value); } }

@@ -23,5 +23,17 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("State", DbType.Int32, GetDbValue(queryParameters.State));
             ExecuteNonQuery(parameters, "[dbo].[FinancialDocumentBulkUpdateState]");
         }
+
+        /// <summary>
+        /// The financial documents of one company (as buyer or supplier) with this name:
+        /// [dbo].[FinancialDocumentSearch] with @CompanyCode and @Name.
+        /// </summary>
+        public EntityList<FinancialDocumentSearchQueryResultSet> FinancialDocumentSearch(FinancialDocumentSearchQueryParameters queryParameters)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("CompanyCode", DbType.String, queryParameters.CompanyCode);
+            parameters.AddInParameter("Name", DbType.String, queryParameters.Name);
+            return GetCustomList<FinancialDocumentSearchQueryResultSet>(parameters, "[dbo].[FinancialDocumentSearch]", false);
+        }
     }
 }
