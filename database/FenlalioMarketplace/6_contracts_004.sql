@@ -46,3 +46,167 @@ DELIMITER ;
 ALTER TABLE SalesContract
   ADD COLUMN IF NOT EXISTS ReplyUniqueIdentifier VARCHAR(64),
   ADD COLUMN IF NOT EXISTS IsCounterProposal BIT;
+
+-- The financial documents and dossiers of the buyers' guaranting contracts, stored by the conventions (004's
+-- FinancialDocumentReject and FinancialDossierCancel set the state of several at once; InitFinancialDocumentEditModel
+-- reads one with its companies and dossier). FinancialDossierSearch waits for the dossier's buyer and supplier.
+CREATE TABLE IF NOT EXISTS FinancialDocument (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64),
+  State INT,
+  Type INT,
+  Name VARCHAR(256),
+  FinancialDossierFinancialDocumentsId BIGINT,
+  BuyerCompanyId BIGINT,
+  SupplierCompanyId BIGINT
+);
+
+CREATE TABLE IF NOT EXISTS FinancialDossier (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64),
+  ContractValue DECIMAL(19,4),
+  ActivationState INT,
+  WaitingFirstActivation BIT NOT NULL DEFAULT 0,
+  State INT
+);
+
+DELIMITER ;;
+
+CREATE PROCEDURE FinancialDocumentGetByIdWithoutAuditFields(Id BIGINT)
+  SELECT d.Id, d.VersionNumber, d.UniqueIdentifier, d.State, d.Type, d.Name, d.FinancialDossierFinancialDocumentsId,
+    d.BuyerCompanyId, d.SupplierCompanyId
+  FROM FinancialDocument d WHERE d.Id = Id;;
+
+CREATE PROCEDURE FinancialDocumentGetById(Id BIGINT)
+  SELECT d.Id, d.VersionNumber, d.UniqueIdentifier, d.State, d.Type, d.Name, d.FinancialDossierFinancialDocumentsId,
+    d.BuyerCompanyId, d.SupplierCompanyId
+  FROM FinancialDocument d WHERE d.Id = Id;;
+
+CREATE PROCEDURE FinancialDocumentInsert(State INT, Type INT, Name VARCHAR(256), FinancialDossierFinancialDocumentsId BIGINT,
+  BuyerCompanyId BIGINT, SupplierCompanyId BIGINT, UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT)
+BEGIN
+  INSERT INTO FinancialDocument (State, Type, Name, FinancialDossierFinancialDocumentsId, BuyerCompanyId, SupplierCompanyId,
+    UniqueIdentifier)
+  VALUES (State, Type, Name, FinancialDossierFinancialDocumentsId, BuyerCompanyId, SupplierCompanyId, UniqueIdentifier);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
+
+CREATE PROCEDURE FinancialDocumentUpdate(Id BIGINT, State INT, Type INT, FinancialDossierFinancialDocumentsId BIGINT,
+  BuyerCompanyId BIGINT, SupplierCompanyId BIGINT, UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT)
+  UPDATE FinancialDocument SET FinancialDocument.State = State, FinancialDocument.Type = Type, FinancialDocument.Name = Name,
+    FinancialDocument.FinancialDossierFinancialDocumentsId = FinancialDossierFinancialDocumentsId,
+    FinancialDocument.BuyerCompanyId = BuyerCompanyId, FinancialDocument.SupplierCompanyId = SupplierCompanyId,
+    FinancialDocument.UniqueIdentifier = UniqueIdentifier, VersionNumber = VersionNumber + 1
+  WHERE FinancialDocument.Id = Id;;
+
+-- FinancialDocumentBulkUpdateState: the documents whose ids are in FinancialDocumentIds (comma separated) to State.
+CREATE PROCEDURE FinancialDocumentBulkUpdateState(FinancialDocumentIds TEXT, State INT)
+  UPDATE FinancialDocument SET FinancialDocument.State = State, VersionNumber = VersionNumber + 1
+  WHERE FIND_IN_SET(FinancialDocument.Id, FinancialDocumentIds) > 0;;
+
+CREATE PROCEDURE FinancialDossierGetByIdWithoutAuditFields(Id BIGINT)
+  SELECT f.Id, f.VersionNumber, f.UniqueIdentifier, f.ContractValue, f.ActivationState, f.WaitingFirstActivation,
+    f.State
+  FROM FinancialDossier f WHERE f.Id = Id;;
+
+CREATE PROCEDURE FinancialDossierInsert(ContractValue DECIMAL(19,4), ActivationState INT, WaitingFirstActivation BIT,
+  State INT, UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT)
+BEGIN
+  INSERT INTO FinancialDossier (ContractValue, ActivationState, WaitingFirstActivation, State, UniqueIdentifier)
+  VALUES (ContractValue, ActivationState, WaitingFirstActivation, State, UniqueIdentifier);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
+
+CREATE PROCEDURE FinancialDossierUpdate(Id BIGINT, ContractValue DECIMAL(19,4), ActivationState INT,
+  WaitingFirstActivation BIT, State INT, UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT)
+  UPDATE FinancialDossier SET FinancialDossier.ContractValue = ContractValue,
+    FinancialDossier.ActivationState = ActivationState, FinancialDossier.WaitingFirstActivation = WaitingFirstActivation,
+    FinancialDossier.State = State, FinancialDossier.UniqueIdentifier = UniqueIdentifier,
+    VersionNumber = VersionNumber + 1
+  WHERE FinancialDossier.Id = Id;;
+
+-- FinancialDossierBulkUpdateState: the dossiers whose ids are in FinancialDossierIds (comma separated) to State.
+CREATE PROCEDURE FinancialDossierBulkUpdateState(FinancialDossierIds TEXT, State INT)
+  UPDATE FinancialDossier SET FinancialDossier.State = State, VersionNumber = VersionNumber + 1
+  WHERE FIND_IN_SET(FinancialDossier.Id, FinancialDossierIds) > 0;;
+
+DELIMITER ;
+
+-- The buyers' guaranting contracts (OwnerId: the buyer's CompanyRef id) and their balances, stored by the
+-- conventions (004's InitBuyerGuarantingContractBalanceModel reads the login company's contract and balance).
+CREATE TABLE IF NOT EXISTS BuyerGuarantingContract (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64),
+  PlafondTotal DECIMAL(19,4),
+  PlafondCurrencyCode VARCHAR(16),
+  OwnerId BIGINT
+);
+
+CREATE TABLE IF NOT EXISTS GuarantingBalance (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64),
+  ReservedPlafondAmount DECIMAL(19,4),
+  UsedReserveAmout DECIMAL(19,4),
+  ExtraConsumedAmount DECIMAL(19,4),
+  BuyerGuarantingContractBalanceId BIGINT
+);
+
+DELIMITER ;;
+
+-- CompanyRefGetIdByCodes: the ids of the companies with these codes (comma separated).
+CREATE PROCEDURE CompanyRefGetIdByCodes(Codes TEXT)
+  SELECT c.Id, c.Code FROM CompanyRef c WHERE FIND_IN_SET(c.Code, Codes) > 0 ORDER BY c.Id;;
+
+-- BuyerGuarantingContractGetByOwner: the guaranting contracts of one buyer company (its CompanyRef id).
+CREATE PROCEDURE BuyerGuarantingContractGetByOwner(OwnerId BIGINT)
+  SELECT g.Id, g.VersionNumber, g.UniqueIdentifier, g.PlafondTotal, g.PlafondCurrencyCode
+  FROM BuyerGuarantingContract g WHERE g.OwnerId = OwnerId ORDER BY g.Id;;
+
+CREATE PROCEDURE BuyerGuarantingContractGetByIdWithoutAuditFields(Id BIGINT)
+  SELECT g.Id, g.VersionNumber, g.UniqueIdentifier, g.PlafondTotal, g.PlafondCurrencyCode
+  FROM BuyerGuarantingContract g WHERE g.Id = Id;;
+
+-- GuarantingBalanceByBuyerGuarantingContract: the balance of one guaranting contract.
+CREATE PROCEDURE GuarantingBalanceByBuyerGuarantingContract(Id BIGINT)
+  SELECT b.Id, b.VersionNumber, b.UniqueIdentifier, b.ReservedPlafondAmount, b.UsedReserveAmout, b.ExtraConsumedAmount
+  FROM GuarantingBalance b WHERE b.BuyerGuarantingContractBalanceId = Id ORDER BY b.Id;;
+
+CREATE PROCEDURE GuarantingBalanceGetByIdWithoutAuditFields(Id BIGINT)
+  SELECT b.Id, b.VersionNumber, b.UniqueIdentifier, b.ReservedPlafondAmount, b.UsedReserveAmout, b.ExtraConsumedAmount
+  FROM GuarantingBalance b WHERE b.Id = Id;;
+
+CREATE PROCEDURE GuarantingBalanceUpdate(Id BIGINT, ReservedPlafondAmount DECIMAL(19,4), UsedReserveAmout DECIMAL(19,4),
+  ExtraConsumedAmount DECIMAL(19,4), UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT)
+  UPDATE GuarantingBalance SET GuarantingBalance.ReservedPlafondAmount = ReservedPlafondAmount,
+    GuarantingBalance.UsedReserveAmout = UsedReserveAmout, GuarantingBalance.ExtraConsumedAmount = ExtraConsumedAmount,
+    GuarantingBalance.UniqueIdentifier = UniqueIdentifier, VersionNumber = VersionNumber + 1
+  WHERE GuarantingBalance.Id = Id;;
+
+DELIMITER ;
+
+DELIMITER ;;
+
+-- The company of a financial document (004's InitFinancialDocumentEditModel shows its buyer and supplier).
+CREATE PROCEDURE CompanyRefGetByIdWithoutAuditFields(Id BIGINT)
+  SELECT c.Id, c.Code, c.Name FROM CompanyRef c WHERE c.Id = Id;;
+
+DELIMITER ;
+
+DELIMITER ;;
+
+-- FinancialDocumentSearch: the financial documents of one company, as buyer or supplier, with this name (either left
+-- null matches all), with their buyer's and supplier's names (004's SaveFinancialDocument refuses a second document of
+-- the same name for a supplier).
+CREATE PROCEDURE FinancialDocumentSearch(CompanyCode VARCHAR(64), Name VARCHAR(256))
+  SELECT d.Id, d.Name, s.Name AS Supplier, b.Name AS Buyer
+  FROM FinancialDocument d
+  LEFT JOIN CompanyRef s ON s.Id = d.SupplierCompanyId
+  LEFT JOIN CompanyRef b ON b.Id = d.BuyerCompanyId
+  WHERE (CompanyCode IS NULL OR s.Code = CompanyCode OR b.Code = CompanyCode) AND (Name IS NULL OR d.Name = Name)
+  ORDER BY d.Id;;
+
+DELIMITER ;
