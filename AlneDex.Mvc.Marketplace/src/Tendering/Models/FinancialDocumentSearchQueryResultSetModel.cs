@@ -5,7 +5,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     /// <summary>A financial document the search found (a row of the financial document search; the members are the generated base's).</summary>
     [Serializable]
-    public class FinancialDocumentSearchQueryResultSetModel : FinancialDocumentSearchQueryResultSetModelGenerated
+    public partial class FinancialDocumentSearchQueryResultSetModel : FinancialDocumentSearchQueryResultSetModelGenerated
     {
     }
 }

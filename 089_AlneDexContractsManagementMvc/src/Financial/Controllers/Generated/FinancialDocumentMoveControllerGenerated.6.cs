@@ -150,7 +150,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 				// Setting default properties events ended - Properties for th
 				
 				// setting row creator
-				var rowCreator = new MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.FinancialDocumentSearchQueryResultSetModelValueNode>(item =>
+				var rowCreator = new MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.FinancialDocumentSearchQueryResultSetModelValueNode>((rowIndex, item) =>
 				{
 					// setting default properties events - Properties for result_wrapper_financialdocuments_id@
 					// Settings default properties events ended - Properties for result_wrapper_financialdocuments_id@

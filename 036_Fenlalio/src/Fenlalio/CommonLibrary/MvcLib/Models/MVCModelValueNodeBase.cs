@@ -8,7 +8,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
     /// A node holding a model: dirty when the model is.
     /// </summary>
     [Serializable]
-    public abstract class MVCModelValueNodeBase<T> : ValueNodeBase<T> where T : NodeBase
+    public abstract partial class MVCModelValueNodeBase<T> : ValueNodeBase<T> where T : NodeBase
     {
         protected MVCModelValueNodeBase()
         {

@@ -31,7 +31,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             if (nodes == null || nodes.Value == null)
                 return Enumerable.Empty<MVCViewGridRow>();
-            return nodes.Value.Select((node, index) => rowCreator(index, node)).ToList();
+            return nodes.Value.Select((node, index) => { node.Index = index; return rowCreator(index, node); }).ToList();
         }
     }
 }

@@ -3,7 +3,7 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
-    public class MVCViewTableCell : MVCViewCompositeElement
+    public partial class MVCViewTableCell : MVCViewCompositeElement
     {
         public MVCViewTableCell()
         {

@@ -2,7 +2,7 @@ using System.Web.UI;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
-    public class MVCViewTableRow : MVCViewElement
+    public partial class MVCViewTableRow : MVCViewElement
     {
         public MVCViewTableRow()
         {
