@@ -1,11 +1,11 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.Models;
+using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
 
 namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
 {
     /// <summary>An item of a SIIF commitment integration.</summary>
     [Serializable]
-    public class SIIFCommitmentIntegrationItemModel : MVCModelBase
+    public class SIIFCommitmentIntegrationItemModel : SIIFCommitmentIntegrationItemModelGenerated
     {
     }
 }

@@ -1,11 +1,11 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.Models;
+using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
 
 namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
 {
     /// <summary>An item of a SIIF integration.</summary>
     [Serializable]
-    public class SIIFIntegrationItemModel : MVCModelBase
+    public class SIIFIntegrationItemModel : SIIFIntegrationItemModelGenerated
     {
     }
 }

@@ -1,0 +1,59 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated
+{
+    /// <summary>The generated part of a commitment of a contract's SIIF integration, on a SIIF or SPGR budget item: its value nodes.</summary>
+    [Serializable]
+    public abstract class SIIFCommitmentIntegrationItemModelGenerated : MVCModelBase
+    {
+        protected SIIFCommitmentIntegrationItemModelGenerated()
+        {
+            Id = new Int64ValueNode();
+            AddChildNode(Id);
+            Code = new StringValueNode();
+            AddChildNode(Code);
+            CommitmentType = new CommitmentTypeValueNode();
+            AddChildNode(CommitmentType);
+            RelatedBudgetItemId = new Int64ValueNode();
+            AddChildNode(RelatedBudgetItemId);
+            RelatedSPGRBudgetItemId = new Int64ValueNode();
+            AddChildNode(RelatedSPGRBudgetItemId);
+            SIIFIntegrationItemUniqueIdentifier = new StringValueNode();
+            AddChildNode(SIIFIntegrationItemUniqueIdentifier);
+            Balance = new DecimalValueNode();
+            AddChildNode(Balance);
+            ValueToRelease = new DecimalValueNode();
+            AddChildNode(ValueToRelease);
+            IntegrationDate = new DateTimeValueNode();
+            AddChildNode(IntegrationDate);
+            IntegrationState = new ItemIntegrationStateEnumValueNode();
+            AddChildNode(IntegrationState);
+            IsSelected = new BooleanValueNode();
+            AddChildNode(IsSelected);
+        }
+
+        public virtual Int64ValueNode Id { get; protected set; }
+
+        public virtual StringValueNode Code { get; protected set; }
+
+        public virtual CommitmentTypeValueNode CommitmentType { get; protected set; }
+
+        public virtual Int64ValueNode RelatedBudgetItemId { get; protected set; }
+
+        public virtual Int64ValueNode RelatedSPGRBudgetItemId { get; protected set; }
+
+        public virtual StringValueNode SIIFIntegrationItemUniqueIdentifier { get; protected set; }
+
+        public virtual DecimalValueNode Balance { get; protected set; }
+
+        public virtual DecimalValueNode ValueToRelease { get; protected set; }
+
+        public virtual DateTimeValueNode IntegrationDate { get; protected set; }
+
+        public virtual ItemIntegrationStateEnumValueNode IntegrationState { get; protected set; }
+
+        public virtual BooleanValueNode IsSelected { get; protected set; }
+    }
+}

@@ -1,0 +1,22 @@
+using System.Runtime.Serialization;
+
+namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration
+{
+    /// <summary>
+    /// The type of a SIIF commitment on the wire: the entities' <c>CommitmentTypeEnum</c> members, and
+    /// <c>SPGRCommitment</c>, which the contract commitment edit screen tells apart (an SPGR commitment
+    /// names an SPGR budget item instead of a SIIF one).
+    /// </summary>
+    [DataContract]
+    public enum CommitmentTypeDataContract
+    {
+        [EnumMember] ContractReservation,
+        [EnumMember] ECOFlex,
+        [EnumMember] ECOSolid,
+        [EnumMember] Undefined,
+        [EnumMember] MonthlyAggregate,
+        [EnumMember] Preal,
+        [EnumMember] Collective,
+        [EnumMember] SPGRCommitment
+    }
+}
