@@ -44,7 +44,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             {
                 if (Model.CompanyRegisterInSIIF.Value.Value && Model.PCICode.HasValue && !string.IsNullOrEmpty(Model.PCICode.Value))
                 {
-                    this._txtSIIFIntegrationItemPCICodebox.Value.Value = Model.PCICode.Value;
+                    this._txtSIIFIntegrationItemPCICodebox.Value = new StringValueWrapper(Model.PCICode.Value);
                 }
             }
         }

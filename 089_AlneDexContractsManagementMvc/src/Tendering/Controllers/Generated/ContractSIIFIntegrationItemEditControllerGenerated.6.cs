@@ -130,7 +130,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
                 // Cancel calls the "Close" action with a GET over Ajax and blocks the form until
                 // the call ends.
                 this._btnSIIFIntegrationItemCancelButton.OnClick.Add(new MVCViewElementCallActionTrigger() {
-                    AreaName = this.AREA_NAME,
+                    AreaName = AREA_NAME,
                     ControllerName = "ContractSIIFIntegrationItemEdit",
                     ActionName = "Close",
                     UseAjax = true,

@@ -30,6 +30,10 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated
             AddChildNode(CreditResources);
             OwnResources = new DecimalValueNode();
             AddChildNode(OwnResources);
+            GeneralNationalBudgetCheck = new BooleanValueNode();
+            AddChildNode(GeneralNationalBudgetCheck);
+            Items = new SIIFIntegrationItemModelValueNodeCollectionValueNode();
+            AddChildNode(Items);
         }
 
         public virtual StringValueNode AgreementPointCode { get; protected set; }
@@ -51,5 +55,11 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated
         public virtual DecimalValueNode CreditResources { get; protected set; }
 
         public virtual DecimalValueNode OwnResources { get; protected set; }
+
+        /// <summary>Whether the budget comes from the general national budget (with the expense type set, the items' balance is then not asked).</summary>
+        public virtual BooleanValueNode GeneralNationalBudgetCheck { get; protected set; }
+
+        /// <summary>The integration's items (budget sources).</summary>
+        public virtual SIIFIntegrationItemModelValueNodeCollectionValueNode Items { get; protected set; }
     }
 }

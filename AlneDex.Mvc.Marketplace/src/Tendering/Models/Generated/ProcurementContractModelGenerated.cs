@@ -14,6 +14,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(UniqueIdentifier);
             ParentUniqueIdentifier = new StringValueNode();
             AddChildNode(ParentUniqueIdentifier);
+            ProcurementContractCurrencyCode = new StringValueNode();
+            AddChildNode(ProcurementContractCurrencyCode);
             Reference = new StringValueNode();
             AddChildNode(Reference);
             ContractSaleDate = new DateTimeValueNode();
@@ -85,6 +87,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public virtual StringValueNode UniqueIdentifier { get; protected set; }
 
         public virtual StringValueNode ParentUniqueIdentifier { get; protected set; }
+
+        /// <summary>The code of the contract's currency.</summary>
+        public virtual StringValueNode ProcurementContractCurrencyCode { get; protected set; }
 
         public virtual StringValueNode Reference { get; protected set; }
 

@@ -9,7 +9,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
     /// What the screens' model validators use to report a wrong field: a validation message kept on
     /// the field's node (the page's message panel shows the model's messages).
     /// </summary>
-    public static class ValidationHelper
+    public static partial class ValidationHelper
     {
         /// <summary>
         /// Adds a validation message to the node: the given text, else the default text of the

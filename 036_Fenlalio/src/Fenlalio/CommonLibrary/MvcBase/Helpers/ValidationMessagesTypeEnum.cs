@@ -29,6 +29,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         QuantityLessThanOrEqual,
         Required = IsRequired,
         Mandatory = IsRequired,
+        RequiredErrorMessageId = IsRequired,
+        /// <summary>A message whose text the caller gives.</summary>
+        SimpleValidationMessage = Custom,
         MandatoryNonEmptyString = IsRequired,
         DateGreaterThanDate = DateRelation,
         NullOrEmptyString = IsRequired,

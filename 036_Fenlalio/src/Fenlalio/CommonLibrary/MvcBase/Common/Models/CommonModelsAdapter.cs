@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
     /// Turns the common data contracts into the screens' models; a list is added to the given
     /// node (a new one when null).
     /// </summary>
-    public static class CommonModelsAdapter
+    public static partial class CommonModelsAdapter
     {
         public static NodeBase<KeyValuePairModelValueNode> Transform(NodeBase<KeyValuePairModelValueNode> target, CustomListDataContract<KeyValuePairDataContract> source)
         {

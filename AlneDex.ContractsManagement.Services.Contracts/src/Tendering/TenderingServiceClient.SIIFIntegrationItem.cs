@@ -1,0 +1,23 @@
+namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
+{
+    public partial class TenderingServiceClient
+    {
+        public InitContractSIIFIntegrationItemEditModelResponseMessage InitContractSIIFIntegrationItemEditModel(InitContractSIIFIntegrationItemEditModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitContractSIIFIntegrationItemEditModel", request);
+            try
+            {
+                return Channel.Service.InitContractSIIFIntegrationItemEditModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitContractSIIFIntegrationItemEditModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitContractSIIFIntegrationItemEditModel", request);
+            }
+        }
+    }
+}
