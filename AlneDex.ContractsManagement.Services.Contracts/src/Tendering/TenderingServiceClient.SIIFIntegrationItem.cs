@@ -19,5 +19,23 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
                 Channel.AfterRequest("InitContractSIIFIntegrationItemEditModel", request);
             }
         }
+
+        public InitContractSIIFCommitmentIntegrationItemEditModelResponseMessage InitContractSIIFCommitmentIntegrationItemEditModel(InitContractSIIFCommitmentIntegrationItemEditModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitContractSIIFCommitmentIntegrationItemEditModel", request);
+            try
+            {
+                return Channel.Service.InitContractSIIFCommitmentIntegrationItemEditModel(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("InitContractSIIFCommitmentIntegrationItemEditModel", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitContractSIIFCommitmentIntegrationItemEditModel", request);
+            }
+        }
     }
 }

@@ -5,7 +5,7 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration
     /// <summary>
     /// The type of a SIIF commitment on the wire: the entities' <c>CommitmentTypeEnum</c> members, and
     /// <c>SPGRCommitment</c>, which the contract commitment edit screen tells apart (an SPGR commitment
-    /// names an SPGR budget item instead of a SIIF one).
+    /// names an SPGR budget item instead of a SIIF one), and the types the dialog's rows test.
     /// </summary>
     [DataContract]
     public enum CommitmentTypeDataContract
@@ -17,6 +17,13 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration
         [EnumMember] MonthlyAggregate,
         [EnumMember] Preal,
         [EnumMember] Collective,
-        [EnumMember] SPGRCommitment
+        [EnumMember] SPGRCommitment,
+        // The types the commitment dialog's rows test (each row names its own).
+        [EnumMember] ACT,
+        [EnumMember] Vendor,
+        [EnumMember] Future,
+        [EnumMember] Debit,
+        [EnumMember] ExecutionOrder,
+        [EnumMember] SPENDING
     }
 }

@@ -8,5 +8,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
         View,
         Edit,
         Create,
+        Back,
     }
 }

@@ -7,5 +7,9 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
     [Serializable]
     public class SIIFCommitmentIntegrationItemModel : SIIFCommitmentIntegrationItemModelGenerated
     {
+        public override object Clone()
+        {
+            return MemberwiseClone();
+        }
     }
 }

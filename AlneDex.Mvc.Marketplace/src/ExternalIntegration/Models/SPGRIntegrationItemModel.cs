@@ -1,11 +1,15 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.Models;
+using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
 
 namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
 {
     /// <summary>An item of a SPGR integration.</summary>
     [Serializable]
-    public class SPGRIntegrationItemModel : MVCModelBase
+    public class SPGRIntegrationItemModel : SPGRIntegrationItemModelGenerated
     {
+        public override object Clone()
+        {
+            return MemberwiseClone();
+        }
     }
 }

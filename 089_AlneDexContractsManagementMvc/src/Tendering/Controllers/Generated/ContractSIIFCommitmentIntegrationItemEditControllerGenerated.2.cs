@@ -8,11 +8,6 @@ using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
 using Entities = AlneDex.ContractsManagement.Entities;
-using Actionables = AlneDex.ContractsManagement.Entities.Actionables;
-using Enums = AlneDex.ContractsManagement.Entities.Enums;
-using Results = AlneDex.ContractsManagement.Entities.Results;
-using Parameters = AlneDex.ContractsManagement.Entities.Parameters;
-using Constants = AlneDex.ContractsManagement.Entities.Constants;
 
 using FenlalioExceptions = Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Attributes;
@@ -30,8 +25,6 @@ using Fenlalio.CommonLibrary.Exceptions;
 
 using UUID = System.String;
 using ContractsManagementEntities = AlneDex.ContractsManagement.Entities;
-using ContractsManagementApi = AlneDex.ContractsManagement.Api.Tendering;
-using CommonBusinessApi = AlneDex.CommonBusiness.Api.Marketplace;
 using CommonBusinessEntities = AlneDex.CommonBusiness.Entities;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {

@@ -12,6 +12,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
+using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
 
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

@@ -115,7 +115,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 				// The node id is attached only when the item has a value and Balance is enabled,
 				// which links this box's name back to the Balance node. A disabled or missing
 				// Balance gets no node id.
-				if (this.Model.CurrentSIIFCommitmentIntegrationItem.Value.HasValue && this.Model.CurrentSIIFCommitmentIntegrationItem.Value.Balance != null && this.Model.CurrentSIIFCommitmentIntegrationItem.Value.Balance.IsEnabled) {
+				if (this.Model.CurrentSIIFCommitmentIntegrationItem.HasValue && this.Model.CurrentSIIFCommitmentIntegrationItem.Value.Balance != null && this.Model.CurrentSIIFCommitmentIntegrationItem.Value.Balance.IsEnabled) {
 					MVCViewElementNodeIdentifier nodeId = new MVCViewElementNodeIdentifier(this.Model.CurrentSIIFCommitmentIntegrationItem.Value.Balance);
 					nodeId.Name = "cbxSIIFCommitmentIntegrationItemBalanceTextbox";
 					this.Model.CurrentSIIFCommitmentIntegrationItem.Value.Balance.NodeId = nodeId;

@@ -7,216 +7,35 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using global::System.Web;
     using global::System.Web.Mvc;
     using global::System.Linq.Expressions;
-    using global::Fenlalio.CommonLibrary.Logging;
-    using global::Fenlalio.CommonLibrary.Core;
     using global::Fenlalio.CommonLibrary.Helpers;
-    using global::Fenlalio.CommonLibrary.MvcBase.Grid;
 
-    using global::Fenlalio.CommonLibrary.MvcLib.Constants;
     using global::Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using global::Fenlalio.CommonLibrary.MvcLib.Caches;
     using global::Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using global::Fenlalio.CommonLibrary.MvcLib.Grids;
     using global::Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using global::Fenlalio.CommonLibrary.MvcLib.RequestStates;
     using global::Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using global::Fenlalio.CommonLibrary.MvcLib.Utils;
-    using global::Fenlalio.CommonLibrary.MvcLib.UndoRedo;
 
-    using global::Fenlalio.CommonLibrary.MvcLib.ServiceProxy;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.EditorElements;
 
 
 
 
-    using global::Fenlalio.CommonLibrary.Common.Shared;
-    using global::Fenlalio.CommonLibrary.Cryptography;
     using global::Fenlalio.CommonLibrary.Services.Contracts;
-    using global::Fenlalio.CommonLibrary.Query;
-    using global::Fenlalio.ReferenceData.Mvc.Controllers;
-    using global::Fenlalio.ReferenceData.Mvc.Models;
-	using global::Fenlalio.DocumentsManager;
-    using global::Fenlalio.CommonLibrary.Core.Utilities;
-    using global::Fenlalio.CommonLibrary.DocumentsManager.Renderer;
-    using global::Fenlalio.CommonLibrary.DocumentsManager.RenderOutput;
-
-    using global::AlneDex.Archive.Client.File;
-    using global::AlneDex.Archive.Client.File.Models;
-    using global::Fenlalio.CommonLibrary.Services.Contracts.Files;
-    using global::Fenlalio.CommonLibrary.Services.Proxy;
-    using global::Fenlalio.CommonLibrary.MvcLib.Commands;
 
 
-    using global::AlneDex.CommonBusiness.Services.Proxy;
+
     
 
 
 
-    using global::AlneDex.Mvc.Marketplace.AnnouncementForms;
-    using global::AlneDex.Mvc.Marketplace.Announcements;
-    using global::AlneDex.Mvc.Marketplace.BusinessArea;
-    using global::AlneDex.Mvc.Marketplace.BusinessParty;
-    using global::AlneDex.Mvc.Marketplace.Calendar;
-    using global::AlneDex.Mvc.Marketplace.CatalogueConfiguration;
-    using global::AlneDex.Mvc.Marketplace.ClosingListItems;
-    using global::AlneDex.Mvc.Marketplace.Commodity;
-    using global::AlneDex.Mvc.Marketplace.CommonNotice;
-    using global::AlneDex.Mvc.Marketplace.ContractRequests;
-    using global::AlneDex.Mvc.Marketplace.Contracts;
-    using global::AlneDex.Mvc.Marketplace.CounterPart;
-    using global::AlneDex.Mvc.Marketplace.CounterPartCategory;
-    using global::AlneDex.Mvc.Marketplace.CountryBehavior;
-    using global::AlneDex.Mvc.Marketplace.CPArtifactClarification;
-    using global::AlneDex.Mvc.Marketplace.CPArtifactClarificationCounterPart;
-    using global::AlneDex.Mvc.Marketplace.CPArtifactOffer;
-    using global::AlneDex.Mvc.Marketplace.CPArtifactOfferCounterPart;
-    using global::AlneDex.Mvc.Marketplace.CPArtifactQualification;
-    using global::AlneDex.Mvc.Marketplace.CPArtifactQualificationCounterPart;
-    using global::AlneDex.Mvc.Marketplace.CPArtifactQualificationSelectionCriteria;
-    using global::AlneDex.Mvc.Marketplace.CPArtifactQualificationSelectionCriteriaCounterPart;
-    using global::AlneDex.Mvc.Marketplace.CPArtifactQualificationSelectionCriteriaCriteria;
-    using global::AlneDex.Mvc.Marketplace.CPArtifactRFX;
-    using global::AlneDex.Mvc.Marketplace.CPArtifactRFXCounterPart;
-    using global::AlneDex.Mvc.Marketplace.CPAssignedTender;
-    using global::AlneDex.Mvc.Marketplace.CPBuyerResponse;
-    using global::AlneDex.Mvc.Marketplace.CPCatalogue;
-    using global::AlneDex.Mvc.Marketplace.CPContractBalance;
-    using global::AlneDex.Mvc.Marketplace.CPFormSelector;
-    using global::AlneDex.Mvc.Marketplace.CPItemsOffer;
-    using global::AlneDex.Mvc.Marketplace.CPOfferProposal;
-    using global::AlneDex.Mvc.Marketplace.CPQualificationResult;
-    using global::AlneDex.Mvc.Marketplace.CPQuestionForm;
-    using global::AlneDex.Mvc.Marketplace.CPQuestionSupplier;
-    using global::AlneDex.Mvc.Marketplace.CPRFXSuppliers;
-    using global::AlneDex.Mvc.Marketplace.CPSuppItemsOffer;
-    using global::AlneDex.Mvc.Marketplace.CPSuppOfferProposal;
-    using global::AlneDex.Mvc.Marketplace.CPSupplierOfferForClarification;
-    using global::AlneDex.Mvc.Marketplace.CPSupplierTender;
-    using global::AlneDex.Mvc.Marketplace.CPSupplierTenderMulti;
-    using global::AlneDex.Mvc.Marketplace.CPSupplierTenderOffer;
-    using global::AlneDex.Mvc.Marketplace.CPSupplierTenderOfferCategory;
-    using global::AlneDex.Mvc.Marketplace.CPSuppQuestionForm;
-    using global::AlneDex.Mvc.Marketplace.CriteriaResponse;
-    using global::AlneDex.Mvc.Marketplace.Currency;
-    using global::AlneDex.Mvc.Marketplace.DeliveryLog;
-    using global::AlneDex.Mvc.Marketplace.DeliveryLogItem;
-    using global::AlneDex.Mvc.Marketplace.DeliveryMethod;
-    using global::AlneDex.Mvc.Marketplace.DiscussionChat;
-    using global::AlneDex.Mvc.Marketplace.DiscussionMessageFile;
-    using global::AlneDex.Mvc.Marketplace.DocumentType;
-    using global::AlneDex.Mvc.Marketplace.Feedback;
-    using global::AlneDex.Mvc.Marketplace.FeedbackFile;
-    using global::AlneDex.Mvc.Marketplace.FormFile;
-    using global::AlneDex.Mvc.Marketplace.ITCriteria;
-    using global::AlneDex.Mvc.Marketplace.ITCriteriaValue;
-    using global::AlneDex.Mvc.Marketplace.LegalEntity;
-    using global::AlneDex.Mvc.Marketplace.LessonLearned;
-    using global::AlneDex.Mvc.Marketplace.LessonLearnTag;
-    using global::AlneDex.Mvc.Marketplace.MessageAttachment;
-    using global::AlneDex.Mvc.Marketplace.MessageAttachmentGroup;
-    using global::AlneDex.Mvc.Marketplace.PagePathPermissions;
-    using global::AlneDex.Mvc.Marketplace.ProcessingContract;
-    using global::AlneDex.Mvc.Marketplace.PurchaseMarginalValue;
-    using global::AlneDex.Mvc.Marketplace.QuestionChoice;
-    using global::AlneDex.Mvc.Marketplace.RequestStatus;
-    using global::AlneDex.Mvc.Marketplace.ScheduleApprovalProcess;
-    using global::AlneDex.Mvc.Marketplace.ServiceProvider;
-    using global::AlneDex.Mvc.Marketplace.ShoppingCart;
-    using global::AlneDex.Mvc.Marketplace.ShowForm;
-    using global::AlneDex.Mvc.Marketplace.SupplierMessageAttachment;
-    using global::AlneDex.Mvc.Marketplace.SupplierTenderAttachmentGroup;
-    using global::AlneDex.Mvc.Marketplace.SystemOperator;
-    using global::AlneDex.Mvc.Marketplace.Tournament;
-    using global::AlneDex.Mvc.Marketplace.UnitOfMeasurement;
-    using global::AlneDex.Mvc.Marketplace.UserStorageItem;
-    using global::AlneDex.Mvc.Marketplace.ChartLegalEntityDistribution;
-    using global::AlneDex.Mvc.Marketplace.ChartLegalEntityCommodityDistribution;
-    using global::AlneDex.Mvc.Marketplace.InvoiceType;
-    using global::AlneDex.Mvc.Marketplace.InvoiceTypeCategory;
-    using global::AlneDex.Mvc.Marketplace.BoardManagement;
-    using global::AlneDex.Mvc.Marketplace.BusinessCenter;
-    using global::AlneDex.Mvc.Marketplace.BusinessEvent;
-    using global::AlneDex.Mvc.Marketplace.BusinessEventAttachmentGroup;
-    using global::AlneDex.Mvc.Marketplace.BusinessItem;
-    using global::AlneDex.Mvc.Marketplace.CalendarManagement;
-    using global::AlneDex.Mvc.Marketplace.micelUser;
-    using global::AlneDex.Mvc.Marketplace.LegalEntityPerBusinessCenterBalance;
-    using global::AlneDex.Mvc.Marketplace.LegalEntityPerBusinessCenterBalanceNew;
-    using global::AlneDex.Mvc.Marketplace.LegalEntityPerBusinessCenterBalancePublicsector;
-    using global::AlneDex.Mvc.Marketplace.PurchaseMarginalValueChangeList;
-    using global::AlneDex.Mvc.Marketplace.CPArtifactEvaluation;
-    using global::AlneDex.Mvc.Marketplace.CPArtifactDocumentation;
-    using global::AlneDex.Mvc.Marketplace.CPOfferSubmission;
-    using global::AlneDex.Mvc.Marketplace.CPArtifacteAuction;
-    using global::AlneDex.Mvc.Marketplace.CPArtifactEvaluationCounterPart;
-    using global::AlneDex.Mvc.Marketplace.CPArtifactDocumentationCounterPart;
-    using global::AlneDex.Mvc.Marketplace.CPArtifactOfferSubmission;
-    using global::AlneDex.Mvc.Marketplace.CPArtifactAuction;
-    using global::AlneDex.Mvc.Marketplace.CPArtifactEvaluationCounterPartCounterPart;
-    using global::AlneDex.Mvc.Marketplace.CPArtifactDocumentationCounterPartCounterPart;
-    using global::AlneDex.Mvc.Marketplace.CPArtifactOfferSubmissionCounterPart;
-    using global::AlneDex.Mvc.Marketplace.CPQualificationResult;
-    using global::AlneDex.Mvc.Marketplace.CPArtifactAuctionCounterPart;
-    using global::AlneDex.Mvc.Marketplace.ScheduleApprovalProcess;
-    using global::AlneDex.Mvc.Marketplace.CustomFormBody;
-    using global::AlneDex.Mvc.Marketplace.DeliveryLogSchedule;
-    using global::AlneDex.Mvc.Marketplace.TableKeyDefinition;
-    using global::AlneDex.Mvc.Marketplace.micelUser;
-    using global::AlneDex.Mvc.Marketplace.EntityNumerator;
-    using global::AlneDex.Mvc.Marketplace.InstitutionalProjectCategory;
-    using global::AlneDex.Mvc.Marketplace.ContractAcceptanceDeliveryEntity;
-    using global::AlneDex.Mvc.Marketplace.ContractAcceptanceDeliveryItem;
-    using global::AlneDex.Mvc.Marketplace.WorkflowManagement.WorkflowRequestJustification;
-    using global::AlneDex.Mvc.Marketplace.WorkflowManagement.WorkflowRequestStatusConfiguration;
-    using global::AlneDex.Mvc.Marketplace.CALiquidation;
-    using global::AlneDex.Mvc.Marketplace.CALiquidationCompletion;
-    using global::AlneDex.Mvc.Marketplace.CAPrepaymentDocument;
-    using global::AlneDex.Mvc.Marketplace.CAAmendment;
-    using global::AlneDex.Mvc.Marketplace.CACancellation;
-    using global::AlneDex.Mvc.Marketplace.CASuspensionMotive;
-    using global::AlneDex.Mvc.Marketplace.CALiquidationProgress;
-    using global::AlneDex.Mvc.Marketplace.CAPaymentCancellationOrTransfer;
-    using global::AlneDex.Mvc.Marketplace.CAReceiptOrderLiquidation;
-    using global::AlneDex.Mvc.Marketplace.CASuspension;
-    using global::AlneDex.Mvc.Marketplace.CATimelineExtension;
-    using global::AlneDex.Mvc.Marketplace.CAWarrantyActivation;
-    using global::AlneDex.Mvc.Marketplace.CAExecution;
-    using global::AlneDex.Mvc.Marketplace.CALiquidationProposals;
-    using global::AlneDex.Mvc.Marketplace.CALiquidationDeliveryEntity;
-    using global::AlneDex.Mvc.Marketplace.CALiquidationDeliveryFree;
-    using global::AlneDex.Mvc.Marketplace.CALiquidationDeliveryEntitySchedule;
-    using global::AlneDex.Mvc.Marketplace.CALiquidationDeliveryFreeSchedule;
-    using global::AlneDex.Mvc.Marketplace.CAArtifact;
-    using global::AlneDex.Mvc.Marketplace.VinculationFile;
-    using global::AlneDex.Mvc.Marketplace.CALiquidationDossier;
-    using global::AlneDex.Mvc.Marketplace.ExternalSites;
     
     
-    using global::AlneDex.Mvc.Community.BioChampions;
-    using global::AlneDex.Mvc.Community.BuyerProfile;
-    using global::AlneDex.Mvc.Community.BuyersPerspective;
-    using global::AlneDex.Mvc.Community.CommonPosts;
-    using global::AlneDex.Mvc.Community.ContractingEfficiency;
-    using global::AlneDex.Mvc.Community.KeepAlive;
-    using global::AlneDex.Mvc.Community.KnowledgeBase;
-    using global::AlneDex.Mvc.Community.ServiceProviderSupplier;
-    using global::AlneDex.Mvc.Community.Fuid;
     
     
     
     
     using global::AlneDex.PaymentGateway.Services.Contracts;
-    using global::AlneDex.ProcurementProcedureProfile.Engine.Mvc.SelectionCriteriaRationalization;
-    using global::AlneDex.BLTemplate.Mvc.Templates;
-    using global::AlneDex.BusinessItemLibrary.MVC.Administration;
     using global::AlneDex.ContractsManagement.Entities;
-    using global::AlneDex.DataSheetManager.Mvc.Administration;
-    using global::AlneDex.BusinessItemLibrary.MVC.MVCModels;
-    using global::AlneDex.BusinessItemLibrary.MVC.ProcurementPlan;
-    using global::AlneDex.BusinessItemLibrary.MVC.ProcurementPlanning;
-    using global::AlneDex.BusinessItemLibrary.MVC.CustomNotification;
     using global::AlneDex.ProcurementProcedureDocuments.MetaModel;
     using global::AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
     using global::AlneDex.ContractsManagement.Mvc.Tendering.Models;
@@ -224,7 +43,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
     using AlneDex.Mvc.Marketplace;
 
-    using global::AlneDex.Mvc.Marketplace.TableKeyDefinition;
     public abstract partial class ContractSIIFCommitmentIntegrationItemEditControllerGenerated : ContractsManagementControllerBase<ContractSIIFCommitmentIntegrationItemEditModel>
     {
         /// <summary>

@@ -91,7 +91,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				// The node identifier is attached only when the item has a value and the balance
 				// node exists and is enabled. A disabled or missing node gets no NodeId linking it
 				// back to this control name.
-				if (Model.CurrentSIIFIntegrationItem.Value.HasValue && Model.CurrentSIIFIntegrationItem.Value.Balance != null && Model.CurrentSIIFIntegrationItem.Value.Balance.IsEnabled)
+				if (Model.CurrentSIIFIntegrationItem.HasValue && Model.CurrentSIIFIntegrationItem.Value.Balance != null && Model.CurrentSIIFIntegrationItem.Value.Balance.IsEnabled)
 				{
 				MVCViewElementNodeIdentifier loc4 = new MVCViewElementNodeIdentifier(Model.CurrentSIIFIntegrationItem.Value.Balance);
 				// This name must match the control's Name so that the node and the rendered input

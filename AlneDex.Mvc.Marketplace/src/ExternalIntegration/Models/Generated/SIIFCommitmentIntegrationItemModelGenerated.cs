@@ -4,14 +4,12 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated
 {
-    /// <summary>The generated part of a commitment of a contract's SIIF integration, on a SIIF or SPGR budget item: its value nodes.</summary>
+    /// <summary>The generated part of a commitment of a contract's SIIF integration, on a SIIF or SPGR budget item, with its budget positions: its value nodes (the id is the entity base's).</summary>
     [Serializable]
-    public abstract class SIIFCommitmentIntegrationItemModelGenerated : MVCModelBase
+    public abstract class SIIFCommitmentIntegrationItemModelGenerated : MVCEntityModelBase
     {
         protected SIIFCommitmentIntegrationItemModelGenerated()
         {
-            Id = new Int64ValueNode();
-            AddChildNode(Id);
             Code = new StringValueNode();
             AddChildNode(Code);
             CommitmentType = new CommitmentTypeValueNode();
@@ -32,9 +30,9 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated
             AddChildNode(IntegrationState);
             IsSelected = new BooleanValueNode();
             AddChildNode(IsSelected);
+            CommitmentPositions = new SIIFCommitmentPositionModelValueNodeCollectionValueNode();
+            AddChildNode(CommitmentPositions);
         }
-
-        public virtual Int64ValueNode Id { get; protected set; }
 
         public virtual StringValueNode Code { get; protected set; }
 
@@ -55,5 +53,7 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated
         public virtual ItemIntegrationStateEnumValueNode IntegrationState { get; protected set; }
 
         public virtual BooleanValueNode IsSelected { get; protected set; }
+
+        public virtual SIIFCommitmentPositionModelValueNodeCollectionValueNode CommitmentPositions { get; protected set; }
     }
 }

@@ -5,14 +5,12 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated
 {
-    /// <summary>The generated part of an item (budget source) of a contract's SIIF integration: its value nodes.</summary>
+    /// <summary>The generated part of an item (budget source) of a contract's SIIF integration: its value nodes (the id is the entity base's).</summary>
     [Serializable]
-    public abstract class SIIFIntegrationItemModelGenerated : MVCModelBase
+    public abstract class SIIFIntegrationItemModelGenerated : MVCEntityModelBase
     {
         protected SIIFIntegrationItemModelGenerated()
         {
-            Id = new Int64ValueNode();
-            AddChildNode(Id);
             UniqueIdentifier = new StringValueNode();
             AddChildNode(UniqueIdentifier);
             Code = new StringValueNode();
@@ -32,8 +30,6 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated
             IsValid = new BooleanValueNode();
             AddChildNode(IsValid);
         }
-
-        public virtual Int64ValueNode Id { get; protected set; }
 
         public virtual StringValueNode UniqueIdentifier { get; protected set; }
 

@@ -26,6 +26,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Downwards = Down,
         Vertical = Down,
         DOWN = Down,
+        BOTTOM = Down,
         // A list that opens above its select.
         Up = Top,
         TopLeft = Top,

@@ -1,0 +1,17 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
+{
+    [Serializable]
+    public class SIIFCommitmentPositionModelValueNode : MVCModelValueNodeBase<SIIFCommitmentPositionModel>
+    {
+        public SIIFCommitmentPositionModelValueNode()
+        {
+        }
+
+        public SIIFCommitmentPositionModelValueNode(SIIFCommitmentPositionModel value) : base(value)
+        {
+        }
+    }
+}
