@@ -7,7 +7,7 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Financial
     /// <summary>
     /// Calls the financial service of contracts management at the given endpoint (or the configured one).
     /// </summary>
-    public class FinancialServiceClient : ServiceClientBase<IFinancialService>, IFinancialService
+    public partial class FinancialServiceClient : ServiceClientBase<IFinancialService>, IFinancialService
     {
         public FinancialServiceClient()
         {

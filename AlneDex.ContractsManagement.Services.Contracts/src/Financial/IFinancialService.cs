@@ -9,7 +9,7 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Financial
     /// documents): only the operations its callers use.
     /// </summary>
     [ServiceContract]
-    public interface IFinancialService : IService
+    public partial interface IFinancialService : IService
     {
         /// <summary>Searches the financial dossiers (the service forwards it to the marketplace's tendering service).</summary>
         [OperationContract]

@@ -6,7 +6,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Guaranting
     /// <summary>
     /// Calls the marketplace guaranting service at the given endpoint (or the configured one).
     /// </summary>
-    public class GuarantingServiceClient : ServiceClientBase<IGuarantingService>, IGuarantingService
+    public partial class GuarantingServiceClient : ServiceClientBase<IGuarantingService>, IGuarantingService
     {
         public GuarantingServiceClient()
         {

@@ -7,7 +7,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Guaranting
     /// The service contract of the marketplace guaranting service: only what its callers use (the integration test page pings it).
     /// </summary>
     [ServiceContract]
-    public interface IGuarantingService : IService
+    public partial interface IGuarantingService : IService
     {
         /// <summary>Searches the companies with an active guaranting contract.</summary>
         [OperationContract]

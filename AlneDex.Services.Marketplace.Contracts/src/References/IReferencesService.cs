@@ -7,7 +7,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References
     /// The service contract of the references service of the marketplace: only what its callers use (the test service pings it).
     /// </summary>
     [ServiceContract]
-    public interface IReferencesService : IService
+    public partial interface IReferencesService : IService
     {
     }
 }

@@ -5,7 +5,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References
     /// <summary>
     /// Calls the references service of the marketplace at the configured endpoint.
     /// </summary>
-    public class ReferencesServiceClient : ServiceClientBase<IReferencesService>, IReferencesService
+    public partial class ReferencesServiceClient : ServiceClientBase<IReferencesService>, IReferencesService
     {
         public ReferencesServiceClient()
         {

@@ -15,6 +15,11 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         [EnumMember]
         Value0,
         [EnumMember]
-        Value1
+        Value1,
+
+        /// <summary>The conditions the financial document edit gives a new document (its generated defaults name
+        /// <c>WithoutPenalty</c> in one version, <c>InProgress</c> in the other) and a document when a dossier is chosen.</summary>
+        InProgress = WithoutPenalty,
+        Single = WithoutPenalty,
     }
 }

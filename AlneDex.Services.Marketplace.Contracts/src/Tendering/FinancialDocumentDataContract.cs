@@ -37,5 +37,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public long? SupplierCompanyId { get; set; }
+
+        /// <summary>The buyer company's id (as the entity stores it).</summary>
+        [DataMember]
+        public long? BuyerCompanyId { get; set; }
+
+        /// <summary>The id of the financial dossier the document belongs to (as the entity stores it).</summary>
+        [DataMember]
+        public long? FinancialDossierFinancialDocumentsId { get; set; }
     }
 }

@@ -36,5 +36,14 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         /// <summary>A document still to be confirmed or rejected (the bulk confirm's and reject's lists).</summary>
         Valid = WAITING_CONFIRMATION,
+
+        /// <summary>A document issued and waiting for the buyer's confirmation, as the document edit screen's pieces name it
+        /// (a saved invoice is <c>Created</c>; the confirm and reject buttons show on <c>Pending</c>, <c>Created</c> or <c>new_</c>).</summary>
+        Pending = WAITING_CONFIRMATION,
+        Created = WAITING_CONFIRMATION,
+        new_ = WAITING_CONFIRMATION,
+
+        /// <summary>A document being written (the document edit's default state), as the edit screen names <c>Draft</c>.</summary>
+        Preparation = Draft,
     }
 }

@@ -48,5 +48,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public CustomListDataContract<FinancialDocumentDataContract> FinancialDocuments { get; set; }
+
+        /// <summary>The dossier's buyer (the party and the company that owns it).</summary>
+        [DataMember]
+        public PartyReferenceDataContract Buyer { get; set; }
+
+        /// <summary>The dossier's supplier.</summary>
+        [DataMember]
+        public PartyReferenceDataContract Supplier { get; set; }
     }
 }

@@ -6,7 +6,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     /// The tendering service of the marketplace: only the operations its callers use.
     /// </summary>
     [ServiceContract]
-    public interface ITenderingService
+    public partial interface ITenderingService
     {
         [OperationContract]
         GetAwardSupplierReportsResponseMessage GetAwardSupplierReports(GetAwardSupplierReportsRequestMessage request);

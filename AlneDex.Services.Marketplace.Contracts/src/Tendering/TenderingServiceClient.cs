@@ -6,7 +6,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     /// <summary>
     /// Calls the marketplace tendering service at the given endpoint (or the configured one).
     /// </summary>
-    public class TenderingServiceClient : ServiceClientBase<ITenderingService>, ITenderingService
+    public partial class TenderingServiceClient : ServiceClientBase<ITenderingService>, ITenderingService
     {
         public TenderingServiceClient()
         {

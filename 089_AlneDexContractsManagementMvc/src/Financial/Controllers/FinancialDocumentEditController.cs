@@ -1,3 +1,4 @@
+using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated;
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using AlneDex.ContractsManagement.Mvc.Helpers;

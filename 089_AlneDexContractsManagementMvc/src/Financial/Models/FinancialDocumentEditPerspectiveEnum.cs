@@ -11,6 +11,11 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Models
 		Default,
 		CreateFinancialDocument,
 		UpdateFinancialDocument,
-		ViewFinancialDocument
+		ViewFinancialDocument,
+
+		/// <summary>The perspectives as the controller's init actions name them (piece 19).</summary>
+		Create = CreateFinancialDocument,
+		Update = UpdateFinancialDocument,
+		View = ViewFinancialDocument,
 	}
 }

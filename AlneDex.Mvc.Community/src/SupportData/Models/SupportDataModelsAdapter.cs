@@ -220,6 +220,7 @@ namespace AlneDex.Mvc.Community.SupportData.Models
             model = model ?? new PaymentTermOptionModel();
             model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
             model.Description.Value = dataContract.Description == null ? null : dataContract.Description.CurrentValue;
+            model.Quantity.Value = dataContract.Quantity;
             return model;
         }
 

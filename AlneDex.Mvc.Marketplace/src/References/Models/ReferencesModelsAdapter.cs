@@ -10,12 +10,13 @@ namespace AlneDex.Mvc.Marketplace.References.Models
     /// </summary>
     public static class ReferencesModelsAdapter
     {
-        /// <summary>A company reference: its code and name (the target unchanged when the service sent none).</summary>
+        /// <summary>A company reference: its id, code and name (the target unchanged when the service sent none).</summary>
         public static CompanyRefModel Transform(CompanyRefModel target, CompanyRefDataContract source)
         {
             if (source == null)
                 return target;
             target = target ?? new CompanyRefModel();
+            target.Id.Value = source.Id;
             target.Code.Value = source.Code;
             target.Name.Value = source.Name;
             return target;

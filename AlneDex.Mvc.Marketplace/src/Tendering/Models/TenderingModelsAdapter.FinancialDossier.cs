@@ -46,6 +46,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
                 foreach (var item in source.FinancialDocuments)
                     target.FinancialDocuments.Value.Add(new FinancialDocumentModelValueNode(Transform(null, item)));
             }
+            if (source.Buyer != null)
+                target.Buyer.Value = Transform(target.Buyer.Value, source.Buyer);
+            if (source.Supplier != null)
+                target.Supplier.Value = Transform(target.Supplier.Value, source.Supplier);
             if (source.AuditFields != null)
             {
                 target.AuditFields.Value.CreateDate.Value = source.AuditFields.CreateDate;
@@ -72,6 +76,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             target.State.Value = source.State;
             target.StateByFinancialEntity.Value = source.StateByFinancialEntity;
             target.SupplierCompanyId.Value = source.SupplierCompanyId;
+            target.BuyerCompanyId.Value = source.BuyerCompanyId;
+            target.FinancialDossierFinancialDocumentsId.Value = source.FinancialDossierFinancialDocumentsId;
             if (source.Id > 0)
                 target.MarkOld();
             return target;

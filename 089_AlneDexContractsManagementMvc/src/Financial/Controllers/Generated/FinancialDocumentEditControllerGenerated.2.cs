@@ -46,7 +46,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 					Controller = this,
 					Id = @"btnTopRejectButton",
 	
-					IsVisible = new DelegateValueWrapper<bool?>(() => object.Equals((object)this.Model.CurrentPerspective, (object)FinancialDocumentEditPerspectiveEnum.ViewFinancialDocument) && object.Equals((object)this.Model.CurrentDocument.Value.State.Value, (object)FinancialDocumentStateDataContract.new_) && (!this.Model.Supplier.HasValue || !this.Model.Supplier.Value.Code.HasValue || !object.Equals((object)this.Model.Supplier.Value.Code.Value, (object)UserContext.CurrentUserContext.CurrentCompanyCode))),
+					IsVisible = new DelegateValueWrapper<bool?>(() => object.Equals((object)this.Model.CurrentPerspective, (object)FinancialDocumentEditPerspectiveEnum.ViewFinancialDocument) && object.Equals((object)this.Model.CurrentDocument.Value.State.Value, (object)AlneDex.Services.Marketplace.Contracts.Tendering.FinancialDocumentStateDataContract.new_) && (!this.Model.Supplier.HasValue || !this.Model.Supplier.Value.Code.HasValue || !object.Equals((object)this.Model.Supplier.Value.Code.Value, (object)UserContext.CurrentUserContext.CurrentCompanyCode))),
 	
 					CssClass = @"btn btn-sm btn-main",
 					ParentElement = _frmMainFormTblMainTableTrRow1TdCell1TbToolBar,

@@ -40,7 +40,7 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 ;
      // Text stays null unless the value and its Name both have values, so an empty result row
      // renders no text.
-     view.Text =  item.Value.HasValue 
+     view.Text =  item.HasValue 
         && item.Value.Name.HasValue
          ? item.Value.Name : null;
     // Only a format wrapper gets the data-sentencevalues attribute. Each argument becomes an entry
@@ -60,7 +60,7 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
          {
         	// The name node is tied to this element only when the value exists and its Name is
         	// non-null and enabled. Otherwise Name keeps whatever NodeId it already had.
-        	if(item.Value.HasValue && item.Value.Name != null && item.Value.Name.IsEnabled)
+        	if(item.HasValue && item.Value.Name != null && item.Value.Name.IsEnabled)
     		{
 		        MVCViewElementNodeIdentifier _tmpI_ = new MVCViewElementNodeIdentifier (item.Value.Name);
 					        // This must stay equal to the Id given to the span above, so that the

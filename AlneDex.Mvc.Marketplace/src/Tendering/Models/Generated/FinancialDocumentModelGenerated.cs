@@ -8,7 +8,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
     /// <summary>
     /// The generated part of a financial document of a dossier (an invoice, a credit note ...): its name, issue
     /// date, amount and currency, type, states, the supplier company that issued it and the buyer's, its description, payment terms (advance
-    /// payment, period in days, deadline) and invoice conditions (the id is the entity base's).
+    /// payment, period in days, deadline) and invoice conditions, its dossier and request (the id is the entity base's).
     /// </summary>
     [Serializable]
     public abstract class FinancialDocumentModelGenerated : MVCEntityModelBase
@@ -43,6 +43,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(PaymentDeadline);
             InvoiceConditions = new FinancialConditionsValueNode();
             AddChildNode(InvoiceConditions);
+            FinancialDossierFinancialDocumentsId = new Int64ValueNode();
+            AddChildNode(FinancialDossierFinancialDocumentsId);
+            RequestUniqueIdentifier = new StringValueNode();
+            AddChildNode(RequestUniqueIdentifier);
         }
 
         public virtual StringValueNode Name { get; protected set; }
@@ -72,6 +76,12 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public virtual DateTimeValueNode PaymentDeadline { get; protected set; }
 
         public virtual FinancialConditionsValueNode InvoiceConditions { get; protected set; }
+
+        /// <summary>The id of the financial dossier the document belongs to (none when it is in no dossier).</summary>
+        public virtual Int64ValueNode FinancialDossierFinancialDocumentsId { get; protected set; }
+
+        /// <summary>The unique identifier of the request the document was issued for (cleared with the dossier).</summary>
+        public virtual StringValueNode RequestUniqueIdentifier { get; protected set; }
 
         public override object Clone()
         {

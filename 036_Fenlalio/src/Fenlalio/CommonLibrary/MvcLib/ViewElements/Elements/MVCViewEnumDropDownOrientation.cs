@@ -45,5 +45,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Unset = Default,
         // The tendering support time duration screen's unit list: opens below, aligned on the select's left edge.
         BottomLeft = Down,
+        // The financial document edit's type list opens below.
+        BottomDropDown = Down,
     }
 }
