@@ -5,27 +5,16 @@ using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using AlneDex.ContractsManagement.Entities;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.EventLists;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.ViewModels.TreeModel;
-using Fenlalio.CommonLibrary.MvcBase.ViewModels.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcBase.ViewModels.TreeModel.ValueNodes.CollectionBased;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Expressions.Containers;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Expressions.Validation;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-using Fenlalio.CommonLibrary.MvcBase.ActionResults.DataExport;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

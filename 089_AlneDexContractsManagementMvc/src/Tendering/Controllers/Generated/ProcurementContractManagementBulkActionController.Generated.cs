@@ -1,13 +1,9 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 	using System;
-	using Fenlalio.CommonLibrary.MvcLib.ModelValidation;
-	using Fenlalio.CommonLibrary.Contracts.ResponseContracts;
 	using System.Web.Mvc;
 	using System.Collections.Generic;
-	using Fenlalio.CommonLibrary.Services.Contracts.SearchContracts;
 	using System.Web;
-	using Fenlalio.CommonLibrary.Contracts.CodeServicesContracts;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -17,12 +13,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using System.Web.Script.Serialization;
 	using Fenlalio.CommonLibrary.Common;
 	using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
 
-	public abstract partial class ProcurementContractManagementBulkActionControllerGenerated : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractManagementBulkActionModel>
+	public abstract partial class ProcurementContractManagementBulkActionControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractManagementBulkActionModel>
 	{
 		
 		#region Generated methods

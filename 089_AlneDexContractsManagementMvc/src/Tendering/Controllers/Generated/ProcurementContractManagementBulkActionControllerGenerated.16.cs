@@ -1,8 +1,5 @@
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Elements.FormElements;
-using Fenlalio.CommonLibrary.MvcLib.Elements.OrganizationalElements;
-using Fenlalio.CommonLibrary.MvcLib.UserInterface;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
@@ -11,18 +8,11 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.Web;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Metadata;
-using Fenlalio.CommonLibrary.MvcBase.ModelHelpers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using System.Configuration;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-using Fenlalio.ReferenceData.Mvc.Elements.FormElements;
-using Fenlalio.ReferenceData.Mvc.Models;
-using Fenlalio.ReferenceData.Mvc.Services;
-using Fenlalio.ReferenceData.Mvc.Controllers;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

@@ -4,20 +4,12 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Enums;
-using Fenlalio.CommonLibrary.MvcLib.Client.Proxy;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Databinding;
-using Fenlalio.CommonLibrary.MvcLib.Databinding.DatabindingMemberInfoModuleUpload;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Reflection;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.LinkableViewActions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.Widgets;
-using Fenlalio.CommonLibrary.Result;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated 
@@ -274,7 +266,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 trigger.Controller = ((MVCControllerBase)(this));
                 // The referer is read through a delegate, so PreviousContextUrl is taken from the
                 // model when the trigger runs, not when the link is built.
-                trigger.Referer = ((IValueWrapper<Fenlalio.CommonLibrary.MvcLib.Expressions.UrlValueWrapper>)(new DelegateValueWrapper<Fenlalio.CommonLibrary.MvcLib.Expressions.UrlValueWrapper>(() => base.Model.PreviousContextUrl)));
+                trigger.Referer = new Func<Fenlalio.CommonLibrary.MvcLib.Expressions.UrlValueWrapper>(() => base.Model.PreviousContextUrl);
                 // The contract list Index of this area is set as the fallback action, used in
                 // place of the referer URL.
                 trigger.FallBackAction = new MVCViewElementRedirectToActionTrigger() {

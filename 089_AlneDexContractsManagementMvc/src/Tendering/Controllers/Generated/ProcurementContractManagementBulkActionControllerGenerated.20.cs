@@ -3,7 +3,6 @@
 
 using System;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Results;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 

@@ -1,27 +1,18 @@
 using System;
 using System.Web.Mvc;
 using System.Configuration;
+using CommonLibrarySentences = Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
 
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ViewDataConnectors;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PanelControls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.HierarchyVisitor;
-using Fenlalio.CommonLibrary.MvcLib.Behaviours;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ViewResults;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.CommonTypes;
-using Fenlalio.CommonLibrary.MvcLib.RestHelpers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.AutoCompleteHandlers;
-using Fenlalio.CommonLibrary.DocumentsManager.Contracts;
 
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

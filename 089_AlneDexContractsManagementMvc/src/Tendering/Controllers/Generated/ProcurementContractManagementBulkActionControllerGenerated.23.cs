@@ -13,9 +13,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	
 	using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 	using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-	using AlneDex.ContractsManagement.Mvc.Tendering.Models.Actions;
 	using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-	using AlneDex.Mvc.Cross.StubRequest;
 	using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 	using AlneDex.Services.Marketplace.Contracts.Tendering;
 	
@@ -130,7 +128,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				InitProcurementContractManagementBulkActionModelResponseMessage response = null;
 				// The using block disposes the WCF client once the init call returns. The model is
 				// filled only after that, from the stored response.
-				using (TenderingServiceClient client = new TenderingServiceClient())
+				using (AlneDex.ContractsManagement.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.ContractsManagement.Services.Contracts.Tendering.TenderingServiceClient())
 				{
 					// initRequest
 					InitProcurementContractManagementBulkActionModelRequestMessage request = new InitProcurementContractManagementBulkActionModelRequestMessage(CurrentUserContext);

@@ -4,7 +4,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Metadata;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;

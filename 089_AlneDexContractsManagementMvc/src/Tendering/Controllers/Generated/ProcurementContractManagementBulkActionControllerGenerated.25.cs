@@ -12,27 +12,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.MvcLib.Actions;
     using Fenlalio.CommonLibrary.MvcLib.STS;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Persistence;
-    using Fenlalio.CommonLibrary.MvcLib.Routing;
-    using Fenlalio.CommonLibrary.MvcLib.Routing.Validation;
-    using Fenlalio.CommonLibrary.MvcLib.Routing.ModelDecoreators;
-    using Fenlalio.CommonLibrary.MvcLib.Routing.Metadata;
-    using Fenlalio.CommonLibrary.MvcLib.Routing.RouteDescriptorSchemas;
-    using Fenlalio.CommonLibrary.MvcLib.Routing.ErrorTranslationSchemas.ExceptionsSchema;
-    using Fenlalio.CommonLibrary.MvcLib.Utils.Cryptography;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Form;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Buttons;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Buttons.OnClickActions;
     using Fenlalio.CommonLibrary.Messages;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
 

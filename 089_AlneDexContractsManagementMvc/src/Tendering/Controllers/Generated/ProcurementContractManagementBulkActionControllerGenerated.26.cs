@@ -6,7 +6,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	
 	
 	
-	public abstract partial class ProcurementContractManagementBulkActionControllerGenerated : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractManagementBulkActionModel>
+	public abstract partial class ProcurementContractManagementBulkActionControllerGenerated : AlneDex.ContractsManagement.Mvc.ContractsManagementManagementControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractManagementBulkActionModel>
 	{
 		
 		
@@ -72,7 +72,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		/// </summary>
 		protected virtual void RefreshMessagePanel(Fenlalio.CommonLibrary.Messages.MessageType msgType, System.String msgText)
 		{
-			this.Messages.Add((Fenlalio.CommonLibrary.Messages.IMessage)(new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewMessage(){MessageType=msgType, Text=msgText}));
+			this.Messages.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewMessage(){MessageType=msgType, Text=msgText});
 		}
 
 		
@@ -134,7 +134,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				// removing a child here also removes it from the model's result set. When no row
 				// has the selected id, FirstOrDefault yields null and that null is what gets
 				// passed to RemoveChildNode.
-				remainingResults.RemoveChildNode(System.Linq.Enumerable.FirstOrDefault(this.Model.MatchingResult.Value, (AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractSearchQueryResultSetModelValueNode r) => r.Id.Value == this.Model.ProcurementContractsSelected.Value[i].Value.Value));
+				remainingResults.RemoveChildNode(System.Linq.Enumerable.FirstOrDefault(this.Model.MatchingResult.Value, (AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractSearchQueryResultSetModelValueNode r) => r.Value.Id.Value == this.Model.ProcurementContractsSelected.Value[i].Value.Value));
 			}
 		}
 

@@ -1,45 +1,30 @@
 using System;
 using System.Linq;
 using System.Web.Mvc;
-using System.Web.Script.Serialization;
 using System.Web.UI.WebControls;
 
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.Events;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Processors;
-using Fenlalio.CommonLibrary.MvcLib.Providers;
 using Fenlalio.ReferenceData;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Popup;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.ReferenceData.Mvc.Client;
-using Fenlalio.CommonLibrary.MvcLib.Configuration.MetaModels.Tree;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.LeafNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.LPFManagement.Mvc.Tendering.Models;
-using AlneDex.PicklistManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
-using AlneDex.LPFManagement.Mvc.Tendering.Models.Generated;
-using AlneDex.PicklistManagement.Mvc.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Enums;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Exceptions;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Extensions;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated 
 {

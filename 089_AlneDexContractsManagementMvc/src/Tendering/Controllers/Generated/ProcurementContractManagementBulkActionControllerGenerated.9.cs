@@ -5,40 +5,22 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System.Web.Mvc;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Services.Community.Contracts.Entities;
-    using AlneDex.Services.Community.Contracts.Enumeration;
     using AlneDex.Services.Marketplace.Contracts;
-    using AlneDex.Services.Marketplace.Contracts.Entities;
-    using AlneDex.Services.Marketplace.Contracts.Enumeration;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using AlneDex.ContractsManagement.Services.Contracts;
-    using AlneDex.ContractsManagement.Services.Contracts.Entities;
-    using AlneDex.ContractsManagement.Services.Contracts.Enumeration;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.EntitiesBase;
-    using Fenlalio.CommonLibrary.Common.Entities;
-    using Fenlalio.CommonLibrary.Common.Enumeration;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.EntitiesBase.Entities;
-    using Fenlalio.CommonLibrary.EntitiesBase.Enumeration;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Filters;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Network;
-    using Fenlalio.CommonLibrary.MvcLib.Razor;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Base;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Trees;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
     
     
     public abstract partial class ProcurementContractManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<ProcurementContractManagementBulkActionModel>
