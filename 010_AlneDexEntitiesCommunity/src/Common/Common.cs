@@ -102,6 +102,8 @@ namespace AlneDex.Entities.Community.Common
     {
         OverdueMonth = 0,
         CurrentMonth = 1,
+        Territorial = 2,
+        Default = 3,
     }
 
     #endregion Model Enums

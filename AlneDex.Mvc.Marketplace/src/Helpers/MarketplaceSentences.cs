@@ -10,7 +10,7 @@ namespace AlneDex.Mvc.Marketplace.Helpers
         /// <summary>
         /// The TenderingMessages translatable sentence bundle
         /// </summary>
-        public static class TenderingMessages
+        public static partial class TenderingMessages
         {
             private static string _ReplyTextAreaPlaceHolderText = "Marketplace.Tendering.TenderingMessages.ReplyTextAreaPlaceHolderText";
             /// <summary>

@@ -62,5 +62,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         /// <summary>The procedure request of the unique identifier.</summary>
         [OperationContract]
         GetProcedureRequestByUniqueIdentifierResponseMessage GetProcedureRequestByUniqueIdentifier(GetProcedureRequestByUniqueIdentifierRequestMessage request);
+
+        [OperationContract]
+        GetContractInvoicesByContractUniqueIdentifierAndSideResponseMessage GetContractInvoicesByContractUniqueIdentifierAndSide(GetContractInvoicesByContractUniqueIdentifierAndSideRequestMessage request);
     }
 }

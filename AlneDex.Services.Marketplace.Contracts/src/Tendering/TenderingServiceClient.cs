@@ -285,5 +285,23 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
                 Channel.AfterRequest("GetProcedureRequestByUniqueIdentifier", request);
             }
         }
+
+        public GetContractInvoicesByContractUniqueIdentifierAndSideResponseMessage GetContractInvoicesByContractUniqueIdentifierAndSide(GetContractInvoicesByContractUniqueIdentifierAndSideRequestMessage request)
+        {
+            Channel.BeforeRequest("GetContractInvoicesByContractUniqueIdentifierAndSide", request);
+            try
+            {
+                return Channel.Service.GetContractInvoicesByContractUniqueIdentifierAndSide(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("GetContractInvoicesByContractUniqueIdentifierAndSide", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("GetContractInvoicesByContractUniqueIdentifierAndSide", request);
+            }
+        }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.ReferenceData.Mvc.ReferenceData.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
 {

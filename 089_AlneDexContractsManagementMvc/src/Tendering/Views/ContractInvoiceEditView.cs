@@ -4,8 +4,6 @@ using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.CommonControlParams;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ExtensionMethods;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Views

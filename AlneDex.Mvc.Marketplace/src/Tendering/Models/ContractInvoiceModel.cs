@@ -1,11 +1,15 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.Models;
+using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
-    /// <summary>An invoice of a contract.</summary>
+    /// <summary>An invoice of a contract (the members are the generated base's).</summary>
     [Serializable]
-    public class ContractInvoiceModel : MVCModelBase
+    public class ContractInvoiceModel : ContractInvoiceModelGenerated
     {
+        public override object Clone()
+        {
+            return MemberwiseClone();
+        }
     }
 }

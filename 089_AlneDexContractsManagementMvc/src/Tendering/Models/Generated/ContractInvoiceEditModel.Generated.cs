@@ -1,16 +1,11 @@
 using System;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Controls.InvoiceDocumentWidget;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Descriptors;
-using AlneDex.Mvc.Marketplace.Tendering.RefDataDepText;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
-using Fenlalio.CommonLibrary.MvcLib.Controls.SearchableDropdownlistWidget;
-using Fenlalio.CommonLibrary.MvcLib.Controls.ConfirmBoxWidget;
 using MT = AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 
 using MT_Marketplace = AlneDex.Mvc.Marketplace.ExternalIntegration.Models;

@@ -3,11 +3,8 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.CommonControlParams;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MetaModels.Services;
-using Fenlalio.CommonLibrary.Common.TimeZone;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Views.Generated

@@ -32,6 +32,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         MandatoryNonEmptyString = IsRequired,
         DateGreaterThanDate = DateRelation,
         NullOrEmptyString = IsRequired,
+        /// <summary>The field's default message (the required one): the contract invoice validator's kind for an empty required field.</summary>
+        Default = IsRequired,
         /// <summary>A zero where the value must be above zero.</summary>
         ValueWith0NotValid = GreaterThan,
         /// <summary>A received quantity above what the contract still has to deliver.</summary>

@@ -1,0 +1,11 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+
+namespace AlneDex.Mvc.Marketplace.Tendering.Models
+{
+    [Serializable]
+    public class InvoiceApprovalStateValueNodeCollection : PrimitiveValueNodeCollectionBase<InvoiceApprovalStateValueNode, InvoiceApprovalStateDataContract?>
+    {
+    }
+}

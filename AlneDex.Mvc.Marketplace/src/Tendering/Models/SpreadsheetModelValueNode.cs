@@ -1,0 +1,17 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+namespace AlneDex.Mvc.Marketplace.Tendering.Models
+{
+    [Serializable]
+    public class SpreadsheetModelValueNode : MVCModelValueNodeBase<SpreadsheetModel>
+    {
+        public SpreadsheetModelValueNode()
+        {
+        }
+
+        public SpreadsheetModelValueNode(SpreadsheetModel value) : base(value)
+        {
+        }
+    }
+}
