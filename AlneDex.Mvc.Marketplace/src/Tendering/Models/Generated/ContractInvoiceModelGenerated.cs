@@ -22,6 +22,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(ContractUniqueIdentifer);
             Spreadsheets = new SpreadsheetModelValueNodeCollectionValueNode();
             AddChildNode(Spreadsheets);
+            RejectReason = new StringValueNode();
+            AddChildNode(RejectReason);
         }
 
         public virtual InvoiceApprovalStateValueNode ApprovalState { get; protected set; }
@@ -35,5 +37,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public virtual StringValueNode ContractUniqueIdentifer { get; protected set; }
 
         public virtual SpreadsheetModelValueNodeCollectionValueNode Spreadsheets { get; protected set; }
+
+        public virtual StringValueNode RejectReason { get; protected set; }
     }
 }

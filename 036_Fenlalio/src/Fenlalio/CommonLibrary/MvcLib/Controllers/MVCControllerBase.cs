@@ -532,6 +532,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return Content("<script>window.close();</script>", "text/html");
         }
 
+        /// <summary>Closes the modal dialog's window, as CloseModal does.</summary>
+        public ActionResult CloseModalDialog()
+        {
+            return CloseModal();
+        }
+
         /// <summary>Closes the screen's window, as CloseModal does.</summary>
         public ActionResult Close()
         {
@@ -574,10 +580,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         /// given route values; the script is written to the response. contextNamingSupportRequired adds the opener's
         /// model key to the action's URL.
         /// </summary>
-        public void CloseModalAndCallOpenerAction(string areaName, string controllerName, string actionName, string modelKey, IDictionary<string, object> routeValues, bool contextNamingSupportRequired)
+        public ActionResult CloseModalAndCallOpenerAction(string areaName, string controllerName, string actionName, string modelKey, IDictionary<string, object> routeValues, bool contextNamingSupportRequired)
         {
             string url = ViewElements.Triggers.MVCViewArgumentValue.Quote(Helpers.MVCHelper.CreateUrl(modelKey, areaName, controllerName, actionName, contextNamingSupportRequired, true, routeValues));
             Response.Write("<script>if(window.opener){window.opener.location.href=" + url + ";}window.close();</script>");
+            return new EmptyResult();
         }
 
         /// <summary>Closes the screen's window and has the screen that opened it run an action, as CloseModalAndCallOpenerAction.</summary>
