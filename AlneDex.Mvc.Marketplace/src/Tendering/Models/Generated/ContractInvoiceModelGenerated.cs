@@ -1,6 +1,7 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 
 namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 {

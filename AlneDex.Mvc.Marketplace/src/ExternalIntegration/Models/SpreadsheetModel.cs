@@ -1,7 +1,7 @@
 using System;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
+using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
 
-namespace AlneDex.Mvc.Marketplace.Tendering.Models
+namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
 {
     /// <summary>A social security spreadsheet attached to a contract invoice (the members are the generated base's).</summary>
     [Serializable]

@@ -1,7 +1,7 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 
-namespace AlneDex.Mvc.Marketplace.Tendering.Models
+namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
 {
     [Serializable]
     public class SpreadsheetModelValueNode : MVCModelValueNodeBase<SpreadsheetModel>

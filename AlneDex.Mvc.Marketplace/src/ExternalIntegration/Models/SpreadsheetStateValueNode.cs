@@ -1,8 +1,8 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using AlneDex.Services.Marketplace.Contracts.Tendering;
+using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
 
-namespace AlneDex.Mvc.Marketplace.Tendering.Models
+namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
 {
     /// <summary>The state of an invoice's social security spreadsheet.</summary>
     [Serializable]

@@ -2,7 +2,7 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
-namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
+namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated
 {
     /// <summary>The generated part of an invoice's social security spreadsheet: its value nodes.</summary>
     [Serializable]

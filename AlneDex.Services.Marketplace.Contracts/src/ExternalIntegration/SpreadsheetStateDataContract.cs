@@ -1,6 +1,6 @@
 using System.Runtime.Serialization;
 
-namespace AlneDex.Services.Marketplace.Contracts.Tendering
+namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration
 {
     /// <summary>
     /// The state of a social security spreadsheet attached to a contract invoice (members as the contract invoice
