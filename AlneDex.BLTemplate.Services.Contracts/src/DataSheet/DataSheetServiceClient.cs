@@ -343,6 +343,16 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
             return Call("DataSheetOutlineQuestionAddAtAboveOperation", request, s => s.DataSheetOutlineQuestionAddAtAboveOperation(request));
         }
 
+        public DataSheetOutlineQuestionAddAtBellowOperationResponseMessage DataSheetOutlineQuestionAddAtBellowOperation(DataSheetOutlineQuestionAddAtBellowOperationRequestMessage request)
+        {
+            return Call("DataSheetOutlineQuestionAddAtBellowOperation", request, s => s.DataSheetOutlineQuestionAddAtBellowOperation(request));
+        }
+
+        public DataSheetOutlineQuestionAddAtLastPositionOperationResponseMessage DataSheetOutlineQuestionAddAtLastPositionOperation(DataSheetOutlineQuestionAddAtLastPositionOperationRequestMessage request)
+        {
+            return Call("DataSheetOutlineQuestionAddAtLastPositionOperation", request, s => s.DataSheetOutlineQuestionAddAtLastPositionOperation(request));
+        }
+
         public DataSheetResetDocumentDecimalConfigurationResponseMessage DataSheetResetDocumentDecimalConfiguration(DataSheetResetDocumentDecimalConfigurationRequestMessage request)
         {
             return Call("DataSheetResetDocumentDecimalConfiguration", request, s => s.DataSheetResetDocumentDecimalConfiguration(request));

@@ -194,6 +194,12 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         DataSheetOutlineQuestionAddAtAboveOperationResponseMessage DataSheetOutlineQuestionAddAtAboveOperation(DataSheetOutlineQuestionAddAtAboveOperationRequestMessage request);
 
         [OperationContract]
+        DataSheetOutlineQuestionAddAtBellowOperationResponseMessage DataSheetOutlineQuestionAddAtBellowOperation(DataSheetOutlineQuestionAddAtBellowOperationRequestMessage request);
+
+        [OperationContract]
+        DataSheetOutlineQuestionAddAtLastPositionOperationResponseMessage DataSheetOutlineQuestionAddAtLastPositionOperation(DataSheetOutlineQuestionAddAtLastPositionOperationRequestMessage request);
+
+        [OperationContract]
         DataSheetResetDocumentDecimalConfigurationResponseMessage DataSheetResetDocumentDecimalConfiguration(DataSheetResetDocumentDecimalConfigurationRequestMessage request);
 
         [OperationContract]

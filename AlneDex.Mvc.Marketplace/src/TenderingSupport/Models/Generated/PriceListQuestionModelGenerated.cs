@@ -27,7 +27,7 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
 
         public BooleanValueNode IsExtra { get; set; }
 
-        public StringValueNode Requirements { get; set; }
+        public PriceListRequirementModelValueNodeCollectionValueNode Requirements { get; set; }
 
         public StringValueNode UnitsOfMeasurementListCode { get; set; }
 

@@ -10,6 +10,8 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
     {
         public StringValueNode Description { get; set; }
 
+        public StringValueNode Identifier { get; set; }
+
         public override object Clone()
         {
             return MemberwiseClone();

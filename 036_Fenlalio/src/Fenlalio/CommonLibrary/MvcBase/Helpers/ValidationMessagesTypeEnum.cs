@@ -18,6 +18,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         Custom,
         /// <summary>A message of error or warning level, text given by the validator.</summary>
         Error,
+        /// <summary>An error about the record as a whole (text given by the validator).</summary>
+        ErrorRecord = Error,
         Warning,
         /// <summary>A date out of its order with another date (or today).</summary>
         DateRelation,
