@@ -7,7 +7,7 @@ namespace Fenlalio.CommonLibrary.Services
     /// Formats stored (UTC) dates for the readers of messages and documents: in their time zone and
     /// culture, with the zone's offset from UTC.
     /// </summary>
-    public class DataFormatServiceBase
+    public partial class DataFormatServiceBase
     {
         private static readonly DataFormatServiceBase _instance = new DataFormatServiceBase();
 

@@ -3,6 +3,7 @@
 namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 {
 	using AlneDex.Archive.Client;
+	using AlneDex.CommonBusiness.Mvc.Categories.Controllers;
 	using AlneDex.CommonBusiness.Mvc.Categories.Models;
 	using AlneDex.DataSheetManager.TenderingSupport.Controllers;
 	using AlneDex.DataSheetManager.TenderingSupport.Models;
@@ -31,7 +32,6 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 	using System.Web.Mvc;
 	using System;
 	using System.Web.Routing;
-	using Helper = AlneDex.DataSheetManager.TenderingSupport.Models.Helper;
 	using System.Web.UI;
 	
 	#region Controller

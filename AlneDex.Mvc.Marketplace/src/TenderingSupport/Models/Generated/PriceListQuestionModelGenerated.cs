@@ -1,4 +1,5 @@
 using System;
+using AlneDex.CommonBusiness.Mvc.Categories.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
@@ -42,6 +43,18 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
         public StringValueNode ConfigurationName { get; set; }
 
         public StringValueNode ScreenConfigurationName { get; set; }
+
+        public BooleanValueNode IsMandatory { get; set; }
+
+        public BooleanValueNode CountToTotal { get; set; }
+
+        public BooleanValueNode AddRequirements { get; set; }
+
+        public PriceListQuestionTypeValueNode ListType { get; set; }
+
+        public BooleanValueNode IsCategoryInherited { get; set; }
+
+        public CategorizationModelValueNode Category { get; set; }
 
         public override object Clone()
         {

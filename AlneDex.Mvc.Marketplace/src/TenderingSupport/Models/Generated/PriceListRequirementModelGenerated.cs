@@ -1,4 +1,5 @@
 using System;
+using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
@@ -11,6 +12,22 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
         public StringValueNode Description { get; set; }
 
         public StringValueNode Identifier { get; set; }
+
+        public PriceListRequirementTypeValueNode RequirementType { get; set; }
+
+        public PriceListRequirementObligatorinessTypeValueNode Obligatoriness { get; set; }
+
+        public BooleanValueNode HasRestrictions { get; set; }
+
+        public PriceListRequirementRestrictionTypeValueNode RestrictionType { get; set; }
+
+        public DecimalValueNode RestrictionMinValue { get; set; }
+
+        public DecimalValueNode RestrictionMaxValue { get; set; }
+
+        public StringValueNode OptionsList { get; set; }
+
+        public BooleanValueNode SystemRequirement { get; set; }
 
         public override object Clone()
         {

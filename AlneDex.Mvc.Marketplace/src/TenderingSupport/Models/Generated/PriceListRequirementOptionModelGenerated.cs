@@ -8,6 +8,8 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
     [Serializable]
     public abstract class PriceListRequirementOptionModelGenerated : MVCEntityModelBase, IMVCViewFlatTreeNode
     {
+        public StringValueNode OptionValueText { get; set; }
+
         public override object Clone()
         {
             return MemberwiseClone();

@@ -63,6 +63,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
 
         public string CultureCode { get; set; }
 
+        /// <summary>The user's culture code (none when unknown).</summary>
+        public string GetCultureCode()
+        {
+            return CultureCode;
+        }
+
         /// <summary>The sign-in this session belongs to.</summary>
         public string LoginGUID { get; set; }
 

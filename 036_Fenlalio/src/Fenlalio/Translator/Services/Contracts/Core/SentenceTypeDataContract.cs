@@ -199,5 +199,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         EntityAttribute,
         OtherSentences,
         PageTitle,
+        // The screens' controls' texts (options, labels of screen configurations).
+        Controls,
     }
 }
