@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
+using AlneDex.CommonBusiness.Mvc.Categories.Controllers;
 using AlneDex.CommonBusiness.Mvc.Categories.Models;
 using AlneDex.CommonBusiness.Services.Contracts.Categories;
 using AlneDex.DataSheetManager.TenderingSupport.Models;

@@ -28,7 +28,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
         /// </summary>
         public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeater InitializeOptionalRequirementsOptionalRequirementsOptionalRequirementsRow1CellRestrictionOptionsListOptionsListElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement parent, AlneDex.Mvc.Marketplace.TenderingSupport.Models.PriceListRequirementModelValueNode item, int rowIdxOptionalRequirements)
         {
-            var _tblOptionalRequirementsRptOptionalRequirementsRpteOptionalRequirementsTrRow1TdCellRestrictionDivOptionsListRptOptionsList = new MVCViewRepeater(id: null)
+            var _tblOptionalRequirementsRptOptionalRequirementsRpteOptionalRequirementsTrRow1TdCellRestrictionDivOptionsListRptOptionsList = new MVCViewRepeater(null)
             {
                 Controller = this,
                 Id = string.Format("tblOptionalRequirements_rptOptionalRequirements_rpteOptionalRequirements_trRow1_{0}_tdCellRestriction_divOptionsList_rptOptionsList", rowIdxOptionalRequirements),
@@ -42,9 +42,9 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             var optionsListElementCreator = new MVCViewRepeaterElementCreator<PriceListRequirementOptionModelValueNode>((int rowIdxOptionsList, PriceListRequirementOptionModelValueNode optionsListItem) => {
 
                 /* Item Declaration */
-                var __tmpElementRepeaterElement__ = new MVCViewRepeaterElement(parent: _tblOptionalRequirementsRptOptionalRequirementsRpteOptionalRequirementsTrRow1TdCellRestrictionDivOptionsListRptOptionsList, templateIdx: rowIdxOptionsList, id: null) { Controller = this };
+                var __tmpElementRepeaterElement__ = new MVCViewRepeaterElement(_tblOptionalRequirementsRptOptionalRequirementsRpteOptionalRequirementsTrRow1TdCellRestrictionDivOptionsListRptOptionsList, rowIdxOptionsList, null) { Controller = this };
 
-                var __tmpElementRepeaterElementItem__ = new MVCViewRepeaterElementItem(parent: __tmpElementRepeaterElement__, id: null);
+                var __tmpElementRepeaterElementItem__ = new MVCViewRepeaterElementItem(__tmpElementRepeaterElement__);
                 __tmpElementRepeaterElementItem__.ParentElement = __tmpElementRepeaterElement__;
                 __tmpElementRepeaterElement__.Items.Add(__tmpElementRepeaterElementItem__);
 
@@ -55,7 +55,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 if (rowIdxOptionsList + 1 > 0)
                 {
 
-                    var __tmpCommaItemRepeaterElementItem__ = new MVCViewRepeaterElementItem(parent: __tmpElementRepeaterElement__, id: null);
+                    var __tmpCommaItemRepeaterElementItem__ = new MVCViewRepeaterElementItem(__tmpElementRepeaterElement__);
                     __tmpCommaItemRepeaterElementItem__.ParentElement = __tmpElementRepeaterElement__;
                     __tmpElementRepeaterElement__.Items.Add(__tmpCommaItemRepeaterElementItem__);
 
@@ -70,13 +70,13 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             // item.Value must already be a PriceListRequirementModelGenerated when the method is
             // called.
             _tblOptionalRequirementsRptOptionalRequirementsRpteOptionalRequirementsTrRow1TdCellRestrictionDivOptionsListRptOptionsList.ElementCreator = new MVCViewRepeaterValueNodeElementsCreator<PriceListRequirementOptionModelValueNode, PriceListRequirementOptionModel>(
-                    valuesNode:((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)item.Value).OptionsList,   
-                    creator: optionsListElementCreator
+                    ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)item.Value).OptionsList,   
+                    optionsListElementCreator
                     );
 
             // The node id is attached only when the item has a value, OptionsList is not null and
             // the list is enabled. Otherwise the list node keeps whatever NodeId it had.
-            if (((INode)item).HasValue && !object.ReferenceEquals(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)item.Value).OptionsList, null) && ((NodeBase<PriceListRequirementOptionModelValueNode>)((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)item.Value).OptionsList).IsEnabled)
+            if (item.HasValue && !object.ReferenceEquals(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)item.Value).OptionsList, null) && ((NodeBase<PriceListRequirementOptionModelValueNode>)((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)item.Value).OptionsList).IsEnabled)
             {
                 var __identifier__ = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)item.Value).OptionsList);
                 // This name must match the repeater Id set above, because the identifier ties the
@@ -94,7 +94,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
         /// </summary>
         public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan InitializeOptionalRequirementsOptionalRequirementsOptionalRequirementsRow1CellRestrictionOptionsListOptionsListitemOptionElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement parent, AlneDex.Mvc.Marketplace.TenderingSupport.Models.PriceListRequirementOptionModelValueNode optionsListItem, int rowIdxOptionsList, AlneDex.Mvc.Marketplace.TenderingSupport.Models.PriceListRequirementModelValueNode item, int rowIdxOptionalRequirements)
         {
-            var _tblOptionalRequirementsRptOptionalRequirementsRpteOptionalRequirementsTrRow1TdCellRestrictionDivOptionsListRptOptionsListRpteitemSpnOption = new MVCViewSpan(id: null) 
+            var _tblOptionalRequirementsRptOptionalRequirementsRpteOptionalRequirementsTrRow1TdCellRestrictionDivOptionsListRptOptionsListRpteitemSpnOption = new MVCViewSpan(null) 
             { 
                 Controller = this, 
                 Id =  string.Format("tblOptionalRequirements_rptOptionalRequirements_rpteOptionalRequirements_trRow1_{0}_tdCellRestriction_divOptionsList_rptOptionsList_rpteitem_spnOption_{1}", rowIdxOptionalRequirements, rowIdxOptionsList),
@@ -118,7 +118,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             {
                 // As with the list, the text node receives this span's identifier only when it
                 // exists and is enabled. The name repeats the span Id exactly.
-                if (((INode)optionsListItem).HasValue && !object.ReferenceEquals(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementOptionModelGenerated)optionsListItem.Value).OptionValueText, null) && ((NodeBase<INode>)((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementOptionModelGenerated)optionsListItem.Value).OptionValueText).IsEnabled)
+                if (optionsListItem.HasValue && !object.ReferenceEquals(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementOptionModelGenerated)optionsListItem.Value).OptionValueText, null) && ((NodeBase<INode>)((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementOptionModelGenerated)optionsListItem.Value).OptionValueText).IsEnabled)
                 {
                     var __identifier__ = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementOptionModelGenerated)optionsListItem.Value).OptionValueText);
                     __identifier__.Name = string.Format("tblOptionalRequirements_rptOptionalRequirements_rpteOptionalRequirements_trRow1_{0}_tdCellRestriction_divOptionsList_rptOptionsList_rpteitem_spnOption_{1}", rowIdxOptionalRequirements, rowIdxOptionsList);
@@ -135,7 +135,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
         /// </summary>
         public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan InitializeOptionalRequirementsOptionalRequirementsOptionalRequirementsRow1CellRestrictionOptionsListOptionsListCommaItemCommaElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement parent, AlneDex.Mvc.Marketplace.TenderingSupport.Models.PriceListRequirementOptionModelValueNode optionsListItem, int rowIdxOptionsList, AlneDex.Mvc.Marketplace.TenderingSupport.Models.PriceListRequirementModelValueNode item, int rowIdxOptionalRequirements)
         {
-            var _tblOptionalRequirementsRptOptionalRequirementsRpteOptionalRequirementsTrRow1TdCellRestrictionDivOptionsListRptOptionsListRpteCommaItemSpnComma = new MVCViewSpan(id: null) 
+            var _tblOptionalRequirementsRptOptionalRequirementsRpteOptionalRequirementsTrRow1TdCellRestrictionDivOptionsListRptOptionsListRpteCommaItemSpnComma = new MVCViewSpan(null) 
             { 
                 Controller = this, 
                 Id =  string.Format("tblOptionalRequirements_rptOptionalRequirements_rpteOptionalRequirements_trRow1_{0}_tdCellRestriction_divOptionsList_rptOptionsList_rpteCommaItem_spnComma_{1}", rowIdxOptionalRequirements, rowIdxOptionsList),
@@ -161,7 +161,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
         /// </summary>
         public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell InitializeOptionalRequirementsOptionalRequirementsOptionalRequirementsRow1CellEditElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement parent, AlneDex.Mvc.Marketplace.TenderingSupport.Models.PriceListRequirementModelValueNode item, int rowIdxOptionalRequirements)
         {
-            var _tblOptionalRequirementsRptOptionalRequirementsRpteOptionalRequirementsTrRow1TdCellEdit = new MVCViewTableCell(id: null) 
+            var _tblOptionalRequirementsRptOptionalRequirementsRpteOptionalRequirementsTrRow1TdCellEdit = new MVCViewTableCell(null) 
             { 
                 Controller = this, 
                 Id =  string.Format("tblOptionalRequirements_rptOptionalRequirements_rpteOptionalRequirements_trRow1_{0}_tdCellEdit", rowIdxOptionalRequirements),

@@ -139,7 +139,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 				// The button is tied to the RemoveSelectedRequirements service action, so its
 				// configuration for this element comes from that entry.
 				this.GetServiceActionConfiguration
-				(serviceActionList: new List< string>
+				(new List< string>
 				    { 
 					 "PriceListQuestionBuyer.RemoveSelectedRequirements"
 				    }, 

@@ -25,7 +25,7 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
 
         public DecimalValueNode RestrictionMaxValue { get; set; }
 
-        public StringValueNode OptionsList { get; set; }
+        public PriceListRequirementOptionModelValueNodeCollectionValueNode OptionsList { get; set; }
 
         public BooleanValueNode SystemRequirement { get; set; }
 

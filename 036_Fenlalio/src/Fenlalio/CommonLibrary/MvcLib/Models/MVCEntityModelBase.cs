@@ -9,7 +9,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
     /// A new entity takes a negative id of its own until it is stored.
     /// </summary>
     [Serializable]
-    public abstract class MVCEntityModelBase : MVCModelBase, ICloneable
+    public abstract class MVCEntityModelBase : MVCModelBase, ICloneable, IMVCEntityModel
     {
         private static long lastRandomId;
 

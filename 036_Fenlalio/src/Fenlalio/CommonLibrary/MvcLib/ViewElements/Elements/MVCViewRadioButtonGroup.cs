@@ -15,6 +15,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        /// <summary>A group with its node type and screen code, as the generated screens make it (the screen code when given, else the node type).</summary>
+        public MVCViewRadioButtonGroup(string nodeType, string screenCode) : base(string.IsNullOrEmpty(screenCode) ? nodeType : screenCode)
+        {
+        }
+
         public IMVCViewElementCreator<MVCViewRadioButton> ItemCreator { get; set; }
 
         /// <summary>Whether the buttons stand one under the other (a line break after each).</summary>

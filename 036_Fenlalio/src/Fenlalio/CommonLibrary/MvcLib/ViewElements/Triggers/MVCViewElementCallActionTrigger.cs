@@ -8,7 +8,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
     /// Calls an action of a controller with arguments: a GET goes to the action's URL; a POST
     /// sends the element's form to it.
     /// </summary>
-    public class MVCViewElementCallActionTrigger : MVCViewElementTrigger
+    public partial class MVCViewElementCallActionTrigger : MVCViewElementTrigger
     {
         public MVCViewElementCallActionTrigger()
         {
