@@ -32,10 +32,10 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public long? DataContainerId { get; set; }
 
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.DataSheet.DataSheetQuestionsAvailabilityModeEnum? DataSheetQuestionsAvailabilityMode { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetQuestionsAvailabilityModeDataContract? DataSheetQuestionsAvailabilityMode { get; set; }
 
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.DataSheet.DataSheetTypeEnum? DataSheetType { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetTypeDataContract? DataSheetType { get; set; }
 
         [MessageBodyMember]
         public string ProcedureProfileInstanceCode { get; set; }

@@ -8,7 +8,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
     public class InitDataSheetQuestionEditModelResponseMessage : ResponseMessageDataContract
     {
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.DataSheet.DataSheetAddOptionsEnum? AddOption { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetAddOptionsDataContract? AddOption { get; set; }
 
         [MessageBodyMember]
         public bool? AllowAuction { get; set; }
@@ -41,13 +41,13 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public string DataSheetIdentifier { get; set; }
 
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.DataSheet.DataSheetTypeEnum? DataSheetType { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetTypeDataContract? DataSheetType { get; set; }
 
         [MessageBodyMember]
         public string DefaultScreenConfigurationName { get; set; }
 
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.DataSheet.DataSheetDocumentTypeEnum? DocumentType { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetDocumentTypeDataContract? DocumentType { get; set; }
 
         [MessageBodyMember]
         public bool? IsAddingBusinessItem { get; set; }
@@ -59,7 +59,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public string ModificationUniqueIdentifier { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<int> NumberOfQuestionsLinesOptions { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<int> NumberOfQuestionsLinesOptions { get; set; }
 
         [MessageBodyMember]
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.TenderingSupport.PriceListRequirementObligatorinessTypeEnum> ObligatorinessEnum { get; set; }
@@ -68,7 +68,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutline ParentOutlineUpdates { get; set; }
 
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.DataSheet.DataSheetDocumentTypeEnum? PriceListItemOwner { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetDocumentTypeDataContract? PriceListItemOwner { get; set; }
 
         [MessageBodyMember]
         public string ProcedureProfileInstanceCode { get; set; }

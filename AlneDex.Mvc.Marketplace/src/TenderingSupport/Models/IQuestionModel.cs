@@ -3,7 +3,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
 {
     /// <summary>What every question of a data sheet has: its id and kind, its validation state and messages, and whether it asks for evidence.</summary>
-    public interface IQuestionModel
+    public interface IQuestionModel : Fenlalio.CommonLibrary.MvcLib.TreeModel.INode
     {
         Int64ValueNode Id { get; }
 

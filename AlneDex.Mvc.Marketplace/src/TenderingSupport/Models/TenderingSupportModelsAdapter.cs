@@ -39,6 +39,12 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
             return model;
         }
 
+        /// <summary>The question helpers (of the data sheet question edit's answers), added to the list (a new one when null).</summary>
+        public static NodeBase<QuestionHelperModelValueNode> Transform(NodeBase<QuestionHelperModelValueNode> model, Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.TenderingSupport.QuestionHelper> source)
+        {
+            return Transform<NodeBase<QuestionHelperModelValueNode>>(model ?? new NodeBase<QuestionHelperModelValueNode>(), (object)source);
+        }
+
         /// <summary>The questions found (of the data sheet items box), added to the list (a new one when null).</summary>
         public static NodeBase<PimRegistryModelValueNode> Transform(NodeBase<PimRegistryModelValueNode> model, Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.TenderingSupport.PimRegistry> source)
         {

@@ -198,7 +198,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
          {
             switch (this.Model.CurrentPerspective)
             {
-               case DataSheetQuestionEditPerspectiveEnum.Undefined:
+               case DataSheetQuestionEditPerspectiveEnum.Default:
                   pageId = "10000434";
                   break;
                case DataSheetQuestionEditPerspectiveEnum.Create:
@@ -242,7 +242,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
          {
             switch (this.Model.CurrentPerspective)
             {
-               case DataSheetQuestionEditPerspectiveEnum.Undefined:
+               case DataSheetQuestionEditPerspectiveEnum.Default:
                   packageId = "data.sheet.10000434";
                   break;
                case DataSheetQuestionEditPerspectiveEnum.Create:
@@ -350,7 +350,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
             InitDataSheetQuestionEditModelResponseMessage response = null;
             // The service client is disposed before FillModel runs, so FillModel must rely only on
             // the response and not on the client.
-            using (var svc = new DataSheetServiceClient())
+            using (var svc = new AlneDex.BLTemplate.Services.Contracts.DataSheet.DataSheetServiceClient())
             {
                // The request carries the current user context. FillInitModelRequestMessage adds
                // the screen-specific fields before the call.

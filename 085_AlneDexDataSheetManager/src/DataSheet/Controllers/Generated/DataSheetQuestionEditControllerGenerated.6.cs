@@ -79,7 +79,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 			_fdsBidderIdentificationQuestionSectionIncBidderIdentificationQuestionBuyer = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewInclude<TenderingSupport.Controllers.BidderIdentificationQuestionBuyerController,TenderingSupport.Models.BidderIdentificationQuestionBuyerModel, DataSheetManager.DataSheet.Models.DataSheetQuestionEditModel>(""){Controller = this, Id = "fdsBidderIdentificationQuestionSection_incBidderIdentificationQuestionBuyer", Name = "fdsBidderIdentificationQuestionSection_incBidderIdentificationQuestionBuyer", ParentElement=_fdsBidderIdentificationQuestionSection, RenderElementId="RenderElement"};
 			// The model creator captures the Model reference held by the controller at the time of
 			// this call. A later reassignment of Model is not seen by this include.
-			_fdsBidderIdentificationQuestionSectionIncBidderIdentificationQuestionBuyer.ModelCreator = new DataSheetManager.DataSheet.Controllers.DataSheetQuestionEditBidderIdentificationQuestionBuyerModelCreator(Model);
+			_fdsBidderIdentificationQuestionSectionIncBidderIdentificationQuestionBuyer.ModelCreator = new DataSheetManager.DataSheet.Controllers.Generated.DataSheetQuestionEditBidderIdentificationQuestionBuyerModelCreator(Model);
 		}
 		public virtual void InitializeBidTermQuestionSectionElement()
 		{
@@ -135,7 +135,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 			// identification to Id and Name. Both follow the pattern "<fieldset id>_inc<name>",
 			// which keeps them unique per section.
 			_fdsBidTermQuestionSectionIncBidTermQuestionBuyer = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewInclude<TenderingSupport.Controllers.BidTermQuestionBuyerController,TenderingSupport.Models.BidTermQuestionBuyerModel, DataSheetManager.DataSheet.Models.DataSheetQuestionEditModel>(""){Controller = this, Id = "fdsBidTermQuestionSection_incBidTermQuestionBuyer", Name = "fdsBidTermQuestionSection_incBidTermQuestionBuyer", ParentElement=_fdsBidTermQuestionSection, RenderElementId="RenderElement"};
-			_fdsBidTermQuestionSectionIncBidTermQuestionBuyer.ModelCreator = new DataSheetManager.DataSheet.Controllers.DataSheetQuestionEditBidTermQuestionBuyerModelCreator(Model);
+			_fdsBidTermQuestionSectionIncBidTermQuestionBuyer.ModelCreator = new DataSheetManager.DataSheet.Controllers.Generated.DataSheetQuestionEditBidTermQuestionBuyerModelCreator(Model);
 		}
 		public virtual void InitializeBidValueByBidderQuestionSectionElement()
 		{
@@ -182,7 +182,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 				return;
 			}
 			_fdsBidValueByBidderQuestionSectionIncBidValueByBidderQuestionBuyer = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewInclude<TenderingSupport.Controllers.BidValueByBidderQuestionBuyerController,TenderingSupport.Models.BidValueByBidderQuestionBuyerModel, DataSheetManager.DataSheet.Models.DataSheetQuestionEditModel>(""){Controller = this, Id = "fdsBidValueByBidderQuestionSection_incBidValueByBidderQuestionBuyer", Name = "fdsBidValueByBidderQuestionSection_incBidValueByBidderQuestionBuyer", ParentElement=_fdsBidValueByBidderQuestionSection, RenderElementId="RenderElement"};
-			_fdsBidValueByBidderQuestionSectionIncBidValueByBidderQuestionBuyer.ModelCreator = new DataSheetManager.DataSheet.Controllers.DataSheetQuestionEditBidValueByBidderQuestionBuyerModelCreator(Model);
+			_fdsBidValueByBidderQuestionSectionIncBidValueByBidderQuestionBuyer.ModelCreator = new DataSheetManager.DataSheet.Controllers.Generated.DataSheetQuestionEditBidValueByBidderQuestionBuyerModelCreator(Model);
 		}
 		public virtual void InitializeBidValueQuestionSectionElement()
 		{
@@ -226,7 +226,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 				return;
 			}
 			_fdsBidValueQuestionSectionIncBidValueQuestionBuyer = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewInclude<TenderingSupport.Controllers.BidValueQuestionBuyerController,TenderingSupport.Models.BidValueQuestionBuyerModel, DataSheetManager.DataSheet.Models.DataSheetQuestionEditModel>(""){Controller = this, Id = "fdsBidValueQuestionSection_incBidValueQuestionBuyer", Name = "fdsBidValueQuestionSection_incBidValueQuestionBuyer", ParentElement=_fdsBidValueQuestionSection, RenderElementId="RenderElement"};
-			_fdsBidValueQuestionSectionIncBidValueQuestionBuyer.ModelCreator = new DataSheetManager.DataSheet.Controllers.DataSheetQuestionEditBidValueQuestionBuyerModelCreator(Model);
+			_fdsBidValueQuestionSectionIncBidValueQuestionBuyer.ModelCreator = new DataSheetManager.DataSheet.Controllers.Generated.DataSheetQuestionEditBidValueQuestionBuyerModelCreator(Model);
 		}
 		public virtual void InitializeDeliveryConditionsQuestionSectionElement()
 		{
@@ -269,7 +269,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 			// ParentElement is taken from _fdsDeliveryConditionsQuestionSection, which must
 			// already be assigned when this runs.
 			_fdsDeliveryConditionsQuestionSectionIncDeliveryConditionsQuestionBuyer = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewInclude<TenderingSupport.Controllers.DeliveryConditionsQuestionBuyerController,TenderingSupport.Models.DeliveryConditionsQuestionBuyerModel, DataSheetManager.DataSheet.Models.DataSheetQuestionEditModel>(""){Controller = this, Id = "fdsDeliveryConditionsQuestionSection_incDeliveryConditionsQuestionBuyer", Name = "fdsDeliveryConditionsQuestionSection_incDeliveryConditionsQuestionBuyer", ParentElement=_fdsDeliveryConditionsQuestionSection, RenderElementId="RenderElement"};
-			_fdsDeliveryConditionsQuestionSectionIncDeliveryConditionsQuestionBuyer.ModelCreator = new DataSheetManager.DataSheet.Controllers.DataSheetQuestionEditDeliveryConditionsQuestionBuyerModelCreator(Model);
+			_fdsDeliveryConditionsQuestionSectionIncDeliveryConditionsQuestionBuyer.ModelCreator = new DataSheetManager.DataSheet.Controllers.Generated.DataSheetQuestionEditDeliveryConditionsQuestionBuyerModelCreator(Model);
 		}
 	}
 }

@@ -428,7 +428,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 		{
 			// The default is applied only on a create with no add option chosen, so a value the
 			// user picked is never overwritten.
-			if((Model.InitAction == DataSheetQuestionEditInitializeActionEnum.Create && Model.AddOption.HasValue == false))
+			if((Model.InitAction == DataSheetQuestionEditInitActionEnum.Create && Model.AddOption.HasValue == false))
 			{
 				Model.AddOption.Value = DataSheetAddOptionsDataContract.AddQuestionToSection;
 			}

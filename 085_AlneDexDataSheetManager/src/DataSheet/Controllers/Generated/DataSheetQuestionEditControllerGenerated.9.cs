@@ -152,7 +152,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
                 this.BeforeModelInstanciation();
                 // With no perspective chosen, Create opens on QuestionEdit. Update uses
                 // AdditionalOptions instead.
-                this.Model = new DataSheetQuestionEditModel(DataSheetQuestionEditInitActionEnum.Create, _currentPerspective ?? DataSheetQuestionEditPerspectiveEnum.QuestionEdit);
+                this.Model = new DataSheetQuestionEditModel(DataSheetQuestionEditInitActionEnum.Create, _currentPerspective ?? DataSheetQuestionEditPerspectiveEnum.Create);
                 this.AfterModelInstanciation();
                 this.InitializeModelAttributes();
                 // Runs before SetModelDefaultValues, so the defaults step sees the values taken
@@ -398,7 +398,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
                 this.BeforeModelInstanciation();
                 // With no perspective chosen, Update opens on AdditionalOptions, while Create uses
                 // QuestionEdit.
-                this.Model = new DataSheetQuestionEditModel(DataSheetQuestionEditInitActionEnum.Update, _currentPerspective ?? DataSheetQuestionEditPerspectiveEnum.AdditionalOptions);
+                this.Model = new DataSheetQuestionEditModel(DataSheetQuestionEditInitActionEnum.Update, _currentPerspective ?? DataSheetQuestionEditPerspectiveEnum.Update);
                 this.AfterModelInstanciation();
                 this.InitializeModelAttributes();
                 // Runs before SetModelDefaultValues, so the defaults step sees the values taken
