@@ -100,6 +100,12 @@ namespace AlneDex.Entities.Marketplace
             return Clone(configuration.MarkAsNew);
         }
 
+        /// <summary>Clone(configuration) as the type the caller names.</summary>
+        public virtual TClone Clone<TClone>(EntityCloneConfiguration configuration) where TClone : class
+        {
+            return Clone(configuration) as TClone;
+        }
+
         /// <summary>A child list: loaded once for a stored entity, empty for a new one.</summary>
         protected EntityList<TChild> Children<TChild>(ref EntityList<TChild> field, Func<EntityList<TChild>> load)
         {

@@ -8,7 +8,7 @@ namespace AlneDex.Entities.Marketplace.Eauctions
     /// by the DateTypeEnum member names.
     /// </summary>
     [Serializable]
-    public class EAuctionInvitation : EAuctionInvitationGenerated
+    public partial class EAuctionInvitation : EAuctionInvitationGenerated
     {
         /// <summary>What the procedure profile engine reads through the repository: the invitations of an opportunity.</summary>
         public interface IEAuctionInvitationRepository

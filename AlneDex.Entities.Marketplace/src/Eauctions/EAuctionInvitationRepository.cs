@@ -22,5 +22,28 @@ namespace AlneDex.Entities.Marketplace.Eauctions
             parameters.AddInParameter("OpportunityUniqueIdentifier", DbType.String, opportunityUniqueIdentifier);
             return GetCustomList(parameters, "[dbo].[EAuctionInvitationGetByOpportunityUniqueIdentifier]", false);
         }
+
+        /// <summary>
+        /// The invitations to the auction the external auction platform knows by this id:
+        /// [dbo].[EAuctionInvitationGetByExternalId] with @ExternalId.
+        /// </summary>
+        public EntityList<EAuctionInvitation> GetEAuctionInvitationByExternalId(string externalId)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("ExternalId", DbType.String, externalId);
+            return GetCustomList(parameters, "[dbo].[EAuctionInvitationGetByExternalId]", false);
+        }
+
+        /// <summary>
+        /// The e-auction invitations of a supplier's opportunity dossier, as the workspace detail lists them:
+        /// [dbo].[GetEAuctionInvitationsByRequestUniqueIdentifierForWorkspaceDetail] with @OpportunityDossierUniqueIdentifier.
+        /// </summary>
+        public PagedList<GetEAuctionInvitationsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSet> GetEAuctionInvitationsByRequestUniqueIdentifierForWorkspaceDetail(string opportunityDossierUniqueIdentifier)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("OpportunityDossierUniqueIdentifier", DbType.String, opportunityDossierUniqueIdentifier);
+            return new PagedList<GetEAuctionInvitationsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSet>(
+                GetCustomList<GetEAuctionInvitationsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSet>(parameters, "[dbo].[GetEAuctionInvitationsByRequestUniqueIdentifierForWorkspaceDetail]", false));
+        }
     }
 }

@@ -5,7 +5,7 @@ using System;
 namespace AlneDex.Entities.Marketplace.Tendering
 {
     [Serializable]
-    public class AwardQualificationItemNonCompliance : AwardQualificationItemNonComplianceGenerated
+    public partial class AwardQualificationItemNonCompliance : AwardQualificationItemNonComplianceGenerated
     {
 
         private string _UserCode;

@@ -8,5 +8,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
     [Serializable]
     public class Invitation : InvitationGenerated
     {
+        private int? _MinNumberOfInvitations;
+        /// <summary>The fewest parties the request must invite; none when not set.</summary>
+        public virtual int? MinNumberOfInvitations { get { return _MinNumberOfInvitations; } set { SetValue(ref _MinNumberOfInvitations, value); } }
     }
 }

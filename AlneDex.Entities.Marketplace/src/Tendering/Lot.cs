@@ -6,7 +6,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
     /// A lot of a procedure: its number, name, value and how far its assessment went.
     /// </summary>
     [Serializable]
-    public class Lot : LotGenerated
+    public partial class Lot : LotGenerated
     {
         /// <summary>Gives the lot a new identifier.</summary>
         public void AssignIdentifier()

@@ -8,7 +8,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
     /// A procedure's request document (call for tenders) sent to the suppliers.
     /// </summary>
     [Serializable]
-    public class ProcedureRequest : ProcedureRequestGenerated
+    public partial class ProcedureRequest : ProcedureRequestGenerated
     {
         private const string LowestPriceEvaluationSystemCode = "LOWEST_PRICE";
 

@@ -6,7 +6,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
     /// The contract of a procurement procedure.
     /// </summary>
     [Serializable]
-    public class ProcurementContract : ProcurementContractGenerated
+    public partial class ProcurementContract : ProcurementContractGenerated
     {
     }
 }

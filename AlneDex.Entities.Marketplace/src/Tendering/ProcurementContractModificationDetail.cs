@@ -5,7 +5,7 @@ using System;
 namespace AlneDex.Entities.Marketplace.Tendering
 {
     [Serializable]
-    public class ProcurementContractModificationDetail : MarketplaceEntity<ProcurementContractModificationDetail, ProcurementContractModificationDetailRepository>
+    public partial class ProcurementContractModificationDetail : MarketplaceEntity<ProcurementContractModificationDetail, ProcurementContractModificationDetailRepository>
     {
 
         private AlneDex.Entities.Marketplace.Tendering.ModificationDetailOriginSideEnum? _OriginSide;

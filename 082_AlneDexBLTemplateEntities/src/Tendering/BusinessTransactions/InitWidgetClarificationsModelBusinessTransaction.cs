@@ -75,7 +75,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         suppliersInboxPublicDossierMessageBoxAddress = MessageBoxHelper.BuildMessageBoxAddress(ConfigurationManager.AppSettings["MarketPlaceName"].ToUpper(), Input.BuyerPPIUniqueIdentifier, request.UniqueIdentifier, new string[] { MessageTypeEnum.ClarificationRequest.ToString() });
                         // Page 1 with size 5 gives the five messages the widget shows.
                         Output.Clarifications = MessageBoxHelper.GetMessagesByMessageBoxAddress(suppliersInboxPublicDossierMessageBoxAddress, 1, 5);
-                        suppliersInboxPublicDossierMessageBox = MessageBox.Repository.GetByAddress(suppliersInboxPublicDossierMessageBoxAddress);
+                        suppliersInboxPublicDossierMessageBox = MessageBox.Repository.GetMessageBoxByAddress(suppliersInboxPublicDossierMessageBoxAddress);
 
                         // The message box may not exist yet, for example before any clarification
                         // is sent; the id then stays null.
