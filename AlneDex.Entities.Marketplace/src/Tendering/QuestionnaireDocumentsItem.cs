@@ -5,7 +5,7 @@ using System;
 namespace AlneDex.Entities.Marketplace.Tendering
 {
     [Serializable]
-    public class QuestionnaireDocumentsItem : MarketplaceEntity<QuestionnaireDocumentsItem, QuestionnaireDocumentsItemRepository>
+    public partial class QuestionnaireDocumentsItem : MarketplaceEntity<QuestionnaireDocumentsItem, QuestionnaireDocumentsItemRepository>
     {
 
         private string _Reference;

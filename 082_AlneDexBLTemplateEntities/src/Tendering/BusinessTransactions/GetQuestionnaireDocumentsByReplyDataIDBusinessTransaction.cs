@@ -78,7 +78,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                         EntityIdListDataRecord documentIds = new EntityIdListDataRecord();
                                         documentIds.AddRange(line.ReplyAttachmentsData.Select(x => x.Id));
 
-                                        EntityList<Document> documents = Document.Repository.GetByIds(documentIds);
+                                        EntityList<Document> documents = Document.Repository.GetDocumentsById(documentIds);
                                         foreach(Document document in documents)
                                         {
                                             QuestionnaireDocumentsItem item = new QuestionnaireDocumentsItem();
