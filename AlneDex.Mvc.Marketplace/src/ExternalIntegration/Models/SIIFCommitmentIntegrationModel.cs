@@ -1,11 +1,15 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.Models;
+using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
 
 namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
 {
     /// <summary>A SIIF commitment integration of a contract.</summary>
     [Serializable]
-    public class SIIFCommitmentIntegrationModel : MVCModelBase
+    public class SIIFCommitmentIntegrationModel : SIIFCommitmentIntegrationModelGenerated
     {
+        public override object Clone()
+        {
+            return MemberwiseClone();
+        }
     }
 }

@@ -4,7 +4,7 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
 {
     [Serializable]
-    public class SIIFCommitmentPositionModelValueNode : MVCModelValueNodeBase<SIIFCommitmentPositionModel>
+    public class SIIFCommitmentPositionModelValueNode : MVCEntityModelValueNodeBase<SIIFCommitmentPositionModel>
     {
         public SIIFCommitmentPositionModelValueNode()
         {

@@ -4,7 +4,7 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
 {
     [Serializable]
-    public class SIIFCommitmentPositionModelValueNodeCollectionValueNode : MVCModelValueNodeCollectionBase<SIIFCommitmentPositionModelValueNode, SIIFCommitmentPositionModel>
+    public class SIIFCommitmentPositionModelValueNodeCollectionValueNode : MVCEntityModelValueNodeCollectionBase<SIIFCommitmentPositionModelValueNode, SIIFCommitmentPositionModel>
     {
     }
 }

@@ -1,11 +1,15 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.Models;
+using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
 
 namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
 {
     /// <summary>A SPGR integration of a contract.</summary>
     [Serializable]
-    public class SPGRIntegrationModel : MVCModelBase
+    public class SPGRIntegrationModel : SPGRIntegrationModelGenerated
     {
+        public override object Clone()
+        {
+            return MemberwiseClone();
+        }
     }
 }

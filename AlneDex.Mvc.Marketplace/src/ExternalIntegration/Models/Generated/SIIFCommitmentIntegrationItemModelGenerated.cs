@@ -32,6 +32,10 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated
             AddChildNode(IsSelected);
             CommitmentPositions = new SIIFCommitmentPositionModelValueNodeCollectionValueNode();
             AddChildNode(CommitmentPositions);
+            SIIFCommitmentIntegrationItemsId = new Int64ValueNode();
+            AddChildNode(SIIFCommitmentIntegrationItemsId);
+            FirstCommitmentPositions = new Fenlalio.CommonLibrary.MvcBase.Common.Models.StringValuePairModelValueNodeCollectionValueNode();
+            AddChildNode(FirstCommitmentPositions);
         }
 
         public virtual StringValueNode Code { get; protected set; }
@@ -55,5 +59,11 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated
         public virtual BooleanValueNode IsSelected { get; protected set; }
 
         public virtual SIIFCommitmentPositionModelValueNodeCollectionValueNode CommitmentPositions { get; protected set; }
+
+        /// <summary>The id of the commitment's stored items (the dialog clears it on a copy).</summary>
+        public virtual Int64ValueNode SIIFCommitmentIntegrationItemsId { get; protected set; }
+
+        /// <summary>The commitment's first positions as code/description pairs.</summary>
+        public virtual Fenlalio.CommonLibrary.MvcBase.Common.Models.StringValuePairModelValueNodeCollectionValueNode FirstCommitmentPositions { get; protected set; }
     }
 }

@@ -34,6 +34,8 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated
             AddChildNode(GeneralNationalBudgetCheck);
             Items = new SIIFIntegrationItemModelValueNodeCollectionValueNode();
             AddChildNode(Items);
+            IntegrationDate = new DateTimeValueNode();
+            AddChildNode(IntegrationDate);
         }
 
         public virtual StringValueNode AgreementPointCode { get; protected set; }
@@ -61,5 +63,8 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated
 
         /// <summary>The integration's items (budget sources).</summary>
         public virtual SIIFIntegrationItemModelValueNodeCollectionValueNode Items { get; protected set; }
+
+        /// <summary>When the integration was last sent.</summary>
+        public virtual DateTimeValueNode IntegrationDate { get; protected set; }
     }
 }

@@ -34,7 +34,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(DurationType);
             State = new Fenlalio.CommonLibrary.MvcBase.Common.Models.ProcurementContractStateValueNode();
             AddChildNode(State);
-            BaseState = new Fenlalio.CommonLibrary.MvcBase.Common.Models.BaseStateValueNode();
+            BaseState = new Fenlalio.CommonLibrary.MvcBase.Common.Models.ProcurementContractStateValueNode();
             AddChildNode(BaseState);
             AssociationPurpose = new AssociationPurposeTypeValueNode();
             AddChildNode(AssociationPurpose);
@@ -109,7 +109,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         public virtual Fenlalio.CommonLibrary.MvcBase.Common.Models.ProcurementContractStateValueNode State { get; protected set; }
 
-        public virtual Fenlalio.CommonLibrary.MvcBase.Common.Models.BaseStateValueNode BaseState { get; protected set; }
+        public virtual Fenlalio.CommonLibrary.MvcBase.Common.Models.ProcurementContractStateValueNode BaseState { get; protected set; }
 
         public virtual AssociationPurposeTypeValueNode AssociationPurpose { get; protected set; }
 

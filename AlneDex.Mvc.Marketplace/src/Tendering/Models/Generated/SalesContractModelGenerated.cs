@@ -20,6 +20,12 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(OpportunityDossierUniqueIdentifier);
             ReplyUniqueIdentifier = new StringValueNode();
             AddChildNode(ReplyUniqueIdentifier);
+            UniqueIdentifier = new StringValueNode();
+            AddChildNode(UniqueIdentifier);
+            SalesContractCurrencyCode = new StringValueNode();
+            AddChildNode(SalesContractCurrencyCode);
+            SPGRIntegration = new AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SPGRIntegrationModelValueNode();
+            AddChildNode(SPGRIntegration);
         }
 
         /// <summary>The contract's reference; the standalone edit model makes it required.</summary>
@@ -36,5 +42,14 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         /// <summary>The unique identifier of the procedure reply (proposal) the contract relates to (the related proposal picker sets it).</summary>
         public virtual StringValueNode ReplyUniqueIdentifier { get; protected set; }
+
+        /// <summary>The contract's unique identifier.</summary>
+        public virtual StringValueNode UniqueIdentifier { get; protected set; }
+
+        /// <summary>The code of the contract's currency.</summary>
+        public virtual StringValueNode SalesContractCurrencyCode { get; protected set; }
+
+        /// <summary>The contract's SPGR integration (its budget items).</summary>
+        public virtual AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SPGRIntegrationModelValueNode SPGRIntegration { get; protected set; }
     }
 }

@@ -1,0 +1,10 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
+{
+    [Serializable]
+    public class SIIFCommitmentIntegrationItemModelValueNodeCollectionValueNode : MVCModelValueNodeCollectionBase<SIIFCommitmentIntegrationItemModelValueNode, SIIFCommitmentIntegrationItemModel>
+    {
+    }
+}
