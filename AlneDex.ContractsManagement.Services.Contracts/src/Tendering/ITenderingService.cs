@@ -9,7 +9,7 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
     /// only the operations its callers use.
     /// </summary>
     [ServiceContract]
-    public interface ITenderingService : IService
+    public partial interface ITenderingService : IService
     {
         /// <summary>The initial model of the sales contract management screen.</summary>
         [OperationContract]

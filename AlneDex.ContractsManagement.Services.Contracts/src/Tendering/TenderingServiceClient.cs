@@ -7,7 +7,7 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
     /// <summary>
     /// Calls the tendering service of contracts management at the given endpoint (or the configured one).
     /// </summary>
-    public class TenderingServiceClient : ServiceClientBase<ITenderingService>, ITenderingService
+    public partial class TenderingServiceClient : ServiceClientBase<ITenderingService>, ITenderingService
     {
         public TenderingServiceClient()
         {

@@ -6,7 +6,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm
     /// <summary>
     /// Calls the marketplace CRM service at the given endpoint (or the configured one).
     /// </summary>
-    public class CrmServiceClient : ServiceClientBase<ICrmService>, ICrmService
+    public partial class CrmServiceClient : ServiceClientBase<ICrmService>, ICrmService
     {
         public CrmServiceClient()
         {

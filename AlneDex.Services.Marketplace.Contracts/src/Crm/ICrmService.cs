@@ -6,7 +6,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm
     /// The CRM service of the marketplace: only the operations its callers use.
     /// </summary>
     [ServiceContract]
-    public interface ICrmService
+    public partial interface ICrmService
     {
         [OperationContract]
         CreateLeadResponseMessage CreateLead(CreateLeadRequestMessage request);

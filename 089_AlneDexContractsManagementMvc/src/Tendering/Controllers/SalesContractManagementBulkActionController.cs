@@ -267,7 +267,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 				//If any, Confirm the Payment Notes of the contracts
 				if (references.Items.Count() > 0)
 				{
-					using (CoreServiceClient coreServiceClient = new CoreServiceClient())
+					using (AlneDex.PaymentGateway.Services.Contracts.Core.CoreServiceClient coreServiceClient = new AlneDex.PaymentGateway.Services.Contracts.Core.CoreServiceClient())
 					{
 						//Get the Payment Notes Ids
 						foreach (string reference in references.Items)

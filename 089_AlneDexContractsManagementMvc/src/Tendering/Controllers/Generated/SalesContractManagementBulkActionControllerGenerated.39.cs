@@ -49,7 +49,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 						// the after hook has run. The key is built from the screen code, for
 						// example
 						// "{ScreenCode}.SalesContractManagementBulkAction.MarkasPaidSalesContracts".
-						CreditManagementHelper.CreditViewAction(this, string.Format("{0}.SalesContractManagementBulkAction.MarkasPaidSalesContracts", this.ScreenCode), "SalesContractManagementBulkAction", "ContractsManagement");
+						Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, string.Format("{0}.SalesContractManagementBulkAction.MarkasPaidSalesContracts", this.ScreenCode), "SalesContractManagementBulkAction", "ContractsManagement");
 					}
 				} else {
 					this.AddExecuteBeforeActionFailedMessage("MarkasPaidSalesContracts");

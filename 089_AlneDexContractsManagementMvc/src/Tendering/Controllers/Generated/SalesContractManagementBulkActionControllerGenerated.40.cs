@@ -25,6 +25,7 @@
 	using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 	using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
 	using AlneDex.ContractsManagement.Services.Contracts.Tendering;
+	using TenderingServiceClient = AlneDex.ContractsManagement.Services.Contracts.Tendering.TenderingServiceClient;
 	
 	namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	{
