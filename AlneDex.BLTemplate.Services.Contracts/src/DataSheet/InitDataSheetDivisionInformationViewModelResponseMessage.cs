@@ -26,6 +26,6 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public string ProcedureRequestUniqueIdentifier { get; set; }
 
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.DataSheet.DataSheetSummaryModeEnum? SummaryMode { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetSummaryModeDataContract? SummaryMode { get; set; }
     }
 }

@@ -17,6 +17,6 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public AlneDex.Entities.Marketplace.DataSheet.DataSheetDivisionQuestionsInformation QuestionsInformation { get; set; }
 
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.DataSheet.DataSheetSummaryModeEnum? SummaryMode { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetSummaryModeDataContract? SummaryMode { get; set; }
     }
 }

@@ -23,6 +23,6 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public bool? IsExportableToExcel { get; set; }
 
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.DataSheet.DataSheetSummaryModeEnum? SummaryMode { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetSummaryModeDataContract? SummaryMode { get; set; }
     }
 }

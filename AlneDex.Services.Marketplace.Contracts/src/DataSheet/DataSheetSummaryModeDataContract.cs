@@ -22,6 +22,20 @@ namespace AlneDex.Services.Marketplace.Contracts.DataSheet
         AllFields,
 
         [EnumMember]
-        NoFields
+        NoFields,
+
+        // The modes of the data sheet summary and division questions screens (085): not yet
+        // chosen, questions counted per section, answered questions, incomplete answers.
+        [EnumMember]
+        NotSet,
+
+        [EnumMember]
+        QuestionsPerSection,
+
+        [EnumMember]
+        QuestionsAnsweredSection,
+
+        [EnumMember]
+        IncompleteAnswerSection
     }
 }

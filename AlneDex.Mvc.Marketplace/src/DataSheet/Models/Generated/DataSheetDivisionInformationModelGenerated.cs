@@ -14,6 +14,10 @@ namespace AlneDex.Mvc.Marketplace.DataSheet.Models.Generated
             AddChildNode(Identifier);
             QuestionsInformation = new DataSheetDivisionQuestionsInformationModelValueNode(new DataSheetDivisionQuestionsInformationModel());
             AddChildNode(QuestionsInformation);
+            LabelTranslated = new StringValueNode();
+            AddChildNode(LabelTranslated);
+            DescriptionTranslated = new StringValueNode();
+            AddChildNode(DescriptionTranslated);
         }
 
         /// <summary>The division's identifier, by which the summary finds its row.</summary>
@@ -24,6 +28,12 @@ namespace AlneDex.Mvc.Marketplace.DataSheet.Models.Generated
 
         /// <summary>The division's first line, by which the screen finds the lines under it.</summary>
         public StringValueNode FirstChildLine { get; set; }
+
+        /// <summary>The division's label in the user's language (the division view's title).</summary>
+        public virtual StringValueNode LabelTranslated { get; protected set; }
+
+        /// <summary>The division's description in the user's language.</summary>
+        public virtual StringValueNode DescriptionTranslated { get; protected set; }
 
         public override object Clone()
         {
