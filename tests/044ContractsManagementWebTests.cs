@@ -117,5 +117,37 @@ namespace AlneDex.Tests
                 StringAssert.Contains("FinancialServiceClient.InitFinancialDossierManagementModel", html);
             }
         }
+
+        [Test]
+        public void SignedInFinancialDocumentEdit_RendersTheCreateFormWithTheCreditsMessage()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("044_AlneDexContractsManagementWeb"))
+            {
+                site.SignIn();
+                // Financial's document edit screen (089): unpaid, Create renders its form (document, payment
+                // date) and its toolbars with the credits message; no service is asked.
+                HttpResponseMessage page = site.Get("/Financial/FinancialDocumentEdit/Create?enteredAsBuyer=true");
+                string html = page.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, page.StatusCode, html);
+                StringAssert.Contains("There are not enough credits to perform this action.", html);
+                StringAssert.Contains("Payment Date", html);
+            }
+        }
+
+        [Test]
+        public void SignedInProcurementContractBulkSuspend_RendersTheResultGridWithTheCreditsMessage()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("044_AlneDexContractsManagementWeb"))
+            {
+                site.SignIn();
+                // The procurement contract bulk action (089): unpaid, the suspend action renders its result
+                // grid's columns (its Grid piece) with the credits message and suspends nothing.
+                HttpResponseMessage page = site.Get("/Tendering/ProcurementContractManagementBulkAction/SuspendFromIntegration");
+                string html = page.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, page.StatusCode, html);
+                StringAssert.Contains("There are not enough credits to perform this action.", html);
+                StringAssert.Contains("Integration State", html);
+            }
+        }
     }
 }
