@@ -13,10 +13,14 @@ namespace AlneDex.Mvc.Marketplace.DataSheet.Models
     {
         public DataSheetDivisionLotInformationModel()
         {
+            Identifier = new StringValueNode();
+            AddChildNode(Identifier);
             Name = new StringValueNode();
             AddChildNode(Name);
             TotalQuestions = new Int64ValueNode();
             AddChildNode(TotalQuestions);
+            TotalReadyToSendQuestions = new Int64ValueNode();
+            AddChildNode(TotalReadyToSendQuestions);
             TotalReadyToSubmitQuestions = new Int64ValueNode();
             AddChildNode(TotalReadyToSubmitQuestions);
             TotalIncompleteQuestions = new Int64ValueNode();
@@ -25,9 +29,14 @@ namespace AlneDex.Mvc.Marketplace.DataSheet.Models
             AddChildNode(IsFiltered);
         }
 
+        /// <summary>The lot's identifier (its key: "ALLLOTS" for the questions of every lot).</summary>
+        public StringValueNode Identifier { get; set; }
+
         public StringValueNode Name { get; set; }
 
         public Int64ValueNode TotalQuestions { get; set; }
+
+        public Int64ValueNode TotalReadyToSendQuestions { get; set; }
 
         public Int64ValueNode TotalReadyToSubmitQuestions { get; set; }
 

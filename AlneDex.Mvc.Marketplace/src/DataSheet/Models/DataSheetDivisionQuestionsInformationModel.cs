@@ -1,5 +1,8 @@
 using System;
+using System.Linq;
 using AlneDex.Mvc.Marketplace.DataSheet.Models.Generated;
+using AlneDex.Mvc.Marketplace.Tendering.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace AlneDex.Mvc.Marketplace.DataSheet.Models
 {
@@ -7,5 +10,44 @@ namespace AlneDex.Mvc.Marketplace.DataSheet.Models
     [Serializable]
     public class DataSheetDivisionQuestionsInformationModel : DataSheetDivisionQuestionsInformationModelGenerated
     {
+        /// <summary>
+        /// Lists a lot just created on the procedure: its identifier, its number as its name and no questions
+        /// yet (the division's totals do not move).
+        /// </summary>
+        public void AddNewLot(LotModel lot)
+        {
+            if (!LotsInformation.HasValue)
+                LotsInformation.Value = new NodeBase<DataSheetDivisionLotInformationModelValueNode>();
+            var lotInformation = new DataSheetDivisionLotInformationModel();
+            lotInformation.Identifier.Value = lot.Identifier.Value;
+            lotInformation.Name.Value = lot.LotNumber.HasValue ? lot.LotNumber.Value.ToString() : lot.Identifier.Value;
+            lotInformation.TotalQuestions.Value = 0;
+            lotInformation.TotalReadyToSendQuestions.Value = 0;
+            lotInformation.TotalReadyToSubmitQuestions.Value = 0;
+            lotInformation.TotalIncompleteQuestions.Value = 0;
+            lotInformation.IsFiltered.Value = false;
+            LotsInformation.Value.Add(new DataSheetDivisionLotInformationModelValueNode(lotInformation));
+        }
+
+        /// <summary>Renames the listed lot with the lot's identifier after its number; nothing when it is not listed.</summary>
+        public void UpdateLot(LotModel lot)
+        {
+            var lotInformation = FindLot(lot.Identifier.Value);
+            if (lotInformation != null && lot.LotNumber.HasValue)
+                lotInformation.Value.Name.Value = lot.LotNumber.Value.ToString();
+        }
+
+        /// <summary>Takes the lot with that identifier out of the list; nothing when it is not listed.</summary>
+        public void RemoveLot(string lotIdentifier)
+        {
+            var lotInformation = FindLot(lotIdentifier);
+            if (lotInformation != null)
+                LotsInformation.Value.RemoveChildNode(lotInformation);
+        }
+
+        private DataSheetDivisionLotInformationModelValueNode FindLot(string lotIdentifier)
+        {
+            return LotsInformation.HasValue ? LotsInformation.Value.FirstOrDefault(l => l.HasValue && l.Value.Identifier.Value == lotIdentifier) : null;
+        }
     }
 }

@@ -19,5 +19,11 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public virtual StringValueNode Identifier { get; protected set; }
 
         public virtual Int32ValueNode LotNumber { get; protected set; }
+
+        /// <summary>The key the data sheet's totals file a lot under: its identifier, "ALLLOTS" for none.</summary>
+        public static string GetLotKey(StringValueNode lotIdentifier)
+        {
+            return lotIdentifier != null && !string.IsNullOrEmpty(lotIdentifier.Value) ? lotIdentifier.Value : "ALLLOTS";
+        }
     }
 }

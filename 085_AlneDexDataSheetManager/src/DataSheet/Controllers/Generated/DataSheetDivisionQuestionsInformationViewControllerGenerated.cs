@@ -1682,7 +1682,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
                 InitDataSheetDivisionQuestionsInformationViewModelResponseMessage resp = null;
                 // The client is disposed before the response is processed. FillModel only reads
                 // the returned message, so the client does not need to stay open.
-                using (DataSheetServiceClient client = new DataSheetServiceClient())
+                using (AlneDex.BLTemplate.Services.Contracts.DataSheet.DataSheetServiceClient client = new AlneDex.BLTemplate.Services.Contracts.DataSheet.DataSheetServiceClient())
                 {
                     InitDataSheetDivisionQuestionsInformationViewModelRequestMessage req = new InitDataSheetDivisionQuestionsInformationViewModelRequestMessage(this.CurrentUserContext);
                     FillInitModelRequestMessage(req);

@@ -592,7 +592,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated {
 				InitDataSheetSumaryModelResponseMessage resp= null;
 				// The client is disposed before FillModel runs, so the response must carry
 				// everything that the page needs.
-				using (var serviceClient = new DataSheetServiceClient()) {
+				using (var serviceClient = new AlneDex.BLTemplate.Services.Contracts.DataSheet.DataSheetServiceClient()) {
 					 InitDataSheetSumaryModelRequestMessage req = new InitDataSheetSumaryModelRequestMessage(this.CurrentUserContext);
 								
 					FillInitModelRequestMessage(req);

@@ -268,6 +268,12 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
 	{
 		public DataSheetSumaryModel(DataSheetSumaryInitActionEnum? initAction, DataSheetSumaryPerspectiveEnum? initPerspective) : base(initAction, initPerspective) {}
 
+		/// <summary>The init actions by the name another generator version gives them (the summary's init action enum).</summary>
+		public static class ActionEnum
+		{
+			public const DataSheetSumaryInitActionEnum Index = DataSheetSumaryInitActionEnum.Index;
+		}
+
 	}
 
 	/// <summary>

@@ -18,7 +18,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
     /// screen code), its element tree (kept in the view data) and its page, which renders that
     /// tree (no view file exists).
     /// </summary>
-    public abstract class MVCControllerBase : FenlalioControllerBase
+    public abstract partial class MVCControllerBase : FenlalioControllerBase
     {
         private readonly List<MVCViewMessage> messages = new List<MVCViewMessage>();
 

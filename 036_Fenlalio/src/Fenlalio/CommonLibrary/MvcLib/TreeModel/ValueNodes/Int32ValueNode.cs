@@ -3,7 +3,7 @@ using System;
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
 {
     [Serializable]
-    public class Int32ValueNode : ValueNodeBase<int?>
+    public class Int32ValueNode : ValueNodeBase<int?>, Expressions.IValueWrapper<int>
     {
         public Int32ValueNode()
         {
@@ -11,6 +11,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
 
         public Int32ValueNode(int? value) : base(value)
         {
+        }
+
+        /// <summary>The value where a whole number is wanted (a cell's span): 0 without one.</summary>
+        int Expressions.IValueWrapper<int>.Value
+        {
+            get { return Value ?? 0; }
         }
     }
 }
