@@ -47,7 +47,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers {
 
                 // Hide the FDS approval fieldset if unused
                 if (Model.ConfirmApproveButtonAvailable.Value == false && allowSeriousness && _fdsApprovalWithoutWorkflowFieldset != null && _fdsApprovalWithoutWorkflowFieldset.IsVisible.HasValue)
-                    _fdsApprovalWithoutWorkflowFieldset.IsVisible.Value = false;
+                    _fdsApprovalWithoutWorkflowFieldset.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.ValueWrapper<bool?>(false);
 
                 // Enable / Disable cancel rejection action
                 var cancelRejectionAction = Model.CurrentStep.Value.Actions.Value.FirstOrDefault(o => o.Value != null && (string)o.Value.Name == ActionTypeName.DocumentCancelRejection.ToString());

@@ -5,6 +5,7 @@ using System.Web.Mvc;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
+using TenderingServiceClient = AlneDex.ContractsManagement.Services.Contracts.Tendering.TenderingServiceClient;
 using AlneDex.ContractsManagement.Mvc.Helpers;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using Fenlalio.CommonLibrary.Messages;
@@ -118,7 +119,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 
             // Keep the current URL and postback arguments so the flow can return to this document
             // after the workflow confirmation modal.
-            this.Model.PreviousContextUrl = this.Model.CurrentUrl;
+            this.Model.PreviousContextUrl = new Fenlalio.CommonLibrary.MvcLib.Expressions.UrlValueWrapper(this.Model.CurrentUrl != null ? this.Model.CurrentUrl.Value : null);
             this.Model.ChangeDocStatePostbackArguments.Value = this.PostBackArguments;
 
             if (this.Model.CurrentWarranty.HasValue)

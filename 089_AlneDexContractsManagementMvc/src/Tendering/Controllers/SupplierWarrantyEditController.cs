@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Common;
-using DataSheetManager;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers

@@ -41,6 +41,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
         View,
 
         [PerspectiveDescription("Modification-SupplierWarranty", "Modify Warranty")]
-        Modification
+        Modification,
+
+        // The perspectives the generated pieces fall back to (Update, View and Create actions).
+        Read,
+
+        ReadWrite,
+
+        Create
     }
 }

@@ -97,5 +97,17 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         SaveReceiptConfirmation,
         WarrantySend,
         CancelInvoice,
+        DocumentConfirm,
+        DocumentSend,
+        DocumentApprove,
+        DocumentCancelRejection,
+        WarrantyApproved,
+        WarrantySentForApproval,
+        SendAnswerForApprovel,
+        SupplierWarrantyModification,
+        ApproveSupplierWarranty,
+        RejectSupplierWarranty,
+        DownloadIndividualFile,
+        ProceedToWorkflow,
     }
 }

@@ -1,11 +1,11 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.Models;
+using AlneDex.Mvc.Community.SupportData.Models.Generated;
 
 namespace AlneDex.Mvc.Community.SupportData.Models
 {
     /// <summary>A fiduciary entity.</summary>
     [Serializable]
-    public class FiduciaryEntityModel : MVCModelBase
+    public class FiduciaryEntityModel : FiduciaryEntityModelGenerated
     {
     }
 }

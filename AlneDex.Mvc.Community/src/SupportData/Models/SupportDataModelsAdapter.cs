@@ -7,7 +7,7 @@ namespace AlneDex.Mvc.Community.SupportData.Models
     /// <summary>
     /// Fills the support data models from the support data contracts; a null model is made new.
     /// </summary>
-    public static class SupportDataModelsAdapter
+    public static partial class SupportDataModelsAdapter
     {
         public static FrameworkAgreementPointItemModel Transform(FrameworkAgreementPointItemModel model, FrameworkAgreementPointItemDataContract dataContract)
         {

@@ -22,6 +22,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             target.CertificateNumber.Value = source.CertificateNumber;
             target.TotalValue.Value = source.TotalValue;
             target.FurtherEndDate.Value = source.FurtherEndDate;
+            TransformSupplierWarrantyEditMembers(target, source);
             if (source.Purposes != null)
             {
                 var purposes = new NodeBase<WarrantyPurposeModelValueNode>();

@@ -32,11 +32,16 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(BusinessType);
             RelatedToObjectKey = new StringValueNode();
             AddChildNode(RelatedToObjectKey);
+            OwnerCode = new StringValueNode();
+            AddChildNode(OwnerCode);
         }
 
         public virtual Int64ValueNode Id { get; protected set; }
 
         public virtual StringValueNode PerformerComments { get; protected set; }
+
+        /// <summary>The code of the task's owner (the warranty screen reads the approver's name by it).</summary>
+        public virtual StringValueNode OwnerCode { get; protected set; }
 
         public virtual BooleanValueNode ToViewComment { get; protected set; }
 

@@ -1,30 +1,22 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
-    /// <summary>One purpose a supplier's warranty covers.</summary>
+    /// <summary>One purpose a supplier's warranty covers (its value nodes are in the generated base).</summary>
     [Serializable]
-    public class WarrantyPurposeModel : MVCModelBase
+    public class WarrantyPurposeModel : WarrantyPurposeModelGenerated
     {
-        public WarrantyPurposeModel()
+        /// <summary>A copy with its own value nodes (the warranty screen ticks the copy, not the purpose it lists).</summary>
+        public object Clone()
         {
-            WarrantyPurposeType = new WarrantyPurposeTypeValueNode();
-            AddChildNode(WarrantyPurposeType);
-            Value = new DecimalValueNode();
-            AddChildNode(Value);
-            EndDate = new DateTimeValueNode();
-            AddChildNode(EndDate);
+            var clone = new WarrantyPurposeModel();
+            clone.WarrantyPurposeType.Value = WarrantyPurposeType.Value;
+            clone.Value.Value = Value.Value;
+            clone.EndDate.Value = EndDate.Value;
+            clone.UniqueIdentifier.Value = UniqueIdentifier.Value;
+            clone.IsSelected.Value = IsSelected.Value;
+            return clone;
         }
-
-        /// <summary>The purpose's type (the purpose update dialog finds the purpose by it).</summary>
-        public virtual WarrantyPurposeTypeValueNode WarrantyPurposeType { get; protected set; }
-
-        /// <summary>The value the warranty covers for the purpose.</summary>
-        public virtual DecimalValueNode Value { get; protected set; }
-
-        /// <summary>The date the coverage of the purpose ends.</summary>
-        public virtual DateTimeValueNode EndDate { get; protected set; }
     }
 }

@@ -1,6 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using AlneDex.Services.Community.Contracts.Tendering;
+using AlneDex.Services.Marketplace.Contracts.Tendering;
 
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {

@@ -15,7 +15,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.ReferenceData.Mvc;
     using Fenlalio.ReferenceData.Services.Contracts;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
-    using IFormCollection = global::Fenlalio.CommonLibrary.Common.IFormCollection;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     
     #endregion

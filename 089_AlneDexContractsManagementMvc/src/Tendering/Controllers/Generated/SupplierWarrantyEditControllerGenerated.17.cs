@@ -3,14 +3,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
   using global::Fenlalio.CommonLibrary.Common;
   using global::Fenlalio.CommonLibrary.Helpers;
   using global::Fenlalio.CommonLibrary.MvcLib;
-  using global::Fenlalio.CommonLibrary.MvcLib.Components;
-  using global::Fenlalio.CommonLibrary.MvcLib.Components.Data;
-  using global::Fenlalio.CommonLibrary.MvcLib.Components.Presenters;
   using global::Fenlalio.CommonLibrary.MvcLib.Expressions;
   using global::Fenlalio.CommonLibrary.MvcLib.Helpers;
   using global::Fenlalio.CommonLibrary.MvcLib.TreeModel;
   using global::Fenlalio.CommonLibrary.MvcLib.ViewElements;
-  using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.CompositeElements;
   using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
   using global::System.Web;
   using global::System.Web.Mvc;

@@ -7,7 +7,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
     /// The nodes an action checks: while a context is open (until disposed) it is the Current
     /// one, so the screen's overrides add their nodes to it.
     /// </summary>
-    public class NodeValidationContext : IDisposable
+    public partial class NodeValidationContext : IDisposable
     {
         [ThreadStatic]
         private static NodeValidationContext current;

@@ -20,6 +20,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
         [DataMember]
         public string Description { get; set; }
 
+        /// <summary>The description of the document's classification (the warranty screen shows it by its attachments).</summary>
+        [DataMember]
+        public string DocClassificationDesc { get; set; }
+
         [DataMember]
         public string FileId { get; set; }
 

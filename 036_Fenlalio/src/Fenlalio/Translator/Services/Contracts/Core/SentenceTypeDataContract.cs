@@ -201,5 +201,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         PageTitle,
         // The screens' controls' texts (options, labels of screen configurations).
         Controls,
+        // The help and name texts of a screen's elements (the warranty edit screen's date boxes).
+        HELP,
+        NAME,
     }
 }
