@@ -443,6 +443,11 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
             return Call("InitDataSheetContractExecutionPlanEditModel", request, s => s.InitDataSheetContractExecutionPlanEditModel(request));
         }
 
+        public InitDataSheetContractExecutionItemEditModelResponseMessage InitDataSheetContractExecutionItemEditModel(InitDataSheetContractExecutionItemEditModelRequestMessage request)
+        {
+            return Call("InitDataSheetContractExecutionItemEditModel", request, s => s.InitDataSheetContractExecutionItemEditModel(request));
+        }
+
         public DataSheetOutlineChangeLotBaseOperationResponseMessage DataSheetOutlineChangeLotBaseOperation(DataSheetOutlineChangeLotBaseOperationRequestMessage request)
         {
             return Call("DataSheetOutlineChangeLotBaseOperation", request, s => s.DataSheetOutlineChangeLotBaseOperation(request));

@@ -254,6 +254,9 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         InitDataSheetContractExecutionPlanEditModelResponseMessage InitDataSheetContractExecutionPlanEditModel(InitDataSheetContractExecutionPlanEditModelRequestMessage request);
 
         [OperationContract]
+        InitDataSheetContractExecutionItemEditModelResponseMessage InitDataSheetContractExecutionItemEditModel(InitDataSheetContractExecutionItemEditModelRequestMessage request);
+
+        [OperationContract]
         DataSheetOutlineChangeLotBaseOperationResponseMessage DataSheetOutlineChangeLotBaseOperation(DataSheetOutlineChangeLotBaseOperationRequestMessage request);
 
         [OperationContract]

@@ -1,5 +1,7 @@
 #pragma warning disable 1591
 
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
 namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 {
     
@@ -850,7 +852,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
                         ParentElement = this._fdsAddItemFieldsetTblSectionTableTrRow2TdCell2, 
                         HelpText = setValue, 
                         Title = setValue};
-                this._nbxQuantityToReceiveLabelValue.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.SalesQuantity;
+                this._nbxQuantityToReceiveLabelValue.MaskType = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.SalesQuantity;
                 // The value is assigned from the node here as well as through ValueNode, so the
                 // box starts out holding the model's quantity.
                 this._nbxQuantityToReceiveLabelValue.Value = this.Model.QuantityToReceive;
